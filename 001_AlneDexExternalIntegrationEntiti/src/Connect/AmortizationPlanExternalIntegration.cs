@@ -1,0 +1,24 @@
+using System;
+using Fenlalio.CommonLibrary.Logging;
+using ExternalIntegration.IntegratorAgent.CommunicationModule.Data;
+using Fenlalio.CommonLibrary.Common.Utilities;
+using AlneDex.ExternalIntegration.Entities.Connect;
+
+namespace AlneDex.ExternalIntegration.Entities.Connect
+{
+    /// <summary>
+    /// Hand-written partner of the generated base; members declared here are not overwritten when
+    /// the base class is regenerated.
+    /// </summary>
+    [Serializable]
+    public class AmortizationPlanExternalIntegration :  AmortizationPlanExternalIntegrationGenerated
+    {
+        #region Constructors and Initializers
+        public AmortizationPlanExternalIntegration():base()
+		{
+            
+        }
+
+		#endregion
+     }
+}

@@ -1,0 +1,24 @@
+using System;
+using Fenlalio.CommonLibrary.Logging;
+using ExternalIntegration.IntegratorAgent.CommunicationModule.Data;
+using Fenlalio.CommonLibrary.Common.Utilities;
+using AlneDex.ExternalIntegration.Entities.Connect;
+
+namespace AlneDex.ExternalIntegration.Entities.Connect
+{
+    /// <summary>
+    /// Concrete type created by the generated Clone and matched by its Equals; keep the public
+    /// parameterless constructor so cloning still compiles.
+    /// </summary>
+    [Serializable]
+    public class AssociatedContractsSimpleExternalIntegration :  AssociatedContractsSimpleExternalIntegrationGenerated
+    {
+        #region Constructors and Initializers
+        public AssociatedContractsSimpleExternalIntegration():base()
+		{
+            
+        }
+
+		#endregion
+     }
+}

@@ -1,0 +1,29 @@
+namespace AlneDex.ExternalIntegration.Entities.Connect{
+
+	#region Enum
+	
+	public enum AwardStateEnumEnum 
+	{
+			 
+	
+				Draft = 0			
+				,	 
+	
+				/// <summary>
+				/// Values leave gaps, so new states can go between them.
+				/// </summary>
+				UnderApproval = 5			
+				,	 
+	
+				Active = 10			
+				,	 
+	
+				Finished = 20			
+				,	 
+	
+				Canceled = 60			
+	
+	}		
+	
+	#endregion
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.ExternalIntegration.Entities.Connect.BusinessTransactions
+{
+    /// <summary>
+    /// Defines the <see cref="CUDSIIFIntegrationItemExternalIntegrationBusinessTransactionInput" />
+    /// </summary>
+    public class CUDSIIFIntegrationItemExternalIntegrationBusinessTransactionInput : CUDSIIFIntegrationItemExternalIntegrationBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlneDex.ExternalIntegration.Entities.Connect.BusinessTransactions
+{
+    public class ConnectAuthenticationBusinessTransactionInput : ConnectAuthenticationBusinessTransactionInputGenerated
+    {
+    }
+}

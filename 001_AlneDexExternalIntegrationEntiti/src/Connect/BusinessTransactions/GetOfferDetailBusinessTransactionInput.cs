@@ -1,0 +1,9 @@
+namespace AlneDex.ExternalIntegration.Entities.Connect.BusinessTransactions
+{
+    /// <summary>
+    /// Defines the <see cref="GetOfferDetailBusinessTransactionInput" />
+    /// </summary>
+    public class GetOfferDetailBusinessTransactionInput : GetOfferDetailBusinessTransactionInputGenerated
+    {
+    }
+}

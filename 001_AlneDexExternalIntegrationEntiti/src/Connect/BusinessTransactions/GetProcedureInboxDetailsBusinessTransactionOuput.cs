@@ -1,0 +1,27 @@
+namespace AlneDex.ExternalIntegration.Entities.Connect.BusinessTransactions
+{
+	using System.Xml.Serialization;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Collections.Interfaces;
+    using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+	using Fenlalio.CommonLibrary.Services;
+    using Fenlalio.CommonLibrary.Services.Query;
+	
+
+	#region GetProcedureInboxDetailsBusinessTransactionOuput
+	/// <summary>
+	/// Concrete type the agent's ResponseConnect is cast to.
+	/// </summary>
+	public class GetProcedureInboxDetailsBusinessTransactionOuput : GetProcedureInboxDetailsBusinessTransactionOuputGenerated
+	{
+		#region Constructors
+		
+		public GetProcedureInboxDetailsBusinessTransactionOuput():base()
+		{
+		}
+		#endregion
+	
+	}
+	#endregion //GetProcedureInboxDetailsBusinessTransactionOuput
+}

@@ -1,0 +1,27 @@
+namespace AlneDex.ExternalIntegration.Entities.Connect.BusinessTransactions
+{
+	using System.Xml.Serialization;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Collections.Interfaces;
+    using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+	using Fenlalio.CommonLibrary.Services;
+    using Fenlalio.CommonLibrary.Services.Query;
+	
+
+	#region GetProcedureRequestInfoBusinessTransactionInput
+	/// <summary>
+	/// Serialized as the agent payload for a single request lookup.
+	/// </summary>
+	public class GetProcedureRequestInfoBusinessTransactionInput : GetProcedureRequestInfoBusinessTransactionInputGenerated
+	{
+		#region Constructors
+		
+		public GetProcedureRequestInfoBusinessTransactionInput():base()        
+		{
+		}
+		#endregion
+	
+	}
+	#endregion //GetProcedureRequestInfoBusinessTransactionInput
+}

@@ -1,0 +1,27 @@
+namespace AlneDex.ExternalIntegration.Entities.Connect.BusinessTransactions
+{
+	using System.Xml.Serialization;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Collections.Interfaces;
+    using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+	using Fenlalio.CommonLibrary.Services;
+    using Fenlalio.CommonLibrary.Services.Query;
+	
+
+	#region GetProcedureRequestInfoBusinessTransactionOuput
+	/// <summary>
+	/// Type expected in ResponseConnect for the single-request cast.
+	/// </summary>
+	public class GetProcedureRequestInfoBusinessTransactionOuput : GetProcedureRequestInfoBusinessTransactionOuputGenerated
+	{
+		#region Constructors
+		
+		public GetProcedureRequestInfoBusinessTransactionOuput():base()
+		{
+		}
+		#endregion
+	
+	}
+	#endregion //GetProcedureRequestInfoBusinessTransactionOuput
+}

@@ -1,0 +1,786 @@
+using System;
+using System.Data.SqlClient;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Caching;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Data;
+using Fenlalio.CommonLibrary.Search;
+using Fenlalio.CommonLibrary.Services;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.DistributedTransactions;
+using Fenlalio.CommonLibrary.Serialization;
+using System.Security.Principal;
+using Fenlalio.CommonLibrary.Triggers;
+using Fenlalio.CommonLibrary.Rule.Engine;
+using System.CodeDom.Compiler;
+using Fenlalio.CommonLibrary.Extensions;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using System.Security;
+using Fenlalio.CommonLibrary.CLA;
+namespace AlneDex.ExternalIntegration.Entities.Connect
+{
+    public abstract partial class ContractStateObjectGenerated : BaseExternalIntegrationEntity
+    {
+        #region Merge
+
+        /// <summary>
+		/// Determines whether an auto merge with another ExternalIntegrationEntity is possible
+		/// </summary>
+		/// <param name="entity">The entity to merge with</param>
+		/// <returns><c>true</c> if the merge is possible; otherwise, <c>false</c>.</returns>
+		public override bool AutoMergeIsPossible(BaseExternalIntegrationEntity entity)
+		{
+            // The cast throws InvalidCastException when the argument is another entity type. A
+            // null argument casts to null, and the first member read on it then throws
+            // NullReferenceException.
+            ContractStateObject other = (ContractStateObject)entity;
+			// A null or empty DirtyProperties set skips every check, so a copy with no local
+			// changes is always reported as mergeable.
+			if(this.DirtyProperties != null && this.DirtyProperties.Count > 0)
+			{
+            // Only fields changed on this copy are checked. A field changed only on the other copy
+            // never blocks the merge, because MergeVersions takes its value anyway.
+            foreach(String propertyName in this.DirtyProperties)
+            {
+                // Names not listed in this switch fall through with no check. A new persisted
+                // property therefore needs its own case here, or its changes never block a merge.
+                switch(propertyName)
+                {
+                                                            
+                            // Each case follows the same rule. The value stored for this copy when
+                            // it was loaded must still equal the other copy's current value. If
+                            // they differ, both sides changed the field and the merge is refused.
+                            case "AssociatedToOtherContract":
+                                 // Equals is called on the stored value, so that value must not be
+                                 // null for a dirty field. The comparison uses object.Equals on
+                                 // the boxed value, so a stored value of a different runtime type
+                                 // than the property counts as a conflict even when the numbers
+                                 // match.
+                                 if (!this.GetPersistenceValue("AssociatedToOtherContract").Equals(other.AssociatedToOtherContract))
+                                 {
+                                    	// The method returns on the first conflicting field. Later
+                                    	// dirty fields are not examined, and the order of
+                                    	// DirtyProperties only affects which conflict is met
+                                    	// first.
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            // Same rule: a local change is allowed only while the other copy still
+                            // holds the originally loaded value.
+                            case "AssociationPurpose":
+                                 if (!this.GetPersistenceValue("AssociationPurpose").Equals(other.AssociationPurpose))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            // Same stored-versus-other check as the cases above.
+                            case "BaseState":
+                                 if (!this.GetPersistenceValue("BaseState").Equals(other.BaseState))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "BreakableContract":
+                                 if (!this.GetPersistenceValue("BreakableContract").Equals(other.BreakableContract))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "BudgetOrigin":
+                                 if (!this.GetPersistenceValue("BudgetOrigin").Equals(other.BudgetOrigin))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "BudgetSettingsExpenseType":
+                                 if (!this.GetPersistenceValue("BudgetSettingsExpenseType").Equals(other.BudgetSettingsExpenseType))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "BuyerDossierReference":
+                                 if (!this.GetPersistenceValue("BuyerDossierReference").Equals(other.BuyerDossierReference))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "BuyerDossierTypeOfContract":
+                                 if (!this.GetPersistenceValue("BuyerDossierTypeOfContract").Equals(other.BuyerDossierTypeOfContract))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            // Same stored-versus-other check. The field name is used as it stands
+                            // and must match the persistence key exactly.
+                            case "CompanyRegisterInSIIF":
+                                 if (!this.GetPersistenceValue("CompanyRegisterInSIIF").Equals(other.CompanyRegisterInSIIF))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "ContractCommentsAddedBy":
+                                 if (!this.GetPersistenceValue("ContractCommentsAddedBy").Equals(other.ContractCommentsAddedBy))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            // Date fields compare by value through Equals. For DateTime this
+                            // includes the tick count, so a copy whose time was rounded differs
+                            // from the stored value.
+                            case "ContractCommentsAddedOn":
+                                 if (!this.GetPersistenceValue("ContractCommentsAddedOn").Equals(other.ContractCommentsAddedOn))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "ContractCommentsGroupOfCompanies":
+                                 if (!this.GetPersistenceValue("ContractCommentsGroupOfCompanies").Equals(other.ContractCommentsGroupOfCompanies))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "ContractCommentsInternalComments":
+                                 if (!this.GetPersistenceValue("ContractCommentsInternalComments").Equals(other.ContractCommentsInternalComments))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "ContractDescription":
+                                 if (!this.GetPersistenceValue("ContractDescription").Equals(other.ContractDescription))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "ContractEnd":
+                                 if (!this.GetPersistenceValue("ContractEnd").Equals(other.ContractEnd))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "ContractReference":
+                                 if (!this.GetPersistenceValue("ContractReference").Equals(other.ContractReference))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "ContractStart":
+                                 if (!this.GetPersistenceValue("ContractStart").Equals(other.ContractStart))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            // Same rule applies to the state field itself. If both copies changed
+                            // the state, the merge is refused.
+                            case "ContractState":
+                                 if (!this.GetPersistenceValue("ContractState").Equals(other.ContractState))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "ContractStateDate":
+                                 if (!this.GetPersistenceValue("ContractStateDate").Equals(other.ContractStateDate))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            // Money fields compare through Equals on the boxed value. For decimal,
+                            // 1.0 and 1.00 are equal, but a boxed double and a boxed decimal are
+                            // not.
+                            case "ContractValue":
+                                 if (!this.GetPersistenceValue("ContractValue").Equals(other.ContractValue))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "ContractValueVAT":
+                                 if (!this.GetPersistenceValue("ContractValueVAT").Equals(other.ContractValueVAT))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            // The contract version is checked like any other field. The entity's
+                            // own VersionNumber is not in this switch, so it never blocks a merge.
+                            case "ContractVersion":
+                                 if (!this.GetPersistenceValue("ContractVersion").Equals(other.ContractVersion))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "ContractingCompanyCommercialName":
+                                 if (!this.GetPersistenceValue("ContractingCompanyCommercialName").Equals(other.ContractingCompanyCommercialName))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "ContractingCompanyLegalName":
+                                 if (!this.GetPersistenceValue("ContractingCompanyLegalName").Equals(other.ContractingCompanyLegalName))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "ContractingCompanyVAT":
+                                 if (!this.GetPersistenceValue("ContractingCompanyVAT").Equals(other.ContractingCompanyVAT))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "CreationDate":
+                                 if (!this.GetPersistenceValue("CreationDate").Equals(other.CreationDate))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            // The key string keeps the property's spelling exactly. Renaming one
+                            // without the other disables this check silently.
+                            case "DefineDeadlineForContractMinuteAceptance":
+                                 if (!this.GetPersistenceValue("DefineDeadlineForContractMinuteAceptance").Equals(other.DefineDeadlineForContractMinuteAceptance))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "DeliveryEnd":
+                                 if (!this.GetPersistenceValue("DeliveryEnd").Equals(other.DeliveryEnd))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "DeliveryOptions":
+                                 if (!this.GetPersistenceValue("DeliveryOptions").Equals(other.DeliveryOptions))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "DeliveryStart":
+                                 if (!this.GetPersistenceValue("DeliveryStart").Equals(other.DeliveryStart))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "DueDateForContractMinuteAcceptance":
+                                 if (!this.GetPersistenceValue("DueDateForContractMinuteAcceptance").Equals(other.DueDateForContractMinuteAcceptance))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "Duration":
+                                 if (!this.GetPersistenceValue("Duration").Equals(other.Duration))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "DurationType":
+                                 if (!this.GetPersistenceValue("DurationType").Equals(other.DurationType))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "EProcurementProfile":
+                                 if (!this.GetPersistenceValue("EProcurementProfile").Equals(other.EProcurementProfile))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "EnvironmentObligation":
+                                 if (!this.GetPersistenceValue("EnvironmentObligation").Equals(other.EnvironmentObligation))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "EnvironmentObligationEndDate":
+                                 if (!this.GetPersistenceValue("EnvironmentObligationEndDate").Equals(other.EnvironmentObligationEndDate))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "EnvironmentObligationStartDate":
+                                 if (!this.GetPersistenceValue("EnvironmentObligationStartDate").Equals(other.EnvironmentObligationStartDate))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "InitialContractValue":
+                                 if (!this.GetPersistenceValue("InitialContractValue").Equals(other.InitialContractValue))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "InvoicePaymentDeadline":
+                                 if (!this.GetPersistenceValue("InvoicePaymentDeadline").Equals(other.InvoicePaymentDeadline))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "InvoicesRegisteredBySupplier":
+                                 if (!this.GetPersistenceValue("InvoicesRegisteredBySupplier").Equals(other.InvoicesRegisteredBySupplier))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "IsDirectAward":
+                                 if (!this.GetPersistenceValue("IsDirectAward").Equals(other.IsDirectAward))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "LegalFramework":
+                                 if (!this.GetPersistenceValue("LegalFramework").Equals(other.LegalFramework))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "Liquidation":
+                                 if (!this.GetPersistenceValue("Liquidation").Equals(other.Liquidation))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "LiquidationEndDate":
+                                 if (!this.GetPersistenceValue("LiquidationEndDate").Equals(other.LiquidationEndDate))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "LiquidationStartDate":
+                                 if (!this.GetPersistenceValue("LiquidationStartDate").Equals(other.LiquidationStartDate))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "MainSiteConditions":
+                                 if (!this.GetPersistenceValue("MainSiteConditions").Equals(other.MainSiteConditions))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "Operation":
+                                 if (!this.GetPersistenceValue("Operation").Equals(other.Operation))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "OperationReference":
+                                 if (!this.GetPersistenceValue("OperationReference").Equals(other.OperationReference))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "OrderNumber":
+                                 if (!this.GetPersistenceValue("OrderNumber").Equals(other.OrderNumber))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "PaymentMethod":
+                                 if (!this.GetPersistenceValue("PaymentMethod").Equals(other.PaymentMethod))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "PostConsumptionObligation":
+                                 if (!this.GetPersistenceValue("PostConsumptionObligation").Equals(other.PostConsumptionObligation))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "PostConsumptionObligationEndDate":
+                                 if (!this.GetPersistenceValue("PostConsumptionObligationEndDate").Equals(other.PostConsumptionObligationEndDate))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "PostConsumptionObligationStartDate":
+                                 if (!this.GetPersistenceValue("PostConsumptionObligationStartDate").Equals(other.PostConsumptionObligationStartDate))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "ProposalReference":
+                                 if (!this.GetPersistenceValue("ProposalReference").Equals(other.ProposalReference))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "RegistrationAuthorizationNeeded":
+                                 if (!this.GetPersistenceValue("RegistrationAuthorizationNeeded").Equals(other.RegistrationAuthorizationNeeded))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "RenewableContract":
+                                 if (!this.GetPersistenceValue("RenewableContract").Equals(other.RenewableContract))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "RenewalDate":
+                                 if (!this.GetPersistenceValue("RenewalDate").Equals(other.RenewalDate))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "ReplyAsCompaniesGroup":
+                                 if (!this.GetPersistenceValue("ReplyAsCompaniesGroup").Equals(other.ReplyAsCompaniesGroup))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "Reversion":
+                                 if (!this.GetPersistenceValue("Reversion").Equals(other.Reversion))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "ReversionEndDate":
+                                 if (!this.GetPersistenceValue("ReversionEndDate").Equals(other.ReversionEndDate))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "ReversionStartDate":
+                                 if (!this.GetPersistenceValue("ReversionStartDate").Equals(other.ReversionStartDate))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "SentToSupplierDate":
+                                 if (!this.GetPersistenceValue("SentToSupplierDate").Equals(other.SentToSupplierDate))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "SupplierCompanyCommercialName":
+                                 if (!this.GetPersistenceValue("SupplierCompanyCommercialName").Equals(other.SupplierCompanyCommercialName))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "SupplierCompanyLegalName":
+                                 if (!this.GetPersistenceValue("SupplierCompanyLegalName").Equals(other.SupplierCompanyLegalName))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "SupplierCompanyVAT":
+                                 if (!this.GetPersistenceValue("SupplierCompanyVAT").Equals(other.SupplierCompanyVAT))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "TypeOfContract":
+                                 if (!this.GetPersistenceValue("TypeOfContract").Equals(other.TypeOfContract))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            // The identifier is checked only when it was changed locally. An
+                            // unchanged local identifier lets the other copy's identifier replace
+                            // it in MergeVersions.
+                            case "UniqueIdentifier":
+                                 if (!this.GetPersistenceValue("UniqueIdentifier").Equals(other.UniqueIdentifier))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                                                            
+                            case "WarrantiesManagedBySupplier":
+                                 if (!this.GetPersistenceValue("WarrantiesManagedBySupplier").Equals(other.WarrantiesManagedBySupplier))
+                                 {
+                                    	return false;
+                                 }
+                                 break;
+                                               
+                }
+        	}
+                }
+			// Reached when there are no dirty fields, or when every dirty, listed field still
+			// matches the other copy.
+			return true;
+		}
+
+		/// <summary>
+		/// Merges this object with another ExternalIntegrationEntity object of the same type
+		/// </summary>
+		/// <param name="entity">The entity to merge with</param>
+		public override void MergeVersions(BaseExternalIntegrationEntity entity)
+		{
+			// Same cast rule as AutoMergeIsPossible: the argument must be a ContractStateObject
+			// and not null. This method does not call AutoMergeIsPossible itself, so callers are
+			// expected to check first when conflicts matter.
+			ContractStateObject other = (ContractStateObject)entity;
+
+        						// Every field is taken from the other copy, whether it is dirty
+        						// here or not. Local edits are overwritten, so the merged result
+        						// equals the other copy's values. Example: local ContractValue
+        						// changed from 100 to 120 while the other copy still holds 100.
+        						// The check passes, yet after this method ContractValue is 100
+        						// again.
+        						this.AssociatedToOtherContract = other.AssociatedToOtherContract;
+                                		this.AssociationPurpose = other.AssociationPurpose;
+                                		this.BaseState = other.BaseState;
+                                		this.BreakableContract = other.BreakableContract;
+                                		this.BudgetOrigin = other.BudgetOrigin;
+                                		this.BudgetSettingsExpenseType = other.BudgetSettingsExpenseType;
+                                		this.BuyerDossierReference = other.BuyerDossierReference;
+                                		this.BuyerDossierTypeOfContract = other.BuyerDossierTypeOfContract;
+                                		this.CompanyRegisterInSIIF = other.CompanyRegisterInSIIF;
+                                		this.ContractCommentsAddedBy = other.ContractCommentsAddedBy;
+                                		this.ContractCommentsAddedOn = other.ContractCommentsAddedOn;
+                                		this.ContractCommentsGroupOfCompanies = other.ContractCommentsGroupOfCompanies;
+                                		this.ContractCommentsInternalComments = other.ContractCommentsInternalComments;
+                                		this.ContractDescription = other.ContractDescription;
+                                		this.ContractEnd = other.ContractEnd;
+                                		this.ContractReference = other.ContractReference;
+                                		this.ContractStart = other.ContractStart;
+                                		this.ContractState = other.ContractState;
+                                		this.ContractStateDate = other.ContractStateDate;
+                                		// Assignments go through the property setters. Any change
+                                		// tracking those setters do marks the fields as set from
+                                		// the other copy.
+                                		this.ContractValue = other.ContractValue;
+                                		this.ContractValueVAT = other.ContractValueVAT;
+                                		this.ContractVersion = other.ContractVersion;
+                                		this.ContractingCompanyCommercialName = other.ContractingCompanyCommercialName;
+                                		this.ContractingCompanyLegalName = other.ContractingCompanyLegalName;
+                                		this.ContractingCompanyVAT = other.ContractingCompanyVAT;
+                                		this.CreationDate = other.CreationDate;
+                                		this.DefineDeadlineForContractMinuteAceptance = other.DefineDeadlineForContractMinuteAceptance;
+                                		this.DeliveryEnd = other.DeliveryEnd;
+                                		this.DeliveryOptions = other.DeliveryOptions;
+                                		this.DeliveryStart = other.DeliveryStart;
+                                		this.DueDateForContractMinuteAcceptance = other.DueDateForContractMinuteAcceptance;
+                                		this.Duration = other.Duration;
+                                		this.DurationType = other.DurationType;
+                                		this.EProcurementProfile = other.EProcurementProfile;
+                                		this.EnvironmentObligation = other.EnvironmentObligation;
+                                		this.EnvironmentObligationEndDate = other.EnvironmentObligationEndDate;
+                                		this.EnvironmentObligationStartDate = other.EnvironmentObligationStartDate;
+                                		this.InitialContractValue = other.InitialContractValue;
+                                		this.InvoicePaymentDeadline = other.InvoicePaymentDeadline;
+                                		this.InvoicesRegisteredBySupplier = other.InvoicesRegisteredBySupplier;
+                                		this.IsDirectAward = other.IsDirectAward;
+                                		this.LegalFramework = other.LegalFramework;
+                                		this.Liquidation = other.Liquidation;
+                                		this.LiquidationEndDate = other.LiquidationEndDate;
+                                		this.LiquidationStartDate = other.LiquidationStartDate;
+                                		this.MainSiteConditions = other.MainSiteConditions;
+                                		this.Operation = other.Operation;
+                                		this.OperationReference = other.OperationReference;
+                                		this.OrderNumber = other.OrderNumber;
+                                		this.PaymentMethod = other.PaymentMethod;
+                                		this.PostConsumptionObligation = other.PostConsumptionObligation;
+                                		this.PostConsumptionObligationEndDate = other.PostConsumptionObligationEndDate;
+                                		this.PostConsumptionObligationStartDate = other.PostConsumptionObligationStartDate;
+                                		this.ProposalReference = other.ProposalReference;
+                                		this.RegistrationAuthorizationNeeded = other.RegistrationAuthorizationNeeded;
+                                		this.RenewableContract = other.RenewableContract;
+                                		this.RenewalDate = other.RenewalDate;
+                                		this.ReplyAsCompaniesGroup = other.ReplyAsCompaniesGroup;
+                                		this.Reversion = other.Reversion;
+                                		this.ReversionEndDate = other.ReversionEndDate;
+                                		this.ReversionStartDate = other.ReversionStartDate;
+                                		this.SentToSupplierDate = other.SentToSupplierDate;
+                                		this.SupplierCompanyCommercialName = other.SupplierCompanyCommercialName;
+                                		this.SupplierCompanyLegalName = other.SupplierCompanyLegalName;
+                                		this.SupplierCompanyVAT = other.SupplierCompanyVAT;
+                                		this.TypeOfContract = other.TypeOfContract;
+                                		// The identifier is overwritten too, so after the merge
+                                		// this object carries the other copy's identity value.
+                                		this.UniqueIdentifier = other.UniqueIdentifier;
+                                		this.WarrantiesManagedBySupplier = other.WarrantiesManagedBySupplier;
+                                		// VersionNumber is copied last and is not part of the
+                                		// conflict check. The merged object therefore takes the
+                                		// other copy's version for any later concurrency
+                                		// comparison.
+                                		this.VersionNumber = other.VersionNumber;
+                        	}
+
+		/// <summary>
+        /// Executes operations after calling persist method
+        /// </summary>		
+		protected override void OnAfterPersist()
+		{
+			// Only the base behavior runs after persisting. This type adds no post-persist steps.
+			base.OnAfterPersist();
+        				}        
+        /// <summary>
+        /// True if this entity type is included in the index
+        /// </summary>
+        public static bool IsIndexable
+		{
+			get
+			{
+		        // Always false, so this entity type is never put in the search index.
+		        return false;
+			}
+		}
+
+		/// <summary>
+		/// Performs no checks, so calling it never rejects a ContractStateObject. Overrides may add
+		/// rules.
+		/// </summary>
+		public virtual void Validate()
+		{
+					}
+        #endregion
+        #region Constructors
+        /// <summary>
+        /// Protected, so instances are only created through the concrete ContractStateObject
+        /// subclass.
+        /// </summary>
+        protected ContractStateObjectGenerated()
+        {
+            
+        }       
+        #endregion
+        #region Metadata Summary
+        /// <summary>
+        /// Shared by all instances. It is meant for locking around the lazily built default XML
+        /// configuration below.
+        /// </summary>
+        private static object _xmlConfigLockObj = new object();
+        /// <summary>
+        /// Null until first built. All instances share one configuration.
+        /// </summary>
+        private static XmlSerializationConfig _defaultXmlConfig = null;
+                /// <summary>
+                /// Name of the database this entity type belongs to, shared by all instances.
+                /// </summary>
+                private static string dataBaseName = "FenlalioMarketplace";
+        #endregion
+
+    }
+}

@@ -1,0 +1,20 @@
+namespace AlneDex.ExternalIntegration.Entities.Connect{
+
+	#region Enum
+	
+	public enum DocumentPrivacyStateExternalIntegrationEnum 
+	{
+			 
+	
+				PendingPrivacyRequest = 0			
+				,	 
+	
+				PrivacyApproved = 1			
+				,	 
+	
+				PrivacyDenied = 2			
+	
+	}		
+	
+	#endregion
+}

@@ -1,0 +1,26 @@
+namespace AlneDex.ExternalIntegration.Entities.Connect{
+
+	#region Enum
+	
+	public enum DurationTypeExternalIntegrationEnum 
+	{
+			 
+	
+				Days = 0			
+				,	 
+	
+				Hours = 1			
+				,	 
+	
+				Months = 2			
+				,	 
+	
+				WeekDays = 3			
+				,	 
+	
+				Years = 4			
+	
+	}		
+	
+	#endregion
+}

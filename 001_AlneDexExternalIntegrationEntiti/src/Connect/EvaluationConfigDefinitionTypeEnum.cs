@@ -1,0 +1,17 @@
+namespace AlneDex.ExternalIntegration.Entities.Connect{
+
+	#region Enum
+	
+	public enum EvaluationConfigDefinitionTypeEnum 
+	{
+			 
+	
+				LowestPrice = 0			
+				,	 
+	
+				MostEconomicallyAdvantageousTender = 1			
+	
+	}		
+	
+	#endregion
+}

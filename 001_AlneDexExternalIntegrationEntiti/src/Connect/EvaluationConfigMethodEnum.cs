@@ -1,0 +1,17 @@
+namespace AlneDex.ExternalIntegration.Entities.Connect{
+
+	#region Enum
+	
+	public enum EvaluationConfigMethodEnum 
+	{
+			 
+	
+				Manual = 0			
+				,	 
+	
+				Automatic_Semi_Automatic = 1			
+	
+	}		
+	
+	#endregion
+}

@@ -1,0 +1,20 @@
+namespace AlneDex.ExternalIntegration.Entities.Connect{
+
+	#region Enum
+	
+	public enum ExpenseTypeExternalIntegrationEnumEnum 
+	{
+			 
+	
+				WorkingExpense = 0			
+				,	 
+	
+				Investment = 1			
+				,	 
+	
+				NA = 2			
+	
+	}		
+	
+	#endregion
+}

@@ -1,0 +1,15 @@
+using System;
+
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.DataAccess;
+
+namespace AlneDex.ExternalIntegration.Entities.Connect
+{
+    /// <summary>
+    /// Concrete type that the generated base clones and compares against.
+    /// </summary>
+    [Serializable]
+    public class GetAwardsObject : GetAwardsObjectGenerated
+    {
+    }
+}

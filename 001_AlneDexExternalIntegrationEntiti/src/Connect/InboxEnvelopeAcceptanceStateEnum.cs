@@ -1,0 +1,23 @@
+namespace AlneDex.ExternalIntegration.Entities.Connect{
+
+	#region Enum
+	
+	public enum InboxEnvelopeAcceptanceStateEnum 
+	{
+			 
+	
+				AwaitingDecision = 0			
+				,	 
+	
+				Admitted = 1			
+				,	 
+	
+				Rejected = 2			
+				,	 
+	
+				Withdrawn = 3			
+	
+	}		
+	
+	#endregion
+}

@@ -1,0 +1,23 @@
+namespace AlneDex.ExternalIntegration.Entities.Connect{
+
+	#region Enum
+	
+	public enum InboxEnvelopeOpeningStateEnum 
+	{
+			 
+	
+				Closed = 0			
+				,	 
+	
+				Opened = 1			
+				,	 
+	
+				UnderDecryptionProcess = 2			
+				,	 
+	
+				FailedToOpen = 3			
+	
+	}		
+	
+	#endregion
+}

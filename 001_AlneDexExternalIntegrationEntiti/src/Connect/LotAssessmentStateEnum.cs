@@ -1,0 +1,20 @@
+namespace AlneDex.ExternalIntegration.Entities.Connect{
+
+	#region Enum
+	
+	public enum LotAssessmentStateEnum 
+	{
+			 
+	
+				Waiting = 0			
+				,	 
+	
+				Qualified = 1			
+				,	 
+	
+				Disqualified = 2			
+	
+	}		
+	
+	#endregion
+}

@@ -1,0 +1,26 @@
+namespace AlneDex.ExternalIntegration.Entities.Connect{
+
+	#region Enum
+	
+	public enum MessageStatesExternalIntegrationEnum 
+	{
+			 
+	
+				New = 0			
+				,	 
+	
+				Read = 1			
+				,	 
+	
+				Sent = 2			
+				,	 
+	
+				Draft = 3			
+				,	 
+	
+				Replied = 4			
+	
+	}		
+	
+	#endregion
+}

@@ -1,0 +1,23 @@
+namespace AlneDex.ExternalIntegration.Entities.Connect{
+
+	#region Enum
+	
+	public enum ObjectTypeExternalIntegrationEnum 
+	{
+			 
+	
+				BuyerDossier = 0			
+				,	 
+	
+				Request = 1			
+				,	 
+	
+				Award = 2			
+				,	 
+	
+				Contract = 3			
+	
+	}		
+	
+	#endregion
+}

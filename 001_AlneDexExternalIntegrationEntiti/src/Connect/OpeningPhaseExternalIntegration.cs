@@ -1,0 +1,47 @@
+using System;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Serialization;
+using System.CodeDom.Compiler;
+using Fenlalio.CommonLibrary.Persistence.Operations;
+using ExternalIntegration.InterfaceModule.Common;
+using ExternalIntegration.ExternalIntegratorHelper;
+using ExternalIntegration.IntegratorAgent.Core;
+using ExternalIntegration.IntegratorAgent.Core.AgentDatabase;
+using System.Transactions;
+using AlneDex.ExternalIntegration.Entities.Logic;
+using AlneDex.ExternalIntegration.Entities.Connect;
+using System.Net.Mail;
+using ExternalIntegration.IntegratorAgent.Core.External;
+using AlneDex.ProcurementProcedureProfile.Engine.Entities.Logic;
+using AlneDex.Services.Marketplace.Contracts.Items;
+using AlneDex.ProcurementProcedureProfile.Engine.Entities.Connect;
+using AlneDex.Communication.Dispatcher.Client;
+using AlneDex.Services.Community.Contracts;
+using AlneDex.BLTemplate.Services.Contracts;
+using AlneDex.ProcurementProcedureProfile.Engine.Entities.Constants;
+using Fenlalio.CommonLibrary.Common.DataBase.AdapterDataBase.Core;
+using System.Data.SqlClient;
+using Fenlalio.ReferenceData.Entities;
+using static ExternalIntegration.InterfaceModule.Common.ExternalIntegratorEnumerations;
+
+namespace AlneDex.ExternalIntegration.Entities.Connect
+{
+    /// <summary>
+    /// Hand-written partial over the generated base; the persistence, serialization and merge
+    /// behaviour come from OpeningPhaseExternalIntegrationGenerated, so custom members belong here
+    /// rather than in generated code.
+    /// </summary>
+    [Serializable]
+    public class OpeningPhaseExternalIntegration : OpeningPhaseExternalIntegrationGenerated
+    {
+        /// <summary>
+        /// Parameterless constructor is required because the class is marked Serializable and
+        /// entities are created before fields are set.
+        /// </summary>
+        public OpeningPhaseExternalIntegration()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,26 @@
+namespace AlneDex.ExternalIntegration.Entities.Connect{
+
+	#region Enum
+	
+	public enum ProcedureInboxStateEnum 
+	{
+			 
+	
+				Draft = 0			
+				,	 
+	
+				UnderApproval = 5			
+				,	 
+	
+				Active = 10			
+				,	 
+	
+				Opened = 15			
+				,	 
+	
+				Canceled = 20			
+	
+	}		
+	
+	#endregion
+}

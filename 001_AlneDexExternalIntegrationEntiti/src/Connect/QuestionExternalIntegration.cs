@@ -1,0 +1,29 @@
+using System;
+
+using System.Xml.Serialization;
+
+using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Data.Transactions;
+using Fenlalio.CommonLibrary.Base;
+using Fenlalio.CommonLibrary.States;
+
+namespace AlneDex.ExternalIntegration.Entities.Connect
+{
+	/// <summary>
+	/// Question entity for external integration; all members come from
+	/// QuestionExternalIntegrationGenerated, this class adds none.
+	/// </summary>
+	[Serializable]
+	public class QuestionExternalIntegration : QuestionExternalIntegrationGenerated
+	{
+		#region Constructors
+
+		/// <summary>
+		/// Parameterless constructor, kept public for serializers.
+		/// </summary>
+		public QuestionExternalIntegration() { }
+		
+		#endregion
+	}
+}

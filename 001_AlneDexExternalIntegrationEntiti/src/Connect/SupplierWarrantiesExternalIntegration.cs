@@ -1,0 +1,17 @@
+using System;
+using AlneDex.ExternalIntegration.Entities.Connect;
+using ExternalIntegration.InterfaceModule.Reporter.Entities;
+using AlneDex.Entities.Connect.Supplier;
+using AlneDex.Entities.Community;
+using AlneDex.Entities.Marketplace;
+
+namespace AlneDex.ExternalIntegration.Entities.Connect
+{
+    [Serializable]
+    public class SupplierWarrantiesExternalIntegration :SupplierWarrantiesExternalIntegrationGenerated
+    {
+        public SupplierWarrantiesExternalIntegration() : base() {}
+
+        }
+        
+}

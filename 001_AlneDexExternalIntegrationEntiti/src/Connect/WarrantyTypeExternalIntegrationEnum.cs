@@ -1,0 +1,14 @@
+namespace AlneDex.ExternalIntegration.Entities.Connect
+{
+    /// <summary>
+    /// Zero is the default, so an unset field reads as InsuranceContract.
+    /// </summary>
+    public enum WarrantyTypeExternalIntegrationEnum 
+    {
+        InsuranceContract = 0
+        ,
+        IndependentFund = 1
+        ,
+        Bank = 2
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlneDex.ExternalIntegration.Entities.ConnectFiles.BusinessTransactions
+{
+    public class DownloadDocumentBusinessTransactionInput : DownloadDocumentBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,124 @@
+using System;
+using Fenlalio.CommonLibrary.EntitiesBase.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.Navigation;
+using System.Data.Common;
+using Fenlalio.CommonLibrary.EntitiesBase.RelationalDatabase;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Files;
+using Fenlalio.CommonLibrary.Common.NotificationHandler;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.Services.Community.Contracts.Model.Generated;
+using AlneDex.Entities.Marketplace.Generated;
+using AlneDex.Services.Marketplace.Contracts.BusinessTransactions.Generated;
+using ExternalIntegration.IntegratorAgent.Controller;
+using AlneDex.Services.Marketplace.Contracts.Model.Generated;
+using Fenlalio.CommonLibrary.Services.Contracts.Model;
+using AlneDex.BLTemplate.Services.Contracts.BusinessTransactions.Generated;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using AlneDex.Entities.Generated;
+using AlneDex.Entities;
+using AlneDex.ExternalIntegration.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common.LogHandler;
+using Fenlalio.CommonLibrary.Lib;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Vortal.Translator.Services.Contracts.BusinessTransactions.Generated;
+using Fenlalio.CommonLibrary.MessageBus;
+
+namespace AlneDex.ExternalIntegration.Entities.Eauctions.BusinessTransactions
+{
+	#region Generated BusinessTransaction
+	/// <summary>
+	/// Abstract base for the operation that reads one auction result by its identifier.
+	/// </summary>
+	public abstract class AuctionResultContractGetByIdBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+	{
+		/// <summary>
+		/// Fixed name "ExternalIntegration.Eauctions.AuctionResultContractGetById", not billable.
+		/// </summary>
+		public AuctionResultContractGetByIdBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) :
+			base("ExternalIntegration.Eauctions.AuctionResultContractGetById", applicationInfo, sessionInfo, processInfo, false)
+		{
+			// Also called by the derived constructors, so it runs twice in total.
+			SetEventInfo();
+		}
+
+		public AuctionResultContractGetByIdBusinessTransactionGenerated(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) :
+			base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			SetEventInfo();
+		}
+
+		public AuctionResultContractGetByIdBusinessTransactionInput Input { get; set; }
+		public AuctionResultContractGetByIdBusinessTransactionOuput Output { get; set; }
+
+		/// <summary>
+		/// Requires Input to be set, because its members are read unguarded.
+		/// </summary>
+		protected override void ExecuteInternal()
+		{
+			Output = new AuctionResultContractGetByIdBusinessTransactionOuput();
+
+			// An unset Id reaches the repository as 0, because the field is a long.
+			Output.QueryResult = AuctionResultContractGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
+		}
+
+		protected override void CreditQueueManagement()
+		{
+			// Builds the event name as Name plus "Event", and falls back to UniqueId when no
+			// detail text is set.
+			EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), this.Name + "Event", this.Name, string.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
+		}
+	}
+
+	public class AuctionResultContractGetByIdBusinessTransaction : AuctionResultContractGetByIdBusinessTransactionGenerated
+	{
+		public AuctionResultContractGetByIdBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) :
+			base(applicationInfo, sessionInfo, processInfo)
+		{
+			SetEventInfo();
+		}
+
+		/// <summary>
+		/// Takes context from the parent, but not its name or billing flag.
+		/// </summary>
+		public AuctionResultContractGetByIdBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction parent) :
+			base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+		{
+			SetEventInfo();
+		}
+
+		public AuctionResultContractGetByIdBusinessTransaction(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) :
+			base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			SetEventInfo();
+		}
+	}
+
+	public class AuctionResultContractGetByIdBusinessTransactionInputGenerated
+	{
+		/// <summary>
+		/// Non-nullable, so its default is 0.
+		/// </summary>
+		public long Id { get; set; }
+		public Nullable<bool> GetAuditFields { get; set; }
+	}
+
+	public class AuctionResultContractGetByIdBusinessTransactionInput : AuctionResultContractGetByIdBusinessTransactionInputGenerated
+	{
+	}
+
+	public class AuctionResultContractGetByIdBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+	{
+		/// <summary>
+		/// A single auction result.
+		/// </summary>
+		public ExternalIntegration.Entities.Eauctions.AuctionResultContract QueryResult { get; set; }
+	}
+
+	public class AuctionResultContractGetByIdBusinessTransactionOuput : AuctionResultContractGetByIdBusinessTransactionOuputGenerated
+	{
+	}
+	#endregion
+}

@@ -1,0 +1,67 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+namespace AlneDex.ExternalIntegration.Entities.Eauctions.BusinessTransactions
+{
+    /// <summary>
+    /// Saves created, updated and deleted auction definitions in one batch. It can run standalone
+    /// or as a child of another transaction.
+    /// </summary>
+    public class CUDAuctionDefinitionContractBusinessTransaction : CUDAuctionDefinitionContractBusinessTransactionGenerated
+    {
+        public CUDAuctionDefinitionContractBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            :
+            base(applicationInfo, sessionInfo, processInfo)
+        {
+            //Do not delete the following line, it's used for BusinessTransaction workflow
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Runs in the parent's application, session and process context.
+        /// </summary>
+        public CUDAuctionDefinitionContractBusinessTransaction(BusinessTransaction parent)
+            :
+            base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            //Do not delete the following line, it's used for BusinessTransaction workflow
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Allows a custom transaction name and billing flag.
+        /// </summary>
+        public CUDAuctionDefinitionContractBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            :
+            base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+            {
+                //Do not delete the following line, it's used for BusinessTransaction workflow
+                SetEventInfo();
+            }
+
+        #region Elements
+        #endregion
+    }
+
+    /// <summary>
+    /// Input holding the create, update and delete lists for auction definitions.
+    /// </summary>
+    public class CUDAuctionDefinitionContractBusinessTransactionInput : CUDAuctionDefinitionContractBusinessTransactionInputGenerated
+    {
+        public CUDAuctionDefinitionContractBusinessTransactionInput()
+        {
+        }
+    }
+
+    /// <summary>
+    /// Output echoing back the created and updated auction definitions.
+    /// </summary>
+    public class CUDAuctionDefinitionContractBusinessTransactionOuput : CUDAuctionDefinitionContractBusinessTransactionOuputGenerated
+    {
+        public CUDAuctionDefinitionContractBusinessTransactionOuput()
+        {
+        }
+    }
+}

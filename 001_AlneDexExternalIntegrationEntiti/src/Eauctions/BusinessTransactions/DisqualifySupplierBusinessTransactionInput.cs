@@ -1,0 +1,14 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using ExternalIntegration.ExternalIntegratorHelper.Eauctions;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.ExternalIntegration.Entities.Eauctions.BusinessTransactions
+{
+    /// <summary>
+    /// Kept empty so that custom input fields can be added without touching the generated base.
+    /// </summary>
+    public class DisqualifySupplierBusinessTransactionInput : DisqualifySupplierBusinessTransactionInputGenerated
+    {
+
+    }
+}

@@ -1,0 +1,13 @@
+using AlneDex.ExternalIntegration.Entities.Eauctions;
+
+namespace AlneDex.ExternalIntegration.Entities.Eauctions.BusinessTransactions{
+
+    /// <summary>
+    /// Adds nothing beyond the generated fields.
+    /// </summary>
+    public class ResultContractGetAllBusinessTransactionInput : ResultContractGetAllBusinessTransactionInputGenerated {
+
+        public ResultContractGetAllBusinessTransactionInput() : base() {}
+    }
+
+}

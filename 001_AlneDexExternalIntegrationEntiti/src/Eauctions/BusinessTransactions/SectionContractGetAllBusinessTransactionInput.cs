@@ -1,0 +1,13 @@
+using AlneDex.ExternalIntegration.Entities.Eauctions;
+
+namespace AlneDex.ExternalIntegration.Entities.Eauctions.BusinessTransactions{
+
+    /// <summary>
+    /// Adds nothing beyond the generated fields.
+    /// </summary>
+    public class SectionContractGetAllBusinessTransactionInput : SectionContractGetAllBusinessTransactionInputGenerated {
+
+        public SectionContractGetAllBusinessTransactionInput() : base() {}
+    }
+
+}

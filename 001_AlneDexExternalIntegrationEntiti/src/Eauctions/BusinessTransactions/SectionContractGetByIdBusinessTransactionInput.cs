@@ -1,0 +1,14 @@
+using AlneDex.ExternalIntegration.Entities.Eauctions;
+
+namespace AlneDex.ExternalIntegration.Entities.Eauctions.BusinessTransactions{
+
+
+    /// <summary>
+    /// Adds nothing beyond the generated fields.
+    /// </summary>
+    public class SectionContractGetByIdBusinessTransactionInput : SectionContractGetByIdBusinessTransactionInputGenerated {
+
+        public SectionContractGetByIdBusinessTransactionInput() : base(){}
+    }
+
+}

@@ -1,0 +1,12 @@
+using AlneDex.ExternalIntegration.Entities.Eauctions;
+
+namespace AlneDex.ExternalIntegration.Entities.Eauctions.BusinessTransactions{
+
+    /// <summary>
+    /// Adds nothing to the generated output.
+    /// </summary>
+    public class SectionResultContractGetByIdBusinessTransactionOuput : SectionResultContractGetByIdBusinessTransactionOuputGenerated {
+
+
+    }
+}

@@ -1,0 +1,64 @@
+using AlneDex.ExternalIntegration.Entities.Eauctions;
+using AlneDex.ExternalIntegration.Entities.Eauctions.Interfaces;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase;
+
+using Fenlalio.CommonLibrary.BusinessTransactions.Info;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Exceptions;
+
+using System;
+
+namespace AlneDex.ExternalIntegration.Entities.Eauctions.BusinessTransactions{
+    /// <summary>
+    /// The abstract base holds the name, the input and output, the query and the credit rule, while
+    /// the subclass only adds constructors.
+    /// </summary>
+    public abstract class StringContractGetAllBusinessTransactionGenerated : BusinessTransaction{
+
+     
+    
+        /// <summary>
+        /// The default name is used for both the transaction and its credit event name.
+        /// </summary>
+        public StringContractGetAllBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base("ExternalIntegration.Eauctions.StringContractGetAll", applicationInfo, sessionInfo, processInfo, false){
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// A custom name changes the credit event name, because that name is derived from Name.
+        /// </summary>
+        public StringContractGetAllBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable){
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Must be set before execution, because ExecuteInternal reads it with no null check.
+        /// </summary>
+        public StringContractGetAllBusinessTransactionInput Input { get; set; }
+
+        /// <summary>
+        /// Is replaced with a fresh object on every run.
+        /// </summary>
+        public StringContractGetAllBusinessTransactionOuput Output { get; set; }
+
+        /// <summary>
+        /// The output object is created before the query, so if GetAll throws, the new Output stays
+        /// with a null list.
+        /// </summary>
+        protected override void ExecuteInternal()
+		       {
+            Output = new StringContractGetAllBusinessTransactionOuput();	
+            Output.QueryResult = StringContractGenerated.Repository.GetAll(Input.GetAuditFields);
+        }
+        
+        /// <summary>
+        /// The event name is Name plus "Event". A null, empty or whitespace CreditInfoDetail falls
+        /// back to this run's UniqueId.
+        /// </summary>
+        protected override void CreditQueueManagement(){
+            Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(), this.Name + "Event", this.Name, String.IsNullOrWhiteSpace(CreditInfoDetail) ? this.UniqueId.ToString() : CreditInfoDetail);
+        }
+    }
+}

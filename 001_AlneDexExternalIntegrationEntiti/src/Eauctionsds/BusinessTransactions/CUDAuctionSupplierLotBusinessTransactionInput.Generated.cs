@@ -1,0 +1,46 @@
+using System;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.NamedEntities;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Multilingual;
+using Fenlalio.CommonLibrary.EntitiesBase.Services;
+using System.Security.Cryptography;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.GenericValues;
+using Fenlalio.CommonLibrary.Common;
+using AlneDex.ExternalIntegration.Entities.Eauctionsds;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities.Abstract;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions;
+namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
+{
+    /// <summary>
+    /// Input for CUDAuctionSupplierLotBusinessTransaction
+    /// </summary>
+    public class CUDAuctionSupplierLotBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// Null or empty means no lots are created. Entries share one Save with the updates and
+        /// deletions.
+        /// </summary>
+        public CustomList<AuctionSupplierLot> EntitiesToCreate { get; set; }
+        
+        /// <summary>
+        /// Null or empty means no lots are updated. Entries join the creates in the same list.
+        /// </summary>
+        public CustomList<AuctionSupplierLot> EntitiesToUpdate { get; set; }
+        
+        /// <summary>
+        /// Ids of the lots to delete. Null or empty skips deletion entirely.
+        /// </summary>
+        public CustomList<System.Int64> EntitiesToDelete { get; set; }
+        
+    }
+}

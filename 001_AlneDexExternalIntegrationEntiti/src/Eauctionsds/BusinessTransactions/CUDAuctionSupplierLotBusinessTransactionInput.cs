@@ -1,0 +1,37 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.NamedEntities;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Multilingual;
+using Fenlalio.CommonLibrary.EntitiesBase.Services;
+using System.Security.Cryptography;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.GenericValues;
+using Fenlalio.CommonLibrary.Common;
+using AlneDex.ExternalIntegration.Entities.Eauctionsds;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities.Abstract;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions;
+namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
+{
+    /// <summary>
+    /// Input for CUDAuctionSupplierLotBusinessTransaction
+    /// </summary>
+    public class CUDAuctionSupplierLotBusinessTransactionInput: CUDAuctionSupplierLotBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// Parameterless so callers or serializers can build the input and set lists later. Every
+        /// list starts null.
+        /// </summary>
+        public CUDAuctionSupplierLotBusinessTransactionInput()
+        {
+                
+        }
+    }
+}

@@ -1,0 +1,55 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.NamedEntities;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Multilingual;
+using Fenlalio.CommonLibrary.EntitiesBase.Services;
+using System.Security.Cryptography;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.GenericValues;
+using Fenlalio.CommonLibrary.Common;
+using AlneDex.ExternalIntegration.Entities.Eauctionsds;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities.Abstract;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions;
+namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
+{
+    /// <summary>
+    /// CUDBidderListContractBusinessTransaction
+    /// </summary>
+    public class CUDBidderListContractBusinessTransaction: CUDBidderListContractBusinessTransactionGenerated
+    {
+        /// <summary>
+        /// Inherits the default name and non-billable flag from the base constructor.
+        /// </summary>
+        public CUDBidderListContractBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+            SetEventInfo();
+        }
+        /// <summary>
+        /// Child transaction that reuses the parent's application, session and process info. It
+        /// always takes the default name and non-billable flag regardless of the parent.
+        /// </summary>
+        public CUDBidderListContractBusinessTransaction(BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            SetEventInfo();
+        }
+        /// <summary>
+        /// Forwards a caller-chosen name and billing flag to the base. That name also drives the
+        /// credit event name.
+        /// </summary>
+        public CUDBidderListContractBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+    }
+}

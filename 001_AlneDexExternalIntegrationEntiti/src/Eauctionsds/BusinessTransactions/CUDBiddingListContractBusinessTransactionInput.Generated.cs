@@ -1,0 +1,47 @@
+using System;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.NamedEntities;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Multilingual;
+using Fenlalio.CommonLibrary.EntitiesBase.Services;
+using System.Security.Cryptography;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.GenericValues;
+using Fenlalio.CommonLibrary.Common;
+using AlneDex.ExternalIntegration.Entities.Eauctionsds;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities.Abstract;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions;
+namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
+{
+    /// <summary>
+    /// Input for CUDBiddingListContractBusinessTransaction
+    /// </summary>
+    public class CUDBiddingListContractBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// Null or empty means no bidding lists are created. Entries are saved in one batch with
+        /// the updates and deletions.
+        /// </summary>
+        public CustomList<BiddingListContract> EntitiesToCreate { get; set; }
+        
+        /// <summary>
+        /// Null or empty means no bidding lists are updated. Entries go into the same list as the
+        /// creates.
+        /// </summary>
+        public CustomList<BiddingListContract> EntitiesToUpdate { get; set; }
+        
+        /// <summary>
+        /// Ids of the bidding lists to delete. Null or empty skips deletion.
+        /// </summary>
+        public CustomList<System.Int64> EntitiesToDelete { get; set; }
+        
+    }
+}

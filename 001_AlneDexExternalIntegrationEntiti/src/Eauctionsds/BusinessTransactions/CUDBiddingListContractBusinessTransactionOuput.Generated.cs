@@ -1,0 +1,40 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.NamedEntities;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Multilingual;
+using Fenlalio.CommonLibrary.EntitiesBase.Services;
+using System.Security.Cryptography;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.GenericValues;
+using Fenlalio.CommonLibrary.Common;
+using AlneDex.ExternalIntegration.Entities.Eauctionsds;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities.Abstract;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities;
+using AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions;
+namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
+{
+    /// <summary>
+    /// Output for CUDBiddingListContractBusinessTransaction
+    /// </summary>
+    public class CUDBiddingListContractBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        /// <summary>
+        /// Null unless EntitiesToCreate held at least one entry. Then it holds those input entries.
+        /// </summary>
+        public CustomList<BiddingListContract> CreatedEntities { get; set; }
+        
+        /// <summary>
+        /// Null unless EntitiesToUpdate held at least one entry. Deletions have no counterpart in
+        /// the output.
+        /// </summary>
+        public CustomList<BiddingListContract> UpdatedEntities { get; set; }
+        
+    }
+}

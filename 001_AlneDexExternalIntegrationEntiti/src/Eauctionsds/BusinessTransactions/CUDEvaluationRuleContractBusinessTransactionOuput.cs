@@ -1,0 +1,20 @@
+namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
+{
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.ExternalCommunication;
+    using Fenlalio.CommonLibrary.Services;
+    using AlneDex.ExternalIntegration.Contracts.Eauctionsds.Entities;
+
+    /// <summary>
+    /// Result of the evaluation rule save. CreatedEntities and UpdatedEntities stay null when the
+    /// matching input list was null or empty.
+    /// </summary>
+    public class CUDEvaluationRuleContractBusinessTransactionOuput : CUDEvaluationRuleContractBusinessTransactionOuputGenerated
+    {
+        public CUDEvaluationRuleContractBusinessTransactionOuput()
+        {
+        }
+    }
+}

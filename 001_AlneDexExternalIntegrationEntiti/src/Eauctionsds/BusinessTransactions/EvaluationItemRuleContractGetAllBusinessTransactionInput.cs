@@ -1,0 +1,15 @@
+namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
+{
+    using AlneDex.ExternalIntegration.Contracts.Eauctionsds.Entities;
+    using Fenlalio.CommonLibrary.Collections;
+    
+    /// <summary>
+    /// Adds nothing. GetAuditFields comes from the generated base.
+    /// </summary>
+    public class EvaluationItemRuleContractGetAllBusinessTransactionInput : EvaluationItemRuleContractGetAllBusinessTransactionInputGenerated
+    {
+        public EvaluationItemRuleContractGetAllBusinessTransactionInput()
+        {
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System.Transactions;
+using Fenlalio.CommonLibrary.Common.Helpers;
+using Fenlalio.CommonLibrary.Common.Helpers.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase.Business;
+using Fenlalio.CommonLibrary.EntitiesBase.Business.EntityBaseClasses;
+using System.Data.SqlClient;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Configuration;
+using AlneDex.PaymentGateway.Entities.Userdata.BusinessTransactions;
+using AlneDex.PaymentGateway.Entities.Core.BusinessTransactions;
+using AlneDex.PaymentGateway.Core;
+
+namespace AlneDex.PaymentGateway.Entities.Core
+{
+	/// <summary>
+	/// Both covers the Pay and Receive scopes together. Values are positional, so reordering these
+	/// members changes any stored integers.
+	/// </summary>
+	public enum AccountScopesEnum
+  {
+		Pay,
+		Receive,
+		Both
+  }
+}

@@ -1,0 +1,38 @@
+using System.Transactions;
+using Fenlalio.CommonLibrary.Common.Helpers;
+using Fenlalio.CommonLibrary.Common.Helpers.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase.Business;
+using Fenlalio.CommonLibrary.EntitiesBase.Business.EntityBaseClasses;
+using System.Data.SqlClient;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Configuration;
+using AlneDex.PaymentGateway.Entities.Userdata.BusinessTransactions;
+using AlneDex.PaymentGateway.Entities.Core.BusinessTransactions;
+using AlneDex.PaymentGateway.Core;
+
+namespace AlneDex.PaymentGateway.Entities.Core
+{
+	/// <summary>
+	/// Sort keys come in ASC/DESC pairs. The _CZ_ pairs are a second ordering on the same field,
+	/// separate from the plain Name and AccountRef pairs.
+	/// </summary>
+	public enum AccountSearchByCompanyCodeOrderParamEnum
+  {
+		NameASC,
+		NameDESC,
+		Name_CZ_ASC,
+		Name_CZ_DESC,
+		AccountRefASC,
+		AccountRefDESC,
+		AccountRef_CZ_ASC,
+		AccountRef_CZ_DESC,
+		CreateDateASC,
+		CreateDateDESC,
+		ActivationStateASC,
+		ActivationStateDESC,
+		VersionDateASC,
+		VersionDateDESC
+  }
+}

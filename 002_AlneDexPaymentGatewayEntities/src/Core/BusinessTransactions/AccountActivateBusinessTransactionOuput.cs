@@ -1,0 +1,12 @@
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
+{
+    /// <summary>
+    /// Account Activate
+    /// </summary>
+    public partial class AccountActivateBusinessTransactionOuput : AlneDex.PaymentGateway.Entities.Core.BusinessTransactions.AccountActivateBusinessTransactionOuputGenerated
+    {
+        
+    }
+} 

@@ -1,0 +1,112 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.EventObserving.Events;
+using Fenlalio.CommonLibrary.Entities.Communications.Alert;
+using Fenlalio.CommonLibrary.Entities.Communications.Notification;
+using Fenlalio.CommonLibrary.Entities.Communications.CommunicationTemplate;
+using Fenlalio.CommonLibrary.Entities.Logging;
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.Managers.CacheManagement;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
+using Fenlalio.CommonLibrary.EntitiesBase.Utils;
+using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+using AlneDex.PaymentGateway.Entities.Core;
+using AlneDex.PaymentGateway.Entities.Core.BusinessTransactions;
+
+namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
+{
+    /// <summary>
+    /// Business transaction Description for: Account Deactivate
+    /// </summary>
+    public abstract class AccountDeactivateBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+    {
+        /// <summary>
+        /// Constructor using the BT name by default
+        /// </summary>
+        /// <param name="applicationInfo">Application Info object containing all information required to process a remote call</param>
+        /// <param name="sessionInfo">Current session that is using the BT</param>
+        /// <param name="processInfo">Process that is calling the BT</param>
+        public AccountDeactivateBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base("PaymentGateway.Core.AccountDeactivate", applicationInfo, sessionInfo, processInfo, true)
+        {
+            // Sets the event information after the base constructor has assigned the business
+            // transaction name.
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Constructor using a specific BT name
+        /// </summary>
+        /// <param name="btName">BT name to be used</param>
+        /// <param name="applicationInfo">Application Info object containing all information required to process a remote call</param>
+        /// <param name="sessionInfo">Current session that is using the BT</param>
+        /// <param name="processInfo">Process that is calling the BT</param>
+        /// <param name="isBillable">Billable check for the BT</param>
+        public AccountDeactivateBusinessTransactionGenerated(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            // Same event setup as the default-name constructor, using the supplied name.
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Input properties for the business transaction
+        /// </summary>
+        public AccountDeactivateBusinessTransactionInput Input { get; set; }
+
+        /// <summary>
+        /// Output properties for the business transaction
+        /// </summary>
+        public AccountDeactivateBusinessTransactionOuput Output { get; set; }
+
+
+        /// <summary>
+        /// Execution logic for the business transaction
+        /// </summary>
+        protected override void ExecuteInternal()
+        {
+            // Output is created before the null check, so the caller gets an empty output even
+            // when no accounts are given.
+            Output = new AccountDeactivateBusinessTransactionOuput();
+            // A null list does nothing at all; no log entry is written and no state is updated.
+            if (Input.AccountsToDeactivate != null)
+            {
+
+                // The affected accounts are loaded and recorded before the state change, so the
+                // processed list reflects the accounts as they were read at that moment.
+                if (AccountGenerated.Repository.CreateNIELog())
+                {
+                    var _tmp = AccountGenerated.Repository.GetByIds(Input.AccountsToDeactivate);
+                    if (null != _tmp)
+			        {
+			               // Registers the loaded accounts for a remote state update, passing the
+			               // repository's index setting.
+			               AddEntityToProcessedList(_tmp, NIEActionEnum.RemoteStateUpdate, AccountGenerated.Repository.IndexNIEData());
+			        }
+                }
+                // Runs whether or not logging is enabled, and sets every listed id to Inactive in
+                // one bulk call.
+                AccountGenerated.Repository.BulkUpdateActivationState(Input.AccountsToDeactivate, BaseStateEnum.Inactive);
+            }
+
+        }
+        /// <summary>
+        /// Records a credit event named after this transaction. When CreditInfoDetail is empty or
+        /// whitespace, the transaction's UniqueId is used as the detail.
+        /// </summary>
+        protected override void CreditQueueManagement()
+        {
+
+            EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(),
+            	GetCompanyCode(), GetUserCode(), Name + "Event", Name,
+            	string.IsNullOrWhiteSpace(CreditInfoDetail)
+                    ? UniqueId.ToString()
+                    : CreditInfoDetail);
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
+{
+    /// <summary>
+    /// Account Deactivate
+    /// </summary>
+    public partial class AccountDeactivateBusinessTransactionInput : AlneDex.PaymentGateway.Entities.Core.BusinessTransactions.AccountDeactivateBusinessTransactionInputGenerated
+    {
+        
+    }
+}

@@ -1,0 +1,12 @@
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
+{
+    /// <summary>
+    /// Account Get All
+    /// </summary>
+    public partial class AccountGetAllBusinessTransactionOuput : AlneDex.PaymentGateway.Entities.Core.BusinessTransactions.AccountGetAllBusinessTransactionOuputGenerated
+    {
+        
+    }
+} 

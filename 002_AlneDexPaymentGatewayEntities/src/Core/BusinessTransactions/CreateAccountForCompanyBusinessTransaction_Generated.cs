@@ -1,0 +1,25 @@
+using AlneDex.Entities.Community.Helpers;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.CommonData;
+using Fenlalio.CommonLibrary.CommonData.Entities;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.SearchParameters;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase.SearchParameters;
+
+namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions {
+    /// <summary>
+    /// Concrete input type, kept empty so members can be added outside the generated base.
+    /// </summary>
+    public class CreateAccountForCompanyBusinessTransactionInput : CreateAccountForCompanyBusinessTransactionInputGenerated {
+    }
+
+    /// <summary>
+    /// Concrete output type, kept empty so members can be added outside the generated base.
+    /// </summary>
+    public class CreateAccountForCompanyBusinessTransactionOuput : CreateAccountForCompanyBusinessTransactionOuputGenerated {
+    }
+
+}

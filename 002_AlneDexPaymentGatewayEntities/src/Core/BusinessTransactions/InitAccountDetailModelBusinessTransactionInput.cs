@@ -1,0 +1,9 @@
+namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point for the generated input. It adds nothing.
+    /// </summary>
+    public class InitAccountDetailModelBusinessTransactionInput : InitAccountDetailModelBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
+{
+    public class InitChannelManagementBulkActionModelBusinessTransactionInput : InitChannelManagementBulkActionModelBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
+{
+    public class InitChannelManagementModelBusinessTransactionInputGenerated
+    {
+        public AlneDex.PaymentGateway.Entities.ChannelSearchQueryParameters InitialSearchParameters { get; set; }
+        public string PerpectiveName { get; set; }
+
+		public string LoggedUserCode { get; set; }
+		public string ControllerScreenCode { get; set; }
+		public string ControllerInitActionName { get; set; }
+    }
+}

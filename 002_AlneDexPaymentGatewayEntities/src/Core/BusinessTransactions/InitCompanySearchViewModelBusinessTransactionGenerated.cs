@@ -1,0 +1,25 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
+{
+    /// <summary>
+    /// ExecuteInternal is defined in the derived class, not here.
+    /// </summary>
+    public abstract class InitCompanySearchViewModelBusinessTransactionGenerated : BusinessTransaction
+    {
+        public InitCompanySearchViewModelBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base("PaymentGateway.Core.InitCompanySearchViewModel", applicationInfo, sessionInfo, processInfo, false)
+        { SetEventInfo(); }
+
+        public InitCompanySearchViewModelBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        { SetEventInfo(); }
+
+        public InitCompanySearchViewModelBusinessTransactionInput Input { get; set; }
+        public InitCompanySearchViewModelBusinessTransactionOuput Output { get; set; }
+
+        protected override void CreditQueueManagement()
+        {
+            EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(), Name + "Event", Name, string.IsNullOrWhiteSpace(CreditInfoDetail) ? UniqueId.ToString() : CreditInfoDetail);
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
+{
+    public class InitCompanySearchViewModelBusinessTransactionInputGenerated
+    {
+        public string ControllerInitActionName { get; set; }
+    }
+}

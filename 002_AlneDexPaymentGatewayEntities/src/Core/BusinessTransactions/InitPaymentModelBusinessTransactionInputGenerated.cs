@@ -1,0 +1,18 @@
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.DatabaseCommon;
+using Fenlalio.ReferenceData.Entities;
+
+namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
+{
+    public class InitPaymentModelBusinessTransactionInputGenerated
+    {
+        public string Reference { get; set; }
+        public string ShoppingCartId { get; set; }
+        public string SalesContractId { get; set; }
+        public string ControllerInitActionName { get; set; }
+    }
+}

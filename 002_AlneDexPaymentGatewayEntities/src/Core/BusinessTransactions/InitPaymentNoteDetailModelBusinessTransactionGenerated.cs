@@ -1,0 +1,57 @@
+using System.Linq;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Entities.Querybuilder;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
+{
+	/// <summary>
+	/// Represents a class with business logic, can be called from any place in the system, with inputs in defined and
+	/// returns outputs. 
+	/// </summary>
+	public abstract class InitPaymentNoteDetailModelBusinessTransactionGenerated : 
+		BusinessTransaction
+	{
+		/// <summary>
+		/// Regular constructor, used to instantiate a new business transaction of this type
+		/// </summary>
+		public InitPaymentNoteDetailModelBusinessTransactionGenerated (ApplicationInfo applicationInfo,
+				SessionInfo sessionInfo,  ProcessInfo processInfo) 
+				: base("PaymentGateway.Core.InitPaymentNoteDetailModel", applicationInfo, 
+						sessionInfo, processInfo, false)
+		{
+			this.SetEventInfo();
+			}
+
+		public InitPaymentNoteDetailModelBusinessTransactionGenerated(string btName, 
+				ApplicationInfo applicationInfo, SessionInfo sessionInfo,  ProcessInfo processInfo, bool isBillable) 
+				: base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			this.SetEventInfo();
+		}
+
+		/// <summary>
+		/// Standard input parameter.
+		/// </summary>
+		public InitPaymentNoteDetailModelBusinessTransactionInput Input { get; set; }
+
+		/// <summary>
+		/// Standard output parameter.
+		/// </summary>
+		public InitPaymentNoteDetailModelBusinessTransactionOuput Output { get; set; }
+		
+
+		/// <summary>
+		/// Cretit management event action. <see cref="EventCreditManagementHelper"/>
+		/// </summary>
+		protected override void CreditQueueManagement()
+		{
+			EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(),
+					GetUserCode(), Name + "Event", Name, string.IsNullOrWhiteSpace(CreditInfoDetail) ? UniqueId.ToString() : CreditInfoDetail);
+		}
+	}
+}

@@ -1,0 +1,32 @@
+using System.Transactions;
+using Fenlalio.CommonLibrary.Common.Helpers;
+using Fenlalio.CommonLibrary.Common.Helpers.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase.Business;
+using Fenlalio.CommonLibrary.EntitiesBase.Business.EntityBaseClasses;
+using System.Data.SqlClient;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Configuration;
+using AlneDex.PaymentGateway.Entities.Userdata.BusinessTransactions;
+using AlneDex.PaymentGateway.Entities.Core.BusinessTransactions;
+using AlneDex.PaymentGateway.Core;
+
+namespace AlneDex.PaymentGateway.Entities.Core
+{
+	/// <summary>
+	/// Unlike the sent and received searches, there is no expiration-date, value or currency sort
+	/// here.
+	/// </summary>
+	public enum PaymentNoteSearchOrderParamEnum
+  {
+		ReferenceASC,
+		ReferenceDESC,
+		IssuerReferenceASC,
+		IssuerReferenceDESC,
+		StatusASC,
+		StatusDESC,
+		VersionDateASC,
+		VersionDateDESC
+  }
+}

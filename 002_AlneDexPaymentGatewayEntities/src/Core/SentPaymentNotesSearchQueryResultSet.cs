@@ -1,0 +1,15 @@
+using Fenlalio.CommonLibrary.Common;
+using System.Data.Common;
+using Fenlalio.CommonLibrary.Entities;
+using AlneDex.PaymentGateway.Entities.Core;
+
+namespace AlneDex.PaymentGateway.Entities.Core
+{
+    /// <summary>
+    /// Class SentPaymentNotesSearchQueryResultSet
+    /// </summary>
+    public partial class SentPaymentNotesSearchQueryResultSet : SentPaymentNotesSearchQueryResultSetGenerated
+    {
+    }
+
+}

@@ -1,0 +1,7 @@
+namespace AlneDex.PaymentGateway.Entities.Globalsearch.BusinessTransactions
+{
+    public class InitGlobalSearchModelBusinessTransactionOuput : InitGlobalSearchModelBusinessTransactionOuputGenerated
+    {
+        
+    }
+}

@@ -1,0 +1,25 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.PagedList;
+
+namespace AlneDex.PaymentGateway.Entities.Receiverdata.BusinessTransactions
+{
+	public class BankTransferReceiverDataGetByIdBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+        /// <summary>
+        /// The entity returned by the repository for the requested Id.
+        /// </summary>
+        public BankTransferReceiverData QueryResult { get; set; }
+	}
+	
+	/// <summary>
+	/// Output
+	/// <para>Parameters</para>
+	/// </summary>
+	public class BankTransferReceiverDataGetByIdBusinessTransactionOuput : BankTransferReceiverDataGetByIdBusinessTransactionOuputGenerated
+	{
+		
+	}
+}

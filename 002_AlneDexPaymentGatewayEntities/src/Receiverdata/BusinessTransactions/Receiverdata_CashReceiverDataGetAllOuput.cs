@@ -1,0 +1,25 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.PagedList;
+
+namespace AlneDex.PaymentGateway.Entities.Receiverdata.BusinessTransactions
+{
+	public class CashReceiverDataGetAllBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+        /// <summary>
+        /// The list returned by the repository for GetAll.
+        /// </summary>
+        public CustomList<CashReceiverData> QueryResult { get; set; }
+	}
+	
+	/// <summary>
+	/// Output
+	/// <para>Parameters</para>
+	/// </summary>
+	public class CashReceiverDataGetAllBusinessTransactionOuput : CashReceiverDataGetAllBusinessTransactionOuputGenerated
+	{
+		
+	}
+}

@@ -1,0 +1,69 @@
+namespace AlneDex.PaymentGateway.Entities.Userdata.BusinessTransactions{
+    using System;
+    using System.Transactions;
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.EntityAudit;
+    using Fenlalio.CommonLibrary.Serialization;
+    using Fenlalio.CommonLibrary.HistoricalStaging;
+    using Fenlalio.CommonLibrary.RepositoryUtil;
+    using Fenlalio.CommonLibrary.CacheIntegration;
+    using Fenlalio.CommonLibrary.EntitiesBase;
+    using Fenlalio.CommonLibrary.EntitiesBase.ICO;
+    using Fenlalio.CommonLibrary.EntitiesBase.Common;
+    using Fenlalio.CommonLibrary.EntitiesBase.Billing;
+    using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+    using Fenlalio.CommonLibrary.InboundDataProcessing;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.MessagingFramework;
+    using Fenlalio.ReferenceData.Entities;
+    using AlneDex.PaymentGateway.Services.Contracts;
+
+    /// <summary>
+    /// Main class for Create Update Delete Business Transaction of Credit Card Userdata Entity Type.
+    /// </summary>
+    public class CUDCreditCardUserDataBusinessTransaction : CUDCreditCardUserDataBusinessTransactionGenerated
+    {
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="CUDCreditCardUserDataBusinessTransaction"/> class.
+        /// </summary>
+        /// <param name="applicationInfo">The application info.</param>
+        /// <param name="sessionInfo">The session info.</param>
+        /// <param name="processInfo">The process info.</param>
+        public CUDCreditCardUserDataBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+            // SetEventInfo was already called by the base constructor, so this second call must be
+            // repeatable.
+            this.SetEventInfo();
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="CUDCreditCardUserDataBusinessTransaction"/> class for inner Business Transactions.
+        /// </summary>
+        /// <param name="parent">The BTD.</param>
+        public CUDCreditCardUserDataBusinessTransaction(BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            // The parent's context is shared, the default name is used and billable is false.
+            this.SetEventInfo();
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="CUDCreditCardUserDataBusinessTransaction"/> class.
+        /// </summary>
+        /// <param name="btName">Name of the bt.</param>
+        /// <param name="applicationInfo">The application info.</param>
+        /// <param name="sessionInfo">The session info.</param>
+        /// <param name="processInfo">The process info.</param>
+        /// <param name="isBillable">if set to <c>true</c> [is billable].</param>
+        public CUDCreditCardUserDataBusinessTransaction(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            // SetEventInfo is repeated here with btName already applied.
+            this.SetEventInfo();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace AlneDex.PaymentGateway.Entities.Userdata.BusinessTransactions{
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+
+    /// <summary>
+    /// Main input parameter for the CUDMBUserDataBusinessTransaction BusinessTransaction.
+    /// </summary>
+    public class CUDMBUserDataBusinessTransactionInput : CUDMBUserDataBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,26 @@
+using System.Data.SqlClient;
+using System.Transactions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactionExtensions;
+using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactionExtensionHelpers;
+using Fenlalio.CommonLibrary.Entities.Common.Persistence;
+using Fenlalio.CommonLibrary.Entities.Services;
+using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
+using AlneDex.Entities.Marketplace.References;
+using AlneDex.Services.Marketplace.Client;
+using AlneDex.Entities.Marketplace.Tendering;
+
+namespace AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions
+{
+	/// <summary>
+	/// Input for the procedure request lookup.
+	/// </summary>
+	public class CallGetProcedureRequestByUniqueIdentifierBusinessTransactionInputGenerated
+	{ 
+		/// <summary>
+		/// Passed to the repository as is, with no check for null or empty.
+		/// </summary>
+		public string UniqueIdentifier { get; set; }
+	}
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions
+{
+	public class FinancialDocumentMoveToFinancialDossierBusinessTransactionOuput : FinancialDocumentMoveToFinancialDossierBusinessTransactionOuputGenerated
+	{
+        public FinancialDocumentMoveToFinancialDossierBusinessTransactionOuput()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions
+{
+	public class FinancialDocumentRejectBusinessTransactionInput : FinancialDocumentRejectBusinessTransactionInputGenerated
+	{
+        public FinancialDocumentRejectBusinessTransactionInput()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions
+{
+	public class FinancialDocumentRejectBusinessTransactionOuput : FinancialDocumentRejectBusinessTransactionOuputGenerated
+	{
+        public FinancialDocumentRejectBusinessTransactionOuput()
+		{
+		}
+	}
+}

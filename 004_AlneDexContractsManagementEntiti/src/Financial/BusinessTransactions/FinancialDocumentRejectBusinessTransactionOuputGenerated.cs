@@ -1,0 +1,7 @@
+namespace AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions
+{
+	public class FinancialDocumentRejectBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+	{
+
+	}
+}

@@ -1,0 +1,6 @@
+namespace AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions
+{
+    public class FinancialDossierCancelBusinessTransactionInput : FinancialDossierCancelBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,23 @@
+using AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions;
+using AlneDex.Entities.Marketplace.Commons;
+using AlneDex.Entities.Marketplace.Organizations;
+using AlneDex.Entities.Marketplace.Security;
+using AlneDex.Entities.Marketplace.Tendering;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Helpers;
+
+
+
+namespace AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions
+{
+	public class InitFinancialDocumentEditModelBusinessTransactionInputGenerated
+	{
+		public System.Nullable<long> Id { get; set; }
+		public System.Nullable<bool> EnteredAsBuyer { get; set; }
+		public System.Nullable<bool> EnteredAsSupplier { get; set; }
+		public string ControllerInitActionName { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions
+{
+    /// <summary>
+    /// Empty subclass so hand-written members can sit beside the generated ones without editing
+    /// them.
+    /// </summary>
+    public class InitFinancialDocumentManagementBulkActionModelBusinessTransactionOuput : InitFinancialDocumentManagementBulkActionModelBusinessTransactionOuputGenerated
+    {
+    }
+}

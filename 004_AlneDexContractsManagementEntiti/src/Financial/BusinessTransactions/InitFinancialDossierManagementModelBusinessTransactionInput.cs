@@ -1,0 +1,10 @@
+namespace AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions {
+    using AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions;
+    
+    /// <summary>
+    /// Empty subclass. The transaction's Input is typed to this class, so any additions belong
+    /// here.
+    /// </summary>
+    public class InitFinancialDossierManagementModelBusinessTransactionInput : InitFinancialDossierManagementModelBusinessTransactionInputGenerated {
+    }
+}

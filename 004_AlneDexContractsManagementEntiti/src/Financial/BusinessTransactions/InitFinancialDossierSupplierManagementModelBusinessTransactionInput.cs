@@ -1,0 +1,30 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Querybuilder;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Collections;
+using System.ServiceModel;
+using Fenlalio.Exceptions.Contracts;
+using AlneDex.ContractsManagement.Entities.Repository.Financial;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+using AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions;
+
+
+
+namespace AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions
+{   
+  /// <summary>
+  /// This class will not be overwrited and must be completed.
+  /// </summary>
+  public class InitFinancialDossierSupplierManagementModelBusinessTransactionInput : InitFinancialDossierSupplierManagementModelBusinessTransactionInputGenerated
+  {
+        /// <summary>
+        /// This is the extension point for custom input members.
+        /// </summary>
+        public InitFinancialDossierSupplierManagementModelBusinessTransactionInput()
+            : base()
+        {
+        }
+           
+  }
+}

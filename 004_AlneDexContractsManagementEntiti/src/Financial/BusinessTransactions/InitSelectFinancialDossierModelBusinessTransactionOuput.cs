@@ -1,0 +1,29 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Querybuilder;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Querybuilder;
+using Fenlalio.CommonLibrary.Collections;
+using System.ServiceModel;
+using Fenlalio.Exceptions.Contracts;
+using AlneDex.Entities.Marketplace.Tendering;
+
+
+
+namespace AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions
+{
+  /// <summary>
+  /// This class will not be overwrited and must be completed.
+  /// </summary>
+  public class InitSelectFinancialDossierModelBusinessTransactionOuput : InitSelectFinancialDossierModelBusinessTransactionOuputGenerated
+  {
+        /// <summary>
+        /// This is the extension point for custom output members.
+        /// </summary>
+        public InitSelectFinancialDossierModelBusinessTransactionOuput()
+            : base()
+        {
+        }
+           
+  }
+}

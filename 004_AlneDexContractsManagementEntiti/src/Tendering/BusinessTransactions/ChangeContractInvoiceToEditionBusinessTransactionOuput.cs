@@ -1,0 +1,21 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Common.Resources;
+
+namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
+{
+    //Output object
+    public class ChangeContractInvoiceToEditionBusinessTransactionOuput : AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions.ChangeContractInvoiceToEditionBusinessTransactionOuputGenerated
+    {
+        /// <summary>
+        /// Nothing to set up; the step fills the properties as it runs.
+        /// </summary>
+        public ChangeContractInvoiceToEditionBusinessTransactionOuput() : base()
+        {
+
+        }
+    }
+    
+}

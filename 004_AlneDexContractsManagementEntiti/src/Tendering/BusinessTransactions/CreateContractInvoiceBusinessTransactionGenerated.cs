@@ -1,0 +1,107 @@
+using System;
+using Common = Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.Catalog;
+using Fenlalio.CommonLibrary.Common.DataObjects;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SearchFramework;
+using Fenlalio.CommonLibrary.Services.Implementation;
+using Fenlalio.CommonLibrary.Services.Implementation.Handlers;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
+using Fenlalio.CommonLibrary.Services.Basic;
+using Fenlalio.CommonLibrary.Statistics;
+using Fenlalio.CommonLibrary.Translation;
+using Fenlalio.CommonLibrary.BusinessTransactions.BLImportExportTool;
+using Fenlalio.CommonLibrary.NotificationFramework;
+using Fenlalio.CommonLibrary.ValidationFramework;
+using AlneDex.Entities.Marketplace.Catalog.QueryResultSet;
+using AlneDex.Entities.Marketplace.Company;
+using Fenlalio.CommonLibrary.DialogBox;
+using AlneDex.Entities.Common.Arguments;
+using Fenlalio.CommonLibrary.Mailling;
+using Fenlalio.Translator.Entities;
+using AlneDex.Entities.Marketplace.Security;
+using AlneDex.Entities.Marketplace.ProcedureProfile;
+using AlneDex.Entities.Marketplace.AnalyticsQuotationResultSet;
+using AlneDex.Entities.Marketplace.Tendering.QueryResultSet;
+using System.Transactions;
+using AlneDex.Services.Community.Contracts.QueryDataContracts;
+using AlneDex.Services.Marketplace.Contracts.Tendering.DataContracts;
+using System.Xml.Serialization;
+using AlneDex.Entities.Marketplace.Tendering.Helpers;
+using System.Xml;
+using Fenlalio.CommonLibrary.CalendarFramework;
+using Fenlalio.CommonLibrary.Parameterization.Entities;
+using Fenlalio.CommonLibrary.SoapHelper;
+using Fenlalio.CommonLibrary.Parameterization;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.MetaModels.ServiceModel;
+using Fenlalio.CommonLibrary.DataMining;
+using AlneDex.ReferenceData.Entities.Client;
+using AlneDex.ReferenceData.Entities;
+using Fenlalio.ReferenceData.Entities.Core;
+using Fenlalio.ReferenceData.Entities;
+using AlneDex.ProcurementProcedureProfile.Engine.Entities.Helpers;
+using Fenlalio.CommonLibrary.Entities.Helpers;
+using AlneDex.ProcurementProcedureProfile.Engine.Entities.Barcode;
+using Fenlalio.CommonLibrary.EntityPropertyMap;
+using AlneDex.ProcurementProcedureProfile.RuleApplication.Entities;
+using AlneDex.ProcurementProcedureProfile.Engine.Entities;
+using AlneDex.ProcurementProcedureProfile.MetaModel;
+using AlneDex.ProcurementProcedureProfile.MetaModel.QueryResultSet;
+using AlneDex.ReferenceData.Entities.ReferenceDataEntityMap;
+using Fenlalio.CommonLibrary.LoggerFramework;
+using AlneDex.Entities;
+using AlneDex.ReferenceData.Entities.ReferenceDataQueryResultSet;
+using AlneDex.Entities.Common;
+using AlneDex.Services.Contracts.General.Framework;
+
+
+namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
+{
+    public abstract partial class CreateContractInvoiceBusinessTransactionGenerated
+                            : BusinessTransaction
+    {                
+        /// <summary>
+        /// Registers the transaction under the fixed name
+        /// "ContractsManagement.Tendering.CreateContractInvoice" and marks it as not billable. That
+        /// name is also used to build the credit event name below.
+        /// </summary>
+        public CreateContractInvoiceBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+                  : base("ContractsManagement.Tendering.CreateContractInvoice", applicationInfo, sessionInfo, processInfo, false)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Lets a caller pick another transaction name and the billable flag. CreditQueueManagement
+        /// will then derive its event name from that custom name instead of the fixed one.
+        /// </summary>
+        public CreateContractInvoiceBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+                  : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Must be assigned before the transaction executes, because ExecuteInternal reads Input
+        /// without a null check.
+        /// </summary>
+        public CreateContractInvoiceBusinessTransactionInput Input { get; set; }
+        public CreateContractInvoiceBusinessTransactionOuput Output { get; set; }
+
+        /// <summary>
+        /// Reports credit usage under the event name Name + "Event". When CreditInfoDetail is null
+        /// or whitespace, the transaction's UniqueId is reported as the detail instead.
+        /// </summary>
+        protected override void CreditQueueManagement()
+        {
+            EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(), this.Name + "Event", this.Name, String.IsNullOrWhiteSpace(CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Class CreateOrUpdateBuyerWarrantyBusinessTransactionOuput.
+    /// </summary>
+    public partial class CreateOrUpdateBuyerWarrantyBusinessTransactionOuput : CreateOrUpdateBuyerWarrantyBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.CommonBusiness.Helpers;
+using Fenlalio.ReferenceData.Entities;
+using Fenlalio.CommonLibrary.Common;
+
+namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point over the generated output. It adds no members.
+    /// </summary>
+    public class GenerateInvoiceCodeBusinessTransactionOuput : GenerateInvoiceCodeBusinessTransactionOuputGenerated
+    {
+
+        public GenerateInvoiceCodeBusinessTransactionOuput()
+        {
+        }
+    }
+}

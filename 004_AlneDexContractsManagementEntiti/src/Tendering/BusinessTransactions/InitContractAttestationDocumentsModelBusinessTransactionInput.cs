@@ -1,0 +1,10 @@
+using AlneDex.Entities.Marketplace.Tendering;
+namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
+{
+
+    public class InitContractAttestationDocumentsModelBusinessTransactionInput : InitContractAttestationDocumentsModelBusinessTransactionInputGenerated
+    {
+
+    }
+
+}

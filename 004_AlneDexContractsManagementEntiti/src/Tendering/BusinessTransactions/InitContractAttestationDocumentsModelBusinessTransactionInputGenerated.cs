@@ -1,0 +1,27 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase;
+
+using Aspose.Cells;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.EntitiesBase.Units;
+using Fenlalio.CommonLibrary.EntitiesBase.Units.Texts;
+namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
+{
+/// <summary>
+/// Input carries only the controller init action name.
+/// </summary>
+public class InitContractAttestationDocumentsModelBusinessTransactionInputGenerated {
+#region Properties
+
+        
+        public string ControllerInitActionName
+        {
+            get;
+            set;
+        }
+        
+
+        #endregion
+    }
+}

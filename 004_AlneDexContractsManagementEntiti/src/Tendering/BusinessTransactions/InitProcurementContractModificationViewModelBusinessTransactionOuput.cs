@@ -1,0 +1,9 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
+{
+    public partial class InitProcurementContractModificationViewModelBusinessTransactionOuput : InitProcurementContractModificationViewModelBusinessTransactionOuputGenerated
+    {
+    }
+
+}

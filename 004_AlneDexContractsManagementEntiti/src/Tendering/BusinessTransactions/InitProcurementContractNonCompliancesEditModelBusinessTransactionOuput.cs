@@ -1,0 +1,7 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
+{
+	public partial class InitProcurementContractNonCompliancesEditModelBusinessTransactionOuput : InitProcurementContractNonCompliancesEditModelBusinessTransactionOuputGenerated
+	{
+	}
+}

@@ -1,0 +1,62 @@
+using System.Collections.Generic;
+using AlneDex.BLTemplate.Entities.Helpers;
+using AlneDex.Entities.Marketplace.Tendering;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Documents;
+using Fenlalio.CommonLibrary.ExceptionManagement;
+using Fenlalio.CommonLibrary.WCF;
+
+namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
+{
+    public class InitSalesContractNonCompliancesEditModelBusinessTransaction : InitSalesContractNonCompliancesEditModelBusinessTransactionGenerated
+    {
+        public InitSalesContractNonCompliancesEditModelBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo)
+        {
+            SetEventInfo();
+        }
+
+        public InitSalesContractNonCompliancesEditModelBusinessTransaction(BusinessTransaction parent) : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            SetEventInfo();
+        }
+
+        public InitSalesContractNonCompliancesEditModelBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+
+        protected override void ExecuteInternal() {
+            Output = new InitSalesContractNonCompliancesEditModelBusinessTransactionOuput();
+            // An Id means an existing non-compliance is edited; without one, empty entities are
+            // built for a new entry.
+            if (Input.Id != null && Input.Id.HasValue)
+            {
+                // GetById is assumed to find the record; the next line reads from it right away.
+                Output.CurrentNonCompliance = SalesContractNonCompliance.Repository.GetById(Input.Id.Value);
+                Output.CurrentContractModification = ProcurementContractModification.Repository.GetByUniqueIdentifier(Output.CurrentNonCompliance.ModificationUniqueIdentifier);
+            }
+            else
+            {
+                // New entities let the view bind without null checks on the current records.
+                Output.CurrentNonCompliance = new SalesContractNonCompliance();
+                Output.CurrentContractModification = new ProcurementContractModification();
+            }
+
+            // Both lists are always created, even when there are no files, so the view gets empty
+            // lists instead of null.
+            Output.NonComplianceDocuments = new CustomList<Document>();
+            Output.SelectedNonComplianceDocuments = new CustomList<long>();
+            // Documents are copied into a separate list only when the non-compliance has files.
+            if (Output.CurrentNonCompliance.AdministrativeActFiles != null && Output.CurrentNonCompliance.AdministrativeActFiles.Count > 0)
+            {
+                // Add all documents to list
+                Output.NonComplianceDocuments.AddRange(Output.CurrentNonCompliance.AdministrativeActFiles);
+            }
+
+            // Full list of non-compliance types, loaded the same way in both edit and create
+            // cases.
+            Output.AllNonComplianceTypes = LovHelper.LoadLov<NonCompliancesTypeEnum>();
+        }
+    }
+}

@@ -1,0 +1,55 @@
+using AlneDex.ProcurementProcedureProfile.Engine.Entities.ProcedureProfileInstanceHandlers;
+using AlneDex.ProcurementProcedureProfile.Engine.Entities;
+using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions;
+using AlneDex.ProcurementProcedureProfile.Engine.Entities.ActionHandlers;
+using AlneDex.ContractsManagement.Entities.Tendering;
+using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts.Events;
+using AlneDex.Entities.Marketplace.Notification.Messages;
+using AlneDex.Entities.Marketplace.Notification;
+using AlneDex.Entities.Marketplace.Notification.Engine;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities.User;
+using Fenlalio.CommonLibrary.Entities.MessageQueue;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Internacionalization;
+
+namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// Base for the transaction that queues post-approval processing of a contract. It is not
+	/// billable by default.
+	/// </summary>
+	public abstract class SendOnAfterContractApproveMessageBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+	{
+		/// <summary>
+		/// The credit event name is derived from this transaction name plus "Event".
+		/// </summary>
+		public SendOnAfterContractApproveMessageBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo)
+			: base("ContractsManagement.Tendering.SendOnAfterContractApproveMessage", applicationInfo, sessionInfo, processInfo, false)
+		{
+			// Set the Event Info in order to log BT using EventLog logging type.
+			SetEventInfo();			
+		}
+		
+		public SendOnAfterContractApproveMessageBusinessTransactionGenerated(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable)
+			: base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			// Set the Event Info in order to log BT using EventLog logging type.
+			SetEventInfo();			
+		}
+
+		public SendOnAfterContractApproveMessageBusinessTransactionInput Input { get; set; }
+		public SendOnAfterContractApproveMessageBusinessTransactionOuput Output { get; set; }
+		
+		/// <summary>
+		/// Credits the event. A blank CreditInfoDetail falls back to this transaction's UniqueId.
+		/// </summary>
+		protected override void CreditQueueManagement()
+		{
+			Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(), (this.Name + "Event"), this.Name, string.IsNullOrWhiteSpace(CreditInfoDetail) ? this.UniqueId.ToString() : CreditInfoDetail);		
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using System.Transactions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Services.Implementation;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using AlneDex.CommonBusiness.Services.Contracts;
+using AlneDex.CommonBusiness.Services.Implementation;
+using AlneDex.CommonBusiness.Entities;
+using AlneDex.Entities.Community;
+using AlneDex.Entities.Marketplace;
+using AlneDex.Services.Community.Contracts;
+using AlneDex.Services.Community.Implementation;
+using ReferenceData = Fenlalio.ReferenceData.Entities;
+using Fenlalio.CommonLibrary.Entities.Documents;
+
+namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
+{
+    /// <inheritdoc/>
+    public class SendSalesContractFinalDocumentsForProcurementContractBusinessTransactionInput : SendSalesContractFinalDocumentsForProcurementContractBusinessTransactionInputGenerated
+    {
+       
+     
+    }
+}

@@ -1,0 +1,11 @@
+namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions {
+    using Fenlalio.CommonLibrary.Query;
+    using Fenlalio.CommonLibrary.Collections;
+
+    
+    using AlneDex.Entities.Marketplace;
+    using AlneDex.Entities.Marketplace.Tendering;
+
+    public class ToggleAttestationDocumentBusinessTransactionInput : ToggleAttestationDocumentBusinessTransactionInputGenerated {
+    }
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions {
+    using Fenlalio.CommonLibrary.Query;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    
+    using AlneDex.Entities.Marketplace.Tendering;
+
+    public class ToggleAttestationDocumentBusinessTransactionOuput : ToggleAttestationDocumentBusinessTransactionOuputGenerated {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
+{
+    public class UpdateContractInvoiceBusinessTransactionInput : UpdateContractInvoiceBusinessTransactionInputGenerated
+    {
+    }
+}

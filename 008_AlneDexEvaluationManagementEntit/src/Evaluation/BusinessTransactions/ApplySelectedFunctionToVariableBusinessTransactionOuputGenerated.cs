@@ -1,0 +1,80 @@
+using System;
+using System.Data.SqlClient;
+
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Attributes;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Search;
+using Fenlalio.CommonLibrary.Metadata;
+using Fenlalio.CommonLibrary.ClientHelpers;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.ReferenceData.Entities;
+using Fenlalio.CommonLibrary.Files;
+using Fenlalio.Framework.SourceSpecific;
+
+using AlneDex.Entities.Marketplace.Accreditation;
+using AlneDex.Entities.Marketplace;
+using AlneDex.Entities.Marketplace.EntityExtensions;
+using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.TenderingSupport;
+using AlneDex.Entities.Marketplace.Notifications;
+using AlneDex.Entities.Marketplace.EventNotifierModels;
+using AlneDex.Entities.Marketplace.Notification;
+
+namespace AlneDex.EvaluationManagement.Entities.Evaluation.BusinessTransactions
+{
+    /// <summary>
+    /// Contains Output parameters for the ApplySelectedFunctionToVariable BT. This is the data that is returned by the BusinessTransaction execution. Specifies the result that will be returned by processing the request.
+    /// </summary>
+    public class ApplySelectedFunctionToVariableBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        #region Properties
+
+        /// <summary>
+        /// Gets and sets the MatchingVariables value. Types custom list of entity
+        /// </summary>
+        public CustomList<MathFunctionVariable> MatchingVariables
+        {
+            // The scheme's own variables whose label and configuration both match; these are not
+            // copies.
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Gets and sets the DuplicatedVariables value. Types custom list of entity
+        /// </summary>
+        public CustomList<MathFunctionVariable> DuplicatedVariables
+        {
+            // Copies of function variables whose label exists in the scheme with a different
+            // configuration.
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Gets and sets the CreatedVariables value. Types custom list of entity
+        /// </summary>
+        public CustomList<MathFunctionVariable> CreatedVariables
+        {
+            // Copies of function variables whose label does not exist in the scheme.
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Gets and sets the Variable value. Object representing a system entity
+        /// </summary>
+        public MathFunctionVariable Variable
+        {
+            // Stays null when the transaction does nothing because of missing inputs.
+            get;
+            set;
+        }
+
+        #endregion
+
+    }
+}

@@ -1,0 +1,82 @@
+using System.Data.SqlClient;
+
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Attributes;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Search;
+using Fenlalio.CommonLibrary.Metadata;
+using Fenlalio.CommonLibrary.ClientHelpers;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.ReferenceData.Entities;
+using Fenlalio.CommonLibrary.Security.Services;
+using Fenlalio.CommonLibrary.Files;
+using Fenlalio.Framework.SourceSpecific;
+
+using AlneDex.Entities.Marketplace.Accreditation;
+using AlneDex.Entities.Marketplace;
+using AlneDex.Entities.Marketplace.EntityExtensions;
+using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.TenderingSupport;
+using AlneDex.Entities.Marketplace.Notifications;
+using AlneDex.Entities.Marketplace.EventNotifierModels;
+using AlneDex.Entities.Marketplace.Notification;
+
+namespace AlneDex.EvaluationManagement.Entities.Evaluation.BusinessTransactions
+{
+    /// <summary>
+    /// This class is intended to be developed by hand, using the Generated class as base and reimplementing the missing interface methods.
+    /// These transaction types are designed only to be executed in a flow context. Please ensure that the Input and Initializer methods are correctly implemented.
+    /// </summary>
+    public class GetVariablesFromEvaluationSystemBusinessTransaction : GetVariablesFromEvaluationSystemBusinessTransactionGenerated
+    {
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        /// <param name="applicationInfo">Application details</param>
+        /// <param name="sessionInfo">Session details</param>
+        /// <param name="processInfo">Process details</param>
+        public GetVariablesFromEvaluationSystemBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        /// <param name="parent">Parent BT, which will inherit additional details like Session Info</param>
+        public GetVariablesFromEvaluationSystemBusinessTransaction(BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Constructor of BT
+        /// </summary>
+        /// <param name="btName">BusinessTransaction name</param>
+        /// <param name="applicationInfo">Application details</param>
+        /// <param name="sessionInfo">Session details</param>
+        /// <param name="processInfo">Process details</param>
+        /// <param name="isBillable">IsBillable for this BusinessTransaction</param>
+        public GetVariablesFromEvaluationSystemBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Method executed when the BusinessTransaction is executed. Expected code here is the logic implementation.
+        /// </summary>
+        protected override void ExecuteInternal()
+        {
+            Output = new GetVariablesFromEvaluationSystemBusinessTransactionOuput();
+            // A zero or negative EvalSystemId is passed straight to the repository; no check is
+            // done here.
+            Output.Variables = MathFunctionVariable.Repository.ByEvaluationSystemVariables(Input.EvalSystemId);
+        }
+
+    }
+}

@@ -1,0 +1,36 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.Attributes;
+using Fenlalio.CommonLibrary.Entities.Querybuilder;
+using AlneDex.EvaluationManagement.Entities.Evaluation.BusinessTransactions;
+
+namespace AlneDex.EvaluationManagement.Entities.Evaluation.BusinessTransactions
+{
+    /// <summary>
+    /// Constructors for the scoring-function selection transaction. Each one calls SetEventInfo
+    /// again after the base constructor.
+    /// </summary>
+    public class InitSelectMathFunctionModelBusinessTransaction : InitSelectMathFunctionModelBusinessTransactionGenerated
+    {
+        public InitSelectMathFunctionModelBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+			SetEventInfo();
+        }
+
+        /// <summary>
+        /// Runs under the same context as the parent transaction.
+        /// </summary>
+        public InitSelectMathFunctionModelBusinessTransaction(BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+			SetEventInfo();
+        }
+
+        public InitSelectMathFunctionModelBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+			SetEventInfo();
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.Attributes;
+using Fenlalio.CommonLibrary.Validation;
+using Fenlalio.CommonLibrary.Entities.Querybuilder;
+using AlneDex.EvaluationManagement.Entities.Evaluation.BusinessTransactions;
+using System.Runtime.CompilerServices;
+
+namespace AlneDex.EvaluationManagement.Entities.Evaluation.BusinessTransactions
+{ 
+    /// <summary>
+    /// This transaction's execution does not read this name.
+    /// </summary>
+    public class InitSimulateEvaluationModelBusinessTransactionInputGenerated
+    {
+		public string ControllerInitActionName { get; set; } 
+    }
+}

@@ -1,0 +1,17 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.Attributes;
+using Fenlalio.CommonLibrary.Validation;
+using Fenlalio.CommonLibrary.Entities.Querybuilder;
+using AlneDex.EvaluationManagement.Entities.Evaluation.BusinessTransactions;
+
+namespace AlneDex.EvaluationManagement.Entities.Evaluation.BusinessTransactions
+{ 
+    /// <summary>
+    /// Extension point over the output fields.
+    /// </summary>
+    public class InitWeightingModelEditModelBusinessTransactionOuput : InitWeightingModelEditModelBusinessTransactionOuputGenerated
+    {
+
+    }
+}

@@ -1,0 +1,8 @@
+using System;  // NOTE: Needed for DateTime and Timespan
+
+namespace AlneDex.EvaluationManagement.Entities.Evaluation.BusinessTransactions
+{
+	public class InitWeightingModelManagementModelBusinessTransactionOuput : InitWeightingModelManagementModelBusinessTransactionOuputGenerated
+    {
+	}
+}

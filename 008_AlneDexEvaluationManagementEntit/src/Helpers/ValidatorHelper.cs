@@ -1,0 +1,17 @@
+using AlneDex.Entities.Marketplace.Calendars;
+using AlneDex.Entities.Marketplace.TenderingSupport;
+
+namespace AlneDex.EvaluationManagement.Entities.Helpers
+{
+    public abstract class ValidatorHelper
+    {
+
+        #region Fields
+
+        public const char SEPARATOR = '|';
+
+        #endregion
+
+    }
+
+}

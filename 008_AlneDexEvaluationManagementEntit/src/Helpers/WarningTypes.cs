@@ -1,0 +1,15 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collector;
+using Fenlalio.CommonLibrary.Entities.Arguments;
+
+namespace AlneDex.EvaluationManagement.Entities.Helpers
+{
+	/// <summary>
+	/// Explicit values keep warning codes stable.
+	/// </summary>
+	public enum WarningTypes
+	{
+		NoUsedVariable = 0,
+		NoUsedScale = 1
+	}
+}

@@ -1,0 +1,32 @@
+using Fenlalio.CommonLibrary.Entities;
+
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.ReferenceData.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Entities.Interfaces;
+
+namespace AlneDex.Entities.Community.Administration.BusinessTransactions
+{
+    /// <summary>
+    /// All lists are optional; null or empty means no operation of that kind.
+    /// </summary>
+    public class CUDTermsOfUseVersionBusinessTransactionInputGenerated 
+    {
+        
+        public CustomList<TermsOfUseVersion> EntitiesToCreate { get; set; }
+        public CustomList<TermsOfUseVersion> EntitiesToUpdate { get; set; }
+        /// <summary>
+        /// Ids of the versions to delete.
+        /// </summary>
+        public CustomList<long> EntitiesToDelete { get; set; }
+    }
+ 
+	
+ 
+    public class CUDTermsOfUseVersionBusinessTransactionInput : CUDTermsOfUseVersionBusinessTransactionInputGenerated
+    {
+
+    }
+}

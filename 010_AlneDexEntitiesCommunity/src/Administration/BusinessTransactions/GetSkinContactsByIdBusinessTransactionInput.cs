@@ -1,0 +1,34 @@
+using System.Data.Common;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.ServicesSupport;
+using Fenlalio.CommonLibrary.ServicesSupport.Entities;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Exceptions;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Data;
+using Fenlalio.CommonLibrary.Common.Logger;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Common;
+using AlneDex.Entities.Community.Administration.BusinessTransactions;
+using AlneDex.Entities.Community;
+
+namespace AlneDex.Entities.Community.Administration.BusinessTransactions
+{
+    /// <summary> 
+    ///  Business Transaction Input to be executed when the event "Community.Administration.GetSkinContactsById" is raised.
+    /// </summary>
+    public class GetSkinContactsByIdBusinessTransactionInput : GetSkinContactsByIdBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// Parameterless constructor for building the input with property setters.
+        /// </summary>
+        public GetSkinContactsByIdBusinessTransactionInput()
+        {
+        }
+    }
+}

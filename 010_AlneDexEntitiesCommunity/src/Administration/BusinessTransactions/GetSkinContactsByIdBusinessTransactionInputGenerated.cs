@@ -1,0 +1,28 @@
+using AlneDex.Entities.Community;
+using AlneDex.Entities.Community.Administration.BusinessTransactions;
+using AlneDex.Entities.Community.Enums;
+using Fenlalio.CommonLibrary.Attributes;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Utils;
+using Fenlalio.CommonLibrary.Common.ValueResolving;
+using Fenlalio.CommonLibrary.Data;
+using Fenlalio.CommonLibrary.Data.Aggregation;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Administration.BusinessTransactions
+{
+    /// <summary> 
+    ///  Generated business tasnsaction input to be executed when the event "Community.Administration.GetSkinContactsById" is raised.
+    /// </summary>
+    public class GetSkinContactsByIdBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// Non-nullable, so it defaults to zero when not set.
+        /// </summary>
+        public long SkinContactsId { get; set;}
+    }
+}

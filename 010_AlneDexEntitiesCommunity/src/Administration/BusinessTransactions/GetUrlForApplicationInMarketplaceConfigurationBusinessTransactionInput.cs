@@ -1,0 +1,10 @@
+namespace AlneDex.Entities.Community.Administration.BusinessTransactions
+{
+    /// <summary>
+    /// GetUrlForApplicationInMarketplaceConfigurationBusinessTransactionInput class
+    /// </summary>
+    public class GetUrlForApplicationInMarketplaceConfigurationBusinessTransactionInput :
+            GetUrlForApplicationInMarketplaceConfigurationBusinessTransactionInputGenerated
+    {
+    }
+}

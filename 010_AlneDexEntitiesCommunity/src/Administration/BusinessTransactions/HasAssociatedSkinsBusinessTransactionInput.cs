@@ -1,0 +1,9 @@
+namespace AlneDex.Entities.Community.Administration.BusinessTransactions
+{
+    /// <summary>
+    /// HasAssociatedSkinsBusinessTransactionInput class
+    /// </summary>
+    public class HasAssociatedSkinsBusinessTransactionInput : HasAssociatedSkinsBusinessTransactionInputGenerated
+    {
+    }
+}

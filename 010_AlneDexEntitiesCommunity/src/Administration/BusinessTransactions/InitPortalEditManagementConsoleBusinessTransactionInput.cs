@@ -1,0 +1,9 @@
+namespace AlneDex.Entities.Community.Administration.BusinessTransactions
+{
+    /// <summary>
+    /// InitPortalEditManagementConsoleBusinessTransactionInput class
+    /// </summary>
+    public class InitPortalEditManagementConsoleBusinessTransactionInput : InitPortalEditManagementConsoleBusinessTransactionInputGenerated
+    {
+    }
+}

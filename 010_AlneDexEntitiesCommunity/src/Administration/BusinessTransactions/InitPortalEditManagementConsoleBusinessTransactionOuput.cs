@@ -1,0 +1,9 @@
+namespace AlneDex.Entities.Community.Administration.BusinessTransactions
+{
+    /// <summary>
+    /// InitPortalEditManagementConsoleBusinessTransactionOuput class
+    /// </summary>
+    public class InitPortalEditManagementConsoleBusinessTransactionOuput : InitPortalEditManagementConsoleBusinessTransactionOuputGenerated
+    {
+    }
+}

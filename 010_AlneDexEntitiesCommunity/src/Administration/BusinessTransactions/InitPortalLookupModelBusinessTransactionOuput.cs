@@ -1,0 +1,9 @@
+namespace AlneDex.Entities.Community.Administration.BusinessTransactions
+{
+    /// <summary>
+    /// InitPortalLookupModelBusinessTransactionOuput class
+    /// </summary>
+    public class InitPortalLookupModelBusinessTransactionOuput : InitPortalLookupModelBusinessTransactionOuputGenerated
+    {
+    }
+}

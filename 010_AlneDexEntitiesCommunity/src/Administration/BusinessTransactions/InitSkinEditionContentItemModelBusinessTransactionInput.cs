@@ -1,0 +1,20 @@
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Data;
+using Fenlalio.CommonLibrary.BusinessTransactions.CustomQueryBuilder;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Security;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Entities.Architectures;
+
+namespace AlneDex.Entities.Community.Administration.BusinessTransactions
+{
+    /// <summary>
+    /// DTO that holds all the parameters need to execute the InitSkinEditionContentItemModel (<see cref="InitSkinEditionContentItemModel"/> business transaction.
+    /// </summary>
+    public class InitSkinEditionContentItemModelBusinessTransactionInput : InitSkinEditionContentItemModelBusinessTransactionInputGenerated
+    {
+
+    }
+}

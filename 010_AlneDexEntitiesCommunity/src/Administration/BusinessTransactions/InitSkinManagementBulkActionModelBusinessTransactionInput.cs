@@ -1,0 +1,9 @@
+namespace AlneDex.Entities.Community.Administration.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point for hand-written input members.
+    /// </summary>
+    public class InitSkinManagementBulkActionModelBusinessTransactionInput : InitSkinManagementBulkActionModelBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.Entities.Community.Administration.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point over the generated input. It adds nothing yet.
+    /// </summary>
+    public class MarketDeactivateBusinessTransactionInput : MarketDeactivateBusinessTransactionInputGenerated
+    {
+        public MarketDeactivateBusinessTransactionInput()
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace AlneDex.Entities.Community.Administration.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point over the generated input. It adds nothing yet.
+    /// </summary>
+    public class MarketGetActiveMarketsBusinessTransactionInput : MarketGetActiveMarketsBusinessTransactionInputGenerated
+    {
+        public MarketGetActiveMarketsBusinessTransactionInput()
+        {
+        }
+    }
+}

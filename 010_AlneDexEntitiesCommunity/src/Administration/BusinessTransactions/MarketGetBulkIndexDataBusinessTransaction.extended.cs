@@ -1,0 +1,41 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Cache.Events;
+using Fenlalio.CommonLibrary.Collections.Finder;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Audit;
+using Fenlalio.CommonLibrary.Enums;
+using Fenlalio.CommonLibrary.Exceptions;
+
+namespace AlneDex.Entities.Community.Administration.BusinessTransactions
+{
+    /// <summary>
+    /// Concrete Market bulk-index transaction, the type callers instantiate.
+    /// </summary>
+    public class MarketGetBulkIndexDataBusinessTransaction : MarketGetBulkIndexDataBusinessTransactionGenerated
+    {
+        public MarketGetBulkIndexDataBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+            this.SetEventInfo();
+        }
+
+        /// <summary>
+        /// Copies the parent's application, session and process info.
+        /// </summary>
+        public MarketGetBulkIndexDataBusinessTransaction(BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            this.SetEventInfo();
+        }
+
+        /// <summary>
+        /// Lets a caller override the transaction name and billing flag.
+        /// </summary>
+        public MarketGetBulkIndexDataBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            this.SetEventInfo();
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using Fenlalio.CommonLibrary.Xml;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.Entities.Community;
+using AlneDex.Entities.Community.Administration;
+using AlneDex.Site.Marketplace.Entities;
+using AlneDex.Entities.Community.Administration.Membership;
+using AlneDex.Entities.CommonBusiness.Administration.Membership;
+using AlneDex.Entities.CommonBusiness.Administration.TermsAndConditions;
+using System.IO.Compression;
+using System.Security.Cryptography;
+using Fenlalio.CommonLibrary.Common;
+
+namespace AlneDex.Entities.Community.Administration.BusinessTransactions
+{
+/// <summary>
+/// Output for MarketGetByIdBusinessTransactionGenerated
+/// </summary>
+public class MarketGetByIdBusinessTransactionOuputGenerated : BusinessTransactionOutput {
+	/// <summary>
+    /// 
+    /// </summary>
+	public Market QueryResult {get;set;}
+
+}
+///<summary>
+///Output for MarketGetByIdBusinessTransaction
+///</summary>
+public class MarketGetByIdBusinessTransactionOuput : MarketGetByIdBusinessTransactionOuputGenerated
+{}
+}

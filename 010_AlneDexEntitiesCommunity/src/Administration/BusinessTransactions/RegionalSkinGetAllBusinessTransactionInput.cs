@@ -1,0 +1,7 @@
+namespace AlneDex.Entities.Community.Administration.BusinessTransactions {
+    /// <summary>
+    /// RegionalSkinGetAllBusinessTransactionInput
+    /// </summary>
+    public class RegionalSkinGetAllBusinessTransactionInput : RegionalSkinGetAllBusinessTransactionInputGenerated {
+    }
+}

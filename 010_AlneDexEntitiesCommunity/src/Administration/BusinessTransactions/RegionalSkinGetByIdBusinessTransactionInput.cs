@@ -1,0 +1,7 @@
+namespace AlneDex.Entities.Community.Administration.BusinessTransactions {
+    /// <summary>
+    /// RegionalSkinGetByIdBusinessTransactionInput
+    /// </summary>
+    public class RegionalSkinGetByIdBusinessTransactionInput : RegionalSkinGetByIdBusinessTransactionInputGenerated {
+    }
+}

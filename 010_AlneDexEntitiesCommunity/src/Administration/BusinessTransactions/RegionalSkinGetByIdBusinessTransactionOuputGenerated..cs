@@ -1,0 +1,25 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.DataAccess.Wrapper;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Repository;
+using Fenlalio.CommonLibrary.EntitiesBase.Validators;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.QueryObject;
+using Fenlalio.CommonLibrary.Reader;
+using Fenlalio.CommonLibrary.Reviewer;
+
+namespace AlneDex.Entities.Community.Administration.BusinessTransactions {
+	/// <summary>
+	/// RegionalSkinGetByIdBusinessTransactionOuput
+	/// </summary>
+	public class RegionalSkinGetByIdBusinessTransactionOuputGenerated: BusinessTransactionOutput {
+		/// <summary>
+		/// Holds the single skin found for the id, exactly as the repository returned it.
+		/// </summary>
+		public AlneDex.Entities.Community.RegionalSkin QueryResult { get; set; }
+	}
+	#region NewClassDeclaration
+	#endregion NewClassDeclaration
+}

@@ -1,0 +1,71 @@
+using System;
+
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.DataAccess.Wrapper;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase.Repository;
+using Fenlalio.CommonLibrary.EntitiesBase.Validators;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.QueryObject;
+using Fenlalio.CommonLibrary.Reader;
+using Fenlalio.CommonLibrary.Reviewer;
+
+namespace AlneDex.Entities.Community.Administration.BusinessTransactions {
+	/// <summary>
+	/// Contains the input, output classes and the execution process
+	/// RelyingPartyGetAllBusinessTransaction
+	/// </summary>
+	
+	#region NewClassDeclaration
+	public abstract partial class RelyingPartyGetAllBusinessTransactionGenerated: Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction {
+		/// <summary>
+		/// Runs under the fixed transaction name with billing off; that name also forms the
+		/// credited event name.
+		/// </summary>
+		public RelyingPartyGetAllBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+			: base("Community.Administration.RelyingPartyGetAll", applicationInfo, sessionInfo, processInfo, false) {
+			SetEventInfo();
+		}
+
+		/// <summary>
+		/// Lets a caller choose the transaction name and billing; the chosen name is what credit
+		/// management reports.
+		/// </summary>
+		public RelyingPartyGetAllBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+			: base(btName, applicationInfo, sessionInfo, processInfo, isBillable) {
+			SetEventInfo();
+		}
+
+		/// <summary>
+		/// Must be set before execution, because ExecuteInternal reads GetAuditFields from it
+		/// without a null check.
+		/// </summary>
+		public RelyingPartyGetAllBusinessTransactionInput Input { get; set; }
+        public RelyingPartyGetAllBusinessTransactionOuput Output { get; set; }
+        		
+		protected override void ExecuteInternal() {			
+			
+			// A fresh output is created on every run, so results from an earlier execution are
+			// never carried over.
+			Output = new RelyingPartyGetAllBusinessTransactionOuput();
+           
+           
+            #region Delegations
+
+            // The nullable audit flag is passed on unchanged, so a null value is left to the
+            // repository to interpret.
+            this.Output.QueryResult = AlneDex.Entities.Community.RelyingPartyGenerated.Repository.GetAll(Input.GetAuditFields);
+            #endregion 
+		}
+
+		protected override void CreditQueueManagement() {
+			// The credit detail falls back to this run's unique id when CreditInfoDetail is null,
+			// empty or whitespace.
+			EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), base.GetCompanyCode(), base.GetUserCode(), this.Name + "Event", this.Name, (String.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail));
+		}
+	}
+	#endregion NewClassDeclaration
+}

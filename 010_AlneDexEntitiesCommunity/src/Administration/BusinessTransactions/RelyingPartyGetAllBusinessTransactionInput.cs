@@ -1,0 +1,7 @@
+namespace AlneDex.Entities.Community.Administration.BusinessTransactions {
+    /// <summary>
+    /// RelyingPartyGetAllBusinessTransactionInput
+    /// </summary>
+    public class RelyingPartyGetAllBusinessTransactionInput : RelyingPartyGetAllBusinessTransactionInputGenerated {
+    }
+}

@@ -1,0 +1,7 @@
+namespace AlneDex.Entities.Community.Administration.BusinessTransactions {
+    /// <summary>
+    /// RelyingPartyGetByIdBusinessTransactionInput
+    /// </summary>
+    public class RelyingPartyGetByIdBusinessTransactionInput : RelyingPartyGetByIdBusinessTransactionInputGenerated {
+    }
+}

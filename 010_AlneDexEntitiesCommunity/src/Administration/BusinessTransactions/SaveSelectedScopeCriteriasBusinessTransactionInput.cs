@@ -1,0 +1,7 @@
+namespace AlneDex.Entities.Community.Administration.BusinessTransactions {
+    /// <summary>
+    /// SaveSelectedScopeCriteriasBusinessTransactionInput
+    /// </summary>
+    public class SaveSelectedScopeCriteriasBusinessTransactionInput : SaveSelectedScopeCriteriasBusinessTransactionInputGenerated {
+    }
+}

@@ -1,0 +1,25 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.DataAccess.Wrapper;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Repository;
+using Fenlalio.CommonLibrary.EntitiesBase.Validators;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.QueryObject;
+using Fenlalio.CommonLibrary.Reader;
+using Fenlalio.CommonLibrary.Reviewer;
+
+namespace AlneDex.Entities.Community.Administration.BusinessTransactions {
+	/// <summary>
+	/// SaveSelectedScopeCriteriasBusinessTransactionOuput
+	/// </summary>
+	public class SaveSelectedScopeCriteriasBusinessTransactionOuputGenerated: BusinessTransactionOutput {
+		/// <summary>
+		/// Nothing in the save transaction ever sets this message, so it stays null.
+		/// </summary>
+		public string ErrorMsg { get; set; }
+	}
+	#region NewClassDeclaration
+	#endregion NewClassDeclaration
+}

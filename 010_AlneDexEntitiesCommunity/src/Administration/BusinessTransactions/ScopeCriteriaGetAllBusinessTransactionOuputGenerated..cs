@@ -1,0 +1,26 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.DataAccess.Wrapper;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Repository;
+using Fenlalio.CommonLibrary.EntitiesBase.Validators;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.QueryObject;
+using Fenlalio.CommonLibrary.Reader;
+using Fenlalio.CommonLibrary.Reviewer;
+
+namespace AlneDex.Entities.Community.Administration.BusinessTransactions {
+	/// <summary>
+	/// ScopeCriteriaGetAllBusinessTransactionOuput
+	/// </summary>
+	public class ScopeCriteriaGetAllBusinessTransactionOuputGenerated: BusinessTransactionOutput {
+		/// <summary>
+		/// Holds every scope criterion from the last run; it stays null until the transaction has
+		/// executed.
+		/// </summary>
+		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.ScopeCriteria> QueryResult { get; set; }
+	}
+	#region NewClassDeclaration
+	#endregion NewClassDeclaration
+}

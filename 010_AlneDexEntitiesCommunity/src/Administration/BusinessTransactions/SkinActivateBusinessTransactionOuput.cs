@@ -1,0 +1,9 @@
+namespace AlneDex.Entities.Community.Administration.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point over the generated output.
+    /// </summary>
+    public class SkinActivateBusinessTransactionOuput : SkinActivateBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,35 @@
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Validation;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.ExceptionHandling;
+using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
+
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Administration.BusinessTransactions
+{
+    public abstract partial class TermsOfUseAcceptBusinessTransactionGenerated : BusinessTransaction
+    {
+        public TermsOfUseAcceptBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base("Community.Administration.TermsOfUseAccept", applicationInfo, sessionInfo, processInfo, false) { SetEventInfo(); }
+        public TermsOfUseAcceptBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable) 
+        { 
+			SetEventInfo(); 
+        }
+        public TermsOfUseAcceptBusinessTransactionInput Input { get; set; }
+        public TermsOfUseAcceptBusinessTransactionOuput Output { get; set; }
+
+
+        protected override void CreditQueueManagement()
+        {
+            Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(),
+            GetCompanyCode(),
+            GetUserCode(),
+            Name + "Event",
+			Name,
+            string.IsNullOrWhiteSpace(CreditInfoDetail) ? UniqueId.ToString() : CreditInfoDetail);
+            
+        }
+        
+    }
+}

@@ -1,0 +1,16 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.Entities.Community.Administration.BusinessTransactions
+{
+    public class TermsOfUseExistsBusinessTransaction : TermsOfUseExistsBusinessTransactionGenerated
+    {
+        public TermsOfUseExistsBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo) { SetEventInfo(); }
+        public TermsOfUseExistsBusinessTransaction(BusinessTransaction parent) : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo) { SetEventInfo(); }
+        public TermsOfUseExistsBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable) 
+        {
+            SetEventInfo();
+        }
+    }
+}

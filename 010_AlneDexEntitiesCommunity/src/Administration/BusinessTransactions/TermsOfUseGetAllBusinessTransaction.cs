@@ -1,0 +1,38 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Implementation;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Implementation;
+using Fenlalio.CommonLibrary.Translator;
+
+namespace AlneDex.Entities.Community.Administration.BusinessTransactions
+{
+	/// <summary>
+	/// Lists every terms of use; the behavior sits entirely in the generated base.
+	/// </summary>
+	public class TermsOfUseGetAllBusinessTransaction : TermsOfUseGetAllBusinessTransactionGenerated
+	{
+		public TermsOfUseGetAllBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo,
+			Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) :
+			base(applicationInfo, sessionInfo, processInfo)
+		{
+			SetEventInfo();
+		}
+
+		public TermsOfUseGetAllBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction parent) :
+			base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+		{
+			SetEventInfo();
+		}
+
+		public TermsOfUseGetAllBusinessTransaction(string btName,
+			Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo,
+			Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo,
+			Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			SetEventInfo();
+		}
+	}
+}

@@ -1,0 +1,16 @@
+using Fenlalio.CommonLibrary.BusinessTransactions.Events;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Exceptions.Events;
+using Fenlalio.CommonLibrary.Exceptions.Events.Metadata;
+
+namespace AlneDex.Entities.Community.Administration.BusinessTransactions
+{
+	/// <summary>
+	/// Holds one entity, set directly from the repository's GetById result.
+	/// </summary>
+	public class TermsOfUseGetByIdBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+	{
+		public TermsOfUse QueryResult { get; set; }
+	}
+}

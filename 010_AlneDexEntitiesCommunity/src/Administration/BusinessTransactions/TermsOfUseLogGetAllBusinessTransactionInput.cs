@@ -1,0 +1,14 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.ErrorHandling;
+using Fenlalio.CommonLibrary.Repositories;
+
+namespace AlneDex.Entities.Community.Administration.BusinessTransactions
+{
+	/// <summary>
+	/// Input holder for the log listing; its fields come from the generated base.
+	/// </summary>
+	public class TermsOfUseLogGetAllBusinessTransactionInput : TermsOfUseLogGetAllBusinessTransactionInputGenerated
+	{
+	}
+}

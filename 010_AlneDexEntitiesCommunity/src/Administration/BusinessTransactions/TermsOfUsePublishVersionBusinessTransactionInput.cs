@@ -1,0 +1,13 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Common;
+
+namespace AlneDex.Entities.Community.Administration.BusinessTransactions 
+{
+	/// <summary>
+	/// Extension point for the publish input; adds nothing yet.
+	/// </summary>
+	public class TermsOfUsePublishVersionBusinessTransactionInput : TermsOfUsePublishVersionBusinessTransactionInputGenerated
+	{
+
+	}
+}

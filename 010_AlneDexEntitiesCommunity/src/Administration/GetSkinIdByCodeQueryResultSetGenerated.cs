@@ -1,0 +1,26 @@
+using System;
+using System.Data;
+using Fenlalio.CommonLibrary.Entities;
+using AlneDex.Entities.Common;
+namespace AlneDex.Entities.Community.Administration
+{
+  public partial class GetSkinIdByCodeQueryResultSetGenerated : BaseEntity4Search, IFillable
+  {
+    
+    /// <summary>
+    /// Indicates the value of the field Id.
+    /// </summary>
+    public virtual System.Nullable<Int64> Id { get; set; }
+    /// <summary>
+    /// Holds information about the fields to populate this instance with the data
+    /// within a '<see cref='IDataReader'/>' 
+    /// </summary>
+    /// <param name="dr">Base '<see cref="IDataReader"/>' instance to load the record from</param>
+    public void Fill(IDataReader dr)
+    {
+      // Id is nullable, so a NULL column leaves it null rather than zero.
+      if( !dr.IsDBNull( dr.GetOrdinal("Id") ) )
+        Id = BaseEntity.GetInt64(dr, "Id");
+    }
+  }
+}

@@ -1,0 +1,26 @@
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.EntitiesBase.Common;
+using Fenlalio.CommonLibrary.EntitiesInterface.Common;
+using Fenlalio.CommonLibrary.EntitiesInterface.Persistable.Structure;
+using Fenlalio.CommonLibrary.MetaModels.Base;
+using Fenlalio.CommonLibrary.MetaModels.Model;
+using Fenlalio.CommonLibrary.SerializationUtilitiesInterface;
+using System;
+
+namespace AlneDex.Entities.Community.Administration
+{
+    /// <summary>
+    /// Concrete skin entity; all state and row loading come from SkinGenerated, so this class only
+    /// fixes the public type and constructor.
+    /// </summary>
+    [Serializable]
+    public class Skin : SkinGenerated
+    {
+
+        public Skin()
+            : base()
+        {
+        }
+    }
+}

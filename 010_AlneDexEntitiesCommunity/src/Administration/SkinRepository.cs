@@ -1,0 +1,28 @@
+using System;
+using System.Data.SqlClient;
+
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Settings;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using AlneDex.Entities.ReferenceData.Administration;
+using AlneDex.Entities.CommonBusiness.Administration;
+using AlneDex.Entities.Common;
+
+namespace AlneDex.Entities.Community.Administration
+{
+  /// <summary>
+  /// Repository for skins bound to one named database; all behaviour comes from the base class, and
+  /// this type only passes the database name through.
+  /// </summary>
+  public class SkinRepository : SkinRepositoryGenerated
+  {
+    /// <summary>
+    /// The database name is handed unchanged to the base constructor, which decides how it is
+    /// resolved.
+    /// </summary>
+    public SkinRepository(String databaseName)
+      : base(databaseName)
+    { }
+  }
+}

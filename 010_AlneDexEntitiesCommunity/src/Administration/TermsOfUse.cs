@@ -1,0 +1,15 @@
+using System;
+using AlneDex.Entities.Community.Administration.ExtendedProperties;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Community.Administration
+{
+    /// <summary>
+    /// Binary-serializable so instances can cross remoting or session boundaries.
+    /// </summary>
+    [Serializable]
+    public class TermsOfUse : TermsOfUseGenerated
+    {
+        public TermsOfUse() { }
+    }
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.Entities.Community.Administration
+{
+    /// <summary>
+    /// Extension point over the generated row class.
+    /// </summary>
+    public class TermsOfUseSearchQueryResultSet : TermsOfUseSearchQueryResultSetGenerated
+    {
+    }
+}

@@ -1,0 +1,72 @@
+using System.Collections.Generic;
+
+using Microsoft.SqlServer.Server;
+using System.Data;
+
+namespace AlneDex.Entities.Community.Administrativedocuments
+{
+    /// <summary>
+    /// Table-valued update rows carry Id and VersionNumber beyond the insert columns, plus RowIdx
+    /// to identify each row's position.
+    /// </summary>
+    public class AdministrativeDossierTemplateUpdateTable : Fenlalio.CommonLibrary.Entities.UpdateTable<AdministrativeDossierTemplate>, IEnumerable<SqlDataRecord>
+    {
+		/// <summary>
+		/// A field, not a local, so RowIdx keeps rising across repeated enumerations of the same
+		/// instance; three items enumerated twice give 0,1,2 then 3,4,5.
+		/// </summary>
+		private int counter;
+        public AdministrativeDossierTemplateUpdateTable()
+        {
+        }
+
+        public AdministrativeDossierTemplateUpdateTable( IEnumerable<AdministrativeDossierTemplate> list )
+            : base( list )
+        {
+        }
+
+        #region IEnumerable<SqlDataRecord> Members
+
+        IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
+        {
+            // Column order differs from the insert table: Id sits at index 3, shifting later
+            // columns by one.
+            SqlDataRecord record = new SqlDataRecord(
+                new SqlMetaData( "Name", SqlDbType.NVarChar, 100 ),
+                new SqlMetaData( "Description", SqlDbType.NVarChar, 100 ),
+                new SqlMetaData( "ImageHash", SqlDbType.NVarChar, 100 ),
+                new SqlMetaData( "Id", SqlDbType.BigInt ),
+                new SqlMetaData( "ActivationState", SqlDbType.Int ),
+                new SqlMetaData( "CountryCode", SqlDbType.NVarChar, 100 ),
+                new SqlMetaData( "CountryVersion", SqlDbType.NVarChar, 100 ),
+                new SqlMetaData( "CountryNorm", SqlDbType.NVarChar, 100 ),
+                new SqlMetaData( "Code", SqlDbType.NVarChar, 100 ),
+                new SqlMetaData( "VersionNumber", SqlDbType.Int ),
+                new SqlMetaData( "RowIdx", SqlDbType.Int ) );
+                
+			foreach( AdministrativeDossierTemplate item in this )
+            {
+                record.SetString( 0, item.Name );
+                record.SetString( 1, item.Description );
+                record.SetString( 2, item.ImageHash );
+                record.SetInt64( 3, item.Id );
+                record.SetInt32( 4, (int)item.ActivationState );
+                record.SetString( 5, item.CountryCode );
+                record.SetString( 6, item.CountryVersion );
+                record.SetString( 7, item.CountryNorm );
+				if(item.Code == null)
+					record.SetDBNull( 8 );
+				else
+					record.SetString( 8, item.Code );
+				record.SetInt32( 9, item.VersionNumber );
+				// Post-increment: the first row gets 0.
+				record.SetInt32( 10, counter++ );
+
+                item.PrepareDataRecord( record );
+                yield return record;
+            }
+        }
+
+        #endregion
+    }
+}

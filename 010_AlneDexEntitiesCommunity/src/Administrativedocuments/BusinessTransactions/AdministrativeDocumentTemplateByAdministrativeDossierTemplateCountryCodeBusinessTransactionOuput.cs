@@ -1,0 +1,24 @@
+using AlneDex.Entities.Community;
+using AlneDex.Entities.Community.Administrativedocuments;
+using AlneDex.Entities.Community.BusinessTransactions.Administrativedocuments;
+using Fenlalio.CommonLibrary.StringHandle;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.Entities.Community.Administrativedocuments.BusinessTransactions
+{
+	/// <summary>
+	/// The output class to be selected by the AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCode.
+	/// <para>Describes the output structure of this business transaction</para>
+	/// The developer can change the content of this class on AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCodeBusinessTransactionOuput.cs file located on Administrativedocuments\BusinessTransactions\ .
+	/// </summary>
+	public partial class AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCodeBusinessTransactionOuput:AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCodeBusinessTransactionOuputGenerated
+	{
+		/// <summary>
+		/// Parameterless constructor used by the execute step to create a fresh output each run.
+		/// </summary>
+		public AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCodeBusinessTransactionOuput():base()
+		{
+		}
+	}
+}

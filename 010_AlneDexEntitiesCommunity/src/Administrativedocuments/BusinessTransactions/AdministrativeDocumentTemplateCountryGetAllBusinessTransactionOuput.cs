@@ -1,0 +1,24 @@
+using AlneDex.Entities.Community;
+using AlneDex.Entities.Community.Administrativedocuments;
+using AlneDex.Entities.Community.BusinessTransactions.Administrativedocuments;
+using Fenlalio.CommonLibrary.StringHandle;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.Entities.Community.Administrativedocuments.BusinessTransactions
+{
+	/// <summary>
+	/// The output class to be selected by the AdministrativeDocumentTemplateCountryGetAll.
+	/// <para>Describes the output structure of this business transaction</para>
+	/// The developer can change the content of this class on AdministrativeDocumentTemplateCountryGetAllBusinessTransactionOuput.cs file located on Administrativedocuments\BusinessTransactions\ .
+	/// </summary>
+	public partial class AdministrativeDocumentTemplateCountryGetAllBusinessTransactionOuput:AdministrativeDocumentTemplateCountryGetAllBusinessTransactionOuputGenerated
+	{
+		/// <summary>
+		/// Parameterless constructor used for a fresh output each run.
+		/// </summary>
+		public AdministrativeDocumentTemplateCountryGetAllBusinessTransactionOuput():base()
+		{
+		}
+	}
+}

@@ -1,0 +1,11 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+namespace AlneDex.Entities.Community.Administrativedocuments.BusinessTransactions
+{
+	public partial class AdministrativeDocumentTemplateSearchQueryBusinessTransactionInput : AdministrativeDocumentTemplateSearchQueryBusinessTransactionInputGenerated
+    {
+    }
+}

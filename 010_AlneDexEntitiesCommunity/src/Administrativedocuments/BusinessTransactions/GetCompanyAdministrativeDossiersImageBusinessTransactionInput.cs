@@ -1,0 +1,30 @@
+using System.Web;
+using System.Web.Caching;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Exceptions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.MetaModels;
+
+namespace AlneDex.Entities.Community.Administrativedocuments.BusinessTransactions{
+    /// <summary>
+    /// Empty, because the image query takes no parameters. It keeps the same Input shape as the
+    /// other transactions.
+    /// </summary>
+    public class GetCompanyAdministrativeDossiersImageBusinessTransactionInputGenerated 
+    {
+    }
+
+    public class GetCompanyAdministrativeDossiersImageBusinessTransactionInput : GetCompanyAdministrativeDossiersImageBusinessTransactionInputGenerated
+    {
+
+        public GetCompanyAdministrativeDossiersImageBusinessTransactionInput()
+        {
+        }
+
+    }
+
+}

@@ -1,0 +1,60 @@
+using System;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.ReferenceData.Entities.Core;
+namespace AlneDex.Entities.Community.Administrativedocuments.BusinessTransactions {
+[Serializable()]
+public class InitAdministrativeDocumentTemplateEditModelBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+{
+
+/// <summary>
+/// For a new template, this is an unsaved instance holding the default nationality values.
+/// </summary>
+public AdministrativeDocumentTemplate CurrentAdministrativeDocumentTemplate { get; set; }
+
+public CustomList<AdministrativeDossierTemplate> Dossiers { get; set; }
+
+public CustomList<AlneDex.Entities.Community.Administration.Market> AllMarkets { get; set; }
+
+public CustomList<AlneDex.Entities.Community.Administration.Market> DocumentMarkets { get; set; }
+
+public CustomList<AlneDex.Entities.Community.Administration.Portal> AllPortals { get; set; }
+
+public CustomList<AlneDex.Entities.Community.Administration.Portal> DocumentPortals { get; set; }
+
+public CustomList<TimeMeasurementEnum> TimeMeasurementList { get; set; }
+
+public CustomList<NationalityEnum> NationalityType { get; set; }
+
+public CustomList<ParameterTypeEnum> AllParameterTypes { get; set; }
+
+public Fenlalio.ReferenceData.Entities.Core.LocationRefData CurrentCountry { get; set; }
+
+public CustomList<LocationRefData> AllCountriesList { get; set; }
+
+public CustomList<LocationRefData> ForeignCountriesToDisplay { get; set; }
+
+public CustomList<AdministrativeDocumentTemplateFamily> FamilyList { get; set; }
+
+public CustomList<AdministrativeDocumentTemplate> RelatedDocumentsToDisplay { get; set; }
+
+public CustomList<AdministrativeDocumentTemplate> AllDocumentTemplates { get; set; }
+
+public AdministrativeDocumentTemplate CurrentRelatedDocument { get; set; }
+
+public ParameterTemplate CurrentParameter { get; set; }
+
+public CustomList<long> ParametersSelected { get; set; }
+
+public CustomList<long> CountriesSelected { get; set; }
+
+public CustomList<long> RelatedSelected { get; set; }
+
+/// <summary>
+/// This is true only for an existing template that at least one other document relation points to.
+/// </summary>
+public bool IsAssociatedWithAnotherDocument { get; set; }
+
+}
+}

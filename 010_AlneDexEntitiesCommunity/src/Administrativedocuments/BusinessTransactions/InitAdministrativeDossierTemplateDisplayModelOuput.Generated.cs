@@ -1,0 +1,44 @@
+using System.Linq;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Audit;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Metadata;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase.Managers;
+
+
+namespace AlneDex.Entities.Community.Administrativedocuments.BusinessTransactions
+{
+    /// <summary>
+    /// This is the Generated part of the  InitAdministrativeDossierTemplateDisplayModel BusinessTransaction Ouput class
+    /// Do not change anything here as this class is regenerated every time the modeling is compiled. All your changed will be lost.
+    /// To make changes, inherit from this class and shadow properties.
+    /// </summary>
+    public class InitAdministrativeDossierTemplateDisplayModelBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        /// <summary>
+        /// The display run fills only CurrentAdministrativeDossierTemplate and leaves this null.
+        /// </summary>
+        public AdministrativeDossierTemplate AdministrativeDossierTemplate { get; set; }
+        /// <summary>
+        /// Whatever GetById returns for the requested id.
+        /// </summary>
+        public AdministrativeDossierTemplate CurrentAdministrativeDossierTemplate { get; set; }
+        
+    }
+
+    /// <summary>
+    /// This is a concrete class representing the InitAdministrativeDossierTemplateDisplayModel BusinessTransaction's Ouput
+    /// This may contain custom developments and should not be regenerated
+    /// Inherits the abstract class InitAdministrativeDossierTemplateDisplayModelBusinessTransactionOuputGenerated which contains
+    /// all generated code for the InitAdministrativeDossierTemplateDisplayModel BusinessTransaction's Ouput
+    /// 
+    /// NOTE: To add more elements to BT's Output, just add them as properties directly in this class
+    
+    /// </summary>
+    public class InitAdministrativeDossierTemplateDisplayModelBusinessTransactionOuput : InitAdministrativeDossierTemplateDisplayModelBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,21 @@
+namespace AlneDex.Entities.Community.Advertising
+{
+    using System.Runtime.Remoting;
+    using System.Xml.Serialization;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.EntitiesBase;
+    using Fenlalio.CommonLibrary.Entities;
+    using AlneDex.Entities.Community;
+    using AlneDex.Entities.Community.Util;
+    using System.Transactions;
+    
+    /// <summary>
+    /// Empty subclass over the generated row. Hand-written members belong here, not in the
+    /// Generated file.
+    /// </summary>
+    public class AdCampaignGetActiveCompaniesByTargetQueryResultSet : AdCampaignGetActiveCompaniesByTargetQueryResultSetGenerated 
+    {
+
+    }
+}

@@ -1,0 +1,40 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Audit;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Configuration;
+using Fenlalio.CommonLibrary.Entities.Export;
+using Fenlalio.CommonLibrary.Entities.GenericCode;
+using Fenlalio.CommonLibrary.Entities.GenericCodeEvaluation;
+using Fenlalio.CommonLibrary.Entities.Hierarchy;
+using Fenlalio.CommonLibrary.Entities.Localization;
+using Fenlalio.CommonLibrary.Entities.Logging;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.ExtensionMethods;
+using AlneDex.Entities.Community.Advertising;
+using Fenlalio.CommonLibrary.Collections;
+
+#region Generated Code
+
+namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
+{
+	/// <summary>
+	/// Input data for the deactivation transaction: the ids of the campaigns to set inactive.
+	/// </summary>
+	public class AdCampaignDeactivateBusinessTransactionInputGenerated
+	{
+		#region Public Members
+
+            /// <summary>
+            /// A null value makes the transaction do nothing. The same id list drives both the
+            /// index log lookup and the state update.
+            /// </summary>
+            public EntityIdListDataRecord AdCampaignsToDeactivate
+            {
+                get;
+                set;
+            }
+
+		#endregion
+	}
+}
+#endregion

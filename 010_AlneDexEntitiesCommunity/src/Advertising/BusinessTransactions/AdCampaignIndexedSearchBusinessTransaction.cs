@@ -1,0 +1,57 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Audit;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Configuration;
+using Fenlalio.CommonLibrary.Entities.Export;
+using Fenlalio.CommonLibrary.Entities.GenericCode;
+using Fenlalio.CommonLibrary.Entities.GenericCodeEvaluation;
+using Fenlalio.CommonLibrary.Entities.Hierarchy;
+using Fenlalio.CommonLibrary.Entities.Localization;
+using Fenlalio.CommonLibrary.Entities.Logging;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.ExtensionMethods;
+using AlneDex.Entities.Community.Advertising;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.Entities.Community.Advertising.BusinessTransactions;
+using Fenlalio.CommonLibrary.Logging.Audit;
+using Fenlalio.CommonLibrary.Services.Context;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+#region Generated Code
+
+namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
+{
+	/// <summary>
+	/// Concrete indexed-search transaction. Each constructor repeats SetEventInfo after the base
+	/// call.
+	/// </summary>
+	public class AdCampaignIndexedSearchBusinessTransaction : AdCampaignIndexedSearchBusinessTransactionGenerated
+	{
+		#region Constructors
+
+		public AdCampaignIndexedSearchBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+				: base(applicationInfo, sessionInfo, processInfo)
+		{
+			SetEventInfo();
+		}
+
+		/// <summary>
+		/// Child-transaction constructor that reuses the parent's application, session and process
+		/// context.
+		/// </summary>
+		public AdCampaignIndexedSearchBusinessTransaction(BusinessTransaction parent)
+				: base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+		{
+			SetEventInfo();
+		}
+
+		public AdCampaignIndexedSearchBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) 
+			: base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			SetEventInfo();
+		}
+
+		#endregion
+	}
+}
+#endregion

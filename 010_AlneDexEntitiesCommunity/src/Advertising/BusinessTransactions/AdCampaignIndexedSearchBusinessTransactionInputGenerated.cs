@@ -1,0 +1,39 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Audit;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Configuration;
+using Fenlalio.CommonLibrary.Entities.Export;
+using Fenlalio.CommonLibrary.Entities.GenericCode;
+using Fenlalio.CommonLibrary.Entities.GenericCodeEvaluation;
+using Fenlalio.CommonLibrary.Entities.Hierarchy;
+using Fenlalio.CommonLibrary.Entities.Localization;
+using Fenlalio.CommonLibrary.Entities.Logging;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.ExtensionMethods;
+using AlneDex.Entities.Community.Advertising;
+using Fenlalio.CommonLibrary.Collections;
+
+#region Generated Code
+
+namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
+{
+	/// <summary>
+	/// Input data for the indexed campaign search.
+	/// </summary>
+	public class AdCampaignIndexedSearchBusinessTransactionInputGenerated
+	{
+		#region Public Members
+
+            /// <summary>
+            /// Filter values passed unchanged to the indexed search query.
+            /// </summary>
+            public AdCampaignIndexedSearchQueryParameters QueryParameters
+            {
+                get;
+                set;
+            }
+
+		#endregion
+	}
+}
+#endregion

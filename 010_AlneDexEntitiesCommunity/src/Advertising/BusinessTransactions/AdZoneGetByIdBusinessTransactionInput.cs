@@ -1,0 +1,10 @@
+namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
+{
+	/// <summary>
+	/// Extension point for the get-by-id input.
+	/// </summary>
+	public class AdZoneGetByIdBusinessTransactionInput : AdZoneGetByIdBusinessTransactionInputGenerated
+	{	
+
+	}
+}

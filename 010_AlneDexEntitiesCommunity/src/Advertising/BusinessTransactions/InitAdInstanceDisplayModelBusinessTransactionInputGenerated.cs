@@ -1,0 +1,45 @@
+using AlneDex.Entities.Community.Companies;
+
+using Fenlalio.ReferenceData.Entities.Core;
+using Fenlalio.ReferenceData.Entities.Core.MetaModels;
+
+using Fenlalio.CommonLibrary.ExceptionHandling;
+
+using Fenlalio.CommonLibrary.Collections;
+
+using Fenlalio.CommonLibrary.EntitiesBase.MetaModels;
+
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
+using Fenlalio.CommonLibrary.EntitiesBase.Filter;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities.Common.MetaModels;
+using Fenlalio.CommonLibrary.EntitiesBase.CustomAttributes;
+using Fenlalio.CommonLibrary.Entities.Common.Interfaces;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Entities.Common;
+
+using Fenlalio.CommonLibrary.Entities.Querybuilder;
+
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities.Common.Helpers;
+
+using Fenlalio.CommonLibrary.EntitiesBase.EnumParsers;
+
+namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
+{
+	/// <summary>
+	/// Input for the display screen.
+	/// </summary>
+	public class InitAdInstanceDisplayModelBusinessTransactionInputGenerated
+	{
+		//Parameters
+		
+		public long? InstanceId { get; set; }
+		/// <summary>
+		/// A CampaignId of 0 or below skips loading the campaign.
+		/// </summary>
+		public long CampaignId { get; set; }
+		public string ControllerInitActionName { get; set; }
+	}
+}

@@ -1,0 +1,43 @@
+using AlneDex.Entities.Community.Companies;
+
+using Fenlalio.ReferenceData.Entities.Core;
+using Fenlalio.ReferenceData.Entities.Core.MetaModels;
+
+using Fenlalio.CommonLibrary.ExceptionHandling;
+
+using Fenlalio.CommonLibrary.Collections;
+
+using Fenlalio.CommonLibrary.EntitiesBase.MetaModels;
+
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
+using Fenlalio.CommonLibrary.EntitiesBase.Filter;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities.Common.MetaModels;
+using Fenlalio.CommonLibrary.EntitiesBase.CustomAttributes;
+using Fenlalio.CommonLibrary.Entities.Common.Interfaces;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Entities.Common;
+
+using Fenlalio.CommonLibrary.Entities.Querybuilder;
+
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities.Common.Helpers;
+
+using Fenlalio.CommonLibrary.EntitiesBase.EnumParsers;
+
+namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
+{
+	/// <summary>
+	/// Input for the edit screen. A null InstanceId means no instance is loaded, and a CampaignId
+	/// of 0 or below means no campaign is loaded.
+	/// </summary>
+	public class InitAdInstanceEditModelBusinessTransactionInputGenerated
+	{
+		//Parameters
+		
+		public long? InstanceId { get; set; }
+		public long CampaignId { get; set; }
+		public string ControllerInitActionName { get; set; }
+	}
+}

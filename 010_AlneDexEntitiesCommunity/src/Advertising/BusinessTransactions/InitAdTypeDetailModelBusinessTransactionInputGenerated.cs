@@ -1,0 +1,31 @@
+using System;
+using Fenlalio.CommonLibrary.AspectFilters.ClassLevelFilters;
+using Fenlalio.CommonLibrary.AspectFilters.MethodLevelFilters;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.Entities.Community;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Querying;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Helpers;
+using AlneDex.ReferenceData.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.BusinessTransactions.Exceptions;
+
+namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
+{
+    /// <summary>
+    /// Should load the available ad type formats to charge and also load ad type indicated by input as parameter. 
+    /// </summary>
+    [Serializable]
+    public class InitAdTypeDetailModelBusinessTransactionInputGenerated
+    {
+
+        /// <summary>
+        /// Null means no ad type is loaded.
+        /// </summary>
+        public System.Nullable<long> TypeId { get; set; }
+
+        public System.String ControllerInitActionName { get; set; }
+}
+
+}

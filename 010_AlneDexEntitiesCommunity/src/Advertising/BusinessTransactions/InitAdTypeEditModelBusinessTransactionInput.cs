@@ -1,0 +1,22 @@
+using System;
+using Fenlalio.CommonLibrary.AspectFilters.ClassLevelFilters;
+using Fenlalio.CommonLibrary.AspectFilters.MethodLevelFilters;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.Entities.Community;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Querying;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Helpers;
+using AlneDex.ReferenceData.Entities;
+using AlneDex.CommonBusiness.Entities;
+
+namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
+{
+    /// <summary>
+    /// Init the data required to load the AdTypeEdit form for creation or edition. 
+    /// </summary>
+    [Serializable]
+    public class InitAdTypeEditModelBusinessTransactionInput : InitAdTypeEditModelBusinessTransactionInputGenerated
+    {
+    }
+}

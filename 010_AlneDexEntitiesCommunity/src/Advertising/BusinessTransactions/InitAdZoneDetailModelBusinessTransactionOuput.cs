@@ -1,0 +1,17 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.DBUtils;
+
+namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
+{
+    /// <summary>
+    /// Empty extension point for the generated output.
+    /// </summary>
+    public class InitAdZoneDetailModelBusinessTransactionOuput : InitAdZoneDetailModelBusinessTransactionOuputGenerated
+    {
+        /// <summary>
+        /// Class constructor.
+        /// </summary>        
+        public InitAdZoneDetailModelBusinessTransactionOuput() { }
+    }
+}

@@ -1,0 +1,21 @@
+using Fenlalio.CommonLibrary.Common;
+using AlneDex.Entities.Community.Advertising;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Querybuilder;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.DBWrapper.Exceptions;
+using Fenlalio.CommonLibrary.EntitiesBase.DBWrapper.SearchLayer;
+using Fenlalio.CommonLibrary.EntitiesBase.DBWrapper.Helper_Classes;
+
+namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
+{
+    /// <summary>
+    /// Empty extension point for the generated output.
+    /// </summary>
+    public class InitAdZoneEditModelBusinessTransactionOuput : InitAdZoneEditModelBusinessTransactionOuputGenerated
+    {
+        public InitAdZoneEditModelBusinessTransactionOuput() { }
+    }
+}

@@ -1,0 +1,31 @@
+namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
+{
+	using System;
+	using Fenlalio.CommonLibrary.BusinessTransactions;
+	using Fenlalio.CommonLibrary.EntitiesBase;
+	using log = Fenlalio.CommonLibrary.EntitiesBase.FenlalioMessageListener;
+	using static Fenlalio.CommonLibrary.EntitiesBase.FenlalioMessageListener;
+	using Fenlalio.CommonLibrary.Common;
+	using Fenlalio.CommonLibrary.Configuration;
+	using Fenlalio.CommonLibrary.Collections;
+	using Fenlalio.CommonLibrary.Entities;
+	using Fenlalio.CommonLibrary.Entities.Common;
+	using Fenlalio.CommonLibrary.Common.Helpers;
+	using Fenlalio.CommonLibrary.Services.Implementation;
+    
+	public partial class InitAdZoneManagementModelBusinessTransactionInputGenerated 
+	{
+		public AdZoneSearchQueryParameters InitialSearchParameters { get; set; }
+		public String PerpectiveName { get; set; }
+		
+		//<ExecutionStart: Checkpoints configured within this section will be considered as dirty, and therefore they will NOT be updated during regeneration>.  
+		//<ExecutionEnd > DO NOT REMOVE THIS LINE. Please, DO NOT edit this line
+		public String LoggedUserCode { get; set; }
+		public String ControllerScreenCode { get; set; }
+		public String ControllerInitActionName { get; set; }
+	}
+    
+    public partial class InitAdZoneManagementModelBusinessTransactionInput : InitAdZoneManagementModelBusinessTransactionInputGenerated
+	{
+	}
+}

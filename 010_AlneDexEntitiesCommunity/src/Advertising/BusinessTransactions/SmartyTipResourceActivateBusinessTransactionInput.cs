@@ -1,0 +1,11 @@
+using AlneDex.Entities.Community.Advertising.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point for extra activation input.
+    /// </summary>
+    public class SmartyTipResourceActivateBusinessTransactionInput : SmartyTipResourceActivateBusinessTransactionInputGenerated
+    {
+    }
+}

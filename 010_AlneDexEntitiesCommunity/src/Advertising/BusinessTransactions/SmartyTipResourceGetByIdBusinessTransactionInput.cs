@@ -1,0 +1,11 @@
+using AlneDex.Entities.Community.Advertising.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point for extra get-by-id input.
+    /// </summary>
+    public class SmartyTipResourceGetByIdBusinessTransactionInput : SmartyTipResourceGetByIdBusinessTransactionInputGenerated
+    {
+    }
+}

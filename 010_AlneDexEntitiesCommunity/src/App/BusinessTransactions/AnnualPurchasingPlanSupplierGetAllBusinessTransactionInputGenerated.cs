@@ -1,0 +1,18 @@
+using System;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.App.BusinessTransactions
+{
+	/// <summary>
+	/// Business transaction input class that implements the <see cref="AnnualPurchasingPlanSupplierGetAll"/> business transaction.	/// </summary>
+	[Serializable]	public partial class AnnualPurchasingPlanSupplierGetAllBusinessTransactionInputGenerated
+	{
+		#region Public Properties
+
+        /// <summary>
+        /// Gets or sets the get audit fields
+        /// </summary>
+        public bool? GetAuditFields { get; set; }
+        #endregion
+	}
+}

@@ -1,0 +1,73 @@
+using System.Collections.Generic;
+using System.Xml.Serialization;
+using System.Transactions;
+using AttributeFilters = AlneDex.Entities.Community.App.AttributeFilters;
+using CustomParameterization = AlneDex.Entities.Community.Tendering.CustomParameterization;
+using AlneDex.Entities.Community.Tendering.Defaults;
+using AlneDex.Entities.Community.Tendering.AttributeFilters;
+using AlneDex.Entities.Community.BusinessTransactions;
+using AlneDex.Services.Community.Contracts;
+using ReferenceData = Fenlalio.ReferenceData.Entities.Common;
+using TenderingServices = Fenlalio.Services.Tendering.Common;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Dispatching;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.EventDispatchers;
+using Fenlalio.CommunicationLibrary.EmailService;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Collections.AttributeFilter;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Extensions;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Contracts.Enumerations;
+using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
+using Fenlalio.CommonLibrary.Services.Implementation;
+using Fenlalio.Communication.Library.IDispatcherAgent;
+using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
+using Fenlalio.Logger.Services.Contracts;
+using Fenlalio.ReferenceData.Entities;
+using Fenlalio.ReferenceData.Entities.Manager;
+using Fenlalio.ReferenceData.Services.Contracts;
+using Fenlalio.ReferenceData.Services.Contracts.Enumerations;
+using Fenlalio.ReferenceData.Services.Contracts.Exceptions;
+using Fenlalio.ReferenceData.Services.Implementation;
+using Fenlalio.Services.Tendering.Common.DataContracts.Search;
+using Fenlalio.Translator.Services.Contracts.Enumerations;
+using Fenlalio.Translator.Services.MetaModels;
+using Fenlalio.CommonLibrary.Reporting.Model;
+using Fenlalio.CategorizationSystem.MetaModel;
+using AlneDex.Entities.Community.Supplier;
+using Fenlalio.CommonLibrary.Security;
+
+using InitialsAttributeFilters = AlneDex.Entities.Community.Initials.AttributeFilters;
+
+namespace AlneDex.Entities.Community.App.BusinessTransactions
+{
+    /// <summary>
+    /// Treats two catalogs as one when their Name values are equal, for example with Distinct, so
+    /// the first catalog with each name is kept. The comparison is ordinal and case-sensitive, so
+    /// "Office" and "office" stay separate entries. Neither method checks for null: a null catalog
+    /// throws in both, and a null Name throws in GetHashCode even though Equals would consider two
+    /// null names equal.
+    /// </summary>
+    public class DistinctPPCatalogComparer : IEqualityComparer<AlneDex.Entities.Community.Tendering.PPCatalog>
+    {
+        // Catalogs are equal if their names are equal.
+        public bool Equals(AlneDex.Entities.Community.Tendering.PPCatalog x, AlneDex.Entities.Community.Tendering.PPCatalog y)
+        {
+            //Check whether the products' properties are equal.
+            return x.Name == y.Name;
+        }
+
+        // If Equals() returns true for a pair of objects 
+        // then GetHashCode() must return the same value for these objects.
+
+        public int GetHashCode(AlneDex.Entities.Community.Tendering.PPCatalog obj)
+        {
+            //Get hash code for the Name field.
+            return obj.Name.GetHashCode();
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.App.BusinessTransactions
+{
+    /// <summary>
+    /// BT Output.
+    /// </summary>
+    public class CUDAcquisitionRelatedNoticesBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {   
+        /// <summary>
+        /// The input entities after saving, or null when none were created.
+        /// </summary>
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.AcquisitionRelatedNotices> CreatedEntities { get; set; }
+        /// <summary>
+        /// The input entities after saving, or null when none were updated.
+        /// </summary>
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.AcquisitionRelatedNotices> UpdatedEntities { get; set; }}
+
+    /// <summary>
+    /// BT Output.
+    /// </summary>
+    public partial class CUDAcquisitionRelatedNoticesBusinessTransactionOuput : CUDAcquisitionRelatedNoticesBusinessTransactionOuputGenerated
+    {       
+    }
+
+}

@@ -1,0 +1,36 @@
+using AlneDex.Entities.Community.Tendering;
+using AlneDex.Entities.Community.Indicators;
+using AlneDex.Entities.Community.SupportData;
+using AlneDex.Entities.Community.MarketPlace;
+using AlneDex.Entities.Community.Helpers;
+
+using Fenlalio.CommonLibrary.Common.Constants;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessRules;
+using Fenlalio.CommonLibrary.BusinessRules.Exceptions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Entities.Common;
+
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers.Logs;
+using Fenlalio.CommonLibrary.BusinessTransactions.Exceptions;
+using Fenlalio.CommonLibrary.Entities.EntityUtilities;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+using IDispatcherAgent = Fenlalio.Communication.Library.IDispatcherAgent;
+using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
+
+namespace AlneDex.Entities.Community.App.BusinessTransactions {
+    /// <summary>
+    /// Success and ErrorCode are set by the transaction itself. RelatedNotices holds one entry per
+    /// related notice that could be resolved.
+    /// </summary>
+    public class GetAcquisitionRelatedNoticesBusinessTransactionOuputGenerated : BusinessTransactionOutput {
+
+        public string ErrorCode {get; set;}
+        public bool Success {get; set;}
+        public AcquisitionRelatedNotices RelatedNotices {get; set;}
+
+    }
+}

@@ -1,0 +1,38 @@
+using AlneDex.Entities.Community.Tendering;
+using AlneDex.Entities.Community.Indicators;
+using AlneDex.Entities.Community.SupportData;
+using AlneDex.Entities.Community.MarketPlace;
+using AlneDex.Entities.Community.Helpers;
+
+using Fenlalio.CommonLibrary.Common.Constants;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessRules;
+using Fenlalio.CommonLibrary.BusinessRules.Exceptions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Entities.Common;
+
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers.Logs;
+using Fenlalio.CommonLibrary.BusinessTransactions.Exceptions;
+using Fenlalio.CommonLibrary.Entities.EntityUtilities;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+using IDispatcherAgent = Fenlalio.Communication.Library.IDispatcherAgent;
+using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
+
+namespace AlneDex.Entities.Community.App.BusinessTransactions {
+    /// <summary>
+    /// Only APPId is required. StartIdx and EndIdx bound the page, OrderParam picks the sort and
+    /// GetAuditFields asks for audit columns. Any of these may be null.
+    /// </summary>
+    public class GetAcquisitionsAndNeedsSupplierByAPPIdBusinessTransactionInputGenerated {
+
+        public long APPId {get; set;}
+        public long? StartIdx {get; set;}
+        public long? EndIdx {get; set;}
+        public GetAcquisitionsAndNeedsSupplierByAPPIdOrderParamEnum? OrderParam {get; set;}
+        public bool? GetAuditFields {get; set;}
+
+    }
+}

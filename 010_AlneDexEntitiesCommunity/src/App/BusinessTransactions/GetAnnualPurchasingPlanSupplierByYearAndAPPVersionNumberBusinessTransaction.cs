@@ -1,0 +1,38 @@
+using AlneDex.Entities.Community.Tendering;
+using AlneDex.Entities.Community.Indicators;
+using AlneDex.Entities.Community.SupportData;
+using AlneDex.Entities.Community.MarketPlace;
+using AlneDex.Entities.Community.Helpers;
+
+using Fenlalio.CommonLibrary.Common.Constants;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.BusinessRules.Exceptions;
+
+namespace AlneDex.Entities.Community.App.BusinessTransactions {
+    /// <summary>
+    /// Adds only constructors. The year-and-version lookup is inherited from the generated base.
+    /// </summary>
+    public class GetAnnualPurchasingPlanSupplierByYearAndAPPVersionNumberBusinessTransaction : GetAnnualPurchasingPlanSupplierByYearAndAPPVersionNumberBusinessTransactionGenerated {
+	
+	public GetAnnualPurchasingPlanSupplierByYearAndAPPVersionNumberBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo) {
+	    SetEventInfo();
+	}
+
+	/// <summary>
+	/// Runs as a child that uses the parent's application, session and process context.
+	/// </summary>
+	public GetAnnualPurchasingPlanSupplierByYearAndAPPVersionNumberBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction parent)
+	    : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo) {
+	    SetEventInfo();
+	}
+
+	public GetAnnualPurchasingPlanSupplierByYearAndAPPVersionNumberBusinessTransaction(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable) {
+	    SetEventInfo();
+	}    
+    } 
+}

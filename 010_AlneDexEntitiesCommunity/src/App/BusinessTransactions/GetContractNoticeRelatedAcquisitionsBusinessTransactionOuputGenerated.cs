@@ -1,0 +1,34 @@
+using AlneDex.Entities.Community.Tendering;
+using AlneDex.Entities.Community.Indicators;
+using AlneDex.Entities.Community.SupportData;
+using AlneDex.Entities.Community.MarketPlace;
+using AlneDex.Entities.Community.Helpers;
+
+using Fenlalio.CommonLibrary.Common.Constants;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessRules;
+using Fenlalio.CommonLibrary.BusinessRules.Exceptions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Entities.Common;
+
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers.Logs;
+using Fenlalio.CommonLibrary.BusinessTransactions.Exceptions;
+using Fenlalio.CommonLibrary.Entities.EntityUtilities;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+using IDispatcherAgent = Fenlalio.Communication.Library.IDispatcherAgent;
+using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
+
+namespace AlneDex.Entities.Community.App.BusinessTransactions {
+    public class GetContractNoticeRelatedAcquisitionsBusinessTransactionOuputGenerated : BusinessTransactionOutput {
+
+        /// <summary>
+        /// The rows of the result set. GetAcquisitionRelatedNoticesBusinessTransaction reads the
+        /// PPI from each row.
+        /// </summary>
+        public CustomList<GetContractNoticeRelatedAcquisitionsQueryResultSet> QueryResult {get; set;}
+
+    }
+}

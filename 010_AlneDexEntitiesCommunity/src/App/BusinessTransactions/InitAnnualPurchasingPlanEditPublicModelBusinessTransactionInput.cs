@@ -1,0 +1,10 @@
+namespace AlneDex.Entities.Community.App.BusinessTransactions
+{
+    public class InitAnnualPurchasingPlanEditPublicModelBusinessTransactionInput
+        : InitAnnualPurchasingPlanEditPublicModelBusinessTransactionInputGenerated
+    {
+        #region Public Methods and Operators
+
+        #endregion
+    }
+}

@@ -1,0 +1,17 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase.RepositoryInterfaces;
+using AlneDex.Entities.Community.Tendering;
+
+namespace AlneDex.Entities.Community.App.BusinessTransactions
+{
+    public class NeedsSupplierSearchBusinessTransactionOuputGenerated
+        : BusinessTransactionOutput
+    {
+		/// <summary>
+		/// Holds exactly what the repository search returned.
+		/// </summary>
+		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Tendering.NeedsSupplierSearchQueryResultSet> QueryResult { get; set; }
+		
+    }
+}

@@ -1,0 +1,48 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+#pragma warning disable 1591
+
+namespace AlneDex.Entities.Community.Applications.BusinessTransactions
+{
+    
+	public partial class GetAllApplicationBaseAddressesBusinessTransaction : GetAllApplicationBaseAddressesBusinessTransactionGenerated
+	{
+		/// <summary>
+		/// Each constructor calls SetEventInfo again after the base constructor already did.
+		/// </summary>
+		public GetAllApplicationBaseAddressesBusinessTransaction(
+		    ApplicationInfo applicationInfo,
+            SessionInfo sessionInfo,
+            ProcessInfo processInfo) 
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+            SetEventInfo();
+        }
+		
+		/// <summary>
+		/// Reuses the parent's context, so the child runs under the same session.
+		/// </summary>
+		public GetAllApplicationBaseAddressesBusinessTransaction(
+            BusinessTransaction parent) 
+            : base (parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Lets callers supply their own name and billing flag.
+        /// </summary>
+        public GetAllApplicationBaseAddressesBusinessTransaction(
+		    string btName,
+		    ApplicationInfo applicationInfo,
+            SessionInfo sessionInfo,
+            ProcessInfo processInfo,
+		    bool isBillable) 
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+			SetEventInfo();
+		}
+	}
+}
+
+#pragma warning restore 1591

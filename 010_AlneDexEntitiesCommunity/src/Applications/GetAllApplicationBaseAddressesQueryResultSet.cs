@@ -1,0 +1,14 @@
+using System.Windows;
+using System.Data.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Security.Entities;
+namespace AlneDex.Entities.Community.Applications
+{
+    /// <summary>
+    /// Extension point for the generated result set of the get-all addresses query.
+    /// </summary>
+    public class GetAllApplicationBaseAddressesQueryResultSet : GetAllApplicationBaseAddressesQueryResultSetGenerated
+    {		
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using System.Windows;
+using System.Data;
+using System.Data.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Security.Entities;
+namespace AlneDex.Entities.Community.Applications
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Vortal.Generated", "1.0.2.0")]
+    public class GetAllApplicationBaseAddressesQueryResultSetGenerated : BaseEntity4Search , IFillable
+    {		
+		#region Field Declaration
+        #region ApplicationName
+        public virtual System.String ApplicationName { get; set; }
+        #endregion
+        #region BaseAddress
+        public virtual System.String BaseAddress { get; set; }
+        #endregion
+        #region MarketplaceCode
+        public virtual System.String MarketplaceCode { get; set; }
+        #endregion
+
+		#endregion
+
+		#region Method Declaration
+		#region Fill
+        public new void Fill(IDataReader dr)
+        {
+            if(!dr.IsDBNull(dr.GetOrdinal("ApplicationName")))
+            {
+                this.ApplicationName = BaseEntity.GetString(dr, "ApplicationName");
+            }
+            if(!dr.IsDBNull(dr.GetOrdinal("BaseAddress")))
+            {
+                this.BaseAddress = BaseEntity.GetString(dr, "BaseAddress");
+            }
+            if(!dr.IsDBNull(dr.GetOrdinal("MarketplaceCode")))
+            {
+                this.MarketplaceCode = BaseEntity.GetString(dr, "MarketplaceCode");
+            }
+        }
+		#endregion
+		#endregion
+    }
+}

@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+using Microsoft.SqlServer.Server;
+using System.Data;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Community.BiSupport
+{
+    public class CompanyUsualClientsListUpdateTable : UpdateTable<CompanyUsualClientsList>, IEnumerable<SqlDataRecord>
+    {
+        private int counter = 0;
+
+        public CompanyUsualClientsListUpdateTable() { }
+        public CompanyUsualClientsListUpdateTable( IEnumerable<CompanyUsualClientsList> list) : base(list) { }
+
+        /// <summary>
+        /// One SqlDataRecord is reused for every row, so each yielded record must be consumed
+        /// before advancing.
+        /// </summary>
+        IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
+		{
+            //Define the SqlDataRecord that will be yielded
+            var dataRecord = new SqlDataRecord( new SqlMetaData("CompanySupplier", SqlDbType.NVarChar,100),new SqlMetaData("CompanyUsualClient", SqlDbType.NVarChar,100),new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
+
+
+
+			//Enumerate the input ienumerable
+			foreach (CompanyUsualClientsList item in this)
+			{
+                dataRecord.SetString(0, item.CompanySupplier);
+                dataRecord.SetString(1, item.CompanyUsualClient);
+                dataRecord.SetInt64(2, item .Id);
+				dataRecord.SetInt32(3, item.VersionNumber);
+				// RowIdx comes from an instance counter that is never reset, so a second
+				// enumeration continues numbering (0,1,2 then 3,4,5).
+				dataRecord.SetInt32(4, counter++);
+
+
+
+				// Runs after the standard columns are set, so it may overwrite them.
+				item.PrepareDataRecord(dataRecord);
+
+				//Yield Result
+				yield return dataRecord;
+			}
+		}
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlneDex.Entities.Community.Categories.BusinessTransactions
+{
+    public partial class CategoriesGroupDeactivateBusinessTransactionInput : CategoriesGroupDeactivateBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,14 @@
+namespace AlneDex.Entities.Community.Categories.BusinessTransactions
+{
+    public partial class CategorizationSystemByUniqueNameBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// Not trimmed or validated before the lookup.
+        /// </summary>
+        public string UniqueName
+        {
+            get;
+            set;
+        }
+    }
+}

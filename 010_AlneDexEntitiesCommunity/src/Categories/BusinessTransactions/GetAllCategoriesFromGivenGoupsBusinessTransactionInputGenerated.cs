@@ -1,0 +1,15 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.MetaModels;
+using AlneDex.Entities.Community.Categories;
+
+namespace AlneDex.Entities.Community.Categories.BusinessTransactions
+{
+    /// <summary>
+    /// Holds the parameters for the query on the given groups.
+    /// </summary>
+    public class GetAllCategoriesFromGivenGoupsBusinessTransactionInputGenerated
+    {
+        public GetAllCategoriesFromGivenGoupsQueryParameters QueryParameters { get; set; }
+    }
+}

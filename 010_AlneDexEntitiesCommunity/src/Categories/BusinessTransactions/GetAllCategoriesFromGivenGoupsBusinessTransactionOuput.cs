@@ -1,0 +1,11 @@
+using AlneDex.Entities.Community.Categories.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Categories.BusinessTransactions
+{
+    /// <summary>
+    /// Output for the query on the categories of the given groups.
+    /// </summary>
+    public class GetAllCategoriesFromGivenGoupsBusinessTransactionOuput : GetAllCategoriesFromGivenGoupsBusinessTransactionOuputGenerated
+    {
+    }
+}

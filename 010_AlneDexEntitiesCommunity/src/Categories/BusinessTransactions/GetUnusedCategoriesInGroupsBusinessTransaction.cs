@@ -1,0 +1,35 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Entities;
+using AlneDex.Entities.Community.Categories.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Categories.BusinessTransactions
+{
+    /// <summary>
+    /// Concrete transaction that finds the categories a group no longer uses.
+    /// </summary>
+    public class GetUnusedCategoriesInGroupsBusinessTransaction : GetUnusedCategoriesInGroupsBusinessTransactionGenerated
+    {
+        public GetUnusedCategoriesInGroupsBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Takes the application, session and process info from a parent transaction.
+        /// </summary>
+        public GetUnusedCategoriesInGroupsBusinessTransaction(BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            SetEventInfo();
+        }
+
+        public GetUnusedCategoriesInGroupsBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+    }
+}

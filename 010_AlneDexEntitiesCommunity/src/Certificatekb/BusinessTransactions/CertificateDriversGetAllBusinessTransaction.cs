@@ -1,0 +1,100 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Certificatekb.BusinessTransactions
+{
+	/// <summary>
+	/// This class represents a generated Business Transaction
+	/// Source : CertificateDriversGetAllBusinessTransaction
+    ///
+	/// THIS CLASS MUST NOT BE CHANGED!!
+	/// ALL Changes are supposed to be in CertificateDriversGetAllBusinessTransaction class
+	/// </summary>
+	public abstract class CertificateDriversGetAllBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+	{
+        #region Constructors
+        /// <summary>
+        /// Fixed name "Community.Certificatekb.CertificateDriversGetAll", not billable; the credit
+        /// event name comes from it.
+        /// </summary>
+        public CertificateDriversGetAllBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo)
+        : base("Community.Certificatekb.CertificateDriversGetAll", applicationInfo, sessionInfo, processInfo,false)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Caller-chosen name and billable flag; the credit event name follows the chosen name.
+        /// </summary>
+        public CertificateDriversGetAllBusinessTransactionGenerated(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo,isBillable)
+        {
+            SetEventInfo();
+        }
+
+        #endregion
+		#region Business Transaction Parameters
+		public CertificateDriversGetAllBusinessTransactionInput Input{ get; set; }
+		public CertificateDriversGetAllBusinessTransactionOuput Output { get; set; }
+        #endregion
+
+        #region Execute
+
+        /// <summary>
+        /// Loads every certificate driver through the repository. Input must be set beforehand or
+        /// this throws.
+        /// </summary>
+        protected override void ExecuteInternal()
+        {
+			Output = new CertificateDriversGetAllBusinessTransactionOuput();
+
+            // GetAuditFields is passed straight through, null included; the repository alone
+            // decides what null means.
+            Output.QueryResult = CertificateDriversGenerated.Repository.GetAll(Input.GetAuditFields
+            );
+
+        }
+
+        #endregion Execute
+
+        /// <summary>
+        /// One credit event per run, named after the transaction plus "Event". The reference is
+        /// CreditInfoDetail when it has text, otherwise UniqueId.
+        /// </summary>
+        protected override void CreditQueueManagement()
+        {
+            Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(),
+                this.Name + "Event", this.Name, string.IsNullOrWhiteSpace(CreditInfoDetail) ? this.UniqueId.ToString() : CreditInfoDetail);
+        }
+	}
+
+	/// <summary>
+	/// THIS CLASS CAN BE EDITED FOR BUSINESS LOGIC CHANGES
+	/// So, its changes won't be overwitten by complier.
+	/// </summary>
+	public class CertificateDriversGetAllBusinessTransaction : CertificateDriversGetAllBusinessTransactionGenerated
+	{
+        #region Constructors
+        public CertificateDriversGetAllBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo)
+        : base(applicationInfo, sessionInfo, processInfo)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Reuses the parent's application, session and process info for a nested call.
+        /// </summary>
+        public CertificateDriversGetAllBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            SetEventInfo();
+        }
+
+        public CertificateDriversGetAllBusinessTransaction(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo,isBillable)
+        {
+            SetEventInfo();
+        }
+        #endregion
+
+    }
+}

@@ -1,0 +1,13 @@
+#region using
+using System.Transactions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Query;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Services.Tags;
+#endregion
+namespace AlneDex.Entities.Community.Certificatekb.BusinessTransactions{
+//F04AA+ Generated class
+public class InitRecognizedCertificateManagementModelBusinessTransactionInput:InitRecognizedCertificateManagementModelBusinessTransactionInputGenerated{
+}
+}

@@ -1,0 +1,5 @@
+namespace AlneDex.Entities.Community.Certificatekb.BusinessTransactions {
+    //F04AA+ Generated class
+    public class InitRecognizedCertificateManagementModelBusinessTransactionOuput : InitRecognizedCertificateManagementModelBusinessTransactionOuputGenerated {
+    }
+}

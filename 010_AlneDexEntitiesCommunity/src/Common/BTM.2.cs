@@ -1,0 +1,49 @@
+namespace AlneDex.Entities.Community.Common
+{
+    using System.CodeDom.Compiler;
+    using System.Collections.Generic;
+    using Microsoft.SqlServer.Server;
+    using Fenlalio.CommonLibrary.Entities;
+
+    public class BTMUpdateTable : UpdateTable<BTM>, IEnumerable<SqlDataRecord>
+    {
+        private int counter;
+
+        public BTMUpdateTable()
+        {
+        }
+
+        public BTMUpdateTable(IEnumerable<BTM> list)
+            : base(list)
+        {
+        }
+
+        IEnumerator<SqlDataRecord> System.Collections.Generic.IEnumerable<SqlDataRecord>.GetEnumerator()
+        {
+            // One SqlDataRecord is reused for every row, so each yielded record is overwritten by
+            // the next one; consumers must read it before advancing.
+            SqlDataRecord record = new SqlDataRecord(new SqlMetaData("FullName", System.Data.SqlDbType.NVarChar, 1000), new SqlMetaData("Name", System.Data.SqlDbType.NVarChar, 200), new SqlMetaData("IsBillable", System.Data.SqlDbType.Bit), new SqlMetaData("Id", System.Data.SqlDbType.BigInt), new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int), new SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
+            foreach (BTM objToSave in this)
+            {
+                record.SetString(0, objToSave.FullName);
+                record.SetString(1, objToSave.Name);
+                record.SetBoolean(2, objToSave.IsBillable);
+                record.SetInt64(3, objToSave.Id);
+                record.SetInt32(4, objToSave.VersionNumber);
+                // RowIdx comes from a counter kept on the table object, so it keeps rising across
+                // repeated enumerations instead of restarting at zero.
+                record.SetInt32(5, this.counter++);
+                // PrepareDataRecord runs after the fixed columns, so it can overwrite any of them.
+                objToSave.PrepareDataRecord(record);
+                yield return record;
+            }
+        }
+    }
+
+    public class BTMDeleteTable : DeleteTable
+    {
+        public BTMDeleteTable(IEnumerable<long> items): base(items)
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using AlneDex.CommonBusiness.Utils;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.Entities.Community.Common {
+	[System.Serializable]
+    public class BTM : BTMGenerated  {
+        public BTM() : base() {}
+    }
+}

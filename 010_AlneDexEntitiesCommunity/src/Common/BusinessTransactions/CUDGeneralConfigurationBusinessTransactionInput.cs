@@ -1,0 +1,13 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Model.Common;
+
+namespace AlneDex.Entities.Community.Common.BusinessTransactions
+{
+    /// <summary>
+    /// Input for the general configuration transaction; all members are inherited.
+    /// </summary>
+    public class CUDGeneralConfigurationBusinessTransactionInput : CUDGeneralConfigurationBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.Entities.Community.Common.BusinessTransactions
+{
+    /// <summary>
+    /// Output for the general configuration transaction; all members are inherited.
+    /// </summary>
+    public class CUDGeneralConfigurationBusinessTransactionOuput : CUDGeneralConfigurationBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Community.Common.BusinessTransactions
+{
+    /// <summary>
+    /// Output for the site configuration transaction; all members are inherited.
+    /// </summary>
+    public class CUDSiteConfigurationBusinessTransactionOuput : CUDSiteConfigurationBusinessTransactionOuputGenerated
+    {
+    }
+}

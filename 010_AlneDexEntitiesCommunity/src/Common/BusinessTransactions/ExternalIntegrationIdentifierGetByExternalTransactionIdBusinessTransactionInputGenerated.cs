@@ -1,0 +1,34 @@
+namespace AlneDex.Entities.Community.Common.BusinessTransactions
+{
+	using System.Transactions;
+
+	using Fenlalio.CommonLibrary.Services.Contracts.Processes;
+	using Fenlalio.CommonLibrary.Services.Contracts.Processes.BindingObjects;
+
+	using S = Fenlalio.CommonLibrary.Services.Contracts.Processes.Attributes.DataContractAttributes;
+	using NetshService = Fenlalio.CommonLibrary.Services.Contracts.Processes.Attributes.NetService;
+	using NetshExtender = Fenlalio.CommonLibrary.Services.Contracts.Processes.Attributes.NetShExtender;
+	using Fenlalio.CommonLibrary.EntitiesBase;
+	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+
+
+	/// <summary>
+	/// Request data for the outside-transaction lookup.
+	/// </summary>
+	public class ExternalIntegrationIdentifierGetByExternalTransactionIdBusinessTransactionInputGenerated
+	{
+
+		/// <summary>
+		/// The value is passed to the repository unchanged. Null or empty handling is left to the
+		/// repository.
+		/// </summary>
+		public string ExternalTransactionId { get; set; }
+
+		/// <summary>
+		/// Null is passed through unchanged and is not treated as false here.
+		/// </summary>
+		public bool? GetAuditFields { get; set; }
+
+	}
+}

@@ -1,0 +1,11 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Common.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point; adds nothing.
+    /// </summary>
+    public class FenlalioConnectIntegrateProcurementContractExternalIdBusinessTransactionOuput : FenlalioConnectIntegrateProcurementContractExternalIdBusinessTransactionOuputGenerated
+    {
+    }
+}

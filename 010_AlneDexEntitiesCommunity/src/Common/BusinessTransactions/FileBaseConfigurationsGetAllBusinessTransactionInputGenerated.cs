@@ -1,0 +1,28 @@
+namespace AlneDex.Entities.Community.Common.BusinessTransactions
+{
+	using System.Transactions;
+
+	using Fenlalio.CommonLibrary.Services.Contracts.Processes;
+	using Fenlalio.CommonLibrary.Services.Contracts.Processes.BindingObjects;
+
+	using S = Fenlalio.CommonLibrary.Services.Contracts.Processes.Attributes.DataContractAttributes;
+	using NetshService = Fenlalio.CommonLibrary.Services.Contracts.Processes.Attributes.NetService;
+	using NetshExtender = Fenlalio.CommonLibrary.Services.Contracts.Processes.Attributes.NetShExtender;
+	using Fenlalio.CommonLibrary.EntitiesBase;
+	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+
+
+	/// <summary>
+	/// Request data for the configuration listing.
+	/// </summary>
+	public class FileBaseConfigurationsGetAllBusinessTransactionInputGenerated
+	{
+
+		/// <summary>
+		/// Null is forwarded to the repository unchanged.
+		/// </summary>
+		public bool? GetAuditFields { get; set; }
+
+	}
+}

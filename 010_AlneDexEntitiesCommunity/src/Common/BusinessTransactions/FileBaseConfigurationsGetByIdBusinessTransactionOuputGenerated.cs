@@ -1,0 +1,25 @@
+namespace AlneDex.Entities.Community.Common.BusinessTransactions
+{
+	using System.Transactions;
+
+	using Fenlalio.CommonLibrary.Services.Contracts.Processes;
+	using Fenlalio.CommonLibrary.Services.Contracts.Processes.BindingObjects;
+
+	using S = Fenlalio.CommonLibrary.Services.Contracts.Processes.Attributes.DataContractAttributes;
+	using NetshService = Fenlalio.CommonLibrary.Services.Contracts.Processes.Attributes.NetService;
+	using NetshExtender = Fenlalio.CommonLibrary.Services.Contracts.Processes.Attributes.NetShExtender;
+
+	using Fenlalio.CommonLibrary.BusinessTransactions;
+	using Fenlalio.CommonLibrary.EntitiesBase;
+	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+	using Fenlalio.CommonLibrary.Collections;
+
+	/// <summary>
+	/// Holds the single configuration that was found.
+	/// </summary>
+	public class FileBaseConfigurationsGetByIdBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+
+		public FileBaseConfigurations QueryResult { get; set; }
+	}
+}

@@ -1,0 +1,38 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Communication.Interfaces;
+using Fenlalio.CommonLibrary.Communication.Utilities.Interfaces;
+using Fenlalio.CommonLibrary.Entities.Store.Base;
+using Fenlalio.CommonLibrary.Entities.Store.Interfaces;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Exceptions.BusinessRules;
+using Fenlalio.CommonLibrary.Services.Interfaces;
+using Fenlalio.CommonLibrary.StringHelper;
+
+
+namespace AlneDex.Entities.Community.Common.BusinessTransactions
+{
+	#region Input Class
+	
+	/// <summary>
+	/// Input for get-by-id. Id defaults to 0 when not set.
+	/// </summary>
+	public class GeneralConfigurationGetByIdBusinessTransactionInputGenerated
+	{
+		
+
+		#region Properties
+
+		/// <summary>
+		/// Key of the general configuration to fetch.
+		/// </summary>
+		public long Id { get; set; }
+
+		/// <summary>
+		/// Nullable, so "not given" can be told apart from false.
+		/// </summary>
+		public bool? GetAuditFields { get; set; }
+
+		#endregion
+	}
+	#endregion
+}

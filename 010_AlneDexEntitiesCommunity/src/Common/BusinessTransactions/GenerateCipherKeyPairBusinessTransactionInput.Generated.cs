@@ -1,0 +1,46 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Communication.Interfaces;
+using Fenlalio.CommonLibrary.Communication.Utilities.Interfaces;
+using Fenlalio.CommonLibrary.Entities.Store.Base;
+using Fenlalio.CommonLibrary.Entities.Store.Interfaces;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Exceptions.BusinessRules;
+using Fenlalio.CommonLibrary.Services.Interfaces;
+using Fenlalio.CommonLibrary.StringHelper;
+using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
+
+
+namespace AlneDex.Entities.Community.Common.BusinessTransactions
+{
+	#region Input Class
+	
+	/// <summary>
+	/// Input identifying the document the key pair belongs to.
+	/// </summary>
+	public class GenerateCipherKeyPairBusinessTransactionInputGenerated
+	{
+		
+
+		#region Properties
+
+		/// <summary>
+		/// Used both for process info and as the stored key's document UID.
+		/// </summary>
+		public string DocumentUID { get; set; }
+
+		/// <summary>
+		/// Passed only to the process-info helper.
+		/// </summary>
+		public string PPI { get; set; }
+
+		public string DocumentReference { get; set; }
+
+		/// <summary>
+		/// Copied onto the stored key pair.
+		/// </summary>
+		public DocumentTypeEnum DocumentType { get; set; }
+
+		#endregion
+	}
+	#endregion
+}

@@ -1,0 +1,18 @@
+using System;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.PreconditionHelpers;
+
+namespace AlneDex.Entities.Community.Common.BusinessTransactions
+{
+    /// <summary>
+    ///	Business transaction output for the 'GetErrorMessages' BusinessTransaction.
+    /// </summary>
+    [Serializable]
+    public  class GetErrorMessagesBusinessTransactionOuput : GetErrorMessagesBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.PreconditionHelpers;
+
+namespace AlneDex.Entities.Community.Common.BusinessTransactions
+{
+    /// <summary>
+    ///	Business transaction output for the 'GetExternalIdentifierByInternalCodes' BusinessTransaction.
+    /// </summary>
+    [Serializable]
+    public  class GetExternalIdentifierByInternalCodesBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        
+
+        /// <summary>
+        ///  Gets or sets the QueryResult for the business transaction query result.
+        /// </summary>
+        public CustomList<ExternalIntegrationIdentifier> QueryResult { get; set; } 
+
+
+
+    }
+}

@@ -1,0 +1,30 @@
+namespace AlneDex.Entities.Community.Common.BusinessTransactions
+{
+	using AlneDex.CommonBusiness.Entities;
+	using AlneDex.ReferenceData.Entities;
+	using AlneDex.ReferenceData.Entities.Client;
+	using AlneDex.Services.Community.Contracts.Common;
+	using Fenlalio.CommonLibrary.BusinessTransactions;
+	using Fenlalio.CommonLibrary.Common.Attributes;
+	using Fenlalio.CommonLibrary.Exceptions;
+	
+	/// <summary>
+	/// Output wrapper holding the list of external identifier rows that the repository returns.
+	/// </summary>
+	public class GetExternalIntegrationIdentifiersBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+		
+		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Common.BusinessTransactions.GetExternalIntegrationIdentifiersQueryResultSet> QueryResult
+		{
+			get;
+			set;
+		}
+	}
+	
+	/// <summary>
+	/// Empty subclass kept as the public output type.
+	/// </summary>
+	public  class GetExternalIntegrationIdentifiersBusinessTransactionOuput : GetExternalIntegrationIdentifiersBusinessTransactionOuputGenerated
+	{
+	}
+}

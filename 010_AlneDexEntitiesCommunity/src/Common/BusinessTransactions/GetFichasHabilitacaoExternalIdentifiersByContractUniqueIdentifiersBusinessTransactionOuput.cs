@@ -1,0 +1,33 @@
+namespace AlneDex.Entities.Community.Common.BusinessTransactions
+{
+	using AlneDex.CommonBusiness.Entities;
+	using AlneDex.ReferenceData.Entities;
+	using AlneDex.ReferenceData.Entities.Client;
+	using AlneDex.Services.Community.Contracts.Common;
+	using Fenlalio.CommonLibrary.BusinessTransactions;
+	using Fenlalio.CommonLibrary.Common.Attributes;
+	using Fenlalio.CommonLibrary.Exceptions;
+	
+	/// <summary>
+	/// Output for the business transaction to get the fichas de habilitacao external identifiers by contract unique ids.
+	/// </summary>
+	public class GetFichasHabilitacaoExternalIdentifiersByContractUniqueIdentifiersBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+		
+		/// <summary>
+		/// Gets or sets the Query Result.
+		/// </summary>
+		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Common.BusinessTransactions.GetFichasHabilitacaoExternalIdentifiersByContractUniqueIdentifiersQueryResultSet> QueryResult
+		{
+			get;
+			set;
+		}
+	}
+	
+	/// <summary>
+	/// Empty subclass kept as the public output type.
+	/// </summary>
+	public  class GetFichasHabilitacaoExternalIdentifiersByContractUniqueIdentifiersBusinessTransactionOuput : GetFichasHabilitacaoExternalIdentifiersByContractUniqueIdentifiersBusinessTransactionOuputGenerated
+	{
+	}
+}

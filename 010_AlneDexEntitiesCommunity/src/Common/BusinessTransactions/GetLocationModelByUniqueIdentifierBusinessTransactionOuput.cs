@@ -1,0 +1,33 @@
+namespace AlneDex.Entities.Community.Common.BusinessTransactions
+{
+	using AlneDex.CommonBusiness.Entities;
+	using AlneDex.ReferenceData.Entities;
+	using AlneDex.ReferenceData.Entities.Client;
+	using AlneDex.Services.Community.Contracts.Common;
+	using Fenlalio.CommonLibrary.BusinessTransactions;
+	using Fenlalio.CommonLibrary.Common.Attributes;
+	using Fenlalio.CommonLibrary.Exceptions;
+	
+	/// <summary>
+	/// Output for the business transaction to get the information of a location.
+	/// </summary>
+	public class GetLocationModelByUniqueIdentifierBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+		
+		/// <summary>
+		/// Gets or sets the query result.
+		/// </summary>
+		public AlneDex.Entities.Community.Common.BusinessTransactions.GetLocationModelByUniqueIdentifierQueryResultSet QueryResult
+		{
+			get;
+			set;
+		}
+	}
+	
+	/// <summary>
+	/// Empty subclass kept as the public output type.
+	/// </summary>
+	public  class GetLocationModelByUniqueIdentifierBusinessTransactionOuput : GetLocationModelByUniqueIdentifierBusinessTransactionOuputGenerated
+	{
+	}
+}

@@ -1,0 +1,33 @@
+namespace AlneDex.Entities.Community.Common.BusinessTransactions
+{
+	using AlneDex.CommonBusiness.Entities;
+	using AlneDex.ReferenceData.Entities;
+	using AlneDex.ReferenceData.Entities.Client;
+	using AlneDex.Services.Community.Contracts.Common;
+	using Fenlalio.CommonLibrary.BusinessTransactions;
+	using Fenlalio.CommonLibrary.Common.Attributes;
+	using Fenlalio.CommonLibrary.Exceptions;
+	
+	/// <summary>
+	/// Output for the business transaction to get the locations by their unique ids with contract notice view.
+	/// </summary>
+	public class GetLocationsContractNoticeViewByUniqueIdentifiersBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+		
+		/// <summary>
+		/// Gets or sets the location list.
+		/// </summary>
+		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.ReferenceData.Entities.LocationContractNoticeView> QueryResult
+		{
+			get;
+			set;
+		}
+	}
+	
+	/// <summary>
+	/// Empty subclass kept as the public output type.
+	/// </summary>
+	public  class GetLocationsContractNoticeViewByUniqueIdentifiersBusinessTransactionOuput : GetLocationsContractNoticeViewByUniqueIdentifiersBusinessTransactionOuputGenerated
+	{
+	}
+}

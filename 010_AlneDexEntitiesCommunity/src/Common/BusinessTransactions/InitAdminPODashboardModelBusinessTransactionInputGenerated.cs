@@ -1,0 +1,21 @@
+using AlneDex.Entities.Community;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using CommonLibrary = Fenlalio.CommonLibrary;
+
+namespace AlneDex.Entities.Community.Common.BusinessTransactions
+{
+	/// <summary>
+	/// Business transaction InitAdminPODashboardModelBusinessTransaction input.
+	/// </summary>
+	public class InitAdminPODashboardModelBusinessTransactionInputGenerated
+	{
+		/// <summary>
+		/// This value is not read during execution.
+		/// </summary>
+		public string ControllerInitActionName{get;set;} 
+	}
+}

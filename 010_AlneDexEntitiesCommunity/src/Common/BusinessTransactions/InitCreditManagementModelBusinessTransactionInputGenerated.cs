@@ -1,0 +1,17 @@
+using AlneDex.Entities.Community;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using CommonLibrary = Fenlalio.CommonLibrary;
+
+namespace AlneDex.Entities.Community.Common.BusinessTransactions
+{
+	/// <summary>
+	/// Business transaction InitCreditManagementModelBusinessTransaction input.
+	/// </summary>
+	public class InitCreditManagementModelBusinessTransactionInputGenerated
+	{
+	}
+}

@@ -1,0 +1,65 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Common.BusinessTransactions
+{
+
+
+    /// <summary>
+    /// BusinessTransaction InitSendSampleEmailModelBusinessTransaction base class.
+    /// <para><remarks> All code that should be used/reused must be on the based partial class that is overwriten always when code is generated</remarks></para>
+    /// Your code that will not be replaced/overrided must be on the Derived Class - InitSendSampleEmailModelBusinessTransaction. The modifications required for the Business Transaction must be contained on the derived class.
+    /// </summary>
+    public class InitSendSampleEmailModelBusinessTransaction : InitSendSampleEmailModelBusinessTransactionGenerated
+    {
+        /// <summary>
+        /// SetEventInfo runs after the base constructor for this derived type.
+        /// </summary>
+        public InitSendSampleEmailModelBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) :
+            base(applicationInfo, sessionInfo, processInfo)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Uses the parent's application, session and process context.
+        /// </summary>
+        public InitSendSampleEmailModelBusinessTransaction(BusinessTransaction parent) :
+            base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Name and billable flag come from the caller.
+        /// </summary>
+        public InitSendSampleEmailModelBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Transaction action - This method normaly consists in calls for points other methods in order to achieve the transaction goal (mainly coordinators classes)
+        /// </summary>
+        protected override void ExecuteInternal()
+        {
+            //Nitializing output
+            Output = new InitSendSampleEmailModelBusinessTransactionOuput();
+        }
+
+    }
+
+    /// <summary>
+    /// Empty. Custom input members go here to survive regeneration.
+    /// </summary>
+    public class InitSendSampleEmailModelBusinessTransactionInput : InitSendSampleEmailModelBusinessTransactionInputGenerated
+    {
+    }
+
+    /// <summary>
+    /// Empty. Custom output members go here to survive regeneration.
+    /// </summary>
+    public class InitSendSampleEmailModelBusinessTransactionOuput : InitSendSampleEmailModelBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,48 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Serializers;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Helpers;
+
+using Fenlalio.CommonLibrary.ThreadingServices;
+
+namespace AlneDex.Entities.Community.Common.BusinessTransactions
+{
+    /// <summary>
+    /// AUTO GENERATED - DO NOT CHANGE - WILL BE OVER WRITTEN
+    /// </summary>
+    public class LocationGetByIdBusinessTransaction: LocationGetByIdBusinessTransactionGenerated
+    {
+        /// <summary>
+        /// AUTO GENERATED - DO NOT CHANGE - WILL BE OVER WRITTEN
+        /// </summary>
+		public LocationGetByIdBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo)
+        {
+			// Runs after the base constructor, so event info is set once the name and context are
+			// in place.
+			this.SetEventInfo();
+        }
+
+        /// <summary>
+        /// AUTO GENERATED - DO NOT CHANGE - WILL BE OVER WRITTEN
+        /// </summary>
+		public LocationGetByIdBusinessTransaction(BusinessTransaction parent) : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+			// The parent's context is reused under the default name
+			// "Community.Common.LocationGetById".
+			this.SetEventInfo();
+        }
+
+        /// <summary>
+        /// AUTO GENERATED - DO NOT CHANGE - WILL BE OVER WRITTEN
+        /// </summary>
+        public LocationGetByIdBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            // Lets a caller give another name or make the call billable.
+            this.SetEventInfo();
+        }
+
+    }
+}

@@ -1,0 +1,20 @@
+namespace AlneDex.Entities.Community.Common.BusinessTransactions
+{
+    using System;
+    using AlneDex.Entities.Community;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Collections;
+
+    public class ResizedImageGetByIdBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// Gets or sets Id
+        /// </summary>
+        public Int64 Id { get; set; }
+
+        /// <summary>
+        /// Gets or sets GetAuditFields
+        /// </summary>
+        public Nullable<Boolean> GetAuditFields { get; set; }
+    }
+}

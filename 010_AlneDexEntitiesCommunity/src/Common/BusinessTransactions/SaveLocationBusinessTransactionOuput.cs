@@ -1,0 +1,6 @@
+namespace AlneDex.Entities.Community.Common.BusinessTransactions
+{
+    public class SaveLocationBusinessTransactionOuput : SaveLocationBusinessTransactionOuputGenerated
+    {
+    }
+}

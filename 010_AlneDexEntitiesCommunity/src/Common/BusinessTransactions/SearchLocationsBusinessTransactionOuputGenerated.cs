@@ -1,0 +1,14 @@
+namespace AlneDex.Entities.Community.Common.BusinessTransactions
+{
+    using AlneDex.Entities.Community;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Collections;
+
+    public class SearchLocationsBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        /// <summary>
+        /// Gets or sets QueryResult
+        /// </summary>
+        public CustomList<Location> QueryResult { get; set; }
+    }
+}

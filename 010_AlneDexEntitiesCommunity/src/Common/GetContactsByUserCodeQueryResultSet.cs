@@ -1,0 +1,14 @@
+using Fenlalio.CommonLibrary.Entities;
+
+
+ 
+  
+
+namespace AlneDex.Entities.Community.Common
+{
+    public partial class GetContactsByUserCodeQueryResultSet : GetContactsByUserCodeQueryResultSetGenerated
+    {
+        
+               
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities.Logging;
+using AlneDex.Entities.Community.Companies;
+using Fenlalio.CommonLibrary.EntitiesBase;
+
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{
+    /// <summary>
+    /// CUDCompanyBusinessTransactionInput
+    /// </summary>
+    [Serializable]
+    public class CUDCompanyBusinessTransactionInput : CUDCompanyBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,58 @@
+using System;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Entities.Events;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Logging;
+using Fenlalio.CommonLibrary.Entities.Storage;
+using Fenlalio.CommonLibrary.MetaModels.Entities;
+using Fenlalio.CommonLibrary.MetaModels.Entities.Definition;
+using Fenlalio.CommonLibrary.Services.Implementation.Faults;
+using Fenlalio.ReferenceData.Entities;
+using Fenlalio.ReferenceData.Entities.Core;
+using AlneDex.Services.Community.Contracts;
+using AlneDex.Entities.Community.Companies;
+using AlneDex.Entities.Community.Companies.ContactInformation;
+using AlneDex.Entities.Community.Companies.ContractualInformation;
+using AlneDex.Entities.Community.Companies.DigitalCertificates;
+using AlneDex.Entities.Community.Companies.DigitalSignatures;
+using AlneDex.Entities.Community.Companies.Employees;
+using AlneDex.Entities.Community.Companies.FinancialInformation;
+using AlneDex.Entities.Community.EngagementLetters;
+using AlneDex.Entities.Community.Individuals;
+using AlneDex.Entities.Community.Individuals.DigitalCertificates;
+using AlneDex.Entities.Community.Notifications;
+using AlneDex.Entities.Community.ProfileCompletenesses;
+using AlneDex.Entities.Community.StandardInformations;
+using AlneDex.Entities.Community.StandardProfile;
+using AlneDex.Entities.Community.Students;
+using AlneDex.Entities.Community.Tutorials;
+using AlneDex.Entities.Community.TutorialSchedules;
+using AlneDex.Entities.Community.TutorialSkills;
+using AlneDex.Entities.Community.Revisions;
+using AlneDex.Entities.Community.WorkExperiences;
+using AlneDex.Entities.Community.Helpers;
+
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{
+    /// <summary>
+    /// CUDCompanyBusinessTransactionInput
+    /// </summary>
+    [Serializable]
+    public class CUDCompanyBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// May be null. An event is raised for each company in this list after the save.
+        /// </summary>
+        public CustomList<Company> EntitiesToCreate { get; set; }
+        public CustomList<Company> EntitiesToUpdate { get; set; }
+        /// <summary>
+        /// Ids only; no event is raised for deletions.
+        /// </summary>
+        public CustomList<long> EntitiesToDelete { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using Fenlalio.CommonLibrary.Collections;
+using AlneDex.Entities.Community;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point for the generated output; it adds nothing of its own.
+    /// </summary>
+    public class CUDCompanyTypeWantToDOBusinessTransactionOuput : CUDCompanyTypeWantToDOBusinessTransactionOuputGenerated
+    {
+        public CUDCompanyTypeWantToDOBusinessTransactionOuput()
+        {
+        }
+    }
+}

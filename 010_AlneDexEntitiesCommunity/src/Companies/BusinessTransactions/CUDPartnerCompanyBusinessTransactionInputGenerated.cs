@@ -1,0 +1,26 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{
+	/// <summary>
+	/// Request for the PartnerCompany batch operation. Any list may be null.
+	/// </summary>
+	public class CUDPartnerCompanyBusinessTransactionInputGenerated
+	{
+		/// <summary>
+		/// Gets or sets the list of entities to create.
+		/// </summary>
+		public CustomList<PartnerCompany> EntitiesToCreate { get; set; }
+		
+		/// <summary>
+		/// Gets or sets the list of entities to update.
+		/// </summary>
+		public CustomList<PartnerCompany> EntitiesToUpdate { get; set; }
+
+		/// <summary>
+		/// Gets or sets the list of ids to remove.
+		/// </summary>
+		public CustomList<long> EntitiesToDelete { get; set; } 
+	}
+}

@@ -1,0 +1,135 @@
+using System.Linq;
+using System.Net.Mail;
+using System.Net.Mime;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Entities.Queues;
+using Fenlalio.CommonLibrary.Entities.Queues.Helpers;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Settings;
+using Fenlalio.CommonLibrary.Encoders;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Exceptions.BusinessTransactions;
+using Fenlalio.CommonLibrary.Exceptions.Synchronization;
+using Fenlalio.CommonLibrary.Cache;
+using Fenlalio.CommonLibrary.MessageBus.Contracts;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.Services.Contracts;
+
+
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{
+	/// <summary>
+	/// Returns every company attribute from the repository, with no filtering.
+	/// </summary>
+	public abstract class CompanyAttributeGetAllBusinessTransactionGenerated: Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+	{
+		#region Constructors
+
+		/// <summary>
+		/// Constructor to be used directly by a caller. Requires extra information.
+		/// </summary>
+		/// <param name="applicationInfo"></param>
+		/// <param name="sessionInfo"></param>
+		/// <param name="processInfo"></param>
+		public CompanyAttributeGetAllBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+			: base("Community.Companies.CompanyAttributeGetAll", applicationInfo, sessionInfo, processInfo, false)
+		{
+			// Event info is set again by the derived constructors, so it runs twice per instance.
+			SetEventInfo();
+		}
+
+		/// <summary>
+		/// Constructor used to allow the renaming of the Business Transaction
+		/// </summary>
+		/// <param name="btName"></param>
+		/// <param name="applicationInfo"></param>
+		/// <param name="sessionInfo"></param>
+		/// <param name="processInfo"></param>
+		/// <param name="isBillable"></param>
+		public CompanyAttributeGetAllBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+			: base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			SetEventInfo();
+		}
+
+		#endregion Constructors
+
+		public CompanyAttributeGetAllBusinessTransactionInput Input { get; set; }
+		public CompanyAttributeGetAllBusinessTransactionOuput Output { get; set; }
+
+		#region Internal BusinessTransaction Execution
+
+		protected override void ExecuteInternal()
+		{
+			Output = new CompanyAttributeGetAllBusinessTransactionOuput();
+			Output.QueryResult = CompanyAttributeGenerated.Repository.GetAll(Input.GetAuditFields);
+
+		}
+
+
+		#endregion Internal BusinessTransaction Execution
+
+
+		protected override void CreditQueueManagement()
+		{
+			// The credit detail falls back to this run's UniqueId when CreditInfoDetail is blank
+			// or whitespace.
+			Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(base.GetCreditParameterization(), base.GetCompanyCode(),
+				base.GetUserCode(), base.Name + "Event", base.Name, string.IsNullOrWhiteSpace(base.CreditInfoDetail) ? base.UniqueId.ToString() : base.CreditInfoDetail);
+		}
+
+
+	}
+
+
+	/// <summary>
+	/// Adds the console and parent-transaction constructors; the parent's application, session and
+	/// process info are reused.
+	/// </summary>
+	public class CompanyAttributeGetAllBusinessTransaction: CompanyAttributeGetAllBusinessTransactionGenerated
+	{
+		#region Constructors
+
+		/// <summary>
+		/// Constructor with parameters to be used by callers from the console
+		/// </summary>
+		/// <param name="applicationInfo"></param>
+		/// <param name="sessionInfo"></param>
+		/// <param name="processInfo"></param>
+		public CompanyAttributeGetAllBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+			: base(applicationInfo, sessionInfo, processInfo)
+		{
+
+			SetEventInfo();
+
+		}
+
+		/// <summary>
+		/// Constructor to inherit from calling Business transaction
+		/// </summary>
+		/// <param name="parent"></param>
+		public CompanyAttributeGetAllBusinessTransaction(BusinessTransaction parent): base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+		{
+			SetEventInfo();
+		}
+
+		/// <summary>
+		/// Constructor used to allow the renaming of the Business Transaction
+		/// </summary>
+		/// <param name="btName"></param>
+		/// <param name="applicationInfo"></param>
+		/// <param name="sessionInfo"></param>
+		/// <param name="processInfo"></param>
+		/// <param name="isBillable"></param>
+		public CompanyAttributeGetAllBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable): base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			SetEventInfo();
+		}
+
+		#endregion Constructors
+
+
+	}
+}

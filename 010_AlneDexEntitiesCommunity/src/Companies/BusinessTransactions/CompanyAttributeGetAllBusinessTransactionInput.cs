@@ -1,0 +1,21 @@
+using System;
+using System.Data.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{
+	public class CompanyAttributeGetAllBusinessTransactionInputGenerated
+	{
+		/// <summary>
+		/// Passed to the repository unchanged; null is allowed.
+		/// </summary>
+		public System.Nullable<Boolean> GetAuditFields { get; set; }
+	}
+	public class CompanyAttributeGetAllBusinessTransactionInput : CompanyAttributeGetAllBusinessTransactionInputGenerated
+	{
+
+	}
+}

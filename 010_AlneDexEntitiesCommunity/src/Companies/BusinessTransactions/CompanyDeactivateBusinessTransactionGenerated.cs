@@ -1,0 +1,71 @@
+using System.Xml;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Microsoft.Practices.EnterpriseLibrary.Data.BusinessEntities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.AppProfiles;
+using Fenlalio.CommonLibrary.Entities.Deal;
+using Fenlalio.CommonLibrary.Entities.Taxonomy;
+using Fenlalio.CommonLibrary.Entities.DataDictionary;
+using Fenlalio.CommonLibrary.Entities.Logging;
+using Fenlalio.CommonLibrary.Entities.Invoice;
+using Fenlalio.CommonLibrary.Entities.Indexing;
+using Fenlalio.CommonLibrary.Entities.Ontology;
+using Fenlalio.CommonLibrary.Entities.ESupply;
+using Fenlalio.CommonLibrary.Entities.Credit;
+using Fenlalio.CommonLibrary.Entities.ContractManagement;
+using Fenlalio.CommonLibrary.Entities.AppDef;
+using Fenlalio.CommonLibrary.Entities.ExpressValidation;
+using Fenlalio.CommonLibrary.Entities.BusinessCheck;
+using Fenlalio.CommonLibrary.Entities.Communication;
+using Fenlalio.CommonLibrary.Entities.Presentation;
+using Fenlalio.CommonLibrary.Entities.KnowledgeBase;
+using Fenlalio.CommonLibrary.Entities.Archive;
+using Fenlalio.CommonLibrary.Entities.Sms;
+using Fenlalio.CommonLibrary.Entities.ContactManagement;
+using Fenlalio.CommonLibrary.Entities.FileTransfer;
+using Fenlalio.CommonLibrary.Entities.Cpv;
+
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions {
+    /// <summary>
+    /// This is the base for deactivation; it fixes the transaction name
+    /// "Community.Companies.CompanyDeactivate", which the credit event name is built from, and
+    /// marks the transaction as not billable.
+    /// </summary>
+    public abstract class CompanyDeactivateBusinessTransactionGenerated : BusinessTransaction {
+        
+        public CompanyDeactivateBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) : 
+                base("Community.Companies.CompanyDeactivate", applicationInfo, sessionInfo, processInfo, false)
+        {
+            this.SetEventInfo();
+        }
+        
+        public CompanyDeactivateBusinessTransactionGenerated(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) : 
+                base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            this.SetEventInfo();
+        }
+        
+        /// <summary>
+        /// The input for the execution of this BusinessTransaction
+        /// </summary>
+        public CompanyDeactivateBusinessTransactionInput Input { get; set; }
+        
+        /// <summary>
+        /// The output produced by the execution of this BusinessTransaction
+        /// </summary>
+        public CompanyDeactivateBusinessTransactionOuput Output { get; set; }
+        
+        /// <summary>
+        /// The credit event is named after the transaction name plus "Event". The detail falls back
+        /// to the run's UniqueId when CreditInfoDetail is blank, so every charge carries an
+        /// identifier.
+        /// </summary>
+        protected override void CreditQueueManagement()
+        {
+            EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), this.Name + "Event", this.Name, string.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
+        }
+    }
+}

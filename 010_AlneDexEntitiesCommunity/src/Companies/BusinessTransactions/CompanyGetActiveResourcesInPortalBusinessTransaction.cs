@@ -1,0 +1,75 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Microsoft.Practices.EnterpriseLibrary.Data.BusinessEntities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.AppProfiles;
+using Fenlalio.CommonLibrary.Entities.Deal;
+using Fenlalio.CommonLibrary.Entities.Taxonomy;
+using Fenlalio.CommonLibrary.Entities.DataDictionary;
+using Fenlalio.CommonLibrary.Entities.Logging;
+using Fenlalio.CommonLibrary.Entities.Invoice;
+using Fenlalio.CommonLibrary.Entities.Indexing;
+using Fenlalio.CommonLibrary.Entities.Ontology;
+using Fenlalio.CommonLibrary.Entities.ESupply;
+using Fenlalio.CommonLibrary.Entities.Credit;
+using Fenlalio.CommonLibrary.Entities.ContractManagement;
+using Fenlalio.CommonLibrary.Entities.AppDef;
+using Fenlalio.CommonLibrary.Entities.ExpressValidation;
+using Fenlalio.CommonLibrary.Entities.BusinessCheck;
+using Fenlalio.CommonLibrary.Entities.Communication;
+using Fenlalio.CommonLibrary.Entities.Presentation;
+using Fenlalio.CommonLibrary.Entities.KnowledgeBase;
+using Fenlalio.CommonLibrary.Entities.Archive;
+using Fenlalio.CommonLibrary.Entities.Sms;
+using Fenlalio.CommonLibrary.Entities.ContactManagement;
+using Fenlalio.CommonLibrary.Entities.FileTransfer;
+using Fenlalio.CommonLibrary.Entities.Cpv;
+
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions {
+    /// <summary>
+    /// This returns the platform resources for a set of companies within one marketplace.
+    /// </summary>
+    public class CompanyGetActiveResourcesInPortalBusinessTransaction : CompanyGetActiveResourcesInPortalBusinessTransactionGenerated {
+        
+        public CompanyGetActiveResourcesInPortalBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) : 
+                base(applicationInfo, sessionInfo, processInfo)
+        {
+            this.SetEventInfo();
+        }
+        
+        public CompanyGetActiveResourcesInPortalBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction parent) : 
+                base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            this.SetEventInfo();
+        }
+        
+        public CompanyGetActiveResourcesInPortalBusinessTransaction(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) : 
+                base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            this.SetEventInfo();
+        }
+        
+        protected override void ExecuteInternal()
+        {
+            // The codes are wrapped in a StringListDataRecord so the whole list goes to the
+            // repository in a single call.
+            Output = new CompanyGetActiveResourcesInPortalBusinessTransactionOuput();
+
+            // create dataRecord for list of company code
+            StringListDataRecord companyCodesDataRecord = new StringListDataRecord(this.Input.CompanyCodes);
+
+
+            // A cast to the generated repository type is needed to reach GetByCompaniesCodes. The
+            // true argument is passed as the third parameter, in line with "active" in the
+            // transaction's name.
+            EntityList<CompanyPlatformResource> listOfPlatformResources =
+                ((CompanyPlatformResourceRepositoryGenerated)CompanyPlatformResource.Repository).GetByCompaniesCodes(companyCodesDataRecord, this.Input.Marketplace, true);
+
+
+            // The repository list is assigned as it is, so an empty result gives an empty list.
+            this.Output.PlatformResorces = listOfPlatformResources;        
+        }
+    }
+}

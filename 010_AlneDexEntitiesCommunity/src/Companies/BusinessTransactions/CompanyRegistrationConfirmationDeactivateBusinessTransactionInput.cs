@@ -1,0 +1,16 @@
+using AlneDex.Entities.Community.Indexing.BusinessTransactions;
+using AlneDex.CategorizationSystem;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{
+    /// <summary>
+    /// This class can be customized.
+    /// </summary>
+    public partial class CompanyRegistrationConfirmationDeactivateBusinessTransactionInput : CompanyRegistrationConfirmationDeactivateBusinessTransactionInputGenerated
+    {
+
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+
+using AlneDex.Entities.Community.Indexing.BusinessTransactions;
+using AlneDex.CategorizationSystem;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{
+    /// <summary>
+    /// DO NOT MODIFY THIS FILE.
+    /// It will be overriden during next generation. Any modification will be lost. 
+    /// Instead for class generated once a day, inherit CompanyRegistrationConfirmationGetAllBusinessTransactionInput class and change the parent type in CompanyRegistrationConfirmationGetAllBusinessTransactionInputGenerated. 
+    /// If you need to modify the class that will be preserved during raise regeneration - use CompanyRegistrationConfirmationGetAllBusinessTransactionInput.cs
+    /// </summary>
+    public partial class CompanyRegistrationConfirmationGetAllBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// Determines whether to fetch audit fields (CreatedAt/CreatedBy and UpdatedAt/UpdatedBy);
+        /// </summary>
+        public Boolean? GetAuditFields { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+using AlneDex.Entities.Community.Companies.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{
+    /// <summary>
+    /// Output for CompanyRegistryConfigDeactivateBusinessTransaction.
+    /// </summary>
+    public class CompanyRegistryConfigDeactivateBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        /// <summary>
+        /// Carries no fields beyond the base output.
+        /// </summary>
+        public CompanyRegistryConfigDeactivateBusinessTransactionOuputGenerated()
+        {
+        }
+    }
+}

@@ -1,0 +1,29 @@
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{
+    using AlneDex.Services.Community.Contracts;
+    using AlneDex.Services.Community.Contracts.QueryParameters;
+    using AlneDex.ReferenceData.Entities.Client.Languages;
+    using Fenlalio.CommonLibrary;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Collections;
+    
+    /// <summary>
+    /// BT Input
+    /// </summary>
+    public class CompanyRegistryFieldActionGetByIdBusinessTransactionInputGenerated 
+    {
+        
+        
+        /// <summary>
+        /// The selector of the query result
+        /// </summary>
+        
+        public long Id { get; set; }
+
+        
+        /// <summary>
+        /// Retrieve Audit Fileds...
+        /// </summary>
+        public bool? GetAuditFields { get; set; }
+    }
+}

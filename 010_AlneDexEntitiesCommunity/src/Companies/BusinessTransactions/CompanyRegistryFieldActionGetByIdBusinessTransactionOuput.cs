@@ -1,0 +1,10 @@
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{
+    /// <summary>
+    /// BT Output
+    /// </summary>
+    public class CompanyRegistryFieldActionGetByIdBusinessTransactionOuput : CompanyRegistryFieldActionGetByIdBusinessTransactionOuputGenerated
+    {
+           
+    }
+}

@@ -1,0 +1,17 @@
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{
+    using AlneDex.Services.Community.Contracts;
+    using AlneDex.Services.Community.Contracts.QueryParameters;
+    using AlneDex.ReferenceData.Entities.Client.Languages;
+    using Fenlalio.CommonLibrary;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Collections;
+
+    /// <summary>
+    /// Input for reading all field documents. It adds no members to the generated input.
+    /// </summary>
+    public class CompanyRegistryFieldDocGetAllBusinessTransactionInput : CompanyRegistryFieldDocGetAllBusinessTransactionInputGenerated
+    {
+
+    }
+}

@@ -1,0 +1,22 @@
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{
+    using AlneDex.Services.Community.Contracts;
+    using AlneDex.Services.Community.Contracts.QueryParameters;
+    using AlneDex.ReferenceData.Entities.Client.Languages;
+    using Fenlalio.CommonLibrary;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Collections;
+
+    /// <summary>
+    /// BT Output
+    /// </summary>
+    public class CompanyRegistryFieldDocGetAllBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        
+        
+        /// <summary>
+        /// The results of the BT is a list of query result sets.
+        /// </summary>
+        public CustomList<global::AlneDex.Entities.Community.Companies.CompanyRegistryFieldDoc> QueryResult { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{
+    using AlneDex.Services.Community.Contracts;
+    using AlneDex.Services.Community.Contracts.QueryParameters;
+    using AlneDex.ReferenceData.Entities.Client.Languages;
+    using Fenlalio.CommonLibrary;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Collections;
+
+    /// <summary>
+    /// Input for reading one field document. It adds no members to the generated Id and
+    /// GetAuditFields.
+    /// </summary>
+    public class CompanyRegistryFieldDocGetByIdBusinessTransactionInput : CompanyRegistryFieldDocGetByIdBusinessTransactionInputGenerated
+    {
+
+    }
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{
+	/// <summary>
+	/// Empty subclass used as the input type.
+	/// </summary>
+	public class CompanyRegistryFieldGetByIdBusinessTransactionInput : CompanyRegistryFieldGetByIdBusinessTransactionInputGenerated
+	{
+	}
+}

@@ -1,0 +1,11 @@
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{
+	/// <summary>
+	/// Null GetAuditFields is forwarded unchanged.
+	/// </summary>
+	public class CompanyRegistryFieldGroupGetAllBusinessTransactionInputGenerated
+	{
+		public bool? GetAuditFields { get; set; }
+
+	}
+}

@@ -1,0 +1,21 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Common;
+using AlneDex.Entities.ReferenceData;
+using AlneDex.Entities.Community;
+using Fenlalio.CommonLibrary.Patterns.Repository;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Logging;
+using Fenlalio.CommonLibrary.MetaModels.ModelFactory;
+using Fenlalio.Translator.Services.Contracts;
+
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{
+	/// <summary>
+	/// QueryResult is whatever the repository returns for the id. Callers should be ready for no
+	/// match.
+	/// </summary>
+	public class CompanyRegistryFieldOptionGetByIdBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+    	public CompanyRegistryFieldOption QueryResult { get; set; }
+    }
+}

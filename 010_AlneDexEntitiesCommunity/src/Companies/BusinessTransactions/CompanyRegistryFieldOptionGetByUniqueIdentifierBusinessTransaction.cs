@@ -1,0 +1,37 @@
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.CommonExceptions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Patterns.Repository;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Logging;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Communication.ServiceDefinitions;
+using Fenlalio.CommonLibrary.Communication.ServiceContracts;
+using Fenlalio.Translator.Services.Contracts;
+
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{
+	/// <summary>
+	/// Hand-editable side of the unique-identifier lookup; only constructors live here.
+	/// SetEventInfo also runs in the base constructor.
+	/// </summary>
+	public class CompanyRegistryFieldOptionGetByUniqueIdentifierBusinessTransaction : CompanyRegistryFieldOptionGetByUniqueIdentifierBusinessTransactionGenerated
+	{
+		
+		public CompanyRegistryFieldOptionGetByUniqueIdentifierBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo)
+		{
+			SetEventInfo();
+		}
+		public CompanyRegistryFieldOptionGetByUniqueIdentifierBusinessTransaction(BusinessTransaction parent) : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+		{
+			SetEventInfo();
+		}
+		public CompanyRegistryFieldOptionGetByUniqueIdentifierBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			SetEventInfo();
+		}
+    }
+}

@@ -1,0 +1,43 @@
+using Fenlalio.CommonLibrary.Collections;
+
+using Fenlalio.CommonLibrary.Common;
+
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+using Fenlalio.CommonLibrary.Contracts;
+
+using Fenlalio.CommonLibrary.Exceptions;
+
+using Fenlalio.CommonLibrary.Logging;
+
+using Fenlalio.CommonLibrary.MetaModels;
+
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+using System.Transactions;
+
+using AlneDex.Entities.Community.Companies.BusinessTransactions;
+
+using Fenlalio.CommonLibrary.Entities.Logging;
+
+
+
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+
+{
+	/// <summary>
+	/// Extension point for the list input; it adds nothing yet.
+	/// </summary>
+	public class CompanyTypeCountryGetAllBusinessTransactionInput : CompanyTypeCountryGetAllBusinessTransactionInputGenerated
+
+	{
+
+		public CompanyTypeCountryGetAllBusinessTransactionInput () : base ()
+
+		{
+
+		}
+
+	}
+
+}

@@ -1,0 +1,77 @@
+using Fenlalio.CommonLibrary.Collections;
+
+using Fenlalio.CommonLibrary.Common;
+
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+using Fenlalio.CommonLibrary.Contracts;
+
+using Fenlalio.CommonLibrary.Exceptions;
+
+using Fenlalio.CommonLibrary.Logging;
+
+using Fenlalio.CommonLibrary.MetaModels;
+
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+using System.Transactions;
+
+using Fenlalio.CommonLibrary.Entities.Logging;
+
+
+
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+
+{
+	/// <summary>
+	/// Concrete by-id handler.
+	/// </summary>
+	public class CompanyTypeGetByIdBusinessTransaction : CompanyTypeGetByIdBusinessTransactionGenerated
+
+	{
+
+		public CompanyTypeGetByIdBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+
+			: base(applicationInfo, sessionInfo, processInfo)
+
+		{
+
+			SetEventInfo();
+
+		}
+
+
+
+		/// <summary>
+		/// Takes context from the parent, not its name or billable flag.
+		/// </summary>
+		public CompanyTypeGetByIdBusinessTransaction(BusinessTransaction parent)
+
+			: base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+
+		{
+
+
+
+			SetEventInfo();
+
+		}
+
+
+
+		/// <summary>
+		/// Name and billable flag are passed through unchanged.
+		/// </summary>
+		public CompanyTypeGetByIdBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+
+			: base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+
+		{
+
+			SetEventInfo();
+
+		}
+
+	}
+
+}

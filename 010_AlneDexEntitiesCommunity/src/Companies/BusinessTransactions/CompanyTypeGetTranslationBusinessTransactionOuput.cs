@@ -1,0 +1,29 @@
+using Fenlalio.CommonLibrary.Collections;
+
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+using Fenlalio.CommonLibrary.Exceptions;
+
+using Fenlalio.CommonLibrary.Logging;
+
+using Fenlalio.CommonLibrary.MetaModels;
+
+using Fenlalio.CommonLibrary.Services.Contracts;
+
+using Fenlalio.CommonLibrary.Entities.Logging;
+
+
+
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+
+{
+	/// <summary>
+	/// Extension point; it adds nothing.
+	/// </summary>
+	public class CompanyTypeGetTranslationBusinessTransactionOuput : CompanyTypeGetTranslationBusinessTransactionOuputGenerated
+
+	{
+
+	}
+
+}

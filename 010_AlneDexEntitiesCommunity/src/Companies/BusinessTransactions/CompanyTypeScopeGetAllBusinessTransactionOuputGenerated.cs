@@ -1,0 +1,18 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{ 
+	/// <summary>
+	/// This is the generated base class for the Business Transaction <see cref="CompanyTypeScopeGetAllBusinessTransaction" />.
+	/// CompanyTypeScopeGetAllBusinessTransactionOuputGenerated defines the output for the business transaction.
+	/// </summary>
+	public class CompanyTypeScopeGetAllBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+		/// <summary>
+		/// Gets or sets the QueryResult field.
+		/// </summary>
+		public CustomList<CompanyTypeScope> QueryResult { get; set; }
+
+	} // End of class.
+} // End of namespace

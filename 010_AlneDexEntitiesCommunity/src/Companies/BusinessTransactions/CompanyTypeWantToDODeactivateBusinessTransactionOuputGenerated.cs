@@ -1,0 +1,12 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{ 
+	/// <summary>
+	/// This is the generated base class for the Business Transaction <see cref="CompanyTypeWantToDODeactivateBusinessTransaction" />.
+	/// CompanyTypeWantToDODeactivateBusinessTransactionOuputGenerated defines the output for the business transaction.
+	/// </summary>
+	public class CompanyTypeWantToDODeactivateBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+	} // End of class.
+} // End of namespace

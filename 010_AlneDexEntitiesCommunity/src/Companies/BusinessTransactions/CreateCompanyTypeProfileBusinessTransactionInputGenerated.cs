@@ -1,0 +1,54 @@
+using System;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Entities.Events;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Logging;
+using Fenlalio.CommonLibrary.Entities.Storage;
+using Fenlalio.CommonLibrary.MetaModels.Entities;
+using Fenlalio.CommonLibrary.MetaModels.Entities.Definition;
+using Fenlalio.CommonLibrary.Services.Implementation.Faults;
+using Fenlalio.ReferenceData.Entities;
+using Fenlalio.ReferenceData.Entities.Core;
+using AlneDex.Services.Community.Contracts;
+using AlneDex.Entities.Community.Companies;
+using AlneDex.Entities.Community.Companies.ContactInformation;
+using AlneDex.Entities.Community.Companies.ContractualInformation;
+using AlneDex.Entities.Community.Companies.DigitalCertificates;
+using AlneDex.Entities.Community.Companies.DigitalSignatures;
+using AlneDex.Entities.Community.Companies.Employees;
+using AlneDex.Entities.Community.Companies.FinancialInformation;
+using AlneDex.Entities.Community.EngagementLetters;
+using AlneDex.Entities.Community.Individuals;
+using AlneDex.Entities.Community.Individuals.DigitalCertificates;
+using AlneDex.Entities.Community.Notifications;
+using AlneDex.Entities.Community.ProfileCompletenesses;
+using AlneDex.Entities.Community.StandardInformations;
+using AlneDex.Entities.Community.StandardProfile;
+using AlneDex.Entities.Community.Students;
+using AlneDex.Entities.Community.Tutorials;
+using AlneDex.Entities.Community.TutorialSchedules;
+using AlneDex.Entities.Community.TutorialSkills;
+using AlneDex.Entities.Community.Revisions;
+using AlneDex.Entities.Community.WorkExperiences;
+using AlneDex.Entities.Community.Helpers;
+
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{
+    /// <summary>
+    /// CreateCompanyTypeProfileBusinessTransactionInput
+    /// </summary>
+    [Serializable]
+    public class CreateCompanyTypeProfileBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// Must not be null; its Reference is checked for uniqueness and its Id is compared with
+        /// the search match.
+        /// </summary>
+        public CompanyTypeProfile CompanyTypeProfile { get; set; }
+    }
+}

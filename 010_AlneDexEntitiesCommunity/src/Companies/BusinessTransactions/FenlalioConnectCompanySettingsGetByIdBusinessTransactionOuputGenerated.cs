@@ -1,0 +1,37 @@
+using System.Xml.Serialization;
+
+using Fenlalio.CommonLibrary.Attributes;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.DataStructures;
+using Fenlalio.CommonLibrary.DataStructures.DataContracts;
+using Fenlalio.CommonLibrary.DataStructures.ViewModel;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Enums;
+using Fenlalio.CommonLibrary.Filters;
+using Fenlalio.CommonLibrary.Utils;
+
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{    
+    /// <summary>
+    /// BusinessTransactionOutput for FenlalioConnectCompanySettingsGetByIdBusinessTransactionOutput
+    /// 
+    /// This class uses Attributes to identify the members of this class and to provides  metadata information for this entity
+    /// See the base class Attributes for more information 
+    /// 
+    /// </summary>
+    public class FenlalioConnectCompanySettingsGetByIdBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {        
+        	
+		  
+
+		    /// <summary>
+		    /// Holds whatever the repository's GetById returns for Input.Id. It is replaced on each
+		    /// run.
+		    /// </summary>
+		    public FenlalioConnectCompanySettings QueryResult { get; set;}         
+        
+        
+    }
+}

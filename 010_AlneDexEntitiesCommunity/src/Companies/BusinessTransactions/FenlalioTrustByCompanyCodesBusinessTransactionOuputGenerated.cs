@@ -1,0 +1,36 @@
+using System.Xml.Serialization;
+
+using Fenlalio.CommonLibrary.Attributes;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.DataStructures;
+using Fenlalio.CommonLibrary.DataStructures.DataContracts;
+using Fenlalio.CommonLibrary.DataStructures.ViewModel;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Enums;
+using Fenlalio.CommonLibrary.Filters;
+using Fenlalio.CommonLibrary.Utils;
+
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{    
+    /// <summary>
+    /// BusinessTransactionOutput for FenlalioTrustByCompanyCodesBusinessTransactionOutput
+    /// 
+    /// This class uses Attributes to identify the members of this class and to provides  metadata information for this entity
+    /// See the base class Attributes for more information 
+    /// 
+    /// </summary>
+    public class FenlalioTrustByCompanyCodesBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {        
+        	
+		  
+
+		    /// <summary>
+		    /// One entry per result row, replaced on every run.
+		    /// </summary>
+		    public CustomList<FenlalioTrustByCompanyCodesQueryResultSet> QueryResult { get; set;}         
+        
+        
+    }
+}

@@ -1,0 +1,214 @@
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.BusinessTransactions.CSV;
+using Fenlalio.CommonLibrary.Common.Exceptions;
+using Fenlalio.CommonLibrary.Common.IO.Xml;
+using Fenlalio.CommonLibrary.Common.Utils;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.MetaModels.MetaModels;
+using Fenlalio.CommonLibrary.MetaModels.MetaModels.Action;
+using Fenlalio.CommonLibrary.MetaModels.MetaModels.Action.Crud;
+using Fenlalio.CommonLibrary.Services.Implementation;
+using Fenlalio.CommonLibrary.Services.Implementation.Cache.Memory;
+using Fenlalio.CommonLibrary.Services.Implementation.Configuration;
+using Fenlalio.CommonLibrary.Services.Implementation.Logging;
+using Fenlalio.CommonLibrary.Services.Implementation.Reflection;
+using Fenlalio.CommonLibrary.Services.Implementation.IO;
+using Fenlalio.CommonLibrary.Services.Implementation.Serialization;
+using Fenlalio.CommonLibrary.Services.REST.Server;
+using Fenlalio.CommonLibrary.Services.REST.Server.ODataUtil;
+using Fenlalio.CommonLibrary.Services.Utils.DataStructures;
+using Fenlalio.CommonLibrary.Services.Exceptions;
+using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent.Messages;
+using Fenlalio.Communication.Library.IDispatcherAgent.Messages;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using System;
+using System.Security.Cryptography.X509Certificates;
+using System.Web;
+using System.Xml;
+using HtmlAgilityPack;
+using System.Data.Common;
+using System.Data.SqlClient;
+using AlneDex.Entities;
+
+
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{
+	/// <summary>
+    /// Business Transaction Generated for the GetAllActiveCompaniesBusinessTransaction
+    /// </summary>
+	
+	public abstract class GetAllActiveCompaniesBusinessTransactionGenerated : BusinessTransaction
+    {
+
+		/// <summary>
+		/// Constructor for GetAllActiveCompaniesBusinessTransaction.
+		/// </summary>
+		/// <param name="applicationInfo">Specifies the operation application information.</param>
+		/// <param name="sessionInfo">Specifies the end-user session information.</param>
+		/// <param name="processInfo">Specifies the operation process information.</param>
+		
+		public GetAllActiveCompaniesBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo): base ("Community.Companies.GetAllActiveCompanies", applicationInfo, sessionInfo, processInfo, false)
+        {
+			
+			// The base constructor runs first, so event info is set after the name and billable
+			// flag are fixed; the derived constructors call this again.
+			SetEventInfo();
+		}
+
+
+		/// <summary>
+		/// Constructor for GetAllActiveCompaniesBusinessTransaction.
+		/// </summary>
+		/// <param name="btName">Specifies the business transaction name.</param>
+		/// <param name="applicationInfo">Specifies the operation application information.</param>
+		/// <param name="sessionInfo">Specifies the end-user session information.</param>
+		/// <param name="processInfo">Specifies the operation process information.</param>
+		/// <param name="isBillable">Specifies if the business translation is billable.</param>
+		public GetAllActiveCompaniesBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable): base (btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+			
+			// Callers choose the transaction name here, which also names the credit event.
+			SetEventInfo();
+		}
+
+
+		/// <summary>
+		/// Operation input.
+		/// </summary>
+        public GetAllActiveCompaniesBusinessTransactionInput Input { get; set; }
+        
+		/// <summary>
+		/// operation output.
+		/// </summary>
+        public GetAllActiveCompaniesBusinessTransactionOuput Output { get; set; }
+
+
+        /// <summary>
+        /// Output is replaced on every run. Input is never read, so a null Input does not stop this
+        /// query.
+        /// </summary>
+        protected override void ExecuteInternal()
+        {
+			this.Output = new GetAllActiveCompaniesBusinessTransactionOuput();
+			
+			// The result is passed back exactly as the repository returns it, with no filtering or
+			// ordering added.
+			this.Output.QueryResult = CompanyGenerated.Repository.GetAllActiveCompanies();
+        }
+
+		
+		/// <summary>
+		/// The credit detail falls back to this run's unique id when CreditInfoDetail is null,
+		/// empty or whitespace.
+		/// </summary>
+		protected override void CreditQueueManagement()
+		{
+		    // The event name is the transaction name plus "Event", for example
+		    // "Community.Companies.GetAllActiveCompaniesEvent".
+		    EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), base.Name + "Event", base.Name, string.IsNullOrWhiteSpace(this.CreditInfoDetail)? this.UniqueId.ToString(): this.CreditInfoDetail);
+        }
+
+
+	}
+
+    /// <summary>
+    /// Business Transaction for the GetAllActiveCompaniesBusinessTransaction
+    /// </summary>
+	
+	public class GetAllActiveCompaniesBusinessTransaction : GetAllActiveCompaniesBusinessTransactionGenerated
+    {
+
+		#region Constructors
+
+		/// <summary>
+		/// Constructor for GetAllActiveCompaniesBusinessTransaction.
+		/// </summary>
+		/// <param name="applicationInfo">Specifies the operation application information.</param>
+		/// <param name="sessionInfo">Specifies the end-user session information.</param>
+		/// <param name="processInfo">Specifies the operation process information.</param>
+        public GetAllActiveCompaniesBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo): base(applicationInfo, sessionInfo, processInfo)
+        {
+			
+			// Event info is set again after the base chain has finished.
+			SetEventInfo();
+		}
+
+
+		/// <summary>
+		/// Constructor for GetAllActiveCompaniesBusinessTransaction.
+		/// </summary>
+		/// <param name="parent">Specifies the parent business transaction.</param>
+        public GetAllActiveCompaniesBusinessTransaction(BusinessTransaction parent): base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+			
+			// Only the context is taken from the parent, and the default name and non-billable
+			// flag apply.
+			SetEventInfo();
+		}
+
+
+		/// <summary>
+		/// Constructor for GetAllActiveCompaniesBusinessTransaction.
+		/// </summary>
+		/// <param name="btName">Specifies the business transaction name.</param>
+		/// <param name="applicationInfo">Specifies the operation application information.</param>
+		/// <param name="sessionInfo">Specifies the end-user session information.</param>
+		/// <param name="processInfo">Specifies the operation process information.</param>
+		/// <param name="isBillable">Specifies if the business translation is billable.</param>
+		
+		public GetAllActiveCompaniesBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable): base (btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+			
+			// A custom name passed here also changes the credit event name.
+			SetEventInfo();
+		}
+
+
+        #endregion
+
+
+
+    }
+	/// <summary>
+    /// Business Transaction Input Generated for the GetAllActiveCompanies
+    /// </summary>
+	[System.Runtime.Serialization.DataContractAttribute(Name = "GetAllActiveCompaniesBusinessTransactionInput", Namespace = "AlneDex.Entities.Community")]
+	public class GetAllActiveCompaniesBusinessTransactionInputGenerated
+    {
+
+    }
+
+    /// <summary>
+    /// Business Transaction Input for the GetAllActiveCompaniesBusinessTransaction
+    /// </summary>
+	[System.Runtime.Serialization.DataContractAttribute(Name = "GetAllActiveCompaniesBusinessTransactionInput", Namespace = "AlneDex.Entities.Community")]
+	
+	public class GetAllActiveCompaniesBusinessTransactionInput : GetAllActiveCompaniesBusinessTransactionInputGenerated
+    {
+    }
+	/// <summary>
+    /// Business Transaction Output Generated for the GetAllActiveCompaniesBusinessTransaction
+    /// </summary>
+    public class GetAllActiveCompaniesBusinessTransactionOuputGenerated: BusinessTransactionOutput
+    {
+        /// <summary>
+        /// Represents all information about Company
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        
+        public Fenlalio.CommonLibrary.Collections.CustomList<GetAllActiveCompaniesQueryResultSet> QueryResult { get; set; }
+    }
+
+    /// <summary>
+    /// Business Transaction Output for the GetAllActiveCompaniesBusinessTransaction
+    /// </summary>
+    [System.Runtime.Serialization.DataContractAttribute(Name = "GetAllActiveCompaniesBusinessTransactionOuput", Namespace = "AlneDex.Entities.Community")]
+    [Serializable]
+    public class GetAllActiveCompaniesBusinessTransactionOuput : GetAllActiveCompaniesBusinessTransactionOuputGenerated
+    {
+    }
+}

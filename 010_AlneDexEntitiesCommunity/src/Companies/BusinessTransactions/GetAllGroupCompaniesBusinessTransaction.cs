@@ -1,0 +1,117 @@
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{
+	using Fenlalio.CommonLibrary.BusinessTransactions;
+	
+	using AlneDex.Communication.DispatcherServicesConsumers.Entities.Community.Companies;
+	using AlneDex.Communication.DispatcherServicesConsumers.EntitiesReferenceData.Community.Companies;
+	using AlneDex.Communication.DispatcherServicesConsumers.Entities.Community;
+	using AlneDex.Communication.DispatcherServicesConsumers.EntitiesReferenceData.Community;
+	using AlneDex.Communication.DispatcherServicesConsumers.EntitiesReferenceData.Community.Companies.Products;
+	using AlneDex.Communication.DispatcherServicesConsumers.Entities.Companies;
+	using AlneDex.Communication.DispatcherServicesConsumers.Entities.Community.Companies.Products;
+	using AlneDex.Communication.DispatcherServicesConsumers.Entities.Community.Companies.TimestampMessages;
+	using AlneDex.Communication.DispatcherServicesConsumers.Entities.Community.Companies.CompanyRegistryFields;
+	using AlneDex.Communication.DispatcherServicesConsumers.Entities.Community.Companies.Packing;
+	using AlneDex.Communication.DispatcherServicesConsumers.Entities.Community.Companies.Job;
+	using Fenlalio.CommonLibrary;
+	using AlneDex.Repositories.Community.Companies;
+	using Fenlalio.CommonLibrary.Exceptions;
+	using Fenlalio.CommonLibrary.Collections;
+	using Fenlalio.CommonLibrary.Entities.Users;
+	using AlneDex.Repositories.Community;
+	using Fenlalio.CommonLibrary.EntitiesBase.Potential;
+	using AlneDex.Repositories.CompanyLogo;
+	using AlneDex.Repositories.Community.CompanyLogo;
+	using Fenlalio.CommonLibrary.Entities.Geography;
+	using Fenlalio.CommonLibrary.EntitiesBase;
+	using Fenlalio.CommonLibrary.Entities.Common;
+	using Fenlalio.CommonLibrary.EntitiesReferenceData.Geography;
+	using AlneDex.Entities.Community.Products.Common;
+	using AlneDex.Entities.ReferenceData.Community.Products;
+	using AlneDex.Entities.Community.Companies.CompanyRegistryFields;
+	using AlneDex.Entities.Community.Companies.Packing;
+	using AlneDex.Entities.Community.Companies.Job;
+	using AlneDex.Entities.Community.Companies.Products;
+	using AlneDex.Entities.Community;
+	using AlneDex.Entities.ReferenceData.Community;
+	using AlneDex.Entities.ReferenceData.Community.Companies;
+	using AlneDex.Entities.ReferenceData.Community.Companies.Products;
+	using AlneDex.Entities.Community.Companies.TimestampMessages;
+	using AlneDex.Entities.Community.Companies;
+	using GlobalIndex.Services.SearchService.Contracts;
+	using GlobalIndex.Services.SearchService.Contracts.DataContracts.Query;
+	using GlobalIndex.Services.SearchService.Shared.DataContracts;
+	using Fenlalio.CommonLibrary.EntitiesReferenceData;
+	using AlneDex.Entities.Community.Companies.Marketplace;
+	using AlneDex.Entities.Community.Companies.AssetFieldSet.Marketplace;
+	using AlneDex.Entities.Community.Companies.AssetFieldSet.Job;
+	using AlneDex.Entities.Community.Companies.Job.Marketplace;
+	using AlneDex.Entities.Archive;
+	using AlneDex.Entities.Payments;
+	using AlneDex.Entities.Community.PromotionalCodes;
+	using AlneDex.GlobalIndexProvider.Services.Contracts.Entities;
+	using AlneDex.Entities.Community.Groups;
+	using AlneDex.Entities.Environment.Contracts;
+	using Fenlalio.Translator.Services.Contracts;
+	using Fenlalio.CommonLibrary.Entities.DigitalAssets;
+
+	/// <summary>
+	/// This Business Transaction class is part of a business process defined within the Bussiness Process Designer. Changing this class may affect this process.
+	/// </summary> 
+	public partial class GetAllGroupCompaniesBusinessTransaction : GetAllGroupCompaniesBusinessTransactionGenerated
+	{
+		/// <summary>
+		/// Each constructor calls SetEventInfo itself, even though the base constructor chain may
+		/// already have run it, so event details are set whichever constructor is used.
+		/// </summary>
+		public GetAllGroupCompaniesBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo)
+		{
+			SetEventInfo();
+		}
+
+		/// <summary>
+		/// Copies the application, session and process context from the parent transaction, so this
+		/// step runs within the parent's session and process and is recorded against them.
+		/// </summary>
+		public GetAllGroupCompaniesBusinessTransaction(BusinessTransaction parent) : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+		{
+			SetEventInfo();
+		}
+
+		/// <summary>
+		/// The caller picks the transaction name and whether it is billable; the other constructors
+		/// leave both to the base class.
+		/// </summary>
+		public GetAllGroupCompaniesBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			SetEventInfo();
+		}
+	}
+
+	/// <summary>
+	/// Has no members, so running this step needs no caller-supplied parameters.
+	/// </summary>
+	public class GetAllGroupCompaniesBusinessTransactionInputGenerated
+	{
+	}
+
+	public class GetAllGroupCompaniesBusinessTransactionInput : GetAllGroupCompaniesBusinessTransactionInputGenerated
+	{
+	}
+
+	/// <summary>
+	/// QueryResult stays null until ExecuteInternal runs; callers should not read it before
+	/// execution.
+	/// </summary>
+	public class GetAllGroupCompaniesBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+		/// <summary>
+		/// Rows come back as GetAllGroupCompaniesQueryResultSet rather than full Company entities.
+		/// </summary>
+		public CustomList<GetAllGroupCompaniesQueryResultSet> QueryResult { get; set; }
+	}
+
+	public class GetAllGroupCompaniesBusinessTransactionOuput : GetAllGroupCompaniesBusinessTransactionOuputGenerated
+	{
+	}
+}

@@ -1,0 +1,153 @@
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{
+	using Fenlalio.CommonLibrary.BusinessTransactions;
+	
+	using AlneDex.Communication.DispatcherServicesConsumers.Entities.Community.Companies;
+	using AlneDex.Communication.DispatcherServicesConsumers.EntitiesReferenceData.Community.Companies;
+	using AlneDex.Communication.DispatcherServicesConsumers.Entities.Community;
+	using AlneDex.Communication.DispatcherServicesConsumers.EntitiesReferenceData.Community;
+	using AlneDex.Communication.DispatcherServicesConsumers.EntitiesReferenceData.Community.Companies.Products;
+	using AlneDex.Communication.DispatcherServicesConsumers.Entities.Companies;
+	using AlneDex.Communication.DispatcherServicesConsumers.Entities.Community.Companies.Products;
+	using AlneDex.Communication.DispatcherServicesConsumers.Entities.Community.Companies.TimestampMessages;
+	using AlneDex.Communication.DispatcherServicesConsumers.Entities.Community.Companies.CompanyRegistryFields;
+	using AlneDex.Communication.DispatcherServicesConsumers.Entities.Community.Companies.Packing;
+	using AlneDex.Communication.DispatcherServicesConsumers.Entities.Community.Companies.Job;
+	using Fenlalio.CommonLibrary;
+	using AlneDex.Repositories.Community.Companies;
+	using Fenlalio.CommonLibrary.Exceptions;
+	using Fenlalio.CommonLibrary.Collections;
+	using Fenlalio.CommonLibrary.Entities.Users;
+	using AlneDex.Repositories.Community;
+	using Fenlalio.CommonLibrary.EntitiesBase.Potential;
+	using AlneDex.Repositories.CompanyLogo;
+	using AlneDex.Repositories.Community.CompanyLogo;
+	using Fenlalio.CommonLibrary.Entities.Geography;
+	using Fenlalio.CommonLibrary.EntitiesBase;
+	using Fenlalio.CommonLibrary.Entities.Common;
+	using Fenlalio.CommonLibrary.EntitiesReferenceData.Geography;
+	using AlneDex.Entities.Community.Products.Common;
+	using AlneDex.Entities.ReferenceData.Community.Products;
+	using AlneDex.Entities.Community.Companies.CompanyRegistryFields;
+	using AlneDex.Entities.Community.Companies.Packing;
+	using AlneDex.Entities.Community.Companies.Job;
+	using AlneDex.Entities.Community.Companies.Products;
+	using AlneDex.Entities.Community;
+	using AlneDex.Entities.ReferenceData.Community;
+	using AlneDex.Entities.ReferenceData.Community.Companies;
+	using AlneDex.Entities.ReferenceData.Community.Companies.Products;
+	using AlneDex.Entities.Community.Companies.TimestampMessages;
+	using AlneDex.Entities.Community.Companies;
+	using GlobalIndex.Services.SearchService.Contracts;
+	using GlobalIndex.Services.SearchService.Contracts.DataContracts.Query;
+	using GlobalIndex.Services.SearchService.Shared.DataContracts;
+	using Fenlalio.CommonLibrary.EntitiesReferenceData;
+	using AlneDex.Entities.Community.Companies.Marketplace;
+	using AlneDex.Entities.Community.Companies.AssetFieldSet.Marketplace;
+	using AlneDex.Entities.Community.Companies.AssetFieldSet.Job;
+	using AlneDex.Entities.Community.Companies.Job.Marketplace;
+	using AlneDex.Entities.Archive;
+	using AlneDex.Entities.Payments;
+	using AlneDex.Entities.Community.PromotionalCodes;
+	using AlneDex.GlobalIndexProvider.Services.Contracts.Entities;
+	using AlneDex.Entities.Community.Groups;
+	using AlneDex.Entities.Environment.Contracts;
+	using Fenlalio.Translator.Services.Contracts;
+	using Fenlalio.CommonLibrary.Entities.DigitalAssets;
+
+	/// <summary>
+	/// This Business Transaction class is part of a business process defined within the Bussiness Process Designer. Changing this class may affect this process.
+	/// </summary> 
+	public abstract partial class GetCompaniesByUserActiveMembershipBusinessTransactionGenerated : BusinessTransaction
+	{
+		#region Constructors
+		/// <summary>
+		/// Sets Name to "Community.Companies.GetCompaniesByUserActiveMembership"; the credited
+		/// event becomes that name plus "Event". This step is not billable.
+		/// </summary>
+		public GetCompaniesByUserActiveMembershipBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base("Community.Companies.GetCompaniesByUserActiveMembership", applicationInfo, sessionInfo, processInfo, false)
+		{
+			SetEventInfo();
+		}
+
+		public GetCompaniesByUserActiveMembershipBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			SetEventInfo();
+		}
+		#endregion
+
+		#region Public Properties
+		public GetCompaniesByUserActiveMembershipBusinessTransactionInput Input { get; set; }
+		public GetCompaniesByUserActiveMembershipBusinessTransactionOuput Output { get; set; }
+		#endregion
+
+		#region Protected Methods
+		/// <summary>
+		/// Unlike the portal-code variant, this step does not clear ShouldCreateLog, so logging
+		/// follows the inherited setting.
+		/// </summary>
+		protected override void ExecuteInternal()
+		{
+			Output = new GetCompaniesByUserActiveMembershipBusinessTransactionOuput();
+			// Queries every active membership of the user, with no portal filter. An unset UserId
+			// is passed as 0.
+			Output.QueryResult = CompanyGenerated.Repository.GetCompaniesByUserActiveMembership(this.Input.UserId);
+		}
+
+		/// <summary>
+		/// Credits against GetCompanyCode and GetUserCode of the session, not Input.UserId.
+		/// </summary>
+		protected override void CreditQueueManagement()
+        {
+            //To Credit the event you should call this method
+            Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(), this.Name + "Event", this.Name, string.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
+        }
+		#endregion
+    }
+
+	public partial class GetCompaniesByUserActiveMembershipBusinessTransaction : GetCompaniesByUserActiveMembershipBusinessTransactionGenerated
+	{
+		public GetCompaniesByUserActiveMembershipBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo)
+		{
+			SetEventInfo();
+		}
+
+		/// <summary>
+		/// Takes the parent's context, so the credit's company and user codes come from the parent
+		/// session.
+		/// </summary>
+		public GetCompaniesByUserActiveMembershipBusinessTransaction(BusinessTransaction parent) : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+		{
+			SetEventInfo();
+		}
+
+		public GetCompaniesByUserActiveMembershipBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			SetEventInfo();
+		}
+	}
+
+	public class GetCompaniesByUserActiveMembershipBusinessTransactionInputGenerated
+	{
+		/// <summary>
+		/// A long, so it is never null. An unset value is sent as 0.
+		/// </summary>
+		public long UserId { get; set; }
+	}
+
+	public class GetCompaniesByUserActiveMembershipBusinessTransactionInput : GetCompaniesByUserActiveMembershipBusinessTransactionInputGenerated
+	{
+	}
+
+	public class GetCompaniesByUserActiveMembershipBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+		/// <summary>
+		/// Null until the transaction has executed.
+		/// </summary>
+		public CustomList<GetCompaniesByUserActiveMembershipQueryResultSet> QueryResult { get; set; }
+	}
+
+	public class GetCompaniesByUserActiveMembershipBusinessTransactionOuput : GetCompaniesByUserActiveMembershipBusinessTransactionOuputGenerated
+	{
+	}
+}

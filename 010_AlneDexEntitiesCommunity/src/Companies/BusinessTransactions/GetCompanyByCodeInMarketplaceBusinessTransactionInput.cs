@@ -1,0 +1,9 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Enums;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
+using Fenlalio.CommonLibrary.Collections;
+
+
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions { public class GetCompanyByCodeInMarketplaceBusinessTransactionInput: GetCompanyByCodeInMarketplaceBusinessTransactionInputGenerated { } }

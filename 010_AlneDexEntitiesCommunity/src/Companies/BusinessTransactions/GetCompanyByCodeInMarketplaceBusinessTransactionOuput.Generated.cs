@@ -1,0 +1,26 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Enums;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
+using Fenlalio.CommonLibrary.Collections;
+
+
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{
+    /// <summary>
+    /// This is the generated class that stores all the return parameters of the Business Transaction AlneDex.Entities.Community.Companies.BusinessTransactions.GetCompanyByCodeInMarketplaceBusinessTransaction
+    /// This is the class of reference for the implementated class
+    /// If you need to override the methods, use the implementation class   AlneDex.Entities.Community.Companies.BusinessTransactions.GetCompanyByCodeInMarketplaceBusinessTransaction
+    /// </summary>
+	public class GetCompanyByCodeInMarketplaceBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+		
+        /// <summary>
+        /// Returned as a list, so callers must handle any number of entries rather than assume
+        /// exactly one company.
+        /// </summary>
+        public CustomList<GetCompanyByCodeInMarketplaceQueryResultSet> QueryResult { get; set;}
+		
+	}
+}

@@ -1,0 +1,77 @@
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{
+    #region System
+    using System.Linq.Expressions;
+    using System.Transactions;
+    using System.Data.SqlClient;
+    using System.ServiceModel;
+
+    using Microsoft.Practices.EnterpriseLibrary.Data;
+
+    using seta.common.alerts;
+    using seta.services.gim.filesystem;
+    using seta.services.Services.GDocServices.Schemas;
+
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.EntitiesBase;
+    using Fenlalio.CommonLibrary.Exceptions;
+    using Fenlalio.CommonLibrary.Receiver.Implementation;
+    using Fenlalio.CommonLibrary.Security;
+    using Fenlalio.CommonLibrary.Services.Contracts;
+
+    using Seta.MetaData.MetaClasses;
+    using Seta.MetaData.MetaLists;
+
+    using AlneDex.Entities.Community;
+    using AlneDex.Entities.Integration;
+    using AlneDex.Entities.Metadata;
+    using AlneDex.Entities.ReferenceData;
+    using AlneDex.Entities;
+    using AlneDex.CommonBusiness.Entities;
+    using AlneDex.Communication.Dispatcher.Entities;
+    using Fenlalio.MarketplaceBackoffice.Entities.MarketplaceItems.BusinessTransactions;
+
+    using ActionManagementSchemas;
+
+    using seta.core;
+    using seta.communication;
+
+    using AlneDex.Entities.ProcurementProcess;
+    using AlneDex.Entities.Expressions;
+    using AlneDex.Archive.Azure.Storage;
+    using Fenlalio.CommonLibrary.Common.DocumentSpanTime;
+
+    using Authentication = seta.services.Services.ContractTypes.Authentication;
+    #endregion
+
+    /// <summary>
+    /// Concrete transaction for the logical id lookup. Its behaviour comes from the generated base;
+    /// this class only adds constructors that repeat SetEventInfo after the base has already called
+    /// it.
+    /// </summary>
+    public class GetCompanyByLogicalIdBusinessTransaction : GetCompanyByLogicalIdBusinessTransactionGenerated
+    {
+        /// <summary>
+        /// Uses the fixed transaction name from the generated base, which is not billable.
+        /// </summary>
+        public GetCompanyByLogicalIdBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) :
+			base(applicationInfo, sessionInfo, processInfo) { SetEventInfo(); }
+
+		/// <summary>
+		/// Shares the parent's application, session and process info, so the lookup runs in the
+		/// same context as the caller. A null parent throws before the base runs.
+		/// </summary>
+		public GetCompanyByLogicalIdBusinessTransaction(BusinessTransaction parent) :
+			base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo) { SetEventInfo(); }
+
+		/// <summary>
+		/// Lets the caller set the transaction name and whether it is billable, instead of taking
+		/// the generated defaults.
+		/// </summary>
+		public GetCompanyByLogicalIdBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) :
+			base(btName, applicationInfo, sessionInfo, processInfo, isBillable) { SetEventInfo(); }
+    }
+}

@@ -1,0 +1,126 @@
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{
+    #region Uses
+
+    #region System
+    using System;
+    using System.Linq.Expressions;
+    using Microsoft.Practices.EnterpriseLibrary.Data;
+
+    #endregion
+
+	#region seta.common
+    using seta.common.alerts;
+	#endregion
+
+	#region Fenlalio.CommonLibrary
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.EntitiesBase;
+    using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+    using Fenlalio.CommonLibrary.Exceptions;
+    using Fenlalio.CommonLibrary.Receiver.Implementation;
+    using Fenlalio.CommonLibrary.Security;
+
+    using Seta.MetaData.MetaClasses;
+    using Seta.MetaData.MetaLists;
+
+    using VCL.SearchEngine;
+    using VCL.SearchEngine.Expressions.SearchTokens;
+    #endregion
+
+	#region GlobalIndex
+    using GlobalIndex.Services.SearchService.Contracts;
+	#endregion
+
+	#region AlneDex
+    using AlneDex.Entities.ReferenceData;
+    using AlneDex.Entities.Community;
+    using AlneDex.Entities.ProcurementProcess;
+    using AlneDex.Archive.Azure.Storage;
+    using AlneDex.Archive.Metadata;
+    using AlneDex.EldeDex.Client;
+    using AlneDex.Certificate;
+    using AlneDex.Services.Archive.Contracts;
+    using AlneDex.Communication.Dispatcher.Entities;
+	#endregion
+
+    using Fenlalio.CommonLibrary.Common.DocumentSpanTime;
+
+    #endregion
+
+    /// <summary>
+    /// Same shape as the exact name input. Only the repository method called differs.
+    /// </summary>
+    public class GetCompanyByNameSearchBusinessTransactionInputGenerated
+    {
+		public System.String Name { get; set; }
+
+		/// <summary>
+		/// Null leaves the audit choice to the repository.
+		/// </summary>
+		public System.Nullable<System.Boolean> GetAuditFields { get; set; }
+    }
+
+	public class GetCompanyByNameSearchBusinessTransactionInput : GetCompanyByNameSearchBusinessTransactionInputGenerated
+	{
+	
+	}
+
+    public class GetCompanyByNameSearchBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        public CustomList<Company> QueryResult { get; set; }
+	}
+	
+	public class GetCompanyByNameSearchBusinessTransactionOuput : GetCompanyByNameSearchBusinessTransactionOuputGenerated
+	{
+		
+	}
+
+    /// <summary>
+    /// Generated base for the partial name search. The difference from GetCompanyByName lies only
+    /// in the repository call.
+    /// </summary>
+    public abstract class GetCompanyByNameSearchBusinessTransactionGenerated : BusinessTransaction
+    {
+        /// <summary>
+        /// The fixed name is reused for the credit event. Keep it unique among the transactions.
+        /// </summary>
+        public GetCompanyByNameSearchBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) :
+			base("Community.Companies.GetCompanyByNameSearch", applicationInfo, sessionInfo, processInfo, false)
+        { SetEventInfo(); }
+
+		public GetCompanyByNameSearchBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) :
+			base(btName, applicationInfo, sessionInfo, processInfo, isBillable) { SetEventInfo(); }
+
+		public GetCompanyByNameSearchBusinessTransactionInput Input { get; set; }
+		public GetCompanyByNameSearchBusinessTransactionOuput Output { get; set; }
+
+		/// <summary>
+		/// A null Input throws. Output is rebuilt on each run.
+		/// </summary>
+		protected override void ExecuteInternal()
+        {
+			Output = new GetCompanyByNameSearchBusinessTransactionOuput();
+			
+			
+			Output.QueryResult = CompanyGenerated.Repository.GetCompanyByNameSearch( Input.Name, Input.GetAuditFields);
+		}
+		
+        protected override void CreditQueueManagement()
+        {
+            // A blank CreditInfoDetail falls back to UniqueId. For example, a whitespace-only
+            // detail is replaced by the transaction's identifier.
+            EventCreditManagementHelper.CreditEventAction(
+												  GetCreditParameterization(),
+												  GetCompanyCode(),
+												  GetUserCode(),
+												  Name + "Event",
+												  Name,
+												  string.IsNullOrWhiteSpace(CreditInfoDetail) ? UniqueId.ToString() : CreditInfoDetail
+												 );
+		}
+    }
+}

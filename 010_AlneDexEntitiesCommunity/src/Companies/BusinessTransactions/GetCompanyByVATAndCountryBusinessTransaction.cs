@@ -1,0 +1,74 @@
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{
+    #region System
+    using System.Linq.Expressions;
+    using System.Transactions;
+    using System.Data.SqlClient;
+    using System.ServiceModel;
+
+    using Microsoft.Practices.EnterpriseLibrary.Data;
+
+    using seta.common.alerts;
+    using seta.services.gim.filesystem;
+    using seta.services.Services.GDocServices.Schemas;
+
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.EntitiesBase;
+    using Fenlalio.CommonLibrary.Exceptions;
+    using Fenlalio.CommonLibrary.Receiver.Implementation;
+    using Fenlalio.CommonLibrary.Security;
+    using Fenlalio.CommonLibrary.Services.Contracts;
+
+    using Seta.MetaData.MetaClasses;
+    using Seta.MetaData.MetaLists;
+
+    using AlneDex.Entities.Community;
+    using AlneDex.Entities.Integration;
+    using AlneDex.Entities.Metadata;
+    using AlneDex.Entities.ReferenceData;
+    using AlneDex.Entities;
+    using AlneDex.CommonBusiness.Entities;
+    using AlneDex.Communication.Dispatcher.Entities;
+    using Fenlalio.MarketplaceBackoffice.Entities.MarketplaceItems.BusinessTransactions;
+
+    using ActionManagementSchemas;
+
+    using seta.core;
+    using seta.communication;
+
+    using AlneDex.Entities.ProcurementProcess;
+    using AlneDex.Entities.Expressions;
+    using AlneDex.Archive.Azure.Storage;
+    using Fenlalio.CommonLibrary.Common.DocumentSpanTime;
+
+    using Authentication = seta.services.Services.ContractTypes.Authentication;
+    #endregion
+
+    /// <summary>
+    /// Concrete transaction for the VAT and country lookup with PCI. Constructors only forward and
+    /// repeat SetEventInfo.
+    /// </summary>
+    public class GetCompanyByVATAndCountryBusinessTransaction : GetCompanyByVATAndCountryBusinessTransactionGenerated
+    {
+        /// <summary>
+        /// Default name, not billable.
+        /// </summary>
+        public GetCompanyByVATAndCountryBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) :
+			base(applicationInfo, sessionInfo, processInfo) { SetEventInfo(); }
+
+		/// <summary>
+		/// Shares the parent's context. A null parent throws.
+		/// </summary>
+		public GetCompanyByVATAndCountryBusinessTransaction(BusinessTransaction parent) :
+			base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo) { SetEventInfo(); }
+
+		/// <summary>
+		/// Caller-chosen name and billability, which also set the credit event name.
+		/// </summary>
+		public GetCompanyByVATAndCountryBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) :
+			base(btName, applicationInfo, sessionInfo, processInfo, isBillable) { SetEventInfo(); }
+    }
+}

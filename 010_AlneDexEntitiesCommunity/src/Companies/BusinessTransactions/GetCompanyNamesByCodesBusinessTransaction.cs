@@ -1,0 +1,91 @@
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions{
+    using System.Linq;
+    using AlneDex.Entities.Community.Companies.BusinessTransactions;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+    using Fenlalio.CommonLibrary.Exceptions;
+    using Fenlalio.CommonLibrary.Validation;
+
+    /// <summary>
+    /// This file should include **ONLY** code for the corresponding Business Model Element, and all code related to this Business Model Element should be placed here.<br />
+    /// Business Model Element: Get name of companies by their codes<br />
+    /// Comments:Returns list of names for corresponding company given its code
+    /// <br />
+    /// 
+    /// Output:<list type="bullet | number | table">
+    /// 		<item>
+    /// 			<description>Ouput field description for query purposes</description>
+    /// 		</item>
+    /// </list>
+    /// 
+    /// This Business Transaction execution is composed by following Business Rules:
+    /// <br />
+    /// 
+    /// <list type="bullet">
+    /// </list>
+    /// </summary>
+    public class GetCompanyNamesByCodesBusinessTransaction : GetCompanyNamesByCodesBusinessTransactionGenerated
+    {
+        /// <summary>
+        ///    Initializes a new instance of the class.
+        /// </summary>
+        /// <param name="applicationInfo">The application information.</param>
+        /// <param name="sessionInfo">The session information.</param>
+        /// <param name="processInfo">The process information.</param>
+        public GetCompanyNamesByCodesBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+        : base(applicationInfo, sessionInfo, processInfo)
+        {
+            //Example to add some info to the event.
+            SetEventInfo(/* Some event state definition could be passed */);
+        }
+
+    
+        /// <summary>
+        ///     This constructor is needed if you want to execute a child BT from a Parent BT and have the same security and track information as the parent.
+        ///     e.g: var childBt = new ChildBt(this);
+        ///     - By calling this constructor you're 'sharing' the same  ApplicationInfo, SessionInfo and ProcessInfo with the parent BT.
+        /// </summary>
+        /// <example>
+        /// var childBt = new ChildBt(this);
+        /// </example>
+        /// <param name="parent">The parent.</param>
+        public GetCompanyNamesByCodesBusinessTransaction(BusinessTransaction parent)
+        : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            //Example to add some info to the event.
+            SetEventInfo(/* Some event state definition could be passed */);
+        }
+        
+        /// <summary>
+        /// Initializes a new instance of the <see cref="GetCompanyNamesByCodesBusinessTransaction" /> class.
+        /// </summary>
+        /// <param name="btName">Name of the bt.</param>
+        /// <param name="applicationInfo">The application information.</param>
+        /// <param name="sessionInfo">The session information.</param>
+        /// <param name="processInfo">The process information.</param>
+        /// <param name="isBillable">if set to <c>true</c> [is billable].</param>
+        public GetCompanyNamesByCodesBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+        : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            //Example to add some info to the event.
+            SetEventInfo(/* Some event state definition could be passed */);
+        }
+        /// <summary>
+        /// The generated query runs before the log flag changes, so Output is filled first.
+        /// ShouldCreateLog is set to false to skip the tracking log for this transaction alone,
+        /// because it may be called in high volume; the existing note says the switch, applied
+        /// elsewhere, stopped extra log creation for the whole community region. If the query
+        /// throws, the flag is never set. Credit accounting is recorded separately and still
+        /// happens.
+        /// </summary>
+        protected override void ExecuteInternal()
+        {
+            // First call Generated method
+            base.ExecuteInternal();
+
+            // Avoid creating the tracking log since this BT may be called with a high volume and applying it here causes that aditional log creation was stopped
+            // for the whole community region.
+            ShouldCreateLog = false;
+        }
+    }
+}

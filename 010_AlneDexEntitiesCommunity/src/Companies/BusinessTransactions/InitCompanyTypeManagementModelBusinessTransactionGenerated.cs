@@ -1,0 +1,171 @@
+using System.Transactions;
+using Fenlalio.CommonLibrary.Annotations;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Connections;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.Utilities;
+using Fenlalio.CommonLibrary.Utilities.ExceptionHandling;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.ReferenceData.Entities.Core;
+using Fenlalio.ReferenceData.Interceptors;
+using Fenlalio.Translator.Entities;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Entities.Querybuilder;
+
+using Administration = AlneDex.Entities.Community.Administration;
+
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{
+    #region "'InitCompanyTypeManagementModel' public class"
+
+    
+    /// <summary>
+    /// This class is part of the 'InitCompanyTypeManagementModel' BusinessTransaction library.
+    /// It is located inside the Generated directory, which means that nothing should directly
+    /// inside this folder.
+    /// This class should not be modified.
+    /// </summary>
+    public abstract class InitCompanyTypeManagementModelBusinessTransactionGenerated : BusinessTransaction
+    {
+        
+        /// <summary>
+        /// Constructor used to initialize new instances of the BusinessTransaction
+        /// </summary>
+        /// <param name="applicationInfo">ApplicationInfo of the calling application</param>
+        /// <param name="sessionInfo">SessionInfo of the calling session</param>
+        /// <param name="processInfo">ProcessInfo of the calling process</param>
+        public InitCompanyTypeManagementModelBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base("Community.Companies.InitCompanyTypeManagementModel", applicationInfo, sessionInfo, processInfo, false)
+        {
+            // The fixed name "Community.Companies.InitCompanyTypeManagementModel" identifies this
+            // transaction, and false marks it as not billable.
+            this.SetEventInfo();
+        }
+        
+        /// <summary>
+        /// Constructor used to initialize new instances of the BusinessTransaction
+        /// </summary>
+        /// <param name="btName">BusinessTransaction name (to help identify core BusinessTransactions)</param>
+        /// <param name="applicationInfo">ApplicationInfo of the calling application</param>
+        /// <param name="sessionInfo">SessionInfo of the calling session</param>
+        /// <param name="processInfo">ProcessInfo of the calling process</param>
+        /// <param name="isBillable">Determines if this BT is billable</param>
+        public InitCompanyTypeManagementModelBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            // Lets a subclass give its own name and billing flag in place of the defaults.
+            this.SetEventInfo();
+        }
+
+        #region "'Input' public property"
+        /// <summary>
+        /// Must be assigned before Execute. Its InitialSearchParameters are changed in place.
+        /// </summary>
+        public InitCompanyTypeManagementModelBusinessTransactionInput Input { get; set; }
+        #endregion
+
+        #region "'Output' public property"
+        /// <summary>
+        /// Replaced by a new instance on every execution.
+        /// </summary>
+        public InitCompanyTypeManagementModelBusinessTransactionOuput Output { get; set; }
+        #endregion
+
+        #region "'ExecuteInternal' protected method"
+        ///<summary>
+        ///Internal execution of the 'InitCompanyTypeManagementModel' business transaction.
+        ///</summary>
+        protected override void ExecuteInternal()
+        {
+            // Creating output
+            Output = new InitCompanyTypeManagementModelBusinessTransactionOuput();
+
+            // If we don't have any search parameters we create a default search (to avoid NullReferenceExceptions)
+            if (Input.InitialSearchParameters == null)
+            {
+                // The default search covers the first page only, from index 1 up to the configured
+                // page size.
+                Input.InitialSearchParameters = new CompanyTypeSearchQueryParameters();
+                Input.InitialSearchParameters.StartIdx = 1;
+                // int.Parse throws if the "DefaultGridPageSize" app setting is missing or not a
+                // number.
+                Input.InitialSearchParameters.EndIdx = int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
+            }
+            // Loading BaseStates into Output.BaseStates list
+            Output.BaseStates = LovHelper.LoadLov<BaseStateEnum>();
+            // Choosing perspective to display
+            if (Input.PerpectiveName == null)
+            {
+                // With no perspective, the caller's State is kept and results come newest version
+                // first.
+                Input.InitialSearchParameters.OrderParam = CompanyTypeSearchOrderParamEnum.VersionDateDESC;
+            }
+            else
+            {
+                // An unknown perspective name keeps the caller's order and leaves SelectedFolder
+                // null.
+                if (Equals(Input.PerpectiveName, "LastModified"))
+                {
+                    Input.InitialSearchParameters.OrderParam = CompanyTypeSearchOrderParamEnum.VersionDateDESC;
+                    // Name, Label and FolderCode all repeat the perspective name so the view can
+                    // mark that folder as selected.
+                    Output.SelectedFolder = new Folder();
+                    Output.SelectedFolder.Name = "LastModified";
+                    Output.SelectedFolder.Label = "LastModified";
+                    Output.SelectedFolder.FolderCode = "LastModified";
+                }
+                // All, Active and Inactive only change the order to name ascending and pick the
+                // folder; none of them sets State here.
+                if (Equals(Input.PerpectiveName, "All"))
+                {
+                    Input.InitialSearchParameters.OrderParam = CompanyTypeSearchOrderParamEnum.NameASC;
+                    Output.SelectedFolder = new Folder();
+                    Output.SelectedFolder.Name = "All";
+                    Output.SelectedFolder.Label = "All";
+                    Output.SelectedFolder.FolderCode = "All";
+                }
+                if (Equals(Input.PerpectiveName, "Active"))
+                {
+                    Input.InitialSearchParameters.OrderParam = CompanyTypeSearchOrderParamEnum.NameASC;
+                    Output.SelectedFolder = new Folder();
+                    Output.SelectedFolder.Name = "Active";
+                    Output.SelectedFolder.Label = "Active";
+                    Output.SelectedFolder.FolderCode = "Active";
+                }
+                if (Equals(Input.PerpectiveName, "Inactive"))
+                {
+                    Input.InitialSearchParameters.OrderParam = CompanyTypeSearchOrderParamEnum.NameASC;
+                    Output.SelectedFolder = new Folder();
+                    Output.SelectedFolder.Name = "Inactive";
+                    Output.SelectedFolder.Label = "Inactive";
+                    Output.SelectedFolder.FolderCode = "Inactive";
+                }
+            }
+            // Result to be displayed.
+            Output.MatchingResult = AlneDex.Entities.Community.Companies.CompanyTypeGenerated.Repository.CompanyTypeSearch(Input.InitialSearchParameters);
+
+            // Displays Folders
+            Output.ExtraFolders = FolderGenerated.Repository.GetFoldersByUserCode(Input.LoggedUserCode, BusinessTransaction.CurrentContext.LoginCompanyCode, Input.ControllerScreenCode);
+        }     
+        #endregion
+
+        #region "'CreditQueueManagement' protected method"
+        /// <summary>
+        /// Credit management.
+        /// </summary>
+        protected override void CreditQueueManagement()
+        {
+            // Credits the event named after this transaction plus "Event". The detail falls back
+            // to the run's UniqueId when CreditInfoDetail is blank or whitespace.
+            EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), this.Name + "Event", base.Name, string.IsNullOrWhiteSpace(this.CreditInfoDetail) ? base.UniqueId.ToString() : this.CreditInfoDetail);
+        }
+        #endregion
+    }
+    
+    #endregion
+}

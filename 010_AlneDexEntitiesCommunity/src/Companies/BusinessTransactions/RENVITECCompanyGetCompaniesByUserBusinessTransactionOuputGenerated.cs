@@ -1,0 +1,36 @@
+using System.Xml.Serialization;
+
+using Fenlalio.CommonLibrary.Attributes;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.DataStructures;
+using Fenlalio.CommonLibrary.DataStructures.DataContracts;
+using Fenlalio.CommonLibrary.DataStructures.ViewModel;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Enums;
+using Fenlalio.CommonLibrary.Filters;
+using Fenlalio.CommonLibrary.Utils;
+
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{    
+    /// <summary>
+    /// BusinessTransactionOutput for RENVITECCompanyGetCompaniesByUserBusinessTransactionOutput
+    /// 
+    /// This class uses Attributes to identify the members of this class and to provides  metadata information for this entity
+    /// See the base class Attributes for more information 
+    /// 
+    /// </summary>
+    public class RENVITECCompanyGetCompaniesByUserBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {        
+        	
+		  
+
+		    /// <summary>
+		    /// The page of companies returned for the user.
+		    /// </summary>
+		    public CustomList<RENVITECCompanyGetCompaniesByUserQueryResultSet> QueryResult { get; set;}         
+        
+        
+    }
+}

@@ -1,0 +1,18 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{
+    /// <summary>
+    /// RemoveDocumentsFromCompanyGroupBusinessTransactionInput.
+    ///             
+    /// </summary>
+    public class RemoveDocumentsFromCompanyGroupBusinessTransactionInput : RemoveDocumentsFromCompanyGroupBusinessTransactionInputGenerated
+    {
+        #region Constructor
+        public RemoveDocumentsFromCompanyGroupBusinessTransactionInput()
+        {
+
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,88 @@
+using System.Collections.Generic;
+using System.Linq;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Persistence.Orm;
+using AlneDex.Entities.Community.Directory;
+using AlneDex.Entities.Community.MarketPlace;
+using AlneDex.Entities.Community.Products;
+using AlneDex.Entities.Community.Contract;
+using AlneDex.Entities.Community.Notification;
+using AlneDex.Entities.Community.Qualification;
+using AlneDex.Entities.Community.Companies;
+using AlneDex.Entities.Community.Controlling;
+using AlneDex.Entities.Community.Opening;
+using AlneDex.Entities.Community;
+using AlneDex.Entities.Community.Reference;
+using AlneDex.Entities.Community.Workflow;
+using AlneDex.Entities.Community.Tag;
+using Fenlalio.CommonLibrary.Data;
+using AlneDex.Entities.Community.Notice;
+using AlneDex.Entities.Community.Interests;
+using AlneDex.Entities.Community.BusinessTransactions;
+
+
+using Fenlalio.CommonLibrary.Entities.AppProfiles;
+
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{
+    /// <summary>
+    /// Business transaction generated from Metamodel - GENERATED CODE.<br/> 
+    /// WARNING: This file is generated and will be overwritten when using the Metamodel editor and generating code again. Keep all application logic in SaveCompanyRegistryFieldBusinessTransaction class.    
+    /// </summary>
+    public abstract class SaveCompanyRegistryFieldBusinessTransactionGenerated : BusinessTransaction
+    {
+        #region === Constructors ===
+
+        /// <summary>
+        /// The fixed name passed here becomes Name, which the credit event below uses as its event
+        /// name with "Event" appended.
+        /// </summary>
+        public SaveCompanyRegistryFieldBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) :
+            base("Community.Companies.SaveCompanyRegistryField", applicationInfo, sessionInfo, processInfo, false)
+        {
+            SetEventInfo();
+        }
+
+        public SaveCompanyRegistryFieldBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+
+        #endregion
+
+        #region === Business Transactions Composing - Do Not Change! ===
+
+        public SaveCompanyRegistryFieldBusinessTransactionInput Input
+        {
+            get;
+            set;
+        }
+
+        public SaveCompanyRegistryFieldBusinessTransactionOuput Output
+        {
+            get;
+            set;
+        }
+
+        #endregion
+
+#region === Event Processing - GENERATED CODE ===
+
+        protected override void CreditQueueManagement()
+        {
+            #region == Fill BT Event Queue - Do not change ==
+
+            // When CreditInfoDetail is null or whitespace, the transaction's UniqueId is sent as
+            // the detail instead.
+            EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(), Name + "Event", Name, string.IsNullOrWhiteSpace(CreditInfoDetail) ? UniqueId.ToString() : CreditInfoDetail);
+
+            #endregion
+        }
+
+        #endregion
+    }
+}

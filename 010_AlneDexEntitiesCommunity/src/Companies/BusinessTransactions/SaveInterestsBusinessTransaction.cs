@@ -1,0 +1,99 @@
+using System.Linq;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Persistence.Orm;
+using AlneDex.Entities.Community.Directory;
+using AlneDex.Entities.Community.MarketPlace;
+using AlneDex.Entities.Community.Products;
+using AlneDex.Entities.Community.Contract;
+using AlneDex.Entities.Community.Notification;
+using AlneDex.Entities.Community.Qualification;
+using AlneDex.Entities.Community.Companies;
+using AlneDex.Entities.Community.Controlling;
+using AlneDex.Entities.Community.Opening;
+using AlneDex.Entities.Community;
+using AlneDex.Entities.Community.Reference;
+using AlneDex.Entities.Community.Workflow;
+using AlneDex.Entities.Community.Tag;
+using Fenlalio.CommonLibrary.Data;
+using AlneDex.Entities.Community.Notice;
+using AlneDex.Entities.Community.Interests;
+using AlneDex.Entities.Community.BusinessTransactions;
+
+
+using Fenlalio.CommonLibrary.Entities.AppProfiles;
+
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions
+{
+    /// <summary>
+    /// Business transaction generated from Metamodel
+    /// </summary>
+    public class SaveInterestsBusinessTransaction : SaveInterestsBusinessTransactionGenerated
+    {
+        #region === Constructors ===
+
+        /// <summary>
+        /// Default constructor
+        /// </summary>
+        public SaveInterestsBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+            SetEventInfo();
+        }
+        /// <summary>
+        /// Default constructor. Uses Input and other properties from parent
+        /// <param name="parent">Parent is another BusinessTransaction</param>
+        /// </summary>
+        public SaveInterestsBusinessTransaction(BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Use this constructor to create business transaction of some specific subclass
+        /// <param name="btName">Name of the business transaction specific subclass</param>
+        /// </summary>
+        public SaveInterestsBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable) 
+        {
+            SetEventInfo();
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Saves the given interests and reports the result only through Output.Success.
+        /// </summary>
+        protected override void ExecuteInternal()
+        {
+            Output = new SaveInterestsBusinessTransactionOuput();
+
+            bool successfullySaved = false;
+
+            // With a null or empty list nothing is saved and Success ends up false.
+            if (Input.EntitiesToSave != null && Input.EntitiesToSave.Count > 0)
+            {
+                // Any exception from the save is caught here and is not rethrown to the caller.
+                try
+                {
+                    Interest.Repository.Save(Input.EntitiesToSave);
+                    successfullySaved = false;
+                }
+                catch { }
+
+            }
+
+            if (successfullySaved)
+            {
+                Output.Success = true;
+            }
+            else
+            {
+                Output.Success = false; 
+            }
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using AlneDex.Entities.Community;
+
+namespace AlneDex.Entities.Community.Companies.BusinessTransactions {
+	using Fenlalio.CommonLibrary;
+	using Fenlalio.ReferenceData.Entities;
+	using Fenlalio.CommonLibrary.Collections;
+	using Fenlalio.CommonLibrary.EntitiesBase;
+	using Fenlalio.CommonLibrary.BusinessTransactions;
+	
+	/// <summary>
+	/// Extension point for the generated input; it adds no members.
+	/// </summary>
+	public class ValidateCompanyVATExistenceByCompanyCodeBusinessTransactionInput : ValidateCompanyVATExistenceByCompanyCodeBusinessTransactionInputGenerated {
+	}
+}

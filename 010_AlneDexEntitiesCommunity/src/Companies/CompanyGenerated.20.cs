@@ -1,0 +1,46 @@
+namespace AlneDex.Entities.Community.Companies
+{
+	#region using
+
+	using System;
+	using Fenlalio.CommonLibrary;
+	using Fenlalio.CommonLibrary.Api;
+	using Fenlalio.CommonLibrary.EntitiesBase;
+	using Fenlalio.CommonLibrary.MetaModels.DataBaseModel;
+	using Fenlalio.CommonLibrary.Serialization;
+	using Fenlalio.CommonLibrary.Services.Contracts.Entities;
+
+
+	#endregion
+
+	/// <summary>
+	/// Company entity.
+	/// </summary>
+	public abstract partial class CompanyGenerated : Fenlalio.CommonLibrary.Entities.BaseEntity
+	{
+
+		#region private fields
+
+		/// <summary>
+		/// Shared by all Company instances; static so every thread synchronizes on one object when
+		/// the cached default XML settings are first built.
+		/// </summary>
+		static Object _xmlConfigLockObj = new Object();
+		/// <summary>
+		/// Starts null and is filled lazily.
+		/// </summary>
+		static XmlSerializationConfig _defaultXmlConfig = null;
+		static String dataBaseName = "VortalCommunity";
+
+		#endregion
+
+		#region ctor
+
+		/// <summary>
+		/// Constructor of Company Entity
+		/// </summary>
+		protected CompanyGenerated() : base() { }
+
+		#endregion
+	}
+}

@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+using Fenlalio.CommonLibrary.Entities;
+using Microsoft.SqlServer.Server;
+using System.Data;
+
+namespace AlneDex.Entities.Community.Companies
+{
+    public class CompanyTypeCountryUpdateTable : UpdateTable<CompanyTypeCountry>, IEnumerable<SqlDataRecord>
+    {
+        public CompanyTypeCountryUpdateTable() 
+            : base()
+        {
+            
+        }
+
+        public CompanyTypeCountryUpdateTable(IEnumerable<CompanyTypeCountry> list)
+            : base(list)
+        {
+            
+        }
+
+        /// <summary>
+        /// The counter is an instance field, so a second enumeration continues numbering where the
+        /// first stopped instead of restarting at zero; two rows would give 0 and 1, then 2 and 3.
+        /// </summary>
+        private int counter = 0;
+        
+        IEnumerator<SqlDataRecord> System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>.GetEnumerator()
+        {
+            // One record instance is reused for every row; consumers must read each row before
+            // moving on. Column order must match the database table type.
+            SqlDataRecord tableRow = new SqlDataRecord(new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("TypeCountryCode", SqlDbType.NVarChar, 100), new SqlMetaData("TypeCountryVersion", SqlDbType.NVarChar, 100), new SqlMetaData("TypeCountryNorm", SqlDbType.NVarChar, 100), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
+
+            foreach (CompanyTypeCountry arg in this)
+	        {
+		        tableRow.SetInt64(0, arg.Id);
+		        tableRow.SetString(1, arg.TypeCountryCode);
+		        tableRow.SetString(2, arg.TypeCountryVersion);
+		        tableRow.SetString(3, arg.TypeCountryNorm);
+                tableRow.SetInt32(4, arg.VersionNumber);
+                // RowIdx takes the current counter value and then increments it, so rows are
+                // numbered in enumeration order.
+                tableRow.SetInt32(5, counter++);
+
+                arg.PrepareDataRecord(tableRow);
+
+                yield return tableRow;
+	        }            
+        }        
+    }
+}

@@ -1,0 +1,4 @@
+namespace AlneDex.Entities.Community.Companies
+{
+    public partial class CompanyTypeProfileSearchQueryResultSet : CompanyTypeProfileSearchQueryResultSetGenerated {}
+}

@@ -1,0 +1,44 @@
+using Fenlalio.Communication.Library.OneOffActions2;
+using Fenlalio.Mathematical.BusinessEntities;
+using Fenlalio.Communication.Library.DispatcherContracts;
+using Fenlalio.Communication.Library.TimestampServicesContracts;
+using Fenlalio.Communication.Library.OneOffActionsCommons;
+using Fenlalio.Communication.Library.Ordering2;
+using Fenlalio.Communication.Library.TimestampServicesClient;
+using Fenlalio.Communication.Library.OneOffActionsClient2;
+using Fenlalio.Communication.Library.OneOffActions;
+using Fenlalio.Communication.Library.Ordering;
+using Fenlalio.Communication.Library.MessageCommons;
+using Fenlalio.Communication.Library.TimestampServices;
+using Fenlalio.Communication.Library.DispatcherAddins;
+using Fenlalio.Mathematical.EntitySerializer.Entities;
+using Fenlalio.Mathematical.EntitySerializer.Resources;
+using System.Diagnostics.CodeAnalysis;
+using System.CodeDom.Compiler;
+
+using AlneDex.CommonBusiness.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.MetaModels;
+using Telerik.Web.UI;
+using Fenlalio.CommonLibrary.Common;
+
+namespace AlneDex.Entities.Community.Companies
+{
+	/// <summary>
+	/// Every projection of this type reports the full name of the settings entity as its class
+	/// name, not its own.
+	/// </summary>
+	public class FenlalioConnectCompanySettingsMapInfo : FenlalioConnectCompanySettingsMapInfoGenerated
+	{
+		public override string ClassName
+		{
+			get
+			{
+				// Must match the namespace and name of the entity class; renaming or moving that
+				// class without this string breaks the match.
+				return "AlneDex.Entities.Community.Companies.FenlalioConnectCompanySettings";
+			}
+		}
+	}
+}

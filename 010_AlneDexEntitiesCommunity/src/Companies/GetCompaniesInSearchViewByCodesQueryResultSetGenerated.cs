@@ -1,0 +1,35 @@
+using System.Data;
+using System.Data.Common;
+using System.Text;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Community.Companies
+{
+    /// <summary>
+    /// Holds one company row from the search view, looked up by code.
+    /// </summary>
+    public class GetCompaniesInSearchViewByCodesQueryResultSetGenerated : BaseEntity4Search, IFillable
+    {
+        public virtual long CompanyId { get; set; }
+        public virtual string CompanyCode { get; set; }
+        public virtual string Name { get; set; }
+        public virtual string VAT { get; set; }
+
+        /// <summary>
+        /// All four columns must be present; NULL columns keep their defaults.
+        /// </summary>
+        public void Fill(IDataReader dr)
+        {
+			if (!dr.IsDBNull(dr.GetOrdinal("CompanyId")))
+				this.CompanyId = BaseEntity.GetInt64(dr, "CompanyId");
+			if (!dr.IsDBNull(dr.GetOrdinal("CompanyCode")))
+				this.CompanyCode = BaseEntity.GetString(dr, "CompanyCode");
+			if (!dr.IsDBNull(dr.GetOrdinal("Name")))
+				this.Name = BaseEntity.GetString(dr, "Name");
+			if (!dr.IsDBNull(dr.GetOrdinal("VAT")))
+				this.VAT = BaseEntity.GetString(dr, "VAT");
+        }
+
+
+    }
+}

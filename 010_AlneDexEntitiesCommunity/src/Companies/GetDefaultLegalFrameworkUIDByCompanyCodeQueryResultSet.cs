@@ -1,0 +1,17 @@
+using System.Transactions;
+
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Services;
+using Fenlalio.CommonLibrary.Entities;
+
+using Aspose.Cells;
+
+namespace AlneDex.Entities.Community.Companies {
+    /// <summary>
+    /// Empty subclass over the generated legal framework UID mapping.
+    /// </summary>
+    public class GetDefaultLegalFrameworkUIDByCompanyCodeQueryResultSet : GetDefaultLegalFrameworkUIDByCompanyCodeQueryResultSetGenerated {
+		public GetDefaultLegalFrameworkUIDByCompanyCodeQueryResultSet() {
+		}
+	}
+}

@@ -1,0 +1,20 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Exceptions;
+using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Entities.Utils;
+
+namespace AlneDex.Entities.Community.Companies
+{
+    /// <summary>
+    /// Hand-written subclass of the generated repository; the entity's Repository property creates
+    /// this type.
+    /// </summary>
+    public class MainSubjectOfActivityRepository : MainSubjectOfActivityRepositoryGenerated
+    {
+        public MainSubjectOfActivityRepository(string databaseName)
+            : base(databaseName)
+        {
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System.Transactions;
+
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Services;
+using Fenlalio.CommonLibrary.Entities;
+
+using Aspose.Cells;
+
+namespace AlneDex.Entities.Community.Companies {
+    /// <summary>
+    /// Empty subclass over the generated mapping for the VAT existence check.
+    /// </summary>
+    public class ValidateCompanyVATExistenceQueryResultSet : ValidateCompanyVATExistenceQueryResultSetGenerated {
+		public ValidateCompanyVATExistenceQueryResultSet() {
+		}
+	}
+}

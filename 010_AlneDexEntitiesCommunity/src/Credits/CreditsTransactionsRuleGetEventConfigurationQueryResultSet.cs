@@ -1,0 +1,12 @@
+namespace AlneDex.Entities.Community.Credits
+{
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.Entities.Common;
+
+    /// <summary>
+    /// Encapsulates the result set defined in CreditsTransactionsRuleCreditsTransactionsRuleGetEventConfiguration stored procedure.
+    /// </summary>
+    public class CreditsTransactionsRuleGetEventConfigurationQueryResultSet : CreditsTransactionsRuleGetEventConfigurationQueryResultSetGenerated
+    {
+    }
+}

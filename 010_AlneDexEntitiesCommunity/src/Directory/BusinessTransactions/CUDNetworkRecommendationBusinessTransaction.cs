@@ -1,0 +1,41 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Services;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Data;
+
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Community.Directory.BusinessTransactions
+{
+    public class CUDNetworkRecommendationBusinessTransaction : CUDNetworkRecommendationBusinessTransactionGenerated
+    {
+
+		public CUDNetworkRecommendationBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+			: base(applicationInfo, sessionInfo, processInfo)
+		{
+			// Built from the caller's application, session and process info under the default
+			// transaction name, which is not billable.
+			this.SetEventInfo();
+        }
+
+        /// <summary>
+        /// Runs as a child of another transaction by reusing its application, session and process
+        /// info.
+        /// </summary>
+        public CUDNetworkRecommendationBusinessTransaction(BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+			this.SetEventInfo();
+		}
+		
+		/// <summary>
+		/// Lets a caller choose the transaction name and whether it is billable.
+		/// </summary>
+		public CUDNetworkRecommendationBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+			: base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            this.SetEventInfo();
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Services;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Data;
+
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Community.Directory.BusinessTransactions
+{
+	/// <summary>
+	/// Extension point for the network recommendation output; it adds nothing to the generated
+	/// fields.
+	/// </summary>
+	public class CUDNetworkRecommendationBusinessTransactionOuput : CUDNetworkRecommendationBusinessTransactionOuputGenerated
+	{
+	}
+}

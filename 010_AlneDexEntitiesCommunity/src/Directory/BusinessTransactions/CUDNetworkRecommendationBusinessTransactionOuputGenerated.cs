@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+
+using AlneDex.Entities.Community;
+
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Exceptions.BusinessExceptions;
+using Fenlalio.CommonLibrary.Exceptions.SystemExceptions;
+using Fenlalio.CommonLibrary.Services;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Data;
+using AlneDex.Entities.Community.Directory.BusinessTransactions;
+
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.BusinessTransactions.Rules;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Outbox;
+using Fenlalio.CommonLibrary.Outbox.Factories;
+
+namespace AlneDex.Entities.Community.Directory.BusinessTransactions
+{
+	/// <summary>
+	/// Result of a network recommendation batch save. A list is null unless that kind of change was
+	/// requested.
+	/// </summary>
+	public class CUDNetworkRecommendationBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+        /// <summary>
+        /// List of created items.
+        /// </summary>
+        public CustomList<AlneDex.Entities.Community.NetworkRecommendation> CreatedEntities { get; set; }
+
+        /// <summary>
+        /// List of updated items.
+        /// </summary>
+        public CustomList<AlneDex.Entities.Community.NetworkRecommendation> UpdatedEntities { get; set; }
+	}
+}

@@ -1,0 +1,31 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Directory.BusinessTransactions
+{
+    /// <summary>
+    /// Wraps the recommendation create/update/delete transaction; every constructor only forwards
+    /// its context and registers event info.
+    /// </summary>
+    public class CUDRecomendationBusinessTransaction : CUDRecomendationBusinessTransactionGenerated
+    {
+        public CUDRecomendationBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Runs with the parent's application, session and process context, so the nested call
+        /// shares that context.
+        /// </summary>
+        public CUDRecomendationBusinessTransaction(BusinessTransaction parent) : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            SetEventInfo();
+        }
+
+        public CUDRecomendationBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+
+    }
+}

@@ -1,0 +1,31 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.MetaModels.Generated;
+using AlneDex.Entities.Community.Directory;
+using Fenlalio.CommonLibrary.Entities.Documents;
+using AlneDex.Entities.Community.Tendering;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using AlneDex.CategorizationSystem.MetaModel;
+
+namespace AlneDex.Entities.Community.Directory.BusinessTransactions
+{
+	/// <summary>
+	/// Container of Output objects for the BusinessTransaction CertificationGetAll
+	/// </summary>
+    public class CertificationGetAllBusinessTransactionOuputGenerated: BusinessTransactionOutput 
+    {
+        /// <summary>
+        /// Gets or sets the QueryResult
+        /// </summary>
+        public CustomList<AlneDex.Entities.Community.Directory.Certification> QueryResult { get; set; }
+    }
+
+	/// <summary>
+	/// Container of Output objects for the BusinessTransaction CertificationGetAll
+	/// </summary>
+	public partial class CertificationGetAllBusinessTransactionOuput: CertificationGetAllBusinessTransactionOuputGenerated
+	{
+	}
+}

@@ -1,0 +1,39 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+namespace AlneDex.Entities.Community.Directory.BusinessTransactions
+{
+    /// <summary>
+    /// Lists companies that may interest a given firm. The work is done in the generated base.
+    /// </summary>
+    public class GetCompaniesMayInterestYouBusinessTransaction : GetCompaniesMayInterestYouBusinessTransactionGenerated
+    {
+        /// <summary>
+        /// Fixed name, not billable.
+        /// </summary>
+        public GetCompaniesMayInterestYouBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base( applicationInfo, sessionInfo, processInfo )
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Runs under the parent transaction's context.
+        /// </summary>
+        public GetCompaniesMayInterestYouBusinessTransaction(BusinessTransaction parent)
+            : base( parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo )
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Caller supplies the name and the billable flag.
+        /// </summary>
+        public GetCompaniesMayInterestYouBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base( btName, applicationInfo, sessionInfo, processInfo, isBillable )
+        {
+            SetEventInfo();
+        }
+    }
+}

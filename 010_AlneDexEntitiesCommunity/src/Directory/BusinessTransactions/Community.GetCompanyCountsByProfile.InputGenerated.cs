@@ -1,0 +1,6 @@
+namespace AlneDex.Entities.Community.Directory.BusinessTransactions
+{
+    public partial class GetCompanyCountsByProfileBusinessTransactionInputGenerated
+    {
+    }
+}

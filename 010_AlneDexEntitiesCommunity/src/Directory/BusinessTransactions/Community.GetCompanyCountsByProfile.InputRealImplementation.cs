@@ -1,0 +1,9 @@
+namespace AlneDex.Entities.Community.Directory.BusinessTransactions
+{
+    /// <summary>
+    /// Empty input type kept for the common transaction shape.
+    /// </summary>
+    public class GetCompanyCountsByProfileBusinessTransactionInput : GetCompanyCountsByProfileBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,32 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.MetaModels.Generated;
+using AlneDex.Entities.Community.Directory;
+using Fenlalio.CommonLibrary.Entities.Documents;
+using AlneDex.Entities.Community.Tendering;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.MetaModels;
+using AlneDex.CategorizationSystem.MetaModel;
+namespace AlneDex.Entities.Community.Directory.BusinessTransactions
+{
+	/// <summary>
+	/// Container of Input objects of BT CompanyCountersGetById
+	/// </summary>
+	public partial class CompanyCountersGetByIdBusinessTransactionInputGenerated
+	{
+        /// <summary>
+        /// Gets or sets the Id
+        /// </summary>
+        public long Id{get;set;}
+        /// <summary>
+        /// Gets or sets the GetAuditFields
+        /// </summary>
+        public bool? GetAuditFields{get;set;}
+	}
+
+	/// <summary>
+	/// Container of Input objects of BT CompanyCountersGetById
+	/// </summary>
+	public partial class CompanyCountersGetByIdBusinessTransactionInput : CompanyCountersGetByIdBusinessTransactionInputGenerated
+	{
+	}
+}

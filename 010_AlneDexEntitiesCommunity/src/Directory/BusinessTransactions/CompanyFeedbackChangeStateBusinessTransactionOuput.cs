@@ -1,0 +1,19 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.MetaModels.Generated;
+using AlneDex.Entities.Community.Companies;
+using Fenlalio.CommonLibrary.Entities.Documents;
+using AlneDex.Entities.Community.Tendering;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.Entities.Community.Directory.BusinessTransactions
+{
+    /// <summary>
+    /// Container of Output objects for the BusinessTransaction CompanyFeedbackChangeState
+    /// </summary>
+    public partial class CompanyFeedbackChangeStateBusinessTransactionOuput: CompanyFeedbackChangeStateBusinessTransactionOuputGenerated
+	{
+	}
+}

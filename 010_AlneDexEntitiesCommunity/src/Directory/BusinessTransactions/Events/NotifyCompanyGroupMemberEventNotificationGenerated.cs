@@ -1,0 +1,165 @@
+using AlneDex.Entities.Community.Directory.BusinessTransactions;
+using System.Collections.Generic;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities.Events;
+using System.Transactions;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using AlneDex.Entities.Community.Process;
+
+namespace AlneDex.Entities.Community.Directory.BusinessTransactions.Events
+{
+    /// <summary>
+    /// This CLASS is auto-generated  because it has a changeable part in it, so all the methods within this class could be overridden in the manually written file.
+    /// It shouldn't be edited manually, all the changes should be made in the "methodGeneratedBySystem" methods which can be found in class CommonBusiness/BusinessTransactions/Events/. 
+    /// </summary>
+    public class NotifyCompanyGroupMemberEventNotificationGenerated
+    {
+        #region Attributes
+        private ApplicationInfo _appInfo;
+        private SessionInfo _sessInfo;
+        private ProcessInfo _procInfo;
+        private NotifyCompanyGroupMemberBusinessTransaction _bt;
+        #endregion
+        #region Properties
+        /// <summary> 
+        /// This represents the dictionary of event parameters.
+        /// </summary> 
+        protected Dictionary<string, object> Parameters
+        {
+            get;
+            set;
+        }
+        ///<summary> 
+        /// This represents the ApplicationInfo instance.
+        ///</summary> 
+        protected ApplicationInfo AppInfo
+        {
+            get
+            {
+                return _appInfo;
+            }
+        }
+        ///<summary> 
+        /// This represents the SessionInfo instance.
+        ///</summary> 
+        protected SessionInfo SessInfo
+        {
+            get
+            {
+                return _sessInfo;
+            }
+        }
+        ///<summary> 
+        /// This represents the ProcessInfo instance.
+        ///</summary> 
+        protected ProcessInfo ProcInfo
+        {
+            get
+            {
+                return _procInfo;
+            }
+        }
+        ///<summary> 
+        /// This represents the NotifyCompanyGroupMemberBusinessTransaction entity.
+        ///</summary> 
+        protected NotifyCompanyGroupMemberBusinessTransaction BT
+        {
+            get
+            {
+                return _bt;
+            }
+        }
+        /// <summary> 
+        /// This represents the NotifyCompanyGroupMemberBusinessTransactionInput instance.
+        /// </summary> 
+        private NotifyCompanyGroupMemberBusinessTransactionInput Input
+        {
+            get
+            {
+                return _bt.Input;
+            }
+        }
+        /// <summary> 
+        /// This represents the NotifyCompanyGroupMemberBusinessTransactionOuput instance.
+        /// </summary> 
+        private NotifyCompanyGroupMemberBusinessTransactionOuput Output
+        {
+            get
+            {
+                return _bt.Output;
+            }
+        }
+        #endregion
+        /// <summary constructor="public">
+        /// Constructor of class NotifyCompanyGroupMemberEventNotificationGenerated
+        /// </summary>
+        public NotifyCompanyGroupMemberEventNotificationGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, NotifyCompanyGroupMemberBusinessTransaction bt)
+        {
+            // Each instance has its own parameter dictionary, so RaiseEvent can run only once per
+            // instance; a second call would throw on the repeated keys.
+            Parameters = new Dictionary<string, object>();
+            _appInfo = applicationInfo;
+            _sessInfo = sessionInfo;
+            _procInfo = processInfo;
+            _bt = bt;
+        }   
+        /// <summary>
+        /// This method raises an event of type: NotifyCompanyGroupMember
+        /// </summary>
+        public virtual void RaiseEvent()
+        {
+            // InitFields runs before any getter so that an override can prepare state the getters
+            // read.
+            InitFields();
+            // The key names are the event's parameter contract; renaming one breaks whatever reads
+            // that parameter.
+            Parameters.Add("CompanyGroupName", this.getCompanyGroupName());
+            Parameters.Add("LeaderInfo", this.getLeaderInfo());
+            Parameters.Add("OtherMembersInfo", this.getOtherMembersInfo());
+            Parameters.Add("URLCompanyGroup", this.getURLCompanyGroup());
+            Parameters.Add("Language", this.getLanguage());
+            // The event name must match the registered event type. This event passes true in the
+            // tenth argument, where the non-compliance events pass false.
+            EventEngine.RaiseEvent("Community.Directory.NotifyCompanyGroupMember.NotifyCompanyGroupMember", true, BT.ClientApplicationName, BT.GetType().ToString(), BT.GetUserCode(), BT.GetCompanyCode(), null, Parameters, BT.TSReference, true, (BusinessTransaction)BT, null);
+        }
+
+        /// <summary>
+        /// Override hook with no body here; it runs once at the start of RaiseEvent.
+        /// </summary>
+        protected virtual void InitFields()
+        {
+        }
+
+        /// <summary>
+        /// Always true here; subclasses may override it to suppress the event.
+        /// </summary>
+        public virtual bool NeedProcessEvent()
+        {
+            return true;
+        }
+        /// <summary>
+        /// Each getter returns null unless the manual subclass overrides it, so a missing override
+        /// sends a null parameter.
+        /// </summary>
+        protected virtual string getCompanyGroupName()
+        {
+            return null;
+        }
+        protected virtual string getLeaderInfo()
+        {
+            return null;
+        }
+        protected virtual string getOtherMembersInfo()
+        {
+            return null;
+        }
+        protected virtual string getURLCompanyGroup()
+        {
+            return null;
+        }
+        protected virtual string getLanguage()
+        {
+            return null;
+        }
+    }
+}

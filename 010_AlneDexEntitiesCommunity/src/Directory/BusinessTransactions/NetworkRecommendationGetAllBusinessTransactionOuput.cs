@@ -1,0 +1,9 @@
+namespace AlneDex.Entities.Community.Directory.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point for the output.
+    /// </summary>
+    public class NetworkRecommendationGetAllBusinessTransactionOuput : NetworkRecommendationGetAllBusinessTransactionOuputGenerated
+    {
+    }
+}

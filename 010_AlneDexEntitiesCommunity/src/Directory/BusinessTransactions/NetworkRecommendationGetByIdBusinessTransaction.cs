@@ -1,0 +1,38 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Directory.BusinessTransactions
+{
+    /// <summary>
+    /// All behaviour comes from the generated base. This class only adds the parent-context
+    /// constructor.
+    /// </summary>
+    public class NetworkRecommendationGetByIdBusinessTransaction : NetworkRecommendationGetByIdBusinessTransactionGenerated
+    {
+        /// <summary>
+        /// Repeats the SetEventInfo call from the base constructor.
+        /// </summary>
+        public NetworkRecommendationGetByIdBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Runs in the parent's application, session and process context.
+        /// </summary>
+        public NetworkRecommendationGetByIdBusinessTransaction(BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Lets the caller set the name and billing flag.
+        /// </summary>
+        public NetworkRecommendationGetByIdBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.Entities.Community.Data;
+
+namespace AlneDex.Entities.Community.Directory.BusinessTransactions
+{
+    /// <summary>
+    /// No fields are added; the result rests on the base output alone.
+    /// </summary>
+    public class PersistCompanyAndProfileBusinessTransactionOuputGenerated: BusinessTransactionOutput
+    {
+    }
+}

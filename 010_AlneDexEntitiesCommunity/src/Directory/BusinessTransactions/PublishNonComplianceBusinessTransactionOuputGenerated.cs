@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.Entities.Community.Data;
+
+namespace AlneDex.Entities.Community.Directory.BusinessTransactions
+{
+    public class PublishNonComplianceBusinessTransactionOuputGenerated: BusinessTransactionOutput
+    {
+
+    
+    /// <summary>
+    /// Execute never sets this, so it stays false unless set elsewhere.
+    /// </summary>
+    public bool Success { get; set; }
+}
+
+}

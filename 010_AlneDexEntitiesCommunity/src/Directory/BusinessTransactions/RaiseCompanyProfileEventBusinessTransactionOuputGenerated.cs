@@ -1,0 +1,15 @@
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.Entities.Community.Data;
+
+namespace AlneDex.Entities.Community.Directory.BusinessTransactions
+{
+    /// <summary>
+    /// No result fields are added; this output only signals completion.
+    /// </summary>
+    public class RaiseCompanyProfileEventBusinessTransactionOuputGenerated: BusinessTransactionOutput
+    {
+
+    }
+
+}

@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.Entities.Community.Data;
+
+namespace AlneDex.Entities.Community.Directory.BusinessTransactions
+{
+    public class ReceiveRecommendationBusinessTransactionOuputGenerated: BusinessTransactionOutput
+    {
+
+        /// <summary>
+        /// It is null on success and when a lookup misses; otherwise it holds the exception
+        /// messages and the stack trace.
+        /// </summary>
+        public string ErrorMessage { get; set; }
+    }
+
+}

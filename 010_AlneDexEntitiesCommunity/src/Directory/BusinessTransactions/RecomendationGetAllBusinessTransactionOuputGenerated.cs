@@ -1,0 +1,16 @@
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.Entities.Community.Data;
+
+namespace AlneDex.Entities.Community.Directory.BusinessTransactions
+{
+    public class RecomendationGetAllBusinessTransactionOuputGenerated: BusinessTransactionOutput
+    {
+
+        /// <summary>
+        /// This holds all recommendations as the repository returned them.
+        /// </summary>
+        public Fenlalio.CommonLibrary.Collections.CustomList<Recomendation> QueryResult { get; set; }
+}
+
+}

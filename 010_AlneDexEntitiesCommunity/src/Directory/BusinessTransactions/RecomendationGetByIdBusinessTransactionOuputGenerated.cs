@@ -1,0 +1,16 @@
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.Entities.Community.Data;
+
+namespace AlneDex.Entities.Community.Directory.BusinessTransactions
+{
+    public class RecomendationGetByIdBusinessTransactionOuputGenerated: BusinessTransactionOutput
+    {
+
+        /// <summary>
+        /// This holds the single recommendation the repository returned for the Id.
+        /// </summary>
+        public Recomendation QueryResult { get; set; }
+}
+
+}

@@ -1,0 +1,59 @@
+using System.Collections.Generic;
+using System.Data;
+using Microsoft.SqlServer.Server;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Community.Directory
+{
+    public class CompanyNetworkInterestUpdateTable : UpdateTable<CompanyNetworkInterest>, IEnumerable<SqlDataRecord>
+    {
+        /// <summary>
+        /// This is never reset, so a second enumeration continues RowIdx from where the first
+        /// stopped.
+        /// </summary>
+        private int counter = 0;
+
+        public CompanyNetworkInterestUpdateTable()
+        {
+
+        }
+
+		public CompanyNetworkInterestUpdateTable(IEnumerable<CompanyNetworkInterest> list)
+            : base(list)
+        {
+        }
+
+
+        IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
+        {
+            // The column order must match the ordinals set below, and the table type the procedure
+            // expects.
+            SqlMetaData[] tableStructure = new SqlMetaData[] { 
+				
+				new SqlMetaData("SourceCompanyCode", SqlDbType.NVarChar, 50),				
+				new SqlMetaData("TargetCompanyCode", SqlDbType.NVarChar, 50),				
+				new SqlMetaData("Type", SqlDbType.Int),				
+				new SqlMetaData("Id", SqlDbType.BigInt),				
+				new SqlMetaData("VersionNumber", SqlDbType.Int),
+				new SqlMetaData("RowIdx", SqlDbType.Int)
+				        
+            };
+
+            // One record is reused for every row, so each yielded row must be consumed before the
+            // next iteration overwrites it.
+            SqlDataRecord record = new SqlDataRecord(tableStructure);
+            foreach (CompanyNetworkInterest entity in this)
+            {
+				record.SetString(0, entity.SourceCompanyCode);
+				record.SetString(1, entity.TargetCompanyCode);
+				record.SetInt32(2, (int)entity.Type);
+				record.SetInt64(3, entity.Id);
+				record.SetInt32(4, entity.VersionNumber);
+				record.SetInt32(5, this.counter++);			
+                // This runs after the fixed columns, so the entity can add to or override them.
+                entity.PrepareDataRecord(record);
+                yield return record;
+            }
+        }
+    }
+}

@@ -1,0 +1,71 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using Microsoft.SqlServer.Server;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Community.Directory
+{
+    /// <summary>
+    /// UDT containing all fields required for a bulk update operation
+    /// </summary>
+    public class DismissedLastUpdatesUpdateTable :
+                        UpdateTable<DismissedLastUpdates>,
+                        IEnumerable<SqlDataRecord>
+    {
+        /// <summary>
+        /// The counter is kept across enumerations and never reset. Two items give RowIdx 0,1 the
+        /// first time and 2,3 the next.
+        /// </summary>
+        private int counter;
+
+        /// <summary>
+        /// initializing constructor
+        /// </summary>
+        public DismissedLastUpdatesUpdateTable()
+            : base()
+        {
+        }
+
+        /// <summary>
+        /// initializing constructor
+        /// </summary>
+        public DismissedLastUpdatesUpdateTable(IEnumerable<DismissedLastUpdates> list)
+            : base(list)
+        {
+        }
+
+        /// <summary>
+        /// Method returning a enumerator object of type <see cref="SqlDataRecord"/>
+        /// </summary>
+        /// <returns>enumerator object</returns>
+        IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
+        {
+            // The record is reused for every row, and its column order fixes the ordinals 0-5 set
+            // below.
+            SqlDataRecord record = new SqlDataRecord(new SqlMetaData[] {
+                new SqlMetaData("UserCode", SqlDbType.NVarChar, 50),
+                new SqlMetaData("CompanyCode", SqlDbType.NVarChar, 50),
+                new SqlMetaData("BusinessEvent", SqlDbType.BigInt),
+                new SqlMetaData("Id", SqlDbType.BigInt),
+                new SqlMetaData("VersionNumber",SqlDbType.Int),
+                new SqlMetaData("RowIdx",SqlDbType.Int)});
+            foreach (var item in this)
+            {
+                record.SetString(0, item.UserCode);
+                record.SetString(1, item.CompanyCode);
+                record.SetInt64(2, item.BusinessEventId);
+                record.SetInt64(3, item.Id);
+                record.SetInt32(4, item.VersionNumber);
+                // The post-increment gives the first row of a fresh table RowIdx 0, numbering rows
+                // in enumeration order.
+                record.SetInt32(5, counter++);
+
+                // This runs last, so any value it writes overrides the columns set above, RowIdx
+                // included.
+                item.PrepareDataRecord(record);
+                yield return record;
+            }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.Entities.Community.Directory
+{
+    /// <summary>
+    /// An empty subclass that adds no members of its own.
+    /// </summary>
+    public class GetCompanyFeedbacksByContractQueryResultSet : GetCompanyFeedbacksByContractQueryResultSetGenerated
+    {
+    }
+}

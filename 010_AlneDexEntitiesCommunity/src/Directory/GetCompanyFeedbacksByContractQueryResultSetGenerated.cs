@@ -1,0 +1,121 @@
+using System;
+using System.Data;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Community.Directory
+{
+    /// <summary>
+    /// One row of feedbacks for a contract. It carries the fine and its currency but no references
+    /// or author.
+    /// </summary>
+    public class GetCompanyFeedbacksByContractQueryResultSetGenerated : BaseEntity4Search, IFillable
+    {
+        
+		#region P r o p e r t i e s ----------------------------------------------------------------------
+
+		#region Id ------------------------------------------------------------------
+        public virtual long Id {
+            get;
+            set;
+        }
+		#endregion Id ------------------------------------------------------------------
+		#region Type ------------------------------------------------------------------
+        public virtual CompanyFeedbackTypeEnum Type {
+            get;
+            set;
+        }
+		#endregion Type ------------------------------------------------------------------
+		#region ModifiedDate ------------------------------------------------------------------
+        public virtual DateTime ModifiedDate {
+            get;
+            set;
+        }
+		#endregion ModifiedDate ------------------------------------------------------------------
+		#region IssueDate ------------------------------------------------------------------
+        public virtual DateTime IssueDate {
+            get;
+            set;
+        }
+		#endregion IssueDate ------------------------------------------------------------------
+		#region EndDate ------------------------------------------------------------------
+        public virtual DateTime EndDate {
+            get;
+            set;
+        }
+		#endregion EndDate ------------------------------------------------------------------
+		#region FineValue ------------------------------------------------------------------
+        /// <summary>
+        /// A null value means no fine was recorded. It is kept apart from a fine of 0.
+        /// </summary>
+        public virtual decimal? FineValue {
+            get;
+            set;
+        }
+		#endregion FineValue ------------------------------------------------------------------
+		#region FineCurrencyCode ------------------------------------------------------------------
+        /// <summary>
+        /// The currency comes from a separate column and is not checked against FineValue. A row
+        /// may have one without the other.
+        /// </summary>
+        public virtual string FineCurrencyCode {
+            get;
+            set;
+        }
+		#endregion FineCurrencyCode ------------------------------------------------------------------
+		#region State ------------------------------------------------------------------
+        public virtual CompanyFeedbackStateEnum State {
+            get;
+            set;
+        }
+		#endregion State ------------------------------------------------------------------
+
+        #endregion P r o p e r t i e s ----------------------------------------------------------------------
+
+        #region F i l l i n g ------------------------------------------------------------------
+
+        /// <summary>
+        /// Every column named here must be in the result set, or GetOrdinal throws.
+        /// </summary>
+        public void Fill(IDataReader dr)
+        {
+            // Columns that are NULL leave their property unchanged, so dates stay at
+            // DateTime.MinValue and State stays at its default 0.
+            if (!dr.IsDBNull(dr.GetOrdinal("Id")))
+            {
+                Id = GetInt64(dr,"Id");
+            }
+            if (!dr.IsDBNull(dr.GetOrdinal("Type")))
+            {
+                Type = (CompanyFeedbackTypeEnum)GetInt32(dr,"Type");
+            }
+            if (!dr.IsDBNull(dr.GetOrdinal("ModifiedDate")))
+            {
+                ModifiedDate = GetDateTime(dr,"ModifiedDate");
+            }
+            if (!dr.IsDBNull(dr.GetOrdinal("IssueDate")))
+            {
+                IssueDate = GetDateTime(dr,"IssueDate");
+            }
+            if (!dr.IsDBNull(dr.GetOrdinal("EndDate")))
+            {
+                EndDate = GetDateTime(dr,"EndDate");
+            }
+            // The fine is read as a decimal and wrapped into the nullable property.
+            if (!dr.IsDBNull(dr.GetOrdinal("FineValue")))
+            {
+                FineValue = GetDecimal(dr,"FineValue");
+            }
+            if (!dr.IsDBNull(dr.GetOrdinal("FineCurrencyCode")))
+            {
+                FineCurrencyCode = GetString(dr,"FineCurrencyCode");
+            }
+            // The stored int is cast to the enum with no range check.
+            if (!dr.IsDBNull(dr.GetOrdinal("State")))
+            {
+                State = (CompanyFeedbackStateEnum)GetInt32(dr,"State");
+            }
+        }
+
+        #endregion F i l l i n g ------------------------------------------------------------------
+    }
+}

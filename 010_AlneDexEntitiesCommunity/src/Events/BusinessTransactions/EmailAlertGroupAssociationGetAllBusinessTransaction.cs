@@ -1,0 +1,40 @@
+using AlneDex.Services.Contracts.Community.Events;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+namespace AlneDex.Entities.Community.Events.BusinessTransactions
+{
+    /// <summary>
+    /// Hand-written layer over the generated query; it only adds constructors, including one for
+    /// child calls.
+    /// </summary>
+    public class EmailAlertGroupAssociationGetAllBusinessTransaction : EmailAlertGroupAssociationGetAllBusinessTransactionGenerated
+    {
+        public EmailAlertGroupAssociationGetAllBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+            this.SetEventInfo();
+        }
+        /// <summary>
+        /// Takes application, session and process info from the parent, but not its name or billing
+        /// flag: default name, not billable.
+        /// </summary>
+        public EmailAlertGroupAssociationGetAllBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            this.SetEventInfo();
+        }
+        /// <summary>
+        /// Passes the name and billing flag straight to the base.
+        /// </summary>
+        public EmailAlertGroupAssociationGetAllBusinessTransaction(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            this.SetEventInfo();
+        }
+
+
+    }
+}

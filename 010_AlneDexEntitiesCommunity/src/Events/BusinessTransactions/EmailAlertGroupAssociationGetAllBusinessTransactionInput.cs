@@ -1,0 +1,15 @@
+using AlneDex.Services.Contracts.Community.Events;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+namespace AlneDex.Entities.Community.Events.BusinessTransactions
+{
+    /// <summary>
+    /// Adds nothing to the generated input; custom request fields belong here.
+    /// </summary>
+    public class EmailAlertGroupAssociationGetAllBusinessTransactionInput : EmailAlertGroupAssociationGetAllBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System.Data.Common;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.Entities.Community.Events.BusinessTransactions {
+    /// <summary>
+    /// Business Transaction Output Class Generated.
+    /// </summary>                    
+    public class EmailAlertGroupAssociationGetByIdBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    {
+        /// <summary>
+        /// One entity rather than a list; null until ExecuteInternal assigns the lookup result.
+        /// </summary>
+        public EmailAlertGroupAssociation QueryResult { get; set; }
+
+    }
+}

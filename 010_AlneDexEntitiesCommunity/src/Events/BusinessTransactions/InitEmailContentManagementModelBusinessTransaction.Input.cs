@@ -1,0 +1,12 @@
+using Fenlalio.CommonLibrary.Validations;
+using Fenlalio.CommonLibrary.Exceptions;
+using AlneDex.CommonBusiness.Entities.Events;
+
+namespace AlneDex.Entities.Community.Events.BusinessTransactions
+{
+	public partial class InitEmailContentManagementModelBusinessTransactionInput: InitEmailContentManagementModelBusinessTransactionInputGenerated
+	{
+		#region Constructors & Destructors
+		#endregion
+	}
+}

@@ -1,0 +1,7 @@
+using Fenlalio.CommonLibrary.MetaModels;
+
+namespace AlneDex.Entities.Community.Events {
+    public  partial class GetEmailContentByIdQueryResultSet : GetEmailContentByIdQueryResultSetGenerated
+    {
+    }
+}

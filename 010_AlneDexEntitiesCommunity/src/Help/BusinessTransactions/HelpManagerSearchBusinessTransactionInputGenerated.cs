@@ -1,0 +1,18 @@
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.DatabaseProxy;
+
+namespace AlneDex.Entities.Community.Help.BusinessTransactions
+{
+    /// <summary>
+    /// Search criteria for the help entry search. A null value is sent to the repository as it is.
+    /// </summary>
+    public class HelpManagerSearchBusinessTransactionInputGenerated
+    {
+    
+        public HelpManagerSearchQueryParameters QueryParameters
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.DatabaseProxy;
+
+namespace AlneDex.Entities.Community.Help.BusinessTransactions
+{
+    public class InitHelpManagerEditModelBusinessTransactionInputGenerated
+    {
+    
+        /// <summary>
+        /// A null id means no entry is loaded.
+        /// </summary>
+        public Int64? HelpManagerId
+        {
+            get;
+            set;
+        }
+    
+        /// <summary>
+        /// Not read by ExecuteInternal.
+        /// </summary>
+        public String ControllerInitActionName
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Help.BusinessTransactions
+{
+    /// <summary>
+    /// These constructors call SetEventInfo in addition to the call in the generated base.
+    /// </summary>
+    public class InitHelpManagerManagementModelBusinessTransaction : InitHelpManagerManagementModelBusinessTransactionGenerated
+    {
+        public InitHelpManagerManagementModelBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo) { SetEventInfo(); }
+
+        public InitHelpManagerManagementModelBusinessTransaction(BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo){ SetEventInfo(); }
+
+        public InitHelpManagerManagementModelBusinessTransaction(String btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, Boolean isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable) { SetEventInfo(); }
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlneDex.Entities.Community.Help.BusinessTransactions
+{
+    public class InitHelpManagerManagementModelBusinessTransactionOuput : InitHelpManagerManagementModelBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace AlneDex.Entities.Community.Help.BusinessTransactions
+{
+    public class InitHelpManagerQuickPreviewModelBusinessTransactionOuput : InitHelpManagerQuickPreviewModelBusinessTransactionOuputGenerated
+    {
+
+    }
+}

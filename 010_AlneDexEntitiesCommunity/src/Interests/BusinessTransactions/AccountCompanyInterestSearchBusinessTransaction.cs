@@ -1,0 +1,43 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Collections;
+
+using AlneDex.Services.Community.Contracts;
+using AlneDex.Services.Community.Contracts.DataContracts;
+
+namespace AlneDex.Entities.Community.Interests.BusinessTransactions
+{
+	/// <summary>
+	/// Hand-written layer over the generated transaction.
+	/// </summary>
+	public class AccountCompanyInterestSearchBusinessTransaction : AccountCompanyInterestSearchBusinessTransactionGenerated
+	{
+		public AccountCompanyInterestSearchBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo) 
+		{
+			SetEventInfo();
+		}
+		
+		/// <summary>
+		/// Copies the application, session and process context from a parent transaction but keeps
+		/// this transaction's own name.
+		/// </summary>
+		public AccountCompanyInterestSearchBusinessTransaction(BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+		{
+			SetEventInfo();
+		}
+
+		/// <summary>
+		/// Inherits BusinessTransaction
+		/// (Used by Composite Business Transactions)
+		/// </summary>
+		public AccountCompanyInterestSearchBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+			: base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			SetEventInfo();
+		}
+	}
+}

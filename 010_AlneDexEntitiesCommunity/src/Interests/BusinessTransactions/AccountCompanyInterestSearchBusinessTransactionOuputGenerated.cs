@@ -1,0 +1,18 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+using AlneDex.Services.Community.Contracts.DataContracts;
+
+namespace AlneDex.Entities.Community.Interests.BusinessTransactions
+{
+	/// <summary>
+	/// Generated output.
+	/// </summary>
+	public class AccountCompanyInterestSearchBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+		/// <summary>
+		/// Set only by ExecuteInternal.
+		/// </summary>
+		public CustomList<AccountCompanyInterestSearchQueryResultSet> QueryResult { get; set; }
+    }
+}

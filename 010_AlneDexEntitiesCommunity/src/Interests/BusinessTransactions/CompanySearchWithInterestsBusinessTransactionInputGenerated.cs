@@ -1,0 +1,17 @@
+using Fenlalio.CommonLibrary.Collections;
+
+using AlneDex.Services.Community.Contracts.DataContracts;
+
+namespace AlneDex.Entities.Community.Interests.BusinessTransactions
+{
+	/// <summary>
+	/// Generated input holder.
+	/// </summary>
+	public class CompanySearchWithInterestsBusinessTransactionInputGenerated
+	{
+		/// <summary>
+		/// Passed to the repository unchanged.
+		/// </summary>
+		public CompanySearchWithInterestsQueryParameters QueryParameters { get; set; }
+	}
+}

@@ -1,0 +1,18 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+using AlneDex.Services.Community.Contracts.DataContracts;
+
+namespace AlneDex.Entities.Community.Interests.BusinessTransactions
+{
+	/// <summary>
+	/// Generated output.
+	/// </summary>
+	public class CompanySearchWithInterestsBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+		/// <summary>
+		/// Filled by ExecuteInternal.
+		/// </summary>
+		public CustomList<CompanySearchWithInterestsQueryResultSet> QueryResult { get; set; }
+    }
+}

@@ -1,0 +1,91 @@
+namespace AlneDex.Entities.Community.Interests.BusinessTransactions
+{
+    using System;
+
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+    public abstract partial class InterestCountryAndRegionsGetByIdBusinessTransactionGenerated : BusinessTransaction
+    {
+        /// <summary>
+        /// Uses the fixed name "Community.Interests.InterestCountryAndRegionsGetById" and is not
+        /// billable; the name also forms the credited event name.
+        /// </summary>
+        public InterestCountryAndRegionsGetByIdBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+        : base("Community.Interests.InterestCountryAndRegionsGetById", applicationInfo, sessionInfo, processInfo, false)
+        {            
+            this.SetEventInfo( );              
+        }
+
+        /// <summary>
+        /// Lets a subclass or caller set its own name and billing flag instead of the fixed
+        /// defaults.
+        /// </summary>
+        public InterestCountryAndRegionsGetByIdBusinessTransactionGenerated(String btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, Boolean isBillable)
+        : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            this.SetEventInfo( );
+        }
+
+        public InterestCountryAndRegionsGetByIdBusinessTransactionInput Input
+        { get; set; }
+
+        public InterestCountryAndRegionsGetByIdBusinessTransactionOuput Output
+        { get; set; }
+
+        /// <summary>
+        /// Input must be set before running; Id and GetAuditFields are read from it without a null
+        /// check.
+        /// </summary>
+        protected override void ExecuteInternal()
+        {
+            this.Output = new InterestCountryAndRegionsGetByIdBusinessTransactionOuput( );
+			// Whatever GetById returns for an unknown Id is placed in QueryResult unchanged.
+			this.Output.QueryResult = InterestCountryAndRegionsGenerated.Repository.GetById(this.Input.Id, this.Input.GetAuditFields);         
+        }
+        /// <summary>
+        /// Credits one event; the detail is CreditInfoDetail, or UniqueId when CreditInfoDetail is
+        /// blank.
+        /// </summary>
+        protected override void CreditQueueManagement()
+        {
+            EventCreditManagementHelper.CreditEventAction(
+                                                                         this.GetCreditParameterization(),
+                                                                         this.GetCompanyCode(),
+                                                                         this.GetUserCode(),
+                                                                         this.Name + "Event",
+                                                                         this.Name,
+                                                                         String.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : CreditInfoDetail);
+        }  
+    }
+
+
+  // START UPDATE AREA	(InterestCountryAndRegionsGetByIdBusinessTransaction)
+    public class InterestCountryAndRegionsGetByIdBusinessTransaction: InterestCountryAndRegionsGetByIdBusinessTransactionGenerated
+    {
+        public InterestCountryAndRegionsGetByIdBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+        : base(applicationInfo, sessionInfo, processInfo)
+        {            
+           SetEventInfo();
+        }
+        /// <summary>
+        /// Takes application, session and process info from the parent so the nested lookup is
+        /// credited to the same caller.
+        /// </summary>
+        public InterestCountryAndRegionsGetByIdBusinessTransaction(BusinessTransaction parent)
+        : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+        SetEventInfo();
+        }
+
+        public InterestCountryAndRegionsGetByIdBusinessTransaction(String btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, Boolean isBillable)
+        : base(btName, applicationInfo, sessionInfo, processInfo,  isBillable)
+        {
+            this.SetEventInfo();
+        }
+    }
+    
+    // END UPDATE AREA	(InterestCountryAndRegionsGetByIdBusinessTransaction)
+
+}

@@ -1,0 +1,67 @@
+namespace AlneDex.Entities.Community.Interests.BusinessTransactions
+{
+	using Fenlalio.CommonLibrary.BusinessTransactions;
+	using Fenlalio.CommonLibrary.Collections;
+	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+
+
+///<summary>
+///Gets a list of interests that match the given query parameters.
+///</summary>
+	 public abstract class InterestGetByFiltersBusinessTransactionGenerated : BusinessTransaction
+	{
+		#region constructors
+
+		/// <summary>
+		/// Uses the fixed transaction name and passes false for billable.
+		/// </summary>
+		public InterestGetByFiltersBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+			: base("Community.Interests.InterestGetByFilters", applicationInfo, sessionInfo, processInfo, false)
+		{
+			this.SetEventInfo();
+		}
+
+		public InterestGetByFiltersBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+			: base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			this.SetEventInfo();
+		}
+
+		#endregion constructors
+
+		#region public properties
+		public InterestGetByFiltersBusinessTransactionInput Input { get; set; }
+		public InterestGetByFiltersBusinessTransactionOuput Output { get; set; }
+
+		#endregion public properties
+
+		#region protected methods
+
+		/// <summary>
+		/// QueryParameters is passed to the repository as given, so filtering and handling of null
+		/// or empty values happen there. Input must be set first.
+		/// </summary>
+		protected override void ExecuteInternal()
+		{
+			this.Output = new InterestGetByFiltersBusinessTransactionOuput();
+			this.Output.QueryResult = InterestGenerated.Repository.InterestGetByFilters(this.Input.QueryParameters);
+		}
+
+		#endregion protected methods
+
+		#region credit methods
+
+		/// <summary>
+		/// Records one credit event; the detail falls back to UniqueId when CreditInfoDetail is
+		/// blank.
+		/// </summary>
+		protected override void CreditQueueManagement()
+		{
+			EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(),
+				this.Name + "Event", this.Name, string.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
+		}
+
+		#endregion credit methods
+	}
+}

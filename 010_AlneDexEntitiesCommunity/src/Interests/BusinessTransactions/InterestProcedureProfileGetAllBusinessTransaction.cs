@@ -1,0 +1,44 @@
+namespace AlneDex.Entities.Community.Interests.BusinessTransactions
+{
+	using Fenlalio.CommonLibrary.BusinessTransactions;
+	using Fenlalio.CommonLibrary.Collections;
+
+
+///<summary>
+///Get all interest procedure profiles
+///</summary>
+	 public class InterestProcedureProfileGetAllBusinessTransaction : InterestProcedureProfileGetAllBusinessTransactionGenerated
+	{
+		#region constructors
+
+		/// <summary>
+		/// Extension point over the base class; behaviour lives in
+		/// InterestProcedureProfileGetAllBusinessTransactionGenerated.
+		/// </summary>
+		public InterestProcedureProfileGetAllBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+			: base(applicationInfo, sessionInfo, processInfo)
+		{
+			this.SetEventInfo();
+		}
+
+		/// <summary>
+		/// Runs under the parent transaction's context, with the default name and billing flag.
+		/// </summary>
+		public InterestProcedureProfileGetAllBusinessTransaction(BusinessTransaction parent)
+			: base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+		{
+			this.SetEventInfo();
+		}
+
+		public InterestProcedureProfileGetAllBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+			: base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			this.SetEventInfo();
+		}
+
+		#endregion constructors
+
+		#region protected methods
+		#endregion protected methods
+	}
+}

@@ -1,0 +1,20 @@
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Core;
+using Fenlalio.CommonLibrary.MetaModels;
+using System.Runtime.Serialization.Formatters;
+
+namespace AlneDex.Entities.Community.MarketplaceSupport.BusinessTransactions
+{
+	public partial class BussinessUnitsAndOperationsByCompanyBusinessTransactionInputGenerated
+    {	
+        /// <summary>
+        /// Creates a new instance of BussinessUnitsAndOperationsByCompanyBusinessTransactionInput
+        /// </summary>
+        public BussinessUnitsAndOperationsByCompanyBusinessTransactionInputGenerated() 
+		{
+		}
+	}
+}

@@ -1,0 +1,6 @@
+namespace AlneDex.Entities.Community.MarketplaceSupport.BusinessTransactions
+{
+	public partial class BussinessUnitsAndOperationsByCompanyBusinessTransactionOuput : BussinessUnitsAndOperationsByCompanyBusinessTransactionOuputGenerated
+	{
+	}
+}

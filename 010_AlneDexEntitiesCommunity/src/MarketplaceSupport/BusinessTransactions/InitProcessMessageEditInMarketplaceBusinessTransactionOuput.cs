@@ -1,0 +1,12 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.MarketplaceSupport.BusinessTransactions
+{
+    /// <summary>
+    /// The generated business transaction output type for "Init process message edit in marketplace" of "Community.MarketplaceSupport" domain.
+    /// </summary>
+    public class InitProcessMessageEditInMarketplaceBusinessTransactionOuput : InitProcessMessageEditInMarketplaceBusinessTransactionOuputGenerated
+    {
+
+    }
+}

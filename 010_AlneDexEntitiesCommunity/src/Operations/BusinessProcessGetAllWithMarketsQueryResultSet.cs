@@ -1,0 +1,13 @@
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
+
+namespace AlneDex.Entities.Community.Operations
+{
+	/// <summary>
+	/// Represents result for stored procedure BusinessProcessGetAllWithMarkets <br/>
+	/// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
+	public class BusinessProcessGetAllWithMarketsQueryResultSet: BusinessProcessGetAllWithMarketsQueryResultSetGenerated
+	{
+	}
+}

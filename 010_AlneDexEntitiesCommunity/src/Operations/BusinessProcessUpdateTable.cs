@@ -1,0 +1,45 @@
+using System.Collections;
+using System.Collections.Generic;
+using Microsoft.SqlServer.Server;
+using System.Data;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
+
+namespace AlneDex.Entities.Community.Operations
+{
+	/// <summary>
+    /// Represents table Business process. <br/>
+	/// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
+	public class BusinessProcessUpdateTable : UpdateTable<BusinessProcess>, IEnumerable<SqlDataRecord>
+	{
+		private int counter;
+	    public BusinessProcessUpdateTable() : base() { }
+
+	    public BusinessProcessUpdateTable(IEnumerable<BusinessProcess> list) : base(list) { }
+		
+        IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
+        {
+            var rec = new SqlDataRecord(
+					new SqlMetaData("Code", SqlDbType.NVarChar, 50),
+					new SqlMetaData("Name", SqlDbType.NVarChar, 70),
+					new SqlMetaData("Description", SqlDbType.NVarChar, 300),
+					new SqlMetaData("Id", SqlDbType.BigInt),
+					new SqlMetaData("VersionNumber", SqlDbType.Int),
+					new SqlMetaData("RowIdx", SqlDbType.Int));
+
+            foreach (var item in (List<BusinessProcess>) this)
+            {
+                rec.SetString(0, item.Code);
+                rec.SetString(1, item.Name);
+                rec.SetString(2, item.Description);
+                rec.SetInt64(3, item.Id);
+                rec.SetInt32(4, item.VersionNumber);
+				rec.SetInt32(5, counter++);
+                item.PrepareDataRecord(rec);
+                yield return rec;
+            }
+        }
+    }
+}

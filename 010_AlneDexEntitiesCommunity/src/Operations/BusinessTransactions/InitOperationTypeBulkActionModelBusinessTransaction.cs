@@ -1,0 +1,39 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase;
+
+using Fenlalio.CommonLibrary.Helpers;
+
+using AlneDex.Entities.Community.Companies;
+using AlneDex.Entities.Community.AddressManagement;
+using AlneDex.Entities.Community.Categorization;
+using AlneDex.Entities.Community.Review;
+using AlneDex.Entities.Community.GlobalMonitoring;
+using AlneDex.Entities.Community.Operations;
+using AlneDex.Entities.Community.ProfileManagement;
+using AlneDex.Entities.Community.Caching;
+using AlneDex.Entities.Community.UpgradeSystem;
+using AlneDex.Entities.Community.Configurations;
+using AlneDex.Entities.Community.Users;
+
+using AlneDex.CategorizationSystem.MetaModel.Entities;
+
+//NLayering Domain Dependencies Include Resolver â€” namespaces section
+
+
+namespace AlneDex.Entities.Community.Operations.BusinessTransactions
+{
+	/// <summary>
+	/// // Generated automatically
+	/// </summary>
+	public class InitOperationTypeBulkActionModelBusinessTransaction 
+	{
+		/// <summary>
+		/// Holds no state and does no work; it does not derive from BusinessTransaction.
+		/// </summary>
+		public InitOperationTypeBulkActionModelBusinessTransaction()
+		{			
+		}
+
+	}
+}

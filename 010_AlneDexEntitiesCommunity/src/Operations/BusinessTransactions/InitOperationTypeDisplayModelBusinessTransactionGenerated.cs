@@ -1,0 +1,65 @@
+using System.Web;
+using System.Web.Script.Serialization;
+using AlneDex.Entities.Community.Operations;
+
+//UsingCustomBlockStart1
+
+//UsingCustomBlockEnd1
+
+namespace AlneDex.Entities.Community.Operations.BusinessTransactions
+{
+    /// <summary>
+    /// Class with generated methods for InitOperationTypeDisplayModelBusinessTransactionGenerated.
+    /// </summary>
+    public abstract class InitOperationTypeDisplayModelBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+    {
+
+        /// <summary>
+        /// Constructs the Business Transaction using the default name, Community.Operations.InitOperationTypeDisplayModel.
+        /// </summary>
+        public InitOperationTypeDisplayModelBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo)
+        : base("Community.Operations.InitOperationTypeDisplayModel", applicationInfo, sessionInfo, processInfo, false)
+		  {
+            // Every constructor sets the event info.
+            this.SetEventInfo();
+        }
+		
+        /// <summary>
+        /// Constructs the Business Transaction using the specified name.
+        /// </summary>
+        public InitOperationTypeDisplayModelBusinessTransactionGenerated(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		  {
+            // Chooses the name and billing explicitly. The default constructor passes false for
+            // billable.
+            this.SetEventInfo();
+        }
+
+        /// <summary>
+        /// Gets or sets the BusinessTransaction Input.
+        /// </summary>
+        public InitOperationTypeDisplayModelBusinessTransactionInput Input { get; set; }
+
+        /// <summary>
+        /// Gets or sets the BusinessTransaction Output.
+        /// </summary>
+        public InitOperationTypeDisplayModelBusinessTransactionOuput Output { get; set; }
+
+//AfterInitOperationTypeDisplayModelBusinessTransactionGeneratedExecuteInternalLastLineCodeBlockStart1
+//AfterInitOperationTypeDisplayModelBusinessTransactionGeneratedExecuteInternalLastLineCodeBlockEnd1
+
+
+
+        /// <summary>
+        /// Executes the Credit concept for the transaction
+        /// </summary>
+        protected override void CreditQueueManagement()
+        {
+
+            // The detail falls back to UniqueId when CreditInfoDetail is blank.
+            Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), this.Name + "Event", this.Name, string.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
+
+            //AfterCreditQueueManagementForInitOperationTypeDisplayModelBusinessTransactionGeneratedCodeBlockStart1
+            //AfterCreditQueueManagementForInitOperationTypeDisplayModelBusinessTransactionGeneratedCodeBlockEnd1
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities.Common;
+using AlneDex.Entities.Community.Operations;
+using Fenlalio.CommonLibrary.EntitiesBase;
+
+namespace AlneDex.Entities.Community.Operations.BusinessTransactions
+{
+	/// <summary>
+	/// Input for GetAll; null GetAuditFields leaves the choice to the repository.
+	/// </summary>
+	public class PublicOperationGetAllBusinessTransactionInputGenerated
+	{
+		/// <summary>
+		/// Gets or sets the GetAuditFields
+		/// </summary>
+		/// <value>
+		/// The Defines if Audit fields will be fetched.
+		/// </value>
+		public bool? GetAuditFields { get; set; }
+	}
+}

@@ -1,0 +1,19 @@
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Exceptions;
+
+namespace AlneDex.Entities.Community.Operations.BusinessTransactions
+{
+	/// <summary>
+	/// Extension point for this input.
+	/// </summary>
+	public class PublicOperationGetByUniqueIdentifierBusinessTransactionInput : PublicOperationGetByUniqueIdentifierBusinessTransactionInputGenerated
+	{
+
+	}
+}

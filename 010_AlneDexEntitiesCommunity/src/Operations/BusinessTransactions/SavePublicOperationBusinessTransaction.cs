@@ -1,0 +1,103 @@
+using System;
+
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Helpers;
+
+using AlneDex.Entities.Community.Companies;
+using AlneDex.Entities.Community.AddressManagement;
+using AlneDex.Entities.Community.Categorization;
+using AlneDex.Entities.Community.Review;
+using AlneDex.Entities.Community.GlobalMonitoring;
+using AlneDex.Entities.Community.ProfileManagement;
+using AlneDex.Entities.Community.Caching;
+using AlneDex.Entities.Community.UpgradeSystem;
+using AlneDex.Entities.Community.Configurations;
+using AlneDex.Entities.Community.Users;
+
+// NLayering Domain Dependencies Include Resolver :
+using AlneDex.CategorizationSystem.MetaModel.Entities;
+using AlneDex.Entities.Community.Shared.Helpers;
+
+//NLayering Domain Dependencies Include Resolver â€” namespaces section
+
+
+
+namespace AlneDex.Entities.Community.Operations.BusinessTransactions
+{
+	/// <summary>
+	/// // Generated automatically
+	/// </summary>
+	public class SavePublicOperationBusinessTransaction : SavePublicOperationBusinessTransactionGenerated
+	{
+		public SavePublicOperationBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+			: base(applicationInfo, sessionInfo, processInfo)
+		{
+			SetEventInfo();
+		}
+
+		public SavePublicOperationBusinessTransaction(BusinessTransaction parent)
+			: base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+		{
+			SetEventInfo();
+		}
+
+		public SavePublicOperationBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+			: base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			SetEventInfo();
+		} 
+
+		/// <summary>
+		/// Input must be set before execution; a null Input throws before the mandatory check below
+		/// is reached.
+		/// </summary>
+		protected override void ExecuteInternal()
+		{
+			this.Output = new SavePublicOperationBusinessTransactionOuput();
+            
+
+            // A missing PublicOperation ends the transaction with an exception, so Output is left
+            // empty and nothing is persisted.
+            if (this.Input.PublicOperation != null)
+            {
+                // Only new operations have their responsible ids resolved from codes; existing
+                // ones keep the ids they already hold. An unknown code makes the lookup result
+                // null, and reading Id or UserId from it then throws.
+                if (this.Input.PublicOperation.IsNew)
+                {
+                    Input.PublicOperation.ResponsibleCompanyId = Company.Repository.GetCompanyByCode(Input.PublicOperation.ResponsibleCompanyCode).Id;
+                    Input.PublicOperation.ResponsibleUserId = User.Repository.GetUserByUserCode(Input.PublicOperation.ResponsibleUserCode).UserId;
+                }
+
+
+                PublicOperation publicOperation = this.Input.PublicOperation;
+                // Location must be set, since its UniqueIdentifier is copied onto the operation
+                // before persisting.
+                publicOperation.LocationUniqueIdentifier = publicOperation.Location.UniqueIdentifier;
+                // A code supplied by the caller is kept; one is generated only when Code is null
+                // or empty.
+                if (string.IsNullOrEmpty(publicOperation.Code))
+                {
+                    publicOperation.Code = publicOperation.GenerateCode();
+                }
+
+                // Persist runs after the ids, location identifier and code are filled in, so the
+                // saved record holds all of them.
+                publicOperation.Persist();
+
+                this.Output.SavedPublicOperation = publicOperation;
+
+            }
+            else
+            {
+                throw new Exception("SavePublicOperationBusinessTransaction : Input.PublicOperation is Mandatory!!");
+            }
+
+			
+		}
+
+      
+	}
+}

@@ -1,0 +1,32 @@
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Helpers;
+using AlneDex.Entities.Community.Companies;
+using AlneDex.Entities.Community.AddressManagement;
+using AlneDex.Entities.Community.Categorization;
+using AlneDex.Entities.Community.Review;
+using AlneDex.Entities.Community.GlobalMonitoring;
+using AlneDex.Entities.Community.Operations;
+using AlneDex.Entities.Community.ProfileManagement;
+using AlneDex.Entities.Community.Caching;
+
+//NLayering Domain Dependencies Include Resolver â€” namespaces section
+
+
+namespace AlneDex.Entities.Community.Operations.BusinessTransactions
+{
+	/// <summary>
+	/// // Generated automatically
+	/// </summary>
+	public class SavePublicOperationBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+		/// <summary>
+		/// The same instance that was passed in Input, after its fields were filled in and it was
+		/// persisted.
+		/// </summary>
+		public PublicOperation SavedPublicOperation { get; set; }
+
+	}
+
+}

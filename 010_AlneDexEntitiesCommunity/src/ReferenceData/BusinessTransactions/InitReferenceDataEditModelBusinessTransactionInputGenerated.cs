@@ -1,0 +1,35 @@
+using System;
+
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Helpers;
+using AlneDex.Entities.Community.Companies;
+using AlneDex.Entities.Community.AddressManagement;
+using AlneDex.Entities.Community.Categorization;
+using AlneDex.Entities.Community.Review;
+using AlneDex.Entities.Community.GlobalMonitoring;
+using AlneDex.Entities.Community.Operations;
+using AlneDex.Entities.Community.ProfileManagement;
+using AlneDex.Entities.Community.Caching;
+using Fenlalio.ReferenceData.Entities.Core;
+
+//NLayering Domain Dependencies Include Resolver â€” namespaces section
+
+
+namespace AlneDex.Entities.Community.ReferenceData.BusinessTransactions
+{
+	/// <summary>
+	/// // Generated automatically
+	/// </summary>
+	public class InitReferenceDataEditModelBusinessTransactionInputGenerated
+	{
+		/// <summary>
+		/// Nullable, but the edit transaction reads its value and fails when it is empty.
+		/// </summary>
+		public Nullable<ReferenceDataTypeEnum> ReferenceDataType { get; set; }
+
+		public string ControllerInitActionName { get; set; }
+	}
+
+}

@@ -1,0 +1,52 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Rides.BusinessTransactions
+{
+	/// <summary>
+	/// <para>RideGetByUniqueIdentifierBusinessTransaction extension.</para>
+	/// </summary>
+	public class RideGetByUniqueIdentifierBusinessTransaction : RideGetByUniqueIdentifierBusinessTransactionGenerated
+	{
+        #region Public Constructors
+
+        /// <summary>
+        /// Constructor that is used by the run-time.
+        /// </summary>
+        /// <param name="applicationInfo">The application information.</param>
+        /// <param name="sessionInfo">The session information.</param>
+        /// <param name="processInfo">The process information.</param>
+        public RideGetByUniqueIdentifierBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+			: base(applicationInfo, sessionInfo, processInfo)
+		{
+            // The base constructor already called SetEventInfo; this call repeats it.
+            SetEventInfo();
+        }
+
+		/// <summary>
+		/// A constructor used for setting the parent business transaction.
+		/// </summary>
+		/// <param name="parent">The parent business transaction.</param>
+		public RideGetByUniqueIdentifierBusinessTransaction(BusinessTransaction parent)
+			: base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+		{
+            // Shares the parent's context so credit is charged to the same company and user.
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Constructor used by child classes.
+        /// </summary>
+        /// <param name="btName">The name of the business transaction to be used for data access and other operations.</param>
+        /// <param name="applicationInfo">The application information.</param>
+        /// <param name="sessionInfo">The session information.</param>
+        /// <param name="processInfo">The process information.</param>
+        /// <param name="isBillable">A flag indicating if this can be billed by current management mechanism.</param>
+        public RideGetByUniqueIdentifierBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            // Subclasses can rename the transaction while keeping the lookup by unique identifier.
+            SetEventInfo();
+        }
+        #endregion Public Constructors
+    }
+}

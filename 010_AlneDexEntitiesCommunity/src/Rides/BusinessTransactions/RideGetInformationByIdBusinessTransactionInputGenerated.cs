@@ -1,0 +1,7 @@
+namespace AlneDex.Entities.Community.Rides.BusinessTransactions
+{
+    public class RideGetInformationByIdBusinessTransactionInputGenerated
+    {
+        public long RideId { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlneDex.Entities.Community.Rides.BusinessTransactions
+{
+    public class RideRequestsGetAllBusinessTransactionOuput : RideRequestsGetAllBusinessTransactionOuputGenerated
+    {
+    }
+}

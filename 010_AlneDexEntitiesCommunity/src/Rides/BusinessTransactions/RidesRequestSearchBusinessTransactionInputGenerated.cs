@@ -1,0 +1,7 @@
+namespace AlneDex.Entities.Community.Rides.BusinessTransactions
+{
+    public class RidesRequestSearchBusinessTransactionInputGenerated
+    {
+        public RidesRequestSearchQueryParameters QueryParameters { get; set; }
+    }
+}

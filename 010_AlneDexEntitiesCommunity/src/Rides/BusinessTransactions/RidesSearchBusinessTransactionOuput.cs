@@ -1,0 +1,11 @@
+namespace AlneDex.Entities.Community.Rides.BusinessTransactions
+{
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.Collections;
+    /// <summary>
+    /// Child class from RidesSearchBusinessTransactionOuputGenerated
+    /// </summary>
+    public class RidesSearchBusinessTransactionOuput : RidesSearchBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,19 @@
+namespace AlneDex.Entities.Community.Rides.BusinessTransactions
+{
+    // Core 
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Collections;
+
+    /// <summary>
+    /// This file was automatically generated. Do not modify. Reasons:
+    /// 1) All modifications will be overwritten
+    /// 2) Changes could introduce errors in the application
+    /// </summary>
+    public class UpdateRideStateBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {        
+        /// <summary>
+        /// Result property 
+        /// </summary>
+        public bool Result { get; set; }  
+    }
+}

@@ -1,0 +1,24 @@
+namespace AlneDex.Entities.Community.Rides.BusinessTransactions
+{
+    // Core 
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Collections;
+
+    /// <summary>
+    /// This file was automatically generated. Do not modify. Reasons:
+    /// 1) All modifications will be overwritten
+    /// 2) Changes could introduce errors in the application
+    /// </summary>
+    public class ValidateCompanyAccessToRideBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {        
+        /// <summary>
+        /// ResultWaitingAuthorization property 
+        /// </summary>
+        public bool ResultWaitingAuthorization { get; set; }
+
+        /// <summary>
+        /// ResultWithAuthorization property 
+        /// </summary>
+        public bool ResultWithAuthorization { get; set; }
+    }
+}

@@ -1,0 +1,29 @@
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Collections;
+using System.Transactions;
+using System.Web;
+using Fenlalio.CommonLibrary.Config;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Events;
+using Fenlalio.CommonLibrary.Security;
+
+namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions
+{
+	/// <summary>
+	/// All three lists are optional. Deletes take entity ids, while creates and updates take whole
+	/// entities.
+	/// </summary>
+	public class CUDQuestionLineBusinessTransactionInputGenerated
+	{
+		#region Properties
+
+		/// <summary>
+		/// Any entity placed here is echoed back in Output.CreatedEntities after Save.
+		/// </summary>
+		public CustomList<QuestionLine> EntitiesToCreate { get; set; }
+		public CustomList<QuestionLine> EntitiesToUpdate { get; set; }
+		public CustomList<long> EntitiesToDelete { get; set; }
+
+		#endregion
+	}
+}

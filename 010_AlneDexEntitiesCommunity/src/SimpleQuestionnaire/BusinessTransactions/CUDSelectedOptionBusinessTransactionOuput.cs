@@ -1,0 +1,26 @@
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Collections;
+using System.Transactions;
+using System.Web;
+using Fenlalio.CommonLibrary.Config;
+using AlneDex.Entities.Community;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Events;
+using Fenlalio.CommonLibrary.Security;
+
+namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions
+{
+	/// <summary>
+	/// Concrete output for the chosen answer transaction. It is created fresh on each execution.
+	/// </summary>
+	public class CUDSelectedOptionBusinessTransactionOuput:CUDSelectedOptionBusinessTransactionOuputGenerated
+	{
+		#region Constructors
+
+		public CUDSelectedOptionBusinessTransactionOuput()
+		{
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,26 @@
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Collections;
+using System.Transactions;
+using System.Web;
+using Fenlalio.CommonLibrary.Config;
+using AlneDex.Entities.Community;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Events;
+using Fenlalio.CommonLibrary.Security;
+
+namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions
+{
+	/// <summary>
+	/// Neither list is set for deletions. A list is null unless its matching input list was
+	/// non-empty.
+	/// </summary>
+	public class CUDSelectedOptionBusinessTransactionOuputGenerated:Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+	{
+		#region Properties
+
+		public CustomList<SelectedOption> CreatedEntities { get; set; }
+		public CustomList<SelectedOption> UpdatedEntities { get; set; }
+
+		#endregion
+	}
+}

@@ -1,0 +1,10 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+
+namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions {
+    /// <summary>
+    /// Output Parameters for CompanyEvaluationInstanceBulkDelete
+    /// </summary>
+    public class CompanyEvaluationInstanceBulkDeleteBusinessTransactionOuput : CompanyEvaluationInstanceBulkDeleteBusinessTransactionOuputGenerated {
+    }
+}

@@ -1,0 +1,7 @@
+namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions {
+    /// <summary>
+    /// Input Parameters for CompanyEvaluationInstanceCheckIfAnyExistForQuestionnaireUID
+    /// </summary>
+    public class CompanyEvaluationInstanceCheckIfAnyExistForQuestionnaireUIDBusinessTransactionInput : CompanyEvaluationInstanceCheckIfAnyExistForQuestionnaireUIDBusinessTransactionInputGenerated {
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using AlneDex.Entities.Community.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.DataContracts.MetaModels.Selectors;
+using AlneDex.CommonBusiness.Services.Contracts.DataContracts.SendMail;
+using AlneDex.Entities.Community.Entities;
+
+namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions
+{	
+    /// <summary>
+    /// Generated input class for business transaction CompanyEvaluationInstanceGetAllBusinessTransaction.
+    /// </summary>
+    public class CompanyEvaluationInstanceGetAllBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// GetAuditFields : System.Nullable`1[[System.Boolean]]
+        /// </summary>
+        public System.Nullable<bool> GetAuditFields { get; set; }
+    }
+    
+    /// <summary>
+    /// Business transaction input class for business transaction CompanyEvaluationInstanceGetAllBusinessTransaction.
+    /// </summary>
+    public class CompanyEvaluationInstanceGetAllBusinessTransactionInput : CompanyEvaluationInstanceGetAllBusinessTransactionInputGenerated
+    {
+
+    }
+}

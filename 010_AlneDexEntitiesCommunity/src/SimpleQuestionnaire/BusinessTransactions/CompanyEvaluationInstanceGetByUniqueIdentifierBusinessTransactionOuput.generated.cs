@@ -1,0 +1,26 @@
+using AlneDex.Entities.Community.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using AlneDex.Entities.Community.Entities;
+
+namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions
+{	
+    /// <summary>
+    /// Generated output class for business transaction CompanyEvaluationInstanceGetByUniqueIdentifierBusinessTransaction.
+    /// </summary>
+    public class CompanyEvaluationInstanceGetByUniqueIdentifierBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        /// <summary>
+        /// QueryResult : AlneDex.Entities.Community.Entities.CompanyEvaluationInstance
+        /// </summary>
+        public CompanyEvaluationInstance QueryResult { get; set; }
+    }
+    
+    /// <summary>
+    /// Business transaction output class for business transaction CompanyEvaluationInstanceGetByUniqueIdentifierBusinessTransaction.
+    /// </summary>
+    public class CompanyEvaluationInstanceGetByUniqueIdentifierBusinessTransactionOuput : CompanyEvaluationInstanceGetByUniqueIdentifierBusinessTransactionOuputGenerated
+    {
+
+    }
+}

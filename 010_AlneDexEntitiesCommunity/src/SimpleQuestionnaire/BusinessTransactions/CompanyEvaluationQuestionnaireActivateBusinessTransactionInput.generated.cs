@@ -1,0 +1,28 @@
+using AlneDex.Entities.Community.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.DataContracts.MetaModels.Selectors;
+using AlneDex.CommonBusiness.Services.Contracts.DataContracts.SendMail;
+using AlneDex.Entities.Community.Entities;
+
+namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions
+{	
+    /// <summary>
+    /// Generated input class for business transaction CompanyEvaluationQuestionnaireActivateBusinessTransaction.
+    /// </summary>
+    public class CompanyEvaluationQuestionnaireActivateBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// CompanyEvaluationQuestionnairesToActivate : Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord
+        /// </summary>
+        public EntityIdListDataRecord CompanyEvaluationQuestionnairesToActivate { get; set; }
+    }
+    
+    /// <summary>
+    /// Business transaction input class for business transaction CompanyEvaluationQuestionnaireActivateBusinessTransaction.
+    /// </summary>
+    public class CompanyEvaluationQuestionnaireActivateBusinessTransactionInput : CompanyEvaluationQuestionnaireActivateBusinessTransactionInputGenerated
+    {
+
+    }
+}

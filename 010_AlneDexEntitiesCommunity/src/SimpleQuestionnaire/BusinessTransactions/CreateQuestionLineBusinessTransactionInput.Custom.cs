@@ -1,0 +1,12 @@
+using AlneDex.CommonBusiness.Entities.Archive;
+using Fenlalio.CommonLibrary.Validation;
+
+namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions
+{
+    /// <summary>
+    /// Empty custom input class.
+    /// </summary>
+    public class CreateQuestionLineBusinessTransactionInput : CreateQuestionLineBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,63 @@
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Config;
+using AlneDex.Entities.Community;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Exceptions;
+
+namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions
+{
+	/// <summary>
+	/// Read-only query for the active evaluation questionnaire linked to an evaluation document. It
+	/// writes nothing, yet it still records a credit event.
+	/// </summary>
+	public abstract class GetActiveEvaluationQuestionnaireByEvaluationDocumentBusinessTransactionGenerated:Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+	{
+		#region Constructors
+
+		/// <summary>
+		/// Registers under a fixed name and as not billable. The name also builds the credit event
+		/// name, so renaming it changes what gets recorded.
+		/// </summary>
+		public GetActiveEvaluationQuestionnaireByEvaluationDocumentBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) : 
+				base("Community.SimpleQuestionnaire.GetActiveEvaluationQuestionnaireByEvaluationDocument", applicationInfo, sessionInfo, processInfo, false)
+		{
+			SetEventInfo();
+		}
+
+		public GetActiveEvaluationQuestionnaireByEvaluationDocumentBusinessTransactionGenerated(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) : 
+				base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			SetEventInfo();
+		}
+
+		#endregion
+
+		#region Properties
+
+		public GetActiveEvaluationQuestionnaireByEvaluationDocumentBusinessTransactionInput Input { get; set; }
+		public GetActiveEvaluationQuestionnaireByEvaluationDocumentBusinessTransactionOuput Output { get; set; }
+
+		#endregion
+
+		/// <summary>
+		/// Input.QueryParameters goes to the repository unchanged. This method adds no filtering
+		/// and no null check of its own.
+		/// </summary>
+		protected override void ExecuteInternal()
+		{
+			Output = new GetActiveEvaluationQuestionnaireByEvaluationDocumentBusinessTransactionOuput();
+			Output.QueryResult = CompanyEvaluationQuestionnaireGenerated.Repository.GetActiveEvaluationQuestionnaireByEvaluationDocument(Input.QueryParameters);
+		}
+
+		/// <summary>
+		/// The detail falls back to the run's UniqueId when CreditInfoDetail is blank.
+		/// </summary>
+		protected override void CreditQueueManagement()
+		{
+			EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), this.Name + "Event", this.Name, (string.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail));
+		}
+	}
+}

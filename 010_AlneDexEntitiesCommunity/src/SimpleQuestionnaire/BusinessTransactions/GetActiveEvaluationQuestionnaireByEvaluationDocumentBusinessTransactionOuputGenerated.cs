@@ -1,0 +1,25 @@
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Collections;
+using System.Transactions;
+using System.Web;
+using Fenlalio.CommonLibrary.Config;
+using AlneDex.Entities.Community;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Events;
+using Fenlalio.CommonLibrary.Security;
+
+namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions
+{
+	/// <summary>
+	/// QueryResult holds exactly what the repository returned, with no paging or change applied by
+	/// the transaction.
+	/// </summary>
+	public class GetActiveEvaluationQuestionnaireByEvaluationDocumentBusinessTransactionOuputGenerated:Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+	{
+		#region Properties
+
+		public CustomList<AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveEvaluationQuestionnaireByEvaluationDocumentQueryResultSet> QueryResult { get; set; }
+
+		#endregion
+	}
+}

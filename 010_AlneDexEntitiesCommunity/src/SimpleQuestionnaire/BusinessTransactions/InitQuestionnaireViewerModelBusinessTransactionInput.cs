@@ -1,0 +1,7 @@
+namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point for the viewer input.
+    /// </summary>
+    public class InitQuestionnaireViewerModelBusinessTransactionInput : InitQuestionnaireViewerModelBusinessTransactionInputGenerated { }
+}

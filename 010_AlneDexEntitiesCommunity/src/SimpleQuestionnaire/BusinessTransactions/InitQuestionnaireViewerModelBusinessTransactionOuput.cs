@@ -1,0 +1,7 @@
+namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point for the viewer output.
+    /// </summary>
+    public class InitQuestionnaireViewerModelBusinessTransactionOuput : InitQuestionnaireViewerModelBusinessTransactionOuputGenerated { }
+}

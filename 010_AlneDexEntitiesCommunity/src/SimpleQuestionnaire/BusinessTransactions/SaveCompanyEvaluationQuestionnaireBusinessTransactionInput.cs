@@ -1,0 +1,11 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point for the generated input; it adds nothing.
+    /// </summary>
+    public class SaveCompanyEvaluationQuestionnaireBusinessTransactionInput : SaveCompanyEvaluationQuestionnaireBusinessTransactionInputGenerated
+    {
+    }
+}

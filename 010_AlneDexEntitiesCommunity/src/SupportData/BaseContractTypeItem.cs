@@ -1,0 +1,59 @@
+using AlneDex.Entities.Community;
+using System;
+using Fenlalio.CommonLibrary.Contracts.Services;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Community.SupportData
+{
+	/// <summary>
+	/// BaseContractTypeItem class is decorated with ISupportDataItem for reference the item within SDE
+	/// </summary>
+	[Serializable]
+	public class BaseContractTypeItem : BaseContractTypeItemGenerated, ISupportDataItem
+	{
+		#region ISupportDataItem Members
+		/// <summary>
+		/// Explicit implementation, so this overload is reached only through an ISupportDataItem
+		/// reference. It calls object.Equals with the options collection as the second argument, so
+		/// compareOptionsList is compared against other instead of being used as options.
+		/// </summary>
+		bool ISupportDataItem.Equals(ISupportDataItem other, BaseEntityComparisonOptionsCollection compareOptionsList)
+		{
+			return object.Equals(other, compareOptionsList);
+		}
+
+		bool ISupportDataItem.Equals(ISupportDataItem other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
+		{
+			// The cast throws InvalidCastException when other is a different ISupportDataItem
+			// type; a null other passes through the cast.
+			return Equals((BaseContractTypeItem)other, compareOptionsList, compareHandler);
+		}
+
+		ISupportDataItem ISupportDataItem.Clone(bool markAsNew)
+		{
+			return Clone(markAsNew);
+		}
+
+		ISupportDataItem ISupportDataItem.Clone(EntityCloneConfiguration configuration)
+		{
+			return Clone(configuration);
+		}
+		#endregion
+
+
+        /// <summary>
+        /// Generates the unique identifier, when the unique identifier is not explicitly set.
+        /// </summary>
+        public override string GenerateUniqueIdentifier()
+        {
+            // Codes come from the shared BaseContractType counter, so every call consumes a value.
+            return (string)Counter.NextValue(CounterName.BaseContractType);
+        }
+        
+        public string GenerateCode()
+		{
+			return (string)Counter.NextValue(CounterName.BaseContractType);
+		}
+    }
+}

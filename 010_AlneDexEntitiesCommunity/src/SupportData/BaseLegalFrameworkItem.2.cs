@@ -1,0 +1,58 @@
+using System;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Services.Implementation.Security;
+using AlneDex.Entities.Community.Common;
+
+namespace AlneDex.Entities.Community.SupportData
+{
+    /// <summary>
+    /// Entity class for BaseLegalFrameworkItem
+    /// </summary>
+    [Serializable]
+    public class BaseLegalFrameworkItem : BaseLegalFrameworkItemGenerated, ISupportDataItem
+    {
+        /// <summary>
+        /// Compares against the compare-options collection itself rather than this entity, so the
+        /// options are never applied here; the overload that takes a handler does the entity
+        /// comparison.
+        /// </summary>
+        bool ISupportDataItem.Equals(ISupportDataItem other, BaseEntityComparisonOptionsCollection compareOptionsList)
+        {
+            return object.Equals(other, compareOptionsList);
+        }
+
+        bool ISupportDataItem.Equals(ISupportDataItem other, BaseEntityComparisonOptionsCollection compareOptionsList,
+            BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
+        {
+            // The cast throws InvalidCastException when other is a different ISupportDataItem
+            // type.
+            return this.Equals((BaseLegalFrameworkItem) other, compareOptionsList, compareHandler);
+        }
+
+        ISupportDataItem ISupportDataItem.Clone(bool markAsNew)
+        {
+            return this.Clone(markAsNew);
+        }
+
+        ISupportDataItem ISupportDataItem.Clone(EntityCloneConfiguration configuration)
+        {
+            return this.Clone(configuration);
+        }
+
+        /// <summary>
+        /// Unique identifier and code draw from the same counter, so each call consumes a value and
+        /// the two are never equal when both are generated.
+        /// </summary>
+        public override string GenerateUniqueIdentifier()
+        {
+            return Counter.NextValue(CounterName.BaseLegalFrameworkItem);
+        }
+
+        public string GenerateCode()
+        {
+            return Counter.NextValue(CounterName.BaseLegalFrameworkItem);
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using Fenlalio.CommonLibrary.DataAccess;
+using System.Data.SqlClient;
+using System.Data.SqlTypes;
+using Fenlalio.CommonLibrary.Common;
+using System.ServiceModel;
+using System.ServiceModel.Web;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.DataAccess.Engine;
+using Fenlalio.CommonLibrary.Common.Engine;
+
+namespace AlneDex.Entities.Community.SupportData
+{
+	/// <summary>
+	/// Carries the identifiers of the entries to delete, passed on unchanged to the base delete
+	/// table.
+	/// </summary>
+	public class BaseLegalFrameworkItemDeleteTable : DeleteTable
+	{
+		public BaseLegalFrameworkItemDeleteTable(IEnumerable<long> items) : base(items)
+		{
+		}
+	}
+}

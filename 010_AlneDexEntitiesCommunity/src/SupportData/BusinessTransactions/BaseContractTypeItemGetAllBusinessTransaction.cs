@@ -1,0 +1,93 @@
+using System;
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions {
+	
+	public class BaseContractTypeItemGetAllBusinessTransactionInputGenerated {
+		
+		public Nullable<global::System.Boolean> GetAuditFields {get; set;}
+	}
+
+	public class BaseContractTypeItemGetAllBusinessTransactionInput: BaseContractTypeItemGetAllBusinessTransactionInputGenerated {
+	}
+
+	public class BaseContractTypeItemGetAllBusinessTransactionOuputGenerated: global::Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput {
+	
+		public global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.SupportData.BaseContractTypeItem> QueryResult {get; set;}
+	}
+
+	public class BaseContractTypeItemGetAllBusinessTransactionOuput: BaseContractTypeItemGetAllBusinessTransactionOuputGenerated {
+	}
+
+	public abstract class BaseContractTypeItemGetAllBusinessTransactionGenerated: global::Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction {
+		
+		/// <summary>
+		/// This constructor fixes the transaction name and passes isBillable as false. Renaming the
+		/// string changes the credit event name.
+		/// </summary>
+		public BaseContractTypeItemGetAllBusinessTransactionGenerated(global::Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, global::Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, global::Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo)
+		: base("Community.SupportData.BaseContractTypeItemGetAll", applicationInfo, sessionInfo, processInfo, false)
+		{
+			// SetEventInfo runs in each constructor of the chain, so building a derived instance
+			// calls it twice.
+			SetEventInfo();
+		}
+	
+		public BaseContractTypeItemGetAllBusinessTransactionGenerated(String btName, global::Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, global::Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, global::Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable)
+		: base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			SetEventInfo();
+		}
+
+		public BaseContractTypeItemGetAllBusinessTransactionInput Input { get; set; }
+		public BaseContractTypeItemGetAllBusinessTransactionOuput Output { get; set; }
+
+		/// <summary>
+		/// Output is replaced on every run, so no earlier result survives. Input must be assigned
+		/// first, or reading Input.GetAuditFields throws NullReferenceException.
+		/// </summary>
+		protected override void ExecuteInternal()
+		{
+			Output = new BaseContractTypeItemGetAllBusinessTransactionOuput();
+			
+			
+			// GetAuditFields is passed on unchanged, including null. The repository interprets an
+			// unset flag.
+			Output.QueryResult = BaseContractTypeItemGenerated.Repository.GetAll(Input.GetAuditFields);
+		}
+
+		protected override void CreditQueueManagement()
+		{
+			// The event name is the transaction name plus "Event", for example
+			// "Community.SupportData.BaseContractTypeItemGetAllEvent".
+			global::Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(
+				this.GetCreditParameterization(),
+				this.GetCompanyCode(),
+				this.GetUserCode(),
+				this.Name + "Event",
+				this.Name,
+				string.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail
+			);
+		}
+	}
+	
+	public class BaseContractTypeItemGetAllBusinessTransaction: BaseContractTypeItemGetAllBusinessTransactionGenerated {
+
+		public BaseContractTypeItemGetAllBusinessTransaction(global::Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, global::Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, global::Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo) {
+			SetEventInfo();
+		}
+		/// <summary>
+		/// This constructor reuses the parent's application, session and process info, and takes
+		/// the default name and non-billable flag.
+		/// </summary>
+		public BaseContractTypeItemGetAllBusinessTransaction(global::Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction parent): base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo) {
+			SetEventInfo();
+		}
+		/// <summary>
+		/// A custom name and billing flag can be given here. The credit event name follows the
+		/// custom name.
+		/// </summary>
+		public BaseContractTypeItemGetAllBusinessTransaction(String btName, global::Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, global::Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, global::Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable) {
+			SetEventInfo();
+		}
+	}
+}

@@ -1,0 +1,8 @@
+using AlneDex.Entities.Community;
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+  public class BaseLegalFrameworkItemGetByUniqueIdentifierBusinessTransactionInput : BaseLegalFrameworkItemGetByUniqueIdentifierBusinessTransactionInputGenerated
+  {
+    
+  }
+}

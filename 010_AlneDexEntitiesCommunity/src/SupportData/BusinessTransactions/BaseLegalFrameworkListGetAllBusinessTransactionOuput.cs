@@ -1,0 +1,8 @@
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    public class BaseLegalFrameworkListGetAllBusinessTransactionOuput : BaseLegalFrameworkListGetAllBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,7 @@
+using Fenlalio.CommonLibrary.Collections;
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    public class BaseLegalFrameworkListGetByUniqueIdentifierBusinessTransactionOuput : BaseLegalFrameworkListGetByUniqueIdentifierBusinessTransactionOuputGenerated
+    {
+    }
+}

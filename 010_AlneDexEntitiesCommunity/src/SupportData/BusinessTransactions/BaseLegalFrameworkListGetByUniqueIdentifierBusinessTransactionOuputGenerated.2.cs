@@ -1,0 +1,16 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    /// <summary>
+    /// Carries the single legal framework list found for the unique identifier.
+    /// </summary>
+    public class BaseLegalFrameworkListGetByUniqueIdentifierBusinessTransactionOuputGenerated : BusinessTransactionOutput
+   {
+       public Community.BaseLegalFrameworkList QueryResult
+       {
+           get;
+           set;
+       }
+   }
+}

@@ -1,0 +1,17 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    /// <summary>
+    /// Holds the full list of procedure type items.
+    /// </summary>
+    public class BaseProcedureTypeItemGetAllBusinessTransactionOuputGenerated : BusinessTransactionOutput
+   {
+       public CustomList<Community.BaseProcedureTypeItem> QueryResult
+       {
+           get;
+           set;
+       }
+   }
+}

@@ -1,0 +1,16 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    /// <summary>
+    /// Holds the single procedure type list returned for the id.
+    /// </summary>
+    public class BaseProcedureTypeListGetByIdBusinessTransactionOuputGenerated : BusinessTransactionOutput
+   {
+       public Community.BaseProcedureTypeList QueryResult
+       {
+           get;
+           set;
+       }
+   }
+}

@@ -1,0 +1,16 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    /// <summary>
+    /// Holds the procedure type list matched by unique identifier.
+    /// </summary>
+    public class BaseProcedureTypeListGetByUniqueIdentifierBusinessTransactionOuputGenerated : BusinessTransactionOutput
+   {
+       public Community.BaseProcedureTypeList QueryResult
+       {
+           get;
+           set;
+       }
+   }
+}

@@ -1,0 +1,7 @@
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    public class BaseProcedureTypeListGetByUniqueIdentifierBusinessTransactionOuput : BaseProcedureTypeListGetByUniqueIdentifierBusinessTransactionOuputGenerated
+    {
+
+    }
+}

@@ -1,0 +1,92 @@
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+    /// <summary>
+    /// Any of the three lists may be null or empty. That kind of change is then skipped.
+    /// </summary>
+    public class CUDBaseCompanyTypeListBusinessTransactionInputGenerated
+    {
+        public CustomList<AlneDex.Entities.Community.SupportData.BaseCompanyTypeList> EntitiesToCreate { get; set; }
+
+        public CustomList<AlneDex.Entities.Community.SupportData.BaseCompanyTypeList> EntitiesToUpdate { get; set; }
+
+        public CustomList<System.Int64> EntitiesToDelete { get; set; }
+    }
+
+    /// <summary>
+    /// CreatedEntities and UpdatedEntities stay null when the matching input list was null or
+    /// empty, so callers must check for null, not for an empty list.
+    /// </summary>
+    public class CUDBaseCompanyTypeListBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        public CustomList<AlneDex.Entities.Community.SupportData.BaseCompanyTypeList> CreatedEntities { get; set; }
+
+        public CustomList<AlneDex.Entities.Community.SupportData.BaseCompanyTypeList> UpdatedEntities { get; set; }
+    }
+
+    public abstract class CUDBaseCompanyTypeListBusinessTransactionGenerated : BusinessTransaction
+    {
+        /// <summary>
+        /// Uses the fixed name "Community.SupportData.CUDBaseCompanyTypeList" and is not billable.
+        /// The name also forms the credit event name.
+        /// </summary>
+        public CUDBaseCompanyTypeListBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base("Community.SupportData.CUDBaseCompanyTypeList", applicationInfo, sessionInfo, processInfo, false)
+            {
+                SetEventInfo();
+            }
+
+        public CUDBaseCompanyTypeListBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+            {
+                SetEventInfo();
+            }
+
+        public CUDBaseCompanyTypeListBusinessTransactionInput Input { get; set; }
+
+        public CUDBaseCompanyTypeListBusinessTransactionOuput Output { get; set; }
+
+        protected override void ExecuteInternal()
+        {
+            // Creations and updates share one list and removal ids go into its RemovedIds, so all
+            // three kinds of change reach the repository in a single Save call.
+            EntityList<Entities.Community.SupportData.BaseCompanyTypeList> entitiesToSave = new EntityList<Entities.Community.SupportData.BaseCompanyTypeList>();
+            if (this.Input.EntitiesToCreate != null && this.Input.EntitiesToCreate.Count > 0)
+            { entitiesToSave.AddRange(this.Input.EntitiesToCreate); }
+            if (this.Input.EntitiesToUpdate != null && this.Input.EntitiesToUpdate.Count > 0)
+            { entitiesToSave.AddRange(this.Input.EntitiesToUpdate); }
+            if (this.Input.EntitiesToDelete != null && this.Input.EntitiesToDelete.Count > 0)
+            { entitiesToSave.RemovedIds.AddRange(this.Input.EntitiesToDelete); }
+
+            Entities.Community.SupportData.BaseCompanyTypeListGenerated.Repository.Save(entitiesToSave);
+
+            // Output is only set once Save returns. If Save throws, this run leaves it unset.
+            this.Output = new CUDBaseCompanyTypeListBusinessTransactionOuput();
+            if (this.Input.EntitiesToCreate != null && this.Input.EntitiesToCreate.Count > 0)
+            {
+                this.Output.CreatedEntities = new CustomList<AlneDex.Entities.Community.SupportData.BaseCompanyTypeList>();
+                this.Output.CreatedEntities.AddRange(this.Input.EntitiesToCreate);
+            }
+
+            if (this.Input.EntitiesToUpdate != null && this.Input.EntitiesToUpdate.Count > 0)
+            {
+                this.Output.UpdatedEntities = new CustomList<AlneDex.Entities.Community.SupportData.BaseCompanyTypeList>();
+                this.Output.UpdatedEntities.AddRange(this.Input.EntitiesToUpdate);
+            }
+        }
+
+
+        protected override void CreditQueueManagement()
+        {
+            // The event name is Name plus "Event", e.g.
+            // "Community.SupportData.CUDBaseCompanyTypeListEvent" under the default constructor.
+            // The detail falls back to UniqueId when CreditInfoDetail is null, empty or
+            // whitespace.
+            EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), this.Name + "Event", this.Name, string.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
+        }
+    }
+}

@@ -1,0 +1,130 @@
+using System;
+using System.Collections.Generic;
+using System.Transactions;
+using Fenlalio.CommonLibrary.Attributes;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.DAL;
+using Fenlalio.CommonLibrary.DAL.Repository;
+using Fenlalio.CommonLibrary.Diagnostics;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.ExceptionHandling;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Services.Dispatcher;
+using Fenlalio.CommonLibrary.Services.Implementation;
+using Fenlalio.CommonLibrary.Services.ServiceCommunication;
+using Fenlalio.CommunicationLibrary.Services.Contracts.DTOs;
+using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
+using Fenlalio.ReferenceData.Entities;
+using Fenlalio.Translator.Services.Contracts;
+using AlneDex.CategorizationSystem.MetaModel.MetaModelConstants;
+using AlneDex.Entities.Common;
+using DataSetExtensions;
+using Fenlalio.CommonLibrary.Common;
+using AlneDex.Deduplication.Common;
+using AlneDex.Deduplication.Common.Dtos;
+using Fenlalio.CommunicationLibrary.Services.Contracts.Exceptions;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using AlneDex.Services.Community.Contracts;
+using AlneDex.Entities.Community.SupportData.BusinessTransactions;
+using Fenlalio.Translator.TranslatorEntry;
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    /// <summary>
+    /// Base for the procedure type list operation. All changes go into one entity list and one
+    /// repository save.
+    /// </summary>
+    public abstract class CUDBaseProcedureTypeListBusinessTransactionGenerated : BusinessTransaction
+    {
+        /// <summary>
+        /// Default name "Community.SupportData.CUDBaseProcedureTypeList", not billable.
+        /// </summary>
+        public CUDBaseProcedureTypeListBusinessTransactionGenerated(ApplicationInfo applicationInfo,
+      SessionInfo sessionInfo, ProcessInfo processInfo) :
+            base("Community.SupportData.CUDBaseProcedureTypeList",
+                applicationInfo, sessionInfo, processInfo, false)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Lets a subclass override the name and billing flag.
+        /// </summary>
+        public CUDBaseProcedureTypeListBusinessTransactionGenerated(string btName,
+                ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) :
+            base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+        
+        #region Input
+
+        /// <summary>
+        /// Wrapper property for <see cref="CUDBaseProcedureTypeListBusinessTransactionInputGenerated"/> type
+        /// which contains inputs needed for current business transaction. 
+        /// </summary>
+        public CUDBaseProcedureTypeListBusinessTransactionInput Input { get; set; }
+
+        #endregion
+
+        #region Output
+
+        /// <summary>
+        /// Wrapper property for <see cref="CUDBaseProcedureTypeListBusinessTransactionOuputGenerated"/> type
+        /// which contains outputs of the current business transaction. 
+        /// </summary>
+        public CUDBaseProcedureTypeListBusinessTransactionOuput Output { get; set; }
+
+        #endregion
+
+        /// <summary>
+        /// Input must be set before this runs. A null Input throws a NullReferenceException.
+        /// </summary>
+        protected override void ExecuteInternal()
+        {   
+            // Creates and updates share one list, with deletes as ids, so one Save handles
+            // everything.
+            var temp192 = new EntityList<BaseProcedureTypeList>();
+              // Null and empty lists are both skipped.
+              if (Input.EntitiesToCreate != null && Input.EntitiesToCreate.Count > 0){
+        temp192.AddRange(Input.EntitiesToCreate);
+            }
+              if (Input.EntitiesToUpdate != null && Input.EntitiesToUpdate.Count > 0){
+        temp192.AddRange(Input.EntitiesToUpdate);
+            }
+              if (Input.EntitiesToDelete != null && Input.EntitiesToDelete.Count > 0){
+        // Deletes are passed by id through RemovedIds.
+        temp192.RemovedIds.AddRange(Input.EntitiesToDelete);
+            }
+
+              // Save is called even when nothing was requested.
+              BaseProcedureTypeListGenerated.Repository.Save(temp192);
+            // Output is set only after a successful Save.
+            Output = new CUDBaseProcedureTypeListBusinessTransactionOuput();
+            // CreatedEntities stays null, not empty, when nothing was created.
+            if (Input.EntitiesToCreate != null && Input.EntitiesToCreate.Count > 0){
+        Output.CreatedEntities = new CustomList<BaseProcedureTypeList>();
+        Output.CreatedEntities.AddRange(Input.EntitiesToCreate);
+            }
+            // UpdatedEntities stays null, not empty, when nothing was updated.
+            if (Input.EntitiesToUpdate != null && Input.EntitiesToUpdate.Count > 0){
+        Output.UpdatedEntities = new CustomList<BaseProcedureTypeList>();
+        Output.UpdatedEntities.AddRange(Input.EntitiesToUpdate);
+            }  
+        }
+
+        /// <summary>
+        /// The event name is the transaction name plus "Event", for example
+        /// "Community.SupportData.CUDBaseProcedureTypeListEvent".
+        /// </summary>
+        protected override void CreditQueueManagement()
+        {   
+            // UniqueId is used as the detail when CreditInfoDetail is null or whitespace.
+            EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(), this.Name+"Event", this.Name, 
+             String.IsNullOrWhiteSpace(CreditInfoDetail)? UniqueId.ToString(): CreditInfoDetail);
+        }
+    }
+}

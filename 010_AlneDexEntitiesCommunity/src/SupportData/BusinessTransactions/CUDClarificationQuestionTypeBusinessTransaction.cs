@@ -1,0 +1,51 @@
+using Fenlalio.CommonLibrary.Attributes;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using AlneDex.Entities.Marketplace;
+using AlneDex.Entities.PaymentGatewaysManagement;
+using AlneDex.Entities.MassLoad;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.Translator.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Implementation;
+using AlneDex.Services.Community.Contracts;
+using AlneDex.Services.Community.Contracts.DTOs;
+using AlneDex.Entities.Community.SupportData.BusinessTransactions;
+using Fenlalio.CommonLibrary.Common;
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{ 
+    /// <summary>
+    /// Concrete clarification question type transaction. All behaviour comes from the base type.
+    /// </summary>
+    public class CUDClarificationQuestionTypeBusinessTransaction : CUDClarificationQuestionTypeBusinessTransactionGenerated
+    { 
+        /// <summary>
+        /// Used when this transaction runs on its own with explicit context.
+        /// </summary>
+        public CUDClarificationQuestionTypeBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base (applicationInfo, sessionInfo, processInfo){
+            SetEventInfo();
+        }
+        
+        /// <summary>
+        /// Used when this transaction runs inside another one, sharing the parent's application,
+        /// session and process info.
+        /// </summary>
+        public CUDClarificationQuestionTypeBusinessTransaction(BusinessTransaction parent) : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo) {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Lets a caller pick the name and billing flag. The name also forms the credit event name.
+        /// </summary>
+        public CUDClarificationQuestionTypeBusinessTransaction(string btName,
+             ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+        
+    }
+}

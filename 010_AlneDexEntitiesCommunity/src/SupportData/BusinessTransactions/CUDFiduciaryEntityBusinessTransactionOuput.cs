@@ -1,0 +1,33 @@
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Security.HumanAuthentication;
+using Fenlalio.CommonLibrary.Security.Principal;
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    /// <summary>
+    /// Output shape for the fiduciary entity transaction; all its members come from the generated
+    /// base, so this type only exists to take hand-written additions.
+    /// </summary>
+    public class CUDFiduciaryEntityBusinessTransactionOuput : CUDFiduciaryEntityBusinessTransactionOuputGenerated
+    {
+        #region Automatic properties
+
+        #endregion
+
+        #region Constructor
+
+        public CUDFiduciaryEntityBusinessTransactionOuput()
+        {
+        }
+
+        #endregion
+
+        #region Methods
+
+        #endregion
+    }
+}

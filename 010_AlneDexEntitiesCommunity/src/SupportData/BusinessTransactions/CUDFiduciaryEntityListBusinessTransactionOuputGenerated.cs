@@ -1,0 +1,52 @@
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Security.HumanAuthentication;
+using Fenlalio.CommonLibrary.Security.Principal;
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    /// <summary>
+    /// Results of the fiduciary entity list transaction; each list is null when nothing of that
+    /// kind was sent.
+    /// </summary>
+    public class CUDFiduciaryEntityListBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        #region Fields
+
+        #endregion
+
+        #region Properties
+
+        #region CreatedEntities
+
+        /// <summary>
+        /// Holds the same objects that were given as input for creation, after the save has run.
+        /// </summary>
+        public Fenlalio.CommonLibrary.Collections.CustomList<FiduciaryEntityList> CreatedEntities { get; set; }
+
+        #endregion
+
+        #region UpdatedEntities
+
+        public Fenlalio.CommonLibrary.Collections.CustomList<FiduciaryEntityList> UpdatedEntities { get; set; }
+
+        #endregion
+
+        #endregion
+
+        #region Constructor
+
+        public CUDFiduciaryEntityListBusinessTransactionOuputGenerated()
+        {
+        }
+
+        #endregion
+
+        #region Methods
+
+        #endregion
+    }
+}

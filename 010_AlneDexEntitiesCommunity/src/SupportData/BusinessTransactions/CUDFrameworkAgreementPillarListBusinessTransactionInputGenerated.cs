@@ -1,0 +1,58 @@
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Security.HumanAuthentication;
+using Fenlalio.CommonLibrary.Security.Principal;
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    /// <summary>
+    /// Carries the pillar lists to create and update, and the ids to delete; every property may be
+    /// left null.
+    /// </summary>
+    public class CUDFrameworkAgreementPillarListBusinessTransactionInputGenerated
+    {
+        #region Fields
+
+        #endregion
+
+        #region Properties
+
+        #region EntitiesToCreate
+
+        public Fenlalio.CommonLibrary.Collections.CustomList<FrameworkAgreementPillarList> EntitiesToCreate { get; set; }
+
+        #endregion
+
+        #region EntitiesToUpdate
+
+        public Fenlalio.CommonLibrary.Collections.CustomList<FrameworkAgreementPillarList> EntitiesToUpdate { get; set; }
+
+        #endregion
+
+        #region EntitiesToDelete
+
+        /// <summary>
+        /// Ids of records to delete; only the ids are passed on, no entity is loaded.
+        /// </summary>
+        public Fenlalio.CommonLibrary.Collections.CustomList<long> EntitiesToDelete { get; set; }
+
+        #endregion
+
+        #endregion
+
+        #region Constructor
+
+        public CUDFrameworkAgreementPillarListBusinessTransactionInputGenerated()
+        {
+        }
+
+        #endregion
+
+        #region Methods
+
+        #endregion
+    }
+}

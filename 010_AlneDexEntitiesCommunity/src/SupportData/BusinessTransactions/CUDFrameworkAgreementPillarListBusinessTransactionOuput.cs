@@ -1,0 +1,33 @@
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Security.HumanAuthentication;
+using Fenlalio.CommonLibrary.Security.Principal;
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    /// <summary>
+    /// Output type set by the pillar list transaction; add hand-written members here, not in the
+    /// generated base.
+    /// </summary>
+    public class CUDFrameworkAgreementPillarListBusinessTransactionOuput : CUDFrameworkAgreementPillarListBusinessTransactionOuputGenerated
+    {
+        #region Automatic properties
+
+        #endregion
+
+        #region Constructor
+
+        public CUDFrameworkAgreementPillarListBusinessTransactionOuput()
+        {
+        }
+
+        #endregion
+
+        #region Methods
+
+        #endregion
+    }
+}

@@ -1,0 +1,42 @@
+using System.Transactions;
+
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.DAL;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessViewsManager;
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+	/// <summary>
+	/// Concrete payment modes operation.
+	/// </summary>
+	public class CUDPaymentModesBusinessTransaction : CUDPaymentModesBusinessTransactionGenerated
+	{
+		public CUDPaymentModesBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+			: base(applicationInfo, sessionInfo, processInfo)
+		{
+			this.SetEventInfo();
+		}
+		/// <summary>
+		/// Child operation sharing its parent's context.
+		/// </summary>
+		public CUDPaymentModesBusinessTransaction(BusinessTransaction parent)
+			: base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+		{
+			this.SetEventInfo();
+		}
+		/// <summary>
+		/// Custom name and billable flag.
+		/// </summary>
+		public CUDPaymentModesBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+			: base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			this.SetEventInfo();
+		}
+	}
+}

@@ -1,0 +1,38 @@
+using System.Transactions;
+
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.DAL;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessViewsManager;
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+	/// <summary>
+	/// Input for payment modes; null or empty lists are skipped.
+	/// </summary>
+	public class CUDPaymentModesBusinessTransactionInputGenerated 
+	{
+		public CustomList<PaymentModes> EntitiesToCreate { get; set; }
+		public CustomList<PaymentModes> EntitiesToUpdate { get; set; }
+		/// <summary>
+		/// Deletes are given by id.
+		/// </summary>
+		public CustomList<long> EntitiesToDelete { get; set; }
+		public CUDPaymentModesBusinessTransactionInputGenerated()
+		{
+		}
+
+	}
+
+	public class CUDPaymentModesBusinessTransactionInput : CUDPaymentModesBusinessTransactionInputGenerated
+	{
+		public CUDPaymentModesBusinessTransactionInput()
+		{
+		}
+	}
+}

@@ -1,0 +1,104 @@
+using System.Data.SqlClient;
+using System.Xml;
+using System.Xml.XPath;
+using System.Collections.Generic;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Ciphers;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.MetaModels.Reflector;
+using Fenlalio.CommonLibrary.Services.Implementation;
+using Fenlalio.CommonLibrary.Services.Implementation.TypeDependencyResolvers;
+using Fenlalio.CommonLibrary.Tools;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Search.Client;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MetaModels.Attributes;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using AlneDex.Entities.Community;
+using AlneDex.Entities.Community.BusTrans;
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+	/// <summary>
+	/// Abstract base for the TypeOfContractList create, update and delete transaction. Built
+	/// without a name, it takes "Community.SupportData.CUDTypeOfContractList" and is not billable.
+	/// </summary>
+	public  abstract class CUDTypeOfContractListBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+	{
+		// Constructor with parent paramters
+		public CUDTypeOfContractListBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base("Community.SupportData.CUDTypeOfContractList", applicationInfo, sessionInfo, processInfo, false)
+			{SetEventInfo();}
+
+		// Constructor with parameters
+		public CUDTypeOfContractListBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+			{SetEventInfo();}
+		
+		/// <summary>
+		/// Must be set before execution, since a null Input throws on the first check. Each of its
+		/// three lists may be null or empty and is then skipped.
+		/// </summary>
+		public AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDTypeOfContractListBusinessTransactionInput Input
+		{ get; set; }
+
+		public AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDTypeOfContractListBusinessTransactionOuput Output
+		{ get; set; }
+
+		protected override void ExecuteInternal()
+		{
+			// Creates and updates share one list, so a single Save call handles both together with
+			// the deletions.
+			Fenlalio.CommonLibrary.Entities.EntityList<TypeOfContractList> entitiesToSave = new Fenlalio.CommonLibrary.Entities.EntityList<TypeOfContractList>();
+			
+			if (this.Input.EntitiesToCreate != null && this.Input.EntitiesToCreate.Count > 0)
+			{
+				entitiesToSave.AddRange(this.Input.EntitiesToCreate);
+			}
+			
+			if (this.Input.EntitiesToUpdate != null && this.Input.EntitiesToUpdate.Count > 0)
+			{
+				entitiesToSave.AddRange(this.Input.EntitiesToUpdate);
+			}
+			
+			if (this.Input.EntitiesToDelete != null && this.Input.EntitiesToDelete.Count > 0)
+			{
+				// Deletions are passed only as ids through RemovedIds, never as entities.
+				entitiesToSave.RemovedIds.AddRange(this.Input.EntitiesToDelete);
+			}
+			
+			TypeOfContractListGenerated.Repository.Save(entitiesToSave);
+			
+			// Output is replaced on every run and only after Save returns. If Save throws, Output
+			// keeps whatever value it had before.
+			this.Output = new AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDTypeOfContractListBusinessTransactionOuput( );
+			
+// CreatedEntities and UpdatedEntities stay null, not empty, when the matching input list is null
+// or empty.
+if (this.Input.EntitiesToCreate != null && this.Input.EntitiesToCreate.Count > 0)
+			{
+				this.Output.CreatedEntities = new CustomList<TypeOfContractList>();
+				this.Output.CreatedEntities.AddRange(this.Input.EntitiesToCreate);
+			}
+			if (this.Input.EntitiesToUpdate != null && this.Input.EntitiesToUpdate.Count > 0)
+			{
+				this.Output.UpdatedEntities = new CustomList<TypeOfContractList>();
+				this.Output.UpdatedEntities.AddRange(this.Input.EntitiesToUpdate);
+			}
+		}
+
+		protected override void CreditQueueManagement()
+		{
+            // The event name is Name plus "Event". With the default name that gives
+            // "Community.SupportData.CUDTypeOfContractListEvent". A null, empty or whitespace
+            // CreditInfoDetail is replaced by UniqueId as text.
+            EventCreditManagementHelper.CreditEventAction(
+                this.GetCreditParameterization(),
+                this.GetCompanyCode(),
+                this.GetUserCode(),
+                this.Name + "Event",
+                this.Name,
+                string.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail
+                );
+		}
+	}
+}

@@ -1,0 +1,38 @@
+using System.Data.SqlClient;
+using System.Xml.XPath;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Ciphers;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.MetaModels.Reflector;
+using Fenlalio.CommonLibrary.Services.Implementation;
+using Fenlalio.CommonLibrary.Services.Implementation.TypeDependencyResolvers;
+using Fenlalio.CommonLibrary.Tools;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Search.Client;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MetaModels.Attributes;
+using AlneDex.Entities.Community;
+
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+	/// <summary>
+	/// Only created and updated entities are reported back, and deleted ids are not.
+	/// </summary>
+	public  class CUDTypeOfContractListBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+	{
+		/// <summary>
+		/// Left null, not empty, when the input had nothing to create.
+		/// </summary>
+		public CustomList<Entities.Community.TypeOfContractList> CreatedEntities
+		{ get; set; }
+		
+		/// <summary>
+		/// Left null, not empty, when the input had nothing to update.
+		/// </summary>
+		public CustomList<Entities.Community.TypeOfContractList> UpdatedEntities
+		{ get; set; }
+	
+	}
+}

@@ -1,0 +1,15 @@
+using AlneDex.Entities.Community.SupportData;
+using AlneDex.Entities.Community;
+using Vortal.ReferenceData.Entities;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    /// <summary>
+    /// Class <c>ClarificationQuestionTypeDeactivateBusinessTransactionInput</c> defines the JSON input attributes of the ClarificationQuestionTypeDeactivateBusinessTransaction Business Transaction.
+    /// </summary> 
+    public class ClarificationQuestionTypeDeactivateBusinessTransactionInput : ClarificationQuestionTypeDeactivateBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,57 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.Entities.Community.SupportData;
+using AlneDex.Entities.Community;
+using Vortal.ReferenceData.Entities;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Platform;
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    /// <summary>
+    /// Class <c>ClarificationQuestionTypeGetBulkIndexDataBusinessTransaction</c> implements GetBulkIndexData business transaction.
+    /// </summary> 
+    /// <seealso cref="AlneDex.Entities.Community.SupportData.BusinessTransactions.ClarificationQuestionTypeGetBulkIndexDataBusinessTransaction" />
+    public class ClarificationQuestionTypeGetBulkIndexDataBusinessTransaction : ClarificationQuestionTypeGetBulkIndexDataBusinessTransactionGenerated
+    {
+         /// <summary>
+        /// Initializes a new instance of the <see cref="ClarificationQuestionTypeGetBulkIndexDataBusinessTransaction"/> class.
+        /// </summary>
+        /// <param name="applicationInfo">The authentication information.</param>
+        /// <param name="sessionInfo">The execution context.</param>
+        /// <param name="processInfo">The processInfo.</param>
+        public ClarificationQuestionTypeGetBulkIndexDataBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+			// Event setup runs after the base constructor.
+			SetEventInfo();
+        }
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ClarificationQuestionTypeGetBulkIndexDataBusinessTransaction"/> class.
+        /// </summary>
+        /// <param name="parent">The parent BusinessTransaction.</param>
+        public ClarificationQuestionTypeGetBulkIndexDataBusinessTransaction(BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+			// Only the parent's context is copied.
+			SetEventInfo();
+        }
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ClarificationQuestionTypeGetBulkIndexDataBusinessTransaction"/> class.
+        /// </summary>
+        /// <param name="btName">THe BusinesTransaction.</param>
+        /// <param name="applicationInfo">The authentication information.</param>
+        /// <param name="sessionInfo">The execution context.</param>
+        /// <param name="processInfo">The processInfo.</param>
+        /// <param name="isBillable">Is a billable Business Transaction?</param>
+        public ClarificationQuestionTypeGetBulkIndexDataBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            // Passes a caller-chosen name and billing flag to the base.
+            SetEventInfo();
+        }
+    }
+}

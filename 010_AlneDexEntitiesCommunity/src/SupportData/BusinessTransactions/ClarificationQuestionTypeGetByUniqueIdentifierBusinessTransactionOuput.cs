@@ -1,0 +1,16 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.Entities.Community.SupportData;
+using AlneDex.Entities.Community;
+using Vortal.ReferenceData.Entities;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    /// <summary>
+    /// Class <c>ClarificationQuestionTypeGetByUniqueIdentifierBusinessTransactionOuput</c> defines the JSON output attributes of the ClarificationQuestionTypeGetByUniqueIdentifierBusinessTransaction Business Transaction.
+    /// </summary> 
+    public class ClarificationQuestionTypeGetByUniqueIdentifierBusinessTransactionOuput : ClarificationQuestionTypeGetByUniqueIdentifierBusinessTransactionOuputGenerated
+    {
+    }
+}

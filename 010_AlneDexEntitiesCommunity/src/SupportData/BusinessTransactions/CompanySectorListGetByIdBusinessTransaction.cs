@@ -1,0 +1,35 @@
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    /// <summary>
+    /// Concrete get-by-id transaction for sector lists. Behaviour is inherited from the generated
+    /// base.
+    /// </summary>
+    public class CompanySectorListGetByIdBusinessTransaction : CompanySectorListGetByIdBusinessTransactionGenerated
+    {
+        public CompanySectorListGetByIdBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Child transaction reusing the parent's application, session and process info. The parent
+        /// must not be null.
+        /// </summary>
+        public CompanySectorListGetByIdBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Caller-chosen name and billable flag instead of the base defaults.
+        /// </summary>
+        public CompanySectorListGetByIdBusinessTransaction(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo
+        , Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+	/// <summary>
+	/// Extension point for extra output members.
+	/// </summary>
+	public class DeliveryConditionItemGetAllBusinessTransactionOuput: DeliveryConditionItemGetAllBusinessTransactionOuputGenerated
+	{
+	}
+}

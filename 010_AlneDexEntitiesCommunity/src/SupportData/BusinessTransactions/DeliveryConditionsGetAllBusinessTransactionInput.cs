@@ -1,0 +1,9 @@
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+	/// <summary>
+	/// Extension point for extra input members.
+	/// </summary>
+	public class DeliveryConditionsGetAllBusinessTransactionInput: DeliveryConditionsGetAllBusinessTransactionInputGenerated
+	{
+	}
+}

@@ -1,0 +1,15 @@
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    
+    
+    public class DocumentsTypeClassGetByIdBusinessTransactionInputGenerated
+    {
+        
+        public long Id { get; set; }
+
+        /// <summary>
+        /// Null leaves the audit-field choice to the repository.
+        /// </summary>
+        public System.Nullable<bool> GetAuditFields { get; set; }
+    }
+}

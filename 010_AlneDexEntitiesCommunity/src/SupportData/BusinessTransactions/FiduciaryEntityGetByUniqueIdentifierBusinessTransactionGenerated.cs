@@ -1,0 +1,76 @@
+using System;
+using System.Linq;
+
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Extensions;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase.EntityAttributes;
+using Fenlalio.CommonLibrary.EntitiesBase.DataAbstractionLayer;
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+	/// <summary>
+	/// Auto-generated class <code>FiduciaryEntityGetByUniqueIdentifierBusinessTransactionGenerated</code> business transaction generated.
+	/// </summary>
+	public abstract class FiduciaryEntityGetByUniqueIdentifierBusinessTransactionGenerated : BusinessTransaction
+    {
+	    #region Constructors
+		/// <summary>
+		/// Fixed name "Community.SupportData.FiduciaryEntityGetByUniqueIdentifier"; never billable
+		/// through this constructor.
+		/// </summary>
+		public FiduciaryEntityGetByUniqueIdentifierBusinessTransactionGenerated (ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base("Community.SupportData.FiduciaryEntityGetByUniqueIdentifier", applicationInfo, sessionInfo, processInfo, false)
+		{
+			this.SetEventInfo();
+		}
+		
+		/// <summary>
+		/// Caller-supplied name and billing flag; the name also forms the credit event name below.
+		/// </summary>
+		public FiduciaryEntityGetByUniqueIdentifierBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) 
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            this.SetEventInfo();
+        }
+		#endregion Constructors
+		#region Execution properties
+		/// <summary>
+		/// Business transaction specific input data acquired from <code>FiduciaryEntityGetByUniqueIdentifierBusinessTransactionInput</code> object.
+		/// </summary>
+		public FiduciaryEntityGetByUniqueIdentifierBusinessTransactionInput Input { get; set; }
+		/// <summary>
+		/// Business transaction specific output data.
+		/// </summary>
+		public FiduciaryEntityGetByUniqueIdentifierBusinessTransactionOuput Output { get; set; }
+		#endregion Execution properties
+		#region Execution
+		protected override void ExecuteInternal()
+        {
+            // A new output is made on every run, before the query, so if the repository throws,
+            // QueryResult is left null.
+            Output = new FiduciaryEntityGetByUniqueIdentifierBusinessTransactionOuput();
+            // Input must be set first or this throws NullReferenceException. A null GetAuditFields
+            // is passed on unchanged.
+            Output.QueryResult = FiduciaryEntityGenerated.Repository.GetByUniqueIdentifier(Input.UniqueIdentifier, Input.GetAuditFields);
+        }
+		#endregion Execution
+		#region CreditQueue management
+		/// <summary>
+        /// Manage Credit for Queues.
+        /// </summary>
+        protected override void CreditQueueManagement()
+        {
+            // Event name is Name plus "Event", e.g.
+            // "Community.SupportData.FiduciaryEntityGetByUniqueIdentifierEvent". A null, empty or
+            // whitespace-only CreditInfoDetail is replaced by UniqueId as text.
+            EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), this.Name + "Event", this.Name, String.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
+        }
+		#endregion CreditQueue management
+	}
+}

@@ -1,0 +1,31 @@
+using System.Transactions;
+
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.EntityAttributes;
+using Fenlalio.CommonLibrary.EntitiesBase.DataAbstractionLayer;
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Exceptions;
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    /// <summary>
+	/// Auto-generated class <code>FiduciaryEntityListGetByUniqueIdentifierBusinessTransactionInputGenerated</code> business transaction input.<br />
+	/// </summary>
+	public class FiduciaryEntityListGetByUniqueIdentifierBusinessTransactionInputGenerated
+	{
+	    #region Properties
+		/// <summary>
+		/// GetByUniqueIdentifier key property.<br />
+		/// </summary>
+		public string UniqueIdentifier { get; set; }
+		
+		/// <summary>
+		/// GetByUniqueIdentifier parameter property.<br />
+		/// </summary>
+		public bool? GetAuditFields { get; set; }
+		#endregion Properties
+	}
+}

@@ -1,0 +1,44 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.EntityAttributes;
+using Fenlalio.CommonLibrary.EntitiesBase.DataAbstractionLayer;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    /// <summary>
+	/// Auto-generated class <code>FrameworkAgreementPillarItemGetByIdBusinessTransaction</code> business transaction.<br />
+	/// </summary>
+	public class FrameworkAgreementPillarItemGetByIdBusinessTransaction : FrameworkAgreementPillarItemGetByIdBusinessTransactionGenerated
+    {
+        #region Constructors
+	    /// <summary>
+	    /// Runs as "Community.SupportData.FrameworkAgreementPillarItemGetById" and is non-billable,
+	    /// through the base constructor.
+	    /// </summary>
+	    public FrameworkAgreementPillarItemGetByIdBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+			this.SetEventInfo();
+		}
+		/// <summary>
+		/// Child transaction. It copies the parent's application, session and process info but
+		/// keeps the fixed name and non-billable flag.
+		/// </summary>
+		public FrameworkAgreementPillarItemGetByIdBusinessTransaction(BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+			this.SetEventInfo();
+		}
+        /// <summary>
+        /// Custom name and billing flag. The credit event name becomes this name plus "Event".
+        /// </summary>
+        public FrameworkAgreementPillarItemGetByIdBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) 
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            this.SetEventInfo();
+        }
+		#endregion Constructors
+    }
+}

@@ -1,0 +1,27 @@
+using AlneDex.Entities.Community;
+using AlneDex.Entities.Community.Services.Contracts;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.Credit;
+using Fenlalio.CommonLibrary.Collections;
+
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    public partial class GetActiveClarificationQuestionTypeListBusinessTransactionInputGenerated 
+    {
+      
+        /// <summary>
+        /// Handed straight to the repository query for active clarification question types.
+        /// </summary>
+        public GetActiveClarificationQuestionTypeListQueryParameters QueryParameters { get; set;}
+        
+ 
+    }
+
+    public partial class GetActiveClarificationQuestionTypeListBusinessTransactionInput:GetActiveClarificationQuestionTypeListBusinessTransactionInputGenerated 
+    {
+    }
+}

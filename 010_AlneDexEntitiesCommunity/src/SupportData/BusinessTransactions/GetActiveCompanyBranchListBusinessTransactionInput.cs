@@ -1,0 +1,27 @@
+using AlneDex.Entities.Community;
+using AlneDex.Entities.Community.Services.Contracts;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.Credit;
+using Fenlalio.CommonLibrary.Collections;
+
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    public partial class GetActiveCompanyBranchListBusinessTransactionInputGenerated 
+    {
+      
+        /// <summary>
+        /// Passed unchanged to the active company branch query.
+        /// </summary>
+        public GetActiveCompanyBranchListQueryParameters QueryParameters { get; set;}
+        
+ 
+    }
+
+    public partial class GetActiveCompanyBranchListBusinessTransactionInput:GetActiveCompanyBranchListBusinessTransactionInputGenerated 
+    {
+    }
+}

@@ -1,0 +1,24 @@
+using AlneDex.Entities.Community;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.Credit;
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    public partial class GetActiveCompanyBranchListBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+		
+       /// <summary>
+       /// Single CompanyBranchList object as returned by the repository.
+       /// </summary>
+       public CompanyBranchList QueryResult { get; set;}
+       		  
+    }
+     
+    public partial class GetActiveCompanyBranchListBusinessTransactionOuput:GetActiveCompanyBranchListBusinessTransactionOuputGenerated
+    {
+ 
+    }
+}

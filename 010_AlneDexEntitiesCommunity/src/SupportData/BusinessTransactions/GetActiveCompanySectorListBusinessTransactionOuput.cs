@@ -1,0 +1,24 @@
+using AlneDex.Entities.Community;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.Credit;
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    public partial class GetActiveCompanySectorListBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+		
+       /// <summary>
+       /// Single CompanySectorList object from the repository.
+       /// </summary>
+       public CompanySectorList QueryResult { get; set;}
+       		  
+    }
+     
+    public partial class GetActiveCompanySectorListBusinessTransactionOuput:GetActiveCompanySectorListBusinessTransactionOuputGenerated
+    {
+ 
+    }
+}

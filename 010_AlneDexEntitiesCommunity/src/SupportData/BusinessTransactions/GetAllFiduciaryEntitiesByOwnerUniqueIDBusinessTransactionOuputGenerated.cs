@@ -1,0 +1,13 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    public class GetAllFiduciaryEntitiesByOwnerUniqueIDBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+		/// <summary>
+		/// Assigned by ExecuteInternal. It stays null until the transaction runs.
+		/// </summary>
+		public CustomList<FiduciaryEntity> QueryResult { get; set; }
+    }
+}

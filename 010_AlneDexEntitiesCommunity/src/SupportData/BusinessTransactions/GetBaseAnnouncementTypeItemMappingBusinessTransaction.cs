@@ -1,0 +1,31 @@
+using System.Data.SqlClient;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{    
+    /// <summary>
+    /// Concrete announcement-type mapping lookup. Every constructor reruns SetEventInfo after the
+    /// base one.
+    /// </summary>
+    public class GetBaseAnnouncementTypeItemMappingBusinessTransaction : GetBaseAnnouncementTypeItemMappingBusinessTransactionGenerated
+    {               
+        public GetBaseAnnouncementTypeItemMappingBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+            SetEventInfo();
+        }
+        /// <summary>
+        /// Parent must not be null, because its application, session and process info are shared.
+        /// </summary>
+        public GetBaseAnnouncementTypeItemMappingBusinessTransaction(BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            SetEventInfo();
+        }
+        public GetBaseAnnouncementTypeItemMappingBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System.Data.SqlClient;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    /// <summary>
+    /// Adds no members. The transaction's Output property uses this type.
+    /// </summary>
+    public class GetBaseCompanyTypeItemMappingBusinessTransactionOuput : GetBaseCompanyTypeItemMappingBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,30 @@
+using AlneDex.CategorizationSystem.MetaModel;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.Services.Community.Contracts;
+using Fenlalio.CommonLibrary.Entities.Query;
+using Fenlalio.CommonLibrary.Services.Contracts;
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    /// <summary>
+    /// Concrete external-id lookup; the base ExecuteInternal does the work.
+    /// </summary>
+    public class GetDeliveryConditionsItemsByExternalIdBusinessTransaction : GetDeliveryConditionsItemsByExternalIdBusinessTransactionGenerated
+    {
+        public GetDeliveryConditionsItemsByExternalIdBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+            this.SetEventInfo();
+        }
+        public GetDeliveryConditionsItemsByExternalIdBusinessTransaction(BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            this.SetEventInfo();
+        }
+        public GetDeliveryConditionsItemsByExternalIdBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+        : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            this.SetEventInfo();
+        }
+    }
+}

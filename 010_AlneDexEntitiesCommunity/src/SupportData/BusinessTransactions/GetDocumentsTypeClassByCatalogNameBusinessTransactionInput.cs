@@ -1,0 +1,6 @@
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    public class GetDocumentsTypeClassByCatalogNameBusinessTransactionInput : GetDocumentsTypeClassByCatalogNameBusinessTransactionInputGenerated
+    {
+    }
+}

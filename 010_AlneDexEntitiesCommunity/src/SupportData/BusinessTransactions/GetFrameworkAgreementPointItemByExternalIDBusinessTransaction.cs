@@ -1,0 +1,54 @@
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions {
+    
+    
+    /// <summary>
+    /// Partial class which represents the GetFrameworkAgreementPointItemByExternalIDBusinessTransaction BusinessTransaction.
+    /// </summary>
+    public partial class GetFrameworkAgreementPointItemByExternalIDBusinessTransaction : GetFrameworkAgreementPointItemByExternalIDBusinessTransactionGenerated {
+        
+        /// <summary>
+        /// Creates a new GetFrameworkAgreementPointItemByExternalIDBusinessTransaction object.
+        /// </summary>
+        /// <param name="applicationInfo">Application Info</param>
+        /// <param name="sessionInfo">Session Info</param>
+        /// <param name="processInfo">Process Info</param>
+        /// <remarks>
+        /// Created By: Generated
+        /// </remarks>
+        public GetFrameworkAgreementPointItemByExternalIDBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) : 
+                base(applicationInfo, sessionInfo, processInfo) {
+            // SetEventInfo also ran in the base constructor.
+            this.SetEventInfo();
+        }
+        
+        /// <summary>
+        /// Creates a new GetFrameworkAgreementPointItemByExternalIDBusinessTransaction object.
+        /// </summary>
+        /// <param name="parent">Business Transaction parent</param>
+        /// <remarks>
+        /// Created By: Generated
+        /// </remarks>
+        public GetFrameworkAgreementPointItemByExternalIDBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction parent) : 
+                base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo) {
+            // Shares the parent's context and keeps the fixed name.
+            this.SetEventInfo();
+        }
+        
+        /// <summary>
+        /// Creates a new GetFrameworkAgreementPointItemByExternalIDBusinessTransaction object.
+        /// </summary>
+        /// <param name="btName">Business transaction name</param>
+        /// <param name="isBillable">Flag that indicates whether this transaction is considered billable</param>
+        /// <param name="applicationInfo">Application Info</param>
+        /// <param name="sessionInfo">Session Info</param>
+        /// <param name="processInfo">Process Info</param>
+        /// <remarks>
+        /// Created By: Generated
+        /// </remarks>
+        public GetFrameworkAgreementPointItemByExternalIDBusinessTransaction(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) : 
+                base(btName, applicationInfo, sessionInfo, processInfo, isBillable) {
+            // Name and billing flag pass through.
+            this.SetEventInfo();
+        }
+    }
+}

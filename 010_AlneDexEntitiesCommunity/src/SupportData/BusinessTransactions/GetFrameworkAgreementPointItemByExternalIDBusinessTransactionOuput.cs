@@ -1,0 +1,9 @@
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions {
+    
+    
+    /// <summary>
+    /// Carries no members of its own beyond the generated base.
+    /// </summary>
+    public class GetFrameworkAgreementPointItemByExternalIDBusinessTransactionOuput : GetFrameworkAgreementPointItemByExternalIDBusinessTransactionOuputGenerated {
+    }
+}

@@ -1,0 +1,21 @@
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions {
+    
+    
+    /// <summary>
+    /// Data structure resulting from a GetFrameworkAgreementPointItemByUniqueIdentifierBusinessTransaction
+    /// business transaction.
+    /// </summary>
+    public class GetFrameworkAgreementPointItemByUniqueIdentifierBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput {
+        /// <summary>
+        /// Result of type AlneDex.Entities.Community.FrameworkAgreementPointItem
+        /// </summary>
+        /// <value>
+        /// The property value represents the result.
+        /// </value>
+        public AlneDex.Entities.Community.FrameworkAgreementPointItem QueryResult {
+            // The repository's result, unchanged.
+            get;
+            set;
+        }
+    }
+}

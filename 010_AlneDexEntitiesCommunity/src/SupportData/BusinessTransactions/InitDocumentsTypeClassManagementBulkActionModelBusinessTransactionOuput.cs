@@ -1,0 +1,36 @@
+using System;
+using System.Runtime.Serialization;
+
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.Util;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.SerializationHelpers;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessLibrary.Tendering;
+
+using AlneDex.Entities.Referencedata;
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    /// <summary>
+    /// Represents the Output for InitDocumentsTypeClassManagementBulkActionModel BusinessTransaction.
+    /// </summary>
+    [DataContract(Namespace = "http://fenlalio.biz/Community")]
+    [Serializable]
+    public class InitDocumentsTypeClassManagementBulkActionModelBusinessTransactionOuput : InitDocumentsTypeClassManagementBulkActionModelBusinessTransactionOuputGenerated
+    {
+        #region Constructors
+
+        /// <summary> 
+        /// Represents the Output for InitDocumentsTypeClassManagementBulkActionModel BusinessTransaction Constructor.
+        /// </summary>
+        public InitDocumentsTypeClassManagementBulkActionModelBusinessTransactionOuput()
+        {
+            #region User Code Region
+            #endregion
+        }
+        #endregion
+    }
+}

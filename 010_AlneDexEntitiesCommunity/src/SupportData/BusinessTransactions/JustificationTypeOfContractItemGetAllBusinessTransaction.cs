@@ -1,0 +1,42 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities.Querybuilder;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Caching;
+using Fenlalio.CommonLibrary.CacheProvider;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Entities.Common;
+using AlneDex.Entities.Community.SupportData.Repository.Generated;
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    /// <summary>
+    /// You can change this file, create your methods and, if you need, override pre-existing methods using the ovveride keyword.
+    /// </summary>
+    public class JustificationTypeOfContractItemGetAllBusinessTransaction: JustificationTypeOfContractItemGetAllBusinessTransactionGenerated 
+    {
+        /// <summary>
+        /// SetEventInfo runs again after the base.
+        /// </summary>
+        public JustificationTypeOfContractItemGetAllBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo): base(applicationInfo, sessionInfo, processInfo)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Shares the parent's application, session and process context.
+        /// </summary>
+        public JustificationTypeOfContractItemGetAllBusinessTransaction(BusinessTransaction parent): base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo) 
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Forwards a custom name and billing flag.
+        /// </summary>
+        public JustificationTypeOfContractItemGetAllBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable): base(btName, applicationInfo, sessionInfo, processInfo, isBillable) 
+        {
+            SetEventInfo();
+        }
+    }
+}

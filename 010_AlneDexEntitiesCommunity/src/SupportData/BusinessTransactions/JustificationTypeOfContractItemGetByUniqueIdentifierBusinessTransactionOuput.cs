@@ -1,0 +1,10 @@
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point for the item lookup output.
+    /// </summary>
+    public  class JustificationTypeOfContractItemGetByUniqueIdentifierBusinessTransactionOuput  : JustificationTypeOfContractItemGetByUniqueIdentifierBusinessTransactionOuputGenerated
+	{
+		
+	}
+}

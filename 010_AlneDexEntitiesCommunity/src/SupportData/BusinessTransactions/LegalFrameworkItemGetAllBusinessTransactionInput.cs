@@ -1,0 +1,10 @@
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+	/// <summary>
+	/// Extension point for this input.
+	/// </summary>
+	public class LegalFrameworkItemGetAllBusinessTransactionInput : LegalFrameworkItemGetAllBusinessTransactionInputGenerated
+	{
+		
+	}
+}

@@ -1,0 +1,137 @@
+using System;
+using System.Data.Common;
+
+using AlneDex.Entities.Community.SupportData;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Configuration;
+using Fenlalio.CommonLibrary.MetaModels.Decorators;
+using Fenlalio.CommonLibrary.MetaModels.DomainSpace;
+using Fenlalio.CommonLibrary.Services.CustomApplicationData;
+using Fenlalio.CommonLibrary.Services.Implementation.UnityTypeMapping;
+using Fenlalio.CommonLibrary.Services.Implementation.ApplicationParameters;
+using Fenlalio.CommonLibrary.Certification;
+using Fenlalio.CommonLibrary.Messages.MessagesManager;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.Translator.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts.TranslatorDataContracts;
+
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MetaModels.SearchFiltersCaching;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    /// <summary>
+    /// Loads one payment mode by its unique identifier string. It registers as not billable by
+    /// default.
+    /// </summary>
+    public abstract class PaymentModesGetByUniqueIdentifierBusinessTransactionGenerated : BusinessTransaction
+    {
+        /// <summary>
+        /// Fixed name "Community.SupportData.PaymentModesGetByUniqueIdentifier"; false marks it as
+        /// not billable.
+        /// </summary>
+        public PaymentModesGetByUniqueIdentifierBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base("Community.SupportData.PaymentModesGetByUniqueIdentifier", applicationInfo, sessionInfo, processInfo, false)
+        {
+            this.SetEventInfo();
+        }
+
+        /// <summary>
+        /// Lets a caller choose the transaction name and whether it is billable.
+        /// </summary>
+        public PaymentModesGetByUniqueIdentifierBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            this.SetEventInfo();
+        }
+
+
+        /// <summary>
+        /// Must be set before execution; ExecuteInternal reads it without a null check.
+        /// </summary>
+        public PaymentModesGetByUniqueIdentifierBusinessTransactionInput Input { get; set; }
+
+        public PaymentModesGetByUniqueIdentifierBusinessTransactionOuput Output { get; set; }
+
+        
+        // Implementation internal methods
+
+        protected override void ExecuteInternal()
+        {
+            Output = new PaymentModesGetByUniqueIdentifierBusinessTransactionOuput();
+
+            
+
+
+            // UniqueIdentifier goes to the repository as given, including null or empty, with no
+            // checks here.
+            Output.QueryResult = PaymentModesGenerated.Repository.GetByUniqueIdentifier(Input.UniqueIdentifier, Input.GetAuditFields);
+
+
+
+        }
+
+        /// <summary>
+        /// Credits the event named after the transaction with "Event" appended. The detail text is
+        /// CreditInfoDetail, or UniqueId when that text is null or whitespace.
+        /// </summary>
+        protected override void CreditQueueManagement()
+        {
+    Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(
+        this.GetCreditParameterization(),
+        this.GetCompanyCode(),
+        this.GetUserCode(),
+        this.Name + "Event",
+        this.Name,
+        string.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
+
+        }
+
+
+
+        
+        
+
+        
+    }
+
+    /// <summary>
+    /// Concrete get-by-unique-identifier transaction for payment modes. Each constructor calls
+    /// SetEventInfo again after the base has called it.
+    /// </summary>
+    public class PaymentModesGetByUniqueIdentifierBusinessTransaction : PaymentModesGetByUniqueIdentifierBusinessTransactionGenerated
+    {
+        /// <summary>
+        /// Initializes a new instance of the PaymentModesGetByUniqueIdentifierBusinessTransaction class.
+        /// </summary>
+        /// <param name="processInfo">Object with information about the process which has invoked this BT.</param>
+        public PaymentModesGetByUniqueIdentifierBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo)
+        {
+            this.SetEventInfo();
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the PaymentModesGetByUniqueIdentifierBusinessTransaction class based on a parent one.
+        /// The created instance will share the same ApplicationInfo, SessionInfo and ProcessInfo wit the parent instance.
+        /// </summary>
+        /// <param name="parent">The parent BusinessTransaction.</param>
+        public PaymentModesGetByUniqueIdentifierBusinessTransaction(BusinessTransaction parent) : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            this.SetEventInfo();
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the PaymentModesGetByUniqueIdentifierBusinessTransaction class.
+        /// </summary>
+        /// <param name="btName">Name of the Business Transaction to be executed.</param>
+        /// <param name="processInfo">Object with information about the process which has invoked this BT.</param>
+        public PaymentModesGetByUniqueIdentifierBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            this.SetEventInfo();
+        }
+
+    
+    }
+}

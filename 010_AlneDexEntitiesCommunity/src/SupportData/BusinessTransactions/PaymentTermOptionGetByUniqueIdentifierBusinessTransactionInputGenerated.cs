@@ -1,0 +1,32 @@
+using System;
+using System.Data.Common;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Services.Implementation.ApplicationParameters;
+using Fenlalio.CommonLibrary.Registration;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Messages.MessagesManager;
+using Fenlalio.CommonLibrary.EntitiesBase;
+
+using AlneDex.Entities.Community.SupportData;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    /// <summary>
+    /// Input for loading a payment term option by unique identifier.
+    /// </summary>
+    public class PaymentTermOptionGetByUniqueIdentifierBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// Not validated here; null and empty strings are passed through unchanged.
+        /// </summary>
+        public string UniqueIdentifier { get; set; }
+
+        public System.Nullable<bool> GetAuditFields { get; set; }
+
+    }
+
+    public class PaymentTermOptionGetByUniqueIdentifierBusinessTransactionInput : PaymentTermOptionGetByUniqueIdentifierBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,62 @@
+using System.Transactions;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Collections.Criteria.Mongo;
+using Fenlalio.CommonLibrary.Collections.Criteria.Mongo.Changes;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransaction.DataTransferObjects;
+using Fenlalio.CommonLibrary.Security;
+using Fenlalio.CommonLibrary.Messaging;
+using Fenlalio.CommonLibrary.Triggering;
+using Fenlalio.CommonLibrary.Services;
+using Fenlalio.CommonLibrary.Scripting;
+using Fenlalio.CommonLibrary.Report.Data;
+using Fenlalio.CommonLibrary.MetaModels.Entities;
+using Fenlalio.CommonLibrary.Entities.Secured;
+using AlneDex.CommonBusiness.Entities;
+using Fenlalio.CommonLibrary.ImportExportTasks;
+using Fenlalio.CommonLibrary.Common.Exceptions;
+using Fenlalio.CommonLibrary.Common.UnitTest;
+using Fenlalio.CommonLibrary.Conditionals;
+
+using AlneDex.Entities.Community;
+using AlneDex.Entities.Community.Validators;
+using AlneDex.Entities.Community.SupportData.BusinessTransactions;
+using AlneDex.Core.BusTransactions.Implementation;
+using AlneDex.Core.BusTransactions.Implementation.Validators;
+using AlneDex.Core.BusTransactions.Contracts;
+
+
+
+
+
+namespace   AlneDex.Entities.Community.SupportData.BusinessTransactions {
+	 
+	/// <summary>
+	/// Id is a non-nullable long, so an unset Id reaches the repository as zero.
+	/// </summary>
+	public class @SpecificLegalFrameworkItemGetByIdBusinessTransactionInputGenerated {
+
+      /// <summary>
+      /// Property for QueryParameter 
+      /// 
+      /// </summary>
+      public long @Id { get; set; }
+
+      /// <summary>
+      /// Property for QueryParameter 
+      /// [true] to be returned if the SpecificLegalFrameworkItem object contains audit fields to be retrieved, [false] otherwise.
+      /// </summary>
+      public bool? @GetAuditFields { get; set; }
+	}
+	
+    /// <summary>
+    /// The BusinessTransactionInput Specification class for QueryGetById
+    /// </summary>    
+    [Fenlalio.CommonLibrary.Common.MethodAspect.ValidationAspect(typeof(_SpecificLegalFrameworkItemGetByIdBusinessTransactionInputValidator))]
+	public class @SpecificLegalFrameworkItemGetByIdBusinessTransactionInput :@SpecificLegalFrameworkItemGetByIdBusinessTransactionInputGenerated 
+    {
+    }
+}

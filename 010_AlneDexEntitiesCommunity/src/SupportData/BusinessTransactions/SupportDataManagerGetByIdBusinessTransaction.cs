@@ -1,0 +1,20 @@
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+	using System;
+	using Fenlalio.CommonLibrary.BusinessTransactions;
+    using AlneDex.Entities.Community.SupportData.Facades.Security;
+	/// <summary>
+	/// Concrete get-by-id transaction; the parent constructor shares the caller's context.
+	/// </summary>
+	public class SupportDataManagerGetByIdBusinessTransaction : SupportDataManagerGetByIdBusinessTransactionGenerated
+	{
+		public SupportDataManagerGetByIdBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : 
+			base(applicationInfo, sessionInfo, processInfo) { SetEventInfo(); }
+		public SupportDataManagerGetByIdBusinessTransaction(BusinessTransaction parent) : 
+			base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo) { SetEventInfo(); }
+		public SupportDataManagerGetByIdBusinessTransaction(String btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, Boolean isBillable) :
+			base(btName, applicationInfo, sessionInfo, processInfo, isBillable) { SetEventInfo(); }
+	}
+}
+
+#pragma warning restore 1591

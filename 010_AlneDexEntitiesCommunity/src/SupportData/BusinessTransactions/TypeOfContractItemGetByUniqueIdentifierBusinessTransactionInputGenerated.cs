@@ -1,0 +1,21 @@
+#pragma warning disable 1591
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+	using System;
+    using AlneDex.Entities.Community.SupportData.Facades.Security;
+	using Fenlalio.CommonLibrary.BusinessTransactions;
+
+	
+	/// <summary>
+	/// Input for the unique identifier lookup; both fields are nullable and passed through
+	/// unchanged.
+	/// </summary>
+	public class TypeOfContractItemGetByUniqueIdentifierBusinessTransactionInputGenerated
+	{
+	    public String UniqueIdentifier { get; set; }
+		public Boolean? GetAuditFields { get; set; }
+	}
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,39 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.Entities.Community.SupportData.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    /// <summary>
+    /// Concrete transaction for lookup by unique identifier; each constructor calls SetEventInfo
+    /// again after the base one has.
+    /// </summary>
+    public class TypeOfContractListGetByUniqueIdentifierBusinessTransaction : TypeOfContractListGetByUniqueIdentifierBusinessTransactionGenerated
+    {
+        #region Constructors
+        public TypeOfContractListGetByUniqueIdentifierBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Runs under a parent transaction's application, session and process info with the default
+        /// name.
+        /// </summary>
+        public TypeOfContractListGetByUniqueIdentifierBusinessTransaction(BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Passes a custom name and billing flag through to the base class.
+        /// </summary>
+        public TypeOfContractListGetByUniqueIdentifierBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+        #endregion
+    }
+}

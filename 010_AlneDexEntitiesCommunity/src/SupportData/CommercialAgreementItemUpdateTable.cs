@@ -1,0 +1,93 @@
+namespace AlneDex.Entities.Community.SupportData
+{
+	using System.Data;
+	using Fenlalio.CommonLibrary.Common;
+	using Fenlalio.CommonLibrary.Entities;
+	using System.Collections.Generic;
+	using Microsoft.SqlServer.Server;
+
+	#region Class: CommercialAgreementItemUpdateTable
+
+	/// <summary>
+	/// Column order and sizes here must match the table type the record is sent as.
+	/// </summary>
+	public class CommercialAgreementItemUpdateTable : UpdateTable<CommercialAgreementItem>, IEnumerable<SqlDataRecord>
+	{	
+		public  CommercialAgreementItemUpdateTable() : base()
+		{
+		}
+
+		public  CommercialAgreementItemUpdateTable(IEnumerable<CommercialAgreementItem> list): base(list)
+		{
+		}
+
+		/// <summary>
+		/// Never reset, so row numbers keep rising across enumerations of the same instance: a
+		/// second pass over three items yields 3, 4, 5 rather than 0, 1, 2.
+		/// </summary>
+		private int counter;
+
+		IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
+		{
+			// One SqlDataRecord is reused for every item and yielded repeatedly, so a consumer
+			// must read each row before advancing; buffering the yielded references would leave
+			// every entry holding the last item's values.
+			SqlDataRecord dataRecord = new SqlDataRecord(new SqlMetaData[] {
+				new SqlMetaData("Id", SqlDbType.BigInt),
+				new SqlMetaData("Description", System.Data.SqlDbType.NVarChar, (long)300),
+				new SqlMetaData("ExternalID", System.Data.SqlDbType.NVarChar, (long)200),
+				new SqlMetaData("Disabled", SqlDbType.Bit),
+				new SqlMetaData("MappingID", System.Data.SqlDbType.NVarChar, (long)200),
+				new SqlMetaData("UniqueIdentifier", System.Data.SqlDbType.NVarChar, (long)50),
+				new SqlMetaData("Parent", System.Data.SqlDbType.BigInt),
+				new SqlMetaData("DefaultLanguage", System.Data.SqlDbType.NVarChar, (long)10),
+
+				new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
+				new SqlMetaData("RowIdx", System.Data.SqlDbType.Int),
+			});
+
+			foreach (CommercialAgreementItem item in this)
+			{				
+				dataRecord.SetInt64(0, item.Id);
+				// Both the wrapper and its Value are checked; either being null writes DBNull.
+				if ((object)item.Description != null && item.Description.Value != null)
+					dataRecord.SetString(1, (string)item.Description);
+				else
+					dataRecord.SetDBNull(1);
+				if (item.ExternalID != null)
+					dataRecord.SetString(2, item.ExternalID);
+				else
+					dataRecord.SetDBNull(2);
+				dataRecord.SetBoolean(3, item.Disabled);
+				if (item.MappingID != null)
+					dataRecord.SetString(4, item.MappingID);
+				else
+					dataRecord.SetDBNull(4);
+				dataRecord.SetString(5, item.UniqueIdentifier);
+				if (item.ParentId.HasValue)
+					dataRecord.SetInt64(6, (long)item.ParentId);
+				else
+					dataRecord.SetDBNull(6);
+				dataRecord.SetString(7, item.DefaultLanguage);
+				dataRecord.SetInt32(8, item.VersionNumber);
+				// Post-increment makes the first row of a fresh instance 0.
+				dataRecord.SetInt32(9, counter++);
+
+				// Runs after the standard columns are set, so it can overwrite any of them.
+				item.PrepareDataRecord(dataRecord);
+				yield return dataRecord;
+			}
+		}
+	}
+	#endregion
+	#region Class: CommercialAgreementItemDeleteTable
+
+	public class CommercialAgreementItemDeleteTable : DeleteTable
+	{
+		public CommercialAgreementItemDeleteTable(IEnumerable<long> items) : base(items)
+		{
+		}
+	}
+
+	#endregion
+}

@@ -1,0 +1,65 @@
+using System;
+using System.Data;
+using System.ComponentModel;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.ORMUtils;
+
+namespace AlneDex.Entities.Community.SupportData
+{
+	/// <summary>
+	/// Result row of the paged select search.
+	/// </summary>
+	public class DocClassificationsSelectSearchQueryResultSetGenerated: BaseEntity4Search, IFillable
+	{
+		#region Properties
+
+		public virtual Int64 Id
+		{
+			get;
+			set;
+		}
+
+        public virtual String Description
+		{
+			get;
+			set;
+		}
+
+        public virtual String UniqueIdentifier
+		{
+			get;
+			set;
+		}
+
+
+		#endregion
+
+		#region Methods
+
+		/// <summary>
+		/// NULL columns keep their defaults: 0 for Id and null for the strings.
+		/// </summary>
+		public void Fill(IDataReader dr)
+		{
+			if (!dr.IsDBNull(dr.GetOrdinal("Id")))
+			{
+				this.Id = GetInt64(dr, "Id");
+			}
+			if (!dr.IsDBNull(dr.GetOrdinal("Description")))
+			{
+				this.Description = GetString(dr, "Description");
+			}
+			if (!dr.IsDBNull(dr.GetOrdinal("UniqueIdentifier")))
+			{
+				this.UniqueIdentifier = GetString(dr, "UniqueIdentifier");
+			}
+		}
+
+		#endregion
+	}
+
+    public class DocClassificationsSelectSearchQueryResultSet: DocClassificationsSelectSearchQueryResultSetGenerated
+	{
+    }
+
+}

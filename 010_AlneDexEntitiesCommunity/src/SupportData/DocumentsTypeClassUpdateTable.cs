@@ -1,0 +1,101 @@
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using Fenlalio.CommonLibrary.Entities;
+using AlneDex.Entities.Community.AgreementDocumentData;
+using AlneDex.Entities.Community.CommunicationData;
+using AlneDex.Entities.Community.ConcurrencyData;
+using AlneDex.Entities.Community.ContractData;
+using AlneDex.Entities.Community.DiscussionData;
+using AlneDex.Entities.Community.DocumentData;
+using AlneDex.Entities.Community.ElectronicInvoiceData;
+using AlneDex.Entities.Community.ElectronicInvoiceDocumentData;
+using AlneDex.Entities.Community.MessagesData;
+using AlneDex.Entities.Community.NoticesData;
+using AlneDex.Entities.Community.NoticesSystemData;
+using AlneDex.Entities.Community.PaymentsData;
+using AlneDex.Entities.Community.PaymentDocumentsData;
+using AlneDex.Entities.Community.PersonalDocumentData;
+using AlneDex.Entities.Community.PurchaseRequestData;
+using AlneDex.Entities.Community.ResourceData;
+using AlneDex.Entities.Community.SecurityData;
+using AlneDex.Entities.Community.StatusData;
+using System.Collections;
+using Microsoft.SqlServer.Server;
+using System.Data;
+
+namespace AlneDex.Entities.Community.SupportData
+{
+    /// <summary>
+    /// DocumentsTypeClassUpdateTable class.
+    /// </summary>
+    public class DocumentsTypeClassUpdateTable : Fenlalio.CommonLibrary.Entities.UpdateTable<DocumentsTypeClass>, IEnumerable<SqlDataRecord>
+    {
+
+        /// <summary>
+        /// This is never reset, so enumerating the same instance again continues numbering from
+        /// where the last pass stopped rather than from 0.
+        /// </summary>
+        int counter;
+
+        /// <summary>
+        /// Initializes a new instance of the DocumentsTypeClassUpdateTable class.
+        /// </summary>
+        public DocumentsTypeClassUpdateTable()
+            :
+            base()
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the DocumentsTypeClassUpdateTable class.
+        /// </summary>
+        /// <param name="list">List of input arguments.</param>
+        public DocumentsTypeClassUpdateTable(IEnumerable<DocumentsTypeClass> list)
+            :
+            base(list)
+        {
+
+        }
+
+        /// <summary>
+        /// Explicit implementation, so the table is only streamed as records when used through
+        /// IEnumerable&lt;SqlDataRecord&gt;.
+        /// </summary>
+        IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
+        {
+
+            // One record is built once and refilled for every row, so each yielded row is
+            // overwritten on the next step; the consumer must read it before advancing. Column
+            // order here must match the table type on the server.
+            SqlDataRecord record = new SqlDataRecord(
+                                                new SqlMetaData("Name",SqlDbType.NVarChar,100), 
+                                                new SqlMetaData("Id",SqlDbType.BigInt), 
+                                                new SqlMetaData("VersionNumber",SqlDbType.Int), 
+                                                new SqlMetaData("RowIdx",SqlDbType.Int)
+                                                );
+
+            foreach (DocumentsTypeClass input in this)
+            {
+                
+                record.SetString(0,input.Name);
+                record.SetInt64(1,input.Id);
+                record.SetInt32(2,input.VersionNumber);
+                // Post-increment gives 0, 1, 2… on a fresh instance; three items get RowIdx 0, 1
+                // and 2.
+                record.SetInt32(3, this.counter++);
+            
+                // Runs after the four standard columns are set, so the item can adjust the record
+                // before it is sent.
+                input.PrepareDataRecord(record);
+    
+                yield return record;
+                
+
+                
+            }
+
+
+        }
+
+    }
+}

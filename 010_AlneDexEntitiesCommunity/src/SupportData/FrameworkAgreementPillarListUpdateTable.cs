@@ -1,0 +1,109 @@
+using Microsoft.SqlServer.Server;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Community.SupportData
+{
+    public class FrameworkAgreementPillarListUpdateTable : UpdateTable<FrameworkAgreementPillarList>, IEnumerable<SqlDataRecord>
+    {
+        /// <summary>
+        /// Shared across enumerations of the same instance, so enumerating twice yields different
+        /// row indexes.
+        /// </summary>
+        private int counter;
+
+        public FrameworkAgreementPillarListUpdateTable()
+        {
+        }
+
+        public FrameworkAgreementPillarListUpdateTable(IEnumerable<FrameworkAgreementPillarList> list) : base(list)
+        {
+        }
+
+        /// <summary>
+        /// Implemented explicitly, so the rows are reached only through the SqlDataRecord
+        /// enumerable interface, as when passed as a table-valued parameter.
+        /// </summary>
+        IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
+        {
+            SqlDataRecord record = null;
+
+            // Column order and sizes must match the table type on the database side; the Set calls
+            // below address the columns by these positions.
+            SqlMetaData[] structure = {
+                                          new SqlMetaData("Id", SqlDbType.BigInt),
+                                          new SqlMetaData("Description", SqlDbType.NVarChar, 300),
+                                          new SqlMetaData("AccessType", SqlDbType.Int),
+                                          new SqlMetaData("ActivationState", SqlDbType.Int),
+                                          new SqlMetaData("Type", SqlDbType.Int),
+                                          new SqlMetaData("OwnerPortalCode", SqlDbType.NVarChar, 100),
+                                          new SqlMetaData("OwnerCompanyCode", SqlDbType.NVarChar, 100),
+                                          new SqlMetaData("UniqueIdentifier", SqlDbType.NVarChar, 50),
+                                          new SqlMetaData("DefaultLanguage", SqlDbType.NVarChar, 10),
+                                          new SqlMetaData("VersionNumber", SqlDbType.Int),
+                                          new SqlMetaData("RowIdx", SqlDbType.Int)
+                                      };
+
+            // One record is built from the column layout and reused for every item instead of
+            // allocating a row per item.
+            record = new SqlDataRecord(structure);
+
+            foreach (var item in this)
+            {
+                // Id
+                record.SetInt64(0, item.Id);
+
+                // Description
+                if (item.Description != null && item.Description.Value != null)
+                    record.SetString(1, item.Description);
+                else
+                    record.SetDBNull(1);
+
+                // AccessType
+                record.SetInt32(2, (Int32)item.AccessType);
+
+                // ActivationState
+                record.SetInt32(3, (Int32)item.ActivationState);
+
+                // Type
+                record.SetInt32(4, (Int32)item.Type);
+
+                // OwnerPortalCode
+                if (item.OwnerPortalCode != null)
+                    record.SetString(5, item.OwnerPortalCode);
+                else
+                    record.SetDBNull(5);
+
+                // OwnerCompanyCode
+                if (item.OwnerCompanyCode != null)
+                    record.SetString(6, item.OwnerCompanyCode);
+                else
+                    record.SetDBNull(6);
+
+                // UniqueIdentifier
+                record.SetString(7, item.UniqueIdentifier);
+
+                // DefaultLanguage
+                record.SetString(8, item.DefaultLanguage);
+
+                // VersionNumber
+                record.SetInt32(9, item.VersionNumber);
+
+                // RowIdx continues from the value left by earlier enumerations, because the
+                // counter is a field and is never reset; only the first pass starts at zero.
+                record.SetInt32(10, counter);
+                counter++;
+
+                // list elements
+                item.PrepareDataRecord(record);
+
+                // The same record instance is yielded on every pass and overwritten for the next
+                // item, so a consumer must read it before moving on.
+                yield return record;
+            }
+        }
+    }
+}

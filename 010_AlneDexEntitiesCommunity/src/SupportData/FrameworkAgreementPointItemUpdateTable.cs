@@ -1,0 +1,102 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using Microsoft.SqlServer.Server;
+using Fenlalio.CommonLibrary.Entities;
+namespace AlneDex.Entities.Community.SupportData
+{
+	/// <summary>
+	/// Produces update rows keyed by Id, carrying the version number and a running row index.
+	/// </summary>
+	public class FrameworkAgreementPointItemUpdateTable : UpdateTable<FrameworkAgreementPointItem>, IEnumerable<SqlDataRecord>
+	{
+		/// <summary>
+		/// This is an instance field, not a local, so it is never reset. A second enumeration
+		/// continues from where the first stopped. For example, three items give RowIdx 0,1,2 the
+		/// first time and 3,4,5 the second.
+		/// </summary>
+		int counter;
+
+		public FrameworkAgreementPointItemUpdateTable()
+		{
+		}
+
+		public FrameworkAgreementPointItemUpdateTable(IEnumerable<FrameworkAgreementPointItem> list) : base(list)
+		{
+		}
+
+		IEnumerator<SqlDataRecord> System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>.GetEnumerator()
+		{
+			SqlMetaData[] array = new SqlMetaData[11];
+			array[0] = new SqlMetaData("Id", SqlDbType.BigInt);
+			array[1] = new SqlMetaData("Description", SqlDbType.NVarChar, 300L);
+			array[2] = new SqlMetaData("ExternalID", SqlDbType.NVarChar, 200L);
+			array[3] = new SqlMetaData("Disabled", SqlDbType.Bit);
+			array[4] = new SqlMetaData("MappingID", SqlDbType.NVarChar, 200L);
+			array[5] = new SqlMetaData("UniqueIdentifier", SqlDbType.NVarChar, 50L);
+			array[6] = new SqlMetaData("FrameworkAgreementPoints", SqlDbType.BigInt);
+			array[7] = new SqlMetaData("ParentType", SqlDbType.BigInt);
+			array[8] = new SqlMetaData("DefaultLanguage", SqlDbType.NVarChar, 10L);
+			array[9] = new SqlMetaData("VersionNumber", SqlDbType.Int);
+			array[10] = new SqlMetaData("RowIdx", SqlDbType.Int);
+			// The record is shared across rows and overwritten on each pass, so it must not be
+			// kept after the next row is read.
+			SqlDataRecord record = new SqlDataRecord(array);
+			foreach (FrameworkAgreementPointItem item in this)
+			{
+				record.SetInt64(0, item.Id);
+				if ((object)item.Description != null && item.Description.Value != null)
+				{
+					record.SetString(1, (string)item.Description);
+				}
+				else
+				{
+					record.SetDBNull(1);
+				}
+				if (item.ExternalID != null)
+				{
+					record.SetString(2, item.ExternalID);
+				}
+				else
+				{
+					record.SetDBNull(2);
+				}
+				record.SetBoolean(3, item.Disabled);
+				if (item.MappingID != null)
+				{
+					record.SetString(4, item.MappingID);
+				}
+				else
+				{
+					record.SetDBNull(4);
+				}
+				record.SetString(5, item.UniqueIdentifier);
+				if (item.FrameworkAgreementPointsId.HasValue)
+				{
+					record.SetInt64(6, item.FrameworkAgreementPointsId.Value);
+				}
+				else
+				{
+					record.SetDBNull(6);
+				}
+				if (item.ParentTypeId.HasValue)
+				{
+					record.SetInt64(7, item.ParentTypeId.Value);
+				}
+				else
+				{
+					record.SetDBNull(7);
+				}
+				record.SetString(8, item.DefaultLanguage);
+				record.SetInt32(9, item.VersionNumber);
+				// RowIdx takes the counter's value before the increment, so the first row gets 0.
+				record.SetInt32(10, counter);
+				counter++;
+				// This runs after every column is set, so the item's own values win.
+				item.PrepareDataRecord(record);
+				yield return record;
+			}
+		}
+	}
+
+}

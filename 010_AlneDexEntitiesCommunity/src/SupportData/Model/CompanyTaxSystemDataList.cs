@@ -1,0 +1,242 @@
+using System;
+using System.Xml.Serialization;
+using System.Xml;
+using System.Xml.Schema;
+using System.ComponentModel;
+using System.Collections.Generic;
+using System.Linq;
+using Fenlalio.CommonLibrary.Entities.AccessOption;
+using Fenlalio.CommonLibrary.Entities.Fenlalio_cs;
+using Fenlalio.CommonLibrary.EntityModel.Fenlalio_cs;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Services.Contract.Services;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.CommonMethods;
+using Fenlalio.CommonLibrary.Entities.MultiLanguageOption;
+using Fenlalio.CommonLibrary.Collections;
+using System.ComponentModel.DataAnnotations;
+using System.Globalization;
+using Fenlalio.CommonLibrary.Properties;
+using Fenlalio.CommonLibrary.LogStuctures;
+using Fenlalio.CommonLibrary.Entities.ModelOption;
+using Fenlalio.CommonLibrary.Entities.SupportDataOption.ModelOption;
+using AlneDex.CommonBusiness.Constants;
+using AlneDex.CommonBusiness.Services.Contracts;
+using AlneDex.CommonBusiness.Services.Contracts.Entities;
+using AlneDex.ReferenceData.Services.Contracts;
+using AlneDex.CommonBusiness.Services.Contracts.Requests;
+using AlneDex.CommonBusiness.Services.Contracts.Responses;
+using AlneDex.CommonBusiness.Services.Contracts.Messages;
+using AlneDex.CommonBusiness.Services.Contracts.Entities.Loaders;
+
+namespace AlneDex.Entities.Community.SupportData.Model
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/loader")]
+    [System.Xml.Serialization.XmlRootAttribute("CompanyTaxSystemDataList", Namespace="http://www.indracompany.com/mdastudio/models/loader", IsNullable=true)]
+    public class CompanyTaxSystemDataList : CompanyTaxSystemDataListGenerated, IDataListLoader<CompanyTaxSystemList, CompanyTaxSystemItem>
+    {
+        /// <summary>Class type that is being loaded</summary>
+        public override string DataListType
+        {
+            get { return "CompanyTaxSystem"; }
+        }
+        
+        /// <summary>Loads logic of the class which loads supported data</summary>
+        public override void LoadSupportDataList()
+        {
+            using (var bt = new AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDCompanyTaxSystemListBusinessTransaction(BusinessTransaction.CurrentContext))
+            {
+                bt.Input = new AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDCompanyTaxSystemListBusinessTransactionInput();
+                bt.Input.EntitiesToCreate = new CustomList<CompanyTaxSystemList>();
+                bt.Input.EntitiesToUpdate = new CustomList<CompanyTaxSystemList>();
+                foreach (SupportDataList data in this.Data)
+                {
+                    CompanyTaxSystemList dbObject = null;
+                    var dataAccessCode = (SupportDataAccessTypeEnum)Enum.Parse(typeof(SupportDataAccessTypeEnum), data.AccessType.ToString());
+                    dbObject = CompanyTaxSystemListGenerated.Repository.GetActiveCompanyTaxSystemList(new GetActiveCompanyTaxSystemListQueryParameters{ AccessType = dataAccessCode, OwnerCompanyCode = string.IsNullOrEmpty(data.OwnerCompanyCode) ? null : data.OwnerCompanyCode, OwnerPortalCode = string.IsNullOrEmpty(data.OwnerPortalCode) ? null : data.OwnerPortalCode });
+                    if (dbObject == null)
+                    {
+                        //inicial load
+                        dbObject = Load(dataAccessCode, data);
+                        bt.Input.EntitiesToCreate.Add(dbObject);
+                    }
+                    else
+                    {
+                        IncrementalLoad(dbObject, data);
+                        bt.Input.EntitiesToUpdate.Add(dbObject);
+                    }
+                    bt.Execute();                    
+                }
+            }
+        }
+
+        /// <summary>Loads the entire contents of a <see cref="SupportDataList"/> into a <see cref="CompanyTaxSystemList"/> database entity.</summary>
+        /// <param name="accessType">Access type of the entity to load.</param>
+        /// <param name="dataList">The <see cref="SupportDataList"/> that should be converted into a <see cref="CompanyTaxSystemList"/>.</param>
+        /// <returns>Returns a <see cref="CompanyTaxSystemList"/> database entity with the loaded contents.</returns>
+        public CompanyTaxSystemList Load(SupportDataAccessTypeEnum accessType, SupportDataList dataList)
+        {
+            var entity = new CompanyTaxSystemList();
+            entity.AccessType = accessType;
+            entity.ActivationState = BaseStateEnum.VALID;
+            entity.DefaultLanguage = "en";
+            entity.UniqueIdentifier = null;
+            entity.Description = dataList.Description.CreateAttribute();
+            entity.Type = SupportDataTypeEnum.CompanyTaxSystemList;
+            entity.TaxSystems = new EntityList<CompanyTaxSystemItem>();
+            entity.OwnerCompanyCode = string.IsNullOrEmpty(dataList.OwnerCompanyCode) ? null : dataList.OwnerCompanyCode;
+            entity.OwnerPortalCode = string.IsNullOrEmpty(dataList.OwnerPortalCode) ? null : dataList.OwnerPortalCode;
+            if ((dataList.Items != null) && (dataList.Items.Count > 0))
+            {
+                foreach (var item in dataList.Items)
+                {
+                    CompanyTaxSystemItem childEntity = this.Load(item);
+                    entity.TaxSystems.Add(childEntity);
+                }
+            }
+
+            return entity;
+        }
+
+        /// <summary>Loads the entire contents of a <see cref="SupportDataListItem"/> into a <see cref="CompanyTaxSystemItem"/> database entity.</summary>
+        /// <param name="dataListItem">The <see cref="SupportDataListItem"/> that should be converted into a <see cref="CompanyTaxSystemItem"/>.</param>
+        /// <returns>Returns a <see cref="CompanyTaxSystemItem"/> database entity with the loaded contents.</returns>
+        public CompanyTaxSystemItem Load(SupportDataListItem dataListItem)
+        {
+            var entity = new CompanyTaxSystemItem();
+            entity.UniqueIdentifier = dataListItem.UniqueIdentifier;
+            entity.ExternalID = dataListItem.UniqueIdentifier;
+            entity.DefaultLanguage = "en";
+            entity.Description = new MultiLanguageAttribute<string>();
+            entity.Description.Values = new Dictionary<CultureInfo, string>();
+            this.SetDataItemValues(entity, dataListItem);
+
+            return entity;
+        }
+
+        /// <summary>Performs an incremental load of a <see cref="SupportDataList"/> into an already existing CompanyTaxSystemList database entity.</summary>
+        /// <param name="entity">A CompanyTaxSystemList database entity to load into.</param>
+        /// <param name="dataList">The support data list that should be loaded into that entity.</param>
+        public void IncrementalLoad(CompanyTaxSystemList entity, SupportDataList dataList)
+        {
+            if ((dataList.Items != null) && (dataList.Items.Count > 0))
+            {
+                foreach (var listItem in dataList.Items)
+                {
+                    CompanyTaxSystemItem entry = entity.TaxSystems.SingleOrDefault(o => o.UniqueIdentifier == listItem.UniqueIdentifier);
+                    if (entry == null)
+                    {
+                        //entry needs to be created
+                        entry = this.Load(listItem);
+                        entity.TaxSystems.Add(entry);
+                    }
+                }                
+            }
+        }
+
+        /// <summary>Performs an incremental load of a <see cref="SupportDataListItem"/> into an already existing CompanyTaxSystemItem database entity.</summary>
+        /// <param name="entity">A CompanyTaxSystemItem database entity to load into.</param>
+        /// <param name="dataListItem">The support data list item that should be loaded into that entity.</param>
+        public void IncrementalLoad(CompanyTaxSystemItem entity, SupportDataListItem dataListItem)
+        {
+            this.SetDataItemValues(entity, dataListItem);
+        }
+
+        /// <summary>Sets individual item attributes to the CompanyTaxSystemItem database entity based on the data from a support data list item</summary>
+        /// <param name="entity">A CompanyTaxSystemItem database entity to load into.</param>
+        /// <param name="dataListItem">A support data list item whose contents that should be loaded into that entity.</param>
+        public void SetDataItemValues(CompanyTaxSystemItem entity, SupportDataListItem dataListItem)
+        {
+            this.LoadItemInfo(SimpleDataList.EN_INFO, dataListItem.EN, entity);
+            this.LoadItemInfo(SimpleDataList.PT_INFO, dataListItem.PT, entity);
+            this.LoadItemInfo(SimpleDataList.ES_INFO, dataListItem.ES, entity);
+            this.LoadItemInfo(SimpleDataList.ES_CO_INFO, dataListItem.ESCO, entity);
+            this.LoadItemInfo(SimpleDataList.FR_INFO, dataListItem.FR, entity);
+            this.LoadItemInfo(SimpleDataList.DE_INFO, dataListItem.DE, entity);
+            this.LoadItemInfo(SimpleDataList.CS_INFO, dataListItem.CS, entity);            
+        }        
+
+        /// <summary>Check all the available information for a language and update the database entry</summary>
+        public void LoadItemInfo(CultureInfo nfo, MultilanguageItem from, CompanyTaxSystemItem entity)
+        {
+            if (from != null)
+            {
+                entity.Description.SetValueFromCulture(nfo, from.Name ?? String.Empty);                
+            }
+        }
+
+        private SupportDataList LoadFromEntity(CompanyTaxSystemList entity)
+        {
+            SupportDataList list = new SupportDataList();
+            list.FillSupportDataList(entity);
+
+            if ((entity.TaxSystems != null) && (entity.TaxSystems.Count > 0))
+            {
+                foreach (var dbEntry in entity.TaxSystems)
+                {
+                    SupportDataListItem listItem = LoadFromEntity(dbEntry);
+                    list.Items.Add(listItem);
+                }
+            }
+
+            return list;
+        }
+
+        private SupportDataListItem LoadFromEntity(CompanyTaxSystemItem entity)
+        {
+            SupportDataListItem item = new SupportDataListItem()
+            {
+                EN = this.FillWithEntity(SimpleDataList.EN_INFO, entity),
+                PT = this.FillWithEntity(SimpleDataList.PT_INFO, entity),
+                ES = this.FillWithEntity(SimpleDataList.ES_INFO, entity),
+                ESCO = this.FillWithEntity(SimpleDataList.ES_CO_INFO, entity),
+                CS = this.FillWithEntity(SimpleDataList.CS_INFO, entity),
+                DE = this.FillWithEntity(SimpleDataList.DE_INFO, entity),
+                FR = this.FillWithEntity(SimpleDataList.FR_INFO, entity),
+                UniqueIdentifier = entity.UniqueIdentifier
+            };
+            return item;
+        }
+
+        private MultilanguageItem FillWithEntity(CultureInfo nfo, CompanyTaxSystemItem entity)
+        {
+            MultilanguageItem itemInfo = null;
+            if (entity.Description.Values.ContainsKey(nfo))
+            {
+                itemInfo = new MultilanguageItem();
+                itemInfo.Name = entity.Description.Values[nfo];
+            }
+            return itemInfo;
+        }        
+
+        /// <summary>Loads all the contents of the database into a list containing all the corresponding support data list objects.</summary>
+        /// <returns>The corresponding support data list</returns>
+        internal static CompanyTaxSystemDataList LoadFromDataBase()
+        {
+            CompanyTaxSystemDataList list = new CompanyTaxSystemDataList();
+
+            var dbEntities = CompanyTaxSystemListGenerated.Repository.GetAll();
+
+            if (dbEntities != null)
+            {
+                if (dbEntities.Count > 0)
+                {
+                    list.Data = new List<SupportDataList>();
+
+                    foreach (CompanyTaxSystemList dbEntity in dbEntities)
+                    {
+                        if (dbEntity.ActivationState == BaseStateEnum.VALID)
+                        {
+                            var newEntity = list.LoadFromEntity(dbEntity);
+                            list.Data.Add(newEntity);
+                        }
+                    }
+                }
+            }
+            return list;
+        }
+    }
+}

@@ -1,0 +1,286 @@
+using System;
+using System.Xml.Serialization;
+using System.Xml;
+using System.Xml.Schema;
+using System.ComponentModel;
+using System.Collections.Generic;
+using System.Linq;
+using Fenlalio.CommonLibrary.Entities.AccessOption;
+using Fenlalio.CommonLibrary.Entities.Fenlalio_cs;
+using Fenlalio.CommonLibrary.EntityModel.Fenlalio_cs;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Services.Contract.Services;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.CommonMethods;
+using Fenlalio.CommonLibrary.Entities.MultiLanguageOption;
+using Fenlalio.CommonLibrary.Collections;
+using System.ComponentModel.DataAnnotations;
+using System.Globalization;
+using Fenlalio.CommonLibrary.Properties;
+using Fenlalio.CommonLibrary.LogStuctures;
+using Fenlalio.CommonLibrary.Entities.ModelOption;
+using Fenlalio.CommonLibrary.Entities.SupportDataOption.ModelOption;
+using AlneDex.CommonBusiness.Constants;
+using AlneDex.CommonBusiness.Services.Contracts;
+using AlneDex.CommonBusiness.Services.Contracts.Entities;
+using AlneDex.ReferenceData.Services.Contracts;
+using AlneDex.CommonBusiness.Services.Contracts.Requests;
+using AlneDex.CommonBusiness.Services.Contracts.Responses;
+using AlneDex.CommonBusiness.Services.Contracts.Messages;
+using AlneDex.CommonBusiness.Services.Contracts.Entities.Loaders;
+
+namespace AlneDex.Entities.Community.SupportData.Model
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/loader")]
+    [System.Xml.Serialization.XmlRootAttribute("DocClassificationDataList", Namespace="http://www.indracompany.com/mdastudio/models/loader", IsNullable=true)]
+    public class DocClassificationDataListGenerated : SimpleDataList
+    {
+    }
+}
+
+
+namespace AlneDex.Entities.Community.SupportData.Model
+{
+    using System;
+    using System.Linq;
+    using System.Xml;
+	using AlneDex.Entities.Community.SupportData.BusinessTransactions;
+	using System.Collections.Generic;
+	using Fenlalio.CommonLibrary.BusinessTransactions;
+	using Fenlalio.CommonLibrary.Entities.Common;
+	using Fenlalio.CommonLibrary.Entities;
+	using Fenlalio.CommonLibrary.Collections;
+    using System.Globalization;
+    using Fenlalio.CommonLibrary.Entities.Fenlalio_cs;
+	using Fenlalio.CommonLibrary.BusinessLogic.Fenlalio_cs;
+	using Fenlalio.CommonLibrary.Entities.MultiLanguageOption;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/loader")]
+    [System.Xml.Serialization.XmlRootAttribute("DocClassificationDataList", Namespace="http://www.indracompany.com/mdastudio/models/loader", IsNullable=true)]
+    public class DocClassificationDataList : DocClassificationDataListGenerated, IDataListLoader<DocClassificationList, DocClassification>
+    {
+        /// <summary>
+        /// Class type that is being loaded
+        /// </summary>
+        public override string DataListType
+        {
+            get { return "Document Classifications"; }
+        }
+        
+        /// <summary>
+        /// Loads logic of the class which loads supported data
+        /// </summary>
+        public override void LoadSupportDataList()
+        {
+            using (var bt = new CUDDocClassificationListBusinessTransaction(BusinessTransaction.CurrentContext))
+            {
+                bt.Input = new CUDDocClassificationListBusinessTransactionInput();
+                bt.Input.EntitiesToCreate = new CustomList<DocClassificationList>();
+                bt.Input.EntitiesToUpdate = new CustomList<DocClassificationList>();
+                foreach (SupportDataList data in this.Data)
+                {
+                    DocClassificationList dbObject = null;
+                    var dataAccessCode = (SupportDataAccessTypeEnum)Enum.Parse(typeof(SupportDataAccessTypeEnum), data.AccessType.ToString());
+                    dbObject = DocClassificationListGenerated.Repository.GetActiveDocClassificationList(new GetActiveDocClassificationListQueryParameters { AccessType = dataAccessCode, OwnerCompanyCode = string.IsNullOrEmpty(data.OwnerCompanyCode) ? null : data.OwnerCompanyCode, OwnerPortalCode = string.IsNullOrEmpty(data.OwnerPortalCode) ? null : data.OwnerPortalCode });
+                    if (dbObject == null)
+                    {
+                        //inicial load
+                        dbObject = Load(dataAccessCode, data);
+                        bt.Input.EntitiesToCreate.Add(dbObject);
+                    }
+                    else
+                    {
+                        IncrementalLoad(dbObject, data);
+                        bt.Input.EntitiesToUpdate.Add(dbObject);
+                    }
+                }
+                bt.Execute();
+            }
+        }
+
+        /// <summary>
+        /// Loads the entire contents of a <see cref="SupportDataList"/> into a <see cref="DocClassificationList"/> database entity.
+        /// </summary>
+        /// <param name="accessType">Access type of the entity to load.</param>
+        /// <param name="dataList">The <see cref="SupportDataList"/> that should be converted into a <see cref="DocClassificationList"/>.</param>
+        /// <returns>Returns a <see cref="DocClassificationList"/> database entity with the loaded contents.</returns>
+        public DocClassificationList Load(SupportDataAccessTypeEnum accessType, SupportDataList dataList)
+        {
+            var entity = new DocClassificationList();
+            entity.AccessType = accessType;
+            entity.ActivationState = BaseStateEnum.VALID;
+            entity.DefaultLanguage = "en";
+            entity.UniqueIdentifier = null;
+            entity.Description = dataList.Description.CreateAttribute();
+            entity.Type = SupportDataTypeEnum.DocClassifications;
+            entity.DocClassifications = new EntityList<DocClassification>();
+            entity.OwnerCompanyCode = string.IsNullOrEmpty(dataList.OwnerCompanyCode) ? null : dataList.OwnerCompanyCode;
+            entity.OwnerPortalCode = string.IsNullOrEmpty(dataList.OwnerPortalCode) ? null : dataList.OwnerPortalCode;
+            if ((dataList.Items != null) && (dataList.Items.Count > 0))
+            {
+                foreach (var item in dataList.Items)
+                {
+                    DocClassification childEntity = this.Load(item);
+                    entity.DocClassifications.Add(childEntity);
+                }
+            }
+
+            return entity;
+        }
+
+        /// <summary>
+        /// Loads the entire contents of a <see cref="SupportDataListItem"/> into a <see cref="DocClassification"/> database entity.
+        /// </summary>
+        /// <param name="dataListItem">The <see cref="SupportDataListItem"/> that should be converted into a <see cref="DocClassification"/>.</param>
+        /// <returns>Returns a <see cref="DocClassification"/> database entity with the loaded contents.</returns>
+        public DocClassification Load(SupportDataListItem dataListItem)
+        {
+            var entity = new DocClassification();
+            entity.ActivationState = BaseStateEnum.VALID;
+            entity.ExternalID = dataListItem.UniqueIdentifier;
+            entity.UniqueIdentifier = dataListItem.UniqueIdentifier;
+            entity.DefaultLanguage = "en";
+            entity.Description = new MultiLanguageAttribute<string>();
+            entity.Description.Values = new Dictionary<CultureInfo, string>();
+            this.SetDataItemValues(entity, dataListItem);
+
+            return entity;
+        }
+
+        /// <summary>
+        /// Performs an incremental load of a <see cref="SupportDataList"/> into an already existing DocClassificationList database entity.
+        /// </summary>
+        /// <param name="entity">A DocClassificationList database entity to load into.</param>
+        /// <param name="dataList">The support data list that should be loaded into that entity.</param>
+        public void IncrementalLoad(DocClassificationList entity, SupportDataList dataList)
+        {
+            if ((dataList.Items != null) && (dataList.Items.Count > 0))
+            {
+                foreach (var listItem in dataList.Items)
+                {
+                    DocClassification entry = entity.DocClassifications.SingleOrDefault(o => o.UniqueIdentifier == listItem.UniqueIdentifier);
+                    if (entry == null)
+                    {
+                        //entry needs to be created
+                        entry = Load(listItem);
+                        entity.DocClassifications.Add(entry);
+                    }
+                }                
+            }
+        }
+
+        /// <summary>
+        /// Performs an incremental load of a <see cref="SupportDataListItem"/> into an already existing DocClassification database entity.
+        /// </summary>
+        /// <param name="entity">A DocClassification database entity to load into.</param>
+        /// <param name="dataListItem">The support data list item that should be loaded into that entity.</param>
+        public void IncrementalLoad(DocClassification entity, SupportDataListItem dataListItem)
+        {
+            this.SetDataItemValues(entity, dataListItem);
+        }
+
+        /// <summary>
+        /// Sets individual item attributes to the DocClassification database entity based on the data from a support data list item
+        /// </summary>
+        /// <param name="entity">A DocClassification database entity to load into.</param>
+        /// <param name="dataListItem">A support data list item whose contents that should be loaded into that entity.</param>
+        public void SetDataItemValues(DocClassification entity, SupportDataListItem dataListItem)
+        {
+			this.LoadItemInfo(SimpleDataList.EN_INFO, dataListItem.ESCO, entity);
+			this.LoadItemInfo(SimpleDataList.PT_INFO, dataListItem.ESCO, entity);
+			this.LoadItemInfo(SimpleDataList.ES_INFO, dataListItem.ESCO, entity);
+			this.LoadItemInfo(SimpleDataList.ES_CO_INFO, dataListItem.ESCO, entity);
+			this.LoadItemInfo(SimpleDataList.CS_INFO, dataListItem.ESCO, entity);
+			this.LoadItemInfo(SimpleDataList.DE_INFO, dataListItem.ESCO, entity);
+			this.LoadItemInfo(SimpleDataList.FR_INFO, dataListItem.ESCO, entity);
+        }        
+
+        /// <summary>
+        /// Check all the available information for a language and update the database entry
+        /// </summary>
+        public void LoadItemInfo(CultureInfo nfo, MultilanguageItem from, DocClassification entity)
+        {
+            if (from != null)
+            {
+                entity.Description.SetValueFromCulture(nfo, from.Description ?? String.Empty);                
+            }
+        }
+
+        private SupportDataList LoadFromEntity(DocClassificationList entity)
+        {
+            SupportDataList list = new SupportDataList();
+            list.FillSupportDataList(entity);
+
+            if ((entity.DocClassifications != null) && (entity.DocClassifications.Count > 0))
+            {
+                foreach (var dbEntry in entity.DocClassifications)
+                {
+                    SupportDataListItem listItem = LoadFromEntity(dbEntry);
+                    list.Items.Add(listItem);
+                }
+            }
+
+            return list;
+        }
+
+        private SupportDataListItem LoadFromEntity(DocClassification entity)
+        {
+            SupportDataListItem item = new SupportDataListItem()
+            {
+                EN = this.FillWithEntity(SimpleDataList.EN_INFO, entity),
+                PT = this.FillWithEntity(SimpleDataList.PT_INFO, entity),
+                ES = this.FillWithEntity(SimpleDataList.ES_INFO, entity),
+                ESCO = this.FillWithEntity(SimpleDataList.ES_CO_INFO, entity),
+                CS = this.FillWithEntity(SimpleDataList.CS_INFO, entity),
+                DE = this.FillWithEntity(SimpleDataList.DE_INFO, entity),
+                FR = this.FillWithEntity(SimpleDataList.FR_INFO, entity),
+                UniqueIdentifier = entity.UniqueIdentifier
+            };
+            return item;
+        }
+
+        private MultilanguageItem FillWithEntity(CultureInfo nfo, DocClassification entity)
+        {
+            MultilanguageItem itemInfo = null;
+            if (entity.Description.Values.ContainsKey(nfo))
+            {
+                itemInfo = new MultilanguageItem();
+                itemInfo.Description = entity.Description.Values[nfo];
+            }
+            return itemInfo;
+        }        
+
+        /// <summary>
+        /// Loads all the contents of the database into a list containing all the corresponding support data list objects.
+        /// </summary>
+        /// <returns>The corresponding support data list</returns>
+        internal static DocClassificationDataList LoadFromDataBase()
+        {
+            DocClassificationDataList list = new DocClassificationDataList();
+
+            var dbEntities = DocClassificationListGenerated.Repository.GetAll();
+
+            if (dbEntities != null)
+            {
+                if (dbEntities.Count > 0)
+                {
+                    list.Data = new List<SupportDataList>();
+
+                    foreach (DocClassificationList dbEntity in dbEntities)
+                    {
+                        if (dbEntity.ActivationState == BaseStateEnum.VALID)
+                        {
+                            var newEntity = list.LoadFromEntity(dbEntity);
+                            list.Data.Add(newEntity);
+                        }
+                    }
+                }
+            }
+            return list;
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
+using System.Xml.Serialization;
+
+namespace AlneDex.Entities.Community.SupportData.Model
+{
+    /// <summary>
+    /// Represents multilanguage item with translatable atributes
+    /// </summary>
+    [XmlRoot(Namespace = "http://www.loader-models.example/mdastudio/models/loader", IsNullable = true)]
+    [XmlType(Namespace = "http://www.loader-models.example/mdastudio/models/loader")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    public class MultilanguageItem : MultilanguageItemGenerated
+    {
+    }
+}

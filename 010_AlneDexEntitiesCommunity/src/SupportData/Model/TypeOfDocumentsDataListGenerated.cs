@@ -1,0 +1,18 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
+using System.Xml.Serialization;
+using System;
+
+namespace AlneDex.Entities.Community.SupportData.Model
+{
+    /// <summary>
+    /// Represents the support data of Type Of Documents
+    /// </summary>
+    [XmlRoot(Namespace = "http://www.loader-models.example/mdastudio/models/loader", IsNullable = true)]
+    [XmlType(Namespace = "http://www.loader-models.example/mdastudio/models/loader")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    public class TypeOfDocumentsDataListGenerated : SimpleDataList
+    {
+    }
+}

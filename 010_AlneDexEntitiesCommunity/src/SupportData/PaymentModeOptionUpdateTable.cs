@@ -1,0 +1,93 @@
+using System.Collections.Generic;
+using System.Data;
+using Microsoft.SqlServer.Server;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Community.SupportData
+{
+	public class PaymentModeOptionUpdateTable : UpdateTable<PaymentModeOption>, IEnumerable<SqlDataRecord>
+	{		private int counter;
+
+		public PaymentModeOptionUpdateTable()
+		{
+		}
+
+		public PaymentModeOptionUpdateTable(IEnumerable<PaymentModeOption> list)
+			: base(list)
+		{
+		}
+
+		IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
+		{
+			// Ordinals used below follow this column order, so a new column must be added here and
+			// at the matching ordinal in the same position.
+			SqlMetaData[] columns = new SqlMetaData[]
+			{
+				new SqlMetaData("Id", SqlDbType.BigInt),
+				new SqlMetaData("Description", SqlDbType.NVarChar, 300),
+				new SqlMetaData("ExternalID", SqlDbType.NVarChar, 200),
+				new SqlMetaData("Disabled", SqlDbType.Bit),
+				new SqlMetaData("MappingID", SqlDbType.NVarChar, 200),
+				new SqlMetaData("UniqueIdentifier", SqlDbType.NVarChar, 50),
+				new SqlMetaData("PaymentModesOptions", SqlDbType.BigInt),
+				new SqlMetaData("DefaultLanguage", SqlDbType.NVarChar, 10),
+				new SqlMetaData("VersionNumber", SqlDbType.Int),
+				new SqlMetaData("RowIdx", SqlDbType.Int)
+			};
+
+			// One record is reused for every row; each yielded row must be consumed before the
+			// next one overwrites its values.
+			SqlDataRecord sqlDataRecord = new SqlDataRecord(columns);
+			foreach (PaymentModeOption paymentModeOption in this)
+			{
+				sqlDataRecord.SetInt64(0, paymentModeOption.Id);
+				// Description is treated as absent when either the wrapper or its inner value is
+				// null.
+				if (paymentModeOption.Description != null && paymentModeOption.Description.Value != null)
+				{
+					sqlDataRecord.SetString(1, paymentModeOption.Description);
+				}
+				else
+				{
+					sqlDataRecord.SetDBNull(1);
+				}
+				if (paymentModeOption.ExternalID != null)
+				{
+					sqlDataRecord.SetString(2, paymentModeOption.ExternalID);
+				}
+				else
+				{
+					sqlDataRecord.SetDBNull(2);
+				}
+				sqlDataRecord.SetBoolean(3, paymentModeOption.Disabled);
+				if (paymentModeOption.MappingID != null)
+				{
+					sqlDataRecord.SetString(4, paymentModeOption.MappingID);
+				}
+				else
+				{
+					sqlDataRecord.SetDBNull(4);
+				}
+                sqlDataRecord.SetString(5, paymentModeOption.UniqueIdentifier);
+                if (paymentModeOption.PaymentModesOptionsId != null)
+                {
+                    sqlDataRecord.SetInt64(6, (long)paymentModeOption.PaymentModesOptionsId);
+                }
+                else
+                {
+                    sqlDataRecord.SetDBNull(6);
+                }
+                sqlDataRecord.SetString(7, paymentModeOption.DefaultLanguage);
+				sqlDataRecord.SetInt32(8, paymentModeOption.VersionNumber);
+				// The counter is a field that is never reset, so a second enumeration continues
+				// numbering from the last row (e.g. three rows give 0–2, then 3–5).
+				sqlDataRecord.SetInt32(9, this.counter);
+				this.counter++;
+				// Runs after the standard columns are filled, so it can overwrite any of them.
+				paymentModeOption.PrepareDataRecord(sqlDataRecord);
+				yield return sqlDataRecord;
+			}
+			yield break;
+		}
+	}
+}

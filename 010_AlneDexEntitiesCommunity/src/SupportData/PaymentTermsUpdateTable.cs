@@ -1,0 +1,68 @@
+using Microsoft.SqlServer.Server;
+using System.Data;
+using System.Collections.Generic;
+using System.Collections;
+
+namespace AlneDex.Entities.Community.SupportData
+{
+    public class PaymentTermsUpdateTable : Fenlalio.CommonLibrary.Entities.UpdateTable<PaymentTerms>, IEnumerable<SqlDataRecord>
+    {
+		public PaymentTermsUpdateTable() { }
+		public PaymentTermsUpdateTable(IEnumerable<PaymentTerms> list) : base(list) { }
+
+        private int counter = 0;
+        IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
+        {
+            // One SqlDataRecord is reused for every row, so each yielded record is only valid
+            // until the next MoveNext; consumers must copy values before advancing.
+            SqlDataRecord record = new SqlDataRecord(new SqlMetaData("Id", SqlDbType.BigInt),
+               new SqlMetaData("ActivationState", SqlDbType.Int),
+               new SqlMetaData("Description", SqlDbType.NVarChar , 300),
+               new SqlMetaData("AccessType", SqlDbType.Int),
+               new SqlMetaData("Type", SqlDbType.Int),
+               new SqlMetaData("OwnerPortalCode", SqlDbType.NVarChar , 100),
+               new SqlMetaData("OwnerCompanyCode", SqlDbType.NVarChar , 100),
+               new SqlMetaData("UniqueIdentifier", SqlDbType.NVarChar , 50),
+               new SqlMetaData("DefaultLanguage", SqlDbType.NVarChar , 10),
+               new SqlMetaData("VersionNumber", SqlDbType.Int),
+               new SqlMetaData("RowIdx", SqlDbType.Int));
+   
+            foreach (PaymentTerms item in this)
+            {
+                record.SetInt64(0, item.Id);
+                record.SetInt32(1, (int)item.ActivationState);
+                   // Both the wrapper and its Value are checked; either being null writes DBNull.
+                   if(item.Description != null && item.Description.Value != null)
+                       record.SetString(2, item.Description);
+                else record.SetDBNull(2);
+                record.SetInt32(3, (int)item.AccessType);
+                record.SetInt32(4, (int)item.Type);
+                if(item.OwnerPortalCode != null)
+                    record.SetString(5, item.OwnerPortalCode);
+                else record.SetDBNull(5);
+                if(item.OwnerCompanyCode != null)
+                    record.SetString(6, item.OwnerCompanyCode);
+                else record.SetDBNull(6);
+                // UniqueIdentifier and DefaultLanguage get no null check, unlike the owner codes.
+                record.SetString(7, item.UniqueIdentifier);
+                record.SetString(8, item.DefaultLanguage);
+                record.SetInt32(9, item.VersionNumber);
+                // counter is an instance field that is never reset, so RowIdx keeps rising across
+                // repeated enumerations of the same table, e.g. a second pass over three items
+                // yields 3, 4, 5.
+                record.SetInt32(10, counter++);
+                // Runs after the base columns are set, so the item can overwrite any of them.
+                item.PrepareDataRecord(record);
+                yield return record;
+            }
+        }
+    }
+
+    public class PaymentTermsDeleteTable : Fenlalio.CommonLibrary.Entities.DeleteTable
+    {
+        public PaymentTermsDeleteTable(IEnumerable<long> items) : base(items)
+		{
+		}
+    }
+
+}

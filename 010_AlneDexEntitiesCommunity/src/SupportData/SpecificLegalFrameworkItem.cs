@@ -1,0 +1,51 @@
+using System;
+
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.MetaModels.Communication;
+using Fenlalio.CommonLibrary.MetaModels.Communication.Content;
+using AlneDex.Entities.Community.Common.MetaModelExtensions;
+
+namespace AlneDex.Entities.Community.SupportData
+{
+	/// <summary>
+	/// Marked serializable so items can be copied or cached outside the process; the generated base
+	/// type must stay serializable too.
+	/// </summary>
+	[Serializable]
+	public class SpecificLegalFrameworkItem : SpecificLegalFrameworkItemGenerated, ISupportDataItem
+	{
+
+		#region ISupportDataItem (explicit) method implementations
+
+		bool ISupportDataItem.Equals(ISupportDataItem other, BaseEntityComparisonOptionsCollection compareOptionsList)
+		{
+			return Equals(other, compareOptionsList);
+		}
+
+		bool ISupportDataItem.Equals(ISupportDataItem other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
+		{
+			// The cast throws InvalidCastException when other is a different support data item
+			// type.
+			return Equals((SpecificLegalFrameworkItem)other, compareOptionsList, compareHandler);
+		}
+
+		ISupportDataItem ISupportDataItem.Clone(bool markAsNew)
+		{
+			return Clone(markAsNew);
+		}
+
+		ISupportDataItem ISupportDataItem.Clone(EntityCloneConfiguration configuration)
+		{
+			return Clone(configuration);
+		}
+		#endregion
+		
+		public override string GenerateUniqueIdentifier()
+		{
+			// Each call takes the next value of this type's counter, so two items never share an
+			// identifier.
+			return Counter.NextValue(CounterName.SpecificLegalFrameworkItem);
+		}
+	}
+}

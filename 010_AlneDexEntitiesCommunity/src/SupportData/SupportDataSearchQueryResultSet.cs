@@ -1,0 +1,12 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Serialization;
+namespace AlneDex.Entities.Community.SupportData
+{
+	/// <summary>
+	/// Inherits from Code generated class for SupportDataSearch query result set fields composition
+	///</summary>
+	public class SupportDataSearchQueryResultSet : SupportDataSearchQueryResultSetGenerated
+	{
+	}
+}

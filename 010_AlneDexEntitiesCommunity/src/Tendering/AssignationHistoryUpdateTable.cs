@@ -1,0 +1,51 @@
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Data;
+
+using Microsoft.SqlServer.Server;
+
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Community.Tendering
+{
+	public class AssignationHistoryUpdateTable : UpdateTable<AssignationHistory>
+	{
+        /// <summary>
+        /// Instance field, so RowIdx keeps counting if the same table is enumerated again instead
+        /// of restarting at zero.
+        /// </summary>
+        int counter = 0;
+
+		public AssignationHistoryUpdateTable()
+		{
+		}
+
+		public AssignationHistoryUpdateTable(IEnumerable<AssignationHistory> list)
+            : base(list)
+		{
+		}
+
+		IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
+		{
+			// Column order and types must match the update table type; the same record is reused
+			// for every yielded row.
+			SqlDataRecord dataRecord = new SqlDataRecord(new SqlMetaData("Id", SqlDbType.BigInt), 
+															new SqlMetaData("UniqueIdentifier", SqlDbType.NVarChar, 50),
+															new SqlMetaData("ContractDetailAssignationHistory", SqlDbType.BigInt),
+															new SqlMetaData("VersionNumber", SqlDbType.Int),
+															new SqlMetaData("RowIdx", SqlDbType.Int));
+			foreach (AssignationHistory entity in this)
+			{
+				dataRecord.SetInt64(0, entity.Id);
+				dataRecord.SetString(1, entity.UniqueIdentifier);
+				if(entity.ContractDetailAssignationHistoryId != null)
+				dataRecord.SetInt64(2, entity.ContractDetailAssignationHistoryId.Value);
+				else dataRecord.SetDBNull(2);
+				dataRecord.SetInt32(3, entity.VersionNumber);
+                dataRecord.SetInt32(4, counter++);
+				entity.PrepareDataRecord(dataRecord);
+				yield return dataRecord;
+			}
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Transactions;
+
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Utils;
+
+using Microsoft.Practices.EnterpriseLibrary.Data;
+
+namespace AlneDex.Entities.Community.Tendering
+{
+  /// <summary>
+  /// Serializable so auction settings can be copied or cached beyond the current process; members
+  /// must stay serializable.
+  /// </summary>
+  [Serializable]
+  public class AuctionDescription : AuctionDescriptionGenerated
+  {
+    /// <summary>
+    /// Parameterless constructor keeps the entity creatable by the generated repository and
+    /// serializers.
+    /// </summary>
+    public AuctionDescription() { }
+  }
+}

@@ -1,0 +1,26 @@
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    using System.Security;
+    using System.Xml.Serialization;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.EntitiesBase;
+    using Fenlalio.CommonLibrary.EntitiesBase.DataAccess;
+    using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.EntitiesBase.SecurityManagement;
+    using Fenlalio.CommonLibrary.Entities.SecurityManagement;
+    using Fenlalio.CommonLibrary.Entities.SecurityManagement.BusinessTransactions;
+    using BusinessTransactionInput = Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionInput;
+    using BusinessTransactionOutput = Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput;
+
+    /// <summary>
+    /// Input for the get-all query; the audit flag comes from the generated base class.
+    /// </summary>
+    public class AdmissionCriteriaGetAllBusinessTransactionInput : AdmissionCriteriaGetAllBusinessTransactionInputGenerated
+    {
+        public AdmissionCriteriaGetAllBusinessTransactionInput()
+        {
+        }
+    }
+}

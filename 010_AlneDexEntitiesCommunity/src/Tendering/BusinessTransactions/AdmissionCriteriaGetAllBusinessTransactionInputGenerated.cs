@@ -1,0 +1,25 @@
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    using System.Security;
+    using System.Xml.Serialization;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.EntitiesBase;
+    using Fenlalio.CommonLibrary.EntitiesBase.DataAccess;
+    using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.EntitiesBase.SecurityManagement;
+    using Fenlalio.CommonLibrary.Entities.SecurityManagement;
+    using Fenlalio.CommonLibrary.Entities.SecurityManagement.BusinessTransactions;
+    using BusinessTransactionInput = Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionInput;
+    using BusinessTransactionOutput = Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput;
+
+    /// <summary>
+    /// Input for the get-all query. Null leaves the audit field choice to the repository.
+    /// </summary>
+    public class AdmissionCriteriaGetAllBusinessTransactionInputGenerated
+    {
+        public bool? GetAuditFields { get; set; }
+
+    }
+}

@@ -1,0 +1,38 @@
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Helper;
+using Fenlalio.CommonLibrary.Common.Enumerators;
+using Fenlalio.CommonLibrary.Common.Constants;
+using Fenlalio.CommonLibrary.EntitiesBase.Auditing;
+using Fenlalio.CommonLibrary.Services.Contracts.Base;
+using Fenlalio.CommonLibrary.Services.Contracts.Base.Base;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+     /// <summary>
+     /// Request fields for reading one admission criteria record.
+     /// </summary>
+     public class AdmissionCriteriaGetByIdBusinessTransactionInputGenerated
+	 {
+        
+		/// <summary>
+		/// Not nullable, so an unset value reaches the repository as 0.
+		/// </summary>
+		public long Id
+		{
+		 get;
+		 set;
+		}
+        
+		/// <summary>
+		/// Null is passed on as null, leaving the repository to decide whether audit fields are
+		/// loaded.
+		/// </summary>
+		public bool? GetAuditFields
+		{
+		 get;
+		 set;
+		}
+        
+     }
+     
+}

@@ -1,0 +1,24 @@
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Helper;
+using Fenlalio.CommonLibrary.Common.Enumerators;
+using Fenlalio.CommonLibrary.Common.Constants;
+using Fenlalio.CommonLibrary.EntitiesBase.Auditing;
+using Fenlalio.CommonLibrary.Services.Contracts.Base;
+using Fenlalio.CommonLibrary.Services.Contracts.Base.Base;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Output of the read of all amendment notice details.
+    /// </summary>
+    public class AmendmentNoticeDetailGetAllBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+       		 /// <summary>
+       		 /// Set to whatever list the repository returns.
+       		 /// </summary>
+       		 public CustomList<AmendmentNoticeDetail> QueryResult { get; set; }
+    }
+
+}

@@ -1,0 +1,57 @@
+using System;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+     /// <summary>
+     /// Shared logic for reading one amendment notice by id: runs the repository lookup and books
+     /// one credit event per run.
+     /// </summary>
+     public abstract class AmendmentNoticeGetByIdBusinessTransactionGenerated : BusinessTransaction
+     {
+        /// <summary>
+        /// The name given here also builds the credit event name by adding "Event"; false means not
+        /// billable.
+        /// </summary>
+        public AmendmentNoticeGetByIdBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base("Community.Tendering.AmendmentNoticeGetById", applicationInfo, sessionInfo, processInfo,false)
+        {
+            SetEventInfo();
+        }
+
+        public AmendmentNoticeGetByIdBusinessTransactionGenerated(string btName,ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo,bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Must be set before execution; ExecuteInternal reads it without a null check.
+        /// </summary>
+        public AmendmentNoticeGetByIdBusinessTransactionInput Input { get; set; }
+
+        public AmendmentNoticeGetByIdBusinessTransactionOuput Output { get; set; }
+
+        protected override void ExecuteInternal()
+        {
+            // A new output is created on every run, so a result from an earlier run is never kept.
+            Output = new AmendmentNoticeGetByIdBusinessTransactionOuput();
+			// The id and the nullable audit flag go to the repository unchanged; an unset Id
+			// arrives as 0.
+			Output.QueryResult = AmendmentNoticeGenerated.Repository.GetById(Input.Id,Input.GetAuditFields);
+        }
+
+        /// <summary>
+        /// Books the run as a credit event for the current company and user.
+        /// </summary>
+        protected override void CreditQueueManagement()
+        {
+            // The detail falls back to this run's UniqueId when CreditInfoDetail is null, empty or
+            // only whitespace.
+            Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), this.Name + "Event", this.Name, String.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
+        }
+
+     }
+
+}

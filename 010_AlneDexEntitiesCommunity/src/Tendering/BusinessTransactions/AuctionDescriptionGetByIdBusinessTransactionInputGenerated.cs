@@ -1,0 +1,45 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.TimeZoneInterfaces;
+using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
+using Fenlalio.CommonLibrary.ErrorHandling;
+using Fenlalio.CommonLibrary.ErrorHandling.Exceptions;
+using Fenlalio.CommonLibrary.FormValidation;
+using Fenlalio.CommonLibrary.DataAccessInfrastructure;
+using Fenlalio.CommonLibrary.DataAccessInfrastructure.SessionController;
+using Fenlalio.CommonLibrary.Cache.Implementation;
+using Fenlalio.CommonLibrary.Services.Locator;
+using Fenlalio.CommonLibrary.SchemaDesign;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+
+using AlneDex.Entities.Community.Tendering.MetaModels;
+using AlneDex.Entities.Community.Tendering;
+
+
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    public class AuctionDescriptionGetByIdBusinessTransactionInput : AuctionDescriptionGetByIdBusinessTransactionInputGenerated
+    {
+    }
+
+    public class AuctionDescriptionGetByIdBusinessTransactionOuput : AuctionDescriptionGetByIdBusinessTransactionOuputGenerated
+    {
+    }
+
+    /// <summary>
+    /// An unset Id is 0; GetAuditFields is nullable and passed as is.
+    /// </summary>
+    public class AuctionDescriptionGetByIdBusinessTransactionInputGenerated
+    {
+    
+        public long Id { get; set; }
+        public bool? GetAuditFields { get; set; }
+    }
+
+}

@@ -1,0 +1,17 @@
+using System.Data.SqlClient;
+
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Repositories.ADO;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Input class for CUDClassificationOptions
+    /// </summary>
+    public class CUDClassificationOptionsBusinessTransactionInput : CUDClassificationOptionsBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Repositories.ADO;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Output class for CUDCommercialAgreement
+    /// </summary>
+    public class CUDCommercialAgreementBusinessTransactionOuput: CUDCommercialAgreementBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Entities.Searches;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Hand-written extension point; generated files are overwritten.
+    /// </summary>
+    public class CUDContractEnvelopeItemBusinessTransactionInput : CUDContractEnvelopeItemBusinessTransactionInputGenerated
+    {
+        
+    }
+}

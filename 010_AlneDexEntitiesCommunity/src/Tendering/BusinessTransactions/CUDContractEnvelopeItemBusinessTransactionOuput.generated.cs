@@ -1,0 +1,34 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities.Searches;
+using AlneDex.CommonAggregations.LocalizedEntities.Model;
+using AlneDex.CommonBusiness.BusinessLogic.Localization;
+using AlneDex.CommonBusiness.BusinessLogic.SignConfiguration;
+using AlneDex.CommonBusiness.BusinessLogic.ConfigurationManagement;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using AlneDex.CommonBusiness.Entities;
+using AlneDex.Entities.Community.Tendering.Repositories;
+using AlneDex.CommonLibrary;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Result of an envelope item batch. A list is null when its input list was null or empty.
+    /// </summary>
+    public class CUDContractEnvelopeItemBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        /// <summary>
+        /// The list of created entities.
+        /// </summary>
+        public CustomList<ContractEnvelopeItem> CreatedEntities { get; set; }
+
+        /// <summary>
+        /// The list of updated entities.
+        /// </summary>
+        public CustomList<ContractEnvelopeItem> UpdatedEntities { get; set; }
+    }
+}

@@ -1,0 +1,41 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities.Searches;
+using AlneDex.CommonBusiness.BusinessLogic.Localization;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Concrete envelope item document transaction. The logic is inherited from the generated base
+    /// class.
+    /// </summary>
+    public class CUDContractEnvelopeItemDocBusinessTransaction : CUDContractEnvelopeItemDocBusinessTransactionGenerated
+    {
+        public CUDContractEnvelopeItemDocBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Shares the parent's application, session and process info, with the default name and no
+        /// billing.
+        /// </summary>
+        public CUDContractEnvelopeItemDocBusinessTransaction(BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Lets a caller override the saved name and the billable flag.
+        /// </summary>
+        public CUDContractEnvelopeItemDocBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+    }
+}

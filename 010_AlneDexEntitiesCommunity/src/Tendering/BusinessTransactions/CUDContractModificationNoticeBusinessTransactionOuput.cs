@@ -1,0 +1,8 @@
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions {
+
+    /// <summary>
+    /// Extension point for the generated output.
+    /// </summary>
+    public class CUDContractModificationNoticeBusinessTransactionOuput : CUDContractModificationNoticeBusinessTransactionOuputGenerated {
+    }
+}

@@ -1,0 +1,14 @@
+using Fenlalio.CommonLibrary.Common;
+using AlneDex.Entities.Community.Tendering;
+using Fenlalio.Receiver.Services.Contracts;
+using Fenlalio.CommonLibrary.MetaModels;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// CUDContractNoticeAdditionalContractLocation business transaction input
+	/// </summary>
+	public class CUDContractNoticeAdditionalContractLocationBusinessTransactionInput : CUDContractNoticeAdditionalContractLocationBusinessTransactionInputGenerated
+	{ 
+	}
+}

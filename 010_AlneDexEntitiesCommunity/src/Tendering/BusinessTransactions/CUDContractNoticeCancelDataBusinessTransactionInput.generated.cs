@@ -1,0 +1,19 @@
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Collections;
+using AlneDex.Entities.Community.Tendering;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// Input - CUDContractNoticeCancelData
+	/// </summary>
+	public class CUDContractNoticeCancelDataBusinessTransactionInputGenerated
+	{
+		public CustomList<AlneDex.Entities.Community.Tendering.ContractNoticeCancelData> EntitiesToCreate { get; set; }
+		public CustomList<AlneDex.Entities.Community.Tendering.ContractNoticeCancelData> EntitiesToUpdate { get; set; }
+		/// <summary>
+		/// Ids to delete; null or empty means no deletes.
+		/// </summary>
+		public CustomList<long> EntitiesToDelete { get; set; }
+	}
+}

@@ -1,0 +1,13 @@
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.Entities.Community.Tendering;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// CUDContractNoticeDate business transaction output
+	/// </summary>
+	public class CUDContractNoticeDateBusinessTransactionOuput : CUDContractNoticeDateBusinessTransactionOuputGenerated
+	{
+	}
+}

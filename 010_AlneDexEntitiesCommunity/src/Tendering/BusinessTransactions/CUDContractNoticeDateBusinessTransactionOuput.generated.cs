@@ -1,0 +1,22 @@
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using AlneDex.Entities.Community.Tendering;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// Output - CUDContractNoticeDate
+	/// </summary>
+	public class CUDContractNoticeDateBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+	{
+		/// <summary>
+		/// Null when nothing was created.
+		/// </summary>
+		public CustomList<AlneDex.Entities.Community.Tendering.ContractNoticeDate> CreatedEntities { get; set; }
+		/// <summary>
+		/// Null when nothing was updated.
+		/// </summary>
+		public CustomList<AlneDex.Entities.Community.Tendering.ContractNoticeDate> UpdatedEntities { get; set; }
+	}
+}

@@ -1,0 +1,101 @@
+using System.Collections.Generic;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Services.Contracts.Rest;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Implementation;
+using AlneDex.CommonBusiness.Rest.ImplementationClasses;
+using AlneDex.Repository;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Plugins;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// Base for the batch create/update/delete transaction on ContractNoticeDeliveredEnvelope,
+	/// saved in one Save call.
+	/// </summary>
+	public abstract class CUDContractNoticeDeliveredEnvelopeBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+	{
+		/// <summary>
+		/// Registers under the fixed name "Community.Tendering.CUDContractNoticeDeliveredEnvelope"
+		/// with isBillable false.
+		/// </summary>
+		public CUDContractNoticeDeliveredEnvelopeBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo)
+            : base("Community.Tendering.CUDContractNoticeDeliveredEnvelope", applicationInfo, sessionInfo, processInfo, false)
+        {
+            this.SetEventInfo();
+        }
+
+        public CUDContractNoticeDeliveredEnvelopeBusinessTransactionGenerated(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            this.SetEventInfo();
+        }
+
+
+		public new CUDContractNoticeDeliveredEnvelopeBusinessTransactionInput Input
+		{
+			get;
+			set;
+		}
+
+		public new CUDContractNoticeDeliveredEnvelopeBusinessTransactionOuput Output
+		{
+			get;
+			set;
+		}
+
+		/// <summary>
+		/// Null and empty lists are skipped; Save runs even when every list is empty.
+		/// </summary>
+		protected override void ExecuteInternal()
+		{
+			EntityList<AlneDex.Entities.Community.Tendering.ContractNoticeDeliveredEnvelope> savedEntities = new EntityList<AlneDex.Entities.Community.Tendering.ContractNoticeDeliveredEnvelope>();
+			
+			if (this.Input.EntitiesToCreate != null && this.Input.EntitiesToCreate.Count > 0)
+			{
+				savedEntities.AddRange(this.Input.EntitiesToCreate);
+			}
+			
+			if (this.Input.EntitiesToUpdate != null && this.Input.EntitiesToUpdate.Count > 0)
+			{
+				savedEntities.AddRange(this.Input.EntitiesToUpdate);
+			}
+			
+			if (this.Input.EntitiesToDelete != null && this.Input.EntitiesToDelete.Count > 0)
+			{
+				// Deletes are passed only as ids in RemovedIds.
+				savedEntities.RemovedIds.AddRange(this.Input.EntitiesToDelete);
+			}
+			
+			AlneDex.Entities.Community.Tendering.ContractNoticeDeliveredEnvelope.Repository.Save(savedEntities);
+			
+			// Built after Save, so a throwing Save leaves Output unset.
+			this.Output = new CUDContractNoticeDeliveredEnvelopeBusinessTransactionOuput();
+			
+			if (this.Input.EntitiesToCreate != null && this.Input.EntitiesToCreate.Count > 0)
+			{
+				// Holds the input instances; this stays null when nothing was created.
+				this.Output.CreatedEntities = new CustomList<AlneDex.Entities.Community.Tendering.ContractNoticeDeliveredEnvelope>();
+				this.Output.CreatedEntities.AddRange(this.Input.EntitiesToCreate);
+			}
+			
+			if (this.Input.EntitiesToUpdate != null && Input.EntitiesToUpdate.Count > 0)
+			{
+				this.Output.UpdatedEntities = new CustomList<AlneDex.Entities.Community.Tendering.ContractNoticeDeliveredEnvelope>();
+				this.Output.UpdatedEntities.AddRange(this.Input.EntitiesToUpdate);
+			}
+		}
+        protected override void CreditQueueManagement()
+        {
+            // Falls back to UniqueId as the detail when CreditInfoDetail is blank.
+            EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), Name + "Event", Name, string.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
+        }
+
+    }
+}

@@ -1,0 +1,39 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.CommonBusiness.Rest.ImplementationClasses;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Services.Implementation;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// CUDContractNoticeDocList business transaction
+	/// </summary>
+    public class CUDContractNoticeDocListBusinessTransaction : CUDContractNoticeDocListBusinessTransactionGenerated
+    {
+        /// <summary>
+        /// SetEventInfo is called again after the base constructor.
+        /// </summary>
+        public CUDContractNoticeDocListBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+            base.SetEventInfo();
+        }
+        /// <summary>
+        /// Inherits application, session and process info from parent.
+        /// </summary>
+        public CUDContractNoticeDocListBusinessTransaction(BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            base.SetEventInfo();
+        }
+        /// <summary>
+        /// Passes a custom name and billing flag up to the base.
+        /// </summary>
+        public CUDContractNoticeDocListBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            base.SetEventInfo();
+        }
+    }
+}

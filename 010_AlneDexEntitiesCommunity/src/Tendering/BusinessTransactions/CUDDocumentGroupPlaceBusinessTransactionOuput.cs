@@ -1,0 +1,15 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using AlneDex.CommonBusiness.Entities;
+using AlneDex.Entities.Community;
+using AlneDex.Entities.Community.Tendering;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// Adds nothing; the transaction's Output property has this type.
+	/// </summary>
+	public class CUDDocumentGroupPlaceBusinessTransactionOuput : CUDDocumentGroupPlaceBusinessTransactionOuputGenerated
+	{
+	}
+}

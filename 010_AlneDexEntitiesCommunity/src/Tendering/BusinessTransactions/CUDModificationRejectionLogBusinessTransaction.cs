@@ -1,0 +1,35 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Credits;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using AlneDex.CommonBusiness.Entities;
+using AlneDex.Entities.Community;
+using AlneDex.Entities.Community.Tendering;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// Concrete, instantiable transaction; the name, billing and save logic all come from the
+	/// generated base.
+	/// </summary>
+	public class CUDModificationRejectionLogBusinessTransaction : CUDModificationRejectionLogBusinessTransactionGenerated
+	{
+		public CUDModificationRejectionLogBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo)
+		{
+			this.SetEventInfo();
+		}
+
+		/// <summary>
+		/// Runs under the parent transaction's context, with the default name and billing off.
+		/// </summary>
+		public CUDModificationRejectionLogBusinessTransaction(BusinessTransaction parent) : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+		{
+			this.SetEventInfo();
+		}
+
+		public CUDModificationRejectionLogBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)  : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			this.SetEventInfo();
+		}
+	}
+}

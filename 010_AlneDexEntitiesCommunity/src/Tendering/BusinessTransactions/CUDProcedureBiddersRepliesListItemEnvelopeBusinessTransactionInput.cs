@@ -1,0 +1,9 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+   public partial class CUDProcedureBiddersRepliesListItemEnvelopeBusinessTransactionInput : CUDProcedureBiddersRepliesListItemEnvelopeBusinessTransactionInputGenerated
+   {
+   }
+}

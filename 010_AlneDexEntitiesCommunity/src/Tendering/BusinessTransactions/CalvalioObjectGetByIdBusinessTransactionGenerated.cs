@@ -1,0 +1,55 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+using System.Transactions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Factories;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Abstract base for the transaction that fetches one CalvalioObject by numeric id. The name is
+    /// fixed as "Community.Tendering.CalvalioObjectGetById", and the transaction is non-billable.
+    /// </summary>
+    public abstract class CalvalioObjectGetByIdBusinessTransactionGenerated
+        : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+    {
+        public CalvalioObjectGetByIdBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo)
+            : base("Community.Tendering.CalvalioObjectGetById", applicationInfo, sessionInfo, processInfo, false)
+        {
+            // Initialize Event Msg Attributes
+            this.SetEventInfo();
+        }
+
+        /// <summary>
+        /// Lets a caller choose the transaction name and the billable flag.
+        /// </summary>
+        public CalvalioObjectGetByIdBusinessTransactionGenerated(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            // Initialize Event Msg Attributes
+            this.SetEventInfo();
+        }
+
+        public CalvalioObjectGetByIdBusinessTransactionInput Input { get; set; }
+
+        public CalvalioObjectGetByIdBusinessTransactionOuput Output { get; set; }
+
+        /// <summary>
+        /// Input must be set before execution. The transaction does not check for a missing record,
+        /// so whatever the repository returns for an unknown id goes straight to the output.
+        /// </summary>
+        protected override void ExecuteInternal()
+        {
+            this.Output = new CalvalioObjectGetByIdBusinessTransactionOuput();
+            this.Output.QueryResult = CalvalioObject.Repository.GetById(Input.Id, Input.GetAuditFields);
+        }
+
+        protected override void CreditQueueManagement()
+        {
+            // The credit detail falls back to this run's UniqueId when CreditInfoDetail is null or
+            // whitespace.
+            EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), this.Name + "Event", this.Name, string.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
+        }
+    }
+}

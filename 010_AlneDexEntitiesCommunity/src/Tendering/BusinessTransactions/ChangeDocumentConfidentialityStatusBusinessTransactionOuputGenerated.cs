@@ -1,0 +1,14 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Lists;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Output of the confidentiality change; Success is set to true at the start of execution.
+    /// </summary>
+    public class ChangeDocumentConfidentialityStatusBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        public bool Success { get; set; }
+    }
+}

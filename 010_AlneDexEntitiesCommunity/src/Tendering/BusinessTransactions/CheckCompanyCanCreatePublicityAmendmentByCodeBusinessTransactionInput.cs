@@ -1,0 +1,13 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Lists;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Publicity amendment check input; adds nothing to the generated base.
+    /// </summary>
+    public class CheckCompanyCanCreatePublicityAmendmentByCodeBusinessTransactionInput : CheckCompanyCanCreatePublicityAmendmentByCodeBusinessTransactionInputGenerated
+    {
+    }
+}

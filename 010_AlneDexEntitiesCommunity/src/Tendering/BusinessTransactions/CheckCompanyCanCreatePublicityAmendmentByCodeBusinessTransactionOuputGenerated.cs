@@ -1,0 +1,14 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Lists;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    public class CheckCompanyCanCreatePublicityAmendmentByCodeBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        /// <summary>
+        /// Single result set returned by the repository query.
+        /// </summary>
+        public CheckCompanyCanCreatePublicityAmendmentByCodeQueryResultSet QueryResult { get; set; }
+    }
+}

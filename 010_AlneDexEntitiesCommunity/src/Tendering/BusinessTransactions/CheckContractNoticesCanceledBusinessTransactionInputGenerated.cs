@@ -1,0 +1,14 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Lists;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    public class CheckContractNoticesCanceledBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// Passed to the repository without validation.
+        /// </summary>
+        public CheckContractNoticesCanceledQueryParameters QueryParameters { get; set; }
+    }
+}

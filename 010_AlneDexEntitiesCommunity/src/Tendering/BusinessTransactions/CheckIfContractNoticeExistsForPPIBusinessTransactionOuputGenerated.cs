@@ -1,0 +1,29 @@
+using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
+using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using AlneDex.Entities.Community;
+
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Collections;
+using AlneDex.Entities.CommonBusiness;
+
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Business Transaction Output class
+    /// </summary>
+    public partial class CheckIfContractNoticeExistsForPPIBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    {
+        /// <summary>
+        /// QueryResult
+        /// </summary>
+        public CheckIfContractNoticeExistsForPPIQueryResultSet QueryResult
+        {
+            // Result of the existence check; null until ExecuteInternal has run.
+            get;
+            set;
+        }
+    }
+}

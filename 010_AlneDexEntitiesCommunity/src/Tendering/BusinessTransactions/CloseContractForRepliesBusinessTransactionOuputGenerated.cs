@@ -1,0 +1,29 @@
+using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
+using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using AlneDex.Entities.Community;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Collections;
+using AlneDex.Entities.CommonBusiness;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Business Transaction Output class
+    /// </summary>
+    public partial class CloseContractForRepliesBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    {
+        /// <summary>
+        /// Success
+        /// </summary>
+        public bool Success
+        {
+            // True only when a notice was found, closed and persisted.
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Diagnostics;
+using Fenlalio.CommonLibrary.DesignByContract;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.RBSecurity;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Business Class
+    /// </summary>
+    public partial class CUDRequestExternalIntegrationDataBusinessTransactionOuput
+    {
+        /// <summary>
+        /// Leaves both lists null until execution.
+        /// </summary>
+        public CUDRequestExternalIntegrationDataBusinessTransactionOuput()
+        {
+        }
+    }
+}

@@ -1,0 +1,27 @@
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+	using System.Data.Common;
+
+	using Fenlalio.CommonLibrary.Common;
+	using Fenlalio.CommonLibrary.Exceptions;
+	using Fenlalio.CommonLibrary.Services;
+	using Fenlalio.CommonLibrary.BusinessTransactions;
+
+	using Fenlalio.CommonLibrary.ExceptionHandling;
+	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+    
+    
+/// <summary>Contract Detail Modification_GetAllBusinessTransactionInput.</summary>
+   		  public  class ContractDetailModificationGetAllBusinessTransactionInputGenerated
+	{
+				/// <summary> Gets or sets Parameter for indicating if the query ought to return fields related to the source of information about the register creation and update.  </summary>
+		public bool? GetAuditFields { get; set; }
+		
+
+}
+
+	public partial class ContractDetailModificationGetAllBusinessTransactionInput : ContractDetailModificationGetAllBusinessTransactionInputGenerated 
+	{
+	} 
+}

@@ -1,0 +1,34 @@
+using AlneDex.Entities.Community.Tendering;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Concrete transaction for the reply due-date lookup. The query itself lives in the generated
+    /// base.
+    /// </summary>
+    public class ContractNoticeGetDueDateForReceivingRepliesBusinessTransaction : ContractNoticeGetDueDateForReceivingRepliesBusinessTransactionGenerated
+    {
+        public ContractNoticeGetDueDateForReceivingRepliesBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+            this.SetEventInfo();
+        }
+
+        /// <summary>
+        /// Runs under the parent's application, session and process context, with the default name
+        /// and no billing.
+        /// </summary>
+        public ContractNoticeGetDueDateForReceivingRepliesBusinessTransaction(BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            this.SetEventInfo();
+        }
+
+        public ContractNoticeGetDueDateForReceivingRepliesBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            this.SetEventInfo();
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using AlneDex.Entities.Community.Tendering;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Concrete transaction for the due-date range lookup. The query itself lives in the generated
+    /// base.
+    /// </summary>
+    public class ContractNoticeGetUniqueIdentifiersBetweenDueDateForRepliesBusinessTransaction : ContractNoticeGetUniqueIdentifiersBetweenDueDateForRepliesBusinessTransactionGenerated
+    {
+        public ContractNoticeGetUniqueIdentifiersBetweenDueDateForRepliesBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+            this.SetEventInfo();
+        }
+
+        /// <summary>
+        /// Runs under the parent's application, session and process context, with the default name
+        /// and no billing.
+        /// </summary>
+        public ContractNoticeGetUniqueIdentifiersBetweenDueDateForRepliesBusinessTransaction(BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            this.SetEventInfo();
+        }
+
+        public ContractNoticeGetUniqueIdentifiersBetweenDueDateForRepliesBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            this.SetEventInfo();
+        }
+    }
+}

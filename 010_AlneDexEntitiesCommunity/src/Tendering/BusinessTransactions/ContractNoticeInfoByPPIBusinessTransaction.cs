@@ -1,0 +1,33 @@
+using AlneDex.Entities.Community.Tendering;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Concrete transaction for the PPI lookup. The query itself lives in the generated base.
+    /// </summary>
+    public class ContractNoticeInfoByPPIBusinessTransaction : ContractNoticeInfoByPPIBusinessTransactionGenerated
+    {
+        public ContractNoticeInfoByPPIBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+            this.SetEventInfo();
+        }
+
+        /// <summary>
+        /// Runs under the parent's application, session and process context, with the default name
+        /// and no billing.
+        /// </summary>
+        public ContractNoticeInfoByPPIBusinessTransaction(BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            this.SetEventInfo();
+        }
+
+        public ContractNoticeInfoByPPIBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            this.SetEventInfo();
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.Entities.Community.Tendering.Repositories;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Entities.ElasticSearch;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions {
+    /// <summary>
+    /// Input for the private notice search. It adds nothing to the generated base, so new input
+    /// fields belong there.
+    /// </summary>
+    public class ContractNoticePrivateSearchBusinessTransactionInput : ContractNoticePrivateSearchBusinessTransactionInputGenerated {
+
+        /// <summary>
+        /// Takes no arguments so that callers can fill the properties after construction.
+        /// </summary>
+        public ContractNoticePrivateSearchBusinessTransactionInput()
+        {
+            
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using Fenlalio.CommonLibrary.EntitiesBase.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    ///<summary>
+    ///ContractNoticeViewAmortizationPlanGetByIdBusinessTransaction.
+    ///</summary>
+    public class ContractNoticeViewAmortizationPlanGetByIdBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// Id is non-nullable, so when unset it is sent as 0.
+        /// </summary>
+        public System.Int64 Id { get; set; }
+        /// <summary>
+        /// Nullable, so an unset value reaches the repository as null rather than false.
+        /// </summary>
+        public System.Nullable<System.Boolean> GetAuditFields { get; set; }
+        public ContractNoticeViewAmortizationPlanGetByIdBusinessTransactionInputGenerated()
+        {
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using Fenlalio.CommonLibrary.EntitiesBase.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    ///<summary>
+    ///ContractNoticeViewAmortizationPlanGetByIdBusinessTransaction.
+    ///</summary>
+    public class ContractNoticeViewAmortizationPlanGetByIdBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        /// <summary>
+        /// A single entity from GetById. It is null until ExecuteInternal runs.
+        /// </summary>
+        public AlneDex.Entities.Community.ContractNoticeViewAmortizationPlan QueryResult { get; set; }
+        public ContractNoticeViewAmortizationPlanGetByIdBusinessTransactionOuputGenerated()
+        {
+        }
+    }
+}

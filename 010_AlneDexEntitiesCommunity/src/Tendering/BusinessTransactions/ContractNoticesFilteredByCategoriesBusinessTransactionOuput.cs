@@ -1,0 +1,17 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.Entities;
+using Fenlalio.Entities.Contracts;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Output type for category filtering, with no members of its own.
+    /// </summary>
+    public class ContractNoticesFilteredByCategoriesBusinessTransactionOuput : ContractNoticesFilteredByCategoriesBusinessTransactionOuputGenerated {
+
+        public ContractNoticesFilteredByCategoriesBusinessTransactionOuput()
+        {
+            
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using Fenlalio.CommonLibrary.EntitiesBase.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    ///<summary>
+    ///ContractSearchQueryBusinessTransaction.
+    ///</summary>
+    public class ContractSearchQueryBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        /// <summary>
+        /// Search result rows. The list is null before execution.
+        /// </summary>
+        public CustomList<AlneDex.Entities.Community.ContractSearchQueryQueryResultSet> QueryResult { get; set; }
+        public ContractSearchQueryBusinessTransactionOuputGenerated()
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// Empty extension point kept apart from the generated output members.
+	/// </summary>
+	public class DocumentGroupPlaceGetByIdBusinessTransactionOuput : DocumentGroupPlaceGetByIdBusinessTransactionOuputGenerated
+	{
+	}
+}

@@ -1,0 +1,31 @@
+using System.Xml.Serialization;
+
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Strings;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// Concrete associated procedures transaction; the base is abstract.
+	/// </summary>
+	public class GetAssociatedProceduresByCompanyGroupCodeBusinessTransaction : GetAssociatedProceduresByCompanyGroupCodeBusinessTransactionGenerated
+	{
+		/// <summary>
+		/// SetEventInfo runs twice, once in the base and once here.
+		/// </summary>
+		public GetAssociatedProceduresByCompanyGroupCodeBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo) {SetEventInfo();}
+		/// <summary>
+		/// Child transaction that uses the parent's session and charges the same company and user.
+		/// </summary>
+		public GetAssociatedProceduresByCompanyGroupCodeBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction parent) : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo) {SetEventInfo();}
+		/// <summary>
+		/// Custom name and billable flag go straight to the base.
+		/// </summary>
+		public GetAssociatedProceduresByCompanyGroupCodeBusinessTransaction(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable) {SetEventInfo();}
+	}
+}

@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Strings;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// Empty subclass for hand-written output members.
+	/// </summary>
+	public class GetAssociatedProceduresByCompanyGroupCodeBusinessTransactionOuput : GetAssociatedProceduresByCompanyGroupCodeBusinessTransactionOuputGenerated
+	{
+	}
+}

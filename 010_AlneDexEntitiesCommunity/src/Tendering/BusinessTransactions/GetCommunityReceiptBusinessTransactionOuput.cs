@@ -1,0 +1,9 @@
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+	/// <summary>
+	///    GetCommunityReceiptsBusinessTransaction output.
+	/// </summary>
+	public class GetCommunityReceiptBusinessTransactionOuput : GetCommunityReceiptBusinessTransactionOuputGenerated
+	{
+	}
+}

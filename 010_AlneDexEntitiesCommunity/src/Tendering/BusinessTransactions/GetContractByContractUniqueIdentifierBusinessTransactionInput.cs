@@ -1,0 +1,10 @@
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+
+	/// <summary>
+	/// GetContractByContractUniqueIdentifierBusinessTransaction input.
+	/// </summary>
+	public class GetContractByContractUniqueIdentifierBusinessTransactionInput : GetContractByContractUniqueIdentifierBusinessTransactionInputGenerated
+	{
+	}
+}

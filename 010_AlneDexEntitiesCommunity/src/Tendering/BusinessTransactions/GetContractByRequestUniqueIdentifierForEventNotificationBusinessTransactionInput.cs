@@ -1,0 +1,10 @@
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+
+	/// <summary>
+	/// GetContractByRequestUniqueIdentifierForEventNotificationBusinessTransaction input.
+	/// </summary>
+	public class GetContractByRequestUniqueIdentifierForEventNotificationBusinessTransactionInput : GetContractByRequestUniqueIdentifierForEventNotificationBusinessTransactionInputGenerated
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+	/// <summary>
+	///    GetContractByRequestUniqueIdentifierForEventNotificationBusinessTransaction output.
+	/// </summary>
+	public class GetContractByRequestUniqueIdentifierForEventNotificationBusinessTransactionOuput : GetContractByRequestUniqueIdentifierForEventNotificationBusinessTransactionOuputGenerated
+	{
+	}
+}

@@ -1,0 +1,10 @@
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+
+	/// <summary>
+	/// GetContractByRequestUniqueIdentifierWithNolockBusinessTransaction input.
+	/// </summary>
+	public class GetContractByRequestUniqueIdentifierWithNolockBusinessTransactionInput : GetContractByRequestUniqueIdentifierWithNolockBusinessTransactionInputGenerated
+	{
+	}
+}

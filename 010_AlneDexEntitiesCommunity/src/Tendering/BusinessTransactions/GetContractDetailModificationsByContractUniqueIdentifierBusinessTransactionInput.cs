@@ -1,0 +1,10 @@
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+
+	/// <summary>
+	/// GetContractDetailModificationsByContractUniqueIdentifierBusinessTransaction input.
+	/// </summary>
+	public class GetContractDetailModificationsByContractUniqueIdentifierBusinessTransactionInput : GetContractDetailModificationsByContractUniqueIdentifierBusinessTransactionInputGenerated
+	{
+	}
+}

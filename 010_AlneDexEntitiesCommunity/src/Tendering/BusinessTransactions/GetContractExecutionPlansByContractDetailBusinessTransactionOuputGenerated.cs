@@ -1,0 +1,28 @@
+using System.Transactions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using AlneDex.CommonBusiness.Entities;
+using AlneDex.Services.Community.Contracts;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.MetaModels.VersionControl;
+using AlneDex.Communication.Dispatcher.Client;
+using AlneDex.Entities.Community.Tendering;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions 
+{
+	/// <summary>
+	/// Carries the contract detail execution plan result set.
+	/// </summary>
+	public class GetContractExecutionPlansByContractDetailBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+
+		/// <summary>
+		/// Null before ExecuteInternal assigns it.
+		/// </summary>
+		public CustomList<GetContractExecutionPlansByContractDetailQueryResultSet> QueryResult { get; set; }
+
+		public GetContractExecutionPlansByContractDetailBusinessTransactionOuputGenerated()
+		{
+		}
+	}
+}

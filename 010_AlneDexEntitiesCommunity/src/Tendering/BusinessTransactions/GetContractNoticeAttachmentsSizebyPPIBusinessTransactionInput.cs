@@ -1,0 +1,21 @@
+#region Using
+
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.ExceptionManager;
+using Fenlalio.CommonLibrary.Helpers.Interface;
+
+#endregion
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions {
+	/// <summary>
+	/// Input type for the attachment size query. It adds nothing to the generated base.
+	/// </summary>
+	public class GetContractNoticeAttachmentsSizebyPPIBusinessTransactionInput : GetContractNoticeAttachmentsSizebyPPIBusinessTransactionInputGenerated {
+        #region Ctors
+
+        public GetContractNoticeAttachmentsSizebyPPIBusinessTransactionInput() {
+        }
+
+        #endregion
+    }
+}

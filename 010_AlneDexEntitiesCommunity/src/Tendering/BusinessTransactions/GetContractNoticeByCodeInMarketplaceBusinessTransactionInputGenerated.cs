@@ -1,0 +1,27 @@
+#region Using
+
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Helpers.Interface;
+using AlneDex.Entities.Common.BusinessTransactions;
+using AlneDex.Entities.Common.SecuredAccess;
+using AlneDex.Entities.Community.Tendering;
+#endregion
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions {
+	/// <summary>
+	/// Carries the parameters for the marketplace code lookup.
+	/// </summary>
+	public class GetContractNoticeByCodeInMarketplaceBusinessTransactionInputGenerated {
+		
+		#region Properties
+
+        /// <summary>
+        /// Passed to the repository unchanged.
+        /// </summary>
+        public GetContractNoticeByCodeInMarketplaceQueryParameters QueryParameters { get; set; }
+        
+
+        #endregion
+    }
+}

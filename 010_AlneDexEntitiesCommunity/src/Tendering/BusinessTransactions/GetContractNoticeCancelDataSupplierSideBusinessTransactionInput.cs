@@ -1,0 +1,21 @@
+#region Using
+
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.ExceptionManager;
+using Fenlalio.CommonLibrary.Helpers.Interface;
+
+#endregion
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions {
+	/// <summary>
+	/// Input type for the cancellation query, with nothing beyond the generated base.
+	/// </summary>
+	public class GetContractNoticeCancelDataSupplierSideBusinessTransactionInput : GetContractNoticeCancelDataSupplierSideBusinessTransactionInputGenerated {
+        #region Ctors
+
+        public GetContractNoticeCancelDataSupplierSideBusinessTransactionInput() {
+        }
+
+        #endregion
+    }
+}

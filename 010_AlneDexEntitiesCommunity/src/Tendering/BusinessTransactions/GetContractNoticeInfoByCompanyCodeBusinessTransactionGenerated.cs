@@ -1,0 +1,63 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+using System;
+using System.Xml;
+
+using Fenlalio.CommonLibrary.Collections;
+
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities.Messages;
+using Fenlalio.CommonLibrary.Errors;
+using Fenlalio.CommonLibrary.Globals;
+using Fenlalio.CommonLibrary.Queue.QueueProcesses;
+using Fenlalio.CommonLibrary.Services;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Contracts;
+using Fenlalio.CommonLibrary.FTS;
+
+using AlneDex.Entities.Community.Common;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase.Entities;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.EntitiesBase.Entities.Rules;
+using Fenlalio.CommonLibrary.EntitiesBase.Entities.Filters;
+using Fenlalio.CommonLibrary.EntitiesBase.Entities.Contracts;
+using Fenlalio.CommonLibrary.EntitiesBase.Entities.Formatters;
+
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// Generated base. Default name "Community.Tendering.GetContractNoticeInfoByCompanyCode", not
+	/// billable.
+	/// </summary>
+	public abstract class GetContractNoticeInfoByCompanyCodeBusinessTransactionGenerated : BusinessTransaction
+	{
+		public GetContractNoticeInfoByCompanyCodeBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+			: base("Community.Tendering.GetContractNoticeInfoByCompanyCode", applicationInfo, sessionInfo, processInfo, false) 
+		{
+          this.SetEventInfo();
+		}
+		/// <summary>
+		/// Explicit name and billable flag from the caller.
+		/// </summary>
+		public GetContractNoticeInfoByCompanyCodeBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+			: base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			this.SetEventInfo();
+		}
+
+		public GetContractNoticeInfoByCompanyCodeBusinessTransactionInput Input {get;set;}
+		public GetContractNoticeInfoByCompanyCodeBusinessTransactionOuput Output {get;set;}
+
+
+        /// <summary>
+        /// Credit event is the name plus "Event". The detail falls back to UniqueId when
+        /// CreditInfoDetail is blank or whitespace.
+        /// </summary>
+        protected override void CreditQueueManagement()
+        {
+            EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(), this.Name + "Event", this.Name, String.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
+        }
+	}
+}

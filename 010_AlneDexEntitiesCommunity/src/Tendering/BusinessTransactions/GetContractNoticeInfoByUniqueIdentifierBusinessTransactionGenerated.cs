@@ -1,0 +1,86 @@
+using System;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase.DataAccessObject;
+using Fenlalio.CommonLibrary.EntitiesBase.BusinessLogic;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Persistence;
+
+using AlneDex.Entities.Community.Tendering;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+#pragma warning disable 1591
+
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("MetaModelEntityGenerator", "1.0.0.0")]
+	[System.Diagnostics.DebuggerStepThrough()]
+	[System.Runtime.Serialization.DataContractAttribute()]
+	[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
+	[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1514:AvoidRedundantLengthArgument")]
+	[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods")]
+	[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1053:StaticHolderTypesShouldNotHaveConstructors")]
+	public abstract class GetContractNoticeInfoByUniqueIdentifierBusinessTransactionGenerated :Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+	{
+		public GetContractNoticeInfoByUniqueIdentifierBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : 
+				base("Community.Tendering.GetContractNoticeInfoByUniqueIdentifier", applicationInfo, sessionInfo, processInfo,false)
+		{
+			SetEventInfo();
+        }
+
+		public GetContractNoticeInfoByUniqueIdentifierBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, Boolean isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			SetEventInfo();
+		}
+		
+        [System.Runtime.Serialization.DataMemberAttribute()]
+		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2227:CollectionPropertiesShouldBeReadOnly")]
+		public GetContractNoticeInfoByUniqueIdentifierBusinessTransactionInput Input
+		{
+			get;
+			set;
+		}
+		
+		[System.Runtime.Serialization.DataMemberAttribute()]
+		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2227:CollectionPropertiesShouldBeReadOnly")]
+		public GetContractNoticeInfoByUniqueIdentifierBusinessTransactionOuput Output
+		{
+			get;
+			set;
+		}
+
+		#region Metadata
+
+		
+        protected override void ExecuteInternal()
+        {
+            Output = new GetContractNoticeInfoByUniqueIdentifierBusinessTransactionOuput();
+            Output.QueryResult = ContractNoticeGenerated.Repository.GetContractNoticeInfoByUniqueIdentifier(Input.UniqueIdentifier);
+        }
+
+
+
+
+
+
+
+		#endregion
+		#region Event management
+
+		protected override void CreditQueueManagement()
+		{
+			Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(GetCreditParameterization()
+																				, GetCompanyCode()
+																				, GetUserCode()
+																				, this.Name + "Event"
+																				, this.Name
+																				, string.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
+		}
+		#endregion
+	}
+
+
+#pragma warning restore 1591
+}

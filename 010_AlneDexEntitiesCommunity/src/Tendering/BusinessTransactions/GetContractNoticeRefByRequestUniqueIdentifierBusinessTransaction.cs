@@ -1,0 +1,33 @@
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+	using Fenlalio.CommonLibrary.BusinessTransactions ;
+	using Fenlalio.CommonLibrary.BusinessTransactions.Implementations;
+  	using Fenlalio.CommonLibrary.Collections;
+	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+    using Fenlalio.CommonLibrary.EntitiesBase.QueryParameters;
+    /// <summary>
+    /// Encapsula los generados para evitar sus modificaciones.
+    /// </summary>
+
+	public partial class GetContractNoticeRefByRequestUniqueIdentifierBusinessTransaction : GetContractNoticeRefByRequestUniqueIdentifierBusinessTransactionGenerated
+	{
+        public GetContractNoticeRefByRequestUniqueIdentifierBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+            SetEventInfo();
+        }
+
+        // Crea una instancia de la BT a partir de la BT padre.
+        public GetContractNoticeRefByRequestUniqueIdentifierBusinessTransaction(BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            SetEventInfo();
+        }
+
+        public GetContractNoticeRefByRequestUniqueIdentifierBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+            SetEventInfo();
+        }
+	}
+}

@@ -1,0 +1,17 @@
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    using System.Web;
+    
+    using Fenlalio.CommonLibrary.EntitiesBase;
+    using Fenlalio.CommonLibrary.EntitiesBase.QueryParameters;
+	using Fenlalio.CommonLibrary.BusinessTransactions ;
+
+    /// <summary>
+    /// Encapsula los generados para evitar sus modificaciones.
+    /// </summary>
+
+	public partial class GetContractNoticesByUniqueIdentifiersBusinessTransactionOuput : GetContractNoticesByUniqueIdentifiersBusinessTransactionOuputGenerated
+	{
+	}
+
+}

@@ -1,0 +1,7 @@
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    public partial class GetPartyByUniqueIdentifierBusinessTransactionInput: GetPartyByUniqueIdentifierBusinessTransactionInputGenerated
+    {
+         
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    public partial class GetProcedureBiddersRepliesListItemByIdBusinessTransactionOuput: GetProcedureBiddersRepliesListItemByIdBusinessTransactionOuputGenerated
+    {
+    }
+}

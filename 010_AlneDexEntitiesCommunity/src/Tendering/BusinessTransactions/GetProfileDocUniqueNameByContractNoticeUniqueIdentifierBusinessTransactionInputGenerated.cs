@@ -1,0 +1,25 @@
+using AlneDex.Entities.Community.Tendering.InformationRegisters;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.DataTypes;
+using Fenlalio.CommonLibrary.DatabaseMapping;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Services;
+using Fenlalio.CommonLibrary.SharedStructures;
+using Fenlalio.CommonLibrary.ValidationRules;
+using Fenlalio.CommonLibrary.ValidationRules.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// The unique identifier is passed as a string and is not parsed or validated here, so an empty
+	/// or malformed value goes on unchanged.
+	/// </summary>
+	public class GetProfileDocUniqueNameByContractNoticeUniqueIdentifierBusinessTransactionInputGenerated
+	{
+		/// <summary>
+		/// Gets or sets the uniqueIdentifier. 
+		/// </summary>
+		public string UniqueIdentifier { get; set; }
+	}
+}

@@ -1,0 +1,11 @@
+using AlneDex.Entities.Community.Tendering.Documents;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// The no business logic GetPublicContractInvoiceByPaymentIdAndContractUniqueIdentifierBusinessTransactionOuput interface class.
+    /// </summary>
+    public class GetPublicContractInvoiceByPaymentIdAndContractUniqueIdentifierBusinessTransactionOuput : GetPublicContractInvoiceByPaymentIdAndContractUniqueIdentifierBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,68 @@
+using AlneDex.Services.Community.Tendering.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.DataTypes;
+using Fenlalio.CommonLibrary.DatabaseMapping;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Services;
+using Fenlalio.CommonLibrary.SharedStructures;
+using Fenlalio.CommonLibrary.ValidationRules;
+using Fenlalio.CommonLibrary.ValidationRules.Helpers;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// The GetPublicMessageByIdBusinessTransaction class.
+    /// </summary>
+    public class GetPublicMessageByIdBusinessTransaction : GetPublicMessageByIdBusinessTransactionGenerated
+    {
+        /// <summary>
+        /// The GetPublicMessageByIdBusinessTransaction constructor.
+        /// </summary>
+        public GetPublicMessageByIdBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+            // Repeats the base constructor's SetEventInfo, so event info is set twice per
+            // instance.
+            SetEventInfo();
+        }
+        
+        /// <summary>
+        /// The GetPublicMessageByIdBusinessTransaction constructor.
+        /// </summary>
+        public GetPublicMessageByIdBusinessTransaction(BusinessTransaction parent) : 
+        base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+          // Takes only the context from the parent; this transaction keeps its own Input, Output
+          // and name.
+          SetEventInfo();
+        }
+		
+        /// <summary>
+        /// The GetPublicMessageByIdBusinessTransaction constructor.
+        /// </summary>
+        public GetPublicMessageByIdBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            // A custom name also changes the credit event name, which is name + "Event".
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Loads the public message with its attachments and signed message.
+        /// </summary>
+        protected override void ExecuteInternal()
+        {
+            // Output is recreated first, so a failed lookup below leaves an empty output rather
+            // than stale values.
+            Output = new GetPublicMessageByIdBusinessTransactionOuput();
+            // The result is dereferenced below without a null check, so a missing message ends in
+            // a NullReferenceException.
+            Fenlalio.CommonLibrary.Entities.Messages.Message message = Fenlalio.CommonLibrary.Entities.Messages.MessageGenerated.Repository.GetPublicMessageById(Input.MessageId);
+            Output.Message = message;
+            // Attachments and the signed message are also exposed as separate Output fields, so
+            // callers do not need to navigate the message to reach them.
+            Output.MessageAttachments = message.Attachments;
+            Output.SignedMessage = message.SignedMessage;
+        }
+    }
+}

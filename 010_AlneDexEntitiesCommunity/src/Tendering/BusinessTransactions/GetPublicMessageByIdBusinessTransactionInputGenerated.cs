@@ -1,0 +1,20 @@
+using Fenlalio.CommonLibrary.DataTypes;
+using Fenlalio.CommonLibrary.DatabaseMapping;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.ValidationRules;
+using Fenlalio.CommonLibrary.ValidationRules.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// MessageId defaults to 0 when unset, and 0 is passed to the repository unchanged.
+	/// </summary>
+	public class GetPublicMessageByIdBusinessTransactionInputGenerated
+	{
+		/// <summary>
+		/// Gets or sets the MessageId. 
+		/// </summary>
+		public long MessageId { get; set; }
+	}
+}

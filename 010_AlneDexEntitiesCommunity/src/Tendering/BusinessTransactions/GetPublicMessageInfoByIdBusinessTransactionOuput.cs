@@ -1,0 +1,11 @@
+using AlneDex.Entities.Community.Tendering.InformationRegisters;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// The no business logic GetPublicMessageInfoByIdBusinessTransactionOuput interface class.
+    /// </summary>
+    public class GetPublicMessageInfoByIdBusinessTransactionOuput : GetPublicMessageInfoByIdBusinessTransactionOuputGenerated
+    {
+    }
+}

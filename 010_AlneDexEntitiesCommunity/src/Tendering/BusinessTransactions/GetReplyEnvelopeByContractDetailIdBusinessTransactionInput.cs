@@ -1,0 +1,9 @@
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point for the input.
+    /// </summary>
+    public class GetReplyEnvelopeByContractDetailIdBusinessTransactionInput : GetReplyEnvelopeByContractDetailIdBusinessTransactionInputGenerated
+    {
+    }
+}

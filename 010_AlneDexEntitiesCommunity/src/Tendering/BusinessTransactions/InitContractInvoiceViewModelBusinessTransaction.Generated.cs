@@ -1,0 +1,193 @@
+using System;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.Services;
+using System.Web;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Criteria;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase.Criteria;
+using Fenlalio.CommonLibrary.EntitiesBase.DataProvider;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.LOV;
+using Fenlalio.CommonLibrary.Entities.Notifications;
+using Fenlalio.CommonLibrary.Entities.Security;
+using Fenlalio.CommonLibrary.Entities.Documents;
+using Fenlalio.CommonLibrary.Entities.Common.Customization;
+using AlneDex.Entities.Community;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Entities.Querybuilder;
+using Fenlalio.CommonLibrary.Entities.ExportImport;
+using Fenlalio.CommonLibrary.Helpers.Criteria;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities.Security.Collections;
+using Fenlalio.Communication.Library.IDispatcherAgent;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+	#region InitContractInvoiceViewModelBusinessTransactionInputGenerated
+	/// <summary>
+	/// Request for the contract invoice screen; Id is the invoice key and is also used to load the
+	/// financial settings.
+	/// </summary>
+	public class InitContractInvoiceViewModelBusinessTransactionInputGenerated
+	{
+		#region Properties
+		public Int64 Id
+		{
+			get;
+			set;
+		}
+        /// <summary>
+        /// Nullable so a caller can omit it; a null value leaves the output flag null.
+        /// </summary>
+        public Boolean? IsFromContractNotice
+        {
+            get;
+            set;
+        }
+        /// <summary>
+        /// Copied unchanged to the output.
+        /// </summary>
+        public bool? ShowSpreadsheets
+        {
+            get;
+            set;
+        }
+
+		public string ControllerInitActionName { get; set; }
+		#endregion
+	}
+	#endregion
+
+	#region InitContractInvoiceViewModelBusinessTransactionInput
+	public class InitContractInvoiceViewModelBusinessTransactionInput : InitContractInvoiceViewModelBusinessTransactionInputGenerated
+	{
+	}
+	#endregion
+
+	#region InitContractInvoiceViewModelBusinessTransactionOuputGenerated
+	/// <summary>
+	/// Screen data for the invoice view; flags are nullable, so null means not computed, which
+	/// happens when the invoice is missing.
+	/// </summary>
+	public class InitContractInvoiceViewModelBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+		#region Properties
+		public ContractInvoice CurrentInvoice
+		{
+			get;
+			set;
+		}
+		public Boolean? RegistrationNeeded
+		{
+			get;
+			set;
+		}
+		public Boolean? AdvancePayments
+		{
+			get;
+			set;
+		}
+		public CustomList<InvoiceApprovalStateEnum> ApprovalStates
+		{
+			get;
+			set;
+		}
+		public String ApprovalInformation
+		{
+			get;
+			set;
+		}
+		public Boolean? IsBuyerSide
+		{
+			get;
+			set;
+		}
+		public Boolean? InvoicesManagededByBuyer
+		{
+			get;
+			set;
+		}
+		public Boolean? IsAssociatedToOtherContract
+		{
+			get;
+			set;
+		}
+		public Int16? DecimalPlaces
+		{
+			get;
+			set;
+		}
+        public Boolean? IsPaymentPlan
+        {
+            get;
+            set;
+        }
+        public Boolean? IsFromContractNotice
+        {
+            get;
+            set;
+        }
+        /// <summary>
+        /// Null when the invoice has no e-invoice code, true when it has one.
+        /// </summary>
+        public Boolean? CUFEState
+        {
+            get;
+            set;
+        }
+        public bool? ShowSpreadsheets
+        {
+            get;
+            set;
+        }
+		#endregion
+	}
+	#endregion
+
+	#region InitContractInvoiceViewModelBusinessTransactionOuput
+	public class InitContractInvoiceViewModelBusinessTransactionOuput : InitContractInvoiceViewModelBusinessTransactionOuputGenerated
+	{
+	}
+	#endregion
+
+	#region InitContractInvoiceViewModelBusinessTransactionGenerated
+	/// <summary>
+	/// Generated base that fixes the transaction name and a non-billable default; derived classes
+	/// supply ExecuteInternal.
+	/// </summary>
+	public abstract class InitContractInvoiceViewModelBusinessTransactionGenerated : BusinessTransaction
+	{
+		#region Constructors
+		/// <summary>
+		/// The name string identifies this transaction and must stay as it is for anything keyed on
+		/// it.
+		/// </summary>
+		public InitContractInvoiceViewModelBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base("Community.Tendering.InitContractInvoiceViewModel", applicationInfo, sessionInfo, processInfo, false)
+		{
+			SetEventInfo();
+		}
+
+		public InitContractInvoiceViewModelBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			SetEventInfo();
+		}
+		#endregion
+
+		#region Properties
+		public InitContractInvoiceViewModelBusinessTransactionInput Input
+		{
+			get;
+			set;
+		}
+		public InitContractInvoiceViewModelBusinessTransactionOuput Output
+		{
+			get;
+			set;
+		}
+		#endregion
+	}
+	#endregion
+}

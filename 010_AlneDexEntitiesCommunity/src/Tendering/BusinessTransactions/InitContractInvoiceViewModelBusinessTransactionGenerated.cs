@@ -1,0 +1,101 @@
+using System;
+using System.Collections.Generic;
+using System.Xml;
+using System.Data.SqlClient;
+using System.Transactions;
+using System.Web;
+using Fenlalio.CommonLibrary.Common;
+using AlneDex.Entities.Community.Common;
+using System.ServiceModel;
+using AlneDex.Entities.Community.Directory;
+using AlneDex.Entities.Community.Tendering;
+using AlneDex.Services.Community.Contracts.Directory;
+using AlneDex.Services.Community.Contracts.Tendering;
+using AlneDex.Services.Community.Contracts.Common;
+using AlneDex.Services.Community.Contracts.Administration;
+using AlneDex.Entities.Community.Purchasing;
+using AlneDex.Services.Community.Contracts.Purchasing;
+using AlneDex.Entities.Community.Administration;
+using AlneDex.Entities.Community.Notifications;
+using AlneDex.Services.Community.Contracts;
+using AlneDex.Services.Community.Contracts.Dataform;
+using AlneDex.Services.Community.Contracts.Costing;
+using AlneDex.Entities.Community.Communication;
+using AlneDex.Services.Community.Contracts.Messaging;
+using AlneDex.Services.Community.Contracts.Documents;
+using AlneDex.Services.Community.Contracts.Notifications;
+using AlneDex.Services.Community.Contracts.Workflows;
+using AlneDex.Entities.Community.Ordering;
+using AlneDex.Services.Community.Contracts.Ordering;
+using AlneDex.Entities.Community.WorkFlow;
+using AlneDex.Services.Community.Contracts.Email;
+using AlneDex.Services.Community.Contracts.Workflow;
+using Fenlalio.CommonLibrary.Entities.ReportTypes;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Authorization;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesUI;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Newtonsoft.Json;
+using AlneDex.Entities.Community.Tendering.BusinessTransactions;
+
+
+#region Generated Class
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+	/// <summary>
+	///  
+	/// Business transaction main class 
+	/// 
+	/// </summary>
+	public abstract class InitContractInvoiceViewModelBusinessTransactionGenerated : BusinessTransaction
+	{
+	        #region Constructors
+		
+			public InitContractInvoiceViewModelBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo
+									)
+			: base ("Community.Tendering.InitContractInvoiceViewModel", applicationInfo, sessionInfo, processInfo, false)
+			{
+				SetEventInfo();
+			}
+
+			public InitContractInvoiceViewModelBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, Boolean isBillable
+									)
+			: base (btName, applicationInfo, sessionInfo, processInfo, isBillable)
+			{
+				SetEventInfo();
+			}
+		#endregion	        	
+	        
+	        #region Input/Output Properties
+			
+			public InitContractInvoiceViewModelBusinessTransactionInput Input {
+				get;
+				set;
+			}		
+			
+			public InitContractInvoiceViewModelBusinessTransactionOuput Output {
+				get;
+				set;
+			}
+			
+	        #endregion
+			
+			
+	        #region Credit Queue Management 
+
+			protected override void CreditQueueManagement()
+			{
+               // Credit Queue Management
+                EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(), Name + "Event", Name, string.IsNullOrWhiteSpace(CreditInfoDetail) ? UniqueId.ToString() : (string.IsNullOrWhiteSpace(CreditInfoDetail) ?  UniqueId.ToString() : CreditInfoDetail));
+			}
+
+		    #endregion
+				
+	}
+	
+}
+
+#endregion

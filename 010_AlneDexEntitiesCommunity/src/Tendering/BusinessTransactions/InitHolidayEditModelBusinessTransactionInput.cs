@@ -1,0 +1,22 @@
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    using System;
+
+	using System.ServiceModel;
+    using Fenlalio.Core.Logging;
+    using Fenlalio.CommonLibrary.Entities.Common;
+    using Fenlalio.CommonLibrary.Controllers;
+    using Fenlalio.CommonLibrary.Entities.Querybuilder;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+
+
+    /// <summary>
+    /// Extension point for hand-written input members; it inherits everything from the generated
+    /// base.
+    /// </summary>
+    [Serializable]
+    public class InitHolidayEditModelBusinessTransactionInput : InitHolidayEditModelBusinessTransactionInputGenerated
+    {
+    }
+}

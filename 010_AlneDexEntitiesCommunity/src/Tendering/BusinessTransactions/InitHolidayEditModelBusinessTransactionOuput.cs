@@ -1,0 +1,18 @@
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+	using System.ServiceModel;
+    using Fenlalio.Core.Logging;
+    using Fenlalio.CommonLibrary.Entities.Common;
+    using Fenlalio.CommonLibrary.Controllers;
+    using Fenlalio.CommonLibrary.Entities.Querybuilder;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+
+
+    /// <summary>
+    /// Extension point for hand-written output members on top of the generated ones.
+    /// </summary>
+    public class InitHolidayEditModelBusinessTransactionOuput : InitHolidayEditModelBusinessTransactionOuputGenerated
+    {
+    }
+}

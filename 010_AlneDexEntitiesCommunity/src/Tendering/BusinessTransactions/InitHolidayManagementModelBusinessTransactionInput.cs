@@ -1,0 +1,21 @@
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    using System;
+
+	using System.ServiceModel;
+    using Fenlalio.Core.Logging;
+    using Fenlalio.CommonLibrary.Entities.Common;
+    using Fenlalio.CommonLibrary.Controllers;
+    using Fenlalio.CommonLibrary.Entities.Querybuilder;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+
+
+    /// <summary>
+    /// Extension point for hand-written input members.
+    /// </summary>
+    [Serializable]
+    public class InitHolidayManagementModelBusinessTransactionInput : InitHolidayManagementModelBusinessTransactionInputGenerated
+    {
+    }
+}

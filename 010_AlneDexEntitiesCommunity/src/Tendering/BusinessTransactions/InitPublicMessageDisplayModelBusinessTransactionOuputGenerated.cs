@@ -1,0 +1,15 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Messages;
+using Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities.Querybuilder;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Adds nothing; the public display fills the base message display output.
+    /// </summary>
+    public class InitPublicMessageDisplayModelBusinessTransactionOuputGenerated : InitMessageDisplayModelBusinessTransactionOuput
+    {
+    }
+}

@@ -1,0 +1,101 @@
+using System;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Caching;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.Translator.Services.Contracts.Core;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.Resource.Controller;
+using Fenlalio.CommonLibrary.Resource.Mapping;
+using Fenlalio.CommonLibrary.Utils;
+using Fenlalio.Communication.Library.IDispatcherAgent;
+using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
+using Fenlalio.Archive.Services.Contracts;
+using Fenlalio.CommonLibrary.Entities.Query;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Content;
+using Fenlalio.CommonLibrary.Entities.Documents;
+using Fenlalio.CommonLibrary.Entities.File;
+using Fenlalio.CommonLibrary.Entities.Folder;
+using Fenlalio.CommonLibrary.Entities.Messages;
+using Fenlalio.CommonLibrary.Entities.Pagination;
+using Fenlalio.CommonLibrary.Entities.Identity;
+using Fenlalio.CommonLibrary.Resource.Security;
+using Fenlalio.CommonLibrary.Services.Contracts.Core;
+using Fenlalio.ReferenceData.Entities.Core;
+using Fenlalio.ReferenceData.Entities.Security;
+
+using AlneDex.CommonBusiness.Entities.BackOffice;
+using AlneDex.CommonBusiness.Entities.Budget;
+using AlneDex.CommonBusiness.Entities.Coins;
+using AlneDex.CommonBusiness.Entities.Core;
+using AlneDex.CommonBusiness.Entities.Document;
+using AlneDex.CommonBusiness.Entities.Security;
+using AlneDex.CommonBusiness.Entities.TreeStructure;
+using AlneDex.CommonBusiness.Entities.ViewModels.Admin;
+using AlneDex.CommonBusiness.Entities.ViewModels.BackOffice;
+using AlneDex.CommonBusiness.Resource.Controller;
+using AlneDex.CommonBusiness.Services.Contracts;
+
+using AlneDex.Entities.Community.Helpers;
+using AlneDex.CategorizationSystem.MetaModel.Helpers;
+using AlneDex.Services.Community.Contracts.Helpers;
+using AlneDex.Services.Community.Contracts.SupportData;
+using AlneDex.CommonBusiness.Entities.ViewModels.Filter;
+using AlneDex.PaymentGateway.Services.Contracts.Helpers;
+using AlneDex.ReferenceData.Entities.Client.Cacheables;
+using AlneDex.ReferenceData.Entities.Client.Helpers;
+using AlneDex.Entities.Community.Tendering.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Request for the amendment notice view. Only DocUniqueIdentifier is read by the shown code.
+    /// </summary>
+    public class InitRequestAmendmentViewModelBusinessTransactionInputGenerated
+    {
+		/// <summary>
+		/// Unique identifier of the amendment notice. When null or empty, no lookup is made and the
+		/// output stays empty.
+		/// </summary>
+		public System.String DocUniqueIdentifier
+		{
+			get;
+			set;
+		}
+
+		/// <summary>
+		/// Carried in the request, but the shown code does not read it.
+		/// </summary>
+		public System.Boolean CommunityFetch
+		{
+			get;
+			set;
+		}
+
+		/// <summary>
+		/// Carried in the request; the shown code looks the notice up by DocUniqueIdentifier, not
+		/// by this Id.
+		/// </summary>
+		public System.Nullable<long> Id
+		{
+			get;
+			set;
+		}
+
+		public string ControllerInitActionName
+		{
+			get;
+			set;
+		}
+
+    }
+
+    public class InitRequestAmendmentViewModelBusinessTransactionInput : InitRequestAmendmentViewModelBusinessTransactionInputGenerated
+    {
+    }
+}

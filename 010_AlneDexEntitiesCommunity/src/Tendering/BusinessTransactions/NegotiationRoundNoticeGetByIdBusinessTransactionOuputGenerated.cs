@@ -1,0 +1,16 @@
+using AlneDex.Entities.Community;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Holds the single record returned by the repository for the given Id.
+    /// </summary>
+    public class NegotiationRoundNoticeGetByIdBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    {
+
+        public NegotiationRoundNotice QueryResult
+        {
+            get; set;
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System.Transactions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using AlneDex.Entities.Community;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// Concrete get-all transaction; the base is abstract.
+	/// </summary>
+	public class NumericTermGetAllBusinessTransaction : NumericTermGetAllBusinessTransactionGenerated
+	{
+		public NumericTermGetAllBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) :
+			base(applicationInfo, sessionInfo, processInfo)
+		{
+			SetEventInfo();
+		}
+
+        /// <summary>
+        /// Child constructor that shares the parent's contexts.
+        /// </summary>
+        public NumericTermGetAllBusinessTransaction(BusinessTransaction parent) :
+			base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+		{
+			SetEventInfo();
+		}
+
+		public NumericTermGetAllBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) :
+			base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			SetEventInfo();
+		}
+	}
+}

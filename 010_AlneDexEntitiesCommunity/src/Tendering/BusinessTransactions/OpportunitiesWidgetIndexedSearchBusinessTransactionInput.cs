@@ -1,0 +1,9 @@
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// Empty extension point over the generated input.
+	/// </summary>
+	public class OpportunitiesWidgetIndexedSearchBusinessTransactionInput : OpportunitiesWidgetIndexedSearchBusinessTransactionInputGenerated
+	{
+	}
+}

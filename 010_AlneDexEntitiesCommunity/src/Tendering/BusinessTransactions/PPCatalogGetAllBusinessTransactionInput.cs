@@ -1,0 +1,20 @@
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+	using Entities;
+	using Services.Contracts.DataContracts;
+
+
+	using Fenlalio.CommonLibrary;
+	using Fenlalio.CommonLibrary.EntitiesBase;
+	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+	using Fenlalio.CommonLibrary.BusinessTransactions;
+
+	/// <summary>
+	/// Input for reading all catalogues; only the GetAuditFields option applies.
+	/// </summary>
+	public class PPCatalogGetAllBusinessTransactionInput : PPCatalogGetAllBusinessTransactionInputGenerated
+	{
+		
+	}
+}

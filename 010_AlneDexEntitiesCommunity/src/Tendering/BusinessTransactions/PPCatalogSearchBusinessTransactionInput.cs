@@ -1,0 +1,17 @@
+using System;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.EntitiesCommunity.Tendering.BussinesTransactions;
+using System.Data.SqlClient;
+using AlneDex.EntitiesCommunity.Tendering;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Marked serializable so the input can be passed along with the transaction.
+    /// </summary>
+    [Serializable]
+    public class PPCatalogSearchBusinessTransactionInput : PPCatalogSearchBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Services;
+using System.Data.SqlClient;
+using AlneDex.UserProfile.Sessions;
+using AlneDex.EntitiesCommunity.Tendering.BussinesTransactions;
+using Fenlalio.CommonLibrary.Exceptions;
+using AlneDex.EntitiesCommunity.Tendering;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Serializable output for the catalog search.
+    /// </summary>
+    [Serializable]
+    public class PPCatalogSearchBusinessTransactionOuput : PPCatalogSearchBusinessTransactionOuputGenerated
+    {
+
+    }
+}

@@ -1,0 +1,22 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Services;
+using System.Data.SqlClient;
+using AlneDex.UserProfile.Sessions;
+using AlneDex.EntitiesCommunity.Tendering.BussinesTransactions;
+using Fenlalio.CommonLibrary.Exceptions;
+using AlneDex.EntitiesCommunity.Tendering;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{    
+    /// <summary>
+    /// Carries the query search rows.
+    /// </summary>
+    public class PPCatalogsSearchQueryBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        /// <summary>
+        /// Null until the transaction has run.
+        /// </summary>
+        public CustomList<PPCatalogsSearchQueryQueryResultSet> QueryResult { get; set; }
+    }
+}

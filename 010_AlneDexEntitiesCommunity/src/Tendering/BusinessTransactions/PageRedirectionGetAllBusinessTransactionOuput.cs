@@ -1,0 +1,6 @@
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+	public class PageRedirectionGetAllBusinessTransactionOuput : PageRedirectionGetAllBusinessTransactionOuputGenerated
+	{
+	}	
+}

@@ -1,0 +1,20 @@
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+	using Entities;
+	using Services.Contracts.DataContracts;
+
+
+	using Fenlalio.CommonLibrary;
+	using Fenlalio.CommonLibrary.EntitiesBase;
+	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+	using Fenlalio.CommonLibrary.BusinessTransactions;
+
+	/// <summary>
+	/// Input for the log save; the log batch is in the generated BTLogs list.
+	/// </summary>
+	public class PersistBTLogListBusinessTransactionInput : PersistBTLogListBusinessTransactionInputGenerated
+	{
+		
+	}
+}

@@ -1,0 +1,18 @@
+namespace  AlneDex.Entities.Community.Tendering.BusinessTransactions {
+    using Entities;
+    using Services.Contracts.DataContracts;
+    using Fenlalio.CommonLibrary;
+    using Fenlalio.CommonLibrary.EntitiesBase;
+    using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    
+    
+    /// <summary>
+    /// Result rows exactly as the repository returned them.
+    /// </summary>
+    public class PlanedAcquisitionsSupplierBusinessTransactionOuputGenerated : BusinessTransactionOutput {
+        
+        public CustomList<PlanedAcquisitionsSupplierQueryResultSet> QueryResult { get; set; }
+    }
+}

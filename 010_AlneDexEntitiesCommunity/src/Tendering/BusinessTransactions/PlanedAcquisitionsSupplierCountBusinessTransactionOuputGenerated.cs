@@ -1,0 +1,18 @@
+namespace  AlneDex.Entities.Community.Tendering.BusinessTransactions {
+    using Entities;
+    using Services.Contracts.DataContracts;
+    using Fenlalio.CommonLibrary;
+    using Fenlalio.CommonLibrary.EntitiesBase;
+    using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    
+    
+    /// <summary>
+    /// The count comes back as a list of result rows, not as a single number.
+    /// </summary>
+    public class PlanedAcquisitionsSupplierCountBusinessTransactionOuputGenerated : BusinessTransactionOutput {
+        
+        public CustomList<PlanedAcquisitionsSupplierCountQueryResultSet> QueryResult { get; set; }
+    }
+}

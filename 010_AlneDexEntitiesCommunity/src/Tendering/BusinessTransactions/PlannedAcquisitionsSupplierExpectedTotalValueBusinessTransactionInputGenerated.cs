@@ -1,0 +1,18 @@
+namespace  AlneDex.Entities.Community.Tendering.BusinessTransactions {
+    using Entities;
+    using Services.Contracts.DataContracts;
+    using Fenlalio.CommonLibrary;
+    using Fenlalio.CommonLibrary.EntitiesBase;
+    using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    
+    
+    /// <summary>
+    /// Filter for the total value query, passed unchanged to the repository.
+    /// </summary>
+    public class PlannedAcquisitionsSupplierExpectedTotalValueBusinessTransactionInputGenerated {
+        
+        public PlannedAcquisitionsSupplierExpectedTotalValueQueryParameters QueryParameters { get; set; }
+    }
+}

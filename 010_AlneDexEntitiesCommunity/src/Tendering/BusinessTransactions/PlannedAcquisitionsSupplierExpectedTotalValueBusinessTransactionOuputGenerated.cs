@@ -1,0 +1,18 @@
+namespace  AlneDex.Entities.Community.Tendering.BusinessTransactions {
+    using Entities;
+    using Services.Contracts.DataContracts;
+    using Fenlalio.CommonLibrary;
+    using Fenlalio.CommonLibrary.EntitiesBase;
+    using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    
+    
+    /// <summary>
+    /// Totals come back as a list of result rows.
+    /// </summary>
+    public class PlannedAcquisitionsSupplierExpectedTotalValueBusinessTransactionOuputGenerated : BusinessTransactionOutput {
+        
+        public CustomList<PlannedAcquisitionsSupplierExpectedTotalValueQueryResultSet> QueryResult { get; set; }
+    }
+}

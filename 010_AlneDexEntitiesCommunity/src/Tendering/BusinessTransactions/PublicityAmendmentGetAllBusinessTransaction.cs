@@ -1,0 +1,140 @@
+using System; 
+using AlneDex.Entities.Community; 
+using AlneDex.Entities.Community.Tendering.Facades; 
+using Fenlalio.CommonLibrary.Collections; 
+using Fenlalio.CommonLibrary.Common.Exceptions; 
+using Fenlalio.CommonLibrary.Common.Helpers; 
+using Fenlalio.CommonLibrary.Entities.Notification.Repositories; 
+using Fenlalio.CommonLibrary.Entities.Common; 
+using Fenlalio.CommonLibrary.BusinessTransactions; 
+/* Custom using */
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+/* ---- */ 
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    // BusinessTransaction <<Partial>>: ExecuteInternal(), PreCreditManagement(), CreditQueueManagement(), Rollback();
+	public abstract partial class PublicityAmendmentGetAllBusinessTransactionGenerated : BusinessTransaction 
+	{ 
+        /// <summary>
+        /// Business Transaction constructor. 
+        /// </summary>
+        /// <param name="applicationInfo"></param>
+        /// <param name="sessionInfo"></param>
+        /// <param name="processInfo"></param>
+        public PublicityAmendmentGetAllBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base("Community.Tendering.PublicityAmendmentGetAll", applicationInfo, sessionInfo, processInfo, false)
+        {
+            // Read transactions register under a fixed name and as not billable (false); the
+            // credit event name is built from this name.
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Business Transaction constructor with child transaction name and isBillable parameters.
+        /// </summary>
+        /// <param name="btName">The child transaction name.</param>
+        public PublicityAmendmentGetAllBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            // For callers that choose their own name and billing flag; btName replaces the fixed
+            // name used by the other constructor.
+            SetEventInfo();
+        }
+        /// <summary>
+        /// This class represents an input to the <see cref="PublicityAmendmentGetAllBusinessTransaction"/> business transaction. 
+        /// </summary>
+        public PublicityAmendmentGetAllBusinessTransactionInput Input { get; set; }
+
+        /// <summary>
+        /// This class represents an output for the <see cref="PublicityAmendmentGetAllBusinessTransaction"/> business transaction. 
+        /// </summary>
+        public PublicityAmendmentGetAllBusinessTransactionOuput Output { get; set; }
+
+        /// <summary>
+        /// Input has to be assigned before execution; a null Input throws NullReferenceException
+        /// when GetAuditFields is read.
+        /// </summary>
+        protected override void ExecuteInternal()
+	    {
+            // Output is set before the query, so if the repository throws, Output already exists
+            // with a null QueryResult.
+            Output = new PublicityAmendmentGetAllBusinessTransactionOuput();
+            // Returns every amendment the repository gives back, with no filter here.
+            // GetAuditFields is passed on unchanged, null included.
+            Output.QueryResult = PublicityAmendmentGenerated.Repository.GetAll(Input.GetAuditFields);
+        }
+
+        protected override void CreditQueueManagement()
+        {
+            // The event is named Name + "Event", for example
+            // "Community.Tendering.PublicityAmendmentGetAllEvent". The detail is CreditInfoDetail,
+            // or the UniqueId text when that is null, empty or whitespace only.
+            EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(), Name + "Event", Name, string.IsNullOrWhiteSpace(CreditInfoDetail) ? UniqueId.ToString() : CreditInfoDetail);
+        }
+	}
+
+    /// <summary>
+    /// This class represents the <see cref="PublicityAmendmentGetAllBusinessTransaction"/> business transaction. 
+    /// </summary>
+    public partial class PublicityAmendmentGetAllBusinessTransaction : PublicityAmendmentGetAllBusinessTransactionGenerated
+	{
+        /// <summary>
+        /// Business Transaction constructor. 
+        /// </summary>
+        public PublicityAmendmentGetAllBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo)
+        {
+            // SetEventInfo already ran in the base constructor and runs again here, so repeating
+            // it must give the same result.
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Business Transaction constructor. 
+        /// </summary>
+        /// <param name="parent">The parent business transaction.</param>
+        public PublicityAmendmentGetAllBusinessTransaction(BusinessTransaction parent) : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            // Copies the parent's application, session and process info only; name and billing
+            // flag come from the base defaults. A null parent throws NullReferenceException.
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Business Transaction constructor with child transaction name and isBillable parameters.
+        /// </summary>
+        /// <param name="btName">The child transaction name.</param>
+        public PublicityAmendmentGetAllBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            // btName and isBillable pass through unchanged, overriding the fixed name and the
+            // false billing flag.
+            SetEventInfo();
+        }
+	}
+
+    // Input <<Partial>>: all base properties;
+    // Validations <<Partial>>: Required, group validators.
+	public partial class PublicityAmendmentGetAllBusinessTransactionInputGenerated 
+	{ 
+        /// <summary>
+        /// This property represents an input to the <see cref="PublicityAmendmentGetAllBusinessTransaction"/> business transaction. 
+        /// </summary>
+        public System.Boolean? GetAuditFields { get; set; }
+	} 
+
+    public partial class PublicityAmendmentGetAllBusinessTransactionInput : PublicityAmendmentGetAllBusinessTransactionInputGenerated
+	{ 
+	}
+    /// <summary>
+    /// This class represents an output for the <see cref="PublicityAmendmentGetAllBusinessTransaction"/> business transaction. 
+    /// </summary>
+	public partial class PublicityAmendmentGetAllBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+        /// <summary>
+        /// This property represents an output for the <see cref="PublicityAmendmentGetAllBusinessTransaction"/> business transaction. 
+        /// </summary>
+        public CustomList<PublicityAmendment> QueryResult { get; set; }
+	}
+
+    /// <summary>
+    /// This class represents an output for the <see cref="PublicityAmendmentGetAllBusinessTransaction"/> business transaction. 
+    /// </summary>
+	public partial class PublicityAmendmentGetAllBusinessTransactionOuput : PublicityAmendmentGetAllBusinessTransactionOuputGenerated { }
+}

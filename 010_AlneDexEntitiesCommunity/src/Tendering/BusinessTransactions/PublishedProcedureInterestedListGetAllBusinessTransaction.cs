@@ -1,0 +1,62 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Threading;
+
+using AlneDex.Entities.Community.Tendering;
+using AlneDex.Entities.Community.Tendering.BusinessTransactions;
+
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Security.Cryptography;
+using Fenlalio.CommonLibrary.MetaModels.ActionManager;
+using Fenlalio.CommonLibrary.Mapping;
+using Fenlalio.CommonLibrary.Mapping.Entities;
+using Fenlalio.CommonLibrary.Services;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Diagnostics;
+using Fenlalio.CommonLibrary.StatusProvider;
+using AlneDex.Entities.Community.Configurations;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Class that implements the 'PublishedProcedureInterestedListGetAll' business transaction.
+    /// </summary>
+	/// <remarks>
+	/// Use this class to add custom bussiness logic.
+	/// </remarks>
+    public class PublishedProcedureInterestedListGetAllBusinessTransaction : PublishedProcedureInterestedListGetAllBusinessTransactionGenerated
+    {
+        #region Construct
+        /// <summary>
+        /// Constructor for PublishedProcedureInterestedListGetAllBusinessTransaction, by default the BT name is Community.Tendering.PublishedProcedureInterestedListGetAll.
+        /// </summary>
+        public PublishedProcedureInterestedListGetAllBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+            // Repeats the SetEventInfo call of the base constructor, after derived construction.
+            this.SetEventInfo();
+        }
+
+        /// <summary>
+        /// Constructor for PublishedProcedureInterestedListGetAllBusinessTransaction that accepts an existing business transaction as a parent.
+        /// </summary>
+        public PublishedProcedureInterestedListGetAllBusinessTransaction(BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            // Shares the parent's application, session and process context, under the default
+            // name.
+            this.SetEventInfo();
+        }
+
+        /// <summary>
+        /// Custom constructor that is required when the BT defines its own debit queues. <remarks> Make sure that default constructor is defined when creating credit queue on successful finish of business transaction</remarks>) </summary>
+/// <param name="btName">Name of the BT.</param>
+        public PublishedProcedureInterestedListGetAllBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) :
+                base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            // The given name and billing flag override the defaults.
+            this.SetEventInfo();
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,27 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Threading;
+
+using AlneDex.Entities.Community.Tendering;
+using AlneDex.Entities.Community.Tendering.BusinessTransactions;
+
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Security.Cryptography;
+
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Class that implements the 'query' input argument of BT 'PublishedProcedureInterestedListGetAll'.
+    /// <seealso cref="PublishedProcedureInterestedListGetAllBusinessTransactionInput" />
+    /// </summary>
+	/// <remarks>
+	/// Use this class to add custom bussiness logic.
+	/// </remarks>
+    public class  PublishedProcedureInterestedListGetAllBusinessTransactionInput : PublishedProcedureInterestedListGetAllBusinessTransactionInputGenerated
+    {
+        #region Construct
+        #endregion
+
+    }
+}

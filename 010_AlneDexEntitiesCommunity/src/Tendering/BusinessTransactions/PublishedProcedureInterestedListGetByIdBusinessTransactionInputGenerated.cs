@@ -1,0 +1,39 @@
+using System;
+using System.Data.SqlClient;
+
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Threading;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.MetaModels.ActionManager;
+using Fenlalio.CommonLibrary.EntitiesBase;
+
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Mapping;
+using Fenlalio.CommonLibrary.Mapping.Columns;
+
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.Entities.Community.Tendering;
+using AlneDex.Entities.Community.Tendering.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Business transaction 'PublishedProcedureInterestedListGetById' input class.
+    /// </summary>
+    public class  PublishedProcedureInterestedListGetByIdBusinessTransactionInputGenerated
+    {
+        
+        #region Properties
+        /// <summary>
+        /// Defaults to 0 when the caller does not set it.
+        /// </summary>
+        public long Id {get; set;}
+        /// <summary>
+        /// Null is passed to the repository as it stands.
+        /// </summary>
+        public Nullable<bool> GetAuditFields {get; set;}
+        #endregion
+
+
+    }
+}

@@ -1,0 +1,9 @@
+using AlneDex.Entities.Community.Tendering;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Business Transaction Output entity for returning an entity of <see cref="AlneDex.Entities.Community.Tendering.ReplyEnvelope"/> using a foreign key which is defined to permit unique lookups.
+    /// </summary>
+    public class ReplyEnvelopeGetByUniqueIdentifierBusinessTransactionOuput : ReplyEnvelopeGetByUniqueIdentifierBusinessTransactionOuputGenerated { }
+}

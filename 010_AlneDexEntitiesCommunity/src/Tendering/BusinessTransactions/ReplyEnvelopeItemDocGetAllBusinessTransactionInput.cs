@@ -1,0 +1,7 @@
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+	/// <summary>
+    /// Business Transaction Input entity for returning all <see cref="AlneDex.Entities.Community.Tendering.ReplyEnvelopeItemDoc"/> entities.
+    /// </summary>
+	public class ReplyEnvelopeItemDocGetAllBusinessTransactionInput : ReplyEnvelopeItemDocGetAllBusinessTransactionInputGenerated { }
+}

@@ -1,0 +1,15 @@
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Business Transaction Output entity for returning an entity from the <see cref="AlneDex.Entities.Community.Tendering.ReplyEnvelope"/> set by primary key.
+    /// </summary>
+    public class ReplyEnvelopeGetByIdBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    {
+		#region Instance Variables
+		/// <summary>
+		/// The <see cref="AlneDex.Entities.Community.Tendering.ReplyEnvelope"/> entity returned from the query.
+		/// </summary>
+    	public AlneDex.Entities.Community.Tendering.ReplyEnvelope QueryResult { get; set; }
+        #endregion
+    }
+}

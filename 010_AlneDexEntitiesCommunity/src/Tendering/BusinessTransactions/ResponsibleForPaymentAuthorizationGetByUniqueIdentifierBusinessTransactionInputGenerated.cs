@@ -1,0 +1,25 @@
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+	using System;
+	using AlneDex.Entities.Community;
+	using AlneDex.Entities.Community.Tendering;
+	using Fenlalio.CommonLibrary.Collections;
+	using Fenlalio.CommonLibrary.Common;
+
+	/// <summary>
+	/// ResponsibleForPaymentAuthorizationGetByUniqueIdentifierBusinessTransactionInputGenerated.
+	/// </summary>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("CAGen", "2.0.90.2")]
+	public class ResponsibleForPaymentAuthorizationGetByUniqueIdentifierBusinessTransactionInputGenerated
+	{
+		/// <summary>
+		/// Get or Set the UniqueIdentifier.
+		/// </summary> 
+		public System.String UniqueIdentifier { get; set; }
+
+		/// <summary>
+		/// Get or Set the GetAuditFields.
+		/// </summary> 
+		public System.Boolean? GetAuditFields { get; set; }
+	}
+}

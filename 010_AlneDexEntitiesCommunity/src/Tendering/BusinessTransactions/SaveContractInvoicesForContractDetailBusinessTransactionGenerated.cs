@@ -1,0 +1,125 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Configuration.Properties;
+using AlneDex.Entities.Community;
+using AlneDex.Entities.Community.Companies;
+using AlneDex.Entities.Community.Communications;
+using AlneDex.Entities.Community.Marketplace;
+using AlneDex.Entities.Community.Tendering;
+using AlneDex.Entities.Community.DisputeResolveClaims;
+using AlneDex.Services.Community.Contracts;
+using Fenlalio.CommonLibrary.Entities.Processes;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.SearchObjects;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Entities.DataExchange;
+using Fenlalio.CommonLibrary.Entities.Packages;
+using Fenlalio.CommonLibrary.Entities.Users;
+using Fenlalio.CommonLibrary.Entities.ChangeManagement;
+using Fenlalio.CommonLibrary.Entities.Utils;
+using Fenlalio.CommonLibrary.Entities.Notifications;
+using Fenlalio.CommonLibrary.Entities.Payments;
+using Fenlalio.CommonLibrary.Entities.Configuration;
+using Fenlalio.CommonLibrary.Entities.Contracts;
+using Fenlalio.CommonLibrary.Entities.Authentication;
+using Fenlalio.CommonLibrary.Entities.Messages;
+using Fenlalio.CommonLibrary.Entities.Validation;
+using Fenlalio.CommonLibrary.Entities.FormManagement;
+using Fenlalio.CommonLibrary.Entities.Reports;
+using Fenlalio.CommonLibrary.Entities.Specifications;
+using Fenlalio.CommonLibrary.Entities.Documents;
+using AlneDex.Entities.Community.DisputeResolveClaims.BusinessTransactions;
+using AlneDex.Entities.Community.Providers.BusinessTransactions;
+using AlneDex.Entities.Community.Tendering.BusinessTransactions;
+using AlneDex.Services.Community.Contracts.ServiceContracts.Tendering;
+using AlneDex.Entities.Community.Notifications.Messages;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Basic input arguments for the SaveContractInvoicesForContractDetail BusinessTransaction.
+    /// </summary>
+    public class SaveContractInvoicesForContractDetailBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// The invoice to store. Its PaymentId must be set.
+        /// </summary>
+        public AlneDex.Entities.Community.Tendering.ContractInvoice ContractInvoice { get; set; }
+   }
+
+    /// <summary>
+    /// Basic output arguments for the SaveContractInvoicesForContractDetail BusinessTransaction.
+    /// </summary>
+    public class SaveContractInvoicesForContractDetailBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    {
+        /// <summary>
+        /// This is already true when execution starts, so a false value is never returned on normal
+        /// completion.
+        /// </summary>
+        public bool Success { get; set; }
+         }
+
+    /// <summary>
+    /// <para>
+    /// The Business transaction is a composition for multiple operations that
+    /// need to be performed for particular functionality. This type of object
+    /// regularly performs Data Adapters operations and allows complex logic work
+    /// within its body. 
+    /// </para>
+    /// <para>
+    /// The business transaction object can be composed of one of multiple atomic
+    /// Operation.
+    /// Operations in the body can be used as reference of what are the steps
+    /// needed to complete certain functionality.
+    /// </para>
+    /// </summary>
+    public abstract class SaveContractInvoicesForContractDetailBusinessTransactionGenerated : BusinessTransaction
+    {
+        /// <summary>
+        /// Registers the transaction under the name
+        /// "Community.Tendering.SaveContractInvoicesForContractDetail" as not billable.
+        /// </summary>
+        public SaveContractInvoicesForContractDetailBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo)
+    : base("Community.Tendering.SaveContractInvoicesForContractDetail", applicationInfo, sessionInfo, processInfo, false)
+    {
+        SetEventInfo();
+    }
+    /// <summary>
+    /// Lets a subclass supply its own name and billing flag.
+    /// </summary>
+    public SaveContractInvoicesForContractDetailBusinessTransactionGenerated(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable)
+    : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+    {
+        SetEventInfo();
+    }
+    
+        /// <summary>
+        /// Accessor property to the input objece of the Business
+        /// Transaction. The properties of the input instace are used as
+        /// input for all operations that are part of the business
+        /// process.
+        /// </summary>
+        public SaveContractInvoicesForContractDetailBusinessTransactionInput Input { get; set; }
+
+        /// <summary>
+        /// Accessor property to the Output object of the Business
+        /// Transaction. The static context nested class is used as a
+        /// container for the multiple output values that the business
+        /// process has to return. After the business validation and
+        /// permission validation a particular operations can assign
+        /// value to the Output property so that they can be displayed
+        /// in the client.
+        /// </summary>
+        public SaveContractInvoicesForContractDetailBusinessTransactionOuput Output { get; set; }
+
+        /// <summary>
+        /// Records a credit event named after the transaction. It uses CreditInfoDetail when that
+        /// is set, and otherwise the transaction's UniqueId.
+        /// </summary>
+        protected override void CreditQueueManagement()
+        {
+            Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), this.Name + "Event", this.Name, string.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions{
+	/// <summary>
+	/// Adds no execution logic of its own, so it runs whatever ExecuteInternal the base chain
+	/// provides.
+	/// </summary>
+	public class SaveContractNoticeDocumentBusinessTransaction : SaveContractNoticeDocumentBusinessTransactionGenerated{
+		public SaveContractNoticeDocumentBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo){
+            this.SetEventInfo();
+        }
+
+        /// <summary>
+        /// Takes application, session and process info from the parent so a nested step runs in the
+        /// same context.
+        /// </summary>
+        public SaveContractNoticeDocumentBusinessTransaction(BusinessTransaction parent) : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo){
+            this.SetEventInfo();
+        }
+
+        public SaveContractNoticeDocumentBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo,
+            bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable){
+            this.SetEventInfo();
+            }
+	}	
+
+}

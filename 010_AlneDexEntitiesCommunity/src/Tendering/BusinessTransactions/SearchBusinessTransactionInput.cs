@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions{
+	/// <summary>
+	/// Extension point for the input; it adds no members.
+	/// </summary>
+	public class SearchBusinessTransactionInput : SearchBusinessTransactionInputGenerated{
+		public SearchBusinessTransactionInput () { }
+	}	
+
+}

@@ -1,0 +1,19 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    #region InputClassGenerated
+    /// <summary>
+    /// This is the Input type for the envelope transaction, and it adds nothing to the generated
+    /// members.
+    /// </summary>
+    public class SendEnvelopeInfoToContractNoticeBusinessTransactionInput
+        : SendEnvelopeInfoToContractNoticeBusinessTransactionInputGenerated
+    {   		
+    }
+    #endregion
+
+}

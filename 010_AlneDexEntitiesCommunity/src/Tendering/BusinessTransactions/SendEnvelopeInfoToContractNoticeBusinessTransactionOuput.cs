@@ -1,0 +1,14 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{	
+	#region OuputClassGenerated
+	/// <summary>
+	/// This is the Output type for the envelope transaction, and its only member is Success.
+	/// </summary>
+	public class SendEnvelopeInfoToContractNoticeBusinessTransactionOuput
+		: SendEnvelopeInfoToContractNoticeBusinessTransactionOuputGenerated
+	{}
+	#endregion
+}

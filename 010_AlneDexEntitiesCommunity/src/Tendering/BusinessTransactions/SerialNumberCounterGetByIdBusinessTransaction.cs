@@ -1,0 +1,39 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// Reads one serial-number counter by its numeric id; the constructors only pass context along
+	/// and register event info.
+	/// </summary>
+	public class SerialNumberCounterGetByIdBusinessTransaction : SerialNumberCounterGetByIdBusinessTransactionGenerated
+	{
+		/// <summary>
+		/// Uses the default operation name set in the base class, and the operation is not
+		/// billable.
+		/// </summary>
+		public SerialNumberCounterGetByIdBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo)
+        {
+            SetEventInfo();
+        }
+		
+		/// <summary>
+		/// Builds a nested operation that shares the parent's application, session and process
+		/// context.
+		/// </summary>
+		public SerialNumberCounterGetByIdBusinessTransaction(BusinessTransaction parent) : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            SetEventInfo();
+        }
+		
+		/// <summary>
+		/// Lets the caller pick the operation name and billing, which also sets the name of the
+		/// credit event.
+		/// </summary>
+		public SerialNumberCounterGetByIdBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)	: base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+	}
+}

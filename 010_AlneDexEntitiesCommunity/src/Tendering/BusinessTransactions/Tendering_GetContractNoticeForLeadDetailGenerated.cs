@@ -1,0 +1,59 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+
+using Fenlalio.CommonLibrary.Collections;
+
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities.Messages;
+using Fenlalio.CommonLibrary.Errors;
+using Fenlalio.CommonLibrary.Globals;
+using Fenlalio.CommonLibrary.Queue.QueueProcesses;
+using Fenlalio.CommonLibrary.Services;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Contracts;
+using Fenlalio.CommonLibrary.FTS;
+
+using AlneDex.Entities.Community.Common;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase.Entities;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.EntitiesBase.Entities.Rules;
+using Fenlalio.CommonLibrary.EntitiesBase.Entities.Filters;
+using Fenlalio.CommonLibrary.EntitiesBase.Entities.Contracts;
+using Fenlalio.CommonLibrary.EntitiesBase.Entities.Formatters;
+
+
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// Input of the lead detail step. It holds only the query parameters, which are passed to the
+	/// repository query.
+	/// </summary>
+	public  class GetContractNoticeForLeadDetailBusinessTransactionInputGenerated
+	{
+		public GetContractNoticeForLeadDetailQueryParameters QueryParameters { get; set; } 
+	}
+
+	public  class GetContractNoticeForLeadDetailBusinessTransactionInput : GetContractNoticeForLeadDetailBusinessTransactionInputGenerated
+	{
+		
+	}
+
+	/// <summary>
+	/// Output of the lead detail step. It carries the query result set, plus the common transaction
+	/// output members from BusinessTransactionOutput.
+	/// </summary>
+	public  class GetContractNoticeForLeadDetailBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+		public GetContractNoticeForLeadDetailQueryResultSet QueryResult { get; set; } 
+	}
+
+	public  class GetContractNoticeForLeadDetailBusinessTransactionOuput : GetContractNoticeForLeadDetailBusinessTransactionOuputGenerated
+	{
+		
+	}
+
+
+
+
+}

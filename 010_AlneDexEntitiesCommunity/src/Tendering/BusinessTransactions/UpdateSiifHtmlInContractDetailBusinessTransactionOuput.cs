@@ -1,0 +1,10 @@
+namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point for the result type; it adds no members.
+    /// </summary>
+    public class UpdateSiifHtmlInContractDetailBusinessTransactionOuput
+        : UpdateSiifHtmlInContractDetailBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Cache;
+
+namespace AlneDex.Entities.Community.Tendering
+{
+	/// <summary>
+	/// Repository for dbo.CalvalioObject; the generated base holds all procedures and parameters.
+	/// </summary>
+	public class CalvalioObjectRepository : CalvalioObjectRepositoryGenerated
+	{
+		public CalvalioObjectRepository(string databaseName) : base(databaseName)
+		{		}
+	}
+}

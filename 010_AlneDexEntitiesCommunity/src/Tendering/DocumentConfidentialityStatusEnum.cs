@@ -1,0 +1,13 @@
+namespace AlneDex.Entities.Community.Tendering
+{
+    /// <summary>
+    /// Member values are fixed numbers; keep them when adding states.
+    /// </summary>
+    public enum DocumentConfidentialityStatusEnum
+    {
+        Denied = 0,
+        Accepted = 1,
+        IsConfidential = 2,
+        IsNotConfidential = 3,
+    }
+}

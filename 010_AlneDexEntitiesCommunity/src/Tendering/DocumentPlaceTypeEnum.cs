@@ -1,0 +1,24 @@
+using AlneDex.CommonBusiness.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Constants;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Resources;
+using Fenlalio.CommonLibrary.Utils;
+using LetterCase=Fenlalio.CommonLibrary.Constants.LetterCase;
+
+namespace AlneDex.Entities.Community.Tendering
+{
+    /// <summary>
+    /// Upper-case names are part of the contract; renaming a member changes its string form
+    /// wherever values are written by name.
+    /// </summary>
+    public enum DocumentPlaceTypeEnum
+    {
+        ATTESTATION = 0,
+        ADHOC = 1,
+        EVIDENCE = 2,
+        QUESTIONNAIRE = 3,
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using AlneDex.CommonBusiness.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Constants;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Resources;
+using Fenlalio.CommonLibrary.Utils;
+using LetterCase=Fenlalio.CommonLibrary.Constants.LetterCase;
+
+namespace AlneDex.Entities.Community.Tendering
+{
+    /// <summary>
+    /// Tells whether an envisaged operator count is one number or a range. Append new members after
+    /// 1.
+    /// </summary>
+    public enum EnvisagedOperatorsLovEnum
+    {
+        Number = 0,
+        Range = 1,
+    }
+}

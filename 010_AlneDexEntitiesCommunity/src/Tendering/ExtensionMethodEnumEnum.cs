@@ -1,0 +1,22 @@
+using AlneDex.CommonBusiness.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Constants;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Resources;
+using Fenlalio.CommonLibrary.Utils;
+using LetterCase=Fenlalio.CommonLibrary.Constants.LetterCase;
+
+namespace AlneDex.Entities.Community.Tendering
+{
+    /// <summary>
+    /// Explicit numbers keep stored values stable. Append new methods after Manual rather than
+    /// inserting them.
+    /// </summary>
+    public enum ExtensionMethodEnumEnum
+    {
+        Automatic = 0,
+        Manual = 1,
+    }
+}

@@ -1,0 +1,17 @@
+using AlneDex.Entities.Community.Tendering;
+using Fenlalio.CommonBusiness.Entities;
+using AlneDex.CommonBusiness.Entities;
+using AlneDex.Entities.CategorizationSystem;
+
+namespace AlneDex.Entities.Community.Tendering
+{
+    /// <summary>
+    /// Extension point for the generated ids result; it adds nothing yet.
+    /// </summary>
+    public class GetAllContractNoticeIdsQueryResultSet : GetAllContractNoticeIdsQueryResultSetGenerated
+    {
+        public GetAllContractNoticeIdsQueryResultSet()
+        {
+        }
+    }
+}

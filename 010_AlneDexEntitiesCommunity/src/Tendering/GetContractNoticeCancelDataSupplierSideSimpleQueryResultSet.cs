@@ -1,0 +1,16 @@
+using System;
+
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Utilities;
+
+namespace AlneDex.Entities.Community.Tendering
+{
+	/// <summary>
+	/// GetContractNoticeCancelDataSupplierSideSimpleQueryResultSet result class
+	/// </summary>
+	[Serializable]
+	public class GetContractNoticeCancelDataSupplierSideSimpleQueryResultSet: GetContractNoticeCancelDataSupplierSideSimpleQueryResultSetGenerated
+	{		
+	}
+}

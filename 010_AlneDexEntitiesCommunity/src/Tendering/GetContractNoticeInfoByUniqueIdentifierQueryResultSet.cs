@@ -1,0 +1,15 @@
+using AlneDex.CommonBusiness.Entities;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.SearchEntities;
+
+namespace AlneDex.Entities.Community.Tendering
+{
+    /// <summary>
+    /// Subclass with no members, used as the concrete result type of the unique identifier query.
+    /// </summary>
+    public class GetContractNoticeInfoByUniqueIdentifierQueryResultSet : GetContractNoticeInfoByUniqueIdentifierQueryResultSetGenerated
+    {
+    }
+}

@@ -1,0 +1,22 @@
+using AlneDex.CommonBusiness.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Constants;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Resources;
+using Fenlalio.CommonLibrary.Utils;
+using LetterCase=Fenlalio.CommonLibrary.Constants.LetterCase;
+
+namespace AlneDex.Entities.Community.Tendering
+{
+    /// <summary>
+    /// Receipts sort only by creation date: even value ascending, odd value descending. Add new
+    /// keys as further pairs.
+    /// </summary>
+    public enum GetContractNoticeReceiptsQueryOrderParamEnum
+    {
+        CreatedDateASC = 0,
+        CreatedDateDESC = 1,
+    }
+}

@@ -1,0 +1,22 @@
+using AlneDex.CommonBusiness.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Constants;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Resources;
+using Fenlalio.CommonLibrary.Utils;
+using LetterCase=Fenlalio.CommonLibrary.Constants.LetterCase;
+
+namespace AlneDex.Entities.Community.Tendering
+{
+    /// <summary>
+    /// Single sort key: 0 is OrderASC and 1 is OrderDESC. Keep this even/odd pairing for any key
+    /// added later.
+    /// </summary>
+    public enum GetPublishedProcedureInterestedListItemsOrderParamEnum
+    {
+        OrderASC = 0,
+        OrderDESC = 1,
+    }
+}

@@ -1,0 +1,131 @@
+#region
+
+using System;
+using System.Collections.Generic;
+using System.Data;
+using Microsoft.SqlServer.Server;
+using Fenlalio.CommonLibrary.Entities;
+
+#endregion
+
+namespace AlneDex.Entities.Community.Tendering {
+    /// <summary>
+    /// Streams holidays as SqlDataRecord rows for a table-valued insert; column order and sizes
+    /// must match the table type on the server.
+    /// </summary>
+    public class HolidayInsertTable: InsertTable<Holiday> {
+        public HolidayInsertTable() { }
+        public HolidayInsertTable(IEnumerable<Holiday> list): base(list) { }
+
+        #region IEnumerable
+        IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator() {
+            // One record is reused for every row, so each yielded record is only valid until the
+            // enumerator moves on.
+            var record = new SqlDataRecord(
+                new SqlMetaData("PublicHolidayId", SqlDbType.NVarChar, 50),
+                new SqlMetaData("Name", SqlDbType.NVarChar, 50),
+                new SqlMetaData("Description", SqlDbType.NVarChar, 100),
+                new SqlMetaData("Date", SqlDbType.DateTime),
+                new SqlMetaData("Year", SqlDbType.Int),
+                new SqlMetaData("CountryCode", SqlDbType.NVarChar, 100),
+                new SqlMetaData("CountryVersion", SqlDbType.NVarChar, 100),
+                new SqlMetaData("CountryNorm", SqlDbType.NVarChar, 100),
+                new SqlMetaData("PersistOrder", SqlDbType.Int)
+                                      );
+            foreach(var item in this) {
+                // String columns other than Description are written as given; a null value here is
+                // not turned into a null column.
+                record.SetString(0, item.PublicHolidayId);
+                record.SetString(1, item.Name);
+                if(item.Description != null) {
+                    record.SetString(2, item.Description);
+                }
+                else {
+                    record.SetDBNull(2);
+                }
+                if(item.Date != null) {
+                    record.SetDateTime(3, (DateTime)item.Date);
+                }
+                else {
+                    record.SetDBNull(3);
+                }
+                record.SetInt32(4, item.Year);
+                record.SetString(5, item.CountryCode);
+                record.SetString(6, item.CountryVersion);
+                record.SetString(7, item.CountryNorm);
+                // PersistOrder is narrowed to int and must fit in Int32.
+                record.SetInt32(8, (int)item.PersistOrder);
+                // Runs after the columns are set, so it can overwrite any of them.
+                item.PrepareDataRecord(record);
+                yield return record;
+            }
+        }
+        #endregion IEnumerable
+    }
+
+    /// <summary>
+    /// Streams holidays for a table-valued update; it carries Id and VersionNumber and numbers each
+    /// row in RowIdx.
+    /// </summary>
+    public class HolidayUpdateTable: UpdateTable<Holiday> {
+        /// <summary>
+        /// Never reset, so a second enumeration of the same table continues numbering where the
+        /// first stopped instead of starting at zero.
+        /// </summary>
+        private int counter;
+        public HolidayUpdateTable() { }
+        public HolidayUpdateTable(IEnumerable<Holiday> list): base(list) { }
+        #region IEnumerable
+        IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator() {
+            var record = new SqlDataRecord(
+                new SqlMetaData("PublicHolidayId", SqlDbType.NVarChar, 50),
+                new SqlMetaData("Name", SqlDbType.NVarChar, 50),
+                new SqlMetaData("Description", SqlDbType.NVarChar, 100),
+                new SqlMetaData("Date", SqlDbType.DateTime),
+                new SqlMetaData("Year", SqlDbType.Int),
+                new SqlMetaData("Id", SqlDbType.BigInt),
+                new SqlMetaData("CountryCode", SqlDbType.NVarChar, 100),
+                new SqlMetaData("CountryVersion", SqlDbType.NVarChar, 100),
+                new SqlMetaData("CountryNorm", SqlDbType.NVarChar, 100),
+                new SqlMetaData("VersionNumber", SqlDbType.Int),
+                new SqlMetaData("RowIdx", SqlDbType.Int)
+                                      );
+            foreach(var item in this) {
+                record.SetString(0, item.PublicHolidayId);
+                record.SetString(1, item.Name);
+                if(item.Description != null) {
+                    record.SetString(2, item.Description);
+                }
+                else {
+                    record.SetDBNull(2);
+                }
+                if(item.Date != null) {
+                    record.SetDateTime(3, (DateTime)item.Date);
+                }
+                else {
+                    record.SetDBNull(3);
+                }
+                record.SetInt32(4, item.Year);
+                // The cast assumes Id holds a value; an item without an Id cannot be sent in an
+                // update.
+                record.SetInt64(5, (long)item.Id);
+                record.SetString(6, item.CountryCode);
+                record.SetString(7, item.CountryVersion);
+                record.SetString(8, item.CountryNorm);
+                record.SetInt32(9, item.VersionNumber);
+                // Gives rows 0, 1, 2 and so on in list order on the first pass.
+                record.SetInt32(10, counter++);
+                item.PrepareDataRecord(record);
+                yield return record;
+            }
+        }
+        #endregion IEnumerable
+    }
+
+    /// <summary>
+    /// Delete rows carry only the holiday ids passed in.
+    /// </summary>
+    public class HolidayDeleteTable: DeleteTable {
+        public HolidayDeleteTable(IEnumerable<Int64> items): base(items) { }
+    }
+}

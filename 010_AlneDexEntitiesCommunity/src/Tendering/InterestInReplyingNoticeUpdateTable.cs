@@ -1,0 +1,75 @@
+using System.Collections.Generic;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.RunTimeTypes;
+using Microsoft.SqlServer.Server;
+
+
+namespace AlneDex.Entities.Community.Tendering
+{
+	public class InterestInReplyingNoticeUpdateTable : UpdateTable<InterestInReplyingNotice>, IEnumerable<SqlDataRecord>, System.Collections.IEnumerable
+	{
+
+		#region " constructors "
+		public InterestInReplyingNoticeUpdateTable(): base()
+		{
+		}
+
+		public InterestInReplyingNoticeUpdateTable(IEnumerable<InterestInReplyingNotice> list) : base(list)
+		{
+		}
+		#endregion
+
+		#region IEnumerable<SqlDataRecord> Members
+		/// <summary>
+		/// Kept on the instance, so a second enumeration of the same table continues RowIdx from
+		/// where the first stopped instead of from 0.
+		/// </summary>
+		private int counter = 0;
+
+		IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
+		{
+			// Unlike the insert table, this carries Id, VersionNumber and RowIdx but no
+			// PersistOrder.
+			SqlDataRecord rec = new SqlDataRecord(
+				new SqlMetaData("ProcedureRequestUniqueIdentifier", System.Data.SqlDbType.NVarChar, 30),
+				new SqlMetaData("SupplierPPI", System.Data.SqlDbType.NVarChar, 30),
+				new SqlMetaData("SupplierCompanyCode", System.Data.SqlDbType.NVarChar, 30),
+				new SqlMetaData("InterestInReplyingDate", System.Data.SqlDbType.DateTime2),
+				new SqlMetaData("UserCode", System.Data.SqlDbType.NVarChar, 30),
+				new SqlMetaData("Id", System.Data.SqlDbType.BigInt),
+				new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
+				new SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
+			);
+			foreach (InterestInReplyingNotice item in (List<InterestInReplyingNotice>)this)
+			{
+				rec.SetString(0, item.ProcedureRequestUniqueIdentifier);
+				rec.SetString(1, item.SupplierPPI);
+				rec.SetString(2, item.SupplierCompanyCode);
+				rec.SetDateTime(3, item.InterestInReplyingDate);
+				rec.SetString(4, item.UserCode);
+				rec.SetInt64(5, item.Id);
+				rec.SetInt32(6, item.VersionNumber);
+				// Gives rows 0, 1, 2, and so on, in list order on the first pass.
+				rec.SetInt32(7, counter++);
+
+				item.PrepareDataRecord(rec);
+				yield return rec;
+			}
+
+		}
+
+		#endregion
+	}
+
+	#region " Delete Table "
+	/// <summary>
+	/// Defines the table structure when passing the bulk of Ids for deletion to server.
+	/// </summary>
+	public class InterestInReplyingNoticeDeleteTable : DeleteTable
+	{
+		public InterestInReplyingNoticeDeleteTable(IEnumerable<long> items): base(items)
+		{
+		}
+	}
+	#endregion
+}

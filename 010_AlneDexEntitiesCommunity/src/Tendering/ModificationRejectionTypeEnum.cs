@@ -1,0 +1,25 @@
+using AlneDex.CommonBusiness.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Constants;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Resources;
+using Fenlalio.CommonLibrary.Utils;
+using LetterCase=Fenlalio.CommonLibrary.Constants.LetterCase;
+
+namespace AlneDex.Entities.Community.Tendering
+{
+    /// <summary>
+    /// Values 0 to 4 are stored as numbers. The member names Ackowledge... are part of the contract
+    /// as spelled.
+    /// </summary>
+    public enum ModificationRejectionTypeEnum
+    {
+        Rejection = 0,
+        Cancellation = 1,
+        RejectedBySupplier = 2,
+        AckowledgeBySupplier = 3,
+        AckowledgeByBuyer = 4,
+    }
+}

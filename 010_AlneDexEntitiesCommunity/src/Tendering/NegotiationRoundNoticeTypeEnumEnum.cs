@@ -1,0 +1,22 @@
+using AlneDex.CommonBusiness.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Constants;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Resources;
+using Fenlalio.CommonLibrary.Utils;
+using LetterCase=Fenlalio.CommonLibrary.Constants.LetterCase;
+
+namespace AlneDex.Entities.Community.Tendering
+{
+    /// <summary>
+    /// Kind of negotiation round notice. Explicit values keep stored numbers stable; add new kinds
+    /// after Auction.
+    /// </summary>
+    public enum NegotiationRoundNoticeTypeEnumEnum
+    {
+        Negotiation = 0,
+        Auction = 1,
+    }
+}

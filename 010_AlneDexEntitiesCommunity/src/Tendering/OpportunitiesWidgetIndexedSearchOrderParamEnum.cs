@@ -1,0 +1,28 @@
+using AlneDex.CommonBusiness.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Constants;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Resources;
+using Fenlalio.CommonLibrary.Utils;
+using LetterCase=Fenlalio.CommonLibrary.Constants.LetterCase;
+
+namespace AlneDex.Entities.Community.Tendering
+{
+    /// <summary>
+    /// Ascending members take even values and descending ones the next odd value. Title_CZ_ follows
+    /// Title. Add new keys as further pairs after 7.
+    /// </summary>
+    public enum OpportunitiesWidgetIndexedSearchOrderParamEnum
+    {
+        TitleASC = 0,
+        TitleDESC = 1,
+        Title_CZ_ASC = 2,
+        Title_CZ_DESC = 3,
+        WidgetCodeASC = 4,
+        WidgetCodeDESC = 5,
+        VersionDateASC = 6,
+        VersionDateDESC = 7,
+    }
+}

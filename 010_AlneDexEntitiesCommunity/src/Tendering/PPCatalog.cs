@@ -1,0 +1,29 @@
+using System;
+using System.Xml.XPath;
+using System.Runtime;
+using System.Transactions;
+using System.IO;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.IndexableModifiers;
+using AlneDex.CategorizationSystem.MetaModel;
+using Fenlalio.CommonLibrary.Xpath;
+using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Collections;
+
+using FileInfo = Fenlalio.CommonLibrary.Entities.FileInfo;
+
+namespace AlneDex.Entities.Community.Tendering
+{
+		/// <summary>
+		/// Concrete type for the generated base; Clone, Equals and the repository lock all name
+		/// this class, so its parameterless constructor must stay public.
+		/// </summary>
+		[Serializable]
+		public class PPCatalog: PPCatalogGenerated
+		{
+				public PPCatalog()
+				{
+				}
+		}
+}

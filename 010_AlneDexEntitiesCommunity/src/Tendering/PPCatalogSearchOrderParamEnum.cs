@@ -1,0 +1,28 @@
+using AlneDex.CommonBusiness.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Constants;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Resources;
+using Fenlalio.CommonLibrary.Utils;
+using LetterCase=Fenlalio.CommonLibrary.Constants.LetterCase;
+
+namespace AlneDex.Entities.Community.Tendering
+{
+    /// <summary>
+    /// Even values sort ascending and odd values descending. Each key is followed by its _CZ_
+    /// variant, as Name 0/1 then Name_CZ_ 2/3.
+    /// </summary>
+    public enum PPCatalogSearchOrderParamEnum
+    {
+        NameASC = 0,
+        NameDESC = 1,
+        Name_CZ_ASC = 2,
+        Name_CZ_DESC = 3,
+        LabelASC = 4,
+        LabelDESC = 5,
+        Label_CZ_ASC = 6,
+        Label_CZ_DESC = 7,
+    }
+}

@@ -1,0 +1,24 @@
+using AlneDex.CommonBusiness.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Constants;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Resources;
+using Fenlalio.CommonLibrary.Utils;
+using LetterCase=Fenlalio.CommonLibrary.Constants.LetterCase;
+
+namespace AlneDex.Entities.Community.Tendering
+{
+    /// <summary>
+    /// Upper-case member names are the document kinds as written elsewhere. Renaming changes the
+    /// serialized string form.
+    /// </summary>
+    public enum PlaceDocTypeEnum
+    {
+        REPLY = 0,
+        SALESCONTRACT = 1,
+        NEGOTIATIONREPLY = 2,
+        SALESCONTRACTMODIFICATION = 3,
+    }
+}

@@ -1,0 +1,71 @@
+using System;
+using System.Data;
+using System.Collections.Generic;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Interfaces;
+using Fenlalio.CommonLibrary.Interfaces.Attributes;
+using Fenlalio.CommonLibrary.Interfaces.RepositoryAttributes;
+using Microsoft.SqlServer.Server;
+using System.Data.Common;
+
+using AlneDex.Entities.Community.Tendering.Enums;
+using Fenlalio.CommonLibrary.Common.Enums;
+
+using System.Collections;
+
+namespace AlneDex.Entities.Community.Tendering
+{
+	/// <summary>
+	/// Streams pending updates as table-valued parameter rows, carrying Id and VersionNumber for
+	/// each row.
+	/// </summary>
+	public class ProcedureBiddersRepliesListItemNonComplianceUpdateTable : UpdateTable<ProcedureBiddersRepliesListItemNonCompliance>, IEnumerable<SqlDataRecord>
+	{
+
+		/// <summary>
+		/// The row counter lives on the instance and is never reset, so enumerating the same table
+		/// twice continues numbering. For example, two items give RowIdx 0 and 1, and a second pass
+		/// gives 2 and 3.
+		/// </summary>
+		private int counter = 0;
+
+		public ProcedureBiddersRepliesListItemNonComplianceUpdateTable() { }
+		public ProcedureBiddersRepliesListItemNonComplianceUpdateTable(IEnumerable<ProcedureBiddersRepliesListItemNonCompliance> list) : base(list) { }
+		IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
+		{
+			// The ordinal layout differs from the insert table: Id sits at 4 and VersionNumber and
+			// RowIdx replace PersistOrder. The SQL update table type must follow this order.
+			var dataRecord = new SqlDataRecord(
+				new SqlMetaData("OtherNonCompliance", SqlDbType.NVarChar, 300), 
+				new SqlMetaData("Notes", SqlDbType.NVarChar, 300), 
+				new SqlMetaData("UserCode", SqlDbType.NVarChar, 200), 
+				new SqlMetaData("NonComplianceType", SqlDbType.Int), 
+				new SqlMetaData("Id", SqlDbType.BigInt), 
+				new SqlMetaData("ProcedureBiddersRepliesListItemNonCompliances", SqlDbType.BigInt), 
+				new SqlMetaData("VersionNumber", SqlDbType.Int), 
+				new SqlMetaData("RowIdx", SqlDbType.Int)
+				);
+			foreach (var item in this)
+			{
+				if (item.OtherNonCompliance != null) { dataRecord.SetString(0, item.OtherNonCompliance); }
+				else { dataRecord.SetDBNull(0); }
+				if (item.Notes != null) { dataRecord.SetString(1, item.Notes); }
+				else { dataRecord.SetDBNull(1); }
+				if (item.UserCode != null) { dataRecord.SetString(2, item.UserCode); }
+				else { dataRecord.SetDBNull(2); }
+				if (item.NonComplianceType.HasValue) { dataRecord.SetInt32(3, (Int32)item.NonComplianceType); }
+				else { dataRecord.SetDBNull(3); }
+				dataRecord.SetInt64(4, item.Id);
+				if (item.ProcedureBiddersRepliesListItemNonCompliancesId.HasValue) { dataRecord.SetInt64(5, item.ProcedureBiddersRepliesListItemNonCompliancesId.Value); }
+				else { dataRecord.SetDBNull(5); }
+				// The version is sent with each row, presumably so the procedure can check it
+				// against the stored row before updating.
+				dataRecord.SetInt32(6, item.VersionNumber);
+				// Numbers the rows in the order they are sent, starting at zero.
+				dataRecord.SetInt32(7, counter++);
+				item.PrepareDataRecord(dataRecord);
+				yield return dataRecord;
+			}
+		}
+	}
+}

@@ -1,0 +1,6 @@
+namespace AlneDex.Entities.Community.Tendering
+{
+    public partial class ReplyDetail
+    {
+    }
+}

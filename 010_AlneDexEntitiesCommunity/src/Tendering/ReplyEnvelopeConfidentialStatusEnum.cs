@@ -1,0 +1,13 @@
+namespace AlneDex.Entities.Community.Tendering
+{
+    /// <summary>
+    /// Same members and values as DocumentConfidentialityStatusEnum; keep the two aligned.
+    /// </summary>
+    public enum ReplyEnvelopeConfidentialStatusEnum
+    {
+        Denied = 0,
+        Accepted = 1,
+        IsConfidential = 2,
+        IsNotConfidential = 3,
+    }
+}

@@ -1,0 +1,80 @@
+namespace AlneDex.Entities.Community.Tendering {
+    using System.Collections.Generic;
+    using System.Data;
+    using Microsoft.SqlServer.Server;
+    using Fenlalio.CommonLibrary.Entities;
+    
+    
+    /// <summary>
+    /// This class represents the update table for responsible for payment authorization.
+    /// </summary>
+    public class ResponsibleForPaymentAuthorizationUpdateTable : UpdateTable<ResponsibleForPaymentAuthorization>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord> {
+        
+        private int counter;
+        
+        /// <summary>
+        /// Initializes a new instance of the ResponsibleForPaymentAuthorizationUpdateTable class.
+        /// </summary>
+        public ResponsibleForPaymentAuthorizationUpdateTable() {
+        }
+        
+        /// <summary>
+        /// Initializes a new instance of the ResponsibleForPaymentAuthorizationUpdateTable class.
+        /// </summary>
+        /// <param name="list">A list of ResponsibleForPaymentAuthorization instances with which to init the table.</param>
+        public ResponsibleForPaymentAuthorizationUpdateTable(System.Collections.Generic.IEnumerable<ResponsibleForPaymentAuthorization> list) : 
+                base(list) {
+        }
+        
+        /// <summary>
+        /// Streams the entities as table-valued parameter rows. Unlike the insert table, it adds
+        /// Id, VersionNumber and RowIdx, and drops PersistOrder. The ordinals set below must stay
+        /// aligned with this column list.
+        /// </summary>
+        System.Collections.Generic.IEnumerator<SqlDataRecord> System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>.GetEnumerator() {
+            SqlMetaData[] structure = new SqlMetaData[] {
+                    new SqlMetaData("Name", System.Data.SqlDbType.NVarChar, 100),
+                    new SqlMetaData("Code", System.Data.SqlDbType.NVarChar, 100),
+                    new SqlMetaData("TypeOfDocument", System.Data.SqlDbType.NVarChar, 100),
+                    new SqlMetaData("DocumentNumber", System.Data.SqlDbType.NVarChar, 100),
+                    new SqlMetaData("WasNotified", System.Data.SqlDbType.Bit),
+                    new SqlMetaData("Id", System.Data.SqlDbType.BigInt),
+                    new SqlMetaData("UniqueIdentifier", System.Data.SqlDbType.NVarChar, 50),
+                    new SqlMetaData("ContractDetailResponsiblesForPaymentAuthorization", System.Data.SqlDbType.BigInt),
+                    new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
+                    new SqlMetaData("RowIdx", System.Data.SqlDbType.Int)};
+            // A single record is reused for every row, so each yielded row must be read before the
+            // next one is requested.
+            SqlDataRecord record = new SqlDataRecord(structure);
+            foreach (ResponsibleForPaymentAuthorization entity in this) {
+                // set the values
+                record.SetString(0, entity.Name);
+                record.SetString(1, entity.Code);
+                record.SetString(2, entity.TypeOfDocument);
+                record.SetString(3, entity.DocumentNumber);
+                record.SetBoolean(4, entity.WasNotified);
+                record.SetInt64(5, entity.Id);
+                record.SetString(6, entity.UniqueIdentifier);
+                // A missing contract detail is sent as an explicit DBNull. Setting no value would
+                // leave the previous entity's value in the reused record.
+                if ((entity.ContractDetailResponsiblesForPaymentAuthorizationId.HasValue == true)) {
+                    record.SetInt64(7, entity.ContractDetailResponsiblesForPaymentAuthorizationId.Value);
+                }
+                else {
+                    record.SetDBNull(7);
+                }
+                // VersionNumber is sent with each row alongside Id.
+                record.SetInt32(8, entity.VersionNumber);
+                // RowIdx comes from a field that never resets inside this method. On a new table,
+                // three entities get 0, 1 and 2. A second enumeration would continue from 3.
+                record.SetInt32(9, this.counter);
+                this.counter = (this.counter + 1);
+                // Runs after the standard columns are filled, so the entity can adjust or add to
+                // them before the row is sent.
+                entity.PrepareDataRecord(record);
+                yield return record;
+            }
+            yield break;
+        }
+    }
+}

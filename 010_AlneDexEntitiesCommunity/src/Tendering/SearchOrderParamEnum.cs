@@ -1,0 +1,32 @@
+using AlneDex.CommonBusiness.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Constants;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Resources;
+using Fenlalio.CommonLibrary.Utils;
+using LetterCase=Fenlalio.CommonLibrary.Constants.LetterCase;
+
+namespace AlneDex.Entities.Community.Tendering
+{
+    /// <summary>
+    /// Six sort keys, each an ascending (even) and descending (odd) pair, from Id 0/1 to
+    /// VersionDate 10/11. New keys start at 12.
+    /// </summary>
+    public enum SearchOrderParamEnum
+    {
+        IdASC = 0,
+        IdDESC = 1,
+        TitleASC = 2,
+        TitleDESC = 3,
+        ActiveFromASC = 4,
+        ActiveFromDESC = 5,
+        ActiveUntilASC = 6,
+        ActiveUntilDESC = 7,
+        StatusASC = 8,
+        StatusDESC = 9,
+        VersionDateASC = 10,
+        VersionDateDESC = 11,
+    }
+}

@@ -1,0 +1,18 @@
+using AlneDex.Entities.Community.Tendering;
+using Fenlalio.CommonBusiness.Entities;
+using AlneDex.CommonBusiness.Entities;
+using AlneDex.Entities.CategorizationSystem;
+
+namespace AlneDex.Entities.Community.Tendering
+{
+    /// <summary>
+    /// Hand-written side of the generated class; add custom members here so regeneration does not
+    /// overwrite them.
+    /// </summary>
+    public class Top6GetContractNoticeDirectInvitationsByCompanyCodeQueryResultSet : Top6GetContractNoticeDirectInvitationsByCompanyCodeQueryResultSetGenerated
+    {
+        public Top6GetContractNoticeDirectInvitationsByCompanyCodeQueryResultSet()
+        {
+        }
+    }
+}

@@ -1,0 +1,24 @@
+namespace AlneDex.Entities.Community.Tendering
+{
+  using System;
+  using Fenlalio.CommonLibrary.Entities;
+  using Fenlalio.CommonLibrary.EntitiesBase;
+  using AlneDex.Entities.CommonBusiness;
+  using AlneDex.Entities.Community;
+  using AlneDex.Entities.Community.Enums.Notifications;
+  using AlneDex.Entities.Marketplace;
+  using AlneDex.Entities.ReferenceData;
+  using Fenlalio.ReferenceData.Entities;
+
+  /// <summary>
+  /// Plain subclass of WarrantyPurposeGenerated; it adds no members, so all persisted fields and
+  /// behaviour come from the base type.
+  /// </summary>
+  [Serializable]
+  public class WarrantyPurpose : WarrantyPurposeGenerated
+  {
+      public WarrantyPurpose()
+      {
+      }
+  }
+}

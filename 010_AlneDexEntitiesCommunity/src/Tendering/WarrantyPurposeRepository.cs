@@ -1,0 +1,29 @@
+namespace AlneDex.Entities.Community.Tendering
+{
+  using System.Data.Common;
+  using System.Data.SqlClient;
+  using System.Runtime.Remoting;
+  using System.Transactions;
+  using System.Xml.Serialization;
+  using Fenlalio.CommonLibrary.Common;
+  using Fenlalio.CommonLibrary.Entities;
+  using ReferenceData.Entities.Service;
+  using AlneDex.Entities.CommonBusiness;
+  using AlneDex.Entities.Community;
+  using AlneDex.Entities.Community.Enums.Notifications;
+  using AlneDex.Entities.Marketplace;
+  using AlneDex.Entities.ReferenceData;
+  using Fenlalio.ReferenceData.Entities;
+
+  /// <summary>
+  /// Concrete repository over the generated base; procedures, parameters and bulk tables all come
+  /// from WarrantyPurposeRepositoryGenerated, so this class only passes the database name through.
+  /// </summary>
+  public class WarrantyPurposeRepository : WarrantyPurposeRepositoryGenerated
+  {
+    public WarrantyPurposeRepository(string databaseName)
+     : base(databaseName)
+    {
+    }
+  }
+}

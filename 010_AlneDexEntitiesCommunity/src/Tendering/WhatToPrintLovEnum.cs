@@ -1,0 +1,22 @@
+using AlneDex.CommonBusiness.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Constants;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Resources;
+using Fenlalio.CommonLibrary.Utils;
+using LetterCase=Fenlalio.CommonLibrary.Constants.LetterCase;
+
+namespace AlneDex.Entities.Community.Tendering
+{
+    /// <summary>
+    /// Value list with False as 0 and True as 1, so a cast to int gives the matching bit. It is not
+    /// a bool.
+    /// </summary>
+    public enum WhatToPrintLovEnum
+    {
+        False = 0,
+        True = 1,
+    }
+}

@@ -1,0 +1,57 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Entities;
+using LocalResources=AlneDex.Services.Community.Resources;
+using Fenlalio.CommonLibrary.DataAccess;
+using Fenlalio.CommonLibrary.Enums;
+using Fenlalio.CommonLibrary.Utils;
+using Fenlalio.CommonLibrary.Configuration.Cache;
+using Fenlalio.CommonLibrary.EntitiesBase;
+
+namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
+    /// <summary>
+    /// Each list may be null; a null list is skipped.
+    /// </summary>
+    public class CUDTSACertificatesBusinessTransactionInputGenerated {
+        
+        private CustomList<AlneDex.Entities.Community.TSACertificates> entitiesToCreate;
+        
+        private CustomList<AlneDex.Entities.Community.TSACertificates> entitiesToUpdate;
+        
+        /// <summary>
+        /// Ids of TSACertificates records to delete.
+        /// </summary>
+        private CustomList<long> entitiesToDelete;
+        
+        public CustomList<AlneDex.Entities.Community.TSACertificates> EntitiesToCreate {
+            get {
+                return this.entitiesToCreate;
+            }
+            set {
+                this.entitiesToCreate = value;
+            }
+        }
+        
+        public CustomList<AlneDex.Entities.Community.TSACertificates> EntitiesToUpdate {
+            get {
+                return this.entitiesToUpdate;
+            }
+            set {
+                this.entitiesToUpdate = value;
+            }
+        }
+        
+        public CustomList<long> EntitiesToDelete {
+            get {
+                return this.entitiesToDelete;
+            }
+            set {
+                this.entitiesToDelete = value;
+            }
+        }
+        
+        public CUDTSACertificatesBusinessTransactionInputGenerated() {
+        }
+    }
+}

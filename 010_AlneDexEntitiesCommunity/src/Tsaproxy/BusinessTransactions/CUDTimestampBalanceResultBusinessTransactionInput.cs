@@ -1,0 +1,27 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Entities;
+using LocalResources=AlneDex.Services.Community.Resources;
+using Fenlalio.CommonLibrary.DataAccess;
+using Fenlalio.CommonLibrary.Enums;
+using Fenlalio.CommonLibrary.Utils;
+using Fenlalio.CommonLibrary.Configuration.Cache;
+using Fenlalio.CommonLibrary.EntitiesBase;
+
+
+namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
+{
+    /// <summary>
+    /// Input type for CUDTimestampBalanceResult.
+    /// </summary>
+    public class CUDTimestampBalanceResultBusinessTransactionInput: CUDTimestampBalanceResultBusinessTransactionInputGenerated
+    {
+        #region Constructors
+        public CUDTimestampBalanceResultBusinessTransactionInput()
+            : base()
+        {
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,10 @@
+namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point for extra input fields.
+    /// </summary>
+    public class InitTSAProviderManagementBulkActionModelBusinessTransactionInput :  InitTSAProviderManagementBulkActionModelBusinessTransactionInputGenerated
+    {
+
+    }
+}

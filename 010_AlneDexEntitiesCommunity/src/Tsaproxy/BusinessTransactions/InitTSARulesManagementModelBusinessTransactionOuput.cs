@@ -1,0 +1,20 @@
+using AlneDex.ReferenceData.Entities.Client;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Collections;
+namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
+{
+    /// <summary>
+    /// Output of the rules management init transaction; extra members go here, not in the generated
+    /// base.
+    /// </summary>
+    public class InitTSARulesManagementModelBusinessTransactionOuput : InitTSARulesManagementModelBusinessTransactionOuputGenerated
+    {
+        /// <summary>
+        /// Leaves every property null until ExecuteInternal fills them.
+        /// </summary>
+        public InitTSARulesManagementModelBusinessTransactionOuput()
+        {
+        }
+    }
+}

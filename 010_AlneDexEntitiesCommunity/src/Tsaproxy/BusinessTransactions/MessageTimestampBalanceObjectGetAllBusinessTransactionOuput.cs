@@ -1,0 +1,16 @@
+using AlneDex.ReferenceData.Entities.Client;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Collections;
+namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
+{
+    /// <summary>
+    /// Output for reading all message balances.
+    /// </summary>
+    public class MessageTimestampBalanceObjectGetAllBusinessTransactionOuput : MessageTimestampBalanceObjectGetAllBusinessTransactionOuputGenerated
+    {
+        public MessageTimestampBalanceObjectGetAllBusinessTransactionOuput()
+        {
+        }
+    }
+}

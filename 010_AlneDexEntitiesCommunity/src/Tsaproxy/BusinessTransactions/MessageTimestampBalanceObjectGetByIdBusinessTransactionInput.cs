@@ -1,0 +1,13 @@
+using AlneDex.ReferenceData.Entities.Client;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Collections;
+namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
+{
+    /// <summary>
+    /// Input model for reading one message balance.
+    /// </summary>
+    public class MessageTimestampBalanceObjectGetByIdBusinessTransactionInput : MessageTimestampBalanceObjectGetByIdBusinessTransactionInputGenerated
+    {
+    }
+}

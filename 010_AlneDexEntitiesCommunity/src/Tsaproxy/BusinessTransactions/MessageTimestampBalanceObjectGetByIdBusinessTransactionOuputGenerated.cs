@@ -1,0 +1,27 @@
+using AlneDex.ReferenceData.Entities.Client;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
+{
+    /// <summary>
+    /// The MessageTimestampBalanceObjectGetByIdBusinessTransactionOuputGenerated partial class must remain abstract.
+    /// Do not add, change or delete anything in this file, as those changes will be lost on the next Fenlalio generation.<br />
+    /// For all manual work, please make changes to the class that inherits this one, MessageTimestampBalanceObjectGetByIdBusinessTransactionOuput.
+    /// </summary>
+	public class MessageTimestampBalanceObjectGetByIdBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        /// <summary>
+        /// Holds the single record returned by GetById.
+        /// </summary>
+        public MessageTimestampBalanceObject QueryResult { get; set; }
+
+        #region Constructors
+        public MessageTimestampBalanceObjectGetByIdBusinessTransactionOuputGenerated()
+        {
+        }
+        #endregion
+
+    }
+}

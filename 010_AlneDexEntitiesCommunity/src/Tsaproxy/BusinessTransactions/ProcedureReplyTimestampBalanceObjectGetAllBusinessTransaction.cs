@@ -1,0 +1,39 @@
+using System.Linq;
+using AlneDex.ReferenceData.Entities.Client;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
+{
+    /// <summary>
+    /// Gets information from all items.
+    /// </summary>
+    public class ProcedureReplyTimestampBalanceObjectGetAllBusinessTransaction : ProcedureReplyTimestampBalanceObjectGetAllBusinessTransactionGenerated
+    {
+        #region Constructors
+
+        public ProcedureReplyTimestampBalanceObjectGetAllBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : 
+                base(applicationInfo, sessionInfo, processInfo)
+        {
+        	SetEventInfo();
+        }
+
+        /// <summary>
+        /// Shares the parent's context.
+        /// </summary>
+        public ProcedureReplyTimestampBalanceObjectGetAllBusinessTransaction(BusinessTransaction parent) : 
+                base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+        	SetEventInfo();
+        }
+
+        public ProcedureReplyTimestampBalanceObjectGetAllBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) :
+                base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+        	SetEventInfo();
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,20 @@
+using AlneDex.ReferenceData.Entities.Client;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Collections;
+namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
+{
+	/// <summary>
+	/// The ProcedureReplyTimestampBalanceObjectGetByIdBusinessTransactionInputGenerated partial class must remain abstract.
+	/// Do not add, change or delete anything in this file, as those changes will be lost on the next Fenlalio generation.<br />
+	/// For all manual work, please make changes to the class that inherits this one, ProcedureReplyTimestampBalanceObjectGetByIdBusinessTransactionInput.
+	/// </summary>
+public class ProcedureReplyTimestampBalanceObjectGetByIdBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// Defaults to 0 when the caller does not set it.
+        /// </summary>
+        public long Id { get; set; }
+        public bool? GetAuditFields { get; set; }
+    }
+}

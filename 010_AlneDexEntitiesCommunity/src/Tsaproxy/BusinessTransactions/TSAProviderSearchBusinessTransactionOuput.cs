@@ -1,0 +1,9 @@
+namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
+{ 
+    /// <summary>
+    /// This class represents Business Transactions output to SearchTSAProviders of <see cref="TSAProviderSearchBusinessTransaction">TSAProviderSearchBusinessTransaction</see>
+    /// </summary>
+	public class TSAProviderSearchBusinessTransactionOuput : TSAProviderSearchBusinessTransactionOuputGenerated
+    {
+    } 
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
+{ 
+    /// <summary>
+    /// This class represents Business Transactions input to TSAProvidersGetByNames of <see cref="TSAProvidersGetByNamesBusinessTransaction">TSAProvidersGetByNamesBusinessTransaction</see>
+    /// </summary>
+	public class TSAProvidersGetByNamesBusinessTransactionInput : TSAProvidersGetByNamesBusinessTransactionInputGenerated
+    {
+    } 
+}

@@ -1,0 +1,14 @@
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
+{
+    /// <summary>
+    /// This class represents Business Transactions output to DeactivateTSARules of <see cref="TSARuleDeactivateBusinessTransaction">TSARuleDeactivateBusinessTransaction</see>
+    /// </summary>
+	public class TSARuleDeactivateBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+    } 
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
+{ 
+    /// <summary>
+    /// This class represents Business Transactions output to GetTSARuleById of <see cref="TSARuleGetByIdBusinessTransaction">TSARuleGetByIdBusinessTransaction</see>
+    /// </summary>
+	public class TSARuleGetByIdBusinessTransactionOuput : TSARuleGetByIdBusinessTransactionOuputGenerated
+    {
+    } 
+}

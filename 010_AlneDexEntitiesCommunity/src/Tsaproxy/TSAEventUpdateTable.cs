@@ -1,0 +1,58 @@
+using System.Collections.Generic;
+using System.Data;
+using Microsoft.SqlServer.Server;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Community.Tsaproxy
+{
+    /// <summary>
+    /// Update table
+    /// </summary>
+    public class TSAEventUpdateTable : UpdateTable<TSAEvent>, IEnumerable<SqlDataRecord>
+    {
+            private int counter = 0;
+
+		/// <summary>
+		/// Constructor
+		/// </summary>
+		public TSAEventUpdateTable()
+		{
+		}
+
+		/// <summary>
+		/// Constructor
+		/// </summary>
+        public TSAEventUpdateTable(IEnumerable<TSAEvent> list) : base(list)
+		{
+		}
+
+        IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
+        {
+            // A single record is overwritten on each pass; rows must be consumed in order, and the
+            // column order must match the update table type.
+            var record = new SqlDataRecord(
+                new SqlMetaData("Description", SqlDbType.NVarChar, 300)
+                , new SqlMetaData("Id", SqlDbType.BigInt)
+                , new SqlMetaData("UniqueIdentifier", SqlDbType.NVarChar, 50)
+                , new SqlMetaData("VersionNumber", SqlDbType.Int)
+                , new SqlMetaData("RowIdx", SqlDbType.Int)
+                );
+
+            foreach (var TSAEvent in this)
+            {
+                record.SetString(0, TSAEvent.Description);
+                record.SetInt64(1, TSAEvent.Id);
+                record.SetString(2, TSAEvent.UniqueIdentifier);
+                record.SetInt32(3, TSAEvent.VersionNumber);
+                // RowIdx counts up from 0 across the life of this instance, so enumerating it a
+                // second time continues from the last value instead of restarting.
+                record.SetInt32(4, counter++);                 
+                
+                // Called last, so anything it writes replaces the values set above.
+                TSAEvent.PrepareDataRecord(record);
+                
+                yield return record;
+            }
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using AlneDex.CommonBusiness.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Constants;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Resources;
+using Fenlalio.CommonLibrary.Utils;
+using LetterCase=Fenlalio.CommonLibrary.Constants.LetterCase;
+
+namespace AlneDex.Entities.Community.Tsaproxy
+{
+    /// <summary>
+    /// The same members and numbers as TSAProviderSearchOrderParamEnum. Keep them identical so
+    /// either value can stand for the other. Ascending members are even and descending ones odd,
+    /// ending with BackupProviderName2_CZ_ at 22/23.
+    /// </summary>
+    public enum TSAProviderIndexedSearchOrderParamEnum
+    {
+        ProviderNameASC = 0,
+        ProviderNameDESC = 1,
+        ServerURLASC = 2,
+        ServerURLDESC = 3,
+        ServerURL_CZ_ASC = 4,
+        ServerURL_CZ_DESC = 5,
+        CreateDateASC = 6,
+        CreateDateDESC = 7,
+        VersionDateASC = 8,
+        VersionDateDESC = 9,
+        TimeStampModeASC = 10,
+        TimeStampModeDESC = 11,
+        ActivationStateASC = 12,
+        ActivationStateDESC = 13,
+        ProviderCountryCodeASC = 14,
+        ProviderCountryCodeDESC = 15,
+        BackupProviderName1ASC = 16,
+        BackupProviderName1DESC = 17,
+        BackupProviderName1_CZ_ASC = 18,
+        BackupProviderName1_CZ_DESC = 19,
+        BackupProviderName2ASC = 20,
+        BackupProviderName2DESC = 21,
+        BackupProviderName2_CZ_ASC = 22,
+        BackupProviderName2_CZ_DESC = 23,
+    }
+}

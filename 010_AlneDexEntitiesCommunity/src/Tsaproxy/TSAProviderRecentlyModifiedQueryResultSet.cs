@@ -1,0 +1,13 @@
+using Fenlalio.CommonLibrary.Entities;
+
+using AlneDex.Entities.Common;
+
+namespace AlneDex.Entities.Community.Tsaproxy
+{
+    /// <summary>
+    /// Hand-written extension point over the generated recently modified row.
+    /// </summary>
+    public class TSAProviderRecentlyModifiedQueryResultSet : TSAProviderRecentlyModifiedQueryResultSetGenerated
+    {
+    }
+}

@@ -1,0 +1,106 @@
+using System;
+using System.Data;
+
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
+
+using AlneDex.Entities.Common;
+using AlneDex.Entities.Community;
+using AlneDex.Entities.Community.Tsaproxy;
+
+namespace AlneDex.Entities.Community.Tsaproxy
+{
+    /// <summary>
+    /// Row of the full search result, with the same columns and reading rules as the indexed search
+    /// row.
+    /// </summary>
+    public class TSAProviderSearchQueryResultSetGenerated : BaseEntity4Search, IFillable
+    {
+        public virtual Int64 Id
+        {
+            get;
+            set;
+        }
+
+        public virtual String ProviderName
+        {
+            get;
+            set;
+        }
+
+        public virtual String ProviderCountryCode
+        {
+            get;
+            set;
+        }
+
+        public virtual String ServerURL
+        {
+            get;
+            set;
+        }
+
+        public virtual TimeStampModesEnum TimeStampMode
+        {
+            get;
+            set;
+        }
+
+        public virtual BaseStateEnum State { get; set; }
+
+		public virtual string BackupProviderName1 { get; set; }
+
+		public virtual string BackupProviderName2 { get; set; }
+
+
+        /// <summary>
+        /// Every column named here must be in the query's select list, even where its value may be
+        /// null.
+        /// </summary>
+        public void Fill(IDataReader dr)
+        {
+
+            if (!dr.IsDBNull(dr.GetOrdinal("Id")))
+            {
+                Id = BaseEntity.GetInt64(dr, "Id");
+            }
+            
+            if (!dr.IsDBNull(dr.GetOrdinal("ProviderName")))
+            {
+                ProviderName = BaseEntity.GetString(dr, "ProviderName");
+            }
+            
+            if (!dr.IsDBNull(dr.GetOrdinal("ProviderCountryCode")))
+            {
+                ProviderCountryCode = BaseEntity.GetString(dr, "ProviderCountryCode");
+            }
+            
+            if (!dr.IsDBNull(dr.GetOrdinal("ServerURL")))
+            {
+                ServerURL = BaseEntity.GetString(dr, "ServerURL");
+            }
+            
+            // Cast from the stored integer with no range check against the enum.
+            if (!dr.IsDBNull(dr.GetOrdinal("TimeStampMode")))
+            {
+                TimeStampMode = (TimeStampModesEnum)BaseEntity.GetInt32(dr, "TimeStampMode");
+            }
+            
+            if (!dr.IsDBNull(dr.GetOrdinal("State")))
+            {
+                State = (BaseStateEnum)BaseEntity.GetInt32(dr, "State");
+            }
+
+			if (!dr.IsDBNull(dr.GetOrdinal("BackupProviderName1")))
+			{
+				BackupProviderName1 = BaseEntity.GetString(dr, "BackupProviderName1");
+			}
+
+			if (!dr.IsDBNull(dr.GetOrdinal("BackupProviderName2")))
+			{
+				BackupProviderName2 = BaseEntity.GetString(dr, "BackupProviderName2");
+			}
+
+        }
+    }
+}

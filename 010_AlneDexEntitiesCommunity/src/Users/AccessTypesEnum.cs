@@ -1,0 +1,24 @@
+using System;
+using AlneDex.CommonBusiness.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Constants;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Resources;
+using Fenlalio.CommonLibrary.Utils;
+using LetterCase=Fenlalio.CommonLibrary.Constants.LetterCase;
+
+namespace AlneDex.Entities.Community.Users
+{
+    /// <summary>
+    /// Way a user gains access. Values are stored as numbers, so append new access types after
+    /// Delegate.
+    /// </summary>
+    public enum AccessTypesEnum
+    {
+        Username = 0,
+        Certificate = 1,
+        Delegate = 2,
+    }
+}

@@ -1,0 +1,57 @@
+namespace AlneDex.Entities.Community.Users {
+    using System.Collections.Generic;
+    using System.Xml.Serialization;
+    using System.Data;
+    using Fenlalio.CommonLibrary;
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.EntityXmlSerializer;
+    using Microsoft.SqlServer.Server;
+    
+
+    /// <summary>
+    /// Rows of AdminIp entities passed as a table-valued parameter for bulk inserts.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
+    public class AdminIpInsertTable : InsertTable<AdminIp>, IEnumerable<SqlDataRecord>
+    {
+        public AdminIpInsertTable() : base()
+        {
+        }
+        
+        public AdminIpInsertTable(IEnumerable<AdminIp> list) : base (list)
+        {
+        }
+
+        #region Public methods
+
+        IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator() 
+        {
+           SqlMetaData[] metaData = new SqlMetaData[3];  			
+           metaData[0] = new SqlMetaData("IP", SqlDbType.NVarChar, 50);
+           metaData[1] = new SqlMetaData("Name", SqlDbType.NVarChar, 100);
+           metaData[2] = new SqlMetaData("PersistOrder", SqlDbType.Int);
+           SqlDataRecord dataRecord = new SqlDataRecord(metaData);
+
+           foreach(AdminIp item in this) 
+           {
+                // Set the record's values.
+                dataRecord.SetString(0, item.IP);
+                if (item.Name != null)
+                {
+                    dataRecord.SetString(1, item.Name);
+                }
+                else
+                {
+                    dataRecord.SetDBNull(1);
+                }
+                dataRecord.SetInt32(2, item.PersistOrder);
+                item.PrepareDataRecord(dataRecord);
+    
+                // The record is ready. Send it back to the caller using yield.
+                yield return dataRecord;
+          }
+      }
+        
+        #endregion
+    }
+}

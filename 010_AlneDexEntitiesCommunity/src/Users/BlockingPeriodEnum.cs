@@ -1,0 +1,24 @@
+using AlneDex.CommonBusiness.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Constants;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Resources;
+using Fenlalio.CommonLibrary.Utils;
+using LetterCase=Fenlalio.CommonLibrary.Constants.LetterCase;
+
+namespace AlneDex.Entities.Community.Users
+{
+    /// <summary>
+    /// Unit for a blocking period, from Days 0 to Years 3. The same numbering as
+    /// ValidationPeriodEnum.
+    /// </summary>
+    public enum BlockingPeriodEnum
+    {
+        Days = 0,
+        Weeks = 1,
+        Months = 2,
+        Years = 3,
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+    public partial class BlockOrUnlockUserBusinessTransactionOuput : BlockOrUnlockUserBusinessTransactionOuputGenerated
+    {
+    }
+}

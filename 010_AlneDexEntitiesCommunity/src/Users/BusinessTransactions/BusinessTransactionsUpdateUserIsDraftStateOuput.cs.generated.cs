@@ -1,0 +1,45 @@
+//-----------------------------------------------------------------------------------
+//-----------------------------------------------------------------------------------
+// This file is generated and cannot be modified without loosing this alteration.
+// The b2b-survival class inherits functionality from this class in the other partial container
+// Generated on 5/20/2024 9:50:18 AM by Fenlalio Code Generator.
+//-----------------------------------------------------------------------------------
+//-----------------------------------------------------------------------------------
+
+using System;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Services.Contracts.Communications;
+using Fenlalio.CommonLibrary.Services.Contracts.QueuesFaultsLogFlows;
+using Fenlalio.CommonLibrary.Services.Composite.Communications;
+using Fenlalio.CommonLibrary.Services.Contracts.SearchTypes;
+using Fenlalio.CommonLibrary.Services.Contracts.SerializationObjects;
+using Fenlalio.CommonLibrary.Services.Helpers;
+using Fenlalio.CommonLibrary.Services.Implementation;
+using Fenlalio.ReferenceData.Services.Contracts.Query;
+using Fenlalio.Translator.Services.Contracts.Query;
+using Fenlalio.Translator.Services.Contracts.Core;
+
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.ReferenceData.Services.Composite;
+
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+	/// <summary>
+    ///     Stub: 
+    ///     Message: Contract used to output the result of the UpdateUserIsDraftState.
+    /// </summary>
+    
+    public partial class UpdateUserIsDraftStateBusinessTransactionOuputGenerated  : BusinessTransactionOutput
+    {
+        // Translation of field: QueryResult		Attribute: Success		Comment:
+        public CustomList<User> QueryResult{ get; set; }
+
+    }
+    /// <summary>
+    ///     Stub: 
+    /// </summary>
+    public partial  class UpdateUserIsDraftStateBusinessTransactionOuput : UpdateUserIsDraftStateBusinessTransactionOuputGenerated
+    {}
+}

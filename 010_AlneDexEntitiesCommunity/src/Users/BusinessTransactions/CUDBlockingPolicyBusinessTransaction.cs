@@ -1,0 +1,36 @@
+using System;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Logging;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+using AlneDex.Entities.Community.Common;
+using AlneDex.CategorizationSystem.Extensibility.Generic;
+
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+	/// <summary>
+	/// The create, update and delete logic is inherited unchanged.
+	/// </summary>
+	public class CUDBlockingPolicyBusinessTransaction : CUDBlockingPolicyBusinessTransactionGenerated
+	{
+        public CUDBlockingPolicyBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+            SetEventInfo();
+        }
+
+        public CUDBlockingPolicyBusinessTransaction(BusinessTransaction parent)
+           : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            SetEventInfo();
+        }
+
+        public CUDBlockingPolicyBusinessTransaction(String btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, Boolean isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+    }
+}

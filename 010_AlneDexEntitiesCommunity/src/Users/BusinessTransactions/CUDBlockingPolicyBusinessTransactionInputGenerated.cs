@@ -1,0 +1,17 @@
+using System;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+
+
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+	/// <summary>
+	/// Deletion is by id; create and update take full entities.
+	/// </summary>
+	public class CUDBlockingPolicyBusinessTransactionInputGenerated
+	{
+		public CustomList<BlockingPolicy> EntitiesToCreate { get; set; }
+		public CustomList<BlockingPolicy> EntitiesToUpdate { get; set; }
+		public CustomList<Int64> EntitiesToDelete { get; set; }
+	}
+}

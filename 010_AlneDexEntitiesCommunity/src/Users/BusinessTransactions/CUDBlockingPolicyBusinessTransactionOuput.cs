@@ -1,0 +1,9 @@
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+    /// <summary>
+    /// Delete ids are not echoed back.
+    /// </summary>
+    public class CUDBlockingPolicyBusinessTransactionOuput : CUDBlockingPolicyBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Certificatekb;
+
+
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+	/// <summary>
+	/// BusinessCertificate must not be null, since its thumbprint is read first.
+	/// </summary>
+	public class CreateUserAccessBusinessTransactionInputGenerated
+	{
+		public String UserCode { get; set; }
+		public BusinessCertificate BusinessCertificate { get; set; }
+		public String RequiredPassword { get; set; }
+	}
+}

@@ -1,0 +1,22 @@
+// Generator: GTMSVortal4.Gen.Entities.Generator.InputBusinessTransactionGenerator
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.DataSources;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.MetaModels.Implementation.Business;
+using Fenlalio.CommonLibrary.Validations;
+using Fenlalio.CommonLibrary.Entities.Enumerators;
+
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+	/// <summary>
+	/// Input parameters for DeleteAdminIpBusinessTransaction.
+	/// </summary>
+	public class DeleteAdminIpBusinessTransactionInputGenerated
+	{
+        /// <summary>
+        /// Gets of sets the Id parameter of DeleteAdminIpBusinessTransaction.
+        /// </summary>
+        public CustomList<long> Id { get; set; }
+
+	}
+}

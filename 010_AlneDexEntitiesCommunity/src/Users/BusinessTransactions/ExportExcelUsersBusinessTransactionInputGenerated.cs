@@ -1,0 +1,17 @@
+// Generator GTMSVortal4.Gen.Entities.Generator.InputBusinessTransactionGenerator
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.DataSources;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.MetaModels.Implementation.Business;
+using Fenlalio.CommonLibrary.Validations;
+using Fenlalio.CommonLibrary.Entities.Enumerators;
+
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+	/// <summary>
+	/// Input parameters for ExportExcelUsersBusinessTransaction.
+	/// </summary>
+	public class ExportExcelUsersBusinessTransactionInputGenerated
+	{
+	}
+}

@@ -1,0 +1,19 @@
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+    using Fenlalio.CommonLibrary;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.DataTransferObjects;
+    using Fenlalio.CommonLibrary.Collections;
+
+    /// <summary>
+    /// GetAllUsersByCompanyCodeAndListIds Output Class Base Class (automatically generated, never change it manually - use inheritance or modify templates instead).
+    /// </summary>
+    public partial class GetAllUsersByCompanyCodeAndListIdsBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        /// <summary>
+        /// Gets or sets the properties for the property (QueryResult)
+        /// </summary>
+        public CustomList<AlneDex.Entities.Community.Users.BusinessTransactions.GetAllUsersByCompanyCodeAndListIdsQueryResultSet> QueryResult { get; set; }
+        
+    }
+}

@@ -1,0 +1,46 @@
+using System.Transactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.DataAccess.ExtenderMethods;
+
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+    ///<summary>
+    ///<para>This represents the entity BusinessTransaction for GetAllUsersByCompanyCode.</para>
+    ///<para>For metadata information please see AlneDex.Entities.Community.Users.BusinessTransactions.GetAllUsersByCompanyCodeBusinessTransactionGenerated.</para>
+    ///</summary>
+    public class GetAllUsersByCompanyCodeBusinessTransaction : GetAllUsersByCompanyCodeBusinessTransactionGenerated
+    {
+        ///<summary>
+        ///<para>Constructor for AlneDex.Entities.Community.Users.BusinessTransactions.GetAllUsersByCompanyCodeBusinessTransaction</para>
+        ///</summary>
+        public GetAllUsersByCompanyCodeBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+            // SetEventInfo is also called by each base constructor, so it runs more than once per
+            // instance.
+            SetEventInfo();
+        }
+
+        ///<summary>
+        ///<para>Constructor for AlneDex.Entities.Community.Users.BusinessTransactions.GetAllUsersByCompanyCodeBusinessTransaction from parent.</para>
+        ///</summary>
+        public GetAllUsersByCompanyCodeBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            // Only the parent's context is copied; the name and billing come from the generated
+            // default.
+            SetEventInfo();
+        }
+
+        ///<summary>
+        ///<para>Constructor for AlneDex.Entities.Community.Users.BusinessTransactions.GetAllUsersByCompanyCodeBusinessTransaction</para>
+        ///</summary>
+        public GetAllUsersByCompanyCodeBusinessTransaction(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            // This overload overrides the name and billing; the name also prefixes the event name.
+            SetEventInfo();
+        }
+
+    }
+}

@@ -1,0 +1,16 @@
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+    #region Using Directives
+
+    using Fenlalio.CommonLibrary;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+
+    #endregion
+
+    /// <summary>
+    /// GetAllUsersByCompanyCodeBusinessTransactionInput Class (Input).
+    /// </summary>
+    public partial class GetAllUsersByCompanyCodeBusinessTransactionInput : GetAllUsersByCompanyCodeBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,87 @@
+using System.Transactions;
+using System.Collections.Generic;
+using System.Linq;
+ 
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Communications;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using AlneDex.Services.Community.Contracts.Helpers.Core;
+using AlneDex.Entities.Community;
+using Fenlalio.CommonLibrary.DataAccess;
+using Fenlalio.CommonLibrary.Enumerators;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+    #region Business Transaction
+
+    /// <summary>
+    /// Class that represents the Community.Users.GetUserAccessByUserCode Business Transaction
+    /// </summary>
+    public abstract class GetUserAccessByUserCodeBusinessTransactionGenerated : BusinessTransaction
+    {
+		
+		#region Constructors
+		
+		/// <summary>
+		/// Constructor of the class that represents the Community.Users.GetUserAccessByUserCode Business Transaction
+		/// </summary>
+		public GetUserAccessByUserCodeBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo):base("Community.Users.GetUserAccessByUserCode", applicationInfo, sessionInfo, processInfo, false)
+		{
+			// Name is fixed and the transaction is marked non-billable here; CreditQueueManagement
+			// builds its event name from this name.
+			SetEventInfo();
+		}
+		
+		/// <summary>
+		/// Constructor used to dispatch the Community.Users.GetUserAccessByUserCode Business Transaction in parts from another
+		/// </summary>
+		public GetUserAccessByUserCodeBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			// Name and billable flag come from the caller, so CreditQueueManagement reports under
+			// that name.
+			SetEventInfo();
+		}
+        #endregion
+
+        #region Properties
+
+        /// <summary>
+        /// Input of the Community.Users.GetUserAccessByUserCode Business Transaction
+        /// </summary>
+        public GetUserAccessByUserCodeBusinessTransactionInput Input { get; set; }	
+		
+        /// <summary>
+        /// Output of the Community.Users.GetUserAccessByUserCode Business Transaction
+        /// </summary>
+		public GetUserAccessByUserCodeBusinessTransactionOuput Output { get; set; }
+		
+		#endregion
+		
+		/// <summary>
+		/// Method that executes the Community.Users.GetUserAccessByUserCode Business Transaction
+		/// </summary>
+        protected override void ExecuteInternal()
+        {
+            // A fresh output is created on every run, so nothing is left over from an earlier
+            // execution.
+            Output = new GetUserAccessByUserCodeBusinessTransactionOuput();
+            // Input must be set before Execute; a null Input throws here.
+            Output.QueryResult = AlneDex.Entities.Community.Users.BusinessTransactions.UserAccess.Repository.GetUserAccessByUserCode(Input.UserCode, Input.GetAuditFields);
+        }
+
+        /// <summary>
+        /// Call Credit Queue management method for this Business Transaction
+        /// </summary>
+        protected override void CreditQueueManagement()
+        {
+            // Event name is the transaction name plus "Event"; the detail falls back to UniqueId
+            // when CreditInfoDetail is null, empty or whitespace.
+            EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), base.GetCompanyCode(), base.GetUserCode(), base.Name + "Event", base.Name, string.IsNullOrWhiteSpace(base.CreditInfoDetail) ? base.UniqueId.ToString() : base.CreditInfoDetail);
+        }
+    }
+    #endregion
+}

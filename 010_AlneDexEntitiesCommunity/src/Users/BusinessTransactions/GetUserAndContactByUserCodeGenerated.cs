@@ -1,0 +1,54 @@
+using System;
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+	#region Input/Ouput
+
+    /// <summary>
+    /// Input class of the Community.Users.GetUserAndContactByUserCode Business Transaction
+    /// </summary>
+    public class GetUserAndContactByUserCodeBusinessTransactionInputGenerated
+    {
+		#region Properties
+		
+		/// <summary>
+		/// Lookup key passed unchanged to the repository; this class does no null or empty check.
+		/// </summary>
+		public String UserCode { get; set; }	
+		
+		
+		
+		
+		#endregion
+    }
+
+    /// <summary>
+    /// Class that represents the Input of the Community.Users.GetUserAndContactByUserCode Business Transaction
+    /// </summary>
+    public class GetUserAndContactByUserCodeBusinessTransactionInput : GetUserAndContactByUserCodeBusinessTransactionInputGenerated
+	{
+		
+	}
+
+    /// <summary>
+    /// Output class of the Community.Users.GetUserAndContactByUserCode Business Transaction
+    /// </summary>
+    public class GetUserAndContactByUserCodeBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    {
+        #region Method
+        /// <summary>
+        /// A list of User entities, unlike the other lookups in this namespace, which return
+        /// UserAccess.
+        /// </summary>
+        public Fenlalio.CommonLibrary.Collections.CustomList<User> QueryResult { get; set; }
+		#endregion
+    }
+
+    /// <summary>
+    /// Class that represents the Ouput of the Community.Users.GetUserAndContactByUserCode Business Transaction
+    /// </summary>
+    public class GetUserAndContactByUserCodeBusinessTransactionOuput : GetUserAndContactByUserCodeBusinessTransactionOuputGenerated
+	{
+		
+	}
+	#endregion
+}

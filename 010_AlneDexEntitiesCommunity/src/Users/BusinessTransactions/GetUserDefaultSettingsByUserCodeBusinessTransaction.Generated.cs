@@ -1,0 +1,60 @@
+using System;
+using System.Data.SqlClient;
+using System.Web.Security;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Services.Implementation.Helpers;
+using Fenlalio.CommonLibrary.Logging.Loggers;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using AlneDex.Services.Community.Contracts.BusinessTransactions.Isolated.Users;
+using AlneDex.Services.Community.Contracts.DataContracts.Users;
+
+
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+    /// <summary>
+    /// Generated base for the raw settings lookup. Unlike GetUserDefaultSettings, it returns the
+    /// row as stored, with no company fallback.
+    /// </summary>
+    public    abstract class GetUserDefaultSettingsByUserCodeBusinessTransactionGenerated : BusinessTransaction
+    {
+        public    GetUserDefaultSettingsByUserCodeBusinessTransactionInput Input { get; set; }
+        public    GetUserDefaultSettingsByUserCodeBusinessTransactionOuput Output { get; set; }
+
+        /// <summary>
+        /// Registers under the fixed name "Community.Users.GetUserDefaultSettingsByUserCode" as not
+        /// billable.
+        /// </summary>
+        public GetUserDefaultSettingsByUserCodeBusinessTransactionGenerated (ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base("Community.Users.GetUserDefaultSettingsByUserCode",  applicationInfo, sessionInfo, processInfo, false)
+        {
+            SetEventInfo();
+        }
+
+        public GetUserDefaultSettingsByUserCodeBusinessTransactionGenerated(string btName,  ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName,  applicationInfo, sessionInfo, processInfo, isBillable) 
+        {
+            SetEventInfo();
+        }
+
+
+        /// <summary>
+        /// A fresh output object is created on every run, so no result from an earlier run carries
+        /// over.
+        /// </summary>
+        protected    override void ExecuteInternal()
+        {
+            Output = new GetUserDefaultSettingsByUserCodeBusinessTransactionOuput();
+             Output.QueryResult = UserGenerated.Repository.GetUserDefaultSettingsByUserCode(Input.UserCode);
+        }
+        /// <summary>
+        /// Records the credit event under the name plus "Event". When CreditInfoDetail is blank,
+        /// the transaction's UniqueId is used as the detail.
+        /// </summary>
+        protected override void CreditQueueManagement()
+        {
+            EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(), Name + "Event", Name, String.IsNullOrWhiteSpace(CreditInfoDetail) ? UniqueId.ToString() : CreditInfoDetail);
+        }     
+    }
+}

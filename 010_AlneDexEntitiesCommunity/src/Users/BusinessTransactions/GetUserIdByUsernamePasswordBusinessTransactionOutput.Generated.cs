@@ -1,0 +1,34 @@
+using System.Data.SqlClient;
+using System.Web.Security;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Services.Implementation.Helpers;
+using Fenlalio.CommonLibrary.Logging.Loggers;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using AlneDex.Services.Community.Contracts.BusinessTransactions.Isolated.Users;
+using AlneDex.Services.Community.Contracts.DataContracts.Users;
+
+
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+    /// <summary>
+    /// Output of the credential lookup. QueryResult holds whatever the repository returns,
+    /// unchanged.
+    /// </summary>
+    public  class GetUserIdByUsernamePasswordBusinessTransactionOuputGenerated : BusinessTransactionOutput 
+    {
+
+
+        public    GetUserIdByUsernamePasswordQueryResultSet QueryResult { get; set; }
+    }
+
+    /// <summary>
+    /// Empty subclass extending the generated output, so hand-written members can be added here.
+    /// </summary>
+    public  class GetUserIdByUsernamePasswordBusinessTransactionOuput : GetUserIdByUsernamePasswordBusinessTransactionOuputGenerated 
+    {
+    }
+}

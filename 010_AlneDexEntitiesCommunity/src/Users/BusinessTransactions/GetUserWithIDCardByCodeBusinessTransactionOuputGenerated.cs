@@ -1,0 +1,19 @@
+using System.Data.SqlClient;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.SearchFilters;
+
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+    /// <summary>
+    /// Output holding one result set rather than a list.
+    /// </summary>
+    public class GetUserWithIDCardByCodeBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    {
+        /// <summary>
+        /// Null until ExecuteInternal assigns the repository result.
+        /// </summary>
+        public GetUserWithIDCardByCodeQueryResultSet QueryResult { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+using System.Data.SqlClient;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.SearchFilters;
+
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+    /// <summary>
+    /// Holds the query parameters that are passed unchanged to the repository.
+    /// </summary>
+    public class GetUsersByCompanyIdBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// Leaving this null passes null to the repository.
+        /// </summary>
+        public GetUsersByCompanyIdQueryParameters QueryParameters { get; set; }
+    }
+}

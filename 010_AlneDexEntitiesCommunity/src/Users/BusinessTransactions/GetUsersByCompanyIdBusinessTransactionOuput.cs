@@ -1,0 +1,21 @@
+using System.Data.SqlClient;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.SearchFilters;
+
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+    /// <summary>
+    /// Concrete output type. A new instance is created on every run.
+    /// </summary>
+    public class GetUsersByCompanyIdBusinessTransactionOuput : GetUsersByCompanyIdBusinessTransactionOuputGenerated
+    {
+        /// <summary>
+        /// Leaves QueryResult null until the transaction fills it.
+        /// </summary>
+        public GetUsersByCompanyIdBusinessTransactionOuput()
+        {
+        }
+    }
+}

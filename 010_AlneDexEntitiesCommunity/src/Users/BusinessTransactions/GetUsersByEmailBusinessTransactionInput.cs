@@ -1,0 +1,15 @@
+using System.Data.SqlClient;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.SearchFilters;
+
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+    /// <summary>
+    /// Concrete input type required by the transaction's Input property.
+    /// </summary>
+    public class GetUsersByEmailBusinessTransactionInput : GetUsersByEmailBusinessTransactionInputGenerated
+    {
+    }
+}

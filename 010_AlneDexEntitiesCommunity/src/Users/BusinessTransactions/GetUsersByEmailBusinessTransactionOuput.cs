@@ -1,0 +1,21 @@
+using System.Data.SqlClient;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.SearchFilters;
+
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+    /// <summary>
+    /// Concrete output type. A new one is created on every run.
+    /// </summary>
+    public class GetUsersByEmailBusinessTransactionOuput : GetUsersByEmailBusinessTransactionOuputGenerated
+    {
+        /// <summary>
+        /// QueryResult is not set here.
+        /// </summary>
+        public GetUsersByEmailBusinessTransactionOuput()
+        {
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using System.Data.SqlClient;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.SearchFilters;
+
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+    /// <summary>
+    /// Concrete output type, newly created on each run.
+    /// </summary>
+    public class GetUsersContactByUsersCodesBusinessTransactionOuput : GetUsersContactByUsersCodesBusinessTransactionOuputGenerated
+    {
+        /// <summary>
+        /// QueryResult is left unset.
+        /// </summary>
+        public GetUsersContactByUsersCodesBusinessTransactionOuput()
+        {
+        }
+    }
+}

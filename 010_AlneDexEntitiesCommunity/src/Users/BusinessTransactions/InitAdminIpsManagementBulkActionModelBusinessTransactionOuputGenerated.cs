@@ -1,0 +1,48 @@
+using AlneDex.Entities.Community;
+using AlneDex.Entities.Community.Electronics;
+using AlneDex.Entities.Community.Helpers;
+using System;
+using Fenlalio.CommonLibrary.Api;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.Helpers.PDF;
+using Fenlalio.CommonLibrary.QueryBuilder;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Querybuilder;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.Helpers.PDF;
+using Fenlalio.CommonLibrary.QueryBuilder;
+using Fenlalio.ReferenceData.Entities;
+using Fenlalio.ReferenceData.Entities.Dates;
+using Fenlalio.ReferenceData.Entities.Geographies;
+using Fenlalio.CommonLibrary.Assynchronous.DemandLibs;
+
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+    public class InitAdminIpsManagementBulkActionModelBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+		/// <summary>
+		/// Output holds both the search page and the bulk selection state.
+		/// </summary>
+		public Fenlalio.CommonLibrary.Collections.CustomList<AdminIpsSearchQueryResultSet> MatchingResult { get; set; }
+		public AdminIpsSearchQueryParameters SearchCriteria { get; set; }
+		public System.Nullable<System.Boolean> DisplayAdvancedParams { get; set; }
+		public System.Nullable<System.Boolean> SearchExecuted { get; set; }
+		public System.Nullable<System.Int32> PageNumber { get; set; }
+		public System.Nullable<System.Int32> StartIndex { get; set; }
+		public System.Nullable<System.Int32> EndIndex { get; set; }
+		public System.Nullable<System.Int32> CurrentPagingStyle { get; set; }
+		public System.Nullable<System.Boolean> CustomSearchMode { get; set; }
+		public Fenlalio.CommonLibrary.Entities.Common.Folder SelectedFolder { get; set; }
+		public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Common.Folder> ExtraFolders { get; set; }
+		public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow> CustomQueryResult { get; set; }
+		public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn> CustomQueryColumns { get; set; }
+		/// <summary>
+		/// Ids of the admin IP rows ticked for the bulk action.
+		/// </summary>
+		public Fenlalio.CommonLibrary.Collections.CustomList<System.Int64> AdminIpsSelected { get; set; }
+	}
+}

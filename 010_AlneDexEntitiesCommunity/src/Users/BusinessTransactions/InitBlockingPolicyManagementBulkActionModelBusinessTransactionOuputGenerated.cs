@@ -1,0 +1,53 @@
+using AlneDex.Entities.Community;
+using AlneDex.Entities.Community.Electronics;
+using AlneDex.Entities.Community.Helpers;
+using System;
+using System.Collections.Generic;
+using Fenlalio.CommonLibrary.Api;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.Helpers.PDF;
+using Fenlalio.CommonLibrary.QueryBuilder;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Querybuilder;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.Helpers.PDF;
+using Fenlalio.CommonLibrary.QueryBuilder;
+using Fenlalio.ReferenceData.Entities;
+using Fenlalio.ReferenceData.Entities.Dates;
+using Fenlalio.ReferenceData.Entities.Geographies;
+using Fenlalio.CommonLibrary.Assynchronous.DemandLibs;
+
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+    /// <summary>
+    /// Screen model for the policy bulk action, including state choices and the selected policy
+    /// ids.
+    /// </summary>
+    public class InitBlockingPolicyManagementBulkActionModelBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+		public Fenlalio.CommonLibrary.Collections.CustomList<BlockingPolicySearchQueryResultSet> MatchingResult { get; set; }
+		public BlockingPolicySearchQueryParameters SearchCriteria { get; set; }
+		public System.Nullable<System.Boolean> DisplayAdvancedParams { get; set; }
+		public System.Nullable<System.Boolean> SearchExecuted { get; set; }
+		public System.Nullable<System.Int32> PageNumber { get; set; }
+		public System.Nullable<System.Int32> StartIndex { get; set; }
+		public System.Nullable<System.Int32> EndIndex { get; set; }
+		public System.Nullable<System.Int32> CurrentPagingStyle { get; set; }
+		public System.Nullable<System.Boolean> CustomSearchMode { get; set; }
+		public Fenlalio.CommonLibrary.Entities.Common.Folder SelectedFolder { get; set; }
+		public string CompanyText { get; set; }
+		public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Common.KeyValuePair> CompanyAutoCompleteDatasource { get; set; }
+		public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum> BaseStates { get; set; }
+		public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Common.Folder> ExtraFolders { get; set; }
+		public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow> CustomQueryResult { get; set; }
+		public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn> CustomQueryColumns { get; set; }
+		/// <summary>
+		/// Ids of the policies ticked for the bulk action.
+		/// </summary>
+		public Fenlalio.CommonLibrary.Collections.CustomList<System.Int64> BlockingPolicysSelected { get; set; }
+	}
+}

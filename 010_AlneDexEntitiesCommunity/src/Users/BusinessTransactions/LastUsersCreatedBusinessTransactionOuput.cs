@@ -1,0 +1,15 @@
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Helpers;
+using AlneDex.Entities.Community.StoredProceduresHelpers;
+
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+ {
+  ///<summary>
+  /// This class is the developer complement of LastUsersCreatedBusinessTransactionOuputGenerated.
+  /// </summary>
+  public class LastUsersCreatedBusinessTransactionOuput : LastUsersCreatedBusinessTransactionOuputGenerated
+  {
+  }
+}

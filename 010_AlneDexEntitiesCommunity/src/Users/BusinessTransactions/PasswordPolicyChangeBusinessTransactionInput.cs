@@ -1,0 +1,8 @@
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+    public partial class PasswordPolicyChangeBusinessTransactionInput : PasswordPolicyChangeBusinessTransactionInputGenerated 
+    {
+    }
+}

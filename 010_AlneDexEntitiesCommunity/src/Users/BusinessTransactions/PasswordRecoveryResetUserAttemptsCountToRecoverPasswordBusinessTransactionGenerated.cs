@@ -1,0 +1,70 @@
+using System;
+
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.ConfigurationParameterization;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using AlneDex.Entities.Community.Users.BusinessTransactions;
+
+using Fenlalio.CommonLibrary.Entities;
+using AlneDex.Entities.Community.Users;
+
+
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+	/// <summary>
+	/// This is a generated file. Just write code in non generated files.
+	/// This businessTransaction was generated based on method: 
+	/// of the businessService: PasswordRecovery .
+	/// </summary>
+	public abstract class PasswordRecoveryResetUserAttemptsCountToRecoverPasswordBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+	{
+		#region Constructor methods
+		/// <summary>
+		/// Has no ExecuteInternal of its own; the subclass supplies the reset logic.
+		/// </summary>
+		public PasswordRecoveryResetUserAttemptsCountToRecoverPasswordBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+		  : base("Community.Users.PasswordRecoveryResetUserAttemptsCountToRecoverPassword", applicationInfo, sessionInfo, processInfo, false)
+		{
+			this.SetEventInfo();
+		}
+
+		/// <summary>
+		/// Lets a caller choose a custom transaction name and billing flag.
+		/// </summary>
+		public PasswordRecoveryResetUserAttemptsCountToRecoverPasswordBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+		  : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			this.SetEventInfo();
+		}
+		#endregion Constructor methods
+
+        /// <summary>
+        /// Input Class of the businessTransaction PasswordRecoveryResetUserAttemptsCountToRecoverPasswordBusinessTransactionGenerated
+        /// </summary>
+        public PasswordRecoveryResetUserAttemptsCountToRecoverPasswordBusinessTransactionInput Input { get; set; }
+
+        /// <summary>
+        /// Output Class of the businessTransaction PasswordRecoveryResetUserAttemptsCountToRecoverPasswordBusinessTransactionGenerated
+        /// </summary>
+        public PasswordRecoveryResetUserAttemptsCountToRecoverPasswordBusinessTransactionOuput Output { get; set; }
+
+
+  
+        #region Protected and Private methods
+
+		/// <summary>
+		/// Uses UniqueId as the credit detail when CreditInfoDetail is blank.
+		/// </summary>
+		protected override void CreditQueueManagement()
+		{
+			EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), 
+				this.GetCompanyCode(), 
+				this.GetUserCode(), 
+				(this.Name + "Event"), 
+				this.Name,
+				(String.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail)
+				);
+		}
+		#endregion Protected and Private methods
+	}
+}

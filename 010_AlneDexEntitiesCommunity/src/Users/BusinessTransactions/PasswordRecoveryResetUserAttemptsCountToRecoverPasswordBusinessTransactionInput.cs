@@ -1,0 +1,19 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+	/// <summary>
+    /// This is the user businessTransaction Generated (Read PasswordRecovery).
+    /// </summary>
+	public  class PasswordRecoveryResetUserAttemptsCountToRecoverPasswordBusinessTransactionInput : PasswordRecoveryResetUserAttemptsCountToRecoverPasswordBusinessTransactionInputGenerated
+    {
+        #region Constructor methods
+		/// <summary>
+		/// Adds nothing to the generated input.
+		/// </summary>
+		public PasswordRecoveryResetUserAttemptsCountToRecoverPasswordBusinessTransactionInput()
+		{
+		}
+        #endregion Constructor methods
+    }
+}

@@ -1,0 +1,22 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+	/// <summary>
+    /// This is the user businessTransaction Generated (Read PasswordSecuritySettings).
+    /// This businessTransaction was generated based on method: GetAll
+    /// of the businessService: PasswordSecuritySettings .
+    /// </summary>
+	public class PasswordSecuritySettingsGetAllBusinessTransactionOuput : PasswordSecuritySettingsGetAllBusinessTransactionOuputGenerated
+    {
+        #region Constructor methods
+		/// <summary>
+		/// Adds nothing to the generated output.
+		/// </summary>
+		public PasswordSecuritySettingsGetAllBusinessTransactionOuput()
+		{
+		}
+        #endregion Constructor methods
+
+    }
+}

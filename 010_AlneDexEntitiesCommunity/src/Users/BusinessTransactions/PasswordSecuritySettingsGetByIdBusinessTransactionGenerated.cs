@@ -1,0 +1,81 @@
+using System;
+
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.ConfigurationParameterization;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using AlneDex.Entities.Community.Users.BusinessTransactions;
+
+using Fenlalio.CommonLibrary.Entities;
+using AlneDex.Entities.Community.Users;
+
+
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+	/// <summary>
+	/// This is a generated file. Just write code in non generated files.
+	/// This businessTransaction was generated based on method: GetById
+	/// of the businessService: PasswordSecuritySettings .
+	/// </summary>
+	public abstract class PasswordSecuritySettingsGetByIdBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+	{
+		#region Constructor methods
+		/// <summary>
+		/// Reads one password security settings record by id.
+		/// </summary>
+		public PasswordSecuritySettingsGetByIdBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+		  : base("Community.Users.PasswordSecuritySettingsGetById", applicationInfo, sessionInfo, processInfo, false)
+		{
+			this.SetEventInfo();
+		}
+
+		/// <summary>
+		/// Lets a caller choose a custom transaction name and billing flag.
+		/// </summary>
+		public PasswordSecuritySettingsGetByIdBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+		  : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			this.SetEventInfo();
+		}
+		#endregion Constructor methods
+
+        /// <summary>
+        /// Input Class of the businessTransaction PasswordSecuritySettingsGetByIdBusinessTransactionGenerated
+        /// </summary>
+        public PasswordSecuritySettingsGetByIdBusinessTransactionInput Input { get; set; }
+
+        /// <summary>
+        /// Output Class of the businessTransaction PasswordSecuritySettingsGetByIdBusinessTransactionGenerated
+        /// </summary>
+        public PasswordSecuritySettingsGetByIdBusinessTransactionOuput Output { get; set; }
+
+
+  
+        #region Protected and Private methods
+
+        /// <summary>
+        /// Output is created before the read, so it is never null even when no record is found.
+        /// </summary>
+        protected override void ExecuteInternal()
+		{
+
+            this.Output = new PasswordSecuritySettingsGetByIdBusinessTransactionOuput();
+			// Id and GetAuditFields are passed to the repository unchanged.
+			this.Output.QueryResult = PasswordSecuritySettingsGenerated.Repository.GetById(this.Input.Id, this.Input.GetAuditFields);
+		}
+
+		/// <summary>
+		/// Uses UniqueId as the credit detail when CreditInfoDetail is blank.
+		/// </summary>
+		protected override void CreditQueueManagement()
+		{
+			EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), 
+				this.GetCompanyCode(), 
+				this.GetUserCode(), 
+				(this.Name + "Event"), 
+				this.Name,
+				(String.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail)
+				);
+		}
+		#endregion Protected and Private methods
+	}
+}

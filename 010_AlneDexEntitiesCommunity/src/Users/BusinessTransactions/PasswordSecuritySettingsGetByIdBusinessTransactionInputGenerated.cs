@@ -1,0 +1,39 @@
+using System;
+
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.Entities.Community.Users.BusinessTransactions;
+
+using AlneDex.Entities.Community.Users;
+using Fenlalio.CommonLibrary.Entities;
+
+
+
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+	/// <summary>
+	/// This is a generated file. Just write code in non generated files.
+	/// This businessTransaction was generated based on method: GetById
+	/// of the businessService: PasswordSecuritySettings .
+	/// </summary>
+	public class PasswordSecuritySettingsGetByIdBusinessTransactionInputGenerated
+	{
+			/// <summary>
+			/// Input parameter of type Long
+			/// </summary>
+		public long Id { get; set; }
+					/// <summary>
+			/// Input parameter of type boolean?
+			/// </summary>
+		public Nullable<bool> GetAuditFields { get; set; }
+
+		
+        #region Constructor methods
+		/// <summary>
+		/// Id defaults to zero until the caller sets it.
+		/// </summary>
+		public PasswordSecuritySettingsGetByIdBusinessTransactionInputGenerated()
+		{
+		}
+		#endregion Constructor methods
+	}
+}

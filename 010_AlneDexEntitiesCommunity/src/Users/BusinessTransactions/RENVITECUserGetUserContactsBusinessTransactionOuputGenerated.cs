@@ -1,0 +1,21 @@
+namespace AlneDex.Entities.Community.Users.BusinessTransactions{
+	using Fenlalio.CommonLibrary.Collections;
+
+	/// <summary>
+	/// QueryResult stays null until execution assigns it.
+	/// </summary>
+	public class RENVITECUserGetUserContactsBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+	{
+
+		/// <summary>
+		/// Property QueryResult
+		/// </summary>
+		/// <remarks>
+		/// 
+		///Property of type Fenlalio.CommonLibrary.Collections.CustomList&lt;RENVITECUserGetUserContactsQueryResultSet&gt;
+		/// </remarks>
+		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Users.RENVITECUserGetUserContactsQueryResultSet> QueryResult { get; set; }
+
+		public RENVITECUserGetUserContactsBusinessTransactionOuputGenerated() { }
+	}
+}

@@ -1,0 +1,13 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.Entities.Community.Users.Entities;
+
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+  public class RepeatedFailedAuthenticationLimitationProcessBusinessTransactionOuputGenerated : BusinessTransactionOutput
+  {
+    public bool? IsBlocked { get; set; }
+    public bool? IsVisibleCaptcha { get; set; }
+    public int? AttemptsLimit { get; set; }
+    public UserBlockReasonEnum? BlockingReason { get; set; }
+  }
+}

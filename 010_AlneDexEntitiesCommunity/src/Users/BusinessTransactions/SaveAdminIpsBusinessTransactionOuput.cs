@@ -1,0 +1,11 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+  public class SaveAdminIpsBusinessTransactionOuput : SaveAdminIpsBusinessTransactionOuputGenerated
+  {
+    public SaveAdminIpsBusinessTransactionOuput()
+    {
+    }
+  }
+}

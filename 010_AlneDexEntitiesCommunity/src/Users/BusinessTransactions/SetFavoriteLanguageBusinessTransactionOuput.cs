@@ -1,0 +1,17 @@
+using System;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Logging;
+using Fenlalio.CommonLibrary.Collections;
+using AlneDex.CommonBusiness.Entities;
+
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+    /// <summary>
+    /// SetFavoriteLanguageBusinessTransactionOuput class.
+    /// </summary>
+    [Serializable]
+    public class SetFavoriteLanguageBusinessTransactionOuput : SetFavoriteLanguageBusinessTransactionOuputGenerated
+    {
+    }
+}

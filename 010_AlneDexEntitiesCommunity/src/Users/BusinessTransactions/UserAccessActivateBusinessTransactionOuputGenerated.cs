@@ -1,0 +1,18 @@
+using System.Linq.Expressions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Queries;
+using Fenlalio.CommonLibrary.Entities.Base;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+	/// <summary>
+	/// Carries no data. The activate transaction only reports success or failure through the base
+	/// output.
+	/// </summary>
+	public class UserAccessActivateBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+	}
+}

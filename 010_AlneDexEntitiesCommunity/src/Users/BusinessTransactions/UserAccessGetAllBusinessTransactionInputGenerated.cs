@@ -1,0 +1,18 @@
+using System.Linq.Expressions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Queries;
+using Fenlalio.CommonLibrary.Entities.Base;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+	public class UserAccessGetAllBusinessTransactionInputGenerated
+	{
+		/// <summary>
+		/// Indicates whether or not to retrieve audit fields. If not set the value configured in app settings will be used by default.
+		/// </summary>
+		public bool? GetAuditFields { get; set; }
+	}
+}

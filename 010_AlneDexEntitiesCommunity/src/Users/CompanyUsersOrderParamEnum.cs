@@ -1,0 +1,13 @@
+namespace AlneDex.Entities.Community.Users
+{
+    /// <summary>
+    /// DisplayName pairs 0/1, then _CZ_ pairs 2/3.
+    /// </summary>
+    public enum CompanyUsersOrderParamEnum: int
+    {
+        DisplayNameASC = 0,
+        DisplayNameDESC = 1,
+        DisplayName_CZ_ASC = 2,
+        DisplayName_CZ_DESC = 3,
+    }
+}

@@ -1,0 +1,18 @@
+namespace AlneDex.Entities.Community.Users {
+    using System.Xml.Serialization;
+    using Fenlalio.CommonLibrary;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.EntityXmlSerializer;
+
+    /// <summary>
+    /// A row returned by the GetAllAdminIpIds query of the AdminIpRepository.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
+    public partial class GetAllAdminIpIdsQueryResultSet : GetAllAdminIpIdsQueryResultSetGenerated
+    { 
+        #region Public methods 
+
+        #endregion
+    }
+}

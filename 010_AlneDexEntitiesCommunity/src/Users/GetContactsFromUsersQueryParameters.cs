@@ -1,0 +1,30 @@
+using AllInOneClientDB.Entities;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.BusinessOperationsDescriptors;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.MetaModels.Attributes;
+using Fenlalio.CommonLibrary.Entities.BusinessOperationsDescriptors.Attributes;
+using Fenlalio.CommonLibrary.Services.MetaModel;
+using Fenlalio.CommonLibrary.MetaModels.Attributes;
+using Fenlalio.CommonLibrary.Entities.BusinessOperationsDescriptors.Attributes;
+using Fenlalio.ReferenceData.Services;
+using Fenlalio.CommonLibrary.Collections;          
+namespace AlneDex.Entities.Community.Users
+{
+    ///<summary>
+    /// Class used as parameter for the query dispatcher to get the contacts which received the invitation and resent the invitations.
+    ///</summary>
+    public class GetContactsFromUsersQueryParameters : BaseEntity4Search
+    {
+        ///<summary>
+        /// The user codes.
+        ///</summary>
+        public StringListDataRecord UserCodes { get; set; }
+
+
+
+
+
+
+    }
+}

@@ -1,0 +1,22 @@
+using AlneDex.CommonBusiness.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Constants;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Resources;
+using Fenlalio.CommonLibrary.Utils;
+using LetterCase=Fenlalio.CommonLibrary.Constants.LetterCase;
+
+namespace AlneDex.Entities.Community.Users
+{
+    /// <summary>
+    /// PIC is 0, the default. Values are stored as numbers, so append new card types after Licence.
+    /// </summary>
+    public enum IDCardTypeEnum
+    {
+        PIC = 0,
+        Passport = 1,
+        Licence = 2,
+    }
+}

@@ -1,0 +1,16 @@
+using AlneDex.Entities.Community.Administration;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
+
+namespace AlneDex.Entities.Community.Users
+{
+    /// <summary>
+    /// Hand-written subclass of the generated row, kept for custom additions.
+    /// </summary>
+    public class MembershipGetByUserQueryResultSet : MembershipGetByUserQueryResultSetGenerated
+    {
+        public MembershipGetByUserQueryResultSet() : base()
+        {
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System.Linq;
+using Fenlalio.CommonLibrary.Entities;
+using Microsoft.SqlServer.Server;
+using Fenlalio.CommonLibrary.Entities.Common;
+using System.Data.SqlTypes;
+using Vortal.Translator.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Bus.ProxyFactory;
+using Fenlalio.CommonLibrary.Services.Bus;
+using Vortal.Translator.Entities;
+using Fenlalio.CommonLibrary.Services.Contracts.ContainerMappings;
+namespace AlneDex.Entities.Community.Users
+{
+    /// <summary>
+    /// object that contains the collections of data needed by the BL
+    /// </summary>
+	public class PasswordPolicyRepository:PasswordPolicyRepositoryGenerated
+	{
+		// constructors
+		// ==========================================================================
+        /// <summary>
+        /// Initializes a new instance of the <see cref="T:PasswordPolicyRepository"/> class. 
+        /// </summary>
+		/// <param name="databaseName">the "DB resource name" that is received from the business layer through configuration</param>
+		public PasswordPolicyRepository(string databaseName):base(databaseName){}
+	}	
+}

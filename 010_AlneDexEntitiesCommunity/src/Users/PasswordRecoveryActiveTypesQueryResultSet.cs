@@ -1,0 +1,9 @@
+namespace AlneDex.Entities.Community.Users
+{
+    /// <summary>
+    /// This class represents a queryresultset
+    /// </summary>
+    public class PasswordRecoveryActiveTypesQueryResultSet : PasswordRecoveryActiveTypesQueryResultSetGenerated
+    {
+    }
+}

@@ -1,0 +1,22 @@
+using AlneDex.CommonBusiness.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Constants;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Resources;
+using Fenlalio.CommonLibrary.Utils;
+using LetterCase=Fenlalio.CommonLibrary.Constants.LetterCase;
+
+namespace AlneDex.Entities.Community.Users
+{
+    /// <summary>
+    /// Way a password is recovered. Simple is 0, the default; append new types after
+    /// SecurityQuestion.
+    /// </summary>
+    public enum PasswordRecoveryTypeEnum
+    {
+        Simple = 0,
+        SecurityQuestion = 1,
+    }
+}

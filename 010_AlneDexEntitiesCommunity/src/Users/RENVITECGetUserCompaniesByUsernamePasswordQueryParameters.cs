@@ -1,0 +1,39 @@
+using AllInOneClientDB.Entities;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.BusinessOperationsDescriptors;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.MetaModels.Attributes;
+using Fenlalio.CommonLibrary.Entities.BusinessOperationsDescriptors.Attributes;
+using Fenlalio.CommonLibrary.Services.MetaModel;
+using Fenlalio.CommonLibrary.MetaModels.Attributes;
+using Fenlalio.CommonLibrary.Entities.BusinessOperationsDescriptors.Attributes;
+using Fenlalio.ReferenceData.Services;
+using Fenlalio.CommonLibrary.Collections;          
+namespace AlneDex.Entities.Community.Users
+{
+    ///<summary>
+    /// Class used as parameter for the query dispatcher to get user companies and the platforms the user has access to.
+    ///</summary>
+    public class RENVITECGetUserCompaniesByUsernamePasswordQueryParameters : BaseEntity4Search
+    {
+        /// <summary>
+        /// Login name of the user.
+        /// </summary>
+        public string Username { get; set; }
+
+
+
+
+
+        /// <summary>
+        /// Password as raw bytes, in the form the query compares.
+        /// </summary>
+        public byte[] Password { get; set; }
+
+
+
+
+
+
+    }
+}

@@ -1,0 +1,25 @@
+using AlneDex.CommonBusiness.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Constants;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Resources;
+using Fenlalio.CommonLibrary.Utils;
+using LetterCase=Fenlalio.CommonLibrary.Constants.LetterCase;
+
+namespace AlneDex.Entities.Community.Users
+{
+    /// <summary>
+    /// Unit for a recovery block. Unlike BlockingPeriodEnum it starts at Minutes and has no Weeks,
+    /// so the two do not share numbers.
+    /// </summary>
+    public enum RecoveryTimeBlockedTypeEnum
+    {
+        Minutes = 0,
+        Hours = 1,
+        Days = 2,
+        Months = 3,
+        Years = 4,
+    }
+}

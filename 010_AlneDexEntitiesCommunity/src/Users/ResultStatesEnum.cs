@@ -1,0 +1,11 @@
+namespace AlneDex.Entities.Community.Users
+{
+    /// <summary>
+    /// Success is 0; any other value is a failure.
+    /// </summary>
+    public enum ResultStatesEnum: int
+    {
+        Success = 0,
+        Failure = 1,
+    }
+}

@@ -1,0 +1,26 @@
+using AlneDex.CommonBusiness.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Constants;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Resources;
+using Fenlalio.CommonLibrary.Utils;
+using LetterCase=Fenlalio.CommonLibrary.Constants.LetterCase;
+
+namespace AlneDex.Entities.Community.Users
+{
+    /// <summary>
+    /// Mirrors the ByUserCodeAndCompanyCode order list. Ascending members are even and descending
+    /// ones odd; change both together.
+    /// </summary>
+    public enum UserAccessLoggingGetByUserCodeOrderParamEnum
+    {
+        VersionDateASC = 0,
+        VersionDateDESC = 1,
+        LoginDateASC = 2,
+        LoginDateDESC = 3,
+        LogoutDateASC = 4,
+        LogoutDateDESC = 5,
+    }
+}

@@ -1,0 +1,165 @@
+namespace AlneDex.Entities.Community.Users
+{
+   
+    using System.Collections.Generic;
+    using Microsoft.SqlServer.Server;
+    using System.Data;
+        
+    public class UserAccessLoggingUpdateTable: Fenlalio.CommonLibrary.Entities.UpdateTable<UserAccessLogging>, IEnumerable<SqlDataRecord>
+    {
+        private int counter = 0;
+
+        public UserAccessLoggingUpdateTable()
+        {
+
+        }
+
+        public UserAccessLoggingUpdateTable(IEnumerable<UserAccessLogging> list) : base(list)
+        {
+
+        }
+                
+        /// <summary>
+        /// Column order and types here must match the SQL Server table type this parameter targets,
+        /// because table-valued parameters bind by position, not by name.
+        /// </summary>
+        IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
+        {
+            var sqlMetaData = new SqlMetaData[19];
+			sqlMetaData[0] = new SqlMetaData("UserCode", SqlDbType.NVarChar, 50);
+			sqlMetaData[1] = new SqlMetaData("DisplayName", SqlDbType.NVarChar, 100);
+			sqlMetaData[2] = new SqlMetaData("Username", SqlDbType.NVarChar, 100);
+			sqlMetaData[3] = new SqlMetaData("CompanyCode", SqlDbType.NVarChar, 50);
+			sqlMetaData[4] = new SqlMetaData("CompanyName", SqlDbType.NVarChar, 100);
+			sqlMetaData[5] = new SqlMetaData("PortalCode", SqlDbType.NVarChar, 50);
+			sqlMetaData[6] = new SqlMetaData("ApplicationName", SqlDbType.NVarChar, 100);
+			sqlMetaData[7] = new SqlMetaData("LoginDate", SqlDbType.DateTime);
+			sqlMetaData[8] = new SqlMetaData("LogoutDate", SqlDbType.DateTime);
+			sqlMetaData[9] = new SqlMetaData("AccessType", SqlDbType.Int);
+			sqlMetaData[10] = new SqlMetaData("ResultState", SqlDbType.Int);
+			sqlMetaData[11] = new SqlMetaData("Description", SqlDbType.NVarChar, 300);
+			sqlMetaData[12] = new SqlMetaData("BusinessCertificateId", SqlDbType.BigInt);
+			sqlMetaData[13] = new SqlMetaData("BusinessCertificateThumbPrint", SqlDbType.NVarChar, 128);
+			sqlMetaData[14] = new SqlMetaData("IsUserManualLogin", SqlDbType.Bit);
+			sqlMetaData[15] = new SqlMetaData("LoginGUID", SqlDbType.NVarChar, 36);
+			sqlMetaData[16] = new SqlMetaData("Id", SqlDbType.BigInt);
+			sqlMetaData[17] = new SqlMetaData("VersionNumber", SqlDbType.Int);
+			sqlMetaData[18] = new SqlMetaData("RowIdx", SqlDbType.Int);            
+            
+            // One record is reused for every row and overwritten in place, so each yielded record
+            // is valid only until the next MoveNext; callers must not keep references to earlier
+            // rows.
+            var sqlDataRecord = new SqlDataRecord(sqlMetaData);
+            
+            foreach(var item in this)
+            {
+                // Unlike the guarded columns, UserCode, DisplayName, CompanyName and
+                // ApplicationName get no null check, so each item must carry a value for them.
+                sqlDataRecord.SetString(0, (string) item.UserCode);
+
+                sqlDataRecord.SetString(1, (string) item.DisplayName);
+                
+			if (item.Username != null)
+			{
+				sqlDataRecord.SetString(2, (string) item.Username);}
+			else
+			{
+				sqlDataRecord.SetDBNull(2);
+			}
+			if (item.CompanyCode != null)
+			{
+				sqlDataRecord.SetString(3, (string) item.CompanyCode);}
+			else
+			{
+				sqlDataRecord.SetDBNull(3);
+			}
+                sqlDataRecord.SetString(4, (string) item.CompanyName);
+                
+			if (item.PortalCode != null)
+			{
+				sqlDataRecord.SetString(5, (string) item.PortalCode);}
+			else
+			{
+				sqlDataRecord.SetDBNull(5);
+			}
+                sqlDataRecord.SetString(6, (string) item.ApplicationName);
+
+                sqlDataRecord.SetDateTime(7, (System.DateTime) item.LoginDate);
+                
+			// A missing logout time, as for a session still open, is sent as a database null
+			// rather than a default date.
+			if (item.LogoutDate != null)
+			{
+				sqlDataRecord.SetDateTime(8, (System.DateTime) item.LogoutDate.Value);}
+			else
+			{
+				sqlDataRecord.SetDBNull(8);
+			}
+                sqlDataRecord.SetInt32(9, (int) item.AccessType);
+
+                sqlDataRecord.SetInt32(10, (int) item.ResultState);
+                
+			if (item.Description != null)
+			{
+				sqlDataRecord.SetString(11, (string) item.Description);}
+			else
+			{
+				sqlDataRecord.SetDBNull(11);
+			}
+			if (item.BusinessCertificateId != null)
+			{
+				sqlDataRecord.SetInt64(12, (long) item.BusinessCertificateId.Value);}
+			else
+			{
+				sqlDataRecord.SetDBNull(12);
+			}
+			if (item.BusinessCertificateThumbPrint != null)
+			{
+				sqlDataRecord.SetString(13, (string) item.BusinessCertificateThumbPrint);}
+			else
+			{
+				sqlDataRecord.SetDBNull(13);
+			}
+			if (item.IsUserManualLogin != null)
+			{
+				sqlDataRecord.SetBoolean(14, (bool) item.IsUserManualLogin.Value);}
+			else
+			{
+				sqlDataRecord.SetDBNull(14);
+			}
+			if (item.LoginGUID != null)
+			{
+				sqlDataRecord.SetString(15, (string) item.LoginGUID);}
+			else
+			{
+				sqlDataRecord.SetDBNull(15);
+			}
+                sqlDataRecord.SetInt64(16, (long) item.Id);
+
+                sqlDataRecord.SetInt32(17, (int) item.VersionNumber);
+
+                // counter is a field, not a local, so it keeps counting across enumerations: a
+                // second pass over the same instance starts RowIdx where the last pass ended, not
+                // at zero.
+                sqlDataRecord.SetInt32(18, (int) counter++);
+                
+                // Runs after all columns are set, so it can override any value written above for
+                // this row.
+                item.PrepareDataRecord(sqlDataRecord);
+
+                yield return sqlDataRecord;
+            }
+            
+            yield break;
+        }
+    }
+
+    /// <summary>
+    /// Holds only the long ids of rows to remove, with no per-row metadata.
+    /// </summary>
+    public class UserAccessLoggingDeleteTable: Fenlalio.CommonLibrary.Entities.DeleteTable
+    {
+        public UserAccessLoggingDeleteTable(IEnumerable<long> items): base(items) {}        
+    }
+
+}

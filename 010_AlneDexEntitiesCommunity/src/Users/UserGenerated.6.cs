@@ -1,0 +1,554 @@
+namespace AlneDex.Entities.Community.Users {
+    using System;
+    using System.Data;
+    using Fenlalio.CommonLibrary.Entities.Common;
+    using Fenlalio.CommonLibrary.Entities;
+    
+    
+    public abstract partial class UserGenerated : BaseEntity {
+        
+        /// <summary>
+        /// Answers whether the incoming version of this user can be merged without conflict. Only
+        /// properties this instance has changed (DirtyProperties) are checked. For each one, the
+        /// value held at load time (GetPersistenceValue) must still equal the value in the other
+        /// version. If that other copy has moved on for the same property, the two edits collide
+        /// and the method returns false. Properties this instance did not touch are never compared,
+        /// so changes made elsewhere to them do not block a merge.
+        /// </summary>
+        public override bool AutoMergeIsPossible(BaseEntity entity) {
+            User tmpEntity = ((User)(entity));
+            // A null or empty dirty set means nothing local can collide, so the method falls
+            // through and returns true.
+            if ((DirtyProperties != null)) {
+                if ((DirtyProperties.Count > 0)) {
+                    foreach (string prop in DirtyProperties) {
+                        // A dirty name with no matching case is ignored, so it never blocks a
+                        // merge. A new persisted property needs its own case here, and an
+                        // assignment in MergeVersions, to take part in conflict checks.
+                        switch (prop) {
+                            case "AccessUnlockDate":
+                                // The comparison calls Equals on the persisted value, so it
+                                // depends on that value's own equality. Value types and enums
+                                // compare by value, and strings compare by content.
+                                if (!(GetPersistenceValue("AccessUnlockDate").Equals(tmpEntity.AccessUnlockDate))) {
+                                    return false;
+                                }
+                                break;
+                            case "ActivationState":
+                                if (!(GetPersistenceValue("ActivationState").Equals(tmpEntity.ActivationState))) {
+                                    return false;
+                                }
+                                break;
+                            case "BirthDate":
+                                if (!(GetPersistenceValue("BirthDate").Equals(tmpEntity.BirthDate))) {
+                                    return false;
+                                }
+                                break;
+                            case "BlockingReason":
+                                if (!(GetPersistenceValue("BlockingReason").Equals(tmpEntity.BlockingReason))) {
+                                    return false;
+                                }
+                                break;
+                            // CAT and the other short names are compared exactly like the rest, by
+                            // their persisted value against the other version's value.
+                            case "CAT":
+                                if (!(GetPersistenceValue("CAT").Equals(tmpEntity.CAT))) {
+                                    return false;
+                                }
+                                break;
+                            case "Code":
+                                if (!(GetPersistenceValue("Code").Equals(tmpEntity.Code))) {
+                                    return false;
+                                }
+                                break;
+                            case "CompleteName":
+                                if (!(GetPersistenceValue("CompleteName").Equals(tmpEntity.CompleteName))) {
+                                    return false;
+                                }
+                                break;
+                            // Country is checked alongside CountryCode, CountryNorm and
+                            // CountryVersion, and each is judged on its own.
+                            case "Country":
+                                if (!(GetPersistenceValue("Country").Equals(tmpEntity.Country))) {
+                                    return false;
+                                }
+                                break;
+                            case "CountryCode":
+                                if (!(GetPersistenceValue("CountryCode").Equals(tmpEntity.CountryCode))) {
+                                    return false;
+                                }
+                                break;
+                            case "CountryNorm":
+                                if (!(GetPersistenceValue("CountryNorm").Equals(tmpEntity.CountryNorm))) {
+                                    return false;
+                                }
+                                break;
+                            case "CountryVersion":
+                                if (!(GetPersistenceValue("CountryVersion").Equals(tmpEntity.CountryVersion))) {
+                                    return false;
+                                }
+                                break;
+                            case "CultureCode":
+                                if (!(GetPersistenceValue("CultureCode").Equals(tmpEntity.CultureCode))) {
+                                    return false;
+                                }
+                                break;
+                            case "DefaultApplicationUserProfileName":
+                                if (!(GetPersistenceValue("DefaultApplicationUserProfileName").Equals(tmpEntity.DefaultApplicationUserProfileName))) {
+                                    return false;
+                                }
+                                break;
+                            case "DefaultMarketplaceConfiguration":
+                                if (!(GetPersistenceValue("DefaultMarketplaceConfiguration").Equals(tmpEntity.DefaultMarketplaceConfiguration))) {
+                                    return false;
+                                }
+                                break;
+                            case "DisplayName":
+                                if (!(GetPersistenceValue("DisplayName").Equals(tmpEntity.DisplayName))) {
+                                    return false;
+                                }
+                                break;
+                            case "EducationalLevel":
+                                if (!(GetPersistenceValue("EducationalLevel").Equals(tmpEntity.EducationalLevel))) {
+                                    return false;
+                                }
+                                break;
+                            case "EmployeeNumber":
+                                if (!(GetPersistenceValue("EmployeeNumber").Equals(tmpEntity.EmployeeNumber))) {
+                                    return false;
+                                }
+                                break;
+                            case "Gender":
+                                if (!(GetPersistenceValue("Gender").Equals(tmpEntity.Gender))) {
+                                    return false;
+                                }
+                                break;
+                            case "HasAccessToAllProcedures":
+                                if (!(GetPersistenceValue("HasAccessToAllProcedures").Equals(tmpEntity.HasAccessToAllProcedures))) {
+                                    return false;
+                                }
+                                break;
+                            case "HasDisabilities":
+                                if (!(GetPersistenceValue("HasDisabilities").Equals(tmpEntity.HasDisabilities))) {
+                                    return false;
+                                }
+                                break;
+                            case "InHighContrastMode":
+                                if (!(GetPersistenceValue("InHighContrastMode").Equals(tmpEntity.InHighContrastMode))) {
+                                    return false;
+                                }
+                                break;
+                            case "IndependentWork":
+                                if (!(GetPersistenceValue("IndependentWork").Equals(tmpEntity.IndependentWork))) {
+                                    return false;
+                                }
+                                break;
+                            case "IsBlocked":
+                                if (!(GetPersistenceValue("IsBlocked").Equals(tmpEntity.IsBlocked))) {
+                                    return false;
+                                }
+                                break;
+                            case "IsDeleted":
+                                if (!(GetPersistenceValue("IsDeleted").Equals(tmpEntity.IsDeleted))) {
+                                    return false;
+                                }
+                                break;
+                            case "IsDraft":
+                                if (!(GetPersistenceValue("IsDraft").Equals(tmpEntity.IsDraft))) {
+                                    return false;
+                                }
+                                break;
+                            case "IsFirstLogin":
+                                if (!(GetPersistenceValue("IsFirstLogin").Equals(tmpEntity.IsFirstLogin))) {
+                                    return false;
+                                }
+                                break;
+                            case "JobTitle":
+                                if (!(GetPersistenceValue("JobTitle").Equals(tmpEntity.JobTitle))) {
+                                    return false;
+                                }
+                                break;
+                            case "LanguageCode":
+                                if (!(GetPersistenceValue("LanguageCode").Equals(tmpEntity.LanguageCode))) {
+                                    return false;
+                                }
+                                break;
+                            case "OldId":
+                                if (!(GetPersistenceValue("OldId").Equals(tmpEntity.OldId))) {
+                                    return false;
+                                }
+                                break;
+                            case "RegistrationDate":
+                                if (!(GetPersistenceValue("RegistrationDate").Equals(tmpEntity.RegistrationDate))) {
+                                    return false;
+                                }
+                                break;
+                            case "SecurityAnswer":
+                                if (!(GetPersistenceValue("SecurityAnswer").Equals(tmpEntity.SecurityAnswer))) {
+                                    return false;
+                                }
+                                break;
+                            case "SecurityQuestion":
+                                if (!(GetPersistenceValue("SecurityQuestion").Equals(tmpEntity.SecurityQuestion))) {
+                                    return false;
+                                }
+                                break;
+                            case "SelectedSecurityQuestion":
+                                if (!(GetPersistenceValue("SelectedSecurityQuestion").Equals(tmpEntity.SelectedSecurityQuestion))) {
+                                    return false;
+                                }
+                                break;
+                            case "SocialStratum":
+                                if (!(GetPersistenceValue("SocialStratum").Equals(tmpEntity.SocialStratum))) {
+                                    return false;
+                                }
+                                break;
+                            case "Surname":
+                                if (!(GetPersistenceValue("Surname").Equals(tmpEntity.Surname))) {
+                                    return false;
+                                }
+                                break;
+                            // TimeZoneRefData and TimeZoneRefDataCode are checked separately. A
+                            // change to either one alone is enough to refuse the merge.
+                            case "TimeZoneRefData":
+                                if (!(GetPersistenceValue("TimeZoneRefData").Equals(tmpEntity.TimeZoneRefData))) {
+                                    return false;
+                                }
+                                break;
+                            case "TimeZoneRefDataCode":
+                                if (!(GetPersistenceValue("TimeZoneRefDataCode").Equals(tmpEntity.TimeZoneRefDataCode))) {
+                                    return false;
+                                }
+                                break;
+                            case "Title":
+                                if (!(GetPersistenceValue("Title").Equals(tmpEntity.Title))) {
+                                    return false;
+                                }
+                                break;
+                            case "Type":
+                                if (!(GetPersistenceValue("Type").Equals(tmpEntity.Type))) {
+                                    return false;
+                                }
+                                break;
+                            case "UserCulture":
+                                if (!(GetPersistenceValue("UserCulture").Equals(tmpEntity.UserCulture))) {
+                                    return false;
+                                }
+                                break;
+                            case "UserImage":
+                                if (!(GetPersistenceValue("UserImage").Equals(tmpEntity.UserImage))) {
+                                    return false;
+                                }
+                                break;
+                            case "UserImageDataCrop":
+                                if (!(GetPersistenceValue("UserImageDataCrop").Equals(tmpEntity.UserImageDataCrop))) {
+                                    return false;
+                                }
+                                break;
+                            case "UserPhotoFileId":
+                                if (!(GetPersistenceValue("UserPhotoFileId").Equals(tmpEntity.UserPhotoFileId))) {
+                                    return false;
+                                }
+                                break;
+                            case "WasCreatedByOthers":
+                                if (!(GetPersistenceValue("WasCreatedByOthers").Equals(tmpEntity.WasCreatedByOthers))) {
+                                    return false;
+                                }
+                                break;
+                            case "isCompanyDefaultSettings":
+                                if (!(GetPersistenceValue("isCompanyDefaultSettings").Equals(tmpEntity.isCompanyDefaultSettings))) {
+                                    return false;
+                                }
+                                break;
+                        }
+                    }
+                }
+            }
+            // Reached when no dirty property conflicts, including when there are no dirty
+            // properties at all.
+            return true;
+        }
+        
+        /// <summary>
+        /// Overwrites every persisted scalar on this instance with the other version's values. It
+        /// includes VersionNumber, so the next save is judged against that version. Child lists
+        /// (ListToMigration, Memberships, UsersAccess) are not copied here.
+        /// </summary>
+        public override void MergeVersions(BaseEntity entity) {
+            User tmpEntity = ((User)(entity));
+            AccessUnlockDate = tmpEntity.AccessUnlockDate;
+            ActivationState = tmpEntity.ActivationState;
+            BirthDate = tmpEntity.BirthDate;
+            BlockingReason = tmpEntity.BlockingReason;
+            CAT = tmpEntity.CAT;
+            Code = tmpEntity.Code;
+            CompleteName = tmpEntity.CompleteName;
+            Country = tmpEntity.Country;
+            CountryCode = tmpEntity.CountryCode;
+            CountryNorm = tmpEntity.CountryNorm;
+            CountryVersion = tmpEntity.CountryVersion;
+            CultureCode = tmpEntity.CultureCode;
+            DefaultApplicationUserProfileName = tmpEntity.DefaultApplicationUserProfileName;
+            DefaultMarketplaceConfiguration = tmpEntity.DefaultMarketplaceConfiguration;
+            DisplayName = tmpEntity.DisplayName;
+            EducationalLevel = tmpEntity.EducationalLevel;
+            EmployeeNumber = tmpEntity.EmployeeNumber;
+            Gender = tmpEntity.Gender;
+            HasAccessToAllProcedures = tmpEntity.HasAccessToAllProcedures;
+            HasDisabilities = tmpEntity.HasDisabilities;
+            InHighContrastMode = tmpEntity.InHighContrastMode;
+            IndependentWork = tmpEntity.IndependentWork;
+            IsBlocked = tmpEntity.IsBlocked;
+            IsDeleted = tmpEntity.IsDeleted;
+            IsDraft = tmpEntity.IsDraft;
+            IsFirstLogin = tmpEntity.IsFirstLogin;
+            JobTitle = tmpEntity.JobTitle;
+            LanguageCode = tmpEntity.LanguageCode;
+            OldId = tmpEntity.OldId;
+            RegistrationDate = tmpEntity.RegistrationDate;
+            SecurityAnswer = tmpEntity.SecurityAnswer;
+            SecurityQuestion = tmpEntity.SecurityQuestion;
+            SelectedSecurityQuestion = tmpEntity.SelectedSecurityQuestion;
+            SocialStratum = tmpEntity.SocialStratum;
+            Surname = tmpEntity.Surname;
+            TimeZoneRefData = tmpEntity.TimeZoneRefData;
+            TimeZoneRefDataCode = tmpEntity.TimeZoneRefDataCode;
+            Title = tmpEntity.Title;
+            Type = tmpEntity.Type;
+            UserCulture = tmpEntity.UserCulture;
+            UserImage = tmpEntity.UserImage;
+            UserImageDataCrop = tmpEntity.UserImageDataCrop;
+            UserPhotoFileId = tmpEntity.UserPhotoFileId;
+            WasCreatedByOthers = tmpEntity.WasCreatedByOthers;
+            isCompanyDefaultSettings = tmpEntity.isCompanyDefaultSettings;
+            // VersionNumber is copied last, after all data fields, so this instance takes on the
+            // other copy's version along with its data.
+            VersionNumber = tmpEntity.VersionNumber;
+        }
+        
+        /// <summary>
+        /// After a successful save, the base runs first, then each loaded child list is marked
+        /// clean and its removal log is emptied. Children are reset only if their list was filled.
+        /// An unloaded list is left alone, so enumerating it here does not trigger a load.
+        /// </summary>
+        protected override void OnAfterPersist() {
+            base.OnAfterPersist();
+            if (ListToMigrationFilled) {
+                // Each child gets IsDirty = false before its own AfterPersist. This way it starts
+                // from a clean state and does not report itself as changed again.
+                foreach (ListToMigration obj in ListToMigration) {
+                    obj.IsDirty = false;
+                    obj.AfterPersist();
+                }
+            }
+            // RemovedIds holds deletions already written by this save. Clearing it stops the same
+            // rows from being deleted again on the next save. The null check covers a list that
+            // never recorded a removal.
+            if (ListToMigrationRemovedIdsFilled) {
+                if ((ListToMigration.RemovedIds != null)) {
+                    ListToMigration.RemovedIds.Clear();
+                }
+            }
+            // Same reset for Memberships as for ListToMigration, guarded by its own filled flag.
+            if (MembershipsFilled) {
+                foreach (Membership obj in Memberships) {
+                    obj.IsDirty = false;
+                    obj.AfterPersist();
+                }
+            }
+            // The removed-id flag is separate from the list flag, so removals can be cleared even
+            // when the members were never enumerated.
+            if (MembershipsRemovedIdsFilled) {
+                if ((Memberships.RemovedIds != null)) {
+                    Memberships.RemovedIds.Clear();
+                }
+            }
+            // Same reset for UsersAccess.
+            if (UsersAccessFilled) {
+                foreach (UserAccess obj in UsersAccess) {
+                    obj.IsDirty = false;
+                    obj.AfterPersist();
+                }
+            }
+            if (UsersAccessRemovedIdsFilled) {
+                if ((UsersAccess.RemovedIds != null)) {
+                    UsersAccess.RemovedIds.Clear();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Loads persisted columns from the current row into the backing fields directly. This
+        /// bypasses the property setters, so loading does not mark anything dirty. The base columns
+        /// are read first. Every column listed must be present in the reader, because GetOrdinal is
+        /// called for each one.
+        /// </summary>
+        protected override void FillInternal(IDataReader dr) {
+            base.FillInternal(dr);
+            // A DBNull column leaves the field at whatever value it already holds, rather than
+            // resetting it. Filling a reused instance therefore keeps older values for null
+            // columns.
+            if (!(dr.IsDBNull(dr.GetOrdinal("AccessUnlockDate")))) {
+                _AccessUnlockDate = BaseEntity.GetDateTime(dr, "AccessUnlockDate");
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("ActivationState")))) {
+                // Integer columns are cast straight to their enum type. A stored number with no
+                // named member still loads as that raw number, with no error.
+                _ActivationState = ((BaseStateEnum)(BaseEntity.GetInt32(dr, "ActivationState")));
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("BirthDate")))) {
+                _BirthDate = BaseEntity.GetDateTime(dr, "BirthDate");
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("BlockingReason")))) {
+                _BlockingReason = ((UserBlockReasonEnum)(BaseEntity.GetInt32(dr, "BlockingReason")));
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("CAT")))) {
+                _CAT = BaseEntity.GetString(dr, "CAT");
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("Code")))) {
+                _Code = BaseEntity.GetString(dr, "Code");
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("CompleteName")))) {
+                _CompleteName = BaseEntity.GetString(dr, "CompleteName");
+            }
+            // Only the code columns for Country and TimeZoneRefData are read here. The Country and
+            // TimeZoneRefData values themselves are not loaded from this row.
+            if (!(dr.IsDBNull(dr.GetOrdinal("CountryCode")))) {
+                _CountryCode = BaseEntity.GetString(dr, "CountryCode");
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("CountryNorm")))) {
+                _CountryNorm = BaseEntity.GetString(dr, "CountryNorm");
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("CountryVersion")))) {
+                _CountryVersion = BaseEntity.GetString(dr, "CountryVersion");
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("CultureCode")))) {
+                _CultureCode = BaseEntity.GetString(dr, "CultureCode");
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("DefaultApplicationUserProfileName")))) {
+                _DefaultApplicationUserProfileName = BaseEntity.GetString(dr, "DefaultApplicationUserProfileName");
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("DefaultMarketplaceConfiguration")))) {
+                _DefaultMarketplaceConfiguration = BaseEntity.GetString(dr, "DefaultMarketplaceConfiguration");
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("DisplayName")))) {
+                _DisplayName = BaseEntity.GetString(dr, "DisplayName");
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("EducationalLevel")))) {
+                _EducationalLevel = ((EducationalLevelTypeEnum)(BaseEntity.GetInt32(dr, "EducationalLevel")));
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("EmployeeNumber")))) {
+                _EmployeeNumber = BaseEntity.GetString(dr, "EmployeeNumber");
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("Gender")))) {
+                _Gender = ((GendersEnum)(BaseEntity.GetInt32(dr, "Gender")));
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("HasAccessToAllProcedures")))) {
+                _HasAccessToAllProcedures = BaseEntity.GetBoolean(dr, "HasAccessToAllProcedures");
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("HasDisabilities")))) {
+                _HasDisabilities = BaseEntity.GetBoolean(dr, "HasDisabilities");
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("InHighContrastMode")))) {
+                _InHighContrastMode = BaseEntity.GetBoolean(dr, "InHighContrastMode");
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("IndependentWork")))) {
+                _IndependentWork = BaseEntity.GetBoolean(dr, "IndependentWork");
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("IsBlocked")))) {
+                _IsBlocked = BaseEntity.GetBoolean(dr, "IsBlocked");
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("IsDeleted")))) {
+                _IsDeleted = BaseEntity.GetBoolean(dr, "IsDeleted");
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("IsDraft")))) {
+                _IsDraft = BaseEntity.GetBoolean(dr, "IsDraft");
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("IsFirstLogin")))) {
+                _IsFirstLogin = BaseEntity.GetBoolean(dr, "IsFirstLogin");
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("JobTitle")))) {
+                _JobTitle = BaseEntity.GetString(dr, "JobTitle");
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("LanguageCode")))) {
+                _LanguageCode = BaseEntity.GetString(dr, "LanguageCode");
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("OldId")))) {
+                _OldId = BaseEntity.GetString(dr, "OldId");
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("RegistrationDate")))) {
+                _RegistrationDate = BaseEntity.GetDateTime(dr, "RegistrationDate");
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("SecurityAnswer")))) {
+                _SecurityAnswer = BaseEntity.GetString(dr, "SecurityAnswer");
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("SecurityQuestion")))) {
+                _SecurityQuestion = BaseEntity.GetString(dr, "SecurityQuestion");
+            }
+            // SelectedSecurityQuestion is an enum read from an integer column, while
+            // SecurityQuestion and SecurityAnswer are plain text columns.
+            if (!(dr.IsDBNull(dr.GetOrdinal("SelectedSecurityQuestion")))) {
+                _SelectedSecurityQuestion = ((UserRegisterSecurityQuestionEnum)(BaseEntity.GetInt32(dr, "SelectedSecurityQuestion")));
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("SocialStratum")))) {
+                _SocialStratum = ((SocialStratumTypeEnum)(BaseEntity.GetInt32(dr, "SocialStratum")));
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("Surname")))) {
+                _Surname = BaseEntity.GetString(dr, "Surname");
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("TimeZoneRefDataCode")))) {
+                _TimeZoneRefDataCode = BaseEntity.GetString(dr, "TimeZoneRefDataCode");
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("Title")))) {
+                _Title = ((TitlesEnum)(BaseEntity.GetInt32(dr, "Title")));
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("Type")))) {
+                _Type = ((UserTypeEnum)(BaseEntity.GetInt32(dr, "Type")));
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("UserCulture")))) {
+                _UserCulture = BaseEntity.GetString(dr, "UserCulture");
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("UserImage")))) {
+                _UserImage = BaseEntity.GetString(dr, "UserImage");
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("UserImageDataCrop")))) {
+                _UserImageDataCrop = BaseEntity.GetString(dr, "UserImageDataCrop");
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("UserPhotoFileId")))) {
+                _UserPhotoFileId = BaseEntity.GetString(dr, "UserPhotoFileId");
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("WasCreatedByOthers")))) {
+                _WasCreatedByOthers = BaseEntity.GetBoolean(dr, "WasCreatedByOthers");
+            }
+            if (!(dr.IsDBNull(dr.GetOrdinal("isCompanyDefaultSettings")))) {
+                _isCompanyDefaultSettings = BaseEntity.GetBoolean(dr, "isCompanyDefaultSettings");
+            }
+        }
+        
+        /// <summary>
+        /// Always true, which marks this entity type for search indexing.
+        /// </summary>
+        public static bool IsIndexable {
+            get {
+                return true;
+            }
+        }
+        
+        /// <summary>
+        /// Builds the text handed to the search index: CompleteName, DisplayName and Surname, each
+        /// separated by a single space. Null parts append nothing, but their separators remain.
+        /// Trim removes only leading and trailing spaces. For example, CompleteName "Ana Ruiz", a
+        /// null DisplayName and Surname "Ruiz" give "Ana Ruiz  Ruiz", with a double space in the
+        /// middle. When all three parts are null, the result is an empty string.
+        /// </summary>
+        public override string GetIndexRawData() {
+            System.Text.StringBuilder rawData = new System.Text.StringBuilder();
+            rawData.Append(CompleteName);
+            rawData.Append(' ');
+            rawData.Append(DisplayName);
+            rawData.Append(' ');
+            rawData.Append(Surname);
+            return rawData.ToString().Trim();
+        }
+    }
+}

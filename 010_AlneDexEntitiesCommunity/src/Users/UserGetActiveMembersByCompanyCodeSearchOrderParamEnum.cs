@@ -1,0 +1,22 @@
+using AlneDex.CommonBusiness.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Constants;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Resources;
+using Fenlalio.CommonLibrary.Utils;
+using LetterCase=Fenlalio.CommonLibrary.Constants.LetterCase;
+
+namespace AlneDex.Entities.Community.Users
+{
+    /// <summary>
+    /// Sorting is by Id only: 0 is ascending and 1 descending. Any new key goes in as a pair after
+    /// these.
+    /// </summary>
+    public enum UserGetActiveMembersByCompanyCodeSearchOrderParamEnum
+    {
+        IdASC = 0,
+        IdDESC = 1,
+    }
+}

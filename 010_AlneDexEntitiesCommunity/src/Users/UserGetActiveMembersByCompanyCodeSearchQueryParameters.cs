@@ -1,0 +1,57 @@
+using AllInOneClientDB.Entities;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.BusinessOperationsDescriptors;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.MetaModels.Attributes;
+using Fenlalio.CommonLibrary.Entities.BusinessOperationsDescriptors.Attributes;
+using Fenlalio.CommonLibrary.Services.MetaModel;
+using Fenlalio.CommonLibrary.MetaModels.Attributes;
+using Fenlalio.CommonLibrary.Entities.BusinessOperationsDescriptors.Attributes;
+using Fenlalio.ReferenceData.Services;
+using Fenlalio.CommonLibrary.Collections;          
+namespace AlneDex.Entities.Community.Users
+{
+    ///<summary>
+    /// Class used as parameter for the query dispatcher to Gets the active users a person has in his contacts based on its name and company member code of person.
+    ///</summary>
+    public class UserGetActiveMembersByCompanyCodeSearchQueryParameters : BaseEntity4Search
+    {
+        /// <summary>
+        /// Company member code of the person whose contacts are searched.
+        /// </summary>
+        public string CompanyCode { get; set; }
+
+
+
+
+
+        /// <summary>
+        /// Code of the person whose active contacts are returned.
+        /// </summary>
+        public string UserCode { get; set; }
+
+
+
+
+
+        /// <summary>
+        /// Name text the contacts are matched against.
+        /// </summary>
+        public string SearchText { get; set; }
+
+
+
+
+
+        /// <summary>
+        /// Sort order; null leaves the order to the query.
+        /// </summary>
+        public UserGetActiveMembersByCompanyCodeSearchOrderParamEnum? OrderParam { get; set; }
+
+
+
+
+
+
+    }
+}

@@ -1,0 +1,32 @@
+using AlneDex.CommonBusiness.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Constants;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Resources;
+using Fenlalio.CommonLibrary.Utils;
+using LetterCase=Fenlalio.CommonLibrary.Constants.LetterCase;
+
+namespace AlneDex.Entities.Community.Users
+{
+    /// <summary>
+    /// Like UserManagementSearchOrderParamEnum, but UserName 8/9 is inserted before VersionDate.
+    /// VersionDate is therefore 10/11 here, not 8/9, so the two lists do not share numbers.
+    /// </summary>
+    public enum UserMarketplaceSearchOrderParamEnum
+    {
+        DisplayNameASC = 0,
+        DisplayNameDESC = 1,
+        DisplayName_CZ_ASC = 2,
+        DisplayName_CZ_DESC = 3,
+        EmailAddressASC = 4,
+        EmailAddressDESC = 5,
+        ActivationStateASC = 6,
+        ActivationStateDESC = 7,
+        UserNameASC = 8,
+        UserNameDESC = 9,
+        VersionDateASC = 10,
+        VersionDateDESC = 11,
+    }
+}

@@ -1,0 +1,28 @@
+using AlneDex.CommonBusiness.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Constants;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Resources;
+using Fenlalio.CommonLibrary.Utils;
+using LetterCase=Fenlalio.CommonLibrary.Constants.LetterCase;
+
+namespace AlneDex.Entities.Community.Users
+{
+    /// <summary>
+    /// Sort pairs for Id, DisplayName, UserCode and State, with values 0 to 7. This list has no
+    /// _CZ_ variants. Even values ascend and odd values descend.
+    /// </summary>
+    public enum UserSearchByNameOrderParamEnum
+    {
+        IdASC = 0,
+        IdDESC = 1,
+        DisplayNameASC = 2,
+        DisplayNameDESC = 3,
+        UserCodeASC = 4,
+        UserCodeDESC = 5,
+        StateASC = 6,
+        StateDESC = 7,
+    }
+}

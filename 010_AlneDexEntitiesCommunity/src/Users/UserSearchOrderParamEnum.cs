@@ -1,0 +1,43 @@
+using AlneDex.CommonBusiness.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Constants;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Resources;
+using Fenlalio.CommonLibrary.Utils;
+using LetterCase=Fenlalio.CommonLibrary.Constants.LetterCase;
+
+namespace AlneDex.Entities.Community.Users
+{
+    /// <summary>
+    /// Mirrors UserSearchAllUsersOrderParamEnum exactly. Each key is an ascending (even) and
+    /// descending (odd) pair, from Id 0/1 to State 20/21. New keys start at 22 and belong in both
+    /// lists.
+    /// </summary>
+    public enum UserSearchOrderParamEnum
+    {
+        IdASC = 0,
+        IdDESC = 1,
+        DisplayNameASC = 2,
+        DisplayNameDESC = 3,
+        UserTypeASC = 4,
+        UserTypeDESC = 5,
+        UserCodeASC = 6,
+        UserCodeDESC = 7,
+        CreateDateASC = 8,
+        CreateDateDESC = 9,
+        EmailAddressASC = 10,
+        EmailAddressDESC = 11,
+        VersionDateASC = 12,
+        VersionDateDESC = 13,
+        GenderASC = 14,
+        GenderDESC = 15,
+        ZipCodeASC = 16,
+        ZipCodeDESC = 17,
+        ProvinceASC = 18,
+        ProvinceDESC = 19,
+        StateASC = 20,
+        StateDESC = 21,
+    }
+}

@@ -1,0 +1,11 @@
+namespace AlneDex.Entities.Community.Users
+{
+    /// <summary>
+    /// Private is 0, the default value of an unset field.
+    /// </summary>
+    public enum UserTypeEnum: int
+    {
+        Private = 0,
+        Enterprise = 1,
+    }
+}

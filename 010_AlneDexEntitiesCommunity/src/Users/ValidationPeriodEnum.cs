@@ -1,0 +1,24 @@
+using AlneDex.CommonBusiness.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Constants;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Resources;
+using Fenlalio.CommonLibrary.Utils;
+using LetterCase=Fenlalio.CommonLibrary.Constants.LetterCase;
+
+namespace AlneDex.Entities.Community.Users
+{
+    /// <summary>
+    /// Same units and numbers as BlockingPeriodEnum: Days 0 to Years 3. Append new units after
+    /// Years.
+    /// </summary>
+    public enum ValidationPeriodEnum
+    {
+        Days = 0,
+        Weeks = 1,
+        Months = 2,
+        Years = 3,
+    }
+}

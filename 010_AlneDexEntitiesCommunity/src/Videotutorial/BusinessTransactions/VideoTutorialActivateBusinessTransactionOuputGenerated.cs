@@ -1,0 +1,14 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+
+
+namespace AlneDex.Entities.Community.Videotutorial.BusinessTransactions
+{
+    /// <summary>
+    /// Defines the base output of the Activate transaction.
+    /// </summary>
+    public class VideoTutorialActivateBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+    
+    }
+}

@@ -1,0 +1,61 @@
+using System.Collections.Generic;
+using System.Data;
+using Microsoft.SqlServer.Server;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using System.Data.SqlClient; 
+
+namespace AlneDex.Entities.Community.Videotutorial
+{
+    /// <summary>
+    /// Represents UpdateTable of VideoTutorialAcknowledge
+    /// </summary>
+    public class VideoTutorialAcknowledgeUpdateTable : UpdateTable<VideoTutorialAcknowledge>, IEnumerable<SqlDataRecord>
+    {
+        /// <summary>
+        /// Never reset, so RowIdx keeps counting across enumerations. For three items, the first
+        /// pass gives 0, 1, 2 and a second pass gives 3, 4, 5.
+        /// </summary>
+        private int counter;
+
+        public VideoTutorialAcknowledgeUpdateTable() : base()
+        {
+        }
+        
+        public VideoTutorialAcknowledgeUpdateTable(IEnumerable<VideoTutorialAcknowledge> list): base(list)
+        {
+        }
+        
+        IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
+        {
+            SqlDataRecord record;
+            // Unlike the insert table, Id, VersionNumber and a row index are sent, and
+            // PersistOrder is not. The order must match the update table type.
+            SqlMetaData[] metaData = new SqlMetaData[]{            
+                new SqlMetaData("UserCode", SqlDbType.NVarChar, 50), 
+                new SqlMetaData("PageId", SqlDbType.NVarChar, 50), 
+                new SqlMetaData("PortalId", SqlDbType.BigInt), 
+                new SqlMetaData("Id", SqlDbType.BigInt),
+                new SqlMetaData("VersionNumber", SqlDbType.Int), 
+                new SqlMetaData("RowIdx", SqlDbType.Int)};
+            record = new SqlDataRecord(metaData);
+            // The same record is reused for each row, so a row is only valid until the next one is
+            // produced.
+            foreach (VideoTutorialAcknowledge item in this as List<VideoTutorialAcknowledge>)
+            {
+                record.SetString(0, item.UserCode);
+                record.SetString(1, item.PageId);
+                if(item.PortalId != null)
+                    record.SetInt64(2, (long)item.PortalId);
+                else record.SetDBNull(2);
+                record.SetInt64(3, item.Id);
+                record.SetInt32(4, item.VersionNumber);
+                // Post-increment, so the first row gets 0.
+                record.SetInt32(5, counter++);
+               
+                item.PrepareDataRecord(record);
+                yield return record;
+            }                
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+namespace AlneDex.Entities.Community.Vortalreceiver.BusinessTransactions
+{
+    /// <summary>
+    /// Base for the receipt lookup by document. It fixes the transaction name and its credit
+    /// handling.
+    /// </summary>
+    public abstract class FenlalioReceiptByDocumentSearchBusinessTransactionGenerated : BusinessTransaction
+    {
+        public FenlalioReceiptByDocumentSearchBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base("Community.Vortalreceiver.FenlalioReceiptByDocumentSearch", applicationInfo, sessionInfo, processInfo, false)
+        {
+            SetEventInfo();
+        }
+
+        public FenlalioReceiptByDocumentSearchBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+
+        public FenlalioReceiptByDocumentSearchBusinessTransactionInput Input { get; set; }
+        public FenlalioReceiptByDocumentSearchBusinessTransactionOuput Output { get; set; }
+
+        protected override void CreditQueueManagement()
+        {
+            // Credit events are named after the transaction. The detail falls back to UniqueId
+            // when CreditInfoDetail is blank.
+            EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(),
+                                                        GetCompanyCode(),
+                                                        GetUserCode(),
+                                                        Name + "Event",
+                                                        Name,
+                                                        string.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.ServiceResults;
+using AlneDex.BLTemplate.Entities;
+
+namespace AlneDex.BLTemplate.Services.Implementation.App
+{
+    /// <summary>
+    /// Provides methods for transforming business transaction outputs into WCF service contracts.
+    /// </summary>
+    public partial class AppServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
+    {
+        
+    }
+}

@@ -1,0 +1,29 @@
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.Models.Basic;
+using System;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Enumerations;
+using AlneDex.POT.Mvc.Pot.Models.Generated;
+
+namespace AlneDex.POT.Mvc.Pot.Models
+{
+    /// <summary>
+    /// Detail screen model; all state and child nodes come from the generated base.
+    /// </summary>
+    [Serializable]
+    public class PETDisplayModel : PETDisplayModelGenerated
+    {
+        #region Constructors
+        
+        /// <summary>
+        /// Both arguments may be null; the base then falls back to Index and Default.
+        /// </summary>
+        public PETDisplayModel(PETDisplayInitActionEnum? initAction
+			, PETDisplayPerspectiveEnum? initPerspective) : base(initAction, initPerspective)
+		{
+        }
+        
+        #endregion
+    }
+}

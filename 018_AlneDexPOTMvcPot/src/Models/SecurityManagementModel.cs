@@ -1,0 +1,93 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Contracts.Enum;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.ReferenceData.Mvc.Client;
+using Fenlalio.ReferenceData.Mvc.Client.Models;
+using Fenlalio.CommonLibrary.MvcLib.Models.CommonModels;
+using Fenlalio.Translator.Services.Contracts;
+using Fenlalio.ReferenceData.Mvc.Models;
+using Fenlalio.ReferenceData.Services.Contracts;
+using Fenlalio.CommonLibrary.Common.Utilities;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.Models.CommonModels.Options;
+
+using Fenlalio.ReferenceData.Mvc.Client.Models.ValueNodes;
+
+using Fenlalio.CommonLibrary.Services.Contracts.Util;
+
+using AlneDex.Mvc.Community.Quanotec.Models;
+
+using AlneDex.Mvc.Community.Vortalmanage.Models;
+
+using AlneDex.Mvc.Marketplace.Vortalmanage.Models;
+
+using AlneDex.Mvc.Marketplace.Quanotec.Models;
+
+
+namespace AlneDex.POT.Mvc.Pot.Models
+{
+    /// <summary>
+    /// Concrete security management model; it only passes the optional action and perspective on to
+    /// the generated base, where their defaults are applied.
+    /// </summary>
+    [Serializable]
+    public class SecurityManagementModel : Generated.SecurityManagementModelGenerated
+    {
+        public SecurityManagementModel(SecurityManagementInitActionEnum? initAction, SecurityManagementPerspectiveEnum? initPerspective)
+            : base(initAction, initPerspective) { }
+    }
+
+    /// <summary>
+    /// Concrete value node wrapper; both constructors pass straight through to the generated base.
+    /// </summary>
+    [Serializable]
+    public class SecurityManagementModelValueNode : Generated.SecurityManagementModelValueNodeGenerated
+    {
+        public SecurityManagementModelValueNode()
+            : base() { }
+
+        public SecurityManagementModelValueNode(SecurityManagementModel value)
+            : base(value) { }
+    }
+
+    /// <summary>
+    /// Concrete collection type, kept so hand-written members can be added without editing
+    /// generated code.
+    /// </summary>
+    [Serializable]
+    public class SecurityManagementModelCollection : Generated.SecurityManagementModelCollectionGenerated
+    {
+        public SecurityManagementModelCollection()
+            : base()
+        {
+        }
+    }
+
+    [Serializable]
+    public class SecurityManagementModelValueNodeCollectionValueNode : Generated.SecurityManagementModelValueNodeCollectionValueNodeGenerated
+    {
+        public SecurityManagementModelValueNodeCollectionValueNode()
+            : base()
+        {
+        }
+    }
+
+    /// <summary>
+    /// Concrete validator; rules added here take part in validating the model, since the generated
+    /// base accepts everything.
+    /// </summary>
+    [Serializable]
+    public class SecurityManagementModelValidator : Generated.SecurityManagementModelValidatorGenerated
+    {
+        public SecurityManagementModelValidator()
+            : base()
+        {
+        }
+    }
+
+}

@@ -1,0 +1,8 @@
+namespace AlneDex.POT.Mvc.Pot.Views
+{
+    using AlneDex.POT.Mvc.Pot.Views.Generated;
+
+    public class POTSelectUsersSupportView : POTSelectUsersSupportViewGenerated
+    {
+    }
+}

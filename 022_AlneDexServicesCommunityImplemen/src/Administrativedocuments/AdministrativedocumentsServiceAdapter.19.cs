@@ -1,0 +1,293 @@
+using System;
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
+using EntityBase = Fenlalio.CommonLibrary.EntitiesBase.EntityBase;
+
+namespace AlneDex.Services.Community.Implementation.Administrativedocuments
+{
+	/// <summary>
+	/// Static adapter between the internal sort-option enums and the contract enums used by the
+	/// service. Every overload is named Transform, so the compiler picks the direction from the
+	/// argument type alone. Two overloads can never share a parameter type, because the return type
+	/// does not take part in overload resolution.
+	/// </summary>
+	public class AdministrativedocumentsServiceAdapter : ServiceAdapterBase
+	{
+		#region AdministrativeDocumentTemplateSearchQueryOrderParamEnum
+
+		/// <summary>
+		/// Maps a document-template sort option from the entity enum to the contract enum, member
+		/// by member by name. The underlying numbers of the two enums are never compared, so they
+		/// may differ. This set has Code but not Activation, Expiration, Cancelable, Replaceable or
+		/// Consolidating.
+		/// </summary>
+		public static AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract Transform(AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum enumValue)
+		{
+			// The branches are independent equality tests on distinct members, so their order does
+			// not change the result.
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Negative)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Negative;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Unknown)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Unknown;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Null)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Null;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Id)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Id;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Name)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Name;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Entitytype_id)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Entitytype_id;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Description)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Description;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Code)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Code;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Entitytemplatename)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Entitytemplatename;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Entity_template_id)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Entity_template_id;
+
+			// Reached for any value without a branch above, including an integer cast to the enum
+			// that matches no named member. Callers get NotSupportedException rather than a
+			// default value. A member added to the entity enum therefore fails here at run time
+			// until a branch is added for it.
+			throw new NotSupportedException();
+		}
+
+		/// <summary>
+		/// Nullable form of the document-template mapping. A null input returns null. A value that
+		/// is present but unmapped still throws instead of becoming null, so null means only "no
+		/// value was given".
+		/// </summary>
+		public static Nullable<AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract> Transform(Nullable<AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum> enumValue)
+		{
+			// The non-null case repeats the non-nullable mapping inline rather than calling it, so
+			// both overloads must be edited together.
+			if (enumValue.HasValue)
+			{
+				if (enumValue.Value == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Negative)
+					return Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Negative;
+				if (enumValue.Value == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Unknown)
+					return Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Unknown;
+				if (enumValue.Value == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Null)
+					return Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Null;
+				if (enumValue.Value == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Id)
+					return Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Id;
+				if (enumValue.Value == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Name)
+					return Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Name;
+				if (enumValue.Value == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Entitytype_id)
+					return Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Entitytype_id;
+				if (enumValue.Value == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Description)
+					return Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Description;
+				if (enumValue.Value == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Code)
+					return Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Code;
+				if (enumValue.Value == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Entitytemplatename)
+					return Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Entitytemplatename;
+				if (enumValue.Value == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum.Entity_template_id)
+					return Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract.Entity_template_id;
+
+				// Kept inside the HasValue block so an unmapped value never falls through to the
+				// null return below.
+				throw new NotSupportedException();
+			}
+
+			return null;
+		}
+
+		/// <summary>
+		/// Converts a list of document-template sort options to the contract list. A null or empty
+		/// input returns null, not an empty list, so callers must check for null.
+		/// </summary>
+		public static CustomListDataContract<AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract> Transform(CustomList<AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum> enumList)
+		{
+			// Stays null unless the input list has items.
+			CustomListDataContract<AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract> enumDcList = null;
+			// Short-circuit evaluation means Count is read only when the list is not null.
+			if (enumList != null && enumList.Count > 0)
+			{
+				// The wrapper is created only when there is at least one item, which is why empty
+				// input gives null.
+				enumDcList = new CustomListDataContract<AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract>();
+				// Items must exist before the loop adds to it, because the new data contract is
+				// not assumed to create it.
+				enumDcList.Items = new CustomList<AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract>();
+				// Copies the paging flag so the caller still knows more entities exist beyond this
+				// page.
+				enumDcList.HasMoreEntities = enumList.HasMoreEntities;
+
+				foreach (AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamEnum enumListItem in enumList)
+				{
+					// Resolves to the non-nullable overload because the item type is the plain
+					// enum. One unmapped item throws and no partial list is returned.
+					enumDcList.Items.Add(Transform(enumListItem));
+				}
+			}
+
+			return enumDcList;
+		}
+
+		#endregion
+
+		#region AdministrativeDossierTemplateSearchQueryOrderParamEnum
+
+		/// <summary>
+		/// Maps a dossier-template sort option from the contract enum to the entity enum, by member
+		/// name. This set has Activation, Expiration, Cancelable, Replaceable and Consolidating,
+		/// but no Code. Values arriving from a client that match no member throw here.
+		/// </summary>
+		public static AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum Transform(AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract enumDcValue)
+		{
+			// The same member-by-name rule as the outbound mappings applies here. Adding a
+			// contract member without a branch makes every request that uses it fail.
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Negative)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Negative;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Unknown)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Unknown;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Null)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Null;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Id)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Id;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Name)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Name;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Entitytype_id)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Entitytype_id;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Description)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Description;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Entitytemplatename)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Entitytemplatename;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Entity_template_id)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Entity_template_id;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Activation)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Activation;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Expiration)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Expiration;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Cancelable)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Cancelable;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Replaceable)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Replaceable;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Consolidating)
+				return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Consolidating;
+
+			// Rejects contract values with no entity counterpart, including undefined numbers sent
+			// over the wire.
+			throw new NotSupportedException();
+		}
+
+		/// <summary>
+		/// Nullable form of the inbound dossier mapping. An absent value gives null, while a
+		/// present but unmapped value throws.
+		/// </summary>
+		public static Nullable<AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum> Transform(Nullable<AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract> enumDcValue)
+		{
+			// The branches duplicate the non-nullable inbound method and must be kept identical to
+			// it.
+			if (enumDcValue.HasValue)
+			{
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Negative)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Negative;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Unknown)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Unknown;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Null)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Null;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Id)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Id;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Name)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Name;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Entitytype_id)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Entitytype_id;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Description)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Description;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Entitytemplatename)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Entitytemplatename;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Entity_template_id)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Entity_template_id;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Activation)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Activation;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Expiration)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Expiration;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Cancelable)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Cancelable;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Replaceable)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Replaceable;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Consolidating)
+					return AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Consolidating;
+
+				// Stays inside the HasValue block so only a missing value produces null.
+				throw new NotSupportedException();
+			}
+
+			return null;
+		}
+
+		/// <summary>
+		/// Converts an incoming contract list to the entity list. A null wrapper or a zero Count
+		/// returns null, never an empty list. Count is read from the wrapper, but the loop walks
+		/// Items.
+		/// </summary>
+		public static CustomList<AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum> Transform(CustomListDataContract<AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract> enumDcListValue)
+		{
+			// Stays null unless at least one item is present.
+			CustomList<AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum> enumList = null;
+			// The null test comes first so Count is never read on a missing wrapper.
+			if (enumDcListValue != null && enumDcListValue.Count > 0)
+			{
+				enumList = new CustomList<AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum>();
+				// Keeps the paging flag from the request side.
+				enumList.HasMoreEntities = enumDcListValue.HasMoreEntities;
+
+				foreach (AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract enumDcListitemValue in enumDcListValue.Items)
+				{
+					// Uses the non-nullable inbound overload. The first unmapped item aborts the
+					// whole conversion.
+					enumList.Add(Transform(enumDcListitemValue));
+				}
+			}
+
+			return enumList;
+		}
+		/// <summary>
+		/// Outbound counterpart of the dossier mapping, from entity to contract. Its branches must
+		/// stay in step with the inbound method above so that a value survives a round trip
+		/// unchanged.
+		/// </summary>
+		public static AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract Transform(AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum enumValue)
+		{
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Negative)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Negative;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Unknown)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Unknown;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Null)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Null;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Id)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Id;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Name)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Name;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Entitytype_id)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Entitytype_id;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Description)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Description;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Entitytemplatename)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Entitytemplatename;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Entity_template_id)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Entity_template_id;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Activation)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Activation;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Expiration)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Expiration;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Cancelable)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Cancelable;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Replaceable)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Replaceable;
+			if (enumValue == AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamEnum.Consolidating)
+				return AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Consolidating;
+
+			// Any entity member not listed above throws, so a new member needs a branch here and
+			// one in the inbound method.
+			throw new NotSupportedException();
+		}
+
+
+		#endregion
+	}
+}

@@ -1,0 +1,568 @@
+using System.Linq;
+using AlneDex.Services.Community.Contracts.Advertising;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Community.Implementation.Advertising
+{
+    public partial class AdvertisingServiceAdapter : ServiceAdapterBase
+    {
+        #region Enums
+
+        #region AdCampaignSearchOrderParamEnum
+
+        /// <summary>
+        /// Maps an optional contract search order to the internal value. Null maps to null. Any
+        /// value not listed below throws NotSupportedException, for example an integer cast to the
+        /// enum by a client. The check is a 1:1 name match, so each member added to either enum
+        /// needs a branch here and in every sibling overload, or it fails at run time.
+        /// </summary>
+        public static Entities.Community.Advertising.AdCampaignSearchOrderParamEnum? Transform(AdCampaignSearchOrderParamDataContract? enumDcValue)
+        {
+            if (enumDcValue.HasValue)
+            {
+                // The nullable value is compared with lifted equality. Each constant matches at
+                // most one branch, so the order of the checks does not change the result.
+                if (enumDcValue == AdCampaignSearchOrderParamDataContract.Activities)
+                {
+                    return Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Activities;
+                }
+                if (enumDcValue == AdCampaignSearchOrderParamDataContract.Click)
+                {
+                    return Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Click;
+                }
+                if (enumDcValue == AdCampaignSearchOrderParamDataContract.Consultation)
+                {
+                    return Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Consultation;
+                }
+                if (enumDcValue == AdCampaignSearchOrderParamDataContract.Lead)
+                {
+                    return Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Lead;
+                }
+                if (enumDcValue == AdCampaignSearchOrderParamDataContract.OfferCreation)
+                {
+                    return Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.OfferCreation;
+                }
+                if (enumDcValue == AdCampaignSearchOrderParamDataContract.Order)
+                {
+                    return Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Order;
+                }
+                if (enumDcValue == AdCampaignSearchOrderParamDataContract.Profile)
+                {
+                    return Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Profile;
+                }
+                if (enumDcValue == AdCampaignSearchOrderParamDataContract.Subscription)
+                {
+                    return Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Subscription;
+                }
+                if (enumDcValue == AdCampaignSearchOrderParamDataContract.Usage)
+                {
+                    return Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Usage;
+                }
+                if (enumDcValue == AdCampaignSearchOrderParamDataContract.VisitsQuantity)
+                {
+                    return Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.VisitsQuantity;
+                }
+
+                // Reached only for a present value that matches no known member.
+                throw new System.NotSupportedException();
+            }
+            // An absent value stays absent; it is not mapped to a default member.
+            return null;
+        }
+
+        /// <summary>
+        /// Converts a paged contract list of search orders to the internal list, keeping the paging
+        /// flag.
+        /// </summary>
+        public static CustomList<Entities.Community.Advertising.AdCampaignSearchOrderParamEnum> Transform(CustomListDataContract<AdCampaignSearchOrderParamDataContract> enumDcListValue)
+        {
+            CustomList<Entities.Community.Advertising.AdCampaignSearchOrderParamEnum> returnValue = null;
+
+            // An empty or null list becomes null, not an empty list. A caller can't tell "no list"
+            // from "empty page", and a HasMoreEntities flag on an empty page is dropped.
+            if (enumDcListValue != null && enumDcListValue.Count > 0)
+            {
+                returnValue = new CustomList<Entities.Community.Advertising.AdCampaignSearchOrderParamEnum>();
+                // Carry the paging flag across so the caller still knows more pages exist beyond
+                // this one.
+                returnValue.HasMoreEntities = enumDcListValue.HasMoreEntities;
+
+                foreach (var enumDcValue in enumDcListValue.Items)
+                {
+                    // Each element is converted one at a time, so one unknown value throws for the
+                    // whole list and no partial list is returned.
+                    returnValue.Add(Transform(enumDcValue));
+                }
+            }
+            
+            return returnValue;
+        }
+
+        /// <summary>
+        /// Maps an internal search order to its contract value by name. Members not listed throw
+        /// NotSupportedException.
+        /// </summary>
+        public static AdCampaignSearchOrderParamDataContract Transform(Entities.Community.Advertising.AdCampaignSearchOrderParamEnum enumValue)
+        {
+            if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Activities)
+            {
+                return AdCampaignSearchOrderParamDataContract.Activities;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Click)
+            {
+                return AdCampaignSearchOrderParamDataContract.Click;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Consultation)
+            {
+                return AdCampaignSearchOrderParamDataContract.Consultation;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Lead)
+            {
+                return AdCampaignSearchOrderParamDataContract.Lead;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.OfferCreation)
+            {
+                return AdCampaignSearchOrderParamDataContract.OfferCreation;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Order)
+            {
+                return AdCampaignSearchOrderParamDataContract.Order;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Profile)
+            {
+                return AdCampaignSearchOrderParamDataContract.Profile;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Subscription)
+            {
+                return AdCampaignSearchOrderParamDataContract.Subscription;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Usage)
+            {
+                return AdCampaignSearchOrderParamDataContract.Usage;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.VisitsQuantity)
+            {
+                return AdCampaignSearchOrderParamDataContract.VisitsQuantity;
+            }
+
+            // Reached for internal values with no contract counterpart.
+            throw new System.NotSupportedException();
+        }
+
+        /// <summary>
+        /// Optional form of the internal-to-contract mapping. Null returns null, and present values
+        /// follow the same table as the non-nullable overload.
+        /// </summary>
+        public static AdCampaignSearchOrderParamDataContract? Transform(Entities.Community.Advertising.AdCampaignSearchOrderParamEnum? enumValue)
+        {
+            if (enumValue.HasValue)
+            {
+                if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Activities)
+                {
+                    return AdCampaignSearchOrderParamDataContract.Activities;
+                }
+                if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Click)
+                {
+                    return AdCampaignSearchOrderParamDataContract.Click;
+                }
+                if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Consultation)
+                {
+                    return AdCampaignSearchOrderParamDataContract.Consultation;
+                }
+                if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Lead)
+                {
+                    return AdCampaignSearchOrderParamDataContract.Lead;
+                }
+                if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.OfferCreation)
+                {
+                    return AdCampaignSearchOrderParamDataContract.OfferCreation;
+                }
+                if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Order)
+                {
+                    return AdCampaignSearchOrderParamDataContract.Order;
+                }
+                if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Profile)
+                {
+                    return AdCampaignSearchOrderParamDataContract.Profile;
+                }
+                if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Subscription)
+                {
+                    return AdCampaignSearchOrderParamDataContract.Subscription;
+                }
+                if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.Usage)
+                {
+                    return AdCampaignSearchOrderParamDataContract.Usage;
+                }
+                if (enumValue == Entities.Community.Advertising.AdCampaignSearchOrderParamEnum.VisitsQuantity)
+                {
+                    return AdCampaignSearchOrderParamDataContract.VisitsQuantity;
+                }
+
+                // A present but unknown value throws rather than returning null.
+                throw new System.NotSupportedException();
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Converts an internal paged list of search orders to the contract list wrapper.
+        /// </summary>
+        public static CustomListDataContract<AdCampaignSearchOrderParamDataContract> Transform(CustomList<Entities.Community.Advertising.AdCampaignSearchOrderParamEnum> enumList)
+        {
+            CustomListDataContract<AdCampaignSearchOrderParamDataContract> returnValue = null;
+
+            // An empty or null list becomes null, not an empty contract list. A HasMoreEntities
+            // flag on an empty page is lost here too.
+            if (enumList != null && enumList.Count > 0)
+            {
+                returnValue = new CustomListDataContract<AdCampaignSearchOrderParamDataContract>();
+                // Items must be created before the loop. The contract wrapper is filled through
+                // Items, so adding without it would fail.
+                returnValue.Items = new CustomList<AdCampaignSearchOrderParamDataContract>();
+                // The paging flag is copied only for non-empty lists, matching the
+                // opposite-direction list transform.
+                returnValue.HasMoreEntities = enumList.HasMoreEntities;
+
+                foreach (var enumValue in enumList)
+                {
+                    // One unrecognised value throws NotSupportedException for the whole list.
+                    returnValue.Items.Add(Transform(enumValue));
+                }
+            }
+
+            return returnValue;
+        }
+        #endregion //AdCampaignSearchOrderParamEnum
+
+        #region AdCampaignTargetTypeEnum
+
+        /// <summary>
+        /// Maps a contract target type (All, Homepage, Marketplace) to the internal one. Anything
+        /// else throws NotSupportedException.
+        /// </summary>
+        public static Entities.Community.Advertising.AdCampaignTargetTypeEnum Transform(AdCampaignTargetTypeDataContract enumDcValue)
+        {
+            if (enumDcValue == AdCampaignTargetTypeDataContract.All)
+            {
+                return Entities.Community.Advertising.AdCampaignTargetTypeEnum.All;
+            }
+            if (enumDcValue == AdCampaignTargetTypeDataContract.Homepage)
+            {
+                return Entities.Community.Advertising.AdCampaignTargetTypeEnum.Homepage;
+            }
+            if (enumDcValue == AdCampaignTargetTypeDataContract.Marketplace)
+            {
+                return Entities.Community.Advertising.AdCampaignTargetTypeEnum.Marketplace;
+            }
+            
+            // Only values outside the three listed members reach here.
+            throw new System.NotSupportedException();
+        }
+
+        /// <summary>
+        /// Optional form. Null in gives null out, and an unknown present value throws.
+        /// </summary>
+        public static Entities.Community.Advertising.AdCampaignTargetTypeEnum? Transform(AdCampaignTargetTypeDataContract? enumDcValue)
+        {
+            if (enumDcValue.HasValue)
+            {
+                if (enumDcValue == AdCampaignTargetTypeDataContract.All)
+                {
+                    return Entities.Community.Advertising.AdCampaignTargetTypeEnum.All;
+                }
+                if (enumDcValue == AdCampaignTargetTypeDataContract.Homepage)
+                {
+                    return Entities.Community.Advertising.AdCampaignTargetTypeEnum.Homepage;
+                }
+                if (enumDcValue == AdCampaignTargetTypeDataContract.Marketplace)
+                {
+                    return Entities.Community.Advertising.AdCampaignTargetTypeEnum.Marketplace;
+                }
+                
+                throw new System.NotSupportedException();
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Converts a paged contract list of target types to the internal list.
+        /// </summary>
+        public static CustomList<Entities.Community.Advertising.AdCampaignTargetTypeEnum> Transform(CustomListDataContract<AdCampaignTargetTypeDataContract> enumDcListValue)
+        {
+            CustomList<Entities.Community.Advertising.AdCampaignTargetTypeEnum> returnValue = null;
+
+            // Same rule as the other list transforms. Null or zero items give null, and the
+            // HasMoreEntities flag of an empty page is not kept.
+            if (enumDcListValue != null && enumDcListValue.Count > 0)
+            {
+                returnValue = new CustomList<Entities.Community.Advertising.AdCampaignTargetTypeEnum>();
+                returnValue.HasMoreEntities = enumDcListValue.HasMoreEntities;
+
+                foreach (var enumDcValue in enumDcListValue.Items)
+                {
+                    // Each element goes through the single-value transform, so one unknown target
+                    // type aborts the whole conversion.
+                    returnValue.Add(Transform(enumDcValue));
+                }
+            }
+            
+            return returnValue;
+        }
+
+        /// <summary>
+        /// Maps an internal target type to the contract one. The three members must stay in step
+        /// with the contract enum.
+        /// </summary>
+        public static AdCampaignTargetTypeDataContract Transform(Entities.Community.Advertising.AdCampaignTargetTypeEnum enumValue)
+        {
+            if (enumValue == Entities.Community.Advertising.AdCampaignTargetTypeEnum.All)
+            {
+                return AdCampaignTargetTypeDataContract.All;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignTargetTypeEnum.Homepage)
+            {
+                return AdCampaignTargetTypeDataContract.Homepage;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignTargetTypeEnum.Marketplace)
+            {
+                return AdCampaignTargetTypeDataContract.Marketplace;
+            }
+
+            throw new System.NotSupportedException();
+        }
+
+        /// <summary>
+        /// Optional internal-to-contract form. Null maps to null.
+        /// </summary>
+        public static AdCampaignTargetTypeDataContract? Transform(Entities.Community.Advertising.AdCampaignTargetTypeEnum? enumValue)
+        {
+            if (enumValue.HasValue)
+            {
+                if (enumValue == Entities.Community.Advertising.AdCampaignTargetTypeEnum.All)
+                {
+                    return AdCampaignTargetTypeDataContract.All;
+                }
+                if (enumValue == Entities.Community.Advertising.AdCampaignTargetTypeEnum.Homepage)
+                {
+                    return AdCampaignTargetTypeDataContract.Homepage;
+                }
+                if (enumValue == Entities.Community.Advertising.AdCampaignTargetTypeEnum.Marketplace)
+                {
+                    return AdCampaignTargetTypeDataContract.Marketplace;
+                }
+
+                // A present value outside the known members throws instead of passing through.
+                throw new System.NotSupportedException();
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Converts an internal paged list of target types to the contract wrapper.
+        /// </summary>
+        public static CustomListDataContract<AdCampaignTargetTypeDataContract> Transform(CustomList<Entities.Community.Advertising.AdCampaignTargetTypeEnum> enumList)
+        {
+            CustomListDataContract<AdCampaignTargetTypeDataContract> returnValue = null;
+
+            // Null or empty input gives null rather than an empty contract list.
+            if (enumList != null && enumList.Count > 0)
+            {
+                returnValue = new CustomListDataContract<AdCampaignTargetTypeDataContract>();
+                // Items has to exist before elements are added to it.
+                returnValue.Items = new CustomList<AdCampaignTargetTypeDataContract>();
+                returnValue.HasMoreEntities = enumList.HasMoreEntities;
+
+                foreach (var enumValue in enumList)
+                {
+                    returnValue.Items.Add(Transform(enumValue));
+                }
+            }
+
+            return returnValue;
+        }
+        #endregion //AdCampaignTargetTypeEnum
+
+        #region AdCampaignIndexedSearchOrderParamEnum
+
+        /// <summary>
+        /// Maps a contract indexed search order to the internal one. It uses the same member names
+        /// as the plain search order, but the two are separate enums with separate mappings.
+        /// </summary>
+        public static Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum Transform(AdCampaignIndexedSearchOrderParamDataContract enumDcValue)
+        {
+            if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.Activities)
+            {
+                return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Activities;
+            }
+            if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.Click)
+            {
+                return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Click;
+            }
+            if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.Consultation)
+            {
+                return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Consultation;
+            }
+            if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.Lead)
+            {
+                return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Lead;
+            }
+            if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.OfferCreation)
+            {
+                return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.OfferCreation;
+            }
+            if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.Order)
+            {
+                return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Order;
+            }
+            if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.Profile)
+            {
+                return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Profile;
+            }
+            if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.Subscription)
+            {
+                return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Subscription;
+            }
+            if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.Usage)
+            {
+                return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Usage;
+            }
+            if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.VisitsQuantity)
+            {
+                return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.VisitsQuantity;
+            }
+            
+            // An unlisted value, such as an out-of-range integer cast, ends here.
+            throw new System.NotSupportedException();
+        }
+
+        /// <summary>
+        /// Optional form. Null maps to null, and an unknown present value throws.
+        /// </summary>
+        public static Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum? Transform(AdCampaignIndexedSearchOrderParamDataContract? enumDcValue)
+        {
+            if (enumDcValue.HasValue)
+            {
+                if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.Activities)
+                {
+                    return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Activities;
+                }
+                if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.Click)
+                {
+                    return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Click;
+                }
+                if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.Consultation)
+                {
+                    return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Consultation;
+                }
+                if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.Lead)
+                {
+                    return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Lead;
+                }
+                if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.OfferCreation)
+                {
+                    return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.OfferCreation;
+                }
+                if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.Order)
+                {
+                    return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Order;
+                }
+                if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.Profile)
+                {
+                    return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Profile;
+                }
+                if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.Subscription)
+                {
+                    return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Subscription;
+                }
+                if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.Usage)
+                {
+                    return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Usage;
+                }
+                if (enumDcValue == AdCampaignIndexedSearchOrderParamDataContract.VisitsQuantity)
+                {
+                    return Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.VisitsQuantity;
+                }
+                
+                throw new System.NotSupportedException();
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Converts a paged contract list of indexed search orders to the internal list.
+        /// </summary>
+        public static CustomList<Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum> Transform(CustomListDataContract<AdCampaignIndexedSearchOrderParamDataContract> enumDcListValue)
+        {
+            CustomList<Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum> returnValue = null;
+
+            // Null or zero items give null. The paging flag is only copied when at least one
+            // element exists.
+            if (enumDcListValue != null && enumDcListValue.Count > 0)
+            {
+                returnValue = new CustomList<Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum>();
+                returnValue.HasMoreEntities = enumDcListValue.HasMoreEntities;
+
+                foreach (AdCampaignIndexedSearchOrderParamDataContract enumDcValue in enumDcListValue.Items)
+                {
+                    // One unknown element throws and no partial list is returned.
+                    returnValue.Add(Transform(enumDcValue));
+                }
+            }
+
+            return returnValue;
+        }
+
+        /// <summary>
+        /// Maps an internal indexed search order to the contract value by name. Unknown values
+        /// throw NotSupportedException.
+        /// </summary>
+        public static AdCampaignIndexedSearchOrderParamDataContract Transform(Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum enumValue)
+        {
+            if (enumValue == Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Activities)
+            {
+                return AdCampaignIndexedSearchOrderParamDataContract.Activities;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Click)
+            {
+                return AdCampaignIndexedSearchOrderParamDataContract.Click;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Consultation)
+            {
+                return AdCampaignIndexedSearchOrderParamDataContract.Consultation;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Lead)
+            {
+                return AdCampaignIndexedSearchOrderParamDataContract.Lead;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.OfferCreation)
+            {
+                return AdCampaignIndexedSearchOrderParamDataContract.OfferCreation;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Order)
+            {
+                return AdCampaignIndexedSearchOrderParamDataContract.Order;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Profile)
+            {
+                return AdCampaignIndexedSearchOrderParamDataContract.Profile;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Subscription)
+            {
+                return AdCampaignIndexedSearchOrderParamDataContract.Subscription;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.Usage)
+            {
+                return AdCampaignIndexedSearchOrderParamDataContract.Usage;
+            }
+            if (enumValue == Entities.Community.Advertising.AdCampaignIndexedSearchOrderParamEnum.VisitsQuantity)
+            {
+                return AdCampaignIndexedSearchOrderParamDataContract.VisitsQuantity;
+            }
+
+            throw new System.NotSupportedException();
+        }
+        #endregion //AdCampaignIndexedSearchOrderParamEnum
+        #endregion //Enums
+    }
+}

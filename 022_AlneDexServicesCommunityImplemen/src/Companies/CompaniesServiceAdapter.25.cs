@@ -1,0 +1,487 @@
+using System;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.SOA;
+
+using AlneDex.Services.Community.Contracts.Companies;
+using AlneDex.Entities.Community.Companies;
+
+namespace AlneDex.Services.Community.Implementation.Companies
+{
+   public partial class CompaniesServiceAdapter : ServiceAdapterBase
+    {
+       /// <summary>
+       /// Converts an optional search order from its service contract form to its internal form.
+       /// Null stays null. A value with no matching line below throws rather than passing through,
+       /// so a member added to the contract enum must also get a line here.
+       /// </summary>
+       public static AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum? Transform(AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract? enumDcValue)
+        {
+            if (enumDcValue.HasValue)
+            {
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByScoreAsc) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByScoreAsc;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByScoreDesc) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByScoreDesc;
+
+                // Each ascending and descending pair is listed together. When adding a new order,
+                // add both directions here and in the three other search-order overloads.
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByNbContractsRequestDone12MonthsAsc) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByNbContractsRequestDone12MonthsAsc;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByNbContractsRequestDone12MonthsDesc) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByNbContractsRequestDone12MonthsDesc;
+
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByNbContractsRequestNotDone12MonthsAsc) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByNbContractsRequestNotDone12MonthsAsc;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByNbContractsRequestNotDone12MonthsDesc) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByNbContractsRequestNotDone12MonthsDesc;
+
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByBilateralDealsDone12MonthsAsc) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByBilateralDealsDone12MonthsAsc;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByBilateralDealsDone12MonthsDesc) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByBilateralDealsDone12MonthsDesc;
+
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByBilateralDealsNotDone12MonthsAsc) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByBilateralDealsNotDone12MonthsAsc;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByBilateralDealsNotDone12MonthsDesc) return AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByBilateralDealsNotDone12MonthsDesc;
+                // Reached only when the value matches no line above, for example a contract member
+                // added without a matching line or a raw number outside the defined members.
+                throw new NotSupportedException();
+            }
+            else
+            {
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Converts a contract list of search orders into an internal list. Both a null list and an
+        /// empty list give null, not an empty list, so callers must check for null. Order and
+        /// duplicates are kept, one output item per input item.
+        /// </summary>
+        public static Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum> Transform(CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract> enumDcListValue)
+        {
+            Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum> returnValue = null;
+
+            // HasMoreEntities is only copied when there is at least one item. An empty input that
+            // has HasMoreEntities set comes back as null, and the flag is lost.
+            if (enumDcListValue != null && enumDcListValue.Count > 0)
+            {
+                returnValue = new CustomList<AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum>();
+                returnValue.HasMoreEntities = enumDcListValue.HasMoreEntities;
+
+                foreach (AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract item in enumDcListValue.Items)
+                {
+                    // The item is not nullable here, so this calls the non-nullable overload. An
+                    // unmapped item throws there and stops the whole list, so no partial list is
+                    // ever returned.
+                    returnValue.Add(Transform(item));
+                }
+            }
+
+            return returnValue;
+        }
+
+        /// <summary>
+        /// Maps each member by name rather than by casting the number. This keeps the two enums
+        /// independent, so their numeric values may differ without harm. A value with no matching
+        /// line, including an undefined number cast to the enum, throws NotSupportedException.
+        /// </summary>
+        public static AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract Transform(AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum enumValue)
+        {
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByScoreAsc) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByScoreAsc;
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByScoreDesc) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByScoreDesc;
+
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByNbContractsRequestDone12MonthsAsc) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByNbContractsRequestDone12MonthsAsc;
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByNbContractsRequestDone12MonthsDesc) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByNbContractsRequestDone12MonthsDesc;
+
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByNbContractsRequestNotDone12MonthsAsc) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByNbContractsRequestNotDone12MonthsAsc;
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByNbContractsRequestNotDone12MonthsDesc) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByNbContractsRequestNotDone12MonthsDesc;
+
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByBilateralDealsDone12MonthsAsc) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByBilateralDealsDone12MonthsAsc;
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByBilateralDealsDone12MonthsDesc) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByBilateralDealsDone12MonthsDesc;
+
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByBilateralDealsNotDone12MonthsAsc) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByBilateralDealsNotDone12MonthsAsc;
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByBilateralDealsNotDone12MonthsDesc) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByBilateralDealsNotDone12MonthsDesc;
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
+        /// The nullable counterpart of the mapping above, for the internal-to-contract direction.
+        /// Null stays null. Any present value must match one of the lines below or the call throws.
+        /// Keep these lines in step with the non-nullable overload when members change.
+        /// </summary>
+        public static AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract? Transform(AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum? enumValue)
+        {
+            if (enumValue.HasValue)
+            {
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByScoreAsc) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByScoreAsc;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByScoreDesc) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByScoreDesc;
+
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByNbContractsRequestDone12MonthsAsc) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByNbContractsRequestDone12MonthsAsc;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByNbContractsRequestDone12MonthsDesc) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByNbContractsRequestDone12MonthsDesc;
+
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByNbContractsRequestNotDone12MonthsAsc) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByNbContractsRequestNotDone12MonthsAsc;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByNbContractsRequestNotDone12MonthsDesc) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByNbContractsRequestNotDone12MonthsDesc;
+
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByBilateralDealsDone12MonthsAsc) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByBilateralDealsDone12MonthsAsc;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByBilateralDealsDone12MonthsDesc) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByBilateralDealsDone12MonthsDesc;
+
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByBilateralDealsNotDone12MonthsAsc) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByBilateralDealsNotDone12MonthsAsc;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum.OrderByBilateralDealsNotDone12MonthsDesc) return AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract.OrderByBilateralDealsNotDone12MonthsDesc;
+                throw new NotSupportedException();
+            }
+            else
+            {
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Converts an internal list into a contract list. Null or empty input gives null, and a
+        /// present result is never empty. Items are kept in order and duplicates are kept.
+        /// </summary>
+        public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract> Transform(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum> enumList)
+        {
+            Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract> returnDcList = null;
+            if (enumList != null && enumList.Count > 0)
+            {
+                returnDcList = new CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract>();
+                // The loop below adds to Items, so Items is created first and is not left to the
+                // contract object.
+                returnDcList.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchOrderParamDataContract>();
+                // Copied only when the list has items. For an empty source the flag is dropped
+                // along with the list.
+                returnDcList.HasMoreEntities = enumList.HasMoreEntities;
+
+                foreach (AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchOrderParamEnum item in enumList)
+                {
+                    // Fails on the first unmapped item. The partially built contract list is
+                    // discarded because the exception leaves the method.
+                    returnDcList.Items.Add(Transform(item));
+
+                }
+            }
+
+            return returnDcList;
+        }
+
+        /// <summary>
+        /// Converts a membership option from contract form to internal form. FreeMember and
+        /// PaidMember are the only accepted values, and anything else throws NotSupportedException.
+        /// </summary>
+        public static AlneDex.Entities.Community.Companies.MembershipOptionEnum Transform(AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract enumDcValue)
+        {
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.FreeMember) return AlneDex.Entities.Community.Companies.MembershipOptionEnum.FreeMember;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.PaidMember) return AlneDex.Entities.Community.Companies.MembershipOptionEnum.PaidMember;
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
+        /// Null passes through as null. A present value follows the same two-member rule as the
+        /// non-nullable overload.
+        /// </summary>
+        public static AlneDex.Entities.Community.Companies.MembershipOptionEnum? Transform(AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract? enumDcValue)
+        {
+            if (enumDcValue.HasValue)
+            {
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.FreeMember) return AlneDex.Entities.Community.Companies.MembershipOptionEnum.FreeMember;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.PaidMember) return AlneDex.Entities.Community.Companies.MembershipOptionEnum.PaidMember;
+                throw new NotSupportedException();
+            }
+            else
+            {
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Null or empty input gives null. Otherwise the result holds each item converted in order,
+        /// and HasMoreEntities is copied from the input. One unmapped item throws for the whole
+        /// list.
+        /// </summary>
+        public static Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Companies.MembershipOptionEnum> Transform(CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract> enumDcListValue)
+        {
+            Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Companies.MembershipOptionEnum> returnValue = null;
+
+            if (enumDcListValue != null && enumDcListValue.Count > 0)
+            {
+                returnValue = new CustomList<AlneDex.Entities.Community.Companies.MembershipOptionEnum>();
+                returnValue.HasMoreEntities = enumDcListValue.HasMoreEntities;
+
+                foreach (AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract item in enumDcListValue.Items)
+                {
+                    returnValue.Add(Transform(item));
+                }
+            }
+
+            return returnValue;
+        }
+
+        /// <summary>
+        /// Converts an internal membership option to contract form by member name. Only FreeMember
+        /// and PaidMember are accepted.
+        /// </summary>
+        public static AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract Transform(AlneDex.Entities.Community.Companies.MembershipOptionEnum enumValue)
+        {
+            if (enumValue == AlneDex.Entities.Community.Companies.MembershipOptionEnum.FreeMember) return AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.FreeMember;
+            if (enumValue == AlneDex.Entities.Community.Companies.MembershipOptionEnum.PaidMember) return AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.PaidMember;
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
+        /// Null stays null. Any other internal value outside the two members throws.
+        /// </summary>
+        public static AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract? Transform(AlneDex.Entities.Community.Companies.MembershipOptionEnum? enumValue)
+        {
+            if (enumValue.HasValue)
+            {
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.MembershipOptionEnum.FreeMember) return AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.FreeMember;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.MembershipOptionEnum.PaidMember) return AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.PaidMember;
+                throw new NotSupportedException();
+            }
+            else
+            {
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Null or empty input gives null, and the HasMoreEntities flag is only kept when there are
+        /// items. Items is created before the loop adds to it.
+        /// </summary>
+        public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract> Transform(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Companies.MembershipOptionEnum> enumList)
+        {
+            Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract> returnDcList = null;
+            if (enumList != null && enumList.Count > 0)
+            {
+                returnDcList = new CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract>();
+                returnDcList.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract>();
+                returnDcList.HasMoreEntities = enumList.HasMoreEntities;
+
+                foreach (AlneDex.Entities.Community.Companies.MembershipOptionEnum item in enumList)
+                {
+                    returnDcList.Items.Add(Transform(item));
+
+                }
+            }
+
+            return returnDcList;
+        }
+
+        /// <summary>
+        /// Converts a payment condition from contract form to internal form. Only the 30, 60 and 90
+        /// day terms are accepted. The term is carried as a member name, not as a number of days,
+        /// so no arithmetic is done on it.
+        /// </summary>
+        public static AlneDex.Entities.Community.Companies.PaymentConditionEnum Transform(AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract enumDcValue)
+        {
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Pay30Days) return AlneDex.Entities.Community.Companies.PaymentConditionEnum.Pay30Days;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Pay60Days) return AlneDex.Entities.Community.Companies.PaymentConditionEnum.Pay60Days;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Pay90Days) return AlneDex.Entities.Community.Companies.PaymentConditionEnum.Pay90Days;
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
+        /// Null passes through as null. A present value outside the three terms throws
+        /// NotSupportedException.
+        /// </summary>
+        public static AlneDex.Entities.Community.Companies.PaymentConditionEnum? Transform(AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract? enumDcValue)
+        {
+            if (enumDcValue.HasValue)
+            {
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Pay30Days) return AlneDex.Entities.Community.Companies.PaymentConditionEnum.Pay30Days;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Pay60Days) return AlneDex.Entities.Community.Companies.PaymentConditionEnum.Pay60Days;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Pay90Days) return AlneDex.Entities.Community.Companies.PaymentConditionEnum.Pay90Days;
+                throw new NotSupportedException();
+            }
+            else
+            {
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Null or empty input gives null rather than an empty list. Items keep their order, and
+        /// one unknown term makes the whole conversion throw.
+        /// </summary>
+        public static Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Companies.PaymentConditionEnum> Transform(CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract> enumDcListValue)
+        {
+            Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Companies.PaymentConditionEnum> returnValue = null;
+
+            if (enumDcListValue != null && enumDcListValue.Count > 0)
+            {
+                returnValue = new CustomList<AlneDex.Entities.Community.Companies.PaymentConditionEnum>();
+                returnValue.HasMoreEntities = enumDcListValue.HasMoreEntities;
+
+                foreach (AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract item in enumDcListValue.Items)
+                {
+                    returnValue.Add(Transform(item));
+                }
+            }
+
+            return returnValue;
+        }
+
+        /// <summary>
+        /// Converts an internal payment condition to contract form. It accepts the same three terms
+        /// as the opposite direction, so a round trip returns the starting value.
+        /// </summary>
+        public static AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract Transform(AlneDex.Entities.Community.Companies.PaymentConditionEnum enumValue)
+        {
+            if (enumValue == AlneDex.Entities.Community.Companies.PaymentConditionEnum.Pay30Days) return AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Pay30Days;
+            if (enumValue == AlneDex.Entities.Community.Companies.PaymentConditionEnum.Pay60Days) return AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Pay60Days;
+            if (enumValue == AlneDex.Entities.Community.Companies.PaymentConditionEnum.Pay90Days) return AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Pay90Days;
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
+        /// Null stays null. A present value must be one of the three terms.
+        /// </summary>
+        public static AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract? Transform(AlneDex.Entities.Community.Companies.PaymentConditionEnum? enumValue)
+        {
+            if (enumValue.HasValue)
+            {
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.PaymentConditionEnum.Pay30Days) return AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Pay30Days;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.PaymentConditionEnum.Pay60Days) return AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Pay60Days;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.PaymentConditionEnum.Pay90Days) return AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract.Pay90Days;
+                throw new NotSupportedException();
+            }
+            else
+            {
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Null or empty input gives null. HasMoreEntities is copied only when there is at least
+        /// one item to convert.
+        /// </summary>
+        public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract> Transform(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Companies.PaymentConditionEnum> enumList)
+        {
+            Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract> returnDcList = null;
+            if (enumList != null && enumList.Count > 0)
+            {
+                returnDcList = new CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract>();
+                returnDcList.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Companies.PaymentConditionDataContract>();
+                returnDcList.HasMoreEntities = enumList.HasMoreEntities;
+
+                foreach (AlneDex.Entities.Community.Companies.PaymentConditionEnum item in enumList)
+                {
+                    returnDcList.Items.Add(Transform(item));
+
+                }
+            }
+
+            return returnDcList;
+        }
+
+        /// <summary>
+        /// Converts a registry scope from contract form to internal form. Global, Continent and
+        /// Country are the only accepted values, and anything else throws.
+        /// </summary>
+        public static AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum Transform(AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract enumDcValue)
+        {
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.Global) return AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.Global;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.Continent) return AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.Continent;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.Country) return AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.Country;
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
+        /// Null stays null. A present scope follows the same three-member rule.
+        /// </summary>
+        public static AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum? Transform(AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract? enumDcValue)
+        {
+            if (enumDcValue.HasValue)
+            {
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.Global) return AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.Global;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.Continent) return AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.Continent;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.Country) return AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.Country;
+                throw new NotSupportedException();
+            }
+            else
+            {
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Null or empty input gives null. Otherwise scopes are converted in order with duplicates
+        /// kept, and HasMoreEntities is copied from the input.
+        /// </summary>
+        public static Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum> Transform(CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract> enumDcListValue)
+        {
+            Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum> returnValue = null;
+
+            if (enumDcListValue != null && enumDcListValue.Count > 0)
+            {
+                returnValue = new CustomList<AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum>();
+                returnValue.HasMoreEntities = enumDcListValue.HasMoreEntities;
+
+                foreach (AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract item in enumDcListValue.Items)
+                {
+                    returnValue.Add(Transform(item));
+                }
+            }
+
+            return returnValue;
+        }
+
+        /// <summary>
+        /// Converts an internal registry scope to contract form by member name, so numeric values
+        /// may differ between the two enums.
+        /// </summary>
+        public static AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract Transform(AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum enumValue)
+        {
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.Global) return AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.Global;
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.Continent) return AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.Continent;
+            if (enumValue == AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.Country) return AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.Country;
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
+        /// Null stays null. Any internal scope outside the three listed members throws
+        /// NotSupportedException.
+        /// </summary>
+        public static AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract? Transform(AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum? enumValue)
+        {
+            if (enumValue.HasValue)
+            {
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.Global) return AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.Global;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.Continent) return AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.Continent;
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum.Country) return AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract.Country;
+                throw new NotSupportedException();
+            }
+            else
+            {
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Null or empty input gives null. Items is created before the loop fills it. The first
+        /// unmapped scope throws and no list is returned.
+        /// </summary>
+        public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract> Transform(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum> enumList)
+        {
+            Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract> returnDcList = null;
+            if (enumList != null && enumList.Count > 0)
+            {
+                returnDcList = new CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract>();
+                returnDcList.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigScopeDataContract>();
+                returnDcList.HasMoreEntities = enumList.HasMoreEntities;
+
+                foreach (AlneDex.Entities.Community.Companies.CompanyRegistryConfigScopeEnum item in enumList)
+                {
+                    returnDcList.Items.Add(Transform(item));
+
+                }
+            }
+
+            return returnDcList;
+        }
+
+        /// <summary>
+        /// Converts an autocomplete order from contract form to internal form, and only in that
+        /// direction. OrderByNameAsc and OrderByCompanyNameDesc each map to the member of the same
+        /// name. Any other value throws NotSupportedException.
+        /// </summary>
+        public static AlneDex.Entities.Community.Companies.GetCompanyInfoForAutocompleteOrderParamEnum Transform(AlneDex.Services.Community.Contracts.Companies.GetCompanyInfoForAutocompleteOrderParamDataContract enumDcValue)
+        {
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.GetCompanyInfoForAutocompleteOrderParamDataContract.OrderByNameAsc) return AlneDex.Entities.Community.Companies.GetCompanyInfoForAutocompleteOrderParamEnum.OrderByNameAsc;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Companies.GetCompanyInfoForAutocompleteOrderParamDataContract.OrderByCompanyNameDesc) return AlneDex.Entities.Community.Companies.GetCompanyInfoForAutocompleteOrderParamEnum.OrderByCompanyNameDesc;
+            throw new NotSupportedException();
+        }
+    }
+}

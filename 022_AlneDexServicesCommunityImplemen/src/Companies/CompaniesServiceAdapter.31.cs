@@ -1,0 +1,479 @@
+using System;
+using Fenlalio.CommonLibrary.BusinessBase;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Configuration;
+using Fenlalio.CommonLibrary.Reflection;
+using Fenlalio.CommonLibrary.TransferObjects;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.ReferenceData.Entities.Countries;
+using Fenlalio.ReferenceData.Services.Contracts.Countries;
+
+using AlneDex.Entities.Community.Companies;
+using AlneDex.Services.Community.Contracts.Companies;
+using AlneDex.Entities.Community.CompanyAvailability;
+using AlneDex.Services.Community.Contracts.CompanyAvailability;
+using AlneDex.Entities.Community.CompanyFavourites;
+using AlneDex.Services.Community.Contracts.CompanyFavourites;
+using AlneDex.Entities.Community.CompanyPortfolio;
+using AlneDex.Services.Community.Contracts.CompanyPortfolio;
+using AlneDex.Entities.Community.CompanyRegistration;
+using AlneDex.Services.Community.Contracts.CompanyRegistration;
+using AlneDex.Entities.Community.CompanyRelations;
+using AlneDex.Services.Community.Contracts.CompanyRelations;
+using AlneDex.Entities.Community.Connections;
+using AlneDex.Services.Community.Contracts.Connections;
+using AlneDex.Entities.Community.Discounts;
+using AlneDex.Entities.Community.InviteFriend;
+using AlneDex.Services.Community.Contracts.InviteFriends;
+using AlneDex.Entities.Community.MessageBoard;
+using AlneDex.Services.Community.Contracts.MessageBoard;
+using AlneDex.Entities.Community.More;
+using AlneDex.Services.Community.Contracts.More;
+using AlneDex.Entities.Community.Membership;
+using AlneDex.Services.Community.Contracts.Membership;
+using AlneDex.Entities.Community.Meters;
+using AlneDex.Services.Community.Contracts.Meters;
+using AlneDex.Entities.Community.Notification;
+using AlneDex.Entities.Community.Offers;
+using AlneDex.Services.Community.Contracts.Offers;
+using AlneDex.Entities.Community.PickList;
+using AlneDex.Services.Community.Contracts.PickLists;
+using AlneDex.Entities.Community.Profiles;
+using AlneDex.Services.Community.Contracts.Profiles;
+using AlneDex.Entities.Community.Relationships;
+using AlneDex.Services.Community.Contracts.Relationships;
+using AlneDex.Entities.Community.Rewards;
+using AlneDex.Services.Community.Contracts.IAP;
+using AlneDex.Services.Community.Contracts.Rewards;
+using AlneDex.Entities.Community.Sales;
+using AlneDex.Entities.Community.Catalogue;
+using AlneDex.Entities.Community.Security;
+using AlneDex.Services.Community.Contracts.Security;
+using AlneDex.Entities.Community.Voting;
+using AlneDex.Services.Community.Contracts.Voting;
+using AlneDex.Services.Community.Contracts.Catalogue;
+
+using AlneDex.CommonBusiness.Entities.MerchantTransactions;
+using AlneDex.CommonBusiness.Services.Contracts.MerchantTransactions;
+using AlneDex.Entities.Market;
+
+
+namespace AlneDex.Services.Community.Implementation.Companies {
+    public partial class CompaniesServiceAdapter : ServiceAdapterBase{
+        
+        /// <summary>
+        /// Values are matched member by member, not cast, so the two enums need not share numbers.
+        /// An absent value stays null, and any value without a branch, such as an out-of-range
+        /// integer, throws NotSupportedException.
+        /// </summary>
+        public static GetCompanyByTextforNewMembershipOrderParamEnum? Transform(  GetCompanyByTextforNewMembershipOrderParamDataContract? enumDcValue) {
+            if (enumDcValue.HasValue) {
+                if (enumDcValue.Value == GetCompanyByTextforNewMembershipOrderParamDataContract.Name) {
+                    return GetCompanyByTextforNewMembershipOrderParamEnum.Name;
+                }
+                if (enumDcValue.Value == GetCompanyByTextforNewMembershipOrderParamDataContract.SalesInMonth) {
+                    return GetCompanyByTextforNewMembershipOrderParamEnum.SalesInMonth;
+                }
+                if (enumDcValue.Value == GetCompanyByTextforNewMembershipOrderParamDataContract.SalesbyPoints) {
+                    return GetCompanyByTextforNewMembershipOrderParamEnum.SalesbyPoints;
+                }
+                if (enumDcValue.Value == GetCompanyByTextforNewMembershipOrderParamDataContract.VATNumber) {
+                    return GetCompanyByTextforNewMembershipOrderParamEnum.VATNumber;
+                }
+                // Adding a member to either enum needs a branch in every direction here, or that
+                // value will throw at run time.
+                throw new NotSupportedException();
+            }
+            return null;
+        }
+
+        public static CustomList<GetCompanyByTextforNewMembershipOrderParamEnum> Transform(CustomListDataContract<GetCompanyByTextforNewMembershipOrderParamDataContract> enumDcListValue) {
+            CustomList<GetCompanyByTextforNewMembershipOrderParamEnum> retVal = null;
+            // Null and empty lists both come back as null, never as an empty list, so callers must
+            // null-check the result even when they sent an empty page.
+            if (enumDcListValue != null && enumDcListValue.Count > 0) {
+                retVal = new CustomList<GetCompanyByTextforNewMembershipOrderParamEnum>();
+                // Copying HasMoreEntities keeps the paging signal, so the caller still knows more
+                // pages exist even though only this page's items are converted.
+                retVal.HasMoreEntities = enumDcListValue.HasMoreEntities;
+                // The count is checked on the wrapper but the values are read from Items, so the
+                // wrapper's Count and its Items must describe the same entries.
+                foreach (var enumDcItem in enumDcListValue.Items) {
+                    // One value outside the mapping throws here and aborts the whole list; no
+                    // partly converted list is returned.
+                    retVal.Add(Transform(enumDcItem));
+                }
+            }
+            return retVal;
+        }
+        
+        /// <summary>
+        /// Matches by member, not by numeric cast, so renumbering either enum is harmless. A member
+        /// without a branch throws.
+        /// </summary>
+        public static GetCompanyByTextforNewMembershipOrderParamDataContract Transform(GetCompanyByTextforNewMembershipOrderParamEnum enumValue) {
+            if (enumValue == GetCompanyByTextforNewMembershipOrderParamEnum.Name) {
+                return GetCompanyByTextforNewMembershipOrderParamDataContract.Name;
+            }
+            if (enumValue == GetCompanyByTextforNewMembershipOrderParamEnum.SalesInMonth) {
+                return GetCompanyByTextforNewMembershipOrderParamDataContract.SalesInMonth;
+            }
+            if (enumValue == GetCompanyByTextforNewMembershipOrderParamEnum.SalesbyPoints) {
+                return GetCompanyByTextforNewMembershipOrderParamDataContract.SalesbyPoints;
+            }
+            if (enumValue == GetCompanyByTextforNewMembershipOrderParamEnum.VATNumber) {
+                return GetCompanyByTextforNewMembershipOrderParamDataContract.VATNumber;
+            }
+            throw new NotSupportedException();
+        }
+        
+        /// <summary>
+        /// Null passes through as null, and only values that are present are mapped.
+        /// </summary>
+        public static GetCompanyByTextforNewMembershipOrderParamDataContract? Transform(GetCompanyByTextforNewMembershipOrderParamEnum? enumValue) {
+            if (enumValue.HasValue) {
+                if (enumValue.Value == GetCompanyByTextforNewMembershipOrderParamEnum.Name) {
+                    return GetCompanyByTextforNewMembershipOrderParamDataContract.Name;
+                }
+                if (enumValue.Value == GetCompanyByTextforNewMembershipOrderParamEnum.SalesInMonth) {
+                    return GetCompanyByTextforNewMembershipOrderParamDataContract.SalesInMonth;
+                }
+                if (enumValue.Value == GetCompanyByTextforNewMembershipOrderParamEnum.SalesbyPoints) {
+                    return GetCompanyByTextforNewMembershipOrderParamDataContract.SalesbyPoints;
+                }
+                if (enumValue.Value == GetCompanyByTextforNewMembershipOrderParamEnum.VATNumber) {
+                    return GetCompanyByTextforNewMembershipOrderParamDataContract.VATNumber;
+                }
+                throw new NotSupportedException();
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Converts a paged list to its wire form. Null or empty input returns null, and the page's
+        /// HasMoreEntities flag is carried over.
+        /// </summary>
+        public static CustomListDataContract<GetCompanyByTextforNewMembershipOrderParamDataContract> Transform(CustomList<GetCompanyByTextforNewMembershipOrderParamEnum> enumList) {
+            CustomListDataContract<GetCompanyByTextforNewMembershipOrderParamDataContract> retVal = null;
+            if (enumList != null && enumList.Count > 0) {
+                // A new wrapper does not get an Items list here until the next line assigns one,
+                // so Items must be set before anything is added.
+                retVal = new CustomListDataContract<GetCompanyByTextforNewMembershipOrderParamDataContract>();
+                retVal.Items = new CustomList<GetCompanyByTextforNewMembershipOrderParamDataContract>();
+                retVal.HasMoreEntities = enumList.HasMoreEntities;
+                foreach (var enumItem in enumList) {
+                    // Any value outside the mapping throws and discards the whole list.
+                    retVal.Items.Add(Transform(enumItem));
+                }
+            }
+            return retVal;
+        }
+        
+        /// <summary>
+        /// Only CompanyName and VATNumber are mapped. Any other value, including an undefined
+        /// integer cast to the enum, throws.
+        /// </summary>
+        public static CompanyVATSearchQueryOrderParamEnum Transform(CompanyVATSearchQueryOrderParamDataContract enumDcValue) {
+            if (enumDcValue == CompanyVATSearchQueryOrderParamDataContract.CompanyName) {
+                return CompanyVATSearchQueryOrderParamEnum.CompanyName;
+            }
+            if (enumDcValue == CompanyVATSearchQueryOrderParamDataContract.VATNumber) {
+                return CompanyVATSearchQueryOrderParamEnum.VATNumber;
+            }
+            throw new NotSupportedException();
+        }
+        
+        /// <summary>
+        /// Null passes through as null, and a value that is present but unmapped throws.
+        /// </summary>
+        public static CompanyVATSearchQueryOrderParamEnum? Transform(CompanyVATSearchQueryOrderParamDataContract? enumDcValue) {
+            if (enumDcValue.HasValue) {
+                if (enumDcValue.Value == CompanyVATSearchQueryOrderParamDataContract.CompanyName) {
+                    return CompanyVATSearchQueryOrderParamEnum.CompanyName;
+                }
+                if (enumDcValue.Value == CompanyVATSearchQueryOrderParamDataContract.VATNumber) {
+                    return CompanyVATSearchQueryOrderParamEnum.VATNumber;
+                }
+                throw new NotSupportedException();
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Converts a wire list to the business form. Null and empty input both give null, and the
+        /// paging flag is kept.
+        /// </summary>
+        public static CustomList<CompanyVATSearchQueryOrderParamEnum> Transform(CustomListDataContract<CompanyVATSearchQueryOrderParamDataContract> enumDcListValue) {
+            CustomList<CompanyVATSearchQueryOrderParamEnum> retVal = null;
+            if (enumDcListValue != null && enumDcListValue.Count > 0) {
+                retVal = new CustomList<CompanyVATSearchQueryOrderParamEnum>();
+                retVal.HasMoreEntities = enumDcListValue.HasMoreEntities;
+                foreach (var enumDcItem in enumDcListValue.Items) {
+                    // One value outside the mapping throws and aborts the whole list.
+                    retVal.Add(Transform(enumDcItem));
+                }
+            }
+            return retVal;
+        }
+        
+        /// <summary>
+        /// The business-to-wire direction must list the same members as the reverse direction, or
+        /// values will not round-trip.
+        /// </summary>
+        public static CompanyVATSearchQueryOrderParamDataContract Transform(CompanyVATSearchQueryOrderParamEnum enumValue) {
+            if (enumValue == CompanyVATSearchQueryOrderParamEnum.CompanyName) {
+                return CompanyVATSearchQueryOrderParamDataContract.CompanyName;
+            }
+            if (enumValue == CompanyVATSearchQueryOrderParamEnum.VATNumber) {
+                return CompanyVATSearchQueryOrderParamDataContract.VATNumber;
+            }
+            throw new NotSupportedException();
+        }
+        
+        /// <summary>
+        /// Null passes through as null, and a value that is present but unmapped throws.
+        /// </summary>
+        public static CompanyVATSearchQueryOrderParamDataContract? Transform(CompanyVATSearchQueryOrderParamEnum? enumValue) {
+            if (enumValue.HasValue) {
+                if (enumValue.Value == CompanyVATSearchQueryOrderParamEnum.CompanyName) {
+                    return CompanyVATSearchQueryOrderParamDataContract.CompanyName;
+                }
+                if (enumValue.Value == CompanyVATSearchQueryOrderParamEnum.VATNumber) {
+                    return CompanyVATSearchQueryOrderParamDataContract.VATNumber;
+                }
+                throw new NotSupportedException();
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Converts a business list to its wire form. Null or empty input gives null, and Items is
+        /// created before any values are copied in.
+        /// </summary>
+        public static CustomListDataContract<CompanyVATSearchQueryOrderParamDataContract> Transform(CustomList<CompanyVATSearchQueryOrderParamEnum> enumList) {
+            CustomListDataContract<CompanyVATSearchQueryOrderParamDataContract> retVal = null;
+            if (enumList != null && enumList.Count > 0) {
+                retVal = new CustomListDataContract<CompanyVATSearchQueryOrderParamDataContract>();
+                retVal.Items = new CustomList<CompanyVATSearchQueryOrderParamDataContract>();
+                retVal.HasMoreEntities = enumList.HasMoreEntities;
+                foreach (var enumItem in enumList) {
+                    retVal.Items.Add(Transform(enumItem));
+                }
+            }
+            return retVal;
+        }
+        
+        /// <summary>
+        /// Global, Local and Personal are mapped by name. Any other value throws rather than
+        /// falling back to a default scope.
+        /// </summary>
+        public static ScopeEnum Transform(ScopeDataContract enumDcValue) {
+            if (enumDcValue == ScopeDataContract.Global) {
+                return ScopeEnum.Global;
+            }
+            if (enumDcValue == ScopeDataContract.Local) {
+                return ScopeEnum.Local;
+            }
+            if (enumDcValue == ScopeDataContract.Personal) {
+                return ScopeEnum.Personal;
+            }
+            throw new NotSupportedException();
+        }
+        
+        /// <summary>
+        /// Null means no scope was given and stays null. It is never widened to a default scope.
+        /// </summary>
+        public static ScopeEnum? Transform(ScopeDataContract? enumDcValue) {
+            if (enumDcValue.HasValue) {
+                if (enumDcValue.Value == ScopeDataContract.Global) {
+                    return ScopeEnum.Global;
+                }
+                if (enumDcValue.Value == ScopeDataContract.Local) {
+                    return ScopeEnum.Local;
+                }
+                if (enumDcValue.Value == ScopeDataContract.Personal) {
+                    return ScopeEnum.Personal;
+                }
+                throw new NotSupportedException();
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Converts a wire list to the business form. Null and empty input both give null, and
+        /// HasMoreEntities is carried over so paging still works.
+        /// </summary>
+        public static CustomList<ScopeEnum> Transform(CustomListDataContract<ScopeDataContract> enumDcListValue) {
+            CustomList<ScopeEnum> retVal = null;
+            if (enumDcListValue != null && enumDcListValue.Count > 0) {
+                retVal = new CustomList<ScopeEnum>();
+                retVal.HasMoreEntities = enumDcListValue.HasMoreEntities;
+                foreach (var enumDcItem in enumDcListValue.Items) {
+                    // One value outside the mapping throws and aborts the whole list.
+                    retVal.Add(Transform(enumDcItem));
+                }
+            }
+            return retVal;
+        }
+        
+        /// <summary>
+        /// Must stay the mirror of the wire-to-business mapping so that a scope round-trips
+        /// unchanged.
+        /// </summary>
+        public static ScopeDataContract Transform(ScopeEnum enumValue) {
+            if (enumValue == ScopeEnum.Global) {
+                return ScopeDataContract.Global;
+            }
+            if (enumValue == ScopeEnum.Local) {
+                return ScopeDataContract.Local;
+            }
+            if (enumValue == ScopeEnum.Personal) {
+                return ScopeDataContract.Personal;
+            }
+            throw new NotSupportedException();
+        }
+        
+        /// <summary>
+        /// Null passes through as null, and a value that is present but unmapped throws.
+        /// </summary>
+        public static ScopeDataContract? Transform(ScopeEnum? enumValue) {
+            if (enumValue.HasValue) {
+                if (enumValue.Value == ScopeEnum.Global) {
+                    return ScopeDataContract.Global;
+                }
+                if (enumValue.Value == ScopeEnum.Local) {
+                    return ScopeDataContract.Local;
+                }
+                if (enumValue.Value == ScopeEnum.Personal) {
+                    return ScopeDataContract.Personal;
+                }
+                throw new NotSupportedException();
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Converts a business list to its wire form. Null or empty input gives null, and a new
+        /// Items list is always created before values are added.
+        /// </summary>
+        public static CustomListDataContract<ScopeDataContract> Transform(CustomList<ScopeEnum> enumList) {
+            CustomListDataContract<ScopeDataContract> retVal = null;
+            if (enumList != null && enumList.Count > 0) {
+                retVal = new CustomListDataContract<ScopeDataContract>();
+                retVal.Items = new CustomList<ScopeDataContract>();
+                retVal.HasMoreEntities = enumList.HasMoreEntities;
+                foreach (var enumItem in enumList) {
+                    retVal.Items.Add(Transform(enumItem));
+                }
+            }
+            return retVal;
+        }
+        
+        /// <summary>
+        /// Default is an ordinary mapped member here. An unset or unknown value is not turned into
+        /// Default but throws.
+        /// </summary>
+        public static SpecialConditionsTypeEnum Transform(SpecialConditionsTypeDataContract enumDcValue) {
+            if (enumDcValue == SpecialConditionsTypeDataContract.Default) {
+                return SpecialConditionsTypeEnum.Default;
+            }
+            if (enumDcValue == SpecialConditionsTypeDataContract.Alternative) {
+                return SpecialConditionsTypeEnum.Alternative;
+            }
+            if (enumDcValue == SpecialConditionsTypeDataContract.ForEveryone) {
+                return SpecialConditionsTypeEnum.ForEveryone;
+            }
+            throw new NotSupportedException();
+        }
+        
+        /// <summary>
+        /// Null stays null and is not mapped to Default.
+        /// </summary>
+        public static SpecialConditionsTypeEnum? Transform(SpecialConditionsTypeDataContract? enumDcValue) {
+            if (enumDcValue.HasValue) {
+                if (enumDcValue.Value == SpecialConditionsTypeDataContract.Default) {
+                    return SpecialConditionsTypeEnum.Default;
+                }
+                if (enumDcValue.Value == SpecialConditionsTypeDataContract.Alternative) {
+                    return SpecialConditionsTypeEnum.Alternative;
+                }
+                if (enumDcValue.Value == SpecialConditionsTypeDataContract.ForEveryone) {
+                    return SpecialConditionsTypeEnum.ForEveryone;
+                }
+                throw new NotSupportedException();
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Converts a wire list to the business form. Null and empty input both give null, and the
+        /// paging flag is kept.
+        /// </summary>
+        public static CustomList<SpecialConditionsTypeEnum> Transform(CustomListDataContract<SpecialConditionsTypeDataContract> enumDcListValue) {
+            CustomList<SpecialConditionsTypeEnum> retVal = null;
+            if (enumDcListValue != null && enumDcListValue.Count > 0) {
+                retVal = new CustomList<SpecialConditionsTypeEnum>();
+                retVal.HasMoreEntities = enumDcListValue.HasMoreEntities;
+                foreach (var enumDcItem in enumDcListValue.Items) {
+                    // One value outside the mapping throws and aborts the whole list.
+                    retVal.Add(Transform(enumDcItem));
+                }
+            }
+            return retVal;
+        }
+        
+        /// <summary>
+        /// Must mirror the wire-to-business mapping so that a special condition round-trips
+        /// unchanged.
+        /// </summary>
+        public static SpecialConditionsTypeDataContract Transform(SpecialConditionsTypeEnum enumValue) {
+            if (enumValue == SpecialConditionsTypeEnum.Default) {
+                return SpecialConditionsTypeDataContract.Default;
+            }
+            if (enumValue == SpecialConditionsTypeEnum.Alternative) {
+                return SpecialConditionsTypeDataContract.Alternative;
+            }
+            if (enumValue == SpecialConditionsTypeEnum.ForEveryone) {
+                return SpecialConditionsTypeDataContract.ForEveryone;
+            }
+            throw new NotSupportedException();
+        }
+        
+        /// <summary>
+        /// Null passes through as null, and a value that is present but unmapped throws.
+        /// </summary>
+        public static SpecialConditionsTypeDataContract? Transform(SpecialConditionsTypeEnum? enumValue) {
+            if (enumValue.HasValue) {
+                if (enumValue.Value == SpecialConditionsTypeEnum.Default) {
+                    return SpecialConditionsTypeDataContract.Default;
+                }
+                if (enumValue.Value == SpecialConditionsTypeEnum.Alternative) {
+                    return SpecialConditionsTypeDataContract.Alternative;
+                }
+                if (enumValue.Value == SpecialConditionsTypeEnum.ForEveryone) {
+                    return SpecialConditionsTypeDataContract.ForEveryone;
+                }
+                throw new NotSupportedException();
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Converts a business list to its wire form. Null or empty input gives null, and Items is
+        /// created before any values are copied.
+        /// </summary>
+        public static CustomListDataContract<SpecialConditionsTypeDataContract> Transform(CustomList<SpecialConditionsTypeEnum> enumList) {
+            CustomListDataContract<SpecialConditionsTypeDataContract> retVal = null;
+            if (enumList != null && enumList.Count > 0) {
+                retVal = new CustomListDataContract<SpecialConditionsTypeDataContract>();
+                retVal.Items = new CustomList<SpecialConditionsTypeDataContract>();
+                retVal.HasMoreEntities = enumList.HasMoreEntities;
+                foreach (var enumItem in enumList) {
+                    retVal.Items.Add(Transform(enumItem));
+                }
+            }
+            return retVal;
+        }
+        
+    }
+}

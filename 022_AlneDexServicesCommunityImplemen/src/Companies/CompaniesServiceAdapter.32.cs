@@ -1,0 +1,137 @@
+using AlneDex.Services.Community.Contracts;
+using AlneDex.Services.Community.Contracts.Companies;
+using AlneDex.Services.Community.Implementation.Companies;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Entities.Community.Companies;
+
+namespace AlneDex.Services.Community.Implementation.Companies
+{
+    /// <summary>
+    /// Adapter between the service contract types and the internal entity types for company
+    /// registry fields. The conversions are static and keep no state, so they can be called from
+    /// any operation without an instance.
+    /// </summary>
+    public class CompaniesServiceAdapter : ServiceAdapterBase
+    {
+        /// <summary>
+        /// Maps each contract value to the internal member of the same name by explicit comparison,
+        /// not by numeric cast, so the two enums' underlying numbers do not need to line up. A null
+        /// input gives null, a listed value gives its counterpart, and anything else throws. Adding
+        /// a member to the contract enum therefore needs a matching branch here, or requests that
+        /// use it will fail.
+        /// </summary>
+        public static CompanyRegistryKnownFieldEnum? Transform(CompanyRegistryKnownFieldDataContract? enumDcValue)
+        {
+            // A missing value stays missing rather than becoming a default field, so callers can
+            // tell "no field given" apart from a real one.
+            if (!enumDcValue.HasValue) return null;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.Email) return CompanyRegistryKnownFieldEnum.Email;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.Nif) return CompanyRegistryKnownFieldEnum.Nif;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.Address) return CompanyRegistryKnownFieldEnum.Address;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.Website) return CompanyRegistryKnownFieldEnum.Website;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.TaxCountry) return CompanyRegistryKnownFieldEnum.TaxCountry;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.EconomicActivityCode) return CompanyRegistryKnownFieldEnum.EconomicActivityCode;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.CertificationsAndAccreditations) return CompanyRegistryKnownFieldEnum.CertificationsAndAccreditations;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.OperationType) return CompanyRegistryKnownFieldEnum.OperationType;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.Lrn) return CompanyRegistryKnownFieldEnum.Lrn;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.BudgetReviewPeriodType) return CompanyRegistryKnownFieldEnum.BudgetReviewPeriodType;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.Phone) return CompanyRegistryKnownFieldEnum.Phone;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.MainEconomicInterest) return CompanyRegistryKnownFieldEnum.MainEconomicInterest;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.TaxRegime) return CompanyRegistryKnownFieldEnum.TaxRegime;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.OrganizationType) return CompanyRegistryKnownFieldEnum.OrganizationType;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.Fax) return CompanyRegistryKnownFieldEnum.Fax;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.Mobile) return CompanyRegistryKnownFieldEnum.Mobile;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.CreationDate) return CompanyRegistryKnownFieldEnum.CreationDate;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.OrganizationResponsibleForBudgetType) return CompanyRegistryKnownFieldEnum.OrganizationResponsibleForBudgetType;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.AdditionalComments) return CompanyRegistryKnownFieldEnum.AdditionalComments;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.Description) return CompanyRegistryKnownFieldEnum.Description;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.EntityType) return CompanyRegistryKnownFieldEnum.EntityType;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.CompanyConcurrencyStateFriendly) return CompanyRegistryKnownFieldEnum.CompanyConcurrencyStateFriendly;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.OtherLegalForm) return CompanyRegistryKnownFieldEnum.OtherLegalForm;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.Lei) return CompanyRegistryKnownFieldEnum.Lei;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.BudgetReviewDate) return CompanyRegistryKnownFieldEnum.BudgetReviewDate;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.MainActivity) return CompanyRegistryKnownFieldEnum.MainActivity;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.VisibleToAllRegisteredUsers) return CompanyRegistryKnownFieldEnum.VisibleToAllRegisteredUsers;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.Apelido) return CompanyRegistryKnownFieldEnum.Apelido;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.Firmante) return CompanyRegistryKnownFieldEnum.Firmante;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.Nome) return CompanyRegistryKnownFieldEnum.Nome;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.Id) return CompanyRegistryKnownFieldEnum.Id;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.Status) return CompanyRegistryKnownFieldEnum.Status;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.DataCriacao) return CompanyRegistryKnownFieldEnum.DataCriacao;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.Versao) return CompanyRegistryKnownFieldEnum.Versao;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.Activity) return CompanyRegistryKnownFieldEnum.Activity;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.CompanyUniqueIdentification) return CompanyRegistryKnownFieldEnum.CompanyUniqueIdentification;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.TaxCountryCode) return CompanyRegistryKnownFieldEnum.TaxCountryCode;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.UscList) return CompanyRegistryKnownFieldEnum.UscList;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.ShareholderList) return CompanyRegistryKnownFieldEnum.ShareholderList;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.ProfessionalAssociations) return CompanyRegistryKnownFieldEnum.ProfessionalAssociations;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.Certifications) return CompanyRegistryKnownFieldEnum.Certifications;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.PreferredShareRightHolderList) return CompanyRegistryKnownFieldEnum.PreferredShareRightHolderList;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.NonSharedVotingRightHolderList) return CompanyRegistryKnownFieldEnum.NonSharedVotingRightHolderList;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.OtherInformation) return CompanyRegistryKnownFieldEnum.OtherInformation;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.TimeFrame) return CompanyRegistryKnownFieldEnum.TimeFrame;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.EstabelecimentoAtividade) return CompanyRegistryKnownFieldEnum.EstabelecimentoAtividade;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.Sii2017CodCae) return CompanyRegistryKnownFieldEnum.Sii2017CodCae;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.CompanyEconomicInterestGroupList) return CompanyRegistryKnownFieldEnum.CompanyEconomicInterestGroupList;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.Atividade) return CompanyRegistryKnownFieldEnum.Atividade;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.CompanyTypeCode) return CompanyRegistryKnownFieldEnum.CompanyTypeCode;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.OrganizacaoResponsavelOrcamento) return CompanyRegistryKnownFieldEnum.OrganizacaoResponsavelOrcamento;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.OrganismoPublicoEfetivoTesouro) return CompanyRegistryKnownFieldEnum.OrganismoPublicoEfetivoTesouro;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.EstadoEmpresa) return CompanyRegistryKnownFieldEnum.EstadoEmpresa;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.FormaJuridica) return CompanyRegistryKnownFieldEnum.FormaJuridica;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.TipoOrganizacao) return CompanyRegistryKnownFieldEnum.TipoOrganizacao;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.CAE) return CompanyRegistryKnownFieldEnum.CAE;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.DateEstablishmentActivity) return CompanyRegistryKnownFieldEnum.DateEstablishmentActivity;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.CreationInterCShortDescription) return CompanyRegistryKnownFieldEnum.CreationInterCShortDescription;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.InterCPositionTechStaffReachingHub) return CompanyRegistryKnownFieldEnum.InterCPositionTechStaffReachingHub;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.InterProfileSeekByOrg) return CompanyRegistryKnownFieldEnum.InterProfileSeekByOrg;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.InterCDoYouPersonallyKnowYou) return CompanyRegistryKnownFieldEnum.InterCDoYouPersonallyKnowYou;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.InterCWhoDidYouShortDescription) return CompanyRegistryKnownFieldEnum.InterCWhoDidYouShortDescription;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.InterCProfessionalSkill) return CompanyRegistryKnownFieldEnum.InterCProfessionalSkill;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.AddressVerificationDeclarationNotSubjectToVAT) return CompanyRegistryKnownFieldEnum.AddressVerificationDeclarationNotSubjectToVAT;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.AddressVerficationDeclarationVATCash) return CompanyRegistryKnownFieldEnum.AddressVerficationDeclarationVATCash;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.IeeIdentifier) return CompanyRegistryKnownFieldEnum.IeeIdentifier;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.IeeNumber) return CompanyRegistryKnownFieldEnum.IeeNumber;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.IeeNomination) return CompanyRegistryKnownFieldEnum.IeeNomination;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.IeeCompanyType) return CompanyRegistryKnownFieldEnum.IeeCompanyType;
+            if (enumDcValue == CompanyRegistryKnownFieldDataContract.IeeTownReference) return CompanyRegistryKnownFieldEnum.IeeTownReference;
+            // Reached by any value with no branch above. That includes a contract member added
+            // without a mapping and an integer cast to the contract enum that names no member.
+            // Rejecting it means an unknown field is never passed on to the internal layer as some
+            // other field.
+            throw new System.NotSupportedException();
+        }
+
+        /// <summary>
+        /// Converts a whole contract list with the single-value overload. Both a null list and an
+        /// empty list give null rather than an empty list, so callers must null-check the result
+        /// even after sending an empty list. For example, a list with zero items returns null,
+        /// while a list of Email and Phone returns a new list with those two internal values in the
+        /// same order.
+        /// </summary>
+        public static CustomList<CompanyRegistryKnownFieldEnum> Transform(CustomListDataContract<CompanyRegistryKnownFieldDataContract> enumDcListValue)
+        {
+            CustomList<CompanyRegistryKnownFieldEnum> ret_value = null;
+            // Count is checked before Items is enumerated, so an empty list never allocates a
+            // result and never reaches the loop.
+            if (enumDcListValue != null && enumDcListValue.Count > 0)
+            {
+                ret_value = new CustomList<CompanyRegistryKnownFieldEnum>();
+                // The paging flag is carried over unchanged, so a caller reading a partial page
+                // still learns that more entries exist.
+                ret_value.HasMoreEntities = enumDcListValue.HasMoreEntities;
+                // Items are converted in their original order, and duplicates are kept as they
+                // are. If any item has no counterpart, the exception escapes here and no partial
+                // list is returned.
+                foreach (var item in enumDcListValue.Items)
+                {
+                    ret_value.Add(Transform(item));
+                }
+            }
+
+            return ret_value;
+        }
+    }
+}

@@ -1,0 +1,522 @@
+using System;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.SOA;
+using Companies = AlneDex.Services.Community.Contracts.Companies;
+using AlneDex.Entities.Community.Companies;
+
+namespace AlneDex.Services.Community.Implementation.Companies
+{
+    /// <summary>
+    /// Сomponent Service Adapter
+    /// </summary>
+    public partial class CompaniesServiceAdapter : ServiceAdapterBase
+    {
+        #region CompanyRegistryKnownFieldDataContract
+
+        /// <summary>
+        /// Maps a nullable registry field value to its contract counterpart. Null in gives null
+        /// out, but a non-null value with no branch below throws instead of becoming null, so
+        /// callers cannot use null to detect an unmapped field.
+        /// </summary>
+        public static Companies.CompanyRegistryKnownFieldDataContract? Transform(CompanyRegistryKnownFieldEnum? enumValue)
+        {
+            // Only the null check yields null; every non-null path either returns a mapped value
+            // or throws.
+            if (enumValue.HasValue)
+            {
+                #region CompanyRegistryKnownFieldEnum
+                // Each branch maps one entity member to the contract member of the same name.
+                // Branch order does not matter because each test matches a single distinct value.
+                // A member added to either enum needs its own branch here, or it reaches the throw
+                // below.
+                if (enumValue.Value == CompanyRegistryKnownFieldEnum.BusinessStatusCode)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.BusinessStatusCode;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.CraClassification)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.CraClassification;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.SpecialBusinessCode)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.SpecialBusinessCode;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover28CorrectionAmount)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover28CorrectionAmount;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover1CorrectionAmount)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover1CorrectionAmount;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.OwnershipTypeCode1)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.OwnershipTypeCode1;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.OwnershipTypeCode2)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.OwnershipTypeCode2;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.OwnershipTypeCode3)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.OwnershipTypeCode3;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.OwnershipTypeCode4)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.OwnershipTypeCode4;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.OwnershipTypeCode5)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.OwnershipTypeCode5;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.OwnershipTypeCode)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.OwnershipTypeCode;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.TransactionVolumeMeasurementScale)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.TransactionVolumeMeasurementScale;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.SaleOffTheCompanysAssetsCode)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.SaleOffTheCompanysAssetsCode;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.ProcurementTypeCode)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.ProcurementTypeCode;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.RepresentsStateInterestsCode)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.RepresentsStateInterestsCode;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Okfscode)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Okfscode;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.InformationSourceCode)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.InformationSourceCode;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.ForeignOwnershipPercentage)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.ForeignOwnershipPercentage;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.ForeignOwnershipIndicator)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.ForeignOwnershipIndicator;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.OkogucodeList)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.OkogucodeList;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.OkvedcodeList)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.OkvedcodeList;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.ProcedureList)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.ProcedureList;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.OkpdcodeList)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.OkpdcodeList;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.CustomerList)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.CustomerList;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.ChiefList)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.ChiefList;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.SubjectList)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.SubjectList;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.LicenseList)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.LicenseList;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover25CorrectionYear)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover25CorrectionYear;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.RepresentativeList)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.RepresentativeList;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.PersonnelNumber)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.PersonnelNumber;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover28CorrectionYear)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover28CorrectionYear;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover1CorrectionYear)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover1CorrectionYear;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.TurnoverHeaderCorrectionYear)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.TurnoverHeaderCorrectionYear;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.TurnoverHeader28CorrectionAmount)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.TurnoverHeader28CorrectionAmount;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.TurnoverHeader1CorrectionAmount)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.TurnoverHeader1CorrectionAmount;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.TurnoverHeaderCode)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.TurnoverHeaderCode;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover2CorrectionYear)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover2CorrectionYear;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover8CorrectionAmount)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover8CorrectionAmount;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover9CorrectionYear)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover9CorrectionYear;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover9CorrectionAmount)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover9CorrectionAmount;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover10CorrectionYear)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover10CorrectionYear;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover10CorrectionAmount)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover10CorrectionAmount;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover11CorrectionYear)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover11CorrectionYear;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover11CorrectionAmount)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover11CorrectionAmount;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover4CorrectionYear)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover4CorrectionYear;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover4CorrectionAmount)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover4CorrectionAmount;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover12CorrectionYear)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover12CorrectionYear;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover12CorrectionAmount)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover12CorrectionAmount;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover13CorrectionYear)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover13CorrectionYear;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover14CorrectionYear)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover14CorrectionYear;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover14CorrectionAmount)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover14CorrectionAmount;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover15CorrectionYear)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover15CorrectionYear;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover15CorrectionAmount)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover15CorrectionAmount;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover18CorrectionAmount)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover18CorrectionAmount;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover19CorrectionYear)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover19CorrectionYear;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover19CorrectionAmount)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover19CorrectionAmount;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover20CorrectionYear)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover20CorrectionYear;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover20CorrectionAmount)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover20CorrectionAmount;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover21CorrectionYear)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover21CorrectionYear;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover21CorrectionAmount)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover21CorrectionAmount;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover23CorrectionYear)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover23CorrectionYear;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover23CorrectionAmount)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover23CorrectionAmount;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover24CorrectionYear)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover24CorrectionYear;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover24CorrectionAmount)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover24CorrectionAmount;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover26CorrectionYear)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover26CorrectionYear;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover26CorrectionAmount)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover26CorrectionAmount;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover27CorrectionYear)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover27CorrectionYear;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover27CorrectionAmount)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover27CorrectionAmount;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover29CorrectionYear)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover29CorrectionYear;
+                }
+                else if (enumValue.Value == CompanyRegistryKnownFieldEnum.Turnover29CorrectionAmount)
+                {
+                    return Companies.CompanyRegistryKnownFieldDataContract.Turnover29CorrectionAmount;
+                }
+                else
+                {
+                    // Reached by any value with no branch above, including integer casts that name
+                    // no member. It is thrown rather than mapped to a default so an unmapped field
+                    // cannot pass silently as a different one.
+                    throw new NotSupportedException();
+                }
+                #endregion
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Converts a paged entity list of registry fields into a contract list and keeps its
+        /// paging flag.
+        /// </summary>
+        public static CustomListDataContract<Companies.CompanyRegistryKnownFieldDataContract> Transform(CustomList<CompanyRegistryKnownFieldEnum> enumList)
+        {
+            // The result stays null unless the input has items, so both a null list and an empty
+            // list come back as null, never as an empty contract. Callers must check for null
+            // before reading Items or HasMoreEntities.
+            CustomListDataContract<Companies.CompanyRegistryKnownFieldDataContract> contract = null;
+            if (enumList != null && enumList.Count > 0)
+            {
+                contract = new CustomListDataContract<Companies.CompanyRegistryKnownFieldDataContract>();
+                // Items is created explicitly because the contract list is filled through Items,
+                // not through the contract itself.
+                contract.Items = new CustomList<Companies.CompanyRegistryKnownFieldDataContract>();
+                // Copying HasMoreEntities keeps the caller able to ask for the next page. Dropping
+                // it would make a partial page look like the complete set.
+                contract.HasMoreEntities = enumList.HasMoreEntities;
+                foreach (CompanyRegistryKnownFieldEnum item in enumList)
+                {
+                    // Items are converted one at a time in input order. An exception from the
+                    // conversion stops the loop and ends the whole call, so no partly filled list
+                    // is returned.
+                    contract.Items.Add(Transform(item));
+                }
+            }
+
+            return contract;
+        }
+
+        #endregion
+
+        #region NARPTypeDataContract
+
+        /// <summary>
+        /// Converts a paged contract list of trading-party types back into an entity list. It is
+        /// the reverse of the list overload further down and follows the same null and empty rules.
+        /// </summary>
+        public static Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Companies.NARPTypeEnum> Transform(Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.NARPTypeDataContract> enumDcListValue)
+        {
+            // This variable holds the entity list despite its name. It stays null for a null or
+            // empty input, so an empty contract list comes back as null, not as an empty entity
+            // list.
+            Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Companies.NARPTypeEnum> contract = null;
+            if ((enumDcListValue != null) && (enumDcListValue.Count > 0))
+            {
+                contract = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Companies.NARPTypeEnum>();
+                // The paging flag is carried over so that a partial page still reports that more
+                // entities follow.
+                contract.HasMoreEntities = enumDcListValue.HasMoreEntities;
+
+                // The loop reads Items while the emptiness check above reads Count on the contract
+                // list itself.
+                foreach (AlneDex.Services.Community.Contracts.Companies.NARPTypeDataContract d in enumDcListValue.Items)
+                {
+                    // Each element goes through the non-nullable contract-to-entity overload, so
+                    // an unmapped value throws and aborts the whole list.
+                    contract.Add(Transform(d));
+                }
+            }
+
+            return contract;
+        }
+
+        /// <summary>
+        /// Maps a non-nullable entity trading-party type to the contract type. Only NotDefined,
+        /// Customer and Supplier are accepted.
+        /// </summary>
+        public static AlneDex.Services.Community.Contracts.Companies.NARPTypeDataContract Transform(AlneDex.Entities.Community.Companies.NARPTypeEnum enumValue)
+        {
+            #region NARPType
+            // NotDefined is a real member that maps to the contract's NotDefined. It is not
+            // treated like a missing value, so it never turns into null or an exception.
+            if (enumValue == AlneDex.Entities.Community.Companies.NARPTypeEnum.NotDefined)
+                return Companies.NARPTypeDataContract.NotDefined;
+            else if (enumValue == AlneDex.Entities.Community.Companies.NARPTypeEnum.Customer)
+                return Companies.NARPTypeDataContract.Customer;
+            else if (enumValue == AlneDex.Entities.Community.Companies.NARPTypeEnum.Supplier)
+                return Companies.NARPTypeDataContract.Supplier;
+            #endregion
+
+            // Reached only by a value outside the three mapped members, for example an integer
+            // cast. Adding a member to either enum requires a new branch above and in each of the
+            // three sibling overloads.
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
+        /// Nullable form of the entity-to-contract mapping. It repeats the same three branches
+        /// instead of calling the non-nullable overload, so any change to the mapping must be made
+        /// in both places.
+        /// </summary>
+        public static AlneDex.Services.Community.Contracts.Companies.NARPTypeDataContract? Transform(AlneDex.Entities.Community.Companies.NARPTypeEnum? enumValue)
+        {
+            // Only a missing value gives null. A present value that matches no branch throws, the
+            // same as the non-nullable overload.
+            if (enumValue.HasValue)
+            {
+                #region NARPType
+                if (enumValue.Value == AlneDex.Entities.Community.Companies.NARPTypeEnum.NotDefined)
+                    return Companies.NARPTypeDataContract.NotDefined;
+                else if (enumValue.Value == AlneDex.Entities.Community.Companies.NARPTypeEnum.Customer)
+                    return Companies.NARPTypeDataContract.Customer;
+                else if (enumValue.Value == AlneDex.Entities.Community.Companies.NARPTypeEnum.Supplier)
+                    return Companies.NARPTypeDataContract.Supplier;
+                #endregion
+
+                // Thrown for a present but unmapped value so it is not mistaken for an absent one.
+                throw new NotSupportedException();
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Reverse mapping from contract to entity. It must stay the exact inverse of the
+        /// entity-to-contract overloads, or a value would change when it makes a round trip through
+        /// the service.
+        /// </summary>
+        public static AlneDex.Entities.Community.Companies.NARPTypeEnum Transform(AlneDex.Services.Community.Contracts.Companies.NARPTypeDataContract enumDcValue)
+        {
+            #region NARPType
+            // Contract values arrive from service callers, so an unexpected numeric value can
+            // reach this method and falls through to the throw below.
+            if (enumDcValue == Companies.NARPTypeDataContract.NotDefined)
+                return AlneDex.Entities.Community.Companies.NARPTypeEnum.NotDefined;
+            else if (enumDcValue == Companies.NARPTypeDataContract.Customer)
+                return AlneDex.Entities.Community.Companies.NARPTypeEnum.Customer;
+            else if (enumDcValue == Companies.NARPTypeDataContract.Supplier)
+                return AlneDex.Entities.Community.Companies.NARPTypeEnum.Supplier;
+            #endregion
+
+            // Rejects any contract value outside the three mapped members instead of guessing a
+            // default.
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
+        /// Nullable form of the contract-to-entity mapping, with the same branches copied. An
+        /// absent value gives null; an unmapped present value throws.
+        /// </summary>
+        public static AlneDex.Entities.Community.Companies.NARPTypeEnum? Transform(AlneDex.Services.Community.Contracts.Companies.NARPTypeDataContract? enumDcValue)
+        {
+            // HasValue is checked first because reading Value on an empty nullable would throw
+            // InvalidOperationException.
+            if (enumDcValue.HasValue)
+            {
+                #region NARPType
+                if (enumDcValue.Value == Companies.NARPTypeDataContract.NotDefined)
+                    return AlneDex.Entities.Community.Companies.NARPTypeEnum.NotDefined;
+                else if (enumDcValue.Value == Companies.NARPTypeDataContract.Customer)
+                    return AlneDex.Entities.Community.Companies.NARPTypeEnum.Customer;
+                else if (enumDcValue.Value == Companies.NARPTypeDataContract.Supplier)
+                    return AlneDex.Entities.Community.Companies.NARPTypeEnum.Supplier;
+                #endregion
+
+                // Kept inside the HasValue block so that only present values can fail; null never
+                // reaches it.
+                throw new NotSupportedException();
+            }
+
+            // Null passes through, so an optional contract field stays unset on the entity instead
+            // of becoming NotDefined.
+            return null;
+        }
+
+        /// <summary>
+        /// Converts a paged entity list of trading-party types into a contract list. Both a null
+        /// and an empty input give null.
+        /// </summary>
+        public static CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.NARPTypeDataContract> Transform(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Companies.NARPTypeEnum> enumList)
+        {
+            // The null default is what the caller receives for an empty list, so an empty page and
+            // no page look the same on the contract side.
+            CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.NARPTypeDataContract> contract = null;
+            if (enumList != null && enumList.Count > 0)
+            {
+                contract = new CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.NARPTypeDataContract>();
+                // Items must exist before the loop below adds to it.
+                contract.Items = new CustomList<AlneDex.Services.Community.Contracts.Companies.NARPTypeDataContract>();
+                // The paging flag is copied before conversion. It does not depend on the items,
+                // but an exception in the loop discards it with the rest of the result.
+                contract.HasMoreEntities = enumList.HasMoreEntities;
+                foreach (AlneDex.Entities.Community.Companies.NARPTypeEnum item in enumList)
+                {
+                    // The call with a non-nullable item resolves to the non-nullable
+                    // entity-to-contract overload, so every unmapped item throws and no null
+                    // element is added.
+                    contract.Items.Add(Transform(item));
+                }
+            }
+
+            return contract;
+        }
+        #endregion
+
+    }
+}

@@ -1,0 +1,157 @@
+using System;
+
+
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Core;
+
+using Fenlalio.CommonLibrary.Collections;
+
+using AlneDex.Entities.Community.Credits;
+using AlneDex.Services.Community.Contracts.Credits;
+
+namespace AlneDex.Services.Community.Implementation.Credits
+{
+	public partial class CreditsServiceAdapter : ServiceAdapterBase
+	{
+
+
+        /// <summary>
+        /// Maps an optional contract sort choice to the business form. Null in gives null out,
+        /// while any non-null value not listed below throws, so a member added to either enum must
+        /// be added here too.
+        /// </summary>
+        public static CreditsTransactionsRuleSearchOrderParamEnum? Transform(CreditsTransactionsRuleSearchOrderParamDataContract? enumDcValue)
+        {
+            if (enumDcValue != null)
+            {
+                // The checks are one-to-one by member name, so their order does not affect the
+                // result.
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.OrderById) return CreditsTransactionsRuleSearchOrderParamEnum.OrderById;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.OrderByPriority) return CreditsTransactionsRuleSearchOrderParamEnum.OrderByPriority;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.OrderByCreationDate) return CreditsTransactionsRuleSearchOrderParamEnum.OrderByCreationDate;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.OrderByUpdateDate) return CreditsTransactionsRuleSearchOrderParamEnum.OrderByUpdateDate;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.OrderByName) return CreditsTransactionsRuleSearchOrderParamEnum.OrderByName;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.OrderByNameDescr) return CreditsTransactionsRuleSearchOrderParamEnum.OrderByNameDescr;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.OrderByTransactionsType) return CreditsTransactionsRuleSearchOrderParamEnum.OrderByTransactionsType;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.OrderByTransactionsTypeDescr) return CreditsTransactionsRuleSearchOrderParamEnum.OrderByTransactionsTypeDescr;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.OrderByProductValueChargeType) return CreditsTransactionsRuleSearchOrderParamEnum.OrderByProductValueChargeType;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.OrderByProductValueChargeTypeDescr) return CreditsTransactionsRuleSearchOrderParamEnum.OrderByProductValueChargeTypeDescr;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.OrderByValueType) return CreditsTransactionsRuleSearchOrderParamEnum.OrderByValueType;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.OrderByValueTypeDescr) return CreditsTransactionsRuleSearchOrderParamEnum.OrderByValueTypeDescr;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.OrderByValueTransactionsType) return CreditsTransactionsRuleSearchOrderParamEnum.OrderByValueTransactionsType;
+                if (enumDcValue == CreditsTransactionsRuleSearchOrderParamDataContract.OrderByValueTransactionsTypeDescr) return CreditsTransactionsRuleSearchOrderParamEnum.OrderByValueTransactionsTypeDescr;
+                // Reached only for a non-null value with no mapping, such as a newly added member
+                // or a number cast into the enum.
+                throw new NotSupportedException();
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Converts a contract list of sort choices into a business list in the same order. A null
+        /// or empty list gives null, not an empty list, so callers must treat both the same way.
+        /// </summary>
+        public static CustomList<CreditsTransactionsRuleSearchOrderParamEnum> Transform(CustomListDataContract<CreditsTransactionsRuleSearchOrderParamDataContract> enumDcListValue)
+        {
+            CustomList<CreditsTransactionsRuleSearchOrderParamEnum> result = null;
+            // The Count check makes an empty input come back as null.
+            if (enumDcListValue != null && enumDcListValue.Count > 0)
+            {
+                result = new CustomList<CreditsTransactionsRuleSearchOrderParamEnum>();
+                // The "more results available" flag is copied before the items so paging
+                // information survives the conversion.
+                result.HasMoreEntities = enumDcListValue.HasMoreEntities;
+                // The items are read from the wrapper's Items collection, while Count and
+                // HasMoreEntities come from the wrapper itself.
+                foreach (CreditsTransactionsRuleSearchOrderParamDataContract enumDcValue in enumDcListValue.Items)
+                {
+                    // The item type is not nullable here, so C# picks the nullable-input overload
+                    // above. Every item is non-null, so each one either maps or throws, and one
+                    // unknown value aborts the whole list.
+                    result.Add(Transform(enumDcValue));
+                }
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Maps a business sort choice to the contract form. There is no null case, so every value
+        /// must be listed or NotSupportedException is thrown. Keep this in step with the nullable
+        /// overload below.
+        /// </summary>
+        public static CreditsTransactionsRuleSearchOrderParamDataContract Transform(CreditsTransactionsRuleSearchOrderParamEnum enumValue)
+        {
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OrderById) return CreditsTransactionsRuleSearchOrderParamDataContract.OrderById;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OrderByPriority) return CreditsTransactionsRuleSearchOrderParamDataContract.OrderByPriority;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OrderByCreationDate) return CreditsTransactionsRuleSearchOrderParamDataContract.OrderByCreationDate;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OrderByUpdateDate) return CreditsTransactionsRuleSearchOrderParamDataContract.OrderByUpdateDate;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OrderByName) return CreditsTransactionsRuleSearchOrderParamDataContract.OrderByName;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OrderByNameDescr) return CreditsTransactionsRuleSearchOrderParamDataContract.OrderByNameDescr;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OrderByTransactionsType) return CreditsTransactionsRuleSearchOrderParamDataContract.OrderByTransactionsType;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OrderByTransactionsTypeDescr) return CreditsTransactionsRuleSearchOrderParamDataContract.OrderByTransactionsTypeDescr;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OrderByProductValueChargeType) return CreditsTransactionsRuleSearchOrderParamDataContract.OrderByProductValueChargeType;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OrderByProductValueChargeTypeDescr) return CreditsTransactionsRuleSearchOrderParamDataContract.OrderByProductValueChargeTypeDescr;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OrderByValueType) return CreditsTransactionsRuleSearchOrderParamDataContract.OrderByValueType;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OrderByValueTypeDescr) return CreditsTransactionsRuleSearchOrderParamDataContract.OrderByValueTypeDescr;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OrderByValueTransactionsType) return CreditsTransactionsRuleSearchOrderParamDataContract.OrderByValueTransactionsType;
+            if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OrderByValueTransactionsTypeDescr) return CreditsTransactionsRuleSearchOrderParamDataContract.OrderByValueTransactionsTypeDescr;
+            // Reached for any business value not listed above, including undefined numeric values.
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
+        /// Nullable counterpart of the method above. Null stays null, and a non-null value follows
+        /// the same table and the same exception rule.
+        /// </summary>
+        public static CreditsTransactionsRuleSearchOrderParamDataContract? Transform(CreditsTransactionsRuleSearchOrderParamEnum? enumValue)
+        {
+            if (enumValue != null)
+            {
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OrderById) return CreditsTransactionsRuleSearchOrderParamDataContract.OrderById;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OrderByPriority) return CreditsTransactionsRuleSearchOrderParamDataContract.OrderByPriority;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OrderByCreationDate) return CreditsTransactionsRuleSearchOrderParamDataContract.OrderByCreationDate;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OrderByUpdateDate) return CreditsTransactionsRuleSearchOrderParamDataContract.OrderByUpdateDate;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OrderByName) return CreditsTransactionsRuleSearchOrderParamDataContract.OrderByName;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OrderByNameDescr) return CreditsTransactionsRuleSearchOrderParamDataContract.OrderByNameDescr;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OrderByTransactionsType) return CreditsTransactionsRuleSearchOrderParamDataContract.OrderByTransactionsType;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OrderByTransactionsTypeDescr) return CreditsTransactionsRuleSearchOrderParamDataContract.OrderByTransactionsTypeDescr;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OrderByProductValueChargeType) return CreditsTransactionsRuleSearchOrderParamDataContract.OrderByProductValueChargeType;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OrderByProductValueChargeTypeDescr) return CreditsTransactionsRuleSearchOrderParamDataContract.OrderByProductValueChargeTypeDescr;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OrderByValueType) return CreditsTransactionsRuleSearchOrderParamDataContract.OrderByValueType;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OrderByValueTypeDescr) return CreditsTransactionsRuleSearchOrderParamDataContract.OrderByValueTypeDescr;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OrderByValueTransactionsType) return CreditsTransactionsRuleSearchOrderParamDataContract.OrderByValueTransactionsType;
+                if (enumValue == CreditsTransactionsRuleSearchOrderParamEnum.OrderByValueTransactionsTypeDescr) return CreditsTransactionsRuleSearchOrderParamDataContract.OrderByValueTransactionsTypeDescr;
+                // A non-null value with no mapping throws instead of turning into null, so a null
+                // result always means "no sort choice given".
+                throw new NotSupportedException();
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Converts a business list of sort choices into a contract list in the same order. As with
+        /// the reverse direction, a null or empty input gives null, and the HasMoreEntities flag is
+        /// carried over.
+        /// </summary>
+        public static CustomListDataContract<CreditsTransactionsRuleSearchOrderParamDataContract> Transform(CustomList<CreditsTransactionsRuleSearchOrderParamEnum> enumList)
+        {
+            CustomListDataContract<CreditsTransactionsRuleSearchOrderParamDataContract> result = null;
+            if (enumList != null && enumList.Count > 0)
+            {
+                result = new CustomListDataContract<CreditsTransactionsRuleSearchOrderParamDataContract>();
+                // The contract wrapper holds its items in a separate collection, which must be
+                // created before anything is added to it.
+                result.Items = new CustomList<CreditsTransactionsRuleSearchOrderParamDataContract>();
+                result.HasMoreEntities = enumList.HasMoreEntities;
+                foreach (CreditsTransactionsRuleSearchOrderParamEnum enumValue in enumList)
+                {
+                    // The input element type is not nullable, so this uses the non-nullable
+                    // overload. An unmapped value throws and no partial list is returned.
+                    result.Items.Add(Transform(enumValue));
+                }
+            }
+            return result;
+        }
+
+    }
+}

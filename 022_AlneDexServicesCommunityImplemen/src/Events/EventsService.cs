@@ -1,0 +1,21 @@
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Data.Pagination;
+using AlneDex.Entities.Community;
+using Fenlalio.CommonLibrary.EntitiesBase.DataSearch;
+
+namespace AlneDex.Services.Community.Implementation.Events
+{
+    /// <summary>
+    /// Adds no members of its own; all event operations come from EventsServiceGenerated. Keep a
+    /// public parameterless constructor.
+    /// </summary>
+    public class EventsService : EventsServiceGenerated
+    {      
+        /// <summary>
+        /// Basic ctor
+        /// </summary>
+        public EventsService()
+        {
+        }
+    }
+}

@@ -1,0 +1,391 @@
+using System;
+
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.TranslatorCommon.Services;
+using Fenlalio.TranslatorCommon;
+using AlneDex.Entities.Community.SupportData;
+using AlneDex.Services.Community.Contracts.SupportData;
+
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Services.Community.Implementation.SupportData
+{
+    public partial class SupportDataServiceAdapter : ServiceAdapterBase
+    {
+
+        #region UoMVC methods
+
+		/// <summary>
+		/// Turns a create/update/delete batch from the service into an entity list. The two
+		/// Transform delegates resolve by overload to the create and update item conversions for
+		/// this type.
+		/// </summary>
+		public static EntityList<UoMVC> Transform(UoMVCCUDListDataContract dc)
+		{
+            return TransformCUDDataContractListToEntityList<UoMVCCUDListDataContract, UoMVCCreateDataContract, UoMVCUpdateDataContract, UoMVC>(
+                dc, Transform, Transform);
+		}
+
+        /// <summary>
+        /// Builds the batch contract from an entity list, using the update attribute group
+        /// conversion for each item.
+        /// </summary>
+        public static UoMVCCUDListDataContract Transform(EntityList<UoMVC> list)
+        {
+            return TransformEntityListToCUDDataContractList<UoMVCCUDListDataContract, UoMVCCreateDataContract, UoMVCUpdateDataContract, UoMVC>(list, TransformToUpdateAttributeGroup);
+        }
+
+		#endregion
+
+        #region JustificationToTypeOfContract methods
+
+        /// <summary>
+        /// Same batch-to-entity conversion as for UoMVC, with the create and update item overloads
+        /// picked by type.
+        /// </summary>
+        public static EntityList<JustificationToTypeOfContract> Transform(JustificationToTypeOfContractCUDListDataContract dc)
+        {
+            return TransformCUDDataContractListToEntityList<JustificationToTypeOfContractCUDListDataContract, JustificationToTypeOfContractCreateDataContract, JustificationToTypeOfContractUpdateDataContract, JustificationToTypeOfContract>(
+                dc, Transform, Transform);
+        }
+
+        /// <summary>
+        /// Entity list back to the batch contract through the update attribute group conversion.
+        /// </summary>
+        public static JustificationToTypeOfContractCUDListDataContract Transform(EntityList<JustificationToTypeOfContract> list)
+        {
+            return TransformEntityListToCUDDataContractList<JustificationToTypeOfContractCUDListDataContract, JustificationToTypeOfContractCreateDataContract, JustificationToTypeOfContractUpdateDataContract, JustificationToTypeOfContract>(list, TransformToUpdateAttributeGroup);
+        }
+
+        #endregion  
+
+        #region BaseLegalFrameworkItem methods
+
+        /// <summary>
+        /// Batch-to-entity conversion for legal framework items; the overloads passed as delegates
+        /// are chosen by their parameter types.
+        /// </summary>
+        public static EntityList<BaseLegalFrameworkItem> Transform(BaseLegalFrameworkItemCUDListDataContract dc)
+        {
+            return TransformCUDDataContractListToEntityList<BaseLegalFrameworkItemCUDListDataContract, BaseLegalFrameworkItemCreateDataContract, BaseLegalFrameworkItemUpdateDataContract, BaseLegalFrameworkItem>(
+                dc, Transform, Transform);
+        }
+
+        /// <summary>
+        /// Entity list to batch contract through the update attribute group conversion.
+        /// </summary>
+        public static BaseLegalFrameworkItemCUDListDataContract Transform(EntityList<BaseLegalFrameworkItem> list)
+        {
+            return TransformEntityListToCUDDataContractList<BaseLegalFrameworkItemCUDListDataContract, BaseLegalFrameworkItemCreateDataContract, BaseLegalFrameworkItemUpdateDataContract, BaseLegalFrameworkItem>(list, TransformToUpdateAttributeGroup);
+        }
+
+        #endregion  
+
+        #region BaseCompanyTypeList methods
+
+        /// <summary>
+        /// Batch-to-entity conversion for company type entries, following the same pattern as the
+        /// other reference types.
+        /// </summary>
+        public static EntityList<BaseCompanyTypeList> Transform(BaseCompanyTypeListCUDListDataContract dc)
+        {
+            return TransformCUDDataContractListToEntityList<BaseCompanyTypeListCUDListDataContract, BaseCompanyTypeListCreateDataContract, BaseCompanyTypeListUpdateDataContract, BaseCompanyTypeList>(
+                dc, Transform, Transform);
+        }
+
+        /// <summary>
+        /// Entity list to batch contract through the update attribute group conversion.
+        /// </summary>
+        public static BaseCompanyTypeListCUDListDataContract Transform(EntityList<BaseCompanyTypeList> list)
+        {
+            return TransformEntityListToCUDDataContractList<BaseCompanyTypeListCUDListDataContract, BaseCompanyTypeListCreateDataContract, BaseCompanyTypeListUpdateDataContract, BaseCompanyTypeList>(list, TransformToUpdateAttributeGroup);
+        }
+
+        #endregion  
+
+        #region TypeOfContractList methods
+
+        /// <summary>
+        /// Batch-to-entity conversion for contract type entries.
+        /// </summary>
+        public static EntityList<TypeOfContractList> Transform(TypeOfContractListCUDListDataContract dc)
+        {
+            return TransformCUDDataContractListToEntityList<TypeOfContractListCUDListDataContract, TypeOfContractListCreateDataContract, TypeOfContractListUpdateDataContract, TypeOfContractList>(
+                dc, Transform, Transform);
+        }
+
+        /// <summary>
+        /// Entity list to batch contract through the update attribute group conversion.
+        /// </summary>
+        public static TypeOfContractListCUDListDataContract Transform(EntityList<TypeOfContractList> list)
+        {
+            return TransformEntityListToCUDDataContractList<TypeOfContractListCUDListDataContract, TypeOfContractListCreateDataContract, TypeOfContractListUpdateDataContract, TypeOfContractList>(list, TransformToUpdateAttributeGroup);
+        }
+
+        #endregion  
+
+        #region CompanyBranchItem methods
+
+        /// <summary>
+        /// Batch-to-entity conversion for branch items.
+        /// </summary>
+        public static EntityList<CompanyBranchItem> Transform(CompanyBranchItemCUDListDataContract dc)
+        {
+            return TransformCUDDataContractListToEntityList<CompanyBranchItemCUDListDataContract, CompanyBranchItemCreateDataContract, CompanyBranchItemUpdateDataContract, CompanyBranchItem>(
+                dc, Transform, Transform);
+        }
+
+        /// <summary>
+        /// Entity list to batch contract through the update attribute group conversion.
+        /// </summary>
+        public static CompanyBranchItemCUDListDataContract Transform(EntityList<CompanyBranchItem> list)
+        {
+            return TransformEntityListToCUDDataContractList<CompanyBranchItemCUDListDataContract, CompanyBranchItemCreateDataContract, CompanyBranchItemUpdateDataContract, CompanyBranchItem>(list, TransformToUpdateAttributeGroup);
+        }
+
+        #endregion  
+
+        #region FrameworkAgreementPointItem methods
+
+        /// <summary>
+        /// Batch-to-entity conversion for framework agreement points.
+        /// </summary>
+        public static EntityList<FrameworkAgreementPointItem> Transform(FrameworkAgreementPointItemCUDListDataContract dc)
+        {
+            return TransformCUDDataContractListToEntityList<FrameworkAgreementPointItemCUDListDataContract, FrameworkAgreementPointItemCreateDataContract, FrameworkAgreementPointItemUpdateDataContract, FrameworkAgreementPointItem>(
+                dc, Transform, Transform);
+        }
+
+        /// <summary>
+        /// Entity list to batch contract through the update attribute group conversion.
+        /// </summary>
+        public static FrameworkAgreementPointItemCUDListDataContract Transform(EntityList<FrameworkAgreementPointItem> list)
+        {
+            return TransformEntityListToCUDDataContractList<FrameworkAgreementPointItemCUDListDataContract, FrameworkAgreementPointItemCreateDataContract, FrameworkAgreementPointItemUpdateDataContract, FrameworkAgreementPointItem>(list, TransformToUpdateAttributeGroup);
+        }
+
+        #endregion  
+
+        #region SubProcedureTypeList methods
+
+        /// <summary>
+        /// Batch-to-entity conversion for procedure subtypes.
+        /// </summary>
+        public static EntityList<SubProcedureTypeList> Transform(SubProcedureTypeListCUDListDataContract dc)
+        {
+            return TransformCUDDataContractListToEntityList<SubProcedureTypeListCUDListDataContract, SubProcedureTypeListCreateDataContract, SubProcedureTypeListUpdateDataContract, SubProcedureTypeList>(
+                dc, Transform, Transform);
+        }
+
+        /// <summary>
+        /// Entity list to batch contract through the update attribute group conversion.
+        /// </summary>
+        public static SubProcedureTypeListCUDListDataContract Transform(EntityList<SubProcedureTypeList> list)
+        {
+            return TransformEntityListToCUDDataContractList<SubProcedureTypeListCUDListDataContract, SubProcedureTypeListCreateDataContract, SubProcedureTypeListUpdateDataContract, SubProcedureTypeList>(list, TransformToUpdateAttributeGroup);
+        }
+
+        #endregion  
+
+
+        #region enum GetUnitOfMeasurementPackVCOrderParamEnum
+
+        public static GetUnitOfMeasurementPackVCOrderParamEnum Transform(GetUnitOfMeasurementPackVCOrderParamDataContract enumDcValue)
+        {
+            switch(enumDcValue)
+            {
+                case GetUnitOfMeasurementPackVCOrderParamDataContract.IdAsc:
+                    return GetUnitOfMeasurementPackVCOrderParamEnum.IdAsc;
+                case GetUnitOfMeasurementPackVCOrderParamDataContract.IdDesc:
+                    return GetUnitOfMeasurementPackVCOrderParamEnum.IdDesc;
+                // Any data-contract value without a matching entity member is rejected with
+                // NotSupportedException instead of being cast, so a member added to one enum needs
+                // a case here too.
+                default:
+                    throw new NotSupportedException();
+            }
+        }
+
+        public static GetUnitOfMeasurementPackVCOrderParamEnum? Transform(GetUnitOfMeasurementPackVCOrderParamDataContract? enumDcValue)
+        {
+            // An absent order parameter maps to null, so "no ordering requested" survives the
+            // conversion; only a present value is checked against the known members.
+            if(enumDcValue.HasValue)
+            {
+                switch(enumDcValue.Value)
+				{
+					case GetUnitOfMeasurementPackVCOrderParamDataContract.IdAsc:
+                        return GetUnitOfMeasurementPackVCOrderParamEnum.IdAsc;
+					case GetUnitOfMeasurementPackVCOrderParamDataContract.IdDesc:
+                        return GetUnitOfMeasurementPackVCOrderParamEnum.IdDesc;
+                    default:
+                        throw new NotSupportedException();
+				}
+            }
+            else
+            {
+                return null;
+            }
+        }
+
+        public static CustomList<GetUnitOfMeasurementPackVCOrderParamEnum> Transform(CustomListDataContract<GetUnitOfMeasurementPackVCOrderParamDataContract> enumDcListValue)
+        {
+            CustomList<GetUnitOfMeasurementPackVCOrderParamEnum> enumList = null;
+            // A null or empty source list yields null rather than an empty list, so callers must
+            // handle null for "no order parameters".
+            if(enumDcListValue != null && enumDcListValue.Count > 0)
+            {
+                enumList = new CustomList<GetUnitOfMeasurementPackVCOrderParamEnum>();
+                // Carries the paging flag across so the caller still knows further items exist
+                // beyond this batch.
+                enumList.HasMoreEntities = enumDcListValue.HasMoreEntities;
+                foreach(GetUnitOfMeasurementPackVCOrderParamDataContract enumDcValue in enumDcListValue.Items)
+                {
+                    enumList.Add(Transform(enumDcValue));
+                }
+            }
+            return enumList;
+        }
+
+        public static GetUnitOfMeasurementPackVCOrderParamDataContract Transform(GetUnitOfMeasurementPackVCOrderParamEnum enumValue)
+        {
+            switch(enumValue)
+            {
+                case GetUnitOfMeasurementPackVCOrderParamEnum.IdAsc:
+                    return GetUnitOfMeasurementPackVCOrderParamDataContract.IdAsc;
+                case GetUnitOfMeasurementPackVCOrderParamEnum.IdDesc:
+                    return GetUnitOfMeasurementPackVCOrderParamDataContract.IdDesc;
+                // Entity values with no data-contract counterpart throw instead of reaching the
+                // wire as an undefined value.
+                default:
+                    throw new NotSupportedException();
+            }
+        }
+
+        public static GetUnitOfMeasurementPackVCOrderParamDataContract? Transform(GetUnitOfMeasurementPackVCOrderParamEnum? enumValue)
+        {
+            // A null entity value stays null in the contract; a present but unknown value still
+            // throws.
+            if(enumValue.HasValue)
+            {
+                switch(enumValue.Value)
+				{
+					case GetUnitOfMeasurementPackVCOrderParamEnum.IdAsc:
+                        return GetUnitOfMeasurementPackVCOrderParamDataContract.IdAsc;
+					case GetUnitOfMeasurementPackVCOrderParamEnum.IdDesc:
+                        return GetUnitOfMeasurementPackVCOrderParamDataContract.IdDesc;
+                    default:
+                        throw new NotSupportedException();
+				}
+            }
+            else
+            {
+                return null;
+            }
+        }
+
+        public static CustomListDataContract<GetUnitOfMeasurementPackVCOrderParamDataContract> Transform(CustomList<GetUnitOfMeasurementPackVCOrderParamEnum> enumList)
+        {
+            CustomListDataContract<GetUnitOfMeasurementPackVCOrderParamDataContract> enumDcList = null;
+            // Mirrors the inbound conversion: null or empty input gives a null data contract,
+            // never an empty one.
+            if(enumList != null && enumList.Count > 0)
+            {
+                enumDcList = new CustomListDataContract<GetUnitOfMeasurementPackVCOrderParamDataContract>();
+                // The Items collection is created here because entries are added to it directly
+                // below.
+                enumDcList.Items = new CustomList<GetUnitOfMeasurementPackVCOrderParamDataContract>();
+                // Keeps the paging flag so the service response reports whether more items exist.
+                enumDcList.HasMoreEntities = enumList.HasMoreEntities;
+                foreach(GetUnitOfMeasurementPackVCOrderParamEnum enumValue in enumList)
+                {
+                    enumDcList.Items.Add(Transform(enumValue));
+                }
+            }
+            return enumDcList;
+        }
+
+		#endregion
+		#region enum SupportDataSearchOrderParamEnum
+
+        public static SupportDataSearchOrderParamEnum Transform(SupportDataSearchOrderParamDataContract enumDcValue)
+        {
+            switch(enumDcValue)
+            {
+                case SupportDataSearchOrderParamDataContract.UoMCodeAsc:
+                    return SupportDataSearchOrderParamEnum.UoMCodeAsc;
+                case SupportDataSearchOrderParamDataContract.UoMCodeDesc:
+                    return SupportDataSearchOrderParamEnum.UoMCodeDesc;
+                case SupportDataSearchOrderParamDataContract.UoMDescriptionAsc:
+                    return SupportDataSearchOrderParamEnum.UoMDescriptionAsc;
+                case SupportDataSearchOrderParamDataContract.UoMDescriptionDesc:
+                    return SupportDataSearchOrderParamEnum.UoMDescriptionDesc;
+                case SupportDataSearchOrderParamDataContract.CodeAsc:
+                    return SupportDataSearchOrderParamEnum.CodeAsc;
+                case SupportDataSearchOrderParamDataContract.CodeDesc:
+                    return SupportDataSearchOrderParamEnum.CodeDesc;
+                case SupportDataSearchOrderParamDataContract.OrdinalNumberAsc:
+                    return SupportDataSearchOrderParamEnum.OrdinalNumberAsc;
+                case SupportDataSearchOrderParamDataContract.OrdinalNumberDesc:
+                    return SupportDataSearchOrderParamEnum.OrdinalNumberDesc;
+                case SupportDataSearchOrderParamDataContract.DescriptionAsc:
+                    return SupportDataSearchOrderParamEnum.DescriptionAsc;
+                case SupportDataSearchOrderParamDataContract.DescriptionDesc:
+                    return SupportDataSearchOrderParamEnum.DescriptionDesc;
+                case SupportDataSearchOrderParamDataContract.IdAsc:
+                    return SupportDataSearchOrderParamEnum.IdAsc;
+                case SupportDataSearchOrderParamDataContract.IdDesc:
+                    return SupportDataSearchOrderParamEnum.IdDesc;
+                // Each of the twelve ordering options maps by name to the entity member, and
+                // anything else throws, so both enums must be extended together.
+                default:
+                    throw new NotSupportedException();
+            }
+        }
+
+        public static SupportDataSearchOrderParamEnum? Transform(SupportDataSearchOrderParamDataContract? enumDcValue)
+        {
+            // Null passes through as null; a present value follows the same name-for-name mapping
+            // as the non-nullable overload.
+            if(enumDcValue.HasValue)
+            {
+                switch(enumDcValue.Value)
+				{
+					case SupportDataSearchOrderParamDataContract.UoMCodeAsc:
+                        return SupportDataSearchOrderParamEnum.UoMCodeAsc;
+					case SupportDataSearchOrderParamDataContract.UoMCodeDesc:
+                        return SupportDataSearchOrderParamEnum.UoMCodeDesc;
+					case SupportDataSearchOrderParamDataContract.UoMDescriptionAsc:
+                        return SupportDataSearchOrderParamEnum.UoMDescriptionAsc;
+					case SupportDataSearchOrderParamDataContract.UoMDescriptionDesc:
+                        return SupportDataSearchOrderParamEnum.UoMDescriptionDesc;
+					case SupportDataSearchOrderParamDataContract.CodeAsc:
+                        return SupportDataSearchOrderParamEnum.CodeAsc;
+					case SupportDataSearchOrderParamDataContract.CodeDesc:
+                        return SupportDataSearchOrderParamEnum.CodeDesc;
+					case SupportDataSearchOrderParamDataContract.OrdinalNumberAsc:
+                        return SupportDataSearchOrderParamEnum.OrdinalNumberAsc;
+					case SupportDataSearchOrderParamDataContract.OrdinalNumberDesc:
+                        return SupportDataSearchOrderParamEnum.OrdinalNumberDesc;
+					case SupportDataSearchOrderParamDataContract.DescriptionAsc:
+                        return SupportDataSearchOrderParamEnum.DescriptionAsc;
+					case SupportDataSearchOrderParamDataContract.DescriptionDesc:
+                        return SupportDataSearchOrderParamEnum.DescriptionDesc;
+					case SupportDataSearchOrderParamDataContract.IdAsc:
+                        return SupportDataSearchOrderParamEnum.IdAsc;
+					case SupportDataSearchOrderParamDataContract.IdDesc:
+                        return SupportDataSearchOrderParamEnum.IdDesc;
+                    default:
+                        throw new NotSupportedException();
+				}
+            }
+            else
+            {
+                return null;
+            }
+        }
+
+        #endregion
+	}
+}

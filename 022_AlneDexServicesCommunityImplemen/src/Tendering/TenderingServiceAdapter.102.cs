@@ -1,0 +1,377 @@
+using AlneDex.Entities.Community.Tendering;
+using AlneDex.Services.Community.Contracts.Tendering;
+using System;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Sessions;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Community.Implementation.Tendering
+{
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
+    {
+        #region ContractSearchQueryOrderParamEnum
+
+
+        /// <summary>
+        /// Converts a nullable contract ordering value to its internal counterpart. A missing value
+        /// gives null. Any value not listed below throws NotSupportedException, including an
+        /// integer cast into the enum that matches no member. A member added to the contract enum
+        /// needs a branch here and in the reverse overloads, or requests using it will fail.
+        /// </summary>
+        public static ContractSearchQueryOrderParamEnum? Transform(ContractSearchQueryOrderParamDataContract? enumDcValue)
+        {
+            // Null means the caller gave no ordering. It passes through as null instead of being
+            // treated as an unknown value.
+            if (enumDcValue.HasValue)
+            {
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.Label)
+                    return ContractSearchQueryOrderParamEnum.Label;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.InceptionDate)
+                    return ContractSearchQueryOrderParamEnum.InceptionDate;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.EndDate)
+                    return ContractSearchQueryOrderParamEnum.EndDate;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.Value)
+                    return ContractSearchQueryOrderParamEnum.Value;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.ContractingEntity)
+                    return ContractSearchQueryOrderParamEnum.ContractingEntity;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.Procedure)
+                    return ContractSearchQueryOrderParamEnum.Procedure;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.ContractType)
+                    return ContractSearchQueryOrderParamEnum.ContractType;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.ProcedurePhase)
+                    return ContractSearchQueryOrderParamEnum.ProcedurePhase;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.Status)
+                    return ContractSearchQueryOrderParamEnum.Status;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.Notation)
+                    return ContractSearchQueryOrderParamEnum.Notation;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.OperationsDoneCounter)
+                    return ContractSearchQueryOrderParamEnum.OperationsDoneCounter;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.OperationsWorkedCounter)
+                    return ContractSearchQueryOrderParamEnum.OperationsWorkedCounter;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.OperationCounter)
+                    return ContractSearchQueryOrderParamEnum.OperationCounter;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.CPVCode)
+                    return ContractSearchQueryOrderParamEnum.CPVCode;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.CreationDate)
+                    return ContractSearchQueryOrderParamEnum.CreationDate;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.LastUpdateDate)
+                    return ContractSearchQueryOrderParamEnum.LastUpdateDate;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.CreationDateFormatted)
+                    return ContractSearchQueryOrderParamEnum.CreationDateFormatted;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.SigningDate)
+                    return ContractSearchQueryOrderParamEnum.SigningDate;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.TotalValue)
+                    return ContractSearchQueryOrderParamEnum.TotalValue;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.TotalValueWithCurrency)
+                    return ContractSearchQueryOrderParamEnum.TotalValueWithCurrency;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.PlevelBuyerDisplayName)
+                    return ContractSearchQueryOrderParamEnum.PlevelBuyerDisplayName;
+                if (enumDcValue.Value == ContractSearchQueryOrderParamDataContract.CanReadProcedureDate)
+                    return ContractSearchQueryOrderParamEnum.CanReadProcedureDate;
+                // Reached only by a value that has a member of the contract enum but no branch
+                // above. Throwing keeps an ordering from being mapped silently to some other
+                // column.
+                throw new NotSupportedException();
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Converts a contract list of ordering values to an internal list. A null or empty list
+        /// gives null, not an empty list, so callers must check for null. The HasMoreEntities
+        /// paging flag is copied over unchanged.
+        /// </summary>
+        public static CustomList<ContractSearchQueryOrderParamEnum> Transform(CustomListDataContract<ContractSearchQueryOrderParamDataContract> enumDcListValue)
+        {
+            CustomList<ContractSearchQueryOrderParamEnum> l = null;
+            // An empty list takes the same path as null, so the result never holds an empty list.
+            if (enumDcListValue != null && enumDcListValue.Count > 0)
+            {
+                l = new CustomList<ContractSearchQueryOrderParamEnum>();
+                l.HasMoreEntities = enumDcListValue.HasMoreEntities;
+                foreach (ContractSearchQueryOrderParamDataContract enumEntry in enumDcListValue.Items)
+                {
+                    // Entries are converted one by one in their original order. The first unknown
+                    // entry throws, and no partial list is returned.
+                    l.Add(Transform(enumEntry));
+                }
+            }
+            return l;
+        }
+
+        /// <summary>
+        /// Converts an internal ordering value to the contract form for a response. It keeps the
+        /// same member set as the contract-to-internal overload, and an unmapped value throws.
+        /// </summary>
+        public static ContractSearchQueryOrderParamDataContract Transform(ContractSearchQueryOrderParamEnum enumValue)
+        {
+            if (enumValue == ContractSearchQueryOrderParamEnum.Label)
+                return ContractSearchQueryOrderParamDataContract.Label;
+            if (enumValue == ContractSearchQueryOrderParamEnum.InceptionDate)
+                return ContractSearchQueryOrderParamDataContract.InceptionDate;
+            if (enumValue == ContractSearchQueryOrderParamEnum.EndDate)
+                return ContractSearchQueryOrderParamDataContract.EndDate;
+            if (enumValue == ContractSearchQueryOrderParamEnum.Value)
+                return ContractSearchQueryOrderParamDataContract.Value;
+            if (enumValue == ContractSearchQueryOrderParamEnum.ContractingEntity)
+                return ContractSearchQueryOrderParamDataContract.ContractingEntity;
+            if (enumValue == ContractSearchQueryOrderParamEnum.Procedure)
+                return ContractSearchQueryOrderParamDataContract.Procedure;
+            if (enumValue == ContractSearchQueryOrderParamEnum.ContractType)
+                return ContractSearchQueryOrderParamDataContract.ContractType;
+            if (enumValue == ContractSearchQueryOrderParamEnum.ProcedurePhase)
+                return ContractSearchQueryOrderParamDataContract.ProcedurePhase;
+            if (enumValue == ContractSearchQueryOrderParamEnum.Status)
+                return ContractSearchQueryOrderParamDataContract.Status;
+            if (enumValue == ContractSearchQueryOrderParamEnum.Notation)
+                return ContractSearchQueryOrderParamDataContract.Notation;
+            if (enumValue == ContractSearchQueryOrderParamEnum.OperationsDoneCounter)
+                return ContractSearchQueryOrderParamDataContract.OperationsDoneCounter;
+            if (enumValue == ContractSearchQueryOrderParamEnum.OperationsWorkedCounter)
+                return ContractSearchQueryOrderParamDataContract.OperationsWorkedCounter;
+            if (enumValue == ContractSearchQueryOrderParamEnum.OperationCounter)
+                return ContractSearchQueryOrderParamDataContract.OperationCounter;
+            if (enumValue == ContractSearchQueryOrderParamEnum.CPVCode)
+                return ContractSearchQueryOrderParamDataContract.CPVCode;
+            if (enumValue == ContractSearchQueryOrderParamEnum.CreationDate)
+                return ContractSearchQueryOrderParamDataContract.CreationDate;
+            if (enumValue == ContractSearchQueryOrderParamEnum.LastUpdateDate)
+                return ContractSearchQueryOrderParamDataContract.LastUpdateDate;
+            if (enumValue == ContractSearchQueryOrderParamEnum.CreationDateFormatted)
+                return ContractSearchQueryOrderParamDataContract.CreationDateFormatted;
+            if (enumValue == ContractSearchQueryOrderParamEnum.SigningDate)
+                return ContractSearchQueryOrderParamDataContract.SigningDate;
+            if (enumValue == ContractSearchQueryOrderParamEnum.TotalValue)
+                return ContractSearchQueryOrderParamDataContract.TotalValue;
+            if (enumValue == ContractSearchQueryOrderParamEnum.TotalValueWithCurrency)
+                return ContractSearchQueryOrderParamDataContract.TotalValueWithCurrency;
+            if (enumValue == ContractSearchQueryOrderParamEnum.PlevelBuyerDisplayName)
+                return ContractSearchQueryOrderParamDataContract.PlevelBuyerDisplayName;
+            if (enumValue == ContractSearchQueryOrderParamEnum.CanReadProcedureDate)
+                return ContractSearchQueryOrderParamDataContract.CanReadProcedureDate;
+            // Reached when an internal member has no contract counterpart listed above. This
+            // overload has no null case, so this throw is its only failure path.
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
+        /// Nullable form of the internal-to-contract mapping. A missing value gives null, and an
+        /// unknown value throws.
+        /// </summary>
+        public static ContractSearchQueryOrderParamDataContract? Transform(ContractSearchQueryOrderParamEnum? enumValue)
+        {
+            if (enumValue.HasValue)
+            {
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.Label)
+                    return ContractSearchQueryOrderParamDataContract.Label;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.InceptionDate)
+                    return ContractSearchQueryOrderParamDataContract.InceptionDate;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.EndDate)
+                    return ContractSearchQueryOrderParamDataContract.EndDate;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.Value)
+                    return ContractSearchQueryOrderParamDataContract.Value;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.ContractingEntity)
+                    return ContractSearchQueryOrderParamDataContract.ContractingEntity;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.Procedure)
+                    return ContractSearchQueryOrderParamDataContract.Procedure;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.ContractType)
+                    return ContractSearchQueryOrderParamDataContract.ContractType;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.ProcedurePhase)
+                    return ContractSearchQueryOrderParamDataContract.ProcedurePhase;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.Status)
+                    return ContractSearchQueryOrderParamDataContract.Status;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.Notation)
+                    return ContractSearchQueryOrderParamDataContract.Notation;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.OperationsDoneCounter)
+                    return ContractSearchQueryOrderParamDataContract.OperationsDoneCounter;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.OperationsWorkedCounter)
+                    return ContractSearchQueryOrderParamDataContract.OperationsWorkedCounter;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.OperationCounter)
+                    return ContractSearchQueryOrderParamDataContract.OperationCounter;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.CPVCode)
+                    return ContractSearchQueryOrderParamDataContract.CPVCode;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.CreationDate)
+                    return ContractSearchQueryOrderParamDataContract.CreationDate;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.LastUpdateDate)
+                    return ContractSearchQueryOrderParamDataContract.LastUpdateDate;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.CreationDateFormatted)
+                    return ContractSearchQueryOrderParamDataContract.CreationDateFormatted;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.SigningDate)
+                    return ContractSearchQueryOrderParamDataContract.SigningDate;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.TotalValue)
+                    return ContractSearchQueryOrderParamDataContract.TotalValue;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.TotalValueWithCurrency)
+                    return ContractSearchQueryOrderParamDataContract.TotalValueWithCurrency;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.PlevelBuyerDisplayName)
+                    return ContractSearchQueryOrderParamDataContract.PlevelBuyerDisplayName;
+                if (enumValue.Value == ContractSearchQueryOrderParamEnum.CanReadProcedureDate)
+                    return ContractSearchQueryOrderParamDataContract.CanReadProcedureDate;
+                throw new NotSupportedException();
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Converts an internal list to a contract list. A null or empty input gives null, and
+        /// HasMoreEntities is copied as it is.
+        /// </summary>
+        public static CustomListDataContract<ContractSearchQueryOrderParamDataContract> Transform(CustomList<ContractSearchQueryOrderParamEnum> enumList)
+        {
+            CustomListDataContract<ContractSearchQueryOrderParamDataContract> l = null;
+            if (enumList != null && enumList.Count > 0)
+            {
+                l = new CustomListDataContract<ContractSearchQueryOrderParamDataContract>();
+                // Items has to be created before anything is added, because the contract list is
+                // built from scratch here.
+                l.Items = new CustomList<ContractSearchQueryOrderParamDataContract>();
+                l.HasMoreEntities = enumList.HasMoreEntities;
+                foreach (ContractSearchQueryOrderParamEnum enumEntry in enumList)
+                {
+                    // Order is kept. One unknown entry aborts the whole conversion with
+                    // NotSupportedException.
+                    l.Items.Add(Transform(enumEntry));
+                }
+            }
+            return l;
+        }
+        #endregion
+
+        #region GetPublishedProcedureInterestedListItemsOrderParamEnum
+        /// <summary>
+        /// Converts an ordering for published procedure interested-list items. Only StartDate and
+        /// Label are mapped, and any other value throws.
+        /// </summary>
+        public static GetPublishedProcedureInterestedListItemsOrderParamEnum Transform(GetPublishedProcedureInterestedListItemsOrderParamDataContract enumDcValue)
+        {
+            if (enumDcValue == GetPublishedProcedureInterestedListItemsOrderParamDataContract.StartDate)
+                return GetPublishedProcedureInterestedListItemsOrderParamEnum.StartDate;
+            if (enumDcValue == GetPublishedProcedureInterestedListItemsOrderParamDataContract.Label)
+                return GetPublishedProcedureInterestedListItemsOrderParamEnum.Label;
+
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
+        /// A null value passes through as null. A value other than StartDate or Label throws.
+        /// </summary>
+        public static GetPublishedProcedureInterestedListItemsOrderParamEnum? Transform(GetPublishedProcedureInterestedListItemsOrderParamDataContract? enumDcValue)
+        {
+            if (enumDcValue.HasValue)
+            {
+                if (enumDcValue.Value == GetPublishedProcedureInterestedListItemsOrderParamDataContract.StartDate)
+                    return GetPublishedProcedureInterestedListItemsOrderParamEnum.StartDate;
+                if (enumDcValue.Value == GetPublishedProcedureInterestedListItemsOrderParamDataContract.Label)
+                    return GetPublishedProcedureInterestedListItemsOrderParamEnum.Label;
+
+                throw new NotSupportedException();
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// A null or empty list gives null. Each entry uses the non-nullable overload, so one
+        /// unknown value throws for the whole list.
+        /// </summary>
+        public static CustomList<GetPublishedProcedureInterestedListItemsOrderParamEnum> Transform(CustomListDataContract<GetPublishedProcedureInterestedListItemsOrderParamDataContract> enumDcListValue)
+        {
+            CustomList<GetPublishedProcedureInterestedListItemsOrderParamEnum> l = null;
+            // Empty and null input both yield null instead of an empty list.
+            if (enumDcListValue != null && enumDcListValue.Count > 0)
+            {
+                l = new CustomList<GetPublishedProcedureInterestedListItemsOrderParamEnum>();
+                l.HasMoreEntities = enumDcListValue.HasMoreEntities;
+                foreach (GetPublishedProcedureInterestedListItemsOrderParamDataContract enumEntry in enumDcListValue.Items)
+                {
+                    l.Add(Transform(enumEntry));
+                }
+            }
+            return l;
+        }
+
+        /// <summary>
+        /// Reverse mapping for interested-list ordering. It must list the same two members as the
+        /// contract-to-internal overload, so that a round trip is lossless.
+        /// </summary>
+        public static GetPublishedProcedureInterestedListItemsOrderParamDataContract Transform(GetPublishedProcedureInterestedListItemsOrderParamEnum enumValue)
+        {
+            if (enumValue == GetPublishedProcedureInterestedListItemsOrderParamEnum.StartDate)
+                return GetPublishedProcedureInterestedListItemsOrderParamDataContract.StartDate;
+            if (enumValue == GetPublishedProcedureInterestedListItemsOrderParamEnum.Label)
+                return GetPublishedProcedureInterestedListItemsOrderParamDataContract.Label;
+
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
+        /// A null value passes through as null. An unmapped value throws rather than defaulting.
+        /// </summary>
+        public static GetPublishedProcedureInterestedListItemsOrderParamDataContract? Transform(GetPublishedProcedureInterestedListItemsOrderParamEnum? enumValue)
+        {
+            if (enumValue.HasValue)
+            {
+                if (enumValue.Value == GetPublishedProcedureInterestedListItemsOrderParamEnum.StartDate)
+                    return GetPublishedProcedureInterestedListItemsOrderParamDataContract.StartDate;
+                if (enumValue.Value == GetPublishedProcedureInterestedListItemsOrderParamEnum.Label)
+                    return GetPublishedProcedureInterestedListItemsOrderParamDataContract.Label;
+
+                throw new NotSupportedException();
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// A null or empty input gives null. Items is created before entries are added, and the
+        /// paging flag is copied.
+        /// </summary>
+        public static CustomListDataContract<GetPublishedProcedureInterestedListItemsOrderParamDataContract> Transform(CustomList<GetPublishedProcedureInterestedListItemsOrderParamEnum> enumList)
+        {
+            CustomListDataContract<GetPublishedProcedureInterestedListItemsOrderParamDataContract> l = null;
+            if (enumList != null && enumList.Count > 0)
+            {
+                l = new CustomListDataContract<GetPublishedProcedureInterestedListItemsOrderParamDataContract>();
+                l.Items = new CustomList<GetPublishedProcedureInterestedListItemsOrderParamDataContract>();
+                l.HasMoreEntities = enumList.HasMoreEntities;
+                foreach (GetPublishedProcedureInterestedListItemsOrderParamEnum enumEntry in enumList)
+                {
+                    l.Items.Add(Transform(enumEntry));
+                }
+            }
+            return l;
+        }
+        #endregion
+
+        #region EnvisagedOperatorsLovEnum
+        /// <summary>
+        /// Maps the contract envisaged-operators value to the internal enum. Only Public and
+        /// Private are accepted, and any other value throws NotSupportedException.
+        /// </summary>
+        public static EnvisagedOperatorsLovEnum Transform(EnvisagedOperatorsLovDataContract enumDcValue)
+        {
+            if (enumDcValue == EnvisagedOperatorsLovDataContract.Public)
+                return EnvisagedOperatorsLovEnum.Public;
+            if (enumDcValue == EnvisagedOperatorsLovDataContract.Private)
+                return EnvisagedOperatorsLovEnum.Private;
+
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
+        /// A null value means none was chosen and is returned as null. A non-null value other than
+        /// Public or Private throws.
+        /// </summary>
+        public static EnvisagedOperatorsLovEnum? Transform(EnvisagedOperatorsLovDataContract? enumDcValue)
+        {
+            if (enumDcValue.HasValue)
+            {
+                if (enumDcValue.Value == EnvisagedOperatorsLovDataContract.Public)
+                    return EnvisagedOperatorsLovEnum.Public;
+                if (enumDcValue.Value == EnvisagedOperatorsLovDataContract.Private)
+                    return EnvisagedOperatorsLovEnum.Private;
+
+                throw new NotSupportedException();
+            }
+            return null;
+        }
+        #endregion
+    }
+}

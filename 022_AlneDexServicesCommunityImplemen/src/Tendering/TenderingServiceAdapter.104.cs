@@ -1,0 +1,565 @@
+namespace AlneDex.Services.Community.Implementation.Tendering
+{
+    using System;
+
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.SOA;
+
+    using AlneDex.Services.Community.Contracts.Tendering;
+
+    /// <summary>
+    /// Static converters between the wire enums in the Tendering contracts and the matching entity
+    /// enums. Each value is matched by member name, never by cast, so the two sides may number
+    /// their members differently. Any value without a branch, including an undefined number cast
+    /// into the enum, raises NotSupportedException rather than passing through. A member added to
+    /// one side needs a branch in every overload for that enum, or requests carrying it will fail.
+    /// </summary>
+    public class TenderingServiceAdapter : ServiceAdapterBase
+    {
+        /// <summary>
+        /// A null wire value maps to a null entity value. A present value must be one of the four
+        /// access methods or the call throws, so null is the only way to say "not given".
+        /// </summary>
+        public static AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum? Transform(ContractNoticeAccessMethodDataContract? enumDcValue)
+        {
+            if (enumDcValue.HasValue)
+            {
+                if (enumDcValue.Value == ContractNoticeAccessMethodDataContract.WEBSITE)
+                {
+                    return AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.WEBSITE;
+                }
+                else if (enumDcValue.Value == ContractNoticeAccessMethodDataContract.PAYMENT_LINK)
+                {
+                    return AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.PAYMENT_LINK;
+                }
+                else if (enumDcValue.Value == ContractNoticeAccessMethodDataContract.DIRECT_PARTICIPATION)
+                {
+                    return AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.DIRECT_PARTICIPATION;
+                }
+                else if (enumDcValue.Value == ContractNoticeAccessMethodDataContract.RESTRICTED)
+                {
+                    return AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.RESTRICTED;
+                }
+                else
+                {
+                    // An unknown or out-of-range wire value is rejected here, not mapped to a
+                    // default, so the caller sees a fault instead of a notice with the wrong
+                    // access method.
+                    throw new NotSupportedException();
+                }
+            }
+            else
+            {
+                // Null passes through unchanged, so an absent optional field stays absent on the
+                // entity side.
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Converts a paged wire list to an entity list. Null and empty input both give null, not
+        /// an empty list, so callers must check for null either way. The paging flag is copied only
+        /// when there is at least one item, so an empty page with HasMoreEntities set loses that
+        /// flag.
+        /// </summary>
+        public static CustomList<AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum> Transform(CustomListDataContract<ContractNoticeAccessMethodDataContract> enumDcListValue)
+        {
+            CustomList<AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum> enumList = null;
+
+            // The count is read from the wrapper, but the loop reads Items, so both must describe
+            // the same items.
+            if (enumDcListValue != null && enumDcListValue.Count > 0)
+            {
+                enumList = new CustomList<AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum>();
+                // The paging flag is set before the loop, but one unknown item still throws out of
+                // the whole call, and no partial list is returned.
+                enumList.HasMoreEntities = enumDcListValue.HasMoreEntities;
+
+                foreach (ContractNoticeAccessMethodDataContract enumValue in enumDcListValue.Items)
+                {
+                    // Items keep their input order. Duplicates are kept, not merged.
+                    enumList.Add(Transform(enumValue));
+                }
+            }
+
+            return enumList;
+        }
+
+        /// <summary>
+        /// Entity to wire for a required value. There is no null case, and an entity value without
+        /// a branch throws rather than sending an undefined number over the wire.
+        /// </summary>
+        public static ContractNoticeAccessMethodDataContract Transform(AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum enumValue)
+        {
+            if (enumValue == AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.WEBSITE)
+            {
+                return ContractNoticeAccessMethodDataContract.WEBSITE;
+            }
+            else if (enumValue == AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.PAYMENT_LINK)
+            {
+                return ContractNoticeAccessMethodDataContract.PAYMENT_LINK;
+            }
+            else if (enumValue == AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.DIRECT_PARTICIPATION)
+            {
+                return ContractNoticeAccessMethodDataContract.DIRECT_PARTICIPATION;
+            }
+            else if (enumValue == AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.RESTRICTED)
+            {
+                return ContractNoticeAccessMethodDataContract.RESTRICTED;
+            }
+            else
+            {
+                // Reached by an entity member that has no wire counterpart, or by a cast number
+                // outside the enum.
+                throw new NotSupportedException();
+            }
+        }
+
+        /// <summary>
+        /// Entity to wire for an optional value. It gives the same results as the required overload
+        /// when a value is present, and null only for null input.
+        /// </summary>
+        public static ContractNoticeAccessMethodDataContract? Transform(AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum? enumValue)
+        {
+            if (enumValue.HasValue)
+            {
+                if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.WEBSITE)
+                {
+                    return ContractNoticeAccessMethodDataContract.WEBSITE;
+                }
+                else if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.PAYMENT_LINK)
+                {
+                    return ContractNoticeAccessMethodDataContract.PAYMENT_LINK;
+                }
+                else if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.DIRECT_PARTICIPATION)
+                {
+                    return ContractNoticeAccessMethodDataContract.DIRECT_PARTICIPATION;
+                }
+                else if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum.RESTRICTED)
+                {
+                    return ContractNoticeAccessMethodDataContract.RESTRICTED;
+                }
+                else
+                {
+                    throw new NotSupportedException();
+                }
+            }
+            else
+            {
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Converts an entity list to a paged wire list. Null or empty input gives a null wire
+        /// list, not an empty one. Otherwise a fresh Items list is built, because a new contract
+        /// wrapper starts without one.
+        /// </summary>
+        public static CustomListDataContract<ContractNoticeAccessMethodDataContract> Transform(CustomList<AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum> enumList)
+        {
+            CustomListDataContract<ContractNoticeAccessMethodDataContract> dcList = null;
+
+            if (enumList != null && enumList.Count > 0)
+            {
+                dcList = new CustomListDataContract<ContractNoticeAccessMethodDataContract>();
+                // Items must exist before the loop adds to it.
+                dcList.Items = new CustomList<ContractNoticeAccessMethodDataContract>();
+                // The paging flag is copied unchanged, so the wire client sees the same "more
+                // pages" state as the entity list.
+                dcList.HasMoreEntities = enumList.HasMoreEntities;
+
+                foreach (AlneDex.Entities.Community.Tendering.ContractNoticeAccessMethodEnum enumValue in enumList)
+                {
+                    // Each element uses the required overload. One unsupported value throws out of
+                    // the whole conversion.
+                    dcList.Items.Add(Transform(enumValue));
+                }
+            }
+
+            return dcList;
+        }
+
+        /// <summary>
+        /// Wire to entity for the widget sort order, required. All eight members map by name, and
+        /// anything else throws.
+        /// </summary>
+        public static AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum Transform(OpportunitiesWidgetIndexedSearchOrderParamDataContract enumDcValue)
+        {
+            if (enumDcValue == OpportunitiesWidgetIndexedSearchOrderParamDataContract.IN_STAGE_OF_PREPARATION)
+            {
+                return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.IN_STAGE_OF_PREPARATION;
+            }
+            else if (enumDcValue == OpportunitiesWidgetIndexedSearchOrderParamDataContract.NOT_EXPIRED)
+            {
+                return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.NOT_EXPIRED;
+            }
+            else if (enumDcValue == OpportunitiesWidgetIndexedSearchOrderParamDataContract.IN_COMPLAIN_STAGE)
+            {
+                return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.IN_COMPLAIN_STAGE;
+            }
+            else if (enumDcValue == OpportunitiesWidgetIndexedSearchOrderParamDataContract.COMPLAIN_TO_THE_ENTITY)
+            {
+                return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.COMPLAIN_TO_THE_ENTITY;
+            }
+            else if (enumDcValue == OpportunitiesWidgetIndexedSearchOrderParamDataContract.COMPLAIN_TO_THIRD_PARTY_BODY)
+            {
+                return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.COMPLAIN_TO_THIRD_PARTY_BODY;
+            }
+            else if (enumDcValue == OpportunitiesWidgetIndexedSearchOrderParamDataContract.NOT_EXPIRED_COMPLETELY)
+            {
+                return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.NOT_EXPIRED_COMPLETELY;
+            }
+            else if (enumDcValue == OpportunitiesWidgetIndexedSearchOrderParamDataContract.SUBMISSION_DEADLINE_DESC)
+            {
+                return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.SUBMISSION_DEADLINE_DESC;
+            }
+            else if (enumDcValue == OpportunitiesWidgetIndexedSearchOrderParamDataContract.TITLE_ASC)
+            {
+                return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.TITLE_ASC;
+            }
+            else
+            {
+                // An unknown sort order fails the request instead of falling back to some other
+                // order.
+                throw new NotSupportedException();
+            }
+        }
+
+        /// <summary>
+        /// The optional form of the widget sort order. Null gives null, and a present value follows
+        /// the same rules as the required overload.
+        /// </summary>
+        public static AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum? Transform(OpportunitiesWidgetIndexedSearchOrderParamDataContract? enumDcValue)
+        {
+            if (enumDcValue.HasValue)
+            {
+                if (enumDcValue.Value == OpportunitiesWidgetIndexedSearchOrderParamDataContract.IN_STAGE_OF_PREPARATION)
+                {
+                    return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.IN_STAGE_OF_PREPARATION;
+                }
+                else if (enumDcValue.Value == OpportunitiesWidgetIndexedSearchOrderParamDataContract.NOT_EXPIRED)
+                {
+                    return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.NOT_EXPIRED;
+                }
+                else if (enumDcValue.Value == OpportunitiesWidgetIndexedSearchOrderParamDataContract.IN_COMPLAIN_STAGE)
+                {
+                    return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.IN_COMPLAIN_STAGE;
+                }
+                else if (enumDcValue.Value == OpportunitiesWidgetIndexedSearchOrderParamDataContract.COMPLAIN_TO_THE_ENTITY)
+                {
+                    return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.COMPLAIN_TO_THE_ENTITY;
+                }
+                else if (enumDcValue.Value == OpportunitiesWidgetIndexedSearchOrderParamDataContract.COMPLAIN_TO_THIRD_PARTY_BODY)
+                {
+                    return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.COMPLAIN_TO_THIRD_PARTY_BODY;
+                }
+                else if (enumDcValue.Value == OpportunitiesWidgetIndexedSearchOrderParamDataContract.NOT_EXPIRED_COMPLETELY)
+                {
+                    return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.NOT_EXPIRED_COMPLETELY;
+                }
+                else if (enumDcValue.Value == OpportunitiesWidgetIndexedSearchOrderParamDataContract.SUBMISSION_DEADLINE_DESC)
+                {
+                    return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.SUBMISSION_DEADLINE_DESC;
+                }
+                else if (enumDcValue.Value == OpportunitiesWidgetIndexedSearchOrderParamDataContract.TITLE_ASC)
+                {
+                    return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.TITLE_ASC;
+                }
+                else
+                {
+                    throw new NotSupportedException();
+                }
+            }
+            else
+            {
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// The same null-for-null-or-empty rule and paging copy as the access-method list. One
+        /// unknown sort value aborts the whole list.
+        /// </summary>
+        public static CustomList<AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum> Transform(CustomListDataContract<OpportunitiesWidgetIndexedSearchOrderParamDataContract> enumDcListValue)
+        {
+            CustomList<AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum> enumList = null;
+
+            if (enumDcListValue != null && enumDcListValue.Count > 0)
+            {
+                enumList = new CustomList<AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum>();
+                enumList.HasMoreEntities = enumDcListValue.HasMoreEntities;
+
+                // Iterates the wrapper's Items, while the emptiness test above uses the wrapper's
+                // Count.
+                foreach (OpportunitiesWidgetIndexedSearchOrderParamDataContract enumValue in enumDcListValue.Items)
+                {
+                    enumList.Add(Transform(enumValue));
+                }
+            }
+
+            return enumList;
+        }
+
+        /// <summary>
+        /// Entity to wire for the widget sort order, with the same eight members. A member added to
+        /// the entity enum must also be added here before it can be returned to clients.
+        /// </summary>
+        public static OpportunitiesWidgetIndexedSearchOrderParamDataContract Transform(AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum enumValue)
+        {
+            if (enumValue == AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.IN_STAGE_OF_PREPARATION)
+            {
+                return OpportunitiesWidgetIndexedSearchOrderParamDataContract.IN_STAGE_OF_PREPARATION;
+            }
+            else if (enumValue == AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.NOT_EXPIRED)
+            {
+                return OpportunitiesWidgetIndexedSearchOrderParamDataContract.NOT_EXPIRED;
+            }
+            else if (enumValue == AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.IN_COMPLAIN_STAGE)
+            {
+                return OpportunitiesWidgetIndexedSearchOrderParamDataContract.IN_COMPLAIN_STAGE;
+            }
+            else if (enumValue == AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.COMPLAIN_TO_THE_ENTITY)
+            {
+                return OpportunitiesWidgetIndexedSearchOrderParamDataContract.COMPLAIN_TO_THE_ENTITY;
+            }
+            else if (enumValue == AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.COMPLAIN_TO_THIRD_PARTY_BODY)
+            {
+                return OpportunitiesWidgetIndexedSearchOrderParamDataContract.COMPLAIN_TO_THIRD_PARTY_BODY;
+            }
+            else if (enumValue == AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.NOT_EXPIRED_COMPLETELY)
+            {
+                return OpportunitiesWidgetIndexedSearchOrderParamDataContract.NOT_EXPIRED_COMPLETELY;
+            }
+            else if (enumValue == AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.SUBMISSION_DEADLINE_DESC)
+            {
+                return OpportunitiesWidgetIndexedSearchOrderParamDataContract.SUBMISSION_DEADLINE_DESC;
+            }
+            else if (enumValue == AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.TITLE_ASC)
+            {
+                return OpportunitiesWidgetIndexedSearchOrderParamDataContract.TITLE_ASC;
+            }
+            else
+            {
+                throw new NotSupportedException();
+            }
+        }
+
+        /// <summary>
+        /// Null stays null. Any present value that is not one of the eight listed members throws.
+        /// </summary>
+        public static OpportunitiesWidgetIndexedSearchOrderParamDataContract? Transform(AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum? enumValue)
+        {
+
+            if (enumValue.HasValue)
+            {
+
+                if (enumValue.Value == AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.IN_STAGE_OF_PREPARATION)
+                {
+                    return OpportunitiesWidgetIndexedSearchOrderParamDataContract.IN_STAGE_OF_PREPARATION;
+                }
+                else if (enumValue.Value == AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.NOT_EXPIRED)
+                {
+                    return OpportunitiesWidgetIndexedSearchOrderParamDataContract.NOT_EXPIRED;
+                }
+                else if (enumValue.Value == AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.IN_COMPLAIN_STAGE)
+                {
+                    return OpportunitiesWidgetIndexedSearchOrderParamDataContract.IN_COMPLAIN_STAGE;
+                }
+                else if (enumValue.Value == AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.COMPLAIN_TO_THE_ENTITY)
+                {
+                    return OpportunitiesWidgetIndexedSearchOrderParamDataContract.COMPLAIN_TO_THE_ENTITY;
+                }
+                else if (enumValue.Value == AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.COMPLAIN_TO_THIRD_PARTY_BODY)
+                {
+                    return OpportunitiesWidgetIndexedSearchOrderParamDataContract.COMPLAIN_TO_THIRD_PARTY_BODY;
+                }
+                else if (enumValue.Value == AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.NOT_EXPIRED_COMPLETELY)
+                {
+                    return OpportunitiesWidgetIndexedSearchOrderParamDataContract.NOT_EXPIRED_COMPLETELY;
+                }
+                else if (enumValue.Value == AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.SUBMISSION_DEADLINE_DESC)
+                {
+                    return OpportunitiesWidgetIndexedSearchOrderParamDataContract.SUBMISSION_DEADLINE_DESC;
+                }
+                else if (enumValue.Value == AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum.TITLE_ASC)
+                {
+                    return OpportunitiesWidgetIndexedSearchOrderParamDataContract.TITLE_ASC;
+                }
+                else
+                {
+                    throw new NotSupportedException();
+                }
+            }
+            else
+            {
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Null or empty entity lists become a null wire list. Otherwise Items is created here and
+        /// filled in the same order, and the paging flag is carried across.
+        /// </summary>
+        public static CustomListDataContract<OpportunitiesWidgetIndexedSearchOrderParamDataContract> Transform(CustomList<AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum> enumList)
+        {
+            CustomListDataContract<OpportunitiesWidgetIndexedSearchOrderParamDataContract> dcList = null;
+
+            if (enumList != null && enumList.Count > 0)
+            {
+                dcList = new CustomListDataContract<OpportunitiesWidgetIndexedSearchOrderParamDataContract>();
+                dcList.Items = new CustomList<OpportunitiesWidgetIndexedSearchOrderParamDataContract>();
+                dcList.HasMoreEntities = enumList.HasMoreEntities;
+
+                foreach (AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchOrderParamEnum enumValue in enumList)
+                {
+                    dcList.Items.Add(Transform(enumValue));
+                }
+            }
+
+            return dcList;
+        }
+
+        /// <summary>
+        /// Wire to entity for the private notice-search sort field. Every member listed below maps
+        /// to the entity member with the same name, and anything else throws, so a sort field the
+        /// wire contract adds without a matching branch is rejected at this point.
+        /// </summary>
+        public static AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum Transform(ContractNoticePrivateSearchOrderParamDataContract enumDcValue)
+        {
+            if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.ENTITY_NAME)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.ENTITY_NAME;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.PROCURING_ENTITY_NAME)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.PROCURING_ENTITY_NAME;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.PROCURING_ENTITY_ID)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.PROCURING_ENTITY_ID;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.ORIGINAL_RECEIVED_DATE)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.ORIGINAL_RECEIVED_DATE;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.PROCESSED_DATE)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.PROCESSED_DATE;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.NO)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.NO;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.ACCOUNTING_CONTROL_DATE)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.ACCOUNTING_CONTROL_DATE;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.CONTRACT_YEAR)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.CONTRACT_YEAR;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.DATA_SOURCE)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.DATA_SOURCE;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.CPV)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.CPV;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.ANNOUNCED_PRICE)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.ANNOUNCED_PRICE;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.FINAL_PRICE)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.FINAL_PRICE;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.COUNTRY_OF_ORIGIN)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.COUNTRY_OF_ORIGIN;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.FINAL_PRICE_CALCULATED)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.FINAL_PRICE_CALCULATED;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.SIGNED_DATE)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.SIGNED_DATE;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.CONTRACT_DATE)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.CONTRACT_DATE;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.IS_FRAMEWORK_AGREEMENT)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.IS_FRAMEWORK_AGREEMENT;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.FRAMEWORK_AGREEMENT)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.FRAMEWORK_AGREEMENT;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.CONTRACT_COEFFICIENT)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.CONTRACT_COEFFICIENT;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.NUTS_CODE)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.NUTS_CODE;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.SHORT_NUTS_CODE)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.SHORT_NUTS_CODE;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.SEARCH_RELEVANCY)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.SEARCH_RELEVANCY;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.CURRENT_IS_FROM_MARKETPLACE)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.CURRENT_IS_FROM_MARKETPLACE;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.CURRENT_CONTRACT_NOTICE_FILE_URL)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.CURRENT_CONTRACT_NOTICE_FILE_URL;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.CURRENT_CONTRACT_NOTICE_TYPE)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.CURRENT_CONTRACT_NOTICE_TYPE;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.CONTRACT_NOTICE_ACCESS_METHOD)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.CONTRACT_NOTICE_ACCESS_METHOD;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.CURRENT_TITLE)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.CURRENT_TITLE;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.CURRENT_REFERENCE)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.CURRENT_REFERENCE;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.CURRENT_PUBLICATION_DATE)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.CURRENT_PUBLICATION_DATE;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.CURRENT_SUBMISSION_DEADLINE)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.CURRENT_SUBMISSION_DEADLINE;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.CURRENT_CONTRACT_TYPE)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.CURRENT_CONTRACT_TYPE;
+            }
+            else if (enumDcValue == ContractNoticePrivateSearchOrderParamDataContract.CURRENT_BASE_PRICE)
+            {
+                return AlneDex.Entities.Community.Tendering.ContractNoticePrivateSearchOrderParamEnum.CURRENT_BASE_PRICE;
+            }
+            else
+            {
+                // Unknown sort fields are refused rather than ignored, so a search never runs
+                // silently with a different order than the client asked for.
+                throw new NotSupportedException();
+            }
+        }
+    }
+}

@@ -1,0 +1,567 @@
+using System;
+using System.ServiceModel;
+using AlneDex.Entities.Community.Tendering;
+using AlneDex.Services.Community.Contracts.Tendering;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.ReferenceData.Entities;
+using Fenlalio.Translator.Entities;
+
+namespace AlneDex.Services.Community.Implementation.Tendering
+{
+	public partial class TenderingServiceAdapter : ServiceAdapterBase
+	{
+
+
+        /// <summary>
+        /// Maps an optional private contract-notice sort order from the internal enum to the
+        /// service contract. Null maps to null, each named member maps to the member of the same
+        /// name, and any other value throws.
+        /// </summary>
+        public static ContractNoticePrivateSearchOrderParamDataContract? Transform(ContractNoticePrivateSearchOrderParamEnum? enumValue)
+        {
+            // Only a missing value is passed through as null. A present but unlisted value must
+            // not be turned silently into null.
+            if (enumValue != null)
+            {
+                // The checks compare distinct members, so their order does not change the result.
+                // A new member needs its own check here, or it falls through to the exception.
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.NoTendDayRemain)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.NoTendDayRemain;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.GUID)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.GUID;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.GUID_Descending)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.GUID_Descending;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.Title)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.Title;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.Title_Descending)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.Title_Descending;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.Description_Descending)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.Description_Descending;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.Description)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.Description;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.Buyer)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.Buyer;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.Buyer_Descending)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.Buyer_Descending;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.Publish)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.Publish;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.Publish_Descending)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.Publish_Descending;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OpenTime)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OpenTime;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OpenTime_Descending)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OpenTime_Descending;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.ClosingTime)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.ClosingTime;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.ClosingTime_Descending)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.ClosingTime_Descending;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.DateInserted)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.DateInserted;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.DateInserted_Descending)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.DateInserted_Descending;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OpenState)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OpenState;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.OpenState_Descending)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.OpenState_Descending;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.Participants)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.Participants;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.Participants_Descending)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.Participants_Descending;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.NoTendDayRemain_Descending)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.NoTendDayRemain_Descending;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.Reference)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.Reference;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.Reference_Descending)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.Reference_Descending;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.ProcedureType)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.ProcedureType;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.ProcedureType_Descending)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.ProcedureType_Descending;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.State)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.State;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.State_Descending)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.State_Descending;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.Entity)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.Entity;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.Entity_Descending)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.Entity_Descending;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.Category)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.Category;
+                }
+                if (enumValue == ContractNoticePrivateSearchOrderParamEnum.Category_Descending)
+                {
+                    return ContractNoticePrivateSearchOrderParamDataContract.Category_Descending;
+                }
+
+
+                // This is reached by a value that has no mapping, for example a member added to
+                // the enum but not to this chain, or an integer cast into the enum.
+                throw new NotSupportedException();
+            }
+
+            // Null means that no sort order was requested, and it stays that way on the service
+            // side.
+            return null;
+        }
+
+        /// <summary>
+        /// Converts a list of private contract-notice sort orders for the service contract, element
+        /// by element, and returns a wrapper that holds the items and the paging flag.
+        /// </summary>
+        public static CustomListDataContract<ContractNoticePrivateSearchOrderParamDataContract> Transform(CustomList<ContractNoticePrivateSearchOrderParamEnum> enumList)
+        {
+            CustomListDataContract<ContractNoticePrivateSearchOrderParamDataContract> returnValue = null;
+            // A null or empty input list yields null rather than an empty list, so callers must
+            // check for null before reading Items or HasMoreEntities.
+            if (enumList != null && enumList.Count > 0)
+            {
+                returnValue = new CustomListDataContract<ContractNoticePrivateSearchOrderParamDataContract>();
+                returnValue.Items = new CustomList<ContractNoticePrivateSearchOrderParamDataContract>();
+                // HasMoreEntities is carried over so a paged result keeps its continuation flag
+                // after conversion.
+                returnValue.HasMoreEntities = enumList.HasMoreEntities;
+
+                // Elements are converted in their original order. One unmapped value throws
+                // NotSupportedException, and the partly built list is then discarded.
+                foreach (var item in enumList)
+                {
+                    returnValue.Items.Add(Transform(item));
+                }
+            }
+
+            return returnValue;
+        }
+        /// <summary>
+        /// Maps a required tender-search sort order from the service contract to the internal enum.
+        /// Every ascending and descending pair is matched by name, and an unknown value throws
+        /// rather than picking a default order.
+        /// </summary>
+        public static SearchOrderParamEnum Transform(SearchOrderParamDataContract enumDcValue)
+        {
+            if (enumDcValue == SearchOrderParamDataContract.ClosingDate)
+            {
+                return SearchOrderParamEnum.ClosingDate;
+            }
+            if (enumDcValue == SearchOrderParamDataContract.ClosingDateDescending)
+            {
+                return SearchOrderParamEnum.ClosingDateDescending;
+            }
+            if (enumDcValue == SearchOrderParamDataContract.DateSigned)
+            {
+                return SearchOrderParamEnum.DateSigned;
+            }
+            if (enumDcValue == SearchOrderParamDataContract.DateSignedDescending)
+            {
+                return SearchOrderParamEnum.DateSignedDescending;
+            }
+            if (enumDcValue == SearchOrderParamDataContract.DatePublished)
+            {
+                return SearchOrderParamEnum.DatePublished;
+            }
+            if (enumDcValue == SearchOrderParamDataContract.DatePublishedDescending)
+            {
+                return SearchOrderParamEnum.DatePublishedDescending;
+            }
+            if (enumDcValue == SearchOrderParamDataContract.Category)
+            {
+                return SearchOrderParamEnum.Category;
+            }
+            if (enumDcValue == SearchOrderParamDataContract.CategoryDescending)
+            {
+                return SearchOrderParamEnum.CategoryDescending;
+            }
+            if (enumDcValue == SearchOrderParamDataContract.Language)
+            {
+                return SearchOrderParamEnum.Language;
+            }
+            if (enumDcValue == SearchOrderParamDataContract.LanguageDescending)
+            {
+                return SearchOrderParamEnum.LanguageDescending;
+            }
+            if (enumDcValue == SearchOrderParamDataContract.Country)
+            {
+                return SearchOrderParamEnum.Country;
+            }
+            if (enumDcValue == SearchOrderParamDataContract.CountryDescending)
+            {
+                return SearchOrderParamEnum.CountryDescending;
+            }
+
+            // Thrown for any service value without a counterpart. A client can send an undefined
+            // integer for the enum, and it stops here.
+            throw new NotSupportedException();
+        }
+        /// <summary>
+        /// This optional form differs from the required one only in that null gives null. Both
+        /// chains list the same members and must change together.
+        /// </summary>
+        public static SearchOrderParamEnum? Transform(SearchOrderParamDataContract? enumDcValue)
+        {
+            if (enumDcValue != null)
+            {
+                if (enumDcValue == SearchOrderParamDataContract.ClosingDate)
+                {
+                    return SearchOrderParamEnum.ClosingDate;
+                }
+                if (enumDcValue == SearchOrderParamDataContract.ClosingDateDescending)
+                {
+                    return SearchOrderParamEnum.ClosingDateDescending;
+                }
+                if (enumDcValue == SearchOrderParamDataContract.DateSigned)
+                {
+                    return SearchOrderParamEnum.DateSigned;
+                }
+                if (enumDcValue == SearchOrderParamDataContract.DateSignedDescending)
+                {
+                    return SearchOrderParamEnum.DateSignedDescending;
+                }
+                if (enumDcValue == SearchOrderParamDataContract.DatePublished)
+                {
+                    return SearchOrderParamEnum.DatePublished;
+                }
+                if (enumDcValue == SearchOrderParamDataContract.DatePublishedDescending)
+                {
+                    return SearchOrderParamEnum.DatePublishedDescending;
+                }
+                if (enumDcValue == SearchOrderParamDataContract.Category)
+                {
+                    return SearchOrderParamEnum.Category;
+                }
+                if (enumDcValue == SearchOrderParamDataContract.CategoryDescending)
+                {
+                    return SearchOrderParamEnum.CategoryDescending;
+                }
+                if (enumDcValue == SearchOrderParamDataContract.Language)
+                {
+                    return SearchOrderParamEnum.Language;
+                }
+                if (enumDcValue == SearchOrderParamDataContract.LanguageDescending)
+                {
+                    return SearchOrderParamEnum.LanguageDescending;
+                }
+                if (enumDcValue == SearchOrderParamDataContract.Country)
+                {
+                    return SearchOrderParamEnum.Country;
+                }
+                if (enumDcValue == SearchOrderParamDataContract.CountryDescending)
+                {
+                    return SearchOrderParamEnum.CountryDescending;
+                }
+
+                // A present value that is not mapped still throws. Only a missing one gives null.
+                throw new NotSupportedException();
+            }
+
+            return null;
+        }
+        /// <summary>
+        /// Converts a list of service sort orders to the internal list type, keeping the element
+        /// order and the paging flag.
+        /// </summary>
+        public static CustomList<SearchOrderParamEnum> Transform(CustomListDataContract<SearchOrderParamDataContract> enumDcListValue)
+        {
+            CustomList<SearchOrderParamEnum> returnValue = null;
+            // A null or empty input list gives null, not an empty list. Because Count is checked
+            // before Items is enumerated, an empty wrapper never reaches the loop.
+            if (enumDcListValue != null && enumDcListValue.Count > 0)
+            {
+                returnValue = new CustomList<SearchOrderParamEnum>();
+                // Keeps the paging flag of the service-side list, so a caller can tell that more
+                // entities exist beyond this page.
+                returnValue.HasMoreEntities = enumDcListValue.HasMoreEntities;
+                foreach (var item in enumDcListValue.Items)
+                {
+                    // Here item is a non-nullable SearchOrderParamDataContract, so the
+                    // non-nullable overload is chosen. An unknown value throws instead of adding
+                    // null to the list.
+                    returnValue.Add(Transform(item));
+                }
+            }
+
+            return returnValue;
+        }
+        /// <summary>
+        /// The reverse of the service-to-internal mapping. Keep both directions in step, so that a
+        /// value converted there and back comes out unchanged.
+        /// </summary>
+        public static SearchOrderParamDataContract Transform(SearchOrderParamEnum enumValue)
+        {
+            if (enumValue == SearchOrderParamEnum.ClosingDate)
+            {
+                return SearchOrderParamDataContract.ClosingDate;
+            }
+            if (enumValue == SearchOrderParamEnum.ClosingDateDescending)
+            {
+                return SearchOrderParamDataContract.ClosingDateDescending;
+            }
+            if (enumValue == SearchOrderParamEnum.DateSigned)
+            {
+                return SearchOrderParamDataContract.DateSigned;
+            }
+            if (enumValue == SearchOrderParamEnum.DateSignedDescending)
+            {
+                return SearchOrderParamDataContract.DateSignedDescending;
+            }
+            if (enumValue == SearchOrderParamEnum.DatePublished)
+            {
+                return SearchOrderParamDataContract.DatePublished;
+            }
+            if (enumValue == SearchOrderParamEnum.DatePublishedDescending)
+            {
+                return SearchOrderParamDataContract.DatePublishedDescending;
+            }
+            if (enumValue == SearchOrderParamEnum.Category)
+            {
+                return SearchOrderParamDataContract.Category;
+            }
+            if (enumValue == SearchOrderParamEnum.CategoryDescending)
+            {
+                return SearchOrderParamDataContract.CategoryDescending;
+            }
+            if (enumValue == SearchOrderParamEnum.Language)
+            {
+                return SearchOrderParamDataContract.Language;
+            }
+            if (enumValue == SearchOrderParamEnum.LanguageDescending)
+            {
+                return SearchOrderParamDataContract.LanguageDescending;
+            }
+            if (enumValue == SearchOrderParamEnum.Country)
+            {
+                return SearchOrderParamDataContract.Country;
+            }
+            if (enumValue == SearchOrderParamEnum.CountryDescending)
+            {
+                return SearchOrderParamDataContract.CountryDescending;
+            }
+
+            // An internal member with no service counterpart throws here, rather than being sent
+            // as an unrelated value.
+            throw new NotSupportedException();
+        }
+        /// <summary>
+        /// Optional internal-to-service sort order: null passes through, and an unmapped value
+        /// throws.
+        /// </summary>
+        public static SearchOrderParamDataContract? Transform(SearchOrderParamEnum? enumValue)
+        {
+            if (enumValue != null)
+            {
+                if (enumValue == SearchOrderParamEnum.ClosingDate)
+                {
+                    return SearchOrderParamDataContract.ClosingDate;
+                }
+                if (enumValue == SearchOrderParamEnum.ClosingDateDescending)
+                {
+                    return SearchOrderParamDataContract.ClosingDateDescending;
+                }
+                if (enumValue == SearchOrderParamEnum.DateSigned)
+                {
+                    return SearchOrderParamDataContract.DateSigned;
+                }
+                if (enumValue == SearchOrderParamEnum.DateSignedDescending)
+                {
+                    return SearchOrderParamDataContract.DateSignedDescending;
+                }
+                if (enumValue == SearchOrderParamEnum.DatePublished)
+                {
+                    return SearchOrderParamDataContract.DatePublished;
+                }
+                if (enumValue == SearchOrderParamEnum.DatePublishedDescending)
+                {
+                    return SearchOrderParamDataContract.DatePublishedDescending;
+                }
+                if (enumValue == SearchOrderParamEnum.Category)
+                {
+                    return SearchOrderParamDataContract.Category;
+                }
+                if (enumValue == SearchOrderParamEnum.CategoryDescending)
+                {
+                    return SearchOrderParamDataContract.CategoryDescending;
+                }
+                if (enumValue == SearchOrderParamEnum.Language)
+                {
+                    return SearchOrderParamDataContract.Language;
+                }
+                if (enumValue == SearchOrderParamEnum.LanguageDescending)
+                {
+                    return SearchOrderParamDataContract.LanguageDescending;
+                }
+                if (enumValue == SearchOrderParamEnum.Country)
+                {
+                    return SearchOrderParamDataContract.Country;
+                }
+                if (enumValue == SearchOrderParamEnum.CountryDescending)
+                {
+                    return SearchOrderParamDataContract.CountryDescending;
+                }
+
+                throw new NotSupportedException();
+            }
+
+            return null;
+        }
+        /// <summary>
+        /// Builds the service-side list wrapper from an internal list of sort orders.
+        /// </summary>
+        public static CustomListDataContract<SearchOrderParamDataContract> Transform(CustomList<SearchOrderParamEnum> enumList)
+        {
+            CustomListDataContract<SearchOrderParamDataContract> returnValue = null;
+            // A null or empty input gives null. An empty list therefore reaches the service
+            // contract as null and not as an empty collection.
+            if (enumList != null && enumList.Count > 0)
+            {
+                returnValue = new CustomListDataContract<SearchOrderParamDataContract>();
+                // Items must be created separately, because the wrapper is returned with the list
+                // inside it and the loop below adds to it.
+                returnValue.Items = new CustomList<SearchOrderParamDataContract>();
+                // Copied before the loop so the flag still describes the source page, however many
+                // items end up converted.
+                returnValue.HasMoreEntities = enumList.HasMoreEntities;
+
+                foreach (var item in enumList)
+                {
+                    returnValue.Items.Add(Transform(item));
+                }
+            }
+
+            return returnValue;
+        }
+        /// <summary>
+        /// Maps the redirection scope from the service contract to the internal enum. Only
+        /// CommunityOnly, Marketplace and Store are accepted.
+        /// </summary>
+        public static RedirectionScopeTypeEnum Transform(RedirectionScopeTypeDataContract enumDcValue)
+        {
+            if (enumDcValue == RedirectionScopeTypeDataContract.CommunityOnly)
+            {
+                return RedirectionScopeTypeEnum.CommunityOnly;
+            }
+            if (enumDcValue == RedirectionScopeTypeDataContract.Marketplace)
+            {
+                return RedirectionScopeTypeEnum.Marketplace;
+            }
+            if (enumDcValue == RedirectionScopeTypeDataContract.Store)
+            {
+                return RedirectionScopeTypeEnum.Store;
+            }
+
+            // Any other scope value, including an undefined integer, throws instead of defaulting
+            // to one of the three scopes.
+            throw new NotSupportedException();
+        }
+        /// <summary>
+        /// Optional scope: null means that no scope was given and stays null, while an unknown
+        /// value still throws.
+        /// </summary>
+        public static RedirectionScopeTypeEnum? Transform(RedirectionScopeTypeDataContract? enumDcValue)
+        {
+            if (enumDcValue != null)
+            {
+                if (enumDcValue == RedirectionScopeTypeDataContract.CommunityOnly)
+                {
+                    return RedirectionScopeTypeEnum.CommunityOnly;
+                }
+                if (enumDcValue == RedirectionScopeTypeDataContract.Marketplace)
+                {
+                    return RedirectionScopeTypeEnum.Marketplace;
+                }
+                if (enumDcValue == RedirectionScopeTypeDataContract.Store)
+                {
+                    return RedirectionScopeTypeEnum.Store;
+                }
+
+                throw new NotSupportedException();
+            }
+
+            return null;
+        }
+        /// <summary>
+        /// Converts a list of service redirection scopes to the internal list type.
+        /// </summary>
+        public static CustomList<RedirectionScopeTypeEnum> Transform(CustomListDataContract<RedirectionScopeTypeDataContract> enumDcListValue)
+        {
+            CustomList<RedirectionScopeTypeEnum> returnValue = null;
+            // The same null-for-empty rule as the other list conversions: a list with zero scopes
+            // comes back as null.
+            if (enumDcListValue != null && enumDcListValue.Count > 0)
+            {
+                returnValue = new CustomList<RedirectionScopeTypeEnum>();
+                // Passes the paging flag through unchanged, because the conversion neither adds
+                // nor removes entries.
+                returnValue.HasMoreEntities = enumDcListValue.HasMoreEntities;
+                foreach (var item in enumDcListValue.Items)
+                {
+                    // Each scope goes through the non-nullable overload. A value outside
+                    // CommunityOnly, Marketplace and Store stops the whole conversion with
+                    // NotSupportedException.
+                    returnValue.Add(Transform(item));
+                }
+            }
+
+            return returnValue;
+        }
+    }
+    }

@@ -1,0 +1,407 @@
+using System;
+using AlneDex.Entities.Community.Tendering;
+using AlneDex.Services.Community.Contracts.Tendering;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Community.Implementation.Tendering
+{
+    public partial class TenderingServiceAdapter:ServiceAdapterBase
+    {
+        /// <summary>
+        /// Returns null rather than an empty contract when the input list is null or has no items,
+        /// so callers must handle null for "nothing to send". When a contract is built,
+        /// HasMoreEntities is copied so paging information reaches the client.
+        /// </summary>
+        public static CustomListDataContract<AmendmentNoticeDetailFieldTypeDataContract> Transform(CustomList<AmendmentNoticeDetailFieldTypeEnum> enumList)
+        {
+            CustomListDataContract<AmendmentNoticeDetailFieldTypeDataContract> retVal = null;
+
+            if (enumList != null && enumList.Count > 0)
+            {
+                retVal = new CustomListDataContract<AmendmentNoticeDetailFieldTypeDataContract>();
+                retVal.Items = new CustomList<AmendmentNoticeDetailFieldTypeDataContract>();
+                retVal.HasMoreEntities = enumList.HasMoreEntities;
+
+                // Each element goes through the single-value Transform overload for amendment
+                // notice field types, keeping the input order.
+                foreach (var enumValue in enumList)
+                {
+                    retVal.Items.Add(Transform(enumValue));
+                }
+            }
+
+            return retVal;
+        }
+       
+        /// <summary>
+        /// Maps a sort field received from a service client to its business entity form. Members
+        /// are matched by name through explicit comparisons, never by numeric cast, so the two
+        /// enums may give the same field different underlying numbers. The entity enum and the
+        /// contract enum must keep the same set of members. Any member added to either enum needs a
+        /// branch here, in the nullable overload and in the reverse overload, or it will throw.
+        /// </summary>
+        public static ContractNoticeIndexedSearchOrderParamEnum Transform(ContractNoticeIndexedSearchOrderParamDataContract enumDcValue)
+        {
+            if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.CodeCPV)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.CodeCPV;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.id_amendmentNotice)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.id_amendmentNotice;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.id_contractNotice)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.id_contractNotice;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.id_contractNoticeIndexedSearch)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.id_contractNoticeIndexedSearch;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.id_integration)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.id_integration;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.id_integrationFieldMapping)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.id_integrationFieldMapping;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.id_integrationFieldMappingEnumValue)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.id_integrationFieldMappingEnumValue;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.id_preliminaryMarketConsultation)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.id_preliminaryMarketConsultation;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.id_receptionFieldMapping)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.id_receptionFieldMapping;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.id_receptionFieldMappingEnumValue)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.id_receptionFieldMappingEnumValue;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.id_reservedDataIntegration)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.id_reservedDataIntegration;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.id_shortListOutcome)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.id_shortListOutcome;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.id_taxonomyContractNoticeMapping)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.id_taxonomyContractNoticeMapping;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.idCurrency)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.idCurrency;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.idNoticeState)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.idNoticeState;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.idPublicationChannel)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.idPublicationChannel;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.idPublicationChannelDispatchType)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.idPublicationChannelDispatchType;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.idPublicationChannelDispatchVersion)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.idPublicationChannelDispatchVersion;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.idPublicationChannelType)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.idPublicationChannelType;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.idTotalValueCursBNR)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.idTotalValueCursBNR;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.idTotalValueCursInformationType)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.idTotalValueCursInformationType;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.idTotalValueCursTE)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.idTotalValueCursTE;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.idTotalValueCursUE)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.idTotalValueCursUE;
+            }
+            else if (enumDcValue == ContractNoticeIndexedSearchOrderParamDataContract.stateTransitionDate)
+            {
+                return ContractNoticeIndexedSearchOrderParamEnum.stateTransitionDate;
+            }
+            else
+            {
+                // Reached for any contract value without a branch above, including numbers cast
+                // into the enum that match no member. The caller gets NotSupportedException
+                // instead of a silently wrong sort field.
+                throw new NotSupportedException();
+            }
+        }
+        /// <summary>
+        /// Nullable variant for optional sort fields. A missing value stays null, so "no ordering
+        /// requested" is not turned into a default field. A present value follows exactly the same
+        /// name-by-name mapping as the non-nullable overload.
+        /// </summary>
+        public static ContractNoticeIndexedSearchOrderParamEnum? Transform(ContractNoticeIndexedSearchOrderParamDataContract? enumDcValue)
+        {
+            if (enumDcValue.HasValue)
+            {
+                if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.CodeCPV)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.CodeCPV;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.id_amendmentNotice)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.id_amendmentNotice;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.id_contractNotice)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.id_contractNotice;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.id_contractNoticeIndexedSearch)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.id_contractNoticeIndexedSearch;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.id_integration)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.id_integration;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.id_integrationFieldMapping)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.id_integrationFieldMapping;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.id_integrationFieldMappingEnumValue)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.id_integrationFieldMappingEnumValue;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.id_preliminaryMarketConsultation)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.id_preliminaryMarketConsultation;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.id_receptionFieldMapping)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.id_receptionFieldMapping;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.id_receptionFieldMappingEnumValue)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.id_receptionFieldMappingEnumValue;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.id_reservedDataIntegration)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.id_reservedDataIntegration;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.id_shortListOutcome)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.id_shortListOutcome;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.id_taxonomyContractNoticeMapping)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.id_taxonomyContractNoticeMapping;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.idCurrency)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.idCurrency;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.idNoticeState)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.idNoticeState;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.idPublicationChannel)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.idPublicationChannel;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.idPublicationChannelDispatchType)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.idPublicationChannelDispatchType;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.idPublicationChannelDispatchVersion)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.idPublicationChannelDispatchVersion;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.idPublicationChannelType)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.idPublicationChannelType;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.idTotalValueCursBNR)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.idTotalValueCursBNR;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.idTotalValueCursInformationType)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.idTotalValueCursInformationType;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.idTotalValueCursTE)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.idTotalValueCursTE;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.idTotalValueCursUE)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.idTotalValueCursUE;
+                }
+                else if (enumDcValue.Value == ContractNoticeIndexedSearchOrderParamDataContract.stateTransitionDate)
+                {
+                    return ContractNoticeIndexedSearchOrderParamEnum.stateTransitionDate;
+                }
+                else
+                {
+                    // As in the non-nullable overload, an unmatched value throws rather than being
+                    // mapped to null. Null is kept only for "no value".
+                    throw new NotSupportedException();
+                }
+            }
+            else
+            {
+                return null;
+            }
+        }
+        /// <summary>
+        /// Converts a list of sort fields received from a client into the entity list. As in the
+        /// amendment list transform, a null or empty input gives null, not an empty list. Order is
+        /// kept, which matters if the list defines a sort priority. An unsupported element throws
+        /// out of the loop, so no partial list is ever returned.
+        /// </summary>
+        public static CustomList<ContractNoticeIndexedSearchOrderParamEnum> Transform(CustomListDataContract<ContractNoticeIndexedSearchOrderParamDataContract> enumDcListValue)
+        {
+            CustomList<ContractNoticeIndexedSearchOrderParamEnum> retVal = null;
+
+            if (enumDcListValue != null && enumDcListValue.Count > 0)
+            {
+                retVal = new CustomList<ContractNoticeIndexedSearchOrderParamEnum>();
+                // Copied before the items so the paging flag survives even though only Items is
+                // iterated below.
+                retVal.HasMoreEntities = enumDcListValue.HasMoreEntities;
+
+                foreach (var enumValue in enumDcListValue.Items)
+                {
+                    // Items holds non-nullable contract values, so this resolves to the
+                    // non-nullable overload, which throws on an unknown value instead of yielding
+                    // null.
+                    retVal.Add(Transform(enumValue));
+                }
+            }
+
+            return retVal;
+        }
+        
+        /// <summary>
+        /// Reverse direction, from the entity enum to the contract sent to clients. It must stay
+        /// the exact inverse of the contract-to-entity mapping so that a sort field round-trips
+        /// unchanged. For example, stateTransitionDate maps to stateTransitionDate and back again.
+        /// </summary>
+        public static ContractNoticeIndexedSearchOrderParamDataContract Transform(ContractNoticeIndexedSearchOrderParamEnum enumValue)
+        {
+            if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.CodeCPV)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.CodeCPV;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.id_amendmentNotice)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.id_amendmentNotice;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.id_contractNotice)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.id_contractNotice;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.id_contractNoticeIndexedSearch)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.id_contractNoticeIndexedSearch;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.id_integration)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.id_integration;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.id_integrationFieldMapping)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.id_integrationFieldMapping;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.id_integrationFieldMappingEnumValue)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.id_integrationFieldMappingEnumValue;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.id_preliminaryMarketConsultation)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.id_preliminaryMarketConsultation;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.id_receptionFieldMapping)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.id_receptionFieldMapping;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.id_receptionFieldMappingEnumValue)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.id_receptionFieldMappingEnumValue;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.id_reservedDataIntegration)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.id_reservedDataIntegration;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.id_shortListOutcome)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.id_shortListOutcome;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.id_taxonomyContractNoticeMapping)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.id_taxonomyContractNoticeMapping;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.idCurrency)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.idCurrency;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.idNoticeState)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.idNoticeState;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.idPublicationChannel)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.idPublicationChannel;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.idPublicationChannelDispatchType)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.idPublicationChannelDispatchType;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.idPublicationChannelDispatchVersion)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.idPublicationChannelDispatchVersion;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.idPublicationChannelType)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.idPublicationChannelType;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.idTotalValueCursBNR)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.idTotalValueCursBNR;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.idTotalValueCursInformationType)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.idTotalValueCursInformationType;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.idTotalValueCursTE)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.idTotalValueCursTE;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.idTotalValueCursUE)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.idTotalValueCursUE;
+            }
+            else if (enumValue == ContractNoticeIndexedSearchOrderParamEnum.stateTransitionDate)
+            {
+                return ContractNoticeIndexedSearchOrderParamDataContract.stateTransitionDate;
+            }
+            else
+            {
+                // An entity value with no contract counterpart is rejected here rather than being
+                // serialized as an undefined contract value.
+                throw new NotSupportedException();
+            }
+        }
+    }
+}

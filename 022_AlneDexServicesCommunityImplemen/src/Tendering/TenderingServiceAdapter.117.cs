@@ -1,0 +1,521 @@
+namespace AlneDex.Services.Community.Implementation.Tendering
+{
+  /// <summary>
+  /// Adapter class to host transformation methods between the service contract data contract entities and the local entities (used inside the business logic)
+  /// </summary>
+  public partial class TenderingServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
+  {
+    #region Enum Transformation
+    #region enumDcValue
+    /// <summary>
+    /// Transforms the local enum to DataContract space. Supports a null value
+    /// </summary>
+    /// <param name="enumValue">Local enum value</param>
+    /// <returns>Nullable service DataContract enum</returns>
+    public static AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract? Transform(
+      AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum? enumValue)
+    {
+      // A null order parameter passes through as null. Only a present value is matched against the
+      // known members.
+      if (enumValue != null)
+      {
+        // None is matched and returned as its own member, so an explicit "no order" value stays
+        // distinct from a null one on the other side.
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.None)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.None;
+        // Each member is matched by name, not by its numeric value, so the two enums can number
+        // their members differently without breaking the mapping.
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.AllowDelayedReceptionDateTime)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.AllowDelayedReceptionDateTime;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.AllowSubContracting)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.AllowSubContracting;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.AllowsSinglePreAnnounce)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.AllowsSinglePreAnnounce;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.AllowVariants)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.AllowVariants;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.AwardCriteria)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.AwardCriteria;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.AwardRight)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.AwardRight;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.BaseCPV)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.BaseCPV;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.BidValidityDays)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.BidValidityDays;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.ClarificationsResponseDate)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.ClarificationsResponseDate;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.CodeAD)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.CodeAD;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.Company)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.Company;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.CreatedOn)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.CreatedOn;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.EntityNIFs)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.EntityNIFs;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.FlowStatus)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.FlowStatus;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.HasAdvancePayment)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.HasAdvancePayment;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.IsETool)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.IsETool;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.IsUrgent)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.IsUrgent;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.KeepsOpenAfterYear)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.KeepsOpenAfterYear;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.KeepsOpenUntil)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.KeepsOpenUntil;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.LangID)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.LangID;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.LocalCode)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.LocalCode;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.ObjectDescription)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.ObjectDescription;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum.ProcedureType)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract.ProcedureType;
+        
+        // A member added to the local enum but not given a branch above ends here, so every new
+        // member needs a matching branch.
+        throw new System.NotSupportedException();
+      }
+      // Reached only for null input. Any value that is present either maps or throws.
+      return null;
+    }
+    /// <summary>
+    /// Transforms the Local enum list to DataContract space. Supports a null value
+    /// </summary>
+    /// <param name="enumList">Enum list</param>
+    /// <returns>ContractNoticeIndexedSearchOrderParamDataContract Enum data contract list</returns>
+    public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract> Transform(
+      Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum> enumList)
+    {
+      // Stays null for both a null list and an empty list, so callers never receive an empty data
+      // contract list and must check for null instead.
+      Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract> dataContractList = null;
+      // Count is checked before any allocation, so a zero-length list takes the same path as a
+      // missing one.
+      if (enumList != null && enumList.Count > 0)
+      {
+        // The wrapper and its Items list are both created here because the loop adds straight into
+        // Items and would fail if Items were left unset.
+        dataContractList = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract>();
+        dataContractList.Items = new Fenlalio.CommonLibrary.Collections.CustomList<Contracts.Tendering.ContractNoticeIndexedSearchOrderParamDataContract>();
+        // Copies the paging flag so a caller still learns that more results exist beyond this page
+        // after the conversion.
+        dataContractList.HasMoreEntities = enumList.HasMoreEntities;
+        // Order is kept one to one. One unmapped value throws NotSupportedException from the
+        // element conversion, and the partly filled list is then discarded.
+        foreach (AlneDex.Entities.Community.Tendering.ContractNoticeIndexedSearchOrderParamEnum item in enumList)
+          dataContractList.Items.Add(Transform(item));
+      }
+      return dataContractList;
+    }
+    #endregion
+    #region enumDcValue
+    /// <summary>
+    /// Transforms the service contract's enum to local space.
+    /// </summary>
+    /// <param name="enumDcValue">Service DataContract enum</param>
+    /// <returns>Local DataContract enum</returns>
+    /// <exception cref="System.NotSupportedException">Occurs when an unknown enum DataContract is supplied</exception>
+    public static AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum Transform(AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract enumDcValue)
+    {
+      // Only the two directions are mapped. Any other value, including a numeric value cast into
+      // the enum, throws instead of being passed on unchanged.
+      if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract.Outgoing)
+        return AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum.Outgoing;
+      if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract.Incoming)
+        return AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum.Incoming;
+      // Raised for a value the local enum has no counterpart for, so bad input from the service
+      // side fails here rather than further inside the business logic.
+      throw new System.NotSupportedException();
+    }
+    /// <summary>
+    /// Transforms the service contract's enum to local space. Supports a null value
+    /// </summary>
+    /// <param name="enumDcValue">Nullable service DataContract enum</param>
+    /// <returns>Nullable local DataContract enum</returns>
+    /// <exception cref="System.NotSupportedException">Occurs when an unknown enum DataContract is supplied</exception>
+    public static AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum? Transform(AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract? enumDcValue)
+    {
+      // Null is returned as null and never replaced by a default direction.
+      if (enumDcValue != null)
+      {
+        if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract.Outgoing)
+          return AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum.Outgoing;
+        if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract.Incoming)
+          return AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum.Incoming;
+        // A value that is present but unknown still throws, exactly as in the non-nullable
+        // overload. Nullability never turns an unknown value into null.
+        throw new System.NotSupportedException();
+      }
+      return null;
+    }
+    /// <summary>
+    /// Transforms the DataContract Enum list to local space. Supports a null value
+    /// </summary>
+    /// <param name="enumDcListValue">Enum data contract list</param>
+    /// <returns>Enum list</returns>
+    public static Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum> Transform(Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract> enumDcListValue)
+    {
+      // Stays null for a null or empty incoming list, so the business logic sees null rather than
+      // an empty list.
+      Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum> localEnumList = null;
+      // Count is read on the wrapper itself, while the loop below walks Items. Both describe the
+      // same contents.
+      if (enumDcListValue != null && enumDcListValue.Count > 0)
+      {
+        localEnumList = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum>();
+        // Carries the paging flag over so the business layer can tell that the service returned
+        // only part of the set.
+        localEnumList.HasMoreEntities = enumDcListValue.HasMoreEntities;
+        // Each element goes through the non-nullable overload. An unknown direction aborts the
+        // whole list with NotSupportedException.
+        foreach (AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract item in enumDcListValue.Items)
+          localEnumList.Add(Transform(item));
+      }
+      return localEnumList;
+    }
+    /// <summary>
+    /// Transforms the local enum to DataContract space.
+    /// </summary>
+    /// <param name="enumValue">Local enum value</param>
+    /// <returns>DataContract Enum</returns>
+    /// <exception cref="System.NotSupportedException">Occurs when an unknown enum is supplied</exception>
+    public static AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract Transform(AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum enumValue)
+    {
+      // Outgoing and Incoming are the only members that map. The check order does not matter
+      // because each branch matches one distinct member.
+      if (enumValue == AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum.Outgoing)
+        return AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract.Outgoing;
+      if (enumValue == AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum.Incoming)
+        return AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract.Incoming;
+      // Signals a local value that has no contract counterpart, which stops it from being sent out
+      // as an undefined contract value.
+      throw new System.NotSupportedException();
+    }
+    /// <summary>
+    /// Transforms the local enum to DataContract space. Supports a null value
+    /// </summary>
+    /// <param name="enumValue">Nullable local enum value</param>
+    /// <returns>Nullable DataContract Enum</returns>
+    /// <exception cref="System.NotSupportedException">Occurs when an unknown enum is supplied</exception>
+    public static AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract? Transform(AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum? enumValue)
+    {
+      // Keeps null as null when sending outward, so an optional direction stays absent in the
+      // contract.
+      if (enumValue != null)
+      {
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum.Outgoing)
+          return AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract.Outgoing;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum.Incoming)
+          return AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract.Incoming;
+        throw new System.NotSupportedException();
+      }
+      return null;
+    }
+    /// <summary>
+    /// Transforms the Local enum list to DataContract space. Supports a null value
+    /// </summary>
+    /// <param name="enumList">Enum list</param>
+    /// <returns>AttestationDocumentTypeDataContract Enum data contract list</returns>
+    public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract> Transform(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum> enumList)
+    {
+      // Returns null for a null or empty local list. An empty result is never sent to the service
+      // side.
+      Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract> dataContractList = null;
+      if (enumList != null && enumList.Count > 0)
+      {
+        // The Items list must be created along with the wrapper because the loop below adds to it
+        // directly.
+        dataContractList = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.AttestationDocumentTypeDataContract>();
+        dataContractList.Items = new Fenlalio.CommonLibrary.Collections.CustomList<Contracts.Tendering.AttestationDocumentTypeDataContract>();
+        // Keeps the paging flag so service clients can tell whether more entries remain.
+        dataContractList.HasMoreEntities = enumList.HasMoreEntities;
+        foreach (AlneDex.Entities.Community.Tendering.AttestationDocumentTypeEnum item in enumList)
+          dataContractList.Items.Add(Transform(item));
+      }
+      return dataContractList;
+    }
+    #endregion
+    #region enumDcValue
+    /// <summary>
+    /// Transforms the service contract's enum to local space.
+    /// </summary>
+    /// <param name="enumDcValue">Service DataContract enum</param>
+    /// <returns>Local DataContract enum</returns>
+    /// <exception cref="System.NotSupportedException">Occurs when an unknown enum DataContract is supplied</exception>
+    public static AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum Transform(AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract enumDcValue)
+    {
+      // Both payment conditions are matched by name. Their numeric values on either side are not
+      // relied on.
+      if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract.RequiresAdvanceInvoice)
+        return AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum.RequiresAdvanceInvoice;
+      if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract.RequiresPreviousInvoicingApproval)
+        return AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum.RequiresPreviousInvoicingApproval;
+      // Reached for any contract value outside the two known conditions.
+      throw new System.NotSupportedException();
+    }
+    /// <summary>
+    /// Transforms the service contract's enum to local space. Supports a null value
+    /// </summary>
+    /// <param name="enumDcValue">Nullable service DataContract enum</param>
+    /// <returns>Nullable local DataContract enum</returns>
+    /// <exception cref="System.NotSupportedException">Occurs when an unknown enum DataContract is supplied</exception>
+    public static AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum? Transform(AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract? enumDcValue)
+    {
+      // A missing payment condition stays missing and is not mapped to either known condition.
+      if (enumDcValue != null)
+      {
+        if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract.RequiresAdvanceInvoice)
+          return AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum.RequiresAdvanceInvoice;
+        if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract.RequiresPreviousInvoicingApproval)
+          return AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum.RequiresPreviousInvoicingApproval;
+        throw new System.NotSupportedException();
+      }
+      return null;
+    }
+    /// <summary>
+    /// Transforms the DataContract Enum list to local space. Supports a null value
+    /// </summary>
+    /// <param name="enumDcListValue">Enum data contract list</param>
+    /// <returns>Enum list</returns>
+    public static Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum> Transform(Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract> enumDcListValue)
+    {
+      // Null is kept for both null and empty input. Callers test for null, not for Count zero.
+      Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum> localEnumList = null;
+      if (enumDcListValue != null && enumDcListValue.Count > 0)
+      {
+        localEnumList = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum>();
+        // Paging state passes through unchanged.
+        localEnumList.HasMoreEntities = enumDcListValue.HasMoreEntities;
+        // One unknown condition throws and discards the whole list, so no partial list ever
+        // reaches the business logic.
+        foreach (AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract item in enumDcListValue.Items)
+          localEnumList.Add(Transform(item));
+      }
+      return localEnumList;
+    }
+    /// <summary>
+    /// Transforms the local enum to DataContract space.
+    /// </summary>
+    /// <param name="enumValue">Local enum value</param>
+    /// <returns>DataContract Enum</returns>
+    /// <exception cref="System.NotSupportedException">Occurs when an unknown enum is supplied</exception>
+    public static AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract Transform(AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum enumValue)
+    {
+      // Mirrors the inbound mapping, so a value converted out and back in returns the same member.
+      if (enumValue == AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum.RequiresAdvanceInvoice)
+        return AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract.RequiresAdvanceInvoice;
+      if (enumValue == AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum.RequiresPreviousInvoicingApproval)
+        return AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract.RequiresPreviousInvoicingApproval;
+      throw new System.NotSupportedException();
+    }
+    /// <summary>
+    /// Transforms the local enum to DataContract space. Supports a null value
+    /// </summary>
+    /// <param name="enumValue">Nullable local enum value</param>
+    /// <returns>Nullable DataContract Enum</returns>
+    /// <exception cref="System.NotSupportedException">Occurs when an unknown enum is supplied</exception>
+    public static AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract? Transform(AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum? enumValue)
+    {
+      // Null input gives null output, matching the inbound nullable overload.
+      if (enumValue != null)
+      {
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum.RequiresAdvanceInvoice)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract.RequiresAdvanceInvoice;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum.RequiresPreviousInvoicingApproval)
+          return AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract.RequiresPreviousInvoicingApproval;
+        throw new System.NotSupportedException();
+      }
+      return null;
+    }
+    /// <summary>
+    /// Transforms the Local enum list to DataContract space. Supports a null value
+    /// </summary>
+    /// <param name="enumList">Enum list</param>
+    /// <returns>ContractDetailPaymentConditionsDataContract Enum data contract list</returns>
+    public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract> Transform(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum> enumList)
+    {
+      // Null for a null or empty list, the same rule as every other list conversion in this
+      // adapter.
+      Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract> dataContractList = null;
+      if (enumList != null && enumList.Count > 0)
+      {
+        // The wrapper and its Items are created together before the loop fills Items.
+        dataContractList = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.ContractDetailPaymentConditionsDataContract>();
+        dataContractList.Items = new Fenlalio.CommonLibrary.Collections.CustomList<Contracts.Tendering.ContractDetailPaymentConditionsDataContract>();
+        // Keeps the paging flag for the service client.
+        dataContractList.HasMoreEntities = enumList.HasMoreEntities;
+        foreach (AlneDex.Entities.Community.Tendering.ContractDetailPaymentConditionsEnum item in enumList)
+          dataContractList.Items.Add(Transform(item));
+      }
+      return dataContractList;
+    }
+    #endregion
+    #region enumDcValue
+    /// <summary>
+    /// Transforms the service contract's enum to local space.
+    /// </summary>
+    /// <param name="enumDcValue">Service DataContract enum</param>
+    /// <returns>Local DataContract enum</returns>
+    /// <exception cref="System.NotSupportedException">Occurs when an unknown enum DataContract is supplied</exception>
+    public static AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum Transform(AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract enumDcValue)
+    {
+      // Five rejection reasons are mapped one to one by name. Any other value falls through to the
+      // exception.
+      if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.ProlongUrgentEndingProcess)
+        return AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.ProlongUrgentEndingProcess;
+      if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.ProlongLegalAppraisal)
+        return AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.ProlongLegalAppraisal;
+      if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.EarlyFinishOfAppraisal)
+        return AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.EarlyFinishOfAppraisal;
+      if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.CancelDiffusion)
+        return AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.CancelDiffusion;
+      if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.RectifyDiffusion)
+        return AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.RectifyDiffusion;
+      // Fails fast on a rejection reason the business layer does not define.
+      throw new System.NotSupportedException();
+    }
+    /// <summary>
+    /// Transforms the service contract's enum to local space. Supports a null value
+    /// </summary>
+    /// <param name="enumDcValue">Nullable service DataContract enum</param>
+    /// <returns>Nullable local DataContract enum</returns>
+    /// <exception cref="System.NotSupportedException">Occurs when an unknown enum DataContract is supplied</exception>
+    public static AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum? Transform(AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract? enumDcValue)
+    {
+      // Null is returned for null input. Only a present value can throw.
+      if (enumDcValue != null)
+      {
+        if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.ProlongUrgentEndingProcess)
+          return AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.ProlongUrgentEndingProcess;
+        if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.ProlongLegalAppraisal)
+          return AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.ProlongLegalAppraisal;
+        if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.EarlyFinishOfAppraisal)
+          return AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.EarlyFinishOfAppraisal;
+        if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.CancelDiffusion)
+          return AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.CancelDiffusion;
+        if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.RectifyDiffusion)
+          return AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.RectifyDiffusion;
+        throw new System.NotSupportedException();
+      }
+      return null;
+    }
+    /// <summary>
+    /// Transforms the DataContract Enum list to local space. Supports a null value
+    /// </summary>
+    /// <param name="enumDcListValue">Enum data contract list</param>
+    /// <returns>Enum list</returns>
+    public static Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum> Transform(Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract> enumDcListValue)
+    {
+      // Null for a null or empty list, so callers cannot tell those two cases apart after
+      // conversion.
+      Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum> localEnumList = null;
+      if (enumDcListValue != null && enumDcListValue.Count > 0)
+      {
+        localEnumList = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum>();
+        // Keeps the paging flag across the conversion.
+        localEnumList.HasMoreEntities = enumDcListValue.HasMoreEntities;
+        // Elements are converted in their original order. The first unknown reason stops the loop
+        // with NotSupportedException.
+        foreach (AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract item in enumDcListValue.Items)
+          localEnumList.Add(Transform(item));
+      }
+      return localEnumList;
+    }
+    /// <summary>
+    /// Transforms the local enum to DataContract space.
+    /// </summary>
+    /// <param name="enumValue">Local enum value</param>
+    /// <returns>DataContract Enum</returns>
+    /// <exception cref="System.NotSupportedException">Occurs when an unknown enum is supplied</exception>
+    public static AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract Transform(AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum enumValue)
+    {
+      // Same five members as the inbound direction, so a round trip is lossless for every known
+      // reason.
+      if (enumValue == AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.ProlongUrgentEndingProcess)
+        return AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.ProlongUrgentEndingProcess;
+      if (enumValue == AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.ProlongLegalAppraisal)
+        return AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.ProlongLegalAppraisal;
+      if (enumValue == AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.EarlyFinishOfAppraisal)
+        return AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.EarlyFinishOfAppraisal;
+      if (enumValue == AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.CancelDiffusion)
+        return AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.CancelDiffusion;
+      if (enumValue == AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.RectifyDiffusion)
+        return AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.RectifyDiffusion;
+      // A local reason without a contract counterpart is never sent out and throws here instead.
+      throw new System.NotSupportedException();
+    }
+    /// <summary>
+    /// Transforms the local enum to DataContract space. Supports a null value
+    /// </summary>
+    /// <param name="enumValue">Nullable local enum value</param>
+    /// <returns>Nullable DataContract Enum</returns>
+    /// <exception cref="System.NotSupportedException">Occurs when an unknown enum is supplied</exception>
+    public static AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract? Transform(AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum? enumValue)
+    {
+      // A missing reason stays null in the contract.
+      if (enumValue != null)
+      {
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.ProlongUrgentEndingProcess)
+          return AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.ProlongUrgentEndingProcess;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.ProlongLegalAppraisal)
+          return AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.ProlongLegalAppraisal;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.EarlyFinishOfAppraisal)
+          return AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.EarlyFinishOfAppraisal;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.CancelDiffusion)
+          return AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.CancelDiffusion;
+        if (enumValue.Value == AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum.RectifyDiffusion)
+          return AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract.RectifyDiffusion;
+        throw new System.NotSupportedException();
+      }
+      return null;
+    }
+    /// <summary>
+    /// Transforms the Local enum list to DataContract space. Supports a null value
+    /// </summary>
+    /// <param name="enumList">Enum list</param>
+    /// <returns>ModificationRejectionTypeDataContract Enum data contract list</returns>
+    public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract> Transform(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum> enumList)
+    {
+      // No empty list is ever produced. Null stands for both null and empty input.
+      Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract> dataContractList = null;
+      if (enumList != null && enumList.Count > 0)
+      {
+        // Items must exist before the loop adds to it.
+        dataContractList = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.ModificationRejectionTypeDataContract>();
+        dataContractList.Items = new Fenlalio.CommonLibrary.Collections.CustomList<Contracts.Tendering.ModificationRejectionTypeDataContract>();
+        // Preserves the paging flag.
+        dataContractList.HasMoreEntities = enumList.HasMoreEntities;
+        foreach (AlneDex.Entities.Community.Tendering.ModificationRejectionTypeEnum item in enumList)
+          dataContractList.Items.Add(Transform(item));
+      }
+      return dataContractList;
+    }
+    #endregion
+
+    #region Transform_DocumentPlaceTypeDataContract
+    /// <summary>
+    /// Transforms the service contract's enum to local space.
+    /// </summary>
+    /// <param name="enumDcValue">Service DataContract enum</param>
+    /// <returns>Local DataContract enum</returns>
+    /// <exception cref="System.NotSupportedException">Occurs when an unknown enum DataContract is supplied</exception>
+    public static AlneDex.Entities.Community.Tendering.DocumentPlaceTypeEnum Transform(AlneDex.Services.Community.Contracts.Tendering.DocumentPlaceTypeDataContract enumDcValue)
+    {
+      // Only this inbound direction exists for placement fields. Conversion back to the contract
+      // side is not provided here.
+      if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.DocumentPlaceTypeDataContract.CreationDate)
+        return AlneDex.Entities.Community.Tendering.DocumentPlaceTypeEnum.CreationDate;
+      if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.DocumentPlaceTypeDataContract.Date)
+        return AlneDex.Entities.Community.Tendering.DocumentPlaceTypeEnum.Date;
+      if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.DocumentPlaceTypeDataContract.Location)
+        return AlneDex.Entities.Community.Tendering.DocumentPlaceTypeEnum.Location;
+      if (enumDcValue == AlneDex.Services.Community.Contracts.Tendering.DocumentPlaceTypeDataContract.PublicationDate)
+        return AlneDex.Entities.Community.Tendering.DocumentPlaceTypeEnum.PublicationDate;
+      // Any placement value other than the four listed throws NotSupportedException.
+      throw new System.NotSupportedException();
+    }
+    #endregion
+    #endregion
+  }
+}

@@ -1,0 +1,347 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Services.Implementation;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.Translator.Services.Contracts;
+using Fenlalio.Receiver.Services.Contracts;
+using Fenlalio.ReferenceData.Services.Contracts;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.ReferenceData.Services.Contracts.DCs;
+using Fenlalio.ReferenceData.Services.Contracts;
+using Fenlalio.ReferenceData.Entities;
+using AlneDex.Services.Community.Contracts;
+using AlneDex.Entities.Community.Enums;
+using AlneDex.Entities.Community;
+using Fenlalio.ReferenceData.Services.Implementation;
+using AlneDex.CommonBusiness.Entities;
+using AlneDex.CommonBusiness.Services.Implementation;
+using AlneDex.CommonBusiness.Services.Contracts;
+using AlneDex.Services.Marketplace.Contracts;
+using AlneDex.Services.Community.Contracts.Entities;
+using Entities = AlneDex.Entities.Community.Tendering;
+using Contracts = AlneDex.Services.Community.Contracts;
+namespace AlneDex.Services.Community.Implementation.Tendering
+{
+	public partial class TenderingServiceAdapter : ServiceAdapterBase
+	{
+		
+		#region Transform methods
+		
+		/// <summary>
+		/// Converts a nullable contract value to the internal enum. Null passes through as null.
+		/// Any value without a matching branch, including an integer cast to the enum type that
+		/// names no member, throws NotSupportedException rather than being passed on unchanged.
+		/// </summary>
+		public static System.Nullable< Entities.SpecialProceduralInstrumentTypeEnum > Transform( System.Nullable< Contracts.Tendering.SpecialProceduralInstrumentTypeDataContract > enumDcValue )
+		{
+			// Null means the caller sent no value. Returning null here keeps "not set" distinct
+			// from None, which is a real member and maps to its own counterpart.
+			if( enumDcValue == null )
+				return null;
+			// The match is by member name, not by numeric value. Renumbering either enum keeps
+			// this mapping correct. A member added to one enum only reaches the throw below until
+			// a branch is added here.
+			if( enumDcValue == Contracts.Tendering.SpecialProceduralInstrumentTypeDataContract.None )
+				return Entities.SpecialProceduralInstrumentTypeEnum.None;
+			if( enumDcValue == Contracts.Tendering.SpecialProceduralInstrumentTypeDataContract.Other )
+				return Entities.SpecialProceduralInstrumentTypeEnum.Other;
+			// Reached for any value with no branch above. A new member must be added to every
+			// Transform overload for this type, or requests and responses carrying it will fail at
+			// this point.
+			throw new System.NotSupportedException();
+		}
+		
+		/// <summary>
+		/// Converts a contract list to an internal list. A null list and an empty list both come
+		/// back as null, never as an empty list, so callers must check for null before iterating.
+		/// </summary>
+		public static CustomList< Entities.SpecialProceduralInstrumentTypeEnum > Transform( CustomListDataContract< Contracts.Tendering.SpecialProceduralInstrumentTypeDataContract > enumDcListValue )
+		{
+			CustomList< Entities.SpecialProceduralInstrumentTypeEnum > list = null;
+			// Count is checked on the contract list, while the loop below reads its Items. An
+			// empty contract list therefore never allocates a result.
+			if( enumDcListValue != null && enumDcListValue.Count > 0 )
+			{
+				list = new CustomList< Entities.SpecialProceduralInstrumentTypeEnum >();
+				// Copies the "more results available" flag so paging still works after conversion.
+				// Without it, a truncated result set would look complete to the caller.
+				list.HasMoreEntities = enumDcListValue.HasMoreEntities;
+				foreach( Contracts.Tendering.SpecialProceduralInstrumentTypeDataContract item in enumDcListValue.Items )
+				{
+					// Each element goes through the single-value mapping, so one unmapped element
+					// throws and aborts the whole list conversion. Element order is preserved.
+					list.Add( Transform( item ) );
+				}
+			}
+			return list;
+		}
+		
+		/// <summary>
+		/// Converts the internal enum to its contract counterpart by member name. Unmapped values
+		/// throw NotSupportedException.
+		/// </summary>
+		public static Contracts.Tendering.SpecialProceduralInstrumentTypeDataContract Transform( Entities.SpecialProceduralInstrumentTypeEnum enumValue )
+		{
+			if( enumValue == Entities.SpecialProceduralInstrumentTypeEnum.None )
+				return Contracts.Tendering.SpecialProceduralInstrumentTypeDataContract.None;
+			if( enumValue == Entities.SpecialProceduralInstrumentTypeEnum.Other )
+				return Contracts.Tendering.SpecialProceduralInstrumentTypeDataContract.Other;
+			// Reached only for a value with no branch above, such as a member added to the
+			// internal enum but not mapped here.
+			throw new System.NotSupportedException();
+		}
+		
+		/// <summary>
+		/// Nullable counterpart of the method above. Null stays null, so an unset value is not
+		/// serialized as None.
+		/// </summary>
+		public static System.Nullable< Contracts.Tendering.SpecialProceduralInstrumentTypeDataContract > Transform( System.Nullable< Entities.SpecialProceduralInstrumentTypeEnum > enumValue )
+		{
+			if( enumValue == null )
+				return null;
+			if( enumValue == Entities.SpecialProceduralInstrumentTypeEnum.None )
+				return Contracts.Tendering.SpecialProceduralInstrumentTypeDataContract.None;
+			if( enumValue == Entities.SpecialProceduralInstrumentTypeEnum.Other )
+				return Contracts.Tendering.SpecialProceduralInstrumentTypeDataContract.Other;
+			throw new System.NotSupportedException();
+		}
+		
+		/// <summary>
+		/// Converts an internal list to a contract list. As in the reverse direction, null or empty
+		/// input yields null rather than an empty contract list.
+		/// </summary>
+		public static CustomListDataContract< Contracts.Tendering.SpecialProceduralInstrumentTypeDataContract > Transform( CustomList< Entities.SpecialProceduralInstrumentTypeEnum > enumList )
+		{
+			CustomListDataContract< Contracts.Tendering.SpecialProceduralInstrumentTypeDataContract > list = null;
+			if( enumList != null && enumList.Count > 0 )
+			{
+				list = new CustomListDataContract< Contracts.Tendering.SpecialProceduralInstrumentTypeDataContract >();
+				// Items is set explicitly because the loop below adds to it. This step must come
+				// before any Add call.
+				list.Items = new CustomList< Contracts.Tendering.SpecialProceduralInstrumentTypeDataContract >();
+				// Carries the paging flag across, so the service client can tell that further
+				// results exist.
+				list.HasMoreEntities = enumList.HasMoreEntities;
+				foreach( Entities.SpecialProceduralInstrumentTypeEnum item in enumList )
+				{
+					// Elements are converted one by one and keep their order. An unmapped element
+					// throws before the list is returned.
+					list.Items.Add( Transform( item ) );
+				}
+			}
+			return list;
+		}
+		
+		/// <summary>
+		/// Maps a search sort option from the contract to the internal enum. Each sort field comes
+		/// in three forms: a plain one and explicit FirstToLast and LastToFirst variants. Each form
+		/// maps to the member of the same name and is never folded into another. For example,
+		/// ExpectedCost_LastToFirst maps to ExpectedCost_LastToFirst, not to ExpectedCost.
+		/// </summary>
+		public static Entities.ContractNoticePublicSearchOrderParamEnum Transform( Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract enumDcValue )
+		{
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.NoticeNumber )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.NoticeNumber;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.NoticeNumber_FirstToLast )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.NoticeNumber_FirstToLast;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.NoticeNumber_LastToFirst )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.NoticeNumber_LastToFirst;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.PublicationDate )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.PublicationDate;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.PublicationDate_FirstToLast )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.PublicationDate_FirstToLast;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.PublicationDate_LastToFirst )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.PublicationDate_LastToFirst;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ProcedureObjectOfContract )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ProcedureObjectOfContract;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ProcedureObjectOfContract_FirstToLast )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ProcedureObjectOfContract_FirstToLast;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ProcedureObjectOfContract_LastToFirst )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ProcedureObjectOfContract_LastToFirst;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ProcedureCPV_Type )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ProcedureCPV_Type;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ProcedureCPV_Type_FirstToLast )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ProcedureCPV_Type_FirstToLast;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ProcedureCPV_Type_LastToFirst )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ProcedureCPV_Type_LastToFirst;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.IsFrameworkAgreement )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.IsFrameworkAgreement;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.IsFrameworkAgreement_FirstToLast )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.IsFrameworkAgreement_FirstToLast;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.IsFrameworkAgreement_LastToFirst )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.IsFrameworkAgreement_LastToFirst;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ProcedureBidDeadline )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ProcedureBidDeadline;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ProcedureBidDeadline_FirstToLast )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ProcedureBidDeadline_FirstToLast;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ProcedureBidDeadline_LastToFirst )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ProcedureBidDeadline_LastToFirst;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ExpectedCost )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ExpectedCost;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ExpectedCost_FirstToLast )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ExpectedCost_FirstToLast;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ExpectedCost_LastToFirst )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ExpectedCost_LastToFirst;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.CountryName )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.CountryName;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.CountryName_FirstToLast )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.CountryName_FirstToLast;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.CountryName_LastToFirst )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.CountryName_LastToFirst;
+			// Any sort option without a branch throws here. Adding a sort field means adding all
+			// three of its forms to each of these mapping methods.
+			throw new System.NotSupportedException();
+		}
+		
+		/// <summary>
+		/// Nullable version of the sort option mapping. A request with no sort option gives null
+		/// instead of a default ordering. Non-null values follow the same branches as the
+		/// non-nullable method and must be kept in step with it.
+		/// </summary>
+		public static System.Nullable< Entities.ContractNoticePublicSearchOrderParamEnum > Transform( System.Nullable< Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract > enumDcValue )
+		{
+			// Null is returned before any comparison, so a missing sort option never reaches the
+			// throw at the end.
+			if( enumDcValue == null )
+				return null;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.NoticeNumber )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.NoticeNumber;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.NoticeNumber_FirstToLast )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.NoticeNumber_FirstToLast;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.NoticeNumber_LastToFirst )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.NoticeNumber_LastToFirst;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.PublicationDate )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.PublicationDate;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.PublicationDate_FirstToLast )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.PublicationDate_FirstToLast;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.PublicationDate_LastToFirst )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.PublicationDate_LastToFirst;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ProcedureObjectOfContract )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ProcedureObjectOfContract;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ProcedureObjectOfContract_FirstToLast )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ProcedureObjectOfContract_FirstToLast;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ProcedureObjectOfContract_LastToFirst )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ProcedureObjectOfContract_LastToFirst;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ProcedureCPV_Type )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ProcedureCPV_Type;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ProcedureCPV_Type_FirstToLast )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ProcedureCPV_Type_FirstToLast;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ProcedureCPV_Type_LastToFirst )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ProcedureCPV_Type_LastToFirst;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.IsFrameworkAgreement )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.IsFrameworkAgreement;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.IsFrameworkAgreement_FirstToLast )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.IsFrameworkAgreement_FirstToLast;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.IsFrameworkAgreement_LastToFirst )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.IsFrameworkAgreement_LastToFirst;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ProcedureBidDeadline )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ProcedureBidDeadline;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ProcedureBidDeadline_FirstToLast )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ProcedureBidDeadline_FirstToLast;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ProcedureBidDeadline_LastToFirst )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ProcedureBidDeadline_LastToFirst;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ExpectedCost )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ExpectedCost;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ExpectedCost_FirstToLast )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ExpectedCost_FirstToLast;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ExpectedCost_LastToFirst )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.ExpectedCost_LastToFirst;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.CountryName )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.CountryName;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.CountryName_FirstToLast )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.CountryName_FirstToLast;
+			if( enumDcValue == Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.CountryName_LastToFirst )
+				return Entities.ContractNoticePublicSearchOrderParamEnum.CountryName_LastToFirst;
+			// Reached for a non-null value with no branch above. It fails the same way the
+			// non-nullable mapping does.
+			throw new System.NotSupportedException();
+		}
+		
+		/// <summary>
+		/// Converts a list of sort options. Null or empty input gives null, so "no ordering
+		/// requested" arrives as null, not as an empty list.
+		/// </summary>
+		public static CustomList< Entities.ContractNoticePublicSearchOrderParamEnum > Transform( CustomListDataContract< Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract > enumDcListValue )
+		{
+			CustomList< Entities.ContractNoticePublicSearchOrderParamEnum > list = null;
+			if( enumDcListValue != null && enumDcListValue.Count > 0 )
+			{
+				list = new CustomList< Entities.ContractNoticePublicSearchOrderParamEnum >();
+				// Keeps the paging flag from the contract list unchanged.
+				list.HasMoreEntities = enumDcListValue.HasMoreEntities;
+				foreach( Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract item in enumDcListValue.Items )
+				{
+					// The sort options keep their order, which matters when several fields are
+					// combined. An unmapped element throws and aborts the whole conversion.
+					list.Add( Transform( item ) );
+				}
+			}
+			return list;
+		}
+		
+		/// <summary>
+		/// Maps an internal sort option back to the contract by member name. It must list the same
+		/// members as the contract-to-internal mapping, or a value that survives one direction
+		/// fails in the other.
+		/// </summary>
+		public static Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract Transform( Entities.ContractNoticePublicSearchOrderParamEnum enumValue )
+		{
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.NoticeNumber )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.NoticeNumber;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.NoticeNumber_FirstToLast )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.NoticeNumber_FirstToLast;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.NoticeNumber_LastToFirst )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.NoticeNumber_LastToFirst;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.PublicationDate )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.PublicationDate;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.PublicationDate_FirstToLast )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.PublicationDate_FirstToLast;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.PublicationDate_LastToFirst )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.PublicationDate_LastToFirst;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.ProcedureObjectOfContract )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ProcedureObjectOfContract;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.ProcedureObjectOfContract_FirstToLast )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ProcedureObjectOfContract_FirstToLast;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.ProcedureObjectOfContract_LastToFirst )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ProcedureObjectOfContract_LastToFirst;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.ProcedureCPV_Type )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ProcedureCPV_Type;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.ProcedureCPV_Type_FirstToLast )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ProcedureCPV_Type_FirstToLast;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.ProcedureCPV_Type_LastToFirst )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ProcedureCPV_Type_LastToFirst;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.IsFrameworkAgreement )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.IsFrameworkAgreement;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.IsFrameworkAgreement_FirstToLast )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.IsFrameworkAgreement_FirstToLast;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.IsFrameworkAgreement_LastToFirst )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.IsFrameworkAgreement_LastToFirst;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.ProcedureBidDeadline )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ProcedureBidDeadline;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.ProcedureBidDeadline_FirstToLast )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ProcedureBidDeadline_FirstToLast;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.ProcedureBidDeadline_LastToFirst )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ProcedureBidDeadline_LastToFirst;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.ExpectedCost )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ExpectedCost;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.ExpectedCost_FirstToLast )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ExpectedCost_FirstToLast;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.ExpectedCost_LastToFirst )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.ExpectedCost_LastToFirst;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.CountryName )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.CountryName;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.CountryName_FirstToLast )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.CountryName_FirstToLast;
+			if( enumValue == Entities.ContractNoticePublicSearchOrderParamEnum.CountryName_LastToFirst )
+				return Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract.CountryName_LastToFirst;
+			// Reached for an internal sort option with no contract branch. That value cannot be
+			// sent to clients until it is mapped here.
+			throw new System.NotSupportedException();
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,524 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Caching;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Constants;
+using Fenlalio.CommonLibrary.Common.Utils;
+using Fenlalio.CommonLibrary.Common.Utils.Logging;
+using Fenlalio.CommonLibrary.Common.Utils.Logging.Traceability;
+using Fenlalio.CommonLibrary.Contracts;
+using Fenlalio.CommonLibrary.Constants.AccessRight;
+using Fenlalio.CommonLibrary.Constants.BaseParameters;
+using Fenlalio.CommonLibrary.Constants.Marketplace;
+using Fenlalio.CommonLibrary.Constants.Processes;
+using Fenlalio.CommonLibrary.Constants.Proposal;
+using Fenlalio.CommonLibrary.Constants.Receiver;
+using Fenlalio.CommonLibrary.Constants.Tendering;
+using Fenlalio.CommonLibrary.Constants.User;
+using Fenlalio.CommonLibrary.Constants.Victim;
+using Fenlalio.CommonLibrary.Constants.WorkflowTask;
+using Fenlalio.CommonLibrary.Entities.Configuration;
+using Fenlalio.CommonLibrary.Entities.Processes;
+using Fenlalio.CommonLibrary.Entities.Tendering.Proposal;
+using Fenlalio.CommonLibrary.Entities.Victim;
+using Fenlalio.CommonLibrary.Common.Exceptions;
+
+using Fenlalio.CommonLibrary.Exceptions.Commercial;
+using Fenlalio.CommonLibrary.Exceptions.Security;
+using Fenlalio.CommonLibrary.Exceptions.Services;
+using Fenlalio.CommonLibrary.Interfaces.Tendering;
+using Fenlalio.CommonLibrary.SOA.AccessControl;
+using Fenlalio.CommonLibrary.Services.Configuration.Contracts;
+
+using AlneDex.Entities.Community.Tendering;
+using AlneDex.Entities.Community.Configuration;
+
+
+
+using AlneDex.CommonBusiness.Services.Contracts;
+
+using AlneDex.Services.Marketplace.Contracts.ReferenceData;
+
+using AlneDex.Services.Community.Contracts.Configuration;
+using AlneDex.Services.Community.Contracts.Tendering;
+
+using AlneDex.Services.Community.Implementation.Configuration;
+using AlneDex.Services.Community.Implementation.Abstract;
+using AlneDex.Services.Community.Implementation.Receiver;
+using AlneDex.Services.Community.Implementation.ReferenceData;
+using AlneDex.Services.Community.Implementation.Internal;
+using AlneDex.Services.Community.Implementation.Security;
+using Fenlalio.CommonLibrary.Resources;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Obfuscation;
+using Fenlalio.CommonLibrary.Entities.AccessControl;
+using AlneDex.Entities.Community.Victim;
+
+namespace AlneDex.Services.Community.Implementation.Tendering
+{
+    public partial class TenderingServiceAdapter: ServiceAdapterBase
+    {
+
+
+
+
+
+        /// <summary>
+        /// Maps the entity notice type to its data contract form by member name, not by numeric
+        /// value. No value gives null. Adding a member to either enum needs a branch here, or that
+        /// value throws.
+        /// </summary>
+        public static ContractNoticeTypeDataContract? Transform(ContractNoticeTypeEnum? enumValue)
+        {
+            if (!enumValue.HasValue)
+                return null;
+            if (enumValue.Value==ContractNoticeTypeEnum.Concession)
+                return ContractNoticeTypeDataContract.Concession;
+            if (enumValue.Value==ContractNoticeTypeEnum.Supply)
+                return ContractNoticeTypeDataContract.Supply;
+            if (enumValue.Value==ContractNoticeTypeEnum.Services)
+                return ContractNoticeTypeDataContract.Services;
+            if (enumValue.Value==ContractNoticeTypeEnum.Works)
+                return ContractNoticeTypeDataContract.Works;
+            if (enumValue.Value==ContractNoticeTypeEnum.Design_Contest)
+                return ContractNoticeTypeDataContract.Design_Contest;
+            if (enumValue.Value==ContractNoticeTypeEnum.Utilities)
+                return ContractNoticeTypeDataContract.Utilities;
+            if (enumValue.Value==ContractNoticeTypeEnum.Other)
+                return ContractNoticeTypeDataContract.Other;
+            // This is reached by any value without a branch, including numbers cast into the enum
+            // that have no named member.
+            throw new NotSupportedException();
+        }
+
+        public static CustomListDataContract<ContractNoticeTypeDataContract> Transform(CustomList<ContractNoticeTypeEnum> enumList)
+        {
+            CustomListDataContract<ContractNoticeTypeDataContract> ret = null;
+            // Null and empty input both give null, never an empty list, so callers must null-check
+            // the result. HasMoreEntities is lost for an empty list that had it set.
+            if (enumList != null && enumList.Count > 0)
+            {
+                // Items has to be created here, because the data contract list is filled through
+                // Items rather than directly.
+                ret = new CustomListDataContract<ContractNoticeTypeDataContract>();
+                ret.Items = new CustomList<ContractNoticeTypeDataContract>();
+                // HasMoreEntities is copied so the paging hint survives the conversion. Only the
+                // items themselves are translated.
+                ret.HasMoreEntities = enumList.HasMoreEntities;
+                foreach(var enumItem in enumList)
+                {
+                    // Each item goes through the single-value converter. One value without a
+                    // mapping throws NotSupportedException and fails the whole list, with no
+                    // partial result.
+                    ret.Items.Add(Transform(enumItem));
+                }
+            }
+            return ret;
+        }
+
+
+
+
+        /// <summary>
+        /// Data contract to entity mapping for amendment change types, done by member name. The
+        /// reverse mapping below must list the same three members for a round trip to work.
+        /// </summary>
+        public static AmendmentNoticeDetailChangeTypeEnum Transform(AmendmentNoticeDetailChangeTypeDataContract enumDcValue)
+        {
+            if (enumDcValue==AmendmentNoticeDetailChangeTypeDataContract.Simplification)
+                return AmendmentNoticeDetailChangeTypeEnum.Simplification;
+            if (enumDcValue==AmendmentNoticeDetailChangeTypeDataContract.Correction)
+                return AmendmentNoticeDetailChangeTypeEnum.Correction;
+            if (enumDcValue==AmendmentNoticeDetailChangeTypeDataContract.ChangeOrWaiver)
+                return AmendmentNoticeDetailChangeTypeEnum.ChangeOrWaiver;
+            // An unmapped or out-of-range value throws rather than falling back to a default.
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
+        /// A nullable input without a value gives null. Any other value follows the same rules as
+        /// the non-nullable overload.
+        /// </summary>
+        public static AmendmentNoticeDetailChangeTypeEnum? Transform(AmendmentNoticeDetailChangeTypeDataContract? enumDcValue)
+        {
+            if (!enumDcValue.HasValue)
+                return null;
+            if (enumDcValue.Value==AmendmentNoticeDetailChangeTypeDataContract.Simplification)
+                return AmendmentNoticeDetailChangeTypeEnum.Simplification;
+            if (enumDcValue.Value==AmendmentNoticeDetailChangeTypeDataContract.Correction)
+                return AmendmentNoticeDetailChangeTypeEnum.Correction;
+            if (enumDcValue.Value==AmendmentNoticeDetailChangeTypeDataContract.ChangeOrWaiver)
+                return AmendmentNoticeDetailChangeTypeEnum.ChangeOrWaiver;
+            throw new NotSupportedException();
+        }
+
+        public static CustomList<AmendmentNoticeDetailChangeTypeEnum> Transform(CustomListDataContract<AmendmentNoticeDetailChangeTypeDataContract> enumDcListValue)
+        {
+            CustomList<AmendmentNoticeDetailChangeTypeEnum> ret = null;
+            // Null and empty input both give null rather than an empty list. A zero count with
+            // HasMoreEntities set still gives null, so that flag is dropped.
+            if (enumDcListValue != null && enumDcListValue.Count > 0)
+            {
+                ret = new CustomList<AmendmentNoticeDetailChangeTypeEnum>();
+                ret.HasMoreEntities = enumDcListValue.HasMoreEntities;
+                // Reading from Items, not the wrapper, gives the raw data contract values. An
+                // unmapped value throws, so the conversion either fully succeeds or throws.
+                foreach(var enumDcItem in enumDcListValue.Items)
+                {
+                    // enumDcItem is not nullable, so this call resolves to the non-nullable
+                    // overload and can never add null.
+                    ret.Add(Transform(enumDcItem));
+                }
+            }
+            return ret;
+        }
+
+        /// <summary>
+        /// Entity to data contract mapping for amendment change types. It mirrors the data contract
+        /// to entity mapping above member for member.
+        /// </summary>
+        public static AmendmentNoticeDetailChangeTypeDataContract Transform(AmendmentNoticeDetailChangeTypeEnum enumValue)
+        {
+            if (enumValue==AmendmentNoticeDetailChangeTypeEnum.Simplification)
+                return AmendmentNoticeDetailChangeTypeDataContract.Simplification;
+            if (enumValue==AmendmentNoticeDetailChangeTypeEnum.Correction)
+                return AmendmentNoticeDetailChangeTypeDataContract.Correction;
+            if (enumValue==AmendmentNoticeDetailChangeTypeEnum.ChangeOrWaiver)
+                return AmendmentNoticeDetailChangeTypeDataContract.ChangeOrWaiver;
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
+        /// No value gives null. Unmapped values throw NotSupportedException.
+        /// </summary>
+        public static AmendmentNoticeDetailChangeTypeDataContract? Transform(AmendmentNoticeDetailChangeTypeEnum? enumValue)
+        {
+            if (!enumValue.HasValue)
+                return null;
+            if (enumValue.Value==AmendmentNoticeDetailChangeTypeEnum.Simplification)
+                return AmendmentNoticeDetailChangeTypeDataContract.Simplification;
+            if (enumValue.Value==AmendmentNoticeDetailChangeTypeEnum.Correction)
+                return AmendmentNoticeDetailChangeTypeDataContract.Correction;
+            if (enumValue.Value==AmendmentNoticeDetailChangeTypeEnum.ChangeOrWaiver)
+                return AmendmentNoticeDetailChangeTypeDataContract.ChangeOrWaiver;
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
+        /// Converts an entity list to the service form. The null-or-empty rule and HasMoreEntities
+        /// copy match the other list converters.
+        /// </summary>
+        public static CustomListDataContract<AmendmentNoticeDetailChangeTypeDataContract> Transform(CustomList<AmendmentNoticeDetailChangeTypeEnum> enumList)
+        {
+            CustomListDataContract<AmendmentNoticeDetailChangeTypeDataContract> ret = null;
+            if (enumList != null && enumList.Count > 0)
+            {
+                // Items is created before HasMoreEntities is copied and items are added. Without
+                // it, the Add calls below would have nowhere to go.
+                ret = new CustomListDataContract<AmendmentNoticeDetailChangeTypeDataContract>();
+                ret.Items = new CustomList<AmendmentNoticeDetailChangeTypeDataContract>();
+                ret.HasMoreEntities = enumList.HasMoreEntities;
+                foreach(var enumItem in enumList)
+                {
+                    // An unmapped item throws here, and ret is then never returned.
+                    ret.Items.Add(Transform(enumItem));
+                }
+            }
+            return ret;
+        }
+
+
+
+
+        /// <summary>
+        /// Delivery conditions are mapped by name across five members. A new member on either side
+        /// needs a branch in all four single-value converters.
+        /// </summary>
+        public static ContractDetailStandardDeliveryConditionsEnum Transform(ContractDetailStandardDeliveryConditionsDataContract enumDcValue)
+        {
+            if (enumDcValue==ContractDetailStandardDeliveryConditionsDataContract.ExWorks)
+                return ContractDetailStandardDeliveryConditionsEnum.ExWorks;
+            if (enumDcValue==ContractDetailStandardDeliveryConditionsDataContract.FreeFrankoLws)
+                return ContractDetailStandardDeliveryConditionsEnum.FreeFrankoLws;
+            if (enumDcValue==ContractDetailStandardDeliveryConditionsDataContract.Incoterms2020)
+                return ContractDetailStandardDeliveryConditionsEnum.Incoterms2020;
+            if (enumDcValue==ContractDetailStandardDeliveryConditionsDataContract.Other)
+                return ContractDetailStandardDeliveryConditionsEnum.Other;
+            if (enumDcValue==ContractDetailStandardDeliveryConditionsDataContract.PreConfigured)
+                return ContractDetailStandardDeliveryConditionsEnum.PreConfigured;
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
+        /// No value gives null. Any other value maps exactly as in the non-nullable overload.
+        /// </summary>
+        public static ContractDetailStandardDeliveryConditionsEnum? Transform(ContractDetailStandardDeliveryConditionsDataContract? enumDcValue)
+        {
+            if (!enumDcValue.HasValue)
+                return null;
+            if (enumDcValue.Value==ContractDetailStandardDeliveryConditionsDataContract.ExWorks)
+                return ContractDetailStandardDeliveryConditionsEnum.ExWorks;
+            if (enumDcValue.Value==ContractDetailStandardDeliveryConditionsDataContract.FreeFrankoLws)
+                return ContractDetailStandardDeliveryConditionsEnum.FreeFrankoLws;
+            if (enumDcValue.Value==ContractDetailStandardDeliveryConditionsDataContract.Incoterms2020)
+                return ContractDetailStandardDeliveryConditionsEnum.Incoterms2020;
+            if (enumDcValue.Value==ContractDetailStandardDeliveryConditionsDataContract.Other)
+                return ContractDetailStandardDeliveryConditionsEnum.Other;
+            if (enumDcValue.Value==ContractDetailStandardDeliveryConditionsDataContract.PreConfigured)
+                return ContractDetailStandardDeliveryConditionsEnum.PreConfigured;
+            throw new NotSupportedException();
+        }
+
+        public static CustomList<ContractDetailStandardDeliveryConditionsEnum> Transform(CustomListDataContract<ContractDetailStandardDeliveryConditionsDataContract> enumDcListValue)
+        {
+            CustomList<ContractDetailStandardDeliveryConditionsEnum> ret = null;
+            // Null or empty input gives null, not an empty list. Callers have to treat a null
+            // result and an empty list as the same.
+            if (enumDcListValue != null && enumDcListValue.Count > 0)
+            {
+                ret = new CustomList<ContractDetailStandardDeliveryConditionsEnum>();
+                ret.HasMoreEntities = enumDcListValue.HasMoreEntities;
+                foreach(var enumDcItem in enumDcListValue.Items)
+                {
+                    // An unmapped item throws here, and ret is then never returned.
+                    ret.Add(Transform(enumDcItem));
+                }
+            }
+            return ret;
+        }
+
+        /// <summary>
+        /// Entity to data contract mapping for delivery conditions. It must stay in step with the
+        /// data contract to entity mapping above.
+        /// </summary>
+        public static ContractDetailStandardDeliveryConditionsDataContract Transform(ContractDetailStandardDeliveryConditionsEnum enumValue)
+        {
+            if (enumValue==ContractDetailStandardDeliveryConditionsEnum.ExWorks)
+                return ContractDetailStandardDeliveryConditionsDataContract.ExWorks;
+            if (enumValue==ContractDetailStandardDeliveryConditionsEnum.FreeFrankoLws)
+                return ContractDetailStandardDeliveryConditionsDataContract.FreeFrankoLws;
+            if (enumValue==ContractDetailStandardDeliveryConditionsEnum.Incoterms2020)
+                return ContractDetailStandardDeliveryConditionsDataContract.Incoterms2020;
+            if (enumValue==ContractDetailStandardDeliveryConditionsEnum.Other)
+                return ContractDetailStandardDeliveryConditionsDataContract.Other;
+            if (enumValue==ContractDetailStandardDeliveryConditionsEnum.PreConfigured)
+                return ContractDetailStandardDeliveryConditionsDataContract.PreConfigured;
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
+        /// No value gives null. Unmapped values throw NotSupportedException.
+        /// </summary>
+        public static ContractDetailStandardDeliveryConditionsDataContract? Transform(ContractDetailStandardDeliveryConditionsEnum? enumValue)
+        {
+            if (!enumValue.HasValue)
+                return null;
+            if (enumValue.Value==ContractDetailStandardDeliveryConditionsEnum.ExWorks)
+                return ContractDetailStandardDeliveryConditionsDataContract.ExWorks;
+            if (enumValue.Value==ContractDetailStandardDeliveryConditionsEnum.FreeFrankoLws)
+                return ContractDetailStandardDeliveryConditionsDataContract.FreeFrankoLws;
+            if (enumValue.Value==ContractDetailStandardDeliveryConditionsEnum.Incoterms2020)
+                return ContractDetailStandardDeliveryConditionsDataContract.Incoterms2020;
+            if (enumValue.Value==ContractDetailStandardDeliveryConditionsEnum.Other)
+                return ContractDetailStandardDeliveryConditionsDataContract.Other;
+            if (enumValue.Value==ContractDetailStandardDeliveryConditionsEnum.PreConfigured)
+                return ContractDetailStandardDeliveryConditionsDataContract.PreConfigured;
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
+        /// Converts an entity list to the service form, following the same null, empty and paging
+        /// rules as the other list converters.
+        /// </summary>
+        public static CustomListDataContract<ContractDetailStandardDeliveryConditionsDataContract> Transform(CustomList<ContractDetailStandardDeliveryConditionsEnum> enumList)
+        {
+            CustomListDataContract<ContractDetailStandardDeliveryConditionsDataContract> ret = null;
+            if (enumList != null && enumList.Count > 0)
+            {
+                // Items is created explicitly, because the data contract wrapper holds its entries
+                // in Items.
+                ret = new CustomListDataContract<ContractDetailStandardDeliveryConditionsDataContract>();
+                ret.Items = new CustomList<ContractDetailStandardDeliveryConditionsDataContract>();
+                ret.HasMoreEntities = enumList.HasMoreEntities;
+                foreach(var enumItem in enumList)
+                {
+                    // An unmapped item throws here, and ret is then never returned.
+                    ret.Items.Add(Transform(enumItem));
+                }
+            }
+            return ret;
+        }
+
+
+
+
+        /// <summary>
+        /// Only ContractNotice and Amendment are mapped. Every other value throws.
+        /// </summary>
+        public static ReportDetailTypeEnum Transform(ReportDetailTypeDataContract enumDcValue)
+        {
+            if (enumDcValue==ReportDetailTypeDataContract.ContractNotice)
+                return ReportDetailTypeEnum.ContractNotice;
+            if (enumDcValue==ReportDetailTypeDataContract.Amendment)
+                return ReportDetailTypeEnum.Amendment;
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
+        /// No value gives null. Only ContractNotice and Amendment are accepted.
+        /// </summary>
+        public static ReportDetailTypeEnum? Transform(ReportDetailTypeDataContract? enumDcValue)
+        {
+            if (!enumDcValue.HasValue)
+                return null;
+            if (enumDcValue.Value==ReportDetailTypeDataContract.ContractNotice)
+                return ReportDetailTypeEnum.ContractNotice;
+            if (enumDcValue.Value==ReportDetailTypeDataContract.Amendment)
+                return ReportDetailTypeEnum.Amendment;
+            throw new NotSupportedException();
+        }
+
+        public static CustomList<ReportDetailTypeEnum> Transform(CustomListDataContract<ReportDetailTypeDataContract> enumDcListValue)
+        {
+            CustomList<ReportDetailTypeEnum> ret = null;
+            // Null or empty input gives null, not an empty list, so the HasMoreEntities flag only
+            // crosses over when at least one item is present.
+            if (enumDcListValue != null && enumDcListValue.Count > 0)
+            {
+                ret = new CustomList<ReportDetailTypeEnum>();
+                ret.HasMoreEntities = enumDcListValue.HasMoreEntities;
+                foreach(var enumDcItem in enumDcListValue.Items)
+                {
+                    // An unmapped item throws here, and ret is then never returned.
+                    ret.Add(Transform(enumDcItem));
+                }
+            }
+            return ret;
+        }
+
+        /// <summary>
+        /// Entity to data contract mapping for report detail types. It mirrors the data contract to
+        /// entity mapping above.
+        /// </summary>
+        public static ReportDetailTypeDataContract Transform(ReportDetailTypeEnum enumValue)
+        {
+            if (enumValue==ReportDetailTypeEnum.ContractNotice)
+                return ReportDetailTypeDataContract.ContractNotice;
+            if (enumValue==ReportDetailTypeEnum.Amendment)
+                return ReportDetailTypeDataContract.Amendment;
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
+        /// No value gives null. Unmapped values throw NotSupportedException.
+        /// </summary>
+        public static ReportDetailTypeDataContract? Transform(ReportDetailTypeEnum? enumValue)
+        {
+            if (!enumValue.HasValue)
+                return null;
+            if (enumValue.Value==ReportDetailTypeEnum.ContractNotice)
+                return ReportDetailTypeDataContract.ContractNotice;
+            if (enumValue.Value==ReportDetailTypeEnum.Amendment)
+                return ReportDetailTypeDataContract.Amendment;
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
+        /// Converts an entity list to the service form, following the same null, empty and paging
+        /// rules as the other list converters.
+        /// </summary>
+        public static CustomListDataContract<ReportDetailTypeDataContract> Transform(CustomList<ReportDetailTypeEnum> enumList)
+        {
+            CustomListDataContract<ReportDetailTypeDataContract> ret = null;
+            if (enumList != null && enumList.Count > 0)
+            {
+                // Items is created explicitly, because the data contract wrapper holds its entries
+                // in Items.
+                ret = new CustomListDataContract<ReportDetailTypeDataContract>();
+                ret.Items = new CustomList<ReportDetailTypeDataContract>();
+                ret.HasMoreEntities = enumList.HasMoreEntities;
+                foreach(var enumItem in enumList)
+                {
+                    // An unmapped item throws here, and ret is then never returned.
+                    ret.Items.Add(Transform(enumItem));
+                }
+            }
+            return ret;
+        }
+
+
+
+
+        /// <summary>
+        /// The sort order for catalogue searches is mapped by name. An unknown order is rejected,
+        /// not silently replaced by a default order.
+        /// </summary>
+        public static PPCatalogsSearchQueryOrderParamEnum Transform(PPCatalogsSearchQueryOrderParamDataContract enumDcValue)
+        {
+            if (enumDcValue==PPCatalogsSearchQueryOrderParamDataContract.LastAdded)
+                return PPCatalogsSearchQueryOrderParamEnum.LastAdded;
+            if (enumDcValue==PPCatalogsSearchQueryOrderParamDataContract.LastModified)
+                return PPCatalogsSearchQueryOrderParamEnum.LastModified;
+            if (enumDcValue==PPCatalogsSearchQueryOrderParamDataContract.Title)
+                return PPCatalogsSearchQueryOrderParamEnum.Title;
+            if (enumDcValue==PPCatalogsSearchQueryOrderParamDataContract.Version)
+                return PPCatalogsSearchQueryOrderParamEnum.Version;
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
+        /// No value gives null, so callers can tell "no order requested" apart from a chosen order.
+        /// </summary>
+        public static PPCatalogsSearchQueryOrderParamEnum? Transform(PPCatalogsSearchQueryOrderParamDataContract? enumDcValue)
+        {
+            if (!enumDcValue.HasValue)
+                return null;
+            if (enumDcValue.Value==PPCatalogsSearchQueryOrderParamDataContract.LastAdded)
+                return PPCatalogsSearchQueryOrderParamEnum.LastAdded;
+            if (enumDcValue.Value==PPCatalogsSearchQueryOrderParamDataContract.LastModified)
+                return PPCatalogsSearchQueryOrderParamEnum.LastModified;
+            if (enumDcValue.Value==PPCatalogsSearchQueryOrderParamDataContract.Title)
+                return PPCatalogsSearchQueryOrderParamEnum.Title;
+            if (enumDcValue.Value==PPCatalogsSearchQueryOrderParamDataContract.Version)
+                return PPCatalogsSearchQueryOrderParamEnum.Version;
+            throw new NotSupportedException();
+        }
+
+        public static CustomList<PPCatalogsSearchQueryOrderParamEnum> Transform(CustomListDataContract<PPCatalogsSearchQueryOrderParamDataContract> enumDcListValue)
+        {
+            CustomList<PPCatalogsSearchQueryOrderParamEnum> ret = null;
+            // Null or empty input gives null, not an empty list. This matches the other list
+            // converters in this class, so callers can rely on the same rule.
+            if (enumDcListValue != null && enumDcListValue.Count > 0)
+            {
+                ret = new CustomList<PPCatalogsSearchQueryOrderParamEnum>();
+                ret.HasMoreEntities = enumDcListValue.HasMoreEntities;
+                foreach(var enumDcItem in enumDcListValue.Items)
+                {
+                    // An unmapped item throws here, and ret is then never returned.
+                    ret.Add(Transform(enumDcItem));
+                }
+            }
+            return ret;
+        }
+
+        /// <summary>
+        /// Entity to data contract mapping for the search order. It mirrors the four members mapped
+        /// in the other direction.
+        /// </summary>
+        public static PPCatalogsSearchQueryOrderParamDataContract Transform(PPCatalogsSearchQueryOrderParamEnum enumValue)
+        {
+            if (enumValue==PPCatalogsSearchQueryOrderParamEnum.LastAdded)
+                return PPCatalogsSearchQueryOrderParamDataContract.LastAdded;
+            if (enumValue==PPCatalogsSearchQueryOrderParamEnum.LastModified)
+                return PPCatalogsSearchQueryOrderParamDataContract.LastModified;
+            if (enumValue==PPCatalogsSearchQueryOrderParamEnum.Title)
+                return PPCatalogsSearchQueryOrderParamDataContract.Title;
+            if (enumValue==PPCatalogsSearchQueryOrderParamEnum.Version)
+                return PPCatalogsSearchQueryOrderParamDataContract.Version;
+            throw new NotSupportedException();
+        }
+
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated;
+
+namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
+{
+	#region Validator
+	/// <summary>
+    /// Validates an instance of the <see cref="AuctionExternalIntegrationModel"/>.
+	/// </summary>
+    [Serializable]
+	public class AuctionExternalIntegrationModelValidator : AuctionExternalIntegrationModelValidatorGenerated
+	{
+	}
+	#endregion Validator
+}

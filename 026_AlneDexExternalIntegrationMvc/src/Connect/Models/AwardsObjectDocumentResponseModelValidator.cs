@@ -1,0 +1,19 @@
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.Mvc;
+using System;
+using System.Web;
+
+using AlneDex.ExternalIntegration.Mvc.Connect.Models;
+
+namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
+{
+	/// <summary>
+	/// Concrete validator over the generated base; it adds no rules of its own.
+	/// </summary>
+	[Serializable]
+
+	public class AwardsObjectDocumentResponseModelValidator : AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated.AwardsObjectDocumentResponseModelValidatorGenerated
+	{
+		
+	}
+}

@@ -1,0 +1,25 @@
+namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.References;
+
+    /// <summary>
+    /// A DocumentSimpleExternalIntegrationModel Model.
+    /// </summary>
+    [Serializable]
+    public class DocumentSimpleExternalIntegrationModel : Generated.DocumentSimpleExternalIntegrationModelGenerated
+    {
+        #region Constructors
+                
+        /// <summary>
+        /// Constructor.
+        /// </summary>
+        public DocumentSimpleExternalIntegrationModel()
+            : base()
+        { }
+
+        #endregion
+
+    }
+}

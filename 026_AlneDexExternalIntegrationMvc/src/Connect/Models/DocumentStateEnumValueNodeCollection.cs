@@ -1,0 +1,18 @@
+namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
+{
+    using System;
+    using System.ComponentModel.DataAnnotations;
+    using Fenlalio.CommonLibrary.MvcLib;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeCollections;
+    using ServiceContracts = AlneDex.ExternalIntegration.Services.Contracts;
+
+    /// <summary>
+    /// A DocumentStateEnumValueNodeCollection Extended Collection.
+    /// </summary>
+	[Serializable]
+    public class DocumentStateEnumValueNodeCollection : PrimitiveValueNodeCollectionBase<DocumentStateEnumValueNode, ServiceContracts.Connect.DocumentStateEnumDataContract?>
+    {
+    }
+}

@@ -1,0 +1,31 @@
+namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.References;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeCollections;
+
+    #region BusinessEntity
+
+
+    /// <summary>
+    /// Generated classe for the DossierLanguageExternalIntegrationModel's Collection for the DossierLanguageExternalIntegrationModel business entity.
+    /// </summary>
+    [Serializable]
+    public abstract class DossierLanguageExternalIntegrationModelCollectionGenerated : NodeBase<AlneDex.ExternalIntegration.Mvc.Connect.Models.DossierLanguageExternalIntegrationModel>
+    {
+        #region Constructors
+
+        /// <summary>
+        /// Constructor.
+        /// </summary>
+        protected DossierLanguageExternalIntegrationModelCollectionGenerated()
+        {
+        }
+
+        #endregion
+    }
+    #endregion
+}

@@ -1,0 +1,16 @@
+namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using AlneDex.ExternalIntegration.Mvc.Connect.Models;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+
+    /// <summary>
+    /// GetProcedureStateResponseModel value node class that inherits from NodeBase&lt;GetProcedureStateResponseModelValueNode&gt;
+    /// </summary>
+    [Serializable]
+    public abstract class GetProcedureStateResponseModelValueNodeCollectionValueNodeGenerated : MVCEntityModelValueNodeCollectionBase<GetProcedureStateResponseModelValueNode, GetProcedureStateResponseModel>
+    {
+    }
+}

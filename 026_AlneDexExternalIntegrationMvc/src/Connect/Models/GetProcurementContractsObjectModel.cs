@@ -1,0 +1,15 @@
+namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
+{
+	using System;
+	using AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated;
+
+	/// <summary>
+	/// GetProcurementContractsObjectModel class that is used to work with GetProcurementContractsObject. This object inherits from the GetProcurementContractsObjectModelGenerated. This object contains all properties that are generated from the input parameters.
+	/// To add more code here such as validation, check custom attributes validation, needed property states and similar, use the OnValidate override method.
+	/// </summary>
+	/// <exception cref="Fenlalio.CommonLibrary.Common.ValidationException">Thrown when property validation failed</exception>
+	[Serializable]
+	public class GetProcurementContractsObjectModel : GetProcurementContractsObjectModelGenerated
+	{
+	}
+}

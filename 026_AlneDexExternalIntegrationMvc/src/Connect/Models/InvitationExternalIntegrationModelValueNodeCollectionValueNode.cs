@@ -1,0 +1,19 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+using AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated;
+
+namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
+{
+    /// <summary>
+    /// Concrete collection value node for invitation value nodes, with no extra behaviour.
+    /// </summary>
+    [Serializable]
+    public class InvitationExternalIntegrationModelValueNodeCollectionValueNode : InvitationExternalIntegrationModelValueNodeCollectionValueNodeGenerated
+    {
+        public InvitationExternalIntegrationModelValueNodeCollectionValueNode() 
+        {
+		}
+    }
+}

@@ -1,0 +1,18 @@
+using MvcValueNodeCollectionGenericGuidPrimaryKeyBase = Fenlalio.CommonLibrary.MvcLib.Models.MvcValueNodeCollectionGenericGuidPrimaryKeyBase<AlneDex.ExternalIntegration.Mvc.Connect.Models.JuryObjectModelValueNode, AlneDex.ExternalIntegration.Mvc.Connect.Models.JuryObjectModel>;
+
+namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
+{
+    /// <summary>
+    /// Mvc Value Node Collection for External Jury Object as MVC Data Model
+    /// </summary>
+    [global::System.Serializable()]
+    public class JuryObjectModelValueNodeCollectionValueNode : AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated.JuryObjectModelValueNodeCollectionValueNodeGenerated        
+    {
+        /// <summary>
+        /// Mvc Value Node Collection for External Jury Object as MVC Data Model
+        /// </summary>
+        public JuryObjectModelValueNodeCollectionValueNode() : base()
+        {
+        }        
+    }
+}

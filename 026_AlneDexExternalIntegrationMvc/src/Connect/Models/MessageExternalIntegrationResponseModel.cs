@@ -1,0 +1,19 @@
+namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
+{
+    using AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated;
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    
+    
+    /// <summary>
+    /// Concrete response model. The generated base supplies all fields and behaviour.
+    /// </summary>
+    [Serializable()]
+    public class MessageExternalIntegrationResponseModel : MessageExternalIntegrationResponseModelGenerated
+    {
+        
+        public MessageExternalIntegrationResponseModel()
+        {
+        }
+    }
+}

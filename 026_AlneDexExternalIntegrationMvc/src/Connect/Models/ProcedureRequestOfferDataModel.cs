@@ -1,0 +1,64 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated;
+using AlneDex.ExternalIntegration.Mvc.Connect.Enums;
+using AlneDex.Infrastructure.SchemaModelSerialization;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.Services.DataContracts;
+
+namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
+{
+	#region ProcedureRequestOfferDataModel
+	[Serializable]
+    public partial class ProcedureRequestOfferDataModel : ProcedureRequestOfferDataModelGenerated
+	{
+	}
+	#endregion
+
+	#region ProcedureRequestOfferDataModelValueNode
+    [Serializable]
+    public partial class ProcedureRequestOfferDataModelValueNode : ProcedureRequestOfferDataModelValueNodeGenerated
+	{
+        #region Constructors
+        /// <summary>
+        /// Creates a node with no model value.
+        /// </summary>
+        public ProcedureRequestOfferDataModelValueNode()
+            : base()
+        {
+        }
+
+        /// <summary>
+        /// Used by the generated clone logic pattern to wrap a copied offer data model.
+        /// </summary>
+        public ProcedureRequestOfferDataModelValueNode(ProcedureRequestOfferDataModel value)
+            : base(value)
+        {
+        }
+        #endregion
+	}
+	#endregion
+
+	#region ProcedureRequestOfferDataModelCollection
+    [Serializable]
+    public partial class ProcedureRequestOfferDataModelCollection : ProcedureRequestOfferDataModelCollectionGenerated
+    {
+    }
+	#endregion
+
+	#region ProcedureRequestOfferDataModelValueNodeCollectionValueNode
+    [Serializable]
+    public partial class ProcedureRequestOfferDataModelValueNodeCollectionValueNode : ProcedureRequestOfferDataModelValueNodeCollectionValueNodeGenerated
+    {
+    }
+	#endregion
+
+	#region ProcedureRequestOfferDataModelValidator
+    [Serializable]
+    public partial class ProcedureRequestOfferDataModelValidator : ProcedureRequestOfferDataModelValidatorGenerated
+	{
+	}
+	#endregion
+}

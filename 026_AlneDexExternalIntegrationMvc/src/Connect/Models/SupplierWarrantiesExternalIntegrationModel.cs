@@ -1,0 +1,14 @@
+using System;
+using AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
+{
+  /// <summary>
+  /// Concrete warranty model; Clone creates this type.
+  /// </summary>
+  [Serializable]
+  public class SupplierWarrantiesExternalIntegrationModel : SupplierWarrantiesExternalIntegrationModelGenerated
+  {
+  }
+}

@@ -1,0 +1,21 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.DataModel;
+using AlneDex.ExternalIntegration.Mvc.Eauctions.Models;
+
+namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models.Generated
+{
+	[Serializable]
+	public abstract class AuctionResultContractModelValidatorGenerated : NodeValidator<AuctionResultContractModel>
+	{
+		/// <summary>
+		/// Always valid, since no checks are defined.
+		/// </summary>
+		protected override bool OnValidate(AuctionResultContractModel node)
+		{
+			var ret = true;
+			return ret;
+		}
+		
+	}
+}

@@ -1,0 +1,12 @@
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models.Generated {
+    /// <summary>
+    ///	This class is used to represent a collection of <see cref="AuctionRoundContractModelValueNode"/> type nodes containing <see cref="AuctionRoundContractModel"/> values.  
+    /// </summary>
+    [System.Serializable]
+    public abstract class AuctionRoundContractModelValueNodeCollectionValueNodeGenerated : MVCEntityModelValueNodeCollectionBase<AuctionRoundContractModelValueNode, AuctionRoundContractModel> {
+    }
+}

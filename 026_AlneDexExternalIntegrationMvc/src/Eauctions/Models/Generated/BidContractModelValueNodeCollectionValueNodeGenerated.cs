@@ -1,0 +1,16 @@
+namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models.Generated
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+
+    /// <summary>
+    /// Value node holding a collection of wrapped bid models.
+    /// </summary>
+    [Serializable]
+    public abstract class BidContractModelValueNodeCollectionValueNodeGenerated : MVCEntityModelValueNodeCollectionBase<BidContractModelValueNode, BidContractModel>
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.Common.Types;
+using AlneDex.ExternalIntegration.Mvc.Eauctions.Models;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using AlneDex.ExternalIntegration.Mvc.Eauctions.Models.Generated;
+
+namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models.Generated
+{
+    /// <summary>
+    /// Generated base pairing result value nodes with their result models.
+    /// </summary>
+    [Serializable]
+    public abstract class ResultContractModelValueNodeCollectionValueNodeGenerated : MVCEntityModelValueNodeCollectionBase<ResultContractModelValueNode, ResultContractModel>
+    {
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.Common.Types;
+using AlneDex.ExternalIntegration.Mvc.Eauctions.Models;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using AlneDex.ExternalIntegration.Mvc.Eauctions.Models.Generated;
+
+namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models.Generated
+{
+    /// <summary>
+    /// Generated base that lets a result model be held as a value node.
+    /// </summary>
+    [Serializable]
+    public abstract class ResultContractModelValueNodeGenerated : MVCEntityModelValueNodeBase<ResultContractModel>
+    {
+        public ResultContractModelValueNodeGenerated()
+        {
+        }
+        /// <summary>
+        /// Hands the model to the library base unchanged.
+        /// </summary>
+        public ResultContractModelValueNodeGenerated(ResultContractModel value)
+            :base(value)
+        {
+        }
+    }
+}

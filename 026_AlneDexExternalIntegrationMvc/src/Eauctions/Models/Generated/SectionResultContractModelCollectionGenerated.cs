@@ -1,0 +1,17 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.Common.Types;
+using AlneDex.ExternalIntegration.Mvc.Eauctions.Models;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using AlneDex.ExternalIntegration.Mvc.Eauctions.Models.Generated;
+
+namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models.Generated
+{
+    /// <summary>
+    /// Generated node base for a collection of section results.
+    /// </summary>
+    [Serializable]
+    public abstract class SectionResultContractModelCollectionGenerated : NodeBase<SectionResultContractModel>
+    {
+    }
+}

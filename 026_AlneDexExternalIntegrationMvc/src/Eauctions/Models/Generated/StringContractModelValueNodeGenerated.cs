@@ -1,0 +1,45 @@
+using System;
+using Fenlalio.CommonLibrary.TypeLib.Helpers;
+using Fenlalio.CommonLibrary.Objects;
+using Fenlalio.CommonLibrary.TypeLib;
+using Fenlalio.CommonLibrary.TypeLib.Conversions;
+using Fenlalio.CommonLibrary.TypeLib.Reflection;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.Json;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Extensions;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using AlneDex.ExternalIntegration.Services.Contracts.Eauctions;
+using AlneDex.Services.Marketplace.Contracts;
+using AlneDex.ExternalIntegration.Mvc.Eauctions.Models;
+
+namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models.Generated 
+{
+    /// <summary>
+    /// Represents generated ValueNode type for StringContractModel model.
+    /// </summary>
+    [Serializable]
+    public abstract class StringContractModelValueNodeGenerated : MVCEntityModelValueNodeBase<StringContractModel>
+    {
+
+        /// <summary>
+        /// Creates a node with no model value set.
+        /// </summary>
+        public StringContractModelValueNodeGenerated() 
+        {
+        }
+        
+        /// <summary>
+        /// Wraps the given model as the node value; the model itself is not copied.
+        /// </summary>
+        public StringContractModelValueNodeGenerated(StringContractModel value) 
+            : base(value)
+        {
+        }
+            
+                
+    }
+}

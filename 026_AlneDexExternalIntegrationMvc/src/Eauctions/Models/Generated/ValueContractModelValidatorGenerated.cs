@@ -1,0 +1,40 @@
+using System;
+using Fenlalio.CommonLibrary.TypeLib.Helpers;
+using Fenlalio.CommonLibrary.Objects;
+using Fenlalio.CommonLibrary.TypeLib;
+using Fenlalio.CommonLibrary.TypeLib.Conversions;
+using Fenlalio.CommonLibrary.TypeLib.Reflection;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.Json;
+using Fenlalio.CommonLibrary.Rendering;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Extensions;
+using Fenlalio.CommonLibrary.Common.Sort;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.ComponentModel;
+using AlneDex.ExternalIntegration.Services.Contracts.Eauctions;
+using AlneDex.Services.Marketplace.Contracts;
+using AlneDex.ExternalIntegration.Mvc.Eauctions.Models;
+
+namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models.Generated 
+{
+    /// <summary>
+    /// Base validator for ValueContract.
+    /// </summary>
+    [Serializable]
+    public abstract class ValueContractModelValidatorGenerated : NodeValidator<ValueContractModel>
+    {
+        
+        protected override bool OnValidate(ValueContractModel node)
+        {
+            // No rules are checked here, so every ValueContractModel passes, even when ValueType
+            // and the filled value disagree.
+            bool isValid = true;
+            return isValid;
+        }
+        
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.Common.Types;
+using AlneDex.ExternalIntegration.Mvc.Eauctions.Models.Generated;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
+{
+    /// <summary>
+    /// Hand-written collection of offer models; behaviour comes entirely from the generated base.
+    /// </summary>
+    [Serializable]
+    public class OfferContractModelCollection : OfferContractModelCollectionGenerated
+    {
+    }
+}

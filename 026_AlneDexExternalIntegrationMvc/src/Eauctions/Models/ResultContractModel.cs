@@ -1,0 +1,16 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.Common.Types;
+using AlneDex.ExternalIntegration.Mvc.Eauctions.Models.Generated;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
+{
+    /// <summary>
+    /// Hand-written half of the status result model; all members come from the generated base.
+    /// </summary>
+    [Serializable]
+    public class ResultContractModel : ResultContractModelGenerated
+    {
+    }
+}

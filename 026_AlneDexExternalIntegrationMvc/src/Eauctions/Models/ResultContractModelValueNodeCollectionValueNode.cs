@@ -1,0 +1,16 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.Common.Types;
+using AlneDex.ExternalIntegration.Mvc.Eauctions.Models.Generated;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
+{
+    /// <summary>
+    /// Empty subclass of the generated collection of result value nodes.
+    /// </summary>
+    [Serializable]
+    public class ResultContractModelValueNodeCollectionValueNode : ResultContractModelValueNodeCollectionValueNodeGenerated
+    {
+    }
+}

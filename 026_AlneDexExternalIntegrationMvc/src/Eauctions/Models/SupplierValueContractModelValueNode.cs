@@ -1,0 +1,40 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.ComponentModel;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.FormElements;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.FormElements.Generated;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Validation;
+using Fenlalio.CommonLibrary.MvcLib.Translation;
+using AlneDex.ExternalIntegration.Services.Contracts.Eauctions;
+using AlneDex.Services.Marketplace.Contracts;
+using AlneDex.ExternalIntegration.Mvc.Eauctions.Models;
+
+namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models 
+{   
+    /// <summary>
+    /// Represents ValueNode object for SupplierValueContractModel model.
+    /// </summary>
+    [Serializable]
+    public class SupplierValueContractModelValueNode : Eauctions.Models.Generated.SupplierValueContractModelValueNodeGenerated
+    {
+        
+        
+        /// <summary>
+        /// Creates new SupplierValueContractModelValueNode object.
+        /// </summary>
+        public SupplierValueContractModelValueNode() { 
+        }
+        
+        /// <summary>
+        /// Creates new SupplierValueContractModelValueNode object.
+        /// </summary>
+        /// <param name="value" type="SupplierValueContractModel">SupplierValueContractModel value.</param>
+        public SupplierValueContractModelValueNode(SupplierValueContractModel value) : base(value) { 
+        }
+        
+                
+                
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.FormElements;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Validation;
+using Fenlalio.CommonLibrary.MvcLib.Translation;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.TypeLib.Reflection;
+using AlneDex.ExternalIntegration.Services.Contracts.Eauctions;
+using AlneDex.Services.Marketplace.Contracts;
+using AlneDex.ExternalIntegration.Mvc.Eauctions.Models;
+
+namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
+{
+    /// <summary>
+    /// Represents ValueContractModel model.
+    /// </summary>
+    [Serializable]
+    public class ValueContractModel : Eauctions.Models.Generated.ValueContractModelGenerated
+    {
+               
+        
+        
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.FormElements;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.TypeLib.Reflection;
+using AlneDex.ExternalIntegration.Mvc.Eauctions.Models;
+using AlneDex.ExternalIntegration.Services.Contracts.Eauctions;
+
+namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
+{
+    /// <summary>
+    /// Represents ValueTypeEnumValueNode collection.
+    /// </summary>
+    [Serializable]
+    public class ValueTypeEnumValueNodeCollection : PrimitiveValueNodeCollectionBase<ValueTypeEnumValueNode, ValueTypeEnumDataContract?>
+    {
+            
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlneDex.ExternalIntegration.Mvc.Eauctionsds.Models
+{
+    public static partial class EauctionsdsModelsAdapter
+    {
+    }
+}

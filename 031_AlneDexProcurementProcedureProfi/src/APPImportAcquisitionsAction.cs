@@ -1,0 +1,51 @@
+using System;
+using System.Collections.Generic;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
+	public class APPImportAcquisitionsAction : APPImportAcquisitionsActionGenerated
+	{
+		#region Variables
+		private object _parametersValuesLock = new object();
+		private List<ParameterBaseRaw> _parametersValues;
+		#endregion Variables
+
+		#region Property
+		[System.Xml.Serialization.XmlIgnore]
+		public override ActionNameEnum Name
+		{
+			get { return ActionNameEnum.APP_ImportAcquisitions; }
+		}
+
+		[System.Xml.Serialization.XmlIgnore]
+		public override List<ParameterBaseRaw> ParametersValues
+		{
+			get
+			{
+				if (this._parametersValues == null)
+				{
+					lock (this._parametersValuesLock)
+					{
+						if (this._parametersValues == null)
+						{
+							this._parametersValues = new List<ParameterBaseRaw>();
+							if (this.FillParameters != null && this.FillParameters.Count > 0)
+							{
+								foreach (ParameterBaseRaw param in this.FillParameters)
+								{
+									param.Name = param.GetType().Name.Replace("APPImportAcquisitions", "").Replace("Parameter", "");
+									this._parametersValues.Add(param);
+								}
+							}
+						}
+					}
+				}
+				return this._parametersValues;
+			}
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,22 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    #region
+
+    using System.CodeDom.Compiler;
+    using System.Xml.Serialization;
+
+    #endregion
+
+    [XmlType(Namespace = "http://schemas.example/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace = "http://schemas.example/mdastudio/models/profiledocs", IsNullable = false)]
+    [GeneratedCode("Xsd2Code", "3.0.0.25846")]
+    public enum APPStepAcquisitions_SearchAcquisitionFieldSetPropertyEnum
+    {
+        Model_AcquisitionsQuickSearchText = 0,
+
+        Model_SelectedCategoriesAcquisitionDelete = 1,
+
+        Model_SelectedPPCToDelete = 2
+
+    }
+}

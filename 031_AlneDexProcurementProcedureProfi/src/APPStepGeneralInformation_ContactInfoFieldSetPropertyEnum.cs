@@ -1,0 +1,21 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    #region
+
+    using System.CodeDom.Compiler;
+    using System.Xml.Serialization;
+
+    #endregion
+
+    [XmlType(Namespace = "http://schemas.example/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace = "http://schemas.example/mdastudio/models/profiledocs", IsNullable = false)]
+    [GeneratedCode("Xsd2Code", "3.0.0.25846")]
+    public enum APPStepGeneralInformation_ContactInfoFieldSetPropertyEnum
+    {
+        Model_CurrentAnnualPurchasingPlan_ContactName = 0,
+
+        Model_CurrentAnnualPurchasingPlan_ContactPhone = 1,
+
+        Model_CurrentAnnualPurchasingPlan_ContactEmail = 2
+    }
+}

@@ -1,0 +1,39 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
+    public class APPStepNeedsRegionGenerated : RegionBase {
+        
+        private System.Collections.Generic.List<APPStepNeedsProperty> propertiesField;
+        
+        private string labelInternalField;
+
+        public APPStepNeedsRegionGenerated()
+        {
+            this.labelInternalField = "NeedsStep";
+        }
+
+        [System.Xml.Serialization.XmlArrayItemAttribute("Property", IsNullable=false)]
+        public virtual System.Collections.Generic.List<APPStepNeedsProperty> Properties {
+            get {
+                return this.propertiesField;
+            }
+            set {
+                this.propertiesField = value;
+            }
+        }
+        
+        [System.ComponentModel.DefaultValueAttribute("NeedsStep")]
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public virtual string LabelInternal {
+            get {
+                return this.labelInternalField;
+            }
+            set {
+                this.labelInternalField = value;
+            }
+        }
+    }
+}

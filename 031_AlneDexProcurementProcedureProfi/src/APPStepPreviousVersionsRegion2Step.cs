@@ -1,0 +1,67 @@
+using System.Collections.Generic;
+using System.Xml.Serialization;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    public class APPStepPreviousVersionsRegion2Step : APPStepPreviousVersionsRegion2StepGenerated
+    {
+        private object _regionPropertiesLock = new object();
+        private List<Property> _regionProperties;
+
+        [XmlIgnore]
+        public override RegionNameEnum Name
+        {
+            get
+            {
+                return RegionNameEnum.APP_StepPreviousVersions;
+            }
+        }
+
+        [XmlIgnore]
+        public override List<Property> RegionProperties
+        {
+            get
+            {
+                if (_regionProperties == null)
+                {
+                    lock (_regionPropertiesLock)
+                    {
+                        if (_regionProperties == null)
+                        {
+                            _regionProperties = new List<Property>();
+                            if (Properties != null && Properties.Count > 0)
+                            {
+                                foreach (Property property in Properties)
+                                {
+                                    _regionProperties.Add(property);
+                                }
+                            }
+                        }
+                    }
+                }
+                return _regionProperties;
+            }
+        }
+
+        [XmlIgnore]
+        public override bool IsVisible
+        {
+            get
+            {
+                return Visible;
+            }
+        }
+
+        [XmlIgnore]
+        public override bool IsSortable
+        {
+            get
+            {
+                return false;
+            }
+        }
+    }
+}

@@ -1,0 +1,54 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    using System.Xml.Serialization;
+    using System.Collections.Generic;
+    using System;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
+    public class APPStepPreviousVersions_PreviousVersionsFieldSetRegionGenerated : Simphony.Studio.MetaModel.Common.RegionBase
+    {
+        
+        private System.Collections.Generic.List<APPStepPreviousVersions_PreviousVersionsFieldSetProperty> propertiesField;
+        
+        private string labelInternalField;
+        
+        public APPStepPreviousVersions_PreviousVersionsFieldSetRegionGenerated()
+        {
+			this.labelInternalField = "PreviousVersionsFieldSet";
+		}
+        
+		/// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("Property", IsNullable=false)]
+        public virtual System.Collections.Generic.List<APPStepPreviousVersions_PreviousVersionsFieldSetProperty> Properties
+        {
+            get
+            {
+                return this.propertiesField;
+            }
+            set
+            {
+                this.propertiesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute("PreviousVersionsFieldSet")]
+        public virtual string LabelInternal
+        {
+            get
+            {
+                return this.labelInternalField;
+            }
+            set
+            {
+                this.labelInternalField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System.Xml.Serialization;
+using System.Collections.Generic;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.profilemodels.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.profilemodels.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class AwardAward_FieldSetRegionGenerated : RegionBase {
+
+        private System.Collections.Generic.List<AwardAward_FieldSetProperty> propertiesField;
+
+        private string labelInternalField;
+
+        [XmlArrayItemAttribute("Property", IsNullable=false)]
+        public virtual System.Collections.Generic.List<AwardAward_FieldSetProperty> Properties {
+            get {
+                return this.propertiesField;
+            }
+            set {
+                this.propertiesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute("Award FieldSet")]
+        public virtual string LabelInternal {
+            get {
+                return this.labelInternalField;
+            }
+            set {
+                this.labelInternalField = value;
+            }
+        }
+
+        public AwardAward_FieldSetRegionGenerated() {
+            this.labelInternalField = "Award FieldSet";
+        }
+    }
+}

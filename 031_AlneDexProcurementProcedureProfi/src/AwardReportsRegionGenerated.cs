@@ -1,0 +1,38 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class AwardReportsRegionGenerated : RegionBase {
+        
+        private System.Collections.Generic.List<AlneDex.ProcurementProcedureProfile.MetaModel.AwardReportsProperty> propertiesField;
+        
+        private string labelInternalField;
+        
+        public AwardReportsRegionGenerated() {
+            this.labelInternalField = "Report FieldSet";
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("Property", IsNullable=false)]
+        public virtual System.Collections.Generic.List<AlneDex.ProcurementProcedureProfile.MetaModel.AwardReportsProperty> Properties {
+            get {
+                return this.propertiesField;
+            }
+            set {
+                this.propertiesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute("Report FieldSet")]
+        public virtual string LabelInternal {
+            get {
+                return this.labelInternalField;
+            }
+            set {
+                this.labelInternalField = value;
+            }
+        }
+    }
+}

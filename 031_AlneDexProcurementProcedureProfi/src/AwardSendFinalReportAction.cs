@@ -1,0 +1,40 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute("AwardSendFinalReportAction", Namespace="http://www.models.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class AwardSendFinalReportAction : AwardSendFinalReportActionGenerated {
+        
+        /// <summary>
+        /// Property Name of class AwardSendFinalReportAction.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override ActionNameEnum Name {
+            get {
+                return ActionNameEnum.Award_SendFinalReport;
+            }
+        }
+        
+        private object _parametersValuesLock = new object();
+        
+        private System.Collections.Generic.List<ParameterBaseRaw> _parametersValues;
+        
+        /// <summary>
+        /// Property ParametersValues of class AwardSendFinalReportAction.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override System.Collections.Generic.List<ParameterBaseRaw> ParametersValues {
+            get {
+                if ((_parametersValues == null)) {
+                    lock(_parametersValuesLock) {
+                        if ((_parametersValues == null)) {
+                            _parametersValues = new System.Collections.Generic.List<ParameterBaseRaw>();
+                        }
+                    }
+                }
+                return _parametersValues;
+            }
+        }
+    }
+}

@@ -1,0 +1,37 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    using System.Xml.Serialization;
+
+    ///<summary>
+    ///Classe para representação da tabela BuyerDossier
+    ///</summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]	
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	public class BuyerDossier4TM : BuyerDossier4TMGenerated
+	{
+	}
+
+    ///<summary>
+    ///Classe para representação da tabela BuyerDossier
+    ///</summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]	
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	public class BuyerDossier4TMGenerated : Document4TM
+	{		
+    	private BuyerDossierProperty4TM propertyField;
+    	
+		public virtual BuyerDossierProperty4TM Property
+        {
+            get
+            {
+                return this.propertyField;
+            }
+            set
+            {
+                this.propertyField = value;
+            }
+        }
+	}
+}

@@ -1,0 +1,13 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    using AlneDex.MetaModel;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    public partial class BuyerDossierApproveDossierParametersCollection : BuyerDossierApproveDossierParametersCollectionGenerated
+    {
+    }
+}

@@ -1,0 +1,38 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    public partial class BuyerDossierContractingAuthorityAreaRegionGenerated : RegionBase {
+        
+        private System.Collections.Generic.List<BuyerDossierContractingAuthorityAreaProperty> propertiesField;
+        
+        private string labelInternalField;
+        
+        public BuyerDossierContractingAuthorityAreaRegionGenerated() {
+            this.labelInternalField = "Contracting Authority Area";
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("Property", IsNullable=false)]
+        public virtual System.Collections.Generic.List<BuyerDossierContractingAuthorityAreaProperty> Properties {
+            get {
+                return this.propertiesField;
+            }
+            set {
+                this.propertiesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute("Contracting Authority Area")]
+        public virtual string LabelInternal {
+            get {
+                return this.labelInternalField;
+            }
+            set {
+                this.labelInternalField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
+    public class BuyerDossierContractingAuthorityAreaProperty : BuyerDossierContractingAuthorityAreaPropertyGenerated {
+        
+        /// <summary>
+        /// Name of the property
+        /// </summary>
+        [XmlIgnore()]
+        public override string PropertyName {
+            get {
+                return this.Name.ToString();
+            }
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
+	public class BuyerDossierInternalDocumentsRegionGenerated : RegionBase
+	{
+		#region Fields
+
+		private List<BuyerDossierInternalDocumentsProperty> propertiesField;
+
+		private string labelInternalField = "Internal Documents";		
+		#endregion Fields
+
+        [XmlArrayItem("Property", IsNullable = false)]
+        public virtual List<BuyerDossierInternalDocumentsProperty> Properties
+        {
+            get
+            {
+                return this.propertiesField;
+            }
+            set
+            {
+                this.propertiesField = value;
+            }
+        }
+
+        [XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute("Internal Documents")]
+        public virtual string LabelInternal
+        {
+            get
+            {
+                return this.labelInternalField;
+            }
+            set
+            {
+        		this.labelInternalField = value;
+            }
+        }
+	}
+}

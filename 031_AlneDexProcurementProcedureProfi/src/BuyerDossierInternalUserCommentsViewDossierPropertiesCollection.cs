@@ -1,0 +1,12 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    using AlneDex.MetaModel;
+    
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
+    public partial class BuyerDossierInternalUserCommentsViewDossierPropertiesCollection : BuyerDossierInternalUserCommentsViewDossierPropertiesCollectionGenerated
+    {
+    }
+}

@@ -1,0 +1,50 @@
+using System;
+using System.Collections.Generic;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modelstudio.example/mdastudio/models/profiledocs", IsNullable = true)]
+    public class BuyerDossierLocalizationOptionsRegion2Step : BuyerDossierLocalizationOptionsRegion2StepGenerated
+    {
+        private List<Property> _regionProperties;
+        private object _regionPropertiesLock = new object();
+
+        [System.Xml.Serialization.XmlIgnore()]
+        public override RegionNameEnum Name { get { return RegionNameEnum.BuyerDossier_LocalizationOptions; } }
+
+        [System.Xml.Serialization.XmlIgnore()]
+        public override List<Property> RegionProperties
+        {
+            get
+            {
+                if (_regionProperties == null)
+                {
+                    lock (_regionPropertiesLock)
+                    {
+                        if (_regionProperties == null)
+                        {
+                            _regionProperties = new List<Property>();
+
+                            if (Properties != null && Properties.Count > 0)
+                            {
+                                foreach (Property item in Properties)
+                                    _regionProperties.Add(item);
+                            }
+                        }
+                    }
+                }
+
+                return _regionProperties;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnore()]
+        public override bool IsVisible { get { return Visible; } }
+
+        [System.Xml.Serialization.XmlIgnore()]
+        public override bool IsSortable { get { return false; } }
+    }
+}

@@ -1,0 +1,17 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    using System.Xml.Serialization;
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    public enum BuyerDossierMvcsNames
+    {
+        
+        CREATE,
+        
+        EDIT,
+        
+        VIEW,
+    }
+}

@@ -1,0 +1,70 @@
+using System.Collections.Generic;
+using System.Xml.Serialization;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [XmlRoot(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
+    public partial class BuyerDossierPhasesConfigurationRegion : BuyerDossierPhasesConfigurationRegionGenerated
+    {
+        [XmlIgnore]
+        public override RegionNameEnum Name
+        {
+            get { return RegionNameEnum.BuyerDossier_PhasesConfiguration; }
+        }
+
+        private List<Property> _regionProperties;
+        [XmlIgnore]
+        public override List<Property> RegionProperties
+        {
+            get
+            {
+                if (_regionProperties == null)
+                {
+                    lock (_regionPropertiesLock)
+                    {
+                        if (_regionProperties == null)
+                        {
+                            _regionProperties = new List<Property>();
+                            if (Properties != null && Properties.Count > 0)
+                            {
+                                foreach (var item in Properties)
+                                {
+                                    _regionProperties.Add(item);
+                                }
+                            }
+
+                        }
+                    }
+                }
+                return _regionProperties;
+            }
+        }
+
+        [XmlIgnore]
+        public override bool IsVisible { get { return Visible; } }
+
+        [XmlIgnore]
+        public override bool IsSortable { get { return false; } }
+
+        private readonly object _regionPropertiesLock = new object();
+
+        static List<string> _allRegionPropertiesPaths;
+        private static readonly object _allRegionPropertiesPathsLock = new object();
+        public static List<string> GetAllRegionPropertiesPaths()
+        {
+            if (_allRegionPropertiesPaths == null)
+            {
+                lock (_allRegionPropertiesPathsLock)
+                {
+                    if (_allRegionPropertiesPaths == null)
+                    {
+                        _allRegionPropertiesPaths = new List<string>();
+                    }
+                }
+            }
+            return _allRegionPropertiesPaths;
+        }
+    }
+}

@@ -1,0 +1,69 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class BuyerDossierProperty4TMGenerated
+    {
+        
+        private AlneDex.ProcurementProcedureProfile.MetaModel.BuyerDossierAttributesPropertyEnum nameField;
+        
+        private int openingEnvelopeIndexField;
+        
+        private bool openingEnvelopeIndexFieldSpecified;
+        
+        private string requestUniqueNameField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public virtual AlneDex.ProcurementProcedureProfile.MetaModel.BuyerDossierAttributesPropertyEnum Name
+        {
+            get
+            {
+                return this.nameField;
+            }
+            set
+            {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public virtual int OpeningEnvelopeIndex
+        {
+            get
+            {
+                return this.openingEnvelopeIndexField;
+            }
+            set
+            {
+                this.openingEnvelopeIndexField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public virtual bool OpeningEnvelopeIndexSpecified
+        {
+            get
+            {
+                return this.openingEnvelopeIndexFieldSpecified;
+            }
+            set
+            {
+                this.openingEnvelopeIndexFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public virtual string RequestUniqueName
+        {
+            get
+            {
+                return this.requestUniqueNameField;
+            }
+            set
+            {
+                this.requestUniqueNameField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,61 @@
+using System.Xml.Serialization;
+using System.Collections.Generic;
+using System.ComponentModel;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class BuyerDossierWidget_EAuctionRegionGenerated : RegionBase
+    {
+        #region Private Fields
+        
+        private List<BuyerDossierWidget_EAuctionProperty> propertiesField;
+
+        private string labelInternalField;
+
+        #endregion
+
+        #region Constructors
+
+        public BuyerDossierWidget_EAuctionRegionGenerated()
+        {
+            // defaults
+			this.labelInternalField = "Widget  E-Auction";
+        }
+        #endregion
+
+        #region Properties
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("Property", IsNullable=false)]
+        public virtual List<BuyerDossierWidget_EAuctionProperty> Properties
+        {
+            get
+            {
+                return this.propertiesField;
+            }
+            set
+            {
+                this.propertiesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+		[DefaultValueAttribute("Widget  E-Auction")]
+        public virtual string LabelInternal
+        {
+            get
+            {
+                return this.labelInternalField;
+            }
+            set
+            {
+                this.labelInternalField = value;
+            }
+        }
+    
+        #endregion
+        
+    }
+}

@@ -1,0 +1,107 @@
+using System.Xml.Serialization;
+using System.Collections.Generic;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class BuyerDossierWidget_ErrorsAndOmissionsRegion : BuyerDossierWidget_ErrorsAndOmissionsRegionGenerated
+    {
+        #region Private Fields
+
+		private List<Property> _regionProperties;
+		
+		private object _regionPropertiesLock = new object();
+		
+		private static List<string> _allRegionPropertiesPaths;
+		
+		private static object _allRegionPropertiesPathsLock = new object();
+
+        #endregion
+
+        #region Properties
+
+		[XmlIgnore]
+		public override RegionNameEnum Name
+		{
+			get
+			{
+				return RegionNameEnum.BuyerDossier_Widget_ErrorsAndOmissions;
+			}
+		}
+		
+		[XmlIgnore]
+		public override List<Property> RegionProperties
+		{
+			get
+			{
+				if (_regionProperties == null)
+				{
+					lock (_regionPropertiesLock)
+					{
+						if (_regionProperties==null)
+						{
+							_regionProperties = new List<Property>();
+							if(Properties != null && Properties.Count > 0)
+							{
+								foreach (Property p in Properties)
+									{
+										_regionProperties.Add(p);
+									}
+							}
+							
+						}
+					} // lock
+				}
+				
+				return _regionProperties;
+            }
+		}
+		
+		[XmlIgnore]
+		public override bool IsVisible
+		{
+			get
+			{
+				return Visible;
+			}
+		}	
+		
+		[XmlIgnore]
+		public override bool IsSortable
+		{
+			get
+			{
+				return true; 
+			}
+		}
+		
+		#endregion
+        
+
+        #region Methods
+
+		public static List<string> GetAllRegionPropertiesPaths()
+		{
+			if (_allRegionPropertiesPaths == null)
+			{
+				lock (_allRegionPropertiesPathsLock)
+				{
+					if (_allRegionPropertiesPaths==null)
+					{
+						_allRegionPropertiesPaths = new List<string>();
+						
+						_allRegionPropertiesPaths.Add("Model_ErrorsAndOmissions");
+						_allRegionPropertiesPaths.Add("item_MessageDate");
+					}
+				} // lock
+			}
+			
+			return _allRegionPropertiesPaths;
+		}
+
+        #endregion
+
+    }
+}

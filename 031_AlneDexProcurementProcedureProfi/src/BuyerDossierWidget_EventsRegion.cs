@@ -1,0 +1,92 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    using System.CodeDom.Compiler;
+    using System.Xml.Serialization;
+    using AlneDex.ProcurementProcedureProfile.MetaModel;
+    using System.Collections.Generic;
+    
+    
+    [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    public partial class BuyerDossierWidget_EventsRegion : BuyerDossierWidget_EventsRegionGenerated
+    {
+        
+        private object _regionPropertiesLock = new object();
+        
+        private List<Property> _regionProperties;
+
+        private static object _allRegionPropertiesPathsLock = new object();
+
+        private static List<string> _allRegionPropertiesPaths;
+
+        [XmlIgnoreAttribute()]
+        public override RegionNameEnum Name
+        {
+            get
+            {
+                return RegionNameEnum.BuyerDossier_Widget_Events;
+            }
+        }
+        
+        [XmlIgnoreAttribute()]
+        public override List<Property> RegionProperties
+        {
+            get
+            {
+                if ((_regionProperties == null))
+                {
+                    lock (_regionPropertiesLock)
+                    {
+                        if ((_regionProperties == null))
+                        {
+                            _regionProperties = new List<Property>();
+                            if (((Properties != null) 
+                                        && (Properties.Count > 0)))
+                            {
+                                foreach (Property childProperty in Properties)
+                                {
+                                    _regionProperties.Add(childProperty);
+                                }
+                            }
+                        }
+                    }
+                }
+                return _regionProperties;
+            }
+        }
+        
+        [XmlIgnoreAttribute()]
+        public override bool IsVisible
+        {
+            get
+            {
+                return Visible;
+            }
+        }
+        
+        [XmlIgnoreAttribute()]
+        public override bool IsSortable
+        {
+            get
+            {
+                return true;
+            }
+        }
+
+        public static List<string> GetAllRegionPropertiesPaths()
+        {
+            if (_allRegionPropertiesPaths == null)
+            {
+                lock (_allRegionPropertiesPathsLock)
+                {
+                    if ((_allRegionPropertiesPaths == null))
+                    {
+                        _allRegionPropertiesPaths = new List<string>();
+                    }
+                }
+            }
+            return _allRegionPropertiesPaths;
+        }
+    }
+}

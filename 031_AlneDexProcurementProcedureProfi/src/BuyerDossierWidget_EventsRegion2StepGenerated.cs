@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.Common;
+using Vortal.Translator.CommonExtension;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
+	public class BuyerDossierWidget_EventsRegion2StepGenerated : Region2StepBase
+	{
+		private List<BuyerDossierWidget_EventsProperty> propertiesField;
+
+		[XmlArrayItem("Property", IsNullable = false)]
+		public virtual List<BuyerDossierWidget_EventsProperty> Properties
+		{
+			get
+			{
+				return this.propertiesField;
+			}
+			set
+			{
+				this.propertiesField = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,66 @@
+using System.Collections.Generic;
+using System.Xml.Serialization;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.vendor.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/profiledocs", IsNullable = true)]
+    public class BuyerDossierWidget_NegotiationRequestsRegion2Step : BuyerDossierWidget_NegotiationRequestsRegion2StepGenerated
+    {
+        [XmlIgnore]
+        public override RegionNameEnum Name
+        {
+            get
+            {
+                return RegionNameEnum.BuyerDossier_Widget_NegotiationRequests;
+            }
+        }
+
+        private object _regionPropertiesLock = new object();
+        private List<Property> _regionProperties;
+        [XmlIgnore]
+        public override List<Property> RegionProperties
+        {
+            get
+            {
+                if (_regionProperties == null)
+                {
+                    lock (_regionPropertiesLock)
+                    {
+                        if (_regionProperties == null)
+                        {
+                            _regionProperties = new List<Property>();
+                            if (Properties != null && Properties.Count > 0)
+                            {
+                                foreach (Property property in Properties)
+                                {
+                                    _regionProperties.Add(property);
+                                }
+                            }
+                        }
+                    }
+                }
+                return _regionProperties;
+            }
+        }
+
+        [XmlIgnore]
+        public override bool IsVisible
+        {
+            get
+            {
+                return this.Visible;
+            }
+        }
+
+        [XmlIgnore]
+        public override bool IsSortable
+        {
+            get
+            {
+                return true;
+            }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.vendor.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.vendor.example/mdastudio/models/profiledocs", IsNullable = true)]
+    public class BuyerDossierWidget_ProcedureInboxRegion2StepGenerated : Region2StepBase
+    {
+        private System.Collections.Generic.List<BuyerDossierWidget_ProcedureInboxProperty> propertiesField;
+
+        [System.Xml.Serialization.XmlArrayItemAttribute("Property", IsNullable = false)]
+        public virtual System.Collections.Generic.List<BuyerDossierWidget_ProcedureInboxProperty> Properties
+        {
+            get
+            {
+                return this.propertiesField;
+            }
+            set
+            {
+                this.propertiesField = value;
+            }
+        }
+    }
+}

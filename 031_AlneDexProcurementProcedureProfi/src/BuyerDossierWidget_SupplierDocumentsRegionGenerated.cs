@@ -1,0 +1,38 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel {
+    using System.Xml.Serialization;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute("BuyerDossierWidget_SupplierDocumentsRegion", Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
+    public class BuyerDossierWidget_SupplierDocumentsRegionGenerated : RegionBase {
+        
+        private System.Collections.Generic.List<BuyerDossierWidget_SupplierDocumentsProperty> propertiesField;
+        
+        private string labelInternalField;
+        
+        public BuyerDossierWidget_SupplierDocumentsRegionGenerated() {
+            this.labelInternalField = "Widget Supplier Documents";
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("Property", IsNullable=false)]
+        public virtual System.Collections.Generic.List<BuyerDossierWidget_SupplierDocumentsProperty> Properties {
+            get {
+                return this.propertiesField;
+            }
+            set {
+                this.propertiesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute("Widget Supplier Documents")]
+        public virtual string LabelInternal {
+            get {
+                return this.labelInternalField;
+            }
+            set {
+                this.labelInternalField = value;
+            }
+        }
+    }
+}

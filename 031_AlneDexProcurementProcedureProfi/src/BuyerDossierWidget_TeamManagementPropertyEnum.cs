@@ -1,0 +1,22 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel {
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=false)]
+    public  enum BuyerDossierWidget_TeamManagementPropertyEnum {
+        
+        /// <remarks/>
+        Model_CurrentDossier_Team_ApprovalWorkflowHooks,
+        
+        /// <remarks/>
+        item_RedefinedWorkflow_TaksGroups,
+        
+        /// <remarks/>
+        stepsItem_Tasks,
+        
+        /// <remarks/>
+        tasksItem_Template_OwnerLabel,
+    }
+}

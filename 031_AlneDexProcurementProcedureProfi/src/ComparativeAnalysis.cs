@@ -1,0 +1,2 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel {
+}

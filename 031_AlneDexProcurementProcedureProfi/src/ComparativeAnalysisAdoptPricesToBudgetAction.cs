@@ -1,0 +1,48 @@
+using System.Collections.Generic;
+using System.Xml.Serialization;
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+  ///<summary>
+  ///<para>Title:ComparativeAnalysisAdoptPricesToBudgetActionGenerated.cs</para>
+  ///</summary>
+  [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
+  [XmlType(Namespace = "http://www.profiledocs.example/mdastudio/models/profiledocs")]
+  [XmlRoot(Namespace = "http://www.profiledocs.example/mdastudio/models/profiledocs", IsNullable = true)]
+  public class ComparativeAnalysisAdoptPricesToBudgetAction : ComparativeAnalysisAdoptPricesToBudgetActionGenerated
+  {
+          private List<ParameterBaseRaw> _parametersValues;
+
+          [XmlIgnore()]
+          public override ActionNameEnum Name
+          {
+              get
+              {
+                  return ActionNameEnum.ComparativeAnalysis_AdoptPricesToBudget;
+              }
+          }
+
+
+          [XmlIgnore()]
+          public override List<ParameterBaseRaw> ParametersValues
+          {
+              get
+              {
+                  if (this._parametersValues == null)
+                  {
+                      lock (this._parametersValuesLock)
+                      {
+                          if (this._parametersValues == null)
+                          {
+                              this._parametersValues = new List<ParameterBaseRaw>();
+                          }
+                      }
+                  }
+
+                  return this._parametersValues;
+              }
+          }
+
+          private object _parametersValuesLock = new object();
+        public ComparativeAnalysisAdoptPricesToBudgetAction() {}
+    }
+}

@@ -1,0 +1,28 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    using System.Collections.Generic;
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
+    public partial class ComparativeAnalysisApprovalAreaRegion2StepGenerated : Region2StepBase
+    {
+        private List<ComparativeAnalysisApprovalAreaProperty> propertiesField;
+
+        [System.Xml.Serialization.XmlArrayItemAttribute("Property", IsNullable=false)]
+        public virtual List<ComparativeAnalysisApprovalAreaProperty> Properties
+        {
+            get
+            {
+                return this.propertiesField;
+            }
+            set
+            {
+                this.propertiesField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,24 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase", IsNullable=true)]
+    public class ConfiguredDatesCollectionGenerated
+    {
+
+        private System.Collections.Generic.List<ConfiguredDateItem> itemsField;
+
+        [System.Xml.Serialization.XmlElementAttribute("Date")]
+        public virtual System.Collections.Generic.List<ConfiguredDateItem> Items
+        {
+            get
+            {
+                return this.itemsField;
+            }
+            set
+            {
+                this.itemsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Xml;
+using System.Xml.Serialization;
+
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+	#region DocumentCopyExceptionGenerated Class
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
+	public partial class DocumentCopyExceptionGenerated
+	{
+
+		private RequestExceptions requestField;
+
+		public virtual RequestExceptions Request
+		{
+			get
+			{
+				return this.requestField;
+			}
+			set
+			{
+				this.requestField = value;
+			}
+		}
+	}
+	#endregion
+}

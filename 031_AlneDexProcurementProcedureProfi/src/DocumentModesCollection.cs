@@ -1,0 +1,17 @@
+#pragma warning disable 1591
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.models.example/mdastudio/models/docsBase")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.models.example/mdastudio/models/docsBase", IsNullable = true)]
+	public class DocumentModesCollection : DocumentModesCollectionGenerated
+	{
+		
+		public DocumentModesCollection()
+		{
+		}
+	}
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+using System.Xml.Serialization;
+using AlneDex.ProcurementProcedureProfile.MetaModel;
+using Velrivia.Web.Facade;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://models.example/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://models.example/mdastudio/models/profiledocs", IsNullable=true)]
+	public partial class EAuction2Step : EAuction2StepGenerated
+	{
+		private System.Collections.Generic.List<IDocumentRegion> _regions;
+		[XmlIgnore]
+		public override List<IDocumentRegion> DocumentRegions
+		{
+			get
+			{ 
+				if (this._regions == null)
+				{
+					lock(_regionsLock)
+					{
+						if (this._regions == null)
+						{
+							this._regions = new System.Collections.Generic.List<IDocumentRegion>(); 
+							if(this.Regions != null && this.Regions.Count > 0)
+							{
+								foreach (Region2StepBase region in this.Regions)
+								{
+									this._regions.Add(region);
+								}
+							} 
+						}
+					}
+				}
+				return this._regions;
+			}
+		}
+		private object _regionsLock = new object();
+	}
+}

@@ -1,0 +1,42 @@
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Xml.Serialization;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    public class EAuctionState : EAuctionStateGenerated {
+        
+        private List<IDocumentAction> _actions;
+        
+        [XmlIgnoreAttribute()]
+        public override string DocumentBaseState {
+            get {
+                return this.BaseState.ToString();
+            }
+        }
+        
+        [XmlIgnoreAttribute()]
+        public override List<IDocumentAction> Actions {
+            get {
+                if ((this._actions == null)) {
+                    lock (this._actionsLock) {
+                        if ((this._actions == null)) {
+                            this._actions = new List<IDocumentAction>();
+                            if (((this.OverrideActionsDefaults != null) 
+                                        && (this.OverrideActionsDefaults.Count > 0))) {
+                                foreach (IDocumentAction element in this.OverrideActionsDefaults) {
+                                    this._actions.Add(element);
+                                }
+                            }
+                        }
+                    }
+                }
+                return this._actions;
+            }
+        }
+        private object _actionsLock = new object();
+    }
+}

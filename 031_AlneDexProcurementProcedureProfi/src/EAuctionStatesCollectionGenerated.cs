@@ -1,0 +1,25 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    #pragma warning disable // Disable all warnings
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class EAuctionStatesCollectionGenerated
+    {
+        private System.Collections.Generic.List<EAuctionState> itemsField;
+
+        [System.Xml.Serialization.XmlElementAttribute("State")]
+        virtual public System.Collections.Generic.List<EAuctionState> Items
+        {
+            get
+            {
+                return itemsField;
+            }
+            set
+            {
+                itemsField = value;
+            }
+        }
+    }
+}

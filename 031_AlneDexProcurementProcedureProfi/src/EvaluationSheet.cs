@@ -1,0 +1,159 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute("EvaluationSheet", Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
+    public class EvaluationSheet : EvaluationSheetGenerated {
+        
+        /// System.Collections.Generic.List of allowed States of this Document
+        private System.Collections.Generic.List<IDocumentState> _states;
+
+        /// System.Collections.Generic.List of Regions of this Document
+        private System.Collections.Generic.List<IDocumentRegion> _regions;
+
+        /// System.Collections.Generic.List of Events raised on this Document's Actions
+        private System.Collections.Generic.List<IDocumentEvent> _events;
+
+        /// System.Collections.Generic.List of allowed Actions for this Document
+        private System.Collections.Generic.List<IDocumentAction> _actions;
+
+        /// List of all Required Envelopes
+        private System.Collections.Generic.List<RequiredEnvelope> _envelopes;
+
+        /// List of all Properties' paths
+        private System.Collections.Generic.List<string> _allPropertiesPaths;
+        
+        private object _statesLock = new object();
+
+        private object _regionsLock = new object();
+
+        private object _eventsLock = new object();
+
+        private object _actionsLock = new object();
+
+        private object _envelopesLock = new object();
+
+        private object _allPropertiesPathsLock = new object();
+        
+        [XmlIgnore()]
+        public override System.Collections.Generic.List<IDocumentState> States {
+            get {
+                if ((_states == null)) {
+                    lock (_statesLock) {
+                        if ((_states == null)) {
+                            _states = new System.Collections.Generic.List<IDocumentState>();
+                            if (((AvailableStates != null) 
+                                        && (AvailableStates.Count > 0))) {
+                                foreach (IDocumentState item in AvailableStates) {
+                                    _states.Add(item);
+                                }
+                            }
+                        }
+                    }
+                }
+                return _states;
+            }
+        }
+        
+        [XmlIgnore()]
+        public override System.Collections.Generic.List<IDocumentAction> Actions {
+            get {
+                if ((_actions == null)) {
+                    lock (_actionsLock) {
+                        if ((_actions == null)) {
+                            _actions = new System.Collections.Generic.List<IDocumentAction>();
+                            if (((ActionsDefaults != null) 
+                                        && (ActionsDefaults.Count > 0))) {
+                                foreach (IDocumentAction item in ActionsDefaults) {
+                                    _actions.Add(item);
+                                }
+                            }
+                        }
+                    }
+                }
+                return _actions;
+            }
+        }
+        
+        /// List of Regions
+        [XmlIgnore()]
+        public override System.Collections.Generic.List<IDocumentRegion> Regions {
+            get {
+                if ((_regions == null)) {
+                    lock (_regionsLock) {
+                        if ((_regions == null)) {
+                            _regions = new System.Collections.Generic.List<IDocumentRegion>();
+                            if (((DocumentRegions != null) 
+                                        && (DocumentRegions.Count > 0))) {
+                                foreach (RegionBase item in DocumentRegions) {
+                                    _regions.Add(((IDocumentRegion)(item)));
+                                }
+                            }
+                        }
+                    }
+                }
+                return _regions;
+            }
+        }
+        
+        /// List of Events
+        [XmlIgnore()]
+        public override System.Collections.Generic.List<IDocumentEvent> Events {
+            get {
+                if ((_events == null)) {
+                    lock (_eventsLock) {
+                        if ((_events == null)) {
+                            _events = new System.Collections.Generic.List<IDocumentEvent>();
+                            if (((RaiseEvents != null) 
+                                        && (RaiseEvents.Count > 0))) {
+                                foreach (DocumentEventBase item in RaiseEvents) {
+                                    _events.Add(((IDocumentEvent)(item)));
+                                }
+                            }
+                        }
+                    }
+                }
+                return _events;
+            }
+        }
+        
+        /// ModelFullName (namespace included) of this Document
+        [XmlIgnore()]
+        public override string DocTypeName {
+            get {
+                return "AlneDex.Entities.Marketplace.Tendering.EvaluationSheet";
+            }
+        }
+        
+        /// List of all Required Envelopes
+        [XmlIgnore()]
+        public override System.Collections.Generic.List<RequiredEnvelope> Envelopes {
+            get {
+                if ((_envelopes == null)) {
+                    lock (_envelopesLock) {
+                        if ((_envelopes == null)) {
+                            _envelopes = new System.Collections.Generic.List<RequiredEnvelope>();
+                        }
+                    }
+                }
+                return _envelopes;
+            }
+        }
+        
+        /// List of all Properties paths
+        [XmlIgnore()]
+        public override System.Collections.Generic.List<string> AllPropertiesPaths {
+            get {
+                if ((_allPropertiesPaths == null)) {
+                    lock (_allPropertiesPathsLock) {
+                        if ((_allPropertiesPaths == null)) {
+                            _allPropertiesPaths = new System.Collections.Generic.List<string>();
+                        }
+                    }
+                }
+                return _allPropertiesPaths;
+            }
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System.Xml.Serialization;
+using System.Collections.Generic;
+using System.Xml.Schema;
+using System.Xml;
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class EvaluationSheetActionsCollectionGenerated
+    {
+        private List<ActionBase> itemsField;
+
+        [System.Xml.Serialization.XmlElementAttribute("SaveEvaluation", typeof(EvaluationSheetSaveEvaluationAction))]
+        [System.Xml.Serialization.XmlElementAttribute("CreateComparativeEvaluation", typeof(EvaluationSheetCreateComparativeEvaluationAction))]
+        [System.Xml.Serialization.XmlElementAttribute("CreateAward", typeof(EvaluationSheetCreateAwardAction))]
+        public virtual List<ActionBase> Items
+        {
+            get {
+                return this.itemsField;
+            }
+            set {
+                this.itemsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,72 @@
+using AlneDex.ProcurementProcedureProfile.MetaModel;
+using System;
+using System.Collections.Generic;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [System.Xml.Serialization.XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
+    public class EvaluationSheetCreateAwardActionGenerated : ActionBase
+    {
+        private List<EvaluationSheetCreateAwardDocUniqueNameParameter> fillParametersField;
+
+        [System.Xml.Serialization.XmlArrayItem("DocUniqueName", IsNullable = false)]
+        public virtual List<EvaluationSheetCreateAwardDocUniqueNameParameter> FillParameters
+        {
+            get
+            {
+                return fillParametersField;
+            }
+            set
+            {
+                fillParametersField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
+    public class EvaluationSheetCreateAwardAction : EvaluationSheetCreateAwardActionGenerated
+    {
+        private List<ParameterBaseRaw> _parametersValues;
+        private object _parametersValuesLock = new object();
+        [System.Xml.Serialization.XmlIgnore]
+        public override ActionNameEnum Name
+        {
+            get
+            {
+                return ActionNameEnum.EvaluationSheet_CreateAward;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnore]
+        public override List<ParameterBaseRaw> ParametersValues
+        {
+            get
+            {
+                if (_parametersValues == null)
+                {
+                    lock (_parametersValuesLock)
+                    {
+                        if (_parametersValues == null)
+                        {
+                            _parametersValues = new List<ParameterBaseRaw>();
+                            if (FillParameters != null && FillParameters.Count > 0)
+                            {
+                                foreach (ParameterBaseRaw foo in FillParameters)
+                                {
+                                    foo.Name = foo.GetType().Name.Replace("EvaluationSheetCreateAward", "").Replace("Parameter", "");
+                                    _parametersValues.Add(foo);
+                                }
+                            }
+                        }
+                    }
+                }
+
+                return _parametersValues;
+            }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+#pragma warning disable 1591
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase", IsNullable=true)]
+	public class GridColumnsTypeGenerated {
+        
+        private System.Collections.Generic.List<string> columnsField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("Columns")]
+        public virtual System.Collections.Generic.List<string> Columns {
+            get {
+                return this.columnsField;
+            }
+            set {
+                this.columnsField = value;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    /// <summary>
+    /// This class stores all the Invoice 2 step Regions.  
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
+    public class InvoiceRegions2StepCollection : InvoiceRegions2StepCollectionGenerated
+    {
+    }
+}

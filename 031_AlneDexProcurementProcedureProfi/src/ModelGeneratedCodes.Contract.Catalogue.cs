@@ -1,0 +1,81 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
+    public class ProcurementContractModificationCatalogueRegion2StepGenerated : Region2StepBase {
+        private System.Collections.Generic.List<ProcurementContractModificationCatalogueProperty> propertiesField;
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("Property", IsNullable=false)]
+        public virtual System.Collections.Generic.List<ProcurementContractModificationCatalogueProperty> Properties {
+            get {
+                return this.propertiesField;
+            }
+            set {
+                this.propertiesField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
+    public class ProcurementContractModificationCatalogueRegion2Step : ProcurementContractModificationCatalogueRegion2StepGenerated
+    {
+        private object _regionPropertiesLock = new object();
+
+        [XmlIgnoreAttribute()]
+        public override RegionNameEnum Name
+        {
+            get
+            {
+                return RegionNameEnum.ProcurementContractModification_Catalogue;
+            }
+        }
+
+        System.Collections.Generic.List<Property> _regionProperties;
+
+        [XmlIgnoreAttribute()]
+        public override System.Collections.Generic.List<Property> RegionProperties
+        {
+            get
+            {
+                if (_regionProperties == null)
+                {
+                    lock (_regionPropertiesLock)
+                    {
+                        if (_regionProperties == null)
+                        {
+                             _regionProperties = new System.Collections.Generic.List<Property>();
+
+                            if (Properties != null && Properties.Count > 0)
+                            {
+                                foreach (var prop in Properties)
+                                {
+                                    _regionProperties.Add(prop);
+                                }
+                            }
+                        }
+                    }
+                }
+
+                return _regionProperties;
+            }
+        }
+
+        [XmlIgnoreAttribute()]
+        public override bool IsVisible
+        {
+            get { return Visible; }
+        }
+
+        [XmlIgnoreAttribute()]
+        public override bool IsSortable
+        {
+            get { return false; }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Xml.Serialization;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/docsBase", IsNullable=true)]
+    public class ModificationTypeGenerated 
+    {
+        private ModificationTypeEnum valueField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public virtual ModificationTypeEnum Value
+        {
+            get
+            {
+                return this.valueField;
+            }
+            set
+            {
+                this.valueField = value;
+            }
+        }
+    }
+}

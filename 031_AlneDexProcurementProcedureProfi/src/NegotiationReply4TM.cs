@@ -1,0 +1,37 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    using System.Xml.Serialization;
+
+    ///<summary>
+    ///Classe para representação da tabela NegotiationReply
+    ///</summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	public class NegotiationReply4TM : NegotiationReply4TMGenerated
+	{
+	}
+
+    ///<summary>
+    ///Classe para representação da tabela NegotiationReply
+    ///</summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	public class NegotiationReply4TMGenerated : Document4TM
+	{		
+    	private NegotiationReplyProperty4TM propertyField;
+    	
+		public virtual NegotiationReplyProperty4TM Property
+        {
+            get
+            {
+                return this.propertyField;
+            }
+            set
+            {
+                this.propertyField = value;
+            }
+        }
+	}
+}

@@ -1,0 +1,16 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://models.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://models.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class NegotiationReplyQuestionnairePropertiesCollection : NegotiationReplyQuestionnairePropertiesCollectionGenerated
+    {
+        
+        /// <remarks/>
+        public NegotiationReplyQuestionnairePropertiesCollection() {
+        }
+    }
+}

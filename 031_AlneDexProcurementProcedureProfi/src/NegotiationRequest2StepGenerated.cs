@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using System.Xml.Serialization;
+using AlneDex.ProcurementProcedureProfile.MetaModel;
+using Velrivia.Web.Facade;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://models.example/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://models.example/mdastudio/models/profiledocs", IsNullable=true)]
+	public partial class NegotiationRequest2StepGenerated : Document2Step
+	{
+		
+		private System.Collections.Generic.List<Region2StepBase> regionsField;
+
+		[System.Xml.Serialization.XmlArrayItem("Questionnaire", typeof(NegotiationRequestQuestionnaireRegion2Step), IsNullable=false)]
+		[System.Xml.Serialization.XmlArrayItem("RoundParticipants", typeof(NegotiationRequestRoundParticipantsRegion2Step), IsNullable=false)]
+		[System.Xml.Serialization.XmlArrayItem("SmallCompanies", typeof(NegotiationRequestSmallCompaniesRegion2Step), IsNullable=false)]
+		[System.Xml.Serialization.XmlArrayItem("Rules", typeof(NegotiationRequestRulesRegion2Step), IsNullable=false)]
+		public virtual System.Collections.Generic.List<Region2StepBase> Regions
+		{
+			get
+			{
+				return this.regionsField;
+			}
+			set
+			{
+				this.regionsField = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,31 @@
+#pragma warning disable 1591
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
+    public class NegotiationRequestRoundParticipantsPropertiesCollectionGenerated {
+        
+        private System.Collections.Generic.List<NegotiationRequestRoundParticipantsProperty> itemsField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("Property")]
+        public virtual System.Collections.Generic.List<NegotiationRequestRoundParticipantsProperty> Items {
+            get {
+                return this.itemsField;
+            }
+            set {
+                this.itemsField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    public class NegotiationRequestRoundParticipantsPropertiesCollection : NegotiationRequestRoundParticipantsPropertiesCollectionGenerated {
+    }
+}
+
+#pragma warning restore 1591

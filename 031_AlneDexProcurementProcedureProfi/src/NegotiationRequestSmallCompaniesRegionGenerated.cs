@@ -1,0 +1,39 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel {
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
+    public class NegotiationRequestSmallCompaniesRegionGenerated : RegionBase {
+        
+        private global::System.Collections.Generic.List<NegotiationRequestSmallCompaniesProperty> propertiesField;
+        
+        private string labelInternalField;
+        
+        public NegotiationRequestSmallCompaniesRegionGenerated() {
+            this.labelInternalField = "Mipyme";
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("Property", IsNullable=false)]
+        public virtual global::System.Collections.Generic.List<NegotiationRequestSmallCompaniesProperty> Properties {
+            get {
+                return this.propertiesField;
+            }
+            set {
+                this.propertiesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute("Mipyme")]
+        public virtual string LabelInternal {
+            get {
+                return this.labelInternalField;
+            }
+            set {
+                this.labelInternalField = value;
+            }
+        }
+    }
+}

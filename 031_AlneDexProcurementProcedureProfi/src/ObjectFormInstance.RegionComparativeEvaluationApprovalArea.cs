@@ -1,0 +1,133 @@
+using System.Collections.Generic;
+using Fenlalio.CommonLibrary.Common.Exception;
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [System.Xml.Serialization.XmlRoot(Namespace = "http://www.modeltools.example/mdastudio/models/profiledocs", IsNullable = true)]
+    [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlType(Namespace = "http://www.modeltools.example/mdastudio/models/profiledocs")]
+    public class ComparativeEvaluationApprovalAreaRegion : ComparativeEvaluationApprovalAreaRegionGenerated
+    {
+        private List<Property> _regionProperties;
+        private static List<string> _allRegionPropertiesPaths;
+
+#pragma warning disable CS0114
+        [System.Xml.Serialization.XmlIgnore]
+        public override RegionNameEnum Name
+#pragma warning restore CS0114
+        {
+            get
+            {
+                return RegionNameEnum.ComparativeEvaluation_ApprovalArea;
+            }
+        }
+
+        private object _regionPropertiesLock = new object();
+        [System.Xml.Serialization.XmlIgnore]
+        public override List<Property> RegionProperties
+        {
+            get
+            {
+                if (_regionProperties == null)
+                {
+                    lock(_regionPropertiesLock)
+                    {
+                        if (_regionProperties == null)
+                        {
+                            _regionProperties = new List<Property>();
+                            if (this.Properties != null && this.Properties.Count > 0)
+                            {
+                                foreach (Property property in this.Properties)
+                                {
+                                    _regionProperties.Add(property);
+                                }
+                            }
+                        }
+                    }
+                }
+                return _regionProperties;
+            }
+        }
+
+#pragma warning disable CS0114
+        [System.Xml.Serialization.XmlIgnore]
+        public override bool IsVisible
+#pragma warning restore CS0114
+        {
+            get
+            {
+                return this.Visible;
+            }
+        }
+
+#pragma warning disable CS0114
+        [System.Xml.Serialization.XmlIgnore]
+        public override bool IsSortable
+#pragma warning restore CS0114
+        {
+            get
+            {
+                return false;
+            }
+        }
+
+        private static object _allRegionPropertiesPathsLock = new object();
+        public static List<string> GetAllRegionPropertiesPaths()
+        {
+            if (_allRegionPropertiesPaths == null)
+            {
+                lock (_allRegionPropertiesPathsLock)
+                {
+                    if (_allRegionPropertiesPaths == null)
+                    {
+                        _allRegionPropertiesPaths = new List<string>();
+
+                    }
+                }
+            }
+
+            return _allRegionPropertiesPaths;
+        }
+    }
+
+    [System.Xml.Serialization.XmlRoot(Namespace = "http://www.modeltools.example/mdastudio/models/profiledocs", IsNullable = true)]
+    [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlType(Namespace = "http://www.modeltools.example/mdastudio/models/profiledocs")]
+    public class ComparativeEvaluationApprovalAreaRegionGenerated : RegionBase
+    {
+        private System.Collections.Generic.List<ComparativeEvaluationApprovalAreaProperty> propertiesField;
+
+        private string labelInternalField;
+        
+        public ComparativeEvaluationApprovalAreaRegionGenerated()
+        {
+            this.labelInternalField = "Approval Area";
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("Property", IsNullable=false)]
+        public virtual System.Collections.Generic.List<ComparativeEvaluationApprovalAreaProperty> Properties
+        {
+            get
+            {
+                return this.propertiesField;
+            }
+            set
+            {
+                this.propertiesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute("Approval Area")]
+        public virtual string LabelInternal
+        {
+            get
+            {
+                return this.labelInternalField;
+            }
+            set
+            {
+                this.labelInternalField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,196 @@
+using System.Collections.Generic;
+using System.Xml;
+using System.Xml.Serialization;
+using Fenlalio.Publica.Common.Interfaces.Common;
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    using System.Xml.Serialization;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.profiledocs.example/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace="http://www.profiledocs.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class OpportunityDossier : OpportunityDossierGenerated
+    {
+        private object _statesLock = new object();
+        private object _regionsLock = new object();
+        private object _eventsLock = new object();
+        private object _actionsLock = new object();
+        private object _envelopesLock = new object();
+        private object _allPropertiesPathsLock = new object();
+
+        private List<IDocumentState> _states;
+        private List<IDocumentRegion> _regions;
+        private List<IDocumentEvent> _events;
+        private List<IDocumentAction> _actions;
+		private List<RequiredEnvelope> _envelopes;
+        private List<string> _allPropertiesPaths;
+
+        [XmlIgnore]
+		public override List<IDocumentState> States
+		{
+			get
+			{
+				if (_states == null)
+				{
+					lock (_statesLock)
+					{
+						if (_states == null)
+						{
+							_states = new List<IDocumentState>();
+							if (AvailableStates != null && AvailableStates.Count > 0)
+							{
+								foreach (IDocumentState state in AvailableStates)
+								{
+									_states.Add(state);
+								}
+							}
+						}
+					}
+				}
+				return _states;
+			}
+		}
+
+        [XmlIgnore]
+		public override List<IDocumentAction> Actions
+		{
+			get
+			{
+				if (_actions == null)
+				{
+					lock (_actionsLock)
+					{
+						if (_actions == null)
+						{
+							_actions = new List<IDocumentAction>();
+							if (ActionsDefaults != null && ActionsDefaults.Count > 0)
+							{
+								foreach (IDocumentAction action in ActionsDefaults)
+								{
+									_actions.Add(action);
+								}
+							}
+						}
+					}
+				}
+				return _actions;
+			}
+		}
+        
+        [XmlIgnore]
+		public override List<IDocumentRegion> Regions
+		{
+			get
+			{
+				if (_regions == null)
+				{
+					lock (_regionsLock)
+					{
+						if (_regions == null)
+						{
+							_regions = new List<IDocumentRegion>();
+							if (DocumentRegions != null && DocumentRegions.Count > 0)
+							{
+								foreach (RegionBase regionBase in DocumentRegions)
+								{
+									_regions.Add((IDocumentRegion)regionBase);
+								}
+							}
+						}
+					}
+				}
+				return _regions;
+			}
+		}
+        
+        [XmlIgnore]
+		public override List<IDocumentEvent> Events
+		{
+			get
+			{
+				if (_events == null)
+				{
+					lock (_eventsLock)
+					{
+						if (_events == null)
+						{
+							_events = new List<IDocumentEvent>();
+										if (RaiseEvents != null && RaiseEvents.Count > 0)
+										{
+											foreach (DocumentEventBase eventBase in RaiseEvents)
+											{
+												_events.Add((IDocumentEvent)eventBase);
+											}
+										}
+						}
+					}
+				}
+				return _events;
+			}
+		}
+        
+        [XmlIgnore]
+		public override string DocTypeName
+		{
+			get
+			{ 
+				return "AlneDex.Entities.Marketplace.Tendering.OpportunityDossier";
+			}
+		}
+		
+		[XmlIgnore]
+		public override List<RequiredEnvelope> Envelopes
+		{
+			get
+			{
+				if (_envelopes == null)
+				{
+					lock (_envelopesLock)
+					{
+						if (_envelopes == null)
+						{
+							_envelopes = new List<RequiredEnvelope>();
+						}
+					}
+				}
+				return _envelopes;
+			}
+		}
+
+        [XmlIgnore]
+        public override List<string> AllPropertiesPaths
+        {
+            get
+            {
+                if(_allPropertiesPaths == null)
+                {
+                    lock (_allPropertiesPathsLock)
+                    {
+                        if (_allPropertiesPaths == null)
+                        {
+                            _allPropertiesPaths = new List<string>();
+                            _allPropertiesPaths.Add("Model_TasksList");
+                            _allPropertiesPaths.Add("item_LimitDate");
+                            _allPropertiesPaths.Add("Model_OpportunityDocuments");
+                            _allPropertiesPaths.Add("item_CreateDate");
+                            _allPropertiesPaths.Add("Model_CurrentBiddersRepliesList_BiddersRepliesList");
+                            _allPropertiesPaths.Add("item_ArrivalDateTime");
+                            _allPropertiesPaths.Add("Model_Announcements");
+                            _allPropertiesPaths.Add("item");
+                            _allPropertiesPaths.Add("item_MessageDate");
+                            _allPropertiesPaths.Add("Model_Objections");
+                            _allPropertiesPaths.Add("Model_ErrorsAndOmissions");
+                            _allPropertiesPaths.Add("Model_CurrentDossier_Team_ApprovalWorkflowHooks");
+                            _allPropertiesPaths.Add("item_RedefinedWorkflow_TaksGroups");
+                            _allPropertiesPaths.Add("stepsItem_Tasks");
+                            _allPropertiesPaths.Add("tasksItem_Template_OwnerLabel");
+                            _allPropertiesPaths.Add("Model_Receipts");
+                            _allPropertiesPaths.Add("item_CreatedDate");
+                        }
+                    }
+                }
+                return _allPropertiesPaths;
+            }
+        }
+	}
+}

@@ -1,0 +1,21 @@
+using System.Xml.Serialization;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
+	public partial class OpportunityDossierCreateReplyParametersCollectionGenerated
+	{
+	
+		private System.Collections.Generic.List<OpportunityDossierCreateReplyDocUniqueNameParameter> itemsField;
+		
+		[System.Xml.Serialization.XmlElementAttribute("DocUniqueName")]
+		public virtual System.Collections.Generic.List<OpportunityDossierCreateReplyDocUniqueNameParameter> Items
+		{
+			get {return this.itemsField;}
+			set {this.itemsField = value;}
+		}
+	}
+}

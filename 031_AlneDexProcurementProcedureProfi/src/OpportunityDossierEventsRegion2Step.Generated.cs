@@ -1,0 +1,28 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    using System.CodeDom.Compiler;
+    using System.Xml.Serialization;
+    using System.Collections.Generic;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute("OpportunityDossierEventsRegion2Step", Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    public class OpportunityDossierEventsRegion2StepGenerated : Region2StepBase {
+        
+        private System.Collections.Generic.List<OpportunityDossierEventsProperty> propertiesField;
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("Property", IsNullable=false)]
+        public virtual System.Collections.Generic.List<OpportunityDossierEventsProperty> Properties
+        {
+            get
+            {
+                return this.propertiesField;
+            }
+            set
+            {
+                this.propertiesField = value;
+            }
+        }
+    }
+}

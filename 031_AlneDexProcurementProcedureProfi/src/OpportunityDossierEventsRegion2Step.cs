@@ -1,0 +1,70 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    using System.CodeDom.Compiler;
+    using System.Xml.Serialization;
+    using System.Collections.Generic;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute("OpportunityDossierEventsRegion2Step", Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    public class OpportunityDossierEventsRegion2Step : OpportunityDossierEventsRegion2StepGenerated {
+        
+        private System.Collections.Generic.List<Property> _regionProperties;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override RegionNameEnum Name
+        {
+            get
+            {
+                return RegionNameEnum.OpportunityDossier_Events;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override System.Collections.Generic.List<Property> RegionProperties
+        {
+            
+            get
+            {
+                if ((_regionProperties == null))
+                {
+                    lock (_regionPropertiesLock)
+                    {
+                        if ((_regionProperties == null))
+                        {
+                            _regionProperties = new System.Collections.Generic.List<Property>();
+                            if ((Properties != null && Properties.Count > 0))
+                            {
+                                foreach (Property property in Properties)
+                                {
+                                    _regionProperties.Add(property);
+                                }
+                            }
+                        }
+                    }
+                }
+                return _regionProperties;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override bool IsVisible
+        {
+            get
+            {
+                return Visible;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override bool IsSortable
+        {
+            get
+            {
+                return false;
+            }
+        }
+        
+        private object _regionPropertiesLock = new object();
+    }
+}

@@ -1,0 +1,83 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    using System.Xml.Serialization;
+	
+    ///<summary>
+    ///Classe para representação da tabela OpportunityDossierProperty
+    ///</summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+	public class OpportunityDossierProperty4TM : OpportunityDossierProperty4TMGenerated
+	{
+	}
+
+    ///<summary>
+    ///Classe para representação da tabela OpportunityDossierProperty
+    ///</summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+	public class OpportunityDossierProperty4TMGenerated
+    {		
+    	private OpportunityDossierAttributesPropertyEnum nameField;
+    	
+    	private int openingEnvelopeIndexField;
+    	
+    	private bool openingEnvelopeIndexFieldSpecified;
+    	
+    	private string requestUniqueNameField;
+    	
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+		public virtual OpportunityDossierAttributesPropertyEnum Name
+        {
+            get
+            {
+                return this.nameField;
+            }
+            set
+            {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+		public virtual int OpeningEnvelopeIndex
+        {
+            get
+            {
+                return this.openingEnvelopeIndexField;
+            }
+            set
+            {
+                this.openingEnvelopeIndexField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+		public virtual bool OpeningEnvelopeIndexSpecified
+        {
+            get
+            {
+                return this.openingEnvelopeIndexFieldSpecified;
+            }
+            set
+            {
+                this.openingEnvelopeIndexFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+		public virtual string RequestUniqueName
+        {
+            get
+            {
+                return this.requestUniqueNameField;
+            }
+            set
+            {
+                this.requestUniqueNameField = value;
+            }
+        }
+	}
+}

@@ -1,0 +1,47 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute("OpportunityDossierRedirectToCreateClarificationAction", Namespace="http://www.models.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class OpportunityDossierRedirectToCreateClarificationAction : OpportunityDossierRedirectToCreateClarificationActionGenerated {
+        
+        /// <summary>
+        /// Property Name of class OpportunityDossierRedirectToCreateClarificationAction.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override ActionNameEnum Name {
+            get {
+                return ActionNameEnum.OpportunityDossier_RedirectToCreateClarification;
+            }
+        }
+        
+        private object _parametersValuesLock = new object();
+        
+        private System.Collections.Generic.List<ParameterBaseRaw> _parametersValues;
+        
+        /// <summary>
+        /// Property ParametersValues of class OpportunityDossierRedirectToCreateClarificationAction.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override System.Collections.Generic.List<ParameterBaseRaw> ParametersValues {
+            get {
+                if ((_parametersValues == null)) {
+                    lock(_parametersValuesLock) {
+                        if ((_parametersValues == null)) {
+                            _parametersValues = new System.Collections.Generic.List<ParameterBaseRaw>();
+                            if (((this.FillParameters != null) 
+                                        && (this.FillParameters.Count > 0))) {
+                                foreach (OpportunityDossierRedirectToCreateClarificationDocUniqueNameParameter param in this.FillParameters) {
+                                    param.Name = param.GetType().Name.Replace("OpportunityDossierRedirectToCreateClarification", "").Replace("Parameter", "");
+                                    _parametersValues.Add(param);
+                                }
+                            }
+                        }
+                    }
+                }
+                return _parametersValues;
+            }
+        }
+    }
+}

@@ -1,0 +1,69 @@
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Xml.Serialization;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [GeneratedCode("Xsd2Code", "3.0.0.25846")]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
+    public partial class OpportunityDossierWidget_PaidDocumentsRegion2Step : OpportunityDossierWidget_PaidDocumentsRegion2StepGenerated
+    {
+        #region Public Properties
+        [XmlIgnore]        
+         public override RegionNameEnum  Name
+        {
+            get
+            {
+               return RegionNameEnum.OpportunityDossier_Widget_PaidDocuments;
+            }
+        }
+        
+        private object _regionPropertiesLock = new object();
+        private List<Property> _regionProperties;
+        [XmlIgnore]
+         public override List<Property> RegionProperties
+        {
+            get
+            {
+                if (_regionProperties == null)
+                {
+                    lock (_regionPropertiesLock)
+                    {
+                        if (_regionProperties == null)
+                        {
+                            _regionProperties = new List<Property>();
+
+                            if (this.Properties != null && this.Properties.Count > 0)
+                            {
+                                foreach (Property property in this.Properties)
+                                {
+                                    _regionProperties.Add(property);
+                                }
+                            }                            
+                        }
+                    }
+                }                
+                return _regionProperties;
+            }
+        }
+        [XmlIgnore]
+         public override bool IsVisible
+        {
+            get
+            {
+                return Visible;
+            }
+        }
+
+        [XmlIgnore]
+         public override bool IsSortable
+        {
+            get
+            {
+                return true;
+            }
+        }
+        #endregion       
+    }
+}

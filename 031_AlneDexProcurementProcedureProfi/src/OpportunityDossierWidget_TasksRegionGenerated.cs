@@ -1,0 +1,43 @@
+using System.Collections.Generic;
+using System.Xml;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+using System.ComponentModel;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel {
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+  [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+  [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
+  public class OpportunityDossierWidget_TasksRegionGenerated : RegionBase {
+    
+    private List<OpportunityDossierWidget_TasksProperty> propertiesField;
+    
+    private string labelInternalField;
+    
+    public OpportunityDossierWidget_TasksRegionGenerated() {
+      this.labelInternalField = "Widget  Tasks";
+    }
+    
+    [System.Xml.Serialization.XmlArrayItemAttribute("Property", IsNullable=false)]
+    public virtual List<OpportunityDossierWidget_TasksProperty> Properties {
+      get {
+        return this.propertiesField;
+      }
+      set {
+        this.propertiesField = value;
+      }
+    }
+    
+    [System.Xml.Serialization.XmlAttributeAttribute()]
+    [System.ComponentModel.DefaultValueAttribute("Widget  Tasks")]
+    public virtual string LabelInternal {
+      get {
+        return this.labelInternalField;
+      }
+      set {
+        this.labelInternalField = value;
+      }
+    }
+  }
+
+}

@@ -1,0 +1,107 @@
+using System.Collections.Generic;
+using System.Xml.Serialization;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://profiledocs.example/mdastudio/models/profiledocs", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute("ProcurementContractOrdersRegion2StepGenerated", Namespace = "http://profiledocs.example/mdastudio/models/profiledocs")]
+    public class ProcurementContractOrdersRegion2StepGenerated : Region2StepBase
+    {
+
+        private List<ProcurementContractOrdersProperty> propertiesField;
+
+        [System.Xml.Serialization.XmlArrayItemAttribute("Property", IsNullable = false)]
+        public virtual List<ProcurementContractOrdersProperty> Properties
+        {
+            get
+            {
+                return this.propertiesField;
+            }
+            set
+            {
+                this.propertiesField = value;
+            }
+        }
+    }
+
+
+    /// <summary>
+    /// Contract region - main region (Region2) of Orders.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute("ProcurementContractOrdersRegion2Step", Namespace = "http://profiledocs.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute("ProcurementContractOrdersRegion2Step", Namespace = "http://profiledocs.example/mdastudio/models/profiledocs", IsNullable = true)]
+    public class ProcurementContractOrdersRegion2Step : ProcurementContractOrdersRegion2StepGenerated
+    {
+        List<Property> _regionProperties;
+        object _regionPropertiesLock = new object();
+
+        /// <summary>
+        /// Region name.
+        /// </summary>
+        [XmlIgnore]
+        public override RegionNameEnum Name
+        {
+            get { return RegionNameEnum.ProcurementContract_Orders; }
+        }
+
+        /// <summary>
+        /// Complete list of all region properties.
+        /// </summary>
+        [XmlIgnore]
+        public override List<Property> RegionProperties
+        {
+            get
+            {
+                if (_regionProperties == null)
+                {
+                    lock (_regionPropertiesLock)
+                    {
+                        if (_regionProperties == null)
+                        {
+                            _regionProperties = new List<Property>();
+                            if (Properties != null && Properties.Count > 0)
+                            {
+                                foreach (Property prop in Properties)
+                                {
+                                    _regionProperties.Add(prop);
+                                }
+                            }
+
+                        }
+                    }
+
+                }
+                return _regionProperties;
+            }
+        }
+
+
+        /// <summary>
+        /// Flags if the region is visible.
+        /// </summary>
+        [XmlIgnore]
+        public override bool IsVisible
+        {
+            get
+            {
+                return Visible;
+            }
+        }
+
+        /// <summary>
+        /// Flags if the region is sortable.
+        /// </summary>
+        [XmlIgnore]
+        public override bool IsSortable
+        {
+            get
+            {
+                return false;
+            }
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [XmlIncludeAttribute(typeof(ProcurementContractModificationCancelModificationCancelAfterSendToSupplierParameter))]
+    [XmlIncludeAttribute(typeof(RequestFinishProcedureDraftPhaseCopyBiddingRulesParameter))]
+    [XmlIncludeAttribute(typeof(RequestFinishProcedureDraftPhaseCopyInviteesFromCurrentRequestParameter))]
+    [XmlIncludeAttribute(typeof(RequestFinishProcedureDraftPhaseCopyDocumentsParameter))]
+    [XmlIncludeAttribute(typeof(ProcedureInboxPublishBiddersRepliesListAllowDocumentReprintParameter))]
+    [XmlIncludeAttribute(typeof(RequestPublishInterestedListCopySchedulingParameter))]
+    [XmlIncludeAttribute(typeof(RequestPublishInterestedListCopyBiddingRulesParameter))]
+    [XmlIncludeAttribute(typeof(RequestPublishInterestedListCopyDocumentsParameter))]
+    [XmlIncludeAttribute(typeof(RequestPublishInterestedListCopyQuestionnaireParameter))]
+    [XmlIncludeAttribute(typeof(RequestPublishInterestedListCopyBudgetSettingsParameter))]
+    [XmlIncludeAttribute(typeof(RequestFinishProcedureDraftPhaseCopyQuestionnaireParameter))]
+    [XmlIncludeAttribute(typeof(RequestFinishProcedureDraftPhaseCopyBudgetSettingsParameter))]
+    [XmlIncludeAttribute(typeof(RequestFinishProcedureDraftPhaseCopySchedulingParameter))]
+    [XmlTypeAttribute(Namespace = "http://www.models.example/mdastudio/models/docsBase")]
+    [XmlRootAttribute(Namespace = "http://www.models.example/mdastudio/models/docsBase", IsNullable = true)]
+    [GeneratedCode("Xsd2Code", "3.0.0.25846")]
+    public class ParameterBaseBooleanGenerated : ParameterBaseRaw
+    {
+        private bool valueField;
+        
+        [XmlAttributeAttribute]
+        public virtual bool Value
+        {
+            get
+            {
+                return this.valueField;
+            }
+            set
+            {
+                this.valueField = value;
+            }
+        }
+    }
+}

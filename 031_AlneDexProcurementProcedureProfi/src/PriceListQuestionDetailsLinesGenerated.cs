@@ -1,0 +1,22 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel {
+    using System.Collections.Generic;
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/docsBase", IsNullable=true)]
+    public class PriceListQuestionDetailsLinesGenerated {
+        
+        private List<PriceListQuestionDetailsLine> itemsField;
+
+        [System.Xml.Serialization.XmlElementAttribute("Line")]
+        public virtual List<PriceListQuestionDetailsLine> Items {
+            get {
+                return this.itemsField;
+            }
+            set {
+                this.itemsField = value;
+            }
+        }
+    }
+}

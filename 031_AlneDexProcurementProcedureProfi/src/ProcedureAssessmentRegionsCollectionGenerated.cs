@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    #pragma warning disable // Disable all warnings
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class ProcedureAssessmentRegionsCollectionGenerated
+    {
+        private List<ProcedureAssessmentMainRegionRegion> itemsField;
+
+        [System.Xml.Serialization.XmlElementAttribute("MainRegion")]
+        virtual public List<ProcedureAssessmentMainRegionRegion> Items
+        {
+            get
+            {
+                return itemsField;
+            }
+            set
+            {
+                itemsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,37 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    using System.Xml.Serialization;
+
+    ///<summary>
+    ///Classe para representação da tabela ProcedureInbox
+    ///</summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]	
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	public class ProcedureInbox4TM : ProcedureInbox4TMGenerated
+	{
+	}
+
+    ///<summary>
+    ///Classe para representação da tabela ProcedureInbox
+    ///</summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]	
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	public class ProcedureInbox4TMGenerated : Document4TM
+	{		
+    	private ProcedureInboxProperty4TM propertyField;
+    	
+		public virtual ProcedureInboxProperty4TM Property
+        {
+            get
+            {
+                return this.propertyField;
+            }
+            set
+            {
+                this.propertyField = value;
+            }
+        }
+	}
+}

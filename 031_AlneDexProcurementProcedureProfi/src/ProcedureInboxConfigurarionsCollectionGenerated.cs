@@ -1,0 +1,21 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class ProcedureInboxConfigurarionsCollectionGenerated {
+        
+        private ProcedureInboxDelayedDefaultDecisionType procedureInboxDelayedDecisionField;
+        
+        public virtual ProcedureInboxDelayedDefaultDecisionType ProcedureInboxDelayedDecision {
+            get {
+                return this.procedureInboxDelayedDecisionField;
+            }
+            set {
+                this.procedureInboxDelayedDecisionField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,69 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel {
+    using System.Xml.Serialization;
+    using System.Collections.Generic;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=false, Namespace = "http://www.vendor.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class ProcedureInboxMainRegionRegionGenerated : RegionBase {
+        
+        #region PRIVATE FIELDS
+
+        /// <remarks/>
+        private List<ProcedureInboxMainRegionProperty> propertiesField;
+
+        /// <remarks/>
+        private ProcedureInboxConfigurarionsCollection procedureInboxConfigurarionsField;
+
+        /// <remarks/>
+        private string labelInternalField;
+
+        #endregion
+
+        #region CONSTRUCTORS
+
+        public ProcedureInboxMainRegionRegionGenerated() {
+            this.labelInternalField = "Main Region";
+        }
+
+        #endregion
+
+        #region PUBLIC PROPERTIES
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("Property", IsNullable=false)]
+        public virtual List<ProcedureInboxMainRegionProperty> Properties {
+            get {
+                return this.propertiesField;
+            }
+            set {
+                this.propertiesField = value;
+            }
+        }
+
+        /// <remarks/>
+        public virtual ProcedureInboxConfigurarionsCollection ProcedureInboxConfigurarions {
+            get {
+                return this.procedureInboxConfigurarionsField;
+            }
+            set {
+                this.procedureInboxConfigurarionsField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute("Main Region")]
+        public virtual string LabelInternal {
+            get {
+                return this.labelInternalField;
+            }
+            set {
+                this.labelInternalField = value;
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,29 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    using System.Xml.Serialization;
+    using System.Collections.Generic;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class ProcedureInboxRegions2StepCollectionGenerated
+    {
+        private System.Collections.Generic.List<Region2StepBase> itemsField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("ReceivedOffersBox", typeof(ProcedureInboxReceivedOffersBoxRegion2Step))]
+        [System.Xml.Serialization.XmlElementAttribute("ApprovalArea", typeof(ProcedureInboxApprovalAreaRegion2Step))]
+        [System.Xml.Serialization.XmlElementAttribute("MainRegion", typeof(ProcedureInboxMainRegionRegion2Step))]
+        public virtual System.Collections.Generic.List<Region2StepBase> Items
+        {
+            get
+            {
+                return this.itemsField;
+            }
+            set
+            {
+                this.itemsField = value;
+            }
+        }
+    }
+}

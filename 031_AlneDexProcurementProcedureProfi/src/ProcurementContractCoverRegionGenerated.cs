@@ -1,0 +1,39 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    public class ProcurementContractCoverRegionGenerated : RegionBase {
+        
+        private System.Collections.Generic.List<ProcurementContractCoverProperty> propertiesField;
+        
+        private string labelInternalField;
+        
+        public ProcurementContractCoverRegionGenerated() {
+            this.labelInternalField = "Cover";
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("Property", IsNullable=false)]
+        public virtual System.Collections.Generic.List<ProcurementContractCoverProperty> Properties {
+            get {
+                return this.propertiesField;
+            }
+            set {
+                this.propertiesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute("Cover")]
+        public virtual string LabelInternal {
+            get {
+                return this.labelInternalField;
+            }
+            set {
+                this.labelInternalField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System.Xml.Serialization;
+using System.Collections.Generic;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
+    public class ProcurementContractFinancialSettingsGeneralRegionGenerated : RegionBase
+    {
+        private System.Collections.Generic.List<ProcurementContractFinancialSettingsGeneralProperty> propertiesField;
+
+        private string labelInternalField;
+
+        public ProcurementContractFinancialSettingsGeneralRegionGenerated()
+        {
+            this.labelInternalField = "FinancialSettingsGeneral";
+        }
+
+        [System.Xml.Serialization.XmlArrayItemAttribute("Property", IsNullable=false)]
+        public virtual System.Collections.Generic.List<ProcurementContractFinancialSettingsGeneralProperty> Properties
+        {
+            get
+            {
+                return this.propertiesField;
+            }
+            set
+            {
+                this.propertiesField = value;
+            }
+        }
+
+        [System.ComponentModel.DefaultValueAttribute("FinancialSettingsGeneral")]
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public virtual string LabelInternal
+        {
+            get
+            {
+                return this.labelInternalField;
+            }
+            set
+            {
+                this.labelInternalField = value;
+            }
+        }
+    }
+}

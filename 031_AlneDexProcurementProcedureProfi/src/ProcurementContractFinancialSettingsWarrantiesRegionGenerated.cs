@@ -1,0 +1,38 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel {
+    using System.Xml.Serialization;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.profiledocs.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.profiledocs.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class ProcurementContractFinancialSettingsWarrantiesRegionGenerated : RegionBase {
+        
+        private System.Collections.Generic.List<ProcurementContractFinancialSettingsWarrantiesProperty> propertiesField;
+        
+        private string labelInternalField;
+        
+        public ProcurementContractFinancialSettingsWarrantiesRegionGenerated() {
+            this.labelInternalField = "FinancialSettingsWarranties";
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("Property", IsNullable=false)]
+        public virtual System.Collections.Generic.List<ProcurementContractFinancialSettingsWarrantiesProperty> Properties {
+            get {
+                return this.propertiesField;
+            }
+            set {
+                this.propertiesField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute("FinancialSettingsWarranties")]
+        public virtual string LabelInternal {
+            get {
+                return this.labelInternalField;
+            }
+            set {
+                this.labelInternalField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,58 @@
+using System.Collections.Generic;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    public class ProcurementContractModificationBudgetInformationStepRegionGenerated : RegionBase
+    {
+        #region Fields
+
+        private List<ProcurementContractModificationBudgetInformationStepProperty> propertiesField;
+
+        private string labelInternalField;
+
+        #endregion Fields
+
+        #region Constructors
+
+        public ProcurementContractModificationBudgetInformationStepRegionGenerated()
+        {
+            this.labelInternalField = "Budget Information";
+        }
+
+        #endregion Constructors
+
+        #region Properties
+
+        [System.Xml.Serialization.XmlArrayItemAttribute("Property", IsNullable = false)]
+        public virtual List<ProcurementContractModificationBudgetInformationStepProperty> Properties
+        {
+            get
+            {
+                return this.propertiesField;
+            }
+            set
+            {
+                this.propertiesField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute("Budget Information")]
+        public virtual string LabelInternal
+        {
+            get
+            {
+                return this.labelInternalField;
+            }
+            set
+            {
+                this.labelInternalField = value;
+            }
+        }
+
+        #endregion Properties
+    }
+}

@@ -1,0 +1,80 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    using System.Xml.Serialization;
+    using System.Collections.Generic;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class ProcurementContractModificationContractModificationConfirmCreateModalRegion : ProcurementContractModificationContractModificationConfirmCreateModalRegionGenerated
+    {
+private List<Property> _regionProperties;
+        private static List<string> _allRegionPropertiesPaths;
+[XmlIgnore()]
+public override RegionNameEnum Name
+{
+get
+{
+return RegionNameEnum.ProcurementContractModification_ContractModificationConfirmCreateModal;
+}
+}
+        [XmlIgnore()]
+        public override List<Property> RegionProperties
+        {
+            get
+            {
+                if (_regionProperties == null) {
+lock (_regionPropertiesLock) {
+                    if (_regionProperties == null) {
+                        _regionProperties = new List<Property>();
+                        if (Properties != null && Properties.Count > 0)
+                        {
+                            foreach (Property prop in Properties)
+                            {
+                                _regionProperties.Add(prop);
+                            }
+                        }
+                    }
+                    }
+                }
+                return _regionProperties;
+            }
+        }
+[XmlIgnore()]
+public override bool IsVisible
+{
+get
+{
+return Visible;
+}
+}
+[XmlIgnore()]
+public override bool IsSortable
+{
+get
+{
+return false;
+}
+}
+/// <summary>
+        /// Gets the full paths of properties inside this region
+        /// </summary>
+        public static List<string> GetAllRegionPropertiesPaths()
+        {
+if (_allRegionPropertiesPaths == null) {
+lock (_allRegionPropertiesPathsLock) {
+if (_allRegionPropertiesPaths == null) {
+            _allRegionPropertiesPaths = new List<string>();
+_allRegionPropertiesPaths.Add("Model_SelectedContractModificationType");
+_allRegionPropertiesPaths.Add("Model_CurrentProcurementContractModification_HasSupplierWorkflow");
+}
+}
+}
+            return _allRegionPropertiesPaths;
+        }
+private object _regionPropertiesLock = new object();
+private static object _allRegionPropertiesPathsLock = new object();
+
+    }
+}

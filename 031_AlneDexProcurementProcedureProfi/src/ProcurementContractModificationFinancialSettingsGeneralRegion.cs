@@ -1,0 +1,122 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    using System.Xml.Serialization;
+    using System.Collections.Generic;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class ProcurementContractModificationFinancialSettingsGeneralRegionGenerated : RegionBase
+    {
+        
+        private List<ProcurementContractModificationFinancialSettingsGeneralProperty> propertiesField;private string labelInternalField;
+
+public ProcurementContractModificationFinancialSettingsGeneralRegionGenerated()
+{
+this.labelInternalField = "FinancialSettingsGeneral";
+}
+
+[System.Xml.Serialization.XmlArrayItemAttribute("Property", IsNullable=false)]
+        public virtual List<ProcurementContractModificationFinancialSettingsGeneralProperty> Properties
+        {
+            get
+            {
+                return this.propertiesField;
+            }
+            set
+            {
+                this.propertiesField = value;
+            }
+        }
+
+        [System.ComponentModel.DefaultValueAttribute("FinancialSettingsGeneral")]
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public virtual string LabelInternal
+        {
+            get
+            {
+                return this.labelInternalField;
+            }
+            set
+            {
+                this.labelInternalField = value;
+            }
+        }
+    }
+
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
+[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs", IsNullable=true)]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+public class ProcurementContractModificationFinancialSettingsGeneralRegion : ProcurementContractModificationFinancialSettingsGeneralRegionGenerated
+    {
+private List<Property> _regionProperties;
+        private static List<string> _allRegionPropertiesPaths;
+[XmlIgnore()]
+public override RegionNameEnum Name
+{
+get
+{
+return RegionNameEnum.ProcurementContractModification_FinancialSettingsGeneral;
+}
+}
+        [XmlIgnore()]
+        public override List<Property> RegionProperties
+        {
+            get
+            {
+                if (_regionProperties == null) {
+lock (_regionPropertiesLock) {
+                    if (_regionProperties == null) {
+                        _regionProperties = new List<Property>();
+                        if (Properties != null && Properties.Count > 0)
+                        {
+                            foreach (Property prop in Properties)
+                            {
+                                _regionProperties.Add(prop);
+                            }
+                        }
+                    }
+                    }
+                }
+                return _regionProperties;
+            }
+        }
+[XmlIgnore()]
+public override bool IsVisible
+{
+get
+{
+return Visible;
+}
+}
+[XmlIgnore()]
+public override bool IsSortable
+{
+get
+{
+return false;
+}
+}
+/// <summary>
+        /// Gets the full paths of properties inside this region
+        /// </summary>
+        public static List<string> GetAllRegionPropertiesPaths()
+        {
+if (_allRegionPropertiesPaths == null) {
+lock (_allRegionPropertiesPathsLock) {
+if (_allRegionPropertiesPaths == null) {
+            _allRegionPropertiesPaths = new List<string>();
+_allRegionPropertiesPaths.Add("Model_FinancialSettings_WarrantiesManagedbySupplier");
+_allRegionPropertiesPaths.Add("Model_FinancialSettings_InvoicesRegisteredBySupplier");
+_allRegionPropertiesPaths.Add("Model_FinancialSettings_RegistrationNedded");
+}
+}
+}
+            return _allRegionPropertiesPaths;
+        }
+private object _regionPropertiesLock = new object();
+private static object _allRegionPropertiesPathsLock = new object();
+
+    }
+}

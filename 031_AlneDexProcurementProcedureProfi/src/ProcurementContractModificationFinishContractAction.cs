@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+using System.Xml.Serialization;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
+    public class ProcurementContractModificationFinishContractAction : ProcurementContractModificationFinishContractActionGenerated
+    {
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override ActionNameEnum Name
+        {
+            get { return ActionNameEnum.ProcurementContractModification_FinishContract; }
+        }
+
+        private object _parametersValuesLock = new object();
+        private System.Collections.Generic.List<ParameterBaseRaw> _parametersValues;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override System.Collections.Generic.List<ParameterBaseRaw> ParametersValues
+        {
+            get
+            {
+                lock (_parametersValuesLock)
+                {
+                    if (_parametersValues == null)
+                    {
+                        _parametersValues = new System.Collections.Generic.List<ParameterBaseRaw>();
+                    }
+                }
+                return _parametersValues;
+            }
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mdastudio.example/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.mdastudio.example/models/profiledocs", IsNullable=true)]
+    public class ProcurementContractModificationFinishContractActionGenerated : ActionBase {
+    }
+}

@@ -1,0 +1,110 @@
+using System.Collections.Generic;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    public class ProcurementContractModificationInvoicesRegion : ProcurementContractModificationInvoicesRegionGenerated
+    {
+        #region Properties
+
+        [System.Xml.Serialization.XmlIgnore()]
+        public override RegionNameEnum Name
+        {
+            get
+            {
+                return RegionNameEnum.ProcurementContractModification_Invoices;
+            }
+        }
+
+        private List<Property> _regionProperties;
+
+        private object _regionPropertiesLock = new object();
+
+        [System.Xml.Serialization.XmlIgnore()]
+        public override List<Property> RegionProperties
+        {
+            get
+            {
+                if (_regionProperties == null)
+                {
+                    lock (_regionPropertiesLock)
+                    {
+                        if (_regionProperties == null)
+                        {
+                            _regionProperties = new List<Property>();
+
+                            if (Properties != null && Properties.Count > 0)
+                            {
+                                foreach (var prop in Properties)
+                                {
+                                    _regionProperties.Add(prop);
+                                }
+                            }
+                        }
+                    }
+                }
+
+                return _regionProperties;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnore()]
+        public override bool IsVisible
+        {
+            get
+            {
+                return Visible;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnore()]
+        public override bool IsSortable
+        {
+            get
+            {
+                return false;
+            }
+        }
+
+
+        private static List<string> _allRegionPropertiesPaths;
+
+        private static object _allRegionPropertiesPathsLock = new object();
+
+        public static List<string> GetAllRegionPropertiesPaths()
+        {
+            if (_allRegionPropertiesPaths == null)
+            {
+                lock (_allRegionPropertiesPathsLock)
+                {
+                    if (_allRegionPropertiesPaths == null)
+                    {
+                        _allRegionPropertiesPaths = new List<string>();
+                        _allRegionPropertiesPaths.Add("Model_Invoices");
+                        _allRegionPropertiesPaths.Add("item_PaymentId");
+                        _allRegionPropertiesPaths.Add("item_PaymentPlanValue");
+                        _allRegionPropertiesPaths.Add("item_AmortizationPercentage");
+                        _allRegionPropertiesPaths.Add("item_InvoiceNumber");
+                        _allRegionPropertiesPaths.Add("item_ExpectedInvoiceIssueDate");
+                        _allRegionPropertiesPaths.Add("item_AuthorizationCode");
+                        _allRegionPropertiesPaths.Add("item_IssueDate");
+                        _allRegionPropertiesPaths.Add("item_OriginalReceptionDate");
+                        _allRegionPropertiesPaths.Add("item_ExpectedTotalValue");
+                        _allRegionPropertiesPaths.Add("item_NetValue");
+                        _allRegionPropertiesPaths.Add("item_TotalValue");
+                        _allRegionPropertiesPaths.Add("item_AmortizationValue");
+                        _allRegionPropertiesPaths.Add("item_ValueToPay");
+                        _allRegionPropertiesPaths.Add("item_BaseState");
+                    }
+                }
+            }
+
+            return _allRegionPropertiesPaths;
+        }
+
+        #endregion Properties
+
+    }
+}

@@ -1,0 +1,74 @@
+using System;
+using System.Collections.Generic;
+using System.Xml.Serialization;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    #region class ProcurementContractModificationRedirectToCreateModificationActionGenerated
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    public partial class ProcurementContractModificationRedirectToCreateModificationActionGenerated : ActionBase
+    {
+        private List<ParameterBase> fillParametersField;
+
+        [System.Xml.Serialization.XmlArrayItemAttribute("DocUniqueName", typeof(ProcurementContractModificationRedirectToCreateModificationDocUniqueNameParameter), IsNullable = false)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("RequestUniqueName", typeof(ProcurementContractModificationRedirectToCreateModificationRequestUniqueNameParameter), IsNullable = false)]
+        public virtual List<ParameterBase> FillParameters
+        {
+            get
+            {
+                return this.fillParametersField;
+            }
+            set
+            {
+                this.fillParametersField = value;
+            }
+        }
+    }
+    #endregion
+
+    #region class ProcurementContractModificationRedirectToCreateModificationAction
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
+    public partial class ProcurementContractModificationRedirectToCreateModificationAction : ProcurementContractModificationRedirectToCreateModificationActionGenerated
+    {
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override ActionNameEnum Name
+        {
+            get { return ActionNameEnum.ProcurementContractModification_RedirectToCreateModification; }
+        }
+
+        private object _parametersValuesLock = new object();
+        private System.Collections.Generic.List<ParameterBaseRaw> _parametersValues;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override System.Collections.Generic.List<ParameterBaseRaw> ParametersValues
+        {
+            get
+            {
+                lock (_parametersValuesLock)
+                {
+                    if (_parametersValues == null)
+                    {
+                        _parametersValues = new System.Collections.Generic.List<ParameterBaseRaw>();
+                        if (FillParameters != null && FillParameters.Count > 0)
+                        {
+                            foreach (ParameterBaseRaw parameter in FillParameters)
+                            {
+                                parameter.Name = parameter.GetType().Name
+                                    .Replace("ProcurementContractModificationRedirectToCreateModification", "")
+                                    .Replace("Parameter", "");
+                                _parametersValues.Add(parameter);
+                            }
+                        }
+                    }
+                }
+                return _parametersValues;
+            }
+        }
+    }
+    #endregion
+}

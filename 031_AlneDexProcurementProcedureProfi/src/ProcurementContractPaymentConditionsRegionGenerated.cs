@@ -1,0 +1,49 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+
+    using System.Xml.Serialization;
+    using System.Collections.Generic;
+
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
+    public class ProcurementContractPaymentConditionsRegionGenerated : RegionBase 
+    {
+        private List<ProcurementContractPaymentConditionsProperty> propertiesField;
+        
+        private string labelInternalField;
+
+        public ProcurementContractPaymentConditionsRegionGenerated()
+        {
+            this.labelInternalField = "PaymentConditions";
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("Property", IsNullable=false)]
+        public virtual List<ProcurementContractPaymentConditionsProperty> Properties
+        {
+            get
+            {
+                return this.propertiesField;
+            }
+            set
+            {
+                this.propertiesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute("PaymentConditions")]
+        public virtual string LabelInternal {
+            get {
+                return this.labelInternalField;
+            }
+            set {
+                this.labelInternalField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,101 @@
+using System.Collections.Generic;
+using System.Xml.Serialization;
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
+	public class SalesContractAttestationDocsRegion : SalesContractAttestationDocsRegionGenerated
+	{
+		[System.Xml.Serialization.XmlIgnore()]
+		public override RegionNameEnum Name
+		{
+			get
+			{
+				return RegionNameEnum.SalesContract_AttestationDocs;
+			}
+		}
+
+		private List<Property> _regionProperties;
+		private object _regionPropertiesLock = new object();
+
+		[System.Xml.Serialization.XmlIgnore()]
+		public override List<Property> RegionProperties
+		{
+			get
+			{
+				if (_regionProperties == null)
+				{
+					lock(_regionPropertiesLock)
+					{
+						if (_regionProperties == null)
+						{
+							_regionProperties = new List<Property>();
+
+							if (this.Properties != null && this.Properties.Count > 0)
+							{
+								foreach (var item in this.Properties)
+								{
+									_regionProperties.Add(item);
+								}
+							}
+						}
+					}
+				}
+				return _regionProperties;
+			}
+		}
+
+		[System.Xml.Serialization.XmlIgnore()]
+		public override bool IsVisible
+		{
+			get
+			{
+				return this.Visible;
+			}
+		}
+
+		[System.Xml.Serialization.XmlIgnore()]
+		public override bool IsSortable
+		{
+			get
+			{
+				return  false;
+			}
+		}
+
+		private static List<string> _allRegionPropertiesPaths;
+		private static object _allRegionPropertiesPathsLock = new object();
+
+		public static List<string> GetAllRegionPropertiesPaths()
+		{
+			if (_allRegionPropertiesPaths == null)
+			{
+				lock(_allRegionPropertiesPathsLock)
+				{
+					if (_allRegionPropertiesPaths == null)
+					{
+						_allRegionPropertiesPaths = new List<string>();
+						_allRegionPropertiesPaths.Add("Model_CurrentEnvelope_Items");
+						_allRegionPropertiesPaths.Add("item_Documents");
+						_allRegionPropertiesPaths.Add("item_TranslatedLabel");
+						_allRegionPropertiesPaths.Add("item_AllSelected");
+						_allRegionPropertiesPaths.Add("documentsItem_OrderNumber");
+						_allRegionPropertiesPaths.Add("documentsItem_OriginalDocumentAux_Signatures");
+						_allRegionPropertiesPaths.Add("documentsItem_WarrantyNumber");
+						_allRegionPropertiesPaths.Add("documentsItem_WarrantyValue");
+						_allRegionPropertiesPaths.Add("documentsItem_WarrantyValidUntil");
+						_allRegionPropertiesPaths.Add("documentsItem_IsConfidential");
+						_allRegionPropertiesPaths.Add("documentsItem_IsConfidentialityAccepted");
+						_allRegionPropertiesPaths.Add("Model_AttestationDocumentHistory");
+						_allRegionPropertiesPaths.Add("item_IsConfidential");
+						_allRegionPropertiesPaths.Add("item_IsConfidentialityAccepted");
+						_allRegionPropertiesPaths.Add("Model_CurrentContract_DeadlineForSupplierToDeliverAwardDocuments");
+						_allRegionPropertiesPaths.Add("Model_CurrentContract_SendToBuyerDate");
+					}
+				}
+			}
+			return _allRegionPropertiesPaths;
+		}
+	}
+}

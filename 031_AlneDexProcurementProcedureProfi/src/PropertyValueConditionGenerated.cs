@@ -1,0 +1,25 @@
+#pragma warning disable 1591
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase", IsNullable=true)]
+	public class PropertyValueConditionGenerated {
+        
+        private System.Collections.Generic.List<PropertyValueConditionItem> itemsField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("Property")]
+        public virtual System.Collections.Generic.List<PropertyValueConditionItem> Items {
+            get {
+                return this.itemsField;
+            }
+            set {
+                this.itemsField = value;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,17 @@
+#pragma warning disable 1591
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+	[System.Xml.Serialization.XmlTypeAttribute(TypeName="QuestionnaireItem", Namespace = "http://www.models.example/mdastudio/models/docsBase")]
+	[System.Xml.Serialization.XmlRootAttribute("QuestionnaireItem", Namespace = "http://www.models.example/mdastudio/models/docsBase", IsNullable = true)]
+	public class QuestionnaireItem1 : QuestionnaireItem1Generated
+	{
+		
+		public QuestionnaireItem1()
+		{
+		}
+	}
+}
+
+#pragma warning restore 1591

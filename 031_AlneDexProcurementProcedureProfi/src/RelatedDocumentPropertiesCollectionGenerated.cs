@@ -1,0 +1,22 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel {
+
+	using System.Collections.Generic;
+	using System.Xml.Serialization;
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
+	public class RelatedDocumentPropertiesCollectionGenerated
+    {
+		private System.Collections.Generic.List<DocumentPropertiesType> itemsField;
+
+		[System.Xml.Serialization.XmlElementAttribute("Document", IsNullable=false)]
+		public virtual System.Collections.Generic.List<DocumentPropertiesType> Items {
+			get {
+				return this.itemsField;
+			}
+			set {
+				this.itemsField = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,13 @@
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    /// <remarks/>
+    [GeneratedCode("Xsd2Code", "3.0.0.25846")]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profile")]
+    [XmlRoot("Removes", Namespace = "http://www.indracompany.com/mdastudio/models/profile", IsNullable = false)]
+    public class RemovesType : RemovesTypeGenerated
+    {
+    }
+}

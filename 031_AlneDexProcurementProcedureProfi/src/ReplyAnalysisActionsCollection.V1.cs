@@ -1,0 +1,41 @@
+using System.Xml.Serialization;
+using System.Collections.Generic;
+using System.CodeDom.Compiler;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Contracts;
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+	#region Generated Code
+	
+	/// <remarks/>
+	[XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
+	[XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[GeneratedCode(tool: "Xsd2Code", version: "3.0.0.25846")]
+	public class ReplyAnalysisActionsCollectionGenerated
+	{
+		List<ActionBase> itemsField;
+		
+		/// <remarks/>
+		[XmlElement("RedirectToCreateCounterProposal", typeof(ReplyAnalysisRedirectToCreateCounterProposalAction))]
+		[XmlElement("Disqualify", typeof(ReplyAnalysisDisqualifyAction))]
+		[XmlElement("FinishEnvelopeTreatment", typeof(ReplyAnalysisFinishEnvelopeTreatmentAction))]
+		[XmlElement("CreateEvaluation", typeof(ReplyAnalysisCreateEvaluationAction))]
+		[XmlElement("Update", typeof(ReplyAnalysisUpdateAction))]
+		[XmlElement("Archive", typeof(ReplyAnalysisArchiveAction))]
+		[XmlElement("RemoveSelecetd", typeof(ReplyAnalysisRemoveSelecetdAction))]
+		[XmlElement("Qualify", typeof(ReplyAnalysisQualifyAction))]
+		[XmlElement("Assessment", typeof(ReplyAnalysisAssessmentAction))]
+		public virtual System.Collections.Generic.List<ActionBase> Items
+		{
+			get { return this.itemsField; }
+			set { this.itemsField = value; }
+		}	
+	}
+
+	/// <remarks/>
+	[XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
+	[GeneratedCode(tool: "Xsd2Code", version: "3.0.0.25846")]
+	public class ReplyAnalysisActionsCollection : ReplyAnalysisActionsCollectionGenerated { }
+	#endregion
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Xml.Serialization;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel {
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs", IsNullable=false)]
+    public enum ReplyAnalysisBaseState {
+        
+        /// <remarks/>
+        InTreatment,
+        
+        /// <remarks/>
+        Qualified,
+        
+        /// <remarks/>
+        Disqualified,
+        
+        /// <remarks/>
+        Finished,
+        
+        /// <remarks/>
+        Archived,
+    }
+}

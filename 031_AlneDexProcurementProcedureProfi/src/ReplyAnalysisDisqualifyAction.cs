@@ -1,0 +1,57 @@
+using System;
+using System.Collections.Generic;
+using System.Xml.Serialization;
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+  ///<summary>
+  ///<para>Title:ReplyAnalysisDisqualifyAction.cs</para>
+  ///</summary>
+  [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
+  [XmlType(Namespace = "http://www.profiledocs.example/mdastudio/models/profiledocs")]
+  [XmlRoot(Namespace = "http://www.profiledocs.example/mdastudio/models/profiledocs", IsNullable = true)]
+  public class ReplyAnalysisDisqualifyAction : ReplyAnalysisDisqualifyActionGenerated
+  {
+          private List<ParameterBaseRaw> _parametersValues;
+
+          [XmlIgnore()]
+          public override ActionNameEnum Name
+          {
+              get
+              {
+                  return ActionNameEnum.ReplyAnalysis_Disqualify;
+              }
+          }
+
+
+          [XmlIgnore()]
+          public override List<ParameterBaseRaw> ParametersValues
+          {
+              get
+              {
+                  if (this._parametersValues == null)
+                  {
+                      lock (this._parametersValuesLock)
+                      {
+                          if (this._parametersValues == null)
+                          {
+                              this._parametersValues = new List<ParameterBaseRaw>();
+                              if (FillParameters != null && FillParameters.Count > 0)
+                              {
+                                  foreach (var parameter in FillParameters)
+                                  {
+                                      parameter.Name = parameter.GetType().Name.Replace("ReplyAnalysisDisqualify", "").Replace("Parameter", "");
+                                      _parametersValues.Add(parameter);
+                                  }
+                              }
+                          }
+                      }
+                  }
+
+                  return this._parametersValues;
+              }
+          }
+
+          private object _parametersValuesLock = new object();
+        public ReplyAnalysisDisqualifyAction() {}
+    }
+}

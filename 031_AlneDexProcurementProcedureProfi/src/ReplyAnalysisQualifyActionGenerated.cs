@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using System.Xml.Serialization;
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+  ///<summary>
+  ///<para>Title:ReplyAnalysisQualifyActionGenerated.cs</para>
+  ///</summary>
+  [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
+  [XmlType(Namespace = "http://www.profiledocs.example/mdastudio/models/profiledocs")]
+  [XmlRoot(Namespace = "http://www.profiledocs.example/mdastudio/models/profiledocs", IsNullable = true)]
+  public class ReplyAnalysisQualifyActionGenerated : ActionBase
+  {
+    private List<ReplyAnalysisQualifyDocUniqueNameParameter> fillParametersField;
+    [XmlArrayItem("DocUniqueName", IsNullable = false)]
+    public virtual List<ReplyAnalysisQualifyDocUniqueNameParameter> FillParameters
+    {
+      get
+      {
+        return this.fillParametersField;
+      }
+      set
+      {
+        this.fillParametersField = value;
+      }
+    }
+
+        public ReplyAnalysisQualifyActionGenerated() {}
+    }
+}

@@ -1,0 +1,33 @@
+using System.Xml.Serialization;
+using System.Collections.Generic;
+using System.CodeDom.Compiler;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Contracts;
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+	#region Generated Code
+	
+	/// <remarks/>
+	[XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
+	[XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[GeneratedCode(tool: "Xsd2Code", version: "3.0.0.25846")]
+	public class ReplyAnalysisQualifyParametersCollectionGenerated
+	{
+		List<ReplyAnalysisQualifyDocUniqueNameParameter> itemsField;
+		
+		/// <remarks/>
+		[XmlElement("DocUniqueName")]
+		public virtual System.Collections.Generic.List<ReplyAnalysisQualifyDocUniqueNameParameter> Items
+		{
+			get { return this.itemsField; }
+			set { this.itemsField = value; }
+		}	
+	}
+
+	/// <remarks/>
+	[XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
+	[GeneratedCode(tool: "Xsd2Code", version: "3.0.0.25846")]
+	public class ReplyAnalysisQualifyParametersCollection : ReplyAnalysisQualifyParametersCollectionGenerated { }
+	#endregion
+}

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using System.Xml.Serialization;
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+  ///<summary>
+  ///<para>Title:ReplyAnalysisUpdateActionGenerated.cs</para>
+  ///</summary>
+  [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
+  [XmlType(Namespace = "http://www.profiledocs.example/mdastudio/models/profiledocs")]
+  [XmlRoot(Namespace = "http://www.profiledocs.example/mdastudio/models/profiledocs", IsNullable = true)]
+  public class ReplyAnalysisUpdateActionGenerated : ActionBase
+  {
+    private List<ReplyAnalysisUpdateDocUniqueNameParameter> fillParametersField;
+    [XmlArrayItem("DocUniqueName", IsNullable = false)]
+    public virtual List<ReplyAnalysisUpdateDocUniqueNameParameter> FillParameters
+    {
+      get
+      {
+        return this.fillParametersField;
+      }
+      set
+      {
+        this.fillParametersField = value;
+      }
+    }
+
+        public ReplyAnalysisUpdateActionGenerated() {}
+    }
+}

@@ -1,0 +1,37 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://models.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://models.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class ReplyCoverPropertiesCollection : ReplyCoverPropertiesCollectionGenerated
+    {
+        
+        /// <remarks/>
+        public ReplyCoverPropertiesCollection() {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://models.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://models.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class ReplyCoverPropertiesCollectionGenerated
+    {
+        
+        private System.Collections.Generic.List<ReplyCoverProperty> itemsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Property")]
+        public virtual System.Collections.Generic.List<ReplyCoverProperty> Items {
+            get {
+                return this.itemsField;
+            }
+            set {
+                this.itemsField = value;
+            }
+        }
+    }
+}

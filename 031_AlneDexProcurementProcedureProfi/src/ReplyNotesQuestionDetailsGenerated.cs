@@ -1,0 +1,21 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/docsBase", IsNullable=true)]
+    public class ReplyNotesQuestionDetailsGenerated : QuestionnaireQuestionDetailsItemBase {
+        
+        private short answerMaxLengthField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public virtual short AnswerMaxLength {
+            get {
+                return this.answerMaxLengthField;
+            }
+            set {
+                this.answerMaxLengthField = value;
+            }
+        }
+    }
+}

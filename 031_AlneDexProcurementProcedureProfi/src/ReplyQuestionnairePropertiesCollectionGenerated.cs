@@ -1,0 +1,37 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://models.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://models.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class ReplyQuestionnairePropertiesCollection : ReplyQuestionnairePropertiesCollectionGenerated
+    {
+        
+        /// <remarks/>
+        public ReplyQuestionnairePropertiesCollection() {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://models.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://models.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class ReplyQuestionnairePropertiesCollectionGenerated
+    {
+        
+        private System.Collections.Generic.List<ReplyQuestionnaireProperty> itemsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Property")]
+        public virtual System.Collections.Generic.List<ReplyQuestionnaireProperty> Items {
+            get {
+                return this.itemsField;
+            }
+            set {
+                this.itemsField = value;
+            }
+        }
+    }
+}

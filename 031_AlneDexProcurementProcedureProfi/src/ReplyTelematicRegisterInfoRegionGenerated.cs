@@ -1,0 +1,56 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel {
+    using System.Xml.Serialization;
+    using System.Collections.Generic;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=false, Namespace = "http://www.vendor.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class ReplyTelematicRegisterInfoRegionGenerated : RegionBase {
+        
+        #region PRIVATE FIELDS
+
+        /// <remarks/>
+        private List<ReplyTelematicRegisterInfoProperty> propertiesField;
+
+        /// <remarks/>
+        private string labelInternalField;
+
+        #endregion
+
+        #region CONSTRUCTORS
+
+        public ReplyTelematicRegisterInfoRegionGenerated() {
+            this.labelInternalField = "Telematic Register Info";
+        }
+
+        #endregion
+
+        #region PUBLIC PROPERTIES
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("Property", IsNullable=false)]
+        public virtual List<ReplyTelematicRegisterInfoProperty> Properties {
+            get {
+                return this.propertiesField;
+            }
+            set {
+                this.propertiesField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute("Telematic Register Info")]
+        public virtual string LabelInternal {
+            get {
+                return this.labelInternalField;
+            }
+            set {
+                this.labelInternalField = value;
+            }
+        }
+
+        #endregion
+    }
+}

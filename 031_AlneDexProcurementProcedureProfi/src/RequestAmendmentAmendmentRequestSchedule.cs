@@ -1,0 +1,113 @@
+using Vortal.Translator.Services.Contracts;
+
+using System.Collections.Generic;
+using System.Xml.Serialization;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
+    [XmlType(Namespace="http://www.models.example/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.models.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class RequestAmendmentAmendmentRequestScheduleRegion2StepGenerated : Region2StepBase
+    {
+        private ConfiguredDatesCollection availableDatesField;
+
+        private List<RequestAmendmentAmendmentRequestScheduleProperty> propertiesField;
+
+        public virtual ConfiguredDatesCollection AvailableDates
+        {
+            get
+            {
+                return this.availableDatesField;
+            }
+            set
+            {
+                this.availableDatesField = value;
+            }
+        }
+        
+        [XmlArrayItem("Property", IsNullable=false)]
+        public virtual List<RequestAmendmentAmendmentRequestScheduleProperty> Properties
+        {
+            get
+            {
+                return this.propertiesField;
+            }
+            set
+            {
+                this.propertiesField = value;
+            }
+        }
+    }
+
+    [XmlType(Namespace="http://www.models.example/mdastudio/models/profiledocs")]
+    [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
+    [XmlRoot(Namespace="http://www.models.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class RequestAmendmentAmendmentRequestScheduleRegion2Step : RequestAmendmentAmendmentRequestScheduleRegion2StepGenerated
+    {
+        private List<Property> _regionProperties;
+        private object _regionPropertiesLock = new object();
+
+        [XmlIgnore]
+        public override RegionNameEnum Name
+        {
+            get
+            {
+                return RegionNameEnum.RequestAmendment_AmendmentRequestSchedule;
+            }
+        }
+
+        [XmlIgnore]
+        public override List<Property> RegionProperties
+        {
+            get
+            {
+                if(_regionProperties != null)
+                {
+                    return _regionProperties;
+                }
+
+                lock (_regionPropertiesLock)
+                {
+                    if(_regionProperties != null)
+                    {
+                        return _regionProperties;
+                    }
+
+                        _regionProperties = new List<Property>();
+
+                        if (Properties != null && Properties.Count > 0)
+                        {
+                            foreach (Property property in Properties)
+                            {
+                                _regionProperties.Add(property);
+                            }
+
+                        }
+
+                    return _regionProperties;
+                }
+            }
+        }
+
+        
+        [XmlIgnore]
+        public override bool IsVisible
+        {
+            get
+            {
+                 return this.Visible;
+            }
+        }
+
+        
+        [XmlIgnore]
+        public override bool IsSortable
+        {
+            get
+            {
+                return false;
+            }
+        }
+    }
+}

@@ -1,0 +1,99 @@
+using Vortal.Translator.Services.Contracts;
+
+using System.Collections.Generic;
+using System.Xml.Serialization;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [XmlRoot(Namespace="http://www.models.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
+    [XmlType(Namespace="http://www.models.example/mdastudio/models/profiledocs")]
+    public class RequestAmendmentAmendmentRequestSettingsRegion2StepGenerated : Region2StepBase
+    {
+        private List<RequestAmendmentAmendmentRequestSettingsProperty> propertiesField;
+
+        [XmlArrayItem("Property", IsNullable = false)]
+        public virtual List<RequestAmendmentAmendmentRequestSettingsProperty> Properties
+        {
+            get
+            {
+                return this.propertiesField;
+            }
+            set
+            {
+                this.propertiesField = value;
+            }
+        }
+    }
+
+    [XmlRoot(Namespace="http://www.models.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
+    [XmlType(Namespace="http://www.models.example/mdastudio/models/profiledocs")]
+    public class RequestAmendmentAmendmentRequestSettingsRegion2Step : RequestAmendmentAmendmentRequestSettingsRegion2StepGenerated
+    {
+        private List<Property> _regionProperties;
+        private object _regionPropertiesLock = new object();
+
+        [XmlIgnore]
+        public override RegionNameEnum Name
+        {
+            get
+            {
+                return RegionNameEnum.RequestAmendment_AmendmentRequestSettings;
+            }
+        }
+
+        [XmlIgnore]
+        public override List<Property> RegionProperties
+        {
+            get
+            {
+                if(_regionProperties != null)
+                {
+                    return _regionProperties;
+                }
+
+                lock (_regionPropertiesLock)
+                {
+                    if(_regionProperties != null)
+                    {
+                        return _regionProperties;
+                    }
+
+                        _regionProperties = new List<Property>();
+
+                        if (Properties != null && Properties.Count > 0)
+                        {
+                            foreach (Property property in Properties)
+                            {
+                                _regionProperties.Add(property);
+                            }
+
+                        }
+
+                    return _regionProperties;
+                }
+            }
+        }
+
+        
+        [XmlIgnore]
+        public override bool IsVisible
+        {
+            get
+            {
+                 return this.Visible;
+            }
+        }
+
+        
+        [XmlIgnore]
+        public override bool IsSortable
+        {
+            get
+            {
+                return false;
+            }
+        }
+    }
+}

@@ -1,0 +1,30 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    using System.Xml.Serialization;
+    using System.Collections.Generic;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class RequestAmendmentAmendmentsRegion2StepGenerated : Region2StepBase
+    {
+        
+        private System.Collections.Generic.List<RequestAmendmentAmendmentsProperty> propertiesField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("Property", IsNullable=false)]
+        public virtual System.Collections.Generic.List<RequestAmendmentAmendmentsProperty> Properties
+        {
+            get
+            {
+                return this.propertiesField;
+            }
+            set
+            {
+                this.propertiesField = value;
+            }
+        }
+    }
+}

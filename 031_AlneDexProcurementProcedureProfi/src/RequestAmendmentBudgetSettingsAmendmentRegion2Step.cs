@@ -1,0 +1,78 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    using Vortal.Translator.Services.Contracts;
+
+    using System.Collections.Generic;
+    using System.Xml.Serialization;
+
+    [XmlRoot(Namespace="http://www.models.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.models.example/mdastudio/models/profiledocs")]
+    [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
+    public class RequestAmendmentBudgetSettingsAmendmentRegion2Step : RequestAmendmentBudgetSettingsAmendmentRegion2StepGenerated
+    {
+        private List<Property> _regionProperties;
+        private object _regionPropertiesLock = new object();
+
+        [XmlIgnore]
+        public override RegionNameEnum Name
+        {
+            get
+            {
+                return RegionNameEnum.RequestAmendment_BudgetSettingsAmendment;
+            }
+        }
+
+        [XmlIgnore]
+        public override List<Property> RegionProperties
+        {
+            get
+            {
+                if(_regionProperties != null)
+                {
+                    return _regionProperties;
+                }
+
+                lock (_regionPropertiesLock)
+                {
+                    if(_regionProperties != null)
+                    {
+                        return _regionProperties;
+                    }
+
+                        _regionProperties = new List<Property>();
+
+                        if (Properties != null && Properties.Count > 0)
+                        {
+                            foreach (Property property in Properties)
+                            {
+                                _regionProperties.Add(property);
+                            }
+
+                        }
+
+                    return _regionProperties;
+                }
+            }
+        }
+
+        
+        [XmlIgnore]
+        public override bool IsVisible
+        {
+            get
+            {
+                 return this.Visible;
+            }
+        }
+
+        
+        [XmlIgnore]
+        public override bool IsSortable
+        {
+            get
+            {
+                return false;
+            }
+        }
+    }
+}

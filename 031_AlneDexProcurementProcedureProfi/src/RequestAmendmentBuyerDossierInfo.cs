@@ -1,0 +1,99 @@
+using Vortal.Translator.Services.Contracts;
+
+using System.Collections.Generic;
+using System.Xml.Serialization;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [XmlType(Namespace="http://www.models.example/mdastudio/models/profiledocs")]
+    [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
+    [XmlRoot(Namespace="http://www.models.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class RequestAmendmentBuyerDossierInfoRegion2StepGenerated : Region2StepBase
+    {
+        private List<RequestAmendmentBuyerDossierInfoProperty> propertiesField;
+
+        [XmlArrayItem("Property", IsNullable = false)]
+        public virtual List<RequestAmendmentBuyerDossierInfoProperty> Properties
+        {
+            get
+            {
+                return this.propertiesField;
+            }
+            set
+            {
+                this.propertiesField = value;
+            }
+        }
+    }
+
+    [XmlType(Namespace="http://www.models.example/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.models.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
+    public class RequestAmendmentBuyerDossierInfoRegion2Step : RequestAmendmentBuyerDossierInfoRegion2StepGenerated
+    {
+        private List<Property> _regionProperties;
+        private object _regionPropertiesLock = new object();
+
+        [XmlIgnore]
+        public override RegionNameEnum Name
+        {
+            get
+            {
+                return RegionNameEnum.RequestAmendment_BuyerDossierInfo;
+            }
+        }
+
+        [XmlIgnore]
+        public override List<Property> RegionProperties
+        {
+            get
+            {
+                if(_regionProperties != null)
+                {
+                    return _regionProperties;
+                }
+
+                lock (_regionPropertiesLock)
+                {
+                    if(_regionProperties != null)
+                    {
+                        return _regionProperties;
+                    }
+
+                        _regionProperties = new List<Property>();
+
+                        if (Properties != null && Properties.Count > 0)
+                        {
+                            foreach (Property property in Properties)
+                            {
+                                _regionProperties.Add(property);
+                            }
+
+                        }
+
+                    return _regionProperties;
+                }
+            }
+        }
+
+        
+        [XmlIgnore]
+        public override bool IsVisible
+        {
+            get
+            {
+                 return this.Visible;
+            }
+        }
+
+        
+        [XmlIgnore]
+        public override bool IsSortable
+        {
+            get
+            {
+                return false;
+            }
+        }
+    }
+}

@@ -1,0 +1,28 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    using System.Xml.Serialization;
+    using System.CodeDom.Compiler;
+    
+    
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
+    public class RequestAmendmentContractDocumentsPropertyGenerated : Property
+    {
+        
+        private RequestAmendmentContractDocumentsPropertyEnum nameField;
+
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+        public virtual RequestAmendmentContractDocumentsPropertyEnum Name
+        {
+            get
+            {
+                return this.nameField;
+            }
+            set
+            {
+                this.nameField = value;
+            }
+        }
+    }
+}

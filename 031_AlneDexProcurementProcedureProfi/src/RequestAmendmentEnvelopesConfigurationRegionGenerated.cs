@@ -1,0 +1,39 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/studio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/studio/models/profiledocs", IsNullable=true)]
+    public class RequestAmendmentEnvelopesConfigurationRegionGenerated : RegionBase {
+        
+        private System.Collections.Generic.List<RequestAmendmentEnvelopesConfigurationProperty> propertiesField;
+        
+        private string labelInternalField;
+        
+        public RequestAmendmentEnvelopesConfigurationRegionGenerated() {
+            this.labelInternalField = "Envelopes Configuration";
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("Property", IsNullable=false)]
+        public virtual System.Collections.Generic.List<RequestAmendmentEnvelopesConfigurationProperty> Properties {
+            get {
+                return this.propertiesField;
+            }
+            set {
+                this.propertiesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute("Envelopes Configuration")]
+        public virtual string LabelInternal {
+            get {
+                return this.labelInternalField;
+            }
+            set {
+                this.labelInternalField = value;
+            }
+        }
+    }
+}

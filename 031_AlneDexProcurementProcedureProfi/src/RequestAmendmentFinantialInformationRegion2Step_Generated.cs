@@ -1,0 +1,80 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class RequestAmendmentFinantialInformationRegion2StepGenerated : Region2StepBase {
+        
+        private System.Collections.Generic.List<RequestAmendmentFinantialInformationProperty> propertiesField;
+
+        [System.Xml.Serialization.XmlArrayItemAttribute("Property", IsNullable=false)]
+        public virtual System.Collections.Generic.List<RequestAmendmentFinantialInformationProperty> Properties {
+            get {
+                return this.propertiesField;
+            }
+            set {
+                this.propertiesField = value;
+            }
+        }
+        
+        public RequestAmendmentFinantialInformationRegion2StepGenerated() {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class RequestAmendmentFinantialInformationRegion2Step : RequestAmendmentFinantialInformationRegion2StepGenerated {
+        
+        private System.Collections.Generic.List<Property> _regionProperties;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override RegionNameEnum Name {
+            get {
+                return RegionNameEnum.RequestAmendment_FinantialInformation;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override System.Collections.Generic.List<Property> RegionProperties {
+            get {
+                if ((this._regionProperties == null)) {
+                    lock (this._regionPropertiesLock)
+                    {
+                        // double-checked locking
+                        if ((this._regionProperties == null))
+                        {
+                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            if (((this.Properties != null) 
+                                        && (0 < this.Properties.Count)))
+                            {
+                                foreach (Property item in this.Properties)
+                                {
+                                    this._regionProperties.Add(item);
+                                }
+                            }
+                        }
+                    }
+                }
+                return this._regionProperties;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override bool IsVisible {
+            get {
+                return this.Visible;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override bool IsSortable {
+            get {
+                return false;
+            }
+        }
+
+        private object _regionPropertiesLock = new object();
+    }
+}

@@ -1,0 +1,34 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
+    public partial class RequestAmendmentGeneralInfoPropertiesCollectionGenerated
+    {
+        
+        private System.Collections.Generic.List<RequestAmendmentGeneralInfoProperty> itemsField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("Property")]
+        public virtual System.Collections.Generic.List<RequestAmendmentGeneralInfoProperty> Items
+        {
+            get
+            {
+                return this.itemsField;
+            }
+            set
+            {
+                this.itemsField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
+    public partial class RequestAmendmentGeneralInfoPropertiesCollection : RequestAmendmentGeneralInfoPropertiesCollectionGenerated
+    {
+    }
+}

@@ -1,0 +1,54 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://models.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://models.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class RequestAmendmentGeneralInfoRegionGenerated : RegionBase {
+        
+        private Fenlalio.CommonLibrary.Common.ConfiguredDatesCollection availableDatesField;
+        
+        private System.Collections.Generic.List<RequestAmendmentGeneralInfoProperty> propertiesField;
+        
+        private string labelInternalField;
+        
+        public RequestAmendmentGeneralInfoRegionGenerated() {
+            this.labelInternalField = "General Info";
+        }
+        
+        /// <remarks/>
+        public virtual Fenlalio.CommonLibrary.Common.ConfiguredDatesCollection AvailableDates {
+            get {
+                return this.availableDatesField;
+            }
+            set {
+                this.availableDatesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("Property", IsNullable=false)]
+        public virtual System.Collections.Generic.List<RequestAmendmentGeneralInfoProperty> Properties {
+            get {
+                return this.propertiesField;
+            }
+            set {
+                this.propertiesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute("General Info")]
+        public virtual string LabelInternal {
+            get {
+                return this.labelInternalField;
+            }
+            set {
+                this.labelInternalField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,27 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
+    public partial class RequestAmendmentObjectClassificationAmendmentPropertiesCollectionGenerated
+    {
+        
+        private System.Collections.Generic.List<RequestAmendmentObjectClassificationAmendmentProperty> itemsField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("Property")]
+        public virtual System.Collections.Generic.List<RequestAmendmentObjectClassificationAmendmentProperty> Items
+        {
+            get
+            {
+                return this.itemsField;
+            }
+            set
+            {
+                this.itemsField = value;
+            }
+        }
+    }
+}

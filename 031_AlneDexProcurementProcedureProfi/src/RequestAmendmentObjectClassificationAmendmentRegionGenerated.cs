@@ -1,0 +1,43 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel {
+    using System.Collections.Generic;
+    using Fenlalio.CommonLibrary.Common.BaseTypes;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    public partial class RequestAmendmentObjectClassificationAmendmentRegionGenerated : RegionBase {
+        
+        private List<RequestAmendmentObjectClassificationAmendmentProperty> propertiesField;
+        
+        private string labelInternalField;
+        
+        public RequestAmendmentObjectClassificationAmendmentRegionGenerated() {
+            this.labelInternalField = "ObjectClassificationAmendment";
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("Property", IsNullable=false)]
+        public virtual List<RequestAmendmentObjectClassificationAmendmentProperty> Properties {
+            get {
+                return this.propertiesField;
+            }
+            set {
+                this.propertiesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute("ObjectClassificationAmendment")]
+        public virtual string LabelInternal {
+            get {
+                return this.labelInternalField;
+            }
+            set {
+                this.labelInternalField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
+    public class RequestAmendmentOpeningPhasesConfigurationProperty : RequestAmendmentOpeningPhasesConfigurationPropertyGenerated
+    {
+        [XmlIgnore]
+        public override string PropertyName
+        {
+            get
+            {
+                return Name + "";
+            }
+        }
+        public RequestAmendmentOpeningPhasesConfigurationProperty()
+        {
+        }
+    }
+}

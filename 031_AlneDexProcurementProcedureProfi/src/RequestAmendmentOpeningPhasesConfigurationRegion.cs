@@ -1,0 +1,77 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/studio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/studio/models/profiledocs")]
+    public class RequestAmendmentOpeningPhasesConfigurationRegion : RequestAmendmentOpeningPhasesConfigurationRegionGenerated {
+        
+        private System.Collections.Generic.List<Property> _regionProperties;
+        
+        private static System.Collections.Generic.List<string> _allRegionPropertiesPaths;
+        
+        private object _regionPropertiesLock = new object();
+        
+        private static object _allRegionPropertiesPathsLock = new object();
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override RegionNameEnum Name {
+            get {
+                return RegionNameEnum.RequestAmendment_OpeningPhasesConfiguration;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override System.Collections.Generic.List<Property> RegionProperties {
+            get {
+                if ((this._regionProperties == null)) {
+                    lock (this._regionPropertiesLock) {
+                        if ((this._regionProperties == null)) {
+                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            if (((this.Properties != null) 
+                                        && (this.Properties.Count > 0))) {
+                                foreach (Property property in this.Properties) {
+                                    this._regionProperties.Add(property);
+                                }
+                            }
+                        }
+                    }
+                }
+                return this._regionProperties;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override bool IsVisible {
+            get {
+                return Visible;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override bool IsSortable {
+            get {
+                return false;
+            }
+        }
+
+        public static System.Collections.Generic.List<string> GetAllRegionPropertiesPaths()
+        {
+            if ((_allRegionPropertiesPaths == null)) {
+                lock (_allRegionPropertiesPathsLock) {
+                    if ((_allRegionPropertiesPaths == null)) {
+                        _allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
+                        _allRegionPropertiesPaths.Add("Model_ShowOpenOnlyAfterPreviousEnvelopesCheckBox");
+                        _allRegionPropertiesPaths.Add("Model_CanAddOrRemovePhases");
+                        _allRegionPropertiesPaths.Add("Model_Phases");
+                        _allRegionPropertiesPaths.Add("item_EstimatedOpeningDateTime");
+                        _allRegionPropertiesPaths.Add("item_EnvelopesHelperList");
+                        _allRegionPropertiesPaths.Add("contentListItem_Id");
+                    }
+                }
+            }
+            return _allRegionPropertiesPaths;
+        }
+    }
+}

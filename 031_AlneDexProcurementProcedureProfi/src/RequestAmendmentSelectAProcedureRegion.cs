@@ -1,0 +1,92 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel {
+    using System.Collections.Generic;
+    using Fenlalio.CommonLibrary.Common.BaseTypes;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    public partial class RequestAmendmentSelectAProcedureRegion : RequestAmendmentSelectAProcedureRegionGenerated {
+        
+        /// <remarks/>
+        private List<Property> _regionProperties;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute]
+        public override RegionNameEnum Name {
+            get {
+                return global::AlneDex.ProcurementProcedureProfile.MetaModel.RegionNameEnum.RequestAmendment_SelectAProcedure;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute]
+        public override List<Property> RegionProperties {
+            get {
+                if ((this._regionProperties == null)) {
+                    lock (this._regionPropertiesLock) {
+                        if ((this._regionProperties == null)) {
+                            this._regionProperties = new List<Property>();
+                            if (((this.Properties != null) 
+                                        && (this.Properties.Count > 0))) {
+                                foreach (Property item in this.Properties) {
+                                    this._regionProperties.Add(item);
+                                }
+                            }
+                        }
+                    }
+                }
+                return this._regionProperties;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute]
+        public override bool IsVisible {
+            get {
+                return Visible;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override bool IsSortable {
+            get {
+                return false;
+            }
+        }
+        
+        /// <remarks/>
+        private object _regionPropertiesLock = new object();
+        
+        /// <remarks/>
+        public RequestAmendmentSelectAProcedureRegion() {
+        }
+        
+        /// <remarks/>
+        private static List<string> _allRegionPropertiesPaths;
+        
+        /// <remarks/>
+        private static object _allRegionPropertiesPathsLock = new object();
+        
+        /// <remarks/>
+        public static List<string> GetAllRegionPropertiesPaths() {
+            if ((_allRegionPropertiesPaths == null)) {
+                lock (_allRegionPropertiesPathsLock) {
+                    if ((_allRegionPropertiesPaths == null)) {
+                        _allRegionPropertiesPaths = new List<string>();
+                        _allRegionPropertiesPaths.Add("Model_ProceduresAvailable");
+                        _allRegionPropertiesPaths.Add("item_UniqueIdentifier");
+                        _allRegionPropertiesPaths.Add("item_Description");
+                        _allRegionPropertiesPaths.Add("item_HelpMessage");
+                        _allRegionPropertiesPaths.Add("item_WarningMessages");
+                        _allRegionPropertiesPaths.Add("Model_ProceduresBlocked");
+                        _allRegionPropertiesPaths.Add("item_BlockerMessages");
+                    }
+                }
+            }
+            return _allRegionPropertiesPaths;
+        }
+    }
+}

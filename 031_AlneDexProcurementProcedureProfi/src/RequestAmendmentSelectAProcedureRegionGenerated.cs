@@ -1,0 +1,43 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel {
+    using System.Collections.Generic;
+    using Fenlalio.CommonLibrary.Common.BaseTypes;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    public partial class RequestAmendmentSelectAProcedureRegionGenerated : RegionBase {
+        
+        private List<RequestAmendmentSelectAProcedureProperty> propertiesField;
+        
+        private string labelInternalField;
+        
+        public RequestAmendmentSelectAProcedureRegionGenerated() {
+            this.labelInternalField = "SelectAProcedure";
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("Property", IsNullable=false)]
+        public virtual List<RequestAmendmentSelectAProcedureProperty> Properties {
+            get {
+                return this.propertiesField;
+            }
+            set {
+                this.propertiesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute("SelectAProcedure")]
+        public virtual string LabelInternal {
+            get {
+                return this.labelInternalField;
+            }
+            set {
+                this.labelInternalField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,150 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    using System.Collections.Generic;
+    using System.Xml.Serialization;
+
+    using Fenlalio.Translator.Services.Contracts;
+
+    #region Enums
+
+    #endregion
+
+    #region Classes
+
+    /// <summary>
+    /// Represents the Request - RequestAuctionDetailsRegionGenerated.
+    /// </summary>
+    /// <remarks>
+    /// 
+    ///                                     This class allows to add new properties manually.
+    /// 
+    ///                                     Declares tabs, sections, properties, actions.
+    /// 
+    /// </remarks>
+    [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
+    public class RequestAuctionDetailsRegion : RequestAuctionDetailsRegionGenerated
+    {
+        #region Fields
+
+        private List<Property> _regionProperties;
+        private object _regionPropertiesLock = new object();
+        private static List<string> _allRegionPropertiesPaths;
+        private static object _allRegionPropertiesPathsLock = new object();
+
+        #endregion
+
+        #region Properties
+
+        /// <summary>
+        /// Gets the Name.
+        /// </summary>
+        [XmlIgnore]
+        public override RegionNameEnum Name
+        {
+            get { return RegionNameEnum.Request_AuctionDetails; }
+        }
+
+        /// <summary>
+        /// Gets the RegionProperties.
+        /// </summary>
+        [XmlIgnore]
+        public override System.Collections.Generic.List<Property> RegionProperties
+        {
+            get
+            {
+                if (_regionProperties == null)
+                {
+                    lock (_regionPropertiesLock)
+                    {
+                        if (_regionProperties == null)
+                        {
+                            _regionProperties = new List<Property>();
+                            if (this.Properties != null && Properties.Count > 0)
+                            {
+                                foreach (Property item in Properties)
+                                {
+                                    _regionProperties.Add(item);
+                                }
+                            }
+                        }
+                    }
+                }
+
+                return _regionProperties;
+            }
+        }
+
+        /// <summary>
+        /// Gets a value indicating whether IsVisible.
+        /// </summary>
+        [XmlIgnore]
+        public override bool IsVisible
+        {
+            get { return Visible; }
+        }
+
+        /// <summary>
+        /// Gets a value indicating whether IsSortable.
+        /// </summary>
+        [XmlIgnore]
+        public override bool IsSortable
+        {
+            get { return false; }
+        }
+
+        #endregion
+
+        #region Methods
+
+        /// <summary>
+        /// Gets all region properties.
+        /// </summary>
+        /// <returns>
+        /// List of all region properties.
+        /// </returns>
+        public static List<string> GetAllRegionPropertiesPaths()
+        {
+            if (_allRegionPropertiesPaths == null)
+            {
+                lock (_allRegionPropertiesPathsLock)
+                {
+                    if (_allRegionPropertiesPaths == null)
+                    {
+                        _allRegionPropertiesPaths = new List<string>();
+                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_Reference");
+                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_ProcedureRequestUniqueIdentifier");
+                        _allRegionPropertiesPaths.Add("Model_CurrentUser_DisplayName");
+                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_Market");
+                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_EAuctionStartDate");
+                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_EAuctionEndDate");
+                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionCurrency_Code");
+                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_EAuctionType");
+                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_EAuctionVersion");
+                        _allRegionPropertiesPaths.Add("Model_CurrentRequest_RequestType");
+                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_AllowAutomaticAuctionExtraTime");
+                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_ExtraTimeLastMinutesStartPeriod");
+                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_ExtraTimeInterval");
+                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_MaximumBidsExtraTime");
+                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_AllowManualAuctionExtraTime");
+                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_TestAuction");
+                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_BiddersNameAuctionOwner");
+                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_OtherBiddersKnown");
+                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_RankBiddingLine");
+                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_ShowFinalRanking");
+                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_NoShowValueRank");
+                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_HideBidderCurrentBid");
+                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_OnlyAllowBidsBellowBest");
+                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_EAuctionBestBid");
+                    }
+                }
+            }
+
+            return _allRegionPropertiesPaths;
+        }
+
+        #endregion
+    }
+    #endregion
+}

@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class RequestFinantialInformationRegionGenerated : RegionBase
+    {
+        
+        private System.Collections.Generic.List<RequestFinantialInformationProperty> propertiesField;
+        
+        private string labelInternalField;
+        
+        public RequestFinantialInformationRegionGenerated()
+        {
+            this.labelInternalField = "Finantial Information";
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("Property", IsNullable=false)]
+        public virtual System.Collections.Generic.List<RequestFinantialInformationProperty> Properties
+        {
+            get
+            {
+                return this.propertiesField;
+            }
+            set
+            {
+                this.propertiesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute("Finantial Information")]
+        public virtual string LabelInternal
+        {
+            get
+            {
+                return this.labelInternalField;
+            }
+            set
+            {
+                this.labelInternalField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,81 @@
+using System.Collections.Generic;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.Translator.Services.Contracts;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class RequestOpeningPhasesConfigurationRegion : RequestOpeningPhasesConfigurationRegionGenerated
+    {
+       private object _regionPropertiesLock = new object();
+       private List<Property> _regionProperties;
+       [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override AlneDex.ProcurementProcedureProfile.MetaModel.RegionNameEnum Name
+        {
+            get { return RegionNameEnum.Request_OpeningPhasesConfiguration; }
+        }
+        
+       [System.Xml.Serialization.XmlIgnoreAttribute()]
+       public override List<Property> RegionProperties
+       {
+           get
+            {
+                if (_regionProperties == null)
+                    lock (_regionPropertiesLock)
+                    {
+                        if (_regionProperties == null)
+                        {
+                            _regionProperties = new List<Property>();
+                            if (Properties != null && Properties.Count > 0)
+                            {
+                                foreach (Property property in Properties)
+                                {
+                                    _regionProperties.Add(property);
+                                }
+                            }
+                        }
+
+                    }
+                return _regionProperties;
+            }
+       }
+
+       [System.Xml.Serialization.XmlIgnoreAttribute()]
+       public override bool IsVisible
+       {
+           get { return this.Visible; }
+       }
+
+       [System.Xml.Serialization.XmlIgnoreAttribute()]
+       public override bool IsSortable
+       {
+           get { return false; }
+       }
+
+       private static object _allRegionPropertiesPathsLock = new object();
+       private static List<string> _allRegionPropertiesPaths;
+       public static List<string> GetAllRegionPropertiesPaths()
+       {
+           
+           if (_allRegionPropertiesPaths == null)
+               lock (_allRegionPropertiesPathsLock)
+               {
+                   if (_allRegionPropertiesPaths == null)
+                   {
+                       _allRegionPropertiesPaths = new List<string>();
+                       _allRegionPropertiesPaths.Add("Model_ShowOpenOnlyAfterPreviousEnvelopesCheckBox");
+                       _allRegionPropertiesPaths.Add("Model_CanAddOrRemovePhases");
+                       _allRegionPropertiesPaths.Add("Model_Phases");
+                       _allRegionPropertiesPaths.Add("item_EstimatedOpeningDateTime");
+                       _allRegionPropertiesPaths.Add("item_EnvelopesHelperList");
+                       _allRegionPropertiesPaths.Add("contentListItem_Id");
+                   }
+               }
+           return _allRegionPropertiesPaths;
+       }
+    }
+}

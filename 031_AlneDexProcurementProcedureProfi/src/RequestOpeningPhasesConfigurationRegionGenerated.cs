@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class RequestOpeningPhasesConfigurationRegionGenerated : RegionBase
+    {
+        
+        private System.Collections.Generic.List<RequestOpeningPhasesConfigurationProperty> propertiesField;
+        
+        private string labelInternalField;
+        
+        public RequestOpeningPhasesConfigurationRegionGenerated()
+        {
+            this.labelInternalField = "Opening Phases Configuration";
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("Property", IsNullable=false)]
+        public virtual System.Collections.Generic.List<RequestOpeningPhasesConfigurationProperty> Properties
+        {
+            get
+            {
+                return this.propertiesField;
+            }
+            set
+            {
+                this.propertiesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute("Opening Phases Configuration")]
+        public virtual string LabelInternal
+        {
+            get
+            {
+                return this.labelInternalField;
+            }
+            set
+            {
+                this.labelInternalField = value;
+            }
+        }
+    }
+}

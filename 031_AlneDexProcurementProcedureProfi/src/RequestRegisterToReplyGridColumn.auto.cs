@@ -1,0 +1,116 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    // 
+    // Este código fuente fue generado automáticamente por Xsd2Code. Versión 3.0.0.25846
+    // 
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+    using System.CodeDom.Compiler;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.Translator.Services.Contracts;
+    
+    
+    [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [SerializableAttribute()]
+    [XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    public partial class RequestRegisterToReplyGridColumnRegionGenerated : RegionBase {
+        
+        private List<RequestRegisterToReplyGridColumnProperty> propertiesField;
+        
+        private string labelInternalField;
+        
+        public RequestRegisterToReplyGridColumnRegionGenerated() {
+            this.labelInternalField = "RegisterToReplyGridColumn";
+        }
+        
+        [XmlArrayItemAttribute("Property", IsNullable=false)]
+        public virtual List<RequestRegisterToReplyGridColumnProperty> Properties {
+            get {
+                return this.propertiesField;
+            }
+            set {
+                this.propertiesField = value;
+            }
+        }
+        
+        [XmlAttributeAttribute()]
+        [DefaultValueAttribute("RegisterToReplyGridColumn")]
+        public virtual string LabelInternal {
+            get {
+                return this.labelInternalField;
+            }
+            set {
+                this.labelInternalField = value;
+            }
+        }
+    }
+    
+    [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [SerializableAttribute()]
+    [XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    public partial class RequestRegisterToReplyGridColumnRegion : RequestRegisterToReplyGridColumnRegionGenerated {
+        
+        private List<AlneDex.ProcurementProcedureProfile.MetaModel.Property> _regionProperties;
+
+        private static List<string> _allRegionPropertiesPaths;
+                
+        [XmlIgnoreAttribute()]
+        public override AlneDex.ProcurementProcedureProfile.MetaModel.RegionNameEnum Name {
+            get {
+                return RegionNameEnum.Request_RegisterToReplyGridColumn;
+            }
+        }
+
+        [XmlIgnoreAttribute()]
+        public override List<AlneDex.ProcurementProcedureProfile.MetaModel.Property> RegionProperties {
+            get {
+                if (_regionProperties == null) {
+                    lock (_regionPropertiesLock) {
+                        if (_regionProperties == null) {
+                            _regionProperties = new List<Property>();
+                            
+                            if (this.Properties != null && this.Properties.Count > 0) {
+                                foreach (Property propertyItem in this.Properties) {
+                                    _regionProperties.Add(propertyItem);
+                                }
+                            }
+                        }
+                    }
+                }
+                
+                return _regionProperties;
+            }
+        }
+
+        [XmlIgnoreAttribute()]
+        public override bool IsVisible {
+            get {
+                return this.Visible;
+            }
+        }
+
+        [XmlIgnoreAttribute()]
+        public override bool IsSortable {
+            get {
+                return false;
+            }
+        }
+        
+        public static List<string> GetAllRegionPropertiesPaths() {
+            if (_allRegionPropertiesPaths == null) {
+                lock (_allRegionPropertiesPathsLock) {
+                    if (_allRegionPropertiesPaths == null) {
+                        _allRegionPropertiesPaths = new List<string>();
+
+                    }
+                }
+            }
+
+            return _allRegionPropertiesPaths;
+        }
+    }
+}

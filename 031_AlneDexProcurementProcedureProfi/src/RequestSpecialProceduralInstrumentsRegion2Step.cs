@@ -1,0 +1,64 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    using System.Collections.Generic;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class RequestSpecialProceduralInstrumentsRegion2Step : RequestSpecialProceduralInstrumentsRegion2StepGenerated
+    {
+        private List<Property> _regionProperties;
+
+        [XmlIgnore]
+        public override RegionNameEnum Name
+        {
+            get
+            {
+                return RegionNameEnum.Request_SpecialProceduralInstruments;
+            }
+        }
+
+        [XmlIgnore]
+        public override List<Property> RegionProperties
+        {
+            get
+            {
+                if (_regionProperties == null)
+                {
+                    lock (_regionPropertiesLock)
+                    {
+                        if (_regionProperties == null)
+                        {
+                            _regionProperties = new List<Property>();
+
+                            if (Properties != null && Properties.Count > 0)
+                            {
+                                foreach (Property prop in Properties)
+                                {
+                                    _regionProperties.Add(prop);
+                                }
+                            }
+                        }
+                    }
+                }
+                return _regionProperties;
+            }
+        }
+
+        [XmlIgnore]
+        public override bool IsVisible
+        {
+            get { return Visible; }
+        }
+
+        [XmlIgnore]
+        public override bool IsSortable
+        {
+            get { return false; }
+        }
+
+        private object _regionPropertiesLock = new object();
+    }
+}

@@ -1,0 +1,84 @@
+using System.Collections.Generic;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.Translator.Services.Contracts;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class RequestSuppliersRegion : RequestSuppliersRegionGenerated
+    {
+       private object _regionPropertiesLock = new object();
+       private List<Property> _regionProperties;
+       [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override AlneDex.ProcurementProcedureProfile.MetaModel.RegionNameEnum Name
+        {
+            get { return RegionNameEnum.Request_Suppliers; }
+        }
+        
+       [System.Xml.Serialization.XmlIgnoreAttribute()]
+       public override List<Property> RegionProperties
+       {
+           get
+            {
+                if (_regionProperties == null)
+                    lock (_regionPropertiesLock)
+                    {
+                        if (_regionProperties == null)
+                        {
+                            _regionProperties = new List<Property>();
+                            if (Properties != null && Properties.Count > 0)
+                            {
+                                foreach (Property property in Properties)
+                                {
+                                    _regionProperties.Add(property);
+                                }
+                            }
+                        }
+
+                    }
+                return _regionProperties;
+            }
+       }
+
+       [System.Xml.Serialization.XmlIgnoreAttribute()]
+       public override bool IsVisible
+       {
+           get { return this.Visible; }
+       }
+
+       [System.Xml.Serialization.XmlIgnoreAttribute()]
+       public override bool IsSortable
+       {
+           get { return false; }
+       }
+
+       private static object _allRegionPropertiesPathsLock = new object();
+       private static List<string> _allRegionPropertiesPaths;
+       public static List<string> GetAllRegionPropertiesPaths()
+       {
+           
+           if (_allRegionPropertiesPaths == null)
+               lock (_allRegionPropertiesPathsLock)
+               {
+                   if (_allRegionPropertiesPaths == null)
+                   {
+                       _allRegionPropertiesPaths = new List<string>();
+                       _allRegionPropertiesPaths.Add("Model_CurrentRequestInvitations_SelectCategorySuppliers");
+                       _allRegionPropertiesPaths.Add("Model_CurrentRequestInvitations_ManuallyIntroducedCategories");
+                       _allRegionPropertiesPaths.Add("Model_CurrentRequestInvitations_SelectUsualSuppliers");
+                       _allRegionPropertiesPaths.Add("Model_BiddersGridList");
+                       _allRegionPropertiesPaths.Add("Model_InvitedFilterText");
+                       _allRegionPropertiesPaths.Add("Model_Card_CompanyRating");
+                       _allRegionPropertiesPaths.Add("Model_Card_Recommendations");
+                       _allRegionPropertiesPaths.Add("Model_Card_CategoryDescription");
+                       _allRegionPropertiesPaths.Add("item_RepliesList");
+                   }
+               }
+           return _allRegionPropertiesPaths;
+       }
+    }
+}

@@ -1,0 +1,74 @@
+using System.Collections.Generic;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
+    [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
+    public class SalesContractApprovalAreaRegion : SalesContractApprovalAreaRegionGenerated
+    {
+        private object _regionPropertiesLock = new object();
+        private List<Property> _regionProperties;
+        private static List<string> _allRegionPropertiesPaths;
+        private static object _allRegionPropertiesPathsLock = new object();
+
+        [System.Xml.Serialization.XmlIgnore]
+        public override RegionNameEnum Name
+        {
+            get { return RegionNameEnum.SalesContract_ApprovalArea; }
+        }
+
+        [System.Xml.Serialization.XmlIgnore]
+        public override List<Property> RegionProperties
+        {
+            get
+            {
+                if (_regionProperties == null)
+                {
+                    lock (_regionPropertiesLock)
+                    {
+                        if (_regionProperties == null)
+                        {
+                            _regionProperties = new List<Property>();
+                            if (Properties != null && Properties.Count > 0)
+                            {
+                                foreach (var prop in Properties)
+                                {
+                                    _regionProperties.Add(prop);
+                                }
+                            }
+                        }
+                    }
+                }
+                return _regionProperties;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnore]
+        public override bool IsVisible
+        {
+            get { return Visible; }
+        }
+
+        [System.Xml.Serialization.XmlIgnore]
+        public override bool IsSortable
+        {
+            get { return false; }
+        }
+
+        public static List<string> GetAllRegionPropertiesPaths()
+        {
+            if (_allRegionPropertiesPaths == null)
+            {
+                lock (_allRegionPropertiesPathsLock)
+                {
+                    if (_allRegionPropertiesPaths == null)
+                    {
+                        _allRegionPropertiesPaths = new List<string>();
+                    }
+                }
+            }
+            return _allRegionPropertiesPaths;
+        }
+    }
+}

@@ -1,0 +1,34 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
+    public class SalesContractBudgetCommitmentSettingsRegionGenerated : RegionBase
+    {
+
+        private System.Collections.Generic.List<SalesContractBudgetCommitmentSettingsProperty> propertiesField;
+
+        private string labelInternalField;
+
+        public SalesContractBudgetCommitmentSettingsRegionGenerated()
+        {
+            this.labelInternalField = "BudgetCommitmentSettings";
+        }
+
+        [System.Xml.Serialization.XmlArrayItemAttribute("Property", IsNullable = false)]
+        public virtual System.Collections.Generic.List<SalesContractBudgetCommitmentSettingsProperty> Properties
+        {
+            get { return this.propertiesField; }
+            set { this.propertiesField = value; }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute("BudgetCommitmentSettings")]
+        public virtual string LabelInternal
+        {
+            get { return this.labelInternalField; }
+            set { this.labelInternalField = value; }
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System.Xml;
+using System.Xml.Serialization;
+using System.Collections.Generic;
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
+    public class SalesContractBudgetSettingsRegionGenerated : RegionBase
+    {
+        private List<SalesContractBudgetSettingsProperty> propertiesField;
+        private string labelInternalField;
+
+        public SalesContractBudgetSettingsRegionGenerated()
+        {
+            this.labelInternalField = "BudgetSettings";
+        }
+        [XmlArrayItem("Property", IsNullable = false)]
+        public virtual List<SalesContractBudgetSettingsProperty> Properties
+        {
+            get
+            {
+                return this.propertiesField;
+            }
+            set
+            {
+                this.propertiesField = value;
+            }
+        }
+
+        [System.ComponentModel.DefaultValueAttribute("BudgetSettings")]
+        [System.Xml.Serialization.XmlAttribute]
+        public virtual string LabelInternal
+        {
+            get
+            {
+                return this.labelInternalField;
+            }
+            set
+            {
+                this.labelInternalField = value;
+            }
+        }
+    }
+
+}

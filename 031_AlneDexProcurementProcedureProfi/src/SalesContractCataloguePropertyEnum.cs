@@ -1,0 +1,23 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs", IsNullable=false)]
+    public enum SalesContractCataloguePropertyEnum {
+        
+        Model_CurrentDivision_Id,
+        
+        Model_ImportFileID,
+        
+        Model_ImportFileName,
+        
+        Model_ImportFileLocation,
+        
+        Model_ImportQuestionLineId,
+        
+        Model_ImportQuestionQuestionId,
+    }
+}

@@ -1,0 +1,145 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
+    public class SalesContractContractDocumentStepRegionGenerated : RegionBase
+    {
+
+        private System.Collections.Generic.List<SalesContractContractDocumentStepProperty> propertiesField;
+
+        private string labelInternalField;
+
+        public SalesContractContractDocumentStepRegionGenerated()
+        {
+            this.labelInternalField = "ContractDocumentStep";
+        }
+
+        [System.Xml.Serialization.XmlArrayItemAttribute("Property", IsNullable = false)]
+        public virtual System.Collections.Generic.List<SalesContractContractDocumentStepProperty> Properties
+        {
+            get { return this.propertiesField; }
+            set { this.propertiesField = value; }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute("ContractDocumentStep")]
+        public virtual string LabelInternal
+        {
+            get { return this.labelInternalField; }
+            set { this.labelInternalField = value; }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute("SalesContractContractDocumentStepRegion", Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
+    public class SalesContractContractDocumentStepRegion : SalesContractContractDocumentStepRegionGenerated
+    {
+
+        private System.Collections.Generic.List<AlneDex.ProcurementProcedureProfile.MetaModel.Property> _regionProperties;
+        // Synchronizes the lazy creation of the region properties
+        private object _regionPropertiesLock = new object();
+
+        /// <summary>
+        /// Name of the region identified by its unique name
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override RegionNameEnum Name
+        {
+            get
+            {
+                return RegionNameEnum.SalesContract_ContractDocumentStep;
+            }
+        }
+    
+        /// <summary>
+        /// Region Properties based on the MdaStudio Properties defined for this region
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override System.Collections.Generic.List<Property> RegionProperties
+        {
+            get
+            {
+                if (_regionProperties == null)
+                {
+                    lock (_regionPropertiesLock)
+                    {
+                        if (_regionProperties == null)
+                        {
+                            _regionProperties = new System.Collections.Generic.List<Property>();
+                        
+                            if (this.Properties != null && this.Properties.Count > 0)
+                            {
+                                foreach (AlneDex.ProcurementProcedureProfile.MetaModel.Property property in this.Properties)
+                                {
+                                    _regionProperties.Add(property);
+                                }
+                            }
+                        }
+                    }   
+                }
+                
+                return _regionProperties;         
+            }
+        
+        }
+
+    
+        /// <summary>
+        /// Returns the visibility of the region
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override bool IsVisible
+        {
+            get { return Visible; }
+        }
+
+        /// <summary>
+        /// Check if the columns of the region can be sorted
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override bool IsSortable
+        {
+            get { return false; }
+        }
+
+        // Holds the list of properties paths that the region has
+        private static System.Collections.Generic.List<string> _allRegionPropertiesPaths;
+
+        // Synchronizes the lazy creation of the properties paths
+        private static object _allRegionPropertiesPathsLock = new object();
+
+        public static System.Collections.Generic.List<string> GetAllRegionPropertiesPaths()
+        {
+            if (_allRegionPropertiesPaths == null)
+            {
+                lock (_allRegionPropertiesPathsLock)
+                {
+                    if (_allRegionPropertiesPaths == null)
+                    {
+                        _allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
+                        
+                        // Property 1
+                        _allRegionPropertiesPaths.Add("Model_ContractFinalDocuments");
+                        
+                        // Property 2
+                        _allRegionPropertiesPaths.Add("item_Signatures");
+                        
+                        // Property 3
+                        _allRegionPropertiesPaths.Add("Model_CurrentContract_DocumentsSignedByBuyerAndSupplier");
+                        
+                        // Property 4
+                        _allRegionPropertiesPaths.Add("Model_CurrentContract_ContractSignatureDate");
+                        
+                    }
+                }   
+            }
+            
+            return _allRegionPropertiesPaths;         
+        }
+
+
+    }
+}

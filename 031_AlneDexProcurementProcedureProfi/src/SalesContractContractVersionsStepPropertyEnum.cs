@@ -1,0 +1,25 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs", IsNullable=false)]
+    public enum SalesContractContractVersionsStepPropertyEnum {
+        
+        Model_SalesContractModifications,
+        
+        item_UniqueIdentifier,
+        
+        item_Type,
+        
+        item_CreationDate,
+        
+        item_ApprovalDate,
+        
+        item_State,
+        
+        item_ContractPreviousVersion,
+    }
+}

@@ -1,0 +1,108 @@
+using System.Xml.Serialization;
+using System.Collections.Generic;
+
+
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
+    public class SalesContractFinancialSettingsAdvancedPaymentsRegion : SalesContractFinancialSettingsAdvancedPaymentsRegionGenerated
+    {
+        List<Property> _regionProperties;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override RegionNameEnum Name
+        {
+            get
+            {
+                return RegionNameEnum.SalesContract_FinancialSettingsAdvancedPayments;
+            }
+        }
+
+        private static List<string> _allRegionPropertiesPaths;
+        [System.Xml.Serialization.XmlIgnore]
+        public override List<Property> RegionProperties
+        {
+            get
+            {
+                if (this._regionProperties == null)
+                {
+                    lock (this._regionPropertiesLock)
+                    {
+                        if (this._regionProperties == null)
+                        {
+                            this._regionProperties = new List<Property>();
+                            if (null != this.Properties && this.Properties.Count > 0)
+                            {
+                                foreach (var p in this.Properties)
+                                {
+                                    this._regionProperties.Add(p);
+                                }
+                            }
+                        }
+                    }
+
+                }
+                return this._regionProperties;
+
+            }
+
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override bool IsVisible
+        {
+            get
+            {
+                return this.Visible;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnore]
+        public override bool IsSortable
+        {
+            get
+            {
+                return false;
+            }
+        }
+
+        object _regionPropertiesLock = new object();
+
+        public SalesContractFinancialSettingsAdvancedPaymentsRegion() : base()
+        {
+        }
+
+        static object _allRegionPropertiesPathsLock = new object();
+        public static List<string> GetAllRegionPropertiesPaths()
+        {
+            if (_allRegionPropertiesPaths == null)
+            {
+                lock (_allRegionPropertiesPathsLock)
+                {
+                    if (_allRegionPropertiesPaths == null)
+                    {
+                        _allRegionPropertiesPaths = new List<string>();
+
+                        _allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_DefinePaymentPlan");
+                        _allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_AdvancePayments");
+                        _allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_AdvancePaymentsPercentage");
+                        _allRegionPropertiesPaths.Add("Model_ValueOfAdvancedPayment");
+                        _allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_AdvancePayIndependentProperty");
+                        _allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_AdvancePayBankAccount");
+                        _allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_AdvancePayOtherCheck");
+                        _allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_AdvancePayOtherDescription");
+                        _allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_AmortizationPlan");
+                        _allRegionPropertiesPaths.Add("item_PaymentId");
+                        _allRegionPropertiesPaths.Add("item_PaymentPlanValue");
+                        _allRegionPropertiesPaths.Add("item_ExpectedTotalValue");
+                        _allRegionPropertiesPaths.Add("item_AmortizationValue");
+                        _allRegionPropertiesPaths.Add("item_ExpectedInvoiceIssueDate");
+                    }
+                }
+            }
+            return _allRegionPropertiesPaths;
+        }
+    }
+}

@@ -1,0 +1,17 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs", IsNullable=false)]
+    public enum SalesContractFinancialSettingsGeneralPropertyEnum {
+        
+        Model_FinancialSettings_WarrantiesManagedbySupplier,
+        
+        Model_FinancialSettings_InvoicesRegisteredBySupplier,
+        
+        Model_FinancialSettings_RegistrationNedded,
+    }
+}

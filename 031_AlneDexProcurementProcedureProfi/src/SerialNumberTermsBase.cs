@@ -1,0 +1,12 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel {
+    using System.Xml.Serialization;
+
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profile", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profile")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(NumericTerms))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DateTerms))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(StaticTerms))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    public class SerialNumberTermsBase : SerialNumberTermsBaseGenerated {
+    }
+}

@@ -1,0 +1,24 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase", IsNullable=true)]
+    public class SpecificDateRuleCollectionGenerated
+    {
+
+        private System.Collections.Generic.List<SpecificDateRule> itemsField;
+
+        [System.Xml.Serialization.XmlElementAttribute("Rule")]
+        public virtual System.Collections.Generic.List<SpecificDateRule> Items
+        {
+            get
+            {
+                return this.itemsField;
+            }
+            set
+            {
+                this.itemsField = value;
+            }
+        }
+    }
+}

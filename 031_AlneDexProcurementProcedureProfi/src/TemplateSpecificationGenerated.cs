@@ -1,0 +1,22 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/docsBase", IsNullable=true)]
+    public class TemplateSpecificationGenerated {
+        
+        private string uniqueNameField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public virtual string UniqueName {
+            get {
+                return this.uniqueNameField;
+            }
+            set {
+                this.uniqueNameField = value;
+            }
+        }
+    }
+}

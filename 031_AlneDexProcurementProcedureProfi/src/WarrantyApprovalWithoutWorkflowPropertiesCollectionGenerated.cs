@@ -1,0 +1,25 @@
+using System.Xml.Serialization;
+using System.Collections.Generic;
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
+    public class WarrantyApprovalWithoutWorkflowPropertiesCollectionGenerated
+    {
+        private System.Collections.Generic.List<WarrantyApprovalWithoutWorkflowProperty> itemsField;
+
+        [System.Xml.Serialization.XmlElementAttribute("Property")]
+        public virtual System.Collections.Generic.List<WarrantyApprovalWithoutWorkflowProperty> Items
+        {
+            get
+            {
+                return this.itemsField;
+            }
+            set
+            {
+                this.itemsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs", IsNullable=true)]
+    public class WarrantyApprovalWithoutWorkflowProperty : AlneDex.ProcurementProcedureProfile.MetaModel.WarrantyApprovalWithoutWorkflowPropertyGenerated
+    {
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override string PropertyName
+        {
+            get
+            {
+                return this.Name.ToString();
+            }
+        }
+    }
+}

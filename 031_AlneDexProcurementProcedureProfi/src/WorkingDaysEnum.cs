@@ -1,0 +1,18 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mdastudio.example/models/profile")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.mdastudio.example/models/profile", IsNullable=false)]
+    public enum WorkingDaysEnum {
+        
+        /// <remarks/>
+        ALL_WEEK,
+        
+        /// <remarks/>
+        WORK_WEEK,
+    }
+}

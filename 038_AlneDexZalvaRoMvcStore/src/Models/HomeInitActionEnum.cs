@@ -1,0 +1,9 @@
+namespace AlneDex.ZalvaRo.Mvc.Store.Models
+{
+    /// <summary>
+    /// Initial action for the home page.
+    /// </summary>
+    public enum HomeInitActionEnum {
+        Index
+    }
+}

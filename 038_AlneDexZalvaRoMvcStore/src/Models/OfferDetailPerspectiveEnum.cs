@@ -1,0 +1,9 @@
+namespace AlneDex.ZalvaRo.Mvc.Store.Models
+{
+    /// <summary>
+    /// The offer detail page has one perspective.
+    /// </summary>
+    public enum OfferDetailPerspectiveEnum {
+        Default
+    }
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.ZalvaRo.Mvc.Store.Models
+{
+    /// <summary>
+    /// Initial action for the purchase complete page.
+    /// </summary>
+    public enum PurchaseCompleteInitActionEnum {
+        Index
+    }
+}

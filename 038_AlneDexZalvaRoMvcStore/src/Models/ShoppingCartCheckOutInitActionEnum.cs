@@ -1,0 +1,9 @@
+namespace AlneDex.ZalvaRo.Mvc.Store.Models
+{
+    /// <summary>
+    /// Initial action for the checkout page.
+    /// </summary>
+    public enum ShoppingCartCheckOutInitActionEnum {
+        Index
+    }
+}

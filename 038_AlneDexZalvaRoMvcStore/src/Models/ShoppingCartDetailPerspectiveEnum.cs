@@ -1,0 +1,9 @@
+namespace AlneDex.ZalvaRo.Mvc.Store.Models
+{
+    /// <summary>
+    /// The cart detail page has one perspective.
+    /// </summary>
+    public enum ShoppingCartDetailPerspectiveEnum {
+        Default
+    }
+}

@@ -1,0 +1,40 @@
+namespace AlneDex.Community.User.Client {
+    using System.Runtime.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="UserMarketplaceSearchOrderParamDataContract", Namespace="http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contrac" +
+        "ts.Users")]
+    public enum UserMarketplaceSearchOrderParamDataContract : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        DisplayNameASC = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        DisplayNameDESC = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        EmailAddressASC = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        EmailAddressDESC = 3,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ActivationStateASC = 4,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ActivationStateDESC = 5,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UserNameASC = 6,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UserNameDESC = 7,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        VersionDateASC = 8,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        VersionDateDESC = 9,
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Code;
+
+namespace AlneDex.BusinessItemLibrary.MVC.DocumentsMathEngine
+{
+    /// <summary>
+    /// Holds the lot-level variable name for the formula engine; item-level names are in
+    /// BILJsMathEngine.
+    /// </summary>
+    public static class BIOJsMathEngine
+    {
+        /// <summary>
+        /// Lot code
+        /// </summary>        
+        public const String Var_LotCode = "Lot";
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using AlneDex.ManagementConsole.Mvc.Administration.Models.Generated;
+
+namespace AlneDex.ManagementConsole.Mvc.Administration.Models
+{
+    /// <summary>
+    /// This class is also part of implementation to support MarketEditModel.cs file.
+    /// It implements the base class generated for this node.
+    /// </summary>
+    [Serializable]
+    public class MarketEditModelValueNode : MarketEditModelValueNodeGenerated
+    {
+        /// <summary>
+        /// Default Constructor.
+        /// </summary>
+        public MarketEditModelValueNode() : base() { }
+
+        /// <summary>
+        /// Constructor.
+        /// </summary>
+        /// <param name="value">The Value to be assigned.</param>
+        public MarketEditModelValueNode(MarketEditModel value) : base(value) { }
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.Generated;
+using AlneDex.Mvc.Community.Common.Models;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
+
+namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models
+{
+    /// <summary>
+    /// Hand-edited layer over the generated base; setup belongs in the base constructor.
+    /// </summary>
+    [Serializable]
+    public class ErrorMessageManagementModel : ErrorMessageManagementModelGenerated
+    {
+        #region Constructor and destructor
+        public ErrorMessageManagementModel(ErrorMessageManagementInitActionEnum? initAction, ErrorMessageManagementPerspectiveEnum? initPerspective)
+            : base(initAction, initPerspective)
+        {
+
+        }
+
+        #endregion
+
+
+    }
+}

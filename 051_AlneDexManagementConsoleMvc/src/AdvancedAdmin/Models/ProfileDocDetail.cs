@@ -1,0 +1,21 @@
+namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models
+{
+    using Fenlalio.CommonLibrary.Exceptions;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+
+    /// <summary>
+    /// Only one view exists, and it is zero.
+    /// </summary>
+    public enum ProfileDocDetailPerspectiveEnum
+    {
+        Default = 0
+    }
+
+    /// <summary>
+    /// Index is the only start action.
+    /// </summary>
+    public enum ProfileDocDetailInitActionEnum
+    {
+        Index
+    }
+}

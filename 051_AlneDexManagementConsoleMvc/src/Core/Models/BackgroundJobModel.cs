@@ -1,0 +1,21 @@
+namespace AlneDex.ManagementConsole.Mvc.Core.Models
+{
+    using Fenlalio.CommonLibrary.Exceptions;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+
+    /// <summary>
+    /// Index is the only start action.
+    /// </summary>
+    public enum DashboardInitActionEnum
+    {
+        Index
+    }
+
+    /// <summary>
+    /// Only one view exists, and it is zero.
+    /// </summary>
+    public enum DashboardPerspectiveEnum
+    {
+        Default = 0
+    }
+}

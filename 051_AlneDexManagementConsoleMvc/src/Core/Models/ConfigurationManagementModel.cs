@@ -1,0 +1,36 @@
+using AlneDex.ManagementConsole.Mvc.Core.Models.Generated;
+using System;
+using System.Web.Mvc;
+using Fenlalio.CommonLibrary.AOP;
+using Fenlalio.CommonLibrary.Context;
+using Fenlalio.CommonLibrary.Entity;
+using Fenlalio.CommonLibrary.MvcLib.Auditing;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.Reporting;
+using Fenlalio.CommonLibrary.Reporting.Enums;
+using Fenlalio.CommonLibrary.Utils;
+using Fenlalio.CommonLibrary.Utils.Enums;
+using Fenlalio.CommonLibrary.Validation;
+using Fenlalio.CommonLibrary.Validation.Enums;
+
+namespace AlneDex.ManagementConsole.Mvc.Core.Models
+{
+	/// <summary>
+	/// Hand-maintained part of the model; inherited state and defaults come from the generated
+	/// base.
+	/// </summary>
+	[Serializable]
+	public class ConfigurationManagementModel : ConfigurationManagementModelGenerated
+	{
+		/// <summary>
+		/// Both arguments may be null; InitAction then reads as Index and CurrentPerspective as
+		/// Default.
+		/// </summary>
+		public ConfigurationManagementModel(ConfigurationManagementInitActionEnum? initAction, ConfigurationManagementPerspectiveEnum? initPerspective)
+            : base(initAction, initPerspective)
+		{
+		}
+	}
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated;
+
+
+namespace AlneDex.ExternalIntegration.Services.Contracts.Connect {
+    /// <summary>
+    /// Contract DataContract for the External Integration ContractExecutionDocument
+    /// </summary>
+    [System.Serializable]
+    [DataContract(Name = "ContractExecutionDocumentExternalIntegration", Namespace = "http://www.alnedex.pt/externalintegration/Connect")]
+    public class ContractExecutionDocumentExternalIntegrationDataContract : ContractExecutionDocumentExternalIntegrationDataContractGenerated
+    {
+
+        #region Constructors
+        /// <summary>
+        /// Default class constructor.
+        /// </summary>
+        public ContractExecutionDocumentExternalIntegrationDataContract() {}
+        #endregion //Constructors
+    }
+
+}

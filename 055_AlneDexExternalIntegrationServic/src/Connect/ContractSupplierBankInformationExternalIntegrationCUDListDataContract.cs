@@ -1,0 +1,20 @@
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA.ExtensionMethods;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Common;
+
+namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
+{
+     /// <summary>
+     /// External Integration contract for cUDList
+     /// for AlneDex.ExternalIntegration.Connect.ContractSupplierBankInformation class
+     ///
+     /// <para>Story Identifier</para>
+     /// </summary>
+      [DataContract(Namespace = @"http://www.alnedex.pt/externalintegration/Connect")]
+     [System.SerializableAttribute()]
+    public partial class ContractSupplierBankInformationExternalIntegrationCUDListDataContract : CUDListExternalIntegrationDataContract<ContractSupplierBankInformationExternalIntegrationCreateDataContract, ContractSupplierBankInformationExternalIntegrationUpdateDataContract>
+    {
+    }
+     
+}

@@ -1,0 +1,98 @@
+namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
+{
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA.ExtensionMethods;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Common;
+
+
+     /// <summary>
+     /// Vortal Auto-Generation Wizard CSG3 tool as of 20/03/2019 11:56:15
+     /// External Integration contract for create action
+     /// for Date class
+     ///
+     /// <para>Date unique identifier for code</para>
+     /// <para>Story Identifier</para>
+     /// </summary>
+     [System.Runtime.Serialization.DataContractAttribute(Namespace = @"http://www.alnedex.pt/externalintegration/Connect")]
+     [System.SerializableAttribute()]
+     public partial class DateExternalIntegrationCreateDataContractGenerated : EntityExternalIntegrationDataContract, System.Runtime.Serialization.IExtensibleDataObject 
+    {
+        #region Attributes
+
+         /// <summary>
+         /// DateUniqueIdentifier data member
+         /// </summary>
+        private string _dateUniqueIdentifier;
+        
+
+         /// <summary>
+         /// Value data member
+         /// </summary>
+        private System.DateTime? _value;
+        
+
+         /// <summary>
+         /// OpeningEnvelopeIndex data member
+         /// </summary>
+        private System.Int32? _openingEnvelopeIndex;
+        
+
+         /// <summary>
+         /// ExtensionData attribute
+         /// </summary>
+        [System.NonSerialized]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+        #endregion Attributes
+        #region Properties
+
+         /// <summary>
+         /// DateUniqueIdentifier data member
+         /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public System.String DateUniqueIdentifier
+        {
+            // DateUniqueIdentifier is optional, so a create request without it deserializes with
+            // null.
+            get { return _dateUniqueIdentifier; }
+            set { _dateUniqueIdentifier = value; }
+        }
+        
+
+         /// <summary>
+         /// Value data member
+         /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public System.DateTime? Value
+        {
+            // Value is a nullable DateTime; an absent element gives null rather than
+            // DateTime.MinValue.
+            get { return _value; }
+            set { _value = value; }
+        }
+        
+
+         /// <summary>
+         /// OpeningEnvelopeIndex data member
+         /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public System.Int32? OpeningEnvelopeIndex
+        {
+            // OpeningEnvelopeIndex is nullable, so null means no index was sent, which is distinct
+            // from an index of 0.
+            get { return _openingEnvelopeIndex; }
+            set { _openingEnvelopeIndex = value; }
+        }
+        
+        /// <summary>
+        /// ExtensionData keeps unknown elements from newer senders. Its field is NonSerialized, so
+        /// binary serialization drops it.
+        /// </summary>
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get { return _extensionDataField; }
+            set { _extensionDataField = value; }
+        }
+        #endregion Properties
+    }
+}

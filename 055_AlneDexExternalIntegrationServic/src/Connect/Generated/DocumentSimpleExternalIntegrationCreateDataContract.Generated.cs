@@ -1,0 +1,79 @@
+namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
+{
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA.ExtensionMethods;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Common;
+
+
+     /// <summary>
+     /// Vortal Auto-Generation Wizard CSG3 tool as of 20/03/2019 11:56:15
+     /// External Integration contract for create action
+     /// for DocumentSimple class
+     ///
+     /// <para>Document simple unique identifier for code</para>
+     /// <para>Story Identifier</para>
+     /// </summary>
+     [System.Runtime.Serialization.DataContractAttribute(Namespace = @"http://www.alnedex.pt/externalintegration/Connect")]
+     [System.SerializableAttribute()]
+     public partial class DocumentSimpleExternalIntegrationCreateDataContractGenerated : EntityExternalIntegrationDataContract, System.Runtime.Serialization.IExtensibleDataObject 
+    {
+        #region Attributes
+
+         /// <summary>
+         /// Name data member
+         /// </summary>
+        private string _name;
+        
+
+         /// <summary>
+         /// UniqueIdentifier data member
+         /// </summary>
+        private string _uniqueIdentifier;
+        
+
+         /// <summary>
+         /// ExtensionData attribute
+         /// </summary>
+        [System.NonSerialized]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+        #endregion Attributes
+        #region Properties
+
+         /// <summary>
+         /// Name data member
+         /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.String Name
+        {
+            // Name is required, so a message without the element is rejected at deserialization.
+            // An element sent as explicit nil still gets through as null.
+            get { return _name; }
+            set { _name = value; }
+        }
+        
+
+         /// <summary>
+         /// UniqueIdentifier data member
+         /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.String UniqueIdentifier
+        {
+            // UniqueIdentifier is required in the same way as Name, and is also not checked for
+            // emptiness here.
+            get { return _uniqueIdentifier; }
+            set { _uniqueIdentifier = value; }
+        }
+        
+        /// <summary>
+        /// ExtensionData keeps unknown elements for the round trip. Its field is NonSerialized, so
+        /// binary serialization drops it.
+        /// </summary>
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get { return _extensionDataField; }
+            set { _extensionDataField = value; }
+        }
+        #endregion Properties
+    }
+}

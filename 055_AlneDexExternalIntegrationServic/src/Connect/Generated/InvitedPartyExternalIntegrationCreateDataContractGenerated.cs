@@ -1,0 +1,51 @@
+namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
+{
+    using System.Runtime.Serialization;
+
+    #region InvitedPartyExternalIntegrationCreateDataContractGenerated
+    /// <summary>
+    /// Represents an create External Integration Invited Party
+    /// </summary>
+    /// <history>
+    /// Version Number          : 1.0.0.0
+    /// Creation/Modified Date  : 2023/09/05 12:00:00
+    /// Description             : Added DataContract for data comunication
+    /// </history>
+    [System.Serializable]
+    [DataContract(Namespace = "http://www.alnedex.example/externalintegration/Connect")]
+    public partial class InvitedPartyExternalIntegrationCreateDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityExternalIntegrationDataContract, System.Runtime.Serialization.IExtensibleDataObject
+    {
+        #region Public Attributes Fields;
+        
+        /// <summary>
+        /// Both party identifiers are optional strings; an omitted element deserializes as null, so
+        /// no format or length is enforced here.
+        /// </summary>
+        private string _invitedPartyCountry;
+        private string _invitedPartyVAT;
+        #endregion;
+        #region Private/Protected Attributes Fields;
+        
+        /// <summary>
+        /// Binary serialization skips this field; data contract serialization preserves unknown
+        /// data.
+        /// </summary>
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+        #endregion;
+        
+        #region Public Attributes
+        [DataMember(IsRequired = false)]
+        public string InvitedPartyCountry { get { return this._invitedPartyCountry; } set { this._invitedPartyCountry = value;  } }
+        [DataMember(IsRequired = false)]
+        public string InvitedPartyVAT { get { return this._invitedPartyVAT; } set { this._invitedPartyVAT = value;  } }
+        #endregion;
+        #region IExtensibleDataObject Members
+        /// <summary>
+        /// Stores undeclared elements for writing back on reserialization.
+        /// </summary>
+        public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData { get { return this._extensionDataField; } set { this._extensionDataField = value; } }
+        #endregion;
+    }
+    #endregion;
+}

@@ -1,0 +1,54 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
+{
+    /// <summary>
+    /// Data Contract class that represents the bean ProcedureRequestSearchObject.<br>
+    /// 
+    /// Intercepted properties: 
+    /// - ProcedureId
+    /// </summary>
+    [Serializable]
+    [DataContract(Namespace = "http://www.alnedex.pt/externalintegration/Connect")]
+    public class ProcedureRequestSearchObjectDataContractGenerated : EntityExternalIntegrationDataContract, IExtensibleDataObject
+    {
+        private string _procedureId;
+
+    [NonSerialized]
+    private ExtensionDataObject _extensionDataField;
+
+        /// <summary>
+        /// The element must be present, but its content is not validated here.
+        /// </summary>
+        [DataMember(IsRequired = true)]
+        public string ProcedureId
+        {
+            get
+            {
+                return _procedureId;
+            }
+            set
+            {
+                _procedureId = value;
+            }
+        }
+
+        /// <summary>
+        /// Keeps unknown elements so they can be round-tripped.
+        /// </summary>
+        public ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return _extensionDataField;
+            }
+            set
+            {
+                _extensionDataField = value;
+            }
+        }
+    }
+}

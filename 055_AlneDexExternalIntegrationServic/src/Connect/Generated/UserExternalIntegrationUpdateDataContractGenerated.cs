@@ -1,0 +1,172 @@
+namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>
+    /// The Create contract plus a required VersionNumber; DisplayName is the only other member that
+    /// must be present. No Name is set, so the contract name is the class name.
+    /// </summary>
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://www.alnedex.pt/externalintegration/Connect")]
+    [System.SerializableAttribute()]
+    public class UserExternalIntegrationUpdateDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityExternalIntegrationDataContract, System.Runtime.Serialization.IExtensibleDataObject
+    {
+
+        /// <summary>
+        /// Wire order after the base members: CompleteName, DisplayName, EmailAddress,
+        /// EmployeeNumber, IdentificationNumber, JobTitle, VersionNumber. An element received out
+        /// of that order is held in ExtensionData instead of its member.
+        /// </summary>
+        private string JobTitleField;
+
+        private string CompleteNameField;
+
+        private string DisplayNameField;
+
+        private string EmployeeNumberField;
+
+        private string IdentificationNumberField;
+
+        private string EmailAddressField;
+
+        private int VersionNumberField;
+
+        /// <summary>
+        /// Not copied by [Serializable] runtime serialization, so unknown elements are lost when
+        /// the object is copied that way.
+        /// </summary>
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string JobTitle
+        {
+            get
+            {
+                return this.JobTitleField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.JobTitleField, value) != true))
+                {
+                    this.JobTitleField = value;
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CompleteName
+        {
+            get
+            {
+                return this.CompleteNameField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.CompleteNameField, value) != true))
+                {
+                    this.CompleteNameField = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Required checks presence only: a nil element satisfies it and leaves the property null.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public string DisplayName
+        {
+            get
+            {
+                return this.DisplayNameField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.DisplayNameField, value) != true))
+                {
+                    this.DisplayNameField = value;
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string EmployeeNumber
+        {
+            get
+            {
+                return this.EmployeeNumberField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.EmployeeNumberField, value) != true))
+                {
+                    this.EmployeeNumberField = value;
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string IdentificationNumber
+        {
+            get
+            {
+                return this.IdentificationNumberField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.IdentificationNumberField, value) != true))
+                {
+                    this.IdentificationNumberField = value;
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string EmailAddress
+        {
+            get
+            {
+                return this.EmailAddressField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.EmailAddressField, value) != true))
+                {
+                    this.EmailAddressField = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Required so that an update without VersionNumber fails to deserialize instead of
+        /// arriving as 0. A 0 that is set is still written, because EmitDefaultValue is left on.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public int VersionNumber
+        {
+            get
+            {
+                return this.VersionNumberField;
+            }
+            set
+            {
+                if ((this.VersionNumberField.Equals(value) != true))
+                {
+                    this.VersionNumberField = value;
+                }
+            }
+        }
+
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this.extensionDataField;
+            }
+            set
+            {
+                this.extensionDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Common;
+using AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated;
+using Fenlalio.CommonLibrary.Configuration;
+using AlneDex.ExternalIntegration.Services.Contracts.Connect;
+
+namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
+{
+    /// <summary>
+    /// Wire name GetProcedureStateResponseUpdate.
+    /// </summary>
+    [Serializable()]
+    [DataContract(Name="GetProcedureStateResponseUpdate", Namespace="http://www.eprocurement.example/externalintegration/Connect")]
+    public class GetProcedureStateResponseUpdateDataContract : GetProcedureStateResponseUpdateDataContractGenerated
+    {
+    }
+}

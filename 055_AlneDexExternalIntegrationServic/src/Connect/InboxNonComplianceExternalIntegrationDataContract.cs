@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA.AttributesTypes;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
+{
+	/// <summary>
+	/// DataContract para o InboxNonComplianceExternalIntegration.
+	/// </summary>
+	[System.Serializable]
+	[System.Runtime.Serialization.DataContractAttribute(Name = "InboxNonComplianceExternalIntegration", Namespace = "http://www.alnedex.pt/externalintegration/Connect")]
+	public class InboxNonComplianceExternalIntegrationDataContract : Generated.InboxNonComplianceExternalIntegrationDataContractGenerated
+	{
+
+	}
+}

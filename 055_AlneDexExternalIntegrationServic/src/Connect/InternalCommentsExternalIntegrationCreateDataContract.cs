@@ -1,0 +1,22 @@
+namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
+{
+    using System.Runtime.Serialization;
+    using AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated;
+
+
+    #region InternalCommentsExternalIntegrationCreateDataContract
+    /// <summary>
+    /// External integration class InternalCommentsExternalIntegrationCreateDataContract
+    /// </summary>
+    /// <history>
+    /// Version Number          : 1.0.0.0
+    /// Creation/Modified Date  : 2023/09/05 12:00:00
+    /// Description             : Added DataContract for data comunication
+    /// </history>
+    [System.Serializable]
+    [DataContract(Name = "InternalCommentsExternalIntegrationCreate",Namespace = "http://www.alnedex.example/externalintegration/Connect")]
+    public partial class InternalCommentsExternalIntegrationCreateDataContract : AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated.InternalCommentsExternalIntegrationCreateDataContractGenerated
+    {
+    }
+    #endregion;
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Runtime.Serialization;
+using AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated;
+
+namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
+{
+    /// <summary>
+    /// Wire name JuryObjectUpdate; renaming this class leaves the contract unchanged.
+    /// </summary>
+    [DataContract(Name = "JuryObjectUpdate", Namespace = "http://www.alnedex.example/externalintegration/Connect")]
+    [Serializable]
+    public class JuryObjectUpdateDataContract : JuryObjectUpdateDataContractGenerated
+    {
+    }
+}

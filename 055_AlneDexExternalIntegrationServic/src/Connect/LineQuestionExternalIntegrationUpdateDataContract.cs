@@ -1,0 +1,16 @@
+using System;
+using System.Runtime.Serialization;
+using AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated;
+
+namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
+{
+    /// <summary>
+    /// Wire name LineQuestionExternalIntegrationUpdate; renaming this class leaves the contract
+    /// unchanged.
+    /// </summary>
+    [DataContract(Name = "LineQuestionExternalIntegrationUpdate", Namespace = "http://www.alnedex.example/externalintegration/Connect")]
+    [Serializable]
+    public class LineQuestionExternalIntegrationUpdateDataContract : LineQuestionExternalIntegrationUpdateDataContractGenerated
+    {
+    }
+}

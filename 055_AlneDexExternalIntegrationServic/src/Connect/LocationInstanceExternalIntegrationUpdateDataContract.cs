@@ -1,0 +1,11 @@
+namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
+{
+    using AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated;
+    using System.Runtime.Serialization;
+
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="LocationInstanceExternalIntegrationUpdate", Namespace="http://www.alnedex.example/externalintegration/Connect")]
+    public partial class LocationInstanceExternalIntegrationUpdateDataContract : LocationInstanceExternalIntegrationUpdateDataContractGenerated
+    {
+    }
+}

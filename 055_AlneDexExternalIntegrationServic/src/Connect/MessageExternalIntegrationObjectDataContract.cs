@@ -1,0 +1,15 @@
+namespace AlneDex.ExternalIntegration.Services.Contracts.Connect 
+{
+    using System;
+    using System.Runtime.Serialization;
+    using AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated;
+
+    /// <summary>
+    /// Wire name "MessageExternalIntegrationObject".
+    /// </summary>
+    [DataContract(Namespace = "http://www.procurement.example/externalintegration/Connect", Name="MessageExternalIntegrationObject")]
+    [Serializable()]
+    public class MessageExternalIntegrationObjectDataContract : MessageExternalIntegrationObjectDataContractGenerated
+    {        
+    }
+}

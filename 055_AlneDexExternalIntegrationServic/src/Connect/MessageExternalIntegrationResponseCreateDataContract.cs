@@ -1,0 +1,15 @@
+namespace AlneDex.ExternalIntegration.Services.Contracts.Connect 
+{
+    using System;
+    using System.Runtime.Serialization;
+    using AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated;
+
+    /// <summary>
+    /// Wire name "MessageExternalIntegrationResponseCreate".
+    /// </summary>
+    [DataContract(Namespace = "http://www.procurement.example/externalintegration/Connect", Name="MessageExternalIntegrationResponseCreate")]
+    [Serializable()]
+    public class MessageExternalIntegrationResponseCreateDataContract : MessageExternalIntegrationResponseCreateDataContractGenerated
+    {        
+    }
+}

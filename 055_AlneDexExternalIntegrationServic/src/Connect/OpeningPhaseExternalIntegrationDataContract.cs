@@ -1,0 +1,19 @@
+using System.Diagnostics.CodeAnalysis;
+
+namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
+{
+    using System.Runtime.Serialization;
+    using AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated;
+    using System;
+    
+    
+    /// <summary>
+    /// OpeningPhaseExternalIntegration
+    ///</summary>
+    [DataContract(Namespace="http://www.alnedex.pt/externalintegration/Connect", Name="OpeningPhaseExternalIntegration")]
+    [Serializable]
+    [SuppressMessage("Style", "IDE0040:Add accessibility modifiers", Justification = "Generated source file.")]
+    public partial class OpeningPhaseExternalIntegrationDataContract : OpeningPhaseExternalIntegrationDataContractGenerated
+    {
+    }
+}

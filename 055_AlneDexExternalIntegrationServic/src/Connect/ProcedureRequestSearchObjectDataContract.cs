@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated;
+
+namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
+{
+    /// <summary>
+    /// The fixed Name keeps the search contract's wire name stable.
+    /// </summary>
+    [Serializable]
+    [DataContract(Name = "ProcedureRequestSearchObject", Namespace = "http://www.alnedex.pt/externalintegration/Connect")]
+    public class ProcedureRequestSearchObjectDataContract : ProcedureRequestSearchObjectDataContractGenerated
+    {
+    }
+}

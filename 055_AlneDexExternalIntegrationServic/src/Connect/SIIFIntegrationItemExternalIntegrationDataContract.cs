@@ -1,0 +1,11 @@
+namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
+{
+	/// <summary>
+	/// The explicit Name sets the wire type name. Changing it breaks existing clients.
+	/// </summary>
+	[System.Serializable]
+	[System.Runtime.Serialization.DataContract( Name = "SIIFIntegrationItemExternalIntegration", Namespace = "http://www.alnedex.pt/externalintegration/Connect" )]
+	public class SIIFIntegrationItemExternalIntegrationDataContract : Generated.SIIFIntegrationItemExternalIntegrationDataContractGenerated
+	{
+	}
+}

@@ -1,0 +1,24 @@
+using Fenlalio.CommonLibrary.Utils;
+using Fenlalio.CommonLibrary.SOA.Messages;
+using System;
+using System.Runtime.Serialization;
+
+namespace AlneDex.ExternalIntegration.Services.Contracts.Eauctions {
+    /// <summary>
+    /// Members are serialized by name, so renaming one breaks existing clients even if its numeric
+    /// value stays the same.
+    /// </summary>
+    [DataContract()]
+    [System.SerializableAttribute()]
+    public enum AuctionStateEnumDataContract {
+        
+        [EnumMember()]
+        InRound = 0,
+        
+        [EnumMember()]
+        WaitingForRound = 1,
+        
+        [EnumMember()]
+        Finished = 2,
+    }
+}

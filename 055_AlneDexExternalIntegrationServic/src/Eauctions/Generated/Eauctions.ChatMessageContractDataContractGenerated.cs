@@ -1,0 +1,136 @@
+using System;
+using System.Runtime.Serialization;
+namespace AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated {
+    /// <summary>
+    /// The data that represents a chat message between at auction event and
+    /// the companies that have an interest in it.
+    /// </summary>
+    [DataContract(Namespace = "http://contracts.example/externalintegration/Eauctions")]
+    [Serializable()]
+    public class ChatMessageContractDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, IExtensibleDataObject {
+        #region Fields
+        /// <summary>
+        /// This read-side message has the same fields as the create message but no VersionNumber.
+        /// </summary>
+        private string _companyCode;
+        private string _userId;
+        private System.DateTime _questionDate;
+        /// <summary>
+        /// A null AnswerDate is omitted from the message, since the member is not required.
+        /// </summary>
+        private System.Nullable<System.DateTime> _answerDate;
+        private string _question;
+        /// <summary>
+        /// Answer is required even when no answer has been given yet.
+        /// </summary>
+        private string _answer;
+        private bool _public;
+        private long _id;
+        /// <summary>
+        /// Unknown XML elements are kept here only while the DataContractSerializer handles the
+        /// object; binary serialization drops them.
+        /// </summary>
+        [NonSerialized()]
+        private ExtensionDataObject _extensionDataField;
+        #endregion
+        #region Constructors
+        /// <summary>
+        /// The serializer does not run constructors during deserialization.
+        /// </summary>
+        public ChatMessageContractDataContractGenerated() {
+        }
+        #endregion
+        #region Properties
+        [DataMember(IsRequired =true)]
+        public string CompanyCode {
+            get {
+                return this._companyCode;
+            }
+            set {
+                this._companyCode = value;
+            }
+        }
+        [DataMember(IsRequired =true)]
+        public string UserId {
+            get {
+                return this._userId;
+            }
+            set {
+                this._userId = value;
+            }
+        }
+        [DataMember(IsRequired =true)]
+        public System.DateTime QuestionDate {
+            get {
+                return this._questionDate;
+            }
+            set {
+                this._questionDate = value;
+            }
+        }
+        [DataMember(IsRequired =false)]
+        public System.Nullable<System.DateTime> AnswerDate {
+            get {
+                return this._answerDate;
+            }
+            set {
+                this._answerDate = value;
+            }
+        }
+        [DataMember(IsRequired =true)]
+        public string Question {
+            get {
+                return this._question;
+            }
+            set {
+                this._question = value;
+            }
+        }
+        [DataMember(IsRequired =true)]
+        public string Answer {
+            get {
+                return this._answer;
+            }
+            set {
+                this._answer = value;
+            }
+        }
+        [DataMember(IsRequired =true)]
+        public bool Public {
+            get {
+                return this._public;
+            }
+            set {
+                this._public = value;
+            }
+        }
+        [DataMember(IsRequired =true)]
+        public long Id {
+            get {
+                return this._id;
+            }
+            set {
+                this._id = value;
+            }
+        }
+        public ExtensionDataObject ExtensionData {
+            get {
+                return this._extensionDataField;
+            }
+            set {
+                this._extensionDataField = value;
+            }
+        }
+        #endregion
+    }
+}
+namespace AlneDex.ExternalIntegration.Services.Contracts.Eauctions {
+    /// <summary>
+    /// A data contract class that represents the Data Transfer Object
+    /// and sends or receives an instance of 'ChatMessageContract' over the network.
+    /// </summary>
+    [DataContract(Name="ChatMessageContract", Namespace="http://contracts.example/externalintegration/Eauctions")]
+    [Serializable()]
+    public class ChatMessageContractDataContract : Generated.ChatMessageContractDataContractGenerated {
+    }
+}

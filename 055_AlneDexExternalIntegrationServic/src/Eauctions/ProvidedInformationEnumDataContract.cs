@@ -1,0 +1,33 @@
+using Fenlalio.CommonLibrary.Utils;
+using Fenlalio.CommonLibrary.SOA.Messages;
+using System;
+using System.Runtime.Serialization;
+
+namespace AlneDex.ExternalIntegration.Services.Contracts.Eauctions {
+    /// <summary>
+    /// Values are fixed at zero to five, so the numeric mapping stays stable for any code that
+    /// stores them as integers.
+    /// </summary>
+    [DataContract()]
+    [System.SerializableAttribute()]
+    public enum ProvidedInformationEnumDataContract {
+        
+        [EnumMember()]
+        CurrentOrder = 0,
+        
+        [EnumMember()]
+        BestValues = 1,
+        
+        [EnumMember()]
+        SuppliersCount = 2,
+        
+        [EnumMember()]
+        CurrentPoints = 3,
+        
+        [EnumMember()]
+        OtherPoints = 4,
+        
+        [EnumMember()]
+        OtherValues = 5,
+    }
+}

@@ -1,0 +1,18 @@
+namespace AlneDex.ExternalIntegration.Services.Contracts.Eauctions {
+    using System;
+    using System.Runtime.Serialization;
+    using AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>
+    ///	<para>
+    ///	<b>Description :</b><br />
+    ///	Defines a ResultContract create, update and delete data contract list.
+    ///	</para>
+    /// </summary>
+    /// <see cref="ResultContractCreateDataContractGenerated"/>
+    /// <see cref="ResultContractUpdateDataContractGenerated"/>
+    [Serializable]
+    [DataContract(Namespace="http://www.alnedex.example/externalintegration/Eauctions")]
+    public class ResultContractCUDListDataContract : CUDListDataContract<ResultContractCreateDataContract, ResultContractUpdateDataContract> {}
+}

@@ -1,0 +1,15 @@
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds
+{
+	/// <summary>
+	/// Batch container for bidder create and update items.
+	/// </summary>
+	[System.Serializable]
+	[DataContractAttribute(Namespace=@"http://contracts.example/externalintegration/Eauctionsds")]
+	public class BidderContractCUDListDataContract : CUDListDataContract<BidderContractCreateDataContract, BidderContractUpdateDataContract>
+	{		public BidderContractCUDListDataContract() : base() {}
+	}
+}

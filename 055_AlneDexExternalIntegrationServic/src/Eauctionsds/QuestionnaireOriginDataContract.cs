@@ -1,0 +1,20 @@
+using Fenlalio.CommonLibrary.Utils;
+using Fenlalio.CommonLibrary.SOA.Messages;
+using System;
+using System.Runtime.Serialization;
+
+namespace AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds {
+    /// <summary>
+    /// Request is zero, so it is the origin used when none is given.
+    /// </summary>
+    [DataContract()]
+    [System.SerializableAttribute()]
+    public enum QuestionnaireOriginDataContract {
+        
+        [EnumMember()]
+        Request = 0,
+        
+        [EnumMember()]
+        EAuction = 1,
+    }
+}

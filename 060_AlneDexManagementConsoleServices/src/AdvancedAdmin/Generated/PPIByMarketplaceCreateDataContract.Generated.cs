@@ -1,0 +1,101 @@
+namespace AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin.Generated
+{
+    #region Using Directives
+
+    using System;
+
+
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+
+    using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin;
+    using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin.Generated;
+
+    using Fenlalio.CommonLibrary.SOA;
+
+    #endregion Using Directives
+
+    [DataContract(Namespace = "http://www.alnedex.example/managementconsole/AdvancedAdmin")]
+    [Serializable]
+    public partial class PPIByMarketplaceCreateDataContractGenerated : EntityDataContract, IExtensibleDataObject
+    {
+        #region Variables
+
+        /// <summary>
+        /// Holds unknown members received from a newer contract version so they are written back
+        /// out when this object is serialized again; NonSerialized keeps it out of binary
+        /// serialization.
+        /// </summary>
+        [System.NonSerialized]
+        private ExtensionDataObject _extensionDataField;
+
+        /// <summary>
+        /// All members below are IsRequired, so deserialization fails when any one is absent from
+        /// the payload.
+        /// </summary>
+        private System.String _pPINumber;
+        private System.String _marketplace;
+        private System.String _portal;
+        private System.String _procedureProfile;
+        private System.String _companyCode;
+        /// <summary>
+        /// Id is a value type, so a create payload still has to carry it even though the store may
+        /// assign it.
+        /// </summary>
+        private System.Int64 _id;
+
+        #endregion Variables
+
+        #region Properties
+
+        [DataMember(IsRequired = true)]
+        public System.String PPINumber
+        {
+            get { return _pPINumber; }
+            set { _pPINumber = value; }
+        }
+
+        [DataMember(IsRequired = true)]
+        public System.String Marketplace
+        {
+            get { return _marketplace; }
+            set { _marketplace = value; }
+        }
+
+        [DataMember(IsRequired = true)]
+        public System.String Portal
+        {
+            get { return _portal; }
+            set { _portal = value; }
+        }
+
+        [DataMember(IsRequired = true)]
+        public System.String ProcedureProfile
+        {
+            get { return _procedureProfile; }
+            set { _procedureProfile = value; }
+        }
+
+        [DataMember(IsRequired = true)]
+        public System.String CompanyCode
+        {
+            get { return _companyCode; }
+            set { _companyCode = value; }
+        }
+
+        [DataMember(IsRequired = true)]
+        public System.Int64 Id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+
+        public ExtensionDataObject ExtensionData
+        {
+            get { return _extensionDataField; }
+            set { _extensionDataField = value; }
+        }
+
+        #endregion Properties
+    }
+}

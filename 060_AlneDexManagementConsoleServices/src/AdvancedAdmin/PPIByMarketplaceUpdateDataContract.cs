@@ -1,0 +1,20 @@
+namespace AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin
+{
+    #region Using Directives
+
+    using System;
+    using System.Runtime.Serialization;
+
+    using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin;
+    using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin.Generated;
+
+    using Fenlalio.CommonLibrary.SOA;
+
+    #endregion Using Directives
+
+    [DataContract(Name = "PPIByMarketplaceUpdate", Namespace = "http://www.alnedex.example/managementconsole/AdvancedAdmin")]
+    [Serializable]
+    public partial class PPIByMarketplaceUpdateDataContract : PPIByMarketplaceUpdateDataContractGenerated
+    {
+    }
+}

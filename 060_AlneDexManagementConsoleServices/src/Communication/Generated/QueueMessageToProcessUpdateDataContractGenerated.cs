@@ -1,0 +1,221 @@
+#pragma warning disable 1591
+
+namespace AlneDex.ManagementConsole.Services.Contracts.Communication.Generated
+{
+    
+    /// <summary>
+    /// <para xml:lang="en">Fields:
+    ///            <br />Type - Fenlalio.CommonLibrary.Services.Contracts.Common.MessageQueueTypeDataContract
+    ///            <br />ErrorMessage - System.String
+    ///            <br />Application - System.String
+    ///            <br />Data - System.String
+    ///            <br />State - QueueMessageStateDataContract
+    ///            <br />CompanyCode - System.String
+    ///            <br />UserCode - System.String</para>
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.alnedex.pt/managementconsole/Communication")]
+    [global::System.SerializableAttribute()]
+    public partial class QueueMessageToProcessUpdateDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, global::System.Runtime.Serialization.IExtensibleDataObject
+    {
+        /// <summary>
+        /// Same optional, nullable Type as the to-process contract; only Id and VersionNumber are
+        /// required on the update form.
+        /// </summary>
+        private global::System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.MessageQueueTypeDataContract> _type;
+        
+        private string _errorMessage;
+        
+        private string _application;
+        
+        private string _data;
+        
+        /// <summary>
+        /// Nullable so an update that omits State can be told apart from one that sets the enum's
+        /// default.
+        /// </summary>
+        private global::System.Nullable<QueueMessageStateDataContract> _state;
+        
+        private string _companyCode;
+        
+        private string _userCode;
+        
+        /// <summary>
+        /// Excluded from binary serialization; it carries unknown XML members for round-tripping
+        /// only.
+        /// </summary>
+        [global::System.NonSerialized]
+        private global::System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+
+        /// <summary>
+        /// Data represents the type Fenlalio.CommonLibrary.Services.Contracts.Common.MessageQueueTypeDataContract and has IsReq : False, IsFound : False.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.MessageQueueTypeDataContract> Type
+        {
+            get
+            {
+                return this._type;
+            }
+            set
+            {
+                this._type = value;
+            }
+        }
+
+        /// <summary>
+        /// Data represents the type System.String and has IsReq : False, IsFound : False.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ErrorMessage
+        {
+            get
+            {
+                return this._errorMessage;
+            }
+            set
+            {
+                this._errorMessage = value;
+            }
+        }
+
+        /// <summary>
+        /// Data represents the type System.String and has IsReq : False, IsFound : False.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Application
+        {
+            get
+            {
+                return this._application;
+            }
+            set
+            {
+                this._application = value;
+            }
+        }
+
+        /// <summary>
+        /// Data represents the type System.String and has IsReq : False, IsFound : False.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Data
+        {
+            get
+            {
+                return this._data;
+            }
+            set
+            {
+                this._data = value;
+            }
+        }
+
+        /// <summary>
+        /// Data represents the type QueueMessageStateDataContract and has IsReq : False, IsFound : False.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<QueueMessageStateDataContract> State
+        {
+            get
+            {
+                return this._state;
+            }
+            set
+            {
+                this._state = value;
+            }
+        }
+
+        /// <summary>
+        /// Data represents the type System.String and has IsReq : False, IsFound : False.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string CompanyCode
+        {
+            get
+            {
+                return this._companyCode;
+            }
+            set
+            {
+                this._companyCode = value;
+            }
+        }
+
+        /// <summary>
+        /// Data represents the type System.String and has IsReq : False, IsFound : False.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string UserCode
+        {
+            get
+            {
+                return this._userCode;
+            }
+            set
+            {
+                this._userCode = value;
+            }
+        }
+
+        /// <summary>
+        /// Data represents the type System.Int64 and has IsReq : True, IsFound : True.
+        /// </summary>
+        private long _id;
+        
+        /// <summary>
+        /// Required: an update without Id fails to deserialize instead of silently targeting Id 0.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public long Id
+        {
+            get
+            {
+                return this._id;
+            }
+            set
+            {
+                this._id = value;
+            }
+        }
+
+        /// <summary>
+        /// Data represents the type System.Int32 and has IsReq : True, IsFound : False.
+        /// </summary>
+        private int _versionNumber;
+        
+        /// <summary>
+        /// Required alongside Id; the adapter copies it from the source record, so an update
+        /// carries the version it was read at.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public int VersionNumber
+        {
+            get
+            {
+                return this._versionNumber;
+            }
+            set
+            {
+                this._versionNumber = value;
+            }
+        }
+
+        /// <summary>
+        /// Preserves members added by a newer contract version when this update is passed through.
+        /// </summary>
+        public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,132 @@
+using System;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA.Messages;
+
+using AlneDex.Services.Community.Contracts.Credentials;
+using AlneDex.Services.Community.Contracts.Common;
+using AlneDex.Services.Community.Contracts.BusinessEntity;
+using AlneDex.Services.Community.Contracts.Encryption;
+using AlneDex.Services.Community.Contracts.Audit;
+using AlneDex.Services.Community.Contracts.IpUtils;
+using AlneDex.Services.Community.Contracts.SupportData;
+using AlneDex.Services.Community.Contracts.Product;
+using AlneDex.Services.Community.Contracts.Company;
+using AlneDex.Services.Community.Contracts.FiduciaryEntities;
+using AlneDex.Services.Community.Contracts.FrameworkAgreement;
+using AlneDex.Services.Community.Contracts.Aliases;
+using AlneDex.Services.Community.Contracts.Messaging;
+using AlneDex.Services.Community.Contracts.Marketing;
+using AlneDex.Services.Community.Contracts.Syndication;
+using AlneDex.Services.Community.Contracts.Document;
+using AlneDex.Services.Community.Contracts.Profile;
+using AlneDex.Services.Community.Contracts.Announcement;
+using AlneDex.Services.Community.Contracts.Contract;
+using AlneDex.Services.Community.Contracts.Procedure;
+using AlneDex.Services.Community.Contracts.DataExchange;
+using AlneDex.Services.Community.Contracts.JointProcedure;
+using AlneDex.Services.Community.Contracts.Me_and_My_Bookmarks;
+using AlneDex.Services.Community.Contracts.Participation;
+using AlneDex.Services.Community.Contracts.Legislation;
+using AlneDex.Services.Community.Contracts.ProcurementPlan;
+using AlneDex.Services.Community.Contracts.ANOGER;
+using AlneDex.Services.Community.Contracts.Improvements;
+using AlneDex.Services.Community.Contracts.Improvements.Store;
+using AlneDex.Services.Community.Contracts.Onboarding;
+using AlneDex.Services.Community.Contracts.SyndicationHistory;
+using AlneDex.Services.Community.Contracts.Usage;
+using AlneDex.Services.Community.Contracts.News;
+using AlneDex.Services.Community.Contracts.Import;
+using AlneDex.Services.Community.Contracts.FrontOffice.Home;
+using AlneDex.Services.Community.Contracts.FrontOffice.Authentication;
+using AlneDex.Services.Community.Contracts.FrontOffice.Onboarding;
+using AlneDex.Services.Community.Contracts.FrontOffice.Portal;
+using AlneDex.Services.Community.Contracts.FrontOffice.Responses;
+using AlneDex.Services.Community.Contracts.FrontOffice.Histories;
+using AlneDex.Services.Community.Contracts.FrontOffice.Authentication.RoleActions;
+using AlneDex.Services.Community.Contracts.FrontOffice.Messages;
+using AlneDex.Services.Community.Contracts.FrontOffice.UserDelegation;
+using AlneDex.Services.Community.Contracts.BackOffice.Portal;
+using AlneDex.Services.Community.Contracts.BackOffice.Configuration;
+using AlneDex.Services.Community.Contracts.BackOffice.Audit;
+using AlneDex.Services.Community.Contracts.BackOffice.Authentication;
+using AlneDex.Services.Community.Contracts.BackOffice.Authentication.Role;
+using AlneDex.Services.Community.Contracts.BackOffice.Authentication.Operation;
+using AlneDex.Services.Community.Contracts.BackOffice.Onboarding;
+using AlneDex.Services.Community.Contracts.BackOffice.SystemClarifications;
+using AlneDex.Services.Community.Contracts.BackOffice.Framework;
+using AlneDex.Services.Community.Contracts.BackOffice.FiduciaryEntity;
+using AlneDex.Services.Community.Contracts.BackOffice.OrganizationalEntities;
+using AlneDex.Services.Community.Contracts.BackOffice.OrganizationalEntities.Common;
+using AlneDex.Services.Community.Contracts.BackOffice.UserDelegation;
+using AlneDex.ManagementConsole.Services.Contracts.Common;
+using AlneDex.ManagementConsole.Services.Contracts.Common.Types;
+using AlneDex.ManagementConsole.Services.Contracts.EventReporting.Messages;
+using AlneDex.ManagementConsole.Services.Contracts.EventReporting.Types;
+
+namespace AlneDex.ManagementConsole.Services.Contracts.EventReporting
+{
+	#region enumerators
+	
+	/// <summary>
+	/// Enum members are serialized by name. Adding a member breaks older peers that receive it.
+	/// </summary>
+	[DataContract()]
+	[Serializable()]
+	public enum EventReportSearchQueryOrderParamDataContract
+	{
+		/// <summary>
+		/// Sorting is only by version date.
+		/// </summary>
+		[EnumMember()]
+		VersionDateASC,
+		
+		[EnumMember()]
+		VersionDateDESC,
+	}
+	
+	/// <summary>
+	/// Only Error and Warning exist. Any other event severity cannot be sent through this contract.
+	/// </summary>
+	[DataContract()]
+	[Serializable()]
+	public enum EventTypeDataContract
+	{
+		[EnumMember()]
+		Error,
+		
+		[EnumMember()]
+		Warning,
+	}
+	
+	#endregion
+		
+	/// <summary>
+	/// The namespace is part of the wire contract. Changing it breaks every existing client of this
+	/// service.
+	/// </summary>
+	[ServiceContract(Namespace = "http://www.procurement-console.example/managementconsole/EventReporting")]
+	public interface IEventReportingService : IService
+	{
+		/// <summary>
+		/// This is a separate call from EventReportSearchQuery and takes its own request message.
+		/// </summary>
+		[OperationContract()]
+		EventReportGetNewEventsResponseMessage EventReportGetNewEvents(EventReportGetNewEventsRequestMessage request);
+		
+		[OperationContract()]
+		EventReportSearchQueryResponseMessage EventReportSearchQuery(EventReportSearchQueryRequestMessage request);
+		
+		[OperationContract()]
+		InitEventReportManagementModelResponseMessage InitEventReportManagementModel(InitEventReportManagementModelRequestMessage request);
+		
+		/// <summary>
+		/// CUD covers create, update and delete through a single operation and message pair.
+		/// </summary>
+		[OperationContract()]
+		CUDEventReportResponseMessage CUDEventReport(CUDEventReportRequestMessage request);
+	}
+}

@@ -1,0 +1,16 @@
+using System.ServiceModel;
+
+namespace AlneDex.ManagementConsole.Services.Contracts.Indexing
+{
+    /// <summary>
+    /// This custom class has been added because the generator was not able to write partial methods
+    /// that are defined as a part of Generated message class.
+    /// </summary>
+	[MessageContract]
+	public class InitIndexingManagementModelResponseMessage : Generated.InitIndexingManagementModelResponseMessageGenerated
+	{
+
+	}
+
+    
+}

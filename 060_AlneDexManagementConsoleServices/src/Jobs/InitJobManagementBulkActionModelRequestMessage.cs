@@ -1,0 +1,35 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.ManagementConsole.Services.Contracts.Jobs
+{
+    /// <summary>
+    /// This custom class has been added because the generator was not able to write partial methods
+    /// that are defined as a part of Generated message class.
+    /// </summary>
+    [MessageContract]
+    public class InitJobManagementBulkActionModelRequestMessage : Generated.InitJobManagementBulkActionModelRequestMessageGenerated
+    {
+
+        #region CTORS
+
+        /// <summary>
+        /// The protected constructor means a caller or request info must be supplied.
+        /// </summary>
+        protected InitJobManagementBulkActionModelRequestMessage() 
+        { }
+
+        public InitJobManagementBulkActionModelRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        { }
+
+        /// <summary>
+        /// This overload reuses request info that already exists.
+        /// </summary>
+        public InitJobManagementBulkActionModelRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo)
+        { }
+
+        #endregion
+
+    }
+
+}

@@ -1,0 +1,36 @@
+using System.Xml.Serialization;
+using AlneDex.ManagementConsole.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Collections.Presentation;
+using Fenlalio.CommonLibrary.PresentationLayer.Timeline;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using AlneDex.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.SOA.Hydra.Contracts;
+using Fenlalio.CommonLibrary.Structures;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Common.ExtensionMethods;
+using AlneDex.Services.Community.Contracts.Administration;
+
+
+
+
+
+
+
+
+namespace AlneDex.ManagementConsole.Entities.Administration.BusinessTransactions
+{
+    /// <summary>
+    /// Input of the market edit step; a null MarketId reaches the service as is.
+    /// </summary>
+    public class InitMarketEditModelBusinessTransactionInputGenerated
+    {
+	
+	public long? MarketId  { get; set; }
+	
+	public string ControllerInitActionName  { get; set; }
+	
+    }
+}

@@ -1,0 +1,45 @@
+using System.Xml.Serialization;
+using AlneDex.ManagementConsole.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Collections.Presentation;
+using Fenlalio.CommonLibrary.PresentationLayer.Timeline;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using AlneDex.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.SOA.Hydra.Contracts;
+using Fenlalio.CommonLibrary.Structures;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Common.ExtensionMethods;
+using AlneDex.Services.Community.Contracts.Administration;
+
+
+
+
+
+
+
+
+namespace AlneDex.ManagementConsole.Entities.Administration.BusinessTransactions
+{
+    /// <summary>
+    /// Input of the bulk action step; PerpectiveName picks the state filter.
+    /// </summary>
+    public class InitMarketManagementBulkActionModelBusinessTransactionInputGenerated
+    {
+	
+	/// <summary>
+	/// A null value is replaced with a default first page.
+	/// </summary>
+	public MarketSearchQueryParametersDataContract InitialSearchParameters  { get; set; }
+	
+	public string PerpectiveName  { get; set; }
+	
+	public string LoggedUserCode  { get; set; }
+	
+	public string ControllerScreenCode  { get; set; }
+	
+	public string ControllerInitActionName  { get; set; }
+	
+    }
+}

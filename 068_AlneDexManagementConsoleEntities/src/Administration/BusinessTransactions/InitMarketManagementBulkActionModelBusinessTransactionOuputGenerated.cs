@@ -1,0 +1,72 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Structures;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Querybuilder;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using AlneDex.CommonLibrary.Entities;
+using AlneDex.ManagementConsole.Entities;
+using Fenlalio.CommonLibrary.Collections.Attributes;
+using Fenlalio.CommonLibrary.Collections.Attributes.Provider;
+using Fenlalio.CommonLibrary.Collections.Attributes.Presentation;
+using Fenlalio.CommonLibrary.Structures.Attributes.Presentation;
+using Fenlalio.CommonLibrary.Structures.Documents;
+using Fenlalio.CommonLibrary.Collections.Presentation;
+using Fenlalio.CommonLibrary.Collections.Documents;
+using Fenlalio.CommonLibrary.PresentationLayer.Timeline;
+using AlneDex.Services.Community.Contracts.Administration;
+
+
+
+
+
+namespace AlneDex.ManagementConsole.Entities.Administration.BusinessTransactions
+{
+    /// <summary>
+    /// Result of the bulk action step; only MatchingResult is filled by the generated search.
+    /// </summary>
+    public class InitMarketManagementBulkActionModelBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {	
+        
+	/// <summary>
+	/// Null when the service returns no query result.
+	/// </summary>
+	public CustomList<MarketSearchQueryResultSetDataContract> MatchingResult  { get; set; }
+	
+	public MarketSearchQueryParametersDataContract SearchCriteria  { get; set; }
+	
+	public bool? DisplayAdvancedParams  { get; set; }
+	
+	public bool? SearchExecuted  { get; set; }
+	
+	public int? PageNumber  { get; set; }
+	
+	public int? StartIndex  { get; set; }
+	
+	public int? EndIndex  { get; set; }
+	
+	public int? CurrentPagingStyle  { get; set; }
+	
+	public bool? CustomSearchMode  { get; set; }
+	
+	public Folder SelectedFolder  { get; set; }
+	
+	public CustomList<Folder> ExtraFolders  { get; set; }
+	
+	public CustomList<QueryResultRow> CustomQueryResult  { get; set; }
+	
+	public CustomList<QueryResultColumn> CustomQueryColumns  { get; set; }
+	
+	/// <summary>
+	/// Ids of the markets chosen for the bulk action; the search step does not fill it.
+	/// </summary>
+	public CustomList<long> MarketsSelected  { get; set; }
+	
+	
+		
+		
+	}
+}

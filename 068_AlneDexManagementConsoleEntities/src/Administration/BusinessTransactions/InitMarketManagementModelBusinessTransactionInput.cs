@@ -1,0 +1,24 @@
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.ExceptionManagement;
+using AlneDex.ManagementConsole.Entities;
+using AlneDex.Services.Community.Contracts.Administration;
+
+
+
+
+
+
+
+namespace AlneDex.ManagementConsole.Entities.Administration.BusinessTransactions
+{
+	 /// <summary>
+	 /// Extension point for the browsing input; it adds nothing to the generated members.
+	 /// </summary>
+	 public class InitMarketManagementModelBusinessTransactionInput : InitMarketManagementModelBusinessTransactionInputGenerated
+	{
+		
+		
+		
+	}
+}

@@ -1,0 +1,23 @@
+namespace AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions
+{
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Utilities;
+    using PPICommon.Marketplace;
+    /// <summary>
+    /// All fields are optional strings with no validation; null and empty are passed on as given.
+    /// </summary>
+    public class PPISearchInMarkeplacesBusinessTransactionInputGenerated
+    {
+        public string PPINumber { get; set; }
+
+        public string Marketplace { get; set; }
+
+        public string Portal { get; set; }
+
+        public string ProcedureProfile { get; set; }
+
+        public string CompanyCode { get; set; }
+
+    }
+}

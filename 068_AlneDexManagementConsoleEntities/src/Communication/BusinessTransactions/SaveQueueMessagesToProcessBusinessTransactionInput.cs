@@ -1,0 +1,6 @@
+namespace AlneDex.ManagementConsole.Entities.Communication.BusinessTransactions
+{
+	public partial class SaveQueueMessagesToProcessBusinessTransactionInput : SaveQueueMessagesToProcessBusinessTransactionInputGenerated
+	{
+	}
+}

@@ -1,0 +1,11 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.ManagementConsole.Entities.EventReporting.BusinessTransactions
+{
+    /// <summary>
+    /// Input for "get new events". It wraps the query parameters from the generated base.
+    /// </summary>
+    public class EventReportGetNewEventsBusinessTransactionInput : EventReportGetNewEventsBusinessTransactionInputGenerated
+    {
+    }
+}

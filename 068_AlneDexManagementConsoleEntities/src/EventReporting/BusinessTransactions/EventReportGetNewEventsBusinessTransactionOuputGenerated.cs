@@ -1,0 +1,15 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Data.Entities;
+using AlneDex.ManagementConsole.Entities.EventReporting;
+
+namespace AlneDex.ManagementConsole.Entities.EventReporting.BusinessTransactions
+{
+    public class EventReportGetNewEventsBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        /// <summary>
+        /// The result is a dedicated result set type rather than a list of reports.
+        /// </summary>
+        public AlneDex.ManagementConsole.Entities.EventReporting.EventReportGetNewEventsQueryResultSet QueryResult { get; set; }
+    }
+}

@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Common;
+using Microsoft.SqlServer.Server;
+using System.Data.SqlClient;
+using System.Data;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Configuration;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.ManagementConsole.Entities.EventReporting
+{
+    #region update table
+    /// <summary>
+    /// Table-valued rows for the bulk update. Id and VersionNumber are sent so the database can
+    /// find each row and check its version.
+    /// </summary>
+    public class EventReportUpdateTable : UpdateTable<EventReport>, IEnumerable<SqlDataRecord>
+    {
+        /// <summary>
+        /// The counter is never reset. A second enumeration of the same instance therefore
+        /// continues RowIdx from where the first one stopped. For example, with three items it
+        /// yields 0, 1, 2 and then 3, 4, 5.
+        /// </summary>
+        private int counter;
+
+        public EventReportUpdateTable()
+        {
+            
+        }
+        
+        public EventReportUpdateTable(IEnumerable<EventReport> list)
+            : base(list)
+        {
+        }
+
+        #region IEnumerable<SqlDataRecord> Members
+
+        IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
+        {
+            // The record is reused across rows, as in the insert table.
+            SqlDataRecord record = new SqlDataRecord(
+
+                new SqlMetaData("Message", SqlDbType.NVarChar, 1000),
+                new SqlMetaData("Timestamp", SqlDbType.DateTime2),
+                new SqlMetaData("Type", SqlDbType.Int),
+                new SqlMetaData("SourceNodeUniqueId", SqlDbType.NVarChar, 100),
+                new SqlMetaData("Id", SqlDbType.BigInt),
+                new SqlMetaData("VersionNumber", SqlDbType.Int),
+                new SqlMetaData("RowIdx", SqlDbType.Int)
+            );
+            
+            foreach (var item in this)
+            {
+                record.SetString(0, item.Message);
+                record.SetDateTime(1, item.Timestamp);
+                record.SetInt32(2, (int)item.Type);
+                record.SetString(3, item.SourceNodeUniqueId);
+                record.SetInt64(4, item.Id);
+                record.SetInt32(5, item.VersionNumber);
+                record.SetInt32(6, counter++);
+                item.PrepareDataRecord(record);
+                yield return record;
+            }    
+        }
+        #endregion
+    }
+    #endregion
+}

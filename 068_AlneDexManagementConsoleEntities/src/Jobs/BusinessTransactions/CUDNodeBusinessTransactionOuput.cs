@@ -1,0 +1,9 @@
+namespace AlneDex.ManagementConsole.Entities.Jobs.BusinessTransactions
+{
+    /// <summary>
+    /// Empty subclass kept as the concrete output type.
+    /// </summary>
+    public class CUDNodeBusinessTransactionOuput : CUDNodeBusinessTransactionOuputGenerated
+        {
+        }
+}

@@ -1,0 +1,550 @@
+using System;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+using Fenlalio.CommonLibrary.Services.Implementation;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using AlneDex.Entities.Marketplace.Tendering;
+
+namespace AlneDex.Services.Marketplace.Implementation.Tendering
+{
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
+    {
+        /// <summary>
+        /// Maps the internal amendment field type onto the data contract value sent to service
+        /// callers. A null input gives null, and a value with no case below throws
+        /// NotSupportedException instead of being passed through as a raw number.
+        /// </summary>
+        public static RequestAmendmentDetailFieldTypeDataContract? Transform(RequestAmendmentDetailFieldTypeEnum? enumValue)
+        {
+            if (enumValue.HasValue)
+            {
+                // The mapping goes by member name, never by numeric value, so the two enums can
+                // order or number their members differently and the output stays right. A member
+                // added to the internal enum needs its own case here, or it fails at the default.
+                switch (enumValue.Value)
+                {
+                    // None is carried across as a real contract value and is kept apart from the
+                    // null result given for an absent input. Callers can tell "no value" from
+                    // "explicitly none".
+                    case RequestAmendmentDetailFieldTypeEnum.None:
+                        return RequestAmendmentDetailFieldTypeDataContract.None;
+                    case RequestAmendmentDetailFieldTypeEnum.StartDate:
+                        return RequestAmendmentDetailFieldTypeDataContract.StartDate;
+                    case RequestAmendmentDetailFieldTypeEnum.EndDate:
+                        return RequestAmendmentDetailFieldTypeDataContract.EndDate;
+                    case RequestAmendmentDetailFieldTypeEnum.TenderingType:
+                        return RequestAmendmentDetailFieldTypeDataContract.TenderingType;
+                    case RequestAmendmentDetailFieldTypeEnum.CategoryCPV:
+                        return RequestAmendmentDetailFieldTypeDataContract.CategoryCPV;
+                    case RequestAmendmentDetailFieldTypeEnum.PrimaryCategoryNUTST:
+                        return RequestAmendmentDetailFieldTypeDataContract.PrimaryCategoryNUTST;
+                    case RequestAmendmentDetailFieldTypeEnum.SecondaryCategoryNUTST:
+                        return RequestAmendmentDetailFieldTypeDataContract.SecondaryCategoryNUTST;
+                    case RequestAmendmentDetailFieldTypeEnum.CollaborationType:
+                        return RequestAmendmentDetailFieldTypeDataContract.CollaborationType;
+                    case RequestAmendmentDetailFieldTypeEnum.ProductService:
+                        return RequestAmendmentDetailFieldTypeDataContract.ProductService;
+                    // The suffixed _Extensions and _PublishSearch members map to contract members
+                    // of the same suffixed name, never to their base member. Merging them would
+                    // lose which part of the product service changed.
+                    case RequestAmendmentDetailFieldTypeEnum.ProductService_Extensions:
+                        return RequestAmendmentDetailFieldTypeDataContract.ProductService_Extensions;
+                    case RequestAmendmentDetailFieldTypeEnum.ProductService_PublishSearch:
+                        return RequestAmendmentDetailFieldTypeDataContract.ProductService_PublishSearch;
+                    case RequestAmendmentDetailFieldTypeEnum.TenderType:
+                        return RequestAmendmentDetailFieldTypeDataContract.TenderType;
+                    case RequestAmendmentDetailFieldTypeEnum.Goods:
+                        return RequestAmendmentDetailFieldTypeDataContract.Goods;
+                    case RequestAmendmentDetailFieldTypeEnum.Goods_Extensions:
+                        return RequestAmendmentDetailFieldTypeDataContract.Goods_Extensions;
+                    case RequestAmendmentDetailFieldTypeEnum.Goods_PublishSearch:
+                        return RequestAmendmentDetailFieldTypeDataContract.Goods_PublishSearch;
+                    case RequestAmendmentDetailFieldTypeEnum.Construction:
+                        return RequestAmendmentDetailFieldTypeDataContract.Construction;
+                    case RequestAmendmentDetailFieldTypeEnum.Construction_Extensions:
+                        return RequestAmendmentDetailFieldTypeDataContract.Construction_Extensions;
+                    case RequestAmendmentDetailFieldTypeEnum.Construction_PublishSearch:
+                        return RequestAmendmentDetailFieldTypeDataContract.Construction_PublishSearch;
+                    case RequestAmendmentDetailFieldTypeEnum.MainDescription:
+                        return RequestAmendmentDetailFieldTypeDataContract.MainDescription;
+                    case RequestAmendmentDetailFieldTypeEnum.MarketplaceReference:
+                        return RequestAmendmentDetailFieldTypeDataContract.MarketplaceReference;
+                    // CPVs and CategoryCPV are separate members and stay separate in the contract.
+                    // CategoryCPVId and CpvId further down are also mapped each on its own.
+                    case RequestAmendmentDetailFieldTypeEnum.CPVs:
+                        return RequestAmendmentDetailFieldTypeDataContract.CPVs;
+                    case RequestAmendmentDetailFieldTypeEnum.PerformanceLocations:
+                        return RequestAmendmentDetailFieldTypeDataContract.PerformanceLocations;
+                    // ImageURL here and ImageUrl further down are two different members that
+                    // differ only in letter case. Each maps to the contract member with the same
+                    // casing, so they must not be merged.
+                    case RequestAmendmentDetailFieldTypeEnum.ImageURL:
+                        return RequestAmendmentDetailFieldTypeDataContract.ImageURL;
+                    case RequestAmendmentDetailFieldTypeEnum.HomeImageURL:
+                        return RequestAmendmentDetailFieldTypeDataContract.HomeImageURL;
+                    case RequestAmendmentDetailFieldTypeEnum.BannerProductImageURL:
+                        return RequestAmendmentDetailFieldTypeDataContract.BannerProductImageURL;
+                    case RequestAmendmentDetailFieldTypeEnum.SecondaryImageURL:
+                        return RequestAmendmentDetailFieldTypeDataContract.SecondaryImageURL;
+                    case RequestAmendmentDetailFieldTypeEnum.BannerImageURL:
+                        return RequestAmendmentDetailFieldTypeDataContract.BannerImageURL;
+                    case RequestAmendmentDetailFieldTypeEnum.UnitOfMeasure:
+                        return RequestAmendmentDetailFieldTypeDataContract.UnitOfMeasure;
+                    case RequestAmendmentDetailFieldTypeEnum.Length:
+                        return RequestAmendmentDetailFieldTypeDataContract.Length;
+                    case RequestAmendmentDetailFieldTypeEnum.Width:
+                        return RequestAmendmentDetailFieldTypeDataContract.Width;
+                    case RequestAmendmentDetailFieldTypeEnum.Height:
+                        return RequestAmendmentDetailFieldTypeDataContract.Height;
+                    case RequestAmendmentDetailFieldTypeEnum.Volume:
+                        return RequestAmendmentDetailFieldTypeDataContract.Volume;
+                    case RequestAmendmentDetailFieldTypeEnum.Diameter:
+                        return RequestAmendmentDetailFieldTypeDataContract.Diameter;
+                    case RequestAmendmentDetailFieldTypeEnum.Mass:
+                        return RequestAmendmentDetailFieldTypeDataContract.Mass;
+                    case RequestAmendmentDetailFieldTypeEnum.StepQuote:
+                        return RequestAmendmentDetailFieldTypeDataContract.StepQuote;
+                    case RequestAmendmentDetailFieldTypeEnum.ValidityDays:
+                        return RequestAmendmentDetailFieldTypeDataContract.ValidityDays;
+                    case RequestAmendmentDetailFieldTypeEnum.IsExampleAvailable:
+                        return RequestAmendmentDetailFieldTypeDataContract.IsExampleAvailable;
+                    case RequestAmendmentDetailFieldTypeEnum.IsCallOffFramework:
+                        return RequestAmendmentDetailFieldTypeDataContract.IsCallOffFramework;
+                    case RequestAmendmentDetailFieldTypeEnum.IsForeignOutsourcingAccepted:
+                        return RequestAmendmentDetailFieldTypeDataContract.IsForeignOutsourcingAccepted;
+                    case RequestAmendmentDetailFieldTypeEnum.ExampleDescription:
+                        return RequestAmendmentDetailFieldTypeDataContract.ExampleDescription;
+                    case RequestAmendmentDetailFieldTypeEnum.Comment:
+                        return RequestAmendmentDetailFieldTypeDataContract.Comment;
+                    case RequestAmendmentDetailFieldTypeEnum.Description:
+                        return RequestAmendmentDetailFieldTypeDataContract.Description;
+                    case RequestAmendmentDetailFieldTypeEnum.Details:
+                        return RequestAmendmentDetailFieldTypeDataContract.Details;
+                    case RequestAmendmentDetailFieldTypeEnum.Price:
+                        return RequestAmendmentDetailFieldTypeDataContract.Price;
+                    case RequestAmendmentDetailFieldTypeEnum.HasBeenAdded:
+                        return RequestAmendmentDetailFieldTypeDataContract.HasBeenAdded;
+                    case RequestAmendmentDetailFieldTypeEnum.FieldName:
+                        return RequestAmendmentDetailFieldTypeDataContract.FieldName;
+                    // The lettered members ValueA to ValueG pass through by name alone. Their
+                    // letters carry no order that this method depends on.
+                    case RequestAmendmentDetailFieldTypeEnum.ValueA:
+                        return RequestAmendmentDetailFieldTypeDataContract.ValueA;
+                    case RequestAmendmentDetailFieldTypeEnum.ValueB:
+                        return RequestAmendmentDetailFieldTypeDataContract.ValueB;
+                    case RequestAmendmentDetailFieldTypeEnum.File:
+                        return RequestAmendmentDetailFieldTypeDataContract.File;
+                    case RequestAmendmentDetailFieldTypeEnum.Id:
+                        return RequestAmendmentDetailFieldTypeDataContract.Id;
+                    case RequestAmendmentDetailFieldTypeEnum.Offer:
+                        return RequestAmendmentDetailFieldTypeDataContract.Offer;
+                    case RequestAmendmentDetailFieldTypeEnum.DocumentId:
+                        return RequestAmendmentDetailFieldTypeDataContract.DocumentId;
+                    // State maps to the contract's State, and State_County further down maps to
+                    // its own separately named member.
+                    case RequestAmendmentDetailFieldTypeEnum.State:
+                        return RequestAmendmentDetailFieldTypeDataContract.State;
+                    case RequestAmendmentDetailFieldTypeEnum.Fulfillment:
+                        return RequestAmendmentDetailFieldTypeDataContract.Fulfillment;
+                    case RequestAmendmentDetailFieldTypeEnum.ValueC:
+                        return RequestAmendmentDetailFieldTypeDataContract.ValueC;
+                    case RequestAmendmentDetailFieldTypeEnum.ValueD:
+                        return RequestAmendmentDetailFieldTypeDataContract.ValueD;
+                    case RequestAmendmentDetailFieldTypeEnum.ValueE:
+                        return RequestAmendmentDetailFieldTypeDataContract.ValueE;
+                    case RequestAmendmentDetailFieldTypeEnum.TemplateOfferId:
+                        return RequestAmendmentDetailFieldTypeDataContract.TemplateOfferId;
+                    case RequestAmendmentDetailFieldTypeEnum.Quantity:
+                        return RequestAmendmentDetailFieldTypeDataContract.Quantity;
+                    case RequestAmendmentDetailFieldTypeEnum.TotalPrice:
+                        return RequestAmendmentDetailFieldTypeDataContract.TotalPrice;
+                    case RequestAmendmentDetailFieldTypeEnum.Schedule:
+                        return RequestAmendmentDetailFieldTypeDataContract.Schedule;
+                    case RequestAmendmentDetailFieldTypeEnum.Capital:
+                        return RequestAmendmentDetailFieldTypeDataContract.Capital;
+                    case RequestAmendmentDetailFieldTypeEnum.Navision:
+                        return RequestAmendmentDetailFieldTypeDataContract.Navision;
+                    case RequestAmendmentDetailFieldTypeEnum.Priority:
+                        return RequestAmendmentDetailFieldTypeDataContract.Priority;
+                    case RequestAmendmentDetailFieldTypeEnum.Average:
+                        return RequestAmendmentDetailFieldTypeDataContract.Average;
+                    case RequestAmendmentDetailFieldTypeEnum.ValueF:
+                        return RequestAmendmentDetailFieldTypeDataContract.ValueF;
+                    case RequestAmendmentDetailFieldTypeEnum.ValueG:
+                        return RequestAmendmentDetailFieldTypeDataContract.ValueG;
+                    case RequestAmendmentDetailFieldTypeEnum.CoverLetter:
+                        return RequestAmendmentDetailFieldTypeDataContract.CoverLetter;
+                    case RequestAmendmentDetailFieldTypeEnum.Question:
+                        return RequestAmendmentDetailFieldTypeDataContract.Question;
+                    case RequestAmendmentDetailFieldTypeEnum.ProposalNumber:
+                        return RequestAmendmentDetailFieldTypeDataContract.ProposalNumber;
+                    case RequestAmendmentDetailFieldTypeEnum.TemplateOfferQuote:
+                        return RequestAmendmentDetailFieldTypeDataContract.TemplateOfferQuote;
+                    case RequestAmendmentDetailFieldTypeEnum.TemplateOfferProposeSupplier:
+                        return RequestAmendmentDetailFieldTypeDataContract.TemplateOfferProposeSupplier;
+                    case RequestAmendmentDetailFieldTypeEnum.SupplierData:
+                        return RequestAmendmentDetailFieldTypeDataContract.SupplierData;
+                    case RequestAmendmentDetailFieldTypeEnum.TemplateOfferTechnicalProposal:
+                        return RequestAmendmentDetailFieldTypeDataContract.TemplateOfferTechnicalProposal;
+                    case RequestAmendmentDetailFieldTypeEnum.TemplateOfferTechnicalProposalDeclaration:
+                        return RequestAmendmentDetailFieldTypeDataContract.TemplateOfferTechnicalProposalDeclaration;
+                    case RequestAmendmentDetailFieldTypeEnum.TemplateOfferTechnicalProposalGood:
+                        return RequestAmendmentDetailFieldTypeDataContract.TemplateOfferTechnicalProposalGood;
+                    case RequestAmendmentDetailFieldTypeEnum.TemplateOfferDocument:
+                        return RequestAmendmentDetailFieldTypeDataContract.TemplateOfferDocument;
+                    case RequestAmendmentDetailFieldTypeEnum.JsonQuestionAnswer:
+                        return RequestAmendmentDetailFieldTypeDataContract.JsonQuestionAnswer;
+                    case RequestAmendmentDetailFieldTypeEnum.TemplateFieldKey:
+                        return RequestAmendmentDetailFieldTypeDataContract.TemplateFieldKey;
+                    case RequestAmendmentDetailFieldTypeEnum.ButtonText:
+                        return RequestAmendmentDetailFieldTypeDataContract.ButtonText;
+                    case RequestAmendmentDetailFieldTypeEnum.ButtonUrl:
+                        return RequestAmendmentDetailFieldTypeDataContract.ButtonUrl;
+                    case RequestAmendmentDetailFieldTypeEnum.BannerPosition:
+                        return RequestAmendmentDetailFieldTypeDataContract.BannerPosition;
+                    case RequestAmendmentDetailFieldTypeEnum.CategoryCPVId:
+                        return RequestAmendmentDetailFieldTypeDataContract.CategoryCPVId;
+                    case RequestAmendmentDetailFieldTypeEnum.Category1Id:
+                        return RequestAmendmentDetailFieldTypeDataContract.Category1Id;
+                    case RequestAmendmentDetailFieldTypeEnum.Category2Id:
+                        return RequestAmendmentDetailFieldTypeDataContract.Category2Id;
+                    case RequestAmendmentDetailFieldTypeEnum.NUTSIITag:
+                        return RequestAmendmentDetailFieldTypeDataContract.NUTSIITag;
+                    case RequestAmendmentDetailFieldTypeEnum.NUTSIIITag:
+                        return RequestAmendmentDetailFieldTypeDataContract.NUTSIIITag;
+                    case RequestAmendmentDetailFieldTypeEnum.UseSupplyCollaborationRequest:
+                        return RequestAmendmentDetailFieldTypeDataContract.UseSupplyCollaborationRequest;
+                    case RequestAmendmentDetailFieldTypeEnum.CpvId:
+                        return RequestAmendmentDetailFieldTypeDataContract.CpvId;
+                    case RequestAmendmentDetailFieldTypeEnum.Ordering:
+                        return RequestAmendmentDetailFieldTypeDataContract.Ordering;
+                    case RequestAmendmentDetailFieldTypeEnum.FilterId:
+                        return RequestAmendmentDetailFieldTypeDataContract.FilterId;
+                    case RequestAmendmentDetailFieldTypeEnum.TilesTypeId:
+                        return RequestAmendmentDetailFieldTypeDataContract.TilesTypeId;
+                    case RequestAmendmentDetailFieldTypeEnum.BannerImageAltText:
+                        return RequestAmendmentDetailFieldTypeDataContract.BannerImageAltText;
+                    case RequestAmendmentDetailFieldTypeEnum.CoverImageAltText:
+                        return RequestAmendmentDetailFieldTypeDataContract.CoverImageAltText;
+                    case RequestAmendmentDetailFieldTypeEnum.FormFile:
+                        return RequestAmendmentDetailFieldTypeDataContract.FormFile;
+                    case RequestAmendmentDetailFieldTypeEnum.FormQuestionAnswerCode:
+                        return RequestAmendmentDetailFieldTypeDataContract.FormQuestionAnswerCode;
+                    case RequestAmendmentDetailFieldTypeEnum.HomeImageAltText:
+                        return RequestAmendmentDetailFieldTypeDataContract.HomeImageAltText;
+                    case RequestAmendmentDetailFieldTypeEnum.IsBestPriceRequired:
+                        return RequestAmendmentDetailFieldTypeDataContract.IsBestPriceRequired;
+                    case RequestAmendmentDetailFieldTypeEnum.IsBuyerCancellable:
+                        return RequestAmendmentDetailFieldTypeDataContract.IsBuyerCancellable;
+                    case RequestAmendmentDetailFieldTypeEnum.IsCoverImageHomeImage:
+                        return RequestAmendmentDetailFieldTypeDataContract.IsCoverImageHomeImage;
+                    case RequestAmendmentDetailFieldTypeEnum.IsQuestionAnswer:
+                        return RequestAmendmentDetailFieldTypeDataContract.IsQuestionAnswer;
+                    case RequestAmendmentDetailFieldTypeEnum.IsSearchable:
+                        return RequestAmendmentDetailFieldTypeDataContract.IsSearchable;
+                    case RequestAmendmentDetailFieldTypeEnum.IsValid:
+                        return RequestAmendmentDetailFieldTypeDataContract.IsValid;
+                    case RequestAmendmentDetailFieldTypeEnum.QaJsonType:
+                        return RequestAmendmentDetailFieldTypeDataContract.QaJsonType;
+                    case RequestAmendmentDetailFieldTypeEnum.CurrencyId:
+                        return RequestAmendmentDetailFieldTypeDataContract.CurrencyId;
+                    case RequestAmendmentDetailFieldTypeEnum.ExpirationDate:
+                        return RequestAmendmentDetailFieldTypeDataContract.ExpirationDate;
+                    case RequestAmendmentDetailFieldTypeEnum.MinimumOrderQuantity:
+                        return RequestAmendmentDetailFieldTypeDataContract.MinimumOrderQuantity;
+                    case RequestAmendmentDetailFieldTypeEnum.MaximumOrderQuantity:
+                        return RequestAmendmentDetailFieldTypeDataContract.MaximumOrderQuantity;
+                    case RequestAmendmentDetailFieldTypeEnum.PublicationDate:
+                        return RequestAmendmentDetailFieldTypeDataContract.PublicationDate;
+                    case RequestAmendmentDetailFieldTypeEnum.UnitOfMeasureId:
+                        return RequestAmendmentDetailFieldTypeDataContract.UnitOfMeasureId;
+                    case RequestAmendmentDetailFieldTypeEnum.WeightEstimated:
+                        return RequestAmendmentDetailFieldTypeDataContract.WeightEstimated;
+                    case RequestAmendmentDetailFieldTypeEnum.WeightMaximum:
+                        return RequestAmendmentDetailFieldTypeDataContract.WeightMaximum;
+                    case RequestAmendmentDetailFieldTypeEnum.WeightMinimum:
+                        return RequestAmendmentDetailFieldTypeDataContract.WeightMinimum;
+                    case RequestAmendmentDetailFieldTypeEnum.BaseIncoTermId:
+                        return RequestAmendmentDetailFieldTypeDataContract.BaseIncoTermId;
+                    case RequestAmendmentDetailFieldTypeEnum.CodString:
+                        return RequestAmendmentDetailFieldTypeDataContract.CodString;
+                    case RequestAmendmentDetailFieldTypeEnum.ColorId:
+                        return RequestAmendmentDetailFieldTypeDataContract.ColorId;
+                    case RequestAmendmentDetailFieldTypeEnum.DefaultPhysicalPackId:
+                        return RequestAmendmentDetailFieldTypeDataContract.DefaultPhysicalPackId;
+                    case RequestAmendmentDetailFieldTypeEnum.FabricTypeId:
+                        return RequestAmendmentDetailFieldTypeDataContract.FabricTypeId;
+                    case RequestAmendmentDetailFieldTypeEnum.PackageHeight:
+                        return RequestAmendmentDetailFieldTypeDataContract.PackageHeight;
+                    case RequestAmendmentDetailFieldTypeEnum.PackageLength:
+                        return RequestAmendmentDetailFieldTypeDataContract.PackageLength;
+                    case RequestAmendmentDetailFieldTypeEnum.PackageMass:
+                        return RequestAmendmentDetailFieldTypeDataContract.PackageMass;
+                    case RequestAmendmentDetailFieldTypeEnum.PackageWidth:
+                        return RequestAmendmentDetailFieldTypeDataContract.PackageWidth;
+                    case RequestAmendmentDetailFieldTypeEnum.ResourceUrls:
+                        return RequestAmendmentDetailFieldTypeDataContract.ResourceUrls;
+                    case RequestAmendmentDetailFieldTypeEnum.SupplierMaterialCode:
+                        return RequestAmendmentDetailFieldTypeDataContract.SupplierMaterialCode;
+                    case RequestAmendmentDetailFieldTypeEnum.ProcedureDescription:
+                        return RequestAmendmentDetailFieldTypeDataContract.ProcedureDescription;
+                    case RequestAmendmentDetailFieldTypeEnum.ContractTypeId:
+                        return RequestAmendmentDetailFieldTypeDataContract.ContractTypeId;
+                    case RequestAmendmentDetailFieldTypeEnum.CustomsDocNumber:
+                        return RequestAmendmentDetailFieldTypeDataContract.CustomsDocNumber;
+                    case RequestAmendmentDetailFieldTypeEnum.InvoiceDocNumber:
+                        return RequestAmendmentDetailFieldTypeDataContract.InvoiceDocNumber;
+                    case RequestAmendmentDetailFieldTypeEnum.Origin:
+                        return RequestAmendmentDetailFieldTypeDataContract.Origin;
+                    case RequestAmendmentDetailFieldTypeEnum.Reason:
+                        return RequestAmendmentDetailFieldTypeDataContract.Reason;
+                    case RequestAmendmentDetailFieldTypeEnum.AltDescription:
+                        return RequestAmendmentDetailFieldTypeDataContract.AltDescription;
+                    case RequestAmendmentDetailFieldTypeEnum.BannerImageText:
+                        return RequestAmendmentDetailFieldTypeDataContract.BannerImageText;
+                    case RequestAmendmentDetailFieldTypeEnum.CoverImageText:
+                        return RequestAmendmentDetailFieldTypeDataContract.CoverImageText;
+                    case RequestAmendmentDetailFieldTypeEnum.DisplayCompany:
+                        return RequestAmendmentDetailFieldTypeDataContract.DisplayCompany;
+                    case RequestAmendmentDetailFieldTypeEnum.DisplayEmail:
+                        return RequestAmendmentDetailFieldTypeDataContract.DisplayEmail;
+                    case RequestAmendmentDetailFieldTypeEnum.DisplayName:
+                        return RequestAmendmentDetailFieldTypeDataContract.DisplayName;
+                    case RequestAmendmentDetailFieldTypeEnum.DisplayOpenWidget:
+                        return RequestAmendmentDetailFieldTypeDataContract.DisplayOpenWidget;
+                    case RequestAmendmentDetailFieldTypeEnum.DisplayOwnership:
+                        return RequestAmendmentDetailFieldTypeDataContract.DisplayOwnership;
+                    case RequestAmendmentDetailFieldTypeEnum.DisplayPhone:
+                        return RequestAmendmentDetailFieldTypeDataContract.DisplayPhone;
+                    case RequestAmendmentDetailFieldTypeEnum.HomeImageText:
+                        return RequestAmendmentDetailFieldTypeDataContract.HomeImageText;
+                    case RequestAmendmentDetailFieldTypeEnum.AddressLine_1:
+                        return RequestAmendmentDetailFieldTypeDataContract.AddressLine_1;
+                    case RequestAmendmentDetailFieldTypeEnum.AddressLine_2:
+                        return RequestAmendmentDetailFieldTypeDataContract.AddressLine_2;
+                    case RequestAmendmentDetailFieldTypeEnum.AddressLine_3:
+                        return RequestAmendmentDetailFieldTypeDataContract.AddressLine_3;
+                    case RequestAmendmentDetailFieldTypeEnum.Country:
+                        return RequestAmendmentDetailFieldTypeDataContract.Country;
+                    case RequestAmendmentDetailFieldTypeEnum.District:
+                        return RequestAmendmentDetailFieldTypeDataContract.District;
+                    case RequestAmendmentDetailFieldTypeEnum.DynamicsCustomerId:
+                        return RequestAmendmentDetailFieldTypeDataContract.DynamicsCustomerId;
+                    case RequestAmendmentDetailFieldTypeEnum.FiscalEstablishment:
+                        return RequestAmendmentDetailFieldTypeDataContract.FiscalEstablishment;
+                    case RequestAmendmentDetailFieldTypeEnum.FiscalIdentifier:
+                        return RequestAmendmentDetailFieldTypeDataContract.FiscalIdentifier;
+                    case RequestAmendmentDetailFieldTypeEnum.FiscalIndustry:
+                        return RequestAmendmentDetailFieldTypeDataContract.FiscalIndustry;
+                    case RequestAmendmentDetailFieldTypeEnum.Locality:
+                        return RequestAmendmentDetailFieldTypeDataContract.Locality;
+                    case RequestAmendmentDetailFieldTypeEnum.ParentCustomerId:
+                        return RequestAmendmentDetailFieldTypeDataContract.ParentCustomerId;
+                    case RequestAmendmentDetailFieldTypeEnum.PaymentKey:
+                        return RequestAmendmentDetailFieldTypeDataContract.PaymentKey;
+                    case RequestAmendmentDetailFieldTypeEnum.State_County:
+                        return RequestAmendmentDetailFieldTypeDataContract.State_County;
+                    // Member names such as SuplierCode, PaymentMehtod and SecundaryCategoryId are
+                    // spelt the same way on both enums. Renaming one side without the other breaks
+                    // compilation here.
+                    case RequestAmendmentDetailFieldTypeEnum.SuplierCode:
+                        return RequestAmendmentDetailFieldTypeDataContract.SuplierCode;
+                    case RequestAmendmentDetailFieldTypeEnum.UltimateParentCustomerId:
+                        return RequestAmendmentDetailFieldTypeDataContract.UltimateParentCustomerId;
+                    case RequestAmendmentDetailFieldTypeEnum.URLSupplier:
+                        return RequestAmendmentDetailFieldTypeDataContract.URLSupplier;
+                    case RequestAmendmentDetailFieldTypeEnum.UrlSupplierOurApp:
+                        return RequestAmendmentDetailFieldTypeDataContract.UrlSupplierOurApp;
+                    case RequestAmendmentDetailFieldTypeEnum.ZipCode:
+                        return RequestAmendmentDetailFieldTypeDataContract.ZipCode;
+                    case RequestAmendmentDetailFieldTypeEnum.IsWebsiteDisplayable:
+                        return RequestAmendmentDetailFieldTypeDataContract.IsWebsiteDisplayable;
+                    case RequestAmendmentDetailFieldTypeEnum.IsClientDisplayable:
+                        return RequestAmendmentDetailFieldTypeDataContract.IsClientDisplayable;
+                    case RequestAmendmentDetailFieldTypeEnum.IsBankDisplayable:
+                        return RequestAmendmentDetailFieldTypeDataContract.IsBankDisplayable;
+                    case RequestAmendmentDetailFieldTypeEnum.DistrictId:
+                        return RequestAmendmentDetailFieldTypeDataContract.DistrictId;
+                    case RequestAmendmentDetailFieldTypeEnum.NUTSIIITagId:
+                        return RequestAmendmentDetailFieldTypeDataContract.NUTSIIITagId;
+                    case RequestAmendmentDetailFieldTypeEnum.SecundaryCategoryId:
+                        return RequestAmendmentDetailFieldTypeDataContract.SecundaryCategoryId;
+                    case RequestAmendmentDetailFieldTypeEnum.NUTSIITagId:
+                        return RequestAmendmentDetailFieldTypeDataContract.NUTSIITagId;
+                    case RequestAmendmentDetailFieldTypeEnum.AcceptBankGuarantees:
+                        return RequestAmendmentDetailFieldTypeDataContract.AcceptBankGuarantees;
+                    case RequestAmendmentDetailFieldTypeEnum.AcceptPaymentTransfer:
+                        return RequestAmendmentDetailFieldTypeDataContract.AcceptPaymentTransfer;
+                    case RequestAmendmentDetailFieldTypeEnum.CancellationDescription:
+                        return RequestAmendmentDetailFieldTypeDataContract.CancellationDescription;
+                    case RequestAmendmentDetailFieldTypeEnum.CancellationReasonId:
+                        return RequestAmendmentDetailFieldTypeDataContract.CancellationReasonId;
+                    case RequestAmendmentDetailFieldTypeEnum.CreditLimit:
+                        return RequestAmendmentDetailFieldTypeDataContract.CreditLimit;
+                    case RequestAmendmentDetailFieldTypeEnum.DeliveryDays:
+                        return RequestAmendmentDetailFieldTypeDataContract.DeliveryDays;
+                    case RequestAmendmentDetailFieldTypeEnum.DisplayEmailLogin:
+                        return RequestAmendmentDetailFieldTypeDataContract.DisplayEmailLogin;
+                    case RequestAmendmentDetailFieldTypeEnum.DisplayPhoneLogin:
+                        return RequestAmendmentDetailFieldTypeDataContract.DisplayPhoneLogin;
+                    case RequestAmendmentDetailFieldTypeEnum.EuVersion:
+                        return RequestAmendmentDetailFieldTypeDataContract.EuVersion;
+                    case RequestAmendmentDetailFieldTypeEnum.FixedDimension:
+                        return RequestAmendmentDetailFieldTypeDataContract.FixedDimension;
+                    case RequestAmendmentDetailFieldTypeEnum.Gender:
+                        return RequestAmendmentDetailFieldTypeDataContract.Gender;
+                    case RequestAmendmentDetailFieldTypeEnum.Genre:
+                        return RequestAmendmentDetailFieldTypeDataContract.Genre;
+                    case RequestAmendmentDetailFieldTypeEnum.IdentityDocument:
+                        return RequestAmendmentDetailFieldTypeDataContract.IdentityDocument;
+                    case RequestAmendmentDetailFieldTypeEnum.IncomeTax:
+                        return RequestAmendmentDetailFieldTypeDataContract.IncomeTax;
+                    case RequestAmendmentDetailFieldTypeEnum.IsMoralFiscal:
+                        return RequestAmendmentDetailFieldTypeDataContract.IsMoralFiscal;
+                    case RequestAmendmentDetailFieldTypeEnum.IsSentNewsletter:
+                        return RequestAmendmentDetailFieldTypeDataContract.IsSentNewsletter;
+                    case RequestAmendmentDetailFieldTypeEnum.IsSentQuestionnaries:
+                        return RequestAmendmentDetailFieldTypeDataContract.IsSentQuestionnaries;
+                    case RequestAmendmentDetailFieldTypeEnum.MaritalStatus:
+                        return RequestAmendmentDetailFieldTypeDataContract.MaritalStatus;
+                    case RequestAmendmentDetailFieldTypeEnum.Nationality:
+                        return RequestAmendmentDetailFieldTypeDataContract.Nationality;
+                    case RequestAmendmentDetailFieldTypeEnum.Naturality:
+                        return RequestAmendmentDetailFieldTypeDataContract.Naturality;
+                    case RequestAmendmentDetailFieldTypeEnum.NonTaxableRemuneration:
+                        return RequestAmendmentDetailFieldTypeDataContract.NonTaxableRemuneration;
+                    case RequestAmendmentDetailFieldTypeEnum.PaymentMehtod:
+                        return RequestAmendmentDetailFieldTypeDataContract.PaymentMehtod;
+                    case RequestAmendmentDetailFieldTypeEnum.PrimaryCategoryId:
+                        return RequestAmendmentDetailFieldTypeDataContract.PrimaryCategoryId;
+                    case RequestAmendmentDetailFieldTypeEnum.ProductType:
+                        return RequestAmendmentDetailFieldTypeDataContract.ProductType;
+                    case RequestAmendmentDetailFieldTypeEnum.QuoteKey:
+                        return RequestAmendmentDetailFieldTypeDataContract.QuoteKey;
+                    case RequestAmendmentDetailFieldTypeEnum.QuotesEmail:
+                        return RequestAmendmentDetailFieldTypeDataContract.QuotesEmail;
+                    case RequestAmendmentDetailFieldTypeEnum.Region:
+                        return RequestAmendmentDetailFieldTypeDataContract.Region;
+                    case RequestAmendmentDetailFieldTypeEnum.ReplenishmentSystem:
+                        return RequestAmendmentDetailFieldTypeDataContract.ReplenishmentSystem;
+                    case RequestAmendmentDetailFieldTypeEnum.Role:
+                        return RequestAmendmentDetailFieldTypeDataContract.Role;
+                    case RequestAmendmentDetailFieldTypeEnum.RotationPolicy:
+                        return RequestAmendmentDetailFieldTypeDataContract.RotationPolicy;
+                    case RequestAmendmentDetailFieldTypeEnum.SendNewsLetterEmailLogin:
+                        return RequestAmendmentDetailFieldTypeDataContract.SendNewsLetterEmailLogin;
+                    case RequestAmendmentDetailFieldTypeEnum.SendNewsLetterPhoneLogin:
+                        return RequestAmendmentDetailFieldTypeDataContract.SendNewsLetterPhoneLogin;
+                    case RequestAmendmentDetailFieldTypeEnum.SocialEconomy:
+                        return RequestAmendmentDetailFieldTypeDataContract.SocialEconomy;
+                    case RequestAmendmentDetailFieldTypeEnum.SpaceUse:
+                        return RequestAmendmentDetailFieldTypeDataContract.SpaceUse;
+                    case RequestAmendmentDetailFieldTypeEnum.Supplier:
+                        return RequestAmendmentDetailFieldTypeDataContract.Supplier;
+                    case RequestAmendmentDetailFieldTypeEnum.Water:
+                        return RequestAmendmentDetailFieldTypeDataContract.Water;
+                    case RequestAmendmentDetailFieldTypeEnum.Sender:
+                        return RequestAmendmentDetailFieldTypeDataContract.Sender;
+                    case RequestAmendmentDetailFieldTypeEnum.Electricity:
+                        return RequestAmendmentDetailFieldTypeDataContract.Electricity;
+                    case RequestAmendmentDetailFieldTypeEnum.ElectricitySupplier:
+                        return RequestAmendmentDetailFieldTypeDataContract.ElectricitySupplier;
+                    case RequestAmendmentDetailFieldTypeEnum.WaterSupplier:
+                        return RequestAmendmentDetailFieldTypeDataContract.WaterSupplier;
+                    case RequestAmendmentDetailFieldTypeEnum.OwnershipTypeId:
+                        return RequestAmendmentDetailFieldTypeDataContract.OwnershipTypeId;
+                    case RequestAmendmentDetailFieldTypeEnum.CustomerPaymentKey:
+                        return RequestAmendmentDetailFieldTypeDataContract.CustomerPaymentKey;
+                    case RequestAmendmentDetailFieldTypeEnum.SupplierPaymentKey:
+                        return RequestAmendmentDetailFieldTypeDataContract.SupplierPaymentKey;
+                    case RequestAmendmentDetailFieldTypeEnum.BusinessName:
+                        return RequestAmendmentDetailFieldTypeDataContract.BusinessName;
+                    case RequestAmendmentDetailFieldTypeEnum.CompanyTypeId:
+                        return RequestAmendmentDetailFieldTypeDataContract.CompanyTypeId;
+                    case RequestAmendmentDetailFieldTypeEnum.DefaultVat:
+                        return RequestAmendmentDetailFieldTypeDataContract.DefaultVat;
+                    case RequestAmendmentDetailFieldTypeEnum.ImageUrl:
+                        return RequestAmendmentDetailFieldTypeDataContract.ImageUrl;
+                    case RequestAmendmentDetailFieldTypeEnum.IsClient:
+                        return RequestAmendmentDetailFieldTypeDataContract.IsClient;
+                    case RequestAmendmentDetailFieldTypeEnum.PaymentTermsId:
+                        return RequestAmendmentDetailFieldTypeDataContract.PaymentTermsId;
+                    case RequestAmendmentDetailFieldTypeEnum.VATNumber:
+                        return RequestAmendmentDetailFieldTypeDataContract.VATNumber;
+                    case RequestAmendmentDetailFieldTypeEnum.Introduction:
+                        return RequestAmendmentDetailFieldTypeDataContract.Introduction;
+                    case RequestAmendmentDetailFieldTypeEnum.CompanyTypeGLRules:
+                        return RequestAmendmentDetailFieldTypeDataContract.CompanyTypeGLRules;
+                    case RequestAmendmentDetailFieldTypeEnum.CustomerPaymentTermsId:
+                        return RequestAmendmentDetailFieldTypeDataContract.CustomerPaymentTermsId;
+                    case RequestAmendmentDetailFieldTypeEnum.PaymentMethodId:
+                        return RequestAmendmentDetailFieldTypeDataContract.PaymentMethodId;
+                    case RequestAmendmentDetailFieldTypeEnum.SupplierPaymentTermsId:
+                        return RequestAmendmentDetailFieldTypeDataContract.SupplierPaymentTermsId;
+                    case RequestAmendmentDetailFieldTypeEnum.TotalCalendarAmount:
+                        return RequestAmendmentDetailFieldTypeDataContract.TotalCalendarAmount;
+                    case RequestAmendmentDetailFieldTypeEnum.CoverImageURL:
+                        return RequestAmendmentDetailFieldTypeDataContract.CoverImageURL;
+                    case RequestAmendmentDetailFieldTypeEnum.AppEnquiryReasonType:
+                        return RequestAmendmentDetailFieldTypeDataContract.AppEnquiryReasonType;
+                    case RequestAmendmentDetailFieldTypeEnum.GroupId:
+                        return RequestAmendmentDetailFieldTypeDataContract.GroupId;
+                    case RequestAmendmentDetailFieldTypeEnum.IncotermBasedOnPartyId:
+                        return RequestAmendmentDetailFieldTypeDataContract.IncotermBasedOnPartyId;
+                    case RequestAmendmentDetailFieldTypeEnum.CollaborationId:
+                        return RequestAmendmentDetailFieldTypeDataContract.CollaborationId;
+                    case RequestAmendmentDetailFieldTypeEnum.SourcingOriginId:
+                        return RequestAmendmentDetailFieldTypeDataContract.SourcingOriginId;
+                    case RequestAmendmentDetailFieldTypeEnum.SwitchSupplierReasonId:
+                        return RequestAmendmentDetailFieldTypeDataContract.SwitchSupplierReasonId;
+                    case RequestAmendmentDetailFieldTypeEnum.BankInfo:
+                        return RequestAmendmentDetailFieldTypeDataContract.BankInfo;
+                    // Upper-case members such as RISK_CAPITAL map to contract members with the
+                    // same upper-case names.
+                    case RequestAmendmentDetailFieldTypeEnum.RISK_CAPITAL:
+                        return RequestAmendmentDetailFieldTypeDataContract.RISK_CAPITAL;
+                    case RequestAmendmentDetailFieldTypeEnum.AIRPORT_EVENT:
+                        return RequestAmendmentDetailFieldTypeDataContract.AIRPORT_EVENT;
+                    case RequestAmendmentDetailFieldTypeEnum.ADVERTISING:
+                        return RequestAmendmentDetailFieldTypeDataContract.ADVERTISING;
+                    case RequestAmendmentDetailFieldTypeEnum.Industry:
+                        return RequestAmendmentDetailFieldTypeDataContract.Industry;
+                    case RequestAmendmentDetailFieldTypeEnum.ClaimsManagement:
+                        return RequestAmendmentDetailFieldTypeDataContract.ClaimsManagement;
+                    case RequestAmendmentDetailFieldTypeEnum.ServiceProviders:
+                        return RequestAmendmentDetailFieldTypeDataContract.ServiceProviders;
+                    case RequestAmendmentDetailFieldTypeEnum.ConstructionServices:
+                        return RequestAmendmentDetailFieldTypeDataContract.ConstructionServices;
+                    case RequestAmendmentDetailFieldTypeEnum.ConsultancyServices:
+                        return RequestAmendmentDetailFieldTypeDataContract.ConsultancyServices;
+                    case RequestAmendmentDetailFieldTypeEnum.FacilityServices:
+                        return RequestAmendmentDetailFieldTypeDataContract.FacilityServices;
+                    case RequestAmendmentDetailFieldTypeEnum.HumanResources:
+                        return RequestAmendmentDetailFieldTypeDataContract.HumanResources;
+                    case RequestAmendmentDetailFieldTypeEnum.InternationalBankAccountNumber:
+                        return RequestAmendmentDetailFieldTypeDataContract.InternationalBankAccountNumber;
+                    case RequestAmendmentDetailFieldTypeEnum.MarketingServices:
+                        return RequestAmendmentDetailFieldTypeDataContract.MarketingServices;
+                    case RequestAmendmentDetailFieldTypeEnum.MaritalRegime:
+                        return RequestAmendmentDetailFieldTypeDataContract.MaritalRegime;
+                    case RequestAmendmentDetailFieldTypeEnum.Medical:
+                        return RequestAmendmentDetailFieldTypeDataContract.Medical;
+                    case RequestAmendmentDetailFieldTypeEnum.TemplateFieldTypesID:
+                        return RequestAmendmentDetailFieldTypeDataContract.TemplateFieldTypesID;
+                    case RequestAmendmentDetailFieldTypeEnum.ResourceType:
+                        return RequestAmendmentDetailFieldTypeDataContract.ResourceType;
+                    // Any value not listed above throws NotSupportedException. That covers a
+                    // member added to the internal enum but not mapped yet, and also an integer
+                    // cast into the enum that matches no member. An unmapped value is never
+                    // silently turned into None or null.
+                    default:
+                        throw new System.NotSupportedException();
+                }
+            }
+            // Reached only when the input has no value. A missing field type stays missing in the
+            // contract and is not mapped to None.
+            return null;
+        }
+    }
+}

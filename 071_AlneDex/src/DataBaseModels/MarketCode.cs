@@ -1,0 +1,30 @@
+namespace AlneDex.DataBaseModels
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/ServicePack")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/ServicePack", IsNullable=false)]
+    public enum MarketCode {
+        
+        Eco,
+        
+        GovPt,
+        
+        GovEs,
+        
+        GovCz,
+        
+        GovCo,
+        
+        Health,
+        
+        CorporatePT,
+        
+        CorporateCz,
+        
+        GovDe,
+        
+        CorporateMX,
+
+        GovAT
+    }
+}

@@ -1,0 +1,22 @@
+namespace AlneDex.DataBaseModels
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/ServicePack")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/ServicePack", IsNullable=false)]
+    public enum OfferType {
+        
+        DigitalSignSmartCard,
+        
+        DigitalSignSmartCardWithPSS,
+        
+        DigitalSignToken,
+        
+        DigitalSignTokenWithPSS,
+        
+        Pack,
+        
+        Product,
+        
+        Service,
+    }
+}

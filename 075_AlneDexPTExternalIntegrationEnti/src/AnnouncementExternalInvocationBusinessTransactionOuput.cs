@@ -1,0 +1,9 @@
+namespace AlneDex.PTExternalIntegration.Entities.TenderingSupport.BusinessTransactions
+{
+  /// <summary>
+  /// <see cref="AnnouncementExternalInvocationBusinessTransactionOuputGenerated"/>
+  /// </summary>
+  public class AnnouncementExternalInvocationBusinessTransactionOuput : AnnouncementExternalInvocationBusinessTransactionOuputGenerated
+  {
+  }
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.PTExternalIntegration.Entities.TenderingSupport.BusinessTransactions
+{
+  /// <summary>
+  /// <see cref="BASEConnectivityTestBusinessTransactionInputGenerated"/>
+  /// </summary>
+  public class BASEConnectivityTestBusinessTransactionInput : BASEConnectivityTestBusinessTransactionInputGenerated
+  {
+  }
+}

@@ -1,0 +1,73 @@
+using System.Linq;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Communications;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Utilities;
+using Fenlalio.CommonLibrary.ResourceConfiguration;
+using Fenlalio.CommonLibrary.Parameterization;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Entities.Security;
+using Fenlalio.CommonLibrary.Caching;
+
+namespace AlneDex.PTExternalIntegration.Entities.TenderingSupport.BusinessTransactions
+{
+    /// <summary>
+    /// BusinessTransaction class for GetIObraInputFields. The class is generated from the model, all user changes to this file will be lost. Only changes on partial classes will be reflected on the dependent objects.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("fenlalio-model-transformations", "2.0")]
+    public abstract class GetIObraInputFieldsBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+    {
+        /// <summary>
+        /// Creates a new instance of the GetIObraInputFieldsBusinessTransaction class.
+        /// </summary>
+        /// <param name="applicationInfo">BusinessTransaction application information.</param>
+        /// <param name="sessionInfo">BusinessTransaction session information.</param>
+        /// <param name="processInfo">BusinessTransaction process information.</param>
+        public GetIObraInputFieldsBusinessTransactionGenerated(
+                Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo,
+                Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo,
+                Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) : base("PTExternalIntegration.TenderingSupport.GetIObraInputFields", applicationInfo, sessionInfo, processInfo, false)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Creates a new instance of the GetIObraInputFieldsBusinessTransaction class.
+        /// </summary>
+        /// <param name="btName">The BusinessTransaction name.</param>
+        /// <param name="applicationInfo">BusinessTransaction application information.</param>
+        /// <param name="sessionInfo">BusinessTransaction session information.</param>
+        /// <param name="processInfo">BusinessTransaction process information.</param>
+        /// <param name="isBillable">BusinessTransaction is billable.</param>
+        public GetIObraInputFieldsBusinessTransactionGenerated(
+                string btName,
+                Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo,
+                Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo,
+                Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo,
+                bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// The GetIObraInputFieldsBusinessTransaction input.
+        /// </summary>
+        public GetIObraInputFieldsBusinessTransactionInput Input { get; set; }
+
+        /// <summary>
+        /// The GetIObraInputFieldsBusinessTransaction result.
+        /// </summary>
+        public GetIObraInputFieldsBusinessTransactionOuput Output { get; set; }
+
+        /// <summary>
+        /// Managing credit usage.
+        /// </summary>
+        protected override void CreditQueueManagement()
+        {
+            EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), this.Name + "Event", this.Name, string.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System.Linq;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Communications;
+using Fenlalio.CommonLibrary.Utilities;
+using Fenlalio.CommonLibrary.ResourceConfiguration;
+using Fenlalio.CommonLibrary.Parameterization;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Entities.Security;
+using Fenlalio.CommonLibrary.Caching;
+
+namespace AlneDex.PTExternalIntegration.Entities.TenderingSupport.BusinessTransactions {
+	/// <summary>
+	/// BusinessTransaction input class for OBSALINConnectivityTest. The class is generated from the model, all user changes to this file will be lost. Only changes on partial classes will be reflected on the dependent objects.
+	/// </summary>
+	[System.CodeDom.Compiler.GeneratedCode("fenlalio-model-transformations", "2.0")]
+	public class OBSALINConnectivityTestBusinessTransactionInputGenerated {
+		
+		
+		/// <summary>
+		/// The OBSALINConnectivityTestBusinessTransactionInput class default constructor
+		/// </summary>
+		public OBSALINConnectivityTestBusinessTransactionInputGenerated() : 
+				base() {
+		}
+	}
+	
+	/// <summary>
+	/// BusinessTransaction input class for OBSALINConnectivityTest. The class is generated from the model, all user changes to this file will be lost. Only changes on partial classes will be reflected on the dependent objects.
+	/// </summary>
+	[System.CodeDom.Compiler.GeneratedCode("fenlalio-model-transformations", "2.0")]
+	public class OBSALINConnectivityTestBusinessTransactionInput : OBSALINConnectivityTestBusinessTransactionInputGenerated {
+		
+		/// <summary>
+		/// The OBSALINConnectivityTestBusinessTransactionInput class default constructor
+		/// </summary>
+		public OBSALINConnectivityTestBusinessTransactionInput() : 
+				base() {
+		}
+	}
+}

@@ -1,0 +1,6 @@
+namespace AlneDex.WindowsServices.DORMEROExtractorService
+{
+    public class TestLogic
+    {
+    }
+}

@@ -1,0 +1,28 @@
+namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
+{
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.Entities.Administration;
+    using Fenlalio.CommonLibrary.Entities.Authentication;
+    using Fenlalio.CommonLibrary.Entities.Batchinput;
+    using Fenlalio.CommonLibrary.Entities.Common;
+    using Fenlalio.CommonLibrary.Entities.ExtendedProperty;
+    using Fenlalio.CommonLibrary.Entities.Management;
+
+    /// <summary>
+    /// InitObjectContextEditModelBusinessTransactionInput Class.
+    /// </summary>
+    public class InitObjectContextEditModelBusinessTransactionInput : InitObjectContextEditModelBusinessTransactionInputGenerated
+    {
+        #region Constructors
+
+        /// <summary>
+        /// Keeps a public parameterless constructor so the input can be filled by property setters.
+        /// </summary>
+        public InitObjectContextEditModelBusinessTransactionInput() : base()
+        {
+        }
+
+        #endregion
+    }
+}

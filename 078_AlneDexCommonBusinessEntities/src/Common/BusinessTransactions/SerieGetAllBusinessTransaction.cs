@@ -1,0 +1,31 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
+{
+	/// <summary>
+	/// Concrete transaction; SetEventInfo runs again after the base constructor already called it.
+	/// </summary>
+	public class SerieGetAllBusinessTransaction : SerieGetAllBusinessTransactionGenerated
+	{
+		public SerieGetAllBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo)
+		{
+			SetEventInfo();
+		}
+
+		/// <summary>
+		/// Runs as a child of another transaction, reusing its application, session and process
+		/// info.
+		/// </summary>
+		public SerieGetAllBusinessTransaction(BusinessTransaction parent) : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+		{
+			SetEventInfo();
+		}
+
+		public SerieGetAllBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			SetEventInfo();
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace AlneDex.CommonBusiness.Entities.Common
+{
+	public enum ExportTypesEnum
+	{
+		/// <summary>
+		/// Only member, so it is value zero and the default.
+		/// </summary>
+		EXCEL
+	}
+}

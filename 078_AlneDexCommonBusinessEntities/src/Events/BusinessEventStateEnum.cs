@@ -1,0 +1,11 @@
+namespace AlneDex.CommonBusiness.Entities.Events
+{
+	public enum BusinessEventStateEnum
+	{
+		/// <summary>
+		/// Awaiting is zero, the default for an unset field.
+		/// </summary>
+		Awaiting,
+		Finished
+	}
+}

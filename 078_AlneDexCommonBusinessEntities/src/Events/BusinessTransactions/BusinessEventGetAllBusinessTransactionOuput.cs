@@ -1,0 +1,14 @@
+namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point over the generated output; it adds no members.
+    /// </summary>
+    public class BusinessEventGetAllBusinessTransactionOuput 
+        : BusinessEventGetAllBusinessTransactionOuputGenerated
+    {
+        public BusinessEventGetAllBusinessTransactionOuput()
+        {
+            // Do nothing.
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point over the generated input; it adds no members.
+    /// </summary>
+    public class BusinessEventGetByIdBusinessTransactionInput
+        : BusinessEventGetByIdBusinessTransactionInputGenerated
+    {
+        public BusinessEventGetByIdBusinessTransactionInput()
+        {
+            // Do nothing.
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System.Data.Common;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+
+namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
+{
+    /// <summary>
+    /// Result of the EventCatalog batch. Deleted records are not reported here.
+    /// </summary>
+    [DataContract()]
+	public class CUDEventCatalogBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+		#region Properties
+
+        /// <summary>
+        /// Null unless at least one record was given to create.
+        /// </summary>
+        public Fenlalio.CommonLibrary.Collections.CustomList<EventCatalog> CreatedEntities { get; set; }
+
+        /// <summary>
+        /// Null unless at least one record was given to update.
+        /// </summary>
+        public Fenlalio.CommonLibrary.Collections.CustomList<EventCatalog> UpdatedEntities { get; set; }
+		
+
+		#endregion Properties
+
+		
+
+    }
+}

@@ -1,0 +1,71 @@
+using System;
+using AlneDex.CommonBusiness.Entities;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+using System.Data.Common;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Collections;
+
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
+{
+    /// <summary>
+    /// Concrete EventSubscription transaction that callers create. All the logic is inherited from
+    /// the generated base.
+    /// </summary>
+    [DataContract()]
+    public class CUDEventSubscriptionBusinessTransaction : CUDEventSubscriptionBusinessTransactionGenerated
+    {
+        #region Constructors
+
+        /// <summary>
+        /// Constructor for the business transaction using the application and session info
+        /// </summary>
+        /// <param name="applicationInfo">Information about the requesiting application</param>
+        /// <param name="sessionInfo">Information about the session in which is being executed</param>
+
+        public CUDEventSubscriptionBusinessTransaction(ApplicationInfo applicationInfo,
+                                                          SessionInfo sessionInfo,
+                                                            ProcessInfo processInfo)
+            :
+            base(applicationInfo, sessionInfo, processInfo)
+        {
+            // SetEventInfo is called again here after the base constructor has already called it,
+            // so it runs twice per instance.
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Constructor for the business transaction using the application and session info
+        /// </summary>
+        /// <param name="parent">The parent business transaction</param>
+        public CUDEventSubscriptionBusinessTransaction(BusinessTransaction parent)
+            :
+            base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            // Context is copied from the parent transaction, so this run shares the parent's
+            // application, session and process. The parent must not be null.
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Lets a caller choose the name and the billable flag. The other constructors pass false
+        /// for billable.
+        /// </summary>
+        public CUDEventSubscriptionBusinessTransaction(String btName,
+                                                                  ApplicationInfo applicationInfo,
+                                                                  SessionInfo sessionInfo,
+                                                                 ProcessInfo processInfo,
+                                                                 bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            // Event info is set again using the name the caller supplied.
+            SetEventInfo();
+        }
+
+        #endregion Constructors
+    }
+}

@@ -1,0 +1,14 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.CommonBusiness.Entities.Events.ReportServices;
+
+namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
+{
+    /// <summary>
+    /// Output holding a single result set, not a list.
+    /// </summary>
+    public class EmailTemplateGetHtmlCodeByIdBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+
+        public EmailTemplateGetHtmlCodeByIdQueryResultSet QueryResult { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using AlneDex.CommonBusiness.Entities.Events.ReportServices;
+
+namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point for the template search input.
+    /// </summary>
+    public class EmailTemplateIndexedSearchBusinessTransactionInput : EmailTemplateIndexedSearchBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point for the template search output.
+    /// </summary>
+    public class EmailTemplateIndexedSearchBusinessTransactionOuput : EmailTemplateIndexedSearchBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using Fenlalio.CommonLibrary.Attributes.Metadata;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.CommonBusiness.Entities.Events;
+
+namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point for the get-by-id output.
+    /// </summary>
+    public class EventCatalogGetByIdBusinessTransactionOuput : EventCatalogGetByIdBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,20 @@
+using Fenlalio.CommonLibrary.Attributes.Metadata;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.CommonBusiness.Entities.Actions;
+using AlneDex.CommonBusiness.Entities.Events;
+using Fenlalio.CommonLibrary.Collections;
+using AlneDex.CommonBusiness.Entities.Parameterizations;
+
+namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
+{
+    /// <summary>
+    /// Carries the UID query parameters object.
+    /// </summary>
+    public class EventCatalogGetByUIDBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// Passed to the repository as is, including null.
+        /// </summary>
+        public EventCatalogGetByUIDQueryParameters QueryParameters { get; set; }
+    }
+}

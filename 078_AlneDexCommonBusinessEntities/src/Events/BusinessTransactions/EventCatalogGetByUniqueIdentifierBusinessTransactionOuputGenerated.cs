@@ -1,0 +1,19 @@
+using Fenlalio.CommonLibrary.Attributes.Metadata;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.CommonBusiness.Entities.Events;
+using Fenlalio.CommonLibrary.Collections;
+using AlneDex.CommonBusiness.Entities.Parameterizations;
+
+namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
+{
+    /// <summary>
+    /// Result holder for the unique-identifier lookup.
+    /// </summary>
+    public class EventCatalogGetByUniqueIdentifierBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    {
+        /// <summary>
+        /// A single catalogue event, as returned by the repository.
+        /// </summary>
+        public EventCatalog QueryResult { get; set; }
+    }
+}

@@ -1,0 +1,40 @@
+using Fenlalio.CommonLibrary.Attributes.Metadata;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.CommonBusiness.Entities.Events;
+using Fenlalio.CommonLibrary.Collections;
+using AlneDex.CommonBusiness.Entities.Parameterizations;
+using AlneDex.CommonBusiness.Entities.Actions;
+
+namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
+{
+    /// <summary>
+    /// Concrete get-all transaction for catalogue parameters.
+    /// </summary>
+    public class EventCatalogParameterGetAllBusinessTransaction : EventCatalogParameterGetAllBusinessTransactionGenerated
+    {
+        /// <summary>
+        /// SetEventInfo runs in both the base and here.
+        /// </summary>
+        public EventCatalogParameterGetAllBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+            this.SetEventInfo();
+        }
+        /// <summary>
+        /// Uses the parent's context, the default name and not billable.
+        /// </summary>
+        public EventCatalogParameterGetAllBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            this.SetEventInfo();
+        }
+        /// <summary>
+        /// Passes the custom name and billable flag through.
+        /// </summary>
+        public EventCatalogParameterGetAllBusinessTransaction(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            this.SetEventInfo();
+        }
+    }
+}

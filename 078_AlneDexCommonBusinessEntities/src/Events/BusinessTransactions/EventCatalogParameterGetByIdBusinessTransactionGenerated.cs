@@ -1,0 +1,54 @@
+using Fenlalio.CommonLibrary.Attributes.Metadata;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.CommonBusiness.Entities.Events;
+using Fenlalio.CommonLibrary.Collections;
+using AlneDex.CommonBusiness.Entities.Parameterizations;
+using AlneDex.CommonBusiness.Entities.Actions;
+
+namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
+{
+    /// <summary>
+    /// Base for fetching one catalogue parameter by id, with credit recording.
+    /// </summary>
+    public abstract class EventCatalogParameterGetByIdBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+    {
+        /// <summary>
+        /// The default name is "CommonBusiness.Events.EventCatalogParameterGetById" and the call is
+        /// not billable.
+        /// </summary>
+        public EventCatalogParameterGetByIdBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo)
+            : base("CommonBusiness.Events.EventCatalogParameterGetById", applicationInfo, sessionInfo, processInfo, false)
+        {
+            this.SetEventInfo();
+        }
+        /// <summary>
+        /// A custom name also drives the credit event name.
+        /// </summary>
+        public EventCatalogParameterGetByIdBusinessTransactionGenerated(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            this.SetEventInfo();
+        }
+        public EventCatalogParameterGetByIdBusinessTransactionInput Input { get; set; }
+        public EventCatalogParameterGetByIdBusinessTransactionOuput Output { get; set; }
+
+        /// <summary>
+        /// Input must be set. Output is replaced on every run.
+        /// </summary>
+        protected override void ExecuteInternal()
+        {
+            this.Output = new EventCatalogParameterGetByIdBusinessTransactionOuput();
+            // The id and audit flag go straight to the parameter repository.
+            this.Output.QueryResult = EventCatalogParameterGenerated.Repository.GetById(this.Input.Id,this.Input.GetAuditFields);
+        }
+
+        /// <summary>
+        /// The credit event name is the transaction name plus "Event".
+        /// </summary>
+        protected override void CreditQueueManagement()
+        {
+            // A blank CreditInfoDetail is replaced by the UniqueId.
+            Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), this.Name + "Event", this.Name, string.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
+        }
+    }
+}

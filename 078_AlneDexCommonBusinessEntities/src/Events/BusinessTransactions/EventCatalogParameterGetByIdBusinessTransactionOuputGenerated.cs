@@ -1,0 +1,19 @@
+using Fenlalio.CommonLibrary.Attributes.Metadata;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.CommonBusiness.Entities.Events;
+using Fenlalio.CommonLibrary.Collections;
+using AlneDex.CommonBusiness.Entities.Parameterizations;
+
+namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
+{
+    /// <summary>
+    /// Result holder for one catalogue parameter.
+    /// </summary>
+    public class EventCatalogParameterGetByIdBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    {
+        /// <summary>
+        /// Whatever the repository returns for the id.
+        /// </summary>
+        public EventCatalogParameter QueryResult { get; set; }
+    }
+}

@@ -1,0 +1,87 @@
+using System;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.MetaModel;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Serialization;
+using System.Xml;
+using Fenlalio.CommonLibrary.EntitiesBase.RulesManager;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MetaModels;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
+{     
+    /// <summary>
+    /// Gets a EventSubscriptionAttachment by its Id
+    /// </summary>
+    public  abstract class EventSubscriptionAttachmentGetByIdBusinessTransactionGenerated : BusinessTransaction
+    {
+        /// <summary>
+        /// Default constructor
+        /// </summary>
+        /// <param name="applicationInfo">The ApplicationInfo for this BussinessTransaction</param>
+        /// <param name="sessionInfo">The SessionInfo for this BussinessTransaction</param>
+        /// <param name="processInfo">The ProcessInfo for this BussinessTransaction</param>
+        public EventSubscriptionAttachmentGetByIdBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) 
+            : base("CommonBusiness.Events.EventSubscriptionAttachmentGetById", applicationInfo, sessionInfo, processInfo, false)
+        {
+            // The default is not billable, under the name
+            // "CommonBusiness.Events.EventSubscriptionAttachmentGetById".
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Constructor that receives information about if the BusinessTransaction is billable or not
+        /// </summary>
+        /// <param name="btName">Name the BT should have</param>
+        /// <param name="applicationInfo">The ApplicationInfo for this BussinessTransaction</param>
+        /// <param name="sessionInfo">The SessionInfo for this BussinessTransaction</param>
+        /// <param name="processInfo">The ProcessInfo for this BussinessTransaction</param>
+        /// <param name="isBillable">Specifies if the BussinessTransaction should be marked as Billable or not</param>
+        public EventSubscriptionAttachmentGetByIdBusinessTransactionGenerated(string btName, 
+                                                    ApplicationInfo applicationInfo, 
+                                                    SessionInfo sessionInfo, 
+                                                    ProcessInfo processInfo,
+                                                    bool isBillable) 
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            // The caller's name and billable flag override the defaults.
+            SetEventInfo();
+        }
+                
+        /// <summary>
+        /// Gets/sets the BusinessTransactions input.
+        /// </summary>
+        public EventSubscriptionAttachmentGetByIdBusinessTransactionInput Input { get; set; }
+
+        /// <summary>
+        /// Gets/sets the BusinessTransactions output.
+        /// </summary>
+        public EventSubscriptionAttachmentGetByIdBusinessTransactionOuput Output { get; set; }
+
+        /// <summary>
+        /// Executes the GetById method for the EventSubscriptionAttachment
+        /// </summary>
+        /// <returns>Returns the EventSubscriptionAttachment object with the Id specified in the input</returns>
+        protected override void ExecuteInternal()
+        {
+            // A new output is created each time, so a stale result never remains.
+            Output = new EventSubscriptionAttachmentGetByIdBusinessTransactionOuput();
+            // Id comes from Input, so Input must be assigned first. An unset Id is 0.
+            Output.QueryResult = EventSubscriptionAttachmentGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
+        }
+                
+        /// <summary>
+        /// Method that creates the credit queue item for the current BT. This method should only be used by the EndOnPrepareCommit and the EndOnException event handlers
+        /// </summary>
+        protected override void CreditQueueManagement()
+        {
+            // The credit event name is Name plus "Event". The detail falls back to the UniqueId
+            // string when CreditInfoDetail is null, empty or whitespace.
+            Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), this.Name + "Event", this.Name, String.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
+        }
+    }
+}

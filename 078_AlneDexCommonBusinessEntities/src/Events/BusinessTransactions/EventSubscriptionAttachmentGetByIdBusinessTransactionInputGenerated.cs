@@ -1,0 +1,23 @@
+using Fenlalio.CommonLibrary.Entities.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
+
+namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
+{
+    /// <summary>
+    /// Id is a non-nullable long, so an id that is never set is sent as 0.
+    /// </summary>
+    public class EventSubscriptionAttachmentGetByIdBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// Property that represents the ID of the EventSubscriptionAttachment to get
+        /// </summary>
+        public long Id {get; set;}
+        
+        /// <summary>
+        /// Bool that controls if the object should be returned with the AuditFiels or not
+        /// </summary>
+        public bool? GetAuditFields {get; set;}
+    }
+}

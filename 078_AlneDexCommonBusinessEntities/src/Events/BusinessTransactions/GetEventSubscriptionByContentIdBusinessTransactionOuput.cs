@@ -1,0 +1,15 @@
+namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
+{
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.EntitiesBase;
+    using Fenlalio.CommonLibrary.EntitiesBase.Enums;
+
+    /// <summary>
+    /// A business transaction output type for "GetEventSubscriptionByContentId".  To see property 
+    /// descriptions, seethe documentation for GetEventSubscriptionByContentIdBusinessTransactionOuputGenerated.
+    /// </summary>
+    public partial class GetEventSubscriptionByContentIdBusinessTransactionOuput : GetEventSubscriptionByContentIdBusinessTransactionOuputGenerated
+    {
+    }
+}

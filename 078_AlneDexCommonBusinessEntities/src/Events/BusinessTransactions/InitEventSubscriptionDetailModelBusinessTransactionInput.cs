@@ -1,0 +1,13 @@
+namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
+{
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.EntitiesBase;
+    using Fenlalio.CommonLibrary.EntitiesBase.Enums;
+
+    /// <summary>
+    /// A business transaction input type for "InitEventSubscriptionDetailModel". 
+    /// </summary>
+    public partial class InitEventSubscriptionDetailModelBusinessTransactionInput : InitEventSubscriptionDetailModelBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,27 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Serializations;
+using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
+using Fenlalio.CommonLibrary.Localizations;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.ExceptionBase;
+using Fenlalio.CommonLibrary.Queries.Adapters;
+using Fenlalio.CommonLibrary.Queries;
+using Fenlalio.CommonLibrary.Queries.Base;
+using AlneDex.CommonBusiness.Entities;
+using AlneDex.CommonBusiness.Entities.Events;
+using AlneDex.CommonBusiness.Entities.Events.BusinessTransactions;
+
+namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
+{
+    /// <summary>
+    /// Represents the input for the business transaction UserTaskEventTemplateGetAll.
+    /// </summary>
+    public class UserTaskEventTemplateGetAllBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// Nullable, so a caller can leave the choice about audit fields to the repository.
+        /// </summary>
+        public bool? GetAuditFields { get; set; }
+    }
+}

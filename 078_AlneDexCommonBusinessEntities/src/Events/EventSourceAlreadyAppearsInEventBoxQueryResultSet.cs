@@ -1,0 +1,13 @@
+using Fenlalio.CommonLibrary.Entities;
+
+
+namespace AlneDex.CommonBusiness.Entities.Events
+{
+    /// <summary>
+    /// Extension point over the generated result; adds nothing yet.
+    /// </summary>
+    public class EventSourceAlreadyAppearsInEventBoxQueryResultSet : EventSourceAlreadyAppearsInEventBoxQueryResultSetGenerated
+    {
+    }
+    
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.CommonBusiness.Entities.Events
+{
+    /// <summary>
+    /// This class represents the EmailContent entity, with only its basic properties.
+    /// </summary>
+    public class GetAllEmailContentIdsQueryResultSet : GetAllEmailContentIdsQueryResultSetGenerated
+    {
+    }
+}

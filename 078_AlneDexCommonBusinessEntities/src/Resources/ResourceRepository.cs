@@ -1,0 +1,18 @@
+using System.Data.SqlClient;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.EntityTypes;
+using System.Data.Common;
+
+namespace AlneDex.CommonBusiness.Entities.Resources
+{
+    /// <summary>
+    /// Hand-written extension point for the generated resource repository.
+    /// </summary>
+    public class ResourceRepository: ResourceRepositoryGenerated
+    {
+		public ResourceRepository(string databaseName):base(databaseName)
+		{
+		}
+	}
+}

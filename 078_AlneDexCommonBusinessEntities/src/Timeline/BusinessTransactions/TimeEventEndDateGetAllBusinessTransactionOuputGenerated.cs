@@ -1,0 +1,21 @@
+namespace AlneDex.CommonBusiness.Entities.Timeline.BusinessTransactions
+{
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Collections;
+
+    /// <summary>
+    /// Implementation class for business transaction: TimeEventEndDateGetAllBusinessTransaction
+    /// </summary>
+    public class TimeEventEndDateGetAllBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        #region Atributes & Properties
+						
+        /// <summary>
+        /// Gets or sets the query result.
+        /// </summary>
+        /// <value>The query result.</value>
+        public CustomList<TimeEventEndDate> QueryResult { get; set; }
+
+		#endregion
+    }
+}

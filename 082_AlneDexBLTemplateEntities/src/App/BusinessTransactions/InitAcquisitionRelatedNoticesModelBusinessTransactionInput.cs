@@ -1,0 +1,7 @@
+namespace AlneDex.BLTemplate.Entities.App.BusinessTransactions
+{
+	public class InitAcquisitionRelatedNoticesModelBusinessTransactionInput: InitAcquisitionRelatedNoticesModelBusinessTransactionInputGenerated
+	{
+		public InitAcquisitionRelatedNoticesModelBusinessTransactionInput() { }
+	}
+}

@@ -1,0 +1,50 @@
+using System.Transactions;
+using System.Xml.Xsl;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using System.Xml.XPath;
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.SOA.Client;
+using Fenlalio.CommonLibrary.SOA.Contracts;
+
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Community;
+using AlneDex.Entities.Community;
+
+using Fenlalio.CommonLibrary.Services.Contracts.Administration;
+using Fenlalio.ReferenceData.Entities.Core;
+using Fenlalio.ReferenceData.Entities.Client.Core;
+
+using AlneDex.Entities.Marketplace.App;
+using AlneDex.Services.Marketplace.Contracts.App;
+using AlneDex.Services.Marketplace.Contracts.Core;
+using AlneDex.Resources.Marketplace;
+using AlneDex.ProcurementProcedureProfile.MetaModel;
+using AlneDex.Services.Community.Client;
+using AlneDex.Services.Community.Contracts.Acquisitions;
+using AlneDex.Services.Community.Contracts.Administration;
+using AlneDex.Services.Community.Contracts.Job;
+using AlneDex.Communication.Dispatcher.Client;
+using Fenlalio.Translator.Services.Contracts.Core;
+using CategoryData = AlneDex.Services.Marketplace.Contracts.Core.CategoryData;
+
+
+
+namespace AlneDex.BLTemplate.Entities.App.BusinessTransactions 
+{
+    /// <summary>
+    ///
+    /// Concrete Input to be used for InitSupplierAnnualPurchasingPlanManagementModelBusinessTransaction
+    ///
+    /// </summary>
+    public partial class InitSupplierAnnualPurchasingPlanManagementModelBusinessTransactionInput : InitSupplierAnnualPurchasingPlanManagementModelBusinessTransactionInputGenerated
+	{
+
+	}
+}

@@ -1,0 +1,104 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessTransactions.Core;
+using Fenlalio.CommonLibrary.Entities.RefData;
+using Fenlalio.Translator.Services.Contracts.Core;
+using Fenlalio.CommonLibrary.InformationFlows;
+using AlneDex.CommonBusiness.Entities.Categories;
+using AlneDex.CommonBusiness.Entities.Collaboration;
+using AlneDex.CommonBusiness.Entities.FormsRevision;
+using AlneDex.Entities.Community;
+using AlneDex.Entities.Marketplace.App;
+using AlneDex.Entities.Marketplace.Evaluation;
+using AlneDex.Entities.Marketplace.ProcedureProfile;
+using AlneDex.ProcurementProcedureProfile.Engine.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessTransactions.Core;
+using Fenlalio.CommonLibrary.Caching;
+using Fenlalio.CommonLibrary.Entities.Common;
+using System.Transactions;
+using Fenlalio.CommonLibrary.Services.Contracts.Message;
+using Fenlalio.CommonLibrary.Entities.RefData;
+using Fenlalio.CommonLibrary.Entities.Common.EntityAddOns.Messaging;
+using AlneDex.Services.Marketplace.Contracts;
+using AlneDex.Services.Community.Contracts;
+using AlneDex.Services.Community.Implementation;
+using Fenlalio.Translator.Services.Contracts.Core;
+using AlneDex.Entities.Marketplace.EntityAddOns;
+using AlneDex.Services.Marketplace.Implementation;
+using AlneDex.BLTemplate.Entities.Workflow.BusinessTransactions;
+using AlneDex.CommonBusiness.Entities.Categories;
+using AlneDex.Entities.Marketplace.App;
+using AlneDex.Archive.Client;
+using AlneDex.BLTemplate.Entities.Common;
+using AlneDex.BLTemplate.Entities.Community;
+using AlneDex.BLTemplate.Entities.Community.BusinessTransactions;
+using AlneDex.BLTemplate.Entities.Marketplace;
+using AlneDex.BLTemplate.Entities.Marketplace.App.BusinessTransactions;
+using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
+using AlneDex.BLTemplate.Entities.Tendering;
+using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
+using AlneDex.Communication.Dispatcher.Client;
+using AlneDex.Entities.Community;
+using AlneDex.Entities.Community.Events;
+using AlneDex.Entities.Marketplace.App;
+using AlneDex.InterfacePPCValidator;
+using AlneDex.ProcurementProcedureProfile.Engine.Entities;
+using AlneDex.Services.Community.Implementation;
+using AlneDex.Services.Marketplace.Implementation;
+using CodeMadeSimple.Common;
+using CodeMadeSimple.Common.Encryption;
+using CodeMadeSimple.Common.Resources;
+using CodeMadeSimple.Web.Common;
+using CsvHelper;
+using CsvHelper.Configuration;
+using AlneDex.Archive.Client;
+using AlneDex.BLTemplate.Entities.CloudStorage;
+using AlneDex.BLTemplate.Entities.Common;
+using AlneDex.BLTemplate.Entities.ContractsManagement;
+using AlneDex.BLTemplate.Entities.Tendering.EntityAddOns;
+using AlneDex.Communication.Dispatcher.Client;
+using AlneDex.ContractsManagement.Services.Contracts;
+using AlneDex.CommonBusiness.Services.Contracts;
+using AlneDex.CommonBusiness.Services.Implementation;
+using AlneDex.Entities.Community;
+using AlneDex.Entities.Marketplace.App;
+using AlneDex.Entities.Marketplace.Evaluation;
+using AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
+using AlneDex.ExternalIntegration.Client;
+using AlneDex.ExternalIntegration.Entities.Common.EntityAddOns;
+using AlneDex.ExternalIntegration.Services.Contracts;
+using AlneDex.ProcurementProcedureProfile.Engine;
+using AlneDex.ProcurementProcedureProfile.Engine.BusinessTransactions;
+using AlneDex.ProcurementProcedureProfile.Engine.Entities;
+using AlneDex.ProcurementProcedureProfile.Math;
+using AlneDex.Services.Community.Contracts;
+using AlneDex.Services.Community.Implementation;
+using AlneDex.Services.Marketplace.Contracts;
+using AlneDex.Services.Marketplace.Implementation;
+using AlneDex.EldeDex.Client;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessTransactions.Core;
+using Fenlalio.CommonLibrary.Caching;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Common.Crypto;
+using Fenlalio.CommonLibrary.Entities.DocController;
+using Fenlalio.CommonLibrary.Entities.FileManager;
+using Fenlalio.CommonLibrary.Entities.RefData;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Contracts.Message;
+using Fenlalio.Translator.Services.Contracts.Core;
+
+
+namespace AlneDex.BLTemplate.Entities.App.BusinessTransactions
+{
+    /// <summary>
+    /// Save APP
+    /// </summary>
+    public partial class SaveAnnualPurchasingPlanBusinessTransaction
+    {
+    } //end SaveAnnualPurchasingPlanBusinessTransaction
+}

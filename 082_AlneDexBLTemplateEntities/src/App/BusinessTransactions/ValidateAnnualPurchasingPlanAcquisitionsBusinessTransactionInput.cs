@@ -1,0 +1,6 @@
+namespace AlneDex.BLTemplate.Entities.App.BusinessTransactions 
+{
+	public  class ValidateAnnualPurchasingPlanAcquisitionsBusinessTransactionInput: ValidateAnnualPurchasingPlanAcquisitionsBusinessTransactionInputGenerated
+	{
+	}
+}

@@ -1,0 +1,18 @@
+using AlneDex.Entities.Common.ProcurementProcedureFacade;
+using AlneDex.ReferenceData.Contracts;
+using AlneDex.Entities.Marketplace.DocumentsManagement;
+using AlneDex.Entities.Community;
+using AlneDex.Entities.Community.DirectMessages;
+using AlneDex.Entities.Community.Usergroups;
+using AlneDex.Entities.Marketplace;
+             
+
+namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
+{
+    /// <summary>
+    /// Has no members of its own; all the input fields come from the generated base.
+    /// </summary>
+    public class ContractNoticeExportPriceListToExcelBusinessTransactionInput : ContractNoticeExportPriceListToExcelBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using AlneDex.Entities.Marketplace.TenderingSupport;
+
+namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
+{
+    /// <summary>
+    /// Represents the DataSheetBuyerReplyOutlineQuestionAddOperation Input
+    /// </summary>
+    public class DataSheetBuyerReplyOutlineQuestionAddOperationBusinessTransactionInput : DataSheetBuyerReplyOutlineQuestionAddOperationBusinessTransactionInputGenerated
+    {
+    }
+}

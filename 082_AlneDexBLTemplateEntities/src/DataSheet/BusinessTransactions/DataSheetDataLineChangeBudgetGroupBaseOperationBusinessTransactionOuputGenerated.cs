@@ -1,0 +1,25 @@
+using System;
+using System.Xml.Serialization;
+
+using Fenlalio.CommonLibrary.Collections;
+using AlneDex.Entities.Marketplace.TenderingSupport;
+using AlneDex.Entities.Marketplace.DataSheet;
+using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.Tendering.ProcurementProcedureProfile;
+using AlneDex.Entities.Marketplace.Tendering.Special;
+using AlneDex.Entities.Marketplace.TenderingSupport;
+using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace;
+using AlneDex.Entities.Marketplace.Translations;
+
+
+namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions {
+    ///<summary>
+    /// None
+    ///</summary>
+	[Serializable()]
+    public class DataSheetDataLineChangeBudgetGroupBaseOperationBusinessTransactionOuputGenerated : DataSheetDataLineBaseOperationBusinessTransactionOuput
+    {
+	}
+
+}

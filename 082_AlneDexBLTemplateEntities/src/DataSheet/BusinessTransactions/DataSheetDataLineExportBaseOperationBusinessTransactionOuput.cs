@@ -1,0 +1,29 @@
+namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions{
+	using System.Dynamic;
+	using CodeMadeSimple.Common;
+	using Fenlalio.CommonLibrary;
+	using Fenlalio.CommonLibrary.Collections;
+	using Fenlalio.CommonLibrary.Exceptions;
+	using Fenlalio.CommonLibrary.MetaModels;  
+	using Spinning.Services.CompanyService.Contracts;
+	using Spinning.Entities.Helpers.Common;
+	using Spinning.Entities.Person;
+	using Spinning.Entities.Company;
+	using Spinning.Entities.BusinessAgent;
+	using Spinning.Services.CommonMetadata.Contracts;
+	using Spinning.ReferenceData.Entities;
+
+	// Additional imports
+	using Fenlalio.CommonLibrary.Reporting;
+    // END // Additional imports
+   
+	public class DataSheetDataLineExportBaseOperationBusinessTransactionOuput : DataSheetDataLineExportBaseOperationBusinessTransactionOuputGenerated
+	{
+	    /// <summary>
+	    /// Concrete export output type, which the export layer allocates when Output is null.
+	    /// </summary>
+	    public DataSheetDataLineExportBaseOperationBusinessTransactionOuput()
+	    {
+	    }
+	}
+}

@@ -1,0 +1,50 @@
+namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions{
+    using Fenlalio.CommonLibrary;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.EntitiesBase;
+    using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+    using Fenlalio.CommonLibrary.AuxTypes;
+    using Fenlalio.CommonLibrary.Exceptions;
+    using Fenlalio.CommonLibrary.Collections;
+
+
+    /// <summary>
+    /// Remove transaction layer that fixes the transaction name, allocates the remove output and
+    /// raises the credit event.
+    /// </summary>
+    public abstract class DataSheetDataLineRemoveBaseOperationBusinessTransactionGenerated : DataSheetDataLineBaseOperationBusinessTransaction
+    {
+        public DataSheetDataLineRemoveBaseOperationBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base("BusinessLine.DataSheet.DataSheetDataLineRemoveBaseOperation", applicationInfo, sessionInfo, processInfo, false)
+        {
+           this.SetEventInfo();
+        }
+
+        public DataSheetDataLineRemoveBaseOperationBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {            
+            this.SetEventInfo();
+        }
+        
+        /// <summary>
+        /// Allocates Output object.
+        /// </summary>
+        protected override void ExecuteInternal()
+        {
+			// Allocates only when no output has been set yet.
+			if(this.Output == null)
+				this.Output = new DataSheetDataLineRemoveBaseOperationBusinessTransactionOuput();
+            
+            this.DataSheetExecute(); // BT Data Sheet writing.
+        }
+
+        /// <summary>
+        /// Event triggering.
+        /// </summary>
+        protected override void CreditQueueManagement()
+        {
+            // Credit event named after the transaction, with UniqueId as the fallback detail.
+            EventCreditManagementHelper.CreditEventAction(base.GetCreditParameterization(), base.GetCompanyCode(), base.GetUserCode(), (base.Name + "Event"), base.Name, (string.IsNullOrWhiteSpace(base.CreditInfoDetail) ? base.UniqueId.ToString() : base.CreditInfoDetail));
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions{
+	using Fenlalio.Common.JsonSerialization;
+
+	using System.Xml.Serialization;
+	using Fenlalio.CommonLibrary;
+	using Fenlalio.CommonLibrary.BusinessTransactions;  
+	using Fenlalio.CommonLibrary.Collections;
+	
+	using Spinning.ReferenceData.Entities;
+
+	public class DataSheetDataLineRemoveBaseOperationBusinessTransactionInputGenerated: DataSheetDataLineBaseOperationBusinessTransactionInput 
+	{
+		/// <summary>
+		/// Gets or sets the identifiers of lines to remove
+		/// </summary>
+		public CustomList<string> LinesToRemove { get; set; }
+		    
+		    
+		public DataSheetDataLineRemoveBaseOperationBusinessTransactionInputGenerated()
+		{
+		}
+	}
+}

@@ -1,0 +1,17 @@
+namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions {
+    using AlneDex.Entities.Marketplace.Tendering.DocumentsMathEngine.SheetEngine;
+    using AlneDex.Entities.Marketplace.TenderingSupport;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Entities.Common;
+    using CodeMadeSimple.Common.Exceptions;
+    
+    /// <summary>
+    /// Class that represents the DataSheetLineChangeBudgetGroupBaseOperationBusinessTransactionInputEntity Entity.
+    /// </summary>
+    public class DataSheetLineChangeBudgetGroupBaseOperationBusinessTransactionInput : DataSheetLineChangeBudgetGroupBaseOperationBusinessTransactionInputGenerated {
+        // No logic to generate
+    }
+}

@@ -1,0 +1,15 @@
+using AlneDex.Entities.Marketplace.TenderingSupport;
+using Fenlalio.CommonLibrary.Entities.API.Data;
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.API.Data.Equatable;
+
+namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
+{
+	/// <summary>
+	/// Empty base output that subclasses extend with their own result fields.
+	/// </summary>
+	public class DataSheetManagerItemsBoxBaseBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+	{
+	}
+}

@@ -1,0 +1,31 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Injector.Attributes;
+
+using AlneDex.ProcurementProcedureProfile.MetaModel;
+using AlneDex.Entities.Marketplace.DataSheet;
+using AlneDex.Entities.Marketplace.DataSheets;
+
+namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
+{
+    /// <summary>
+    /// This class is the output of the DataSheetManagerItemsBoxSearchBaseBusinessTransaction
+    /// transaction
+    /// </summary>
+    public partial class DataSheetManagerItemsBoxSearchBaseBusinessTransactionOuput : DataSheetManagerItemsBoxSearchBaseBusinessTransactionOuputGenerated
+    {
+		
+    }
+    /// <summary>
+    /// This class is the output of the DataSheetManagerItemsBoxSearchBaseBusinessTransaction
+    /// transaction
+    /// </summary>
+    public partial class DataSheetManagerItemsBoxSearchBaseBusinessTransactionOuputGenerated : DataSheetManagerItemsBoxBaseBusinessTransactionOuput 
+    {
+        #region Public properties
+
+		#endregion
+	}
+}

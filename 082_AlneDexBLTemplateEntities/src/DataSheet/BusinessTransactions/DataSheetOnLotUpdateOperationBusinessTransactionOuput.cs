@@ -1,0 +1,9 @@
+namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
+{
+    /// <summary>
+    /// Defines the DataSheetOnLotUpdateOperationBusinessTransactionOuput
+    /// </summary>
+    public class DataSheetOnLotUpdateOperationBusinessTransactionOuput : DataSheetOnLotUpdateOperationBusinessTransactionOuputGenerated
+    {
+    }
+}

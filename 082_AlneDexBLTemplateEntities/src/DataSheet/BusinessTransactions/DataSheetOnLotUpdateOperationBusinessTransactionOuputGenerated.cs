@@ -1,0 +1,9 @@
+namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
+{
+    /// <summary>
+    /// Defines the DataSheetOnLotUpdateOperationBusinessTransactionOuputGenerated
+    /// </summary>
+    public class DataSheetOnLotUpdateOperationBusinessTransactionOuputGenerated : DataSheetBaseBusinessTransactionOuput
+    {
+    }
+}

@@ -1,0 +1,80 @@
+using System.Transactions;
+using Fenlalio.CommonLibrary.Serializer;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.BusinessRules;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Services.Implementation;
+using Fenlalio.CommonLibrary.MetaModels.Fta;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.Translator.Entities;
+using Fenlalio.ReferenceData.Entities;
+using Fenlalio.ReferenceData.Entities.ReferenceDataMainInfo;
+using CodeMadeSimple.Common;
+using AlneDex.BLTemplate.Entities;
+using AlneDex.BLTemplate.Entities.CommonBusiness;
+using AlneDex.BLTemplate.Entities.DataSheet;
+using AlneDex.BLTemplate.Entities.DataSheet.BusinessRules;
+using AlneDex.BLTemplate.Entities.DataSheet.Management;
+using AlneDex.BLTemplate.Entities.Delivery;
+using AlneDex.BLTemplate.Entities.Engine;
+using AlneDex.BLTemplate.Entities.Marketplace;
+using AlneDex.BLTemplate.Entities.ReferenceData;
+using AlneDex.BLTemplate.MetaModel;
+
+
+
+namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
+{
+    /// <summary>
+    /// Business transaction DataSheetOutlineAddBaseOperation generated (abstract).
+    /// </summary>
+    public abstract class DataSheetOutlineAddBaseOperationBusinessTransactionGenerated : DataSheetDataLineAddBaseOperationBusinessTransaction
+    {
+        /// <summary>
+        /// Overload constructor for DataSheetOutlineAddBaseOperationBusinessTransaction without the BusinessTransactionName
+        /// </summary>
+
+        /// <param name="applicationInfo">Application's information.</param>
+        /// <param name="sessionInfo">Session's information.</param>
+        /// <param name="processInfo">Process's informations.</param>
+        public DataSheetOutlineAddBaseOperationBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base("BusinessLine.DataSheet.DataSheetOutlineAddBaseOperation", applicationInfo, sessionInfo, processInfo, false)
+        { SetEventInfo(); }
+
+        /// <summary>
+        /// DataSheetOutlineAddBaseOperationBusinessTransaction default constructor.
+        /// </summary>
+        public DataSheetOutlineAddBaseOperationBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable) { SetEventInfo(); }
+
+        /// <summary>
+        /// The process of the business transaction.
+        /// </summary>
+        protected override void ExecuteInternal()
+        {
+            // An output already present is reused instead of being replaced.
+            if (Output == null)
+            {
+                // TransactionOutput in DataSheetOutlineAddBaseOperationBusinessTransaction casts
+                // Output to this type; any other type makes it null and ProcessTransactionOutput
+                // then throws.
+                Output = new DataSheetOutlineAddBaseOperationBusinessTransactionOuput();
+            }
+
+            // Runs the shared sheet flow, which loads the container, builds its manager and, on
+            // Version_1, resolves the reference lines.
+            DataSheetExecute();
+        }
+        /// <summary>
+        /// Container Event Manager component work.
+        /// </summary>
+        protected override void CreditQueueManagement()
+        {
+            // Uses UniqueId as the detail when CreditInfoDetail is null or whitespace.
+            Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(), Name + "Event", Name, string.IsNullOrWhiteSpace(CreditInfoDetail) ? UniqueId.ToString() : CreditInfoDetail);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
+{
+	/// <summary>
+	/// Adds no members to the add base input.
+	/// </summary>
+	public class DataSheetOutlineQuestionAddAtAboveOperationBusinessTransactionInputGenerated : DataSheetOutlineQuestionAddBaseOperationBusinessTransactionInput
+	{
+		public DataSheetOutlineQuestionAddAtAboveOperationBusinessTransactionInputGenerated()
+		{
+
+		}
+	}
+}

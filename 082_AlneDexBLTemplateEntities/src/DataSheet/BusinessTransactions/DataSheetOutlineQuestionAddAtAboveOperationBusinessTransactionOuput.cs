@@ -1,0 +1,13 @@
+namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
+{
+	/// <summary>
+	/// Adds no members; fields come from the generated base.
+	/// </summary>
+	public class DataSheetOutlineQuestionAddAtAboveOperationBusinessTransactionOuput : DataSheetOutlineQuestionAddAtAboveOperationBusinessTransactionOuputGenerated
+	{
+		public DataSheetOutlineQuestionAddAtAboveOperationBusinessTransactionOuput()
+		{
+
+		}
+	}
+}

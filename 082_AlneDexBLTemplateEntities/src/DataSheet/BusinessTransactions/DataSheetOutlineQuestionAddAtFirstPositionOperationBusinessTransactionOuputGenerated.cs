@@ -1,0 +1,13 @@
+namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
+{
+	/// <summary>
+	/// Adds no members to the add base output.
+	/// </summary>
+	public class DataSheetOutlineQuestionAddAtFirstPositionOperationBusinessTransactionOuputGenerated : DataSheetOutlineQuestionAddBaseOperationBusinessTransactionOuput
+	{
+		public DataSheetOutlineQuestionAddAtFirstPositionOperationBusinessTransactionOuputGenerated()
+		{
+
+		}
+	}
+}

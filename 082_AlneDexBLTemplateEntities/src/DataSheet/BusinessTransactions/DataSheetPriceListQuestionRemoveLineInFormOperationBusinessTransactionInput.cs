@@ -1,0 +1,16 @@
+namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
+{
+    /// <summary>
+    /// Represents the Business Transaction Input for DataSheetPriceListQuestionRemoveLineInFormOperationBusinessTransaction.
+    /// </summary>
+    /// <remarks>
+    /// This class should be only extended; its source will not be overwritten after generation.
+    /// </remarks>
+    public class DataSheetPriceListQuestionRemoveLineInFormOperationBusinessTransactionInput :
+        DataSheetPriceListQuestionRemoveLineInFormOperationBusinessTransactionInputGenerated
+    {
+        #region Public Methods
+
+        #endregion
+    }
+}

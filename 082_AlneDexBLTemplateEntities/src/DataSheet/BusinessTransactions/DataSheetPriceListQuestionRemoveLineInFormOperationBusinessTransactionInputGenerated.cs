@@ -1,0 +1,17 @@
+namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
+{
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions.Enumerations;
+
+    /// <summary>
+    /// Represents the Business Transaction In Input for DataSheetPriceListQuestionRemoveLineInFormOperationBusinessTransaction.
+    /// </summary>
+    /// <remarks >
+    /// This class should be only extended; its source will not be overwritten after generation.
+    /// </remarks>
+    public class DataSheetPriceListQuestionRemoveLineInFormOperationBusinessTransactionInputGenerated :
+        DataSheetPriceListQuestionSimpleLineInFormOperationBusinessTransactionInput
+    {
+    }
+}

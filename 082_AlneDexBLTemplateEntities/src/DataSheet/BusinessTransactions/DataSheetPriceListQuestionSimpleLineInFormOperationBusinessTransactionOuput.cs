@@ -1,0 +1,16 @@
+namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
+{
+    /// <summary>
+    /// Represents the Business Transaction Output for DataSheetPriceListQuestionSimpleLineInFormOperationBusinessTransaction.
+    /// </summary>
+    /// <remarks>
+    /// This class should be only extended; its source will not be overwritten after generation.
+    /// </remarks>
+    public class DataSheetPriceListQuestionSimpleLineInFormOperationBusinessTransactionOuput :
+        DataSheetPriceListQuestionSimpleLineInFormOperationBusinessTransactionOuputGenerated
+    {
+        #region Public Methods
+
+        #endregion
+    }
+}

@@ -1,0 +1,20 @@
+using AlneDex.Entities.Marketplace.TenderingSupport;
+namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
+{
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions.Enumerations;
+
+    /// <summary>
+    /// Represents the Business Transaction Output for DataSheetPriceListQuestionSimpleLineInFormOperationBusinessTransaction.
+    /// </summary>
+    /// <remarks>
+    /// This class should be only extended; its source will not be overwritten after generation.
+    /// </remarks>
+    public class DataSheetPriceListQuestionSimpleLineInFormOperationBusinessTransactionOuputGenerated :
+        DataSheetPriceListQuestionBaseOperationBusinessTransactionOuput
+    {
+
+
+    }
+}

@@ -1,0 +1,15 @@
+using AlneDex.Entities.Marketplace.DataSheet;
+using AlneDex.Services.Marketplace.Contracts.DataSheet;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
+{
+	/// <summary>
+	/// Extension point for the input; adds nothing to the generated members.
+	/// </summary>
+	public class InitDataSheetTemplateManagementModelBusinessTransactionInput : InitDataSheetTemplateManagementModelBusinessTransactionInputGenerated
+	{
+	}
+}

@@ -1,0 +1,13 @@
+using AlneDex.Entities.Marketplace.Eauctions;
+using AlneDex.Entities.Marketplace.Entities;
+using AlneDex.BLTemplate.Entities.Base;
+
+namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
+{
+   /// <summary>
+   /// Extension point for output members added by hand. It adds nothing yet.
+   /// </summary>
+   public class CancelEAuctionRequestBusinessTransactionOuput : CancelEAuctionRequestBusinessTransactionOuputGenerated
+   {
+   }
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point for the input; it adds nothing.
+    /// </summary>
+    public class GetEAuctionInvitationsByRequestUniqueIdentifierForOpportunityWorkAreaBusinessTransactionInput : GetEAuctionInvitationsByRequestUniqueIdentifierForOpportunityWorkAreaBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point for the output; it adds nothing.
+    /// </summary>
+    public class GetEAuctionInvitationsByRequestUniqueIdentifierForOpportunityWorkAreaBusinessTransactionOuput : GetEAuctionInvitationsByRequestUniqueIdentifierForOpportunityWorkAreaBusinessTransactionOuputGenerated
+    {
+    }
+}

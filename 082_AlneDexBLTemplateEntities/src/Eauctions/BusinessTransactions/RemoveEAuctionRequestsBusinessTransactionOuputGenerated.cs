@@ -1,0 +1,40 @@
+using System;
+using AlneDex.Entities.Marketplace.ProcedureProfile;
+using AlneDex.Entities.Marketplace.Eauctions;
+using AlneDex.Entities.Marketplace.Eauctions.Bids;
+using AlneDex.ProcurementProcedureProfile.Engine.Entities;
+using AlneDex.ERP.Entities.Procurement.Procedures.Defaults;
+using AlneDex.ERP.Entities.Procurement.References;
+using AlneDex.ERP.Entities.Procurement.Offers;
+using AlneDex.Services.Marketplace;
+using AlneDex.Services.Marketplace.Contracts;
+using AlneDex.BusinessItemLibrary.Properties;
+using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.ERP.Entities.Procurement.Logging;
+using AlneDex.Entities.Marketplace.ProcedureProfile.Poco;
+using AlneDex.Entities.Marketplace.ProcedureProfile.Poco.Defaults;
+using AlneDex.ProcurementProcedureProfile.Math;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
+{
+    /// <summary>
+    /// Output of the removal step. Success is true only when every identifier was processed without
+    /// an exception. The removal step never sets ErrorMessage, so it stays null.
+    /// </summary>
+    public class RemoveEAuctionRequestsBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        
+        /// <summary>
+        /// Indicates if the removal process was successful
+        /// </summary>
+        public System.Boolean Success { get; set; }
+
+        /// <summary>
+        /// Error message in case of error
+        /// </summary>
+        public String ErrorMessage { get; set; }
+
+    }
+}

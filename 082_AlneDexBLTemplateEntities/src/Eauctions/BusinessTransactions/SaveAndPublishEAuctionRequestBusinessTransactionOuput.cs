@@ -1,0 +1,31 @@
+using AlneDex.Entities.Marketplace.ProcedureProfile;
+using AlneDex.Entities.Marketplace.Eauctions;
+using AlneDex.Entities.Marketplace.Eauctions.Bids;
+using AlneDex.ProcurementProcedureProfile.Engine.Entities;
+using AlneDex.BLTemplate.Entities;
+using AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions;
+using AlneDex.ERP.Entities.Procurement.Procedures.Defaults;
+using AlneDex.ERP.Entities.Procurement.References;
+using AlneDex.ERP.Entities.Procurement.Offers;
+using AlneDex.Services.Marketplace;
+using AlneDex.Services.Marketplace.Contracts;
+using AlneDex.BusinessItemLibrary.Properties;
+using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.ERP.Entities.Procurement.Logging;
+using AlneDex.Entities.Marketplace.ProcedureProfile.Poco;
+using AlneDex.Entities.Marketplace.ProcedureProfile.Poco.Defaults;
+using AlneDex.ProcurementProcedureProfile.Math;
+using Fenlalio.CommonLibrary.Entities.Common;
+
+namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
+{
+    /// <summary>
+    /// Empty hand-written layer over the generated save-and-publish output. Add manual members here
+    /// instead of in the Generated file.
+    /// </summary>
+    public class SaveAndPublishEAuctionRequestBusinessTransactionOuput : SaveAndPublishEAuctionRequestBusinessTransactionOuputGenerated
+    {
+        
+
+    }
+}

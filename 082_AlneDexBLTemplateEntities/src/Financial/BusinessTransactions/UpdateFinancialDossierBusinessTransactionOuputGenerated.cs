@@ -1,0 +1,20 @@
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.EntitiesBase.Serialization;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.Entities.Marketplace.Tendering;
+
+namespace AlneDex.BLTemplate.Entities.Financial.BusinessTransactions
+{
+	[DataContract(Namespace = "http://services.example/UpdateFinancialDossierBusinessTransaction/v1")]
+	public class UpdateFinancialDossierBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+		[DataMember]
+		public FinancialDossier UpdatedFinancialDossier { get; set; }
+		
+		[DataMember]
+		public string ErrorMessage { get; set; }
+		
+	}
+}

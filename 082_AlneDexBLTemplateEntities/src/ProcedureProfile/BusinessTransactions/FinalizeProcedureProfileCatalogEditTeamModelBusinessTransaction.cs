@@ -1,0 +1,15 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.DataContracts.Attributes;
+using Fenlalio.CommonLibrary.IoC;
+
+namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions
+{
+	/// <summary>
+	/// Concrete finalize transaction for team editing; its behaviour is inherited entirely from the
+	/// generated base type.
+	/// </summary>
+	public class FinalizeProcedureProfileCatalogEditTeamModelBusinessTransaction: FinalizeProcedureProfileCatalogEditTeamModelBusinessTransactionGenerated
+	{
+	}
+}

@@ -1,0 +1,14 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.DataContracts.Attributes;
+
+namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions
+{
+	/// <summary>
+	/// Concrete input type for the edit-team finalize transaction; members are declared in the
+	/// generated partial base.
+	/// </summary>
+	public class FinalizeProcedureProfileCatalogEditTeamModelBusinessTransactionInput: FinalizeProcedureProfileCatalogEditTeamModelBusinessTransactionInputGenerated
+	{
+	}
+}

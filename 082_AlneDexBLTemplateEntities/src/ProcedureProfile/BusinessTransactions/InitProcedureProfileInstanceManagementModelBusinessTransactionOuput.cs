@@ -1,0 +1,22 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Security;
+using Fenlalio.CommonLibrary.CollectionDescription;
+using Fenlalio.CommonLibrary.Collections;
+
+using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
+
+namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions
+{
+    /// <summary>
+    /// Output for the instance management screen; all members come from the generated base.
+    /// </summary>
+    public class InitProcedureProfileInstanceManagementModelBusinessTransactionOuput : InitProcedureProfileInstanceManagementModelBusinessTransactionOuputGenerated
+    {
+        public InitProcedureProfileInstanceManagementModelBusinessTransactionOuput()
+        {
+        }
+
+    }
+}

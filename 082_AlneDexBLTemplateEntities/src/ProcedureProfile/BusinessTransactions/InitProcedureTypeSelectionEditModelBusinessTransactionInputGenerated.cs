@@ -1,0 +1,21 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Security;
+using Fenlalio.CommonLibrary.CollectionDescription;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions
+{
+    /// <summary>
+    /// ControllerInitActionName is not read by the shown transaction.
+    /// </summary>
+    public class InitProcedureTypeSelectionEditModelBusinessTransactionInputGenerated
+    {
+        public string ControllerInitActionName
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Security;
+using Fenlalio.CommonLibrary.CollectionDescription;
+using Fenlalio.CommonLibrary.Collections;
+
+using AlneDex.Entities.Marketplace.ProcedureProfile;
+
+namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions
+{
+    /// <summary>
+    /// Output for the catalog editor; all members come from the generated base.
+    /// </summary>
+    public class InitProcedureTypeValidationCatalogEditModelBusinessTransactionOuput : InitProcedureTypeValidationCatalogEditModelBusinessTransactionOuputGenerated
+    {
+        public InitProcedureTypeValidationCatalogEditModelBusinessTransactionOuput()
+        {
+        }
+
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point for bulk-action input; it adds no members.
+    /// </summary>
+    [Serializable]
+    public class InitProcedureTypeValidationCatalogManagementBulkActionModelBusinessTransactionInput : InitProcedureTypeValidationCatalogManagementBulkActionModelBusinessTransactionInputGenerated
+    {
+    }
+}

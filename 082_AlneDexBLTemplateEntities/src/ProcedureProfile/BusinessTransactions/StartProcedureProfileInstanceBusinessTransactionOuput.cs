@@ -1,0 +1,9 @@
+namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions
+{
+    /// <summary>
+    /// Ouput class for "StartProcedureProfileInstanceBusinessTransaction"
+    /// </summary>
+    public class StartProcedureProfileInstanceBusinessTransactionOuput : StartProcedureProfileInstanceBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,26 @@
+using System.Transactions;
+
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+using AlneDex.Entities.Marketplace.Common;
+using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.ProcedureProfile;
+
+using AlneDex.CommonBusiness.Services.Contracts;
+using AlneDex.ProcurementProcedureProfile.Engine.Entities;
+using AlneDex.Services.Marketplace.Contracts;
+using AlneDex.Entities.Marketplace.Tendering.Views;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    //Starts the modifiable area
+    /// <summary>Defines the output for AddEnvelopeToRequestBusinessTransaction.</summary>
+    public class AddEnvelopeToRequestBusinessTransactionOuput : AddEnvelopeToRequestBusinessTransactionOuputGenerated
+    {
+    }
+    //Ends the modifiable area
+}

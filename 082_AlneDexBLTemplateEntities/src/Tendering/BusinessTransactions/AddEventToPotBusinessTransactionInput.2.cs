@@ -1,0 +1,7 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    public partial class AddEventToPotBusinessTransactionInput : AddEventToPotBusinessTransactionInputGenerated
+    {
+    }
+}
+//MdEnd

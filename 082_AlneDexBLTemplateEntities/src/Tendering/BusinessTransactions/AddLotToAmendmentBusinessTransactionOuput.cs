@@ -1,0 +1,36 @@
+//
+// AddLotToAmendmentBusinessTransactionOutput.cs
+//
+// Description:
+//  Class that defines the Output type for the AddLotToAmendment business transaction.
+//
+// NOTE:
+//   This is an auto generated file that is intended to be modified. 
+//   You can edit this file at will but please ensure this header is not removed as it is used intelligently
+//   when performing code generation.
+//
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Collections;
+    using AlneDex.Entities.Marketplace.Tendering;
+    using AlneDex.Entities.Marketplace.TenderingSupport;
+    using AlneDex.Entities.Marketplace.DataSheet;
+    using AlneDex.Entities.Marketplace;
+
+    /// <summary>
+    /// Class representing the output values for the AddLotToAmendment business transaction.
+    /// </summary>
+    public class AddLotToAmendmentBusinessTransactionOuput : AddLotToAmendmentBusinessTransactionOuputGenerated
+    {
+        #region Constructors
+        /// <summary>
+        /// Creates an instance of the AddLotToAmendmentBusinessTransactionOuput class.
+        /// </summary>
+        public AddLotToAmendmentBusinessTransactionOuput()
+        {
+        }
+        #endregion Constructors
+    }
+}

@@ -1,0 +1,3 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+}

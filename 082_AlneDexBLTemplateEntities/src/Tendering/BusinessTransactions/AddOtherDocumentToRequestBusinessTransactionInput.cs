@@ -1,0 +1,14 @@
+using AlneDex.Services.Marketplace.Contracts.Tendering.Attestation;
+using AlneDex.Services.Marketplace.Contracts.Tendering.ProcurementRequest;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// This class holds all the input information for the AddOtherDocumentToRequest BT
+    /// </summary>
+    public class AddOtherDocumentToRequestBusinessTransactionInput : AddOtherDocumentToRequestBusinessTransactionInputGenerated
+    {
+
+    }
+}

@@ -1,0 +1,12 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Result of adding another document; holds the created attestation.
+    /// </summary>
+    public class AddOtherDocumentToRequestBusinessTransactionOuput : AddOtherDocumentToRequestBusinessTransactionOuputGenerated
+    {
+        public AddOtherDocumentToRequestBusinessTransactionOuput()
+        {
+        }
+    }
+}

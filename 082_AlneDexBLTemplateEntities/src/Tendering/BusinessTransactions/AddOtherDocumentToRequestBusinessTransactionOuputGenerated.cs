@@ -1,0 +1,23 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Attestation;
+using AlneDex.Services.Marketplace.Contracts.Tendering.ProcurementRequest;
+using Fenlalio.CommonLibrary.Collections;
+
+
+#region Auto generated imports
+
+
+
+
+#endregion
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions 
+{
+
+    /// <summary>
+    /// This class holds all the output information for the AddOtherDocumentToRequest BT
+    /// </summary>
+    public class AddOtherDocumentToRequestBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    {
+
+    }
+}

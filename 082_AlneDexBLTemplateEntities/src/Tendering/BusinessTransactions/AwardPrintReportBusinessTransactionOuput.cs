@@ -1,0 +1,12 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Result of the award print report.
+    /// </summary>
+    public class AwardPrintReportBusinessTransactionOuput : AwardPrintReportBusinessTransactionOuputGenerated
+    {
+        public AwardPrintReportBusinessTransactionOuput()
+        {
+        }                
+    }
+}

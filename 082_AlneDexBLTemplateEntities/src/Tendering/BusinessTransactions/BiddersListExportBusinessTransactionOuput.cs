@@ -1,0 +1,12 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Result of the bidders list export.
+    /// </summary>
+    public class BiddersListExportBusinessTransactionOuput : BiddersListExportBusinessTransactionOuputGenerated
+    {
+        public BiddersListExportBusinessTransactionOuput()
+        {
+        }                
+    }
+}

@@ -1,0 +1,75 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
+    using System;
+    using AlneDex.Entities.Marketplace.System;
+    using AlneDex.Entities.Marketplace.Helpers;
+    using Fenlalio.CommonLibrary.Services.Contracts;
+    using AlneDex.Entities.Marketplace.Radius;
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.ReferenceData.Entities;
+    using AlneDex.Entities.Marketplace.References;
+    using Fenlalio.CommonLibrary.Entities.MetaModel;
+    using AlneDex.Entities.Marketplace.ReferenceData;
+    using System.Security;
+    using AlneDex.Entities.Marketplace.Currency;
+    using AlneDex.Entities.Marketplace.ProcedureProfile;
+    using AlneDex.Entities.Marketplace.Pve;
+    using AlneDex.ExternalIntegration.Services.Contracts;
+    using AlneDex.Entities.Marketplace;
+    using AlneDex.Entities.Marketplace.Offers;
+    using Fenlalio.CommonLibrary.Entities.Context;
+    using Fenlalio.CommonLibrary.Entities.Messages;
+    using Fenlalio.CommonLibrary.Collections;
+    using AlneDex.Entities.Marketplace.Contracts;
+    using CodeMadeSimple.Common;
+    using AlneDex.Entities.Community;
+    using AlneDex.Entities.Marketplace.Operations;
+    using AlneDex.ProcurementProcedureProfile.Math;
+    using AlneDex.ProcurementProcedureProfile.Engine.Math;
+    using Fenlalio.CommonLibrary.Services.Implementation;
+    using AlneDex.Entities.Marketplace.BuyerSide;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using System.Dynamic;
+    using AlneDex.Entities.Marketplace.Tendering;
+    using AlneDex.ReferenceData.Entities.Client;
+    using AlneDex.InterfacePPCValidator;
+    using AlneDex.Entities.Marketplace.Sourcing;
+    using Fenlalio.CommonLibrary.Common;
+    using AlneDex.Entities.Marketplace.System.Tasks;
+    using Fenlalio.CommonLibrary.Entities.Search;
+    using System.Xml;
+    using Fenlalio.Translator.Services.Contracts;
+
+    /// <summary>
+    /// The token string must match the derived class's attribute, which carries the same value.
+    /// </summary>
+    [BusinessTransactionOptions(BusinessTransactionToken="AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.BuyerDossierWorkAreaCreateGeneralM" +
+        "essageBusinessTransaction")]
+    public abstract class BuyerDossierWorkAreaCreateGeneralMessageBusinessTransactionGenerated : BusinessTransaction {
+        
+        /// <summary>
+        /// Registers under the BusinessLine.Tendering name and is always billable. The other
+        /// constructor lets the caller choose both.
+        /// </summary>
+        public BuyerDossierWorkAreaCreateGeneralMessageBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : 
+                base("BusinessLine.Tendering.BuyerDossierWorkAreaCreateGeneralMessage", applicationInfo, sessionInfo, processInfo, true) {
+            SetEventInfo();
+        }
+        
+        public BuyerDossierWorkAreaCreateGeneralMessageBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : 
+                base(btName, applicationInfo, sessionInfo, processInfo, isBillable) {
+            SetEventInfo();
+        }
+        
+        public BuyerDossierWorkAreaCreateGeneralMessageBusinessTransactionInput Input {get; set;}
+        
+        public BuyerDossierWorkAreaCreateGeneralMessageBusinessTransactionOuput Output {get; set;}
+        
+        /// <summary>
+        /// Credits the event as the transaction name plus "Event". The detail falls back to this
+        /// run's UniqueId when CreditInfoDetail is blank.
+        /// </summary>
+        protected override void CreditQueueManagement() {
+            Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), (this.Name + "Event"), this.Name, String.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
+        }
+    }
+}

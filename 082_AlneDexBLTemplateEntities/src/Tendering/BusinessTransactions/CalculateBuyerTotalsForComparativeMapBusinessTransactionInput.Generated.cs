@@ -1,0 +1,18 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    using System;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.DataAccess;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.Exceptions;
+    using Fenlalio.CommonLibrary.Helpers;
+    using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+    using  AlneDex.Entities.Marketplace.Tendering;
+    using  AlneDex.Entities.Marketplace.TenderingSupport;
+
+    public class CalculateBuyerTotalsForComparativeMapBusinessTransactionInputGenerated
+    {
+        public Int64 ComparativeAnalysisId { get; set; }
+    }
+}

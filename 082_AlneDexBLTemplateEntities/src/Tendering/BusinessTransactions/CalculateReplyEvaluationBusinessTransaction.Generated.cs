@@ -1,0 +1,44 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.DataAccess;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.Exceptions;
+    using Fenlalio.CommonLibrary.Helpers;
+    using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+    using  AlneDex.Entities.Marketplace.Tendering;
+    using  AlneDex.Entities.Marketplace.TenderingSupport;
+
+    /// <summary>
+    /// Base transaction registered under the name
+    /// "BusinessLine.Tendering.CalculateReplyEvaluation". It is not billable by default.
+    /// </summary>
+    public abstract class CalculateReplyEvaluationBusinessTransactionGenerated : BusinessTransaction
+    {
+       
+        public CalculateReplyEvaluationBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base("BusinessLine.Tendering.CalculateReplyEvaluation", applicationInfo, sessionInfo, processInfo, false)
+        {
+           SetEventInfo();
+        }
+
+        public CalculateReplyEvaluationBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+           SetEventInfo();
+        }
+
+        public CalculateReplyEvaluationBusinessTransactionInput Input { get; set; }
+        public CalculateReplyEvaluationBusinessTransactionOuput Output { get; set; }
+
+        /// <summary>
+        /// Credits the event named after this transaction plus "Event". The detail is
+        /// CreditInfoDetail when it has text, otherwise the UniqueId.
+        /// </summary>
+        protected override void CreditQueueManagement()
+        {
+            EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), 
+                GetUserCode(), this.Name + "Event", this.Name, string.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
+        }
+
+    }
+}

@@ -1,0 +1,13 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// Input method BusinessTransaction.
+	/// </summary>
+	public class CallCompanySearchWithInterestsAfterPublishBusinessTransactionInput : CallCompanySearchWithInterestsAfterPublishBusinessTransactionInputGenerated
+	{
+		#region Constructor
+		#endregion
+	}
+}

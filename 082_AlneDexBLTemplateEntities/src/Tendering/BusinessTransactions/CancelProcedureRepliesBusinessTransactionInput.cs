@@ -1,0 +1,15 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// A class representing the CancelProcedureRepliesBusinessTransactionInput entity.
+    /// </summary>
+    public class CancelProcedureRepliesBusinessTransactionInput : CancelProcedureRepliesBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="CancelProcedureRepliesBusinessTransactionInput" /> class.
+        /// </summary>
+        public CancelProcedureRepliesBusinessTransactionInput() : base()
+        {        
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Core;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Concrete output type created at the start of every contract cancellation run.
+    /// </summary>
+    public class CancelProcurementContractBusinessTransactionOuput : CancelProcurementContractBusinessTransactionOuputGenerated
+    {
+        public CancelProcurementContractBusinessTransactionOuput() { }
+
+    }
+}

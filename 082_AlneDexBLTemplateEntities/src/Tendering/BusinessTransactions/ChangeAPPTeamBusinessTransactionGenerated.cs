@@ -1,0 +1,76 @@
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    //------------------------------------------------------------------
+    // <summary>
+    // Description: Generated  Business Transaction.
+    // </summary>
+    //------------------------------------------------------------------
+
+    // =========================================================================
+    // Using Statements
+    // =========================================================================
+
+    // System
+
+    // AlneDex Packages
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Entities;
+    using AlneDex.CommonBusiness.Entities.Helpers;
+
+	/// <summary>
+	/// Base class that binds the team change to its business line name and typed input and output.
+	/// </summary>
+	public abstract  class ChangeAPPTeamBusinessTransactionGenerated : BusinessTransaction
+    {
+
+        #region Constructors and Destructor
+
+        /// <summary>
+        /// @DomainEntityServiceGeneratorIgnore
+        /// </summary>
+        public ChangeAPPTeamBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo,
+            ProcessInfo processInfo)
+            : base("BusinessLine.Tendering.ChangeAPPTeam", applicationInfo, sessionInfo, processInfo, false)
+        {
+            this.SetEventInfo();
+        }
+
+        /// <summary>
+        /// @DomainEntityServiceGeneratorIgnore
+        /// </summary>
+        public ChangeAPPTeamBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo,
+            ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            this.SetEventInfo();
+        }
+
+
+        #endregion
+
+        #region Properties
+        public ChangeAPPTeamBusinessTransactionInput Input
+        {
+            get;
+            set;
+        }
+
+        public ChangeAPPTeamBusinessTransactionOuput Output
+        {
+            get;
+            set;
+        }
+        #endregion
+
+        #region Methods
+        protected override void CreditQueueManagement()
+        {
+            // Credits the event under this transaction's name, using the unique id as detail when
+            // CreditInfoDetail is blank.
+            EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), this.Name + "Event", this.Name, string.IsNullOrWhiteSpace(CreditInfoDetail) ? this.UniqueId.ToString() : CreditInfoDetail);
+        }
+        #endregion
+    }
+}

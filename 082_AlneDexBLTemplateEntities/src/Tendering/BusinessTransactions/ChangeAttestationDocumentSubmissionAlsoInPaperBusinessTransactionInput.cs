@@ -1,0 +1,17 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// Extension point for the generated input. It adds nothing yet.
+	/// </summary>
+	public class ChangeAttestationDocumentSubmissionAlsoInPaperBusinessTransactionInput : ChangeAttestationDocumentSubmissionAlsoInPaperBusinessTransactionInputGenerated
+	{
+        public ChangeAttestationDocumentSubmissionAlsoInPaperBusinessTransactionInput()
+        {
+        }
+	}
+
+	
+
+}

@@ -1,0 +1,14 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// Extension point for the generated output. It adds nothing yet.
+	/// </summary>
+	public class ChangeAttestationDocumentSubmissionAlsoInPaperBusinessTransactionOuput : ChangeAttestationDocumentSubmissionAlsoInPaperBusinessTransactionOuputGenerated
+	{
+        public ChangeAttestationDocumentSubmissionAlsoInPaperBusinessTransactionOuput()
+        {
+        }
+	}
+}

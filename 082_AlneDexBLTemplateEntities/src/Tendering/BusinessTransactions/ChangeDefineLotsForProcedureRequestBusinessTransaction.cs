@@ -1,0 +1,66 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.Entities.Marketplace; 
+using AlneDex.Entities.Marketplace.Tendering; 
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// Sets whether lots are defined on a procedure request.
+	/// </summary>
+	public class ChangeDefineLotsForProcedureRequestBusinessTransaction : ChangeDefineLotsForProcedureRequestBusinessTransactionGenerated
+	{
+        public ChangeDefineLotsForProcedureRequestBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo):
+            base(applicationInfo, sessionInfo, processInfo)
+        {
+			this.SetEventInfo();
+        }
+
+        /// <summary>
+        /// Runs in the parent transaction's application, session and process context.
+        /// </summary>
+        public ChangeDefineLotsForProcedureRequestBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction parent):
+            base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+			this.SetEventInfo();
+        }
+
+
+        public ChangeDefineLotsForProcedureRequestBusinessTransaction(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable):
+			base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+			this.SetEventInfo();
+        }
+
+        /// <summary>
+        /// The central method of the business logic execution.
+        /// </summary>
+        /// <remarks>
+        /// <para>
+        /// This is the method that has the business logic (so be also very careful while changing it).
+        /// DO NOT INCLUDE ANY CREDIT MANAGEMENT HERE.
+        /// It has its own method for it (CreditQueueManagement).
+        /// </para>
+        /// </remarks>
+        protected override void ExecuteInternal()
+        {
+            // Output is always created, even if the procedure request is not found.
+            Output = new ChangeDefineLotsForProcedureRequestBusinessTransactionOuput();
+
+            ProcedureRequest procedureRequest = ProcedureRequest.Repository.GetById(Input.ProcedureRequestId);
+
+            // An unknown ProcedureRequestId is silently ignored. The output then keeps false and
+            // 0.
+            if (procedureRequest != null)
+            {
+                procedureRequest.DefineLots = Input.DefineLots;
+                procedureRequest.Persist();
+                // The value was just assigned from a non-null bool, so reading Value cannot throw
+                // here.
+                Output.DefineLotsValue = procedureRequest.DefineLots.Value;
+                // Read after Persist, so it reflects the version as it stands after saving.
+                Output.ProcedureRequestVersion = procedureRequest.VersionNumber;
+            }
+        }
+
+    }
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Output of the ChangeOpportunitiesDossierStates business transaction.
+    /// </summary>
+    public class ChangeOpportunitiesDossierStatesBusinessTransactionOuput : ChangeOpportunitiesDossierStatesBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+
+    /// <summary>
+    /// Extension point for the complex step's input.
+    /// </summary>
+    public class ChangeProcedureReplyComplexToStateAccordingToBuyerActionsBusinessTransactionInput : ChangeProcedureReplyComplexToStateAccordingToBuyerActionsBusinessTransactionInputGenerated
+    {
+    }
+}

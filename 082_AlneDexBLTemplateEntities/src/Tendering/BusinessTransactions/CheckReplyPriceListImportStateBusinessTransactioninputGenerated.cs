@@ -1,0 +1,30 @@
+using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.Tendering.References;
+using AlneDex.Entities.Sourcing.ServiceValidationReport;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.DataAccess;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.ServiceContracts;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Carries the identifier of the procedure reply whose price list import state is checked.
+    /// </summary>
+    public class CheckReplyPriceListImportStateBusinessTransactionInputGenerated
+    {
+
+        /// <summary>
+        /// Key passed to ProcedureReply.Repository.GetById; it must point to an existing reply.
+        /// </summary>
+        public long ProcedureReplyId { get; set; }
+    }
+
+    public class CheckReplyPriceListImportStateBusinessTransactionInput : CheckReplyPriceListImportStateBusinessTransactionInputGenerated
+    {
+
+    }
+}

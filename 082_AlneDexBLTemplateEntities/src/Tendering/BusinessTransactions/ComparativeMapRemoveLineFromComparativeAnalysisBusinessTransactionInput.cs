@@ -1,0 +1,16 @@
+using System.Transactions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using AlneDex.Entities.Marketplace.TenderingSupport;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Input to the business transaction ComparativeMapRemoveLineFromComparativeAnalysis
+    /// </summary>
+    public class ComparativeMapRemoveLineFromComparativeAnalysisBusinessTransactionInput : ComparativeMapRemoveLineFromComparativeAnalysisBusinessTransactionInputGenerated
+    {
+    }
+}

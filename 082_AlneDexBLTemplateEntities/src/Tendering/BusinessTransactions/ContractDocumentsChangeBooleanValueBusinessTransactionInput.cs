@@ -1,0 +1,8 @@
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    public partial class ContractDocumentsChangeBooleanValueBusinessTransactionInput : ContractDocumentsChangeBooleanValueBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point over the generated input.
+    /// </summary>
+    public class ContractNoticeSetRequestClosedForRepliesBusinessTransactionInput : ContractNoticeSetRequestClosedForRepliesBusinessTransactionInputGenerated
+    {
+
+    }
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Input for the award transaction; it has no members.
+    /// </summary>
+    public class CreateAwardAsynchronouslyBusinessTransactionInputGenerated
+    {
+    }
+}

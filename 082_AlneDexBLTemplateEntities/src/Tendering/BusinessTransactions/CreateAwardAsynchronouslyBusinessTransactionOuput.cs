@@ -1,0 +1,13 @@
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Output for the award transaction; it adds no members of its own.
+    /// </summary>
+    public class CreateAwardAsynchronouslyBusinessTransactionOuput : CreateAwardAsynchronouslyBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Output for the award transaction; it has no members.
+    /// </summary>
+    public class CreateAwardAsynchronouslyBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+    }
+}

@@ -1,0 +1,59 @@
+using AlneDex.BLTemplate.Entities.Helpers.BusinessLineMessages;
+using AlneDex.CommonBusiness.Entities;
+using AlneDex.CommonBusiness.Entities.Enumerations;
+using AlneDex.Entities.Marketplace.References;
+using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Services.Community.Contracts.Tendering;
+using AlneDex.Services.Marketplace.Contracts.ExternalProcedureReply;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.ReferenceData.Entities;
+using Fenlalio.ReferenceData.Entities.Tagged;
+using Fenlalio.CommonLibrary.Pillar.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.Serialization;
+using System.ServiceModel;
+using AlneDex.CommonBusiness.Services.Contracts.ExternalIntegration;
+using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	//BusinessLine.Tendering.CreateExternalProcedureReply
+	public abstract class CreateExternalProcedureReplyBusinessTransactionGenerated : BusinessTransaction
+	{
+		/// <summary>
+		/// Fixes the transaction name to BusinessLine.Tendering.CreateExternalProcedureReply and
+		/// marks it as not billable.
+		/// </summary>
+		public CreateExternalProcedureReplyBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base("BusinessLine.Tendering.CreateExternalProcedureReply", applicationInfo, sessionInfo, processInfo, false) 
+		{
+			this.SetEventInfo();
+		}
+
+        public CreateExternalProcedureReplyBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			this.SetEventInfo();
+		}
+
+		public CreateExternalProcedureReplyBusinessTransactionInput Input { get; set; }
+		public CreateExternalProcedureReplyBusinessTransactionOuput Output { get; set; }
+
+		#region Event Management
+        /// <summary>
+        /// Credits the event named after the transaction plus "Event". When CreditInfoDetail is
+        /// null, empty or whitespace, UniqueId is sent as the detail instead.
+        /// </summary>
+        protected override void CreditQueueManagement()
+		{
+			EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), this.Name + "Event", this.Name, string.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,28 @@
+using AlneDex.ReferenceData.Entities.Client.OfferMetaModel;
+using AlneDex.CommonBusiness.Entities.UserInformation;
+using AlneDex.Entities.Marketplace;
+using AlneDex.Entities.Marketplace.Tendering.Contracts;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// CreateMessageFromBuyerDossierWorkAreaBusinessTransactionOuput_g
+    /// </summary>
+    public class CreateMessageFromBuyerDossierWorkAreaBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    {
+        /// <summary>
+        /// MessageId
+        /// </summary>
+        public long MessageId {get; set;}
+
+        /// <summary>
+        /// ErrorMessage
+        /// </summary>
+        public string ErrorMessage {get; set;}
+
+        /// <summary>
+        /// ErrorMessageCode
+        /// </summary>
+        public string ErrorMessageCode {get; set;}
+    }
+}

@@ -1,0 +1,13 @@
+using AlneDex.Entities.Marketplace;
+using AlneDex.Entities.Marketplace.Products;
+using AlneDex.Entities.Marketplace.Tendering;
+using Fenlalio.RefData.Entities;
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Holds no members beyond the generated ones.
+    /// </summary>
+    public class CreateProcedureReplyFromScratchBusinessTransactionInput : CreateProcedureReplyFromScratchBusinessTransactionInputGenerated
+    {
+	}
+}

@@ -1,0 +1,19 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Persistence;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// The dossier identifier selects the opportunity the reply belongs to. The request operation
+    /// identifier picks which request it answers.
+    /// </summary>
+    public class CreateProcedureReplyFromScratchBusinessTransactionInputGenerated
+    {
+        public string RequestOperationIdentifier { get; set; }
+
+        public string OpportunityDossierUniqueIdentifier { get; set; }
+    }
+
+    public class CreateProcedureReplyFromScratchBusinessTransactionInput : CreateProcedureReplyFromScratchBusinessTransactionInputGenerated { }
+}

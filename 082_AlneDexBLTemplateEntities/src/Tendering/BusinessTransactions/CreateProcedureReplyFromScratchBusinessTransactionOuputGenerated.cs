@@ -1,0 +1,20 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Persistence;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    public class CreateProcedureReplyFromScratchBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+
+        /// <summary>
+        /// Identifies the created reply when Success is true. On failure InternalErrorMessage
+        /// carries the reason.
+        /// </summary>
+        public string CreatedReplyUniqueIdentifier { get; set; }
+        public bool Success { get; set; }
+        public string InternalErrorMessage { get; set; }
+    }
+
+    public class CreateProcedureReplyFromScratchBusinessTransactionOuput : CreateProcedureReplyFromScratchBusinessTransactionOuputGenerated { }
+}

@@ -1,0 +1,9 @@
+using Fenlalio.CommonLibrary.BusinessTransactions.DataObjects;
+using System.Xml.Serialization;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	public partial class CreateSimpleOpportunityDossierBusinessTransactionInput 
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using Fenlalio.CommonLibrary.BusinessTransactions.DataObjects;
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	public partial class CreateSimpleOpportunityDossierBusinessTransactionOuput : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+	{
+	}
+}

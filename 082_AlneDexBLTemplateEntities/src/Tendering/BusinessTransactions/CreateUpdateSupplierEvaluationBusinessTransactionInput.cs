@@ -1,0 +1,25 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Communications;
+using Fenlalio.CommonLibrary.Entities.Documents;
+using Fenlalio.CommonLibrary.Entities.Logging;
+using Fenlalio.CommonLibrary.Collections;
+using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.Tendering.Enum;
+using AlneDex.Entities.Marketplace.References;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    public class CreateUpdateSupplierEvaluationBusinessTransactionInputGenerated
+    {
+        public string DocumentUniqueIdentifier { get; set; }
+        public string SupplierCompanyCode { get; set; }
+        public AlneDex.Entities.Marketplace.Tendering.SupplierEvaluationLocationEnum Location { get; set; }
+        public string RequestUniqueIdentifier { get; set; }
+    }
+    public class CreateUpdateSupplierEvaluationBusinessTransactionInput : CreateUpdateSupplierEvaluationBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,68 @@
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.Tendering.Helpers;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Messages;
+using Fenlalio.CommonLibrary.Entities.Logging;
+using Fenlalio.CommonLibrary.Entities.Communication;
+using Fenlalio.CommonLibrary.Entities.Security;
+using Fenlalio.CommonLibrary.Entities.MetaModels;
+using Fenlalio.CommonLibrary.Entities.References;
+using Fenlalio.CommonLibrary.Entities.Techniques;
+using Fenlalio.CommonLibrary.Entities.Documents;
+using Fenlalio.CommonLibrary.MetaModels;
+using System.Transactions;
+using AlneDex.Entities.Community.Tendering.Helpers;
+using AlneDex.Entities.Community.Implementation.Tendering;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// Base of the reply-evaluation delete transaction; the contract name must match the name
+	/// passed to the base constructor.
+	/// </summary>
+	[DataContract(Name = "BusinessLine.Tendering.DeleteReplyEvaluation")]
+	public abstract class DeleteReplyEvaluationBusinessTransactionGenerated : BusinessTransaction
+	{
+		/// <summary>
+		/// Uses the fixed transaction name and marks the call as not billable.
+		/// </summary>
+		public DeleteReplyEvaluationBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) :
+		base("BusinessLine.Tendering.DeleteReplyEvaluation", applicationInfo, sessionInfo, processInfo, false)
+		{
+			this.SetEventInfo();
+		}
+
+		public DeleteReplyEvaluationBusinessTransactionGenerated(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) : 
+		base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			this.SetEventInfo();
+		}
+		#region Properties
+
+		/// <summary>
+		/// Input must be set before execution; it is dereferenced without a null check.
+		/// </summary>
+		[DataMember]
+		public DeleteReplyEvaluationBusinessTransactionInput Input { get; set; }
+
+		[DataMember]
+		public DeleteReplyEvaluationBusinessTransactionOuput Output { get; set; }
+		#endregion Properties
+
+		/// <summary>
+		/// Credit detail falls back to UniqueId when CreditInfoDetail is blank.
+		/// </summary>
+		protected override void CreditQueueManagement()
+		{
+			EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), base.GetCompanyCode(), base.GetUserCode(), base.Name + "Event", base.Name, string.IsNullOrWhiteSpace(base.CreditInfoDetail) == true ? base.UniqueId.ToString() : base.CreditInfoDetail);
+		}
+
+	}
+}

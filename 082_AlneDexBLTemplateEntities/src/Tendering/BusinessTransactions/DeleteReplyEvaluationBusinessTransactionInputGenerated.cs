@@ -1,0 +1,40 @@
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Collections;
+using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.Tendering.Helpers;
+using AlneDex.Entities.Communication;
+using Fenlalio.CommonLibrary.Validation;
+using Fenlalio.CommonLibrary.Entities.Messages;
+using Fenlalio.CommonLibrary.Entities.Logging;
+using Fenlalio.CommonLibrary.Entities.Security;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Documents;
+using Fenlalio.CommonLibrary.Entities.MetaModels;
+using Fenlalio.CommonLibrary.Entities.References;
+using Fenlalio.CommonLibrary.Entities.Techniques;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Tasks;
+using System.ServiceModel;
+using AlneDex.Entities.Community.Tendering.Helpers;
+using AlneDex.Entities.Community.Implementation.Tendering;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    [DataContract(Name = "BusinessLine.Tendering.DeleteReplyEvaluationInput")]
+    public class DeleteReplyEvaluationBusinessTransactionInputGenerated
+    {
+		#region Properties
+        /// <summary>
+        /// Ids of the reply evaluations to delete; null or empty means nothing is done.
+        /// </summary>
+        [DataMember]
+        public Fenlalio.CommonLibrary.Collections.CustomList<long> ReplyEvaluations2Delete { get; set; }
+		#endregion Properties
+    }
+}

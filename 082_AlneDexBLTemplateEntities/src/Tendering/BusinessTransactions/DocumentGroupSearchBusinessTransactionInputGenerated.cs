@@ -1,0 +1,49 @@
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Collections;
+using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.Tendering.Helpers;
+using AlneDex.Entities.Communication;
+using Fenlalio.CommonLibrary.Validation;
+using Fenlalio.CommonLibrary.Entities.Messages;
+using Fenlalio.CommonLibrary.Entities.Logging;
+using Fenlalio.CommonLibrary.Entities.Security;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Documents;
+using Fenlalio.CommonLibrary.Entities.MetaModels;
+using Fenlalio.CommonLibrary.Entities.References;
+using Fenlalio.CommonLibrary.Entities.Techniques;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Tasks;
+using System.ServiceModel;
+using AlneDex.Entities.Community.Tendering.Helpers;
+using AlneDex.Entities.Community.Implementation.Tendering;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    [DataContract(Name = "BusinessLine.Tendering.DocumentGroupSearchInput")]
+    public class DocumentGroupSearchBusinessTransactionInputGenerated
+    {
+		#region Properties
+        /// <summary>
+        /// Passed to the repository as-is.
+        /// </summary>
+        [DataMember]
+        public string SearchText { get; set; }
+        /// <summary>
+        /// StartIdx and EndIdx bound the requested page and are not checked here.
+        /// </summary>
+        [DataMember]
+        public long StartIdx { get; set; }
+        [DataMember]
+        public long EndIdx { get; set; }
+        [DataMember]
+        public string GroupUniqueIdentifier { get; set; }
+		#endregion Properties
+    }
+}

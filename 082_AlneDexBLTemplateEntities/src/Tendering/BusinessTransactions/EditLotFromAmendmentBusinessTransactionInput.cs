@@ -1,0 +1,14 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// This sample class is an example of a class created to extend a generated class.
+    /// It allows entity specific implementations to be created 
+    /// </summary>
+    public  class EditLotFromAmendmentBusinessTransactionInput : EditLotFromAmendmentBusinessTransactionInputGenerated
+    {
+        public EditLotFromAmendmentBusinessTransactionInput()
+            : base()
+        {
+        }
+    }
+}

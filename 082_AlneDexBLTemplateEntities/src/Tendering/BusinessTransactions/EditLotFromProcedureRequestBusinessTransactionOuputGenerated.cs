@@ -1,0 +1,18 @@
+using AlneDex.Entities.Marketplace.Tendering;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// This is an auto-generated class.
+    /// Edit any information inside this class through "Class Customizer" tab or ammend the generated class.
+    /// Do not edit on this class.
+    /// </summary>
+	public class EditLotFromProcedureRequestBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+
+		public Lot SavedLot { get; set; }
+
+	}
+}

@@ -1,0 +1,19 @@
+using AlneDex.CommonBusiness.Entities.Events;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities.Events;
+using Fenlalio.CommonLibrary.Helpers;
+using AlneDex.CommonBusiness.Instances;
+using AlneDex.Entities.Community.User;
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events
+{
+    /// <summary>
+    /// Relies entirely on the base class getters.
+    /// </summary>
+    public class PublishNegotiationRequestEventNotification : PublishNegotiationRequestEventNotificationGenerated
+    {
+        public PublishNegotiationRequestEventNotification(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, PublishNegotiationRequestBusinessTransaction bt)
+            : base(applicationInfo, sessionInfo, processInfo, bt)
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using AlneDex.Entities.Marketplace.Tendering;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Empty input parameterization for: FilterInvitedPartiesByRegionSuppliersMatchBusinessTransaction
+    /// </summary>
+    public class FilterInvitedPartiesByRegionSuppliersMatchBusinessTransactionInput : FilterInvitedPartiesByRegionSuppliersMatchBusinessTransactionInputGenerated
+    {
+    }
+}

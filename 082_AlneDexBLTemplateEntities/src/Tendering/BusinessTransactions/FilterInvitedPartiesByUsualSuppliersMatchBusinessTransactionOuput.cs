@@ -1,0 +1,10 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Empty output for: FilterInvitedPartiesByUsualSuppliersMatchBusinessTransaction 
+    /// </summary>
+    public class FilterInvitedPartiesByUsualSuppliersMatchBusinessTransactionOuput : FilterInvitedPartiesByUsualSuppliersMatchBusinessTransactionOuputGenerated
+    {
+    }
+  
+}

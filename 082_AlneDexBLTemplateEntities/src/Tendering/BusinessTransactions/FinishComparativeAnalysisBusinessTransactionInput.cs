@@ -1,0 +1,9 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Empty input parameterization for: FinishComparativeAnalysisBusinessTransaction
+    /// </summary>
+    public class FinishComparativeAnalysisBusinessTransactionInput : FinishComparativeAnalysisBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,74 @@
+using dbg = System.Diagnostics;
+using Entities = AlneDex.BLTemplate.Entities;
+
+using AlneDex.Entities.Marketplace.Tendering;
+
+using AlneDex.ProcurementProcedureDocuments.MetaModel;
+using AlneDex.ProcurementProcedureProfile.MetaModel;
+using Fenlalio.CommonLibrary.Entities.Common;
+
+using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections.DataCollections;
+using Fenlalio.CommonLibrary.Helper.Translation;
+using AlneDex.Entities.Marketplace.ProcedureProfile;
+using Dynamic = AlneDex.BLTemplate.Entities.Dynamic;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// 
+    ///     ID : {BLTemplate-AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.FinishNegotiationRequestBusinessTransactionGenerated}
+    ///     Name in Model : {BLTemplate.FinishNegotiationRequestBusinessTransaction}
+    ///     TypeID : {3195f7d3-5d07-43f4-9fc3-1c2e2817bd7f}
+    ///     TimeStamp : {7/22/2015 3:34:08 PM}
+    ///     Change Set ID : {421d19de-fcb0-40ff-9ab4-37aafa21d022}
+    /// </summary>
+    public class FinishNegotiationRequestBusinessTransactionGenerated : BusinessTransaction
+    {
+        /// <summary>
+        /// The default constructor names this transaction
+        /// "BusinessLine.Tendering.FinishNegotiationRequest" and marks it as not billable.
+        /// </summary>
+        public FinishNegotiationRequestBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo)
+          : base("BusinessLine.Tendering.FinishNegotiationRequest", applicationInfo, sessionInfo, processInfo, false)
+        {
+            this.SetEventInfo();
+        }
+        /// <summary>
+        /// This constructor lets a caller supply its own transaction name and billing flag. It is
+        /// used by the derived class.
+        /// </summary>
+        public FinishNegotiationRequestBusinessTransactionGenerated(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable)
+          : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            this.SetEventInfo();
+        }
+        /// <summary>
+        /// The caller must set Input before Execute, because the derived ExecuteInternal reads it
+        /// without a null check.
+        /// </summary>
+        public FinishNegotiationRequestBusinessTransactionInput Input
+        {
+            get;
+            set;
+        }
+        /// <summary>
+        /// Output holds the result of the run. Callers read it after Execute.
+        /// </summary>
+        public FinishNegotiationRequestBusinessTransactionOuput Output
+        {
+            get;
+            set;
+        }
+        /// <summary>
+        /// The generated default only makes sure Output is not null. The derived class overrides
+        /// this and always assigns its own Output.
+        /// </summary>
+        protected override void ExecuteInternal()
+        {
+            if(this.Output == null)
+                this.Output = new FinishNegotiationRequestBusinessTransactionOuput();;
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	/// <summary>Generated implementation for GetBusinessItemConfigurationBusinessTransaction.
+	/// Class containing the main definition of a transaction. A transaction is a logical isolation unit and will run in its own atomic step on the database.</summary>
+	public abstract class GetBusinessItemConfigurationBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+	{ 
+		/// <summary>Constructor de GetBusinessItemConfigurationBusinessTransactionGenerated
+		/// </summary>
+        /// <param name="applicationInfo">Representa a informaçăo da aplicaçăo que corre a transacçăo actualmente.</param>
+        /// <param name="sessionInfo">Representa a informaçăo da sessăo da pessoa que corre a transacçăo actualmente.</param>
+        /// <param name="processInfo">Representa a informaçăo de processo Core Comunication Foundation que corre a transacçăo actualmente.</param>
+		public GetBusinessItemConfigurationBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) : 
+				base("BusinessLine.Tendering.GetBusinessItemConfiguration", applicationInfo, sessionInfo, processInfo, false)
+		{
+			SetEventInfo();
+		}
+
+		/// <summary>Constructor de GetBusinessItemConfigurationBusinessTransactionGenerated
+		/// </summary>
+        /// <param name="btName">Nome da transacçăo.</param>
+        /// <param name="applicationInfo">Representa a informaçăo da aplicaçăo que corre a transacçăo actualmente.</param>
+        /// <param name="sessionInfo">Representa a informaçăo da sessăo da pessoa que corre a transacçăo actualmente.</param>
+        /// <param name="processInfo">Representa a informaçăo de processo Core Comunication Foundation que corre a transacçăo actualmente.</param>
+        /// <param name="isBillable">Indica se a transacçăo conta para as transacçőes financeiras da empresa.</param>
+		public GetBusinessItemConfigurationBusinessTransactionGenerated(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			SetEventInfo();
+		}
+
+		public GetBusinessItemConfigurationBusinessTransactionInput Input { get; set; }
+		public GetBusinessItemConfigurationBusinessTransactionOuput Output { get; set; }
+
+        /// <summary>
+        /// Método que actualiza os clicks da BT.
+        /// </summary>
+        protected override void CreditQueueManagement()
+        {
+            EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(), Name + "Event", Name, string.IsNullOrWhiteSpace(CreditInfoDetail) ? this.UniqueId.ToString() : CreditInfoDetail);
+        }
+	} 
+}

@@ -1,0 +1,14 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Validation;
+using AlneDex.Entities.Marketplace.Operations;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    public class GetBusinessOperationByUniqueIdentifierBusinessTransactionOuputGenerated: BusinessTransactionOutput
+    {
+        public Operation Operation { get; set; }
+    }
+	public class GetBusinessOperationByUniqueIdentifierBusinessTransactionOuput : GetBusinessOperationByUniqueIdentifierBusinessTransactionOuputGenerated
+	{
+	}
+}

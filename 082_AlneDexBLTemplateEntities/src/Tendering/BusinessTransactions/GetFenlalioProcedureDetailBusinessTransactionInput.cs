@@ -1,0 +1,21 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities.ReferenceData;
+using AlneDex.Entities.Marketplace.Tendering;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Implementation of class for the input parameters of <see cref="GetFenlalioProcedureDetailBusinessTransaction"/>
+    /// </summary>
+    public class GetFenlalioProcedureDetailBusinessTransactionInput : GetFenlalioProcedureDetailBusinessTransactionInputGenerated
+    {
+        #region Constructors
+        /// <summary>
+        /// Constructs a new instance of GetFenlalioProcedureDetailBusinessTransactionInput
+        /// </summary>
+        public GetFenlalioProcedureDetailBusinessTransactionInput()
+        {
+        }
+        #endregion Constructors
+    }
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Input stays empty here so that fields come only from the generated base.
+    /// </summary>
+    public class GetInvitationsFromInterestedCategoriesBusinessTransactionInput : GetInvitationsFromInterestedCategoriesBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using AlneDex.Entities.Marketplace.Tendering.MetaModel;
+using AlneDex.Entities.Marketplace.Tendering;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Hand-written extension point over the generated input; it adds nothing.
+    /// </summary>
+    public class GetInvitedPartiesByInvitationConfigBusinessTransactionInput : GetInvitedPartiesByInvitationConfigBusinessTransactionInputGenerated
+    {
+
+    }
+}

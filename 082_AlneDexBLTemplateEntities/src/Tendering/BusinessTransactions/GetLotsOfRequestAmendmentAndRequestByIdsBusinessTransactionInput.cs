@@ -1,0 +1,6 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	public class GetLotsOfRequestAmendmentAndRequestByIdsBusinessTransactionInput : AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.GetLotsOfRequestAmendmentAndRequestByIdsBusinessTransactionInputGenerated
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	public class GetLotsQuotationStatusByReplyDataIdBusinessTransactionOuput : AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.GetLotsQuotationStatusByReplyDataIdBusinessTransactionOuputGenerated
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	public class GetMatrixConfigurationBusinessTransactionInput : AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.GetMatrixConfigurationBusinessTransactionInputGenerated
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	public class GetMessageBoxByMessageBoxAddressBusinessTransactionOuput : AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.GetMessageBoxByMessageBoxAddressBusinessTransactionOuputGenerated
+	{
+	}
+}

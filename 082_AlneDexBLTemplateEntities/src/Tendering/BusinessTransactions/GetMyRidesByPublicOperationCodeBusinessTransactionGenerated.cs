@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// Generated base for this transaction, registered as non-billable under its business-line
+	/// name.
+	/// </summary>
+	public abstract class GetMyRidesByPublicOperationCodeBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+	{
+		public GetMyRidesByPublicOperationCodeBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) : 
+				base("BusinessLine.Tendering.GetMyRidesByPublicOperationCode", applicationInfo, sessionInfo, processInfo, false)
+		{
+			SetEventInfo();
+		}
+		public GetMyRidesByPublicOperationCodeBusinessTransactionGenerated(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) : 
+				base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			SetEventInfo();
+		}
+		
+		public AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.GetMyRidesByPublicOperationCodeBusinessTransactionInput Input {
+			get;
+			set;
+		}
+		
+		public AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.GetMyRidesByPublicOperationCodeBusinessTransactionOuput Output {
+			get;
+			set;
+		}
+		
+		#region Queue Credit Management
+	
+		/// <summary>
+        /// Credit queue implementation, responsible for sending the credit depending on the outcome of the business transaction.
+        /// Only called after the transaction is executed, and when the app instructed the BT to send credit, based on credit mode.
+        /// </summary>
+		protected override void CreditQueueManagement()
+		{
+			EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(),
+			                                              this.GetCompanyCode(),
+			                                              this.GetUserCode(),
+			                                              this.Name + "Event",
+			                                              this.Name,
+			                                              string.IsNullOrWhiteSpace(this.CreditInfoDetail) ? base.UniqueId.ToString() : this.CreditInfoDetail);
+			
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,17 @@
+using Fenlalio.CommonLibrary.EntitiesBase.BinaryData;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Utilities;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Documents;
+using AlneDex.Entities.Marketplace.ProcedureProfile;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// Caller-facing input type. Extra fields go here, not in the generated base.
+	/// </summary>
+	public class GetProcedureReplyIdentifierBusinessTransactionInput : GetProcedureReplyIdentifierBusinessTransactionInputGenerated
+    {
+        
+    }
+}

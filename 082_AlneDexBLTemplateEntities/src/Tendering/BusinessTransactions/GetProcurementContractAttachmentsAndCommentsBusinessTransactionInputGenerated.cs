@@ -1,0 +1,52 @@
+using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.ProcedureProfile;
+using AlneDex.Entities.Marketplace.ProcedureTeams;
+using AlneDex.Entities.Marketplace.Marketplace;
+using AlneDex.Entities.Marketplace.References;
+using Fenlalio.CommonLibrary.Entities.ReferenceData;
+using Fenlalio.CommonLibrary.Utilities;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Configuration;
+using Fenlalio.CommonLibrary.Entities.Exceptions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities.Authorization;
+using Fenlalio.CommonLibrary.Entities.Security;
+using Fenlalio.CommonLibrary.Services.Collaboration;
+using Fenlalio.ReferenceData.Entities;
+using Fenlalio.CommonLibrary.Entities.Documents;
+using System;
+using System.Transactions;
+using AlneDex.Entities.Community;
+using AlneDex.Entities.Community.Billing;
+using Fenlalio.CommonLibrary.Entities.CrediTransactions;
+using Fenlalio.CommonLibrary.MetaModels.BusinessRules.PeriodicRules;
+using Fenlalio.CommonLibrary.MetaModels.BusinessRules;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Entities;
+using AlneDex.Entities.Community.Company;
+using Fenlalio.CommonLibrary.SOA.SystemNotifications;
+using AlneDex.Entities.Marketplace.Users;
+using AlneDex.Services.Marketplace.Contracts.Security;
+using AlneDex.ProcurementProcedureProfile.Engine.Entities;
+using AlneDex.Services.Marketplace.Contracts.References;
+using Fenlalio.CommonLibrary.MetaModels;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// Generated input field for the contract comment and attachment counts.
+	/// </summary>
+	public  class GetProcurementContractAttachmentsAndCommentsBusinessTransactionInputGenerated
+    {
+										 
+		/// <summary>
+		/// Unique identifier of the procurement contract. Only null is rejected; an empty string
+		/// goes on to the repository lookup.
+		/// </summary>
+		public System.String ProcurementContractUniqueidentifier { get; set; }
+										
+
+        
+    }
+}

@@ -1,0 +1,18 @@
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using AlneDex.Entities.Community;
+using AlneDex.Entities.Marketplace;
+
+using AlneDex.Entities.Marketplace.Condition;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	/// <summary>
+	///  GetProcurementContractsListbyRequestUniqueIdentifierForWorkspaceDetailBusinessTransactionInput
+	/// </summary>
+	public class GetProcurementContractsListbyRequestUniqueIdentifierForWorkspaceDetailBusinessTransactionInput : GetProcurementContractsListbyRequestUniqueIdentifierForWorkspaceDetailBusinessTransactionInputGenerated
+	{
+	}
+}

@@ -1,0 +1,23 @@
+#region License
+
+// --------------------------------
+// <code generated file>
+// <generator template="BusinessTransactionOutput.cst" />
+// --------------------------------
+// </code generated file>
+#endregion
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    using Fenlalio.CommonLibrary.Collections;
+	using Fenlalio.CommonLibrary.BusinessTransactions;
+	using Fenlalio.CommonLibrary.Entities;
+	using Fenlalio.CommonLibrary.Entities.Documents;
+
+	using AlneDex.Entities.Marketplace;
+	using AlneDex.Entities.Marketplace.Tendering;
+
+    public class GetQuestionnaireDocumentsByReplyDataIDBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+		public CustomList<QuestionnaireDocumentsItem> QuestionnaireDocuments { get; set; } 
+	}
+}

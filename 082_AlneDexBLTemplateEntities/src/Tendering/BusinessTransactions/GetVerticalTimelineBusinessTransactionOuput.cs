@@ -1,0 +1,23 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+    /// <summary>
+    /// Result type returned to callers of the timeline transaction.
+    /// </summary>
+    public class GetVerticalTimelineBusinessTransactionOuput : GetVerticalTimelineBusinessTransactionOuputGenerated
+    {
+        #region Construction
+
+        /// <summary>
+        /// This constructor SHOULD NOT BE implemented in WCF
+        /// </summary>
+        public GetVerticalTimelineBusinessTransactionOuput() { }
+
+        #endregion
+
+        #region BusinessTransaction
+        #endregion
+    }
+}

@@ -1,0 +1,101 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    using Fenlalio.CommonLibrary.Exceptions;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Configurations;
+    using Fenlalio.CommonLibrary.EntitiesBase.Builders;
+    using Fenlalio.CommonLibrary.EntitiesBase.Contracts;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.CrossCutting;
+    using Fenlalio.CommonLibrary.Enumerations;
+    using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+    using Fenlalio.CommonLibrary.Collections;
+    using AlneDex.Services.Community.Contracts.Vortalreceiver;
+    using System.Data.Entity;
+    using AlneDex.Services.Community.Contracts.Vortalreceiver.Exceptions;
+    using AlneDex.Services.Community.Contracts.ReferenceData;
+    using AlneDex.Entities.Marketplace.ReferenceData;
+    using AlneDex.Entities.Community.ReferenceData;
+    using Fenlalio.CommonLibrary.Services.Contracts.Notifications;
+    using Fenlalio.CommonLibrary.Entities.Localization;
+    using Fenlalio.CommonLibrary.Entities.ReferenceData;
+    using Fenlalio.CommonLibrary.Entities.Project;
+    using Fenlalio.CommonLibrary.Entities.Security;
+    using Fenlalio.CommonLibrary.Entities.Setup;
+    using Fenlalio.CommonLibrary.Entities.Notifications;
+    using Fenlalio.CommonLibrary.Entities.Documents;
+    using Fenlalio.CommonLibrary.Entities.TaskManagement;
+    using Fenlalio.CommonLibrary.Entities.Common;
+    using AlneDex.Entities.Community.Tendering;
+    using AlneDex.Entities.Community.BusinessProcess;
+    using Fenlalio.Archive.Services.Contracts.Archive;
+    using AlneDex.Services.Community.Contracts.Tendering;
+
+    /// <summary>
+    /// No documentation available
+    /// </summary>
+	 public abstract class InitBiddersRepliesListItemsModelBusinessTransactionGenerated
+		: Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+	{
+        /// <summary>
+        /// Initializes a new instance of the <see cref="InitBiddersRepliesListItemsModelBusinessTransactionGenerated" /> class.
+        /// 
+        /// </summary>
+        public InitBiddersRepliesListItemsModelBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo)
+            : base("BusinessLine.Tendering.InitBiddersRepliesListItemsModel", applicationInfo, sessionInfo, processInfo, false)
+        {
+				SetEventInfo();
+
+
+        }
+
+		/// <summary>
+        /// Initializes a new instance of the <see cref="InitBiddersRepliesListItemsModelBusinessTransactionGenerated" /> class.
+        /// 
+        /// </summary>
+        public InitBiddersRepliesListItemsModelBusinessTransactionGenerated(string btName, 
+				Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, 
+				Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, 
+				Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo,
+				bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+				SetEventInfo();
+
+
+        }
+
+        public InitBiddersRepliesListItemsModelBusinessTransactionInput Input { get; set; }
+
+        public InitBiddersRepliesListItemsModelBusinessTransactionOuput Output { get; set; }
+
+		/// <summary>
+        /// No documentation available
+        /// </summary>
+		protected override void ExecuteInternal()
+		{
+			// The output is created only if absent, so an output assigned before execution is
+			// kept.
+			if (Output == null)
+                Output = new InitBiddersRepliesListItemsModelBusinessTransactionOuput();
+		} 
+		/// <summary>
+		/// Charges the credit event for this transaction; a blank CreditInfoDetail is replaced by
+		/// the unique id of the run.
+		/// </summary>
+		protected override void CreditQueueManagement()
+		{
+
+
+			//Application Managed Credit queue
+            Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(
+						GetCreditParameterization(),
+						GetCompanyCode(),
+						GetUserCode(),
+						Name + "Event",
+						Name,
+						string.IsNullOrWhiteSpace(CreditInfoDetail) ? UniqueId.ToString() : CreditInfoDetail);
+
+        }
+	} 
+}

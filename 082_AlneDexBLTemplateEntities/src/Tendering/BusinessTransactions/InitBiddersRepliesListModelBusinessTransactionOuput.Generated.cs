@@ -1,0 +1,105 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    using CodeMadeSimple.Common.Logging.Interfaces;
+    using System;
+    using Fenlalio.AleaBridge.Common;
+    using Fenlalio.AleaBridge.Common.Helpers;
+    using Fenlalio.AleaBridge.Common.SearchTemplates;
+    using Fenlalio.AleaBridge.Common.WFEngine;
+    using Fenlalio.AleaBridge.Common.XmlUtils;
+    using Fenlalio.AleaBridge.ENTTest1;
+    using Fenlalio.AleaBridge.ENTTest1.Entities;
+    using Fenlalio.AleaBridge.ENTTest1.Entities.Helpers;
+    using Fenlalio.AleaBridge.ENTTest1.Entities.Wrappers;
+    using Fenlalio.CommonLibrary;
+    using Fenlalio.CommonLibrary.BusinessException;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Caching;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Common.TempUtils;
+    using Fenlalio.CommonLibrary.DBUtils;
+    using Fenlalio.CommonLibrary.EnterpriseServices.DataContracts.BusinessProcessAutomation;
+    using Fenlalio.CommonLibrary.Enums;
+    using Fenlalio.CommonLibrary.Events;
+    using Fenlalio.CommonLibrary.ExpressionParsers;
+    using Fenlalio.CommonLibrary.ExpressionParsers.Parser;
+    using Fenlalio.CommonLibrary.Portal;
+    using Fenlalio.CommonLibrary.Portal.CCUserControls;
+    using Fenlalio.CommonLibrary.Portal.Services.Helpers;
+    using Fenlalio.CommonLibrary.Services;
+    using Fenlalio.CommonLibrary.Tasks;
+    using Fenlalio.CommonLibrary.ToMigrate;
+    using Fenlalio.CommonLibrary.ToMigrate.Binding;
+    using Fenlalio.CommonLibrary.UI;
+    using Fenlalio.CommonLibrary.UI.ReadWriteResolvers;
+    using Fenlalio.CommonLibrary.UI.Soap;
+    using Fenlalio.CommonLibrary.Validators;
+    using Fenlalio.CommonLibrary.Websites.Common;
+    using Fenlalio.CommonLibrary.Websites.Common.Helpers;
+    using Fenlalio.CommonLibrary.Websites.Common.MVC;
+    using Fenlalio.CommonLibrary.Websites.Common.Templates;
+    using Fenlalio.CommonLibrary.Websites.Common.Templates.Helpers;
+    using Fenlalio.CommonLibrary.Websites.Common.Templates.HtmlHelpers;
+    using Fenlalio.CommonLibrary.Websites.Common.Templates.HtmlHelpers.GridHelper;
+    
+    
+    /// <summary>
+    /// Output model for the bidders-replies list screen. The flags are nullable booleans, so a view
+    /// has to treat null as a third state and not as false. The list collection may also be null
+    /// when nothing has filled it in.
+    /// </summary>
+    public class InitBiddersRepliesListModelBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        
+        /// <summary>
+        /// The list currently selected for publication.
+        /// </summary>
+        public AlneDex.Entities.Marketplace.Tendering.ProcedureBiddersRepliesListToPublish CurrentList { get; set; }
+        
+        /// <summary>
+        /// Detail of the selected list. It is set on its own, so it can be null even when
+        /// CurrentList is set.
+        /// </summary>
+        public AlneDex.Entities.Marketplace.Tendering.ProcedureBiddersRepliesListToPublishDetail CurrentListDetail { get; set; }
+        
+        /// <summary>
+        /// Every publishable list of the procedure, used for choosing a version.
+        /// </summary>
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.ProcedureBiddersRepliesListToPublish> AllLists { get; set; }
+        
+        public string RequestUniqueIdentifier { get; set; }
+        
+        /// <summary>
+        /// Null means the check was never run, which is not the same as false.
+        /// </summary>
+        public Nullable<bool> CanCreateNewVersion { get; set; }
+        
+        public Nullable<bool> AllMainFormsConfirmed { get; set; }
+        
+        public string Disclaimer { get; set; }
+        
+        public Nullable<bool> IsPublic { get; set; }
+        
+        public string ProcessCodeBuyer { get; set; }
+        
+        public string SupplierBusinessCardName { get; set; }
+        
+        /// <summary>
+        /// Procedure profile step metadata for the current step.
+        /// </summary>
+        public AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaData CurrentStep { get; set; }
+        
+        /// <summary>
+        /// Gates the action that publishes the bidders list. Null means it was not evaluated.
+        /// </summary>
+        public Nullable<bool> IsPublishBiddersListAvailable { get; set; }
+        
+        /// <summary>
+        /// Gates the action that publishes the bidders-replies list. It is separate from the
+        /// bidders-list flag.
+        /// </summary>
+        public Nullable<bool> IsPublishBiddersRepliesListAvailable { get; set; }
+        
+        public Nullable<long> PhaseId { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	/// <summary>
+    /// Non auto-generated business transaction input class
+    /// </summary>
+	public class InitBuyerCatalogManagementBulkActionModelBusinessTransactionInput : InitBuyerCatalogManagementBulkActionModelBusinessTransactionInputGenerated
+	{
+	}
+}

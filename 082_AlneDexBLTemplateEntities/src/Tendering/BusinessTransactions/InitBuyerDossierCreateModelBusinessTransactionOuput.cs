@@ -1,0 +1,10 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Empty subclass over the generated output, so extra members can go here instead of the
+    /// generated file.
+    /// </summary>
+    public class InitBuyerDossierCreateModelBusinessTransactionOuput : InitBuyerDossierCreateModelBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,13 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Hand-written part of the input, kept apart so the generated file can be regenerated.
+    /// </summary>
+    public class InitBuyerDossierEditFirstStepCustomBusinessTransactionInput : InitBuyerDossierEditFirstStepCustomBusinessTransactionInputGenerated
+    {
+        public InitBuyerDossierEditFirstStepCustomBusinessTransactionInput()
+        {
+
+        }
+    }
+}

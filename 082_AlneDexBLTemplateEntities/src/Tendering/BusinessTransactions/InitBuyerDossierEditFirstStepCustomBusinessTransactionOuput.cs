@@ -1,0 +1,12 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    public class InitBuyerDossierEditFirstStepCustomBusinessTransactionOuput : InitBuyerDossierEditFirstStepCustomBusinessTransactionOuputGenerated
+    {
+        public InitBuyerDossierEditFirstStepCustomBusinessTransactionOuput()
+        {
+
+        }
+
+
+    }
+}

@@ -1,0 +1,16 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.MetaModels.Domain.Generated;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    public partial class InitBuyerWorkAreaSpecificAreaGridsModelBusinessTransactionOuputGenerated
+    {
+    }
+    /// <summary>
+    /// Business transaction class for InitBuyerWorkAreaSpecificAreaGridsModel.
+    /// </summary>
+    public partial class InitBuyerWorkAreaSpecificAreaGridsModelBusinessTransactionOuput : InitBuyerWorkAreaSpecificAreaGridsModelBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,33 @@
+using Fenlalio.CommonLibrary.Attributes;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MetaModels.BusinessObject;
+using Fenlalio.CommonLibrary.SupportClasses;
+
+using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.ProcedureProfile;
+
+
+
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// Input for the change-reply-assessment screen. The step does not read either value.
+	/// </summary>
+	public class InitChangeReplyAssessmentModelBusinessTransactionInputGenerated 
+	{
+
+		public string LanguageCode { get; set; }
+		
+		public string ControllerInitActionName { get; set; }
+		 
+	}
+
+	 
+	/// <summary>
+	/// Empty subclass over the generated input.
+	/// </summary>
+	public class InitChangeReplyAssessmentModelBusinessTransactionInput : InitChangeReplyAssessmentModelBusinessTransactionInputGenerated
+	{
+	}
+}

@@ -1,0 +1,30 @@
+using Fenlalio.CommonLibrary.Attributes;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MetaModels.BusinessObject;
+using Fenlalio.CommonLibrary.SupportClasses;
+
+using AlneDex.Entities.Marketplace.Tendering;
+using CMS_RE_D = AlneDex.Entities.Community.Configuration.CommunicationConfigurationRefData;
+using AlneDex.Entities.Marketplace.ProcedureProfile;
+
+
+
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// The step takes no input values.
+	/// </summary>
+	public class InitChooseProcedureEditModelBusinessTransactionInputGenerated 
+	{
+		 
+	}
+
+	 
+	/// <summary>
+	/// Empty subclass over the generated input.
+	/// </summary>
+	public class InitChooseProcedureEditModelBusinessTransactionInput : InitChooseProcedureEditModelBusinessTransactionInputGenerated
+	{
+	}
+}

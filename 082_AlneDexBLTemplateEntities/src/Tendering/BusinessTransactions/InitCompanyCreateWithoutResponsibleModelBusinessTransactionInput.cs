@@ -1,0 +1,29 @@
+using Fenlalio.CommonLibrary.Attributes;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MetaModels.BusinessObject;
+using Fenlalio.CommonLibrary.SupportClasses;
+
+using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.ProcedureProfile;
+
+
+
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// The step takes no input values.
+	/// </summary>
+	public class InitCompanyCreateWithoutResponsibleModelBusinessTransactionInputGenerated 
+	{
+		 
+	}
+
+	 
+	/// <summary>
+	/// Empty subclass over the generated input.
+	/// </summary>
+	public class InitCompanyCreateWithoutResponsibleModelBusinessTransactionInput : InitCompanyCreateWithoutResponsibleModelBusinessTransactionInputGenerated
+	{
+	}
+}

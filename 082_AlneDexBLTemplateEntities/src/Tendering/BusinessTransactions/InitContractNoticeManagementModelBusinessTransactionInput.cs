@@ -1,0 +1,9 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// Specific implementation of the input class InitContractNoticeManagementModelBusinessTransactionInput.
+	/// </summary>
+	public partial class InitContractNoticeManagementModelBusinessTransactionInput : InitContractNoticeManagementModelBusinessTransactionInputGenerated
+	{
+	}
+}

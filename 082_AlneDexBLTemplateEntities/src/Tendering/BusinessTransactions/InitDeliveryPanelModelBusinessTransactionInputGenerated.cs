@@ -1,0 +1,83 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Enumerations;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.i18n;
+using Fenlalio.CommonLibrary.Entities.Translation;
+using Fenlalio.CommonLibrary.Entities.Validation;
+using Fenlalio.CommonLibrary.Extensions;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.MetaModels.UI;
+using Fenlalio.CommonLibrary.Queries;
+using Fenlalio.CommonLibrary.Services.Contracts.EventCreditDispatch;
+using Fenlalio.CommonLibrary.Services.Contracts.EventCreditDispatch.Generated;
+using Fenlalio.CommonLibrary.Services.CreditEvents.Contracts.EventCreditDispatch;
+using Fenlalio.CommonLibrary.Services.CreditEvents.Contracts.EventCreditDispatch.Generated;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Security;
+using Fenlalio.CommonLibrary.Security.Generated;
+using Fenlalio.CommonLibrary.Tests;
+using Fenlalio.CommonLibrary.Tests.BusinessTransactions;
+using Fenlalio.CommonLibrary.Tests.Entities;
+using Fenlalio.CommonLibrary.Tests.Services;
+using Fenlalio.CommonLibrary.TestUtil;
+using Fenlalio.CommonLibrary.Translation;
+using Fenlalio.CommonLibrary.SOA.TestResources.TestService_Service;
+using Fenlalio.CommonLibrary.SOA.TestResources.WCFTestService_Service;
+using Fenlalio.CommonLibrary.BusinessTransactions.Generated;
+using Fenlalio.CommonLibrary.Common.Generated;
+using Fenlalio.CommonLibrary.Entities.Generated;
+using Fenlalio.CommonLibrary.Entities.i18n.Generated;
+using Fenlalio.CommonLibrary.Entities.Validation.Generated;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Generated;
+using Fenlalio.CommonLibrary.MetaModels.Generated;
+using Fenlalio.CommonLibrary.MetaModels.UI.Generated;
+using Fenlalio.CommonLibrary.MetaModels.UI.Validation;
+using Fenlalio.CommonLibrary.Queries.Generated;
+using Fenlalio.CommonLibrary.Testing;
+using Fenlalio.CommonLibrary.Translation.Generated;
+using Fenlalio.CommonLibrary.Security.MetadataAnalysis;
+using System;
+using System.ServiceModel;
+using AlneDex.Entities.Marketplace;
+using AlneDex.Entities.Marketplace.i18n;
+using AlneDex.Entities.Marketplace.Metadata;
+using AlneDex.Entities.Marketplace.Properties;
+using AlneDex.Entities.Marketplace.References;
+using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.Validation;
+using AlneDex.Services.Marketplace.Contracts;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
+
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	public partial class InitDeliveryPanelModelBusinessTransactionInputGenerated
+	{
+							/// <summary>
+							/// Key of the opportunity dossier the delivery panel is opened for. It
+							/// is passed through to the output under the same name.
+							/// </summary>
+							public System.String OpportunityDossierUniqueIdentifier{ get; set; }
+							/// <summary>
+							/// Identifier of a proposal that is handled outside the usual proposal
+							/// list. The output carries the same value back so the panel can tell
+							/// this case apart.
+							/// </summary>
+							public System.String ExternalProposalUniqueIdentifier{ get; set; }
+							/// <summary>
+							/// Time zone code the caller works in. The output echoes it so dates on
+							/// the panel can be shown in that zone.
+							/// </summary>
+							public System.String TimeZoneCode{ get; set; }
+							/// <summary>
+							/// Name of the controller action that started the request. Nothing in
+							/// this input type reads it.
+							/// </summary>
+							public System.String ControllerInitActionName{ get; set; }
+	}
+}

@@ -1,0 +1,63 @@
+using ApplicationSecurityCategories = Fenlalio.CommonLibrary.BusinessTransactions.ApplicationSecurityCategories;
+using BusinessTransaction = Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction;
+using Entities = Fenlalio.ReferenceData.Entities;
+using PersonDraftsAddressesHelper = Fenlalio.CommonLibrary.EntitiesBase.Qualifications.PersonDraftsAddressesHelper;
+using PersonDraftsEmailsHelper = Fenlalio.CommonLibrary.EntitiesBase.Qualifications.PersonDraftsEmailsHelper;
+using PersonDraftsPhoneNumbersHelper = Fenlalio.CommonLibrary.EntitiesBase.Qualifications.PersonDraftsPhoneNumbersHelper;
+using PersonDraftsQualificationElements = Fenlalio.CommonLibrary.EntitiesBase.Qualifications.PersonDraftsQualificationElements;
+using PersonDraftsWebAddressesHelper = Fenlalio.CommonLibrary.EntitiesBase.Qualifications.PersonDraftsWebAddressesHelper;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Exceptions;
+using SimpleMarkupLanguage = Fenlalio.CommonLibrary.Common.SimpleMarkupLanguage;
+using AlneDex.Entities.Marketplace.Tendering;
+using Fenlalio.CommonLibrary.Collections;
+using AlneDex.Entities.Marketplace.CatalogTypes;
+using Fenlalio.ReferenceData.Entities.Common.Helpers;
+using Constants = Fenlalio.CommonLibrary.Common.Constants;
+using Fenlalio.CommonLibrary.EntitiesBase.Interfaces.EntityAttachments;
+using System;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Common.Reflection;
+using Fenlalio.CommonLibrary.EntitiesBase.Logging;
+using Fenlalio.CommonLibrary.EntitiesBase.QueryBuilder;
+using Fenlalio.CommonLibrary.SQL;
+using Exceptions = Fenlalio.CommonLibrary.Exceptions;
+using HookConstants = AlneDex.Entities.Marketplace.Procedure.HookConfigurationConstants;
+using ParameterConstants = AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureProfileParameterConstants;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.ReferenceData.Entities.Common;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// Provides execution logic for business transaction BusinessLine.Tendering.InitFolderFiltersModel
+	/// </summary>
+	public class InitFolderFiltersModelBusinessTransaction : InitFolderFiltersModelBusinessTransactionGenerated
+	{    
+        // Use this area to provide mixin constructor for this class
+        public InitFolderFiltersModelBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo)
+            :base(applicationInfo, sessionInfo, processInfo)
+        {
+            // Repeats the event setup after the base constructor finishes.
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Reuses the parent's application, session and process context.
+        /// </summary>
+        public InitFolderFiltersModelBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction parent)
+            :base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Custom name and billing flag in place of the defaults.
+        /// </summary>
+        public InitFolderFiltersModelBusinessTransaction(System.String btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, System.Boolean isBillable)
+            :base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+    }
+}

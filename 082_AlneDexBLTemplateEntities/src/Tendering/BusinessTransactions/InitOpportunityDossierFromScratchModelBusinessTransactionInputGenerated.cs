@@ -1,0 +1,45 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Orm;
+using Fenlalio.CommonLibrary.Entities;
+using AlneDex.Entities.Marketplace.Offer;
+using AlneDex.Entities.Marketplace.Marketplace;
+using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.Crm;
+using AlneDex.Entities.Marketplace.Operations;
+using AlneDex.Entities.Marketplace.References;
+using Fenlalio.ReferenceData.Entities;
+using AlneDex.Entities.Marketplace.ProcedureTeams;
+using AlneDex.CommonBusiness.Entities.Categories;
+using AlneDex.Services.Community.Contracts.SupportData;
+using Fenlalio.CommonLibrary.Resources;
+
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    ///<summary>
+    /// This class is the class that defines the input of the ModelBusinessTransaction "InitOpportunityDossierFromScratchModelBusinessTransaction"
+    /// 
+    /// Description: 
+    /// 
+    /// First step of the Initialize New Opportunity Dossier From Scratch Flow, which guides the user to initialize a new 
+    /// Opportunity Dossier for a PP. 
+    /// 
+    /// New Opportunity Dossier only has mandatory info, then allows the user to navigate to the rest of the view wizard and 
+    /// fill remaining and optional data of the Opportunity. 
+    /// 
+    ///</summary>
+    public class InitOpportunityDossierFromScratchModelBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// Gets or sets LeadId
+        /// </summary>
+        public long? LeadId { get; set; }
+
+        /// <summary>
+        /// Gets or sets ControllerInitActionName
+        /// </summary>
+        public string ControllerInitActionName { get; set; }
+
+    }
+}

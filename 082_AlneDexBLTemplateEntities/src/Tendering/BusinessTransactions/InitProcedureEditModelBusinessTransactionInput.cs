@@ -1,0 +1,30 @@
+using System.Web;
+using System.Security.Cryptography;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Messaging;
+using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.Tendering.Generated;
+using Fenlalio.CommonLibrary.Services;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using AlneDex.ProcurementProcedureProfile.Engine;
+using AlneDex.ProcurementProcedureProfile.MetaModel;
+using AlneDex.Entities.Marketplace.ProcedureProfile;
+using AlneDex.Entities.Marketplace.ProcedureProfile.Generated;
+using AlneDex.Services.Community.Contracts;
+using AlneDex.Services.Community.Contracts.Companies;
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// Extension point for the generated input. Members added here survive regeneration of the base
+	/// class.
+	/// </summary>
+	public class InitProcedureEditModelBusinessTransactionInput : InitProcedureEditModelBusinessTransactionInputGenerated
+	{
+		
+	}
+}

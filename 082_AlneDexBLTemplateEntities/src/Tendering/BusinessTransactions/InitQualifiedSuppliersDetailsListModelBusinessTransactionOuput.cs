@@ -1,0 +1,18 @@
+using AlneDex.Entities.Marketplace.Tendering;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Resources;
+
+
+
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("FenlalioPIM.Generator", "3.0.42")]
+    public class InitQualifiedSuppliersDetailsListModelBusinessTransactionOuput : InitQualifiedSuppliersDetailsListModelBusinessTransactionOuputGenerated
+    {
+        public InitQualifiedSuppliersDetailsListModelBusinessTransactionOuput()
+        {
+        }
+
+    }
+}

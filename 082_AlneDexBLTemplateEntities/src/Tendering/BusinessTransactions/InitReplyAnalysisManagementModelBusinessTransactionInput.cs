@@ -1,0 +1,8 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
+    
+    /// <summary>
+    /// Empty shell for hand-written members.
+    /// </summary>
+    public class InitReplyAnalysisManagementModelBusinessTransactionInput: InitReplyAnalysisManagementModelBusinessTransactionInputGenerated {
+    }
+}

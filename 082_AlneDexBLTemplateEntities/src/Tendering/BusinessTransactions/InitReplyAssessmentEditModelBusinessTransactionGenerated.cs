@@ -1,0 +1,66 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Crypto;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.BusinessTransactions.TransactionHandlers;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Utils.XSD;
+using Fenlalio.CommonLibrary.Services.Contracts.Messages;
+using Fenlalio.CommonLibrary.Services.Contracts.Messages.Admin;
+using Fenlalio.CommonLibrary.Services.Contracts.Messages.Admin.User;
+using Fenlalio.CommonLibrary.Services.Contracts.Messages.Documents;
+
+using AlneDex.Entities.Marketplace;
+using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.Buying;
+using AlneDex.Services.Community.Contracts.Tendering;
+using AlneDex.Services.Community.Contracts.Administrativedocuments;
+using AlneDex.Entities.Marketplace.ProcedureProfile;
+using AlneDex.Services.Community.Contracts.Administrativedocuments.GetUnionDataAndInformation;
+using AlneDex.Entities.Marketplace.DataSheet;
+using AlneDex.Services.Community.Contracts.DataSheet.GetRequestPreparationModel;
+using Fenlalio.Translator.Entities;
+
+
+
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Base for the assessment edit model transaction. It fixes the transaction name and holds the
+    /// input and output messages.
+    /// </summary>
+    public class InitReplyAssessmentEditModelBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+    {
+		
+        public InitReplyAssessmentEditModelBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo)
+					: base("BusinessLine.Tendering.InitReplyAssessmentEditModel", applicationInfo, sessionInfo, processInfo, false)
+		{
+			SetEventInfo();
+		}
+
+        public InitReplyAssessmentEditModelBusinessTransactionGenerated(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable)
+					: base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			SetEventInfo();
+		}
+        public InitReplyAssessmentEditModelBusinessTransactionInput Input { get; set; }
+        public InitReplyAssessmentEditModelBusinessTransactionOuput Output { get; set; }
+
+
+		/// <summary>
+		/// Only guarantees that Output exists. Derived classes call this first and then fill Output
+		/// in.
+		/// </summary>
+		protected override void ExecuteInternal()
+		{
+			if (Output == null)
+			{
+				Output = new InitReplyAssessmentEditModelBusinessTransactionOuput();
+			}
+		}
+    
+    }
+}

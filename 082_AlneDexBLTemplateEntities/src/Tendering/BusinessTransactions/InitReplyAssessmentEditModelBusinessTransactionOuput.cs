@@ -1,0 +1,9 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point for hand-written output members, kept apart from the generated file.
+    /// </summary>
+    public class InitReplyAssessmentEditModelBusinessTransactionOuput : InitReplyAssessmentEditModelBusinessTransactionOuputGenerated
+    {
+    }
+}

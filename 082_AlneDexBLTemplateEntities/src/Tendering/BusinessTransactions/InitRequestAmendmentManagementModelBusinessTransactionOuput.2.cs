@@ -1,0 +1,13 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// Adds nothing to its generated base; the split lets hand-written members live outside the
+	/// generated file.
+	/// </summary>
+	public class InitRequestAmendmentManagementModelBusinessTransactionOuput : InitRequestAmendmentManagementModelBusinessTransactionOuputGenerated
+	{
+		public InitRequestAmendmentManagementModelBusinessTransactionOuput()
+		{
+		}
+	}
+}

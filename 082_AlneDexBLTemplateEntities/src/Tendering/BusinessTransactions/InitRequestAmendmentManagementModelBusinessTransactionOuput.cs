@@ -1,0 +1,21 @@
+using AlneDex.Entities.Marketplace.Tendering.Generated;
+using AlneDex.Entities.Marketplace.References.Generated;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+using AlneDex.Entities.Marketplace.Tendering;
+
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Querybuilder;
+
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Stores output data for <code>InitRequestAmendmentManagementModelBusinessTransaction</code> business transaction.
+    /// </summary>
+    public class InitRequestAmendmentManagementModelBusinessTransactionOuput: InitRequestAmendmentManagementModelBusinessTransactionOuputGenerated
+    {
+    }
+}

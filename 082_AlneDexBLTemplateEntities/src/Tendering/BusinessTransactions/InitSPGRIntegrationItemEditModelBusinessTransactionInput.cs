@@ -1,0 +1,30 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    using System.Xml.Serialization;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.BusinessTransactions.ErrorList;
+    using Fenlalio.CommonLibrary.BusinessTransactions.QueryService;
+    using Fenlalio.CommonLibrary.BusinessTransactions.Services;
+    using global::AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
+
+    /// <summary>
+    /// InitSPGRIntegrationItemEditModelBusinessTransactionInput
+    /// </summary>
+    public class InitSPGRIntegrationItemEditModelBusinessTransactionInput : InitSPGRIntegrationItemEditModelBusinessTransactionInputGenerated
+    {
+        #region Constructors
+
+        /// <summary>
+        /// Parameterless constructor kept for creating the input object; the class adds no data.
+        /// </summary>
+        public InitSPGRIntegrationItemEditModelBusinessTransactionInput()
+        {
+        }
+
+        #endregion Constructors
+
+        #region Methods
+
+        #endregion Methods
+    }
+}

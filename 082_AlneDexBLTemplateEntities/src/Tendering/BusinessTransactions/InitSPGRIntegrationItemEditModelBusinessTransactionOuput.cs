@@ -1,0 +1,26 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    using System.Xml.Serialization;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.BusinessTransactions.ErrorList;
+    using Fenlalio.CommonLibrary.BusinessTransactions.QueryService;
+    using Fenlalio.CommonLibrary.BusinessTransactions.Services;
+    using global::AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
+
+    /// <summary>
+    /// InitSPGRIntegrationItemEditModelBusinessTransactionOuput
+    /// </summary>
+    public class InitSPGRIntegrationItemEditModelBusinessTransactionOuput : InitSPGRIntegrationItemEditModelBusinessTransactionOuputGenerated
+    {
+        #region Constructors
+
+        /// <summary>
+        /// Constructor for the output type; all its fields live in the generated base class.
+        /// </summary>
+        public InitSPGRIntegrationItemEditModelBusinessTransactionOuput()
+        {
+        }
+
+        #endregion Constructors
+    }
+}

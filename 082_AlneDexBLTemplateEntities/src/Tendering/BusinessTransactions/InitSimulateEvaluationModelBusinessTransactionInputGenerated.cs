@@ -1,0 +1,36 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    using AlneDex.BLTemplate.Entities.Tendering.Services;
+    using System;
+    using System.Xml.Serialization;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.BusinessTransactions.ErrorList;
+    using Fenlalio.CommonLibrary.BusinessTransactions.QueryService;
+    using Fenlalio.CommonLibrary.BusinessTransactions.Services;
+
+    /// <summary>
+    /// Input for the simulation. Fill either ReplyUniqueIdentifier or
+    /// NegotiationReplyUniqueIdentifier; the reply identifier wins when both are set.
+    /// </summary>
+    public class InitSimulateEvaluationModelBusinessTransactionInputGenerated
+    {
+        //[TYPE DECLARATION] Start
+        public string ReplyUniqueIdentifier { get; set; }
+        public string NegotiationReplyUniqueIdentifier { get; set; }
+        /// <summary>
+        /// Null means the whole configuration is simulated; a value limits the simulation to the
+        /// config item with that Id.
+        /// </summary>
+        public Nullable<long> EvaluationConfigItemId { get; set; }
+        public string ControllerInitActionName { get; set; }
+
+        // [TYPE DECLARATION] End
+
+        //    [METHODS] Start
+        public InitSimulateEvaluationModelBusinessTransactionInputGenerated()
+        {
+        }
+
+        //    [METHODS] End
+    }
+}

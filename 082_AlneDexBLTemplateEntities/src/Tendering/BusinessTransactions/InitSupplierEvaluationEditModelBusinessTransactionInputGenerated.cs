@@ -1,0 +1,28 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    using AlneDex.BLTemplate.Entities.Tendering.Services;
+    using System.Xml.Serialization;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.BusinessTransactions.ErrorList;
+    using Fenlalio.CommonLibrary.BusinessTransactions.QueryService;
+    using Fenlalio.CommonLibrary.BusinessTransactions.Services;
+
+    /// <summary>
+    /// Input for the supplier evaluation form. An empty DocUniqueIdentifier gives a blank form.
+    /// </summary>
+    public class InitSupplierEvaluationEditModelBusinessTransactionInputGenerated
+    {
+        //[TYPE DECLARATION] Start
+        public string DocUniqueIdentifier { get; set; }
+        public string ControllerInitActionName { get; set; }
+
+        // [TYPE DECLARATION] End
+
+        //    [METHODS] Start
+        public InitSupplierEvaluationEditModelBusinessTransactionInputGenerated()
+        {
+        }
+
+        //    [METHODS] End
+    }
+}

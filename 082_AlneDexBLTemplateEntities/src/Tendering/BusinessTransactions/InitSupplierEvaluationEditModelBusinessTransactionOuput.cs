@@ -1,0 +1,26 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    using System.Xml.Serialization;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.BusinessTransactions.ErrorList;
+    using Fenlalio.CommonLibrary.BusinessTransactions.QueryService;
+    using Fenlalio.CommonLibrary.BusinessTransactions.Services;
+    using global::AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
+
+    /// <summary>
+    /// InitSupplierEvaluationEditModelBusinessTransactionOuput
+    /// </summary>
+    public class InitSupplierEvaluationEditModelBusinessTransactionOuput : InitSupplierEvaluationEditModelBusinessTransactionOuputGenerated
+    {
+        #region Constructors
+
+        /// <summary>
+        /// Empty constructor; every output field is inherited from the generated class.
+        /// </summary>
+        public InitSupplierEvaluationEditModelBusinessTransactionOuput()
+        {
+        }
+
+        #endregion Constructors
+    }
+}

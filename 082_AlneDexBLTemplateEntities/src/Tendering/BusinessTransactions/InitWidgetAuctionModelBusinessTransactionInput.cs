@@ -1,0 +1,9 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    // Type: Input class
+    public class InitWidgetAuctionModelBusinessTransactionInput
+		: InitWidgetAuctionModelBusinessTransactionInputGenerated
+    {
+    
+    }
+}

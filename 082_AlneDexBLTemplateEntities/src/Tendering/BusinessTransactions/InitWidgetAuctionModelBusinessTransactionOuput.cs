@@ -1,0 +1,9 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    // Type: Output class
+    public class InitWidgetAuctionModelBusinessTransactionOuput
+        : InitWidgetAuctionModelBusinessTransactionOuputGenerated
+    {
+    
+    }
+}

@@ -1,0 +1,36 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Attributes;
+using Fenlalio.CommonLibrary.Entities.References;
+using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// Both identifiers are checked for null by the transaction; ControllerInitActionName is not
+	/// read there.
+	/// </summary>
+	public class InitWidgetBudgetsModelBusinessTransactionInputGenerated
+	{
+		public string DocUniqueIdentifier
+		{
+			get;
+
+			set;
+		}
+
+		public string ContractNoticeUniqueIdentifier
+		{
+			get;
+
+			set;
+		}
+
+		public string ControllerInitActionName
+		{
+			get;
+
+			set;
+		}
+	}
+}

@@ -1,0 +1,56 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Services.Contracts.Security.InformationManagement;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using System.Transactions;
+using Fenlalio.CommonLibrary.Entities;
+using Vortal.Translator.Services.Contracts.Core;
+using AlneDex.Entities.Marketplace.Helpers;
+using AlneDex.Entities.Marketplace.Tendering;
+using Fenlalio.CommonLibrary.Entities.Messages;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Workflow;
+using AlneDex.Entities.Marketplace;
+using AlneDex.Entities.Marketplace.References;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Generated base for the supplier messages widget. It registers the transaction name and
+    /// provides typed Input and Output.
+    /// </summary>
+    public abstract class InitWidgetMessagesForSupplierModelBusinessTransactionGenerated : BusinessTransaction
+    {
+        public InitWidgetMessagesForSupplierModelBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base("BusinessLine.Tendering.InitWidgetMessagesForSupplierModel", applicationInfo, sessionInfo, processInfo, false)
+        {
+            SetEventInfo();
+        }
+        public InitWidgetMessagesForSupplierModelBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Must be set by the caller before execution; the derived ExecuteInternal reads it without
+        /// a null check.
+        /// </summary>
+        public InitWidgetMessagesForSupplierModelBusinessTransactionInput Input { get; set; }
+        public InitWidgetMessagesForSupplierModelBusinessTransactionOuput Output { get; set; }
+
+        protected override void ExecuteInternal()
+        {
+            // The derived class does not call this and creates its own Output instead.
+            Output = new InitWidgetMessagesForSupplierModelBusinessTransactionOuput();
+        }
+
+        protected override void CreditQueueManagement()
+        {
+            // The credit detail falls back to this run's UniqueId when CreditInfoDetail is blank,
+            // so every event carries some detail.
+            EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(), Name + "Event", Name, string.IsNullOrWhiteSpace(CreditInfoDetail) ? UniqueId.ToString() : CreditInfoDetail);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using AlneDex.Entities.Marketplace;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Messages;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.References;
+using Fenlalio.CommonLibrary.Entities.Workflow;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point for the generated output; it adds nothing.
+    /// </summary>
+    public class InitWidgetMessagesForSupplierModelBusinessTransactionOuput : InitWidgetMessagesForSupplierModelBusinessTransactionOuputGenerated
+    {
+
+    }
+}

@@ -1,0 +1,11 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Partial extension point for the objections output; it adds nothing to the generated members.
+    /// </summary>
+    public class InitWidgetObjectionsModelBusinessTransactionOuput : InitWidgetObjectionsModelBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Partial extension point for the paid-documents output; it adds nothing to the generated
+    /// members.
+    /// </summary>
+    public class InitWidgetPaidDocumentsModelBusinessTransactionOuput : InitWidgetPaidDocumentsModelBusinessTransactionOuputGenerated
+    {
+    }
+}

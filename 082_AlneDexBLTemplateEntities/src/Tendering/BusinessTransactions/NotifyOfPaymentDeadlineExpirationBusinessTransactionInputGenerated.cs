@@ -1,0 +1,14 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    using System.CodeDom.Compiler;
+    using System.Security.Permissions;
+
+    using Fenlalio.CommonLibrary.Security;
+    
+    
+    [GeneratedCodeAttribute("Template", "4.0.0.0")]
+    public class NotifyOfPaymentDeadlineExpirationBusinessTransactionInputGenerated
+    {
+        public string AdditionalInfo { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    using System.CodeDom.Compiler;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    
+    
+    [GeneratedCodeAttribute("Template", "4.0.0.0")]
+    public class NotifyOfPaymentDeadlineExpirationBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        public bool Success { get; set; }
+        
+        public string ErrorMessage { get; set; }
+    }
+}

@@ -1,0 +1,30 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary;
+    using Fenlalio.CommonLibrary.Entities.QueryBuilder;
+    using Fenlalio.CommonLibrary.Database;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    #region NameSpaces
+
+    #endregion
+
+    /// <summary>
+    /// Return values for generic operation PartyPersistBusinessTransaction.
+    /// </summary>
+    public class PartyPersistBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+    
+        /// <summary>
+        /// Gets or sets CreatedParty
+        /// </summary>
+        public AlneDex.Entities.Marketplace.Tendering.Party CreatedParty{ get; set; }
+    }
+
+    /// <summary>
+    /// Return values for generic operation PartyPersistBusinessTransaction.
+    /// </summary>
+    public class PartyPersistBusinessTransactionOuput : PartyPersistBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Linq.Expressions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.BaseTypes;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
+using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
+using AlneDex.Entities.Marketplace.Tendering;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	public class RegisterRequestDocumentDownloadedBusinessTransactionInputGenerated
+	{
+		/// <summary>
+        /// Gets or sets the System.String value that represents a Property on the Business Layer
+        /// </summary>
+		public System.String ContractNoticePPI { get; set; }
+		/// <summary>
+        /// Gets or sets the System.String value that represents a Property on the Business Layer
+        /// </summary>
+		public System.String RequestUniqueIdentifier { get; set; }
+		/// <summary>
+        /// Gets or sets the System.String value that represents a Property on the Business Layer
+        /// </summary>
+		public System.String CompanyCode { get; set; }
+	}
+}

@@ -1,0 +1,7 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	public class RemoveContentFromRequestEnvelopeBusinessTransactionInput : RemoveContentFromRequestEnvelopeBusinessTransactionInputGenerated
+	{
+		
+	}
+}

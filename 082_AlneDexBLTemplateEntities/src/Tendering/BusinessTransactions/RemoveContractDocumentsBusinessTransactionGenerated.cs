@@ -1,0 +1,53 @@
+using System;
+using Oracle.ManagedDataAccess.Client;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Data;
+using Fenlalio.CommonLibrary.Messaging;
+using Fenlalio.CommonLibrary.Persistency;
+using Fenlalio.CommonLibrary.Persistency.ORM;
+using Fenlalio.CommonLibrary.Persistency.ORM.DynamicSearch;
+using Fenlalio.CommonLibrary.Common.ApplicationDomains;
+using Fenlalio.CommonLibrary.EntitiesBase.ExpirationDates;
+using Fenlalio.CommonLibrary.Entities.Logging;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.ExtensionMethods;
+using Fenlalio.CommonLibrary.Common.DataTypes;
+using Fenlalio.CommonLibrary.Common.SupportedFormats;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities.Formulas;
+using Fenlalio.CommonLibrary.Entities.Metrics;
+using Fenlalio.CommonLibrary.ObjectTransformation;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Navigation;
+using Fenlalio.CommonLibrary.Services;
+using Fenlalio.CommonLibrary.Entities.ReferenceData;
+using Fenlalio.CommonLibrary.Services.Helpers;
+using Fenlalio.CommonLibrary.Entities.Messaging;
+using Fenlalio.CommonLibrary.Entities.Queueing;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// Generated base for removing contract documents; unlike the envelope base it does not create
+	/// Output, so the derived step builds it itself.
+	/// </summary>
+	public abstract class RemoveContractDocumentsBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+	{
+		public RemoveContractDocumentsBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) : base("BusinessLine.Tendering.RemoveContractDocuments", applicationInfo, sessionInfo, processInfo, false)
+		{
+			SetEventInfo();
+		}
+		public RemoveContractDocumentsBusinessTransactionGenerated(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			SetEventInfo();
+		}
+		
+		public RemoveContractDocumentsBusinessTransactionInput Input{ get; set; }
+		public RemoveContractDocumentsBusinessTransactionOuput Output{ get; set; }
+		
+		protected override void CreditQueueManagement()
+		{
+			Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(), this.Name + "Event", this.Name, String.IsNullOrWhiteSpace(CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
+		}
+	}
+}

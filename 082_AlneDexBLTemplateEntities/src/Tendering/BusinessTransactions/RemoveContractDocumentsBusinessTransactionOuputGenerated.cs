@@ -1,0 +1,21 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.ReferenceData;
+using Fenlalio.CommonLibrary.Entities.Queueing;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	public class RemoveContractDocumentsBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+	{
+		public bool Success { get; set; }
+		/// <summary>
+		/// Ids the caller should drop from its view: documents removed from the request, or
+		/// documents added by the amendment and now withdrawn.
+		/// </summary>
+		public CustomList<long> ContractDocumentsToRemove { get; set; }
+		/// <summary>
+		/// Documents kept but marked CancelledOnAmendment, which the caller should redraw rather
+		/// than drop.
+		/// </summary>
+		public CustomList<AlneDex.Entities.Marketplace.Tendering.ContractDocument> ContractDocumentsToRefresh { get; set; }
+	}
+}

@@ -1,0 +1,12 @@
+using System.Web;
+using AlneDex.Entities.Marketplace.Tendering;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Adds nothing to the generated output; hand-written members belong here.
+    /// </summary>
+    public class RemoveEvaluationConfigItemBusinessTransactionOuput : RemoveEvaluationConfigItemBusinessTransactionOuputGenerated
+    {
+    }
+}

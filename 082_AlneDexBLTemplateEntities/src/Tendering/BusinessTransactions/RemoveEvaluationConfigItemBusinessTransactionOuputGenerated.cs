@@ -1,0 +1,28 @@
+using System.Web;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Exceptions;
+using Fenlalio.CommonLibrary.Entities.Logging;
+using Fenlalio.CommonLibrary.Entities.Users;
+using Fenlalio.CommonLibrary.Entities.Companies;
+using Fenlalio.CommonLibrary.Entities.Enumerators;
+using Fenlalio.CommonLibrary.Entities.Documents;
+using Fenlalio.CommonLibrary.Entities.Security;
+using Fenlalio.CommonLibrary.EntitiesBase.MetaModel.Enumerators;
+using Fenlalio.CommonLibrary.EntitiesBase.MetaModel.Instances;
+using Fenlalio.CommonLibrary.Entities.Events;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Collections;
+using AlneDex.Entities.Marketplace.Tendering;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// UpdatedEvaluationConfigItem stays null when no config was given to persist.
+    /// </summary>
+    public class RemoveEvaluationConfigItemBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        public AlneDex.Entities.Marketplace.Tendering.EvaluationConfig UpdatedEvaluationConfigItem { get; set; }
+        public bool Success { get; set; }
+    }
+}

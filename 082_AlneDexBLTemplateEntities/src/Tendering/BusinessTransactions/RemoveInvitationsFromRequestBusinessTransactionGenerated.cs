@@ -1,0 +1,61 @@
+using System.Web;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Exceptions;
+using Fenlalio.CommonLibrary.Entities.Logging;
+using Fenlalio.CommonLibrary.Entities.Users;
+using Fenlalio.CommonLibrary.Entities.Companies;
+using Fenlalio.CommonLibrary.Entities.Enumerators;
+using Fenlalio.CommonLibrary.Entities.Documents;
+using Fenlalio.CommonLibrary.Entities.Security;
+using Fenlalio.CommonLibrary.EntitiesBase.MetaModel.Enumerators;
+using Fenlalio.CommonLibrary.EntitiesBase.MetaModel.Instances;
+using Fenlalio.CommonLibrary.Entities.Events;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Collections;
+using AlneDex.Entities.Marketplace.Tendering;
+using Fenlalio.CommonLibrary.Common;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// The default constructor registers the transaction as billable, unlike the final-report
+    /// removal.
+    /// </summary>
+    public abstract class RemoveInvitationsFromRequestBusinessTransactionGenerated : BusinessTransaction
+    {
+        #region Constructors
+
+        public RemoveInvitationsFromRequestBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base("BusinessLine.Tendering.RemoveInvitationsFromRequest", applicationInfo, sessionInfo, processInfo, true)
+        {
+            SetEventInfo();
+        }
+
+        public RemoveInvitationsFromRequestBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+        #endregion
+
+        public RemoveInvitationsFromRequestBusinessTransactionInput Input
+        {
+            get;
+            set;
+        }
+
+        public RemoveInvitationsFromRequestBusinessTransactionOuput Output
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// The credit detail falls back to the transaction's UniqueId when CreditInfoDetail is
+        /// blank or whitespace.
+        /// </summary>
+        protected override void CreditQueueManagement()
+        {
+            EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), this.Name + "Event", this.Name, string.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
+        }
+    }
+}

@@ -1,0 +1,103 @@
+using System;
+using System.Collections.Generic;
+using C = AlneDex.Entities.Community;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Dependency;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.MetaModels.Enums;
+using AlneDex.Entities.Marketplace;
+using Fenlalio.CommonLibrary.Conversion;
+using Fenlalio.CommonLibrary.Extensions;
+using Fenlalio.CommonLibrary.EntitiesBase.Filter;
+using Fenlalio.CommonLibrary.MultipleContext;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.ReferenceData.Entities;
+using Archive = AlneDex.Archive.Client.Archive;
+using ArchivedFile = AlneDex.Archive.Client.ArchivedFile;
+using Common = AlneDex.Entities.Marketplace.Common;
+using Dispatcher = AlneDex.Communication.Dispatcher.Client.Dispatcher;
+using DocumentModelCopyOptions = AlneDex.ProcurementProcedureDocuments.MetaModel.DocumentModelCopyOptions;
+using DocumentModelSelectType = AlneDex.ProcurementProcedureDocuments.MetaModel.DocumentModelSelectType;
+using L = AlneDex.ProcurementProcedureProfile.MetaModel;
+using NwStorageProvider = Fenlalio.CommonLibrary.NonEntitiesHelpers.NwStorageProvider;
+using ProcurementProcedureDocument = AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedureDocument;
+using RODEntities = Fenlalio.ReferenceData.Entities.Entities;
+using ReferenceDataManager = AlneDex.ReferenceData.Entities.Client.ReferenceDataManager;
+using SearchParametersPP = AlneDex.Entities.Marketplace.Common.SearchParametersPP;
+using EldeDexFile = AlneDex.EldeDex.Client.EldeDexFile;
+using System.Transactions;
+using CheckResult = AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions.CheckResult;
+using CheckSeverity = AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions.CheckSeverity;
+using D = AlneDex.Entities.Marketplace;
+using BT = AlneDex.BLTemplate.Entities;
+using Fenlalio.CommonLibrary.Entities.PagingFiltering;
+using Fenlalio.CommonLibrary.MetaModelLib;
+using AlneDex.BLTemplate.Entities.Tendering.MetaModel;
+using Fenlalio.CommonLibrary.BusinessTransactions.Events;
+using Fenlalio.CommonLibrary.BusinessTransactions.Credits;
+using InsertResult = AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions.InsertResult;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    #region RemoveLotsFromBuyerCatalogBusinessTransaction
+    public abstract partial class RemoveLotsFromBuyerCatalogBusinessTransactionGenerated : BusinessTransaction
+    {
+        /// <summary>
+        /// Uses a fixed transaction name and marks it as not billable.
+        /// </summary>
+        public RemoveLotsFromBuyerCatalogBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base("BusinessLine.Tendering.RemoveLotsFromBuyerCatalog", applicationInfo, sessionInfo, processInfo, false)
+        {
+            SetEventInfo();
+        }
+        /// <summary>
+        /// Lets a derived class supply its own name and billing flag.
+        /// </summary>
+        public RemoveLotsFromBuyerCatalogBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+        /// <summary>
+        /// Set by the caller before Execute.
+        /// </summary>
+        public RemoveLotsFromBuyerCatalogBusinessTransactionInput Input { get; set; }
+        /// <summary>
+        /// Created on execution when the caller has not supplied one.
+        /// </summary>
+        public RemoveLotsFromBuyerCatalogBusinessTransactionOuput Output { get; set; }
+
+        #region Execution And Credit Queue Services
+        /// <summary>
+        /// Only guarantees a non-null Output; a derived class should call this first so its own
+        /// work can write results.
+        /// </summary>
+        protected override void ExecuteInternal()
+        {
+            if (Output == null)
+                Output = new RemoveLotsFromBuyerCatalogBusinessTransactionOuput();
+        }
+
+        /// <summary>
+        /// Raises a credit event named after the transaction with an "Event" suffix. When
+        /// CreditInfoDetail is blank, UniqueId is used as the detail, so each run still carries a
+        /// distinct value.
+        /// </summary>
+        protected override void CreditQueueManagement()
+        {
+            EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(),
+                                                      GetCompanyCode(),
+                                                      GetUserCode(),
+                                                      Name + "Event",
+                                                      Name,
+                                                      String.IsNullOrWhiteSpace(CreditInfoDetail) ? UniqueId.ToString() : CreditInfoDetail);
+        }
+        #endregion
+    }
+
+    #endregion
+}

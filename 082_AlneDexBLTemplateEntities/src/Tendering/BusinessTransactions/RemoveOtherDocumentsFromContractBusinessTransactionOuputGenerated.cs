@@ -1,0 +1,12 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// Output carries no fields of its own.
+	/// </summary>
+	public class RemoveOtherDocumentsFromContractBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+	{
+		#region  Public Properties
+		#endregion
+
+	}
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
+    
+    
+    /// <summary>
+    /// Hand-written extension point for this output.
+    /// </summary>
+    public class RemovePreliminaryReportDocumentsBusinessTransactionOuput : RemovePreliminaryReportDocumentsBusinessTransactionOuputGenerated {
+    }
+}

@@ -1,0 +1,49 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessTransactions.Entities;
+using Fenlalio.CommonLibrary.BusinessTransactions.Exceptions;
+using Fenlalio.CommonLibrary.BusinessTransactions.Validation;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Configuration;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Criteria;
+using Fenlalio.CommonLibrary.Entities.Documents;
+using Fenlalio.CommonLibrary.Entities.Events;
+using Fenlalio.CommonLibrary.Entities.Identity;
+using Fenlalio.CommonLibrary.Entities.Logging;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.MetaModel;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Utils;
+using Vortal.ReferenceData.Entities;
+using Vortal.ReferenceData.Entities.Utils;
+using Vortal.Translator.Services.Contracts;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    public partial class RemoveWarrantyDocumentsBusinessTransactionGenerated : BusinessTransaction
+    {
+        /// <summary>
+        /// Generated base class. The partial class RemoveWarrantyDocumentsBusinessTransaction
+        /// derives from it and supplies ExecuteInternal.
+        /// </summary>
+        public RemoveWarrantyDocumentsBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+        }
+
+        public RemoveWarrantyDocumentsBusinessTransactionGenerated(BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+        }
+
+        /// <summary>
+        /// aliasName and isBillable are passed unchanged to the BusinessTransaction base.
+        /// </summary>
+        public RemoveWarrantyDocumentsBusinessTransactionGenerated(string aliasName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(aliasName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+        }
+    }
+}

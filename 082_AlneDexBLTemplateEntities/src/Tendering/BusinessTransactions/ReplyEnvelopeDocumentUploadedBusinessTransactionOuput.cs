@@ -1,0 +1,19 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities.Documents;
+using AlneDex.Entities.Marketplace.Tendering;
+using Fenlalio.CommonLibrary.Collections;
+using AlneDex.Entities.Marketplace.DataSheet;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// Output for the document-uploaded transaction, holding the new place id and the question
+	/// states.
+	/// </summary>
+	public class ReplyEnvelopeDocumentUploadedBusinessTransactionOuput : ReplyEnvelopeDocumentUploadedBusinessTransactionOuputGenerated
+	{
+		public ReplyEnvelopeDocumentUploadedBusinessTransactionOuput()
+		{
+		}
+	}
+}

@@ -1,0 +1,91 @@
+using System;
+using AlneDex.Entities.Marketplace.Tendering;
+using System.Transactions;
+using AlneDex.Entities.Marketplace;
+using AlneDex.Entities.Marketplace.Tendering.Enumerations;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.Delegates;
+using Fenlalio.CommonLibrary.EntitiesBase.Globalization;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase.MetaModels;
+using Fenlalio.CommonLibrary.EntitiesBase.Notification;
+using Fenlalio.CommonLibrary.EntitiesBase.Reflection;
+using Fenlalio.CommonLibrary.EntitiesBase.Serialization;
+using Fenlalio.CommonLibrary.EntitiesBase.Serialization.Core;
+using Fenlalio.CommonLibrary.EntitiesBase.Serialization.Core.Json;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.Facets;
+using Fenlalio.ReferenceData.Entities.Client;
+using Fenlalio.CommonLibrary.Common.Helpers;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.Translator.Services.Contracts.Core;
+using AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
+using AlneDex.Archive.Client;
+using AlneDex.Archive.Client.Exceptions;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// ReplyEnvelopeNewDocumentUploaded business transaction generated class, does not contain any logic. 
+    /// Custom logic don't should be placed in generated files. 
+    /// </summary>
+    public abstract partial class ReplyEnvelopeNewDocumentUploadedBusinessTransactionGenerated : BusinessTransaction
+    {
+        /// <summary>
+        /// Registers the step under its fixed business line name, marked as not billable.
+        /// </summary>
+        public ReplyEnvelopeNewDocumentUploadedBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+        : base("BusinessLine.Tendering.ReplyEnvelopeNewDocumentUploaded", applicationInfo, sessionInfo, processInfo, false)
+        {
+            // Runs after the base constructor so the event info is set up against the name that is
+            // already fixed.
+            SetEventInfo();
+        }
+        /// <summary>
+        /// Lets a subclass choose its own name and billing flag.
+        /// </summary>
+        public ReplyEnvelopeNewDocumentUploadedBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+        : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+
+        #region Properties
+        public ReplyEnvelopeNewDocumentUploadedBusinessTransactionInput Input
+        {
+            get;
+            set;
+        }
+        public ReplyEnvelopeNewDocumentUploadedBusinessTransactionOuput Output
+        {
+            get;
+            set;
+        }
+        #endregion
+
+        /// <summary>
+        /// Creates Output only when the caller did not supply one, so derived steps can write to it
+        /// straight after calling this.
+        /// </summary>
+        protected override void ExecuteInternal()
+        {
+            if (Output == null)
+            {
+                Output = new ReplyEnvelopeNewDocumentUploadedBusinessTransactionOuput();
+            }
+        }
+
+        /// <summary>
+        /// Credits the event under the step name with an "Event" suffix. When CreditInfoDetail is
+        /// blank the step's UniqueId is used as the detail instead, so an entry is never made
+        /// without a detail.
+        /// </summary>
+        protected override void CreditQueueManagement()
+        {
+            EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(), Name + "Event", Name,
+                String.IsNullOrWhiteSpace(CreditInfoDetail) ? UniqueId.ToString() : CreditInfoDetail);
+        }
+    }
+}

@@ -1,0 +1,77 @@
+using AlneDex.Archive.Client;
+using AlneDex.Archive.Client.Exceptions;
+using AlneDex.Entities.Marketplace;
+using AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.Translator.Services.Contracts.Core;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// ReplyExport business transaction class. Logic may be added to it.
+    /// </summary>
+    public partial class ReplyExportBusinessTransaction : ReplyExportBusinessTransactionGenerated
+    {
+        public ReplyExportBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+        : base(applicationInfo, sessionInfo, processInfo)
+        {
+            SetEventInfo();
+        }
+        public ReplyExportBusinessTransaction(BusinessTransaction parent)
+        : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            SetEventInfo();
+        }
+        public ReplyExportBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+        : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Builds the reply requirements package and stores it as a temporary archive file. On an
+        /// archive failure it returns a translated error instead of throwing.
+        /// </summary>
+        protected override void ExecuteInternal()
+        {
+            // Replaced on every run, so earlier output is never reused.
+            Output = new ReplyExportBusinessTransactionOuput();
+
+            string newFileStored;
+            System.IO.MemoryStream stream = new System.IO.MemoryStream();
+
+            if (Input.Reply != null)
+            {
+                // The false flag selects the reply side of the requirements export.
+                stream = ExportImportManager.GetXmlXsdForRequirements(Input.Reply, false);
+            }
+
+            ClientArchive clientArchive = new ClientArchive();
+            // The zip name carries the reply's unique identifier, for example ReplyExport_ABC.zip.
+            // Input.Reply is dereferenced here even when it is null.
+            var fileName = string.Format("ReplyExport_{0}.zip", Input.Reply.UniqueIdentifier);
+
+            try
+            { 
+                // The file is stored first, because the URI parameters are looked up by the stored
+                // id.
+                newFileStored = clientArchive.StoreTempFileFromByteArr(fileName, stream.ToArray(), CurrentContext.ResponsibleUser, CurrentContext.LoginCompanyCode);
+
+                Output.GeneratedFileUriParameters = clientArchive.RetrieveTempFileURIParameters(newFileStored, fileName, CurrentContext.ResponsibleUser, CurrentContext.LoginCompanyCode);
+                Output.GeneratedFileId = newFileStored;
+            }
+            catch (ArchiveClientException ex)
+            {
+                LogHelper.Instance.Error(ex);
+                Output.GeneratedFileUriParameters = null;
+                Output.GeneratedFileId = null;
+                Output.ErrorMessage = TranslatorManager.GetSentenceValue(
+                    MarketplaceSentences.TenderingMessages.ArchiveStoringFileGenericError, Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Normal, MarketplaceSentences.TenderingMessages.ArchiveStoringFileGenericError_DefaultValue);
+                // Success is only ever set to false in this step.
+                Output.Success = false;
+             }
+        } 
+    }
+}

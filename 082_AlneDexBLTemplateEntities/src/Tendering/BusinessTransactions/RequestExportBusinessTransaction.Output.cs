@@ -1,0 +1,47 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Result of the request export step.
+    /// </summary>
+    public class RequestExportBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        public bool Success
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Translated message, filled in only when storing in the archive failed.
+        /// </summary>
+        public string ErrorMessage
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Null after an archive failure.
+        /// </summary>
+        public string GeneratedFileUriParameters
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Id of the stored temporary file. Null after an archive failure.
+        /// </summary>
+        public string GeneratedFileId
+        {
+            get;
+            set;
+        }
+    }
+
+    public partial class RequestExportBusinessTransactionOuput : RequestExportBusinessTransactionOuputGenerated
+    {
+    }
+}

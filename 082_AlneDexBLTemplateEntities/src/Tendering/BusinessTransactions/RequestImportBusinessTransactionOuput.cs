@@ -1,0 +1,8 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point for the import output.
+    /// </summary>
+    public class RequestImportBusinessTransactionOuput : RequestImportBusinessTransactionOuputGenerated
+    { }
+}

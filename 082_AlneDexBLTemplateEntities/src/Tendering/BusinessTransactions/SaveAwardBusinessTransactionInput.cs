@@ -1,0 +1,27 @@
+using AlneDex.Entities.Marketplace;
+using AlneDex.Entities.Marketplace.References;
+using AlneDex.Entities.Marketplace.ProcedureProfile;
+using AlneDex.Entities.Marketplace.Tendering;
+
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.EntitiesBase;
+
+using Fenlalio.CommonLibrary.Entities.Documents;
+using Fenlalio.CommonLibrary.Entities.Meta; 
+using Fenlalio.CommonLibrary.Entities.Placeholders;
+using Fenlalio.CommonLibrary.Entities.Common;
+
+using Fenlalio.CommonLibrary.Entities.Interface;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Hand-written extension point over the generated input; add custom members here so
+    /// regeneration keeps them.
+    /// </summary>
+    public class SaveAwardBusinessTransactionInput : SaveAwardBusinessTransactionInputGenerated
+    { 
+    }
+}

@@ -1,0 +1,73 @@
+using System.Collections.Generic;
+using System.ServiceModel;
+using AlneDex.BLTemplate.Entities;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Exceptions;
+using System.Transactions;
+using Fenlalio.CommonLibrary.Notifications;
+using EventHandlerHelper = AlneDex.BLTemplate.Entities.EventHandlerHelper;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// Save evaluation criterias
+	/// </summary>
+	public abstract class SaveEvaluationCriteriaViewModelBusinessTransactionGenerated : BusinessTransaction
+	{
+
+        public SaveEvaluationCriteriaViewModelBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base("BusinessLine.Tendering.SaveEvaluationCriteriaViewModel", applicationInfo, sessionInfo, processInfo, false)
+        {
+            SetEventInfo();
+        }
+
+        public SaveEvaluationCriteriaViewModelBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base (btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Input values of the excution of this BL
+        /// </summary>
+        public SaveEvaluationCriteriaViewModelBusinessTransactionInput Input {get; set;}
+        
+        /// <summary>
+        /// Output of the execution of this BL
+        /// </summary>
+        public SaveEvaluationCriteriaViewModelBusinessTransactionOuput Output {get; set;}
+
+		protected override void ExecuteInternal()
+		{
+            
+        }
+
+	}
+
+    
+    /// <summary>
+	/// Parameters utilized in the execution of SaveEvaluationCriteriaViewModelBusinessTransaction
+	/// </summary>
+    public class SaveEvaluationCriteriaViewModelBusinessTransactionInputGenerated
+    {
+        public long EvaluationConfigItemId { get; set; }
+        public CustomList<KeyValuePair> ItemsDescriptions { get; set; }
+        public CustomList<AlneDex.Entities.Marketplace.Common.DecimalValuePair> ItemsWeights { get; set; }
+        public long? RequestAmendmentId { get; set; }
+    }
+
+    /// <summary>
+	/// Result of the execution of SaveEvaluationCriteriaViewModelBusinessTransaction
+	/// </summary>
+    public class SaveEvaluationCriteriaViewModelBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        public bool Success { get; set; }
+        public string ErrorMessage { get; set; }
+        public CustomList<AlneDex.Entities.Marketplace.TenderingSupport.EvaluationConfigCriterion> SavedCriteria { get; set; }
+    }
+}

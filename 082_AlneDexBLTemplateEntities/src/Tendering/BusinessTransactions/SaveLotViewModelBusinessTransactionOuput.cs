@@ -1,0 +1,9 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point for the generated output. It currently adds no members.
+    /// </summary>
+    public class SaveLotViewModelBusinessTransactionOuput : SaveLotViewModelBusinessTransactionOuputGenerated
+    {
+    }
+}

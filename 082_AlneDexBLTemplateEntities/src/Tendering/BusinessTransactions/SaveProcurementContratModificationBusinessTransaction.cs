@@ -1,0 +1,92 @@
+using System.Transactions;
+using Aspose.Words;
+using Aspose.Words.Saving;
+using AlneDex.Archive.Azure.Storage.Configuration;
+using AlneDex.Archive.Client.Common;
+using AlneDex.CommonBusiness.Entities.Events;
+using AlneDex.CommonBusiness.Services.Contracts;
+using AlneDex.CommonBusiness.Services.Contracts.Events;
+using AlneDex.CommonBusiness.Services.Implementation;
+using AlneDex.Entities.Marketplace;
+using AlneDex.Entities.Marketplace.ExternalIntegration;
+using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.TenderingSupport;
+using AlneDex.Entities.Marketplace.Validations;
+using AlneDex.ExternalIntegration.Services.Contracts.Entities;
+using AlneDex.InterfacePPCValidator.Entities.SignatureVerifier;
+using AlneDex.InterfacePPCValidator.Enums;
+using AlneDex.InterfacePPCValidator.ProcurementProcedureProfile;
+using AlneDex.ProcurementProcedureProfile.MetaModel;
+using AlneDex.ProcurementProcedureProfile.PPCTypes;
+using AlneDex.Services.Marketplace.Contracts;
+using AlneDex.Services.Marketplace.Contracts.Messages;
+using AlneDex.Services.Marketplace.Contracts.Model;
+using AlneDex.Services.Marketplace.Implementation;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.DocumentConverters;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Control;
+using Fenlalio.CommonLibrary.Entities.Extensibility;
+using Fenlalio.CommonLibrary.Entities.Extensibility.Configuration;
+using Fenlalio.CommonLibrary.Entities.Process;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Implementation;
+using PPC = AlneDex.ProcurementProcedureProfile.Engine.Entities.PPC;
+using Fenlalio.CommonLibrary.Services.Contracts.Messages;
+using AlneDex.Entities.Community.Organizations;
+
+using AlneDex.PTExternalIntegration.Services.Contracts;
+using Fenlalio.ReferenceData.Entities;
+using AlneDex.Services.Community.Contracts.Messages;
+using AlneDex.Services.Community.Implementation;
+using AlneDex.Archive.Client;
+using AlneDex.Services.Marketplace.Contracts.Exceptions;
+using AlneDex.BusinessItemLibrary.Properties;
+using AlneDex.Entities.Marketplace.Smart4Business;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+
+{
+    public partial class SaveProcurementContratModificationBusinessTransaction : SaveProcurementContratModificationBusinessTransactionGenerated
+    {
+        /// <summary>
+        /// Builds the transaction from the caller's application, session and process context. The
+        /// base constructor runs before the body, so SetEventInfo can rely on that context being in
+        /// place.
+        /// </summary>
+        public SaveProcurementContratModificationBusinessTransaction(global::Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo
+			, global::Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo
+			, global::Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) : 
+				base(applicationInfo, sessionInfo, processInfo)
+        {
+            // Each constructor calls SetEventInfo, so the event information is set up whichever
+            // way the transaction is created.
+            this.SetEventInfo();
+        }
+        
+        /// <summary>
+        /// Builds a child transaction that shares the parent's application, session and process
+        /// context. The parent must not be null, because its properties are read in the base call
+        /// before the body runs.
+        /// </summary>
+        public SaveProcurementContratModificationBusinessTransaction(global::Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction parent) : 
+				base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            // Sets the event information for this transaction after the parent's context has been
+            // passed to the base.
+            this.SetEventInfo();
+        }
+        /// <summary>
+        /// Builds a transaction under the given name, passing isBillable through to the base
+        /// without change.
+        /// </summary>
+        public SaveProcurementContratModificationBusinessTransaction(string btName, global::Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, 
+                    global::Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, global::Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) : 
+                base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            // Sets the event information after the name and billing flag have been applied by the
+            // base.
+            this.SetEventInfo();
+        }
+    }
+}

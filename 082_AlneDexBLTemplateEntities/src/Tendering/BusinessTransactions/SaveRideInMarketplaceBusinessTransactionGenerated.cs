@@ -1,0 +1,38 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+    /// <summary>
+    /// Base for the SaveRideInMarketplaceBusinessTransaction business transaction.
+    /// </summary>
+    public abstract class SaveRideInMarketplaceBusinessTransactionGenerated : BusinessTransaction
+    {
+        /// <summary>
+        /// Defaults to the fixed name BusinessLine.Tendering.SaveRideInMarketplace and is not
+        /// billable.
+        /// </summary>
+        public SaveRideInMarketplaceBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base("BusinessLine.Tendering.SaveRideInMarketplace", applicationInfo, sessionInfo, processInfo, false) { SetEventInfo(); }
+        public SaveRideInMarketplaceBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable) { SetEventInfo(); }
+
+        /// <summary>
+        /// Gets or sets the Input.
+        /// </summary>
+        public SaveRideInMarketplaceBusinessTransactionInput Input { get; set; }
+
+        /// <summary>
+        /// Gets or sets the Output.
+        /// </summary>
+        public SaveRideInMarketplaceBusinessTransactionOuput Output { get; set; }
+
+        /// <summary>
+        /// Credits the usage event under Name + "Event", for example
+        /// "BusinessLine.Tendering.SaveRideInMarketplaceEvent". The detail falls back to UniqueId
+        /// when CreditInfoDetail is null, empty or whitespace.
+        /// </summary>
+        protected override void CreditQueueManagement()
+        {
+            EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(), Name + "Event", Name, string.IsNullOrWhiteSpace(CreditInfoDetail) ? UniqueId.ToString() : CreditInfoDetail);
+        }
+    }
+}

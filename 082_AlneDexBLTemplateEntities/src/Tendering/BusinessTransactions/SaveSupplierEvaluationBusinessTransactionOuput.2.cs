@@ -1,0 +1,13 @@
+using AlneDex.Entities.Common;
+using AlneDex.Entities.Marketplace.TenderingSupport;
+using AlneDex.Entities.Stratex;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities.Common;
+
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	public class SaveSupplierEvaluationBusinessTransactionOuput : SaveSupplierEvaluationBusinessTransactionOuputGenerated
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using AlneDex.Entities.Marketplace.Tendering;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	public class SaveSupplierEvaluationQuestBusinessTransactionInput : SaveSupplierEvaluationQuestBusinessTransactionInputGenerated
+	{
+	}
+}

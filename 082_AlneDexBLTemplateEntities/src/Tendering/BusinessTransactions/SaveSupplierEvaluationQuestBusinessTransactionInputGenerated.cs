@@ -1,0 +1,12 @@
+using AlneDex.Entities.Marketplace.Tendering;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	public class SaveSupplierEvaluationQuestBusinessTransactionInputGenerated
+	{
+		public SupplierEvaluationQuest SupplierEvaluationQuest
+		{
+			get;set;
+		}
+	}
+}

@@ -1,0 +1,71 @@
+using System;
+using System.Security.Cryptography;
+
+using CodeMadeSimple.Common;
+
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Enums;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+using AlneDex.Entities.Common;
+using AlneDex.Entities.Community.Marketing;
+using AlneDex.Entities.Community.Marketplace;
+using AlneDex.Entities.Community.Marketing.Transactions;
+using AlneDex.Entities.Marketplace.TenderingSupport;
+
+using AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
+
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	public abstract class SaveVariablesBusinessTransactionGenerated : BusinessTransaction
+	{
+
+        public SaveVariablesBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base("BusinessLine.Tendering.SaveVariables", applicationInfo, sessionInfo, processInfo, false)
+        {
+            this.SetEventInfo();
+        }
+
+        public SaveVariablesBusinessTransactionGenerated(String btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, Boolean isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            this.SetEventInfo();
+        }
+
+	#region Input/Output
+
+        public SaveVariablesBusinessTransactionInput Input
+        {
+            get;
+            set;
+        }
+
+        public SaveVariablesBusinessTransactionOuput Output
+        {
+            get;
+            set;
+        }
+
+    #endregion
+    #region Main methods overides
+
+    protected override void CreditQueueManagement()
+    {
+      EventCreditManagementHelper.CreditEventAction(
+        base.GetCreditParameterization(),
+        base.GetCompanyCode(),
+        base.GetUserCode(),
+        string.Format("{0}{1}", base.Name, "Event"), base.Name,
+        string.IsNullOrWhiteSpace(CreditInfoDetail) ? base.UniqueId.ToString() : CreditInfoDetail
+      );
+    }
+
+	#endregion
+	
+	
+	}
+}

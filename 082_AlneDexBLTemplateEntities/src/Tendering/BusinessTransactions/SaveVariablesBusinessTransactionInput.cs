@@ -1,0 +1,8 @@
+using AlneDex.Entities.Marketplace.TenderingSupport;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	public class SaveVariablesBusinessTransactionInput : SaveVariablesBusinessTransactionInputGenerated
+	{
+	}
+}

@@ -1,0 +1,17 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Common.Services;
+
+using AlneDex.Entities.Marketplace.TenderingSupport;
+
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	public class SaveVariablesBusinessTransactionInputGenerated
+	{
+		public CustomList<MathFunctionVariable> Variables
+		{
+			get;set;
+		}
+	}
+}

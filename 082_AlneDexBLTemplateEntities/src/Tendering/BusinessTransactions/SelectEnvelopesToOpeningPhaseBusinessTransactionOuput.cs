@@ -1,0 +1,9 @@
+using AlneDex.Entities.Common;
+using AlneDex.Entities.Marketplace.Tendering;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	public class SelectEnvelopesToOpeningPhaseBusinessTransactionOuput : SelectEnvelopesToOpeningPhaseBusinessTransactionOuputGenerated
+	{
+	}
+}

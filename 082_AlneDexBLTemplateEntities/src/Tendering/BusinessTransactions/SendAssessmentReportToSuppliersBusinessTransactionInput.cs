@@ -1,0 +1,10 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Holds no members of its own; all input fields come from the generated base.
+    /// </summary>
+    public class SendAssessmentReportToSuppliersBusinessTransactionInput : SendAssessmentReportToSuppliersBusinessTransactionInputGenerated
+    {
+        
+    }
+}

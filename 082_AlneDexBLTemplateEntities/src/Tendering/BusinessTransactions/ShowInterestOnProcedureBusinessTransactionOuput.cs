@@ -1,0 +1,12 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.Utilities;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Represents ShowInterestOnProcedure output information
+    /// </summary>
+    public class ShowInterestOnProcedureBusinessTransactionOuput : ShowInterestOnProcedureBusinessTransactionOuputGenerated
+    {
+    }
+}

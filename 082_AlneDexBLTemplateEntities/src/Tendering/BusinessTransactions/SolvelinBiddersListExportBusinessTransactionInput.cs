@@ -1,0 +1,10 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    public  class SolvelinBiddersListExportBusinessTransactionInput : SolvelinBiddersListExportBusinessTransactionInputGenerated
+    {
+        public SolvelinBiddersListExportBusinessTransactionInput()
+            : base()
+        {
+        }
+    }
+}

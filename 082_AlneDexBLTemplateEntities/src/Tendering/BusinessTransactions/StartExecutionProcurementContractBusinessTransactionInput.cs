@@ -1,0 +1,9 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Input for the start execution procurement contract business transaction
+    /// </summary>
+    public class StartExecutionProcurementContractBusinessTransactionInput : StartExecutionProcurementContractBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,21 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Read-only auto generated input for BusinessTransaction SubmitDeliveryPanelBusinessTransaction
+    /// </summary>
+    /// <generated />
+    public class SubmitDeliveryPanelBusinessTransactionInputGenerated
+    {
+        #region Constructors
+
+
+        /// <summary>
+        /// Parameterless; this input carries no data.
+        /// </summary>
+        public SubmitDeliveryPanelBusinessTransactionInputGenerated()
+        {
+        }
+
+        #endregion Constructors
+    }
+}

@@ -1,0 +1,16 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    using ReferenceTables = Fenlalio.CommonLibrary.Properties.ReferenceTables;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Helpers;
+
+    /// <summary>
+    /// Extension point over the generated output. It adds no members.
+    /// </summary>
+    public class SupplierNegotiationApprovalBusinessTransactionOuput : SupplierNegotiationApprovalBusinessTransactionOuputGenerated
+    {
+
+    }
+}

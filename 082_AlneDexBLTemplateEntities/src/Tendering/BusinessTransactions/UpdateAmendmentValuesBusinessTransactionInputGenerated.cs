@@ -1,0 +1,69 @@
+using CodeMadeSimple.Common.Entities;
+using Fenlalio.CommonLibrary.Base;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.Base;
+using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions.Attributes;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.MetaModels.XstringTransform;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Structures;
+using Fenlalio.ReferenceData.Entities.Base;
+using AlneDex.BusinessItemLibrary.Templates.Helpers;
+using AlneDex.Entities.Community;
+using AlneDex.Entities.Community.AdministrativeRules;
+using AlneDex.Entities.Community.Groups;
+using AlneDex.Entities.Community.Users;
+using AlneDex.Entities.Marketplace;
+using AlneDex.Entities.Marketplace.Base;
+using AlneDex.Entities.Marketplace.Configuration;
+using AlneDex.Entities.Marketplace.Dictionaries;
+using AlneDex.Entities.Marketplace.Evaluation;
+using AlneDex.Entities.Marketplace.Events;
+using AlneDex.Entities.Marketplace.Exceptions;
+using AlneDex.Entities.Marketplace.Helpers;
+using AlneDex.Entities.Marketplace.Notifications;
+using AlneDex.Entities.Marketplace.ProcedureProfile;
+using AlneDex.Entities.Marketplace.ProcedureTeams;
+using AlneDex.Entities.Marketplace.References;
+using AlneDex.Entities.Marketplace.ReferenceValues;
+using AlneDex.Entities.Marketplace.Registration;
+using AlneDex.Entities.Marketplace.Suppliers;
+using AlneDex.Entities.Marketplace.Suppliers.SupplyAssessment;
+using AlneDex.Entities.Marketplace.Suppliers.SupplyAssessment.SupplyAssessmentProcess;
+using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.Thresholds;
+using AlneDex.Entities.Marketplace.WorkflowProcess;
+using AlneDex.Framework.InfoAddOn.Entities;
+using AlneDex.Framework.InfoAddOn.Generators;
+using AlneDex.BLTemplate.Entities.Helpers;
+using AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences;
+using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
+using AlneDex.BLTemplate.Entities.CommonElements.Company.Helpers;
+using AlneDex.ProcurementProcedureProfile.MetaModel.CustomValidations;
+using AlneDex.ProcurementProcedureProfile.Engine.Entities;
+using AlneDex.ReferenceData.Entities.MetaModel;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// Input for the amendment update. Amendment carries the edited values plus the PPI, document
+	/// name and identifier used to find the stored record. CurrentStep is passed to the step
+	/// commit.
+	/// </summary>
+	public class UpdateAmendmentValuesBusinessTransactionInputGenerated
+	{
+		/// <summary>
+		/// Must not be null. Its PPI and ProfileDocUniqueName are read before any null check, both
+		/// for the access check and for the match against the stored amendment.
+		/// </summary>
+		public AlneDex.Entities.Marketplace.Tendering.RequestAmendment Amendment { get; set; }
+		/// <summary>
+		/// Used only when the state changes, as the step to which the change is committed.
+		/// </summary>
+		public AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaData CurrentStep { get; set; }
+	}
+}

@@ -1,0 +1,57 @@
+using CodeMadeSimple.Common.Entities;
+using Fenlalio.CommonLibrary.Base;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Data.Services.Contracts;
+using Fenlalio.CommonLibrary.Data.Services.Implementation;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.Base;
+using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions.Attributes;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.MetaModels.XstringTransform;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Structures;
+using AlneDex.BusinessItemLibrary.Templates.Helpers;
+using AlneDex.Entities.Community;
+using AlneDex.Entities.Community.AdministrativeRules;
+using AlneDex.Entities.Community.Users;
+using AlneDex.Entities.Marketplace;
+using AlneDex.Entities.Marketplace.ProcurementPlan;
+using AlneDex.Entities.Marketplace.ProcedureProfile;
+using AlneDex.Entities.Marketplace.Registration;
+using AlneDex.Entities.Marketplace.Notifications;
+using AlneDex.Entities.Marketplace.Evaluation;
+using AlneDex.Entities.Marketplace.Exceptions;
+using AlneDex.Entities.Marketplace.Helpers;
+using AlneDex.Entities.Marketplace.ProcedureTeams;
+using AlneDex.Entities.Marketplace.References;
+using AlneDex.Entities.Marketplace.Suppliers;
+using AlneDex.Entities.Marketplace.Suppliers.SupplyAssessment;
+using AlneDex.Entities.Marketplace.Suppliers.SupplyAssessment.SupplyAssessmentProcess;
+using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.Base;
+using AlneDex.Entities.Marketplace.Configuration;
+using AlneDex.Entities.Marketplace.Dictionaries;
+using AlneDex.Entities.Marketplace.Events;
+using System.Net.Mail;
+using AlneDex.Entities.Marketplace.Suppliers.Quotation;
+using AlneDex.BLTemplate.Entities.Tendering.EntityBuilders;
+using AlneDex.Entities.Marketplace.ReferenceValues;
+using AlneDex.BLTemplate.Entities.CommonElements.Free.ProcurementProcedureNotifications.Events;
+using AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions;
+using AlneDex.Entities.Marketplace.ProcurementPlan.TechnicalInsertion;
+using AlneDex.Framework.InfoAddOn.Generators;
+using AlneDex.Framework.InfoAddOn.Entities;
+using AlneDex.Framework.InfoAddOn.Commands;
+using AlneDex.Entities.Marketplace.WorkflowProcess;
+using AlneDex.ProcurementProcedureProfile.MetaModel.CustomValidations;
+using AlneDex.ExternalIntegration.Services.Contracts.ESPAAsyncService;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	public partial class UpdateAndNotifyUserBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+	{
+	}
+}

@@ -1,0 +1,16 @@
+using Fenlalio.CommonLibrary.Core;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.DataSheet;
+
+
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Business Transaction to update Lot with selected Lot Assessment State
+    /// </summary>
+    public class UpdateLotAssessmentStateByPhaseEnvelopeBusinessTransactionInput : UpdateLotAssessmentStateByPhaseEnvelopeBusinessTransactionInputGenerated
+    { }
+}

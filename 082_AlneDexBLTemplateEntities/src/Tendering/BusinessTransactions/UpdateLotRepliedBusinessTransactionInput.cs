@@ -1,0 +1,15 @@
+using Fenlalio.CommonLibrary.Core;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.DataSheet;
+
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Business Transaction To Update Lot Field LotReplied
+    /// </summary>
+    public class UpdateLotRepliedBusinessTransactionInput : UpdateLotRepliedBusinessTransactionInputGenerated
+    { }
+}

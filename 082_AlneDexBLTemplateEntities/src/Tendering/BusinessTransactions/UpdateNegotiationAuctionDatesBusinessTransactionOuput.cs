@@ -1,0 +1,24 @@
+using Fenlalio.CommonLibrary.Xml;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.DynamicEvents;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Core.Helpers;
+using Fenlalio.CommonLibrary.Core;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.DataAccess;
+using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.DataSheet;
+
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	/// <summary>
+    /// Business Transaction to update negotiation auction dates
+    /// </summary>
+    public class UpdateNegotiationAuctionDatesBusinessTransactionOuput : UpdateNegotiationAuctionDatesBusinessTransactionOuputGenerated
+	{
+
+    }
+}

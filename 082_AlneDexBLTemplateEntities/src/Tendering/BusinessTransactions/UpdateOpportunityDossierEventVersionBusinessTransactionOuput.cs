@@ -1,0 +1,9 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Output type of the event version transaction.
+    /// </summary>
+    public class UpdateOpportunityDossierEventVersionBusinessTransactionOuput : UpdateOpportunityDossierEventVersionBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,86 @@
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.NonPersistent;
+using Fenlalio.CommonLibrary.Entities.Documents;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessLayerControlFlow;
+using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.ProcedureTeams;
+using AlneDex.Entities.Marketplace.Offer;
+using AlneDex.Entities.Marketplace.References;
+using AlneDex.Entities.Marketplace.ProcedureProfile;
+using AlneDex.Entities.Marketplace.ExecutionContract;
+using AlneDex.Entities.Marketplace.SupplierCatalogue;
+using AlneDex.Entities.Marketplace.Calculations;
+using AlneDex.Entities.Marketplace.Attributes;
+using AlneDex.Entities.Marketplace.Common;
+using AlneDex.Entities.Marketplace.Community;
+using AlneDex.Entities.Marketplace.Security;
+using AlneDex.Entities.Marketplace.SupplyModel;
+using AlneDex.Entities.Marketplace.Tools;
+using AlneDex.Entities.Marketplace.Blueprints;
+using AlneDex.Entities.Marketplace.Environment;
+using AlneDex.Entities.Marketplace.MasterData;
+using Fenlalio.ReferenceData.Entities;
+using System.Linq;
+using AlneDex.Entities.Community.References;
+using AlneDex.Entities.Community.References.Code128;
+using AlneDex.Entities.Community.Provider;
+using AlneDex.Entities.Community.Interchange;
+using AlneDex.Entities.Community.Legal;
+using AlneDex.Entities.Community.HealthDomain;
+using AlneDex.Entities.Community.Products;
+using AlneDex.Entities.Community.Statistics;
+using AlneDex.Entities.Community.ObjectReports;
+using Fenlalio.CommonLibrary.Collections;
+using System;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using AlneDex.BLTemplate.Entities.Helpers;
+using windowsBL = AlneDex.BLTemplate.Entities.Helpers;
+using target = AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Class that represents the output object for UploadQuestionnaireBusinessTransaction Business Transaction
+    /// </summary>
+    public class UploadQuestionnaireBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        #region Properties
+        /// <summary>
+        /// Defaults to false, so an output that is never filled in reads as a failed upload.
+        /// </summary>
+        public global::System.Boolean Success { get; set; }
+        /// <summary>
+        /// Error messages from validations
+        /// </summary>
+        public Fenlalio.CommonLibrary.Collections.CustomList<global::System.String> ErrorMessages { get; set; }
+        /// <summary>
+        /// List of all docs associated with the Reply
+        /// </summary>
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.ReplyEnvelopeItemDoc> ReplyEnvelopeItemDocsUpdated { get; set; }
+        /// <summary>
+        /// The name is spelled ReplyDataVersioNumber. Callers and serializers bind to this exact
+        /// spelling, so renaming it breaks them.
+        /// </summary>
+        public global::System.Int32 ReplyDataVersioNumber { get; set; }
+        /// <summary>
+        /// Nullable, unlike the version numbers. Null means no total was set, which is different
+        /// from a total of zero.
+        /// </summary>
+        public global::System.Nullable<global::System.Decimal> ReplyTotalValue { get; set; }
+        /// <summary>
+        /// Defaults to 0 when not set. Read it next to ReplyDataVersioNumber; the two are separate
+        /// counters.
+        /// </summary>
+        public global::System.Int32 ReplyVersionNumber { get; set; }
+        /// <summary>
+        /// List of Dqd and TotalValueOffer per Lot
+        /// </summary>
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Common.DecimalValuePair> UpdatedLotsDVP { get; set; }
+        #endregion
+
+    }
+}

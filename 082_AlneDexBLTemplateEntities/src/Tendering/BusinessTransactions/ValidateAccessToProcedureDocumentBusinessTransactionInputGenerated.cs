@@ -1,0 +1,66 @@
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.NonPersistent;
+using Fenlalio.CommonLibrary.Entities.Documents;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.BusinessLayerControlFlow;
+using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.ProcedureTeams;
+using AlneDex.Entities.Marketplace.Offer;
+using AlneDex.Entities.Marketplace.References;
+using AlneDex.Entities.Marketplace.ProcedureProfile;
+using AlneDex.Entities.Marketplace.ExecutionContract;
+using AlneDex.Entities.Marketplace.SupplierCatalogue;
+using AlneDex.Entities.Marketplace.Calculations;
+using AlneDex.Entities.Marketplace.Attributes;
+using AlneDex.Entities.Marketplace.Common;
+using AlneDex.Entities.Marketplace.Community;
+using AlneDex.Entities.Marketplace.Security;
+using AlneDex.Entities.Marketplace.SupplyModel;
+using AlneDex.Entities.Marketplace.Tools;
+using AlneDex.Entities.Marketplace.Blueprints;
+using AlneDex.Entities.Marketplace.Environment;
+using AlneDex.Entities.Marketplace.MasterData;
+using Fenlalio.ReferenceData.Entities;
+using AlneDex.Entities.Community.References;
+using AlneDex.Entities.Community.References.Code128;
+using AlneDex.Entities.Community.Provider;
+using AlneDex.Entities.Community.Interchange;
+using AlneDex.Entities.Community.Legal;
+using AlneDex.Entities.Community.HealthDomain;
+using AlneDex.Entities.Community.Products;
+using AlneDex.Entities.Community.Statistics;
+using AlneDex.Entities.Community.ObjectReports;
+using Fenlalio.CommonLibrary.Collections;
+using System;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using AlneDex.BLTemplate.Entities.Helpers;
+using windowsBL = AlneDex.BLTemplate.Entities.Helpers;
+using target = AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Class that represents the input object for ValidateAccessToProcedureDocumentBusinessTransaction Business Transaction
+    /// </summary>
+    public class ValidateAccessToProcedureDocumentBusinessTransactionInputGenerated
+    {
+        #region Properties
+        /// <summary>
+        /// Unique identifier of the procedure
+        /// </summary>
+        public global::System.String PPI { get; set; }
+        /// <summary>
+        /// Unique name of the document to be validated
+        /// </summary>
+        public global::System.String DocumentUniqueName { get; set; }
+        /// <summary>
+        /// Only the null check in ExecuteInternal reads this field. The keys and context used there
+        /// come from the current session's user.
+        /// </summary>
+        public global::System.String UserCode { get; set; }
+        #endregion
+
+    }
+}

@@ -1,0 +1,31 @@
+using CodeMadeSimple.Common;
+using perflib = Fenlalio.CommonLibrary.Common;
+using components = AlneDex.Entities.Marketplace.Tendering;
+using persistent = Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
+using AlneDex.Entities.Marketplace.SupplierCatalogue;
+using Fenlalio.CommonLibrary.Entities.Documents;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using AlneDex.Entities.Marketplace.SupplyModel;
+using AlneDex.Entities.Marketplace.Attributes;
+using AlneDex.Entities.Marketplace.Environment;
+using AlneDex.Entities.Marketplace.MasterData;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using AlneDex.Entities.Marketplace.MasterData.Services.Contracts;
+using AlneDex.Entities.Marketplace.ProcedureProfile;
+using AlneDex.ProcurementProcedureProfile.Engine.Entities;
+using AlneDex.Entities.Marketplace.ProcedureTeams;
+using AlneDex.Entities.Marketplace.References;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Class that implements a simple BusinessTransaction
+    /// </summary>
+    public partial class ValidateAnyAccessToAnyProcedureDocumentBusinessTransaction
+    {
+        #region Properties
+
+        #endregion
+    }
+}

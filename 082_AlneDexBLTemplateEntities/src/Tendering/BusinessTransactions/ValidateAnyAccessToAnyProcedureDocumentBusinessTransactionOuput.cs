@@ -1,0 +1,11 @@
+using Fenlalio.CommonLibrary.Entities.Common;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+	/// <summary>
+	/// Validate Any Access To Any Procedure Document Business Transaction Outuput
+	/// </summary>
+    public class ValidateAnyAccessToAnyProcedureDocumentBusinessTransactionOuput : ValidateAnyAccessToAnyProcedureDocumentBusinessTransactionOuputGenerated
+    {
+    }
+}

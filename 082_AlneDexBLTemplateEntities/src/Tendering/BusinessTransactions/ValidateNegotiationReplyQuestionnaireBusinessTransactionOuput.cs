@@ -1,0 +1,9 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Output type used by the transaction.
+    /// </summary>
+    public class ValidateNegotiationReplyQuestionnaireBusinessTransactionOuput : ValidateNegotiationReplyQuestionnaireBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using CodeMadeSimple.Common.Helpers;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Result of the phase check.
+    /// </summary>
+    public class ValidatePhaseToOpenBusinessTransactionOuputGenerated : ProcedureInboxBaseBusinessTransactionOuput
+    {
+        
+    }
+}

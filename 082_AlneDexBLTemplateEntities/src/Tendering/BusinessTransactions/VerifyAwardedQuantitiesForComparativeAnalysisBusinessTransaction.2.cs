@@ -1,0 +1,101 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Queries;
+using Fenlalio.CommonLibrary.EntitiesBase.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Metamodels.Common;
+using Fenlalio.CommonLibrary.Collections;
+using AlneDex.Community.Entities;
+using AlneDex.Entities.Marketplace;
+using AlneDex.Entities.Marketplace.ProfileManagement;
+using AlneDex.Entities.Marketplace.Common;
+using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.Contracts;
+using AlneDex.Entities.Marketplace.TenderingSupport;
+using AlneDex.Entities.Marketplace.Support;
+using AlneDex.Entities.Marketplace.BusinessPlanning;
+using AlneDex.Entities.Marketplace.Catalog;
+using AlneDex.Entities.Marketplace.Investment;
+using AlneDex.Entities.Marketplace.Settings;
+using AlneDex.Entities.Marketplace.Setup.ERP;
+using AlneDex.Entities.Marketplace.Supplier;
+using AlneDex.CommonBusiness.Entities;
+using AlneDex.CommonBusiness.Entities.ExternalIntegration;
+using AlneDex.CommonBusiness.Entities.QualifiedSupplierList;
+using AlneDex.CommonBusiness.Entities.TechnicalIntegration;
+using AlneDex.CommonBusiness.Entities.Messages;
+
+using AlneDex.BusinessTransactionWarehouse.Entities;
+
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    /// <summary>
+    /// Input for the awarded-quantity check on one comparative analysis, identified by
+    /// ComparativeAnalysisId.
+    /// </summary>
+    public class VerifyAwardedQuantitiesForComparativeAnalysisBusinessTransactionInputGenerated
+    {
+        #region PUBLIC PROPERTIES
+
+        /// <summary>
+        ///  Gets or sets the comparative analysis id.
+        /// </summary>
+        public long ComparativeAnalysisId { get; set; }
+
+        /// <summary>
+        /// When true, the check covers the quantities awarded on the analysis lines.
+        /// </summary>
+        public bool ValidateAwardedQuantity { get; set; }
+		/// <summary>
+		/// When true, the check also covers the quantities of alternative items.
+		/// </summary>
+		public bool ValidateAlternativeItemsQuantity { get; set; }
+
+        #endregion
+    }
+
+    /// <summary>
+    /// Concrete input type that callers instantiate. Members belong in the generated base, so this
+    /// class stays empty.
+    /// </summary>
+    public class VerifyAwardedQuantitiesForComparativeAnalysisBusinessTransactionInput : VerifyAwardedQuantitiesForComparativeAnalysisBusinessTransactionInputGenerated
+    {
+    }
+
+    /// <summary>
+    /// Result of the awarded-quantity check. It inherits the common transaction output members from
+    /// BusinessTransactionOutput.
+    /// </summary>
+    public class VerifyAwardedQuantitiesForComparativeAnalysisBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        #region PUBLIC PROPERTIES
+
+        /// <summary>
+        ///  Gets or sets a value indicating whether success.
+        /// </summary>
+        public bool Success { get; set; }
+
+        /// <summary>
+        ///  Gets or sets a value indicating whether should alert.
+        /// </summary>
+        public bool ShouldAlert { get; set; }
+
+        /// <summary>
+        /// Lines the caller should reload after the check. It is not initialised here, so it may be
+        /// null when nothing was assigned.
+        /// </summary>
+        public CustomList<BusinessItemLine> LinesToRefresh { get; set; }
+
+        #endregion
+    }
+
+    /// <summary>
+    /// Concrete output type. It adds nothing to the generated base.
+    /// </summary>
+    public class VerifyAwardedQuantitiesForComparativeAnalysisBusinessTransactionOuput : VerifyAwardedQuantitiesForComparativeAnalysisBusinessTransactionOuputGenerated
+    {
+    }
+}

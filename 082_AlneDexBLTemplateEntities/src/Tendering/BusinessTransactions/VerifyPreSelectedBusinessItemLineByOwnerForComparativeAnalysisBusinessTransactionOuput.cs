@@ -1,0 +1,8 @@
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    
+    public partial class VerifyPreSelectedBusinessItemLineByOwnerForComparativeAnalysisBusinessTransactionOuput : VerifyPreSelectedBusinessItemLineByOwnerForComparativeAnalysisBusinessTransactionOuputGenerated
+    {
+
+    }
+}

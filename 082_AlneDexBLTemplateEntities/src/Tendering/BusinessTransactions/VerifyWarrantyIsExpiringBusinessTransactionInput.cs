@@ -1,0 +1,10 @@
+using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.ProcedureProfile;
+namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
+{
+    
+    
+    public partial class VerifyWarrantyIsExpiringBusinessTransactionInput : VerifyWarrantyIsExpiringBusinessTransactionInputGenerated
+    {
+    }
+}

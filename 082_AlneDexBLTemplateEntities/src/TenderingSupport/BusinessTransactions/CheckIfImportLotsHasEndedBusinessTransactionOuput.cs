@@ -1,0 +1,18 @@
+using AlneDex.Entities.Marketplace.Marketplace;
+using AlneDex.Entities.Community.Marketplace;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Common = Fenlalio.CommonLibrary.Common;
+
+namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
+{
+    /// <summary>
+    /// Hand-written extension point for the generated output. It adds no members.
+    /// </summary>
+    public class CheckIfImportLotsHasEndedBusinessTransactionOuput : CheckIfImportLotsHasEndedBusinessTransactionOuputGenerated
+    {
+        public CheckIfImportLotsHasEndedBusinessTransactionOuput()
+        {
+        }
+    }
+}

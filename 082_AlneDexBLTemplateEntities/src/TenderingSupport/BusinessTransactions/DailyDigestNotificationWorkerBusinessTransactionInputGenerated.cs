@@ -1,0 +1,6 @@
+namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
+{
+    public class DailyDigestNotificationWorkerBusinessTransactionInputGenerated : BaseDigestNotificationWorkerBusinessTransactionInput
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
+{
+    /// <summary>
+    /// Hand-written extension point for the generated input. It adds no members.
+    /// </summary>
+    public class ExecuteDocumentOptionBusinessTransactionInput : ExecuteDocumentOptionBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
+using AlneDex.BusinessItemLibrary.Properties.ReferenceData;
+using AlneDex.BusinessItemLibrary.Properties.ReferenceData.Values;
+using AlneDex.Entities.Marketplace.Events;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Entities.Communications;
+
+namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
+{
+    /// <remarks>
+    /// NOTE: please avoid changing the name of this class.
+    /// NOTE: this class should be placed on a separate file.
+    /// </remarks>
+    public class GetCompanyCodesByAlertGroupBusinessTransactionInput : GetCompanyCodesByAlertGroupBusinessTransactionInputGenerated
+    { }
+}

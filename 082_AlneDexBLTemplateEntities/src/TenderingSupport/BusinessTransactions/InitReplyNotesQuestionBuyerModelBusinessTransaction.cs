@@ -1,0 +1,71 @@
+using System.Net.NetworkInformation;
+using System.Security.Principal;
+using System.Xml.Serialization;
+using System.Transactions;
+
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Core;
+using Fenlalio.CommonLibrary.Data.Base;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase.Providers;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.GenericHelpers;
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.Request;
+using Fenlalio.CommonLibrary.SecurityBase;
+using Fenlalio.CommonLibrary.Services.Entities;
+using Fenlalio.CommonLibrary.Services.Exceptions;
+using Fenlalio.CommonLibrary.Services.Helpers;
+using Fenlalio.CommonLibrary.Services.Implementation;
+using Fenlalio.CommonLibrary.Services.ComplexTypes;
+
+using AlneDex.BLTemplate;
+using AlneDex.BLTemplate.Entities;
+using AlneDex.BLTemplate.Core;
+using AlneDex.BLTemplate.Services;
+using AlneDex.BLTemplate.Services.Exceptions;
+using AlneDex.BLTemplate.Integration;
+
+namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
+{
+    public partial class InitReplyNotesQuestionBuyerModelBusinessTransaction : InitReplyNotesQuestionBuyerModelBusinessTransactionGenerated
+    {
+        #region Constructor
+        /// <summary>
+        /// Chains to the generated default constructor, so the default name applies and the
+        /// transaction is not billable.
+        /// </summary>
+        public InitReplyNotesQuestionBuyerModelBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+            // SetEventInfo has already run in the base constructor; this runs it again after the
+            // base has finished.
+            this.SetEventInfo();
+        }
+
+        /// <summary>
+        /// Child transaction: it takes the parent's application, session and process info, but
+        /// keeps its own default name and is not billable. The parent must not be null.
+        /// </summary>
+        public InitReplyNotesQuestionBuyerModelBusinessTransaction(BusinessTransaction parent)
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            // This is the second call, after the one in the generated base constructor.
+            this.SetEventInfo();
+        }
+
+        /// <summary>
+        /// Passes a custom name and billing flag straight through to the generated base.
+        /// </summary>
+        public InitReplyNotesQuestionBuyerModelBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            // This is the second call, after the one in the generated base constructor.
+            this.SetEventInfo();
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,7 @@
+using System.Xml.Serialization;
+namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
+{
+    public  partial class InitReplyNotesQuestionBuyerModelBusinessTransactionOuput : InitReplyNotesQuestionBuyerModelBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,75 @@
+using System.Transactions;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase.Repository;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.DAO;
+using Fenlalio.CommonLibrary.Security;
+
+using Fenlalio.CommonLibrary.Attributes.EntityAttributes;
+using Fenlalio.CommonLibrary.Attributes.ImplementationAttributes;
+using Fenlalio.CommonLibrary.Logger;
+using Fenlalio.CommonLibrary.DataAccessObjects;
+using Fenlalio.CommonLibrary.Exceptions.ExceptionManager;
+using Fenlalio.CommonLibrary.Collections.Helpers;
+using Fenlalio.CommonLibrary.Constants;
+using Fenlalio.CommonLibrary.KPI.Helpers;
+using Fenlalio.CommonLibrary.WorkWithAttempts;
+using AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions;
+using AlneDex.Entities.Marketplace.TenderingSupport;
+using AlneDex.BLTemplate.Entities.Helpers;
+
+namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
+{
+    /// <summary>
+    /// Generated base for the buyer URL init. The short constructor registers it as not billable
+    /// under its BusinessLine name.
+    /// </summary>
+    public abstract class InitSingleUrlQuestionBuyerModelBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+    {
+        
+        public InitSingleUrlQuestionBuyerModelBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) : 
+                base("BusinessLine.TenderingSupport.InitSingleUrlQuestionBuyerModel", applicationInfo, sessionInfo, processInfo, false)
+        {
+            this.SetEventInfo();
+        }
+        
+        public InitSingleUrlQuestionBuyerModelBusinessTransactionGenerated(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) : 
+                base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            this.SetEventInfo();
+        }
+        
+        public AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions.InitSingleUrlQuestionBuyerModelBusinessTransactionInput Input
+        {
+            get;
+            set;
+        }
+
+        public AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions.InitSingleUrlQuestionBuyerModelBusinessTransactionOuput Output
+        {
+            get;
+            set;
+        }
+        
+        protected override void ExecuteInternal()
+        {
+            // A new output is created on every run. Derived classes call this before assigning the
+            // question.
+            this.Output = new AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions.InitSingleUrlQuestionBuyerModelBusinessTransactionOuput();
+        }
+
+        protected override void CreditQueueManagement()
+        {
+            // Credits the event named Name + "Event", with UniqueId as the detail when
+            // CreditInfoDetail is blank.
+            Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), (this.Name + "Event"), this.Name, (string.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail));
+        }
+    }
+}

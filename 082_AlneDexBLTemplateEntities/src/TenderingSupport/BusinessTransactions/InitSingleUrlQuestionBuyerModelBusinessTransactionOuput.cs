@@ -1,0 +1,11 @@
+using Fenlalio.CommonLibrary;
+
+namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
+{
+    /// <summary>
+    /// Output for the buyer URL init. Its fields come from the generated base.
+    /// </summary>
+    public class InitSingleUrlQuestionBuyerModelBusinessTransactionOuput : InitSingleUrlQuestionBuyerModelBusinessTransactionOuputGenerated
+    {
+    }
+}

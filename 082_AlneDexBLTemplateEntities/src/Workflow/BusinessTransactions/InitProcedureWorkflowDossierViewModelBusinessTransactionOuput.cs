@@ -1,0 +1,17 @@
+namespace AlneDex.BLTemplate.Entities.Workflow.BusinessTransactions
+{
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.EntitiesBase;    
+    using Fenlalio.CommonLibrary.Entities.Presentation;
+    using Fenlalio.CommonLibrary.Entities.ViewModel;
+
+
+    /// <summary>
+    /// Output of BusinessLine.Workflow.InitProcedureWorkflowDossierViewModel
+    /// </summary>
+    public partial class InitProcedureWorkflowDossierViewModelBusinessTransactionOuput : InitProcedureWorkflowDossierViewModelBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlneDex.BLTemplate.Entities.Workflow.BusinessTransactions
+{
+    public partial class InitProcedureWorkflowViewModelBusinessTransactionInput : InitProcedureWorkflowViewModelBusinessTransactionInputGenerated
+    {
+    }
+}

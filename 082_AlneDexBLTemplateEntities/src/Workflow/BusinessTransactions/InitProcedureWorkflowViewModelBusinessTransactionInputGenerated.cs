@@ -1,0 +1,33 @@
+namespace AlneDex.BLTemplate.Entities.Workflow.BusinessTransactions
+{
+    using System;
+
+    /// <summary>
+    /// Input of BusinessLine.Workflow.InitProcedureWorkflowViewModel
+    /// </summary>
+    public partial class InitProcedureWorkflowViewModelBusinessTransactionInputGenerated
+    {
+
+        /// <summary>
+        /// Automatically filled by BL
+        /// </summary>
+        public System.String ProcedureProfileName{ get; set; }
+
+        /// <summary>
+        /// Automatically filled by BL
+        /// </summary>
+        public System.Nullable<System.Int32> ProfileVersion{ get; set; }
+
+        /// <summary>
+        /// Automatically filled by BL
+        /// </summary>
+        public System.Nullable<System.Boolean> IsBuyerSide{ get; set; }
+
+        /// <summary>
+        /// Automatically filled by BL
+        /// </summary>
+        public System.String ControllerInitActionName{ get; set; }
+
+
+    }
+}

@@ -1,0 +1,24 @@
+#pragma warning disable
+
+namespace AlneDex.BLTemplate.Entities.WorkflowSupport.BusinessTransactions
+{
+
+    using  Fenlalio.CommonLibrary.Entities;
+    using   Fenlalio.CommonLibrary.Entities.Attributes;
+    
+	
+    public class GetAvailableProcedureTeamsBusinessTransactionInputGenerated 
+    {
+        public string CompanyCode {get;set;}
+        
+        public string CatalogName {get;set;}
+        
+        public int CatalogVersion {get;set;}
+        
+        public bool BuyerSide {get;set;}
+    }
+    
+    public class GetAvailableProcedureTeamsBusinessTransactionInput : AlneDex.BLTemplate.Entities.WorkflowSupport.BusinessTransactions.GetAvailableProcedureTeamsBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,24 @@
+namespace AlneDex.BLTemplate.Mvc.DataSheet.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.Common.MultiLanguage;
+    using Fenlalio.CommonLibrary.Common.MultiLanguage.Exceptions;
+    using Fenlalio.CommonLibrary.Common.MultiLanguage.ValueObjects;
+    using Fenlalio.CommonLibrary.Common.ValueObjects;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+    /// <summary>
+    /// Class based on LotValuesViewModel
+    /// </summary>
+    [Serializable]
+    public class LotValuesViewModel : Generated.LotValuesViewModelGenerated
+    {
+        /// <summary>
+        /// Constructor for a new model
+        /// </summary>
+        public LotValuesViewModel()
+        {
+        }
+    }
+}

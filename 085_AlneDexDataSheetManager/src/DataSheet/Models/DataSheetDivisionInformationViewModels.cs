@@ -1,0 +1,28 @@
+using AlneDex.Mvc.Marketplace.DataSheet.Models;
+using AlneDex.Services.Marketplace.Contracts.DataSheet;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Utils;
+using AlneDex.DataSheetManager.Marketplace;
+
+namespace AlneDex.DataSheetManager.DataSheet.Models
+{
+    /// <summary>
+    /// Init actions for line comments and attachments: Update and View.
+    /// </summary>
+    public enum DataSheetLineCommentsAndAttachsInitActionEnum
+    {
+        Update, View
+    }
+
+    /// <summary>
+    /// Default sits first, so Update and View have different numeric values here than in the init
+    /// action enum.
+    /// </summary>
+    public enum DataSheetLineCommentsAndAttachsPerspectiveEnum
+    {
+        Default,
+        Update,
+        View
+    }
+}

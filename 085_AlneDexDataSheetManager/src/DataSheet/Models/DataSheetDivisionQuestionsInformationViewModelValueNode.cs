@@ -1,0 +1,44 @@
+namespace AlneDex.DataSheetManager.DataSheet.Models
+{
+    using System;
+
+    using System.Linq.Expressions;
+    using System.ServiceModel;
+
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.Common.Exceptions;
+    using Fenlalio.CommonLibrary.DocumentsManager;
+    using Fenlalio.CommonLibrary.MvcBase;
+    using Fenlalio.CommonLibrary.MvcBase.Businesscards.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using Fenlalio.CommonLibrary.Services.Contracts;
+    using AlneDex.Mvc.Marketplace.DataSheet.Models;
+    using AlneDex.DataSheetManager.DataSheet.Models.Generated;
+
+    /// <summary>
+    /// Contains the logic for the DataSheetDivisionQuestionsInformationViewModelValueNode value node.
+    /// </summary>
+    [Serializable()]
+    public class DataSheetDivisionQuestionsInformationViewModelValueNode : DataSheetDivisionQuestionsInformationViewModelValueNodeGenerated
+    {
+        /// <summary>
+        /// Empty body; all setup happens in the base value node.
+        /// </summary>
+        public DataSheetDivisionQuestionsInformationViewModelValueNode()
+            : base()
+        {
+        }
+        
+        /// <summary>
+        /// Passes the view model through so the node holds that same instance.
+        /// </summary>
+        public DataSheetDivisionQuestionsInformationViewModelValueNode(DataSheetDivisionQuestionsInformationViewModel value)
+            : base(value)
+        {
+        }
+
+    }
+}

@@ -1,0 +1,28 @@
+using AlneDex.Services.Marketplace.Contracts.DataSheet;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Utils;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
+using AlneDex.DataSheetManager.Marketplace;
+
+namespace AlneDex.DataSheetManager.DataSheet.Models
+{
+    /// <summary>
+    /// Init actions for editing a line: Update and View.
+    /// </summary>
+    public enum DataSheetLineEditInitActionEnum
+    {
+        Update, View
+    }
+
+    /// <summary>
+    /// Default comes first, so numeric values here do not equal those of the init action enum.
+    /// </summary>
+    public enum DataSheetLineEditPerspectiveEnum
+    {
+        Default,
+        Update,
+        View
+    }
+}

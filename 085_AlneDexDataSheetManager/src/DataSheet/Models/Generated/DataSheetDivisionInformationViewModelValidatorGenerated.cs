@@ -1,0 +1,41 @@
+namespace AlneDex.DataSheetManager.DataSheet.Models.Generated
+{
+    using System;
+    using System.Collections.Concurrent;
+    using System.Linq.Expressions;
+    using System.ServiceModel;
+
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.Common.Exceptions;
+    using Fenlalio.CommonLibrary.DocumentsManager;
+    using Fenlalio.CommonLibrary.MvcBase;
+    using Fenlalio.CommonLibrary.MvcBase.Businesscards.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using Fenlalio.CommonLibrary.Services.Contracts;
+    using AlneDex.Mvc.Marketplace.DataSheet.Models;
+
+    
+    /// <summary>
+    /// This is the base validator for its equivalent model.
+    /// </summary>
+    [Serializable()]
+    public abstract class DataSheetDivisionInformationViewModelValidatorGenerated : NodeValidator<DataSheetDivisionInformationViewModel>
+    {
+        /// <summary>
+        /// Main method to be used for validation.
+        /// </summary>
+        protected override bool OnValidate(DataSheetDivisionInformationViewModel node)
+        {
+            // No rule is checked here, so every node passes. Derived validators override this to
+            // add checks.
+            bool result = true;
+            
+            return result;
+        }
+
+    }
+    
+}

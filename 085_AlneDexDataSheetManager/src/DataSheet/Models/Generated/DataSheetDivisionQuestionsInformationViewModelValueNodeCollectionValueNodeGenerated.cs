@@ -1,0 +1,29 @@
+namespace AlneDex.DataSheetManager.DataSheet.Models.Generated
+{
+    using System;
+
+    using System.Linq.Expressions;
+    using System.ServiceModel;
+
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.Common.Exceptions;
+    using Fenlalio.CommonLibrary.DocumentsManager;
+    using Fenlalio.CommonLibrary.MvcBase;
+    using Fenlalio.CommonLibrary.MvcBase.Businesscards.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using Fenlalio.CommonLibrary.Services.Contracts;
+    using AlneDex.Mvc.Marketplace.DataSheet.Models;
+
+    
+    /// <summary>
+    /// The collection class containing the logic for the value node collection for this model.
+    /// </summary>
+    [Serializable()]
+    public abstract class DataSheetDivisionQuestionsInformationViewModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<DataSheetDivisionQuestionsInformationViewModelValueNode, DataSheetDivisionQuestionsInformationViewModel>
+    {
+    }
+    
+}

@@ -1,0 +1,23 @@
+using Fenlalio.CommonLibrary.Common.Exceptions;
+using Fenlalio.CommonLibrary.Common.Logging;
+using Fenlalio.CommonLibrary.Common.Resources;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.Services.Contracts.BaseClasses;
+
+namespace AlneDex.DataSheetManager.DataSheet.Models.Generated
+{
+
+
+    /// <summary>
+    /// Generated base for a collection node whose elements are DataSheetTemplateEditModelValueNode
+    /// wrappers around the edit model.
+    /// </summary>
+    [System.SerializableAttribute()]
+    public abstract class DataSheetTemplateEditModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<DataSheetTemplateEditModelValueNode, AlneDex.DataSheetManager.DataSheet.Models.DataSheetTemplateEditModel>
+    {
+        protected DataSheetTemplateEditModelValueNodeCollectionValueNodeGenerated()
+        {
+
+        }
+    }
+}

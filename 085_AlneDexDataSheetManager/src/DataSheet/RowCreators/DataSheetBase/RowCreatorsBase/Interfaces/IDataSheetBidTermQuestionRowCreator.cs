@@ -1,0 +1,12 @@
+using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.QuestionsModel;
+
+namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.Interfaces
+{
+    /// <summary>
+    /// Row creator for bid term questions. Tag gives the typed row model.
+    /// </summary>
+    public interface IDataSheetBidTermQuestionRowCreator : IDataSheetQuestionOutlineRowCreator
+    {
+        DataSheetBidTermQuestionFlatTreeRowModel Tag { get; }
+    }
+}

@@ -1,0 +1,89 @@
+using System;
+using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using AlneDex.DataSheetManager.DataSheet.Models;
+using AlneDex.DataSheetManager.TenderingSupport.Controllers;
+using AlneDex.DataSheetManager.TenderingSupport.Models;
+
+namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.QuestionsIncludes
+{
+	/// <summary>
+	///     <para>TENDERING-162 Simple questions printing in DataSheet</para>
+	///     <para>
+	///         The base element for PaymentTermQuestion
+	///         elements of the Buyer side, used or overridden in the element crators where this feature is needed
+	///     </para>
+	///     <para>Important: When implementing this class consider implementing also the FinalElementCreator</para>
+	///     <para>@since 03.10.2017</para>
+	/// </summary>
+	[Serializable]
+	public class DataSheetPaymentTermQuestionIncludeBaseRowCreator : DataSheetOutlineSimpleQuestionIncludeBaseRowCreator<PaymentTermQuestionModel>
+	{
+		/// <summary>
+		///     <para>The result element is a MVCViewInclude element.</para>
+		/// </summary>
+		[NonSerialized] private MVCViewInclude<PaymentTermQuestionSupplierController, PaymentTermQuestionSupplierModel,
+			DataSheetManagerModel> _incPaymentTermQuestion;
+
+		/// <summary>
+		///     <para>
+		///     The result element is a MVCViewInclude element.
+		/// </para>
+		/// </summary>
+		public MVCViewInclude<PaymentTermQuestionSupplierController, PaymentTermQuestionSupplierModel, DataSheetManagerModel
+			> IncPaymentTermQuestion
+		{
+			get { return _incPaymentTermQuestion; }
+			set { _incPaymentTermQuestion = value; }
+		}
+
+		/// <summary>
+		///     <para>The name of the question</para>
+		/// </summary>
+		public override string QuestionName => "PaymentTermQuestion";
+
+		/// <summary>
+		/// Builds the payment term include, keeps it in IncPaymentTermQuestion and gives back the
+		/// same instance. The include is rebuilt on every call.
+		/// </summary>
+		protected override MVCViewElement CreateIncludeElement(MVCControllerBase controller)
+		{
+			// This check reads UntypedModel without testing it for null, so a controller with no
+			// model throws here rather than taking the plain layout. The buyer-side container is
+			// used only for an exact, case-sensitive match on the procedure edit controller's full
+			// name.
+			if (controller.UntypedModel.ParentModel != null && controller.UntypedModel.ParentModel.CurrentControllerName == "AlneDex.BLTemplate.Mvc.Tendering.Controllers.ProcedureEditController")
+			{
+				// The branches differ only in RenderElementId. Any new property must be set in
+				// both branches.
+				IncPaymentTermQuestion =
+					new MVCViewInclude<PaymentTermQuestionSupplierController, PaymentTermQuestionSupplierModel,
+						DataSheetManagerModel>()
+					{
+						Id = IncludeIdentifier,
+						Name = IncludeName,
+						RenderElementId = "QuestionInnerContainerBuyerSide",
+						Controller = controller
+					};
+			}
+			else
+			{
+				IncPaymentTermQuestion =
+					new MVCViewInclude<PaymentTermQuestionSupplierController, PaymentTermQuestionSupplierModel,
+						DataSheetManagerModel>()
+					{
+						Id = IncludeIdentifier,
+						Name = IncludeName,
+						RenderElementId = "QuestionInnerContainer",
+						Controller = controller
+					};
+			}
+
+			// The backing field is NonSerialized, so after deserialization it is null until this
+			// runs again.
+			return IncPaymentTermQuestion;
+		}
+	}
+}

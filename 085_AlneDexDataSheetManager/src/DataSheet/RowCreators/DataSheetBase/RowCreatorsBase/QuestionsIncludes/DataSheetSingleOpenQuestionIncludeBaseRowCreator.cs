@@ -1,0 +1,90 @@
+using System;
+using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using AlneDex.DataSheetManager.DataSheet.Models;
+using AlneDex.DataSheetManager.TenderingSupport.Controllers;
+using AlneDex.DataSheetManager.TenderingSupport.Models;
+
+namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.QuestionsIncludes
+{
+	/// <summary>
+	///     <para>TENDERING-162 Simple questions printing in DataSheet</para>
+	///     <para>
+	///         The base element for SingleOpenQuestion
+	///         elements of the Buyer side, used or overridden in the element crators where this feature is needed
+	///     </para>
+	///     <para>Important: When implementing this class consider implementing also the FinalElementCreator</para>
+	///     <para>@since 03.10.2017</para>
+	/// </summary>
+	[Serializable]
+	public class DataSheetSingleOpenQuestionIncludeBaseRowCreator :
+		DataSheetOutlineSimpleQuestionIncludeBaseRowCreator<SingleOpenQuestionModel>
+	{
+		/// <summary>
+		///     <para>The result element is a MVCViewInclude element.</para>
+		/// </summary>
+		[NonSerialized] private MVCViewInclude<SingleOpenQuestionSupplierController, SingleOpenQuestionSupplierModel,
+			DataSheetManagerModel> _incSingleOpenQuestion;
+
+		/// <summary>
+		///     <para>
+		///     The result element is a MVCViewInclude element.
+		/// </para>
+		/// </summary>
+		public MVCViewInclude<SingleOpenQuestionSupplierController, SingleOpenQuestionSupplierModel, DataSheetManagerModel
+			> IncSingleOpenQuestion
+		{
+			get { return _incSingleOpenQuestion; }
+			set { _incSingleOpenQuestion = value; }
+		}
+
+		/// <summary>
+		///     <para>The name of the question</para>
+		/// </summary>
+		public override string QuestionName => "SingleOpenQuestion";
+
+		/// <summary>
+		/// Builds the open text include, keeps it in IncSingleOpenQuestion and gives back the same
+		/// instance. The include is rebuilt on every call.
+		/// </summary>
+		protected override MVCViewElement CreateIncludeElement(MVCControllerBase controller)
+		{
+			// UntypedModel is read without a null check, so a controller with no model throws
+			// here. The buyer-side container is chosen only for an exact, case-sensitive match on
+			// the procedure edit controller's full name, and a null parent gives the plain
+			// container.
+			if (controller.UntypedModel.ParentModel != null && controller.UntypedModel.ParentModel.CurrentControllerName == "AlneDex.BLTemplate.Mvc.Tendering.Controllers.ProcedureEditController")
+			{
+				// The branches differ only in RenderElementId, so new properties must be set in
+				// both.
+				IncSingleOpenQuestion =
+					new MVCViewInclude<SingleOpenQuestionSupplierController, SingleOpenQuestionSupplierModel,
+						DataSheetManagerModel>()
+				{
+					Id = IncludeIdentifier,
+					Name = IncludeName,
+					RenderElementId = "QuestionInnerContainerBuyerSide",
+					Controller = controller
+				};
+			}
+			else
+			{
+				IncSingleOpenQuestion =
+					new MVCViewInclude<SingleOpenQuestionSupplierController, SingleOpenQuestionSupplierModel,
+						DataSheetManagerModel>()
+				{
+					Id = IncludeIdentifier,
+					Name = IncludeName,
+					RenderElementId = "QuestionInnerContainer",
+					Controller = controller
+				};
+			}
+
+			// The backing field is NonSerialized, so after deserialization the property is null
+			// until this runs again.
+			return IncSingleOpenQuestion;
+		}
+	}
+}

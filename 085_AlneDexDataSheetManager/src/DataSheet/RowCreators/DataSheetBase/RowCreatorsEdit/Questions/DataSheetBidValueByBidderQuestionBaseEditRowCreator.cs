@@ -1,0 +1,33 @@
+using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.Questions;
+using AlneDex.Services.Marketplace.Contracts.DataSheetQuestions;
+using System;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using System.Web;
+
+using Fenlalio.CommonLibrary.MvcLib.Attribute.InputHandler;
+using Fenlalio.CommonLibrary.MvcLib.Attribute.Validator;
+using Fenlalio.CommonLibrary.MvcLib.Controller.ControllerData;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Utils;
+
+namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsEdit.Questions
+{
+    /// <summary>
+    /// Edit-mode creator for bid-value-by-bidder questions; it keeps the base checkbox behaviour on
+    /// every sheet type.
+    /// </summary>
+    [Serializable]
+    public class DataSheetBidValueByBidderQuestionBaseEditRowCreator : DataSheetBidValueByBidderQuestionBaseRowCreator
+    {
+
+        /// <summary>
+        /// Only forwards to the base constructor, so behaviour comes from the base class.
+        /// </summary>
+        public DataSheetBidValueByBidderQuestionBaseEditRowCreator()
+             : base()
+        {
+        }
+    }
+}

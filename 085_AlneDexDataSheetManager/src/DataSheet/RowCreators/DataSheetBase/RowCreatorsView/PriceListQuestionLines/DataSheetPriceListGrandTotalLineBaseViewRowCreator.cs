@@ -1,0 +1,15 @@
+using System;
+using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.PriceListQuestionLines;
+
+namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsView.PriceListQuestionLines
+{
+    /// <summary>
+    /// Grand total line rendered read-only; the check box is left as the base sets it.
+    /// </summary>
+    [Serializable]
+    public class DataSheetPriceListGrandTotalLineBaseViewRowCreator :
+        DataSheetPriceListGrandTotalLineBaseRowCreator
+    {
+        protected override bool ReadOnlyMode => true;
+    }
+}

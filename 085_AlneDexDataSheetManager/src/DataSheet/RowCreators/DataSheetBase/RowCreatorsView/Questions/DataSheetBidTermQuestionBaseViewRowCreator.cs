@@ -1,0 +1,21 @@
+using System;
+using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsBase.Questions;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
+
+namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsView.Questions
+{
+    /// <summary>
+    /// Read-only bid term question row with no row check box.
+    /// </summary>
+    [Serializable]
+    public class DataSheetBidTermQuestionBaseViewRowCreator : DataSheetBidTermQuestionBaseRowCreator
+    {
+        public override void ConfigureRow(MVCViewFlatTreeRow row)
+        {
+            // Base first so hiding the check box takes effect.
+            base.ConfigureRow(row);
+            row.Data.ShowCheckBox = BooleanValueWrapper.FALSE;
+        }
+    }
+}

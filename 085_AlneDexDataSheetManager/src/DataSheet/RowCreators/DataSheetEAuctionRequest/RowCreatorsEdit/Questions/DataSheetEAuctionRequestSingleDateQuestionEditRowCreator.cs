@@ -1,0 +1,31 @@
+using System;
+using AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreatorsEdit.Questions;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
+
+namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetEAuctionRequest.RowCreatorsEdit.Questions
+{
+    /// <summary>
+    ///     Class that generates the dynamic template on NS6 row during data sheet decision
+    /// </summary>
+    [Serializable]
+    public class DataSheetEAuctionRequestSingleDateQuestionEditRowCreator :
+        DataSheetSingleDateQuestionBaseEditRowCreator
+    {
+        /// <summary>
+        /// Single date questions in an auction request get no options column.
+        /// </summary>
+        public override bool HasOptionsColumn()
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// The base configures first so the auction request settings are applied on top.
+        /// </summary>
+        public override void ConfigureRow(MVCViewFlatTreeRow row)
+        {
+            base.ConfigureRow(row);
+            ConfigureEAuctionRequestRow(row);
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using Fenlalio.CommonLibrary.MvcLib.Model;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+namespace AlneDex.DataSheetManager.TenderingSupport.Models
+{
+    public partial class DeliveryConditionsQuestionBuyerModel 
+    {
+        #region Variables
+        #endregion
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+namespace AlneDex.DataSheetManager.TenderingSupport.Models.Generated
+{
+	/// <summary>
+	/// Tree node typed to the buyer bid-term model, with no members of its own.
+	/// </summary>
+	[Serializable]
+	public abstract class BidTermQuestionBuyerModelCollectionGenerated : NodeBase<Models.BidTermQuestionBuyerModel>
+	{
+	}
+}

@@ -1,0 +1,37 @@
+#pragma warning disable 168, 169
+
+using System;
+using System.Xml.Serialization;
+using System.Linq.Expressions;
+using System.Security;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.Common.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.Common.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using AlneDex.DataSheetManager.TenderingSupport.Models;
+using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
+using AlneDex.ReferenceData.Mvc.Client.Lov.ValueNodes;
+using AppCoreEntities = Fenlalio.CommonLibrary.MvcLib.CoreEntities;
+
+namespace AlneDex.DataSheetManager.TenderingSupport.Models.Generated
+{
+    /// <summary>
+    /// Container for a collection of Single price question supplier module (SinglePriceQuestionSupplierModelValueNode)
+    /// </summary> 
+    [global::System.Serializable()]
+    public abstract class SinglePriceQuestionSupplierModelCollectionGenerated 
+    : NodeBase<SinglePriceQuestionSupplierModel> 
+    {
+        #region Constructor & Destructor
+        /// <summary>
+        /// Starts the collection empty.
+        /// </summary>
+        protected SinglePriceQuestionSupplierModelCollectionGenerated()
+            : base()
+        { 
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,40 @@
+#pragma warning disable 168, 169
+
+using System;
+using System.Xml.Serialization;
+using System.Linq.Expressions;
+using System.Security;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.Common.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.Common.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using AlneDex.DataSheetManager.TenderingSupport.Models;
+using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
+using AlneDex.ReferenceData.Mvc.Client.Lov.ValueNodes;
+using AppCoreEntities = Fenlalio.CommonLibrary.MvcLib.CoreEntities;
+
+namespace AlneDex.DataSheetManager.TenderingSupport.Models.Generated
+{
+    /// <summary>
+    /// Single price question supplier module value Node.
+    /// </summary> 
+    [global::System.Serializable()]
+    public abstract class SinglePriceQuestionSupplierModelValueNodeGenerated
+    : MVCModelValueNodeBase<SinglePriceQuestionSupplierModel> 
+    {
+        /// <summary>
+        /// Leaves the wrapped supplier model unset.
+        /// </summary>
+        public SinglePriceQuestionSupplierModelValueNodeGenerated() 
+        { 
+        }
+        
+        /// <summary>
+        /// Wraps an existing supplier model as a value node.
+        /// </summary>
+        public SinglePriceQuestionSupplierModelValueNodeGenerated(SinglePriceQuestionSupplierModel value) : base(value)
+        { 
+        }
+    }
+}

@@ -1,0 +1,33 @@
+#pragma warning disable 168, 169
+
+using System;
+using System.Xml.Serialization;
+using System.Linq.Expressions;
+using System.Security;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.Common.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.Common.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using AlneDex.DataSheetManager.TenderingSupport.Models;
+using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
+using AlneDex.ReferenceData.Mvc.Client.Lov.ValueNodes;
+using AppCoreEntities = Fenlalio.CommonLibrary.MvcLib.CoreEntities;
+
+namespace AlneDex.DataSheetManager.TenderingSupport.Models.Generated
+{
+    /// <summary>
+    /// Container for a collection of Single time duration question supplier module value Node.
+    /// </summary> 
+    [global::System.Serializable()]
+    public abstract class SingleTimeDurationQuestionSupplierModelValueNodeCollectionValueNodeGenerated 
+    : MVCModelValueNodeCollectionBase<SingleTimeDurationQuestionSupplierModelValueNode, SingleTimeDurationQuestionSupplierModel>
+    {
+        /// <summary>
+        /// Starts empty. Each entry wraps one supplier model.
+        /// </summary>
+        protected SingleTimeDurationQuestionSupplierModelValueNodeCollectionValueNodeGenerated() 
+        { 
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace AlneDex.DataSheetManager.TenderingSupport.Models
+{
+    /// <summary>
+    /// Default is zero, so an unset value reads as Default.
+    /// </summary>
+    public enum MatrixChoiceQuestionBuyerAddMatrixChoicePerspectiveEnum
+    {
+        Default,
+        CreateChoice,
+        UpdateChoice
+    }
+}

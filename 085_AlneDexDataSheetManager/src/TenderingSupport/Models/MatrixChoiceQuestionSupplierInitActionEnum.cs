@@ -1,0 +1,12 @@
+namespace AlneDex.DataSheetManager.TenderingSupport.Models
+{
+    /// <summary>
+    /// Has no Default member; default(T) resolves to Create.
+    /// </summary>
+    public enum MatrixChoiceQuestionSupplierInitActionEnum
+    {
+        Create,
+        Update,
+        View
+    }
+}

@@ -1,0 +1,14 @@
+namespace AlneDex.DataSheetManager.TenderingSupport.Models
+{
+    /// <summary>
+    /// Default shifts every ordinal by one relative to the init action.
+    /// </summary>
+    public enum MultipleChoiceQuestionSupplierEditPerspectiveEnum
+    {
+        Default,
+        CreateMultiChoiceQuestion,
+        UpdateMultiChoiceQuestion,
+        View,
+        DefineValueMultiChoiceQuestion
+    }
+}

@@ -1,0 +1,13 @@
+namespace AlneDex.DataSheetManager.TenderingSupport.Models
+{
+    /// <summary>
+    /// Default is zero, so an unset value reads as Default.
+    /// </summary>
+    public enum PaymentTermQuestionBuyerPerspectiveEnum
+    {
+        Default,
+        Create,
+        Update,
+        CreateAlternative
+    }
+}

@@ -1,0 +1,13 @@
+namespace AlneDex.DataSheetManager.TenderingSupport.Models
+{
+    /// <summary>
+    /// Default shifts every ordinal by one relative to the init action.
+    /// </summary>
+    public enum SingleAddressQuestionBuyerPerspectiveEnum
+    {
+        Default,
+        CreateSingleAddressQuestion,
+        UpdateSingleAddressQuestion,
+        CreateAlternative
+    }
+}

@@ -1,0 +1,13 @@
+namespace AlneDex.DataSheetManager.TenderingSupport.Models
+{
+    /// <summary>
+    /// Member names differ from the init action; map them by name, not position.
+    /// </summary>
+    public enum SingleOpenQuestionSupplierPerspectiveEnum
+    {
+        Default,
+        CreateSingleOpenQuestion,
+        UpdateSingleOpenQuestion,
+        View
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.Common.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.Common.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
+using AlneDex.DataSheetManager.TenderingSupport.Models;
+using AlneDex.DataSheetManager.TenderingSupport.Models.Generated;
+
+namespace AlneDex.DataSheetManager.TenderingSupport.Models
+{
+    /// <summary>
+    /// Container for a collection of Single price question supplier module value Node.
+    /// </summary> 
+    [global::System.Serializable()]
+    public class SinglePriceQuestionSupplierModelValueNodeCollectionValueNode
+    : SinglePriceQuestionSupplierModelValueNodeCollectionValueNodeGenerated
+    {        
+        #region custom code
+
+        /// <summary>
+        /// Starts with no value nodes.
+        /// </summary>
+        public SinglePriceQuestionSupplierModelValueNodeCollectionValueNode() : base()
+        { 
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.Common.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.Common.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
+using AlneDex.DataSheetManager.TenderingSupport.Models;
+using AlneDex.DataSheetManager.TenderingSupport.Models.Generated;
+
+namespace AlneDex.DataSheetManager.TenderingSupport.Models
+{
+    /// <summary>
+    /// Container for a collection of Single time duration question buyer module (SingleTimeDurationQuestionBuyerModelValueNode)
+    /// </summary> 
+    [global::System.Serializable()]
+    public class SingleTimeDurationQuestionBuyerModelCollection : SingleTimeDurationQuestionBuyerModelCollectionGenerated
+    {
+        #region custom code
+
+        /// <summary>
+        /// Starts with no models.
+        /// </summary>
+        public SingleTimeDurationQuestionBuyerModelCollection() : base()
+        { 
+        }
+
+        #endregion
+    }
+}

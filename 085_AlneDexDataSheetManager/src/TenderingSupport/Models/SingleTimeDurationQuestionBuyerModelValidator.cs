@@ -1,0 +1,31 @@
+using System;
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.Common.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.Common.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
+using AlneDex.DataSheetManager.TenderingSupport.Models;
+using AlneDex.DataSheetManager.TenderingSupport.Models.Generated;
+
+namespace AlneDex.DataSheetManager.TenderingSupport.Models
+{
+    /// <summary>
+    /// Validator for the Single time duration question buyer module.
+    /// </summary>
+    [global::System.Serializable]
+    public class SingleTimeDurationQuestionBuyerModelValidator : SingleTimeDurationQuestionBuyerModelValidatorGenerated
+    {         
+        #region custom code
+
+        /// <summary>
+        /// Uses the base rules, which accept every model.
+        /// </summary>
+        public SingleTimeDurationQuestionBuyerModelValidator() : base()
+        { 
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,23 @@
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Views;
+using Fenlalio.CommonLibrary.MvcLib.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Loggers;
+using Fenlalio.CommonLibrary.DataImplementation;
+using System.Web;
+using AlneDex.DataSheetManager.TenderingSupport.Models;
+using AlneDex.Services.Marketplace.TenderingSupport.Contracts.Models;
+
+namespace AlneDex.DataSheetManager.TenderingSupport.Views
+{
+    /// <summary>
+    /// OnInit reads the "tblContainer" and "tblContainerBuyerSide" tables from ViewData, so the
+    /// controller must supply both.
+    /// </summary>
+    public class BidTermQuestionSupplierView : Generated.BidTermQuestionSupplierViewGenerated
+    {
+
+    }
+}

@@ -1,0 +1,16 @@
+using Fenlalio.CommonLibrary.MvcLib.Views;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
+using AlneDex.DataSheetManager.TenderingSupport.Models;
+using AlneDex.DataSheetManager.TenderingSupport.Views.Generated;
+using AlneDex.DataSheetManager.Marketplace;
+
+namespace AlneDex.DataSheetManager.TenderingSupport.Views
+{
+    /// <summary>
+    /// Concrete supplier page for a time-duration question. It adds nothing to the base class.
+    /// </summary>
+    public class SingleTimeDurationQuestionSupplierView : SingleTimeDurationQuestionSupplierViewGenerated
+    {
+    }
+}

@@ -1,0 +1,20 @@
+using Fenlalio.CommonLibrary.MvcLib.Views;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
+using AlneDex.DataSheetManager.TenderingSupport.Models;
+using AlneDex.DataSheetManager.TenderingSupport.Views.Generated;
+using AlneDex.DataSheetManager.Marketplace;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.UIElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Table;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+
+namespace AlneDex.DataSheetManager.TenderingSupport.Views
+{
+    /// <summary>
+    /// Concrete supplier page for a web-address question. It adds nothing to the base class.
+    /// </summary>
+    public class SingleUrlQuestionSupplierView : SingleUrlQuestionSupplierViewGenerated
+    {
+    }
+}

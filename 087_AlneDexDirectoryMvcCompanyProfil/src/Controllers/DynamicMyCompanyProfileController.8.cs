@@ -1,0 +1,81 @@
+using System.Web;
+using System.Web.Mvc;
+using Fenlalio.CommonLibrary.MvcBase.Generated.Controllers;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Extensions;
+using AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated;
+using System.ServiceModel;
+using AlneDex.Directory.Services.Contracts.CompanyProfiles;
+using AlneDex.Mvc.Community.Companies.Models;
+using AlneDex.Mvc.Community.Common.Controllers;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using AlneDex.Directory.Mvc.CompanyProfiles.Models;
+using AlneDex.Services.Community.Contracts.Directory;
+using Fenlalio.CommonLibrary.Core.Typing;
+using AlneDex.CommonBusiness.Constants;
+
+namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
+{
+	public partial class DynamicMyCompanyProfileController : DynamicMyCompanyProfileControllerGenerated
+	{
+		private int GetCompanyProfileCompleteness()
+		{
+			using (DirectoryServiceClient client = new DirectoryServiceClient())
+			{
+				GetCompanyProfileCompletenessRequestMessage req = new GetCompanyProfileCompletenessRequestMessage(this.CurrentUserContext)
+				{
+					CompanyCode = this.Model.CurrentCompanyCode,
+				};
+				GetCompanyProfileCompletenessResponseMessage res = client.GetCompanyProfileCompleteness(req);
+				return res?.ProfileCompleteness ?? 0;
+			}
+		}
+
+		public void UpdateCompanyGroup()
+		{
+			bool isGroup = Model.CurrentCompany.Value.IsGroup.HasValue ? Model.CurrentCompany.Value.IsGroup.Value.Value : false;
+
+			_frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrIsGroupTitleRow.IsVisible = isGroup && Model.CompaniesInGroup.ChildNodesCount > 0;
+			_frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrIsGroupContentRow.IsVisible = isGroup && Model.CompaniesInGroup.ChildNodesCount > 0;
+
+			_frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrIsNotGroupTitleRow.IsVisible = !isGroup && Model.GroupsOfCompany.ChildNodesCount > 0;
+			_frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrIsNotGroupContentRow.IsVisible = !isGroup && Model.GroupsOfCompany.ChildNodesCount > 0;
+
+			_frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrSeparatorRowConditional.IsVisible = _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrIsGroupTitleRow.IsVisible.Value.Value && _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrIsNotGroupTitleRow.IsVisible.Value.Value;
+		}
+
+		public override void InitializeElements()
+		{
+			base.InitializeElements();
+
+			UpdateFolder();
+			UpdateCompanyGroup();
+		}
+
+		protected override void FillInitModelRequestMessage(InitDynamicMyCompanyProfileModelRequestMessage req)
+		{
+			base.FillInitModelRequestMessage(req);
+
+			if (Model.GroupCode.HasValue)
+			{
+				req.CurrentCompanyCode = Model.GroupCode.Value;
+			}
+			else if (Model.AdministrativeModeSelectedCompanyCode.HasValue && CurrentUserContext.AdministratorMode == AdministrativeModesDataContract.AdvancedAdmin)
+			{
+				req.CurrentCompanyCode = Model.AdministrativeModeSelectedCompanyCode.Value;
+			}
+			else if (Model.CurrentCompanyCode != null && Model.CurrentCompanyCode.HasValue)
+			{
+				req.CurrentCompanyCode = Model.CurrentCompanyCode.Value;
+			} else
+			{
+				req.CurrentCompanyCode = CurrentUserContext.CurrentCompanyCode;
+			}
+
+			if (this.CurrentUserContext.AdministratorMode == AdministrativeModesDataContract.AdvancedAdmin)
+			{
+				req.AdvancedAdminMode = true;
+			}
+		}
+	}
+}

@@ -1,0 +1,168 @@
+using AlneDex.Directory.Mvc.CompanyProfiles.Models;
+using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
+using FennoTec.WebClientLib;
+using System.Data;
+using System.Linq;
+using System.Web;
+using System.Web.UI;
+using System.Web.Mvc;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcBase;
+using Fenlalio.CommonLibrary.MvcBase.Attributes;
+using Fenlalio.CommonLibrary.MvcBase.Controllers;
+using Fenlalio.CommonLibrary.MvcBase.ViewElements;
+using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
+using Fenlalio.CommonLibrary.MvcBase.ResultModels;
+using Fenlalio.CommonLibrary.MvcLib.Attributes;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Resources;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Upload;
+using Fenlalio.CommonLibrary.MvcLib.Validation;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+using Fenlalio.Translator.Helpers;
+using Fenlalio.Translator.Services.Contracts.Models;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcCommon.Workflows;
+using Fenlalio.CommonLibrary.MvcCommon.Controllers;
+using Fenlalio.CommonLibrary.MvcCommon.Workflows.Attributes;
+using Fenlalio.CommonLibrary.MvcCommon.Extensions;
+using Fenlalio.CommonLibrary.MvcLib.Utils;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControlsUtils;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControlsUtils.Json;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.Attributes;
+using Fenlalio.ReferenceData.Mvc;
+using AlneDex.CommonBusiness;
+using AlneDex.CommonBusiness.Services.Contracts.Workflow.Models;
+using System.IO;
+using Fenlalio.CommonLibrary.MvcLib.Utils.Extensions;
+using Fenlalio.CommonLibrary.Services.Contracts.Models;
+using Fenlalio.Translator.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
+using Fenlalio.ReferenceData.Mvc.Controllers.DisplayedInView;
+using Card = Fenlalio.ReferenceData.Mvc.Controllers.DisplayedInView.Card;
+using CardListBox = Fenlalio.ReferenceData.Mvc.Controllers.DisplayedInView.CardListBox;
+using CheckboxListBox = Fenlalio.ReferenceData.Mvc.Controllers.DisplayedInView.CheckboxListBox;
+using RadioButtonListBox = Fenlalio.ReferenceData.Mvc.Controllers.DisplayedInView.RadioButtonListBox;
+using SingleSelectListBox = Fenlalio.ReferenceData.Mvc.Controllers.DisplayedInView.SingleSelectListBox;
+using TreeCheckBoxListBox = Fenlalio.ReferenceData.Mvc.Controllers.DisplayedInView.TreeCheckBoxListBox;
+using TreeRadioButtonListBox = Fenlalio.ReferenceData.Mvc.Controllers.DisplayedInView.TreeRadioButtonListBox;
+using TreeSingleSelectListBox = Fenlalio.ReferenceData.Mvc.Controllers.DisplayedInView.TreeSingleSelectListBox;
+using TreeGroupSingleSelectListBox = Fenlalio.ReferenceData.Mvc.Controllers.DisplayedInView.TreeGroupSingleSelectListBox;
+using Fenlalio.CommonLibrary.MvcLib.Permissions;
+using Fenlalio.CommonLibrary.MvcLib.Security.Helper;
+using Fenlalio.CommonLibrary.MvcLib.Controllers.DisplayedInView;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
+using AlneDex.CommonBusiness.Fenlalio.CommonLibrary.MvcBusiness.Controllers;
+using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Requests;
+using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Helpers;
+using AlneDex.Community.Mvc.Groups;
+using AlneDex.Directory.Services.Contracts.CompanyProfiles.Models;
+
+namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
+{
+	public abstract partial class BusinessIndicatorsControllerGenerated : DirectoryManagementControllerBase<BusinessIndicatorsModel> 
+	{
+		private const string AREA_NAME = "CompanyProfiles";
+		
+		#region VIEW ELEMENTS
+		
+		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
+		protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
+		protected MVCViewLink _grdCustomQueryResultGridLnkLinkChangePagingStyle;
+		
+		
+		public virtual void InitializeCustomQueryResultGridElement()
+		{
+			// Built only once per controller instance; later calls return at once, so the columns,
+			// rows and paginator arguments below are captured at the first call and never
+			// refreshed.
+			if(_grdCustomQueryResultGrid == null) 
+			{
+				// One wrapper serves as both HelpText and Title, so setting it changes both.
+				StringValueWrapper _grdCustomQueryResultGrid_HelpText_StringValueWrapper = new StringValueWrapper("");
+				BusinessIndicatorsControllerGenerated controller = this;
+				MVCViewDynamicGrid element = new MVCViewDynamicGrid("Directory.CompanyProfiles.BusinessIndicators.grdCustomQueryResultGrid");
+				element.Controller = this;
+				element.Id = "grdCustomQueryResultGrid";
+				// A delegate, so the grid reads the node's current value each time instead of
+				// keeping a copy.
+				element.ValueNode = () => { return this.Model.CustomQueryResult; };
+				// Evaluated lazily on each visibility check, so the grid shows only while
+				// CustomSearchMode is on at render time, not at build time.
+				element.IsVisible = new DelegateValueWrapper<bool?>(() => (this.Model.CustomSearchMode.Value.Value) );
+				element.ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
+				element.HelpText = _grdCustomQueryResultGrid_HelpText_StringValueWrapper;
+				element.Title = _grdCustomQueryResultGrid_HelpText_StringValueWrapper;
+				// Unwraps each column node to its model and copies the results into a new list.
+				element.ColumnDefinitions = new CustomList<QueryResultColumnModel>(this.Model.CustomQueryColumns.Value.Select(vn => vn.Value));
+				element.RowData = new CustomList<QueryResultRowModel>(this.Model.CustomQueryResult.Value.Select(vn => vn.Value));
+				// The field must be set before the paginators below, since they are constructed
+				// with _grdCustomQueryResultGrid and would otherwise receive null.
+				controller._grdCustomQueryResultGrid = element;
+				if(Model.CustomQueryResult.Value != null)
+				{
+					// Both paginators take the same total count and more-rows flag, so switching
+					// between them keeps paging consistent.
+					MVCViewNumberedPaginatorGrid numberedPaginator = new MVCViewNumberedPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount,Model.CustomQueryResult.Value.HasMoreChildNodes,_grdCustomQueryResultGrid);
+					numberedPaginator.PostBackTrigger = new MVCViewElementPostBackTrigger();
+					numberedPaginator.PostBackTrigger.AreaName = "CompanyProfiles";
+					// Numbered and gradual paging post back to the same action; they differ only
+					// in how the result is shown.
+					numberedPaginator.PostBackTrigger.ActionName = "CustomQueryResultGridGoToPage";
+					
+					numberedPaginator.PostBackTrigger.ControllerName = "BusinessIndicators";
+					
+					
+					// The argument set is taken now, so values that change after this call are not
+					// carried in the postback.
+					numberedPaginator.PostBackTrigger.Arguments=GetAllMvcViewArguments();
+					_grdCustomQueryResultGrid.Paginators.Add(numberedPaginator);
+					MVCViewGradualBindPaginatorGrid gradualBindPaginator = new MVCViewGradualBindPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
+					gradualBindPaginator.PostBackTrigger = new MVCViewElementPostBackTrigger();
+					gradualBindPaginator.PostBackTrigger.AreaName = "CompanyProfiles";
+					gradualBindPaginator.PostBackTrigger.ActionName = "CustomQueryResultGridGoToPage";
+					
+					gradualBindPaginator.PostBackTrigger.ControllerName = "BusinessIndicators";
+					
+					
+					gradualBindPaginator.PostBackTrigger.Arguments=GetAllMvcViewArguments();
+					_grdCustomQueryResultGrid.Paginators.Add(gradualBindPaginator);
+					// Gradual loading is the default; the numbered paginator stays registered so
+					// the style link can switch to it.
+					_grdCustomQueryResultGrid.ActivePaginator = gradualBindPaginator;
+					
+					// The link must exist before it is attached; without this call a null button
+					// would be assigned.
+					InitializeCustomQueryResultGridLinkChangePagingStyleElement();
+					
+					_grdCustomQueryResultGrid.ChangePagingStyleButton = _grdCustomQueryResultGridLnkLinkChangePagingStyle;
+				}
+				
+				// Only an existing, enabled result node gets an identifier, and its name matches
+				// the grid Id so the node is linked to this grid.
+				if(!object.ReferenceEquals(this.Model.CustomQueryResult, null) && this.Model.CustomQueryResult.IsEnabled)
+				{
+					MVCViewElementNodeIdentifier grdCustomQueryResultGridNodeIdentifier = new MVCViewElementNodeIdentifier(this.Model.CustomQueryResult);
+					grdCustomQueryResultGridNodeIdentifier.Name = "grdCustomQueryResultGrid";
+					this.Model.CustomQueryResult.NodeId = grdCustomQueryResultGridNodeIdentifier;
+				}
+			}
+		}
+		
+		#endregion VIEW ELEMENTS
+		
+		
+		public override string AreaName { get { return "CompanyProfiles"; }
+		}
+		public override string ControllerName { get { return "BusinessIndicators"; }
+		}
+		
+	}
+}

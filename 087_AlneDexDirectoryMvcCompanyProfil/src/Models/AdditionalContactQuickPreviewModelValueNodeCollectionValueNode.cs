@@ -1,0 +1,17 @@
+using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
+using System;
+
+namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
+{
+    [Serializable]
+    public partial class AdditionalContactQuickPreviewModelValueNodeCollectionValueNode : AdditionalContactQuickPreviewModelValueNodeCollectionValueNodeGenerated
+    {
+        /// <summary>
+        /// Concrete value-node collection. Add custom members here.
+        /// </summary>
+        public AdditionalContactQuickPreviewModelValueNodeCollectionValueNode() : base()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Contexts;
+
+namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
+{
+    [Serializable]
+    public partial class BusinessIndicatorsMessageQuickPreviewModelValidator : BusinessIndicatorsMessageQuickPreviewModelValidatorGenerated
+    {
+
+    }
+}

@@ -1,0 +1,44 @@
+namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
+{
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.Common.Computation;
+    using Fenlalio.CommonLibrary.Common.MembersModelLib;
+    using Fenlalio.CommonLibrary.Common.MetaExtensions;
+    using Fenlalio.CommonLibrary.CommonLib.Exceptions;
+    using Fenlalio.CommonLibrary.CommonLib.Extensions;
+    using Fenlalio.CommonLibrary.ComponentLib;
+    using Fenlalio.CommonLibrary.Services.Contracts;
+    using Fenlalio.CommonLibrary.Services.Contracts.Models;
+    using Fenlalio.ReferenceData.Services.Contracts;
+    using AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated;
+
+    /// <summary>
+    /// MVC CodeBased Model Value Node.
+    /// </summary>
+    /// <remarks>
+    /// Value Node for FenlalioTrustQuickPreviewModel
+    /// </remarks>
+    [System.Serializable]
+    public partial class FenlalioTrustQuickPreviewModelValueNode : FenlalioTrustQuickPreviewModelValueNodeGenerated
+    {
+        #region constructors
+
+        /// <summary>
+        /// Creates an empty value node with no preview model.
+        /// </summary>
+        public FenlalioTrustQuickPreviewModelValueNode()
+            : base()
+        {
+        }
+
+        /// <summary>
+        /// Wraps the given preview model unchanged.
+        /// </summary>
+        public FenlalioTrustQuickPreviewModelValueNode(FenlalioTrustQuickPreviewModel value)
+            : base(value)
+        {
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,19 @@
+using AlneDex.Directory.Mvc.CompanyProfiles.Models;
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated
+{
+    [Serializable]
+    public abstract partial class AdditionalContactQuickPreviewModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<AdditionalContactQuickPreviewModelValueNode, AdditionalContactQuickPreviewModel>
+    {
+        /// <summary>
+        /// Collection of value nodes wrapping AdditionalContactQuickPreviewModel.
+        /// </summary>
+        protected AdditionalContactQuickPreviewModelValueNodeCollectionValueNodeGenerated() : base()
+        {
+
+        }
+    }
+}

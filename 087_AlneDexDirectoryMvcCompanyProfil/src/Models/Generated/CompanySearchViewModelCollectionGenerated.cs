@@ -1,0 +1,19 @@
+#region Using
+
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using AlneDex.Directory.Mvc.CompanyProfiles.Models;
+
+#endregion
+
+namespace AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated
+{
+    /// <summary>
+    /// Generated base for a tree node whose children are search view models.
+    /// </summary>
+    [Serializable]
+    public abstract class CompanySearchViewModelCollectionGenerated : NodeBase<CompanySearchViewModel>
+    {    
+    }
+}

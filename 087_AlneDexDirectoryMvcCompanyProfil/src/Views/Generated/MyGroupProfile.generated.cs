@@ -1,0 +1,54 @@
+using System;
+using System.Web;
+using System.Web.Mvc;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.LogUtils;
+using Fenlalio.CommonLibrary.Services.Contracts.Base;
+using Fenlalio.CommonLibrary.Services.Contracts.Base.MembershipProvider;
+using Fenlalio.CommonLibrary.Services.Contracts.Base.Security;
+using Fenlalio.CommonLibrary.MvcBase;
+using Fenlalio.CommonLibrary.MvcBase.HtmlHelpers;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.TestMethod;
+using Fenlalio.CommonLibrary.MvcLib.Views;
+using AlneDex.Directory.Mvc.CompanyProfiles.Controllers;
+using AlneDex.Directory.Mvc.CompanyProfiles.Models;
+using AlneDex.Directory.Mvc.CompanyProfiles.ViewElements.Grid;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+
+namespace AlneDex.Directory.Mvc.CompanyProfiles.Views.Generated 
+{
+    /// <summary>
+    /// Derives from the concrete DynamicMyCompanyProfileView, so it needs that page's form, table
+    /// and dialog entries too.
+    /// </summary>
+    public abstract class MyGroupProfileViewGenerated : DynamicMyCompanyProfileView
+    {
+        
+        protected override void OnInit(EventArgs e)
+        {
+            // The base OnInit already sets the inherited fields through its own InitControls.
+            base.OnInit(e);
+            
+            InitControls();     
+        }
+        
+        /// <summary>
+        /// This method is not an override, so it hides the inherited one rather than replacing it.
+        /// </summary>
+        protected virtual void InitControls()
+        {   
+        }
+    }
+}
+
+namespace AlneDex.Directory.Mvc.CompanyProfiles.Views
+{
+    public class MyGroupProfileView : Generated.MyGroupProfileViewGenerated
+    {
+    }
+}

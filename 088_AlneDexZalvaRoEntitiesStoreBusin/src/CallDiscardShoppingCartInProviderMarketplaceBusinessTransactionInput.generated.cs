@@ -1,0 +1,16 @@
+namespace AlneDex.ZalvaRo.Entities.Store.BusinessTransactions
+{
+    /// <summary>
+    /// This class represents the input to the business transaction 'CallDiscardShoppingCartInProviderMarketplace' of the service 'ZalvaRo.StoreService'.
+    /// </summary>
+    public partial class CallDiscardShoppingCartInProviderMarketplaceBusinessTransactionInputGenerated
+    {
+        #region Public Properties
+        /// <summary>
+        /// Gets and Sets the value of Input parameter ProviderCompanyCode.
+        /// </summary>
+        public string ProviderCompanyCode { get; set; }
+
+        #endregion
+    }
+}

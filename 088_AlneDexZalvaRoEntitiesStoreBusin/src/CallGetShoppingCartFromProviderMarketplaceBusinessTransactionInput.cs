@@ -1,0 +1,6 @@
+namespace AlneDex.ZalvaRo.Entities.Store.BusinessTransactions
+{
+    public partial class CallGetShoppingCartFromProviderMarketplaceBusinessTransactionInput : CallGetShoppingCartFromProviderMarketplaceBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlneDex.ZalvaRo.Entities.Store.BusinessTransactions
+{
+    public partial class CallPersistShoppingCartInProviderMarketplaceBusinessTransactionInput : CallPersistShoppingCartInProviderMarketplaceBusinessTransactionInputGenerated
+    {
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using AlneDex.Entities.Marketplace.Catalogs;
+using AlneDex.Entities.Marketplace.Common;
+using AlneDex.ZalvaRo.Entities.Store.BO.SearchCriteria;
+using AlneDex.ZalvaRo.Entities.Store.BusinessTransactions;
+using AlneDex.ZalvaRo.Entities.Store.Exceptions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions.Generated;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.LogableInformation;
+using Fenlalio.CommonLibrary.Entities.Querybuilder;
+using Fenlalio.CommonLibrary.ExceptionHandling;
+using Fenlalio.CommonLibrary.Paging;
+using Fenlalio.CommonLibrary.Services;
+using Fenlalio.CommonLibrary.Services.Contracts;
+namespace AlneDex.ZalvaRo.Entities.Store.BusinessTransactions
+{
+    public class InitTrainingSessionPurchaseModelBusinessTransactionOuputGenerated : BusinessTransactionOutput
+  {
+    /// <summary>
+    /// All sessions from the repository; the two seat fields are not filled by the init
+    /// transaction.
+    /// </summary>
+    public CustomList<TrainingSession> AvailableTrainingSessions { get; set; }
+
+    public System.Nullable<int> SeatsToPurchase { get; set; }
+
+    public CustomList<long> SeatsPerSession { get; set; }
+  }
+}

@@ -1,0 +1,13 @@
+using System.Web.Mvc;
+using AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated;
+using Fenlalio.CommonLibrary.MvcLib.Utils;
+
+namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers
+{
+	/// <summary>
+	/// Page controller; all behavior comes from the generated base.
+	/// </summary>
+	public class BuyerGuarantingContractBalanceController : BuyerGuarantingContractBalanceControllerGenerated
+	{
+	}
+}

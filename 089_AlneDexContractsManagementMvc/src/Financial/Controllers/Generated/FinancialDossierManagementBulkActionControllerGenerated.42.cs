@@ -1,0 +1,97 @@
+using Fenlalio.CommonLibrary.BusinessMethodProfile.Common;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.Linq;
+using Fenlalio.CommonLibrary.MvcLib.Linq.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.Linq.Factory;
+using Fenlalio.CommonLibrary.MvcLib.TemplateLanguage;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ModelBinders;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.EntityQueryBuilder;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.GridSupport;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Serialization;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.StaticElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewStructure;
+using Fenlalio.CommonLibrary.MvcLib.CollectionModel.PredefinedNodes;
+using Fenlalio.CommonLibrary.MvcLib.SortingAndFiltering;
+using AlneDex.Mvc.Marketplace.Tendering.Models;
+using AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModels;
+using AlneDex.Mvc.Marketplace.Tendering.Result.Models.DocumentCreationSupplierLevelModels;
+using AlneDex.Mvc.Marketplace.Tendering.Tendering.Controller;
+using AlneDex.Mvc.Marketplace.Tendering.Tendering.Controller.ControllerLogic;
+using AlneDex.Mvc.Marketplace.Tendering.Tendering.Controller.Tendering;
+using AlneDex.Mvc.Wfrm.Security.Controllers;
+using System;
+using System.Configuration;
+using System.Linq;
+using System.Linq.Expressions;
+using System.Web;
+using ContractsManagement.Entities.Contracts;
+using ContractsManagement.Mvc.Financial.Models;
+using ContractsManagement.Services.Contracts;
+using ContractsManagement.Services.Contracts.DAL;
+using ContractsManagement.Services.Contracts.Logic;
+using AlneDex.ContractsManagement.Mvc.Financial.Models;
+using AlneDex.ContractsManagement.Mvc.Financial.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Routes.Standard;
+
+/* Generated */
+namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
+{
+    public abstract class FinancialDossierManagementBulkActionControllerGenerated : ContractsManagementManagementControllerBase<FinancialDossierManagementBulkActionModel>
+    {
+		/// <summary>
+		/// Fills both out parameters: the ids ticked in FinancialDossiersSelected, in selection
+		/// order, and the search results with those dossiers taken out. With no selection, the id
+		/// list comes back empty and the results come back whole.
+		/// </summary>
+		protected virtual void GetSelectedFinancialDossiers(out CustomList<long> selectedIds, out NodeBase<AlneDex.Mvc.Marketplace.Tendering.Models.FinancialDossierSearchQueryResultSetModelValueNode> remainingResults)
+		{
+			//selected ids			
+			selectedIds = new CustomList<long>();
+			// remainingResults takes the node held by MatchingResult, so each removal below
+			// changes the model's own result list as well.
+			remainingResults = Model.MatchingResult.Value;
+			// The selection is counted again on every pass, and each id is read by its index, so
+			// the selection list must not change while this loop runs.
+			for (int i = 0; i < Model.FinancialDossiersSelected.Value.Count(); i++)
+			{
+				// PageNumber and FinancialDossiersSelected are read with .Value, so they must
+				// carry values whenever something is selected.
+				int page = Model.PageNumber.Value.Value;
+				// The DefaultGridPageSize app setting must exist and hold an integer, or int.Parse
+				// throws, and it does so on every pass once at least one dossier is selected.
+				int pageSize = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
+				int index = i;
+				selectedIds.Add(Model.FinancialDossiersSelected.Value[i].Value.Value);
+				// Each selected id is looked up in MatchingResult; if none matches, FirstOrDefault
+				// yields null and that null is what gets passed to RemoveChildNode.
+				remainingResults.RemoveChildNode(Model.MatchingResult.Value.FirstOrDefault(entity => entity.FinancialDossierId == Model.FinancialDossiersSelected.Value[i].Value.Value));
+			}
+		}
+		/// <summary>
+		/// Filter inputs for the search whose matches fill MatchingResult.
+		/// </summary>
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtAllWords2Search;
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtAllWords2SearchAdvanced;
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtUniqueIdentifier;
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtBuyer;
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtSupplier;
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtProcurementContractUniqueIdentifier;
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxPaymentValueMin;
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxPaymentValueMax;
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxPaidValueMin;
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxPaidValueMax;
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxReservedPlafondAmountMin;
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxReservedPlafondAmountMax;
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxUsedPlafondMin;
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxUsedPlafondMax;
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selState;
+    }
+}

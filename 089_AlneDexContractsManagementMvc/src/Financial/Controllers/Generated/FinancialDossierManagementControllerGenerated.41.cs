@@ -1,0 +1,126 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Web;
+using System.Web.Mvc;
+using System.Web.UI;
+using Fenlalio.CommonLibrary.Common.Helpers;
+using Fenlalio.BL.Core.Helpers;
+using Fenlalio.CommonLibrary.Common.Content.Localization;
+using Fenlalio.CommonLibrary.Common.Configuration;
+using Fenlalio.CommonLibrary.Common.Logging;
+using Fenlalio.CommonLibrary.Translator.Services.Contracts;
+using AlneDex.Entities.Marketplace;
+using Fenlalio.CommonLibrary.MvcLib.Common;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Questionnaire.Data;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
+using Fenlalio.CommonLibrary.Messages;
+using Fenlalio.CommonLibrary.Security.Services.Contracts.Context;
+using AlneDex.Entities.Community;
+using AlneDex.FormRenderEngine.Entities.DTO;
+using AlneDex.ContractsManagement.Entities;
+using Fenlalio.Common.Mvc.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.Navigation;
+using AlneDex.ContractsManagement.Mvc.Controllers;
+using AlneDex.Mvc.Common;
+using AlneDex.Mvc.Common.FileHandler.File;
+using AlneDex.Mvc.Common.FileHandler.SalesForceLibrary;
+using AlneDex.Mvc.Common.FormElements;
+using AlneDex.ContractsManagement.Mvc.Financial.Models;
+using AlneDex.CommonBusiness.BusinessItemManagement.BusinessItemType.Services.Contracts;
+using AlneDex.CommonBusiness.BusinessItemManagement.BusinessItemType.Services.Contracts.Methods;
+using AlneDex.CommonBusiness.BusinessItemManagement.BusinessItemTypeElement.Services.Contracts;
+using AlneDex.CommonBusiness.BusinessItemManagement.BusinessItemObject.Services.Contracts;
+using AlneDex.CommonBusiness.BusinessItemManagement.BusinessItemObject.Services.Contracts.Methods;
+using AlneDex.CommonBusiness.BusinessItemManagement.BusinessItemLibrary.Services.Contracts;
+using AlneDex.CommonBusiness.BusinessItemManagement.BusinessItemLibrary.Services.Contracts.Methods;
+using AlneDex.FormRenderEngine.BL.Core.DTO;
+using AlneDex.FormRenderEngine.Services.Contracts;
+using AlneDex.CommonBusiness.Models.Screens;
+using AlneDex.CommonBusiness.Controllers;
+using AlneDex.CommonBusiness.Common;
+using AlneDex.Mvc.Common.Forms;
+using AlneDex.CommonBusiness.Questions;
+using AlneDex.ContractsManagement.CommonLogic.Services.Contracts.Operations;
+using AlneDex.ClientLibrary.Archive;
+using AlneDex.FormRenderManager;
+
+namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
+{
+    /// <summary>
+    /// Holds the request parameters and the DeleteFolder action for the financial dossier screen;
+    /// the action reads its inputs from the properties below, not from method arguments.
+    /// </summary>
+    public abstract class FinancialDossierManagementControllerGenerated : ContractsManagementManagementControllerBase<FinancialDossierManagementModel>
+    {
+        protected MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders;
+
+        #region Parameters Simple
+        /// <summary>
+        /// Represents the folderName that will be changed to a new current folder.
+        /// </summary>
+        public string FolderFolderName { get; set; }
+        /// <summary>
+        /// Represents the folderName that will be deleted.
+        /// </summary>
+        public string DeleteFolderFolderName { get; set; }
+        /// <summary>
+        /// Represents the folderCode that will be deleted.
+        /// </summary>
+        public string DeleteFolderFolderCode { get; set; }
+
+        #endregion
+
+        #region Parameter Actions
+        #region Action: DeleteFolder
+        /// <summary>
+        /// Action that deletes a Folder
+        /// </summary>
+        protected virtual ActionResult DeleteFolderInternal()
+        {
+            // get folder from folder name and code
+            if (!string.IsNullOrEmpty(this.DeleteFolderFolderCode) && !string.IsNullOrEmpty(this.DeleteFolderFolderName))
+            {
+                // SingleOrDefault throws if more than one extra folder matches both name and code.
+                // Matching ignores case under the current culture, so the request culture can
+                // decide whether two names count as equal.
+                Fenlalio.CommonLibrary.MvcBase.Common.Models.FolderModelValueNode folder = this.Model.ExtraFolders.Value.SingleOrDefault(extraFolder => extraFolder.Value.Name.Value.Equals(this.DeleteFolderFolderName, StringComparison.CurrentCultureIgnoreCase)
+                    && extraFolder.Value.FolderCode.Value.Equals(this.DeleteFolderFolderCode, StringComparison.CurrentCultureIgnoreCase));
+                // No match and a node without a value both end in the "not deleted" message.
+                if (folder != null && folder.HasValue)
+                {
+                    // The folder goes through SelectedFolder so that removal, Delete and the
+                    // clearing below all act on the same value. Clearing must come last, because
+                    // Delete is reached through SelectedFolder.
+                    this.Model.SelectedFolder.Value = folder.Value;
+                    this.Model.ExtraFolders.Remove(this.Model.SelectedFolder.Value);
+                    this.Model.SelectedFolder.Value.Delete();
+                    this.Model.SelectedFolder.Value = null;
+                    this.AddMessageToPanel(MessageType.Success, string.Format(GetGlobalSentenceValue("Global.Messages.DeletedFolder", "Folder {0} deleted."), this.DeleteFolderFolderName));
+                    // After a deletion the view switches back to the current perspective.
+                    this.FolderFolderName = GetCurrentPerspective(string.Empty).ToString();
+
+                    // Reset runs before rendering so the redrawn folder box reflects the state
+                    // after the deletion.
+                    this.ResetManagement(true);
+
+                    // The folder box is written straight to the response, and the writer is
+                    // disposed once rendering ends.
+                    HtmlTextWriter writer = this.CreateHtmlTextWriter();
+                    using (writer)
+                        this._tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders.Render(writer);
+                }
+                else
+                    this.AddMessageToPanel(MessageType.Error, string.Format(GetGlobalSentenceValue("Global.Messages.NotDeletedFolder", "Folder {0} not deleted!"), this.DeleteFolderFolderName));
+            }
+            // An empty result is returned on every path. If either parameter is missing or empty,
+            // no message is added at all.
+            return new EmptyResult();
+        }
+        #endregion
+        #endregion
+    }
+}

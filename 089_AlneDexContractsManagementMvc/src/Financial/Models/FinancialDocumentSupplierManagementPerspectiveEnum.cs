@@ -1,0 +1,23 @@
+namespace AlneDex.ContractsManagement.Mvc.Financial.Models 
+{
+	
+	/// <summary>
+	/// This list carries PaymentReady, which the buyer-side list in
+	/// FinancialDocumentManagementPerspectiveEnum does not. The buyer-side list carries
+	/// PaidByCredit, Deducted and DebtRepaid, which this one does not.
+	/// </summary>
+	public enum FinancialDocumentSupplierManagementPerspectiveEnum 
+	{
+		
+		Default,
+		LastModified,
+		All,
+		WaitingConfirmation,
+		Confirmed,
+		Rejected,
+		SentForPayment,
+		PaymentReady,
+		Error,
+		NoEffect
+	}
+}

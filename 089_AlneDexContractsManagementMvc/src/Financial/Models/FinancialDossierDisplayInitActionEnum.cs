@@ -1,0 +1,10 @@
+namespace AlneDex.ContractsManagement.Mvc.Financial.Models 
+{
+	
+	public enum FinancialDossierDisplayInitActionEnum 
+	{
+		
+		Index,
+		Update
+	}
+}

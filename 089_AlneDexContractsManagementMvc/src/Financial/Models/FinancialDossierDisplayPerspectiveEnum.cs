@@ -1,0 +1,11 @@
+namespace AlneDex.ContractsManagement.Mvc.Financial.Models 
+{
+	
+	public enum FinancialDossierDisplayPerspectiveEnum 
+	{
+		
+		Default,
+		UpdateFinancialDossier,
+		ViewFinancialDossier
+	}
+}

@@ -1,0 +1,14 @@
+namespace AlneDex.ContractsManagement.Mvc.Financial.Models 
+{
+	
+	public enum FinancialDossierManagementPerspectiveEnum 
+	{
+		
+		Default,
+		LastModified,
+		All,
+		Active,
+		Inactive,
+		History
+	}
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.ContractsManagement.Mvc.Financial.Models 
+{
+	
+	public enum FinancialDossierSupplierManagementInitActionEnum 
+	{
+		
+		Index
+	}
+}

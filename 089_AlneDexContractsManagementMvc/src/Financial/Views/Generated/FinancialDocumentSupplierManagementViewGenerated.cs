@@ -1,0 +1,30 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Views;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using AlneDex.ContractsManagement.Mvc.Financial.Models;
+
+namespace AlneDex.ContractsManagement.Mvc.Financial.Views.Generated
+{
+	/// <summary>
+	/// This base page is for suppliers managing financial documents; it reads the form and main
+	/// table from ViewData.
+	/// </summary>
+	public abstract class FinancialDocumentSupplierManagementViewGenerated : MVCCommonViewPage<FinancialDocumentSupplierManagementModel>
+	{
+		protected MVCViewForm _frmMainForm;
+		protected MVCViewTable _tblMainTable;
+		protected override void OnInit(EventArgs e)
+		{
+			base.OnInit(e);
+			InitControls();
+		}
+
+		protected virtual void InitControls()
+		{
+			// A subclass that overrides InitControls without calling the base leaves these fields
+			// null.
+			_frmMainForm = (MVCViewForm)(ViewData["frmMainForm"]);
+			_tblMainTable = (MVCViewTable)(ViewData["tblMainTable"]);
+		}
+	}
+}

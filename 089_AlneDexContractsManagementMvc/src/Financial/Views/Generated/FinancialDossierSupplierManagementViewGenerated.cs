@@ -1,0 +1,29 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Views;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using AlneDex.ContractsManagement.Mvc.Financial.Models;
+
+namespace AlneDex.ContractsManagement.Mvc.Financial.Views.Generated
+{
+	/// <summary>
+	/// This base page is for suppliers managing dossiers; it reads the form and main table from
+	/// ViewData.
+	/// </summary>
+	public abstract class FinancialDossierSupplierManagementViewGenerated : MVCCommonViewPage<FinancialDossierSupplierManagementModel>
+	{
+		protected MVCViewForm _frmMainForm;
+		protected MVCViewTable _tblMainTable;
+		protected override void OnInit(EventArgs e)
+		{
+			base.OnInit(e);
+			InitControls();
+		}
+
+		protected virtual void InitControls()
+		{
+			// The cast throws if the entry holds another type; a null entry leaves the field null.
+			_frmMainForm = (MVCViewForm)(ViewData["frmMainForm"]);
+			_tblMainTable = (MVCViewTable)(ViewData["tblMainTable"]);
+		}
+	}
+}

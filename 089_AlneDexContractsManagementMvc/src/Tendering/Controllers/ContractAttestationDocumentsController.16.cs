@@ -1,0 +1,9 @@
+using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
+
+namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers {
+	
+	public partial class ContractAttestationDocumentsController : ContractAttestationDocumentsControllerGenerated {
+	}
+	
+	
+}

@@ -1,0 +1,34 @@
+using AlneDex.ContractsManagement.Mvc.Models.Generated;
+using AlneDex.ContractsManagement.Services.Contracts;
+using AlneDex.ContractsManagement.Services.Contracts.DataContracts;
+using AlneDex.Entities.Marketplace;
+using AlneDex.Mvc.Marketplace.Resources;
+using AlneDex.Mvc.Marketplace.Tendering.Services;
+using AlneDex.Services.Contracts;
+using AlneDex.Services.Contracts.DataContracts;
+using AlneDex.Services.Marketplace.Contracts.Tendering;
+using Fenlalio.CommonLibrary.Common.Helpers;
+using Fenlalio.CommonLibrary.Entities.Meta;
+using Fenlalio.CommonLibrary.Messaging;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+using Fenlalio.ReferenceData.Entities.ReferenceData;
+using Fenlalio.ReferenceData.Mvc.Client.Extensions;
+using Fenlalio.ReferenceData.Mvc.Client.Services.Permissions;
+using Fenlalio.Translator.Services.Contracts;
+using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated;
+using AlneDex.ContractsManagement.Mvc.Tendering.Models;
+
+namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
+{
+    /// <summary>
+    /// Controller implementation for the Contract invoice edit view.<br />
+    /// </summary>
+    public partial class ContractInvoiceEditController : ContractInvoiceEditControllerGenerated
+    {
+    }
+}

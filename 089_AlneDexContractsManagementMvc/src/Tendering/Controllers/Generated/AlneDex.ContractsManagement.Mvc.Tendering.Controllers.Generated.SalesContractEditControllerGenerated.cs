@@ -1,0 +1,382 @@
+using System;
+using System.Collections.Generic;
+using System.Linq.Expressions;
+using System.Web.Mvc;
+using System.Web.UI;
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.Attributes;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Enums;
+using Fenlalio.CommonLibrary.Expressions;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.Models;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
+using Fenlalio.CommonLibrary.MvcLib.Attributes;
+using Fenlalio.CommonLibrary.MvcLib.CommonEnums;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.Models.Collaboration;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Popups;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.ProcessEvent;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.ProcessEvent.Pain001;
+using AlneDex.BLTemplate.Engine.Mvc.Models.Buyer;
+using AlneDex.BLTemplate.Engine.Mvc.Models.Community;
+using AlneDex.BLTemplate.Engine.Mvc.Models.Marketplace;
+using AlneDex.GenericIntegration.MetaModel;
+using AlneDex.ProcurementProcedureDocuments.MetaModel;
+using Fenlalio.CommonLibrary.DocumentsManager.Models;
+using Fenlalio.CommonLibrary.DocumentsManager.Models.Criteria;
+using Fenlalio.CommonLibrary.Enums.String;
+using Fenlalio.CommonLibrary.MvcBase.Authentication.Models;
+using Fenlalio.CommonLibrary.MvcBase.Translator.Models;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.JSON.Filter;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.JSON.Filter.Configuration;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Legend;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.ResizeGrids;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeView;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.User;
+using Fenlalio.ReferenceData.Entities;
+using Fenlalio.ReferenceData.Entities.Models;
+using Fenlalio.ReferenceData.Mvc.Client.Controllers;
+using Fenlalio.ReferenceData.TreeList;
+using Fenlalio.Translator.Services.Contracts;
+using MoreLinq;
+using AlneDex.Archive.Client;
+using AlneDex.Archive.Entities;
+using AlneDex.BLTemplate.Entities.Model.Generated.Community;
+using AlneDex.BLTemplate.Entities.Models.Buyer;
+using AlneDex.BLTemplate.Entities.Models.Community;
+using AlneDex.BLTemplate.Entities.Models.Marketplace;
+using AlneDex.BLTemplate.Mvc.Client.Controllers;
+using AlneDex.BLTemplate.Services.Contracts;
+using AlneDex.BLTemplate.Services.Contracts.Models.Ubl21s.Generated.UBLExtensions;
+using AlneDex.BusinessItemLibrary.Entities.Models.Generated;
+using AlneDex.BusinessItemLibrary.MVC.Models.Collections;
+using AlneDex.BusinessItemLibrary.MVC.Support;
+using AlneDex.CommonBusiness.Entities.Models.Common;
+using AlneDex.CommonBusiness.Entities.Models.Marketplace.Organization;
+using AlneDex.CommonBusiness.Entities.Models.Marketplace.Interoperability;
+using AlneDex.CommonBusiness.Entities.Models.Marketplace.Reference;
+using AlneDex.CommonBusiness.Mvc.Client.Controllers;
+using AlneDex.CommonBusiness.Mvc.Client.Controllers.Generated;
+using AlneDex.CommonBusiness.Services.Contracts;
+using AlneDex.ContractsManagement.Entities.Models.Tendering;
+using AlneDex.ContractsManagement.Engine.Mvc;
+using AlneDex.ContractsManagement.Mvc.Models;
+using AlneDex.ContractsManagement.Mvc.Tendering.Helpers;
+using AlneDex.ContractsManagement.Mvc.Tendering.Models;
+using AlneDex.ContractsManagement.Mvc.Tendering.Support;
+using AlneDex.ContractsManagement.Mvc.Tendering.Utils;
+using AlneDex.ContractsManagement.Services.Contracts;
+using AlneDex.DataSheetManager;
+using AlneDex.Documents.MetaModel;
+using AlneDex.Documents.Support;
+using AlneDex.DocumentsDisplay.Mvc.Client.Controllers;
+using AlneDex.DocumentsDisplay.Mvc.Client.Models;
+using AlneDex.Entities.Marketplace.Models.Generated.Marketplace.Accountancy;
+using AlneDex.Entities.Marketplace.Models.Generated.Marketplace.Administration;
+using AlneDex.Entities.Marketplace.Models.Generated.Marketplace.CustomFieldValue;
+using AlneDex.Entities.Marketplace.Models.Generated.Marketplace.DynamicField;
+using AlneDex.Entities.Marketplace.Models.Generated.Marketplace.EaProcurement;
+using AlneDex.Entities.Marketplace.Models.Generated.Marketplace.Organization;
+using AlneDex.Entities.Marketplace.Models.Generated.Marketplace.PaymentGateway;
+using AlneDex.Entities.Marketplace.Models.Generated.Marketplace.Preferences;
+using AlneDex.Entities.Marketplace.Models.Marketplace.Accountancy;
+using AlneDex.Entities.Marketplace.Models.Marketplace.Administration;
+using AlneDex.Entities.Marketplace.Models.Marketplace.Common;
+using AlneDex.Entities.Marketplace.Models.Marketplace.Dashboard;
+using AlneDex.Entities.Marketplace.Models.Marketplace.Identity;
+using AlneDex.Entities.Marketplace.Models.Marketplace.Interople;
+using AlneDex.Entities.Marketplace.Models.Marketplace.Interoperability;
+using AlneDex.Entities.Marketplace.Models.Marketplace.Management;
+using AlneDex.Entities.Marketplace.Models.Marketplace.Organization;
+using AlneDex.Entities.Marketplace.Models.Marketplace.PaymentGateway;
+using AlneDex.Entities.Marketplace.Models.Marketplace.Reference;
+using AlneDex.Entities.Marketplace.Models.Marketplace.Search;
+using AlneDex.Entities.Marketplace.Models.Marketplace.Supplier;
+using AlneDex.Entities.Marketplace.Models.Marketplace.User;
+using AlneDex.Mvc.Community.Buyer.Models.Community;
+using AlneDex.Mvc.Marketplace.Administration.Client.Controllers;
+using AlneDex.Mvc.Marketplace.Archive;
+using AlneDex.Mvc.Marketplace.Archive.Models;
+using AlneDex.Mvc.Marketplace.Controllers;
+using AlneDex.Mvc.Marketplace.Controllers.Generated;
+using AlneDex.Mvc.Marketplace.DocumentsDisplay.Client.Controllers;
+using AlneDex.Mvc.Marketplace.Engine;
+using AlneDex.Mvc.Marketplace.Models.Marketplace.Identity;
+using AlneDex.Mvc.Marketplace.Models.Marketplace.Interoperability;
+using AlneDex.Mvc.Marketplace.Models.Marketplace.Reference;
+using AlneDex.Mvc.Marketplace.PaymentGateway;
+using AlneDex.Mvc.Marketplace.Tendering.AgreementOrder.Generated;
+using AlneDex.Mvc.Marketplace.Tendering.Helpers;
+using AlneDex.Mvc.Marketplace.Tendering.Models;
+using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
+using AlneDex.Mvc.Marketplace.Tendering.Support;
+using AlneDex.Mvc.Marketplace.Tendering.Support.BusinessDocuments.Ubl21s.Generated;
+using AlneDex.Mvc.Marketplace.Tendering.Utils;
+using AlneDex.PaymentGateway.Services.Contracts;
+using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
+using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
+using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Support;
+using AlneDex.Reference.Mvc.Constants;
+using AlneDex.Services.Community.Contracts.Search;
+using AlneDex.Services.Community.Models.Profile.Download;
+using AlneDex.Services.Marketplace.Contracts;
+using AlneDex.Services.Marketplace.Contracts.Administration;
+using AlneDex.Services.Marketplace.Contracts.Cache;
+using AlneDex.Services.Marketplace.Contracts.Helper.Criterias;
+using AlneDex.Services.Marketplace.Contracts.JsonSerialization;
+using AlneDex.Services.Marketplace.Contracts.Query;
+using AlneDex.Services.Marketplace.Contracts.Search;
+using AlneDex.Services.Marketplace.Contracts.Translators;
+using Fenlalio.CommonLibrary.MvcBase.Documents.Interfaces;
+using Fenlalio.CommonLibrary.Services.Contracts.Logging;
+using Fenlalio.ReferenceData.Mvc.Client.Controllers.Generated;
+using Fenlalio.ReferenceData.Mvc.Models.Generated;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using AlneDex.Mvc.Community.Translators;
+using AlneDex.BLTemplate.Templates;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using AlneDex.Theme.Core.MVC.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
+namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
+    /// <summary>
+    /// Base controller class SalesContractEditControllerGenerated, for presentation
+    /// in UserInterface.
+    /// </summary>
+    public abstract partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractEditModel> {
+        
+        private const string AREA_NAME = "Tendering";
+        
+        protected MVCViewStep _stpContractConditionsStep;
+        
+        protected MVCViewBreakline _stpContractConditionsStepBrkContractAttachmentsBreak;
+        
+        protected MVCViewFieldSet _fdsContractMainLocationPC;
+        
+        protected MVCViewTable _fdsContractMainLocationPCTblContractDetails;
+        
+        protected MVCViewTableRow _fdsContractMainLocationPCTblContractDetailsTrRowAddressDetails;
+        
+        protected MVCViewTableCell _fdsContractMainLocationPCTblContractDetailsTrRowAddressDetailsTdCell1;
+        
+        protected MVCViewDiv _divSameAddressOfOperationDetailsPC;
+        
+        protected MVCViewTable _tblSameAddressOfOperationDetailsTablePC;
+        
+        public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel InitializeDescriptionColP2GenDescriptionElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement descriptionColColumn, Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode item, int rowIdxContractAttachments) {
+            MVCViewLabel result = new MVCViewLabel();
+            result.Controller = this;
+            result.Id = string.Format("tdDescriptionColP2Gen_lblDescription_{0}", rowIdxContractAttachments);
+            result.ParentElement = descriptionColColumn;
+            result.Text = this.FillGridContractDocumentDescription(item);
+            if ((result.Text is StringFormatValueWrapper)) {
+                List<object> sentenceValues = new List<object>();
+                StringFormatValueWrapper formatWrapper = ((StringFormatValueWrapper)(result.Text));
+                foreach (IValueWrapper<string> valueWrapper in formatWrapper.Values) {
+                    sentenceValues.Add(new {
+                        Translation = string.Empty,
+                        SentenceValue = (valueWrapper.HasValue ? valueWrapper.Value : string.Empty)});
+                }
+                result.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
+            }
+            return result;
+        }
+        
+        public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink InitializeDownloadAttachmentP3GenElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement downloadColColumn, Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode item, int rowIdxContractAttachments) {
+            StringValueWrapper labelDescriptionValue = new StringValueWrapper("Download");
+            MVCViewLink result = new MVCViewLink("ContractsManagement.Tendering.SalesContractEdit.lnkDownloadAttachmentP3Gen@");
+            result.Controller = this;
+            result.Id = string.Format("lnkDownloadAttachmentP3Gen_{0}", rowIdxContractAttachments);
+            result.ParentElement = downloadColColumn;
+            result.HelpText = labelDescriptionValue;
+            result.Title = labelDescriptionValue;
+            result.Text = labelDescriptionValue;
+            result.OpenInNewWindow = new DelegateValueWrapper<bool>(() => {
+                    return false;
+            });
+            if ((result.Text is StringFormatValueWrapper)) {
+                List<object> sentenceValues = new List<object>();
+                StringFormatValueWrapper formatWrapper = ((StringFormatValueWrapper)(result.Text));
+                foreach (IValueWrapper<string> valueWrapper in formatWrapper.Values) {
+                    sentenceValues.Add(new {
+                        Translation = string.Empty,
+                        SentenceValue = (valueWrapper.HasValue ? valueWrapper.Value : string.Empty)});
+                }
+                result.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
+            }
+            MVCViewElementCallActionTrigger callActionTrigger = new MVCViewElementCallActionTrigger();
+            callActionTrigger.AreaName = AREA_NAME;
+            callActionTrigger.ControllerName = "SalesContractEdit";
+            callActionTrigger.ActionName = "DownloadContractAttachment";
+            callActionTrigger.UseAjax = true;
+            callActionTrigger.BlockForm = true;
+            callActionTrigger.Method = HttpVerbs.Get;
+            callActionTrigger.Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] {
+                        new MVCViewArgument() {
+                            Name = "id", 
+                            Value = item.Value.Id}});
+            result.OnClick.Add(callActionTrigger);
+            this.GetServiceActionConfiguration(new string[] {
+                        "SalesContractEdit.DownloadContractAttachment"}, result);
+            return result;
+        }
+        
+        public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink InitializeViewAttachmentDetailP3GenElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement detailColColumn, Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode item, int rowIdxContractAttachments) {
+            StringValueWrapper labelDetailValue = new StringValueWrapper("Detail");
+            MVCViewLink result = new MVCViewLink("ContractsManagement.Tendering.SalesContractEdit.lnkViewAttachmentDetailP3Gen@");
+            result.Controller = this;
+            result.Id = string.Format("lnkViewAttachmentDetailP3Gen_{0}", rowIdxContractAttachments);
+            result.ParentElement = detailColColumn;
+            result.HelpText = labelDetailValue;
+            result.Title = labelDetailValue;
+            result.Text = labelDetailValue;
+            result.OpenInNewWindow = new DelegateValueWrapper<bool>(() => {
+                    return false;
+            });
+            if ((result.Text is StringFormatValueWrapper)) {
+                List<object> sentenceValues = new List<object>();
+                StringFormatValueWrapper formatWrapper = ((StringFormatValueWrapper)(result.Text));
+                foreach (IValueWrapper<string> valueWrapper in formatWrapper.Values) {
+                    sentenceValues.Add(new {
+                        Translation = string.Empty,
+                        SentenceValue = (valueWrapper.HasValue ? valueWrapper.Value : string.Empty)});
+                }
+                result.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
+            }
+            result.OnClick.Add(new MVCViewElementOpenPopupViewTrigger() {
+                        AreaName = "Documents", 
+                        ControllerName = "DocumentDisplay", 
+                        ActionName = "Index", 
+                        PopupWidth = 750, 
+                        PopupHeight = 550, 
+                        ShowScrollBars = true, 
+                        PopupResizable = true, 
+                        Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] {
+                                    new MVCViewArgument() {
+                                        Name = "id", 
+                                        Value = item.Value.Id}, 
+                                    new MVCViewArgument() {
+                                        Name = "processCodeBuyer", 
+                                        Value = Model.ProcessCodeBuyer}, 
+                                    new MVCViewArgument() {
+                                        Name = "processCodeSupplier", 
+                                        Value = Model.ProcessCodeSupplier}, 
+                                    new MVCViewArgument() {
+                                        Name = "parentUniqueIdentifier", 
+                                        Value = Model.CurrentContract.Value.UniqueIdentifier}, 
+                                    new MVCViewArgument() {
+                                        Name = "checkTimestampBalance", 
+                                        Value = Model.CheckTimestampBalance}, 
+                                    new MVCViewArgument() {
+                                        Name = "showEdit", 
+                                        Value = Model.ShowEditInDocumentDisplay}, 
+                                    new MVCViewArgument() {
+                                        Name = "uploadedByBuyerSide", 
+                                        Value = new BooleanValueWrapper(false)}})});
+            this.GetServiceActionConfiguration(new string[] {
+                        "DocumentDisplay.Index"}, result);
+            return result;
+        }
+        
+        public virtual void InitializeContractConditionsStepContractAttachmentsBreakElement() {
+            if ((_stpContractConditionsStepBrkContractAttachmentsBreak == null)) {
+                MVCViewBreakline result = new MVCViewBreakline();
+                result.Controller = this;
+                result.Id = "stpContractConditionsStep_brkContractAttachmentsBreak";
+                result.ParentElement = _stpContractConditionsStep;
+                this._stpContractConditionsStepBrkContractAttachmentsBreak = result;
+                base.AddViewElementInstance("ContractConditionsStepContractAttachmentsBreak", _stpContractConditionsStepBrkContractAttachmentsBreak);
+            }
+        }
+        
+        public virtual void InitializeContractMainLocationPCElement() {
+            if ((_fdsContractMainLocationPC == null)) {
+                StringValueWrapper legendValue = new StringValueWrapper("Contract Location");
+                MVCViewFieldSet result = new MVCViewFieldSet("ContractsManagement.Tendering.SalesContractEdit.fdsContractMainLocationPC");
+                result.Controller = this;
+                result.Id = "fdsContractMainLocationPC";
+                result.IsVisible = new DelegateValueWrapper<bool?>(() => {
+                        return Model.DossierLocationStreetAddress.HasValue;
+                });
+                result.ParentElement = this._stpContractConditionsStep;
+                result.SentenceCode = "ContractsManagement.Tendering.SalesContractEdit.fdsContractMainLocationPC";
+                this._fdsContractMainLocationPC = result;
+                _fdsContractMainLocationPC.Legend = legendValue;
+                _fdsContractMainLocationPC.ChildElements = new MVCViewElementCollection<MVCViewElement>();
+                InitializeContractMainLocationPCContractDetailsElement();
+                _fdsContractMainLocationPC.ChildElements.Add(_fdsContractMainLocationPCTblContractDetails);
+                base.AddViewElementInstance("ContractMainLocationPC", _fdsContractMainLocationPC);
+            }
+        }
+        
+        public virtual void InitializeContractMainLocationPCContractDetailsElement() {
+            if ((_fdsContractMainLocationPCTblContractDetails == null)) {
+                MVCViewTable result = new MVCViewTable();
+                result.Controller = this;
+                result.Id = "fdsContractMainLocationPC_tblContractDetails";
+                result.CssClass = "Form";
+                result.ParentElement = this._fdsContractMainLocationPC;
+                this._fdsContractMainLocationPCTblContractDetails = result;
+                _fdsContractMainLocationPCTblContractDetails.ChildElements = new MVCViewElementCollection<MVCViewElement>();
+                InitializeContractMainLocationPCContractDetailsRowAddressDetailsElement();
+                _fdsContractMainLocationPCTblContractDetails.ChildElements.Add(_fdsContractMainLocationPCTblContractDetailsTrRowAddressDetails);
+                base.AddViewElementInstance("ContractMainLocationPCContractDetails", _fdsContractMainLocationPCTblContractDetails);
+            }
+        }
+        
+        public virtual void InitializeContractMainLocationPCContractDetailsRowAddressDetailsElement() {
+            if ((_fdsContractMainLocationPCTblContractDetailsTrRowAddressDetails == null)) {
+                MVCViewTableRow result = new MVCViewTableRow();
+                result.Controller = this;
+                result.Id = "fdsContractMainLocationPC_tblContractDetails_trRowAddressDetails";
+                result.ParentElement = this._fdsContractMainLocationPCTblContractDetails;
+                this._fdsContractMainLocationPCTblContractDetailsTrRowAddressDetails = result;
+                _fdsContractMainLocationPCTblContractDetailsTrRowAddressDetails.Cells = new MVCViewTableCellCollection();
+                InitializeContractMainLocationPCContractDetailsRowAddressDetailsCell1Element();
+                _fdsContractMainLocationPCTblContractDetailsTrRowAddressDetails.Cells.Add(_fdsContractMainLocationPCTblContractDetailsTrRowAddressDetailsTdCell1);
+                base.AddViewElementInstance("ContractMainLocationPCContractDetailsRowAddressDetails", _fdsContractMainLocationPCTblContractDetailsTrRowAddressDetails);
+            }
+        }
+        
+        public virtual void InitializeContractMainLocationPCContractDetailsRowAddressDetailsCell1Element() {
+            if ((_fdsContractMainLocationPCTblContractDetailsTrRowAddressDetailsTdCell1 == null)) {
+                MVCViewTableCell result = new MVCViewTableCell();
+                result.Controller = this;
+                result.Id = "fdsContractMainLocationPC_tblContractDetails_trRowAddressDetails_tdCell1";
+                result.CssClass = "Field";
+                result.ParentElement = this._fdsContractMainLocationPCTblContractDetailsTrRowAddressDetails;
+                result.ColumnSpan = new IntValueWrapper(4);
+                this._fdsContractMainLocationPCTblContractDetailsTrRowAddressDetailsTdCell1 = result;
+                _fdsContractMainLocationPCTblContractDetailsTrRowAddressDetailsTdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
+                InitializeSameAddressOfOperationDetailsPCElement();
+                _fdsContractMainLocationPCTblContractDetailsTrRowAddressDetailsTdCell1.ChildElements.Add(_divSameAddressOfOperationDetailsPC);
+                _fdsContractMainLocationPCTblContractDetailsTrRowAddressDetailsTdCell1.ColumnSpan = new IntValueWrapper(4);
+                base.AddViewElementInstance("ContractMainLocationPCContractDetailsRowAddressDetailsCell1", _fdsContractMainLocationPCTblContractDetailsTrRowAddressDetailsTdCell1);
+            }
+        }
+        
+        public virtual void InitializeSameAddressOfOperationDetailsPCElement() {
+            if ((_divSameAddressOfOperationDetailsPC == null)) {
+                MVCViewDiv result = new MVCViewDiv();
+                result.Controller = this;
+                result.Id = "divSameAddressOfOperationDetailsPC";
+                result.ParentElement = this._fdsContractMainLocationPCTblContractDetailsTrRowAddressDetailsTdCell1;
+                this._divSameAddressOfOperationDetailsPC = result;
+                _divSameAddressOfOperationDetailsPC.ChildElements = new MVCViewElementCollection<MVCViewElement>();
+                InitializeSameAddressOfOperationDetailsTablePCElement();
+                _divSameAddressOfOperationDetailsPC.ChildElements.Add(_tblSameAddressOfOperationDetailsTablePC);
+                base.AddViewElementInstance("SameAddressOfOperationDetailsPC", _divSameAddressOfOperationDetailsPC);
+            }
+        }
+    }
+}

@@ -1,0 +1,10 @@
+#pragma warning disable 1591
+
+namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
+{
+    
+    
+    public partial class SupplierWarrantyEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBaseBase<AlneDex.ContractsManagement.Mvc.Tendering.Models.SupplierWarrantyEditModel>
+    {
+    }
+}

@@ -1,0 +1,19 @@
+using System.Web;
+using System.Web.Mvc;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Documents;
+using Fenlalio.CommonLibrary.Services.Contracts.Documents.Deprecated;
+using Fenlalio.CommonLibrary.MvcLib.Authorization;
+
+using AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated.Deprecated;
+using AlneDex.ContractsManagement.Mvc.Tendering.Models;
+
+namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
+{
+    /// <summary>
+    /// Adds no rules of its own, so the generated UnderModification state check decides access.
+    /// </summary>
+    public class SalesContractEditRejectModificationAuthorizationAttribute : SalesContractEditRejectModificationAuthorizationAttributeGenerated
+    {
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using Fenlalio.CommonLibrary.Common.Core.Exceptions;
+using Fenlalio.CommonLibrary.Common.Localization;
+using Fenlalio.CommonLibrary.Common.RequestContext;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
+
+namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
+{
+    /// <summary>
+    /// Empty hand-written partner of the generated validator, so checks added here survive
+    /// regeneration of the base class.
+    /// </summary>
+    [Serializable]
+    public class SupplierWarrantyEditModelValidator : SupplierWarrantyEditModelValidatorGenerated
+    {
+    }
+}

@@ -1,0 +1,31 @@
+namespace AlneDex.ContractsManagement.Mvc.Tendering.Models {
+    using System;
+    using System.Dynamic;
+    using System.Linq.Expressions;
+    using System.Web;
+    using System.Web.Mvc;
+    using Fenlalio.CommonLibrary.AOP;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.MetaModels.OData;
+    using Fenlalio.CommonLibrary.MvcLib.Extensions;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.ReferenceData.Entities;
+    using Fenlalio.ReferenceData.Services.Contracts;
+    using AlneDex.Mvc.Marketplace.Catalogs.Models;
+    using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
+    using AlneDex.ContractsManagement.Mvc.Tendering.Views.CancelServices;
+    /// <summary>
+    /// Editable subclass of the cancel-services collection value node, with no behaviour of its
+    /// own.
+    /// </summary>
+    [System.Serializable()]
+    public class CancelServicesModelValueNodeCollectionValueNode : CancelServicesModelValueNodeCollectionValueNodeGenerated {
+        /// <summary>
+        /// Parameterless constructor, so the collection value node can be built empty.
+        /// </summary>
+        public CancelServicesModelValueNodeCollectionValueNode() { }
+    }
+}

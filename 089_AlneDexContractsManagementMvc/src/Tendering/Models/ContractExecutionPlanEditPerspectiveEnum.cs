@@ -1,0 +1,15 @@
+namespace AlneDex.ContractsManagement.Mvc.Tendering.Models 
+{
+    
+    public enum ContractExecutionPlanEditPerspectiveEnum 
+    {
+        
+        Default,
+        Create,
+        ReceiveAddHoc,
+        View,
+        Edit,
+        Confirm,
+        Update,
+    }
+}

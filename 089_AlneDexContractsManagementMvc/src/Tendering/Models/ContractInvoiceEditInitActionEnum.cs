@@ -1,0 +1,11 @@
+namespace AlneDex.ContractsManagement.Mvc.Tendering.Models 
+{
+    
+    public enum ContractInvoiceEditInitActionEnum 
+    {
+        
+        Update,
+        View,
+        Create,
+    }
+}

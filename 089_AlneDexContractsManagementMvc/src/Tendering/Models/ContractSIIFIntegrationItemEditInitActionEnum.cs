@@ -1,0 +1,10 @@
+namespace AlneDex.ContractsManagement.Mvc.Tendering.Models 
+{
+    
+    public enum ContractSIIFIntegrationItemEditInitActionEnum 
+    {
+        
+        Edit,
+        Create,
+    }
+}

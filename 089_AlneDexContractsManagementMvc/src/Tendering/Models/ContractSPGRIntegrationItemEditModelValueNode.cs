@@ -1,0 +1,39 @@
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.ContractsManagement.Mvc.Tendering.Models;
+using AlneDex.Services.Community.Contracts.Entities;
+using Fenlalio.CommonLibrary.Services.Contracts.Entities;
+using System;
+using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.Reflection.expressions;
+using System.Web;
+using System.Web.Mvc;
+
+namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
+{
+	/// <summary>
+	/// Represents a model of ContractSPGRIntegrationItemEdit
+	/// </summary>
+    [Serializable]
+	public class ContractSPGRIntegrationItemEditModelValueNode : Generated.ContractSPGRIntegrationItemEditModelValueNodeGenerated
+	{
+        /// <summary>
+        /// Parameterless constructor, which leaves the node without a model value until one is
+        /// assigned.
+        /// </summary>
+        public ContractSPGRIntegrationItemEditModelValueNode():base() 
+		{
+		}
+
+		/// <summary>
+		/// Wraps an existing SPGR edit model so it can sit as a value inside another model's node
+		/// tree.
+		/// </summary>
+		public ContractSPGRIntegrationItemEditModelValueNode(ContractSPGRIntegrationItemEditModel value)
+			: base(value)
+		{
+		}
+	}
+}

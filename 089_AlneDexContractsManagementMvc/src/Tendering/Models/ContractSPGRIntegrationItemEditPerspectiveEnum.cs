@@ -1,0 +1,11 @@
+namespace AlneDex.ContractsManagement.Mvc.Tendering.Models 
+{
+    
+    public enum ContractSPGRIntegrationItemEditPerspectiveEnum 
+    {
+        
+        Default,
+        Edit,
+        Create,
+    }
+}

@@ -1,0 +1,368 @@
+using Fenlalio.CommonLibrary.MvcLib.Models;
+
+namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
+{
+    public abstract partial class ProcurementContractEditModelGenerated : MVCInstanceModelBase
+    {
+
+        /// <summary>
+        /// Checks if is dirty.
+        /// </summary>
+        public override bool IsDirty
+        {
+            // Reports true as soon as the base model or any one tracked value reports a change;
+            // the result is false only when every one of them is clean.
+            get
+            {
+                // The first group is written as "not (none of these is dirty)", which by De
+                // Morgan's law equals "any of these is dirty", so it returns true under exactly
+                // the same rule as the OR chain below. Because && short-circuits, evaluation stops
+                // at the first dirty value: with base.IsDirty true, no field below it is read at
+                // all.
+                if (!(!base.IsDirty 
+                    && !_initialStepLoadedByContractState.IsDirty 
+                    && !_currentStep.IsDirty 
+                    && !_currentContract.IsDirty 
+                    && !_hasParentContract.IsDirty 
+                    && !_awardStateUniqueName.IsDirty 
+                    && !_stateLabel.IsDirty 
+                    && !_supplierCode.IsDirty 
+                    && !_supplierCompanyName.IsDirty 
+                    && !_newSupplierCompanyCode.IsDirty 
+                    && !_newSupplierCompanyName.IsDirty 
+                    && !_buyerCode.IsDirty 
+                    && !_eProcurementProfileUniqueName.IsDirty 
+                    && !_eProcurementProfileName.IsDirty 
+                    && !_businessOperationName.IsDirty 
+                    && !_buyerDossierUniqueIdentifier.IsDirty 
+                    && !_buyerDossierReference.IsDirty 
+                    && !_legalFrameworkName.IsDirty 
+                    && !_replyReference.IsDirty 
+                    && !_pRPaymentMethodIdentifier.IsDirty 
+                    && !_pRPaymentTermIdentifier.IsDirty 
+                    && !_pRDeliveryConditionsIdentifier.IsDirty 
+                    && !_hasReplyReference.IsDirty 
+                    && !_generatedContractReference.IsDirty 
+                    && !_availableContractTemplates.IsDirty 
+                    && !_isContractFinalDocumentsLoaded.IsDirty 
+                    && !_contractFinalDocuments.IsDirty 
+                    && !_contractTemplateMessage.IsDirty 
+                    && !_isContractExecutionDocumentsLoaded.IsDirty 
+                    && !_contractExecutionDocuments.IsDirty 
+                    && !_finalDocumentTemplateId.IsDirty 
+                    && !_selectedDocs.IsDirty 
+                    && !_isContractReplyEnvelopeLoaded.IsDirty 
+                    && !_awardUniqueIdentifier.IsDirty 
+                    && !_buyerSideView.IsDirty 
+                    && !_supplierSideView.IsDirty 
+                    && !_contractAttachmentsSelection.IsDirty 
+                    && !_administrativeDocumentTemplateListAux.IsDirty 
+                    && !_administrativeDocumentAttestationTemplateList.IsDirty 
+                    && !_administrativeDocumentAttestationTemplateListAux.IsDirty 
+                    && !_administrativeDocumentAttestationTemplateFamilyList.IsDirty 
+                    && !_comparativeAnalysisId.IsDirty 
+                    && !_supplierLines.IsDirty 
+                    && !_numberOfItemsPerPage.IsDirty 
+                    && !_businessItemConfigName.IsDirty 
+                    && !_firstChildIdentifier.IsDirty 
+                    && !_currentContractData.IsDirty 
+                    && !_currentContractDivision.IsDirty 
+                    && !_contractDivisions.IsDirty 
+                    && !_divisionInformations.IsDirty 
+                    && !_contractOriginType.IsDirty 
+                    && !_hasMoreThanOneDivision.IsDirty 
+                    && !_selectedDocumentFormat.IsDirty 
+                    && !_categorizationSystemUniqueName.IsDirty 
+                    && !_documentFormats.IsDirty 
+                    && !_contractTypes.IsDirty 
+                    && !_paymentMethods.IsDirty 
+                    && !_paymentTerms.IsDirty 
+                    && !_standardDeliveryConditions.IsDirty 
+                    && !_durationTypes.IsDirty 
+                    && !_taskApprovalModelKey.IsDirty 
+                    && !_currentDossier.IsDirty 
+                    && !_financialEntity.IsDirty 
+                    && !_paymentValue.IsDirty 
+                    && !_requestIdentifier.IsDirty 
+                    && !_currentEnvelope.IsDirty 
+                    && !_questionnaireLocked.IsDirty 
+                    && !_confidentialityDisclaimerShown.IsDirty 
+                    && !_confidentialityDisclaimerText.IsDirty 
+                    && !_procedureRequestUID.IsDirty 
+                    && !_calledByInstanceName.IsDirty 
+                    && !_calledByInstanceCode.IsDirty 
+                    && !_buyerGuarantingContract.IsDirty 
+                    && !_hasContractsManagementModel.IsDirty 
+                    && !_showAdditionalInformation.IsDirty 
+                    && !_showSubmissionAlsoInPaper.IsDirty 
+                    && !_guarantingPaymentMethodUniqueIdentifier.IsDirty 
+                    && !_buyerDossier.IsDirty 
+                    && !_dossierMainLocation.IsDirty 
+                    && !_dossierLocationStreetAddress.IsDirty 
+                    && !_additionalLocationsList.IsDirty 
+                    && !_additionalLocationsSelected.IsDirty 
+                    && !_foundLocations.IsDirty 
+                    && !_locationCodeDescription.IsDirty 
+                    && !_viewAddressDetails.IsDirty 
+                    && !_foundContracts.IsDirty 
+                    && !_contractName.IsDirty 
+                    && !_currentCurrency.IsDirty 
+                    && !_processCodeBuyer.IsDirty 
+                    && !_processCodeSupplier.IsDirty 
+                    && !_refreshElements.IsDirty 
+                    && !_calculateGuarantingValues.IsDirty 
+                    && !_fromSendToSupplier.IsDirty 
+                    && !_supplierBusinessCardName.IsDirty 
+                    && !_userActionsAvailable.IsDirty 
+                    && !_procurementContractHasLegalBinding.IsDirty 
+                    && !_fromConfirmed.IsDirty 
+                    && !_fromEdit.IsDirty 
+                    && !_buyerDossierTypeOfContract.IsDirty 
+                    && !_liquidationOptionsVisible.IsDirty 
+                    && !_supplierBankInformationVisible.IsDirty 
+                    && !_selectedSupplier.IsDirty 
+                    && !_selectedSupplierBankAccountType.IsDirty 
+                    && !_taskOwnersValidation.IsDirty 
+                    && !_approvalWorkflowUniqueIdentifier.IsDirty 
+                    && !_procedureHookName.IsDirty 
+                    && !_documentType.IsDirty 
+                    && !_pPIId.IsDirty 
+                    && !_team.IsDirty 
+                    && !_changeDocStatePostbackArguments.IsDirty 
+                    && !_procurementContractTaskAlertsCallbackAction.IsDirty 
+                    && !_currentProcurementContractModification.IsDirty 
+                    && !_currentProcurementContractNonCompliance.IsDirty 
+                    && !_procurementContractModifications.IsDirty 
+                    && !_inItemView.IsDirty 
+                    && !_renewableContract.IsDirty 
+                    && !_dueDateRenewingContract.IsDirty 
+                    && !_sIIFExpenseTypes.IsDirty 
+                    && !_sIIFBudgetOrigins.IsDirty 
+                    && !_pCICode.IsDirty 
+                    && !_selectedSIIFIntegrationItems.IsDirty 
+                    && !_selectedContractExecutionDocuments.IsDirty 
+                    && !_budgetSettingsVisible.IsDirty 
+                    && !_budgetCommitmentVisible.IsDirty 
+                    && !_selectedSIIFCommitmentIntegrationItems.IsDirty 
+                    && !_companyRegisterInSIIF.IsDirty 
+                    && !_modificationDocuments.IsDirty 
+                    && !_suspendIntegrationVisible.IsDirty 
+                    && !_modificationType.IsDirty 
+                    && !_pPIMarketCode.IsDirty 
+                    && !_requestAttestationDocs.IsDirty 
+                    && !_selectedBusinessItemLines.IsDirty 
+                    && !_contractExecutionPlans.IsDirty 
+                    && !_contractExecutionPlansStartIndex.IsDirty 
+                    && !_contractExecutionPlansEndIndex.IsDirty 
+                    && !_contractExecutionPlansPageNumber.IsDirty 
+                    && !_contractExecutionPlansByPercentage.IsDirty 
+                    && !_supplierIsGroupedCompany.IsDirty 
+                    && !_showGroupedCompanyInformation.IsDirty 
+                    && !_selectedExecutionPlans.IsDirty 
+                    && !_contractSupplierBankInformation.IsDirty 
+                    && !_standardDeliveryCondition.IsDirty 
+                    && !_paymentMethod.IsDirty 
+                    && !_paymentTerm.IsDirty 
+                    && !_sPGRIntegration.IsDirty 
+                    && !_sIIFIntegration.IsDirty 
+                    && !_sIIFCommitmentIntegration.IsDirty 
+                    && !_contractAttachments.IsDirty 
+                    && !_attachmentsIds.IsDirty 
+                    && !_modificationUniqueIdentifier.IsDirty 
+                    && !_bankAccountTypes.IsDirty 
+                    && !_isVisibleContractModificationAddValue.IsDirty 
+                    && !_isVisibleContractModificationReduceValue.IsDirty 
+                    && !_hasOnGoingContractModification.IsDirty 
+                    && !_hasAccessToViewContract.IsDirty 
+                    && !_hasAccessToViewContractModification.IsDirty 
+                    && !_hasAccessToWriteContract.IsDirty 
+                    && !_hasAccessToWriteContractModification.IsDirty 
+                    && !_hasAccessToCreateContractModification.IsDirty 
+                    && !_disableAllFieldsAttestationDocs.IsDirty 
+                    && !_financialSettingsGeneralVisible.IsDirty 
+                    && !_financialSettingsWarrantiesVisible.IsDirty 
+                    && !_financialSettingsAdvancedPaymentsVisible.IsDirty 
+                    && !_timeZoneCode.IsDirty 
+                    && !_invoices.IsDirty 
+                    && !_invoicesVisible.IsDirty 
+                    && !_financialSettingsEditable.IsDirty 
+                    && !_definePaymentEditable.IsDirty 
+                    && !_selectedAmortizationPlans.IsDirty 
+                    && !_amortizationPlanStartIndex.IsDirty 
+                    && !_amortizationPlanEndIndex.IsDirty 
+                    && !_amortizationPlanPageNumber.IsDirty 
+                    && !_valueOfAdvancedPayment.IsDirty 
+                    && !_paymentsBalanceVisible.IsDirty 
+                    && !_warrantiesList.IsDirty 
+                    && !_warrantyDetailTitle.IsDirty 
+                    && !_warrantyCatalogName.IsDirty 
+                    && !_selectedSupplierWarrantiesUniqueIdentifiers.IsDirty 
+                    && !_warrantyEditTitle.IsDirty 
+                    && !_warrantyModifyTitle.IsDirty 
+                    && !_warrantyCancelTitle.IsDirty 
+                    && !_warrantyToCancel.IsDirty 
+                    && !_cancelWarrantyReason.IsDirty 
+                    && !_isCreateManualContract.IsDirty 
+                    && !_associatedContracts.IsDirty 
+                    && !_associationPurposes.IsDirty 
+                    && !_procurementContractUniqueIdentifierToRemove.IsDirty 
+                    && !_autoRelatedContracts.IsDirty 
+                    && !_liquidationMinuteDocument.IsDirty 
+                    && !_contractValueTranslatorKey.IsDirty 
+                    && !_financialSettings.IsDirty 
+                    && !_financialSettingsProofsVisible.IsDirty 
+                    && !_proofOfDepositDocument.IsDirty 
+                    && !_hasProofOfDepositDocument.IsDirty 
+                    && !_contractExecutionTypes.IsDirty 
+                    && !_executionPlanTypeAvailable.IsDirty 
+                    && !_totalsDecimalPlaces.IsDirty 
+                    && !_requestProofOfDeposit.IsDirty 
+                    && !_modificationinBuyMode.IsDirty 
+                    && !_marketCode.IsDirty 
+                    && !_contractDocumentsEditable.IsDirty 
+                    && !_budgetSettingsEditable.IsDirty 
+                    && !_budgetCommitmentSettingsEditable.IsDirty 
+                    && !_modificationMinute.IsDirty 
+                    && !_selectedModificationMinute.IsDirty 
+                    && !_financialSettingsGeneralEditable.IsDirty 
+                    && !_fiduciaryDocument.IsDirty 
+                    && !_fiduciaryEntityDescription.IsDirty 
+                    && !_advancePaymentsDocument.IsDirty 
+                    && !_currentModificationLog.IsDirty 
+                    && !_advancedContractManagementExpired.IsDirty 
+                    && !_withoutAdvancedContractManagement.IsDirty 
+                    && !_contractExecutionVisible.IsDirty 
+                    && !_contractVersionsVisible.IsDirty 
+                    && !_suspendContractProperty.IsDirty 
+                    && !_reactivateContractProperty.IsDirty 
+                    && !_generalModificationProperty.IsDirty 
+                    && !_addValueModificationProperty.IsDirty 
+                    && !_reduceValueModificationProperty.IsDirty 
+                    && !_contractCessionProperty.IsDirty 
+                    && !_contractExtensionProperty.IsDirty 
+                    && !_contractTerminationProperty.IsDirty 
+                    && !_contractExpirationProperty.IsDirty 
+                    && !_closeContractProperty.IsDirty 
+                    && !_nonComplianceModificationProperty.IsDirty 
+                    && !_showEditInDocumentDisplay.IsDirty 
+                    && !_showAdditionalAttestationDocuments.IsDirty 
+                    && !_documentsSignedByBuyerAndSupplierVisible.IsDirty 
+                    && !_modificationMaxChangePercentage.IsDirty 
+                    && !_modificationMinChangePercentage.IsDirty 
+                    && !_showModificationEditModalForContractExpiration.IsDirty 
+                    && !_showModificationEditModalForContractTermination.IsDirty 
+                    && !_showModificationEditModalForContractConclusion.IsDirty 
+                    && !_showModificationConfirmCreateTypeTipForContractExpiration.IsDirty 
+                    && !_showModificationConfirmCreateTypeTipForContractTermination.IsDirty 
+                    && !_enforceFinishContractRule2.IsDirty 
+                    && !_showModalForConclusionErrors.IsDirty 
+                    && !_confirmMessages.IsDirty 
+                    && !_afterValidForConclusionConfirmationRedirectTo.IsDirty 
+                    && !_integrationErrors.IsDirty 
+                    && !_enforceCityOnPlaceOfDeliveryValidation.IsDirty 
+                    && !_enforceContractingAuthorityFieldsValidation.IsDirty 
+                    && !_integrationPortalName.IsDirty 
+                    && !_integrationNationalName.IsDirty 
+                    && !_integrationInternationalName.IsDirty 
+                    && !_allowAddNewWarranties.IsDirty 
+                    && !_financialSettingsFromRequest.IsDirty 
+                    && !_shouldCreatePartialAward.IsDirty 
+                    && !_contractCancelationReasons.IsDirty 
+                    && !_selectedContractModificationType.IsDirty 
+                    && !_lotsEnabled.IsDirty 
+                    && !_nonCompliances.IsDirty 
+                    && !_budgetExecutionExternalLink.IsDirty 
+                    && !_isOnPrintMode.IsDirty 
+                    && !_currentContractTotalValueExtended.IsDirty 
+                    && !_disclaimerAgreement.IsDirty 
+                    && !_isPaymentPlan.IsDirty 
+                    && !_bPINCode.IsDirty 
+                    && !_bPINYear.IsDirty 
+                    && !_bPINYearsList.IsDirty 
+                    && !_bPINState.IsDirty 
+                    && !_bPINItemConsulted.IsDirty))
+                {
+                    // Reached when the base model or at least one value in the first group has a
+                    // change; the second group is then not evaluated.
+                    return true;
+                }
+                else if (_callBPINWebService.IsDirty 
+                    || _approvalIntervenientsVisible.IsDirty 
+                    || _currentContractUserApproval.IsDirty 
+                    || _companyMembers.IsDirty 
+                    || _previousExpenditureApproverCode.IsDirty 
+                    || _previousSupervisorCode.IsDirty 
+                    || _dataFieldFor.IsDirty 
+                    || _responsiblesForPaymentAuthorization.IsDirty 
+                    || _previousResponsiblesForPaymentAuthorizationCode.IsDirty 
+                    || _responsibleIndexSelected.IsDirty 
+                    || _userSearchText.IsDirty 
+                    || _selectedUsersCodes.IsDirty 
+                    || _usersToAddStartIndex.IsDirty 
+                    || _usersToAddEndIndex.IsDirty 
+                    || _usersToAddPageNumber.IsDirty 
+                    || _assignationHistory.IsDirty 
+                    || _gridStartIndex.IsDirty 
+                    || _gridEndIndex.IsDirty 
+                    || _hasMoreHistory.IsDirty 
+                    || _gridPageNumber.IsDirty 
+                    || _frameworkAgreementPoints.IsDirty 
+                    || _frameworkAgreementPillars.IsDirty 
+                    || _checkTimestampBalance.IsDirty 
+                    || _market.IsDirty 
+                    || _attestationDocumentHistory.IsDirty 
+                    || _currentSIIFCommitmentIntegrationItem.IsDirty 
+                    || _currentSIIFIntegrationItem.IsDirty 
+                    || _currentSPGRIntegrationItem.IsDirty 
+                    || _currentCurrencyCode.IsDirty 
+                    || _valueToReleaseIsVisible.IsDirty 
+                    || _currentLinkId.IsDirty 
+                    || _sumOfBugetOrigin.IsDirty 
+                    || _bugetOriginStepName.IsDirty 
+                    || _newContractValue.IsDirty 
+                    || _isVisibleStartExecutionButton.IsDirty 
+                    || _contractApprovalTimeWindowExpired.IsDirty 
+                    || _contractApprovalFinished.IsDirty 
+                    || _isStartExecutionActionEnabled.IsDirty 
+                    || _showEditInDocumentDisplayContractExecution.IsDirty 
+                    || _warrantyDocuments.IsDirty 
+                    || _selectedWarrantyDocs.IsDirty 
+                    || _contractConfirmedDocument.IsDirty 
+                    || _contractInExecutionDocument.IsDirty 
+                    || _contractConfirmedDocumentDescription.IsDirty 
+                    || _contractInExecutionDocumentDescription.IsDirty 
+                    || _bPINItems.IsDirty 
+                    || _contractBPINItems.IsDirty 
+                    || _selectedBPINItems.IsDirty 
+                    || _associatedRequest.IsDirty 
+                    || _interoperabilityIsEnabled.IsDirty 
+                    || _pPCHasSpreadsheetsVisible.IsDirty 
+                    || _responsibleItemsList.IsDirty 
+                    || _hasBudgetSettingsDetails.IsDirty 
+                    || _selectedSPGRIntegrationItems.IsDirty 
+                    || _sPGRPCICode.IsDirty 
+                    || _sPGRInteroperabilityIsActive.IsDirty 
+                    || _isLastPhase.IsDirty 
+                    || _companyRefSettings.IsDirty 
+                    || _listMetaObjectContext.IsDirty 
+                    || _dossierLocationDetailsModelKey.IsDirty 
+                    || _catalogueItemsModelKey.IsDirty 
+                    || _attestationDocumentsModelKey.IsDirty 
+                    || _replyEnvelopeModelKey.IsDirty 
+                    || _contractExecutionPlanModelKey.IsDirty 
+                    || _procurementContractEditTreeViewModelKey.IsDirty)
+                {
+                    // Reached only when the base model and everything in the first group are
+                    // clean, and at least one value in this second group has a change.
+                    return true;
+                }
+                else
+                {
+                    // Reached only when base.IsDirty and every listed field in both groups report
+                    // no change.
+                    return false;
+                }
+            }
+        }
+    }
+}

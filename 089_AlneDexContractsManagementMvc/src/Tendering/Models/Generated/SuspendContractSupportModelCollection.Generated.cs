@@ -1,0 +1,19 @@
+using System;
+using Fenlalio.CommonLibrary.Common.Localization;
+using Fenlalio.CommonLibrary.Common.RequestContext;
+using Fenlalio.CommonLibrary.Common.TimeZone;
+using Fenlalio.CommonLibrary.Common.Utils.ReflectionUtils;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using AlneDex.ContractsManagement.Mvc.Tendering.Models;
+
+namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
+{
+    /// <summary>
+    /// Generated collection node typed to the suspension model.
+    /// </summary>
+    [Serializable]
+    public abstract class SuspendContractSupportModelCollectionGenerated : NodeBase<SuspendContractSupportModel>
+    {        
+    }
+}

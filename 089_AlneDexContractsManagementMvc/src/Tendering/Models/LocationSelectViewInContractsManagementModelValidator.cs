@@ -1,0 +1,15 @@
+using System;
+
+using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
+
+namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
+{
+	/// <summary>
+	/// The <c>LocationSelectViewInContractsManagementModelValidator</c> derives from the generated class in the Generated namespace. Here you can extend the functionality of 
+	/// the class with the changes preserved on regenerating the project.
+	/// </summary>
+	[Serializable]
+	public class LocationSelectViewInContractsManagementModelValidator : LocationSelectViewInContractsManagementModelValidatorGenerated
+	{
+	}
+}

@@ -1,0 +1,20 @@
+using System;
+
+using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
+
+namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
+{
+	/// <summary>
+	/// The <c>LocationSelectViewInContractsManagementModelValueNode</c> derives from the generated class in the Generated namespace. Here you can extend the functionality of 
+	/// the class with the changes preserved on regenerating the project.
+	/// </summary>
+	[Serializable]
+	public class LocationSelectViewInContractsManagementModelValueNode : LocationSelectViewInContractsManagementModelValueNodeGenerated
+	{
+		/// <summary>
+		/// An empty wrapper, with the model to be assigned later.
+		/// </summary>
+		public LocationSelectViewInContractsManagementModelValueNode() : base() { }
+		public LocationSelectViewInContractsManagementModelValueNode(LocationSelectViewInContractsManagementModel value) : base(value) { }
+	}
+}

@@ -1,0 +1,9 @@
+namespace AlneDex.ContractsManagement.Mvc.Tendering.Models 
+{
+    
+    public enum ProcurementContractModificationViewInitActionEnum 
+    {
+        
+        View,
+    }
+}

@@ -1,0 +1,11 @@
+namespace AlneDex.ContractsManagement.Mvc.Tendering.Models 
+{
+    
+    public enum ProcurementContractNonCompliancesEditInitActionEnum 
+    {
+        
+        Create,
+        Update,
+        View,
+    }
+}

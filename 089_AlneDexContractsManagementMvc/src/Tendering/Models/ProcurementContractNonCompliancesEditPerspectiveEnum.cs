@@ -1,0 +1,12 @@
+namespace AlneDex.ContractsManagement.Mvc.Tendering.Models 
+{
+    
+    public enum ProcurementContractNonCompliancesEditPerspectiveEnum 
+    {
+        
+        Default,
+        Create,
+        Update,
+        View,
+    }
+}

@@ -1,0 +1,34 @@
+namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
+{
+    using System;    
+    
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.Common.Querybuilder;
+
+    
+    using Fenlalio.CommonLibrary.MvcLib;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+
+    
+    using AlneDex.ContractsManagement.Mvc.Tendering.Models;
+
+    using AlneDex.Mvc.Marketplace.Tendering.Models;
+
+
+    /// <summary>
+    /// Concrete model. All state, defaults and child nodes come from the generated base, and this
+    /// class only passes the constructor arguments through.
+    /// </summary>
+    [Serializable]
+    public class SalesContractManagementModel : AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated.SalesContractManagementModelGenerated
+    {
+        /// <summary>
+        /// Either argument may be null. The base then falls back to the Index init action and the
+        /// Default perspective.
+        /// </summary>
+        public SalesContractManagementModel(System.Nullable<SalesContractManagementInitActionEnum> initAction, System.Nullable<SalesContractManagementPerspectiveEnum> initPerspective) : base (initAction, initPerspective)
+        {
+        }
+    }
+}

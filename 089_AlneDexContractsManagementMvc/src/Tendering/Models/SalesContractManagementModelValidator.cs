@@ -1,0 +1,30 @@
+namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
+{
+    using System;    
+    
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.Common.Querybuilder;
+
+    
+    using Fenlalio.CommonLibrary.MvcLib;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+
+    
+    using AlneDex.ContractsManagement.Mvc.Tendering.Models;
+
+    using AlneDex.Mvc.Marketplace.Tendering.Models;
+
+
+    /// <summary>
+    /// Concrete validator set by the model's constructor. It inherits OnValidate from the generated
+    /// base, which accepts every node.
+    /// </summary>
+    [Serializable]
+    public class SalesContractManagementModelValidator : AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated.SalesContractManagementModelValidatorGenerated
+    {
+        public SalesContractManagementModelValidator()
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace AlneDex.ContractsManagement.Mvc.Tendering.Models 
+{
+    
+    public enum SalesContractNonCompliancesEditPerspectiveEnum 
+    {
+        
+        Default,
+        Create,
+        Update,
+        View,
+    }
+}

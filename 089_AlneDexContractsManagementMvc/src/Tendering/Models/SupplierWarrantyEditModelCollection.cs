@@ -1,0 +1,20 @@
+using System;
+using Fenlalio.CommonLibrary.Common.Localization;
+using Fenlalio.CommonLibrary.Common.RequestContext;
+using Fenlalio.CommonLibrary.Common.TimeZone;
+using Fenlalio.CommonLibrary.Common.Utils.ReflectionUtils;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
+
+namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
+{
+    /// <summary>
+    /// Hand-written extension point for the warranty model collection node; empty so the generated
+    /// base supplies all behaviour.
+    /// </summary>
+    [Serializable]
+    public class SupplierWarrantyEditModelCollection : SupplierWarrantyEditModelCollectionGenerated
+    {
+    }
+}

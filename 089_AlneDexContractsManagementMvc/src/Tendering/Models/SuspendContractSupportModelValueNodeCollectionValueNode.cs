@@ -1,0 +1,18 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.Common.RequestContext;
+using Fenlalio.CommonLibrary.Common.Utils.ReflectionUtils;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated;
+
+namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
+{
+    /// <summary>
+    /// Empty hand-written subclass of the generated suspension value node collection.
+    /// </summary>
+    [Serializable]
+    public class SuspendContractSupportModelValueNodeCollectionValueNode : SuspendContractSupportModelValueNodeCollectionValueNodeGenerated
+    {
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.CommonBusiness.Mvc.Util;
+using Fenlalio.CommonLibrary.MvcLib.ActiveElements.ActiveElementsLib;
+using Fenlalio.CommonLibrary.MvcLib.Views;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Commands;
+using AlneDex.ContractsManagement.Mvc.Common.Models;
+using AlneDex.ContractsManagement.Mvc.Tendering.Models;
+
+namespace AlneDex.ContractsManagement.Mvc.Tendering.Views.Generated
+{
+    /// <summary>
+    /// Base for the task-alerts dialog of the purchase contract edit flow. The modification and
+    /// sales flows each have their own class with the same key.
+    /// </summary>
+    public abstract class ProcurementContractEditContinueWithTaskAlertsSupportViewGenerated : MVCCommonViewPage<ProcurementContractEditModel>
+    {
+        protected MVCViewForm _frmMainForm;
+        protected MVCViewTable _frmMainFormTblMainContent;
+
+        protected override void OnInit(EventArgs e)
+        {
+            base.OnInit(e);
+            InitControls();
+        }
+
+        protected virtual void InitControls()
+        {
+            _frmMainForm = (MVCViewForm) ViewData["frmMainForm"];
+            // Same "tblMainContent" key as the warning dialog.
+            _frmMainFormTblMainContent = (MVCViewTable) ViewData["tblMainContent"];
+        }
+    }
+}

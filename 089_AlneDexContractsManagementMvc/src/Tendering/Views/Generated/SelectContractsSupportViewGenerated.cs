@@ -1,0 +1,34 @@
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using System;
+using System.Web.Mvc;
+
+namespace AlneDex.ContractsManagement.Mvc.Tendering.Views.Generated
+{
+    public abstract partial class SelectContractsSupportViewGenerated : Fenlalio.CommonLibrary.MvcLib.Views.MVCCommonViewPage<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>
+    {
+        /// <summary>
+        /// The model type is the shared contract edit model, not one specific to this support view.
+        /// </summary>
+        protected MVCViewForm _frmMainForm;
+        protected MVCViewTable _frmMainFormTblContainerTable;
+
+        /// <summary>
+        /// Base initialization runs first, then the fields are bound.
+        /// </summary>
+        protected override void OnInit(System.EventArgs e)
+        {
+            base.OnInit(e);
+            InitControls();
+        }
+
+        /// <summary>
+        /// Virtual hook. Overrides should call this to keep both fields bound.
+        /// </summary>
+        protected virtual void InitControls()
+        {
+            _frmMainForm = ((MVCViewForm)(((System.Web.Mvc.ViewDataDictionary)(this.ViewData))["frmMainForm"]));
+            // The key is "tblContainerTable". A missing entry leaves the field null.
+            _frmMainFormTblContainerTable = ((MVCViewTable)(((System.Web.Mvc.ViewDataDictionary)(this.ViewData))["tblContainerTable"]));
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using AlneDex.ContractsManagement.Mvc.Tendering.Views.Generated;
+
+namespace AlneDex.ContractsManagement.Mvc.Tendering.Views
+{
+    public class SalesContractNonCompliancesEditView:SalesContractNonCompliancesEditViewGenerated
+    {
+    }
+}

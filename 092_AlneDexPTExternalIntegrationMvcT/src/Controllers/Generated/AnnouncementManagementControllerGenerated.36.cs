@@ -1,0 +1,373 @@
+using System;
+using System.Web;
+using System.Web.Mvc;
+
+using Fenlalio.CommonLibrary.MvcBase.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+
+using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
+
+namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generated
+{
+    public abstract partial class AnnouncementManagementControllerGenerated : AlneDexMVCManagementControllerBase<AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementManagementModel>
+    {
+        /// <summary>
+        /// Builds one Type dropdown entry. The id is the fixed prefix plus the enum name, the
+        /// posted value is the enum's integer (e.g. an enum member with underlying value 3 posts
+        /// "3"), and the text is the enum name.
+        /// </summary>
+        MVCViewOption
+        CreateTypeOption(AnnouncementTypeValueNode itemType)
+        {
+            return new MVCViewOption("Marketplace.TenderingSupport.AnnouncementType." + itemType.Value.ToString())
+            {
+                Text = new StringValueWrapper(itemType.Value.ToString()),
+                Value = new StringValueWrapper(((int)itemType.Value.Value).ToString()),
+                Selected = Model.SearchCriteria.Value.Type.HasValue && Model.SearchCriteria.Value.Type.Value.Equals(itemType.Value)
+            };
+        }
+
+        /// <summary>
+        /// Exposes the DRcode criterion node; the other Get...Node methods do the same for their
+        /// criterion.
+        /// </summary>
+        INode
+        GetDRcodeNode()
+        {
+            return Model.SearchCriteria.Value.DRcode;
+        }
+
+        INode
+        GetCreateDateFromNode()
+        {
+            return Model.SearchCriteria.Value.CreateDateFrom;
+        }
+
+        INode
+        GetCreateDateToNode()
+        {
+            return Model.SearchCriteria.Value.CreateDateTo;
+        }
+
+        INode
+        GetSentDateFromNode()
+        {
+            return Model.SearchCriteria.Value.SentDateFrom;
+        }
+
+        INode
+        GetSentDateToNode()
+        {
+            return Model.SearchCriteria.Value.SentDateTo;
+        }
+
+        INode
+        GetPublicationDateFromNode()
+        {
+            return Model.SearchCriteria.Value.PublicationDateFrom;
+        }
+
+        INode
+        GetPublicationDateToNode()
+        {
+            return Model.SearchCriteria.Value.PublicationDateTo;
+        }
+
+        INode
+        GetStateNode()
+        {
+            return Model.SearchCriteria.Value.State;
+        }
+
+        /// <summary>
+        /// Same scheme as CreateTypeOption, applied to the State criterion, so a State option's
+        /// value is the integer of its enum member.
+        /// </summary>
+        MVCViewOption
+        CreateStateOption(AnnouncementStateValueNode itemState)
+        {
+            return new MVCViewOption("Marketplace.TenderingSupport.AnnouncementState." + itemState.Value.ToString())
+            {
+                Text = new StringValueWrapper(itemState.Value.ToString()),
+                Value = new StringValueWrapper(((int)itemState.Value.Value).ToString()),
+                Selected = Model.SearchCriteria.Value.State.HasValue && Model.SearchCriteria.Value.State.Value.Equals(itemState.Value)
+            };
+        }
+
+        /// <summary>
+        /// Both AllWords2Search and AllWords2SearchAdvanced are separate text boxes, and each has
+        /// its own getter.
+        /// </summary>
+        MVCViewElement
+        GetAllWords2SearchElement()
+        {
+            return _txtAllWords2Search;
+        }
+
+        MVCViewElement
+        GetAllWords2SearchAdvancedElement()
+        {
+            return _txtAllWords2SearchAdvanced;
+        }
+
+        MVCViewElement
+        GetExternalIdentifierElement()
+        {
+            return _txtExternalIdentifier;
+        }
+
+        MVCViewElement
+        GetRequestReferenceElement()
+        {
+            return _txtRequestReference;
+        }
+
+        MVCViewElement
+        GetDescriptionElement()
+        {
+            return _txtDescription;
+        }
+
+        MVCViewElement
+        GetTypeElement()
+        {
+            return _selType;
+        }
+
+        MVCViewElement
+        GetDRcodeElement()
+        {
+            return _txtDRcode;
+        }
+
+        MVCViewElement
+        GetCreateDateFromElement()
+        {
+            return _dtmbCreateDateFrom;
+        }
+
+        MVCViewElement
+        GetCreateDateToElement()
+        {
+            return _dtmbCreateDateTo;
+        }
+
+        MVCViewElement
+        GetSentDateFromElement()
+        {
+            return _dtmbSentDateFrom;
+        }
+
+        MVCViewElement
+        GetSentDateToElement()
+        {
+            return _dtmbSentDateTo;
+        }
+
+        MVCViewElement
+        GetPublicationDateFromElement()
+        {
+            return _dtmbPublicationDateFrom;
+        }
+
+        MVCViewElement
+        GetPublicationDateToElement()
+        {
+            return _dtmbPublicationDateTo;
+        }
+
+        MVCViewElement
+        GetStateElement()
+        {
+            return _selState;
+        }
+
+        /// <summary>
+        /// Returns a constant false regardless of model state.
+        /// </summary>
+        static bool
+        AlwaysFalse1()
+        {
+            return false;
+        }
+
+        static bool
+        AlwaysFalse2()
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// Reads SearchExecuted through two Value levels and compares with true, so this assumes
+        /// the node and its inner value are present. The five IsSearchExecuted methods return the
+        /// same result from the same read.
+        /// </summary>
+        bool?
+        IsSearchExecuted1()
+        {
+            return Model.SearchExecuted.Value.Value.Equals(true);
+        }
+
+        bool?
+        IsSearchExecuted2()
+        {
+            return Model.SearchExecuted.Value.Value.Equals(true);
+        }
+
+        bool?
+        IsSearchExecuted3()
+        {
+            return Model.SearchExecuted.Value.Value.Equals(true);
+        }
+
+        bool?
+        IsSearchExecuted4()
+        {
+            return Model.SearchExecuted.Value.Value.Equals(true);
+        }
+
+        bool?
+        IsSearchExecuted5()
+        {
+            return Model.SearchExecuted.Value.Value.Equals(true);
+        }
+
+        /// <summary>
+        /// Returns a constant false regardless of model state.
+        /// </summary>
+        static bool
+        AlwaysFalse3()
+        {
+            return false;
+        }
+
+        static bool
+        AlwaysFalse4()
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// The "2" getters return the same field instances as their unnumbered counterparts, so
+        /// both accessors expose one shared control and its state.
+        /// </summary>
+        MVCViewElement
+        GetAllWords2SearchAdvancedElement2()
+        {
+            return _txtAllWords2SearchAdvanced;
+        }
+
+        MVCViewElement
+        GetExternalIdentifierElement2()
+        {
+            return _txtExternalIdentifier;
+        }
+
+        MVCViewElement
+        GetRequestReferenceElement2()
+        {
+            return _txtRequestReference;
+        }
+
+        MVCViewElement
+        GetDescriptionElement2()
+        {
+            return _txtDescription;
+        }
+
+        MVCViewElement
+        GetTypeElement2()
+        {
+            return _selType;
+        }
+
+        MVCViewElement
+        GetDRcodeElement2()
+        {
+            return _txtDRcode;
+        }
+
+        MVCViewElement
+        GetCreateDateFromElement2()
+        {
+            return _dtmbCreateDateFrom;
+        }
+
+        MVCViewElement
+        GetCreateDateToElement2()
+        {
+            return _dtmbCreateDateTo;
+        }
+
+        MVCViewElement
+        GetSentDateFromElement2()
+        {
+            return _dtmbSentDateFrom;
+        }
+
+        MVCViewElement
+        GetSentDateToElement2()
+        {
+            return _dtmbSentDateTo;
+        }
+
+        MVCViewElement
+        GetPublicationDateFromElement2()
+        {
+            return _dtmbPublicationDateFrom;
+        }
+
+        MVCViewElement
+        GetPublicationDateToElement2()
+        {
+            return _dtmbPublicationDateTo;
+        }
+
+        MVCViewElement
+        GetStateElement2()
+        {
+            return _selState;
+        }
+
+        /// <summary>
+        /// Exposes the MatchingResult node of the model.
+        /// </summary>
+        INode
+        GetMatchingResultNode()
+        {
+            return Model.MatchingResult;
+        }
+
+        /// <summary>
+        /// Negates CustomSearchMode directly, so unlike the HasValue checks on Type and State, this
+        /// expects the flag to always carry a value.
+        /// </summary>
+        bool?
+        IsNotCustomSearchMode()
+        {
+            return !Model.CustomSearchMode.Value.Value;
+        }
+
+        /// <summary>
+        /// Filter controls read by the getters above; paired From/To date boxes bound each date
+        /// range.
+        /// </summary>
+        protected MVCViewTextBox _txtAllWords2Search;
+        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
+        protected MVCViewTextBox _txtExternalIdentifier;
+        protected MVCViewTextBox _txtRequestReference;
+        protected MVCViewTextBox _txtDescription;
+        protected MVCViewSelect _selType;
+        protected MVCViewTextBox _txtDRcode;
+        protected MVCViewDateTimeBox _dtmbCreateDateFrom;
+        protected MVCViewDateTimeBox _dtmbCreateDateTo;
+        protected MVCViewDateTimeBox _dtmbSentDateFrom;
+        protected MVCViewDateTimeBox _dtmbSentDateTo;
+        protected MVCViewDateTimeBox _dtmbPublicationDateFrom;
+        protected MVCViewDateTimeBox _dtmbPublicationDateTo;
+        protected MVCViewSelect _selState;
+    }
+}

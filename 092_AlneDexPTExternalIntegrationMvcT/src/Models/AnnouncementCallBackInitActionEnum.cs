@@ -1,0 +1,15 @@
+namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models
+{
+	using System;
+	
+	/// <summary>
+	/// The initial action types for the model
+	/// </summary>
+	public enum AnnouncementCallBackInitActionEnum 
+	{
+		/// <summary>
+		/// The only start action.
+		/// </summary>
+		Index,
+	}
+}

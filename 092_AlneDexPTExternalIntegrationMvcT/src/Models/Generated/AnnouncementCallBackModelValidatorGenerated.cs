@@ -1,0 +1,28 @@
+using System;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Attributes;
+using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.Generated
+{
+    /// <summary>
+    /// Implements the AnnouncementCallBackModelValidatorGenerated
+    /// </summary>
+    [Serializable]
+    public abstract class AnnouncementCallBackModelValidatorGenerated : NodeValidator<AnnouncementCallBackModel>
+    {
+        /// <summary>
+        /// Validates the passed node.
+        /// </summary>
+        /// <param name="node">The node being validated</param>
+        protected override bool OnValidate( AnnouncementCallBackModel node )
+        {
+            // Always valid here, and derived validators add their own rules.
+            bool isValid = true;
+            //Perform custom validations by overriden validator in derived object
+            return isValid;
+        }
+    }
+}

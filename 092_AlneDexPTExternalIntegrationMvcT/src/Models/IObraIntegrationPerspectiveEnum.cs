@@ -1,0 +1,13 @@
+namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models
+{
+	/// <summary>
+	/// The perspective enum for the model
+	/// </summary>
+	public enum IObraIntegrationPerspectiveEnum 
+	{
+		/// <summary>
+		/// The fallback the model getter uses when no perspective is given.
+		/// </summary>
+		Default,
+	}
+}

@@ -1,0 +1,73 @@
+namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Views.Generated
+{
+	using System;
+	using Fenlalio.CommonLibrary.Logging;
+	using System.Web;
+	using System.Web.UI;
+	using System.Web.UI.WebControls;
+	
+	using Fenlalio.CommonLibrary.Logging;
+	using Fenlalio.CommonLibrary.MvcLib.Resources;
+	using Fenlalio.CommonLibrary.MvcLib.Views;
+	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers;
+	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binders;
+	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+	using Fenlalio.CommonLibrary.ContentManagement.Common.Base;
+    using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers;
+    using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
+    
+	using Fenlalio.CommonLibrary.MvcLib.Controllers;
+	using Fenlalio.CommonLibrary.MvcLib.Models;
+	using Fenlalio.CommonLibrary.MvcLib.Views;
+    
+	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+	using Fenlalio.CommonLibrary.MvcLib.Resources;
+	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers;
+	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binders;
+	using Fenlalio.CommonLibrary.Configuration;
+	using AlneDex.PTExternalIntegration.Mvc.TenderingSupport;
+	using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
+	/// <summary>
+	/// The generated base class for the Auctions Integration View
+	/// </summary>
+	public abstract class AuctionsIntegrationViewGenerated : MVCCommonViewPage<AuctionsIntegrationModel>
+	{
+		
+		#region Declarations
+
+        protected MVCViewTable _tblMainTable;
+
+		#endregion
+		
+		#region Master Methods
+		/// <summary>
+		/// The base OnInit must run first so ViewData is ready before the table is read.
+		/// </summary>
+		protected override void OnInit(EventArgs e)
+		{
+			base.OnInit(e);
+			InitControls();
+		}
+		
+		#endregion
+		
+		#region Init Controls
+
+        /// <summary>
+		/// Initializes all the controls in this <see cref="AuctionsIntegrationViewGenerated"/>.
+		/// </summary>
+		protected virtual void InitControls()
+		{
+            // Must match the key the controller stores; a missing key leaves the field null.
+            _tblMainTable = (MVCViewTable)this.ViewData["tblMainTable"];
+
+		}
+		
+
+
+		#endregion
+
+	}
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.Serialization;
+using AlneDex.Services.Community.Contracts.Administration.Generated;
+using System.ServiceModel;
+
+namespace AlneDex.Services.Community.Contracts.Administration
+{
+	/// <summary>
+	/// DataContract of type TermsOfUseGetActiveVersionByTargetTypeQueryParameters.
+	/// </summary>
+	[DataContract(Name = "TermsOfUseGetActiveVersionByTargetTypeQueryParameters", Namespace="http://www.alnedex.pt/community/Administration")]
+	[Serializable()]
+	public partial class TermsOfUseGetActiveVersionByTargetTypeQueryParametersDataContract:
+		TermsOfUseGetActiveVersionByTargetTypeQueryParametersDataContractGenerated
+	{
+	}
+}

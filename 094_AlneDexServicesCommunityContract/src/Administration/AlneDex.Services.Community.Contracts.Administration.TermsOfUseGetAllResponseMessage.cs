@@ -1,0 +1,14 @@
+using AlneDex.Services.Community.Contracts.Administration.Generated;
+using System.ServiceModel;
+
+namespace AlneDex.Services.Community.Contracts.Administration
+{
+	/// <summary>
+	/// MessageContract of type TermsOfUseGetAllResponseMessage.
+	/// </summary>
+	[MessageContract]
+	public partial class TermsOfUseGetAllResponseMessage:
+		TermsOfUseGetAllResponseMessageGenerated
+	{
+	}
+}

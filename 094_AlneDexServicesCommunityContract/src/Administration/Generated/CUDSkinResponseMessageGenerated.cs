@@ -1,0 +1,93 @@
+using System.ServiceModel;
+using VanillaServices = AlneDex.Services.Community.Contracts.Administration;
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Community.Contracts.Administration.Generated{
+
+/// <summary>
+/// Response with the skins created and updated. Deleted skins are not returned.
+/// </summary>
+[MessageContract]
+public class CUDSkinResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
+{
+#region Declarations
+    private CustomListDataContract<SkinDataContract> _createdEntities;
+    /// <summary>
+    /// Uses the same full skin record type as the created list.
+    /// </summary>
+    private CustomListDataContract<SkinDataContract> _updatedEntities;
+
+    /// <summary>
+    /// Excluded from field-based serialization. Unknown members go through ExtensionData.
+    /// </summary>
+    [NonSerialized]
+    private ExtensionDataObject _extensionDataField;
+
+    #endregion
+
+	#region CreatedEntities
+	/// <summary>
+	/// List of entities that were created. 
+	/// </summary>
+	/// <value>SkinDataContract list</value>
+    [MessageBodyMember]
+	public CustomListDataContract<SkinDataContract> CreatedEntities
+	{
+		get
+		{
+			return _createdEntities;
+		}
+		set
+		{
+			_createdEntities = value;
+		}
+	}
+	#endregion
+
+	#region UpdatedEntities
+	/// <summary>
+	/// List of entities that were updated. 
+	/// </summary>
+	/// <value>SkinDataContract list</value>
+    [MessageBodyMember]
+	public CustomListDataContract<SkinDataContract> UpdatedEntities
+	{
+		get
+		{
+			return _updatedEntities;
+		}
+		set
+		{
+			_updatedEntities = value;
+		}
+	}
+	#endregion
+
+
+    #region IExtensibleDataObject Members
+
+    /// <summary>
+    /// Keeps unknown members so re-serializing does not drop them.
+    /// </summary>
+    public ExtensionDataObject ExtensionData
+    {
+        get
+        {
+            return _extensionDataField;
+        }
+        set
+        {
+            _extensionDataField = value;
+        }
+    }
+    #endregion
+    /// <summary>
+    /// Constructs object.
+    /// </summary>
+    public CUDSkinResponseMessageGenerated()
+    {
+    }
+}
+}

@@ -1,0 +1,93 @@
+using System.ServiceModel;
+using VanillaServices = AlneDex.Services.Community.Contracts.Administration;
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Community.Contracts.Administration.Generated{
+
+/// <summary>
+/// Response with the log entries created and updated. Deleted keys are not echoed back.
+/// </summary>
+[MessageContract]
+public class CUDTermsOfUseLogResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
+{
+#region Declarations
+    private CustomListDataContract<TermsOfUseLogDataContract> _createdEntities;
+    /// <summary>
+    /// Uses the same full log record type as the created list.
+    /// </summary>
+    private CustomListDataContract<TermsOfUseLogDataContract> _updatedEntities;
+
+    /// <summary>
+    /// Not written by field-based serialization. Unknown members travel through ExtensionData.
+    /// </summary>
+    [NonSerialized]
+    private ExtensionDataObject _extensionDataField;
+
+    #endregion
+
+	#region CreatedEntities
+	/// <summary>
+	/// List of entities that were created. 
+	/// </summary>
+	/// <value>TermsOfUseLogDataContract list</value>
+    [MessageBodyMember]
+	public CustomListDataContract<TermsOfUseLogDataContract> CreatedEntities
+	{
+		get
+		{
+			return _createdEntities;
+		}
+		set
+		{
+			_createdEntities = value;
+		}
+	}
+	#endregion
+
+	#region UpdatedEntities
+	/// <summary>
+	/// List of entities that were updated. 
+	/// </summary>
+	/// <value>TermsOfUseLogDataContract list</value>
+    [MessageBodyMember]
+	public CustomListDataContract<TermsOfUseLogDataContract> UpdatedEntities
+	{
+		get
+		{
+			return _updatedEntities;
+		}
+		set
+		{
+			_updatedEntities = value;
+		}
+	}
+	#endregion
+
+
+    #region IExtensibleDataObject Members
+
+    /// <summary>
+    /// Keeps members unknown to this contract so a round trip does not drop them.
+    /// </summary>
+    public ExtensionDataObject ExtensionData
+    {
+        get
+        {
+            return _extensionDataField;
+        }
+        set
+        {
+            _extensionDataField = value;
+        }
+    }
+    #endregion
+    /// <summary>
+    /// Constructs object.
+    /// </summary>
+    public CUDTermsOfUseLogResponseMessageGenerated()
+    {
+    }
+}
+}

@@ -1,0 +1,52 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Community.Contracts.Administration.Generated
+{
+    /// <summary>
+    /// Request for a company's skin code, keyed only by company code.
+    /// </summary>
+    [MessageContract]
+    public class GetCompanySkinCodeByCompanyCodeRequestMessageGenerated : RequestMessageDataContract, IExtensibleDataObject
+    {
+        private System.String _companyCode;
+        /// <summary>
+        /// Keeps the extension data out of field-based serialization.
+        /// </summary>
+        [NonSerialized]
+        private ExtensionDataObject _extensionDataField;
+        
+        /// <summary>
+        /// Parameterless constructor for the serializer and subclasses only.
+        /// </summary>
+        protected GetCompanySkinCodeByCompanyCodeRequestMessageGenerated()
+        {
+        }
+        
+        public GetCompanySkinCodeByCompanyCodeRequestMessageGenerated(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+        
+        public GetCompanySkinCodeByCompanyCodeRequestMessageGenerated(RequestMessageInfo reqInfo) : base(reqInfo)
+        {
+        }
+        
+        [MessageBodyMemberAttribute]
+        public System.String CompanyCode
+        {
+            get { return _companyCode; }
+            set { _companyCode = value; }
+        }
+        
+        /// <summary>
+        /// Not a body member, so it is never sent in the message.
+        /// </summary>
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get { return _extensionDataField; }
+            set { _extensionDataField = value; }
+        }
+    }
+}

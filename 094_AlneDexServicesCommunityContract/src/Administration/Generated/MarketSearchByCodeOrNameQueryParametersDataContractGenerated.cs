@@ -1,0 +1,75 @@
+namespace AlneDex.Services.Community.Contracts.Administration.Generated
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [DataContract(Namespace="http://www.alnedex.pt/community/Administration")]
+    [Serializable()]
+    [GeneratedCode("Line Speed Code Generator", "9.1.54.38")]
+    public partial class MarketSearchByCodeOrNameQueryParametersDataContractGenerated : EntityDataContract, IExtensibleDataObject
+    {
+		#region Fields
+
+		[NonSerialized]
+        private ExtensionDataObject _extensionDataField;
+		
+		private string _code;
+		private string _name;
+		private Nullable<long> _startIdx;
+		private Nullable<long> _endIdx;
+		private Nullable<MarketSearchByCodeOrNameOrderParamDataContract> _orderParam;
+	    #endregion
+
+        #region Properties
+
+		[DataMember(IsRequired=false, Order=2)]
+		public string Code
+        {
+            get { return _code;}
+			set { _code = value; }		
+        }
+
+		[DataMember(IsRequired=false, Order=3)]
+		public string Name
+        {
+            get { return _name;}
+			set { _name = value; }		
+        }
+
+		[DataMember(IsRequired=false, Order=4)]
+		public Nullable<long> StartIdx
+        {
+            get { return _startIdx;}
+			set { _startIdx = value; }		
+        }
+
+		[DataMember(IsRequired=false, Order=5)]
+		public Nullable<long> EndIdx
+        {
+            get { return _endIdx;}
+			set { _endIdx = value; }		
+        }
+
+		[DataMember(IsRequired=false, Order=6)]
+		public Nullable<MarketSearchByCodeOrNameOrderParamDataContract> OrderParam
+        {
+            get { return _orderParam;}
+			set { _orderParam = value; }		
+        }
+		#endregion
+
+		#region IExtensibleDataObject Members
+
+		/// <summary>
+		/// Type-specific implementation of IExtensibleDataObject
+		/// </summary>
+	    public ExtensionDataObject ExtensionData
+	    {
+		    get { return _extensionDataField; }
+			set { _extensionDataField = value; }
+	    }
+	    #endregion
+	}
+}

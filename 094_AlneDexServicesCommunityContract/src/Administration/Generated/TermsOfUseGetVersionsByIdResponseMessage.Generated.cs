@@ -1,0 +1,61 @@
+namespace AlneDex.Services.Community.Contracts.Administration.Generated
+{
+	using AlneDex.Services.Community.Contracts.Administration;
+	using System;
+	using System.Runtime.Serialization;
+	using System.ServiceModel;
+	using Fenlalio.CommonLibrary.FaultHandling;
+	using Fenlalio.CommonLibrary.SOA;
+
+	/// <summary>
+	/// Auto generated MessageDataContractBase implementation.
+	/// </summary>
+	[MessageContract]
+	public partial class TermsOfUseGetVersionsByIdResponseMessageGenerated: Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, IExtensibleDataObject
+	{
+		#region Declarations
+
+		/// <summary>
+		/// Holds one page of versions, bounded by the start and end indexes of the request.
+		/// </summary>
+		private Fenlalio.CommonLibrary.SOA.CustomListDataContract<TermsOfUseGetVersionsByIdQueryResultSetDataContract> _queryResult;
+		[NonSerialized]
+		private ExtensionDataObject _extensionDataField;
+		#endregion 
+
+		#region Properties
+
+		/// <summary>
+		/// Gets or sets the QueryResult.
+		/// </summary>
+		[MessageBodyMember]
+		public Fenlalio.CommonLibrary.SOA.CustomListDataContract<TermsOfUseGetVersionsByIdQueryResultSetDataContract> QueryResult
+		{
+			get
+			{
+				return _queryResult;
+			}
+			set
+			{
+				_queryResult = value;
+			}
+		}
+
+		/// <summary>
+		/// Gets or sets the ExtensionData.
+		/// </summary>
+		public ExtensionDataObject ExtensionData
+		{
+			get
+			{
+				return _extensionDataField;
+			}
+			set
+			{
+				_extensionDataField = value;
+			}
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,28 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Community.Contracts.Administration.Generated;
+
+namespace AlneDex.Services.Community.Contracts.Administration
+{
+    /// <summary>
+    /// Concrete request type. All of its data comes from the generated base.
+    /// </summary>
+    [MessageContract]
+    public class GetConfigurationsByRealmRequestMessage : GetConfigurationsByRealmRequestMessageGenerated
+    {
+        /// <summary>
+        /// Protected so that callers must provide caller or request information.
+        /// </summary>
+        protected GetConfigurationsByRealmRequestMessage()
+        {
+        }
+        
+        public GetConfigurationsByRealmRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+        
+        public GetConfigurationsByRealmRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo)
+        {
+        }
+    }
+}

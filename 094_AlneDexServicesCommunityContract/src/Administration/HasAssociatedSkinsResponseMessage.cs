@@ -1,0 +1,21 @@
+namespace AlneDex.Services.Community.Contracts.Administration
+{
+	using Fenlalio.CommonLibrary;
+	using Fenlalio.CommonLibrary.Collections;
+	using Fenlalio.CommonLibrary.SOA;
+	using Fenlalio.CommonLibrary.Data;
+	using Fenlalio.CommonLibrary.Exceptions;
+	
+
+	[System.ServiceModel.MessageContract()]
+	public partial class HasAssociatedSkinsResponseMessage : AlneDex.Services.Community.Contracts.Administration.Generated.HasAssociatedSkinsResponseMessageGenerated
+	{
+		
+		/// <summary>
+		/// Public, unlike the request types, because the service builds responses directly.
+		/// </summary>
+		public HasAssociatedSkinsResponseMessage()
+		{	
+		}
+	}
+}

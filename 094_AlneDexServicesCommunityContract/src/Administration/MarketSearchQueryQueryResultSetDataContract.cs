@@ -1,0 +1,18 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Community.Contracts.Administration.Generated;
+
+namespace AlneDex.Services.Community.Contracts.Administration
+{
+	/// <summary>
+	/// A Data contract related to an Market Execution query result set.
+	/// </summary>
+
+	[Serializable()]
+	[DataContract(Name="MarketSearchQueryQueryResultSet", Namespace = "http://www.alnedex.example/community/Administration")]
+
+	public class MarketSearchQueryQueryResultSetDataContract : MarketSearchQueryQueryResultSetDataContractGenerated
+	{
+	}
+}

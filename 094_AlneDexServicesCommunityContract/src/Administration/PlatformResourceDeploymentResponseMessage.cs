@@ -1,0 +1,15 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Community.Contracts.Administration.Generated;
+
+namespace AlneDex.Services.Community.Contracts.Administration
+{
+	/// <summary>
+	/// A Response Message for a PlatformResourceDeployment custom model code.
+	/// </summary>
+
+	[MessageContract()]
+	public class PlatformResourceDeploymentResponseMessage : PlatformResourceDeploymentResponseMessageGenerated
+	{
+	}
+}

@@ -1,0 +1,17 @@
+namespace AlneDex.Services.Community.Contracts.Administration
+{    
+    #region References
+
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+    
+    #endregion
+    
+    /// <summary>
+    /// Message contract for PortalGetAllResponseMessage entity
+    /// </summary>    
+    [MessageContract]
+    public class PortalGetAllResponseMessage : Generated.PortalGetAllResponseMessageGenerated
+    {
+    }
+}

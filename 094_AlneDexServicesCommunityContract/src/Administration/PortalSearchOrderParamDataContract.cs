@@ -1,0 +1,55 @@
+namespace AlneDex.Services.Community.Contracts.Administration
+{
+    using System.Runtime.Serialization;
+
+    /// <summary>
+    /// Defines order options.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [DataContract]
+    public enum PortalSearchOrderParamDataContract
+    {
+        /// <summary>
+        /// IdASC is 0. Each later pair takes the next two numbers, so VersionDateDESC is 11.
+        /// </summary>
+        [EnumMember]
+        IdASC,
+
+        [EnumMember]
+        IdDESC,
+
+        [EnumMember]
+        CodeASC,
+
+        [EnumMember]
+        CodeDESC,
+
+        [EnumMember]
+        NameASC,
+
+        [EnumMember]
+        NameDESC,
+
+        /// <summary>
+        /// Name_CZ_ASC and Name_CZ_DESC are separate members next to NameASC and NameDESC. Callers
+        /// pick one explicitly.
+        /// </summary>
+        [EnumMember]
+        Name_CZ_ASC,
+
+        [EnumMember]
+        Name_CZ_DESC,
+
+        [EnumMember]
+        StateASC,
+
+        [EnumMember]
+        StateDESC,
+
+        [EnumMember]
+        VersionDateASC,
+
+        [EnumMember]
+        VersionDateDESC
+    }
+}

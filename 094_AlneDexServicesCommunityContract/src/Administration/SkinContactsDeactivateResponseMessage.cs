@@ -1,0 +1,17 @@
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using System.Diagnostics.CodeAnalysis;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using AlneDex.Services.Community.Contracts.Administration.Generated;
+
+namespace AlneDex.Services.Community.Contracts.Administration {
+        /// <summary>
+        /// Response Message for Deactivating SkinContacts.
+        /// </summary>
+
+        [MessageContract]
+        public class SkinContactsDeactivateResponseMessage: SkinContactsDeactivateResponseMessageGenerated
+        {
+                }
+}

@@ -1,0 +1,20 @@
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Collections;
+using AlneDex.Services.Community.Contracts.Administration.Generated;
+
+namespace AlneDex.Services.Community.Contracts.Administration {
+        /// <summary>
+        /// DataContract for updating SkinContactsEntity
+        /// </summary>
+        [DataContract(Name="SkinContactsUpdate", Namespace = "http://www.alnedex.example/community/Administration")]
+        [Serializable]
+        public class SkinContactsUpdateDataContract: SkinContactsUpdateDataContractGenerated
+        {
+
+        }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Community.Contracts.Administration
+{
+    /// <summary>
+    /// Public class which represents the SkinSearchQueryParameters DataContract.
+    /// </summary>
+    [DataContract(Name = "SkinSearchQueryParameters", Namespace = AlneDex.Services.Community.Contracts.SchemaConstants.Administration)]
+    [Serializable()]
+    public class SkinSearchQueryParametersDataContract : Generated.SkinSearchQueryParametersDataContractGenerated
+    {
+    }
+}

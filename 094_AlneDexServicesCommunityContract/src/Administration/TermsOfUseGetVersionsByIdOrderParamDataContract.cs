@@ -1,0 +1,42 @@
+namespace AlneDex.Services.Community.Contracts.Administration
+{
+    using System.Runtime.Serialization;
+
+    /// <summary>
+    /// Defines order options.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [DataContract]
+	public enum TermsOfUseGetVersionsByIdOrderParamDataContract
+    {
+        /// <summary>
+        /// NameASC is 0. Its name, not its number, is what goes over the wire.
+        /// </summary>
+        [EnumMember]
+        NameASC,
+
+        [EnumMember]
+        NameDESC,
+
+        [EnumMember]
+        PublishDateASC,
+
+        [EnumMember]
+        PublishDateDESC,
+
+        [EnumMember]
+        StatusASC,
+
+        [EnumMember]
+        StatusDESC,
+
+        /// <summary>
+        /// VersionDateASC is 6 and VersionDateDESC is 7.
+        /// </summary>
+        [EnumMember]
+        VersionDateASC,
+
+        [EnumMember]
+        VersionDateDESC
+    }
+}

@@ -1,0 +1,12 @@
+namespace AlneDex.Services.Community.Contracts.Administration {
+    using System;
+    using System.Runtime.Serialization;
+    using AlneDex.Services.Community.Contracts.Administration.Generated;
+
+    /// <summary>
+    /// Query parameters used to search for Terms Of Use Log
+    /// </summary>
+    [Serializable]
+    [DataContract(Name="TermsOfUseLogSearchQueryParameters", Namespace="http://www.portal.example/community/Administration")]
+    public class TermsOfUseLogSearchQueryParametersDataContract : TermsOfUseLogSearchQueryParametersDataContractGenerated { }
+}

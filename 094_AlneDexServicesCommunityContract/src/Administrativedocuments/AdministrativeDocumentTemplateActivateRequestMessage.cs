@@ -1,0 +1,24 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Collections;using Fenlalio.CommonLibrary.Configuration;
+using Fenlalio.CommonLibrary.SOA.Logging;
+using AlneDex.Services.Community.Contracts.Administrativedocuments.Generated;
+
+namespace AlneDex.Services.Community.Contracts.Administrativedocuments
+{
+    [MessageContract()]
+    public partial class AdministrativeDocumentTemplateActivateRequestMessage : AdministrativeDocumentTemplateActivateRequestMessageGenerated
+    {
+        /// <summary>
+        /// Hand-written half of the activate request; adds nothing and only forwards to the
+        /// generated base constructors.
+        /// </summary>
+        protected AdministrativeDocumentTemplateActivateRequestMessage() : base()
+        {}
+        
+        public AdministrativeDocumentTemplateActivateRequestMessage(IRequestCaller reqCaller): base(reqCaller){}
+        
+        public AdministrativeDocumentTemplateActivateRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo){}
+    }
+}

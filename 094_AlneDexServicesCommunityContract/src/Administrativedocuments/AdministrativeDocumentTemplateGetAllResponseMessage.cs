@@ -1,0 +1,28 @@
+namespace AlneDex.Services.Community.Contracts.Administrativedocuments
+{
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.SOA.Validation;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Collections.Specification;
+    using AlneDex.Services.CommonBusiness.Contracts;
+    using AlneDex.Services.CommonBusiness.Contracts.Dictionaries;
+    using Fenlalio.ReferenceData.Services.Contracts;
+    using System.ServiceModel;
+    using AlneDex.Services.Community.Contracts.Administrativedocuments.Generated;
+
+    /// <summary>
+    /// Data structure designed to be used between outside systems and
+    /// services. This is a overridable structure and is used in cases where
+    /// the <see cref="AdministrativeDocumentTemplateGetAllResponseMessageGenerated"/> cannot have
+    /// additional operations or have its namespace changed.
+    /// </summary>
+    [MessageContract]
+    public class AdministrativeDocumentTemplateGetAllResponseMessage : AdministrativeDocumentTemplateGetAllResponseMessageGenerated
+    {
+        /// <summary>
+        /// Public so the service can create the response.
+        /// </summary>
+        public AdministrativeDocumentTemplateGetAllResponseMessage()
+        {}
+    }
+}

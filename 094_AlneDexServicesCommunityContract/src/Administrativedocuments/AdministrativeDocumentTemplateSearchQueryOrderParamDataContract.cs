@@ -1,0 +1,48 @@
+namespace AlneDex.Services.Community.Contracts.Administrativedocuments
+{
+    using System.Runtime.Serialization;
+
+    /// <summary>
+    /// Defines order options.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [DataContract]
+    public enum AdministrativeDocumentTemplateSearchQueryOrderParamDataContract
+    {
+        /// <summary>
+        /// CodeASC is 0 and the default. VersionDateDESC is 9.
+        /// </summary>
+        [EnumMember]
+        CodeASC,
+
+        [EnumMember]
+        CodeDESC,
+
+        [EnumMember]
+        NameASC,
+
+        [EnumMember]
+        NameDESC,
+
+        /// <summary>
+        /// The _CZ_ pair is a separate choice from NameASC and NameDESC.
+        /// </summary>
+        [EnumMember]
+        Name_CZ_ASC,
+
+        [EnumMember]
+        Name_CZ_DESC,
+
+        [EnumMember]
+        CreateDateASC,
+
+        [EnumMember]
+        CreateDateDESC,
+
+        [EnumMember]
+        VersionDateASC,
+
+        [EnumMember]
+        VersionDateDESC
+    }
+}

@@ -1,0 +1,12 @@
+using Fenlalio.ReferenceData.Services.Contracts.Messages.ResponseList;
+using System.ServiceModel;
+
+namespace AlneDex.Services.Community.Contracts.Administrativedocuments {
+
+	/// <summary>
+	/// Public type callers use; it adds nothing, so members belong on the generated base.
+	/// </summary>
+	[MessageContract]
+	public class AdministrativeDocumentTemplateSearchSearchQueryResponseMessage : Generated.AdministrativeDocumentTemplateSearchSearchQueryResponseMessageGenerated {
+	}
+}

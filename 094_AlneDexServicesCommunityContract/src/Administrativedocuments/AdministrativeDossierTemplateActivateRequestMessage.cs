@@ -1,0 +1,29 @@
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.ReferenceData.Services.Contracts.Messages.ResponseList;
+using System.ServiceModel;
+
+namespace AlneDex.Services.Community.Contracts.Administrativedocuments {
+
+	/// <summary>
+	/// Public activation request; it only forwards constructors.
+	/// </summary>
+	[MessageContract]
+	public class AdministrativeDossierTemplateActivateRequestMessage : Generated.AdministrativeDossierTemplateActivateRequestMessageGenerated {
+
+		/// <summary>
+		/// Protected parameterless constructor kept for deserialization.
+		/// </summary>
+		protected AdministrativeDossierTemplateActivateRequestMessage() : base() {
+
+		}
+
+		public AdministrativeDossierTemplateActivateRequestMessage(IRequestCaller reqCaller) : base(reqCaller) {
+
+		}
+
+		public AdministrativeDossierTemplateActivateRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo) {
+
+		}
+
+	}
+}

@@ -1,0 +1,12 @@
+using Fenlalio.ReferenceData.Services.Contracts.Messages.ResponseList;
+using System.ServiceModel;
+
+namespace AlneDex.Services.Community.Contracts.Administrativedocuments {
+
+	/// <summary>
+	/// Public response type with no added members.
+	/// </summary>
+	[MessageContract]
+	public class AdministrativeDossierTemplateByCodeResponseMessage : Generated.AdministrativeDossierTemplateByCodeResponseMessageGenerated {
+	}
+}

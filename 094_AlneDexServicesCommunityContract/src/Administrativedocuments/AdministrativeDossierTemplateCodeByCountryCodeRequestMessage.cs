@@ -1,0 +1,29 @@
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.ReferenceData.Services.Contracts.Messages.ResponseList;
+using System.ServiceModel;
+
+namespace AlneDex.Services.Community.Contracts.Administrativedocuments {
+
+	/// <summary>
+	/// Public request; it only forwards constructors to the generated base.
+	/// </summary>
+	[MessageContract]
+	public class AdministrativeDossierTemplateCodeByCountryCodeRequestMessage : Generated.AdministrativeDossierTemplateCodeByCountryCodeRequestMessageGenerated {
+
+		/// <summary>
+		/// Protected parameterless constructor kept for deserialization.
+		/// </summary>
+		protected AdministrativeDossierTemplateCodeByCountryCodeRequestMessage() : base() {
+
+		}
+
+		public AdministrativeDossierTemplateCodeByCountryCodeRequestMessage(IRequestCaller reqCaller) : base(reqCaller) {
+
+		}
+
+		public AdministrativeDossierTemplateCodeByCountryCodeRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo) {
+
+		}
+
+	}
+}

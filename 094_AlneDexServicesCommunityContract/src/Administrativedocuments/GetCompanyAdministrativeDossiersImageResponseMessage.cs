@@ -1,0 +1,14 @@
+namespace AlneDex.Services.Community.Contracts.Administrativedocuments
+{
+    /// <summary>
+    /// GetCompanyAdministrativeDossiersImageResponseMessage is used to define <b>Response Message</b>
+    ///                         that is sent as a response message in calls of methods such as service methods from services layer:
+    ///                             <ul>
+    ///                                 <li>GetCompanyAdministrativeDossiersImage(GetCompanyAdministrativeDossiersImageRequestMessage request)</li>
+    ///                             </ul>
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class GetCompanyAdministrativeDossiersImageResponseMessage : Generated.GetCompanyAdministrativeDossiersImageResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,72 @@
+using System;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace AlneDex.Services.Community.Contracts.Advertising {
+	/// <summary>
+	/// Enumeration of order flags for fulltext advertising campaigns search.
+	/// </summary>
+	[Serializable]
+	[DataContract]
+	public enum AdCampaignSearchOrderParamDataContract {
+		/// <summary>
+		/// Name order - ASC
+		/// </summary>
+		[EnumMember]
+		NameASC,
+
+		/// <summary>
+		/// Name order - DESC
+		/// </summary>
+		[EnumMember]
+		NameDESC,
+
+		/// <summary>
+		/// Czech name order - ASC
+		/// </summary>
+		[EnumMember]
+		Name_CZ_ASC,
+
+		/// <summary>
+		/// Czech name order - DESC
+		/// </summary>
+		[EnumMember]
+		Name_CZ_DESC,
+
+		/// <summary>
+		/// Target order - ASC
+		/// </summary>
+		[EnumMember]
+		TargetASC,
+
+		/// <summary>
+		/// Target order - DESC
+		/// </summary>
+		[EnumMember]
+		TargetDESC,
+
+		/// <summary>
+		/// Start date order - ASC
+		/// </summary>
+		[EnumMember]
+		StartDateASC,
+
+		/// <summary>
+		/// Start date order - DESC
+		/// </summary>
+		[EnumMember]
+		StartDateDESC,
+
+		/// <summary>
+		/// Version date order - ASC
+		/// </summary>
+		[EnumMember]
+		VersionDateASC,
+
+		/// <summary>
+		/// Version date order - DESC
+		/// </summary>
+		[EnumMember]
+		VersionDateDESC
+	}
+}

@@ -1,0 +1,18 @@
+namespace AlneDex.Services.Community.Contracts.Advertising
+{
+    using System;
+    using System.ServiceModel;
+    using System.Runtime.Serialization;
+    using AlneDex.Services.Community.Contracts.Advertising.Generated;
+    using Fenlalio.CommonLibrary.Services.Contracts;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    
+    
+    /// <summary>
+    /// The wire name is fixed as AdCampaignUpdate. Changing it breaks existing clients.
+    /// </summary>
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AdCampaignUpdate", Namespace="http://www.alnedex.pt/community/Advertising")]
+    public class AdCampaignUpdateDataContract : AdCampaignUpdateDataContractGenerated {
+        }
+}

@@ -1,0 +1,57 @@
+namespace AlneDex.Services.Community.Contracts.Advertising.Generated
+{
+    using System;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Services;
+    using Fenlalio.CommonLibrary.Services.Contracts;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using Fenlalio.CommonLibrary.Services.Contracts.Helpers;
+    using AlneDex.CommonBusiness.Services.Contracts.CommonTypes;
+    using Fenlalio.ReferenceData.Services.Contracts;
+    
+    /// <summary>
+    /// Response for the campaign search. The rows arrive as a single list body member.
+    /// </summary>
+    [MessageContract()]
+    public class AdCampaignSearchResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
+    {
+        
+        private CustomListDataContract<AdCampaignSearchQueryResultSetDataContract> _queryResult;
+        
+        [NonSerialized()]
+        private ExtensionDataObject _extensionDataField;
+        
+        /// <summary>
+        /// This may be null when nothing is set. Readers should treat null and an empty list
+        /// separately.
+        /// </summary>
+        [MessageBodyMember()]
+        public CustomListDataContract<AdCampaignSearchQueryResultSetDataContract> QueryResult
+        {
+            get
+            {
+                return this._queryResult;
+            }
+            set
+            {
+                this._queryResult = value;
+            }
+        }
+        
+        public ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

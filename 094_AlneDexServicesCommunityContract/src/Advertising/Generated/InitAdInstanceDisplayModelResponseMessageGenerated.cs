@@ -1,0 +1,219 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+using Fenlalio.ReferenceData.Services.Contracts.Core;
+using AlneDex.Services.Community.Contracts.Companies;
+
+namespace AlneDex.Services.Community.Contracts.Advertising.Generated
+{
+    #region InitAdInstanceDisplayModelResponseMessageGenerated
+
+    /// <summary>
+    /// Definition of InitAdInstanceDisplayModelResponseMessageGenerated class
+    /// </summary>
+    [MessageContract()]
+    public class InitAdInstanceDisplayModelResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, IExtensibleDataObject
+    {
+        /// <summary>
+        /// Every reference member can be null when the service leaves it unset.
+        /// </summary>
+        private  AdInstanceDataContract _currentInstance; 
+        /// <summary>
+        /// Zones, types and zone types are three separate lists. ListOfZoneTypes has the same
+        /// element type as ListOfTypes, so it can only be told apart by name.
+        /// </summary>
+        private  Fenlalio.CommonLibrary.SOA.CustomListDataContract<AdZoneDataContract> _listOfZones; 
+        private  Fenlalio.CommonLibrary.SOA.CustomListDataContract<AdTypeDataContract> _listOfTypes; 
+        private  Fenlalio.CommonLibrary.SOA.CustomListDataContract<AdTypeDataContract> _listOfZoneTypes; 
+        private  Fenlalio.CommonLibrary.SOA.CustomListDataContract<CategoryRefDataDataContract> _foundCategories; 
+        private  Fenlalio.CommonLibrary.SOA.CustomListDataContract<CompanyDataContract> _foundTargetCompanies; 
+        private  string _targetCategoryDescription; 
+        private  string _fileToDisplayName; 
+        /// <summary>
+        /// ActiveCompanies holds the rows that can be chosen. ActiveCompaniesSelected holds only
+        /// their ids as longs, so the selected ids are matched back to those rows by id.
+        /// </summary>
+        private  Fenlalio.CommonLibrary.SOA.CustomListDataContract<AdInstanceTargetCompaniesSearchQueryResultSetDataContract> _activeCompanies; 
+        private  Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> _activeCompaniesSelected; 
+        private  AdCampaignDataContract _currentCampaign; 
+		/// <summary>
+		/// NonSerialized keeps the unknown-member bag out of binary serialization.
+		/// </summary>
+		[NonSerialized]
+        private ExtensionDataObject _extensionDataField;
+ 
+        [MessageBodyMember()]
+        public  AdInstanceDataContract CurrentInstance
+        {
+            get
+            {
+                return _currentInstance; 
+            }
+            set 
+            {
+            
+                _currentInstance = value;
+            }
+          }    
+    
+        [MessageBodyMember()]
+        public  Fenlalio.CommonLibrary.SOA.CustomListDataContract<AdZoneDataContract> ListOfZones
+        {
+            get
+            {
+                return _listOfZones; 
+            }
+            set 
+            {
+            
+                _listOfZones = value;
+            }
+          }    
+    
+        [MessageBodyMember()]
+        public  Fenlalio.CommonLibrary.SOA.CustomListDataContract<AdTypeDataContract> ListOfTypes
+        {
+            get
+            {
+                return _listOfTypes; 
+            }
+            set 
+            {
+            
+                _listOfTypes = value;
+            }
+          }    
+    
+        [MessageBodyMember()]
+        public  Fenlalio.CommonLibrary.SOA.CustomListDataContract<AdTypeDataContract> ListOfZoneTypes
+        {
+            get
+            {
+                return _listOfZoneTypes; 
+            }
+            set 
+            {
+            
+                _listOfZoneTypes = value;
+            }
+          }    
+    
+        [MessageBodyMember()]
+        public  Fenlalio.CommonLibrary.SOA.CustomListDataContract<CategoryRefDataDataContract> FoundCategories
+        {
+            get
+            {
+                return _foundCategories; 
+            }
+            set 
+            {
+            
+                _foundCategories = value;
+            }
+          }    
+    
+        [MessageBodyMember()]
+        public  Fenlalio.CommonLibrary.SOA.CustomListDataContract<CompanyDataContract> FoundTargetCompanies
+        {
+            get
+            {
+                return _foundTargetCompanies; 
+            }
+            set 
+            {
+            
+                _foundTargetCompanies = value;
+            }
+          }    
+    
+        [MessageBodyMember()]
+        public  string TargetCategoryDescription
+        {
+            get
+            {
+                return _targetCategoryDescription; 
+            }
+            set 
+            {
+            
+                _targetCategoryDescription = value;
+            }
+          }    
+    
+        [MessageBodyMember()]
+        public  string FileToDisplayName
+        {
+            get
+            {
+                return _fileToDisplayName; 
+            }
+            set 
+            {
+            
+                _fileToDisplayName = value;
+            }
+          }    
+    
+        [MessageBodyMember()]
+        public  Fenlalio.CommonLibrary.SOA.CustomListDataContract<AdInstanceTargetCompaniesSearchQueryResultSetDataContract> ActiveCompanies
+        {
+            get
+            {
+                return _activeCompanies; 
+            }
+            set 
+            {
+            
+                _activeCompanies = value;
+            }
+          }    
+    
+        [MessageBodyMember()]
+        public  Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> ActiveCompaniesSelected
+        {
+            get
+            {
+                return _activeCompaniesSelected; 
+            }
+            set 
+            {
+            
+                _activeCompaniesSelected = value;
+            }
+          }    
+    
+        [MessageBodyMember()]
+        public  AdCampaignDataContract CurrentCampaign
+        {
+            get
+            {
+                return _currentCampaign; 
+            }
+            set 
+            {
+            
+                _currentCampaign = value;
+            }
+          }    
+    
+				#region IExtensibleDataObject Members
+ 
+				/// <summary>
+				/// This keeps members from newer contract versions so they survive a round trip.
+				/// </summary>
+				public ExtensionDataObject ExtensionData
+				{
+					get
+					{
+						return _extensionDataField;
+					}
+					set
+					{
+						_extensionDataField = value;
+					}
+				}
+				#endregion
+    }
+    #endregion
+}

@@ -1,0 +1,36 @@
+using System;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+
+using Fenlalio.CommonLibrary.SOA;
+namespace AlneDex.Services.Community.Contracts.Advertising.Generated
+{
+    [MessageContract]
+    public class SmartyTipGetByIdResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
+    {
+        /// <summary>
+        /// Single tip; may be null when no tip matches the Id.
+        /// </summary>
+        private SmartyTipDataContract _queryResult;
+        
+		#region Public Properties
+		[MessageBodyMember]
+		public SmartyTipDataContract QueryResult
+		{
+			get { return this._queryResult; }
+			set { this._queryResult = value; }
+		}
+		/// <summary>
+		/// Kept so unknown members survive a round trip.
+		/// </summary>
+		[NonSerializedAttribute]
+		private ExtensionDataObject _extensionDataField;
+
+		public ExtensionDataObject ExtensionData
+		{
+			get { return this._extensionDataField; }
+			set { this._extensionDataField = value; }
+		}
+		#endregion // Public Properties
+    }
+}

@@ -1,0 +1,28 @@
+using System.ServiceModel;
+using AlneDex.Services.Community.Contracts.Advertising.Generated;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.SOA;
+
+
+namespace AlneDex.Services.Community.Contracts.Advertising
+{
+    /// <summary>
+    /// The exposed request type only forwards its constructors to the generated base.
+    /// </summary>
+    [MessageContract]
+    public class InitAdCampaignManagementBulkActionModelRequestMessage : InitAdCampaignManagementBulkActionModelRequestMessageGenerated
+    {
+
+        protected InitAdCampaignManagementBulkActionModelRequestMessage()
+        {
+        }
+        
+        public InitAdCampaignManagementBulkActionModelRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        public InitAdCampaignManagementBulkActionModelRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo)
+        {
+        }
+    }
+}

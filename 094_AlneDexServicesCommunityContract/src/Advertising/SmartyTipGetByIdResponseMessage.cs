@@ -1,0 +1,14 @@
+using System.ServiceModel;
+
+using AlneDex.Services.Community.Contracts.Advertising.Generated;
+
+namespace AlneDex.Services.Community.Contracts.Advertising
+{
+    /// <summary>
+    /// Empty subclass over the generated get-by-id response.
+    /// </summary>
+    [MessageContract]
+    public class SmartyTipGetByIdResponseMessage : SmartyTipGetByIdResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Community.Contracts.App
+{
+    #region APPQuarterEnumDataContract
+
+    [Serializable]
+    [DataContract]
+    public enum APPQuarterEnumDataContract
+    {
+        /// <summary>
+        /// Q1 is member value 0 and Q4 is 3, so quarter number minus one gives the member.
+        /// </summary>
+        [EnumMember] Q1,
+        [EnumMember] Q2,
+        [EnumMember] Q3,
+        [EnumMember] Q4
+    }
+
+    #endregion APPQuarterEnumDataContract
+}

@@ -1,0 +1,11 @@
+namespace AlneDex.Services.Community.Contracts.App
+{
+    using System.ServiceModel;
+    using AlneDex.Services.Community.Contracts.App.Generated;
+    
+    
+    [System.ServiceModel.MessageContractAttribute()]
+    public partial class AcquisitionRelatedNoticesGetByIdResponseMessage : AcquisitionRelatedNoticesGetByIdResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,26 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime;
+using System.ServiceModel;
+using System.ServiceModel.Activation;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.EntityStatus;
+using Fenlalio.CommonLibrary.DataValidation;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.InstrumentationSupport;
+using Fenlalio.CommonLibrary.ExceptionHandling;
+using Fenlalio.CommonLibrary.Services.Contracts.Data;
+using AlneDex.Services.Community.Contracts.App.Generated;
+namespace AlneDex.Services.Community.Contracts.App
+{
+    /// <summary>
+    /// This empty subclass is the public type, so members added here survive regeneration of the
+    /// generated base.
+    /// </summary>
+    [MessageContract]
+    public class AcquisitionsSupplierSearchResponseMessage : AcquisitionsSupplierSearchResponseMessageGenerated 
+    {
+    }
+}

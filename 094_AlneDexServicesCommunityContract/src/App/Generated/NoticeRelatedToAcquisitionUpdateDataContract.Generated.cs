@@ -1,0 +1,138 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Community.Contracts.App.Generated
+{
+    [DataContract(Namespace = "http://www.alnedex.pt/community/App")]
+	[Serializable]
+    public partial class NoticeRelatedToAcquisitionUpdateDataContractGenerated : EntityDataContract, IExtensibleDataObject
+    {
+
+        private string _noticeUniqueIdentifier;
+        private string _noticeReference;
+        private string _noticePPI;
+        private long _noticeId;
+        private bool _noticeCanceled;
+        private long _id;
+        /// <summary>
+        /// VersionNumber is the only member the update contract adds over create. It is required,
+        /// so every update must send it.
+        /// </summary>
+        private int _versionNumber;        		             
+        [NonSerialized]
+        private ExtensionDataObject _extensionDataField;
+        
+        [DataMember(IsRequired = true)]
+		public string NoticeUniqueIdentifier
+		{
+			get
+			{
+				return _noticeUniqueIdentifier;
+			}
+			set
+			{
+				_noticeUniqueIdentifier = value;
+			}
+		}
+
+        [DataMember(IsRequired = false)]
+		public string NoticeReference
+		{
+			get
+			{
+				return _noticeReference;
+			}
+			set
+			{
+				_noticeReference = value;
+			}
+		}
+
+        [DataMember(IsRequired = true)]
+		public string NoticePPI
+		{
+			get
+			{
+				return _noticePPI;
+			}
+			set
+			{
+				_noticePPI = value;
+			}
+		}
+
+        [DataMember(IsRequired = true)]
+		public long NoticeId
+		{
+			get
+			{
+				return _noticeId;
+			}
+			set
+			{
+				_noticeId = value;
+			}
+		}
+
+        [DataMember(IsRequired = true)]
+		public bool NoticeCanceled
+		{
+			get
+			{
+				return _noticeCanceled;
+			}
+			set
+			{
+				_noticeCanceled = value;
+			}
+		}
+
+        [DataMember(IsRequired = true)]
+		public long Id
+		{
+			get
+			{
+				return _id;
+			}
+			set
+			{
+				_id = value;
+			}
+		}
+
+        /// <summary>
+        /// As an int with IsRequired, an omitted version fails deserialization, while 0 is
+        /// accepted.
+        /// </summary>
+        [DataMember(IsRequired = true)]
+		public int VersionNumber
+		{
+			get
+			{
+				return _versionNumber;
+			}
+			set
+			{
+				_versionNumber = value;
+			}
+		}
+        
+		public ExtensionDataObject ExtensionData
+		{
+			get
+			{
+				return _extensionDataField;
+			}
+			set
+			{
+				_extensionDataField = value;
+			}
+		}
+
+
+
+
+    }
+}

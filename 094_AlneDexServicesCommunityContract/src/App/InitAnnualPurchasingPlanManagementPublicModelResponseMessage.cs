@@ -1,0 +1,12 @@
+using AlneDex.Services.Community.Contracts.App;
+namespace AlneDex.Services.Community.Contracts.App
+{
+    /// <summary>
+    /// Message Contract para o métodos do tipo "InitAnnualPurchasingPlanManagementPublicModel"
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class InitAnnualPurchasingPlanManagementPublicModelResponseMessage : Generated.InitAnnualPurchasingPlanManagementPublicModelResponseMessageGenerated
+    {
+
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Community.Contracts.App
+{
+	/// <summary>
+	/// Data contract representing the content for instances of the NoticeRelatedToAcquisition entity
+	/// </summary>
+	[Serializable]
+	[DataContract(Name="NoticeRelatedToAcquisition", Namespace="http://www.alnedex.pt/community/App")]
+    public partial class NoticeRelatedToAcquisitionDataContract : AlneDex.Services.Community.Contracts.App.Generated.NoticeRelatedToAcquisitionDataContractGenerated
+    {
+
+    }
+}

@@ -1,0 +1,16 @@
+namespace AlneDex.Services.Community.Contracts.App {
+    using System;
+    using System.Runtime.Serialization;
+    
+    
+    /// <summary>
+    /// 
+    ///             Data contract for the SupplierAcquisitionsSearchTotalRows query.
+    /// 
+    /// </summary>
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SupplierAcquisitionsSearchTotalRowsQueryParameters", Namespace="http://www.alnedex" +
+        ".pt/community/App")]
+    public partial class SupplierAcquisitionsSearchTotalRowsQueryParametersDataContract : AlneDex.Services.Community.Contracts.App.Generated.SupplierAcquisitionsSearchTotalRowsQueryParametersDataContractGenerated {
+    }
+}

@@ -1,0 +1,22 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary;
+using AlneDex.Services.Community.Contracts;
+using AlneDex.Services.Community.Contracts.Management;
+using AlneDex.Services.Community.Contracts.SupportData;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.Translator.Services.Contracts.Translator;
+using Fenlalio.ReferenceData.Services.Contracts.MasterData;
+
+namespace AlneDex.Services.Community.Contracts.App
+{
+	/// <summary>
+	/// Public parameterless constructor, so the service can create the response and fill its
+	/// members.
+	/// </summary>
+	[global::System.ServiceModel.MessageContract()]
+	public class SupplierAnnualPurchasingPlanExportAcquisitionsNeedsSearchToExcelResponseMessage : AlneDex.Services.Community.Contracts.App.Generated.SupplierAnnualPurchasingPlanExportAcquisitionsNeedsSearchToExcelResponseMessageGenerated {
+		public SupplierAnnualPurchasingPlanExportAcquisitionsNeedsSearchToExcelResponseMessage (): base() {
+		}
+	}
+}

@@ -1,0 +1,29 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary;
+using AlneDex.Services.Community.Contracts;
+using AlneDex.Services.Community.Contracts.Management;
+using AlneDex.Services.Community.Contracts.SupportData;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.Translator.Services.Contracts.Translator;
+using Fenlalio.ReferenceData.Services.Contracts.MasterData;
+
+namespace AlneDex.Services.Community.Contracts.App
+{
+	/// <summary>
+	/// Fixed wire name, independent of the class name.
+	/// </summary>
+	[global::System.Serializable()]
+	[global::System.Runtime.Serialization.DataContractAttribute(Namespace = "http://www.sourcing.example/community/App", Name = "SupplierAnnualPurchasingPlanSearchByAPPQueryParameters")]
+	public class SupplierAnnualPurchasingPlanSearchByAPPQueryParametersDataContract : AlneDex.Services.Community.Contracts.App.Generated.SupplierAnnualPurchasingPlanSearchByAPPQueryParametersDataContractGenerated
+	{
+		/// <summary>
+		/// Public parameterless constructor for the serializer.
+		/// </summary>
+		public SupplierAnnualPurchasingPlanSearchByAPPQueryParametersDataContract (): base() {
+		}
+	}
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using System.Security.Cryptography;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Community.Contracts.BiSupport.Generated;
+
+namespace AlneDex.Services.Community.Contracts.BiSupport
+{
+    /// <seealso cref="AlneDex.Services.Community.Contracts.BiSupport.Generated.BuyerObjectiveUpdateDataContractGenerated" />
+    [System.Runtime.Serialization.DataContract(Name="BuyerObjectiveUpdate", Namespace="http://www.alnedex.example/community/BiSupport")]
+	[System.SerializableAttribute()]
+    public class BuyerObjectiveUpdateDataContract : Generated.BuyerObjectiveUpdateDataContractGenerated
+    {
+    }
+}

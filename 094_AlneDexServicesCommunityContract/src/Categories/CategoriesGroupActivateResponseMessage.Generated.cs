@@ -1,0 +1,20 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Common.ErrorHandling;
+using Fenlalio.CommonLibrary.Common.ErrorHandling.BaseCodeMessage;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Errors;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.ReferenceData.Services.Contracts.Translation;
+
+namespace AlneDex.Services.Community.Contracts.Categories
+{
+    /// <summary>
+    /// Message contract for the activate operation's response. It adds no members, so the body
+    /// comes entirely from the generated base type it derives from.
+    /// </summary>
+    [MessageContract]
+    public class CategoriesGroupActivateResponseMessage : Generated.CategoriesGroupActivateResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.ReferenceData.Services.Contracts.Translation;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Common.ErrorHandling;
+using Fenlalio.CommonLibrary.Common.ErrorHandling.BaseCodeMessage;
+
+namespace AlneDex.Services.Community.Contracts.Categories
+{
+    /// <summary>
+    /// The explicit Name fixes the wire name as CategoriesGroupCreate, so renaming the class does
+    /// not change the contract clients see.
+    /// </summary>
+    [Serializable]
+    [DataContract(Name = "CategoriesGroupCreate", Namespace = "http://www.platform.example/community/Categories")]
+    public class CategoriesGroupCreateDataContract : Generated.CategoriesGroupCreateDataContractGenerated        
+    {
+    }
+}

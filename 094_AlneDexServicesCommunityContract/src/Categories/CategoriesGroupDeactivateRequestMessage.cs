@@ -1,0 +1,25 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Common.ErrorHandling;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common.ErrorHandling.BaseCodeMessage;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Errors;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.ReferenceData.Services.Contracts.Translation;
+
+namespace AlneDex.Services.Community.Contracts.Categories
+{
+    /// <summary>
+    /// The constructors only pass through to the generated base, so callers still have to supply an
+    /// IRequestCaller or a RequestMessageInfo.
+    /// </summary>
+    [MessageContract]
+    public class CategoriesGroupDeactivateRequestMessage : Generated.CategoriesGroupDeactivateRequestMessageGenerated
+    {
+        protected CategoriesGroupDeactivateRequestMessage() : base() { }
+
+        public CategoriesGroupDeactivateRequestMessage(IRequestCaller reqCaller) : base(reqCaller) { }
+        public CategoriesGroupDeactivateRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo) { }
+    }
+}

@@ -1,0 +1,20 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Common.ErrorHandling;
+using Fenlalio.CommonLibrary.Common.ErrorHandling.BaseCodeMessage;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Errors;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.ReferenceData.Services.Contracts.Translation;
+
+namespace AlneDex.Services.Community.Contracts.Categories
+{
+    /// <summary>
+    /// An empty wrapper, so this type can take handwritten additions without touching the generated
+    /// file.
+    /// </summary>
+    [MessageContract]
+    public class CategoriesGroupDeactivateResponseMessage : Generated.CategoriesGroupDeactivateResponseMessageGenerated
+    {
+    }
+}

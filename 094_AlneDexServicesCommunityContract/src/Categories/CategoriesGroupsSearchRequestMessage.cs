@@ -1,0 +1,23 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Common.ErrorHandling;
+using Fenlalio.CommonLibrary.Common.ErrorHandling.BaseCodeMessage;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Errors;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.ReferenceData.Services.Contracts.Translation;
+
+namespace AlneDex.Services.Community.Contracts.Categories
+{
+    /// <summary>
+    /// Its constructors mirror the generated base.
+    /// </summary>
+    [MessageContract]
+    public class CategoriesGroupsSearchRequestMessage : Generated.CategoriesGroupsSearchRequestMessageGenerated
+    {
+        protected CategoriesGroupsSearchRequestMessage() : base() { }
+
+        public CategoriesGroupsSearchRequestMessage(IRequestCaller reqCaller) : base(reqCaller) { }
+        public CategoriesGroupsSearchRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo) { }
+    }
+}

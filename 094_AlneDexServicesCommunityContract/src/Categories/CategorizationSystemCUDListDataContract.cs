@@ -1,0 +1,20 @@
+using System;
+using System.Runtime.Serialization;
+ 
+using Fenlalio.CommonLibrary.SOA;
+using V = Fenlalio.CommonLibrary;
+
+namespace AlneDex.Services.Community.Contracts.Categories
+{
+	/// <summary>
+	/// Batch list pairing create and update payloads for categorization systems in one contract.
+	/// </summary>
+	[Serializable]
+	[DataContract(Namespace="http://www.alnedex.pt/community/Categories")]
+	public class CategorizationSystemCUDListDataContract : CUDListDataContract<CategorizationSystemCreateDataContract, CategorizationSystemUpdateDataContract>
+	{
+	
+	
+	}
+
+}

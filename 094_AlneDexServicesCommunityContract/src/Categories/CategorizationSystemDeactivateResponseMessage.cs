@@ -1,0 +1,18 @@
+using System.ServiceModel;
+ 
+using Fenlalio.CommonLibrary.SOA;
+using V = Fenlalio.CommonLibrary;
+
+namespace AlneDex.Services.Community.Contracts.Categories
+{
+	/// <summary>
+	/// Empty subclass kept as the public response type.
+	/// </summary>
+	[MessageContract]
+	public class CategorizationSystemDeactivateResponseMessage : Generated.CategorizationSystemDeactivateResponseMessageGenerated
+	{
+	
+	
+	}
+
+}

@@ -1,0 +1,79 @@
+using System;
+using System.Runtime.Serialization;
+ 
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using V = Fenlalio.CommonLibrary;
+
+namespace AlneDex.Services.Community.Contracts.Categories.Generated
+{
+	/// <summary>
+	/// Update payload; same members as create plus a version number.
+	/// </summary>
+	[Serializable]
+	[DataContract(Namespace="http://www.alnedex.pt/community/Categories")]
+	public class CategorizationSystemUpdateDataContractGenerated : EntityDataContract, IExtensibleDataObject
+	{
+		string _uniqueName;
+		long _configurationFileId;
+		bool _selectable;
+		long _id;
+		BaseStateDataContract _activationState;
+		int _versionNumber;
+		
+		[DataMember(IsRequired = true)]
+		public string UniqueName
+		{
+			get { return _uniqueName; }
+			set { _uniqueName = value; }
+		}
+
+		[DataMember(IsRequired = true)]
+		public long ConfigurationFileId
+		{
+			get { return _configurationFileId; }
+			set { _configurationFileId = value; }
+		}
+
+		[DataMember(IsRequired = true)]
+		public bool Selectable
+		{
+			get { return _selectable; }
+			set { _selectable = value; }
+		}
+
+		[DataMember(IsRequired = true)]
+		public long Id
+		{
+			get { return _id; }
+			set { _id = value; }
+		}
+
+		[DataMember(IsRequired = true)]
+		public BaseStateDataContract ActivationState
+		{
+			get { return _activationState; }
+			set { _activationState = value; }
+		}
+
+		/// <summary>
+		/// Version of the entity the caller last read, required on every update.
+		/// </summary>
+		[DataMember(IsRequired = true)]
+		public int VersionNumber
+		{
+			get { return _versionNumber; }
+			set { _versionNumber = value; }
+		}
+		
+		[NonSerialized]
+        ExtensionDataObject _extensionDataField;
+		
+        public ExtensionDataObject ExtensionData
+        {
+            get { return _extensionDataField; }
+            set { _extensionDataField = value; }
+        }
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.Translator.Common;
+
+namespace AlneDex.Services.Community.Contracts.Certificatekb
+{
+	/// <summary>
+	/// Pairs the create and update certificate contracts in one list type for combined create,
+	/// update and delete requests.
+	/// </summary>
+	[DataContract(Namespace="http://www.alnedex.example/community/Certificatekb")]
+	[Serializable]
+	public class CertificateInfoCUDListDataContract : CUDListDataContract<CertificateInfoCreateDataContract, CertificateInfoUpdateDataContract>
+    {
+    }
+}

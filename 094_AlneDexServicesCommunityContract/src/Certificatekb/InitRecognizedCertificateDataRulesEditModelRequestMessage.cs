@@ -1,0 +1,41 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.MessageHeaders;
+using Fenlalio.CommonLibrary;
+using Fenlalio.ReferenceData.Contracts;
+using fupl = Fenlalio.ReferenceData.Contracts.Files.UploadedFiles;
+using AlneDex.CommonBusiness.Contracts;
+using Trl = Fenlalio.Translator.Contracts;
+using AlneDex.Services.Community.Contracts.Certificatekb.Generated;
+
+namespace AlneDex.Services.Community.Contracts.Certificatekb
+{
+    /// <summary>
+    /// Defines the "InitRecognizedCertificateDataRulesEditModel" Request Message Contract.
+    /// </summary>
+    [MessageContract]
+    public class InitRecognizedCertificateDataRulesEditModelRequestMessage : InitRecognizedCertificateDataRulesEditModelRequestMessageGenerated
+    {
+        
+        #region Constructors
+
+		/// <summary>
+		/// Constructs a default instance of the "InitRecognizedCertificateDataRulesEditModel" Request Message Data Contract.
+		/// </summary>
+        protected InitRecognizedCertificateDataRulesEditModelRequestMessage() : base() { }
+        
+		/// <summary>
+		/// Constructs a "InitRecognizedCertificateDataRulesEditModel" Request Message Data Contract instance with its "Request Caller" set according to the given parameter.
+		/// </summary>
+		/// <param name="reqCaller">The Request Caller of this message.</param>
+		public InitRecognizedCertificateDataRulesEditModelRequestMessage(IRequestCaller reqCaller) : base(reqCaller) { }
+		
+		/// <summary>
+		/// Constructs a "InitRecognizedCertificateDataRulesEditModel" Request Message Data Contract instance with its request information set according to the given parameter.
+		/// </summary>
+		/// <param name="reqInfo">The Request Information of this message.</param>
+		public InitRecognizedCertificateDataRulesEditModelRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo) { }
+		
+        #endregion
+    }
+}

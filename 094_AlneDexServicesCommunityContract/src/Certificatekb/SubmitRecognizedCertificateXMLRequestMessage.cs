@@ -1,0 +1,38 @@
+using System.ServiceModel;
+
+namespace AlneDex.Services.Community.Contracts.Certificatekb {
+
+    /// <summary>
+    /// Class SubmitRecognizedCertificateXMLRequestMessage.
+    /// </summary>
+    [MessageContract()]
+    public partial class SubmitRecognizedCertificateXMLRequestMessage : Generated.SubmitRecognizedCertificateXMLRequestMessageGenerated {
+
+        /// <summary>
+        /// This constructor is required because of the framework, other constructors
+        /// can be created to add required arguments.
+        /// </summary>
+        protected SubmitRecognizedCertificateXMLRequestMessage() {
+        }
+
+        /// <summary>
+        /// Constructor of the class SubmitRecognizedCertificateXMLRequestMessage.
+        /// </summary>
+        /// <param name="reqCaller" type="Vortal.CommonLibrary.SOA.IRequestCaller">
+        ///  The caller of the request operation.
+        /// </param>
+        public SubmitRecognizedCertificateXMLRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+                base(reqCaller) {
+        }
+
+        /// <summary>
+        /// Constructor of the class SubmitRecognizedCertificateXMLRequestMessage.
+        /// </summary>
+        /// <param name="reqInfo" type="Vortal.CommonLibrary.SOA.RequestMessageInfo">
+        ///  The request control parameters that defines generic aspects like caller user locale or logging level.
+        /// </param>
+        public SubmitRecognizedCertificateXMLRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+                base(reqInfo) {
+        }
+    }
+}

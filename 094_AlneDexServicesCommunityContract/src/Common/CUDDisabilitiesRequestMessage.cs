@@ -1,0 +1,40 @@
+using AlneDex.Services.Community.Contracts;
+using AlneDex.Services.Community.Contracts.Common.Generated;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Community.Contracts.Common
+{
+    /// <summary>
+    /// A data contract used to generate MessageContract
+    /// </summary>
+    [MessageContract] 
+    public class CUDDisabilitiesRequestMessage : CUDDisabilitiesRequestMessageGenerated
+    {
+
+        /// <summary>
+        /// Default Ctor required for deserialization
+        /// </summary>
+        protected CUDDisabilitiesRequestMessage()
+        {
+        }
+
+        /// <summary>
+        /// Callers use this constructor or the next one. The parameterless one is protected and
+        /// kept only for deserialization.
+        /// </summary>
+        public CUDDisabilitiesRequestMessage(IRequestCaller reqCaller)
+            :base(reqCaller)
+        {
+        }
+
+    
+        /// <summary>
+        /// This forwards the request info unchanged to the generated base, which adds no logic.
+        /// </summary>
+        public CUDDisabilitiesRequestMessage(RequestMessageInfo reqInfo)
+            : base(reqInfo)
+        {
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA.Validation;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
+using Fenlalio.ReferenceData.Services.Contracts.Security.ACLs;
+using Fenlalio.CommonLibrary.SOA.Core;
+using AlneDex.Services.Community.Contracts.Common;
+
+namespace AlneDex.Services.Community.Contracts.Common
+{
+	/// <summary>
+	/// Auto generated class, do not modify as it will be overridden next model generation.
+	/// Modify the class collaborative class: FileBaseConfigurationsGetAllResponseMessage.cs
+	/// in the current folder
+	/// </summary>
+
+	[MessageContract]
+	public class FileBaseConfigurationsGetAllResponseMessage : Generated.FileBaseConfigurationsGetAllResponseMessageGenerated
+	{
+
+	  // Constructors
+
+		public FileBaseConfigurationsGetAllResponseMessage() {}
+	}
+}

@@ -1,0 +1,54 @@
+namespace AlneDex.Services.Community.Contracts.Common.Generated
+{
+    using System;
+    using System.Runtime.Serialization;
+    
+    
+    /// <summary>
+    /// Data contract for class 'ContactFaxContact'
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.alnedex.pt/community/Common")]
+    public class ContactFaxContactDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject
+    {
+        /// <summary>
+        /// This keeps the extension data out of [Serializable] formatter output. The
+        /// DataContractSerializer ignores this attribute and round-trips unknown elements through
+        /// ExtensionData instead.
+        /// </summary>
+        [NonSerialized]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+        
+        private string _faxNumber;
+        
+        /// <summary>
+        /// FaxNumber
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string FaxNumber
+        {
+            // This is optional: a missing FaxNumber element deserializes as null, and the value is
+            // passed through unchecked.
+            get
+            {
+                return this._faxNumber;
+            }
+            set
+            {
+                this._faxNumber = value;
+            }
+        }
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,86 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.Services.Community.Contracts.Common.Generated
+{
+ /// <summary>
+ /// Request for all contact kinds of a single company, identified by code.
+ /// </summary>
+ [System.ServiceModel.MessageContract()]
+ public class GetCompanyFaxsAndEmailsByCompanyCodeRequestMessageGenerated : RequestMessageDataContract, IExtensibleDataObject
+ {
+  private string _companyCode;
+
+  [System.NonSerialized()]
+  private ExtensionDataObject _extensionDataField;
+
+  /// <summary>
+  /// Protected so new requests must pass a caller or request info to the base.
+  /// </summary>
+  protected GetCompanyFaxsAndEmailsByCompanyCodeRequestMessageGenerated()
+  {
+  }
+
+  public GetCompanyFaxsAndEmailsByCompanyCodeRequestMessageGenerated(IRequestCaller reqCaller)
+   : base(reqCaller)
+  {
+  }
+
+  public GetCompanyFaxsAndEmailsByCompanyCodeRequestMessageGenerated(RequestMessageInfo reqInfo)
+   : base(reqInfo)
+  {
+  }
+
+  [System.ServiceModel.MessageBodyMember()]
+  public string CompanyCode
+  {
+   get
+   {
+    return _companyCode;
+   }
+   set
+   {
+    _companyCode = value;
+   }
+  }
+
+  public ExtensionDataObject ExtensionData
+  {
+   get
+   {
+    return _extensionDataField;
+   }
+   set
+   {
+    _extensionDataField = value;
+   }
+  }
+ }
+}
+
+namespace AlneDex.Services.Community.Contracts.Common
+{
+ /// <summary>
+ /// Adds no members; operations refer to this type rather than the generated base.
+ /// </summary>
+ [System.ServiceModel.MessageContract()]
+ public class GetCompanyFaxsAndEmailsByCompanyCodeRequestMessage : AlneDex.Services.Community.Contracts.Common.Generated.GetCompanyFaxsAndEmailsByCompanyCodeRequestMessageGenerated
+ {
+  protected GetCompanyFaxsAndEmailsByCompanyCodeRequestMessage()
+  {
+  }
+
+  public GetCompanyFaxsAndEmailsByCompanyCodeRequestMessage(IRequestCaller reqCaller)
+   : base(reqCaller)
+  {
+  }
+
+  public GetCompanyFaxsAndEmailsByCompanyCodeRequestMessage(RequestMessageInfo reqInfo)
+   : base(reqInfo)
+  {
+  }
+ }
+}

@@ -1,0 +1,64 @@
+namespace AlneDex.Services.Community.Contracts.Common.Generated {
+    using Fenlalio.CommonLibrary.Exceptions;
+    using AlneDex.Services.Community.Contracts;
+    using Fenlalio.CommonLibrary.Serialization;
+    using Fenlalio.CommonLibrary.Messages;
+    using Fenlalio.CommonLibrary.SOA;
+    using System;
+    using System.ServiceModel.Channels;
+    using System.Data.Common;
+    using System.Linq.Expressions;
+    using Fenlalio.CommonLibrary.DataBaseOperations;
+    using AlneDex.Services.Community.Contracts.Common;
+    using Fenlalio.CommonLibrary.Auditing;
+    using System.Xml.Serialization;
+    using Fenlalio.CommonLibrary.Auditing.Infrastructure;
+    using Fenlalio.CommonLibrary.ExtensionMethods;
+    using System.Data.SqlClient;
+    using Fenlalio.CommonLibrary.MSTranslator;
+    using Fenlalio.ReferenceData.Entities;
+    using Fenlalio.CommonLibrary.SOA.Serialization;
+    using AlneDex.BusinessLibrary.Community.BusinessLogic;
+    using System.Runtime.Serialization;
+    
+    
+    /// <summary>
+    /// Class to encapsulate response message members for method GetLocationModelByUniqueIdentifier.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class GetLocationModelByUniqueIdentifierResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        /// <summary>
+        /// A single object rather than a list; it may be null when no model matches.
+        /// </summary>
+        private GetLocationModelByUniqueIdentifierQueryResultSetDataContract _queryResult;
+        
+        [System.NonSerialized()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+        
+        /// <summary>
+        /// Order 0 makes the result the first body member.
+        /// </summary>
+        [System.ServiceModel.MessageBodyMemberAttribute(Order=0)]
+        public GetLocationModelByUniqueIdentifierQueryResultSetDataContract QueryResult {
+            get {
+                return this._queryResult;
+            }
+            set {
+                this._queryResult = value;
+            }
+        }
+
+        /// <summary>
+        /// Keeps unknown response elements intact.
+        /// </summary>
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this._extensionDataField;
+            }
+            set {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

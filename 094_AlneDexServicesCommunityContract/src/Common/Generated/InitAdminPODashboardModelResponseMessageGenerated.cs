@@ -1,0 +1,40 @@
+   namespace AlneDex.Services.Community.Contracts.Common.Generated
+   {
+       using System;
+       using System.Runtime.Serialization;
+       using System.ServiceModel;
+       using Fenlalio.CommonLibrary.SOA;
+
+       /// <summary>
+       /// This class is responsible for creating instances of the container: InitAdminPODashboardModelResponseMessage.
+       /// </summary>
+       [MessageContract]
+       public class InitAdminPODashboardModelResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject
+       {
+
+           // MessageBodyMember declarations
+           private System.Nullable<long> _dummy;
+
+           // Message Body Contract members
+           [MessageBodyMember]
+           public System.Nullable<long> Dummy
+           {
+                  // The only body member of this response, and nothing in this type reads or sets
+                  // it; it stays null unless assigned.
+                  get { return _dummy; }
+                  set { _dummy = (Int64?)value; }
+           }
+
+           // Private fields resource been used by the serialization protocol
+           [NonSerialized]
+           private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+           /// <summary>
+           /// Preserves elements that this contract version does not declare.
+           /// </summary>
+           public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+           {
+               get { return _extensionDataField; }
+               set { _extensionDataField = value; }
+           }
+       }
+   }

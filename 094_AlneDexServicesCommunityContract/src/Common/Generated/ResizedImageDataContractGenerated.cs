@@ -1,0 +1,119 @@
+namespace AlneDex.Services.Community.Contracts.Common.Generated
+{
+	using System;
+	using System.Runtime.Serialization;
+	using System.ServiceModel;
+	using Fenlalio.CommonLibrary.Collections;
+	using Fenlalio.CommonLibrary.SOA;
+	
+	[Serializable]
+	[DataContractAttribute(Namespace="http://www.alnedex.example/community/Common")]
+	public partial class ResizedImageDataContractGenerated : EntityDataContract, IExtensibleDataObject
+	{
+		
+		/// <summary>
+		/// Location, ImageKey and ImageName are required elements, though empty strings still pass.
+		/// </summary>
+		private string _location;
+		
+		private string _imageKey;
+		
+		private string _imageName;
+		
+		/// <summary>
+		/// Required and non-nullable, so it always appears on the wire.
+		/// </summary>
+		private long _id;
+		
+		/// <summary>
+		/// Optional; null means no owner company was sent, not owner 0.
+		/// </summary>
+		private Nullable<System.Int64> _ownerCompanyId;
+		
+		[NonSerialized()]
+		private ExtensionDataObject _extensionDataField;
+		
+		/// <summary>
+		/// Members match the create contract, so the two serialize with the same member names.
+		/// </summary>
+		[DataMemberAttribute(IsRequired=true)]
+		public string Location
+		{
+			get
+			{
+				return _location;
+			}
+			set
+			{
+				_location = value;
+			}
+		}
+		
+		[DataMemberAttribute(IsRequired=true)]
+		public string ImageKey
+		{
+			get
+			{
+				return _imageKey;
+			}
+			set
+			{
+				_imageKey = value;
+			}
+		}
+		
+		[DataMemberAttribute(IsRequired=true)]
+		public string ImageName
+		{
+			get
+			{
+				return _imageName;
+			}
+			set
+			{
+				_imageName = value;
+			}
+		}
+		
+		[DataMemberAttribute(IsRequired=true)]
+		public long Id
+		{
+			get
+			{
+				return _id;
+			}
+			set
+			{
+				_id = value;
+			}
+		}
+		
+		[DataMemberAttribute(IsRequired=false)]
+		public Nullable<System.Int64> OwnerCompanyId
+		{
+			get
+			{
+				return _ownerCompanyId;
+			}
+			set
+			{
+				_ownerCompanyId = value;
+			}
+		}
+		
+		/// <summary>
+		/// Keeps unknown members across round trips.
+		/// </summary>
+		public ExtensionDataObject ExtensionData
+		{
+			get
+			{
+				return _extensionDataField;
+			}
+			set
+			{
+				_extensionDataField = value;
+			}
+		}
+	}
+}

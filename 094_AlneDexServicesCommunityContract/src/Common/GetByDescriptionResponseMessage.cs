@@ -1,0 +1,17 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Common;
+using AlneDex.Services.Community.Contracts.Common.Generated;
+
+namespace AlneDex.Services.Community.Contracts.Common
+{
+    /// <summary>
+    /// Handwritten response over the generated base, protected from regeneration.
+    /// </summary>
+    [MessageContract]
+    public class GetByDescriptionResponseMessage : Generated.GetByDescriptionResponseMessageGenerated
+    {
+        public GetByDescriptionResponseMessage() : base() { }
+
+    }
+}

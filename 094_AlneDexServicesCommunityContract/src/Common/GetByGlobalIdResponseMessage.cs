@@ -1,0 +1,17 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Common;
+using AlneDex.Services.Community.Contracts.Common.Generated;
+
+namespace AlneDex.Services.Community.Contracts.Common
+{
+    /// <summary>
+    /// Handwritten response over the generated base, kept out of regeneration.
+    /// </summary>
+    [MessageContract]
+    public class GetByGlobalIdResponseMessage : Generated.GetByGlobalIdResponseMessageGenerated
+    {
+        public GetByGlobalIdResponseMessage() : base() { }
+
+    }
+}

@@ -1,0 +1,14 @@
+using System.Collections.Concurrent;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Community.Contracts.Common
+{
+	/// <summary>
+	/// Hand-editable subclass exposed by the service.
+	/// </summary>
+	[MessageContract()]
+	public class GetExternalIdentifierByDocumentUniqueIdentifierResponseMessage : AlneDex.Services.Community.Contracts.Common.Generated.GetExternalIdentifierByDocumentUniqueIdentifierResponseMessageGenerated
+	{
+	}
+}

@@ -1,0 +1,37 @@
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Exceptions;
+using System.Security.Permissions;
+using System.ServiceModel.Channels;
+using Fenlalio.CommonLibrary.Messages;
+using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Schema.Entities;
+using AlneDex.Services.Community.Contracts;
+using Fenlalio.CommonLibrary.SOA.Serialization;
+
+
+namespace AlneDex.Services.Community.Contracts.Common {
+    /// <summary>
+    /// Class to encapsulate request message members for method GetExternalIntegrationIdentifiers.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class GetExternalIntegrationIdentifiersRequestMessage : AlneDex.Services.Community.Contracts.Common.Generated.GetExternalIntegrationIdentifiersRequestMessageGenerated
+    {
+
+        /// <summary>
+        /// Protected to keep construction for deserialization only; derived classes and the
+        /// serializer reach it.
+        /// </summary>
+        protected GetExternalIntegrationIdentifiersRequestMessage() {}
+
+        /// <summary>
+        /// Both public constructors forward unchanged to the generated base, so caller context is
+        /// set in one place.
+        /// </summary>
+        public GetExternalIntegrationIdentifiersRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+                base(reqCaller) {}
+
+        public GetExternalIntegrationIdentifiersRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+                base(reqInfo) {}
+
+    }
+}

@@ -1,0 +1,37 @@
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Exceptions;
+using System.Security.Permissions;
+using System.ServiceModel.Channels;
+using Fenlalio.CommonLibrary.Messages;
+using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Schema.Entities;
+using AlneDex.Services.Community.Contracts;
+using Fenlalio.CommonLibrary.SOA.Serialization;
+
+
+namespace AlneDex.Services.Community.Contracts.Common {
+    /// <summary>
+    /// Class to encapsulate request message members for method GetFichasHabilitacaoExternalIdentifiersByContractUniqueIdentifiers.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class GetFichasHabilitacaoExternalIdentifiersByContractUniqueIdentifiersRequestMessage : AlneDex.Services.Community.Contracts.Common.Generated.GetFichasHabilitacaoExternalIdentifiersByContractUniqueIdentifiersRequestMessageGenerated
+    {
+
+        /// <summary>
+        /// Protected to match the generated base, so callers must use one of the context-taking
+        /// constructors.
+        /// </summary>
+        protected GetFichasHabilitacaoExternalIdentifiersByContractUniqueIdentifiersRequestMessage() {}
+
+        /// <summary>
+        /// Forwards to the generated base; this class adds no members.
+        /// </summary>
+        public GetFichasHabilitacaoExternalIdentifiersByContractUniqueIdentifiersRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+                base(reqCaller) {}
+
+        public GetFichasHabilitacaoExternalIdentifiersByContractUniqueIdentifiersRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+                base(reqInfo) {}
+
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Exceptions;
+using System.ServiceModel.Channels;
+using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Schema.Entities;
+using AlneDex.Services.Community.Contracts;
+
+
+namespace AlneDex.Services.Community.Contracts.Common {
+    /// <summary>
+    /// Class to encapsulate data context for method GetLocationModelByUniqueIdentifier.
+    /// </summary>
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetLocationModelByUniqueIdentifierQueryResultSet", Namespace="http://www.tenderportal.example/community/Common")]
+    public class GetLocationModelByUniqueIdentifierQueryResultSetDataContract : AlneDex.Services.Community.Contracts.Common.Generated.GetLocationModelByUniqueIdentifierQueryResultSetDataContractGenerated
+    {
+
+    }
+}

@@ -1,0 +1,35 @@
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Exceptions;
+using System.Security.Permissions;
+using System.ServiceModel.Channels;
+using Fenlalio.CommonLibrary.Messages;
+using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Schema.Entities;
+using AlneDex.Services.Community.Contracts;
+using Fenlalio.CommonLibrary.SOA.Serialization;
+
+
+namespace AlneDex.Services.Community.Contracts.Common {
+    /// <summary>
+    /// Class to encapsulate request message members for method GetObjectReferenceByVersionDate.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class GetObjectReferenceByVersionDateRequestMessage : AlneDex.Services.Community.Contracts.Common.Generated.GetObjectReferenceByVersionDateRequestMessageGenerated
+    {
+
+        /// <summary>
+        /// Protected to force callers through a context-taking constructor.
+        /// </summary>
+        protected GetObjectReferenceByVersionDateRequestMessage() {}
+
+        /// <summary>
+        /// Thin forwarding constructors only.
+        /// </summary>
+        public GetObjectReferenceByVersionDateRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+                base(reqCaller) {}
+
+        public GetObjectReferenceByVersionDateRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+                base(reqInfo) {}
+
+    }
+}

@@ -1,0 +1,13 @@
+   namespace AlneDex.Services.Community.Contracts.Common
+   {
+       using System.ServiceModel;
+       using AlneDex.Services.Community.Contracts.Common.Generated;
+
+       /// <summary>
+       /// This class is responsible for creating instances of the container: InitAdminDashboardModelResponseMessage.
+       /// </summary>
+       [MessageContract]
+       public class InitAdminDashboardModelResponseMessage : InitAdminDashboardModelResponseMessageGenerated
+       {
+       }
+   }

@@ -1,0 +1,35 @@
+   namespace AlneDex.Services.Community.Contracts.Common
+   {
+       using System.ServiceModel;
+       using AlneDex.Services.Community.Contracts.Common.Generated;
+       using Fenlalio.CommonLibrary.SOA;
+
+       /// <summary>
+       /// This class is responsible for creating instances of the container: InitFileBaseConfigurationsEditModelRequestMessage.
+       /// </summary>
+       [MessageContract]
+       public class InitFileBaseConfigurationsEditModelRequestMessage : InitFileBaseConfigurationsEditModelRequestMessageGenerated
+       {
+
+           /// <summary>
+           /// Protected parameterless constructor that the serializer needs to build the message.
+           /// </summary>
+           protected InitFileBaseConfigurationsEditModelRequestMessage() : base()
+           {
+
+           }
+
+           /// <summary>
+           /// Forwards the caller to the generated base constructor.
+           /// </summary>
+           public InitFileBaseConfigurationsEditModelRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : base(reqCaller)
+           {
+
+           }
+
+           public InitFileBaseConfigurationsEditModelRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : base(reqInfo)
+           {
+
+           }
+       }
+   }

@@ -1,0 +1,13 @@
+using AlneDex.Services.Community.Contracts.Common.Generated;
+using System.ServiceModel;
+
+namespace AlneDex.Services.Community.Contracts.Common
+{
+	/// <summary>
+	/// Reply to InitSendSampleEmailModelRequestMessage. Members are added in the generated base.
+	/// </summary>
+	[MessageContract]
+	public class InitSendSampleEmailModelResponseMessage : InitSendSampleEmailModelResponseMessageGenerated
+	{
+	}
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Future;
+using Fenlalio.CommonLibrary.Common.Exceptions;
+using Fenlalio.CommonLibrary.Common.Extensions;
+using Vortal.ReferenceData.Services.Contracts;
+using Fenlalio.CommonLibrary.Common.DataStructures;
+using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
+using Vortal.ReferenceData.Services.Contracts.DataContracts;
+
+namespace AlneDex.Services.Community.Contracts.Common
+{
+  #region Data Contract
+
+  /// <summary>
+  /// Zero is Inactive, so a configuration whose state was never set counts as inactive. Members
+  /// serialize by name, so renaming one breaks existing callers.
+  /// </summary>
+  [Serializable]
+  [DataContractAttribute()]
+  public enum SiteConfigurationStateDataContract
+  {
+    /// <summary> 
+    /// Inactive 
+    /// </summary>
+    [EnumMember()]
+    Inactive = 0,
+
+    /// <summary> 
+    /// Active 
+    /// </summary>
+    [EnumMember()]
+    Active = 1,
+  }
+  #endregion
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Future;
+using Fenlalio.CommonLibrary.Common.Exceptions;
+using Fenlalio.CommonLibrary.Common.Extensions;
+using Vortal.ReferenceData.Services.Contracts;
+using Fenlalio.CommonLibrary.Common.DataStructures;
+using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
+using Vortal.ReferenceData.Services.Contracts.DataContracts;
+
+namespace AlneDex.Services.Community.Contracts.Common
+{
+  #region Data Contract
+
+  /// <summary>
+  /// Says which month a social security value refers to. An unset field is zero, which reads as
+  /// OverdueMonth rather than CurrentMonth.
+  /// </summary>
+  [Serializable]
+  [DataContractAttribute()]
+  public enum SocialSecurityValueTypeDataContract
+  {
+    /// <summary> 
+    /// Social security overdue month 
+    /// </summary>
+    [EnumMember()]
+    OverdueMonth = 0,
+
+    /// <summary> 
+    /// Social security current month 
+    /// </summary>
+    [EnumMember()]
+    CurrentMonth = 1,
+  }
+  #endregion
+}

@@ -1,0 +1,36 @@
+using Fenlalio.CommonLibrary.SOA;
+using System.ServiceModel;
+using AlneDex.Services.Community.Contracts.Companies.Generated;
+
+namespace AlneDex.Services.Community.Contracts.Companies {
+    /// <summary>
+    /// ### <summary>
+    /// Data Contract for the Message Create or Update Edit or Delete CompanyMarketplaceConfigurations.
+    /// </summary>
+    [MessageContract]
+    public class CUDCompanyMarketplaceConfigurationsRequestMessage : CUDCompanyMarketplaceConfigurationsRequestMessageGenerated
+    {
+        /// <summary>
+        /// Protected, so callers must supply a caller or request info to build the message.
+        /// </summary>
+        protected CUDCompanyMarketplaceConfigurationsRequestMessage()
+        {
+        }
+
+        /// <summary>
+        /// Forwards the caller to the generated base; hand-written additions belong in this class.
+        /// </summary>
+        public CUDCompanyMarketplaceConfigurationsRequestMessage(IRequestCaller reqCaller) : 
+                base(reqCaller)
+        {
+        }
+
+        /// <summary>
+        /// Forwards the request info to the generated base unchanged.
+        /// </summary>
+        public CUDCompanyMarketplaceConfigurationsRequestMessage(RequestMessageInfo reqInfo) : 
+                base(reqInfo)
+        {
+        }
+    }
+}

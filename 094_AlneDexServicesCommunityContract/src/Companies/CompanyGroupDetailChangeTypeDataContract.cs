@@ -1,0 +1,33 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Future;
+using Fenlalio.CommonLibrary.Common.Exceptions;
+using Fenlalio.CommonLibrary.Common.Extensions;
+using Vortal.ReferenceData.Services.Contracts;
+using Fenlalio.CommonLibrary.Common.DataStructures;
+using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
+using Vortal.ReferenceData.Services.Contracts.DataContracts;
+
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+  #region Data Contract
+
+  /// <summary>
+  /// Kind of change recorded for a company group detail. Zero is ADD, so an unset change type reads
+  /// as an addition.
+  /// </summary>
+  [Serializable]
+  [DataContractAttribute()]
+  public enum CompanyGroupDetailChangeTypeDataContract
+  {
+    [EnumMember()]
+    ADD = 0,
+
+    [EnumMember()]
+    REMOVE = 1,
+
+    [EnumMember()]
+    CHANGE = 2,
+  }
+  #endregion
+}

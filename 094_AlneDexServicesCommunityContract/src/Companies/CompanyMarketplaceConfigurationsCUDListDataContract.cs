@@ -1,0 +1,12 @@
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+    using System.Runtime.Serialization;
+
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://contracts.example/community/Companies")]
+    public partial class CompanyMarketplaceConfigurationsCUDListDataContract : Fenlalio.CommonLibrary.SOA.CUDListDataContract<
+        CompanyMarketplaceConfigurationsCreateDataContract,
+        CompanyMarketplaceConfigurationsUpdateDataContract>
+    {
+    }
+}

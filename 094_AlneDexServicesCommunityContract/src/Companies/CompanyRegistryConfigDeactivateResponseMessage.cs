@@ -1,0 +1,18 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Exception;
+using Fenlalio.CommonLibrary.Utils;
+using Vortal.ReferenceData.Services.Contracts.Data;
+using System.ServiceModel;
+
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+    /// <summary>
+    /// Empty subclass so the contract can be extended without touching the generated base.
+    /// </summary>
+    [MessageContract]
+    public class CompanyRegistryConfigDeactivateResponseMessage : Generated.CompanyRegistryConfigDeactivateResponseMessageGenerated
+    {
+    }
+}

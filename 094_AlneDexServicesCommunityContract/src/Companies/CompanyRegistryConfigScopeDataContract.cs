@@ -1,0 +1,33 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Future;
+using Fenlalio.CommonLibrary.Common.Exceptions;
+using Fenlalio.CommonLibrary.Common.Extensions;
+using Vortal.ReferenceData.Services.Contracts;
+using Fenlalio.CommonLibrary.Common.DataStructures;
+using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
+using Vortal.ReferenceData.Services.Contracts.DataContracts;
+
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+  #region Data Contract
+
+  /// <summary>
+  /// Part of the product where a registry field configuration applies. Zero is Registry, so an
+  /// unset scope reads as Registry.
+  /// </summary>
+  [Serializable]
+  [DataContractAttribute()]
+  public enum CompanyRegistryConfigScopeDataContract
+  {
+    [EnumMember()]
+    Registry = 0,
+
+    [EnumMember()]
+    EditProfile = 1,
+
+    [EnumMember()]
+    DirectoryPage = 2,
+  }
+  #endregion
+}

@@ -1,0 +1,45 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Future;
+using Fenlalio.CommonLibrary.Common.Exceptions;
+using Fenlalio.CommonLibrary.Common.Extensions;
+using Vortal.ReferenceData.Services.Contracts;
+using Fenlalio.CommonLibrary.Common.DataStructures;
+using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
+using Vortal.ReferenceData.Services.Contracts.DataContracts;
+
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+  #region Data Contract
+
+  /// <summary>
+  /// Sort order for the registry config search, in ascending and descending pairs numbered 0 to 7.
+  /// Zero, the default, is IdASC.
+  /// </summary>
+  [Serializable]
+  [DataContractAttribute()]
+  public enum CompanyRegistryConfigSearchOrderParamDataContract
+  {
+    [EnumMember()]
+    IdASC = 0,
+
+    [EnumMember()]
+    IdDESC = 1,
+    [EnumMember()]
+    VersionDateASC = 2,
+
+    [EnumMember()]
+    VersionDateDESC = 3,
+    [EnumMember()]
+    StateASC = 4,
+
+    [EnumMember()]
+    StateDESC = 5,
+    [EnumMember()]
+    CreateDateASC = 6,
+
+    [EnumMember()]
+    CreateDateDESC = 7,
+  }
+  #endregion
+}

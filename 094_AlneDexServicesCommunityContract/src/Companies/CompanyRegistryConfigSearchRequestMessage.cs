@@ -1,0 +1,26 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Common.Exception;
+using Fenlalio.CommonLibrary.Utils;
+using Vortal.ReferenceData.Services.Contracts.Data;
+using System.ServiceModel;
+
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+    /// <summary>
+    /// Repeats the base constructors, which are not inherited.
+    /// </summary>
+    [MessageContract]
+    public class CompanyRegistryConfigSearchRequestMessage : Generated.CompanyRegistryConfigSearchRequestMessageGenerated
+    {
+        #region Constructors
+        protected CompanyRegistryConfigSearchRequestMessage() : base() { }
+
+        public CompanyRegistryConfigSearchRequestMessage(IRequestCaller reqCaller) : base(reqCaller) { }
+
+        public CompanyRegistryConfigSearchRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo) { }
+
+		#endregion
+	}
+}

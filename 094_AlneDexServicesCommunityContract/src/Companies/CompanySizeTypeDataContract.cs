@@ -1,0 +1,42 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Future;
+using Fenlalio.CommonLibrary.Common.Exceptions;
+using Fenlalio.CommonLibrary.Common.Extensions;
+using Vortal.ReferenceData.Services.Contracts;
+using Fenlalio.CommonLibrary.Common.DataStructures;
+using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
+using Vortal.ReferenceData.Services.Contracts.DataContracts;
+
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+  #region Data Contract
+
+  /// <summary>
+  /// Size class of a company. An unset size is zero, which reads as Micro. Median is the spelling
+  /// used on the wire, so renaming it breaks callers.
+  /// </summary>
+  [Serializable]
+  [DataContractAttribute()]
+  public enum CompanySizeTypeDataContract
+  {
+    /// <summary> 
+    /// Micro
+    /// </summary>
+    [EnumMember()]
+    Micro = 0,
+
+    /// <summary> 
+    /// Small
+    /// </summary>
+    [EnumMember()]
+    Small = 1,
+
+    /// <summary> 
+    /// Median
+    /// </summary>
+    [EnumMember()]
+    Median = 2,
+  }
+  #endregion
+}

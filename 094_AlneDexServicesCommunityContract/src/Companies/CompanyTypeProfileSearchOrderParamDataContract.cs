@@ -1,0 +1,50 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Future;
+using Fenlalio.CommonLibrary.Common.Exceptions;
+using Fenlalio.CommonLibrary.Common.Extensions;
+using Vortal.ReferenceData.Services.Contracts;
+using Fenlalio.CommonLibrary.Common.DataStructures;
+using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
+using Vortal.ReferenceData.Services.Contracts.DataContracts;
+
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+  #region Data Contract
+
+  /// <summary>
+  /// Sort order for the company type profile search, in ascending and descending pairs from 0 to 9.
+  /// Zero, the default, is IdASC.
+  /// </summary>
+  [Serializable]
+  [DataContractAttribute()]
+  public enum CompanyTypeProfileSearchOrderParamDataContract
+  {
+    [EnumMember()]
+    IdASC = 0,
+
+    [EnumMember()]
+    IdDESC = 1,
+    [EnumMember()]
+    ReferenceASC = 2,
+
+    [EnumMember()]
+    ReferenceDESC = 3,
+    [EnumMember()]
+    NameASC = 4,
+
+    [EnumMember()]
+    NameDESC = 5,
+    [EnumMember()]
+    StateASC = 6,
+
+    [EnumMember()]
+    StateDESC = 7,
+    [EnumMember()]
+    VersionDateASC = 8,
+
+    [EnumMember()]
+    VersionDateDESC = 9,
+  }
+  #endregion
+}

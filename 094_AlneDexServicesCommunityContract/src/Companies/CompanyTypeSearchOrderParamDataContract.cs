@@ -1,0 +1,51 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Future;
+using Fenlalio.CommonLibrary.Common.Exceptions;
+using Fenlalio.CommonLibrary.Common.Extensions;
+using Vortal.ReferenceData.Services.Contracts;
+using Fenlalio.CommonLibrary.Common.DataStructures;
+using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
+using Vortal.ReferenceData.Services.Contracts.DataContracts;
+
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+  #region Data Contract
+
+  /// <summary>
+  /// Sort order for the company type search. Unlike the profile search, it has no Id sort, and zero
+  /// is ReferenceASC. The _CZ pairs sort by name separately from the plain Name pairs.
+  /// </summary>
+  [Serializable]
+  [DataContractAttribute()]
+  public enum CompanyTypeSearchOrderParamDataContract
+  {
+    [EnumMember()]
+    ReferenceASC = 0,
+
+    [EnumMember()]
+    ReferenceDESC = 1,
+    [EnumMember()]
+    NameASC = 2,
+
+    [EnumMember()]
+    NameDESC = 3,
+    [EnumMember()]
+    Name_CZ_ASC = 4,
+
+    [EnumMember()]
+    Name_CZ_DESC = 5,
+    [EnumMember()]
+    ActivationStateASC = 6,
+
+    [EnumMember()]
+    ActivationStateDESC = 7,
+
+    [EnumMember()]
+    VersionDateASC = 8,
+
+    [EnumMember()]
+    VersionDateDESC = 9,
+  }
+  #endregion
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Runtime.Serialization;
+using AlneDex.Services.Community.Contracts.Companies.Generated;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+    [DataContract(Name = "CompanyTypeSearchQueryParameters", Namespace = "http://www.alnedex.example/community/Companies")]
+    [Serializable]
+    public partial class CompanyTypeSearchQueryParametersDataContract : CompanyTypeSearchQueryParametersDataContractGenerated
+    {            
+    }
+}

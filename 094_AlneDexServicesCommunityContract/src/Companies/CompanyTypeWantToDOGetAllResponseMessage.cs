@@ -1,0 +1,14 @@
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Community.Contracts.Companies.Generated;
+
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+	[MessageContract]
+	public partial class CompanyTypeWantToDOGetAllResponseMessage: CompanyTypeWantToDOGetAllResponseMessageGenerated
+	{
+		// Constructors
+		public CompanyTypeWantToDOGetAllResponseMessage() : base() {}
+	}
+}

@@ -1,0 +1,27 @@
+/*
+ * Generated, Do not edit!
+ * */
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.ReferenceData.Services.Contracts.Core;
+using AlneDex.Services.Community.Contracts.Companies;
+using Fenlalio.Translator.Services.Contracts;
+using Fenlalio.CommonLibrary.Common;
+using AlneDex.Services.Community.Contracts.Companies.Generated;
+
+namespace AlneDex.Services.Community.Contracts.Companies {
+    [MessageContract]
+    public class CreateCompanyTypeProfileRequestMessage : CreateCompanyTypeProfileRequestMessageGenerated {
+
+        protected CreateCompanyTypeProfileRequestMessage(): base() {
+        }
+
+        public CreateCompanyTypeProfileRequestMessage(IRequestCaller reqCaller) : 
+                base(reqCaller) {
+        }
+
+        public CreateCompanyTypeProfileRequestMessage(RequestMessageInfo reqInfo) : 
+                base(reqInfo) {
+        }
+    }
+}

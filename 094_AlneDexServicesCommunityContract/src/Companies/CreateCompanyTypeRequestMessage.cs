@@ -1,0 +1,27 @@
+/*
+ * Generated, Do not edit!
+ * */
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.ReferenceData.Services.Contracts.Core;
+using AlneDex.Services.Community.Contracts.Companies;
+using Fenlalio.Translator.Services.Contracts;
+using Fenlalio.CommonLibrary.Common;
+using AlneDex.Services.Community.Contracts.Companies.Generated;
+
+namespace AlneDex.Services.Community.Contracts.Companies {
+    [MessageContract]
+    public class CreateCompanyTypeRequestMessage : CreateCompanyTypeRequestMessageGenerated {
+
+        protected CreateCompanyTypeRequestMessage(): base() {
+        }
+
+        public CreateCompanyTypeRequestMessage(IRequestCaller reqCaller) : 
+                base(reqCaller) {
+        }
+
+        public CreateCompanyTypeRequestMessage(RequestMessageInfo reqInfo) : 
+                base(reqInfo) {
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Future;
+using Fenlalio.CommonLibrary.Common.Exceptions;
+using Fenlalio.CommonLibrary.Common.Extensions;
+using Vortal.ReferenceData.Services.Contracts;
+using Fenlalio.CommonLibrary.Common.DataStructures;
+using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
+using Vortal.ReferenceData.Services.Contracts.DataContracts;
+
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+  #region Data Contract
+
+  /// <summary>
+  /// How a company record was created. An unset value is zero, which reads as Manual, not
+  /// BatchImport.
+  /// </summary>
+  [Serializable]
+  [DataContractAttribute()]
+  public enum CreationTypeDataContract
+  {
+    /// <summary> 
+    /// Manual
+    /// </summary>
+    [EnumMember()]
+    Manual = 0,
+
+    /// <summary> 
+    /// BatchImport
+    /// </summary>
+    [EnumMember()]
+    BatchImport = 1,
+  }
+  #endregion
+}

@@ -1,0 +1,56 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Future;
+using Fenlalio.CommonLibrary.Common.Exceptions;
+using Fenlalio.CommonLibrary.Common.Extensions;
+using Vortal.ReferenceData.Services.Contracts;
+using Fenlalio.CommonLibrary.Common.DataStructures;
+using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
+using Vortal.ReferenceData.Services.Contracts.DataContracts;
+
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+  #region Data Contract
+
+  /// <summary>
+  /// Sort order for the directory search, six ascending and descending pairs numbered 0 to 11.
+  /// Zero, the default, is CommercialNameASC. Members go on the wire by name, so renaming one
+  /// breaks clients.
+  /// </summary>
+  [Serializable]
+  [DataContractAttribute()]
+  public enum DirectoryCompanySearchQueryOrderParamDataContract
+  {
+    [EnumMember()]
+    CommercialNameASC = 0,
+
+    [EnumMember()]
+    CommercialNameDESC = 1,
+    [EnumMember()]
+    VortalTrustASC = 2,
+
+    [EnumMember()]
+    VortalTrustDESC = 3,
+    [EnumMember()]
+    CountryOriginCodeASC = 4,
+
+    [EnumMember()]
+    CountryOriginCodeDESC = 5,
+    [EnumMember()]
+    CompanyRatingASC = 6,
+
+    [EnumMember()]
+    CompanyRatingDESC = 7,
+    [EnumMember()]
+    HabitualASC = 8,
+
+    [EnumMember()]
+    HabitualDESC = 9,
+    [EnumMember()]
+    RecommendationsCountASC = 10,
+
+    [EnumMember()]
+    RecommendationsCountDESC = 11,
+  }
+  #endregion
+}

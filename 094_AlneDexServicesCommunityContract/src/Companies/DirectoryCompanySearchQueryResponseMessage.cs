@@ -1,0 +1,19 @@
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+    using AlneDex.Services.Community.Contracts.Companies.Generated;
+    using System.ServiceModel;
+    
+    
+    /// <summary>
+    /// Response message for operation: DirectoryCompanySearchQuery
+    /// 
+    /// Short Desc: This operation is used to retrieve a list of companies that match the filter criteria
+    /// 
+    /// Long Desc: This operation is used to retrieve a list of companies that match the filter criteria
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class DirectoryCompanySearchQueryResponseMessage : DirectoryCompanySearchQueryResponseMessageGenerated
+    {
+    }
+
+}

@@ -1,0 +1,179 @@
+namespace AlneDex.Services.Community.Contracts.Companies.Generated
+{
+    /// <summary>
+    /// Create shape of a group detail change record. Binary serialization is kept alongside the
+    /// data contract through the Serializable attribute.
+    /// </summary>
+    [global::System.SerializableAttribute()]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.procurement-hub.example/community/Companies")]
+    public class CompanyGroupDetailCreateDataContractGenerated : global::Fenlalio.CommonLibrary.SOA.EntityDataContract, global::System.Runtime.Serialization.IExtensibleDataObject
+    {
+        /// <summary>
+        /// Nullable, so a change can be recorded without naming a target field.
+        /// </summary>
+        private System.Nullable<CompanyGroupDetailFieldTypeDataContract> _targetFieldName;
+        /// <summary>
+        /// Required member: a message without it fails to deserialize. An unset enum serializes as
+        /// its default (zero) value, not as missing.
+        /// </summary>
+        private CompanyGroupDetailChangeTypeDataContract _changeType;
+        private string _oldValue;
+        private string _newValue;
+        private string _extraInfo;
+        private string _justification;
+        private string _responsibleUser;
+        private System.Nullable<System.DateTime> _registrationDateTime;
+        /// <summary>
+        /// Required, and a long defaults to 0 when the caller never sets it.
+        /// </summary>
+        private long _id;
+        /// <summary>
+        /// Optional link to the company details record; null means no link.
+        /// </summary>
+        private System.Nullable<long> _companyDetailsId;
+        /// <summary>
+        /// NonSerialized keeps the extension data out of the binary formatter; the data contract
+        /// serializer goes through the ExtensionData property instead.
+        /// </summary>
+        [global::System.NonSerialized()]
+        private global::System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<CompanyGroupDetailFieldTypeDataContract> TargetFieldName
+        {
+            get
+            {
+                return this._targetFieldName;
+            }
+            set
+            {
+                this._targetFieldName = value;
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public CompanyGroupDetailChangeTypeDataContract ChangeType
+        {
+            get
+            {
+                return this._changeType;
+            }
+            set
+            {
+                this._changeType = value;
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string OldValue
+        {
+            get
+            {
+                return this._oldValue;
+            }
+            set
+            {
+                this._oldValue = value;
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string NewValue
+        {
+            get
+            {
+                return this._newValue;
+            }
+            set
+            {
+                this._newValue = value;
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string ExtraInfo
+        {
+            get
+            {
+                return this._extraInfo;
+            }
+            set
+            {
+                this._extraInfo = value;
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string Justification
+        {
+            get
+            {
+                return this._justification;
+            }
+            set
+            {
+                this._justification = value;
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string ResponsibleUser
+        {
+            get
+            {
+                return this._responsibleUser;
+            }
+            set
+            {
+                this._responsibleUser = value;
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<System.DateTime> RegistrationDateTime
+        {
+            get
+            {
+                return this._registrationDateTime;
+            }
+            set
+            {
+                this._registrationDateTime = value;
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public long Id
+        {
+            get
+            {
+                return this._id;
+            }
+            set
+            {
+                this._id = value;
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<long> CompanyDetailsId
+        {
+            get
+            {
+                return this._companyDetailsId;
+            }
+            set
+            {
+                this._companyDetailsId = value;
+            }
+        }
+        /// <summary>
+        /// Round-trips members this version does not know, so older clients keep fields added
+        /// later.
+        /// </summary>
+        public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+        public CompanyGroupDetailCreateDataContractGenerated()
+        {
+        }
+    }
+}

@@ -1,0 +1,54 @@
+using System;
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Community.Contracts.Companies.Generated
+{
+  /// <summary>
+  /// Response of the get-all request. QueryResult holds CompanyTypeCountry items.
+  /// </summary>
+  [MessageContract]
+  public class CompanyTypeCountryGetAllResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
+  {
+    /// <summary>
+    /// This is the return object of the request message.
+    /// </summary>
+    private CustomListDataContract<CompanyTypeCountryDataContract> _queryResult;
+    
+    [NonSerialized]
+    private ExtensionDataObject _extensionDataField;
+    
+
+    /// <summary>
+    /// This is the return object of the request message.
+    /// </summary>
+    [MessageBodyMember]
+    public CustomListDataContract<CompanyTypeCountryDataContract> QueryResult
+    {
+      get { return this._queryResult; }
+      set { this._queryResult = value; }
+    }
+    
+
+    /// <summary>
+    /// The Extension Data for this contract class.
+    /// </summary>
+    public ExtensionDataObject ExtensionData
+    {
+      get { return this._extensionDataField; }
+      set { this._extensionDataField = value; }
+    }
+
+  }
+
+}
+
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+  [MessageContract]
+  public class CompanyTypeCountryGetAllResponseMessage : Generated.CompanyTypeCountryGetAllResponseMessageGenerated
+  {
+  }
+}

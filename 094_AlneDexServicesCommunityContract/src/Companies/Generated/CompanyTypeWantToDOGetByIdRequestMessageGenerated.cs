@@ -1,0 +1,90 @@
+// kate: indent-mode cstyle; space-indent on; indent-width 0; replace-trailing-space-save on;
+
+using System;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+
+using Fenlalio.CommonLibrary.SOA;
+
+
+
+
+
+
+namespace AlneDex.Services.Community.Contracts.Companies.Generated
+{
+	[global::System.ServiceModel.MessageContractAttribute()]
+	public partial class CompanyTypeWantToDOGetByIdRequestMessageGenerated : Fenlalio.CommonLibrary.SOA.RequestMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject
+	{
+		
+		/// <summary>
+		/// Plain long. If the element is absent, the value is 0.
+		/// </summary>
+		private long _id;
+		
+		/// <summary>
+		/// Null means the caller did not ask, which differs from false.
+		/// </summary>
+		private System.Nullable<bool> _getAuditFields;
+		
+		[global::System.NonSerialized()]
+		private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+		
+		/// <summary>
+		/// Id of the entry to fetch.
+		/// </summary>
+		[global::System.ServiceModel.MessageBodyMemberAttribute()]
+		public long Id
+		{
+			get
+			{
+				return this._id;
+			}
+			set
+			{
+				this._id = value;
+			}
+		}
+		
+		/// <summary>
+		/// Body member. If it is omitted, the value stays null.
+		/// </summary>
+		[global::System.ServiceModel.MessageBodyMemberAttribute()]
+		public System.Nullable<bool> GetAuditFields
+		{
+			get
+			{
+				return this._getAuditFields;
+			}
+			set
+			{
+				this._getAuditFields = value;
+			}
+		}
+		
+		/// <summary>
+		/// Keeps unknown members across a round trip.
+		/// </summary>
+		public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+		{
+			get
+			{
+				return this._extensionDataField;
+			}
+			set
+			{
+				this._extensionDataField = value;
+			}
+		}
+		// Constructors
+		protected CompanyTypeWantToDOGetByIdRequestMessageGenerated() : base() { }
+		/// <summary>
+		/// Builds the request from the identity of the calling party.
+		/// </summary>
+		public CompanyTypeWantToDOGetByIdRequestMessageGenerated(IRequestCaller reqCaller): base(reqCaller) {}
+		/// <summary>
+		/// Builds the request from existing request metadata.
+		/// </summary>
+		public CompanyTypeWantToDOGetByIdRequestMessageGenerated(RequestMessageInfo reqInfo): base(reqInfo) {}
+	}
+}

@@ -1,0 +1,74 @@
+/*
+ * Generated, Do not edit!
+ * */
+using System;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.Translator.Services.Contracts;
+
+
+namespace AlneDex.Services.Community.Contracts.Companies.Generated {
+    [MessageContract()]
+    public class CreateCompanyTypeProfileResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject {
+        private bool _success;
+        private string _errorMessage;
+        private string _errorMessageCode;
+        private CompanyTypeProfileDataContract _companyTypeProfileUpdated;
+        [NonSerialized()]
+        private ExtensionDataObject _extensionDataField;
+
+        [MessageBodyMember()]
+        public bool Success {
+            get {
+                return this._success;
+            }
+            set {
+                this._success = value;
+            }
+        }
+
+        [MessageBodyMember()]
+        public string ErrorMessage {
+            get {
+                return this._errorMessage;
+            }
+            set {
+                this._errorMessage = value;
+            }
+        }
+
+        [MessageBodyMember()]
+        public string ErrorMessageCode {
+            get {
+                return this._errorMessageCode;
+            }
+            set {
+                this._errorMessageCode = value;
+            }
+        }
+
+        [MessageBodyMember()]
+        public CompanyTypeProfileDataContract CompanyTypeProfileUpdated {
+            get {
+                return this._companyTypeProfileUpdated;
+            }
+            set {
+                this._companyTypeProfileUpdated = value;
+            }
+        }
+
+        public ExtensionDataObject ExtensionData {
+            get {
+                return this._extensionDataField;
+            }
+            set {
+                this._extensionDataField = value;
+            }
+        }
+
+        public CreateCompanyTypeProfileResponseMessageGenerated() {
+        }
+    }
+}

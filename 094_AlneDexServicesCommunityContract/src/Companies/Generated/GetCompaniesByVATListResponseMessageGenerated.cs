@@ -1,0 +1,39 @@
+#pragma warning disable 1591
+
+namespace AlneDex.Services.Community.Contracts.Companies.Generated {
+    [System.ServiceModel.MessageContractAttribute()]
+    public partial class GetCompaniesByVATListResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        /// <summary>
+        /// Uses the shared CompanyDataContract rather than a result-set type of its own.
+        /// </summary>
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<CompanyDataContract> _queryResult;
+
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<CompanyDataContract> QueryResult {
+            get {
+                return _queryResult;
+            }
+            set {
+                _queryResult = value;
+            }
+        }
+        
+        /// <summary>
+        /// Keeps unknown members.
+        /// </summary>
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return _extensionDataField;
+            }
+            set {
+                _extensionDataField = value;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

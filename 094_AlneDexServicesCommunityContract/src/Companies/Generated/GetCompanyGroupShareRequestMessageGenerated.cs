@@ -1,0 +1,82 @@
+namespace AlneDex.Services.Community.Contracts.Companies.Generated
+{
+    using System;
+    using System.Xml.Serialization;
+    using Fenlalio.Translator.Core.Services.Contracts;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+    
+    
+    /// <summary>
+    /// Request for the companies sharing a group; it has the same body members as the share info
+    /// request.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class GetCompanyGroupShareRequestMessageGenerated : Fenlalio.CommonLibrary.SOA.RequestMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject
+    {
+        [NonSerialized()]
+        private ExtensionDataObject _extensionDataField;
+
+        private string _businessUnitCompanyCodeOwner;
+
+        private string _currentCompanyCode;
+
+        /// <summary>
+        /// Protected so that only deserialization and subclasses build an instance without caller
+        /// context.
+        /// </summary>
+        protected GetCompanyGroupShareRequestMessageGenerated() : 
+                base()
+        {
+        }
+        
+        public GetCompanyGroupShareRequestMessageGenerated(IRequestCaller reqCaller) : 
+                base(reqCaller)
+        {
+        }
+        
+        public GetCompanyGroupShareRequestMessageGenerated(RequestMessageInfo reqInfo) : 
+                base(reqInfo)
+        {
+        }
+        
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public string BusinessUnitCompanyCodeOwner
+        {
+            get
+            {
+                return this._businessUnitCompanyCodeOwner;
+            }
+            set
+            {
+                this._businessUnitCompanyCodeOwner = value;
+            }
+        }
+        
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public string CurrentCompanyCode
+        {
+            get
+            {
+                return this._currentCompanyCode;
+            }
+            set
+            {
+                this._currentCompanyCode = value;
+            }
+        }
+        
+        public ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

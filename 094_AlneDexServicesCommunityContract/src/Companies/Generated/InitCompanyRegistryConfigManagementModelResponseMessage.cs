@@ -1,0 +1,265 @@
+namespace AlneDex.Services.Community.Contracts.Companies.Generated
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ServiceModel;
+    using System.Runtime.Serialization;
+
+    /// <summary>
+    /// Management response. It holds the same members as the bulk-action response except the
+    /// selected-settings list.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class InitCompanyRegistryConfigManagementModelResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject
+    {
+        
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigSearchQueryResultSetDataContract> _matchingResult;
+        
+        private AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigSearchQueryParametersDataContract _searchCriteria;
+        
+        /// <summary>
+        /// Nullable flags: null means not set, which is distinct from false.
+        /// </summary>
+        private System.Nullable<bool> _displayAdvancedParams;
+        
+        private System.Nullable<bool> _searchExecuted;
+        
+        /// <summary>
+        /// Paging values are nullable ints with no cross-checks here. For example, a missing
+        /// EndIndex is sent as absent, not as 0.
+        /// </summary>
+        private System.Nullable<int> _pageNumber;
+        
+        private System.Nullable<int> _startIndex;
+        
+        private System.Nullable<int> _endIndex;
+        
+        private System.Nullable<int> _currentPagingStyle;
+        
+        /// <summary>
+        /// True when the custom query lists below hold the results instead of MatchingResult.
+        /// </summary>
+        private System.Nullable<bool> _customSearchMode;
+        
+        private Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract _selectedFolder;
+        
+        private string _portalCodeText;
+        
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract> _portalCodeAutoCompleteDatasource;
+        
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract> _baseStates;
+        
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract> _extraFolders;
+        
+        /// <summary>
+        /// Rows and columns of a custom query travel as separate lists and must be paired by the
+        /// consumer.
+        /// </summary>
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract> _customQueryResult;
+        
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract> _customQueryColumns;
+
+        /// <summary>
+        /// Not part of binary serialization; it carries unknown data-contract members instead.
+        /// </summary>
+        [global::System.NonSerialized()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigSearchQueryResultSetDataContract> MatchingResult
+        {
+            get {
+                return this._matchingResult;
+            }
+            set {
+                this._matchingResult = value;
+            }
+        }
+        
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigSearchQueryParametersDataContract SearchCriteria
+        {
+            get {
+                return this._searchCriteria;
+            }
+            set {
+                this._searchCriteria = value;
+            }
+        }
+        
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public System.Nullable<bool> DisplayAdvancedParams
+        {
+            get {
+                return this._displayAdvancedParams;
+            }
+            set {
+                this._displayAdvancedParams = value;
+            }
+        }
+        
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public System.Nullable<bool> SearchExecuted
+        {
+            get {
+                return this._searchExecuted;
+            }
+            set {
+                this._searchExecuted = value;
+            }
+        }
+        
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public System.Nullable<int> PageNumber
+        {
+            get {
+                return this._pageNumber;
+            }
+            set {
+                this._pageNumber = value;
+            }
+        }
+        
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public System.Nullable<int> StartIndex
+        {
+            get {
+                return this._startIndex;
+            }
+            set {
+                this._startIndex = value;
+            }
+        }
+        
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public System.Nullable<int> EndIndex
+        {
+            get {
+                return this._endIndex;
+            }
+            set {
+                this._endIndex = value;
+            }
+        }
+        
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public System.Nullable<int> CurrentPagingStyle
+        {
+            get {
+                return this._currentPagingStyle;
+            }
+            set {
+                this._currentPagingStyle = value;
+            }
+        }
+        
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public System.Nullable<bool> CustomSearchMode
+        {
+            get {
+                return this._customSearchMode;
+            }
+            set {
+                this._customSearchMode = value;
+            }
+        }
+        
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract SelectedFolder
+        {
+            get {
+                return this._selectedFolder;
+            }
+            set {
+                this._selectedFolder = value;
+            }
+        }
+        
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public string PortalCodeText
+        {
+            get {
+                return this._portalCodeText;
+            }
+            set {
+                this._portalCodeText = value;
+            }
+        }
+        
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract> PortalCodeAutoCompleteDatasource
+        {
+            get {
+                return this._portalCodeAutoCompleteDatasource;
+            }
+            set {
+                this._portalCodeAutoCompleteDatasource = value;
+            }
+        }
+        
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract> BaseStates
+        {
+            get {
+                return this._baseStates;
+            }
+            set {
+                this._baseStates = value;
+            }
+        }
+        
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract> ExtraFolders
+        {
+            get {
+                return this._extraFolders;
+            }
+            set {
+                this._extraFolders = value;
+            }
+        }
+        
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract> CustomQueryResult
+        {
+            get {
+                return this._customQueryResult;
+            }
+            set {
+                this._customQueryResult = value;
+            }
+        }
+        
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract> CustomQueryColumns
+        {
+            get {
+                return this._customQueryColumns;
+            }
+            set {
+                this._customQueryColumns = value;
+            }
+        }
+
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get {
+                return this._extensionDataField;
+            }
+            set {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}
+
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+    /// <summary>
+    /// Public management response type with no additions.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class InitCompanyRegistryConfigManagementModelResponseMessage : AlneDex.Services.Community.Contracts.Companies.Generated.InitCompanyRegistryConfigManagementModelResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,14 @@
+namespace AlneDex.Services.Community.Contracts.Companies {
+    /// <summary>
+    /// Represents the returned data for the service operation provision.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public partial class GetCompaniesFromCompanyGroupByCodeResponseMessage : AlneDex.Services.Community.Contracts.Companies.Generated.GetCompaniesFromCompanyGroupByCodeResponseMessageGenerated {
+        
+        /// <summary>
+        /// The service fills QueryResult after construction.
+        /// </summary>
+        public GetCompaniesFromCompanyGroupByCodeResponseMessage() {
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+    using AlneDex.Services.Community.Contracts.Companies.Generated;
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.Collections;
+
+    [Serializable()]
+    [DataContract(Name = "GetCompaniesNotRegisteredQueryResultSet", 
+	Namespace = "http://www.alnedex.example/community/Companies")]
+    public partial class GetCompaniesNotRegisteredQueryResultSetDataContract   : GetCompaniesNotRegisteredQueryResultSetDataContractGenerated
+    {
+    }
+}

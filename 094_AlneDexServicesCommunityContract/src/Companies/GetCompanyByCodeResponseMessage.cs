@@ -1,0 +1,11 @@
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+    /// <summary>
+    /// This class represents the response message data contract for the GetCompanyByCode operation request. 
+    /// This class encapsulates the information available to the requestor.
+    /// </summary>
+    [System.ServiceModel.MessageContract]
+    public class GetCompanyByCodeResponseMessage : AlneDex.Services.Community.Contracts.Companies.Generated.GetCompanyByCodeResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,35 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Future;
+using Fenlalio.CommonLibrary.Common.Exceptions;
+using Fenlalio.CommonLibrary.Common.Extensions;
+using Vortal.ReferenceData.Services.Contracts;
+using Fenlalio.CommonLibrary.Common.DataStructures;
+using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
+using Vortal.ReferenceData.Services.Contracts.DataContracts;
+
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+  #region Data Contract
+
+  /// <summary>
+  /// Sort order for the membership text search. Zero, the default, is NameASC, and the _CZ pair is
+  /// a separate name sort.
+  /// </summary>
+  [Serializable]
+  [DataContractAttribute()]
+  public enum GetCompanyByTextforNewMembershipOrderParamDataContract
+  {
+    [EnumMember()]
+    NameASC = 0,
+
+    [EnumMember()]
+    NameDESC = 1,
+    [EnumMember()]
+    Name_CZ_ASC = 2,
+
+    [EnumMember()]
+    Name_CZ_DESC = 3,
+  }
+  #endregion
+}

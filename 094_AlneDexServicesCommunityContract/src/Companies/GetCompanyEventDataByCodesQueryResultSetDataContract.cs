@@ -1,0 +1,23 @@
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Generated;
+
+    /// <summary>
+    ///  <para xml:lang="pt-PT">Classe de dados para o Resultado da Operação GetCompanyEventDataByCodes</para> 
+    ///  <para xml:lang="en-US">Operation Result Data Object for GetCompanyEventDataByCodes Operation</para> 
+    /// </summary>
+    /// <remarks>
+    /// <para xml:lang="pt-PT">Não introduzir Nomes Genéricos para as Properties ou para o DataContract.</para>
+    /// <para xml:lang="en-US">Don't use Generic Names for Properties or for DataContract.</para>
+    /// </remarks>
+    [Serializable]
+    [DataContract(
+        Name="GetCompanyEventDataByCodesQueryResultSet", 
+        Namespace="http://www.alnedex.pt/community/Companies"
+    )]
+    public class GetCompanyEventDataByCodesQueryResultSetDataContract : GetCompanyEventDataByCodesQueryResultSetDataContractGenerated
+    {
+    }
+}

@@ -1,0 +1,27 @@
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+    using System.ServiceModel;
+    using Generated;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>
+    /// <para xml:lang="pt-PT">Classe para a Operação GetCompanyGroupFinancialInformation</para> 
+    /// <para xml:lang="en-US">GetCompanyGroupFinancialInformation operation class</para> 
+    /// </summary>
+    /// <remarks>
+    /// <para xml:lang="pt-PT">Não introduzir Nomes Genéricos para as Properties ou para o DataContract.</para>
+    /// <para xml:lang="en-US">Don't use Generic Names for Properties or for DataContract.</para>
+    /// </remarks>
+    [MessageContract]
+    public class GetCompanyGroupFinancialInformationRequestMessage : GetCompanyGroupFinancialInformationRequestMessageGenerated
+    {
+        /// <summary>
+        /// The protected constructor is for WCF. Callers use the public overloads.
+        /// </summary>
+        protected GetCompanyGroupFinancialInformationRequestMessage() {}
+
+        public GetCompanyGroupFinancialInformationRequestMessage(IRequestCaller reqCaller) : base(reqCaller) {}
+        
+        public GetCompanyGroupFinancialInformationRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo) {}
+    }
+}

@@ -1,0 +1,18 @@
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+    using AlneDex.Services.Community.Contracts.Companies.Generated;
+    using System;
+    using System.Xml.Serialization;
+    using System.Runtime.Serialization;
+    
+    
+    /// <summary>
+    /// Name fixes the wire contract name without the DataContract suffix, so renaming the class
+    /// does not change the XML.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetCompanyGroupShareQueryResultSet", Namespace="http://www.alnedex.pt/community/Companies")]
+    public class GetCompanyGroupShareQueryResultSetDataContract : GetCompanyGroupShareQueryResultSetDataContractGenerated
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using Fenlalio.CommonLibrary.SOA;
+using System.ServiceModel;
+
+using CVS = Fenlalio.CommonLibrary.Services.Contracts;
+using AlneDex.CommonBusiness.Services.Contracts;
+using Fenlalio.ReferenceData.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
+
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+    /// <summary>
+    /// Represents a response message of operation GetCompanyResponsibleUser of service Companies.
+    /// </summary>
+    [MessageContract]
+	public class GetCompanyResponsibleUserResponseMessage : AlneDex.Services.Community.Contracts.Companies.Generated.GetCompanyResponsibleUserResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+
+using Fenlalio.CommonLibrary.SOA;
+
+using System.Runtime.Serialization;
+
+using CVS = Fenlalio.CommonLibrary.Services.Contracts;
+using AlneDex.CommonBusiness.Services.Contracts;
+using Fenlalio.ReferenceData.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
+
+
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+    /// <summary>
+    /// Represents the returned result set of widget ".GetCompanySettingsByCode".
+    /// </summary>
+    [Serializable()]
+    [DataContract(Name="GetCompanySettingsByCodeQueryResultSet", Namespace="http://www.alnedex.pt/community/Companies")]
+    public class GetCompanySettingsByCodeQueryResultSetDataContract : AlneDex.Services.Community.Contracts.Companies.Generated.GetCompanySettingsByCodeQueryResultSetDataContractGenerated
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using System.ServiceModel;
+using AlneDex.Services.Community.Contracts.Companies.Generated;
+
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+    [MessageContract()]
+    public class GetMarketplaceEndpointByCompanyCodeResponseMessage : GetMarketplaceEndpointByCompanyCodeResponseMessageGenerated
+    {
+    }
+}

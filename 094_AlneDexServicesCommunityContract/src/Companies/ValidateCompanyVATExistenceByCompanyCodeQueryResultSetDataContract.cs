@@ -1,0 +1,16 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+    /// <summary>
+    /// The Data Contract for the Result Set of the Query ValidateCompanyVatExistenceByCompanyCode
+    /// </summary>
+    [DataContract(Name = "ValidateCompanyVATExistenceByCompanyCodeQueryResultSet", 
+                  Namespace = "http://www.alnedex.pt/community/Companies")]
+    [Serializable]
+    public class ValidateCompanyVATExistenceByCompanyCodeQueryResultSetDataContract 
+        : Generated.ValidateCompanyVATExistenceByCompanyCodeQueryResultSetDataContractGenerated
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System.ServiceModel;
+
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+    /// <summary>
+    /// A Message Data Contract that is used inside of the Contract 
+    /// </summary>
+    [MessageContract]
+    public class ValidateCompanyVATExistenceByCompanyCodeResponseMessage : Generated.ValidateCompanyVATExistenceByCompanyCodeResponseMessageGenerated
+    {
+    }
+}

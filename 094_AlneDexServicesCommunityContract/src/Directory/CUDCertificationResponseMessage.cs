@@ -1,0 +1,19 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.SOA;
+using System.Security.Cryptography;
+using System.ServiceModel;
+using AlneDex.Services.CommonBusiness.Contracts;
+using AlneDex.Services.Community.Contracts.Companies;
+using Fenlalio.Reference.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
+
+
+
+namespace AlneDex.Services.Community.Contracts.Directory {
+    /// <summary>
+    /// Concrete certification batch reply. It adds nothing to the generated base.
+    /// </summary>
+    [MessageContractAttribute()]
+    public class CUDCertificationResponseMessage : AlneDex.Services.Community.Contracts.Directory.Generated.CUDCertificationResponseMessageGenerated {
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+namespace AlneDex.Services.Community.Contracts.Directory
+{
+    /// <summary>
+    /// This class represents a data contract CompanyNetworkLinkCUDList.
+    /// </summary>
+    [Serializable()]
+    [DataContract(Namespace="http://www.alnedex.pt/community/Directory")]
+    public class CompanyNetworkLinkCUDListDataContract : Fenlalio.CommonLibrary.SOA.CUDListDataContract<AlneDex.Services.Community.Contracts.Directory.CompanyNetworkLinkCreateDataContract, AlneDex.Services.Community.Contracts.Directory.CompanyNetworkLinkUpdateDataContract>
+    {
+    }
+}

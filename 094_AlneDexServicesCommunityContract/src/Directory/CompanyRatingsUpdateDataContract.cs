@@ -1,0 +1,21 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.SOA;
+using System;
+using System.Runtime.Serialization;
+using System.Security.Cryptography;
+using System.ServiceModel;
+using AlneDex.Services.CommonBusiness.Contracts;
+using AlneDex.Services.Community.Contracts.Companies;
+using Fenlalio.Reference.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
+
+namespace AlneDex.Services.Community.Contracts.Directory {
+    /// <summary>
+    /// Sets the wire name "CompanyRatingsUpdate". Changing it breaks clients bound to that name.
+    /// </summary>
+    [Serializable]
+    [DataContract(Name="CompanyRatingsUpdate", Namespace="http://www.alnedex.example/community/Directory")]
+    public class CompanyRatingsUpdateDataContract
+        : AlneDex.Services.Community.Contracts.Directory.Generated.CompanyRatingsUpdateDataContractGenerated {
+    }
+}

@@ -1,0 +1,58 @@
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.SOA;
+using System;
+using System.Runtime.Serialization;
+using System.Security.Cryptography;
+using System.ServiceModel;
+using AlneDex.Services.CommonBusiness.Contracts;
+using AlneDex.Services.Community.Contracts.Companies;
+using Fenlalio.Reference.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
+
+namespace AlneDex.Services.Community.Contracts.Directory.Generated {
+    /// <summary>
+    /// Reply to the certification batch. It returns full records for created and updated items, but
+    /// nothing for deletes.
+    /// </summary>
+    [MessageContractAttribute()]
+    public class CUDCertificationResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject {
+        /// <summary>
+        /// Returns the full records as stored, so callers can read the assigned ids.
+        /// </summary>
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<CertificationDataContract> _createdEntities;
+        
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<CertificationDataContract> _updatedEntities;
+        
+        [System.NonSerializedAttribute()]
+        private ExtensionDataObject _extensionDataField;
+        
+        [MessageBodyMemberAttribute()]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<CertificationDataContract> CreatedEntities {
+            get {
+                return this._createdEntities;
+            }
+            set {
+                this._createdEntities = value;
+            }
+        }
+        
+        [MessageBodyMemberAttribute()]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<CertificationDataContract> UpdatedEntities {
+            get {
+                return this._updatedEntities;
+            }
+            set {
+                this._updatedEntities = value;
+            }
+        }
+        
+        public ExtensionDataObject ExtensionData {
+            get {
+                return this._extensionDataField;
+            }
+            set {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

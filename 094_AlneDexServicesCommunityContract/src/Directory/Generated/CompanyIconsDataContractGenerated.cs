@@ -1,0 +1,97 @@
+using System;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+namespace AlneDex.Services.Community.Contracts.Directory.Generated
+{
+    /// <summary>
+    /// This class represents a data contract CompanyIcons.
+    /// </summary>
+    [DataContract(Namespace="http://www.alnedex.pt/community/Directory")]
+    [Serializable()]
+    public class CompanyIconsDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject
+    {
+        #region Private fields
+        /// <summary>
+        /// Same members and rules as the create form; null means no service element was present.
+        /// </summary>
+        private Fenlalio.CommonLibrary.Services.Contracts.Common.ServiceEnumDataContract? _service ;
+        /// <summary>
+        /// Required long; an unset value is sent as 0.
+        /// </summary>
+        private long _id ;
+        private long _profileId ;
+        /// <summary>
+        /// Excluded from binary serialization; DataContractSerializer keeps unknown elements here
+        /// so a round trip does not lose them.
+        /// </summary>
+        [NonSerialized()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField ;
+        #endregion
+        #region Data Contract members
+
+        /// <summary>
+        /// This property represents the value of the service. It is part of the data contract for information purposes.
+        /// </summary>
+        [DataMemberAttribute(IsRequired=false)]
+        public Fenlalio.CommonLibrary.Services.Contracts.Common.ServiceEnumDataContract? Service
+        {
+            get
+            {
+                return _service;
+            }
+            set
+            {
+                _service = value;
+            }
+        }
+
+        /// <summary>
+        /// This property represents the value of the id. It is part of the data contract for information purposes.
+        /// </summary>
+        [DataMemberAttribute(IsRequired=true)]
+        public long Id
+        {
+            get
+            {
+                return _id;
+            }
+            set
+            {
+                _id = value;
+            }
+        }
+
+        /// <summary>
+        /// This property represents the value of the profile. It is part of the data contract for information purposes.
+        /// </summary>
+        [DataMemberAttribute(IsRequired=true)]
+        public long ProfileId
+        {
+            get
+            {
+                return _profileId;
+            }
+            set
+            {
+                _profileId = value;
+            }
+        }
+
+        /// <summary>
+        /// This property represents an extension data object, <see cref="System.Runtime.Serialization.ExtensionDataObject"/>
+        /// </summary>
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return _extensionDataField;
+            }
+            set
+            {
+                _extensionDataField = value;
+            }
+        }
+        #endregion
+    }
+}

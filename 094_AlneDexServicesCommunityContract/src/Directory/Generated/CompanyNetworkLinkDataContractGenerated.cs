@@ -1,0 +1,116 @@
+using System;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+namespace AlneDex.Services.Community.Contracts.Directory.Generated
+{
+    /// <summary>
+    /// This class represents a data contract CompanyNetworkLink.
+    /// </summary>
+    [DataContract(Namespace="http://www.alnedex.pt/community/Directory")]
+    [Serializable()]
+    public class CompanyNetworkLinkDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject
+    {
+        #region Private fields
+        /// <summary>
+        /// Required codes; a null string is sent as an explicit nil element.
+        /// </summary>
+        private string _sourceCompanyCode ;
+        private string _targetCompanyCode ;
+        /// <summary>
+        /// Non-nullable relation type, always present on the wire.
+        /// </summary>
+        private CompanyNetworkRelationTypeDataContract _type ;
+        /// <summary>
+        /// Required long; 0 when never set.
+        /// </summary>
+        private long _id ;
+        /// <summary>
+        /// Excluded from binary serialization; unknown elements round-trip through ExtensionData.
+        /// </summary>
+        [NonSerialized()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField ;
+        #endregion
+        #region Data Contract members
+
+        /// <summary>
+        /// This property represents the value of the source company code. It is part of the data contract for information purposes.
+        /// </summary>
+        [DataMemberAttribute(IsRequired=true)]
+        public string SourceCompanyCode
+        {
+            get
+            {
+                return _sourceCompanyCode;
+            }
+            set
+            {
+                _sourceCompanyCode = value;
+            }
+        }
+
+        /// <summary>
+        /// This property represents the value of the target company code. It is part of the data contract for information purposes.
+        /// </summary>
+        [DataMemberAttribute(IsRequired=true)]
+        public string TargetCompanyCode
+        {
+            get
+            {
+                return _targetCompanyCode;
+            }
+            set
+            {
+                _targetCompanyCode = value;
+            }
+        }
+
+        /// <summary>
+        /// This property represents the value of the company network relation type. It is part of the data contract for information purposes.
+        /// </summary>
+        [DataMemberAttribute(IsRequired=true)]
+        public CompanyNetworkRelationTypeDataContract Type
+        {
+            get
+            {
+                return _type;
+            }
+            set
+            {
+                _type = value;
+            }
+        }
+
+        /// <summary>
+        /// This property represents the value of the company network link. It is part of the data contract for information purposes.
+        /// </summary>
+        [DataMemberAttribute(IsRequired=true)]
+        public long Id
+        {
+            get
+            {
+                return _id;
+            }
+            set
+            {
+                _id = value;
+            }
+        }
+
+        /// <summary>
+        /// This property represents an extension data object, <see cref="System.Runtime.Serialization.ExtensionDataObject"/>
+        /// </summary>
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return _extensionDataField;
+            }
+            set
+            {
+                _extensionDataField = value;
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,14 @@
+namespace AlneDex.Services.Community.Contracts.Directory
+{
+    using System.ServiceModel;
+
+
+    /// <summary>
+    /// ResponseMessage do serviço GetDirectoryDataToExport.
+    /// </summary>
+    [MessageContract()]
+    public class GetDirectoryDataToExportResponseMessage : AlneDex.Services.Community.Contracts.Directory.Generated.GetDirectoryDataToExportResponseMessageGenerated
+    {
+
+    }
+}

@@ -1,0 +1,10 @@
+namespace AlneDex.Services.Community.Contracts.Directory
+{
+    /// <summary>
+    /// Empty response subclass kept as an extension point.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class NotifyCompanyGroupMemberDeletedResponseMessage : AlneDex.Services.Community.Contracts.Directory.Generated.NotifyCompanyGroupMemberDeletedResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace AlneDex.Services.Community.Contracts.Directory
+{
+    /// <summary>
+    /// Empty response subclass.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class PublishNonComplianceResponseMessage : AlneDex.Services.Community.Contracts.Directory.Generated.PublishNonComplianceResponseMessageGenerated
+    {
+    }
+}

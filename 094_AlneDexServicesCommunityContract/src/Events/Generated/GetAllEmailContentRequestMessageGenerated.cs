@@ -1,0 +1,57 @@
+#region Using Directives
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using System.Xml.Serialization;
+
+using Fenlalio.CommonLibrary.Core;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Util;
+#endregion  //Using Directives
+
+namespace AlneDex.Services.Community.Contracts.Events.Generated
+{
+    /// <summary>
+    /// This request carries no body members beyond those of its base type.
+    /// </summary>
+    [MessageContract]
+    public class GetAllEmailContentRequestMessageGenerated : RequestMessageDataContract, IExtensibleDataObject
+    {
+		#region Fields
+		#region Extensible
+		/// <summary>
+		/// Kept out of binary serialization.
+		/// </summary>
+		[NonSerialized]
+		private ExtensionDataObject _extensionDataField;
+		#endregion //Extensible
+
+		#endregion //Fields
+		#region IExtensibleDataObject Members
+
+		public ExtensionDataObject ExtensionData
+		{
+			get { return _extensionDataField; }
+			set { _extensionDataField = value; }
+		}
+		#endregion // IExtensibleDataObject Members
+		
+		#region Constructors
+        /// <summary>
+        /// For serializers only.
+        /// </summary>
+        protected GetAllEmailContentRequestMessageGenerated()
+        { }
+
+        public GetAllEmailContentRequestMessageGenerated(IRequestCaller reqCaller)
+            : base(reqCaller)
+        { }
+
+        public GetAllEmailContentRequestMessageGenerated(RequestMessageInfo reqInfo)
+            : base(reqInfo)
+        { }
+
+		#endregion // Constructors
+		
+    } // GetAllEmailContentRequestMessageGenerated
+} // AlneDex.Services.Community.Contracts.Events.Generated

@@ -1,0 +1,66 @@
+namespace AlneDex.Services.Community.Contracts.Events.Generated
+{
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Core;
+    using System.Runtime.Serialization;
+    using System;
+
+
+    /// <summary>
+    /// Parameters for content HTML by id. Both members are optional, so an omitted id arrives as
+    /// null rather than zero.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.portal.example/community/Events")]
+    public class GetEmailContentGetHtmlCodeByIdQueryParametersDataContractGenerated : EntityDataContract, IExtensibleDataObject
+    {
+        
+        private System.Nullable<long> _id;
+        
+        /// <summary>
+        /// A null language code is allowed by the contract.
+        /// </summary>
+        private string _languageCode;
+        
+        [NonSerialized()]
+        private ExtensionDataObject _extensionDataField;
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<long> Id
+        {
+            get
+            {
+                return _id;
+            }
+            set
+            {
+                _id = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string LanguageCode
+        {
+            get
+            {
+                return _languageCode;
+            }
+            set
+            {
+                _languageCode = value;
+            }
+        }
+
+        public ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return _extensionDataField;
+            }
+            set
+            {
+                _extensionDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,104 @@
+using System;
+using System.Runtime.Serialization;
+
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Community.Contracts.Events.Generated
+{
+ /// <summary>
+ /// Request that loads the e-mail content detail screen.
+ /// </summary>
+ [MessageContract]
+ public class InitEmailContentDetailModelRequestMessageGenerated : RequestMessageDataContract, IExtensibleDataObject
+ {
+    #region Fields
+
+    private System.Nullable<System.Int64> _id;
+
+    private System.String _controllerInitActionName;
+
+
+    [NonSerialized] private ExtensionDataObject _extensionDataField;
+
+    #endregion
+
+    #region Constructors
+
+    protected InitEmailContentDetailModelRequestMessageGenerated()
+            : base()
+    {
+
+    }
+
+    public InitEmailContentDetailModelRequestMessageGenerated(IRequestCaller reqCaller)
+            : base(reqCaller)
+
+    {
+    }
+
+    public InitEmailContentDetailModelRequestMessageGenerated(RequestMessageInfo reqInfo)
+        : base(reqInfo)
+    {
+    }
+
+    #endregion
+
+    #region Public Properties
+
+    /// <summary>
+    /// A nullable id, so a request can be sent with no content id at all.
+    /// </summary>
+    [MessageBodyMember]
+    public System.Nullable<System.Int64> Id
+    {
+
+        set
+        {
+            this._id = value;
+        }
+        get
+        {
+
+            return this._id;
+        }
+    }
+
+    /// <summary>
+    /// The name of the controller init action is passed through to the service.
+    /// </summary>
+    [MessageBodyMember]
+    public System.String ControllerInitActionName
+    {
+
+        set
+        {
+            this._controllerInitActionName = value;
+        }
+        get
+        {
+
+            return this._controllerInitActionName;
+        }
+    }
+
+
+    #endregion
+
+    #region IExtensibleDataObject Members
+
+    public ExtensionDataObject ExtensionData
+    {
+        get
+        {
+            return this._extensionDataField;
+        }
+        set
+        {
+            _extensionDataField = value;
+        }
+    }
+
+    #endregion
+ }
+}

@@ -1,0 +1,175 @@
+/*
+ - This class contains generated code for message-specific extensions of ResponseMessageDataContract classes
+ - Generated code file - overwritten upon every automatic code generation 
+ - manually added attribute MessageContractAttribute is added by VS
+*/
+using System;
+using Fenlalio.CommonLibrary.SOA;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Services.Contracts.CommonCriteria;
+using ServiceContractsNS = AlneDex.Services.Community.Contracts;
+using AlneDex.CommonBusiness.Services.Contracts.Events;
+using Fenlalio.CommonLibrary.SOA.ResponseCat;
+using Fenlalio.CommonLibrary.SOA.VisualList;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
+using Fenlalio.CommonLibrary.SOA.RequestCat;
+
+namespace AlneDex.Services.Community.Contracts.Events.Generated
+{
+    #region InitEmailContentManagementModelResponseMessage
+    [MessageContract]
+    public partial class InitEmailContentManagementModelResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
+    {
+
+        #region Declaration and Initialization of private variables
+
+        /// <summary>
+        /// Same shape as the bulk-action response except for the absent selection list; keep both
+        /// aligned.
+        /// </summary>
+        private CustomListDataContract<EmailContentIndexedSearchQueryResultSetDataContract> _matchingResult = null;
+        private EmailContentIndexedSearchQueryParametersDataContract _searchCriteria = null;
+        /// <summary>
+        /// Nullable flags distinguish unset from false once serialized.
+        /// </summary>
+        private System.Nullable<System.Boolean> _displayAdvancedParams = null;
+        private System.Nullable<System.Boolean> _searchExecuted = null;
+        /// <summary>
+        /// Paging values are independent nullables; nothing here checks them against the result
+        /// list.
+        /// </summary>
+        private System.Nullable<System.Int32> _pageNumber = null;
+        private System.Nullable<System.Int32> _startIndex = null;
+        private System.Nullable<System.Int32> _endIndex = null;
+        private System.Nullable<System.Int32> _currentPagingStyle = null;
+        private System.Nullable<System.Boolean> _customSearchMode = null;
+        private FolderDataContract _selectedFolder = null;
+        private CustomListDataContract<FolderDataContract> _extraFolders = null;
+        /// <summary>
+        /// Query rows and columns are sent as separate lists that the reader must match up.
+        /// </summary>
+        private CustomListDataContract<QueryResultRowDataContract> _customQueryResult = null;
+        private CustomListDataContract<QueryResultColumnDataContract> _customQueryColumns = null;
+        private CustomListDataContract<EmailTemplateDataContract> _templateList = null;
+        private System.Nullable<System.Int32> _sendEmailType = null;
+
+        /// <summary>
+        /// Excluded from binary serialization; round-trips through ExtensionData.
+        /// </summary>
+        [NonSerialized]
+        private ExtensionDataObject _extensionDataField = null;
+
+        #endregion
+        #region msg body members of InitEmailContentManagementModelResponseMessage defined inside <<< GlobalMessageElementOrderEntry >>> class
+        #region automatic code generation
+        
+        [MessageBodyMember]
+        public CustomListDataContract<EmailContentIndexedSearchQueryResultSetDataContract> MatchingResult
+        {
+            get { return _matchingResult; }
+            set { _matchingResult = value; }
+        }
+        [MessageBodyMember]
+        public EmailContentIndexedSearchQueryParametersDataContract SearchCriteria
+        {
+            get { return _searchCriteria; }
+            set { _searchCriteria = value; }
+        }
+        [MessageBodyMember]
+        public System.Nullable<System.Boolean> DisplayAdvancedParams
+        {
+            get { return _displayAdvancedParams; }
+            set { _displayAdvancedParams = value; }
+        }
+        [MessageBodyMember]
+        public System.Nullable<System.Boolean> SearchExecuted
+        {
+            get { return _searchExecuted; }
+            set { _searchExecuted = value; }
+        }
+        [MessageBodyMember]
+        public System.Nullable<System.Int32> PageNumber
+        {
+            get { return _pageNumber; }
+            set { _pageNumber = value; }
+        }
+        [MessageBodyMember]
+        public System.Nullable<System.Int32> StartIndex
+        {
+            get { return _startIndex; }
+            set { _startIndex = value; }
+        }
+        [MessageBodyMember]
+        public System.Nullable<System.Int32> EndIndex
+        {
+            get { return _endIndex; }
+            set { _endIndex = value; }
+        }
+        [MessageBodyMember]
+        public System.Nullable<System.Int32> CurrentPagingStyle
+        {
+            get { return _currentPagingStyle; }
+            set { _currentPagingStyle = value; }
+        }
+        [MessageBodyMember]
+        public System.Nullable<System.Boolean> CustomSearchMode
+        {
+            get { return _customSearchMode; }
+            set { _customSearchMode = value; }
+        }
+        [MessageBodyMember]
+        public FolderDataContract SelectedFolder
+        {
+            get { return _selectedFolder; }
+            set { _selectedFolder = value; }
+        }
+        [MessageBodyMember]
+        public CustomListDataContract<FolderDataContract> ExtraFolders
+        {
+            get { return _extraFolders; }
+            set { _extraFolders = value; }
+        }
+        [MessageBodyMember]
+        public CustomListDataContract<QueryResultRowDataContract> CustomQueryResult
+        {
+            get { return _customQueryResult; }
+            set { _customQueryResult = value; }
+        }
+        [MessageBodyMember]
+        public CustomListDataContract<QueryResultColumnDataContract> CustomQueryColumns
+        {
+            get { return _customQueryColumns; }
+            set { _customQueryColumns = value; }
+        }
+        [MessageBodyMember]
+        public CustomListDataContract<EmailTemplateDataContract> TemplateList
+        {
+            get { return _templateList; }
+            set { _templateList = value; }
+        }
+        [MessageBodyMember]
+        public System.Nullable<System.Int32> SendEmailType
+        {
+            get { return _sendEmailType; }
+            set { _sendEmailType = value; }
+        }
+        #endregion
+        #endregion msg body members of InitEmailContentManagementModelResponseMessage defined inside <<< GlobalMessageElementOrderEntry >>> class
+
+        #region Implementation of IExtensibleDataObject (Bookkeeping for future message contract serializations)
+        /// <summary>
+        /// Preserves members this contract does not declare.
+        /// </summary>
+        public ExtensionDataObject ExtensionData
+        {
+            get { return _extensionDataField; }
+            set { _extensionDataField = value; }
+        }
+        #endregion
+
+        public InitEmailContentManagementModelResponseMessageGenerated() : base() { }
+    #endregion
+    }
+}

@@ -1,0 +1,78 @@
+/*
+ - This class contains generated code for message-specific extensions of RequestMessageDataContract classes
+ - Generated code file - overwritten upon every automatic code generation 
+ - manually added attribute MessageContractAttribute is added by VS
+*/
+using System;
+using Fenlalio.CommonLibrary.SOA;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Services.Contracts.CommonCriteria;
+using ServiceContractsNS = AlneDex.Services.Community.Contracts;
+using AlneDex.CommonBusiness.Services.Contracts.Events;
+using Fenlalio.CommonLibrary.SOA.RequestCat;
+
+namespace AlneDex.Services.Community.Contracts.Events.Generated
+{
+    #region InitEmailTemplateEditModelRequestMessage
+    [MessageContract]
+    public partial class InitEmailTemplateEditModelRequestMessageGenerated : RequestMessageDataContract, IExtensibleDataObject
+    {
+
+        #region Declaration and Initialization of private variables
+
+        /// <summary>
+        /// Nullable Id: the request may carry no Id, and the handler decides what that means.
+        /// </summary>
+        private System.Nullable<System.Int64> _id = null;
+        private System.String _controllerInitActionName = null;
+
+        /// <summary>
+        /// Not binary-serialized; carried only through ExtensionData.
+        /// </summary>
+        [NonSerialized]
+        private ExtensionDataObject _extensionDataField = null;
+
+        #endregion
+        #region msg body members of InitEmailTemplateEditModelRequestMessage
+        #region automatic code generation
+        
+        [MessageBodyMember]
+        public System.Nullable<System.Int64> Id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+        [MessageBodyMember]
+        public System.String ControllerInitActionName
+        {
+            get { return _controllerInitActionName; }
+            set { _controllerInitActionName = value; }
+        }
+        #endregion
+        #endregion msg body members of InitEmailTemplateEditModelRequestMessage
+
+        #region Implementation of IExtensibleDataObject (Bookkeeping for future message contract serializations)
+        public ExtensionDataObject ExtensionData
+        {
+            get { return _extensionDataField; }
+            set { _extensionDataField = value; }
+        }
+        #endregion
+        /// <summary>
+        /// parameterless ctor is not to be explicitly used by programmers: it is required for implicit (de)serialization dancing
+        /// </summary>
+        protected InitEmailTemplateEditModelRequestMessageGenerated() : base() { }
+
+        /// <summary>
+        /// Records the calling party in the base request.
+        /// </summary>
+        public InitEmailTemplateEditModelRequestMessageGenerated(IRequestCaller reqCaller) : base(reqCaller){ }
+
+        /// <summary>
+        /// Builds from existing request info.
+        /// </summary>
+        public InitEmailTemplateEditModelRequestMessageGenerated(RequestMessageInfo reqInfo) : base(reqInfo) { }
+    #endregion
+    }
+}

@@ -1,0 +1,24 @@
+#region Using Directives
+using System.ServiceModel;
+using System.Xml.Serialization;
+
+using Fenlalio.CommonLibrary.Core;
+using Fenlalio.CommonLibrary.Util;
+
+using AlneDex.Services.Community.Contracts.Events.Generated;
+using AlneDex.Services.Community.Core;
+
+#endregion //Using Directives
+
+namespace AlneDex.Services.Community.Contracts.Events
+{
+    /// <summary>
+    /// Hand-written response type used by the operation contract.
+    /// </summary>
+    [MessageContract]
+    public class GetAllEmailContentByIdResponseMessage : GetAllEmailContentByIdResponseMessageGenerated
+    {
+        public GetAllEmailContentByIdResponseMessage()
+        {}
+    } // GetAllEmailContentByIdResponseMessage
+} // AlneDex.Services.Community.Contracts.Events

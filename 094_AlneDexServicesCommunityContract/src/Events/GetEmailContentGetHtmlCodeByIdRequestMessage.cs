@@ -1,0 +1,35 @@
+namespace AlneDex.Services.Community.Contracts.Events
+{
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Core;
+    using System.ServiceModel.Channels;
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    using AlneDex.Services.Community.Contracts;
+    using AlneDex.Services.Community.Contracts.Events;
+    using AlneDex.Services.Community.Contracts.Events.Generated;
+
+
+    /// <summary>
+    /// Public request type that repeats the base constructors.
+    /// </summary>
+    [MessageContractAttribute()]
+    public class GetEmailContentGetHtmlCodeByIdRequestMessage : GetEmailContentGetHtmlCodeByIdRequestMessageGenerated
+    {
+        
+        protected GetEmailContentGetHtmlCodeByIdRequestMessage() : 
+                base()
+        {
+        }
+        
+        public GetEmailContentGetHtmlCodeByIdRequestMessage(IRequestCaller reqCaller) : 
+                base(reqCaller)
+        {
+        }
+        
+        public GetEmailContentGetHtmlCodeByIdRequestMessage(RequestMessageInfo reqInfo) : 
+                base(reqInfo)
+        {
+        }
+    }
+}

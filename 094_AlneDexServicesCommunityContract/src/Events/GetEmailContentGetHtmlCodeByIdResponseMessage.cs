@@ -1,0 +1,28 @@
+namespace AlneDex.Services.Community.Contracts.Events
+{
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Core;
+    using System.ServiceModel.Channels;
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    using AlneDex.Services.Community.Contracts;
+    using AlneDex.Services.Community.Contracts.Events;
+    using AlneDex.Services.Community.Contracts.Events.Generated;
+
+
+    /// <summary>
+    /// Public response type for content HTML.
+    /// </summary>
+    [MessageContractAttribute()]
+    public class GetEmailContentGetHtmlCodeByIdResponseMessage : GetEmailContentGetHtmlCodeByIdResponseMessageGenerated
+    {
+        
+        /// <summary>
+        /// Default constructor
+        /// </summary>
+        public GetEmailContentGetHtmlCodeByIdResponseMessage() : 
+                base()
+        {
+        }
+    }
+}

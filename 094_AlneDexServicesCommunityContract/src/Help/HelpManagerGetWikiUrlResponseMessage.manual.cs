@@ -1,0 +1,19 @@
+namespace AlneDex.Services.Community.Contracts.Help
+{
+    using System.ServiceModel;
+    using Generated;
+    using Fenlalio.CommonLibrary.Translator.Model;
+    using Fenlalio.CommonLibrary.SOA;
+
+
+    /// <summary>
+    /// Hand-written side of the wiki address response; it adds no members.
+    /// </summary>
+    [MessageContract]
+    public class HelpManagerGetWikiUrlResponseMessage : HelpManagerGetWikiUrlResponseMessageGenerated
+    {
+        public HelpManagerGetWikiUrlResponseMessage()
+        {
+        }
+    }
+}

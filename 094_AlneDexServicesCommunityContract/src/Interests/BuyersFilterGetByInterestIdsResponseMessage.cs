@@ -1,0 +1,9 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Community.Contracts.Interests.Generated;
+
+namespace AlneDex.Services.Community.Contracts.Interests {
+	[MessageContract]
+	public partial class BuyersFilterGetByInterestIdsResponseMessage : BuyersFilterGetByInterestIdsResponseMessageGenerated {
+	}
+}

@@ -1,0 +1,77 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.General.RepositoryFramework;
+using Fenlalio.CommonLibrary.General.RepositoryFramework.CDBLibrary;
+using Fenlalio.CommonLibrary.SOA;
+using System.Xml.Serialization;
+
+namespace AlneDex.Services.Community.Contracts.Operations.Generated
+{
+    // Generated base of the search request. Regenerating overwrites this file.
+    [MessageContract]
+    #region class OperationTypeSearchRequestMessageGenerated
+	public partial class OperationTypeSearchRequestMessageGenerated : RequestMessageDataContract, IExtensibleDataObject
+	{
+		#region class members
+		/// <summary>
+		/// Null unless the caller sets filters.
+		/// </summary>
+		private OperationTypeSearchQueryParametersDataContract _queryParameters;
+		#endregion
+
+		#region constructors
+		/// <summary>
+		/// Protected so only deserialization or subclasses skip the caller details.
+		/// </summary>
+		protected OperationTypeSearchRequestMessageGenerated ()
+		{
+        }
+
+		public OperationTypeSearchRequestMessageGenerated ( IRequestCaller reqCaller ) : base( reqCaller )
+		{
+		}
+
+		public OperationTypeSearchRequestMessageGenerated ( RequestMessageInfo reqInfo ) : base( reqInfo )
+		{
+		}
+		#endregion
+
+		#region properties
+		/// <summary>
+		/// Sent as the single body member of the request.
+		/// </summary>
+		[MessageBodyMember()]
+		public  OperationTypeSearchQueryParametersDataContract QueryParameters 
+		{ 
+			get
+			{
+			    return _queryParameters; 
+			}
+			set
+			{
+			    _queryParameters = value; 
+			}
+		}
+		#endregion
+
+		#region IExtensibleDataObject Members
+        /// <summary>
+        /// Excluded from binary serialization.
+        /// </summary>
+        [NonSerialized]
+        private ExtensionDataObject _extensionDataField;
+
+        /// <summary>
+        /// Keeps unknown members from newer senders.
+        /// </summary>
+        public ExtensionDataObject ExtensionData
+        {
+            get { return _extensionDataField; }
+            set { _extensionDataField = value; }
+        }
+        #endregion
+    }
+    #endregion
+}

@@ -1,0 +1,29 @@
+using System.Security.Cryptography;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Exceptions;
+using Fenlalio.CommonLibrary.Common.Utils;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.ReferenceData.Services.Contracts.Common;
+using AlneDex.Services.Community.Contracts.Administration;
+using System.ServiceModel;
+
+namespace AlneDex.Services.Community.Contracts.Operations
+{
+    /// <summary>
+    /// Define InitOperationTypeDisplayModelResponseMessage
+    /// </summary>
+    [MessageContract]
+    public partial class InitOperationTypeDisplayModelResponseMessage : Generated.InitOperationTypeDisplayModelResponseMessageGenerated
+    {
+        #region Constructor
+
+        /// <summary>
+        /// Public parameterless constructor so the service can create an empty response and fill
+        /// its members.
+        /// </summary>
+        public InitOperationTypeDisplayModelResponseMessage() : base() { }
+
+        #endregion
+    }
+}

@@ -1,0 +1,66 @@
+namespace AlneDex.Services.Community.Contracts.Operations
+{
+	using System;
+	using System.Runtime.Serialization;
+	using System.ComponentModel.DataAnnotations;
+
+	using WsContracts = AlneDex.Services.Community.Contracts.Operations;
+	using AlneDex.Components.Community;
+
+	/// <summary>
+	/// Serialized by member name because EnumMember sets no Value, so renaming breaks existing
+	/// clients. Values are implicit from zero, so reordering or inserting changes the number of
+	/// every later member.
+	/// </summary>
+	[System.Serializable]
+	[System.Runtime.Serialization.DataContractAttribute()]
+	public enum PublicOperationSearchOrderParamDataContract
+	{
+		
+		/// <summary>
+		/// Unlike the operation type sort, this list starts with Reference rather than Code; the
+		/// remaining members follow the same pairs and order.
+		/// </summary>
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		ReferenceASC,
+		
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		ReferenceDESC,
+		
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		NameASC,
+		
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		NameDESC,
+		
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Name_CZ_ASC,
+		
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Name_CZ_DESC,
+		
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		DescriptionASC,
+		
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		DescriptionDESC,
+		
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Description_CZ_ASC,
+		
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Description_CZ_DESC,
+		
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		ActivationStateASC,
+		
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		ActivationStateDESC,
+		
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		VersionDateASC,
+		
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		VersionDateDESC,
+	}
+}

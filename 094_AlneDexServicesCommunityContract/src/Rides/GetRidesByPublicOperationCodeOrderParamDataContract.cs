@@ -1,0 +1,25 @@
+namespace AlneDex.Services.Community.Contracts.Rides
+{
+	using System;
+	using System.Runtime.Serialization;
+	using System.ComponentModel.DataAnnotations;
+
+	using WsContracts = AlneDex.Services.Community.Contracts.Rides;
+	using AlneDex.Components.Community;
+
+	/// <summary>
+	/// Ordering for rides found by public operation code; only version date is offered. Members
+	/// travel by name, so renaming breaks existing clients.
+	/// </summary>
+	[System.Serializable]
+	[System.Runtime.Serialization.DataContractAttribute()]
+	public enum GetRidesByPublicOperationCodeOrderParamDataContract
+	{
+		
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		VersionDateASC,
+		
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		VersionDateDESC,
+	}
+}

@@ -1,0 +1,11 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+
+namespace AlneDex.Services.Community.Contracts.Rides
+{
+    [MessageContract()]
+    public partial class RideRequestsGetByUniqueIdentifierResponseMessage : Generated.RideRequestsGetByUniqueIdentifierResponseMessageGenerated
+    {
+    }
+}

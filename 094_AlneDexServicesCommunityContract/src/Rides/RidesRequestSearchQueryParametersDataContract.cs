@@ -1,0 +1,12 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Community.Contracts.Rides
+{
+    [Serializable]
+    [DataContract(Name = "RidesRequestSearchQueryParameters", Namespace = "http://www.community.example/community/Rides")]
+    public partial class RidesRequestSearchQueryParametersDataContract : Generated.RidesRequestSearchQueryParametersDataContractGenerated
+    {
+    }
+}

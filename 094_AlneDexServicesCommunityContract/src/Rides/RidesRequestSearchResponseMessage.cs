@@ -1,0 +1,10 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Community.Contracts.Rides
+{
+    [MessageContract()]
+    public partial class RidesRequestSearchResponseMessage : Generated.RidesRequestSearchResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+
+using AlneDex.Services.Community.Contracts.SimpleQuestionnaire.Generated;
+
+namespace AlneDex.Services.Community.Contracts.SimpleQuestionnaire
+{
+	/// <summary>
+	/// The query result DataContract model class for 'CompanyEvaluationQuestionnaireQuery' query.
+	/// </summary> 
+	[Serializable]
+	[DataContract(Name = "CompanyEvaluationQuestionnaireSearchQueryResultSet", Namespace = "http://www.alnedex.pt/community/SimpleQuestionnaire")]
+	public class CompanyEvaluationQuestionnaireSearchQueryResultSetDataContract
+		: CompanyEvaluationQuestionnaireSearchQueryResultSetDataContractGenerated
+	{
+	}
+}

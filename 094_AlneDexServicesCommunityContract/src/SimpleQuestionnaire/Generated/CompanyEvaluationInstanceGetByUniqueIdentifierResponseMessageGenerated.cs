@@ -1,0 +1,63 @@
+namespace AlneDex.Services.Community.Contracts.SimpleQuestionnaire.Generated
+{
+    using System;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Runtime.Serialization;
+    using System.Resources;
+    using System.Security.Cryptography;
+    using System.Web;
+    using System.Web.Security;
+    using System.Security.Principal;
+    using System.Security.Permissions;
+    using System.ServiceModel;
+    using System.ServiceModel.Channels;
+    using System.ServiceModel.Description;
+    using System.Xml.Serialization;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using Fenlalio.CommonLibrary.Services.Configuration;
+    using Vortal.ReferenceData.Services.Contracts;
+    using Vortal.Translator.Services.Contracts;
+    using Vortal.Translator.Services.Contracts.Organization;
+    using AlneDex.CommonBusiness.Services.Contracts.User;
+    using AlneDex.CommonBusiness.Services.Contracts.Document;
+    using AlneDex.CommonBusiness.Services.Contracts.Community;
+
+    /// <summary>
+    /// Response message for get by unique identifier. It has the same body shape as the get-by-id
+    /// response, so handlers can fill both the same way.
+    /// </summary>
+    [MessageContract]
+    public class CompanyEvaluationInstanceGetByUniqueIdentifierResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject
+    {
+        private CompanyEvaluationInstanceDataContract _queryResult;
+
+        [NonSerialized]
+        private ExtensionDataObject _extensionDataField;
+
+        
+        /// <summary>
+        /// Holds the matched evaluation. It can be null in the message.
+        /// </summary>
+        [MessageBodyMember]
+        [SuppressMessage("StyleCop.CSharp.NamingRules", "SA1305:FieldNamesMustNotUseHungarianNotation", Justification = "DataMember serialization.")]
+        public CompanyEvaluationInstanceDataContract QueryResult {
+            get { return this._queryResult; }
+            set
+            {
+                this._queryResult = value;
+            }
+        }
+
+        /// <summary>
+        /// Keeps elements this contract version does not know.
+        /// </summary>
+        public ExtensionDataObject ExtensionData
+        {
+            get { return this._extensionDataField; }
+            set { this._extensionDataField = value; }
+        }
+    }
+}

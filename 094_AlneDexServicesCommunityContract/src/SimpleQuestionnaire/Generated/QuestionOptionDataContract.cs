@@ -1,0 +1,185 @@
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Community.Contracts.SimpleQuestionnaire.Generated
+{
+	/// <summary>
+	/// Data contract that represents a 
+	/// <see cref="AlneDex.Community.Domain.SimpleQuestionnaire.QuestionOption"/>.
+	///
+	/// </summary>
+	[DataContract(Namespace = "http://www.alnedex.pt/community/SimpleQuestionnaire" )]
+	[global::System.SerializableAttribute()]
+	 public class QuestionOptionDataContractGenerated : EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject
+	{
+		/// <summary>
+		/// Read-side mirror of the option create contract, with the same required flags on each
+		/// member.
+		/// </summary>
+		private MultiLanguageDataContractValueCollection<string> _value;
+		private System.Int32 _position;
+		/// <summary>
+		/// A bool cannot be null, so a returned option is always selected or not, with no unknown
+		/// state.
+		/// </summary>
+		private System.Boolean _selected;
+		private System.Int64 _id;
+		private System.String _uniqueIdentifier;
+		/// <summary>
+		/// Null when the option has no value for this member.
+		/// </summary>
+		private System.Nullable<System.Int64> _questionOptionsId;
+		/// <summary>
+		/// Required on reads; the value may still be null.
+		/// </summary>
+		private string _defaultLanguage;
+
+		/// <summary>
+		/// Field that represents 
+		/// <see cref="AlneDex.Community.Domain.SimpleQuestionnaire.QuestionOption.Value"/>'s 
+		/// </summary>
+		[DataMember(IsRequired = true)]
+		public MultiLanguageDataContractValueCollection<string> Value
+		{
+			get
+			{
+				 return _value; 
+			}
+			set 
+			{
+				_value = value; 
+			}
+		}
+		/// <summary>
+		/// Field that represents 
+		/// <see cref="AlneDex.Community.Domain.SimpleQuestionnaire.QuestionOption.Position"/>'s 
+		/// </summary>
+		[DataMember(IsRequired = true)]
+		public System.Int32 Position
+		{
+			get
+			{
+				 return _position; 
+			}
+			set 
+			{
+				_position = value; 
+			}
+		}
+		/// <summary>
+		/// Field that represents 
+		/// <see cref="AlneDex.Community.Domain.SimpleQuestionnaire.QuestionOption.Selected"/>'s 
+		/// </summary>
+		[DataMember(IsRequired = true)]
+		public System.Boolean Selected
+		{
+			get
+			{
+				 return _selected; 
+			}
+			set 
+			{
+				_selected = value; 
+			}
+		}
+		/// <summary>
+		/// Field that represents 
+		/// <see cref="AlneDex.Community.Domain.SimpleQuestionnaire.QuestionOption.Id"/>'s 
+		/// </summary>
+		[DataMember(IsRequired = true)]
+		public System.Int64 Id
+		{
+			get
+			{
+				 return _id; 
+			}
+			set 
+			{
+				_id = value; 
+			}
+		}
+		/// <summary>
+		/// Field that represents <see cref="AlneDex.Community.Domain.SimpleQuestionnaire.QuestionOption.UniqueIdentifier"/>'s 
+		/// </summary>
+		[DataMember(IsRequired = true)]
+		public System.String UniqueIdentifier
+		{
+			get
+			{
+				 return _uniqueIdentifier; 
+			}
+			set 
+			{
+				_uniqueIdentifier = value; 
+			}
+		}
+		/// <summary>
+		/// Field that represents 
+		/// <see cref="AlneDex.Community.Domain.SimpleQuestionnaire.QuestionOption.QuestionOptionsId"/>'s 
+		/// </summary>
+		[DataMember(IsRequired = false)]
+		public System.Nullable<System.Int64> QuestionOptionsId
+		{
+			get
+			{
+				 return _questionOptionsId; 
+			}
+			set 
+			{
+				_questionOptionsId = value; 
+			}
+		}
+		/// <summary>
+		/// Field that represents <see cref="AlneDex.Community.Domain.SimpleQuestionnaire.QuestionOption.DefaultLanguage"/>'s 
+		/// </summary>
+		[DataMember(IsRequired = true)]
+		public string DefaultLanguage
+		{
+			get
+			{
+					return _defaultLanguage;
+			}
+			set
+			{
+					_defaultLanguage = value;
+			}
+		}
+		/// <summary>
+		/// Preserves unknown members so newer data sent back by older clients survives.
+		/// </summary>
+		[global::System.NonSerialized()]
+		private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+		/// <summary>
+		/// Extension data kept for round-tripping unknown members.
+		/// </summary>
+		public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+		{
+			get
+			{
+				return _extensionDataField;
+			}
+			set
+			{
+				_extensionDataField = value;
+			}
+		}
+	}
+}
+
+
+namespace AlneDex.Services.Community.Contracts.SimpleQuestionnaire
+{
+	using Fenlalio.CommonLibrary.SOA;
+
+	using System.Runtime.Serialization;
+	/// <summary>
+	/// Data contract that represents a 
+	/// <see cref="AlneDex.Community.Domain.SimpleQuestionnaire.QuestionOption"/>.
+    ///
+	/// </summary>
+	[global::System.SerializableAttribute()]
+	[DataContract(Name = @"QuestionOption" , Namespace = "http://www.alnedex.pt/community/SimpleQuestionnaire" )]
+	 public class QuestionOptionDataContract : Generated.QuestionOptionDataContractGenerated
+	{
+	}
+}

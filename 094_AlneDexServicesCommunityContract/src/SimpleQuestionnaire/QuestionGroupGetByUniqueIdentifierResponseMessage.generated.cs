@@ -1,0 +1,16 @@
+namespace AlneDex.Services.Community.Contracts.SimpleQuestionnaire {
+    using System.ServiceModel;
+    
+    
+    /// <summary>
+    ///Message Response Contract for the service(s) operation(s) of QuestionGroup
+    ///</summary>
+    ///<remarks>
+    ///Operation Name: getByUniqueIdentifier
+    ///Operation Description: Gets a QuestionGroup by their UniqueIdentifier.
+    ///</remarks>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Generator2", "1.0.0.0")]
+    [MessageContract()]
+    public partial class QuestionGroupGetByUniqueIdentifierResponseMessage : AlneDex.Services.Community.Contracts.SimpleQuestionnaire.Generated.QuestionGroupGetByUniqueIdentifierResponseMessageGenerated {
+    }
+}

@@ -1,0 +1,11 @@
+namespace AlneDex.Services.Community.Contracts.SupportData
+{
+    /// <summary>
+    /// Create data contract that represents the creation of an entity BaseAnnouncementTypeItem. It includes the mandatory properties for the correct creation of an entity.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BaseAnnouncementTypeItemCreate", Namespace = "http://www.alnedex.pt/community/SupportData")]
+    public class BaseAnnouncementTypeItemCreateDataContract : AlneDex.Services.Community.Contracts.SupportData.Generated.BaseAnnouncementTypeItemCreateDataContractGenerated
+    {
+    }
+}

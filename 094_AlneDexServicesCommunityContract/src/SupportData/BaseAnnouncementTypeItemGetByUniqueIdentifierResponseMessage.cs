@@ -1,0 +1,10 @@
+namespace AlneDex.Services.Community.Contracts.SupportData
+{
+    /// <summary>
+    /// Concrete response type kept apart from the generated base.
+    /// </summary>
+    [System.ServiceModel.MessageContract()]    
+    public class BaseAnnouncementTypeItemGetByUniqueIdentifierResponseMessage : AlneDex.Services.Community.Contracts.SupportData.Generated.BaseAnnouncementTypeItemGetByUniqueIdentifierResponseMessageGenerated
+    {
+    }
+}

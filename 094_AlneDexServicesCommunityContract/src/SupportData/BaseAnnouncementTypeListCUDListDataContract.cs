@@ -1,0 +1,11 @@
+namespace AlneDex.Services.Community.Contracts.SupportData
+{
+    ///<summary>
+    /// Data contract that will have the list of BaseAnnouncementTypeListCreateDataContract and BaseAnnouncementTypeListUpdateDataContract used to apply Create, Update and Delete actions in the database.
+    ///</summary>
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace = "http://www.alnedex.pt/community/SupportData")]    
+    public class BaseAnnouncementTypeListCUDListDataContract : Fenlalio.CommonLibrary.SOA.CUDListDataContract<BaseAnnouncementTypeListCreateDataContract, BaseAnnouncementTypeListUpdateDataContract>
+    {
+    }
+}

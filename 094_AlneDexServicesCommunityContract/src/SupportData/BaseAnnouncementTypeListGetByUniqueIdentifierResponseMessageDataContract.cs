@@ -1,0 +1,8 @@
+namespace AlneDex.Services.Community.Contracts.SupportData {
+    /// <summary>
+    /// ResponseMessageDataContract class for Entity BaseAnnouncementTypeList
+    /// </summary>
+    [System.ServiceModel.MessageContract]
+    public partial class BaseAnnouncementTypeListGetByUniqueIdentifierResponseMessage : Generated.BaseAnnouncementTypeListGetByUniqueIdentifierResponseMessageGenerated {
+    }
+}

@@ -1,0 +1,19 @@
+namespace AlneDex.Services.Community.Contracts.SupportData
+{
+    using System.Linq;
+    using AlneDex.Services.Community.Contracts.SupportData.Generated;
+    using Fenlalio.CommonLibrary.SOA;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.Services.Contracts.Utilities;
+
+    /// <summary>
+    /// Data contract generated from the model definition file.
+    /// WARNING: All changes on this file will be lost during model to code execution.
+    ///
+    /// REMARKS CAN BE IMPLEMENTED ON SupportData/Implemented/DataContracts_Messages/BaseLegalFrameworkListGetByIdResponseMessage.cs
+    /// </summary>    
+    [MessageContract]
+    public class BaseLegalFrameworkListGetByIdResponseMessage : BaseLegalFrameworkListGetByIdResponseMessageGenerated 
+    {
+   }
+}

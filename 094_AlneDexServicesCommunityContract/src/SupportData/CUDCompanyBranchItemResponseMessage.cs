@@ -1,0 +1,20 @@
+namespace AlneDex.Services.Community.Contracts.SupportData
+{
+    using AlneDex.Services.Community.Contracts.SupportData.Generated;
+    
+    
+    /// <summary>
+    ///Construtor da classe CUDCompanyBranchItemResponseMessage
+    ///</summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class CUDCompanyBranchItemResponseMessage : CUDCompanyBranchItemResponseMessageGenerated
+    {
+        /// <summary>
+        /// This constructor is public and parameterless, unlike the request's, so no caller or
+        /// request info is needed.
+        /// </summary>
+        public CUDCompanyBranchItemResponseMessage()
+        {
+        }
+    }
+}

@@ -1,0 +1,20 @@
+namespace AlneDex.Services.Community.Contracts.SupportData
+{
+    using AlneDex.Services.Community.Contracts.SupportData.Generated;
+    
+    
+    /// <summary>
+    ///Construtor da classe CUDCompanySectorListResponseMessage
+    ///</summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class CUDCompanySectorListResponseMessage : CUDCompanySectorListResponseMessageGenerated
+    {
+        /// <summary>
+        /// This constructor is public and parameterless, unlike the request's, so no caller or
+        /// request info is needed.
+        /// </summary>
+        public CUDCompanySectorListResponseMessage()
+        {
+        }
+    }
+}

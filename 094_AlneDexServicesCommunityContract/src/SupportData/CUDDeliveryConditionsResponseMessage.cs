@@ -1,0 +1,13 @@
+#region Using Directives
+
+using AlneDex.Services.Community.Contracts;
+
+#endregion
+
+namespace AlneDex.Services.Community.Contracts.SupportData
+{
+    [System.ServiceModel.MessageContract]
+    public partial class CUDDeliveryConditionsResponseMessage : Generated.CUDDeliveryConditionsResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,25 @@
+using AlneDex.Services.Community.Contracts.SupportData.Generated;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Community.Contracts.SupportData
+{
+	/// <summary>
+	/// Adds no members of its own; every body part is defined in the generated base.
+	/// </summary>
+	[MessageContract]
+	public class CUDLegalFrameworkListRequestMessage : CUDLegalFrameworkListRequestMessageGenerated
+	{
+		protected CUDLegalFrameworkListRequestMessage()
+			: base()
+		{ }
+
+		public CUDLegalFrameworkListRequestMessage(IRequestCaller reqCaller)
+			: base(reqCaller)
+		{ }
+
+		public CUDLegalFrameworkListRequestMessage(RequestMessageInfo reqInfo)
+			: base(reqInfo)
+		{ }
+	}
+}

@@ -1,0 +1,52 @@
+namespace AlneDex.Services.Community.Contracts.SupportData
+{
+	#region Using Directives //(scn)
+
+	using System.ServiceModel;
+	using AlneDex.Services.Community.Contracts.SupportData.Generated;
+	using Fenlalio.CommonLibrary.SOA;
+
+	using Fenlalio.CommonLibrary.Resources.Serialization;
+	using Fenlalio.CommonLibrary.Services.Contracts.Common;
+
+	using Fenlalio.Translator.Services.Contracts.Common;
+	using Fenlalio.Translator.Services.Contracts.Common.Detail;
+
+	using Fenlalio.ReferenceData.Services.Contracts.Common;
+	using Fenlalio.ReferenceData.Services.Contracts.Common.Detail;
+	#endregion
+
+	/// <summary>
+	/// This class was generated automatically and should not be edited directly. The base
+	/// message used for retrieving a ClarificationQuestion type records by the UniqueIdentifier. This is a read-only request message.
+	/// </summary>
+	[MessageContract]
+	public class ClarificationQuestionTypeGetByUniqueIdentifierRequestMessage : ClarificationQuestionTypeGetByUniqueIdentifierRequestMessageGenerated 
+	{ 
+		#region Constructors (protected)//(scn)
+
+		/// <summary>
+		/// This class was generated automatically and should not be edited directly. The base
+		/// message used for retrieving a ClarificationQuestion type records by the UniqueIdentifier. This is a read-only request message.
+		/// </summary>
+		protected ClarificationQuestionTypeGetByUniqueIdentifierRequestMessage() : base() { }
+
+		/// <summary>
+		/// This class was generated automatically and should not be edited directly. The base
+		/// message used for retrieving a ClarificationQuestion type records by the UniqueIdentifier. This is a read-only request message.
+		/// </summary>
+		public ClarificationQuestionTypeGetByUniqueIdentifierRequestMessage(IRequestCaller reqCaller) : base (reqCaller) { }
+
+		/// <summary>
+		/// This class was generated automatically and should not be edited directly. The base
+		/// message used for retrieving a ClarificationQuestion type records by the UniqueIdentifier. This is a read-only request message.
+		/// </summary>
+		public ClarificationQuestionTypeGetByUniqueIdentifierRequestMessage(RequestMessageInfo reqInfo) : base (reqInfo) { }
+
+		//(esc)
+		#endregion
+
+		//(ccr)
+		//(com)
+	}
+}

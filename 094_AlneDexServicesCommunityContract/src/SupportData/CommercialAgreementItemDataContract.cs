@@ -1,0 +1,18 @@
+namespace AlneDex.Services.Community.Contracts.SupportData
+{
+    using AlneDex.Services.Community.Contracts.SupportData.Generated;
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using Fenlalio.Translator.Services.Contracts.Types;
+
+    /// <summary>
+    /// Data contract that represents a CommercialAgreementItem.
+    /// </summary>
+    [Serializable]
+    [DataContract(Name = "CommercialAgreementItem", Namespace = "http://www.alnedex.pt/community/SupportData")]
+    public class CommercialAgreementItemDataContract : CommercialAgreementItemDataContractGenerated
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using AlneDex.Services.Community.Contracts.SupportData.Generated;
+
+namespace AlneDex.Services.Community.Contracts.SupportData
+{    
+    /// <summary>
+    /// Wire name pinned to CompanyBranchItem.
+    /// </summary>
+    [System.Serializable]
+    [DataContract(Name = "CompanyBranchItem", Namespace = "http://www.portal.example/community/SupportData")]
+    public class CompanyBranchItemDataContract : CompanyBranchItemDataContractGenerated
+    {
+    }
+}

@@ -1,0 +1,39 @@
+namespace AlneDex.Services.Community.Contracts.SupportData
+{   
+    using AlneDex.Services.Community.Contracts.SupportData.Generated;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>
+    /// Class DataSheetImportUsualSuppliersRequestMessage.<br></br>
+    /// This class is generated but maintained by you. You can use this class for extensions if extending through object composition is not possible. Each object
+    /// that inherits from DataSheetImportUsualSuppliersRequestMessageGenerated uses generation feature to replace itself when re-generating code from interface model and this
+    /// object would then be replaced. The ReferenceType has been set to "DataSheetImportUsualSuppliersRequestMessage" to which you should refer to in your code for using functionalities.
+    /// This way any inner references in the SOA are pointing to the correct class, thus allowing to inherit the reference type object
+    /// Additional attributes values provided to developer: none.
+    /// </summary>
+    [MessageContract()]
+    public class DataSheetImportUsualSuppliersRequestMessage : DataSheetImportUsualSuppliersRequestMessageGenerated
+    {
+        /// <summary>
+        /// Constructors are not inherited, so each is repeated; the protected one lets the
+        /// serializer build the type.
+        /// </summary>
+        protected DataSheetImportUsualSuppliersRequestMessage() : 
+                base() {
+        }
+        
+        /// <summary>
+        /// Build import requests through this class, not the generated base, so references survive
+        /// regeneration.
+        /// </summary>
+        public DataSheetImportUsualSuppliersRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+                base(reqCaller) {
+        }
+
+        public DataSheetImportUsualSuppliersRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+            base(reqInfo)
+        {
+        }
+    }
+}

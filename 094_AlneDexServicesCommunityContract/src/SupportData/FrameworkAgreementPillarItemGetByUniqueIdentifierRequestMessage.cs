@@ -1,0 +1,39 @@
+using AlneDex.Services.Community.Contracts.SupportData.Generated;
+using System.Linq;
+using System.ServiceModel;
+
+namespace AlneDex.Services.Community.Contracts.SupportData
+{
+    /// <summary>
+    /// Request message for the operation FrameworkAgreementPillarItemGetByUniqueIdentifier
+    /// </summary>
+    [MessageContract()]
+    public class FrameworkAgreementPillarItemGetByUniqueIdentifierRequestMessage : FrameworkAgreementPillarItemGetByUniqueIdentifierRequestMessageGenerated
+    {
+        /// <summary>
+        ///		Constructor to make the marshaller happy
+        ///	</summary> 
+        protected FrameworkAgreementPillarItemGetByUniqueIdentifierRequestMessage() : 
+                base()
+        {
+        }
+
+        /// <summary>
+        ///		Constructor to create new <see cref="FrameworkAgreementPillarItemGetByUniqueIdentifierRequestMessage" /> based on a existing request.
+        ///	</summary> 
+        /// <param name="reqCaller">The existing request</param>
+        public FrameworkAgreementPillarItemGetByUniqueIdentifierRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+                base(reqCaller)
+        {
+        }
+
+        /// <summary>
+        ///		Constructor to rehydrate <see cref="AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPillarItemGetByUniqueIdentifierRequestMessage" /> from a <see cref="Vortal.CommonLibrary.SOA.RequestMessageInfo" />.
+        ///	</summary> 
+        /// <param name="reqInfo">The <see cref="Vortal.CommonLibrary.SOA.RequestMessageInfo" /> to use to create the <see cref="AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPillarItemGetByUniqueIdentifierRequestMessage" /></param>
+        public FrameworkAgreementPillarItemGetByUniqueIdentifierRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+                base(reqInfo)
+        {
+        }
+    }
+}

@@ -1,0 +1,28 @@
+namespace AlneDex.Services.Community.Contracts.SupportData.Generated
+{
+    /// <summary>
+    /// Response for a lookup by UniqueIdentifier; QueryResult holds the single item found.
+    /// </summary>
+    [System.ServiceModel.MessageContract()]
+    public class BaseAnnouncementTypeItemGetByUniqueIdentifierResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject
+    {
+        /// <summary>
+        /// Single item, since the lookup is by one identifier.
+        /// </summary>
+        private BaseAnnouncementTypeItemDataContract _queryResult;
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public BaseAnnouncementTypeItemDataContract QueryResult
+        {
+            get { return _queryResult; }
+            set { _queryResult = value; }
+        }
+
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get { return _extensionDataField; }
+            set { _extensionDataField = value; }
+        }
+    }
+}

@@ -1,0 +1,53 @@
+namespace AlneDex.Services.Community.Contracts.SupportData.Generated
+{
+    /// <summary>
+    /// RequestMessageDataContract class for Entity BaseAnnouncementTypeList
+    /// </summary>
+    [System.ServiceModel.MessageContract]
+	public partial class BaseAnnouncementTypeListGetByIdRequestMessageGenerated : global::Fenlalio.CommonLibrary.SOA.RequestMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject
+    {
+        protected BaseAnnouncementTypeListGetByIdRequestMessageGenerated()
+        {
+        }
+
+        public BaseAnnouncementTypeListGetByIdRequestMessageGenerated(global::Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+                base(reqCaller)
+        {
+        }
+
+        public BaseAnnouncementTypeListGetByIdRequestMessageGenerated(global::Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+                base(reqInfo)
+        {
+        }
+
+
+		
+		private long _id;
+		
+		[System.ServiceModel.MessageBodyMember()]
+		public long Id
+		{
+			get { return _id; }
+			set { _id = value;}
+		}
+
+		private bool? _getAuditFields;
+		
+		[System.ServiceModel.MessageBodyMember()]
+		public bool? GetAuditFields
+		{
+			get { return _getAuditFields; }
+			set { _getAuditFields = value;}
+		}
+
+		[System.NonSerialized()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get { return _extensionDataField; }
+            set { _extensionDataField = value; }
+        }
+
+	}
+}

@@ -1,0 +1,28 @@
+namespace AlneDex.Services.Community.Contracts.SupportData.Generated
+{
+    /// <summary>
+    /// ResponseMessageDataContract class for Entity BaseAnnouncementTypeList
+    /// </summary>
+    [System.ServiceModel.MessageContract]
+	public partial class BaseAnnouncementTypeListGetByIdResponseMessageGenerated : global::Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject
+    {
+		private AlneDex.Services.Community.Contracts.SupportData.BaseAnnouncementTypeListDataContract _queryResult;
+		
+		[System.ServiceModel.MessageBodyMember()]
+		public AlneDex.Services.Community.Contracts.SupportData.BaseAnnouncementTypeListDataContract QueryResult
+		{
+			get { return _queryResult; }
+			set { _queryResult = value;}
+		}
+
+		[System.NonSerialized()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get { return _extensionDataField; }
+            set { _extensionDataField = value; }
+        }
+
+	}
+}

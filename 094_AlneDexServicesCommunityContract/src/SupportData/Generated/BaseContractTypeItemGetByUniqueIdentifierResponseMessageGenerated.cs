@@ -1,0 +1,38 @@
+using System;
+using System.CodeDom.Compiler;
+using System.CodeDom;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Community.Contracts.SupportData.Generated
+{
+    /// <summary>
+    /// Response with a single item, or null when unset.
+    /// </summary>
+    [MessageContract]
+    public class BaseContractTypeItemGetByUniqueIdentifierResponseMessageGenerated: ResponseMessageDataContract, IExtensibleDataObject
+    {
+        #region Fields
+        private BaseContractTypeItemDataContract _queryResult;
+        [NonSerialized]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+        #endregion
+        #region Properties
+
+        [MessageBodyMember]
+        public BaseContractTypeItemDataContract QueryResult {
+            get { return _queryResult; }
+            set{ _queryResult = value; }
+         }
+
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get { return _extensionDataField; }
+            set { _extensionDataField = value; }
+        }
+        #endregion
+        public BaseContractTypeItemGetByUniqueIdentifierResponseMessageGenerated()
+        {
+        }
+    }
+}

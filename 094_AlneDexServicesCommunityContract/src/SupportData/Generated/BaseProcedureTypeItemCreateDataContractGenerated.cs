@@ -1,0 +1,204 @@
+using System;
+using System.Linq;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Json;
+using System.ServiceModel.Web;
+using NPoco;
+using System.ComponentModel.DataAnnotations;
+using Fenlalio.CommonLibrary.Common.Enum;
+
+
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Community.Contracts.SupportData.Generated;
+
+
+namespace AlneDex.Services.Community.Contracts.SupportData.Generated
+{
+		[Serializable]
+		[DataContract( Namespace = "http://www.alnedex.example/community/SupportData")] 
+		public partial class BaseProcedureTypeItemCreateDataContractGenerated : EntityDataContract, IExtensibleDataObject {
+		
+			/// <summary>
+			/// Create shape of a procedure type item: the same members as the read shape, but no
+			/// VersionNumber, because a new item has no prior version to check.
+			/// </summary>
+			private String _fenlalioId;
+			private String _baseId;
+			private String _baseDescription;
+			/// <summary>
+			/// Nullable so that an absent value stays distinct from false.
+			/// </summary>
+			private Nullable<Boolean> _isFallback;
+			private Int64 _id;
+			
+			private		Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection <System.String>
+			_description;
+
+			private String _externalID;
+			private Boolean _disabled;
+			private String _mappingID;
+			private String _uniqueIdentifier;
+			private Nullable<Int64> _baseProcedureTypesId;
+			private String _defaultLanguage;
+
+
+			/// <summary>
+			/// Excluded from binary serialization; only the data contract serializer carries
+			/// unknown members through this object.
+			/// </summary>
+			[ NonSerialized]			
+			private ExtensionDataObject _extensionDataField;
+
+			
+				
+				#region Property Accessors
+				
+				/// <summary>
+        ///  FenlalioId
+				/// </summary>				
+				[DataMember( IsRequired = false)]  
+				public String FenlalioId 
+				{
+					get { return _fenlalioId; }
+					set { _fenlalioId = value; }
+				}
+				
+				/// <summary>
+        ///  Id
+				/// </summary>				
+				[DataMember( IsRequired = false)]  
+				public String BaseId 
+				{
+					get { return _baseId; }
+					set { _baseId = value; }
+				}
+
+				/// <summary>
+        ///  BaseDescription
+				/// </summary>				
+				[DataMember( IsRequired = true)]  
+				public String BaseDescription 
+				{
+					get { return _baseDescription; }
+					set { _baseDescription = value; }
+				}
+				
+				/// <summary>
+        ///  IsFallback
+				/// </summary>				
+				[DataMember( IsRequired = false)]  
+				public Nullable<Boolean> IsFallback 
+				{
+					get { return _isFallback; }
+					set { _isFallback = value; }
+				}
+				
+				/// <summary>
+        ///  Entity primary key
+				/// </summary>				
+				[DataMember( IsRequired = true)]  
+				public  Int64 Id 
+				{
+					get { return _id; }
+					set { _id = value; }
+				}
+				
+				
+				/// <summary>
+        ///  Description of this content
+				/// </summary>				
+				[DataMember( IsRequired = true)]  
+				public Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection <System.String>
+
+				Description 
+				{
+					get { return _description; }
+					set { _description = value; }
+				}
+
+				
+				/// <summary>
+        ///  Id of the object in another system
+				/// </summary>				
+				[DataMember( IsRequired = false)]  
+				public String ExternalID 
+				{
+					get { return _externalID; }
+					set { _externalID = value; }
+				}
+				
+				
+				
+				/// <summary>
+        ///  Tels us whether this object is Active or not
+				/// </summary>				
+				[DataMember( IsRequired = true)]  
+				public Boolean Disabled 
+				{
+					// Required plain bool: a missing element fails deserialization rather than
+					// quietly meaning enabled.
+					get { return _disabled; }
+					set { _disabled = value; }
+				}
+				
+				/// <summary>
+        ///  Identifies this specific object in an external database
+				/// </summary>				
+				[DataMember( IsRequired = false)]  
+				public String MappingID 
+				{
+					get { return _mappingID; }
+					set { _mappingID = value; }
+				}
+				
+				/// <summary>
+        ///  Unique id for this type of Support Data. Must be unique in combination with
+        /// SupportDataType
+				/// </summary>				
+				[DataMember( IsRequired = true)]  
+				public String UniqueIdentifier 
+				{
+					get { return _uniqueIdentifier; }
+					set { _uniqueIdentifier = value; }
+				}
+				
+				/// <summary>
+        ///  Parent content foreign key
+				/// </summary>				
+				[DataMember( IsRequired = false)]  
+				public Nullable<Int64> BaseProcedureTypesId 
+				{
+					// Null when the item is not tied to a parent list; zero would be a real key
+					// value, so the nullable keeps the two cases apart.
+					get { return _baseProcedureTypesId; }
+					set { _baseProcedureTypesId = value; }
+				}
+					/// <summary>
+					/// Required with no summary; a request without a language element is rejected
+					/// at deserialization.
+					/// </summary>
+					[DataMember( IsRequired = true)]  
+				public String DefaultLanguage 
+				{
+					get { return _defaultLanguage; }
+					set { _defaultLanguage = value; }
+				}
+
+			
+				#endregion
+
+
+
+		#region Updates from Proxy
+
+		public ExtensionDataObject ExtensionData
+		{
+			get { return _extensionDataField;}
+			set { _extensionDataField = value;}
+		}
+
+		#endregion
+	}
+}

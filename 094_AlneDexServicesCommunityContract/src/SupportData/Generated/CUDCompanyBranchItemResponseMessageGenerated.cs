@@ -1,0 +1,73 @@
+namespace AlneDex.Services.Community.Contracts.SupportData.Generated
+{
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    
+    
+    /// <summary>
+    ///Objeto da Response da Solicitação de operação CUD de CompanyBranchItem
+    ///</summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class CUDCompanyBranchItemResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, IExtensibleDataObject
+    {
+        /// <summary>
+        /// Both lists hold the same full contract type, so created and updated items share one
+        /// shape, unlike the separate create and update contracts in the request.
+        /// </summary>
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<CompanyBranchItemDataContract> _createdEntities;
+        
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<CompanyBranchItemDataContract> _updatedEntities;
+        
+        /// <summary>
+        /// Formatters that honour SerializableAttribute skip this field, and ExtensionData is no
+        /// body part.
+        /// </summary>
+        [System.NonSerialized()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+        
+        /// <summary>
+        /// Propriedade CreatedEntities do tipo CompanyBranchItemDataContract[]
+        ///</summary>
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<CompanyBranchItemDataContract> CreatedEntities
+        {
+            get
+            {
+                // Neither list is initialised here, so a list the service never set comes back
+                // null. Check before enumerating.
+                return this._createdEntities;
+            }
+            set
+            {
+                this._createdEntities = value;
+            }
+        }
+        
+        /// <summary>
+        /// Propriedade UpdatedEntities do tipo CompanyBranchItemDataContract[]
+        ///</summary>
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<CompanyBranchItemDataContract> UpdatedEntities
+        {
+            get
+            {
+                return this._updatedEntities;
+            }
+            set
+            {
+                this._updatedEntities = value;
+            }
+        }
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

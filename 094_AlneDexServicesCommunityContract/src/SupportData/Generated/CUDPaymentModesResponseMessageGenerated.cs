@@ -1,0 +1,41 @@
+using System;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Community.Contracts.SupportData.Generated
+{
+	/// <summary>
+	/// Holds no deleted list, so deletes are not echoed back. Returned items use the full data
+	/// contract rather than the create or update shape.
+	/// </summary>
+	[MessageContract]
+	public class CUDPaymentModesResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
+	{
+		CustomListDataContract<PaymentModesDataContract> _createdEntities;
+		CustomListDataContract<PaymentModesDataContract> _updatedEntities;
+
+		[NonSerialized]
+		private ExtensionDataObject _extensionDataField;
+
+		[MessageBodyMember]
+		public CustomListDataContract<PaymentModesDataContract> CreatedEntities
+		{
+			get { return _createdEntities; }
+			set { _createdEntities = value; }
+		}
+
+		[MessageBodyMember]
+		public CustomListDataContract<PaymentModesDataContract> UpdatedEntities
+		{
+			get { return _updatedEntities; }
+			set { _updatedEntities = value; }
+		}
+
+		public ExtensionDataObject ExtensionData
+		{
+			get { return _extensionDataField; }
+			set { _extensionDataField = value; }
+		}
+	}
+}

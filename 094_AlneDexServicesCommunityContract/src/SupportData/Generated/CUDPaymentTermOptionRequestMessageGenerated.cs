@@ -1,0 +1,75 @@
+using System;
+using System.Linq;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Community.Contracts.SupportData.Generated
+{
+	/// <summary>
+	/// Data contract for the message encapsulating alnedex.
+	/// All the data from that message will be sent to the application layer, and will be chopped up; it will not travel as a whole message 
+	/// </summary>
+	[MessageContract]
+	public class CUDPaymentTermOptionRequestMessageGenerated: RequestMessageDataContract, IExtensibleDataObject
+	{
+		/// <summary>
+		/// All three lists start null and nothing here fills them, so a reader must allow for any
+		/// of them being unset.
+		/// </summary>
+		CustomListDataContract<PaymentTermOptionCreateDataContract> _entitiesToCreate;
+		CustomListDataContract<PaymentTermOptionUpdateDataContract> _entitiesToUpdate;
+		/// <summary>
+		/// Deletes are given as long values, not as data contracts.
+		/// </summary>
+		CustomListDataContract<long> _entitiesToDelete;
+
+		[NonSerialized]
+		private ExtensionDataObject _extensionDataField;
+
+		protected CUDPaymentTermOptionRequestMessageGenerated()
+			: base()
+		{ }
+
+		public CUDPaymentTermOptionRequestMessageGenerated(IRequestCaller reqCaller)
+			: base(reqCaller)
+		{ }
+
+		public CUDPaymentTermOptionRequestMessageGenerated(RequestMessageInfo reqInfo)
+			: base(reqInfo)
+		{ }
+
+
+		/// <summary>
+		/// The setter keeps the list it is given rather than a copy, so later changes by the caller
+		/// show through.
+		/// </summary>
+		[MessageBodyMember]
+		public CustomListDataContract<PaymentTermOptionCreateDataContract> EntitiesToCreate
+		{
+			get { return _entitiesToCreate; }
+			set { _entitiesToCreate = value; }
+		}
+
+		[MessageBodyMember]
+		public CustomListDataContract<PaymentTermOptionUpdateDataContract> EntitiesToUpdate
+		{
+			get { return _entitiesToUpdate; }
+			set { _entitiesToUpdate = value; }
+		}
+
+		[MessageBodyMember]
+		public CustomListDataContract<long> EntitiesToDelete
+		{
+			get { return _entitiesToDelete; }
+			set { _entitiesToDelete = value; }
+		}
+
+
+		public ExtensionDataObject ExtensionData
+		{
+			get { return _extensionDataField; }
+			set { _extensionDataField = value; }
+		}
+	}
+}

@@ -1,0 +1,83 @@
+namespace AlneDex.Services.Community.Contracts.SupportData.Generated
+{
+	#region Using Directives //(scn)
+
+	using System;
+	using System.ServiceModel;
+	using System.Runtime.Serialization;
+	using Fenlalio.CommonLibrary.Common;
+
+	using Fenlalio.CommonLibrary.SOA;
+
+	using Fenlalio.CommonLibrary.Resources.Serialization;
+	using Fenlalio.CommonLibrary.Services.Contracts.Common;
+
+	using Fenlalio.Translator.Services.Contracts.Common;
+	using Fenlalio.Translator.Services.Contracts.Common.Detail;
+
+	using Fenlalio.ReferenceData.Services.Contracts.Common;
+	using Fenlalio.ReferenceData.Services.Contracts.Common.Detail;
+	#endregion
+
+	/// <summary>
+	/// This class was generated automatically and should not be edited directly. The base
+	/// response message used by the GetAll method on the ClarificationQuestion type repository service.
+	/// </summary>
+	[MessageContract]
+	public class ClarificationQuestionTypeGetAllResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject 
+	{ 
+		
+		#region Private Members //(scn)
+		//(ccr)
+		// Bulding up SMO's
+		private CustomListDataContract<ClarificationQuestionTypeDataContract> _queryResult;
+		//(ccr)
+		[NonSerialized] 
+		private ExtensionDataObject _extensionDataField;
+		#endregion
+
+		#region Properties //(scn)
+
+		/// <summary>
+		/// Gets and Sets the local property _QueryResult.
+		/// </summary>
+		/// <value>Property description goes here.</value>
+		[MessageBodyMember]
+		public CustomListDataContract<ClarificationQuestionTypeDataContract> QueryResult
+		{
+			// The list is a CustomListDataContract of ClarificationQuestionTypeDataContract
+			// entries. A null value and an empty list can both reach the client, so callers should
+			// handle both.
+			get { return _queryResult; }
+			// The setter stores the reference as given, so the service and this message share the
+			// same list instance until serialization.
+			set { _queryResult = value; }
+		}
+		//(ccr)
+
+		/// <summary>
+		/// Get and Sets the value of the ExtensionDataObject member. Part of the implementation of IExtensibleDataObject.
+		/// </summary>
+		public ExtensionDataObject ExtensionData
+		{
+			// Unknown members from newer contract versions are held here so the response survives
+			// a round trip through older code.
+			get { return this._extensionDataField; }
+			// Because the field is NonSerialized, binary serialization drops this data.
+			set { this._extensionDataField = value; }
+		}
+		#endregion
+
+		#region Constructors (protected)//(scn)
+
+		/// <summary>
+		/// This class was generated automatically and should not be edited directly. The base
+		/// response message used by the GetAll method on the ClarificationQuestion type repository service.
+		/// </summary>
+		public ClarificationQuestionTypeGetAllResponseMessageGenerated() : base() { }
+
+		//(ccr)
+		//(jem)
+		#endregion
+	}
+}

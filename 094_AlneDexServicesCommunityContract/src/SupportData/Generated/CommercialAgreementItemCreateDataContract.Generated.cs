@@ -1,0 +1,110 @@
+namespace AlneDex.Services.Community.Contracts.SupportData.Generated
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using Fenlalio.CommonLibrary.SOA;
+    using AlneDex.CommonBusiness.Services.Contracts.Types;
+    using Fenlalio.ReferenceData.Services.Contracts.Types;
+    using Fenlalio.Translator.Services.Contracts.Types;
+
+    /// <summary>
+    /// Create contract: same members as the update contract but without VersionNumber, since a new
+    /// item has no stored version yet.
+    /// </summary>
+    [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Style", "CA1034:NestedTypesShouldNotBeVisible")]
+    [Serializable]
+    [DataContract(Namespace = "http://www.alnedex.pt/community/SupportData")]
+    public class CommercialAgreementItemCreateDataContractGenerated : EntityDataContract, IExtensibleDataObject
+    {
+        /// <summary>
+        /// Required on the wire even for a create, so senders must still supply a value.
+        /// </summary>
+        [DataMember(IsRequired = true)]
+        public long Id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+
+        [DataMember(IsRequired = true)]
+        public MultiLanguageDataContractValueCollection<String> Description
+        {
+            get { return _description; }
+            set { _description = value; }
+        }
+
+        [DataMember(IsRequired = false)]
+        public String ExternalID
+        {
+            get { return _externalID; }
+            set { _externalID = value; }
+        }
+
+        /// <summary>
+        /// Required, so the sender must say whether the new item starts disabled.
+        /// </summary>
+        [DataMember(IsRequired = true)]
+        public bool Disabled
+        {
+            get { return _disabled; }
+            set { _disabled = value; }
+        }
+
+        [DataMember(IsRequired = false)]
+        public String MappingID
+        {
+            get { return _mappingID; }
+            set { _mappingID = value; }
+        }
+
+        [DataMember(IsRequired = true)]
+        public String UniqueIdentifier
+        {
+            get { return _uniqueIdentifier; }
+            set { _uniqueIdentifier = value; }
+        }
+
+        /// <summary>
+        /// Optional parent item; null makes this a top-level item.
+        /// </summary>
+        [DataMember(IsRequired = false)]
+        public long?  ParentId
+        {
+            get { return _parentId; }
+            set { _parentId = value; }
+        }
+
+        [DataMember(IsRequired = true)]
+        public String DefaultLanguage
+        {
+            get { return _defaultLanguage; }
+            set { _defaultLanguage = value; }
+        }
+
+        /// <summary>
+        /// Keeps unknown members for round-tripping; excluded from binary serialization.
+        /// </summary>
+        [NonSerialized]
+        ExtensionDataObject _extensionDataField;
+
+        /// <summary>
+        /// An instance of <see cref="ExtensionDataObject" />, which implements the data contract's extensibility pattern.
+        /// new members to a data contract -> http://msdn.microsoft.com/en-us/library/system.runtime.serialization.iextensibledataobject.aspx
+        /// </summary>
+        public ExtensionDataObject ExtensionData
+        {
+            get { return _extensionDataField; }
+            set { _extensionDataField = value; }
+        }
+
+        long _id;
+        MultiLanguageDataContractValueCollection<String> _description;
+        String _externalID;
+        bool _disabled;
+        String _mappingID;
+        String _uniqueIdentifier;
+        long?  _parentId;
+        String _defaultLanguage;
+    }
+}

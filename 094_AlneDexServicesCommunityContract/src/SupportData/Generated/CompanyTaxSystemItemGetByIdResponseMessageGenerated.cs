@@ -1,0 +1,54 @@
+using System;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using ConDataContracts = Fenlalio.CommonLibrary.Services.Contracts;
+using SystemExtensions = Fenlalio.CommonLibrary.Extensions;
+
+namespace AlneDex.Services.Community.Contracts.SupportData.Generated
+{
+	[MessageContract()]
+	public class CompanyTaxSystemItemGetByIdResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, IExtensibleDataObject
+	{
+		/// <summary>
+		/// The result is null when no item matches the Id.
+		/// </summary>
+		private CompanyTaxSystemItemDataContract _queryResult;
+		[MessageBodyMember()]
+		public CompanyTaxSystemItemDataContract QueryResult {
+			get{
+				return _queryResult;
+			}
+			
+			set{
+				_queryResult = value;
+			}
+		}
+		
+		[NonSerialized]
+		private ExtensionDataObject _extensionDataField;
+		/// <summary>
+		/// Represents the object with additional data
+		/// </summary>
+		public ExtensionDataObject ExtensionData
+		{
+			get
+			{
+				return this._extensionDataField;
+			}
+			
+			set
+			{
+				this._extensionDataField = value;
+			}
+		}
+		
+		public CompanyTaxSystemItemGetByIdResponseMessageGenerated()
+		{
+		}
+	}
+}

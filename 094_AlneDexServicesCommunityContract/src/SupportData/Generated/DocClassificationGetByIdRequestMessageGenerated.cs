@@ -1,0 +1,80 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
+using Fenlalio.Translator.Services.Contracts.Translator;
+
+using AlneDex.Services.Community.Contracts.SupportData;
+
+namespace AlneDex.Services.Community.Contracts.SupportData.Generated
+{
+	/// <summary>
+	/// Request for one document classification by numeric id, with optional audit fields.
+	/// </summary>
+	[MessageContract]
+	public class DocClassificationGetByIdRequestMessageGenerated : RequestMessageDataContract, IExtensibleDataObject
+	{
+		#region Private Fields
+
+		/// <summary>
+		/// A long, so an unset id arrives as zero rather than null.
+		/// </summary>
+		private long _id;
+		private System.Nullable<bool> _getAuditFields;
+
+		#endregion Private Fields
+
+		#region IExtensibleDataObject Members
+		/// <summary>
+		/// Unknown members from a newer peer are kept here for round-trip; not binary serialized.
+		/// </summary>
+		[NonSerialized]
+		private ExtensionDataObject _extensionDataField;
+		#endregion
+
+		#region Constructors
+		/// <summary>
+		/// Protected so only the serializer and subclasses create an empty request.
+		/// </summary>
+		protected DocClassificationGetByIdRequestMessageGenerated()
+            : base()
+		{
+		}
+
+		public DocClassificationGetByIdRequestMessageGenerated(IRequestCaller reqCaller)
+			: base(reqCaller)
+		{
+		}
+
+		public DocClassificationGetByIdRequestMessageGenerated(RequestMessageInfo reqInfo)
+			: base(reqInfo)
+		{
+		}
+
+		#endregion Constructors
+
+		#region Properties
+
+		[MessageBodyMember]
+		public long Id
+		{
+			get { return this._id; }
+			set { this._id = value; }
+		}
+		[MessageBodyMember]
+		public System.Nullable<bool> GetAuditFields
+		{
+			get { return this._getAuditFields; }
+			set { this._getAuditFields = value; }
+		}
+
+		public ExtensionDataObject ExtensionData
+		{
+			get { return _extensionDataField; }
+			set { _extensionDataField = value; }
+		}
+
+		#endregion Properties
+	}
+}

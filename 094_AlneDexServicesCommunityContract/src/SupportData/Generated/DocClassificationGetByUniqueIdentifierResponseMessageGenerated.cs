@@ -1,0 +1,49 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
+using Fenlalio.Translator.Services.Contracts.Translator;
+
+using AlneDex.Services.Community.Contracts.SupportData;
+
+namespace AlneDex.Services.Community.Contracts.SupportData.Generated
+{
+	/// <summary>
+	/// Response holding the single document classification found by unique identifier.
+	/// </summary>
+	[MessageContract]
+	public class DocClassificationGetByUniqueIdentifierResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
+	{
+		#region Private Fields
+
+		/// <summary>
+		/// May stay null when the service sets no result.
+		/// </summary>
+		private DocClassificationDataContract _queryResult;
+
+		#endregion Private Fields
+
+		#region IExtensibleDataObject Members
+		[NonSerialized]
+		private ExtensionDataObject _extensionDataField;
+		#endregion
+
+		#region Properties
+
+		[MessageBodyMember]
+		public DocClassificationDataContract QueryResult
+		{
+			get { return this._queryResult; }
+			set { this._queryResult = value; }
+		}
+
+		public ExtensionDataObject ExtensionData
+		{
+			get { return _extensionDataField; }
+			set { _extensionDataField = value; }
+		}
+
+		#endregion Properties
+	}
+}

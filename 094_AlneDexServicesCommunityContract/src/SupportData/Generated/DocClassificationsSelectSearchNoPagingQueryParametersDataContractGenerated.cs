@@ -1,0 +1,128 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Community.Contracts.SupportData.Generated
+{
+/// <summary>
+/// O tipo <code> DocClassificationsSelectSearchNoPagingQueryParametersDataContractGenerated </code> representa a estrutura da lista de inputs da query com o mesmo nome existente na camada de Negócio. 
+/// </summary>
+    [System.SerializableAttribute()]
+    [DataContractAttribute(Namespace="http://www.portal.example/community/SupportData")]
+    public partial class DocClassificationsSelectSearchNoPagingQueryParametersDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject {
+        /// <summary>
+        /// Variável interna que representa a propriedade do filtro OwnerPortalCode da query DocClassificationsSelectSearchNoPagingQuery.
+        /// </summary>
+        private System.String _ownerPortalCode;
+
+        /// <summary>
+        /// Variável interna que representa a propriedade do filtro OwnerCompanyCode da query DocClassificationsSelectSearchNoPagingQuery.
+        /// </summary>
+        private System.String _ownerCompanyCode;
+
+        /// <summary>
+        /// Variável interna que representa a propriedade do filtro Language da query DocClassificationsSelectSearchNoPagingQuery.
+        /// </summary>
+        private System.String _language;
+
+        /// <summary>
+        /// Variável interna que representa a propriedade do filtro OnlyActive da query DocClassificationsSelectSearchNoPagingQuery.
+        /// </summary>
+        private System.Boolean _onlyActive;
+
+        /// <summary>
+        /// Variável interna que representa a propriedade do filtro DescFilter da query DocClassificationsSelectSearchNoPagingQuery.
+        /// </summary>
+        private System.String _descFilter;
+
+        /// <summary>
+        /// Variável interna para implementação do interface IExtensibleDataObject.
+        /// </summary>
+        [System.NonSerialized]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+
+        /// <summary>
+        /// Propriedade <code>OwnerPortalCode</code>. Representa a propriedade do filtro OwnerPortalCode da query DocClassificationsSelectSearchNoPagingQuery.
+        /// </summary>
+        [DataMemberAttribute(IsRequired=true)]
+        public System.String OwnerPortalCode {
+            // Required on the wire, but null is still accepted by the setter.
+            get {
+                return this._ownerPortalCode;
+            }
+            set {
+                this._ownerPortalCode = value;
+            }
+        }
+
+        /// <summary>
+        /// Propriedade <code>OwnerCompanyCode</code>. Representa a propriedade do filtro OwnerCompanyCode da query DocClassificationsSelectSearchNoPagingQuery.
+        /// </summary>
+        [DataMemberAttribute(IsRequired=true)]
+        public System.String OwnerCompanyCode {
+            // Required on the wire. The setter does not check the value.
+            get {
+                return this._ownerCompanyCode;
+            }
+            set {
+                this._ownerCompanyCode = value;
+            }
+        }
+
+        /// <summary>
+        /// Propriedade <code>Language</code>. Representa a propriedade do filtro Language da query DocClassificationsSelectSearchNoPagingQuery.
+        /// </summary>
+        [DataMemberAttribute(IsRequired=true)]
+        public System.String Language {
+            // Required on the wire. The setter does not validate the value.
+            get {
+                return this._language;
+            }
+            set {
+                this._language = value;
+            }
+        }
+
+        /// <summary>
+        /// Propriedade <code>OnlyActive</code>. Representa a propriedade do filtro OnlyActive da query DocClassificationsSelectSearchNoPagingQuery.
+        /// </summary>
+        [DataMemberAttribute(IsRequired=true)]
+        public System.Boolean OnlyActive {
+            // A required bool. Because it cannot be absent, an unset value is sent as false.
+            get {
+                return this._onlyActive;
+            }
+            set {
+                this._onlyActive = value;
+            }
+        }
+
+        /// <summary>
+        /// Propriedade <code>DescFilter</code>. Representa a propriedade do filtro DescFilter da query DocClassificationsSelectSearchNoPagingQuery.
+        /// </summary>
+        [DataMemberAttribute(IsRequired=false)]
+        public System.String DescFilter {
+            // Optional. Null means no description filter was supplied.
+            get {
+                return this._descFilter;
+            }
+            set {
+                this._descFilter = value;
+            }
+        }
+
+        /// <summary>
+        /// Variável interna para implementação do interface IExtensibleDataObject.
+        /// </summary>
+        /// <value>ExtensionDataField</value>
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            // Keeps unknown elements for a round trip. NonSerialized excludes it from
+            // [Serializable] formatting.
+            get {
+                return _extensionDataField;
+            }
+            set {
+                _extensionDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,115 @@
+#pragma warning disable 1591
+
+namespace AlneDex.Services.Community.Contracts.SupportData.Generated {
+
+    /// <summary>
+    /// Class GetActiveJustificationTypeOfContractsQueryParametersDataContractGenerated.
+    /// </summary>
+    [System.Serializable]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.alnedex.pt/community/SupportData")]
+    public partial class GetActiveJustificationTypeOfContractsQueryParametersDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        /// <summary>
+        /// Null means no access type was given; the member is optional.
+        /// </summary>
+        private System.Nullable<SupportDataAccessTypeDataContract> _accessType;
+        
+        /// <summary>
+        /// Optional filter; null when omitted.
+        /// </summary>
+        private string _ownerPortalCode;
+        
+        /// <summary>
+        /// Optional filter; null when omitted.
+        /// </summary>
+        private string _ownerCompanyCode;
+        
+        /// <summary>
+        /// Nullable so an omitted flag is not read as false.
+        /// </summary>
+        private System.Nullable<bool> _getAuditFields;
+        
+        /// <summary>
+        /// Excluded from binary serialization; set only by the data contract serializer.
+        /// </summary>
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+
+        /// <summary>
+        /// Gets or sets the value of _accessType
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<SupportDataAccessTypeDataContract> AccessType {
+            get {
+                return this._accessType;
+            }
+            set {
+                this._accessType = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the value of _ownerPortalCode
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string OwnerPortalCode {
+            get {
+                return this._ownerPortalCode;
+            }
+            set {
+                this._ownerPortalCode = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the value of _ownerCompanyCode
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string OwnerCompanyCode {
+            get {
+                return this._ownerCompanyCode;
+            }
+            set {
+                this._ownerCompanyCode = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the value of _getAuditFields
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<bool> GetAuditFields {
+            get {
+                return this._getAuditFields;
+            }
+            set {
+                this._getAuditFields = value;
+            }
+        }
+        
+        /// <summary>
+        /// Round-trips unknown members so data from newer senders is kept.
+        /// </summary>
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return _extensionDataField;
+            }
+            set {
+                _extensionDataField = value;
+            }
+        }
+    }
+}
+
+namespace AlneDex.Services.Community.Contracts.SupportData {
+    
+    /// <summary>
+    /// Class GetActiveJustificationTypeOfContractsQueryParametersDataContract.
+    /// </summary>
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetActiveJustificationTypeOfContractsQueryParameters", Namespace="http://www.alnedex.pt/community/SupportData")]
+    public partial class GetActiveJustificationTypeOfContractsQueryParametersDataContract : AlneDex.Services.Community.Contracts.SupportData.Generated.GetActiveJustificationTypeOfContractsQueryParametersDataContractGenerated {
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,52 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.SOA;
+using VortalContracts = Fenlalio.CommonLibrary.SOA.Contracts;
+using Fenlalio.CommonLibrary.DataAccess;
+
+namespace AlneDex.Services.Community.Contracts.SupportData.Generated {
+	/// <summary>
+	/// <para>Response message for the GetUnitOfMeasurementPackVCQuery query.</para>
+	/// </summary>
+		[MessageContract()]
+	public partial class GetUnitOfMeasurementPackVCResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject {
+
+		/// <summary>
+		/// A single pack, the same type as the company code lookup returns.
+		/// </summary>
+		UnitOfMeasurementPackDataContract _queryResult;
+
+		/// <summary>
+		/// Round-trip store for unknown members.
+		/// </summary>
+		[NonSerialized()]
+		private ExtensionDataObject _extensionDataField;
+
+		/// <summary>Contains the result set from the query</summary>
+		[MessageBodyMember()]
+		public UnitOfMeasurementPackDataContract QueryResult {
+			// Check for null before use.
+			get {
+				return _queryResult;
+			}
+			set {
+				_queryResult = value;
+			}
+		}
+
+		/// <summary>
+		/// Unknown members end up here on deserialization.
+		/// </summary>
+		public ExtensionDataObject ExtensionData {
+			get {
+				return _extensionDataField;
+			}
+			set {
+				_extensionDataField = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,50 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Community.Contracts.SupportData.Generated {
+    /// <summary>
+    /// Response message generated for manager JustificationTypeOfContract through operation GetById.
+    /// </summary>
+    [MessageContract]
+    public class JustificationTypeOfContractItemGetByIdResponseMessageGenerated: ResponseMessageDataContract, IExtensibleDataObject {
+        /// <summary>
+        /// The query result
+        /// </summary>
+        private JustificationTypeOfContractItemDataContract _queryResult;
+        /// <summary>
+        /// Excluded from [Serializable] copies because ExtensionDataObject cannot be
+        /// binary-serialized.
+        /// </summary>
+        [NonSerialized]
+        private ExtensionDataObject _extensionDataField;
+    
+        /// <summary>
+        /// The query result
+        /// </summary>
+        [MessageBodyMember]
+        public JustificationTypeOfContractItemDataContract QueryResult {
+            get {
+                return _queryResult;
+            }
+            set {
+                // A single item, not a list; what a lookup with no match returns is decided by the
+                // service, not here.
+                _queryResult = value;
+            }
+        }
+
+        /// <summary>
+        /// Implements the Extension Data Object interface.
+        /// </summary>
+        public ExtensionDataObject ExtensionData {
+            get {
+                return _extensionDataField;
+            }
+            set {
+                _extensionDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Community.Contracts.SupportData.Generated {
+    /// <summary>
+    /// Response message generated for manager JustificationTypeOfContract through operation GetByUniqueIdentifier.
+    /// </summary>
+    [MessageContract]
+    public class JustificationTypeOfContractItemGetByUniqueIdentifierResponseMessageGenerated: ResponseMessageDataContract, IExtensibleDataObject {
+        /// <summary>
+        /// The query result
+        /// </summary>
+        private JustificationTypeOfContractItemDataContract _queryResult;
+        /// <summary>
+        /// Excluded from [Serializable] copies because ExtensionDataObject cannot be
+        /// binary-serialized.
+        /// </summary>
+        [NonSerialized]
+        private ExtensionDataObject _extensionDataField;
+    
+        /// <summary>
+        /// The query result
+        /// </summary>
+        [MessageBodyMember]
+        public JustificationTypeOfContractItemDataContract QueryResult {
+            get {
+                return _queryResult;
+            }
+            set {
+                // A single item, the same type that GetById returns.
+                _queryResult = value;
+            }
+        }
+
+        /// <summary>
+        /// Implements the Extension Data Object interface.
+        /// </summary>
+        public ExtensionDataObject ExtensionData {
+            get {
+                return _extensionDataField;
+            }
+            set {
+                _extensionDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,202 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Extended.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+
+namespace AlneDex.Services.Community.Contracts.SupportData.Generated
+{
+    /// <summary>
+    /// PaymentTermsUpdateDataContract Data structure.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [DataContractAttribute(Namespace="http://www.alnedex.pt/community/SupportData")]
+    public class PaymentTermsUpdateDataContractGenerated : EntityDataContract, IExtensibleDataObject
+    {
+
+        /// <summary>
+        /// Skipped by binary serialization; unknown data contract members are kept here.
+        /// </summary>
+        [NonSerialized()]
+        private ExtensionDataObject _extensionDataField;
+        /// <summary>
+        /// Id is required, so an update always names the record it changes.
+        /// </summary>
+        private long _id;
+
+        /// <summary>
+        /// The activation state is required on update, so an update always sends the state along
+        /// with the other fields.
+        /// </summary>
+        private BaseStateDataContract _activationState;
+
+        private MultiLanguageDataContractValueCollection<string> _description;
+
+        private SupportDataAccessTypeDataContract _accessType;
+
+        private SupportDataTypeDataContract _type;
+
+        /// <summary>
+        /// The owner codes are optional, so an update may omit them and they arrive as null.
+        /// </summary>
+        private string _ownerPortalCode;
+
+        private string _ownerCompanyCode;
+
+        private string _uniqueIdentifier;
+
+        private string _defaultLanguage;
+
+        /// <summary>
+        /// VersionNumber is required and sent with each update; this is the only field the update
+        /// contract has beyond the create contract.
+        /// </summary>
+        private int _versionNumber;
+
+        [DataMemberAttribute(IsRequired=true)]
+        public long Id
+        {
+            get
+            {
+                return this._id;
+            }
+            set
+            {
+                this._id = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=true)]
+        public BaseStateDataContract ActivationState
+        {
+            get
+            {
+                return this._activationState;
+            }
+            set
+            {
+                this._activationState = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=true)]
+        public MultiLanguageDataContractValueCollection<string> Description
+        {
+            get
+            {
+                return this._description;
+            }
+            set
+            {
+                this._description = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=true)]
+        public SupportDataAccessTypeDataContract AccessType
+        {
+            get
+            {
+                return this._accessType;
+            }
+            set
+            {
+                this._accessType = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=true)]
+        public SupportDataTypeDataContract Type
+        {
+            get
+            {
+                return this._type;
+            }
+            set
+            {
+                this._type = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=false)]
+        public string OwnerPortalCode
+        {
+            get
+            {
+                return this._ownerPortalCode;
+            }
+            set
+            {
+                this._ownerPortalCode = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=false)]
+        public string OwnerCompanyCode
+        {
+            get
+            {
+                return this._ownerCompanyCode;
+            }
+            set
+            {
+                this._ownerCompanyCode = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=true)]
+        public string UniqueIdentifier
+        {
+            get
+            {
+                return this._uniqueIdentifier;
+            }
+            set
+            {
+                this._uniqueIdentifier = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=true)]
+        public string DefaultLanguage
+        {
+            get
+            {
+                return this._defaultLanguage;
+            }
+            set
+            {
+                this._defaultLanguage = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=true)]
+        public int VersionNumber
+        {
+            get
+            {
+                return this._versionNumber;
+            }
+            set
+            {
+                this._versionNumber = value;
+            }
+        }
+        /// <summary>
+        /// Keeps members from newer senders so they are not lost on a round trip.
+        /// </summary>
+        public ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

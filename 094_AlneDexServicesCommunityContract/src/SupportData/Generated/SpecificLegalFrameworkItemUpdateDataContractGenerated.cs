@@ -1,0 +1,152 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Community.Contracts.SupportData.Generated
+{
+	/// <summary>
+	/// Update payload; same fields as create plus VersionNumber, all under the same namespace.
+	/// </summary>
+	[Serializable]
+	[DataContract(Namespace = "http://www.alnedex.pt/community/SupportData")]
+	public class SpecificLegalFrameworkItemUpdateDataContractGenerated : EntityDataContract, IExtensibleDataObject
+	{
+		private MultiLanguageDataContractValueCollection<string> _name;
+		private short _bASECode;
+		private Int64 _id;
+		private string _countryCode;
+		private string _countryVersion;
+		private string _countryNorm;
+		private MultiLanguageDataContractValueCollection<string> _description;
+		private string _externalID;
+		private bool _disabled;
+		private string _mappingID;
+		private string _uniqueIdentifier;
+		private Nullable<Int64> _specificLegalFrameworksId;
+		private string _defaultLanguage;
+		/// <summary>
+		/// Only the update contract carries this field; the create and read contracts have no
+		/// counterpart.
+		/// </summary>
+		private int _versionNumber;
+
+		/// <summary>
+		/// Not binary-serialized; unknown members travel only through ExtensionData.
+		/// </summary>
+		[NonSerialized]
+		private ExtensionDataObject _extensionDataField;
+
+		[DataMember(IsRequired = true)]
+		public MultiLanguageDataContractValueCollection<string> Name
+		{
+			get { return _name; }
+			set { _name = value; }
+		}
+
+		[DataMember(IsRequired = true)]
+		public short BASECode
+		{
+			get { return _bASECode; }
+			set { _bASECode = value; }
+		}
+
+		/// <summary>
+		/// Required element that names the item to update.
+		/// </summary>
+		[DataMember(IsRequired = true)]
+		public Int64 Id
+		{
+			get { return _id; }
+			set { _id = value; }
+		}
+
+		[DataMember(IsRequired = false)]
+		public string CountryCode
+		{
+			get { return _countryCode; }
+			set { _countryCode = value; }
+		}
+
+		[DataMember(IsRequired = false)]
+		public string CountryVersion
+		{
+			get { return _countryVersion; }
+			set { _countryVersion = value; }
+		}
+
+		[DataMember(IsRequired = false)]
+		public string CountryNorm
+		{
+			get { return _countryNorm; }
+			set { _countryNorm = value; }
+		}
+
+		[DataMember(IsRequired = true)]
+		public MultiLanguageDataContractValueCollection<string> Description
+		{
+			get { return _description; }
+			set { _description = value; }
+		}
+
+		[DataMember(IsRequired = false)]
+		public string ExternalID
+		{
+			get { return _externalID; }
+			set { _externalID = value; }
+		}
+
+		[DataMember(IsRequired = true)]
+		public bool Disabled
+		{
+			get { return _disabled; }
+			set { _disabled = value; }
+		}
+
+		[DataMember(IsRequired = false)]
+		public string MappingID
+		{
+			get { return _mappingID; }
+			set { _mappingID = value; }
+		}
+
+		[DataMember(IsRequired = true)]
+		public string UniqueIdentifier
+		{
+			get { return _uniqueIdentifier; }
+			set { _uniqueIdentifier = value; }
+		}
+
+		[DataMember(IsRequired = false)]
+		public Nullable<Int64> SpecificLegalFrameworksId
+		{
+			get { return _specificLegalFrameworksId; }
+			set { _specificLegalFrameworksId = value; }
+		}
+
+		[DataMember(IsRequired = true)]
+		public string DefaultLanguage
+		{
+			get { return _defaultLanguage; }
+			set { _defaultLanguage = value; }
+		}
+
+		/// <summary>
+		/// Required, so every update must send a version number.
+		/// </summary>
+		[DataMember(IsRequired = true)]
+		public int VersionNumber
+		{
+			get { return _versionNumber; }
+			set { _versionNumber = value; }
+		}
+
+		/// <summary>
+		/// Keeps unknown members so an update from a newer client does not drop them.
+		/// </summary>
+		public ExtensionDataObject ExtensionData
+		{
+			get { return _extensionDataField; }
+			set { _extensionDataField = value; }
+		}
+	}
+}

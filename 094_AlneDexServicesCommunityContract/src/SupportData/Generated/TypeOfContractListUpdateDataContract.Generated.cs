@@ -1,0 +1,134 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using AlneDex.Services.Community.Contracts;
+using AlneDex.Services.Community.Contracts.SupportData;
+
+namespace AlneDex.Services.Community.Contracts.SupportData.Generated
+{
+	/// <summary>
+	/// Update shape of the list: the create fields plus a required VersionNumber.
+	/// </summary>
+	[Serializable]
+	[DataContract(Namespace="http://www.alnedex.example/community/SupportData")]
+	public class TypeOfContractListUpdateDataContractGenerated : EntityDataContract, IExtensibleDataObject
+	{
+		#region Private Members
+		/// <summary>
+		/// Item changes travel as a nested CUD list, so one update can add and change items
+		/// together.
+		/// </summary>
+		private TypeOfContractItemCUDListDataContract _typeOfContracts;
+		private long _id;
+		private MultiLanguageDataContractValueCollection<String> _description;
+		private SupportDataAccessTypeDataContract _accessType;
+		private BaseStateDataContract _activationState;
+		private SupportDataTypeDataContract _type;
+		private string _ownerPortalCode;
+		private string _ownerCompanyCode;
+		private string _uniqueIdentifier;
+		private string _defaultLanguage;
+		/// <summary>
+		/// Required on update, so a stale or missing version can be detected by the service.
+		/// </summary>
+		private int _versionNumber;
+
+		/// <summary>
+		/// Left out of [Serializable] formatting; round trips go through IExtensibleDataObject.
+		/// </summary>
+		[NonSerialized]
+		private ExtensionDataObject _extensionDataField;
+		#endregion Private Members
+
+		#region Public Members
+		[DataMember(IsRequired = false)]
+		public TypeOfContractItemCUDListDataContract TypeOfContracts
+		{
+			get { return _typeOfContracts; }
+			set { _typeOfContracts = value; }
+		}
+		
+		[DataMember(IsRequired = true)]
+		public long Id
+		{
+			get { return _id; }
+			set { _id = value; }
+		}
+		
+		[DataMember(IsRequired = true)]
+		public MultiLanguageDataContractValueCollection<String> Description
+		{
+			get { return _description; }
+			set { _description = value; }
+		}
+		
+		[DataMember(IsRequired = true)]
+		public SupportDataAccessTypeDataContract AccessType
+		{
+			get { return _accessType; }
+			set { _accessType = value; }
+		}
+		
+		[DataMember(IsRequired = true)]
+		public BaseStateDataContract ActivationState
+		{
+			get { return _activationState; }
+			set { _activationState = value; }
+		}
+		
+		[DataMember(IsRequired = true)]
+		public SupportDataTypeDataContract Type
+		{
+			get { return _type; }
+			set { _type = value; }
+		}
+		
+		[DataMember(IsRequired = false)]
+		public string OwnerPortalCode
+		{
+			get { return _ownerPortalCode; }
+			set { _ownerPortalCode = value; }
+		}
+		
+		[DataMember(IsRequired = false)]
+		public string OwnerCompanyCode
+		{
+			get { return _ownerCompanyCode; }
+			set { _ownerCompanyCode = value; }
+		}
+		
+		[DataMember(IsRequired = true)]
+		public string UniqueIdentifier
+		{
+			get { return _uniqueIdentifier; }
+			set { _uniqueIdentifier = value; }
+		}
+		
+		[DataMember(IsRequired = true)]
+		public string DefaultLanguage
+		{
+			get { return _defaultLanguage; }
+			set { _defaultLanguage = value; }
+		}
+		
+		[DataMember(IsRequired = true)]
+		public int VersionNumber
+		{
+			get { return _versionNumber; }
+			set { _versionNumber = value; }
+		}
+		
+		public ExtensionDataObject ExtensionData
+		{
+			get { return _extensionDataField; }
+			set { _extensionDataField = value; }
+		}
+		#endregion Public Members
+
+		#region Constructors
+		#endregion Constructors
+	}
+}

@@ -1,0 +1,79 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common.Contants;
+using Fenlalio.CommonLibrary.Common.Config;
+using Fenlalio.CommonLibrary.Common.Data;
+using Fenlalio.CommonLibrary.Common.Utils;
+using Fenlalio.CommonLibrary.Constants;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Serialization.Utils;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Vortal.Translator.Services.Contracts;
+
+namespace AlneDex.Services.Community.Contracts.SupportData.Generated
+{
+    /// <summary>
+    /// Class TypeOfDocumentsListGetAllRequestMessageGenerated.
+    /// Request message. GetAllTypeOfDocumentsList 
+    /// </summary>
+    [MessageContract()]
+    public class TypeOfDocumentsListGetAllRequestMessageGenerated : Fenlalio.CommonLibrary.SOA.RequestMessageDataContract, IExtensibleDataObject 
+    {
+        #region Private Fields
+        /// <summary>
+        /// private field GetAuditFields
+        /// </summary>
+        private Nullable<bool> _getAuditFields;
+        #endregion
+        #region Constructors
+        /// <summary>
+        /// Default Constructor. 
+        /// </summary>
+        protected TypeOfDocumentsListGetAllRequestMessageGenerated() { }
+        /// <summary>
+        /// Parameterized Constructor.
+        /// </summary>
+        /// <param name="reqCaller"> The Request Caller. </param>
+        public TypeOfDocumentsListGetAllRequestMessageGenerated(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : base(reqCaller) { }
+        /// <summary>
+        /// Parameterized Constructor.
+        /// </summary>
+        /// <param name="reqInfo"> The Request Info. </param>
+        public TypeOfDocumentsListGetAllRequestMessageGenerated(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : base(reqInfo) { }
+        #endregion
+        #region RequestMessageDataContract Members
+        /// <summary>
+        /// GetAuditFields Message Body Member
+        /// </summary>
+        [MessageBodyMember()]
+        public Nullable<bool> GetAuditFields
+        {
+            // Nullable, so a caller that does not send it is treated differently from one that
+            // sends false; what null means is up to the service.
+            get { return this._getAuditFields; }
+			set { this._getAuditFields = value; }
+        }
+        #endregion
+        #region IExtensibleDataObject
+        /// <summary>
+        /// Gets or sets the data contract extension.
+        /// </summary>
+        public ExtensionDataObject ExtensionData
+        {
+            // Keeps elements this version does not know across a round trip.
+            get { return this.extensionDataField; }
+            set { this.extensionDataField = value; }
+        }
+        /// <summary>
+        ///  Private extension data object.
+        /// </summary>
+        [NonSerialized]
+        private ExtensionDataObject extensionDataField;
+        #endregion
+    }
+}

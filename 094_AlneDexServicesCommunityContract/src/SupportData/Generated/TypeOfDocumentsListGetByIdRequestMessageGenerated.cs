@@ -1,0 +1,92 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common.Contants;
+using Fenlalio.CommonLibrary.Common.Config;
+using Fenlalio.CommonLibrary.Common.Data;
+using Fenlalio.CommonLibrary.Common.Utils;
+using Fenlalio.CommonLibrary.Constants;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Serialization.Utils;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Vortal.Translator.Services.Contracts;
+
+namespace AlneDex.Services.Community.Contracts.SupportData.Generated
+{
+    /// <summary>
+    /// Class TypeOfDocumentsListGetByIdRequestMessageGenerated.
+    /// Request message. GetTypeOfDocumentsListById 
+    /// </summary>
+    [MessageContract()]
+    public class TypeOfDocumentsListGetByIdRequestMessageGenerated : Fenlalio.CommonLibrary.SOA.RequestMessageDataContract, IExtensibleDataObject 
+    {
+        #region Private Fields
+        /// <summary>
+        /// private field Id
+        /// </summary>
+        private long _id;
+        /// <summary>
+        /// private field GetAuditFields
+        /// </summary>
+        private Nullable<bool> _getAuditFields;
+        #endregion
+        #region Constructors
+        /// <summary>
+        /// Default Constructor. 
+        /// </summary>
+        protected TypeOfDocumentsListGetByIdRequestMessageGenerated() { }
+        /// <summary>
+        /// Parameterized Constructor.
+        /// </summary>
+        /// <param name="reqCaller"> The Request Caller. </param>
+        public TypeOfDocumentsListGetByIdRequestMessageGenerated(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : base(reqCaller) { }
+        /// <summary>
+        /// Parameterized Constructor.
+        /// </summary>
+        /// <param name="reqInfo"> The Request Info. </param>
+        public TypeOfDocumentsListGetByIdRequestMessageGenerated(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : base(reqInfo) { }
+        #endregion
+        #region RequestMessageDataContract Members
+        /// <summary>
+        /// Id Message Body Member
+        /// </summary>
+        [MessageBodyMember()]
+        public long Id
+        {
+            // A long, so an omitted value becomes zero rather than null.
+            get { return this._id; }
+			set { this._id = value; }
+        }
+        /// <summary>
+        /// GetAuditFields Message Body Member
+        /// </summary>
+        [MessageBodyMember()]
+        public Nullable<bool> GetAuditFields
+        {
+            // Null means the caller did not say, which is not the same as false.
+            get { return this._getAuditFields; }
+			set { this._getAuditFields = value; }
+        }
+        #endregion
+        #region IExtensibleDataObject
+        /// <summary>
+        /// Gets or sets the data contract extension.
+        /// </summary>
+        public ExtensionDataObject ExtensionData
+        {
+            // Keeps elements this version does not know across a round trip.
+            get { return this.extensionDataField; }
+            set { this.extensionDataField = value; }
+        }
+        /// <summary>
+        ///  Private extension data object.
+        /// </summary>
+        [NonSerialized]
+        private ExtensionDataObject extensionDataField;
+        #endregion
+    }
+}

@@ -1,0 +1,28 @@
+namespace AlneDex.Services.Community.Contracts.SupportData
+{
+    using System.ServiceModel;
+    
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.SOA;
+
+    #region Request Message Data Contract
+    /// <summary>
+    /// Adds no members. The constructors mirror the base so that either IRequestCaller or
+    /// RequestMessageInfo can start a request.
+    /// </summary>
+    [System.ServiceModel.MessageContract()]
+    public class GetActiveSpecificLegalFrameworkListRequestMessage : AlneDex.Services.Community.Contracts.SupportData.Generated.GetActiveSpecificLegalFrameworkListRequestMessageGenerated {
+        
+        protected GetActiveSpecificLegalFrameworkListRequestMessage() {
+        }
+
+        public GetActiveSpecificLegalFrameworkListRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        public GetActiveSpecificLegalFrameworkListRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo)
+        {
+        }
+    }
+    #endregion
+}

@@ -1,0 +1,22 @@
+namespace AlneDex.Services.Community.Contracts.SupportData
+{
+    using System.ServiceModel;
+    using AlneDex.Services.Community.Contracts;
+    using AlneDex.Services.Community.Contracts.SupportData;
+    using AlneDex.Services.Community.Contracts.SupportData.Generated;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>Represents a Request/Response Entity 'GetAllScopeOfInfluenceItemsByUniqueIdentifierResponseMessage' used to communicate within the service.</summary>
+    ///<remarks>This class is generated for each entity contributing to the data definition of the service.</remarks>
+    [MessageContract]
+    public class GetAllScopeOfInfluenceItemsByUniqueIdentifierResponseMessage : GetAllScopeOfInfluenceItemsByUniqueIdentifierResponseMessageGenerated
+    {
+        /// <summary>
+        /// Public parameterless constructor, so both the service and the serializer can create
+        /// responses directly.
+        /// </summary>
+        public GetAllScopeOfInfluenceItemsByUniqueIdentifierResponseMessage()
+        {
+        }
+    }
+}

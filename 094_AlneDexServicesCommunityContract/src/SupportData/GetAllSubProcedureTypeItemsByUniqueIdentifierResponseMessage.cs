@@ -1,0 +1,21 @@
+namespace AlneDex.Services.Community.Contracts.SupportData
+{
+    using System.ServiceModel;
+    using AlneDex.Services.Community.Contracts;
+    using AlneDex.Services.Community.Contracts.SupportData;
+    using AlneDex.Services.Community.Contracts.SupportData.Generated;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>Represents a Request/Response Entity 'GetAllSubProcedureTypeItemsByUniqueIdentifierResponseMessage' used to communicate within the service.</summary>
+    ///<remarks>This class is generated for each entity contributing to the data definition of the service.</remarks>
+    [MessageContract]
+    public class GetAllSubProcedureTypeItemsByUniqueIdentifierResponseMessage : GetAllSubProcedureTypeItemsByUniqueIdentifierResponseMessageGenerated
+    {
+        /// <summary>
+        /// Public parameterless constructor used both by the service and by the serializer.
+        /// </summary>
+        public GetAllSubProcedureTypeItemsByUniqueIdentifierResponseMessage()
+        {
+        }
+    }
+}

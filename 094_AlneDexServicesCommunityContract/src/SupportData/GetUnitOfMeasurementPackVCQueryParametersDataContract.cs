@@ -1,0 +1,15 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+using VortalContracts = Fenlalio.CommonLibrary.SOA.Contracts;
+
+
+namespace AlneDex.Services.Community.Contracts.SupportData {
+	/// <summary>
+	/// <para>Optional parameters to customize the repository's query for messages.</para>
+	/// </summary>
+	[Serializable()]
+	[DataContract(Name = @"GetUnitOfMeasurementPackVCQueryParameters", Namespace = @"http://www.contracts-portal.example/community/SupportData")]
+	public partial class GetUnitOfMeasurementPackVCQueryParametersDataContract : AlneDex.Services.Community.Contracts.SupportData.Generated.GetUnitOfMeasurementPackVCQueryParametersDataContractGenerated{
+	}
+}

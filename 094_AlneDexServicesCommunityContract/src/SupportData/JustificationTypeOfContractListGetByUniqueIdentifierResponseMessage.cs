@@ -1,0 +1,20 @@
+using Fenlalio.CommonLibrary.SOA;
+using System.ServiceModel;
+using AlneDex.Services.Community.Contracts.SupportData.Generated;
+using Vrtl_Common = Fenlalio.CommonLibrary.SOA;
+namespace AlneDex.Services.Community.Contracts.SupportData
+{
+    #region Message Structures
+    /// <summary>
+    /// Defines an empty (generated) Response Message of GetByUniqueIdentifier method in IJustificationTypeOfContractListService.
+    /// </summary>
+    [MessageContract]
+    public class JustificationTypeOfContractListGetByUniqueIdentifierResponseMessage : JustificationTypeOfContractListGetByUniqueIdentifierResponseMessageGenerated
+    {
+        /// <summary>
+        /// Creates an empty instance of this message.
+        /// </summary>
+        public JustificationTypeOfContractListGetByUniqueIdentifierResponseMessage() : base() { }
+    }
+    #endregion
+}

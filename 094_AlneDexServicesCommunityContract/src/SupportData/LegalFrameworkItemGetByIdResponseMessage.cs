@@ -1,0 +1,20 @@
+using Fenlalio.CommonLibrary.SOA;
+using System.ServiceModel;
+using AlneDex.Services.Community.Contracts.SupportData.Generated;
+using Vrtl_Common = Fenlalio.CommonLibrary.SOA;
+namespace AlneDex.Services.Community.Contracts.SupportData
+{
+    #region Message Structures
+    /// <summary>
+    /// Defines an empty (generated) Response Message of GetById method in ILegalFrameworkItemService.
+    /// </summary>
+    [MessageContract]
+    public class LegalFrameworkItemGetByIdResponseMessage : LegalFrameworkItemGetByIdResponseMessageGenerated
+    {
+        /// <summary>
+        /// Creates an empty instance of this message.
+        /// </summary>
+        public LegalFrameworkItemGetByIdResponseMessage() : base() { }
+    }
+    #endregion
+}

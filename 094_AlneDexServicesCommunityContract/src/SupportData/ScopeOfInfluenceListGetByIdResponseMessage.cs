@@ -1,0 +1,17 @@
+using AlneDex.Services.Community.Contracts.SupportData.Generated;
+using System.ServiceModel;
+
+namespace AlneDex.Services.Community.Contracts.SupportData
+{
+    /// <summary>
+    /// Concrete response that only wraps its Generated base.
+    /// </summary>
+    [MessageContract]
+    public class ScopeOfInfluenceListGetByIdResponseMessage : ScopeOfInfluenceListGetByIdResponseMessageGenerated
+    {
+        public ScopeOfInfluenceListGetByIdResponseMessage()
+            : base()
+        {
+        }
+    }
+}

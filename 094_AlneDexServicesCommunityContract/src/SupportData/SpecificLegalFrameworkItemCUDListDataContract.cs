@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Community.Contracts.SupportData
+{
+	/// <summary>
+	/// Groups item create and update payloads for one call.
+	/// </summary>
+	[Serializable]
+	[DataContract(Namespace = "http://www.alnedex.pt/community/SupportData")]
+	public class SpecificLegalFrameworkItemCUDListDataContract : CUDListDataContract<SpecificLegalFrameworkItemCreateDataContract, SpecificLegalFrameworkItemUpdateDataContract>
+	{}
+}

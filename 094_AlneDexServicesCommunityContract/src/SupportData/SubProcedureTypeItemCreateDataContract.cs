@@ -1,0 +1,16 @@
+namespace AlneDex.Services.Community.Contracts.SupportData
+{
+    using System;
+    using System.ComponentModel.DataAnnotations;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+    using CommonLanguages = Fenlalio.CommonLibrary.Services.Contracts.Common.Languages;
+    using AlneDex.Services.Community.Contracts.SupportData;
+
+    [System.Runtime.Serialization.DataContractAttribute(Name = "SubProcedureTypeItemCreate", Namespace = "http://www.alnedex.pt/community/SupportData")]
+    [System.SerializableAttribute()]
+    public partial class SubProcedureTypeItemCreateDataContract : AlneDex.Services.Community.Contracts.SupportData.Generated.SubProcedureTypeItemCreateDataContractGenerated
+    {
+
+    }
+}

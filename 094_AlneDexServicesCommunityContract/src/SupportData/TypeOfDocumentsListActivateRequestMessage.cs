@@ -1,0 +1,41 @@
+using System.CodeDom.Compiler;
+using System.ServiceModel;
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common.Contants;
+using Fenlalio.CommonLibrary.Common.Config;
+using Fenlalio.CommonLibrary.Common.Data;
+using Fenlalio.CommonLibrary.Common.Utils;
+using Fenlalio.CommonLibrary.Constants;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Serialization.Utils;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Vortal.Translator.Services.Contracts;
+using AlneDex.Services.Community.Contracts.SupportData.Generated;
+
+namespace AlneDex.Services.Community.Contracts.SupportData
+{
+    /// <summary>
+    /// Class TypeOfDocumentsListActivateRequestMessage.
+    /// Customized part of the message contract class. 
+    /// </summary>
+    [MessageContract()]
+    public class TypeOfDocumentsListActivateRequestMessage : TypeOfDocumentsListActivateRequestMessageGenerated 
+    {
+        /// <summary>
+        /// Default Constructor. 
+        /// </summary>
+        protected TypeOfDocumentsListActivateRequestMessage() {}
+        /// <summary>
+        /// Parameterized Constructor.
+        /// </summary>
+        /// <param name="reqCaller"> The Request Caller. </param>
+        public TypeOfDocumentsListActivateRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : base(reqCaller) {}
+        /// <summary>
+        /// Parameterized Constructor.
+        /// </summary>
+        /// <param name="reqInfo"> The Request Info. </param>
+        public TypeOfDocumentsListActivateRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : base(reqInfo) {}
+    }
+}

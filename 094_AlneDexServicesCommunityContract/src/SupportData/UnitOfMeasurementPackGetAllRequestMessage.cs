@@ -1,0 +1,35 @@
+using System.Security.Permissions;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Collections;
+using AlneDex.Services.Community.Contracts.Procurement;
+using AlneDex.Services.Community.Contracts.SupportData.Generated;
+
+namespace AlneDex.Services.Community.Contracts.SupportData
+{
+    [MessageContract]
+    public partial class UnitOfMeasurementPackGetAllRequestMessage: UnitOfMeasurementPackGetAllRequestMessageGenerated
+    {
+        /// <summary>
+        /// Used by derived classes 
+        /// </summary>
+		protected UnitOfMeasurementPackGetAllRequestMessage()
+        {   
+        }
+        
+		/// <summary>
+        /// Initializes a new instance based on the information provided the IRequestCaller.
+        /// </summary>
+        public UnitOfMeasurementPackGetAllRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+        
+		
+        /// <summary>
+        /// Initializes a new instance based on the information provided through the reqInfo parameter.
+        /// </summary>
+        public UnitOfMeasurementPackGetAllRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo) 
+        {
+        }
+	}
+}

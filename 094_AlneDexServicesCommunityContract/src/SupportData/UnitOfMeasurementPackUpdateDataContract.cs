@@ -1,0 +1,33 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.DataTypes;
+using Fenlalio.CommonLibrary.Data;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Community.Contracts.Master;
+using AlneDex.Services.Community.Contracts.Procurement;
+using AlneDex.Services.Community.Contracts.SupportData.Generated;
+
+namespace AlneDex.Services.Community.Contracts.SupportData
+{
+    /// <summary>
+    /// Class that represents a service data contract for an update entity service operation. 
+    /// <summary>
+    [System.SerializableAttribute()]
+    [DataContractAttribute(Name="UnitOfMeasurementPackUpdate", Namespace="http://www.platform.example/community/SupportData")]
+    public partial class UnitOfMeasurementPackUpdateDataContract: UnitOfMeasurementPackUpdateDataContractGenerated
+    {
+        #region Constructor(s)
+
+        /// <summary>
+        /// Initializes a new instance of the UnitOfMeasurementPackUpdateDataContract class.
+        /// </summary>
+        public UnitOfMeasurementPackUpdateDataContract()
+        {
+        }
+
+        #endregion
+    }
+
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+    /// <summary>
+    /// Enumerator for OrderBy parameter.
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    public enum BusinessIndicatorsIndexedSearchOrderParamDataContract
+    {
+        /// <summary>
+        /// The default value 0 means ascending by order date when a caller leaves the field unset.
+        /// </summary>
+        [EnumMember]
+        OrderDateASC = 0,
+        [EnumMember]
+        OrderDateDESC = 1
+    }
+
+}

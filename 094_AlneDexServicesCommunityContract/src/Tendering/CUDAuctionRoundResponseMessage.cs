@@ -1,0 +1,15 @@
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+	using AlneDex.Services.Community.Contracts.Tendering.Generated;
+
+    [System.ServiceModel.MessageContract()]
+    public class CUDAuctionRoundResponseMessage : CUDAuctionRoundResponseMessageGenerated
+    {
+        /// <summary>
+        /// Public, unlike the request constructors; both lists stay null.
+        /// </summary>
+        public CUDAuctionRoundResponseMessage() : base()
+        {
+        }
+    }
+}

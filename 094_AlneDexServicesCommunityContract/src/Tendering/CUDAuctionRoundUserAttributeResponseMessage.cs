@@ -1,0 +1,15 @@
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+	using AlneDex.Services.Community.Contracts.Tendering.Generated;
+
+    [System.ServiceModel.MessageContract()]
+    public class CUDAuctionRoundUserAttributeResponseMessage : CUDAuctionRoundUserAttributeResponseMessageGenerated
+    {
+        /// <summary>
+        /// Public, unlike the request constructors; both lists stay null until set.
+        /// </summary>
+        public CUDAuctionRoundUserAttributeResponseMessage() : base()
+        {
+        }
+    }
+}

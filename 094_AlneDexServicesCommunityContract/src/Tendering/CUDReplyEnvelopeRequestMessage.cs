@@ -1,0 +1,36 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Common;
+
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+    /// <summary>
+    /// Subclass that callers use. The constructors are repeated because C# does not inherit them.
+    /// </summary>
+    [MessageContract]
+    public class CUDReplyEnvelopeRequestMessage:Generated.CUDReplyEnvelopeRequestMessageGenerated
+    {
+             /// <summary>
+             /// Protected to match the base class, so that other code must supply caller or request
+             /// information.
+             /// </summary>
+             protected CUDReplyEnvelopeRequestMessage():
+            base()
+        {
+        
+        }
+
+        public CUDReplyEnvelopeRequestMessage(IRequestCaller reqCaller):
+            base(reqCaller)
+        {
+        
+        }
+
+        public CUDReplyEnvelopeRequestMessage(RequestMessageInfo reqInfo):
+            base(reqInfo)
+        {
+        
+        }
+      
+    }
+}

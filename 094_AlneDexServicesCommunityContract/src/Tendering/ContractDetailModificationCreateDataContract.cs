@@ -1,0 +1,17 @@
+using System;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Community.Contracts.Tendering.Generated;
+
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+	/// <summary>
+	/// ContractDetailModificationCreate Community Data Contract
+	/// </summary>
+	[DataContract( Name = "ContractDetailModificationCreate", Namespace = "http://www.alnedex.example/community/Tendering" )]
+	[Serializable()]
+	public class ContractDetailModificationCreateDataContract : ContractDetailModificationCreateDataContractGenerated
+	{
+	}
+}

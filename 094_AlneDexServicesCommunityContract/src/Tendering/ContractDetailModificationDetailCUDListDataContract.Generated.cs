@@ -1,0 +1,16 @@
+using System;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+	/// <summary>
+	/// ContractDetailModificationDetailCUDList Community Data Contract
+	/// </summary>
+	[DataContract( Namespace = "http://www.alnedex.example/community/Tendering" )]
+	[Serializable()]
+	public class ContractDetailModificationDetailCUDListDataContract : CUDListDataContract< Tendering.ContractDetailModificationDetailCreateDataContract, ContractDetailModificationDetailUpdateDataContract >
+	{
+	}
+}

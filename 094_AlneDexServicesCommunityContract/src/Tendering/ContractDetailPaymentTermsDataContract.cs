@@ -1,0 +1,27 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Community.Contracts.Tendering {
+        /// <summary>
+        /// Enum for ContractDetailPaymentTermsDataContract
+        /// </summary>
+        [Serializable]
+        [DataContract]
+        public enum ContractDetailPaymentTermsDataContract {
+            /// <summary>
+            /// Member names are part of the wire contract and stay as written.
+            /// </summary>
+            [EnumMember]
+            ProntoPagamento = 0,
+            /// <summary>
+            /// The number is only an ordinal, so one means the dias30 term and not thirty days.
+            /// </summary>
+            [EnumMember]
+            dias30 = 1,
+            [EnumMember]
+            dias60 = 2,
+            [EnumMember]
+            dias90 = 3
+        }
+
+}

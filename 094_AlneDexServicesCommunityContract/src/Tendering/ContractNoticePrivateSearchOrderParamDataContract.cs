@@ -1,0 +1,83 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+    /// <summary>
+    /// Order by Param 
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    public enum ContractNoticePrivateSearchOrderParamDataContract
+    {
+        /// <summary>
+        /// The numbers and names match the contract indexed search order enum member for member,
+        /// but the two types cannot be used in place of each other.
+        /// </summary>
+        [EnumMember]
+        UniqueIdentifierASC = 0,
+        [EnumMember]
+        UniqueIdentifierDESC = 1,
+        [EnumMember]
+        MarketASC = 2,
+        [EnumMember]
+        MarketDESC = 3,
+        [EnumMember]
+        RequestOnlinePublishingDateASC = 4,
+        [EnumMember]
+        RequestOnlinePublishingDateDESC = 5,
+        [EnumMember]
+        DueDateForReceivingRepliesASC = 6,
+        [EnumMember]
+        DueDateForReceivingRepliesDESC = 7,
+        [EnumMember]
+        OpeningRepliesDateASC = 8,
+        [EnumMember]
+        OpeningRepliesDateDESC = 9,
+        [EnumMember]
+        BuyerDossierUniqueIdentifierASC = 10,
+        [EnumMember]
+        BuyerDossierUniqueIdentifierDESC = 11,
+        [EnumMember]
+        RequestDescriptionASC = 12,
+        [EnumMember]
+        RequestDescriptionDESC = 13,
+        [EnumMember]
+        RequestDescription_CZ_ASC = 14,
+        [EnumMember]
+        RequestDescription_CZ_DESC = 15,
+        [EnumMember]
+        RequestNameASC = 16,
+        [EnumMember]
+        RequestNameDESC = 17,
+        [EnumMember]
+        RequestName_CZ_ASC = 18,
+        [EnumMember]
+        RequestName_CZ_DESC = 19,
+        [EnumMember]
+        RequestReferenceASC = 20,
+        [EnumMember]
+        RequestReferenceDESC = 21,
+        [EnumMember]
+        RequestReference_CZ_ASC = 22,
+        [EnumMember]
+        RequestReference_CZ_DESC = 23,
+        [EnumMember]
+        ManagingAuthorityCompanyCodeASC = 24,
+        [EnumMember]
+        ManagingAuthorityCompanyCodeDESC = 25,
+        [EnumMember]
+        VersionDateASC = 26,
+        [EnumMember]
+        VersionDateDESC = 27,
+        [EnumMember]
+        ProcedureCountryCodeASC = 28,
+        [EnumMember]
+        ProcedureCountryCodeDESC = 29,
+        [EnumMember]
+        StarredASC = 30,
+        [EnumMember]
+        StarredDESC = 31
+    }
+
+}

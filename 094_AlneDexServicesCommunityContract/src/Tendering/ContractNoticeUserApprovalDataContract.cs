@@ -1,0 +1,20 @@
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+	using System;
+	using System.Runtime.Serialization;
+	using AlneDex.Services.Community.Contracts.Tendering.Generated;
+
+	using Fenlalio.CommonLibrary.Common;
+	using Fenlalio.CommonLibrary.SOA;
+	using Fenlalio.Translator.Services.Contracts;
+
+	/// <summary>
+	/// Fixes the wire name "ContractNoticeUserApproval". Changing it breaks clients that bind to
+	/// it.
+	/// </summary>
+	[DataContract(Name="ContractNoticeUserApproval", Namespace="http://www.alnedex.pt/community/Tendering")]
+	[Serializable()]
+	public class ContractNoticeUserApprovalDataContract : ContractNoticeUserApprovalDataContractGenerated
+	{
+	}
+}

@@ -1,0 +1,17 @@
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+	using System.ServiceModel;
+	using AlneDex.Services.Community.Contracts.Tendering.Generated;
+
+	using Fenlalio.CommonLibrary.Common;
+	using Fenlalio.CommonLibrary.SOA;
+	using Fenlalio.Translator.Services.Contracts;
+
+	/// <summary>
+	/// Adds nothing and exists only to give the public response type.
+	/// </summary>
+	[MessageContract()]
+	public class ContractNoticeUserApprovalGetByIdResponseMessage : ContractNoticeUserApprovalGetByIdResponseMessageGenerated
+	{
+	}
+}

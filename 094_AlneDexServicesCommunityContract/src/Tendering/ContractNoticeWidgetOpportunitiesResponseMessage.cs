@@ -1,0 +1,17 @@
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary.Services.Contracts.RequestResponse;
+using Fenlalio.CommonLibrary.SOA;
+
+using AlneDex.Services.Community.Contracts.Tendering.Generated;
+
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+    /// <summary>
+    /// Public response type; it adds nothing to the generated base.
+    /// </summary>
+    [MessageContract]
+    public class ContractNoticeWidgetOpportunitiesResponseMessage : Generated.ContractNoticeWidgetOpportunitiesResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+    /// <summary>
+    /// Wire name is fixed by the attribute; members come from the generated base.
+    /// </summary>
+    [Serializable()]
+    [DataContract(Name = "ContractSuspensionReason", Namespace = "http://www.alnedex.pt/community/Tendering")]
+    public class ContractSuspensionReasonDataContract
+        : AlneDex.Services.Community.Contracts.Tendering.Generated.ContractSuspensionReasonDataContractGenerated
+    {
+    }
+}

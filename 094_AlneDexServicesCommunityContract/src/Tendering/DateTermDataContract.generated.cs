@@ -1,0 +1,17 @@
+using AlneDex.Services.Community.Contracts.Tendering.Generated;
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+   
+    
+   /// <summary>
+   /// DateTermData data contract is a data agreement between service and clients.
+   /// </summary>
+    [System.Runtime.Serialization.DataContractAttribute(Name="DateTerm", Namespace="http://www.alnedex.example/community/Tendering")]
+    [System.SerializableAttribute()]
+    public class DateTermDataContract : DateTermDataContractGenerated {
+    }
+}

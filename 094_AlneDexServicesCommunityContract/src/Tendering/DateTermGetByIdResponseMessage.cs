@@ -1,0 +1,16 @@
+using Fenlalio.CommonLibrary.Common.Collections;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Community.Contracts.Tendering.Generated;
+
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+    /// <summary>
+    /// Concrete response type for the get-by-id operation; all members come from the generated
+    /// base.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class DateTermGetByIdResponseMessage: DateTermGetByIdResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using AlneDex.Services.Community.Contracts.Tendering;
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Community.Contracts.Tendering
+{   
+   /// <summary>
+   /// Holds lists of DocumentConfidentialityStatusChange instances for Create, Update, Delete operations.
+   /// </summary>
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.alnedex.example/community/Tendering")]
+    [System.SerializableAttribute()]
+    public class DocumentConfidentialityStatusChangeCUDListDataContract : CUDListDataContract<DocumentConfidentialityStatusChangeCreateDataContract, DocumentConfidentialityStatusChangeUpdateDataContract> {
+    }
+}

@@ -1,0 +1,20 @@
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+    /// <summary>
+    /// Denied and Accepted share this enum with IsConfidential and IsNotConfidential. Callers rely
+    /// on the numeric values 0 to 3, so keep them as they are.
+    /// </summary>
+    [System.Serializable]
+    [System.Runtime.Serialization.DataContract()]
+    public enum DocumentConfidentialityStatusDataContract
+    {
+        [System.Runtime.Serialization.EnumMember()]
+        Denied = 0,
+        [System.Runtime.Serialization.EnumMember()]
+        Accepted = 1,
+        [System.Runtime.Serialization.EnumMember()]
+        IsConfidential = 2,
+        [System.Runtime.Serialization.EnumMember()]
+        IsNotConfidential = 3,
+    }
+}

@@ -1,0 +1,20 @@
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+    /// <summary>
+    /// Numeric values are part of the contract. Add new places at the end rather than in the middle
+    /// or in alphabetical order.
+    /// </summary>
+    [System.Serializable]
+    [System.Runtime.Serialization.DataContract()]
+    public enum DocumentPlaceTypeDataContract
+    {
+        [System.Runtime.Serialization.EnumMember()]
+        ATTESTATION = 0,
+        [System.Runtime.Serialization.EnumMember()]
+        ADHOC = 1,
+        [System.Runtime.Serialization.EnumMember()]
+        EVIDENCE = 2,
+        [System.Runtime.Serialization.EnumMember()]
+        QUESTIONNAIRE = 3,
+    }
+}

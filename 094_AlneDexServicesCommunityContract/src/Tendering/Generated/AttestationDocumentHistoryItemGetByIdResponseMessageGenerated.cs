@@ -1,0 +1,59 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Community.Contracts.Tendering.Generated
+{
+    
+    
+    [MessageContract()]
+    public partial class AttestationDocumentHistoryItemGetByIdResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
+    {
+        
+        [NonSerialized()]
+        private ExtensionDataObject _extensionDataField;
+        
+        /// <summary>
+        /// Null when nothing matches the requested Id.
+        /// </summary>
+        private AttestationDocumentHistoryItemDataContract _queryResult;
+        
+        [MessageBodyMember()]
+        public AttestationDocumentHistoryItemDataContract QueryResult
+        {
+            get
+            {
+                return this._queryResult;
+            }
+            set
+            {
+                this._queryResult = value;
+            }
+        }
+        
+        /// <summary>
+        /// Preserves unknown members across a round trip.
+        /// </summary>
+        public ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+    
+    
+    [MessageContract()]
+    public partial class AttestationDocumentHistoryItemGetByIdResponseMessage : Generated.AttestationDocumentHistoryItemGetByIdResponseMessageGenerated
+    {
+    }
+}

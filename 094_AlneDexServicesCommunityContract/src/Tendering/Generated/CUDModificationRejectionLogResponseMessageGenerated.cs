@@ -1,0 +1,69 @@
+namespace AlneDex.Services.Community.Contracts.Tendering.Generated
+{
+    using AlneDex.Services.Community.Contracts.Tendering;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Data;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    using System;
+    using Vortal.Translator.Services.Contracts.Data;
+    using Vortal.ReferenceData.Services.Contracts.Data;
+    using Fenlalio.CommonLibrary.Services.Contracts;
+    using AlneDex.CommonBusiness.Services.Contracts.Data;
+
+    [MessageContract()]
+    public partial class CUDModificationRejectionLogResponseMessageGenerated : 
+        ResponseMessageDataContract, IExtensibleDataObject
+    {
+        /// <summary>
+        /// The response returns full log records, not the create or update shapes.
+        /// </summary>
+        private CustomListDataContract<ModificationRejectionLogDataContract> _createdEntities;
+
+        private CustomListDataContract<ModificationRejectionLogDataContract> _updatedEntities;
+
+        /// <summary>
+        /// This field is kept out of binary serialization and out of the message body.
+        /// </summary>
+        [NonSerialized()]
+        private ExtensionDataObject _extensionDataField;
+
+        [MessageBodyMember()]
+        public CustomListDataContract<ModificationRejectionLogDataContract> CreatedEntities
+        {
+            get
+            {
+                return this._createdEntities;
+            }
+            set
+            {
+                this._createdEntities = value;
+            }
+        }
+        
+        [MessageBodyMember()]
+        public CustomListDataContract<ModificationRejectionLogDataContract> UpdatedEntities
+        {
+            get
+            {
+                return this._updatedEntities;
+            }
+            set
+            {
+                this._updatedEntities = value;
+            }
+        }
+        
+        public ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

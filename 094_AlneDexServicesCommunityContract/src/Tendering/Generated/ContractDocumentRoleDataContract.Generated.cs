@@ -1,0 +1,197 @@
+#pragma warning disable 1591
+
+namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+    
+    
+    /// <summary>
+    ///The Data Contract for the AlneDex.Services.Community.Entities.Tendering.ContractDocumentRole entity
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.alnedex.example/community/Tendering")]
+    public class ContractDocumentRoleDataContractGenerated : EntityDataContract, IExtensibleDataObject {
+        
+        /// <summary>
+        /// Excluded from binary serialization; unknown data contract members survive only through
+        /// ExtensionData.
+        /// </summary>
+        [System.NonSerialized()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private string _roleDescription;
+        
+        private bool _isMandatory;
+        
+        private string _envelopeName;
+        
+        private string _roleFamily;
+        
+        private string _templateCode;
+        
+        private string _evidencePIMId;
+        
+        private bool _isEncrypted;
+        
+        private bool _isSigned;
+        
+        private System.Nullable<int> _periodicityYear;
+        
+        private string _periodicityYearFraction;
+        
+        private bool _deliveredOnAward;
+        
+        private long _id;
+        
+        /// <summary>
+        /// Required members cause a SerializationException when missing from the incoming message;
+        /// a nil string still passes.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string RoleDescription {
+            get {
+                return this._roleDescription;
+            }
+            set {
+                this._roleDescription = value;
+            }
+        }
+        
+        /// <summary>
+        /// The element must be present, so a false value cannot be left out of the message.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public bool IsMandatory {
+            get {
+                return this._isMandatory;
+            }
+            set {
+                this._isMandatory = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string EnvelopeName {
+            get {
+                return this._envelopeName;
+            }
+            set {
+                this._envelopeName = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string RoleFamily {
+            get {
+                return this._roleFamily;
+            }
+            set {
+                this._roleFamily = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string TemplateCode {
+            get {
+                return this._templateCode;
+            }
+            set {
+                this._templateCode = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string EvidencePIMId {
+            get {
+                return this._evidencePIMId;
+            }
+            set {
+                this._evidencePIMId = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public bool IsEncrypted {
+            get {
+                return this._isEncrypted;
+            }
+            set {
+                this._isEncrypted = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public bool IsSigned {
+            get {
+                return this._isSigned;
+            }
+            set {
+                this._isSigned = value;
+            }
+        }
+        
+        /// <summary>
+        /// Null means no periodicity was given, which keeps it distinct from zero.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<int> PeriodicityYear {
+            get {
+                return this._periodicityYear;
+            }
+            set {
+                this._periodicityYear = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string PeriodicityYearFraction {
+            get {
+                return this._periodicityYearFraction;
+            }
+            set {
+                this._periodicityYearFraction = value;
+            }
+        }
+        
+        /// <summary>
+        /// Required flag; its absence makes the whole message fail to deserialize.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public bool DeliveredOnAward {
+            get {
+                return this._deliveredOnAward;
+            }
+            set {
+                this._deliveredOnAward = value;
+            }
+        }
+        
+        /// <summary>
+        /// Required, so read responses always carry the key of the role.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public long Id {
+            get {
+                return this._id;
+            }
+            set {
+                this._id = value;
+            }
+        }
+        
+        /// <summary>
+        /// Keeps elements unknown to this version, so they are written back unchanged when the
+        /// object is re-serialized.
+        /// </summary>
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,298 @@
+namespace AlneDex.Services.Community.Contracts.Tendering.Generated
+{
+    using System;
+    
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Common;
+    
+    
+    /// <summary>
+    /// Data contract for creating one document an envelope item requires. Unnamed in the attribute,
+    /// so its wire name is the class name; the subclass supplies the public name
+    /// "ContractEnvelopeItemDocCreate".
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.alnedex.example/community/Tendering")]
+    public class ContractEnvelopeItemDocCreateDataContractGenerated : EntityDataContract, IExtensibleDataObject {
+        
+        /// <summary>
+        /// Marked NonSerialized so binary serialization skips it; the data contract serializer
+        /// fills it through ExtensionData instead, keeping unknown members for round trips.
+        /// </summary>
+        [NonSerialized]
+        private ExtensionDataObject extensionDataField;
+        
+        private string _Description;
+        
+        private string _TemplateCode;
+        
+        private string _EvidencePIMId;
+        
+        private string _EvidenceLotCode;
+        
+        private System.Nullable<int> _PeriodicityYear;
+        
+        private string _PeriodicityYearFraction;
+        
+        private bool _IsQuestionnaire;
+        
+        private string _QuestionnaireDivisionIdentifier;
+        
+        private bool _IsOriginatorPartyIdentification;
+        
+        private System.Nullable<int> _OrderNumber;
+        
+        private System.Nullable<bool> _SubmissionAlsoInPaper;
+        
+        private string _AdditionalInformation;
+        
+        private string _WarrantyNumber;
+        
+        private System.Nullable<decimal> _WarrantyValue;
+        
+        private System.Nullable<System.DateTime> _WarrantyValidUntil;
+        
+        private System.Nullable<bool> _HideWarrantyNumberAndWarrantyValidUntil;
+        
+        private long _Id;
+        
+        private System.Nullable<long> _ContractEnvelopeItemDocumentsId;
+
+        private System.Nullable<long> _ContractNoticeDocsToDeliverOnAwardId;
+
+        /// <summary>
+        /// Holds members the receiver does not recognise, so a client built against a newer
+        /// contract can round-trip them without losing data.
+        /// </summary>
+        public ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        /// <summary>
+        /// IsRequired=false lets a message omit the member; it then deserializes as null.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string Description {
+            get {
+                return this._Description;
+            }
+            set {
+                this._Description = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string TemplateCode {
+            get {
+                return this._TemplateCode;
+            }
+            set {
+                this._TemplateCode = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string EvidencePIMId {
+            get {
+                return this._EvidencePIMId;
+            }
+            set {
+                this._EvidencePIMId = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string EvidenceLotCode {
+            get {
+                return this._EvidenceLotCode;
+            }
+            set {
+                this._EvidenceLotCode = value;
+            }
+        }
+        
+        /// <summary>
+        /// Nullable so that "not given" stays apart from year zero when the member is absent.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<int> PeriodicityYear {
+            get {
+                return this._PeriodicityYear;
+            }
+            set {
+                this._PeriodicityYear = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string PeriodicityYearFraction {
+            get {
+                return this._PeriodicityYearFraction;
+            }
+            set {
+                this._PeriodicityYearFraction = value;
+            }
+        }
+        
+        /// <summary>
+        /// Required because a plain bool cannot show absence; a message without it fails to
+        /// deserialize rather than silently reading false.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public bool IsQuestionnaire {
+            get {
+                return this._IsQuestionnaire;
+            }
+            set {
+                this._IsQuestionnaire = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string QuestionnaireDivisionIdentifier {
+            get {
+                return this._QuestionnaireDivisionIdentifier;
+            }
+            set {
+                this._QuestionnaireDivisionIdentifier = value;
+            }
+        }
+        
+        /// <summary>
+        /// Required for the same reason as IsQuestionnaire: a missing value would otherwise read as
+        /// false.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public bool IsOriginatorPartyIdentification {
+            get {
+                return this._IsOriginatorPartyIdentification;
+            }
+            set {
+                this._IsOriginatorPartyIdentification = value;
+            }
+        }
+        
+        /// <summary>
+        /// Position of the document within its item. When absent it stays null; the update
+        /// contract's comparison then treats it as 0.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<int> OrderNumber {
+            get {
+                return this._OrderNumber;
+            }
+            set {
+                this._OrderNumber = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<bool> SubmissionAlsoInPaper {
+            get {
+                return this._SubmissionAlsoInPaper;
+            }
+            set {
+                this._SubmissionAlsoInPaper = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string AdditionalInformation {
+            get {
+                return this._AdditionalInformation;
+            }
+            set {
+                this._AdditionalInformation = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string WarrantyNumber {
+            get {
+                return this._WarrantyNumber;
+            }
+            set {
+                this._WarrantyNumber = value;
+            }
+        }
+        
+        /// <summary>
+        /// Nullable decimal, so a missing warranty value stays apart from a value of zero.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<decimal> WarrantyValue {
+            get {
+                return this._WarrantyValue;
+            }
+            set {
+                this._WarrantyValue = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<System.DateTime> WarrantyValidUntil {
+            get {
+                return this._WarrantyValidUntil;
+            }
+            set {
+                this._WarrantyValidUntil = value;
+            }
+        }
+        
+        /// <summary>
+        /// Three states: null when not sent, otherwise an explicit true or false.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<bool> HideWarrantyNumberAndWarrantyValidUntil {
+            get {
+                return this._HideWarrantyNumberAndWarrantyValidUntil;
+            }
+            set {
+                this._HideWarrantyNumberAndWarrantyValidUntil = value;
+            }
+        }
+        
+        /// <summary>
+        /// Required, and a long defaults to 0 when unset; the create contract still carries it as
+        /// the wire shape demands.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public long Id {
+            get {
+                return this._Id;
+            }
+            set {
+                this._Id = value;
+            }
+        }
+        
+        /// <summary>
+        /// Optional parent link; null when the message does not set it.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<long> ContractEnvelopeItemDocumentsId {
+            get {
+                return this._ContractEnvelopeItemDocumentsId;
+            }
+            set {
+                this._ContractEnvelopeItemDocumentsId = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<long> ContractNoticeDocsToDeliverOnAwardId {
+            get {
+                return this._ContractNoticeDocsToDeliverOnAwardId;
+            }
+            set {
+                this._ContractNoticeDocsToDeliverOnAwardId = value;
+            }
+        }
+    }
+}

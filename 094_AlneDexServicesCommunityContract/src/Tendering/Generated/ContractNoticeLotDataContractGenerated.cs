@@ -1,0 +1,189 @@
+namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
+    using AlneDex.CommonBusiness.Services.Contracts.Categories;
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+    
+    
+    /// <summary>
+    /// Read model for a lot; same members as the create contract.
+    /// </summary>
+    [DataContractAttribute(Namespace="http://www.alnedex.pt/community/Tendering")]
+    [Serializable()]
+    public class ContractNoticeLotDataContractGenerated : EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        private string _name;
+
+        private string _description;
+
+        private System.Nullable<decimal> _basePrice;
+
+        private System.Nullable<decimal> _minimumPrice;
+
+        private System.Nullable<decimal> _value;
+
+        private System.Nullable<int> _lotNumber;
+
+        private System.Nullable<long> _categoryId;
+
+        private CategorizationDataContract _virtualCategory;
+
+        private System.Nullable<bool> _limitRepliesToSmallCompanies;
+
+        private long _id;
+
+        private string _uniqueIdentifier;
+
+        private System.Nullable<long> _negotiationRoundNoticeLotsId;
+
+        private System.Nullable<long> _contractNoticeLotsId;
+
+        [NonSerialized()]
+        private ExtensionDataObject _extensionDataField;
+
+        [DataMemberAttribute(IsRequired=true)]
+        public string Name {
+            get {
+                return this._name;
+            }
+            set {
+                this._name = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=false)]
+        public string Description {
+            get {
+                return this._description;
+            }
+            set {
+                this._description = value;
+            }
+        }
+
+        /// <summary>
+        /// Nullable, so a lot without a base price serializes as nil rather than zero.
+        /// </summary>
+        [DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<decimal> BasePrice {
+            get {
+                return this._basePrice;
+            }
+            set {
+                this._basePrice = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<decimal> MinimumPrice {
+            get {
+                return this._minimumPrice;
+            }
+            set {
+                this._minimumPrice = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<decimal> Value {
+            get {
+                return this._value;
+            }
+            set {
+                this._value = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<int> LotNumber {
+            get {
+                return this._lotNumber;
+            }
+            set {
+                this._lotNumber = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<long> CategoryId {
+            get {
+                return this._categoryId;
+            }
+            set {
+                this._categoryId = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=false)]
+        public CategorizationDataContract VirtualCategory {
+            get {
+                return this._virtualCategory;
+            }
+            set {
+                this._virtualCategory = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<bool> LimitRepliesToSmallCompanies {
+            get {
+                return this._limitRepliesToSmallCompanies;
+            }
+            set {
+                this._limitRepliesToSmallCompanies = value;
+            }
+        }
+
+        /// <summary>
+        /// Required, so the element must appear in incoming XML.
+        /// </summary>
+        [DataMemberAttribute(IsRequired=true)]
+        public long Id {
+            get {
+                return this._id;
+            }
+            set {
+                this._id = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=true)]
+        public string UniqueIdentifier {
+            get {
+                return this._uniqueIdentifier;
+            }
+            set {
+                this._uniqueIdentifier = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<long> NegotiationRoundNoticeLotsId {
+            get {
+                return this._negotiationRoundNoticeLotsId;
+            }
+            set {
+                this._negotiationRoundNoticeLotsId = value;
+            }
+        }
+
+        [DataMemberAttribute(IsRequired=false)]
+        public System.Nullable<long> ContractNoticeLotsId {
+            get {
+                return this._contractNoticeLotsId;
+            }
+            set {
+                this._contractNoticeLotsId = value;
+            }
+        }
+
+        public ExtensionDataObject ExtensionData {
+            get {
+                return this._extensionDataField;
+            }
+            set {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,216 @@
+using System;
+using System.Runtime.Serialization;
+
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Serializer;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA.MTOM.Plugins;
+
+namespace AlneDex.Services.Community.Contracts.Tendering.Generated
+{
+    /// <summary>
+    /// Create shape for bank details; it has the same members as the general bank-information
+    /// contract, so changes must be made to both.
+    /// </summary>
+    [Serializable, DataContract(Namespace = "http://www.alnedex.pt/community/Tendering")]
+    public class ContractSupplierBankInformationCreateDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, System.Runtime.Serialization.IExtensibleDataObject
+    {
+        /// <summary>
+        /// the entity code of the supplier bank account
+        /// </summary>
+        private String _companyCode;
+        
+        /// <summary>
+        /// the entity name of the supplier bank accont
+        /// </summary>
+        private String _companyName;
+        
+        /// <summary>
+        /// the bank name of the supplier's bank account
+        /// </summary>
+        private String _bankName;
+        
+        /// <summary>
+        /// the type of the bank account
+        /// </summary>
+        private Nullable<int > _accountType;
+        
+        /// <summary>
+        /// Supplier's bank  account number
+        /// </summary>
+        private String _accountNumber;
+        
+        /// <summary>
+        /// The internal id of the entity in the database. It is the primary key of this entity. This is a read only field in all API operations and is an optional field when building search criteria.
+        /// </summary>
+        private Int64 _id;
+        
+        /// <summary>
+        /// The public reference used by API clients to identify a ContractSupplierBankInformation.
+        /// </summary>
+        private String _uniqueIdentifier;
+        
+        /// <summary>
+        /// The Id of the contract details that the supplier's bank information it related to
+        /// </summary>
+        private Nullable<Int64 > _contractDetailContractSupplierBankInformationId;
+        
+        /// <summary>
+        /// the entity code of the supplier bank account
+        /// </summary>
+        [DataMember(IsRequired=false)]
+        public String CompanyCode
+        {
+            get
+            {
+                return this._companyCode;
+            }
+            set
+            {
+                
+                this._companyCode = value;
+            }
+        }
+        
+        /// <summary>
+        /// the entity name of the supplier bank accont
+        /// </summary>
+        [DataMember(IsRequired=false)]
+        public String CompanyName
+        {
+            get
+            {
+                return this._companyName;
+            }
+            set
+            {
+                
+                this._companyName = value;
+            }
+        }
+        
+        /// <summary>
+        /// the bank name of the supplier's bank account
+        /// </summary>
+        [DataMember(IsRequired=false)]
+        public String BankName
+        {
+            get
+            {
+                return this._bankName;
+            }
+            set
+            {
+                
+                this._bankName = value;
+            }
+        }
+        
+        /// <summary>
+        /// the type of the bank account
+        /// </summary>
+        [DataMember(IsRequired=false)]
+        public Nullable<int> AccountType
+        {
+            // Nullable int; its values are not defined in this code.
+            get
+            {
+                return this._accountType;
+            }
+            set
+            {
+                
+                this._accountType = value;
+            }
+        }
+        
+        /// <summary>
+        /// Supplier's bank  account number
+        /// </summary>
+        [DataMember(IsRequired=false)]
+        public String AccountNumber
+        {
+            get
+            {
+                return this._accountNumber;
+            }
+            set
+            {
+                
+                this._accountNumber = value;
+            }
+        }
+        
+        /// <summary>
+        /// The internal id of the entity in the database. It is the primary key of this entity. This is a read only field in all API operations and is an optional field when building search criteria.
+        /// </summary>
+        [DataMember(IsRequired=true)]
+        public Int64 Id
+        {
+            // Described as read-only in API operations, yet required on the wire; on create it is
+            // sent with 0, the default.
+            get
+            {
+                return this._id;
+            }
+            set
+            {
+                
+                this._id = value;
+            }
+        }
+        
+        /// <summary>
+        /// The public reference used by API clients to identify a ContractSupplierBankInformation.
+        /// </summary>
+        [DataMember(IsRequired=true)]
+        public String UniqueIdentifier
+        {
+            // Required on the wire; a null value still passes deserialization.
+            get
+            {
+                return this._uniqueIdentifier;
+            }
+            set
+            {
+                
+                this._uniqueIdentifier = value;
+            }
+        }
+        
+        /// <summary>
+        /// The Id of the contract details that the supplier's bank information it related to
+        /// </summary>
+        [DataMember(IsRequired=false)]
+        public Nullable<Int64> ContractDetailContractSupplierBankInformationId
+        {
+            get
+            {
+                return this._contractDetailContractSupplierBankInformationId;
+            }
+            // Links the bank details to a contract detail; null leaves them unlinked.
+            set
+            {
+                
+                this._contractDetailContractSupplierBankInformationId = value;
+            }
+        }
+        /// <summary>
+        /// Excluded from binary serialization.
+        /// </summary>
+        [NonSerialized]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this._extensionDataField;
+            }
+            set
+            {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

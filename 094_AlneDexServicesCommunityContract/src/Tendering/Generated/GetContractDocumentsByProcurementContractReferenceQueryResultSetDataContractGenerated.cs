@@ -1,0 +1,137 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Common;
+
+namespace AlneDex.Services.Community.Contracts.Tendering.Generated
+{
+	/// <summary>
+	/// Marked both Serializable and DataContract, so it works with binary and DataContract
+	/// serializers alike.
+	/// </summary>
+	[Serializable]
+	[DataContract(Namespace = "http://www.procurement.example/community/Tendering")]
+	public class GetContractDocumentsByProcurementContractReferenceQueryResultSetDataContractGenerated : EntityDataContract, IExtensibleDataObject
+	{
+
+		private long _tagId;
+		private string _tagName;
+		private long _tagDocId;
+		private long _documentId;
+		private string _description;
+		/// <summary>
+		/// Excluded from binary serialization; used only by the DataContract serializer for unknown
+		/// members.
+		/// </summary>
+		[NonSerialized]
+		private ExtensionDataObject _extensionDataField;
+
+		/// <summary>
+		/// IsRequired means deserialization fails if the element is missing, so producers must
+		/// always emit it.
+		/// </summary>
+		[DataMember(IsRequired = true)]
+		public long TagId
+		{
+			get
+			{
+
+				return this._tagId;
+			}
+
+			set
+			{
+
+				this._tagId = value;
+			}
+		}
+
+
+		/// <summary>
+		/// Required on the wire, but as a string it can still be sent as an explicit nil.
+		/// </summary>
+		[DataMember(IsRequired = true)]
+		public string TagName
+		{
+			get
+			{
+
+				return this._tagName;
+			}
+
+			set
+			{
+
+				this._tagName = value;
+			}
+		}
+
+
+		[DataMember(IsRequired = true)]
+		public long TagDocId
+		{
+			get
+			{
+
+				return this._tagDocId;
+			}
+
+			set
+			{
+
+				this._tagDocId = value;
+			}
+		}
+
+
+		[DataMember(IsRequired = true)]
+		public long DocumentId
+		{
+			get
+			{
+
+				return this._documentId;
+			}
+
+			set
+			{
+
+				this._documentId = value;
+			}
+		}
+
+
+		[DataMember(IsRequired = true)]
+		public string Description
+		{
+			get
+			{
+
+				return this._description;
+			}
+
+			set
+			{
+
+				this._description = value;
+			}
+		}
+
+		public ExtensionDataObject ExtensionData
+		{
+			get
+			{
+
+				return this._extensionDataField;
+			}
+
+			set
+			{
+
+				this._extensionDataField = value;
+			}
+		}
+	}
+}

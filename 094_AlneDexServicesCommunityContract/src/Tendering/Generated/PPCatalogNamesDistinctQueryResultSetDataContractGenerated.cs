@@ -1,0 +1,7 @@
+using System.Xml.Serialization;
+using System.Data.SqlClient;
+using AlneDex.Services.Community.Contracts.Tendering;
+
+namespace AlneDex.Services.Community.Contracts.Tendering.Generated
+{
+}

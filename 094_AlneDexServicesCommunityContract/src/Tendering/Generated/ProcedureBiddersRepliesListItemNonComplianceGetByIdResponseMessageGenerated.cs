@@ -1,0 +1,39 @@
+namespace AlneDex.Services.Community.Contracts.Tendering.Generated
+{
+	using System;
+	using System.Runtime.Serialization;
+	using System.ServiceModel;
+	using System.ServiceModel.Description;
+	
+	using AlneDex.Services.Community.Contracts.New;
+	using AlneDex.Services.Community.Contracts.Tendering;
+	using AlneDex.Commons.Helpers;
+	using Fenlalio.CommonLibrary.SOA;
+	using Vortal.SOA.Core.Bus.Contracts;
+	using Fenlalio.CommonLibrary.Validators;
+		
+	[System.ServiceModel.MessageContractAttribute()]
+	public partial class ProcedureBiddersRepliesListItemNonComplianceGetByIdResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, IExtensibleDataObject
+	{
+		[NonSerialized]
+		private ExtensionDataObject _extensionDataField;
+		
+		/// <summary>
+		/// Null when nothing was returned; callers must check before use.
+		/// </summary>
+		private ProcedureBiddersRepliesListItemNonComplianceDataContract _queryResult;
+		
+		[MessageBodyMember()]
+        public ProcedureBiddersRepliesListItemNonComplianceDataContract QueryResult {
+        	get { return _queryResult; }
+			set {  _queryResult = value; }
+		}
+		
+		public ExtensionDataObject ExtensionData
+		{
+			set{ _extensionDataField = value; }
+			get{ return  _extensionDataField; }
+		}    
+		
+	}
+}

@@ -1,0 +1,191 @@
+  using System;
+  using System.Runtime.Serialization;
+  using System.ServiceModel;
+  using Fenlalio.CommonLibrary.Collections;
+  using Fenlalio.CommonLibrary.Exceptions;
+  using Fenlalio.CommonLibrary.Logging;
+  using Fenlalio.CommonLibrary.SOA;
+  using Fenlalio.CommonLibrary.Services.Contracts;
+  using Fenlalio.CommonLibrary.Services.Contracts.Common;
+  using Fenlalio.ReferenceData.Data;
+  using Fenlalio.ReferenceData.Services.Contracts;
+  using AlneDex.CommonBusiness.Services.Contracts;
+  
+  
+  namespace AlneDex.Services.Community.Contracts.Tendering.Generated
+  {
+  
+  
+      /// <summary>
+      /// UpdateDataContract for entity type ProcedureLanguage
+      /// </summary>
+      [global::System.Runtime.Serialization.DataContractAttribute(Namespace ="http://www.alnedex.pt/community/Tendering")]
+      [global::System.SerializableAttribute()]
+      public class ProcedureLanguageUpdateDataContractGenerated : global::Fenlalio.CommonLibrary.SOA.EntityDataContract, global::System.Runtime.Serialization.IExtensibleDataObject
+      {
+          /// <summary>
+          /// Private field for property Id
+          /// </summary>
+          private long _id;
+  
+          /// <summary>
+          /// The unique identification
+          /// </summary>
+  		[global::System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+  		public long Id
+          {
+              get
+              {
+          		return this._id;
+              }
+              set
+              {
+          		this._id = value;
+              }
+          }
+  
+          /// <summary>
+          /// Private field for property LocalizationCode
+          /// </summary>
+          private string _localizationCode;
+  
+  		/// <summary>
+  		/// Same localization members as the create contract; all required here too.
+  		/// </summary>
+  		[global::System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+  		public string LocalizationCode
+          {
+              get
+              {
+          		return this._localizationCode;
+              }
+              set
+              {
+          		this._localizationCode = value;
+              }
+          }
+  
+          /// <summary>
+          /// Private field for property LocalizationVersion
+          /// </summary>
+          private string _localizationVersion;
+  
+  		[global::System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+  		public string LocalizationVersion
+          {
+              get
+              {
+          		return this._localizationVersion;
+              }
+              set
+              {
+          		this._localizationVersion = value;
+              }
+          }
+  
+          /// <summary>
+          /// Private field for property LocalizationNorm
+          /// </summary>
+          private string _localizationNorm;
+  
+  		[global::System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+  		public string LocalizationNorm
+          {
+              get
+              {
+          		return this._localizationNorm;
+              }
+              set
+              {
+          		this._localizationNorm = value;
+              }
+          }
+  
+          /// <summary>
+          /// Private field for property NegotiationRoundNoticeLanguagesId
+          /// </summary>
+          private System.Nullable<long> _negotiationRoundNoticeLanguagesId;
+  
+  		/// <summary>
+  		/// Nullable owner link, matching the create and read contracts.
+  		/// </summary>
+  		[global::System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
+  		public System.Nullable<long> NegotiationRoundNoticeLanguagesId
+          {
+              get
+              {
+          		return this._negotiationRoundNoticeLanguagesId;
+              }
+              set
+              {
+          		this._negotiationRoundNoticeLanguagesId = value;
+              }
+          }
+  
+          /// <summary>
+          /// Private field for property ContractNoticeLanguagesId
+          /// </summary>
+          private System.Nullable<long> _contractNoticeLanguagesId;
+  
+  		/// <summary>
+  		/// Optional like NegotiationRoundNoticeLanguagesId; both may be null.
+  		/// </summary>
+  		[global::System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
+  		public System.Nullable<long> ContractNoticeLanguagesId
+          {
+              get
+              {
+          		return this._contractNoticeLanguagesId;
+              }
+              set
+              {
+          		this._contractNoticeLanguagesId = value;
+              }
+          }
+  
+          /// <summary>
+          /// Private field for property VersionNumber
+          /// </summary>
+          private int _versionNumber;
+  
+          /// <summary>
+          /// The version number of entity's last persistence action
+          /// </summary>
+  		[global::System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+  		public int VersionNumber
+          {
+              // Only the update contract has VersionNumber; create lacks it since nothing has been
+              // persisted yet.
+              get
+              {
+          		return this._versionNumber;
+              }
+              set
+              {
+          		this._versionNumber = value;
+              }
+          }
+  
+          /// <summary>
+          /// Extensible data object
+          /// </summary>
+          [global::System.NonSerializedAttribute()]
+          private global::System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+  
+          /// <summary>
+          /// Extensible data object
+          /// </summary>
+          public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData
+          {
+              get
+              {
+          		return this._extensionDataField;
+              }
+              // Round-trips unknown elements; not part of binary serialization.
+              set
+              {
+          		this._extensionDataField = value;
+              }
+          }
+      }
+  }

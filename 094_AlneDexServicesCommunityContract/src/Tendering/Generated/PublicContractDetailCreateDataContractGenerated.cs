@@ -1,0 +1,192 @@
+  using System;
+  using System.Runtime.Serialization;
+  using System.ServiceModel;
+  using Fenlalio.CommonLibrary.Collections;
+  using Fenlalio.CommonLibrary.Exceptions;
+  using Fenlalio.CommonLibrary.Logging;
+  using Fenlalio.CommonLibrary.SOA;
+  using Fenlalio.CommonLibrary.Services.Contracts;
+  using Fenlalio.CommonLibrary.Services.Contracts.Common;
+  using Fenlalio.ReferenceData.Data;
+  using Fenlalio.ReferenceData.Services.Contracts;
+  using AlneDex.CommonBusiness.Services.Contracts;
+  
+  
+  namespace AlneDex.Services.Community.Contracts.Tendering.Generated
+  {
+  
+  
+      /// <summary>
+      /// CreateDataContract for entity type PublicContractDetail
+      /// </summary>
+      [global::System.Runtime.Serialization.DataContractAttribute(Namespace ="http://www.alnedex.pt/community/Tendering")]
+      [global::System.SerializableAttribute()]
+      public class PublicContractDetailCreateDataContractGenerated : global::Fenlalio.CommonLibrary.SOA.EntityDataContract, global::System.Runtime.Serialization.IExtensibleDataObject
+      {
+          /// <summary>
+          /// Private field for property AwardedCompany
+          /// </summary>
+          private string _awardedCompany;
+  
+  		/// <summary>
+  		/// Every member here except Id is optional, so a create may carry only the identifier.
+  		/// </summary>
+  		[global::System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
+  		public string AwardedCompany
+          {
+              get
+              {
+          		return this._awardedCompany;
+              }
+              set
+              {
+          		this._awardedCompany = value;
+              }
+          }
+  
+          /// <summary>
+          /// Private field for property AwardedCompanyCode
+          /// </summary>
+          private string _awardedCompanyCode;
+  
+  		[global::System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
+  		public string AwardedCompanyCode
+          {
+              get
+              {
+          		return this._awardedCompanyCode;
+              }
+              set
+              {
+          		this._awardedCompanyCode = value;
+              }
+          }
+  
+          /// <summary>
+          /// Private field for property RequestUniqueIdentifier
+          /// </summary>
+          private string _requestUniqueIdentifier;
+  
+  		/// <summary>
+  		/// Both unique identifiers are plain optional strings; nothing in the contract ties them to
+  		/// each other.
+  		/// </summary>
+  		[global::System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
+  		public string RequestUniqueIdentifier
+          {
+              get
+              {
+          		return this._requestUniqueIdentifier;
+              }
+              set
+              {
+          		this._requestUniqueIdentifier = value;
+              }
+          }
+  
+          /// <summary>
+          /// Private field for property ContractUniqueIdentifier
+          /// </summary>
+          private string _contractUniqueIdentifier;
+  
+  		[global::System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
+  		public string ContractUniqueIdentifier
+          {
+              get
+              {
+          		return this._contractUniqueIdentifier;
+              }
+              set
+              {
+          		this._contractUniqueIdentifier = value;
+              }
+          }
+  
+          /// <summary>
+          /// Private field for property DocumentId
+          /// </summary>
+          private System.Nullable<long> _documentId;
+  
+  		/// <summary>
+  		/// Nullable: null means no document is attached.
+  		/// </summary>
+  		[global::System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
+  		public System.Nullable<long> DocumentId
+          {
+              get
+              {
+          		return this._documentId;
+              }
+              set
+              {
+          		this._documentId = value;
+              }
+          }
+  
+          /// <summary>
+          /// Private field for property ContractValue
+          /// </summary>
+          private System.Nullable<decimal> _contractValue;
+  
+  		/// <summary>
+  		/// Decimal keeps exact base-10 amounts, so a value such as 1234.56 is sent as written and
+  		/// not rounded to a binary fraction.
+  		/// </summary>
+  		[global::System.Runtime.Serialization.DataMemberAttribute(IsRequired = false)]
+  		public System.Nullable<decimal> ContractValue
+          {
+              get
+              {
+          		return this._contractValue;
+              }
+              set
+              {
+          		this._contractValue = value;
+              }
+          }
+  
+          /// <summary>
+          /// Private field for property Id
+          /// </summary>
+          private long _id;
+  
+          /// <summary>
+          /// The unique identification
+          /// </summary>
+  		[global::System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+  		public long Id
+          {
+              get
+              {
+          		return this._id;
+              }
+              // Required even on create; a value type, so 0 is sent when it was never set.
+              set
+              {
+          		this._id = value;
+              }
+          }
+  
+          /// <summary>
+          /// Extensible data object
+          /// </summary>
+          [global::System.NonSerializedAttribute()]
+          private global::System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+  
+          /// <summary>
+          /// Extensible data object
+          /// </summary>
+          public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData
+          {
+              get
+              {
+          		return this._extensionDataField;
+              }
+              // Preserves elements this version does not know about.
+              set
+              {
+          		this._extensionDataField = value;
+              }
+          }
+      }
+  }

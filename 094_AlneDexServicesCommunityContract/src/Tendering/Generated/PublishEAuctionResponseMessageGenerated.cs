@@ -1,0 +1,57 @@
+#region Using Directives
+
+using System;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+
+using Fenlalio.CommonLibrary.SOA;
+
+#endregion
+
+namespace AlneDex.Services.Community.Contracts.Tendering.Generated
+{
+    /// <summary>
+    /// PublishEAuctionResponseMessageGenerated message data contract.
+    /// </summary>
+    [MessageContract]
+    public class PublishEAuctionResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
+    {
+        /// <summary>
+        /// Success defaults to false, so an unset response reads as failed.
+        /// </summary>
+        private bool _success;
+        [MessageBodyMember]
+        public bool Success
+        {
+            get { return _success; }
+            set { _success = value; }
+        }
+        /// <summary>
+        /// ErrorMessage may be null even when Success is false.
+        /// </summary>
+        private string _errorMessage;
+        [MessageBodyMember]
+        public string ErrorMessage
+        {
+            get { return _errorMessage; }
+            set { _errorMessage = value; }
+        }
+        #region  IExtensibleDataObject Members
+        /// <summary>
+        /// ExtensionData is excluded from binary serialization and only round-trips unknown
+        /// elements.
+        /// </summary>
+        [NonSerialized]
+        private ExtensionDataObject _extensionDataField;
+        public ExtensionDataObject ExtensionData
+        {
+            get { return _extensionDataField; }
+            set { _extensionDataField = value; }
+        }
+        #endregion
+        // EOF IExtensibleDataObject
+
+    }
+    // EOF class
+}
+// EOF namespace

@@ -1,0 +1,62 @@
+using System;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+using AlneDex.Services.Community.Contracts.Tendering;
+using Fenlalio.CommonLibrary.SOA;
+namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
+    /// <summary>
+    /// ResponseMessage <see cref="ResponsibleForPaymentAuthorizationGetByUniqueIdentifierResponseMessage" /> auto generated code.
+    /// 
+    /// This class is a response data contract identified in the document as: TendERP.ResponsiblesForPaymentAuthorizations.ResponsibleForPaymentAuthorization.GetByUniqueIdentifierResponse 
+    /// 
+    /// ResponsibleForPaymentAuthorizationGetByUniqueIdentifierResponseMessageGenerated
+    /// </summary>
+    /// <remarks>
+    /// Do not perform changes to this file since they will be overwritten by CodeFusion.
+    /// To define your custom handling, modify the class ResponsibleForPaymentAuthorizationGetByUniqueIdentifierResponseMessage. 
+    /// </remarks>
+    [MessageContract()]
+    public class ResponsibleForPaymentAuthorizationGetByUniqueIdentifierResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject {
+        /// <summary>
+        /// The query result may be null when no record matches the key, so callers must test it
+        /// before use.
+        /// </summary>
+        private ResponsibleForPaymentAuthorizationDataContract _queryResult;
+        
+        [NonSerialized()]
+        private ExtensionDataObject _extensionDataField;
+
+        #region Properties
+        /// <summary>
+        ///  Gets or sets the QueryResult.
+        /// </summary>
+        /// <value> The QueryResult.</value>   
+        [MessageBodyMember()]
+        public ResponsibleForPaymentAuthorizationDataContract QueryResult {
+            // This returns the same record instance that was set, with no copy.
+            get {
+                return this._queryResult;
+            }
+            set {
+                this._queryResult = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the extension data.
+        /// </summary>
+        /// <value>
+        /// The extension data.
+        /// </value>
+        public ExtensionDataObject ExtensionData {
+            // Unknown body content received with the response is held here across a round trip.
+            get {
+                return _extensionDataField;
+            }
+            set {
+                _extensionDataField = value;
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,106 @@
+#pragma warning disable
+
+namespace AlneDex.Services.Community.Contracts.Tendering.Generated
+{
+	using System;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+ 
+
+
+
+    /// <summary>
+    /// 
+    /// 
+    /// 
+    /// The code was generated based on design document: SendEnvelopeInfoToContractNotice
+    /// </summary>
+    /// <remarks>
+    /// 
+	/// LinkedDocument SendEnvelopeInfoToContractNotice
+    /// 
+    /// PresentationLayer Tendering
+    /// 
+    /// NodeName SendEnvelopeInfoToContractNotice
+    /// 
+	/// Factory Tendering
+	/// 
+	/// Description   
+	/// 
+	/// NodeName ArchitectureSendEnvelopeInfoToContractNotice
+	/// 
+	/// 
+	/// 
+	/// 
+	/// </remarks>
+	[MessageContract]
+    public partial class SendEnvelopeInfoToContractNoticeResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract,  System.Runtime.Serialization.IExtensibleDataObject 
+	{
+		/// <summary>
+		/// Success is a bool, so it is false by default. A response where this flag was never set
+		/// looks the same as a failure reported by the sender.
+		/// </summary>
+		private  bool _success;
+		
+		#region Public Properties
+		
+		/// <summary>
+		/// 
+		/// 
+		/// </summary>
+		/// <remarks>
+		/// Essential Outcome 
+		/// ExecutionType Create
+		/// ExecutionCreationType basic
+		/// MessageHeader  MessageHeader
+		/// DataContractClassProperty Success
+		/// <para> </para>
+		/// True
+		/// <para>
+		/// Security Definition:
+		/// <br />C - No one can create.
+		/// <br />R - Everyone can view.
+		/// <br />U - No one can update.
+		/// <br />D - No one can delete.
+		/// </para>
+		/// </remarks>
+		[MessageBodyMember]
+		public bool Success
+		{
+			get
+			{
+				return _success;
+			}
+			set
+			{
+				_success = value;
+			}
+		}
+
+		#endregion
+		
+		#region IExtensibleDataObject
+		
+
+        /// <summary>
+        /// Implements Serialization extensibility, User code should not change this property
+        /// </summary>
+        [NonSerialized]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+        
+        /// <summary>
+        /// Implements Serialization extensibility, User code should not change this property
+        /// </summary>
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData{
+            get{
+				return _extensionDataField;				
+            }
+            set{				
+				_extensionDataField = value;				
+            }
+        }
+		#endregion		
+	}
+}
+
+#pragma warning restore

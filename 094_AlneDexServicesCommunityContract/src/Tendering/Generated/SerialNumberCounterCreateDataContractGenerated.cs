@@ -1,0 +1,243 @@
+#pragma warning disable
+
+namespace AlneDex.Services.Community.Contracts.Tendering.Generated{
+	using System;
+    using System.Runtime.Serialization;
+
+
+
+
+    /// <summary>
+    /// 
+    /// </summary>
+	/// <remarks>
+    /// 
+	/// 
+	/// LinkedDocument SerialNumberCounterCreate
+	/// 
+    /// PresentationLayer Tendering
+    /// 
+    /// NodeName SerialNumberCounterCreate
+	///  
+	/// Factory Tendering
+	/// 
+	/// Description   
+	/// 
+	/// 
+	/// </remarks>
+	[ Serializable ]
+	[DataContract(Namespace = "http://www.alnedex.pt/community/Tendering")]
+	public partial class SerialNumberCounterCreateDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract,  System.Runtime.Serialization.IExtensibleDataObject
+	{
+		#region Private Property Declarations
+		
+		/// <summary>
+		/// Code is required but may still be null, since the serializer accepts a nil string for a
+		/// required member.
+		/// </summary>
+		private  string _code;
+		
+		/// <summary>
+		/// Value is a required long. A counter that was never set sends 0, and there is no guard
+		/// against negative values or overflow.
+		/// </summary>
+		private  long _value;
+		
+		/// <summary>
+		/// LastAssignDate is the only optional member, with IsRequired=false. When it is null, the
+		/// serializer's default of emitting nil still keeps the element present.
+		/// </summary>
+		private  System.Nullable<System.DateTime> _lastAssignDate;
+		
+		/// <summary>
+		/// Id is required even on the create contract. A new counter usually sends 0, but nothing
+		/// here enforces that.
+		/// </summary>
+		private  long _id;
+		#endregion
+		
+		#region Public Properties
+
+		/// <summary>
+		/// Gets or Sets Code - 
+		/// <para>
+		/// code
+		/// </para>
+		/// </summary>
+		/// <remarks>
+		/// Attribute 
+		/// DataContractClassProperty Code
+		/// 
+		/// <para>Class: String
+		/// Java generic type: String
+		/// C# generic type: string
+		/// Nullable: False
+		/// PropertyType: Attribute/param
+		/// DBProperty()
+		/// Equals()
+		/// Is Unique: False
+		/// </para>
+		/// <para>
+		/// Security Definition:
+		/// <br />C - No one can create.
+		/// <br />R - Everyone can view.
+		/// <br />U - No one can update.
+		/// <br />D - No one can delete.
+		/// </para>
+		/// </remarks>
+		[DataMember(IsRequired=true)]
+		public string Code
+		{
+			get
+			{
+				return _code;
+			}
+			set
+			{
+				_code = value;
+			}
+		}
+		
+		/// <summary>
+		/// Gets or Sets Value - 
+		/// <para>
+		/// value
+		/// </para>
+		/// </summary>
+		/// <remarks>
+		/// Attribute 
+		/// DataContractClassProperty Value
+		/// 
+		/// <para>Class: Long
+		/// Java generic type: Long
+		/// C# generic type: long
+		/// Nullable: False
+		/// PropertyType: Attribute/param
+		/// DBProperty()
+		/// Equals()
+		/// Is Unique: False
+		/// </para>
+		/// <para>
+		/// Security Definition:
+		/// <br />C - No one can create.
+		/// <br />R - Everyone can view.
+		/// <br />U - No one can update.
+		/// <br />D - No one can delete.
+		/// </para>
+		/// </remarks>
+		[DataMember(IsRequired=true)]
+		public long Value
+		{
+			get
+			{
+				return _value;
+			}
+			set
+			{
+				_value = value;
+			}
+		}
+		
+		/// <summary>
+		///  Gets or Sets LastAssignDate - 
+		/// <para>
+		///  lastAssignDate
+		/// </para>
+		/// </summary>
+		/// <remarks>
+		///  Attribute 
+		/// DataContractClassProperty LastAssignDate
+		/// 
+		/// <para>Class: Date
+		/// Java generic type: Date
+		/// C# generic type: DateTime
+		/// Nullable: True
+		/// PropertyType: Attribute/param
+		/// DBProperty()
+		/// Equals()
+		/// Is Unique: False
+		/// </para>
+		/// <para>
+		/// Security Definition:
+		/// <br />C - No one can create.
+		/// <br />R - Everyone can view.
+		/// <br />U - No one can update.
+		/// <br />D - No one can delete.
+		/// </para>
+		/// </remarks>
+		[DataMember(IsRequired=false)]
+		public System.Nullable<System.DateTime> LastAssignDate
+		{
+			get
+			{
+				return _lastAssignDate;
+			}
+			set
+			{
+				_lastAssignDate = value;
+			}
+		}
+
+		/// <summary>
+		/// Gets or Sets Id - SerialNumberCounterCreate's Id
+		/// </summary>
+		/// <remarks>
+		/// Attribute SerialNumberCounterCreate's Id
+		/// DataContractClassProperty Id
+		/// 
+		/// <para>Class: Long
+		/// Java generic type: Long
+		/// C# generic type: long
+		/// Nullable: False
+		/// PropertyType: Attribute/param
+		/// DBProperty()
+		/// Equals()
+		/// Is Unique: False
+		/// </para>
+		/// <para>
+		/// Security Definition:
+		/// <br />C - No one can create.
+		/// <br />R - Everyone can view.
+		/// <br />U - No one can update.
+		/// <br />D - No one can delete.
+		/// </para>
+		/// </remarks>
+		[DataMember(IsRequired=true)]
+		public long Id
+		{
+			get
+			{
+				return _id;
+			}
+			set
+			{
+				_id = value;
+			}
+		}
+        
+        #endregion
+		
+		#region IExtensibleDataObject
+		
+		/// <summary>
+        /// Implements Serialization extensibility, User code should not change this property
+        /// </summary>
+        [NonSerialized]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+        
+        /// <summary>
+        /// Implements Serialization extensibility, User code should not change this property
+        /// </summary>
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData{
+            get{
+				return _extensionDataField;				
+            }
+            set{
+				_extensionDataField = value;				
+            }
+        }
+		#endregion		
+	}
+}
+
+#pragma warning restore

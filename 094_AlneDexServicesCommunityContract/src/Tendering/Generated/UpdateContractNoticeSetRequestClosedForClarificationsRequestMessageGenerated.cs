@@ -1,0 +1,65 @@
+namespace AlneDex.Services.Community.Contracts.Tendering.Generated
+{
+    
+    
+    /// <summary>
+    /// Request body for closing a notice to clarifications; only the request identifier is sent.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class UpdateContractNoticeSetRequestClosedForClarificationsRequestMessageGenerated : Fenlalio.CommonLibrary.SOA.RequestMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject
+    {
+        
+        private string _requestUniqueIdentifier;
+        /// <summary>
+        /// Not part of binary serialization.
+        /// </summary>
+        [System.NonSerialized()]
+        private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
+
+        // --------------------------------- ADDITIONAL CODE ---------------------------------
+
+        protected UpdateContractNoticeSetRequestClosedForClarificationsRequestMessageGenerated()
+        {
+        }
+
+        /// <summary>
+        /// Builds the request from a caller through the base class.
+        /// </summary>
+        public UpdateContractNoticeSetRequestClosedForClarificationsRequestMessageGenerated(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) :
+            base(reqCaller)
+        {
+        }
+
+        /// <summary>
+        /// Builds the request from existing request information.
+        /// </summary>
+        public UpdateContractNoticeSetRequestClosedForClarificationsRequestMessageGenerated(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) :
+            base(reqInfo)
+        {
+        }
+
+        // --------------------------------- PROPERTIES ---------------------------------
+
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public string RequestUniqueIdentifier {
+            get {
+                return _requestUniqueIdentifier;
+            }
+            set {
+                _requestUniqueIdentifier = value;
+            }
+        }
+
+        /// <summary>
+        /// Keeps unknown members of newer versions on resend.
+        /// </summary>
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return _extensionDataField;
+            }
+            set {
+                _extensionDataField = value;
+            }
+        }
+    }
+}

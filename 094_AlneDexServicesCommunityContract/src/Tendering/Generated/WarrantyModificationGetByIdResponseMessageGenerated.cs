@@ -1,0 +1,73 @@
+namespace AlneDex.Services.Community.Contracts.Tendering.Generated
+{
+    using System;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+
+    using Fenlalio.CommonLibrary.SOA;
+
+    /*
+
+    This file hierarchy structure is the following:
+
+    Generated.WarrantyModificationGetByIdResponseMessageGenerated 
+        : Vortal.CommonLibrary.SOA.ResponseMessageDataContract 
+        + IExtensibleDataObject
+
+    WarrantyModificationGetByIdResponseMessage 
+       : Generated.WarrantyModificationGetByIdResponseMessageGenerated
+
+    */
+
+    /// <summary>
+    /// This should be the entry point for web methods that use the response Message serialization pattern.
+    /// 
+    /// This file should always be regenerated when database columns are changed.
+    /// This class was generated to enable the developers to make any kind of changes over the normal Message contract.
+    /// Major changes should be done over the root element just because if we need to change the Addresses in which this service is exposed 
+    /// we only need to change once we do not need to individually change all the tens of web methods of the service.
+    /// </summary>
+    [MessageContract]
+    public class WarrantyModificationGetByIdResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
+    {
+        /// <summary>
+        /// Null means the response was not filled with a record; callers should check before
+        /// reading members.
+        /// </summary>
+        private WarrantyModificationDataContract _queryResult=null;
+
+
+        [NonSerialized]
+        private ExtensionDataObject _extensionDataField;
+
+		/// <summary>
+		/// Body member carrying the public WarrantyModificationDataContract, whose wire name is
+		/// fixed by its Name.
+		/// </summary>
+		[MessageBodyMember]
+        public WarrantyModificationDataContract QueryResult
+        {
+            get
+            {
+                return _queryResult;
+            }
+            set
+            {
+                _queryResult = value;
+            }
+        }
+        
+        public ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return _extensionDataField;
+            }
+            set
+            {
+                _extensionDataField = value;
+            }
+        }
+    }
+    
+}

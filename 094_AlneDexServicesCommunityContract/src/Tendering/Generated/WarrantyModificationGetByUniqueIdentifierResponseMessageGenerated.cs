@@ -1,0 +1,68 @@
+namespace AlneDex.Services.Community.Contracts.Tendering.Generated
+{
+    using System;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+
+    using Fenlalio.CommonLibrary.SOA;
+
+    /*
+
+    This file hierarchy structure is the following:
+
+    Generated.WarrantyModificationGetByUniqueIdentifierResponseMessageGenerated 
+        : Vortal.CommonLibrary.SOA.ResponseMessageDataContract 
+        + IExtensibleDataObject
+
+    WarrantyModificationGetByUniqueIdentifierResponseMessage 
+       : Generated.WarrantyModificationGetByUniqueIdentifierResponseMessageGenerated
+
+    */
+
+    /// <summary>
+    /// This should be the entry point for web methods that use the response Message serialization pattern.
+    /// 
+    /// This file should always be regenerated when database columns are changed.
+    /// This class was generated to enable the developers to make any kind of changes over the normal Message contract.
+    /// Major changes should be done over the root element just because if we need to change the Addresses in which this service is exposed 
+    /// we only need to change once we do not need to individually change all the tens of web methods of the service.
+    /// </summary>
+    [MessageContract]
+    public class WarrantyModificationGetByUniqueIdentifierResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
+    {
+        /// <summary>
+        /// Null when no record was assigned; callers should check before reading members.
+        /// </summary>
+        private WarrantyModificationDataContract _queryResult=null;
+
+
+        [NonSerialized]
+        private ExtensionDataObject _extensionDataField;
+
+		[MessageBodyMember]
+        public WarrantyModificationDataContract QueryResult
+        {
+            get
+            {
+                return _queryResult;
+            }
+            set
+            {
+                _queryResult = value;
+            }
+        }
+        
+        public ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return _extensionDataField;
+            }
+            set
+            {
+                _extensionDataField = value;
+            }
+        }
+    }
+    
+}

@@ -1,0 +1,11 @@
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+    using AlneDex.Services.Community.Contracts.Tendering.Generated;
+    using System;
+    using System.Runtime.Serialization;
+
+    [DataContract(Name = "GetActiveOpportunitiesCountQueryResultSet", Namespace = "http://www.tenderhub.example/community/Tendering"), Serializable]
+    public partial class GetActiveOpportunitiesCountQueryResultSetDataContract : GetActiveOpportunitiesCountQueryResultSetDataContractGenerated
+    {
+    }
+}

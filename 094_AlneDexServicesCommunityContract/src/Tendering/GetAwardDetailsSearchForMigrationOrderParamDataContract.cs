@@ -1,0 +1,15 @@
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+    /// <summary>
+    /// Ascending is 0, so the default order is IdASC. Keep the ASC and DESC pair values.
+    /// </summary>
+    [System.Serializable]
+    [System.Runtime.Serialization.DataContract()]
+    public enum GetAwardDetailsSearchForMigrationOrderParamDataContract
+    {
+        [System.Runtime.Serialization.EnumMember()]
+        IdASC = 0,
+        [System.Runtime.Serialization.EnumMember()]
+        IdDESC = 1,
+    }
+}

@@ -1,0 +1,24 @@
+using System.Data.SqlClient;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Support;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Runtime;
+using Fenlalio.CommonLibrary.DataContracts;
+using System.ServiceModel.Channels;
+using Fenlalio.CommonLibrary.SerializeService;
+using AlneDex.Services.Community.Contracts;
+
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+    /// <summary>
+    ///Service request that returns all messages received for a given contract notice
+    ///</summary>
+
+    [System.ServiceModel.MessageContract]	
+	public class GetContractNoticeMessagesResponseMessage :  AlneDex.Services.Community.Contracts.Tendering.Generated.GetContractNoticeMessagesResponseMessageGenerated
+    
+    {
+     
+    }//end of class
+}//end of namespace

@@ -1,0 +1,29 @@
+using System.Data.SqlClient;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Support;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Runtime;
+using Fenlalio.CommonLibrary.DataContracts;
+using System.ServiceModel.Channels;
+using Fenlalio.CommonLibrary.SerializeService;
+using AlneDex.Services.Community.Contracts;
+
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+    /// <summary>
+    ///<Title>
+    ///Get a specific contract notice by its unique reference number
+    ///</Title>
+
+    ///<Summary>
+    ///Get contract notice by unique id
+    ///</Summary>
+
+    [System.ServiceModel.MessageContract]	
+	public class GetContractNoticeModelByRequestUniqueIdentifierResponseMessage :  AlneDex.Services.Community.Contracts.Tendering.Generated.GetContractNoticeModelByRequestUniqueIdentifierResponseMessageGenerated
+    
+    {
+     
+    }//end of class
+}//end of namespace

@@ -1,0 +1,27 @@
+using System;
+using System.Data.SqlClient;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Support;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Runtime;
+using Fenlalio.CommonLibrary.DataContracts;
+using System.ServiceModel.Channels;
+using Fenlalio.CommonLibrary.SerializeService;
+using AlneDex.Services.Community.Contracts;
+
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+    /// <summary>
+    /// This Name is the wire contract name for each opportunity row. Do not change it together with
+    /// the class name.
+    /// </summary>
+    [Serializable]
+    [DataContract(Name = "GetContractNoticeOpportunitiesByCategoryByCompanyQueryResultSet", Namespace = "http://www.alnedex.pt/community/Tendering")]	
+	public class GetContractNoticeOpportunitiesByCategoryByCompanyQueryResultSetDataContract :  AlneDex.Services.Community.Contracts.Tendering.Generated.GetContractNoticeOpportunitiesByCategoryByCompanyQueryResultSetDataContractGenerated
+    
+    {
+     
+    }//end of class
+}//end of namespace

@@ -1,0 +1,26 @@
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+    using AlneDex.Services.Community.Contracts.Tendering.Generated;
+    using System;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary;
+    using Fenlalio.CommonLibrary.SOA;
+    using System.Runtime.Serialization.Json;
+
+
+    /// <summary>
+    /// Used for  data manipulation and navigation.
+    ///
+    /// @version $Rev$
+    /// </summary>
+    [Serializable]
+    [DataContract(Name = "GetItemLinesByContractDetailIdQueryResultSet", Namespace = "http://www.alnedex.pt/community/Tendering")]
+    public partial class GetItemLinesByContractDetailIdQueryResultSetDataContract : GetItemLinesByContractDetailIdQueryResultSetDataContractGenerated
+    {
+        /// <summary>
+        /// The DataContract Name gives the wire name of each row in the result list.
+        /// </summary>
+        public GetItemLinesByContractDetailIdQueryResultSetDataContract() { }
+    }
+}

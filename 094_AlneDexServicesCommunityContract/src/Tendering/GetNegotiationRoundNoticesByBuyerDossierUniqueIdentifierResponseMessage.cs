@@ -1,0 +1,25 @@
+#region using directives
+
+using System.Xml.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using System.Reflection.Emit;
+using User = Fenlalio.CommonLibrary.DataContracts.User;
+using ProcessEngine.Event;
+using  System.Web;
+using Vortal.Translator.Services.Contract.Tendering;
+
+#endregion
+
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+	/// <summary>
+	///<para> Summary of type GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierResponseMessage. </para>
+	///</summary>
+	[MessageContract]
+	public class GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierResponseMessage : AlneDex.Services.Community.Contracts.Tendering.Generated.GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierResponseMessageGenerated
+	{
+		#region Constructors
+		#endregion
+	}
+}

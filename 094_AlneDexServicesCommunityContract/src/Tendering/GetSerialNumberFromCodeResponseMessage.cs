@@ -1,0 +1,13 @@
+namespace AlneDex.Services.Community.Contracts.Tendering {
+    
+    
+    /// <summary>
+    /// Public constructor for service-side construction.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class GetSerialNumberFromCodeResponseMessage : AlneDex.Services.Community.Contracts.Tendering.Generated.GetSerialNumberFromCodeResponseMessageGenerated {
+        
+        public GetSerialNumberFromCodeResponseMessage() {
+        }
+    }
+}

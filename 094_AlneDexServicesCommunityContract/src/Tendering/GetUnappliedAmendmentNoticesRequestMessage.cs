@@ -1,0 +1,36 @@
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    using AlneDex.Services.Community.Contracts.Tendering.Generated;
+    using Fenlalio.CommonLibrary.SOA;
+    
+    
+    /// <summary>
+    /// Request message for GetUnappliedAmendmentNotices
+    /// </summary>
+    [MessageContract()]
+    public partial class GetUnappliedAmendmentNoticesRequestMessage : GetUnappliedAmendmentNoticesRequestMessageGenerated {
+        
+        /// <summary>
+        /// Protected so that callers must pass caller or request info through the public
+        /// constructors.
+        /// </summary>
+        protected GetUnappliedAmendmentNoticesRequestMessage() {
+        }
+        
+        /// <summary>
+        /// Lets the base request type record who is calling the operation.
+        /// </summary>
+        public GetUnappliedAmendmentNoticesRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+                base(reqCaller) {
+        }
+        
+        /// <summary>
+        /// Builds the message from existing request information held by the base type.
+        /// </summary>
+        public GetUnappliedAmendmentNoticesRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+                base(reqInfo) {
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System.ServiceModel;
+
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+    /// <summary>
+    /// Message class that contains encapsulated all input and output for the operation 'InitOpportunitiesWidgetManagementBulkActionModelResponseMessage' of the service 'TenderingService'.
+    /// </summary>
+    [MessageContract]
+    public partial class InitOpportunitiesWidgetManagementBulkActionModelResponseMessage : AlneDex.Services.Community.Contracts.Tendering.Generated.InitOpportunitiesWidgetManagementBulkActionModelResponseMessageGenerated
+    {
+    }
+}

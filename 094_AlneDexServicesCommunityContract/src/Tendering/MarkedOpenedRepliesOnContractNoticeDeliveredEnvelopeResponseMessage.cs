@@ -1,0 +1,28 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.IoC;
+using Microsoft.Practices.Unity;
+using System.Diagnostics.CodeAnalysis;
+using Microsoft.Practices.EnterpriseLibrary.Validation;
+using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
+using Fenlalio.ReferenceData.Services.Contracts;
+
+
+namespace AlneDex.Services.Community.Contracts.Tendering {
+    [System.ServiceModel.MessageContract()]
+    public partial class MarkedOpenedRepliesOnContractNoticeDeliveredEnvelopeResponseMessage
+     : AlneDex.Services.Community.Contracts.Tendering.Generated.MarkedOpenedRepliesOnContractNoticeDeliveredEnvelopeResponseMessageGenerated {
+        
+        /// <summary>
+        /// Public and parameterless, unlike the request, because a reply needs no caller
+        /// information.
+        /// </summary>
+        public MarkedOpenedRepliesOnContractNoticeDeliveredEnvelopeResponseMessage()
+            : base() {
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.ServiceModel;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.IoC;
+using Microsoft.Practices.Unity;
+using System.Diagnostics.CodeAnalysis;
+using Microsoft.Practices.EnterpriseLibrary.Validation;
+using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
+using Fenlalio.ReferenceData.Services.Contracts;
+
+namespace AlneDex.Services.Community.Contracts.Tendering {
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name = "ModificationRejectionLog", Namespace = "http://www.alnedex.example/community/Tendering")]
+    public partial class ModificationRejectionLogDataContract
+    : AlneDex.Services.Community.Contracts.Tendering.Generated.ModificationRejectionLogDataContractGenerated {
+    }
+}

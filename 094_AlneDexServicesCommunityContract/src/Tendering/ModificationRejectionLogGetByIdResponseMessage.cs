@@ -1,0 +1,32 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.IoC;
+using Microsoft.Practices.Unity;
+using System.Diagnostics.CodeAnalysis;
+using Microsoft.Practices.EnterpriseLibrary.Validation;
+using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
+using Fenlalio.ReferenceData.Services.Contracts;
+
+
+namespace AlneDex.Services.Community.Contracts.Tendering {
+    /// <summary>
+    /// 
+    /// Messages - Query
+    /// 
+    /// </summary>
+    [System.ServiceModel.MessageContract()]
+    public partial class ModificationRejectionLogGetByIdResponseMessage
+     : AlneDex.Services.Community.Contracts.Tendering.Generated.ModificationRejectionLogGetByIdResponseMessageGenerated {
+        
+        /// <summary>
+        /// Parameterless and public, as replies carry no caller information.
+        /// </summary>
+        public ModificationRejectionLogGetByIdResponseMessage()
+            : base() {
+        }
+    }
+}

@@ -1,0 +1,26 @@
+  using System;
+  using System.Runtime.Serialization;
+  using System.ServiceModel;
+  using Fenlalio.CommonLibrary.Exceptions;
+  using Fenlalio.CommonLibrary.Logging;
+  using Fenlalio.CommonLibrary.SOA;
+  using Fenlalio.CommonLibrary.Collections;
+  using Fenlalio.CommonLibrary.Services.Contracts;
+  using Fenlalio.CommonLibrary.Services.Contracts.Common;
+  using Fenlalio.ReferenceData.Data;
+  using Fenlalio.ReferenceData.Services.Contracts;
+  using AlneDex.CommonBusiness.Services.Contracts;
+  
+  namespace AlneDex.Services.Community.Contracts.Tendering
+  {
+  
+  
+      /// <summary>
+      /// AddDataContract for entity type ProcedureLanguage
+      /// </summary>
+      [global::System.Runtime.Serialization.DataContractAttribute(Name="ProcedureLanguageCreate", Namespace ="http://www.alnedex.pt/community/Tendering")]
+      [global::System.SerializableAttribute()]
+      public class ProcedureLanguageCreateDataContract : global::AlneDex.Services.Community.Contracts.Tendering.Generated.ProcedureLanguageCreateDataContractGenerated
+      {
+      }
+  }

@@ -1,0 +1,11 @@
+namespace AlneDex.Services.Community.Contracts.Tendering {
+    /// <summary>
+    /// Subclass used in the operation signature.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class UpdateAwardDetailFinalReportSentDateResponseMessage : Generated.UpdateAwardDetailFinalReportSentDateResponseMessageGenerated {
+        
+        public UpdateAwardDetailFinalReportSentDateResponseMessage() {
+        }
+    }
+}

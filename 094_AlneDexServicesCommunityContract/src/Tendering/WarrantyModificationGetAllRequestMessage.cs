@@ -1,0 +1,52 @@
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+    using System.ServiceModel;
+
+    /*
+
+    This file hierarchy structure is the following:
+
+    Generated.WarrantyModificationGetAllRequestMessageGenerated 
+        : Vortal.CommonLibrary.SOA.RequestMessageDataContract 
+        + IExtensibleDataObject
+
+    WarrantyModificationGetAllRequestMessage 
+        : Generated.WarrantyModificationGetAllRequestMessageGenerated  
+
+    */
+
+    /// <summary>
+    /// This should be the entry point for web methods that use the request Message serialization pattern.
+    /// 
+    /// This file should always be regenerated when database columns are changed.
+    /// This class was generated to enable the developers to make any kind of changes over the normal Message contract.
+    /// Major changes should be done over the root element just because if we need to change the Addresses in which this service is exposed 
+    /// we only need to change once we do not need to individually change all the tens of web methods of the service.
+    /// </summary>
+
+    [MessageContract]
+    public class WarrantyModificationGetAllRequestMessage : Generated.WarrantyModificationGetAllRequestMessageGenerated
+    {
+        /// <summary>
+        /// Protected, so outside code must use a constructor that hands caller details to the base
+        /// request.
+        /// </summary>
+        protected WarrantyModificationGetAllRequestMessage() {}
+
+        /// <summary>
+        /// Passes the caller to RequestMessageDataContract; this type adds no state of its own.
+        /// </summary>
+        public WarrantyModificationGetAllRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        { }
+
+        /// <summary>
+        /// Alternative to the caller form, for when request info is already built.
+        /// </summary>
+        public WarrantyModificationGetAllRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo)
+        { }
+    }
+
+
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+    /// <summary>
+    /// Values are implicit, from Seriousness 0 to CivilLiability 9. The Compliance members are
+    /// numbered 1 to 8, so add new ones only at the end to keep those numbers fixed.
+    /// </summary>
+    [Serializable, DataContract()]
+    public enum WarrantyPurposeTypeDataContract
+    {
+        [EnumMember()]
+        Seriousness,
+        [EnumMember()]
+        ComplianceInvestment,
+        [EnumMember()]
+        ComplianceRepayment,
+        [EnumMember()]
+        ComplianceContract,
+        [EnumMember()]
+        ComplianceWages,
+        [EnumMember()]
+        ComplianceWorksQuality,
+        [EnumMember()]
+        ComplianceServiceQuality,
+        [EnumMember()]
+        ComplianceGoodsQuality,
+        [EnumMember()]
+        ComplianceOther,
+        [EnumMember()]
+        CivilLiability
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+    /// <summary>
+    /// StandByLetterOfCredit is 0 and is the default when unset.
+    /// </summary>
+    [Serializable, DataContract()]
+    public enum WarrantySubTypeDataContract
+    {
+        [EnumMember()]
+        StandByLetterOfCredit,
+        [EnumMember()]
+        BankWarranty
+    }
+}

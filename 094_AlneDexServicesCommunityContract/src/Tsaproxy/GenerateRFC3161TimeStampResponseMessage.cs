@@ -1,0 +1,18 @@
+namespace AlneDex.Services.Community.Contracts.Tsaproxy {
+    using Fenlalio.CommonLibrary.SOA;
+    using System.ServiceModel;
+    using Generated = AlneDex.Services.Community.Contracts.Tsaproxy.Generated;
+    
+    
+    /// <summary>
+    /// Subclass for hand-written additions. WCF needs its public parameterless constructor to build
+    /// replies.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class GenerateRFC3161TimeStampResponseMessage : Generated.GenerateRFC3161TimeStampResponseMessageGenerated {
+        
+        public GenerateRFC3161TimeStampResponseMessage() : 
+                base() {
+        }
+    }
+}

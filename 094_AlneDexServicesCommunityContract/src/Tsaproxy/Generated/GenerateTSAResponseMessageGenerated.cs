@@ -1,0 +1,54 @@
+namespace AlneDex.Services.Community.Contracts.Tsaproxy.Generated {
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+    using System;
+    using System.ServiceModel;
+    using AlneDex.Services.Community.Contracts.Tsaproxy;
+    
+    
+    /// <summary>
+    /// Reply to the combined request. It has the same shape as the standard timestamp reply.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class GenerateTSAResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject {
+        
+        private RFC3161TSADataContract _result;
+        
+        private string _providerName;
+        
+        /// <summary>
+        /// Not serialized. It only keeps unknown elements from a newer peer for the round trip.
+        /// </summary>
+        [System.NonSerializedAttribute()]
+        private ExtensionDataObject _extensionDataField;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public RFC3161TSADataContract Result {
+            get {
+                return this._result;
+            }
+            set {
+                this._result = value;
+            }
+        }
+        
+        [System.ServiceModel.MessageBodyMemberAttribute()]
+        public string ProviderName {
+            get {
+                return this._providerName;
+            }
+            set {
+                this._providerName = value;
+            }
+        }
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this._extensionDataField;
+            }
+            set {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,90 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA.Serialization;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+
+namespace AlneDex.Services.Community.Contracts.Tsaproxy.Generated
+{
+    /// <summary>
+    /// One row of an indexed search result. Every member is IsRequired, so deserialization fails if
+    /// any element is missing, even when its value is null.
+    /// </summary>
+    [Serializable]
+    [DataContract(Namespace = "http://www.tenders.example/community/Tsaproxy" )]
+    public class TSAProviderIndexedSearchQueryResultSetDataContractGenerated : Fenlalio.CommonLibrary.SOA.EntityDataContract, IExtensibleDataObject
+    {
+        private long _id;
+        private string _providerName;
+        private string _providerCountryCode;
+        private string _serverURL;
+        /// <summary>
+        /// A plain enum and not a nullable one, so each row always carries a mode value.
+        /// </summary>
+        private TimeStampModesDataContract _timeStampMode;
+        private Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract _state;
+        /// <summary>
+        /// Two fixed slots for backup provider names, not a list; both are required elements, and
+        /// either may be null.
+        /// </summary>
+        private string _backupProviderName1;
+        private string _backupProviderName2;
+        [NonSerialized]
+        private ExtensionDataObject _extensionDataField;
+
+        [DataMember(IsRequired = true)]
+        public long Id
+        {
+            get { return _id;  }
+            set { _id = value; }
+        }
+        [DataMember(IsRequired = true)]
+        public string ProviderName
+        {
+            get { return _providerName;  }
+            set { _providerName = value; }
+        }
+        [DataMember(IsRequired = true)]
+        public string ProviderCountryCode
+        {
+            get { return _providerCountryCode;  }
+            set { _providerCountryCode = value; }
+        }
+        [DataMember(IsRequired = true)]
+        public string ServerURL
+        {
+            get { return _serverURL;  }
+            set { _serverURL = value; }
+        }
+        [DataMember(IsRequired = true)]
+        public TimeStampModesDataContract TimeStampMode
+        {
+            get { return _timeStampMode;  }
+            set { _timeStampMode = value; }
+        }
+        [DataMember(IsRequired = true)]
+        public Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract State
+        {
+            get { return _state;  }
+            set { _state = value; }
+        }
+        [DataMember(IsRequired = true)]
+        public string BackupProviderName1
+        {
+            get { return _backupProviderName1;  }
+            set { _backupProviderName1 = value; }
+        }
+        [DataMember(IsRequired = true)]
+        public string BackupProviderName2
+        {
+            get { return _backupProviderName2;  }
+            set { _backupProviderName2 = value; }
+        }
+
+        public ExtensionDataObject ExtensionData
+        {
+            get	{ return _extensionDataField; }
+            set	{ _extensionDataField = value; }
+        }
+    }
+}

@@ -1,0 +1,27 @@
+namespace AlneDex.Services.Community.Contracts.Tsaproxy {
+    using Fenlalio.CommonLibrary.SOA;
+    using System.ServiceModel;
+    using AlneDex.Services.Community.Contracts.Tsaproxy;
+    using Generated = AlneDex.Services.Community.Contracts.Tsaproxy.Generated;
+    
+    
+    /// <summary>
+    /// Subclass for hand-written additions. It keeps the base constructors, because constructors
+    /// are not inherited.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class GetCompanyLegalNameByCodeRequestMessage : Generated.GetCompanyLegalNameByCodeRequestMessageGenerated {
+        
+        protected GetCompanyLegalNameByCodeRequestMessage() : 
+                base() {
+        }
+        
+        public GetCompanyLegalNameByCodeRequestMessage(IRequestCaller reqCaller) : 
+                base(reqCaller) {
+        }
+        
+        public GetCompanyLegalNameByCodeRequestMessage(RequestMessageInfo reqInfo) : 
+                base(reqInfo) {
+        }
+    }
+}

@@ -1,0 +1,17 @@
+namespace AlneDex.Services.Community.Contracts.Tsaproxy {
+    using Fenlalio.CommonLibrary.SOA;
+    using System.ServiceModel;
+    using Generated = AlneDex.Services.Community.Contracts.Tsaproxy.Generated;
+    
+    
+    /// <summary>
+    /// Subclass for hand-written additions. WCF needs its public parameterless constructor.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class GetProviderNameFromEventResponseMessage : Generated.GetProviderNameFromEventResponseMessageGenerated {
+        
+        public GetProviderNameFromEventResponseMessage() : 
+                base() {
+        }
+    }
+}

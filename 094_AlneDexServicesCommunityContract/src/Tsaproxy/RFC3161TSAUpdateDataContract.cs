@@ -1,0 +1,28 @@
+namespace AlneDex.Services.Community.Contracts.Tsaproxy
+{
+    using System;
+    using System.ServiceModel;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>
+    /// Bound to : RFC3161TSAUpdate
+    /// Page : Community > RFC3161TSA
+    /// Brief description : RFC3161TSA
+    /// </summary>
+    [DataContract(Name = "RFC3161TSAUpdate", Namespace = "http://www.alnedex.pt/community/Tsaproxy")]
+    [Serializable()]
+    public class RFC3161TSAUpdateDataContract : Tsaproxy.Generated.RFC3161TSAUpdateDataContractGenerated
+    {
+#region constructors
+
+/// <summary>
+/// Default public constructor
+/// </summary>
+public RFC3161TSAUpdateDataContract()
+{
+}
+
+#endregion
+    }
+}

@@ -1,0 +1,14 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA.Serialization;
+
+namespace AlneDex.Services.Community.Contracts.Tsaproxy
+{
+    /// <summary>
+    /// Empty subclass so custom code survives regeneration of the base response.
+    /// </summary>
+    [MessageContract]
+    public class TSAProviderGetByNameResponseMessage : Generated.TSAProviderGetByNameResponseMessageGenerated
+    {
+    }
+}

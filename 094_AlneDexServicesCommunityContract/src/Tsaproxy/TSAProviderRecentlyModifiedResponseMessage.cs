@@ -1,0 +1,14 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA.Serialization;
+
+namespace AlneDex.Services.Community.Contracts.Tsaproxy
+{
+    /// <summary>
+    /// Empty subclass kept for custom code.
+    /// </summary>
+    [MessageContract]
+    public class TSAProviderRecentlyModifiedResponseMessage : Generated.TSAProviderRecentlyModifiedResponseMessageGenerated
+    {
+    }
+}

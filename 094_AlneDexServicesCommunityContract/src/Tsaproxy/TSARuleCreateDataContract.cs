@@ -1,0 +1,15 @@
+namespace AlneDex.Services.Community.Contracts.Tsaproxy
+{
+    using DataContracts = Fenlalio.CommonLibrary.Services.DataContracts;
+    
+    
+    /// <summary>
+    /// Name fixes the wire type name as TSARuleCreate, so renaming this class does not affect
+    /// clients.
+    /// </summary>
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TSARuleCreate", Namespace="http://www.alnedex.pt/community/Tsaproxy")]
+    public class TSARuleCreateDataContract : AlneDex.Services.Community.Contracts.Tsaproxy.Generated.TSARuleCreateDataContractGenerated
+    {
+    }
+}

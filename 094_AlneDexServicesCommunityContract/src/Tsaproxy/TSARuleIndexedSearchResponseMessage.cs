@@ -1,0 +1,17 @@
+namespace AlneDex.Services.Community.Contracts.Tsaproxy
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary;
+    using PropertyDataDefinitions = Fenlalio.CommonLibrary.Collections.PropertyDataDefinitions;
+    using Fenlalio.CommonLibrary.SOA;
+    using DataContracts = Fenlalio.CommonLibrary.Services.DataContracts;
+    
+    
+    /// <summary>
+    /// No constructor is declared, so the implicit public parameterless one builds the reply.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class TSARuleIndexedSearchResponseMessage : AlneDex.Services.Community.Contracts.Tsaproxy.Generated.TSARuleIndexedSearchResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,14 @@
+namespace AlneDex.Services.Community.Contracts.Tsaproxy
+{
+    using DataContracts = Fenlalio.CommonLibrary.Services.DataContracts;
+    
+    
+    /// <summary>
+    /// Name gives the wire type name TSARuleParameter, whatever this class is called.
+    /// </summary>
+    [System.Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TSARuleParameter", Namespace="http://www.alnedex.pt/community/Tsaproxy")]
+    public class TSARuleParameterDataContract : AlneDex.Services.Community.Contracts.Tsaproxy.Generated.TSARuleParameterDataContractGenerated
+    {
+    }
+}

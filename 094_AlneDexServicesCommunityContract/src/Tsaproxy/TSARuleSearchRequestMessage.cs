@@ -1,0 +1,23 @@
+namespace AlneDex.Services.Community.Contracts.Tsaproxy {
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using Fenlalio.CommonLibrary.SOA;
+    using System.ServiceModel;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute()]
+    public partial class TSARuleSearchRequestMessage : AlneDex.Services.Community.Contracts.Tsaproxy.Generated.TSARuleSearchRequestMessageGenerated {
+        
+        protected TSARuleSearchRequestMessage() : 
+                base() {
+        }
+        
+        public TSARuleSearchRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+                base(reqCaller) {
+        }
+        
+        public TSARuleSearchRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+                base(reqInfo) {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using Fenlalio.CommonLibrary.SOA;
+
+//Put your code in this file.
+
+namespace AlneDex.Services.Community.Contracts.Users
+{
+	[System.ServiceModel.MessageContract]
+	public partial class AccountCompanyMemberSearchResponseMessage: AlneDex.Services.Community.Contracts.Users.Generated.AccountCompanyMemberSearchResponseMessageGenerated
+	{
+	}
+
+}

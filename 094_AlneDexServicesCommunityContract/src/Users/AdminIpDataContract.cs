@@ -1,0 +1,16 @@
+using System;
+
+//Put your code in this file.
+
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Community.Contracts.Users
+{
+	[Serializable()]
+	[DataContract(Name = "AdminIp", Namespace = @"http://www.alnedex.pt/community/Users")]
+	public partial class AdminIpDataContract: AlneDex.Services.Community.Contracts.Users.Generated.AdminIpDataContractGenerated
+	{
+	}
+
+}

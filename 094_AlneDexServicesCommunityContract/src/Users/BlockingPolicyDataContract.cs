@@ -1,0 +1,19 @@
+using System;
+
+//Put your code in this file.
+
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Search;
+
+namespace AlneDex.Services.Community.Contracts.Users
+{
+	[Serializable()]
+	[DataContract(Name = "BlockingPolicy", Namespace = @"http://www.alnedex.pt/community/Users")]
+	public partial class BlockingPolicyDataContract: AlneDex.Services.Community.Contracts.Users.Generated.BlockingPolicyDataContractGenerated
+	{
+	}
+
+}

@@ -1,0 +1,15 @@
+namespace AlneDex.Services.Community.Contracts.Users {
+    using Fenlalio.CommonLibrary.SOA;
+    using System.ServiceModel;
+    using AlneDex.Services.Community.Contracts.Users.Generated;
+    using System.CodeDom.Compiler;
+    using Fenlalio.CommonLibrary.Collections;
+    
+    
+    /// <summary>
+    /// Editable subclass over the generated response; add custom members here.
+    /// </summary>
+    [MessageContract()]
+    public class CUDUserResponseMessage : CUDUserResponseMessageGenerated {
+    }
+}

@@ -1,0 +1,20 @@
+namespace AlneDex.Services.Community.Contracts.Users
+{
+	using System.ServiceModel;
+   using Fenlalio.CommonLibrary.SOA;
+   using Fenlalio.CommonLibrary.Services.Contracts;
+   using Fenlalio.ReferenceData.Services.Contracts;
+   using Fenlalio.Translator.Services.Contracts;
+   using Fenlalio.CommonLibrary.Services.Contracts.Common;
+   using AlneDex.CommonBusiness.Services.Contracts.Languages;
+   using AlneDex.CommonBusiness.Services.Contracts.ReferenceData;
+   using AlneDex.CommonBusiness.Services.Contracts.StandardReferenceData;
+   using AlneDex.CommonBusiness.Services.Contracts.PreferenceCriterion;
+   using AlneDex.Services.Community.Contracts.Users.Generated;
+
+   /// <summary>Response message for process ChangeCompany</summary>
+   [MessageContract]
+   public class ChangeCompanyResponseMessage : ChangeCompanyResponseMessageGenerated
+   {
+   }
+}

@@ -1,0 +1,19 @@
+namespace AlneDex.Services.Community.Contracts.Users
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.Services.Contracts;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.SOA.Attributes;
+    
+    
+    /// <summary>
+    /// Concrete response type; it only adds a public parameterless constructor.
+    /// </summary>
+    [MessageContract()]
+    public class CompanyUsersResponseMessage : AlneDex.Services.Community.Contracts.Users.Generated.CompanyUsersResponseMessageGenerated {
+        
+        public CompanyUsersResponseMessage() {
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace AlneDex.Services.Community.Contracts.Users {
+    using Fenlalio.CommonLibrary.SOA;
+    using System.ServiceModel;
+    using AlneDex.Services.Community.Contracts.Users.Generated;
+    using System.CodeDom.Compiler;
+    using Fenlalio.CommonLibrary.Collections;
+    
+    
+    /// <summary>
+    /// Editable subclass of the generated response.
+    /// </summary>
+    [MessageContract()]
+    public class DeletePasswordResponseMessage : DeletePasswordResponseMessageGenerated {
+    }
+}

@@ -1,0 +1,73 @@
+namespace AlneDex.Services.Community.Contracts.Users.Generated {
+    using System;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+    
+    
+    /// <summary>
+    /// This class represents the standard V3 <see cref="ResponseMessageDataContract" /> message for <see cref="CUDMembershipResponseMessageGenerated" /> entities.
+    /// It is used whenever a service returns a successful response for an entity CUD request.
+    /// Can be used as is if no custom/project related extensions are needed in the CUD response message.
+    /// If such extensions are needed, an instance of this type can be subclassed by writing a new custom message type where extension properties will live.
+    /// </summary>
+    [MessageContract(WrapperName=@"CUDMembershipResponseMessage")]
+    public class CUDMembershipResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject {
+		
+        /// <summary>
+        /// Null until set, and shares its contract type with the updated list.
+        /// </summary>
+        private CustomListDataContract<MembershipDataContract> _createdEntities;
+        
+        /// <summary>
+        /// Null unless filled by the service.
+        /// </summary>
+        private CustomListDataContract<MembershipDataContract> _updatedEntities;
+        
+		/// <summary>
+		/// NonSerialized so the holder is not emitted.
+		/// </summary>
+		[NonSerialized()]
+        private ExtensionDataObject _extensionDataField;
+        
+        /// <summary>
+        /// Gets or sets the message's attachment that carries <see cref="CustomListDataContract<MembershipDataContract>" /> entities that were successfully created.
+        /// </summary>
+        [MessageBodyMember(Name=@"CreatedEntities", Order=0)]
+        public CustomListDataContract<MembershipDataContract> CreatedEntities {
+            get {
+                // Returns null if never set.
+                return this._createdEntities;
+            }
+            set {
+                // Stores the reference as given, with no null check.
+                this._createdEntities = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the message's attachment that carries <see cref="CustomListDataContract<MembershipDataContract>" /> entities that were successfully updated.
+        /// </summary>
+        [MessageBodyMember(Name=@"UpdatedEntities", Order=1)]
+        public CustomListDataContract<MembershipDataContract> UpdatedEntities {
+            get {
+                return this._updatedEntities;
+            }
+            set {
+                this._updatedEntities = value;
+            }
+        }
+        
+        /// <summary>
+        /// Preserves unknown elements on round-trip.
+        /// </summary>
+        public ExtensionDataObject ExtensionData {
+            get {
+                return this._extensionDataField;
+            }
+            set {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

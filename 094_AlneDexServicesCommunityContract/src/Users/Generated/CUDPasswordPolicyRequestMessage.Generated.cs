@@ -1,0 +1,117 @@
+namespace AlneDex.Services.Community.Contracts.Users.Generated {
+    using System;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+    
+    
+    /// <summary>
+    /// This class represents the standard V3 <see cref="RequestMessageDataContract" /> message for <see cref="CUDPasswordPolicyRequestMessageGenerated" /> entities.
+    /// It is used whenever a caller issues a request for entity CUD.
+    /// Can be used as is if no custom/project related extensions are needed in the CUD request message.
+    /// If such extensions are needed, an instance of this type can be subclassed by writing a new custom message type where extension properties will live.
+    /// </summary>
+    [MessageContract(WrapperName=@"CUDPasswordPolicyRequestMessage")]
+    public class CUDPasswordPolicyRequestMessageGenerated : RequestMessageDataContract, IExtensibleDataObject {
+        
+        /// <summary>
+        /// Null until assigned. Any of the three lists may be absent.
+        /// </summary>
+        private CustomListDataContract<PasswordPolicyCreateDataContract> _entitiesToCreate;
+        
+        /// <summary>
+        /// Update items have their own contract type, distinct from the create type.
+        /// </summary>
+        private CustomListDataContract<PasswordPolicyUpdateDataContract> _entitiesToUpdate;
+        
+        /// <summary>
+        /// Deletes are long IDs, and duplicates are not removed here.
+        /// </summary>
+        private CustomListDataContract<long> _entitiesToDelete;
+        
+        /// <summary>
+        /// NonSerialized keeps the extension holder out of the written members.
+        /// </summary>
+        [NonSerialized()]
+        private ExtensionDataObject _extensionDataField;
+        
+        /// <summary>
+        /// Creates an instance of message.
+        /// </summary>
+        protected CUDPasswordPolicyRequestMessageGenerated() {
+        }
+        
+        /// <summary>
+        /// Creates an instance of this message.
+        /// </summary>
+        /// <param name="reqCaller"></param>
+        public CUDPasswordPolicyRequestMessageGenerated(IRequestCaller reqCaller) : 
+                base(reqCaller) {
+        }
+        
+        /// <summary>
+        /// Creates an instance of this message.
+        /// </summary>
+        /// <param name="reqInfo"></param>
+        public CUDPasswordPolicyRequestMessageGenerated(RequestMessageInfo reqInfo) : 
+                base(reqInfo) {
+        }
+        
+        /// <summary>
+        /// Gets or sets the message's attachment that carries <see cref="PasswordPolicyCreateDataContract" /> entities that are to be created.
+        /// </summary>
+        [MessageBodyMember(Name=@"EntitiesToCreate", Order=0)]
+        public CustomListDataContract<PasswordPolicyCreateDataContract> EntitiesToCreate {
+            get {
+                // Returns null when no creates were set.
+                return this._entitiesToCreate;
+            }
+            set {
+                // Stores the caller's reference, null allowed.
+                this._entitiesToCreate = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the message's attachment that carries <see cref="PasswordPolicyUpdateDataContract" /> entities that are to be updated.
+        /// </summary>
+        [MessageBodyMember(Name=@"EntitiesToUpdate", Order=1)]
+        public CustomListDataContract<PasswordPolicyUpdateDataContract> EntitiesToUpdate {
+            get {
+                // Null means the request carries no updates.
+                return this._entitiesToUpdate;
+            }
+            set {
+                // Assigns without copying, so later list changes show through.
+                this._entitiesToUpdate = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the message's attachment that carries <see cref="long" /> entities ID-s of the entities that are to be deleted.
+        /// </summary>
+        [MessageBodyMember(Name=@"EntitiesToDelete", Order=2)]
+        public CustomListDataContract<long> EntitiesToDelete {
+            get {
+                // Null means the request carries no deletes.
+                return this._entitiesToDelete;
+            }
+            set {
+                // Keeps the ID list unvalidated.
+                this._entitiesToDelete = value;
+            }
+        }
+        
+        /// <summary>
+        /// Carries unknown elements through a read and resend.
+        /// </summary>
+        public ExtensionDataObject ExtensionData {
+            get {
+                return this._extensionDataField;
+            }
+            set {
+                this._extensionDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,46 @@
+namespace AlneDex.Services.Community.Contracts.Users.Generated
+{
+   using System;
+   using System.Runtime.Serialization;
+	using System.ServiceModel;
+   using Fenlalio.CommonLibrary.SOA;
+   using Fenlalio.CommonLibrary.Services.Contracts;
+   using Fenlalio.ReferenceData.Services.Contracts;
+   using Fenlalio.Translator.Services.Contracts;
+   using Fenlalio.CommonLibrary.Services.Contracts.Common;
+   using AlneDex.CommonBusiness.Services.Contracts.Languages;
+   using AlneDex.CommonBusiness.Services.Contracts.ReferenceData;
+   using AlneDex.CommonBusiness.Services.Contracts.StandardReferenceData;
+   using AlneDex.CommonBusiness.Services.Contracts.PreferenceCriterion;
+   using AlneDex.Services.Community.Contracts.Users;
+
+   /// <summary>Response message for entity CertificateRequest</summary>
+   [MessageContract]
+   public class CertificateRequestGetByIdResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
+   {
+		/// <summary> Private field for QueryResult</summary>
+      private CertificateRequestDataContract _queryResult;
+      /// <summary>
+      /// Excluded from binary serialization. It is reached through ExtensionData.
+      /// </summary>
+      [NonSerialized]
+      private ExtensionDataObject _extensionDataField;
+
+      /// <summary> Property for QueryResult</summary>
+      [MessageBodyMember]
+      public CertificateRequestDataContract QueryResult
+      {
+         // Null when nothing was assigned. Callers should check for it before reading fields.
+         get { return _queryResult; }
+         set { _queryResult = value; }
+      }
+      /// <summary>
+      /// Keeps unrecognised data so it can be written back out.
+      /// </summary>
+      public ExtensionDataObject ExtensionData
+      {
+         get { return _extensionDataField; }
+         set { _extensionDataField = value; }
+      }
+   }
+}

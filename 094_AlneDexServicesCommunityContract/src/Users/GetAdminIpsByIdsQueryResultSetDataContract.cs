@@ -1,0 +1,14 @@
+namespace AlneDex.Services.Community.Contracts.Users {
+    using System;
+    using System.Linq.Expressions;
+    using Fenlalio.CommonLibrary.Common;
+    
+    
+    /// <summary>
+    /// Class that represents the record in the table/view "nextUsers.GetAdminIpsByIds"
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetAdminIpsByIdsQueryResultSet", Namespace="http://contracts.example/community/Users")]
+    public partial class GetAdminIpsByIdsQueryResultSetDataContract : AlneDex.Services.Community.Contracts.Users.Generated.GetAdminIpsByIdsQueryResultSetDataContractGenerated {
+    }
+}

@@ -1,0 +1,13 @@
+namespace AlneDex.Services.Community.Contracts.Users {
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+    using AlneDex.Services.Community.Contracts.Users.Generated;
+    
+    
+    /// <summary>
+    ///The response Messages for the operation GetAllUsersByCompanyCodeAndListIds
+    ///</summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class GetAllUsersByCompanyCodeAndListIdsResponseMessage : AlneDex.Services.Community.Contracts.Users.Generated.GetAllUsersByCompanyCodeAndListIdsResponseMessageGenerated {
+    }
+}

@@ -1,0 +1,25 @@
+using System.Linq;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Community.Contracts.Users.Generated;
+#pragma warning disable 1591
+
+
+namespace AlneDex.Services.Community.Contracts.Users
+{
+    /// <summary>
+    ///The output from the GetUserByOldIdAndCompanyLogicalId query. 
+    /// </summary>
+    [MessageContract]
+    public partial class GetUserByOldIdAndCompanyLogicalIdResponseMessage : GetUserByOldIdAndCompanyLogicalIdResponseMessageGenerated
+    {
+        /// <summary>
+        /// Needed by WCF to instantiate the derived reply.
+        /// </summary>
+        public GetUserByOldIdAndCompanyLogicalIdResponseMessage()
+        {
+        }
+    }
+}
+#pragma warning restore 1591

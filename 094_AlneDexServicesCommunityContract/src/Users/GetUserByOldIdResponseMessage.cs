@@ -1,0 +1,25 @@
+using System.Linq;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Community.Contracts.Users.Generated;
+#pragma warning disable 1591
+
+
+namespace AlneDex.Services.Community.Contracts.Users
+{
+    /// <summary>
+    ///The output from the GetUserByOldId query. 
+    /// </summary>
+    [MessageContract]
+    public partial class GetUserByOldIdResponseMessage : GetUserByOldIdResponseMessageGenerated
+    {
+        /// <summary>
+        /// Used by WCF to create the derived reply on read.
+        /// </summary>
+        public GetUserByOldIdResponseMessage()
+        {
+        }
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,18 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Community.Contracts.Users.Generated;
+
+namespace AlneDex.Services.Community.Contracts.Users
+{
+	/// <summary>
+	/// Custom members for the permission response go here.
+	/// </summary>
+	[MessageContract]
+	public class GetUserPermissionByCodeResponseMessage :  GetUserPermissionByCodeResponseMessageGenerated
+	{
+		#region Public Methods
+		#endregion
+		#region Private Methods
+		#endregion
+	}
+}

@@ -1,0 +1,26 @@
+using System;
+
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using AlneDex.BSL.Communication.Contracts;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Contracts.User;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using AlneDex.Services.Community.Contracts.Users.Generated;
+
+namespace AlneDex.Services.Community.Contracts.Users
+{
+	/// <summary>
+	/// Pins the wire name GetUsersByCompanyCodeQueryResultSet.
+	/// </summary>
+	[Serializable()]
+	[DataContract (Name="GetUsersByCompanyCodeQueryResultSet", Namespace="http://www.alnedex.example/community/Users")]
+	public class GetUsersByCompanyCodeQueryResultSetDataContract :  GetUsersByCompanyCodeQueryResultSetDataContractGenerated
+	{
+		#region Public Methods
+		#endregion
+		#region Private Methods
+		#endregion
+	}
+}

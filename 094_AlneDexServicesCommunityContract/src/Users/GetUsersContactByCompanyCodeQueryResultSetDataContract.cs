@@ -1,0 +1,16 @@
+namespace AlneDex.Services.Community.Contracts.Users
+{
+    using global::AlneDex.Services.Community.Contracts.Users.Generated;
+    using global::System;
+    using global::System.Diagnostics;
+    using global::System.Runtime.Serialization;
+
+    /// <summary>
+    /// Pins the XML type name GetUsersContactByCompanyCodeQueryResultSet.
+    /// </summary>
+    [DataContract(Namespace = "http://www.alnedex.example/community/Users", Name="GetUsersContactByCompanyCodeQueryResultSet")]
+    [global::System.SerializableAttribute()]
+    public class GetUsersContactByCompanyCodeQueryResultSetDataContract : GetUsersContactByCompanyCodeQueryResultSetDataContractGenerated
+    {
+    }
+}

@@ -1,0 +1,24 @@
+namespace AlneDex.Services.Community.Contracts.Users {
+    using System;
+    using System.Runtime.Serialization;
+    using Vortal.ReferenceData.Services.Contracts.Definition.Common;
+    using AlneDex.Services.Community.Contracts.Users.Generated;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.Common.Guards;
+    using Vortal.ReferenceData.Services.Contracts;
+    
+    
+    /// <summary>
+    /// General information about an id card
+    /// </summary>
+    [Serializable()]
+    [DataContract(Name="IDCard", Namespace="http://www.alnedex.example/community/Users")]
+    public class IDCardDataContract : IDCardDataContractGenerated {
+        /// <summary>
+        /// The wire name is fixed to IDCard by the attribute above.
+        /// </summary>
+        public IDCardDataContract() : 
+                base() {
+        }
+    }
+}

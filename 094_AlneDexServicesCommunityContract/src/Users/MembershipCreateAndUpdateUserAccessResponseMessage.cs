@@ -1,0 +1,17 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+using System.ComponentModel.DataAnnotations;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using AlneDex.Services.Community.Contracts.Companies;
+using AlneDex.Services.Community.Contracts.Users.Generated;
+
+namespace AlneDex.Services.Community.Contracts.Users
+{
+    /// <summary>
+    /// Public create or update response; it adds no members.
+    /// </summary>
+    [MessageContract()]
+    public class MembershipCreateAndUpdateUserAccessResponseMessage : MembershipCreateAndUpdateUserAccessResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using AlneDex.Services.Community.Contracts.Users.Generated;
+using System.ServiceModel;
+
+
+namespace AlneDex.Services.Community.Contracts.Users
+{
+	/// <summary>
+	/// Response message for the UserAccept.ChangeUserName(...) operation
+	/// </summary>
+	[MessageContract]
+    public class UserAcceptChangeUserNameResponseMessage : UserAcceptChangeUserNameResponseMessageGenerated
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using AlneDex.Services.Community.Contracts.Users.Generated;
+using System.ServiceModel;
+
+namespace AlneDex.Services.Community.Contracts.Users
+{
+	/// <summary>
+	/// Response message for the UserAccess.Deactivate(...) operation
+	/// </summary>
+	[MessageContract]
+	
+	
+	public class UserAccessDeactivateResponseMessage : UserAccessDeactivateResponseMessageGenerated
+    {
+    }
+}

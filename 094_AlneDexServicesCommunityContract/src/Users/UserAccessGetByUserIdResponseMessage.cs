@@ -1,0 +1,15 @@
+namespace AlneDex.Services.Community.Contracts.Users {
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.SOA.Entities;
+    using AlneDex.Services.Community.Contracts.Users;
+    using Fenlalio.CommonLibrary.Common;
+
+    /// <summary>
+    /// Concrete response type with no members of its own.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class UserAccessGetByUserIdResponseMessage : AlneDex.Services.Community.Contracts.Users.Generated.UserAccessGetByUserIdResponseMessageGenerated
+    {
+    }
+}

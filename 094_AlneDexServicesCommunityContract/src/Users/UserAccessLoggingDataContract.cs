@@ -1,0 +1,21 @@
+namespace AlneDex.Services.Community.Contracts.Users {
+    using System;
+    using System.Web.Services;
+    using System.Web;
+    using System.ServiceModel;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.SOA.Entities;
+    using Fenlalio.ReferenceData.Services.Contracts.Entities;
+    using Fenlalio.CommonLibrary.Common;
+    using AlneDex.Services.Community.Contracts.Users;
+
+    /// <summary>
+    /// The wire name is UserAccessLogging. The user id lookup returns its records as this type.
+    /// </summary>
+    [System.Runtime.Serialization.DataContractAttribute(Name="UserAccessLogging", Namespace="http://www.alnedex.pt/community/Users")]
+    [System.SerializableAttribute()]
+    public class UserAccessLoggingDataContract : AlneDex.Services.Community.Contracts.Users.Generated.UserAccessLoggingDataContractGenerated
+    {
+    }
+}

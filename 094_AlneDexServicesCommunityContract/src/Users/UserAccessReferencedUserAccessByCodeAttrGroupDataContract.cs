@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Vortal.Translator.Services.Contracts;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Collections;
+using Vortal.ReferenceData.Services.Contracts;
+using AlneDex.Services.Community.Contracts.Users.Generated;
+namespace AlneDex.Services.Community.Contracts.Users
+{
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name = "UserAccessReferencedUserAccessByCodeAttrGroup", Namespace="http://www.alnedex.example/community/Users")]
+    public partial class UserAccessReferencedUserAccessByCodeAttrGroupDataContract : UserAccessReferencedUserAccessByCodeAttrGroupDataContractGenerated
+    {
+    }
+}

@@ -1,0 +1,31 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Vortal.Translator.Services.Contracts;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Collections;
+using Vortal.ReferenceData.Services.Contracts;
+using AlneDex.Services.Community.Contracts.Users.Generated;
+namespace AlneDex.Services.Community.Contracts.Users
+{
+    [MessageContract()]
+    public partial class UserActivateRequestMessage : UserActivateRequestMessageGenerated
+    {
+        /// <summary>
+        /// Protected so WCF can materialize the message while outside code cannot build one without
+        /// a caller context.
+        /// </summary>
+        protected UserActivateRequestMessage()
+        {
+        }
+
+        public UserActivateRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        public UserActivateRequestMessage(RequestMessageInfo reqInfo)
+            : base(reqInfo)
+        {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace AlneDex.Services.Community.Contracts.Users
+{
+	using System.ServiceModel;
+	using Fenlalio.CommonLibrary.SOA;
+	using Fenlalio.CommonLibrary.SOA.Utilities;
+	using AlneDex.CommonBusiness.Services.Contracts;
+	
+	/// <summary>
+	///	MessageContract for Data Member UserGetByCodeResponseMessage
+	/// </summary>
+	[MessageContract] // DECORATE:PartialCS_Msg
+	public partial class UserGetByCodeResponseMessage
+		: AlneDex.Services.Community.Contracts.Users.Generated.UserGetByCodeResponseMessageGenerated
+	{		
+	}
+}

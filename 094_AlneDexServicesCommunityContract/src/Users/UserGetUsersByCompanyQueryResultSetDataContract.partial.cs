@@ -1,0 +1,19 @@
+namespace AlneDex.Services.Community.Contracts.Users
+{
+	using System;
+	using System.Runtime.Serialization;
+	using System.ServiceModel;
+	using Fenlalio.CommonLibrary.SOA;
+	using Fenlalio.CommonLibrary.SOA.Utilities;
+	using AlneDex.CommonBusiness.Services.Contracts;
+
+	/// <summary>
+	///	Catalog DataContract for Data Member UserGetUsersByCompanyQueryResultSet
+	/// </summary>
+	[Serializable]
+	[DataContract(Name = "UserGetUsersByCompanyQueryResultSet", Namespace = "http://contracts.example/community/Users")] // DECORATE:Partial_CS
+	public partial class UserGetUsersByCompanyQueryResultSetDataContract
+		: AlneDex.Services.Community.Contracts.Users.Generated.UserGetUsersByCompanyQueryResultSetDataContractGenerated
+	{	
+	}
+}

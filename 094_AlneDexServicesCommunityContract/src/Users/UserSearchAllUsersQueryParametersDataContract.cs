@@ -1,0 +1,13 @@
+using AlneDex.Services.Community.Contracts.Users.Generated;
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Community.Contracts.Users {
+    /// <summary>
+    /// Sets the wire name UserSearchAllUsersQueryParameters, which keeps the contract independent
+    /// of the class name.
+    /// </summary>
+    [System.Serializable]
+    [DataContract(Name="UserSearchAllUsersQueryParameters", Namespace="http://www.platform.example/community/Users")]
+    public class UserSearchAllUsersQueryParametersDataContract : UserSearchAllUsersQueryParametersDataContractGenerated {
+    }
+}

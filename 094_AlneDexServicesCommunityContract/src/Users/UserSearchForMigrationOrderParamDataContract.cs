@@ -1,0 +1,16 @@
+namespace AlneDex.Services.Community.Contracts.Users
+{
+    /// <summary>
+    /// Migration searches order only by Id. The default, 0, is ascending.
+    /// </summary>
+    [System.Serializable]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public enum UserSearchForMigrationOrderParamDataContract
+    {
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        IdASC = 0,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        IdDESC = 1,
+    }
+}

@@ -1,0 +1,157 @@
+namespace AlneDex.Services.Community.Contracts.Videotutorial.Generated
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+    using Extended = AlneDex.Services.Community.Contracts.Videotutorial;
+    
+    /// <summary>
+    /// Request to initialize model that will be used on "Video Tutorial" management (bulk action) page.
+    /// </summary>  
+    [MessageContract]
+    public class InitVideoTutorialManagementBulkActionModelRequestMessageGenerated : RequestMessageDataContract, IExtensibleDataObject
+    {
+        
+        /// <summary>
+        /// Lets the page open with a search already filled in; null means none was given.
+        /// </summary>
+        private VideoTutorialSearchQueryParametersDataContract _initialSearchParameters;
+        
+        /// <summary>
+        /// The misspelled name is the wire member name; renaming it changes the contract and breaks
+        /// callers built against it.
+        /// </summary>
+        private string _perpectiveName;
+        
+        /// <summary>
+        /// Goes with the perspective name; the two together pick a perspective owned by this user.
+        /// </summary>
+        private string _loggedUserCode;
+        
+        /// <summary>
+        /// Plain string from the UI, passed through without checks.
+        /// </summary>
+        private string _controllerScreenCode;
+        
+        /// <summary>
+        /// Passed through unchanged and not checked here.
+        /// </summary>
+        private string _controllerInitActionName;
+        
+        /// <summary>
+        /// Kept out of binary serialization; carries unknown members across versions.
+        /// </summary>
+        [NonSerialized()]
+        private ExtensionDataObject _extensionDataField;
+        
+        // Initializes a new instance of the <see cref="InitVideoTutorialManagementBulkActionModelRequestMessageGenerated"/> class.
+        protected InitVideoTutorialManagementBulkActionModelRequestMessageGenerated()
+        {
+        }
+        
+        /// <summary>
+        /// Initializes a new instance of the <see cref="InitVideoTutorialManagementBulkActionModelRequestMessageGenerated"/> class.
+        /// <param name="reqCaller">Targeted request invoker.</param>
+        /// </summary>
+        public InitVideoTutorialManagementBulkActionModelRequestMessageGenerated(IRequestCaller reqCaller) : 
+                base(reqCaller)
+        {
+        }
+        
+        /// <summary>
+        /// Initializes a new instance of the <see cref="InitVideoTutorialManagementBulkActionModelRequestMessageGenerated"/> class.
+        /// <param name="reqInfo">Targeted request base information.</param>
+        /// </summary>    
+        public InitVideoTutorialManagementBulkActionModelRequestMessageGenerated(RequestMessageInfo reqInfo) : 
+                base(reqInfo)
+        {
+        }
+        
+        // Represents the initial search parameters that have been used to execute the search.
+        [MessageBodyMember]
+        public VideoTutorialSearchQueryParametersDataContract InitialSearchParameters
+        {
+            get
+            {
+                return _initialSearchParameters;
+            }
+            set
+            {
+                _initialSearchParameters = value;
+            }
+        }
+        
+        // The name of a custom perspective to load.
+        [MessageBodyMember]
+        public string PerpectiveName
+        {
+            get
+            {
+                return _perpectiveName;
+            }
+            set
+            {
+                _perpectiveName = value;
+            }
+        }
+        
+        // Code of the currently logged user that is owning the selected perspective.
+        [MessageBodyMember]
+        public string LoggedUserCode
+        {
+            get
+            {
+                return _loggedUserCode;
+            }
+            set
+            {
+                _loggedUserCode = value;
+            }
+        }
+        
+        // Screen code coming from UI.
+        [MessageBodyMember]
+        public string ControllerScreenCode
+        {
+            get
+            {
+                return _controllerScreenCode;
+            }
+            set
+            {
+                _controllerScreenCode = value;
+            }
+        }
+        
+        // Name of screen initialization function that returns this response.
+        [MessageBodyMember]
+        public string ControllerInitActionName
+        {
+            get
+            {
+                return _controllerInitActionName;
+            }
+            set
+            {
+                _controllerInitActionName = value;
+            }
+        }
+        
+        /// <summary>
+        /// Required by IExtensibleDataObject and filled by the serializer.
+        /// </summary>
+        public ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return _extensionDataField;
+            }
+            set
+            {
+                _extensionDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace AlneDex.Services.Community.Contracts.Videotutorial
+{
+    using System.CodeDom.Compiler;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.SOA.Extended;
+    using Vortal.Translator.Services.Contracts.Core;
+    using Generated = AlneDex.Services.Community.Contracts.Videotutorial.Generated;
+    
+    /// <summary>
+    /// Response with model that will be used on "Video Tutorial" detail page.
+    /// </summary>  
+    [MessageContract]
+    public class InitVideoTutorialEditModelResponseMessage : Generated.InitVideoTutorialEditModelResponseMessageGenerated
+    {
+        /// <summary>
+        /// Public parameterless constructor for building the response on the service side.
+        /// </summary>
+        public InitVideoTutorialEditModelResponseMessage()
+        {
+        }
+    }
+}

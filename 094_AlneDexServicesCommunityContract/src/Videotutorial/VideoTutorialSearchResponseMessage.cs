@@ -1,0 +1,13 @@
+namespace AlneDex.Services.Community.Contracts.Videotutorial
+{
+    using AlneDex.Services.Community.Contracts.Videotutorial.Generated;
+    using System.ServiceModel;
+
+    /// <summary>
+    /// Custom data contract.
+    /// </summary>
+    [MessageContract()]
+    public class VideoTutorialSearchResponseMessage : AlneDex.Services.Community.Contracts.Videotutorial.Generated.VideoTutorialSearchResponseMessageGenerated
+    {
+    }
+}

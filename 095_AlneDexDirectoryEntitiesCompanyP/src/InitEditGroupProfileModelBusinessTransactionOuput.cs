@@ -1,0 +1,6 @@
+namespace AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions
+{
+    public class InitEditGroupProfileModelBusinessTransactionOuput : InitEditGroupProfileModelBusinessTransactionOuputGenerated
+    {
+    }
+}

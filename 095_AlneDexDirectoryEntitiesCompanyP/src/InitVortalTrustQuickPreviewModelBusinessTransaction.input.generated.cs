@@ -1,0 +1,13 @@
+namespace AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions
+{
+    /// <summary>
+    /// Input for the trust preview; only the controller init action name is carried.
+    /// </summary>
+    public class InitVortalTrustQuickPreviewModelBusinessTransactionInputGenerated
+    {
+        public string ControllerInitActionName
+        {
+            get; set;
+        }
+    }
+}

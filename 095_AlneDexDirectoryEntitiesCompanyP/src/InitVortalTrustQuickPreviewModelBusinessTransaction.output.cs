@@ -1,0 +1,9 @@
+namespace AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point for the trust preview output; it adds nothing.
+    /// </summary>
+    public class InitVortalTrustQuickPreviewModelBusinessTransactionOuput : InitVortalTrustQuickPreviewModelBusinessTransactionOuputGenerated
+    {
+    }
+}
