@@ -1,0 +1,8 @@
+// Stand-in for Spring.NET's Spring.Context.IApplicationContext: a container of named objects.
+namespace Spring.Context
+{
+    public interface IApplicationContext
+    {
+        object GetObject(string name);
+    }
+}
