@@ -47,7 +47,7 @@ namespace AlneDex.ManagementConsole.Web
                 .DataTokens["area"] = "Core";
             
             // Common Module
-            routes.MapRoute("Common", "Common/{controller}/{action}/{objectid}", new { controller = "Home", action = "Default", objectid = UrlParameter.Optional }, new[] { "Vortal.CommonLibrary.MvcBase.Common.Controllers" })
+            routes.MapRoute("Common", "Common/{controller}/{action}/{objectid}", new { controller = "Home", action = "Default", objectid = UrlParameter.Optional }, new[] { "Fenlalio.CommonLibrary.MvcBase.Common.Controllers" })
                 .DataTokens["area"] = "Common";
             
             // Jobs Module
@@ -67,11 +67,11 @@ namespace AlneDex.ManagementConsole.Web
                 .DataTokens["area"] = "Skins";
             
             // Logging Module
-            routes.MapRoute("Logging1", "Logging/{controller}/{action}/{objectid}", new { controller = "Home", action = "Default", objectid = UrlParameter.Optional }, new[] { "Vortal.CommonLibrary.MvcBase.Logging.Controllers" })
+            routes.MapRoute("Logging1", "Logging/{controller}/{action}/{objectid}", new { controller = "Home", action = "Default", objectid = UrlParameter.Optional }, new[] { "Fenlalio.CommonLibrary.MvcBase.Logging.Controllers" })
                 .DataTokens["area"] = "Logging";
             
             // Querybuilder module
-            routes.MapRoute("Querybuilder", "Querybuilder/{controller}/{action}/{objectid}", new { controller = "Home", action = "Default", objectid = UrlParameter.Optional }, new[] { "Vortal.CommonLibrary.MvcBase.Querybuilder.Controllers" })
+            routes.MapRoute("Querybuilder", "Querybuilder/{controller}/{action}/{objectid}", new { controller = "Home", action = "Default", objectid = UrlParameter.Optional }, new[] { "Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers" })
                 .DataTokens["area"] = "Querybuilder";
             
             // AdvancedAdmin Module
@@ -79,11 +79,11 @@ namespace AlneDex.ManagementConsole.Web
                 .DataTokens["area"] = "AdvancedAdmin";
             
             // Archive Module
-            routes.MapRoute("Archive1", "Archive/{controller}/{action}/{objectid}", new { controller = "Home", action = "Default", objectid = UrlParameter.Optional }, new[] { "Vortal.CommonLibrary.MvcBase.Archive.Controllers" })
+            routes.MapRoute("Archive1", "Archive/{controller}/{action}/{objectid}", new { controller = "Home", action = "Default", objectid = UrlParameter.Optional }, new[] { "Fenlalio.CommonLibrary.MvcBase.Archive.Controllers" })
                 .DataTokens["area"] = "Archive";
             
             // Businesscards Module
-            routes.MapRoute("Businesscards1", "Businesscards/{controller}/{action}/{objectid}", new { controller = "Home", action = "Default", objectid = UrlParameter.Optional }, new[] { "Vortal.CommonLibrary.MvcBase.Businesscards.Controllers" })
+            routes.MapRoute("Businesscards1", "Businesscards/{controller}/{action}/{objectid}", new { controller = "Home", action = "Default", objectid = UrlParameter.Optional }, new[] { "Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers" })
                 .DataTokens["area"] = "Businesscards";
             
             // Indexing Module

@@ -327,6 +327,6 @@ namespace AlneDex.Web.POT
         /// This setting is read by the base application. Returning true asks it to load its default
         /// company when the company list is empty.
         /// </summary>
-        protected override bool LoadFenlalioCompanyWhenCompanyListIsEmpty => true;
+        protected override bool LoadVortalCompanyWhenCompanyListIsEmpty => true;
     }
 }

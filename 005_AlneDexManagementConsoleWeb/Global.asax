@@ -1,0 +1,1 @@
+<%@ Application Inherits="AlneDex.ManagementConsole.Web.MvcApplication" Language="C#" %>
