@@ -66,7 +66,10 @@ namespace AlneDex.Tests
                 }
                 finally
                 {
-                    host.Kill();
+                    if (!host.HasExited)
+                    {
+                        host.Kill();
+                    }
                     host.WaitForExit();
                 }
             }
