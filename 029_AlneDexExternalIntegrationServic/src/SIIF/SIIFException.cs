@@ -6,7 +6,7 @@ namespace AlneDex.ExternalIntegration.Services.Host.SIIF
     /// Carries a service status code and message alongside the usual exception message; both are
     /// fixed at construction.
     /// </summary>
-    public class SIIFException : Exception
+    public partial class SIIFException : Exception
     {
         #region Properties
 
