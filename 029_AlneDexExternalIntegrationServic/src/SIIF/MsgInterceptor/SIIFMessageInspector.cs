@@ -54,6 +54,15 @@ namespace AlneDex.ExternalIntegration.Services.Host.SIIF.MsgInterceptor
             }
 
             XmlDocument signed = new SIIFXmlDsigEnvelopedToSignObject(envelope, wseCertificate).signMessage(new[] { "" });
+            // A message keeps only the header and body of the envelope, so the signature, appended
+            // after the body, becomes a header entry; the enveloped transform still leaves it out.
+            XmlElement header = FirstElement(signed.DocumentElement.GetElementsByTagName("Header", signed.DocumentElement.NamespaceURI));
+            if (header == null)
+            {
+                header = signed.CreateElement(signed.DocumentElement.Prefix, "Header", signed.DocumentElement.NamespaceURI);
+                signed.DocumentElement.PrependChild(header);
+            }
+            header.AppendChild(signed.DocumentElement.LastChild);
             request = ToMessage(signed, request);
             return null;
         }
