@@ -4,19 +4,12 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Serialization.AnnotationSerializers;
 using Fenlalio.CommonLibrary.Entities.Communications;
-using Fenlalio.CommonLibrary.Entities.CompaniesAndUsers;
-using Fenlalio.CommonLibrary.Entities.Rules;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Requests;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Responses;
 using AlneDex.Communication.Dispatcher.Client.ContentDataModels;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Entities.Currencies;
 using System.Collections.Concurrent;
 namespace AlneDex.Communication.Dispatcher.Client
 {
@@ -116,13 +109,13 @@ namespace AlneDex.Communication.Dispatcher.Client
 
 			return
 				Send(
-					sourceAddress: targetAddress,
-                    targetAddress: targetAddresses,
+					sender: targetAddress,
+                    destinations: targetAddresses,
 					contentData: contentData.ToString(),
 					acknowledgeType: AcknowledgeTypeEnum.None,
-					isAsync: true,
+					isAsyncCall: true,
 					contentType: ContentTypeEnum.DataFields,
-					operation: operation);
+					namespaceTerm: operation);
 		}
 
 
@@ -172,13 +165,13 @@ namespace AlneDex.Communication.Dispatcher.Client
 
             return
                 Send(
-                    sourceAddress: operationTargetAddress,
-                    targetAddress: targetAddresses,
+                    sender: operationTargetAddress,
+                    destinations: targetAddresses,
                     contentData: contentData.ToString(),
                     acknowledgeType: AcknowledgeTypeEnum.None,
-                    isAsync: true,
+                    isAsyncCall: true,
                     contentType: ContentTypeEnum.DataFields,
-                    operation: operation);
+                    namespaceTerm: operation);
         }
 
         /// <summary>
@@ -225,13 +218,13 @@ namespace AlneDex.Communication.Dispatcher.Client
                 System.Net.WebUtility.HtmlEncode(authorizationCode));
 
             return Send(
-                sourceAddress: requestAddress,
-                targetAddress: targetAddresses,
+                sender: requestAddress,
+                destinations: targetAddresses,
                 contentData: contentData,
                 acknowledgeType: AcknowledgeTypeEnum.OnException,
-                isAsync: isAsyncCall,
+                isAsyncCall: isAsyncCall,
                 contentType: ContentTypeEnum.ServiceRequest,
-                operation: "RequestSIIFService");
+                namespaceTerm: "RequestSIIFService");
         }
 
         /// <summary>
@@ -301,13 +294,13 @@ namespace AlneDex.Communication.Dispatcher.Client
             }
 
             return Send(
-                sourceAddress: sourceAddress,
-                targetAddress: targetAddresses,
+                sender: sourceAddress,
+                destinations: targetAddresses,
                 contentData: contentData,
                 acknowledgeType: AcknowledgeTypeEnum.OnSuccess,
-                isAsync: true,
+                isAsyncCall: true,
                 contentType: ContentTypeEnum.DataFields,
-                operation: operation);
+                namespaceTerm: operation);
         }
 
 
@@ -325,13 +318,13 @@ namespace AlneDex.Communication.Dispatcher.Client
             // contentData is sent exactly as given, with no encoding or wrapping, so the caller
             // must pass a complete DataFields document.
             return Send(
-                sourceAddress: sourceAddress,
-                targetAddress: targetAddresses,
+                sender: sourceAddress,
+                destinations: targetAddresses,
                 contentData: contentData,
                 acknowledgeType: AcknowledgeTypeEnum.OnSuccess,
-                isAsync: true,
+                isAsyncCall: true,
                 contentType: ContentTypeEnum.DataFields,
-                operation: operation);
+                namespaceTerm: operation);
         }
 
 
@@ -394,15 +387,15 @@ namespace AlneDex.Communication.Dispatcher.Client
             // No new envelope or period is created; the message is added to the existing ones.
             return
                 Send(
-                    sourceAddress: envelopeInformation,
-                    targetAddress: apiTargetAddresses,
+                    sender: envelopeInformation,
+                    destinations: apiTargetAddresses,
                     contentData: requestData.ToString(),
                     acknowledgeType: AcknowledgeTypeEnum.OnSuccess,
-                    isAsync: true,
+                    isAsyncCall: true,
                     contentType: ContentTypeEnum.DataFields,
-                    operation: operation,
-                    createNewEnvelope: false,
-                    createNewPeriod: false);
+                    contentClassName: operation,
+                    useArchive: false,
+                    isExternalTransaction: false);
         }
 
         /// <summary>
@@ -450,15 +443,15 @@ namespace AlneDex.Communication.Dispatcher.Client
             // Here a new period is created, but no new envelope.
             return
                 Send(
-                    sourceAddress: envelopeInformation,
-                    targetAddress: apiTargetAddresses,
+                    sender: envelopeInformation,
+                    destinations: apiTargetAddresses,
                     contentData: contentData,
                     acknowledgeType: acknowledgeType,
-                    isAsync: true,
+                    isAsyncCall: true,
                     contentType: contentType,
-                    operation: operation,
-                    createNewEnvelope: false,
-                    createNewPeriod: true);
+                    contentClassName: operation,
+                    useArchive: false,
+                    isExternalTransaction: true);
         }
 
         #endregion

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Communications;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.Communication.Library.IDispatcherAgent;
 using Fenlalio.CommonLibrary.Common;
 using System.Diagnostics;
 namespace AlneDex.Communication.Dispatcher.Client

@@ -41,7 +41,7 @@ namespace AlneDex.Communication.Dispatcher.Client
                         }
                     }
                 }
-            }, serviceProvisionItem, AcknowledgeTypeEnum.NotificationConfirmation, isAsyncCall, isArchive: false, isSentFromAppServer: true, companyCode: companyCode, userCode: userCode);
+            }, serviceProvisionItem, AcknowledgeTypeEnum.NotificationConfirmation, isAsyncCall, useArchive: false, isExternalTransaction: true, senderCompanyCode: companyCode, senderUserCode: userCode);
         }
 
         /// <summary>

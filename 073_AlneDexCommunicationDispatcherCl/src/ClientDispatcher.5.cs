@@ -1,13 +1,11 @@
 namespace AlneDex.Communication.Dispatcher.Client
 {
-    using Fenlalio.Communication.Library.IDispatcherAgent;    
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Communications;
     using Fenlalio.CommonLibrary.Services.Contracts.Communications;
     using Fenlalio.CommonLibrary.Services.Implementation;
     using Fenlalio.CommonLibrary.SOA;
     using System;
-    using Fenlalio.CommonLibrary.Enum;
     using System.Collections.Generic;    
     using Fenlalio.CommonLibrary.Collections; 
     

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Security;
 
-using Vortal.Communication.Library.IDispatcherAgent;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using AlneDex.Services.Communication.Contracts;
@@ -76,7 +75,7 @@ namespace AlneDex.Communication.Dispatcher.Client
                                             // from the AlneDex entities enum, not from the imported
                                             // AddressFieldNameEnum used for the sender field.
                                             // Routing uses appId, written as its decimal digits.
-                                            Name = AlneDex.CommonBusiness.Entities.AddressFieldNameEnum.Dispatching_Type,
+                                            Name = Fenlalio.CommonLibrary.Entities.Communications.AddressFieldNameEnum.Dispatching_Type,
                                             Value = appId.ToString()
                                          }
                                        }  
@@ -121,7 +120,7 @@ namespace AlneDex.Communication.Dispatcher.Client
                               Type = CommunicationAddressTypeEnum.EServiceId,
                               Fields = new EntityList<CommunicationAddressField>(){
                                        new CommunicationAddressField{
-                                            Name = AlneDex.CommonBusiness.Entities.AddressFieldNameEnum.Dispatching_Type,
+                                            Name = Fenlalio.CommonLibrary.Entities.Communications.AddressFieldNameEnum.Dispatching_Type,
                                             Value = appId.ToString()
                                          }
                                        }  
@@ -163,7 +162,7 @@ namespace AlneDex.Communication.Dispatcher.Client
                                             // publish, not an application id. The recipient
                                             // therefore depends on
                                             // annualPurchasingPlanToPublishId.
-                                            Name = AlneDex.CommonBusiness.Entities.AddressFieldNameEnum.Dispatching_Type,
+                                            Name = Fenlalio.CommonLibrary.Entities.Communications.AddressFieldNameEnum.Dispatching_Type,
                                             Value = annualPurchasingPlanToPublishId.ToString()
                                          }
                                        }  
@@ -209,7 +208,7 @@ namespace AlneDex.Communication.Dispatcher.Client
                               Type = CommunicationAddressTypeEnum.EServiceId,
                               Fields = new EntityList<CommunicationAddressField>(){
                                        new CommunicationAddressField{
-                                            Name = AlneDex.CommonBusiness.Entities.AddressFieldNameEnum.Dispatching_Type,
+                                            Name = Fenlalio.CommonLibrary.Entities.Communications.AddressFieldNameEnum.Dispatching_Type,
                                             Value = appId.ToString()
                                          }
                                        }  
@@ -271,7 +270,7 @@ namespace AlneDex.Communication.Dispatcher.Client
                 Type = CommunicationAddressTypeEnum.DefaultPortalId,
                 Fields = new EntityList<CommunicationAddressField>(){
                              new CommunicationAddressField{
-                             Name = AlneDex.CommonBusiness.Entities.AddressFieldNameEnum.Dispatching_Type,
+                             Name = Fenlalio.CommonLibrary.Entities.Communications.AddressFieldNameEnum.Dispatching_Type,
                              Value = appId
                                }
                             }

@@ -2,12 +2,7 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.Entities.Configuration;
-using Fenlalio.CommonLibrary.Entities.Log;
-using Fenlalio.CommonLibrary.Entities.Messaging.Notifications;
-using Fenlalio.CommonLibrary.Entities.Messaging.Notifications.SecondLevelEntities;
-using Fenlalio.Communication.Library.IDispatcherAgent;
 
-using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 

@@ -2,13 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 
-using Fenlalio.Communication.Library.IDispatcherAgent;
 using Fenlalio.CommonLibrary.Entities.Communications;
 
-using AlneDex.CommonBusiness.Entities.Entities;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.SaveObjects;
-using Fenlalio.CommonLibrary.Common.Utils.TypeUtils;
 
 namespace AlneDex.Communication.Dispatcher.Client {
     public partial class ClientDispatcher {
@@ -115,7 +111,7 @@ namespace AlneDex.Communication.Dispatcher.Client {
             // The company and user codes are passed both inside the payload and as named arguments
             // to Send.
             return Send(senderAddress, receiversAddress, contentData, AcknowledgeTypeEnum.BussinesClassesConfirmation,
-                true, ContentTypeEnum.XmlWithoutConfirmationFile, className, true, false, companyCode: companyCode, userCode: userCode);
+                true, ContentTypeEnum.XmlWithoutConfirmationFile, className, true, false, senderCompanyCode: companyCode, senderUserCode: userCode);
         }
 
         #endregion Publish Bidders Replies List
@@ -162,7 +158,7 @@ namespace AlneDex.Communication.Dispatcher.Client {
 
 
             return Send(senderAddress, receiversAddress, contentData, AcknowledgeTypeEnum.BussinesClassesConfirmation,
-                true, ContentTypeEnum.BinaryBcpBySaveObjectId, className, true, false, companyCode: companyCode, userCode: userCode);
+                true, ContentTypeEnum.BinaryBcpBySaveObjectId, className, true, false, senderCompanyCode: companyCode, senderUserCode: userCode);
         }
 
         public bool SendImportRequestLots(string companyCode, string userCode, string languageCode, string cultureCode,
@@ -204,7 +200,7 @@ namespace AlneDex.Communication.Dispatcher.Client {
 
 
             return Send(senderAddress, receiversAddress, contentData, AcknowledgeTypeEnum.BussinesClassesConfirmation,
-                true, ContentTypeEnum.BinaryBcpBySaveObjectId, className, true, false, companyCode: companyCode, userCode: userCode);
+                true, ContentTypeEnum.BinaryBcpBySaveObjectId, className, true, false, senderCompanyCode: companyCode, senderUserCode: userCode);
         }
 
         #endregion Request Import Lots

@@ -1,11 +1,6 @@
 using System.Collections.Generic;
-using AlneDex.CommonBusiness.Entities.Communications;
-using AlneDex.CommonBusiness.Entities.Search.Document;
-using Fenlalio.CommonLibrary.Common.Communications;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Communications;
-using Fenlalio.CommonLibrary.Entities.Search;
-using Fenlalio.CommonLibrary.Services.Implementation.Extensions;
 
 namespace AlneDex.Communication.Dispatcher.Client
 {

@@ -2,17 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using AlneDex.CommonBusiness.Entities.Communications;
-using AlneDex.CommonBusiness.Entities.Search;
 using AlneDex.Services.Communication.Contracts;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Communications;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Communications;
-using Fenlalio.CommonLibrary.Entities.Search;
-using Fenlalio.CommonLibrary.Services.Implementation.Extensions;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Entities.Search.ExpressionsTree;
 
 namespace AlneDex.Communication.Dispatcher.Client
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
 using Fenlalio.Communication.Library.DispatcherAgent;
-using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

@@ -1,0 +1,27 @@
+namespace Fenlalio.CommonLibrary.Entities.Communications
+{
+    /// <summary>
+    /// The acknowledgement a sender asks of the recipients.
+    /// </summary>
+    public enum AcknowledgeTypeEnum
+    {
+        BussinesClassesConfirmation,
+        Conf,
+        DeliveryAcknowledgement,
+        Fire,
+        NoAck,
+        NoAcknowledge,
+        None,
+        Not,
+        NotificationConfirmation,
+        OnException,
+        OnSuccess,
+        Positive,
+        ReceiveProcessingAcknowledgement,
+        ReceivedAndUnderstood,
+        Security,
+        Sync,
+        Task,
+        Transport
+    }
+}

@@ -1,0 +1,8 @@
+namespace Fenlalio.CommonLibrary.Entities.Communications
+{
+    public enum InterestTypeEnum
+    {
+        Comertial,
+        Informative
+    }
+}

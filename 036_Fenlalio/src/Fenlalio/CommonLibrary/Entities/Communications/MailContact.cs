@@ -1,0 +1,7 @@
+namespace Fenlalio.CommonLibrary.Entities.Communications
+{
+    public class MailContact : BaseEntity
+    {
+        public string EmailAddress { get; set; }
+    }
+}

@@ -1,0 +1,46 @@
+namespace Fenlalio.CommonLibrary.Entities.Communications
+{
+    /// <summary>
+    /// A communication waiting in, or delivered from, the outbox.
+    /// </summary>
+    public class OutboxItem : OutboxItemGenerated
+    {
+        /// <summary>
+        /// Messages whose senders wait for an answer go first, fire-and-forget ones last.
+        /// </summary>
+        public void SetOutboxPriority()
+        {
+            switch (AcknowledgeType)
+            {
+                case AcknowledgeTypeEnum.Sync:
+                case AcknowledgeTypeEnum.Security:
+                case AcknowledgeTypeEnum.ReceivedAndUnderstood:
+                    Priority = OutboxPriorityEnum.High;
+                    break;
+                case AcknowledgeTypeEnum.NoAck:
+                case AcknowledgeTypeEnum.NoAcknowledge:
+                case AcknowledgeTypeEnum.None:
+                case AcknowledgeTypeEnum.Fire:
+                    Priority = OutboxPriorityEnum.Low;
+                    break;
+                default:
+                    Priority = OutboxPriorityEnum.Normal;
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Marks the item failed because no agent delivers content of the given class.
+        /// </summary>
+        public void SetFailedStateToItem(string contentClassName)
+        {
+            State = OutboxStateEnum.Failed;
+            FailureReason = "No dispatcher agent is registered for '" + contentClassName + "'.";
+        }
+
+        public void Persist()
+        {
+            Repository.Save(this);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Fenlalio.CommonLibrary.Entities.Communications
+{
+    /// <summary>
+    /// Life cycle of an outbox item: queued, being delivered, delivered or failed.
+    /// </summary>
+    public enum OutboxStateEnum
+    {
+        Pending,
+        Processing,
+        Processed,
+        Failed
+    }
+}

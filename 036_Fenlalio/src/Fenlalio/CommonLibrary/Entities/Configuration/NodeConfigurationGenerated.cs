@@ -1,0 +1,26 @@
+namespace Fenlalio.CommonLibrary.Entities.Configuration
+{
+    public abstract class NodeConfigurationGenerated : BaseEntity
+    {
+        public const string dataBaseName = "FenlalioCommunity";
+
+        private static NodeConfigurationRepository repository;
+
+        public string NodeUniqueId { get; set; }
+
+        public NodeTypeEnum NodeType { get; set; }
+
+        public static NodeConfigurationRepository Repository
+        {
+            get
+            {
+                if (repository == null)
+                {
+                    repository = new NodeConfigurationRepository(dataBaseName);
+                }
+                return repository;
+            }
+            set { repository = value; }
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Fenlalio.CommonLibrary.Entities.Configuration
+{
+    public enum NodeTypeEnum
+    {
+        Community,
+        MarketPlace
+    }
+}

@@ -1,0 +1,9 @@
+namespace Fenlalio.CommonLibrary.Entities.Messages
+{
+    /// <summary>
+    /// A message published to other parties.
+    /// </summary>
+    public class Message : BaseEntity
+    {
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Configuration;
+using System.IO;
+using System.Text;
+using Fenlalio.CommonLibrary.Entities.Communications;
+
+namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
+{
+    /// <summary>
+    /// Dispatcher work shared by the clients.
+    /// </summary>
+    public class CommonClientDispatcher
+    {
+        /// <summary>
+        /// Content longer than the "Dispatcher.MaxContentLength" setting is stored as a file in the
+        /// "Dispatcher.ArchivePath" folder; the content then becomes the file's key and its type
+        /// ArchiveReference. Without those settings the content stays as it is.
+        /// </summary>
+        public static void ValidateAndStoreContentData(ref string contentData, ref ContentTypeEnum contentType)
+        {
+            string archivePath = ConfigurationManager.AppSettings["Dispatcher.ArchivePath"];
+            string maxLength = ConfigurationManager.AppSettings["Dispatcher.MaxContentLength"];
+            if (contentData == null || string.IsNullOrEmpty(archivePath) || string.IsNullOrEmpty(maxLength)
+                || contentData.Length <= int.Parse(maxLength))
+            {
+                return;
+            }
+
+            string key = Guid.NewGuid().ToString("N");
+            Directory.CreateDirectory(archivePath);
+            File.WriteAllText(Path.Combine(archivePath, key), contentData, Encoding.UTF8);
+            contentData = key;
+            contentType = ContentTypeEnum.ArchiveReference;
+        }
+    }
+}
