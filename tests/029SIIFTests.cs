@@ -263,5 +263,16 @@ namespace AlneDex.Tests
             Assert.That(result[0].Data.ServiceCode, Is.EqualTo("NO_SUCH_MAP"));
             Assert.That(((FenlalioMetadata)result[0].Data.Items[0]).PropertyValue, Is.EqualTo("EXCEPTION"));
         }
+
+        [Test]
+        public void WebService_ReportsAMissingSetting_AsItsKeyInTheStatus()
+        {
+            // User, password and consecutive are configured (the user for the CDP context only);
+            // the certificate paths are not.
+            FenlalioSIIFData result = new SIIFIntegration().GetCDPInfoForBuyerDossier(new FenlalioSIIFData(), new FenlalioSIIFData());
+
+            Assert.That(((FenlalioMetadata)result.Items[0]).PropertyValue, Is.EqualTo("rutaCertificadoSIIF"));
+            Assert.That(((FenlalioMetadata)result.Items[1]).PropertyValue, Is.EqualTo("Configuration value not found!"));
+        }
     }
 }
