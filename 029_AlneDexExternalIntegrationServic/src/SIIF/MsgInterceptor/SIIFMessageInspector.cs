@@ -43,10 +43,11 @@ namespace AlneDex.ExternalIntegration.Services.Host.SIIF.MsgInterceptor
 
             XmlElement field = FirstElement(envelope.GetElementsByTagName(ExternalSignatureField, "*"));
             XmlElement body = FirstElement(envelope.DocumentElement.GetElementsByTagName("Body", envelope.DocumentElement.NamespaceURI));
-            if (field != null && field.InnerText.Length == 0 && body != null && body.FirstChild != null)
+            XmlElement payload = body == null ? null : FirstElement(body.SelectNodes("*"));
+            if (field != null && field.InnerText.Length == 0 && payload != null)
             {
                 var content = new XmlDocument { PreserveWhitespace = true };
-                content.AppendChild(content.ImportNode(body.FirstChild, true));
+                content.AppendChild(content.ImportNode(payload, true));
                 XmlDocument externalSignature = new SIIFXmlDsigEnvelopingToSignObject(content, externalUserCertificate)
                     .signMessage(ExternalSignatureObjectId, "UTF-8");
                 field.RemoveAttribute("nil", XmlSchemaInstanceNamespace);
