@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Text;
+using System.Threading.Tasks;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography.Xml;
@@ -67,21 +70,6 @@ namespace AlneDex.Tests
             return doc;
         }
 
-        private static XmlDocument ToXml(Message message)
-        {
-            var doc = new XmlDocument { PreserveWhitespace = true };
-            using (var stream = new MemoryStream())
-            {
-                using (XmlWriter writer = XmlWriter.Create(stream))
-                {
-                    message.WriteMessage(writer);
-                }
-                stream.Position = 0;
-                doc.Load(stream);
-            }
-            return doc;
-        }
-
         private static Message ToMessage(XmlDocument doc)
         {
             return Message.CreateMessage(XmlReader.Create(new StringReader(doc.OuterXml)), int.MaxValue, MessageVersion.Soap11);
@@ -129,27 +117,6 @@ namespace AlneDex.Tests
             var e = Assert.Throws<SIIFException>(() => new SIIFXmlDsigEnvelopedToSignObject((XmlDocument)null, NewCertificate("signer")));
             Assert.That(e.SIIFStatus, Is.EqualTo("NullSourceXMLPath"));
             Assert.That(e.SIIFMessage, Is.EqualTo(e.InnerException.Message));
-        }
-
-        [Test]
-        public void MessageInspector_SignsTheExternalUserFieldAndTheEnvelope()
-        {
-            X509Certificate2 wse = NewCertificate("wse"), user = NewCertificate("user");
-            var inspector = new SIIFMessageInspector(NewCertificate("siif"), wse, user);
-            Message request = ToMessage(Load(
-                "<s:Envelope xmlns:s=\"" + SoapNs + "\"><s:Header><h:encabezadoSOAPContextoExterno xmlns:h=\"" + CoreNs + "\">" +
-                "<h:loginUsuarioSIIF>u</h:loginUsuarioSIIF><h:firmaDigitalUsuarioExterno></h:firmaDigitalUsuarioExterno>" +
-                "</h:encabezadoSOAPContextoExterno></s:Header><s:Body><consultaCDPEnt><codCDP>42</codCDP></consultaCDPEnt></s:Body></s:Envelope>"));
-
-            inspector.BeforeSendRequest(ref request, null);
-
-            XmlDocument sent = ToXml(request);
-            var envelopeSignature = (XmlElement)sent.GetElementsByTagName("Signature", SignedXml.XmlDsigNamespaceUrl)[0];
-            Assert.That(Verifies(sent, envelopeSignature, wse), Is.True);
-
-            XmlDocument userSignature = Load(sent.GetElementsByTagName("firmaDigitalUsuarioExterno", CoreNs)[0].InnerText);
-            Assert.That(Verifies(userSignature, userSignature.DocumentElement, user), Is.True);
-            Assert.That(userSignature.GetElementsByTagName("codCDP")[0].InnerText, Is.EqualTo("42"));
         }
 
         private class Subscriber : iSIIFWSResponserSubscriber
@@ -273,6 +240,59 @@ namespace AlneDex.Tests
 
             Assert.That(((FenlalioMetadata)result.Items[0]).PropertyValue, Is.EqualTo("rutaCertificadoSIIF"));
             Assert.That(((FenlalioMetadata)result.Items[1]).PropertyValue, Is.EqualTo("Configuration value not found!"));
+        }
+
+        [Test]
+        public void WebService_QueriesSIIFWithASignedRequestAndMapsTheReply()
+        {
+            X509Certificate2 wse = NewCertificate("wse"), user = NewCertificate("user");
+            const string dir = "/tmp/alnedex-siif-tests/";
+            Directory.CreateDirectory(dir);
+            File.WriteAllBytes(dir + "siif.cer", NewCertificate("siif").Export(X509ContentType.Cert));
+            File.WriteAllBytes(dir + "wse.pfx", wse.Export(X509ContentType.Pkcs12, "pw"));
+            File.WriteAllBytes(dir + "user.pfx", user.Export(X509ContentType.Pkcs12, "pw"));
+
+            string received = null;
+            using (var listener = new HttpListener())
+            {
+                listener.Prefixes.Add("http://127.0.0.1:18765/siif/avf/");
+                listener.Start();
+                Task server = Task.Run(() =>
+                {
+                    HttpListenerContext context = listener.GetContext();
+                    using (var reader = new StreamReader(context.Request.InputStream))
+                    {
+                        received = reader.ReadToEnd();
+                    }
+                    byte[] reply = Encoding.UTF8.GetBytes(
+                        "<s:Envelope xmlns:s=\"" + SoapNs + "\"><s:Body><mensajeConsultaAVFSal xmlns=\"http://mhcp.siif.servicio/\">" +
+                        "<consultaAVFSal xmlns=\"http://www.minhacienda.gov.co/GEL-XML/1.0/schemas/Proyectos/SIIFNacion/EPG\">" +
+                        "<estado>EXITO</estado><mensaje>found</mensaje></consultaAVFSal></mensajeConsultaAVFSal></s:Body></s:Envelope>");
+                    context.Response.ContentType = "text/xml; charset=utf-8";
+                    context.Response.OutputStream.Write(reply, 0, reply.Length);
+                    context.Response.Close();
+                });
+
+                var input = new FenlalioSIIFData();
+                input.Items.Add(new FenlalioMetadata { PropertyName = "codAVF", PropertyValue = "123" });
+                FenlalioSIIFData result = new SIIFIntegration().GetAVFInfoForBuyerDossier(new FenlalioSIIFData(), input);
+                server.Wait(TimeSpan.FromSeconds(10));
+
+                Dictionary<string, string> items = result.Items.Cast<FenlalioMetadata>().ToDictionary(i => i.PropertyName, i => i.PropertyValue);
+                Assert.That(items["estado"], Is.EqualTo("EXITO"), items.ContainsKey("mensaje") ? items["mensaje"] : null);
+                Assert.That(items["mensaje"], Is.EqualTo("found"));
+            }
+
+            XmlDocument request = Load(received);
+            Assert.That(request.GetElementsByTagName("loginUsuarioSIIF", CoreNs)[0].InnerText, Is.EqualTo("avf-user"));
+            Assert.That(request.GetElementsByTagName("consecutivo", CoreNs)[0].InnerText, Is.EqualTo("7"));
+            Assert.That(request.GetElementsByTagName("codAVF", "*")[0].InnerText, Is.EqualTo("123"));
+            var envelopeSignature = (XmlElement)request.GetElementsByTagName("Signature", SignedXml.XmlDsigNamespaceUrl)[0];
+            Assert.That(Verifies(request, envelopeSignature, wse), Is.True);
+            XmlDocument userSignature = Load(request.GetElementsByTagName("firmaDigitalUsuarioExterno", CoreNs)[0].InnerText);
+            Assert.That(Verifies(userSignature, userSignature.DocumentElement, user), Is.True);
+            Assert.That(userSignature.GetElementsByTagName("codAVF", "*")[0].InnerText, Is.EqualTo("123"));
+            Directory.Delete(dir, true);
         }
     }
 }

@@ -39,6 +39,8 @@ namespace AlneDex.ExternalIntegration.Services.Host.SIIF.MsgInterceptor
         /// </summary>
         public object BeforeSendRequest(ref Message request, IClientChannel channel)
         {
+            var headers = new MessageHeaders(request.Headers);
+            var properties = new MessageProperties(request.Properties);
             XmlDocument envelope = ToXml(request);
 
             XmlElement field = FirstElement(envelope.GetElementsByTagName(ExternalSignatureField, "*"));
@@ -64,7 +66,7 @@ namespace AlneDex.ExternalIntegration.Services.Host.SIIF.MsgInterceptor
                 signed.DocumentElement.PrependChild(header);
             }
             header.AppendChild(signed.DocumentElement.LastChild);
-            request = ToMessage(signed, request);
+            request = new SignedMessage(signed, headers, properties);
             return null;
         }
 
@@ -131,6 +133,54 @@ namespace AlneDex.ExternalIntegration.Services.Host.SIIF.MsgInterceptor
                 document.Load(stream);
             }
             return document;
+        }
+
+        /// <summary>
+        /// Writes the signed envelope exactly as it was signed; a message read back from it would
+        /// have its headers written anew, with namespace declarations moved, which breaks the
+        /// signature. Headers and properties keep the addressing of the original request.
+        /// </summary>
+        private class SignedMessage : Message
+        {
+            private readonly XmlDocument envelope;
+            private readonly MessageHeaders headers;
+            private readonly MessageProperties properties;
+
+            public SignedMessage(XmlDocument envelope, MessageHeaders headers, MessageProperties properties)
+            {
+                this.envelope = envelope;
+                this.headers = headers;
+                this.properties = properties;
+            }
+
+            public override MessageHeaders Headers
+            {
+                get { return headers; }
+            }
+
+            public override MessageProperties Properties
+            {
+                get { return properties; }
+            }
+
+            public override MessageVersion Version
+            {
+                get { return headers.MessageVersion; }
+            }
+
+            protected override void OnWriteMessage(XmlDictionaryWriter writer)
+            {
+                envelope.DocumentElement.WriteTo(writer);
+            }
+
+            protected override void OnWriteBodyContents(XmlDictionaryWriter writer)
+            {
+                XmlElement body = FirstElement(envelope.DocumentElement.GetElementsByTagName("Body", envelope.DocumentElement.NamespaceURI));
+                foreach (XmlNode node in body.ChildNodes)
+                {
+                    node.WriteTo(writer);
+                }
+            }
         }
 
         // The new message reads from its own stream, which must stay open while it lives.
