@@ -1,3 +1,4 @@
+using System;
 using System.Configuration;
 
 namespace Fenlalio.CommonLibrary.Common
@@ -7,9 +8,16 @@ namespace Fenlalio.CommonLibrary.Common
     /// </summary>
     public static class CommonSettings
     {
-        public static string ApplicationName
+        /// <summary>
+        /// The application this process runs as; the first application when none is set.
+        /// </summary>
+        public static ApplicationNamesEnum ApplicationName
         {
-            get { return ConfigurationManager.AppSettings["ApplicationName"]; }
+            get
+            {
+                string value = ConfigurationManager.AppSettings["ApplicationName"];
+                return string.IsNullOrEmpty(value) ? default(ApplicationNamesEnum) : (ApplicationNamesEnum)Enum.Parse(typeof(ApplicationNamesEnum), value);
+            }
         }
 
         public static string SystemCompanyCode

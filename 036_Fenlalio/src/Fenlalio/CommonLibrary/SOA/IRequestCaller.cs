@@ -1,16 +1,17 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
 namespace Fenlalio.CommonLibrary.SOA
 {
     /// <summary>
-    /// Who makes a request: company, user and the culture and language they work in.
+    /// The context a service request is made from (a business transaction, a controller ...): the
+    /// request message takes its application, session and process info from it.
     /// </summary>
     public interface IRequestCaller
     {
-        string GetCompanyCode();
+        ApplicationInfo ApplicationInfo { get; }
 
-        string GetUserCode();
+        SessionInfo SessionInfo { get; }
 
-        string GetCultureCode();
-
-        string GetLanguageCode();
+        ProcessInfo ProcessInfo { get; }
     }
 }
