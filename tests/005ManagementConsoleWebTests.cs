@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
@@ -26,14 +27,46 @@ namespace AlneDex.Tests
             }
         }
 
-        private static RouteData Resolve(RouteCollection routes, string appRelativeUrl)
+        /// <summary>
+        /// Resolves URLs through the console's routes in an AppDomain of its own: routing starts
+        /// Mono's HttpRuntime, which turns the configuration of its domain over to web.config, and
+        /// the other tests read App.config.
+        /// </summary>
+        private sealed class RouteProbe : MarshalByRefObject
         {
-            var request = new Mock<HttpRequestBase>();
-            request.Setup(r => r.AppRelativeCurrentExecutionFilePath).Returns(appRelativeUrl);
-            request.Setup(r => r.PathInfo).Returns("");
-            var context = new Mock<HttpContextBase>();
-            context.Setup(c => c.Request).Returns(request.Object);
-            return routes.GetRouteData(context.Object);
+            public string[] Resolve(string appRelativeUrl, string[] routeNames)
+            {
+                var routes = new ConsoleApplication().Routes();
+                var request = new Mock<HttpRequestBase>();
+                request.Setup(r => r.AppRelativeCurrentExecutionFilePath).Returns(appRelativeUrl);
+                request.Setup(r => r.PathInfo).Returns("");
+                var context = new Mock<HttpContextBase>();
+                context.Setup(c => c.Request).Returns(request.Object);
+                RouteData data = routes.GetRouteData(context.Object);
+                return new[]
+                {
+                    routeNames.FirstOrDefault(name => routes[name] == data.Route),
+                    string.Join(",", data.Values.Select(v => v.Key + "=" + v.Value)),
+                    data.DataTokens.ContainsKey("area") ? (string)data.DataTokens["area"] : null,
+                    data.RouteHandler is StopRoutingHandler ? "stop" : null,
+                };
+            }
+        }
+
+        private static readonly string[] RouteNames = { "Home_Default", "Administration1", "Grid", "Tree" };
+
+        private static string[] Resolve(string appRelativeUrl)
+        {
+            AppDomain domain = AppDomain.CreateDomain("routes", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                var probe = (RouteProbe)domain.CreateInstanceAndUnwrap(typeof(RouteProbe).Assembly.FullName, typeof(RouteProbe).FullName);
+                return probe.Resolve(appRelativeUrl, RouteNames);
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
         }
 
         [Test]
@@ -81,30 +114,23 @@ namespace AlneDex.Tests
         [TestCase("~/Users/List/Items/GO_TO_PAGE/3", "Tree")]
         public void Url_IsTakenByTheFirstRouteThatMatchesIt(string url, string routeName)
         {
-            RouteCollection routes = new ConsoleApplication().Routes();
-
-            Assert.AreSame(routes[routeName], Resolve(routes, url).Route);
+            Assert.AreEqual(routeName, Resolve(url)[0]);
         }
 
         [Test]
         public void TreeRoute_FillsEmptySegmentsWithItsDefaults()
         {
-            RouteData data = Resolve(new ConsoleApplication().Routes(), "~/Users/List");
+            string[] data = Resolve("~/Users/List");
 
-            Assert.AreEqual("Users", data.Values["controller"]);
-            Assert.AreEqual("List", data.Values["action"]);
-            Assert.AreEqual("Dummy", data.Values["treename"]);
-            Assert.AreEqual("OPEN_NODE", data.Values["treeaction"]);
-            Assert.AreEqual("0", data.Values["argument"]);
-            Assert.IsFalse(data.DataTokens.ContainsKey("area"));
+            Assert.AreEqual("Tree", data[0]);
+            Assert.AreEqual("controller=Users,action=List,treename=Dummy,treeaction=OPEN_NODE,argument=0", data[1]);
+            Assert.IsNull(data[2]);
         }
 
         [Test]
         public void AxdRequest_IsLeftToItsHandler_NotTakenByTheTreeRoute()
         {
-            RouteData data = Resolve(new ConsoleApplication().Routes(), "~/WebResource.axd");
-
-            Assert.IsInstanceOf<StopRoutingHandler>(data.RouteHandler);
+            Assert.AreEqual("stop", Resolve("~/WebResource.axd")[3]);
         }
 
         private static string FindWebRoot()
