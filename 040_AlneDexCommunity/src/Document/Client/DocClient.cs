@@ -60,7 +60,7 @@ namespace AlneDex.Community.Document.Client
             using (var client = new AlneDex.Community.User.Client.UsersServiceClient())
             {
                 var request = new AlneDex.Community.User.Client.RequestMessageInfo();
-                request.ApplicatioName = "UserClient";
+                request.ApplicationName = AlneDex.Community.User.Client.ApplicationNamesEnum.Community;
                 request.CompanyCode = companycode;
                 request.UserCode = usercode;
 

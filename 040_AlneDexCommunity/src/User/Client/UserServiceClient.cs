@@ -9,7 +9,7 @@ namespace AlneDex.Community.User.Client {
     public partial class GetLastModifiedUsersByCompanyRequestMessage {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.alnedex.pt/community/Users", Order=0)]
-        public AlneDex.Community.Generic.Client.RequestMessageInfo Info;
+        public AlneDex.Community.User.Client.RequestMessageInfo Info;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.alnedex.pt/community/Users", Order=1)]
         public GetLastModifiedUsersByCompanyQueryParameters QueryParameters;
@@ -17,7 +17,7 @@ namespace AlneDex.Community.User.Client {
         public GetLastModifiedUsersByCompanyRequestMessage() {
         }
         
-        public GetLastModifiedUsersByCompanyRequestMessage(AlneDex.Community.Generic.Client.RequestMessageInfo Info, GetLastModifiedUsersByCompanyQueryParameters QueryParameters) {
+        public GetLastModifiedUsersByCompanyRequestMessage(AlneDex.Community.User.Client.RequestMessageInfo Info, GetLastModifiedUsersByCompanyQueryParameters QueryParameters) {
             this.Info = Info;
             this.QueryParameters = QueryParameters;
         }
@@ -47,7 +47,7 @@ namespace AlneDex.Community.User.Client {
     public partial class MembershipGetByUserRequestMessage {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.alnedex.pt/community/Users", Order=0)]
-        public AlneDex.Community.Generic.Client.RequestMessageInfo Info;
+        public AlneDex.Community.User.Client.RequestMessageInfo Info;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.alnedex.pt/community/Users", Order=1)]
         public System.Nullable<bool> IsToSendRequest;
@@ -61,7 +61,7 @@ namespace AlneDex.Community.User.Client {
         public MembershipGetByUserRequestMessage() {
         }
         
-        public MembershipGetByUserRequestMessage(AlneDex.Community.Generic.Client.RequestMessageInfo Info, System.Nullable<bool> IsToSendRequest, string UserCode, System.Nullable<long> UserId) {
+        public MembershipGetByUserRequestMessage(AlneDex.Community.User.Client.RequestMessageInfo Info, System.Nullable<bool> IsToSendRequest, string UserCode, System.Nullable<long> UserId) {
             this.Info = Info;
             this.IsToSendRequest = IsToSendRequest;
             this.UserCode = UserCode;
@@ -93,7 +93,7 @@ namespace AlneDex.Community.User.Client {
     public partial class GetUserNamesByCodesRequestMessage {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.alnedex.pt/community/Users", Order=0)]
-        public AlneDex.Community.Generic.Client.RequestMessageInfo Info;
+        public AlneDex.Community.User.Client.RequestMessageInfo Info;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.alnedex.pt/community/Users", Order=1)]
         public GetUserNamesByCodesQueryParameters QueryParameters;
@@ -101,7 +101,7 @@ namespace AlneDex.Community.User.Client {
         public GetUserNamesByCodesRequestMessage() {
         }
         
-        public GetUserNamesByCodesRequestMessage(AlneDex.Community.Generic.Client.RequestMessageInfo Info, GetUserNamesByCodesQueryParameters QueryParameters) {
+        public GetUserNamesByCodesRequestMessage(AlneDex.Community.User.Client.RequestMessageInfo Info, GetUserNamesByCodesQueryParameters QueryParameters) {
             this.Info = Info;
             this.QueryParameters = QueryParameters;
         }
@@ -131,12 +131,12 @@ namespace AlneDex.Community.User.Client {
     public partial class InitLoginModelRequestMessage {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.alnedex.pt/community/Users", Order=0)]
-        public AlneDex.Community.Generic.Client.RequestMessageInfo Info;
+        public AlneDex.Community.User.Client.RequestMessageInfo Info;
         
         public InitLoginModelRequestMessage() {
         }
         
-        public InitLoginModelRequestMessage(AlneDex.Community.Generic.Client.RequestMessageInfo Info) {
+        public InitLoginModelRequestMessage(AlneDex.Community.User.Client.RequestMessageInfo Info) {
             this.Info = Info;
         }
     }
@@ -158,7 +158,7 @@ namespace AlneDex.Community.User.Client {
     public partial class GetUserByUserAccessCodeRequestMessage {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.alnedex.pt/community/Users", Order=0)]
-        public AlneDex.Community.Generic.Client.RequestMessageInfo Info;
+        public AlneDex.Community.User.Client.RequestMessageInfo Info;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.alnedex.pt/community/Users", Order=1)]
         public string UserAccessCode;
@@ -166,7 +166,7 @@ namespace AlneDex.Community.User.Client {
         public GetUserByUserAccessCodeRequestMessage() {
         }
         
-        public GetUserByUserAccessCodeRequestMessage(AlneDex.Community.Generic.Client.RequestMessageInfo Info, string UserAccessCode) {
+        public GetUserByUserAccessCodeRequestMessage(AlneDex.Community.User.Client.RequestMessageInfo Info, string UserAccessCode) {
             this.Info = Info;
             this.UserAccessCode = UserAccessCode;
         }
@@ -202,7 +202,7 @@ namespace AlneDex.Community.User.Client {
         public System.Nullable<bool> GetAuditFields;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.alnedex.pt/community/Users", Order=2)]
-        public AlneDex.Community.Generic.Client.RequestMessageInfo Info;
+        public AlneDex.Community.User.Client.RequestMessageInfo Info;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.alnedex.pt/community/Users", Order=3)]
         public string UserOldId;
@@ -210,7 +210,7 @@ namespace AlneDex.Community.User.Client {
         public UserGetUsersByOldIdAndCompanyCodeRequestMessage() {
         }
         
-        public UserGetUsersByOldIdAndCompanyCodeRequestMessage(string CompanyCode, System.Nullable<bool> GetAuditFields, AlneDex.Community.Generic.Client.RequestMessageInfo Info, string UserOldId) {
+        public UserGetUsersByOldIdAndCompanyCodeRequestMessage(string CompanyCode, System.Nullable<bool> GetAuditFields, AlneDex.Community.User.Client.RequestMessageInfo Info, string UserOldId) {
             this.CompanyCode = CompanyCode;
             this.GetAuditFields = GetAuditFields;
             this.Info = Info;
@@ -242,7 +242,7 @@ namespace AlneDex.Community.User.Client {
     public partial class GetPasswordPolicyByCodeInMarketplaceRequestMessage {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.alnedex.pt/community/Users", Order=0)]
-        public AlneDex.Community.Generic.Client.RequestMessageInfo Info;
+        public AlneDex.Community.User.Client.RequestMessageInfo Info;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.alnedex.pt/community/Users", Order=1)]
         public GetPasswordPolicyByCodeInMarketplaceQueryParameters QueryParameters;
@@ -250,7 +250,7 @@ namespace AlneDex.Community.User.Client {
         public GetPasswordPolicyByCodeInMarketplaceRequestMessage() {
         }
         
-        public GetPasswordPolicyByCodeInMarketplaceRequestMessage(AlneDex.Community.Generic.Client.RequestMessageInfo Info, GetPasswordPolicyByCodeInMarketplaceQueryParameters QueryParameters) {
+        public GetPasswordPolicyByCodeInMarketplaceRequestMessage(AlneDex.Community.User.Client.RequestMessageInfo Info, GetPasswordPolicyByCodeInMarketplaceQueryParameters QueryParameters) {
             this.Info = Info;
             this.QueryParameters = QueryParameters;
         }
@@ -280,12 +280,12 @@ namespace AlneDex.Community.User.Client {
     public partial class InitCertificateAssociateModelRequestMessage {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.alnedex.pt/community/Users", Order=0)]
-        public AlneDex.Community.Generic.Client.RequestMessageInfo Info;
+        public AlneDex.Community.User.Client.RequestMessageInfo Info;
         
         public InitCertificateAssociateModelRequestMessage() {
         }
         
-        public InitCertificateAssociateModelRequestMessage(AlneDex.Community.Generic.Client.RequestMessageInfo Info) {
+        public InitCertificateAssociateModelRequestMessage(AlneDex.Community.User.Client.RequestMessageInfo Info) {
             this.Info = Info;
         }
     }
@@ -355,12 +355,12 @@ namespace AlneDex.Community.User.Client {
         public CustomListDataContractOfCertificateRequestUpdateHsaBOZ_PS EntitiesToUpdate;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.alnedex.pt/community/Users", Order=3)]
-        public AlneDex.Community.Generic.Client.RequestMessageInfo Info;
+        public AlneDex.Community.User.Client.RequestMessageInfo Info;
         
         public CUDCertificateRequestRequestMessage() {
         }
         
-        public CUDCertificateRequestRequestMessage(CustomListDataContractOfCertificateRequestCreateHsaBOZ_PS EntitiesToCreate, CustomListDataContractOflong EntitiesToDelete, CustomListDataContractOfCertificateRequestUpdateHsaBOZ_PS EntitiesToUpdate, AlneDex.Community.Generic.Client.RequestMessageInfo Info) {
+        public CUDCertificateRequestRequestMessage(CustomListDataContractOfCertificateRequestCreateHsaBOZ_PS EntitiesToCreate, CustomListDataContractOflong EntitiesToDelete, CustomListDataContractOfCertificateRequestUpdateHsaBOZ_PS EntitiesToUpdate, AlneDex.Community.User.Client.RequestMessageInfo Info) {
             this.EntitiesToCreate = EntitiesToCreate;
             this.EntitiesToDelete = EntitiesToDelete;
             this.EntitiesToUpdate = EntitiesToUpdate;
@@ -399,12 +399,12 @@ namespace AlneDex.Community.User.Client {
         public string EmailAddress;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.alnedex.pt/community/Users", Order=1)]
-        public AlneDex.Community.Generic.Client.RequestMessageInfo Info;
+        public AlneDex.Community.User.Client.RequestMessageInfo Info;
         
         public GetUserByEmailRequestMessage() {
         }
         
-        public GetUserByEmailRequestMessage(string EmailAddress, AlneDex.Community.Generic.Client.RequestMessageInfo Info) {
+        public GetUserByEmailRequestMessage(string EmailAddress, AlneDex.Community.User.Client.RequestMessageInfo Info) {
             this.EmailAddress = EmailAddress;
             this.Info = Info;
         }
@@ -437,7 +437,7 @@ namespace AlneDex.Community.User.Client {
         public string ControllerScreenCode;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.alnedex.pt/community/Users", Order=1)]
-        public AlneDex.Community.Generic.Client.RequestMessageInfo Info;
+        public AlneDex.Community.User.Client.RequestMessageInfo Info;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.alnedex.pt/community/Users", Order=2)]
         public PasswordPolicySearchQueryParameters InitialSearchParameters;
@@ -451,7 +451,7 @@ namespace AlneDex.Community.User.Client {
         public InitPasswordPolicyManagementBulkActionModelRequestMessage() {
         }
         
-        public InitPasswordPolicyManagementBulkActionModelRequestMessage(string ControllerScreenCode, AlneDex.Community.Generic.Client.RequestMessageInfo Info, PasswordPolicySearchQueryParameters InitialSearchParameters, string LoggedUserCode, string PerpectiveName) {
+        public InitPasswordPolicyManagementBulkActionModelRequestMessage(string ControllerScreenCode, AlneDex.Community.User.Client.RequestMessageInfo Info, PasswordPolicySearchQueryParameters InitialSearchParameters, string LoggedUserCode, string PerpectiveName) {
             this.ControllerScreenCode = ControllerScreenCode;
             this.Info = Info;
             this.InitialSearchParameters = InitialSearchParameters;
