@@ -2,7 +2,13 @@ namespace AlneDex.Community.User.Client {
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="BusinessCertificate", Namespace="http://www.alnedex.pt/community/Users")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CertificateRequest", Namespace="http://www.alnedex.pt/community/Users")]
+    public partial class CertificateRequest : Entity {
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BusinessCertificate", Namespace="http://www.alnedex.pt/commonlibrary/Certificatekb")]
     public partial class BusinessCertificate : Entity {
     }
 

@@ -1,0 +1,147 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using System.Text;
+using System.Threading.Tasks;
+using Doc = AlneDex.Community.Document.Client;
+using Usr = AlneDex.Community.User.Client;
+using NUnit.Framework;
+
+namespace AlneDex.Tests
+{
+    /// <summary>
+    /// The WCF client proxies of AlneDex.Community (users and documents services): what they put
+    /// on the wire and what they read back.
+    /// </summary>
+    [TestFixture]
+    public class CommunityClientTests
+    {
+        private const string SoapEnvelope =
+            "<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>{0}</s:Body></s:Envelope>";
+
+        /// <summary>
+        /// Serves one SOAP call on 127.0.0.1: keeps the request (SOAPAction and body) and answers
+        /// with the given body.
+        /// </summary>
+        private sealed class OneCallSoapServer : IDisposable
+        {
+            private readonly HttpListener _listener = new HttpListener();
+            private readonly Task _serving;
+
+            public string Url { get; private set; }
+            public string SoapAction { get; private set; }
+            public string RequestBody { get; private set; }
+
+            public OneCallSoapServer(string replyBody)
+            {
+                var probe = new TcpListener(IPAddress.Loopback, 0);
+                probe.Start();
+                int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+                probe.Stop();
+                Url = "http://127.0.0.1:" + port + "/service/";
+                _listener.Prefixes.Add(Url);
+                _listener.Start();
+                _serving = Task.Run(() =>
+                {
+                    HttpListenerContext ctx = _listener.GetContext();
+                    SoapAction = ctx.Request.Headers["SOAPAction"];
+                    using (var reader = new StreamReader(ctx.Request.InputStream, Encoding.UTF8))
+                    {
+                        RequestBody = reader.ReadToEnd();
+                    }
+                    byte[] reply = Encoding.UTF8.GetBytes(string.Format(SoapEnvelope, replyBody));
+                    ctx.Response.ContentType = "text/xml; charset=utf-8";
+                    ctx.Response.ContentLength64 = reply.Length;
+                    ctx.Response.OutputStream.Write(reply, 0, reply.Length);
+                    ctx.Response.OutputStream.Close();
+                });
+            }
+
+            public void Dispose()
+            {
+                _serving.Wait(TimeSpan.FromSeconds(10));
+                _listener.Close();
+            }
+        }
+
+        [Test]
+        public void UsersClient_GetUserByUserCode_SendsCodeAndInfoAndReadsTheUser()
+        {
+            const string reply =
+                "<GetUserByUserCodeResponseMessage xmlns=\"http://www.alnedex.pt/community/Users\">" +
+                "<QueryResult xmlns:b=\"http://www.alnedex.pt/commonLibrary/soa\">" +
+                "<b:VersionNumber>3</b:VersionNumber><DisplayName>Ana Sousa</DisplayName>" +
+                "</QueryResult></GetUserByUserCodeResponseMessage>";
+            using (var server = new OneCallSoapServer(reply))
+            {
+                var client = new Usr.UsersServiceClient(new BasicHttpBinding(), new EndpointAddress(server.Url));
+                var info = new Usr.RequestMessageInfo
+                {
+                    ApplicationName = Usr.ApplicationNamesEnum.Community,
+                    CompanyCode = "C001",
+                    UserCode = "U042"
+                };
+
+                Usr.GetUserByUserCodeQueryResultSet user = client.GetUserByUserCode(info, "U777");
+                client.Close();
+
+                Assert.AreEqual("Ana Sousa", user.DisplayName);
+                Assert.AreEqual(3, user.VersionNumber);
+                StringAssert.Contains("IUsersService/GetUserByUserCode", server.SoapAction);
+                StringAssert.Contains("U777</UserCode>", server.RequestBody);
+                StringAssert.Contains("C001</", server.RequestBody);
+                StringAssert.Contains("Fenlalio.CommonLibrary.SOA", server.RequestBody);
+            }
+        }
+
+        [Test]
+        public void DocumentsClient_FileExtensionBlackList_ReadsTheListAndLeavesNoItemsNull()
+        {
+            const string reply =
+                "<FileExtensionBlackListResponseMessage xmlns=\"http://www.alnedex.pt/commonlibrary/Documents\">" +
+                "<QueryResult xmlns:a=\"http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA\">" +
+                "<a:HasMoreEntities>true</a:HasMoreEntities></QueryResult>" +
+                "</FileExtensionBlackListResponseMessage>";
+            using (var server = new OneCallSoapServer(reply))
+            {
+                var client = new Doc.DocumentsServiceClient(new BasicHttpBinding(), new EndpointAddress(server.Url));
+                var info = new Doc.RequestMessageInfo { ApplicationName = Doc.ApplicationNamesEnum.Community, CompanyCode = "C001" };
+
+                Doc.CustomListDataContractOfFileExtensionqORuuo0H list = client.FileExtensionBlackList(false, info);
+                client.Close();
+
+                Assert.IsTrue(list.HasMoreEntities);
+                Assert.IsNull(list.Items);
+                StringAssert.Contains("IDocumentsService/FileExtensionBlackList", server.SoapAction);
+                StringAssert.Contains("false</GetAuditFields>", server.RequestBody);
+            }
+        }
+
+        [Test]
+        public void RequestMessageInfo_OfTheUsersClient_IsReadByTheDocumentsClientContract()
+        {
+            var sent = new Usr.RequestMessageInfo
+            {
+                ApplicationName = Usr.ApplicationNamesEnum.Community,
+                CompanyCode = "C001",
+                UserCode = "U042",
+                LanguageCode = "pt",
+                ExecutionContextId = Guid.NewGuid()
+            };
+            var stream = new MemoryStream();
+            new DataContractSerializer(typeof(Usr.RequestMessageInfo)).WriteObject(stream, sent);
+            stream.Position = 0;
+
+            var read = (Doc.RequestMessageInfo)new DataContractSerializer(typeof(Doc.RequestMessageInfo)).ReadObject(stream);
+
+            Assert.AreEqual(Doc.ApplicationNamesEnum.Community, read.ApplicationName);
+            Assert.AreEqual("C001", read.CompanyCode);
+            Assert.AreEqual("U042", read.UserCode);
+            Assert.AreEqual("pt", read.LanguageCode);
+            Assert.AreEqual(sent.ExecutionContextId, read.ExecutionContextId);
+        }
+    }
+}
