@@ -121,6 +121,33 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void Document_SentAsEntity_RoundTripsWithItsStateAndDeletedOwners()
+        {
+            var sent = new Doc.Document
+            {
+                Name = "proposal.pdf",
+                State = Doc.DocumentStateDataContract.Archived,
+                PrivacyState = Doc.DocumentPrivacyStateDataContract.ShortList,
+                Owners = new Doc.OwnerCUDListDataContract
+                {
+                    DeletedEntities = new Doc.CustomListDataContractOflong { Items = new long[] { 7, 9 } }
+                }
+            };
+            var serializer = new DataContractSerializer(typeof(Doc.Entity));
+            var stream = new MemoryStream();
+            serializer.WriteObject(stream, sent);
+            stream.Position = 0;
+
+            var read = serializer.ReadObject(stream) as Doc.Document;
+
+            Assert.IsNotNull(read);
+            Assert.AreEqual("proposal.pdf", read.Name);
+            Assert.AreEqual(Doc.DocumentStateDataContract.Archived, read.State);
+            Assert.AreEqual(Doc.DocumentPrivacyStateDataContract.ShortList, read.PrivacyState);
+            CollectionAssert.AreEqual(new long[] { 7, 9 }, read.Owners.DeletedEntities.Items);
+        }
+
+        [Test]
         public void RequestMessageInfo_OfTheUsersClient_IsReadByTheDocumentsClientContract()
         {
             var sent = new Usr.RequestMessageInfo

@@ -1,80 +1,60 @@
 namespace AlneDex.Community.Document.Client {
 
+    /// <summary>
+    /// The qualification type of a digital certificate (as in the users client).
+    /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="CertificateQualificationTypeDataContract", Namespace="http://www.alnedex.pt/commonlibrary/Documents")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CertificateQualificationTypeDataContract", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.Common.Services.Contracts.Certificatekb")]
     public enum CertificateQualificationTypeDataContract : int {
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        None = 0,
+        Normal = 0,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Qualified = 1,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Representative = 2,
     }
 
+    /// <summary>
+    /// Who may see a document: everyone, only with the results, or only the short list.
+    /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="DocumentPrivacyStateDataContract", Namespace="http://www.alnedex.pt/commonlibrary/Documents")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DocumentPrivacyStateDataContract", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.Services.Contracts.Documents")]
     public enum DocumentPrivacyStateDataContract : int {
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        None = 0,
+        Public = 0,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Results = 1,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ShortList = 2,
     }
 
+    /// <summary>
+    /// The state of a stored document (the states of the documents entity).
+    /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="DocumentStateDataContract", Namespace="http://www.alnedex.pt/commonlibrary/Documents")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DocumentStateDataContract", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.Services.Contracts.Documents")]
     public enum DocumentStateDataContract : int {
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Active = 0,
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        Approved = 1,
+        Archived = 1,
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        Archieved = 2,
+        Complete = 2,
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        Archived = 3,
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Complete = 4,
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Created = 5,
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Deleted = 6,
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Draft = 7,
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        FileAvailable = 8,
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        FileExists = 9,
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        FileFinished = 10,
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Final = 11,
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        InProgress = 12,
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Locked = 13,
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Online = 14,
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        OnlyMetadata = 15,
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        REPLACED = 16,
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Ready = 17,
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Removed = 18,
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        SharedReference = 19,
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Signed = 20,
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        UPLOADING_ERROR = 21,
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Uploaded = 22,
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Uploading = 23,
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Validated = 24,
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        WaitingForArchive = 25,
+        Enabled = 3,
     }
 
+    /// <summary>
+    /// The state of a stored file (the states of the files entity).
+    /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="FileStateDataContract", Namespace="http://www.alnedex.pt/commonlibrary/Documents")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="FileStateDataContract", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.Services.Contracts.Documents")]
     public enum FileStateDataContract : int {
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Active = 0,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Complete = 1,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Enabled = 2,
     }
 }
