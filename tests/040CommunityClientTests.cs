@@ -67,8 +67,43 @@ namespace AlneDex.Tests
             }
         }
 
+        /// <summary>
+        /// Runs DocClient in an application domain whose configuration names the endpoints of the
+        /// documents and users services, as the program's configuration does.
+        /// </summary>
+        public sealed class DocClientRunner : MarshalByRefObject
+        {
+            public string GetUserName(string companyCode, string userCode, string code)
+            {
+                return Doc.DocClient.GetUserName(companyCode, userCode, code);
+            }
+
+            public int? FileExtensionBlackListCount(string companyCode, string userCode)
+            {
+                Doc.FileExtension[] list = Doc.DocClient.FileExtensionBlackList(companyCode, userCode);
+                return list == null ? (int?)null : list.Length;
+            }
+        }
+
+        private static DocClientRunner RunnerFor(string url, out AppDomain domain)
+        {
+            string config = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "040docclient.config");
+            File.WriteAllText(config,
+                "<?xml version=\"1.0\"?><configuration><system.serviceModel><client>" +
+                "<endpoint name=\"docs\" address=\"" + url + "\" binding=\"basicHttpBinding\" contract=\"AlneDex.Community.Document.Client.IDocumentsService\" />" +
+                "<endpoint name=\"users\" address=\"" + url + "\" binding=\"basicHttpBinding\" contract=\"AlneDex.Community.User.Client.IUsersService\" />" +
+                "</client></system.serviceModel></configuration>");
+            var setup = new AppDomainSetup
+            {
+                ApplicationBase = AppDomain.CurrentDomain.BaseDirectory,
+                ConfigurationFile = config
+            };
+            domain = AppDomain.CreateDomain("040 DocClient", null, setup);
+            return (DocClientRunner)domain.CreateInstanceAndUnwrap(typeof(DocClientRunner).Assembly.FullName, typeof(DocClientRunner).FullName);
+        }
+
         [Test]
-        public void UsersClient_GetUserByUserCode_SendsCodeAndInfoAndReadsTheUser()
+        public void DocClient_GetUserName_AsksTheUsersServiceByCodeAndReturnsTheDisplayName()
         {
             const string reply =
                 "<GetUserByUserCodeResponseMessage xmlns=\"http://www.alnedex.pt/community/Users\">" +
@@ -77,19 +112,16 @@ namespace AlneDex.Tests
                 "</QueryResult></GetUserByUserCodeResponseMessage>";
             using (var server = new OneCallSoapServer(reply))
             {
-                var client = new Usr.UsersServiceClient(new BasicHttpBinding(), new EndpointAddress(server.Url));
-                var info = new Usr.RequestMessageInfo
+                AppDomain domain;
+                DocClientRunner runner = RunnerFor(server.Url, out domain);
+                try
                 {
-                    ApplicationName = Usr.ApplicationNamesEnum.Community,
-                    CompanyCode = "C001",
-                    UserCode = "U042"
-                };
-
-                Usr.GetUserByUserCodeQueryResultSet user = client.GetUserByUserCode(info, "U777");
-                client.Close();
-
-                Assert.AreEqual("Ana Sousa", user.DisplayName);
-                Assert.AreEqual(3, user.VersionNumber);
+                    Assert.AreEqual("Ana Sousa", runner.GetUserName("C001", "U042", "U777"));
+                }
+                finally
+                {
+                    AppDomain.Unload(domain);
+                }
                 StringAssert.Contains("IUsersService/GetUserByUserCode", server.SoapAction);
                 StringAssert.Contains("U777</UserCode>", server.RequestBody);
                 StringAssert.Contains("C001</", server.RequestBody);
@@ -98,25 +130,28 @@ namespace AlneDex.Tests
         }
 
         [Test]
-        public void DocumentsClient_FileExtensionBlackList_ReadsTheListAndLeavesNoItemsNull()
+        public void DocClient_FileExtensionBlackList_IsNullWhenTheServiceSendsNoItems()
         {
             const string reply =
                 "<FileExtensionBlackListResponseMessage xmlns=\"http://www.alnedex.pt/commonlibrary/Documents\">" +
                 "<QueryResult xmlns:a=\"http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA\">" +
-                "<a:HasMoreEntities>true</a:HasMoreEntities></QueryResult>" +
+                "<a:HasMoreEntities>false</a:HasMoreEntities></QueryResult>" +
                 "</FileExtensionBlackListResponseMessage>";
             using (var server = new OneCallSoapServer(reply))
             {
-                var client = new Doc.DocumentsServiceClient(new BasicHttpBinding(), new EndpointAddress(server.Url));
-                var info = new Doc.RequestMessageInfo { ApplicationName = Doc.ApplicationNamesEnum.Community, CompanyCode = "C001" };
-
-                Doc.CustomListDataContractOfFileExtensionqORuuo0H list = client.FileExtensionBlackList(false, info);
-                client.Close();
-
-                Assert.IsTrue(list.HasMoreEntities);
-                Assert.IsNull(list.Items);
+                AppDomain domain;
+                DocClientRunner runner = RunnerFor(server.Url, out domain);
+                try
+                {
+                    Assert.IsNull(runner.FileExtensionBlackListCount("C001", "U042"));
+                }
+                finally
+                {
+                    AppDomain.Unload(domain);
+                }
                 StringAssert.Contains("IDocumentsService/FileExtensionBlackList", server.SoapAction);
                 StringAssert.Contains("false</GetAuditFields>", server.RequestBody);
+                StringAssert.Contains("U042</", server.RequestBody);
             }
         }
 
