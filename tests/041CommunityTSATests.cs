@@ -98,5 +98,15 @@ namespace AlneDex.Tests
             Assert.That(provider.UserPassword, Is.EqualTo("secret"));
             Assert.That(again.Descendants(ns + "ProviderName").Single().Value, Is.EqualTo("Main TSA"));
         }
+
+        [Test]
+        public void Client_BuildsItsChannelForEveryOperationOfTheContract()
+        {
+            var client = new TsaproxyServiceClient(new System.ServiceModel.BasicHttpBinding(), new System.ServiceModel.EndpointAddress("http://127.0.0.1:9/tsa"));
+            var channel = client.ChannelFactory.CreateChannel();
+
+            Assert.That(channel, Is.Not.Null);
+            Assert.That(client.Endpoint.Contract.Operations.Count, Is.EqualTo(typeof(ITsaproxyService).GetMethods().Length));
+        }
     }
 }
