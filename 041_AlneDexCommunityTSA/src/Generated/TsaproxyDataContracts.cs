@@ -144,6 +144,8 @@ namespace AlneDex.Community.TSA {
     [System.Runtime.Serialization.DataContractAttribute(Name="RFC3161TSADataContractGenerated", Namespace="http://www.alnedex.pt/community/Tsaproxy")]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(RFC3161TSA))]
     public class RFC3161TSADataContractGenerated : Entity {
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)] public System.DateTime GeneratedTime { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)] public string TimeStampToken { get; set; }
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
