@@ -1,8 +1,13 @@
+using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Runtime.Serialization;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
+using System.Text;
+using System.Threading.Tasks;
 using System.Xml;
 using System.Xml.Linq;
 using AlneDex.Community.TSA;
@@ -15,12 +20,107 @@ namespace AlneDex.Tests
     {
         private const string Companies = "http://www.alnedex.example/community/Companies";
 
+        /// <summary>
+        /// Serves one SOAP call on 127.0.0.1: keeps the SOAPAction and the request, answers with
+        /// the given body.
+        /// </summary>
+        private sealed class OneCallSoapServer : IDisposable
+        {
+            private readonly HttpListener _listener = new HttpListener();
+            private readonly Task _serving;
+
+            public string Url { get; private set; }
+            public string SoapAction { get; private set; }
+            public string RequestBody { get; private set; }
+
+            public OneCallSoapServer(string replyBody)
+            {
+                var probe = new TcpListener(IPAddress.Loopback, 0);
+                probe.Start();
+                int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+                probe.Stop();
+                Url = "http://127.0.0.1:" + port + "/tsaproxy/";
+                _listener.Prefixes.Add(Url);
+                _listener.Start();
+                _serving = Task.Run(() =>
+                {
+                    HttpListenerContext ctx = _listener.GetContext();
+                    SoapAction = ctx.Request.Headers["SOAPAction"];
+                    using (var reader = new StreamReader(ctx.Request.InputStream, Encoding.UTF8))
+                    {
+                        RequestBody = reader.ReadToEnd();
+                    }
+                    byte[] reply = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>" + replyBody + "</s:Body></s:Envelope>");
+                    ctx.Response.ContentType = "text/xml; charset=utf-8";
+                    ctx.Response.ContentLength64 = reply.Length;
+                    ctx.Response.OutputStream.Write(reply, 0, reply.Length);
+                    ctx.Response.OutputStream.Close();
+                });
+            }
+
+            public void Dispose()
+            {
+                _serving.Wait(TimeSpan.FromSeconds(10));
+                _listener.Close();
+            }
+        }
+
+        /// <summary>
+        /// Runs TSAClient in an application domain whose configuration names the TSA proxy
+        /// endpoint, as the program's configuration does.
+        /// </summary>
+        public sealed class TSAClientRunner : MarshalByRefObject
+        {
+            public string[] GenerateTSA(string providerName, string hash, string tsaEvent)
+            {
+                var result = AlneDex.Community.TSA.Client.TSAClient.GenerateTSA(providerName, "C001", null, "PROC-9", hash, "PT", "Portal1", "Catalog", tsaEvent, ApplicationNamesEnum.Community, "C001", "U042", "BUY-1", "SUP-1", null, null);
+                return new[] { result.ProviderName, result.Timestamp.TimeStampToken, result.Timestamp.GeneratedTime.ToString("s") };
+            }
+        }
+
         private static MemoryStream Write<T>(T value)
         {
             var stream = new MemoryStream();
             new DataContractSerializer(typeof(T)).WriteObject(stream, value);
             stream.Position = 0;
             return stream;
+        }
+
+        [Test]
+        public void TSAClient_GenerateTSA_SendsTheEventHashAndProviderAndReturnsTheTimestampOfTheProviderThatAnswered()
+        {
+            const string reply =
+                "<GenerateTSAResponseMessage xmlns=\"http://www.alnedex.pt/community/Tsaproxy\">" +
+                "<ProviderName>Backup TSA</ProviderName>" +
+                "<Result xmlns:b=\"http://schemas.provider.example/commonLibrary/soa\">" +
+                "<b:VersionNumber>1</b:VersionNumber><GeneratedTime>2026-12-13T10:00:00</GeneratedTime><TimeStampToken>MIIToken</TimeStampToken>" +
+                "</Result></GenerateTSAResponseMessage>";
+            using (var server = new OneCallSoapServer(reply))
+            {
+                string config = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "041tsaclient.config");
+                File.WriteAllText(config,
+                    "<?xml version=\"1.0\"?><configuration><system.serviceModel><client>" +
+                    "<endpoint name=\"tsa\" address=\"" + server.Url + "\" binding=\"basicHttpBinding\" contract=\"AlneDex.Community.TSA.ITsaproxyService\" />" +
+                    "</client></system.serviceModel></configuration>");
+                var domain = AppDomain.CreateDomain("041 TSAClient", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
+                string[] result;
+                try
+                {
+                    var runner = (TSAClientRunner)domain.CreateInstanceAndUnwrap(typeof(TSAClientRunner).Assembly.FullName, typeof(TSAClientRunner).FullName);
+                    result = runner.GenerateTSA("Main TSA", "ABCD", "SubmitBid");
+                }
+                finally
+                {
+                    AppDomain.Unload(domain);
+                }
+
+                Assert.That(result, Is.EqualTo(new[] { "Backup TSA", "MIIToken", "2026-12-13T10:00:00" }));
+                StringAssert.Contains("ITsaproxyService/GenerateTSA", server.SoapAction);
+                StringAssert.Contains("Main TSA</ProviderName>", server.RequestBody);
+                StringAssert.Contains("ABCD</Hash>", server.RequestBody);
+                StringAssert.Contains("SubmitBid</TSAEvent>", server.RequestBody);
+                StringAssert.Contains("U042</", server.RequestBody);
+            }
         }
 
         [Test]
@@ -97,16 +197,6 @@ namespace AlneDex.Tests
             Assert.That(provider.UserName, Is.EqualTo("user"));
             Assert.That(provider.UserPassword, Is.EqualTo("secret"));
             Assert.That(again.Descendants(ns + "ProviderName").Single().Value, Is.EqualTo("Main TSA"));
-        }
-
-        [Test]
-        public void Client_BuildsItsChannelForEveryOperationOfTheContract()
-        {
-            var client = new TsaproxyServiceClient(new System.ServiceModel.BasicHttpBinding(), new System.ServiceModel.EndpointAddress("http://127.0.0.1:9/tsa"));
-            var channel = client.ChannelFactory.CreateChannel();
-
-            Assert.That(channel, Is.Not.Null);
-            Assert.That(client.Endpoint.Contract.Operations.Count, Is.EqualTo(typeof(ITsaproxyService).GetMethods().Length));
         }
     }
 }
