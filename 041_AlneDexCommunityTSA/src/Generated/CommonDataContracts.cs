@@ -1,5 +1,5 @@
-// Administration, catalog, folder, query and list-of-values data contracts known to the proxy's Entity type.
-// svcutil style; only the members the part's callers use.
+// Administration, catalog, folder, query and list-of-values data contracts known to the proxy's Entity type (known types only).
+// svcutil style.
 #pragma warning disable 1591
 
 namespace AlneDex.Community.TSA {

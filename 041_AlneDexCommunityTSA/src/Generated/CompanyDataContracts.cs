@@ -1,5 +1,5 @@
-// Company data contracts known to the TSA proxy's Entity and Company types.
-// svcutil style; only the members the part's callers use.
+// Company data contracts known to the TSA proxy's Entity and Company types (known types only, no members used).
+// svcutil style.
 #pragma warning disable 1591
 
 namespace AlneDex.Community.TSA {

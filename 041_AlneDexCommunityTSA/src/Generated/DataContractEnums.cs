@@ -1,8 +1,9 @@
 // Enumerations the proxy's contracts carry; members as the service side declares them.
-// svcutil style; only the members the part's callers use.
+// svcutil style.
 #pragma warning disable 1591
 
 namespace AlneDex.Community.TSA {
+    // Same members and order as Fenlalio.CommonLibrary.Common.ApplicationNamesEnum: callers convert by number.
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ApplicationNamesEnum", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.Common")]
     public enum ApplicationNamesEnum {
@@ -66,6 +67,7 @@ namespace AlneDex.Community.TSA {
         [System.Runtime.Serialization.EnumMemberAttribute()] Composition = 15,
     }
 
+    // Members: the document types the platform names on the receiver's DocumentTypeDataContract (sent by name).
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="DocumentTypeDataContract", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver")]
     public enum DocumentTypeDataContract {

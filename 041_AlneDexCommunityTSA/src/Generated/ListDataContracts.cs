@@ -1,5 +1,5 @@
-// Fenlalio.CommonLibrary.SOA list contracts: CustomList (items + more flag) and CUD lists (new, existing, deleted).
-// svcutil style; only the members the part's callers use.
+// Fenlalio.CommonLibrary.SOA contracts: CustomList (items + more flag), CUD lists (new, existing, deleted), audit fields, search entity.
+// svcutil style.
 #pragma warning disable 1591
 
 namespace AlneDex.Community.TSA {

@@ -1,5 +1,5 @@
-// TSA proxy data contracts (wire names from the service side, AlneDex.Services.Community.Contracts.Tsaproxy).
-// svcutil style; only the members the part's callers use.
+// TSA proxy data contracts (wire names as the service side, AlneDex.Services.Community.Contracts.Tsaproxy); only the members callers use, the rest is kept in ExtensionData.
+// svcutil style.
 #pragma warning disable 1591
 
 namespace AlneDex.Community.TSA {

@@ -1,5 +1,5 @@
 // Message contracts of ITsaproxyService that the generated client builds and reads.
-// svcutil style; only the members the part's callers use.
+// svcutil style.
 #pragma warning disable 1591
 
 namespace AlneDex.Community.TSA {
