@@ -1,0 +1,150 @@
+using System;
+using System.Collections.Generic;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+namespace Fenlalio.CommonLibrary.BusinessTransactions
+{
+    /// <summary>
+    /// One unit of business work. Execute makes the transaction the thread's CurrentContext, runs
+    /// ExecuteInternal and, for a billable transaction, its credit management; the previous context
+    /// comes back afterwards, so nested transactions see their own context.
+    /// </summary>
+    public abstract class BusinessTransaction : IDisposable
+    {
+        [ThreadStatic]
+        private static BusinessTransaction _currentContext;
+
+        private readonly List<BaseEntity> _processedEntities = new List<BaseEntity>();
+
+        protected BusinessTransaction(string name, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+        {
+            Name = name;
+            ApplicationInfo = applicationInfo ?? ApplicationInfo.DefaultInstance;
+            SessionInfo = sessionInfo ?? new SessionInfo();
+            ProcessInfo = processInfo ?? new ProcessInfo();
+            IsBillable = isBillable;
+            UniqueId = Guid.NewGuid();
+        }
+
+        /// <summary>A transaction running inside another one, sharing its infos.</summary>
+        protected BusinessTransaction(string name, BusinessTransaction parent, bool isBillable)
+            : this(name, parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo, isBillable)
+        {
+        }
+
+        /// <summary>The transaction running on this thread, or null.</summary>
+        public static BusinessTransaction CurrentContext
+        {
+            get { return _currentContext; }
+        }
+
+        public string Name { get; protected set; }
+
+        public ApplicationInfo ApplicationInfo { get; private set; }
+
+        public SessionInfo SessionInfo { get; private set; }
+
+        public ProcessInfo ProcessInfo { get; private set; }
+
+        public bool IsBillable { get; protected set; }
+
+        public Guid UniqueId { get; private set; }
+
+        /// <summary>The detail recorded with the credit event; the UniqueId stands in when empty.</summary>
+        public string CreditInfoDetail { get; set; }
+
+        /// <summary>The name of the event this transaction raises (its name plus "Event").</summary>
+        public string EventName { get; protected set; }
+
+        public string LoginCompanyCode { get { return SessionInfo.LoggedCompanyCode; } }
+
+        public string ResponsibleUser { get { return SessionInfo.ResponsibleUser; } }
+
+        public string RepresentativeUser { get { return SessionInfo.RepresentativeUser; } }
+
+        public LoginUserRoleEnum? LoginUserRole { get { return SessionInfo.LoginUserRole; } }
+
+        public string CultureCode { get { return SessionInfo.CultureCode; } }
+
+        public string ClientApplicationName { get { return ApplicationInfo.ClientApplicationName; } }
+
+        public DateTime ClientApplicationDateTime { get { return ApplicationInfo.ClientApplicationDateTime; } }
+
+        /// <summary>The entities this transaction has worked on, in order.</summary>
+        public IList<BaseEntity> ProcessedEntities { get { return _processedEntities; } }
+
+        public void Execute()
+        {
+            BusinessTransaction previous = _currentContext;
+            _currentContext = this;
+            try
+            {
+                ExecuteInternal();
+                if (IsBillable)
+                    CreditQueueManagement();
+            }
+            finally
+            {
+                _currentContext = previous;
+            }
+        }
+
+        protected abstract void ExecuteInternal();
+
+        /// <summary>Records the credit event of a billable transaction.</summary>
+        protected virtual void CreditQueueManagement()
+        {
+            EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(), Name + "Event", Name,
+                string.IsNullOrWhiteSpace(CreditInfoDetail) ? UniqueId.ToString() : CreditInfoDetail);
+        }
+
+        /// <summary>Names the event this transaction raises after its own name.</summary>
+        protected virtual void SetEventInfo()
+        {
+            EventName = Name + "Event";
+        }
+
+        public virtual string GetUserCode()
+        {
+            return SessionInfo.ResponsibleUser;
+        }
+
+        public virtual string GetCompanyCode()
+        {
+            return SessionInfo.LoggedCompanyCode;
+        }
+
+        public virtual string GetLanguageCode()
+        {
+            return SessionInfo.LanguageCode;
+        }
+
+        public virtual CreditParameterization GetCreditParameterization()
+        {
+            return CreditParameterization.Current;
+        }
+
+        public string GetCurrentProcessCodeBuyerSide()
+        {
+            return ProcessInfo.ProcessCodeBuyerSide;
+        }
+
+        public string GetCurrentProcessCodeSupplierSide()
+        {
+            return ProcessInfo.ProcessCodeSupplierSide;
+        }
+
+        protected void AddEntityToProcessedList(BaseEntity entity)
+        {
+            if (entity != null && !_processedEntities.Contains(entity))
+                _processedEntities.Add(entity);
+        }
+
+        public virtual void Dispose()
+        {
+            if (ReferenceEquals(_currentContext, this))
+                _currentContext = null;
+        }
+    }
+}
