@@ -64,7 +64,7 @@ namespace AlneDex.CommonBusiness.Entities
                     // Creates and updates go into this one list together, and the list holds no
                     // marker of which is which. Whatever separates an insert from an update must
                     // come from the entities themselves, not from the input list they arrived in.
-                    Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.CommonBusiness.Entities.EventSubscriptionAttachment> entities = new Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.CommonBusiness.Entities.EventSubscriptionAttachment>();
+                    Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.CommonBusiness.Entities.Events.EventSubscriptionAttachment> entities = new Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.CommonBusiness.Entities.Events.EventSubscriptionAttachment>();
 
                     // Input must be set before the transaction executes, because a null Input
                     // throws a NullReferenceException here. A null or empty list is skipped, so a
@@ -84,7 +84,7 @@ namespace AlneDex.CommonBusiness.Entities
                     // Everything goes to Save in a single call, after all three lists are
                     // gathered. If Save throws, nothing below runs and Output keeps whatever value
                     // it had before.
-                    AlneDex.CommonBusiness.Entities.EventSubscriptionAttachmentGenerated.Repository.Save(entities);
+                    AlneDex.CommonBusiness.Entities.Events.EventSubscriptionAttachmentGenerated.Repository.Save(entities);
 
                     // Output is built only after Save returns, so it reports only a batch that was
                     // actually saved.
@@ -95,7 +95,7 @@ namespace AlneDex.CommonBusiness.Entities
                     // UpdatedEntities below.
                     if (this.Input.EntitiesToCreate != null && this.Input.EntitiesToCreate.Count > 0)
                     {
-                        this.Output.CreatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.EventSubscriptionAttachment>();
+                        this.Output.CreatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.Events.EventSubscriptionAttachment>();
                         // The output list holds the same items passed in as EntitiesToCreate, read
                         // back after Save has run.
                         this.Output.CreatedEntities.AddRange(this.Input.EntitiesToCreate);
@@ -103,7 +103,7 @@ namespace AlneDex.CommonBusiness.Entities
 
                     if (this.Input.EntitiesToUpdate != null && this.Input.EntitiesToUpdate.Count > 0)
                     {
-                        this.Output.UpdatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.EventSubscriptionAttachment>();
+                        this.Output.UpdatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.Events.EventSubscriptionAttachment>();
                         this.Output.UpdatedEntities.AddRange(this.Input.EntitiesToUpdate);
                     }
 
@@ -181,12 +181,12 @@ namespace AlneDex.CommonBusiness.Entities
                 /// <summary>
                 /// List of Entities of type EventSubscriptionAttachment to be created in the persistence layer
                 /// </summary>
-                public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.EventSubscriptionAttachment> EntitiesToCreate { get; set; }
+                public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.Events.EventSubscriptionAttachment> EntitiesToCreate { get; set; }
 
                 /// <summary>
                 /// List of Entities of type EventSubscriptionAttachment to be updated in the persistence layer
                 /// </summary>
-                public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.EventSubscriptionAttachment> EntitiesToUpdate { get; set; }
+                public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.Events.EventSubscriptionAttachment> EntitiesToUpdate { get; set; }
 
                 /// <summary>
                 /// List of Ids to be deleted in the persistence layer
@@ -229,12 +229,12 @@ namespace AlneDex.CommonBusiness.Entities
                 /// <summary>
                 /// Entities created in persistence layer
                 /// </summary>
-                public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.EventSubscriptionAttachment> CreatedEntities { get; set; }
+                public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.Events.EventSubscriptionAttachment> CreatedEntities { get; set; }
 
                 /// <summary>
                 /// Entities updated in persistence layer
                 /// </summary>
-                public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.EventSubscriptionAttachment> UpdatedEntities { get; set; }
+                public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.Events.EventSubscriptionAttachment> UpdatedEntities { get; set; }
 
                 #endregion
             }
@@ -313,7 +313,7 @@ namespace AlneDex.CommonBusiness.Entities
                 {
                     // Creates and updates go into this one list together, and the list holds no
                     // marker of which is which.
-                    Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.CommonBusiness.Entities.EventSubscriptionAttachmentProperty> entities = new Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.CommonBusiness.Entities.EventSubscriptionAttachmentProperty>();
+                    Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.CommonBusiness.Entities.Events.EventSubscriptionAttachmentProperty> entities = new Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.CommonBusiness.Entities.Events.EventSubscriptionAttachmentProperty>();
 
                     // Input must be set before execution, because a null Input throws here. A null
                     // or empty list is skipped.
@@ -329,7 +329,7 @@ namespace AlneDex.CommonBusiness.Entities
 
                     // Everything goes to Save in a single call. If Save throws, Output is not
                     // replaced.
-                    AlneDex.CommonBusiness.Entities.EventSubscriptionAttachmentPropertyGenerated.Repository.Save(entities);
+                    AlneDex.CommonBusiness.Entities.Events.EventSubscriptionAttachmentPropertyGenerated.Repository.Save(entities);
 
                     // Output is built only after Save returns.
                     this.Output = new CUDEventSubscriptionAttachmentPropertyBusinessTransactionOuput();
@@ -338,13 +338,13 @@ namespace AlneDex.CommonBusiness.Entities
                     // an empty list. The same holds for UpdatedEntities.
                     if (this.Input.EntitiesToCreate != null && this.Input.EntitiesToCreate.Count > 0)
                     {
-                        this.Output.CreatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.EventSubscriptionAttachmentProperty>();
+                        this.Output.CreatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.Events.EventSubscriptionAttachmentProperty>();
                         this.Output.CreatedEntities.AddRange(this.Input.EntitiesToCreate);
                     }
 
                     if (this.Input.EntitiesToUpdate != null && this.Input.EntitiesToUpdate.Count > 0)
                     {
-                        this.Output.UpdatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.EventSubscriptionAttachmentProperty>();
+                        this.Output.UpdatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.Events.EventSubscriptionAttachmentProperty>();
                         this.Output.UpdatedEntities.AddRange(this.Input.EntitiesToUpdate);
                     }
 
@@ -414,12 +414,12 @@ namespace AlneDex.CommonBusiness.Entities
                 /// <summary>
                 /// List of Entities of type EventSubscriptionAttachmentProperty to be created in the persistence layer
                 /// </summary>
-                public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.EventSubscriptionAttachmentProperty> EntitiesToCreate { get; set; }
+                public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.Events.EventSubscriptionAttachmentProperty> EntitiesToCreate { get; set; }
 
                 /// <summary>
                 /// List of Entities of type EventSubscriptionAttachmentProperty to be updated in the persistence layer
                 /// </summary>
-                public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.EventSubscriptionAttachmentProperty> EntitiesToUpdate { get; set; }
+                public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.Events.EventSubscriptionAttachmentProperty> EntitiesToUpdate { get; set; }
 
                 /// <summary>
                 /// List of Ids to be deleted in the persistence layer
@@ -462,12 +462,12 @@ namespace AlneDex.CommonBusiness.Entities
                 /// <summary>
                 /// Entities created in persistence layer
                 /// </summary>
-                public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.EventSubscriptionAttachmentProperty> CreatedEntities { get; set; }
+                public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.Events.EventSubscriptionAttachmentProperty> CreatedEntities { get; set; }
 
                 /// <summary>
                 /// Entities updated in persistence layer
                 /// </summary>
-                public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.EventSubscriptionAttachmentProperty> UpdatedEntities { get; set; }
+                public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.Events.EventSubscriptionAttachmentProperty> UpdatedEntities { get; set; }
 
                 #endregion
             }
@@ -539,7 +539,7 @@ namespace AlneDex.CommonBusiness.Entities
                 {
                     // Creates and updates go into this one list together, with no marker of which
                     // is which.
-                    Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.CommonBusiness.Entities.EventSubscriptionMarketItem> entities = new Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.CommonBusiness.Entities.EventSubscriptionMarketItem>();
+                    Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.CommonBusiness.Entities.Events.EventSubscriptionMarketItem> entities = new Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.CommonBusiness.Entities.Events.EventSubscriptionMarketItem>();
 
                     // Input must be set before execution, or this throws. A null or empty list is
                     // skipped.
@@ -555,7 +555,7 @@ namespace AlneDex.CommonBusiness.Entities
 
                     // Everything goes to Save in a single call. If Save throws, Output is not
                     // replaced.
-                    AlneDex.CommonBusiness.Entities.EventSubscriptionMarketItemGenerated.Repository.Save(entities);
+                    AlneDex.CommonBusiness.Entities.Events.EventSubscriptionMarketItemGenerated.Repository.Save(entities);
 
                     this.Output = new CUDEventSubscriptionMarketItemBusinessTransactionOuput();
 
@@ -563,13 +563,13 @@ namespace AlneDex.CommonBusiness.Entities
                     // same holds for updates.
                     if (this.Input.EntitiesToCreate != null && this.Input.EntitiesToCreate.Count > 0)
                     {
-                        this.Output.CreatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.EventSubscriptionMarketItem>();
+                        this.Output.CreatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.Events.EventSubscriptionMarketItem>();
                         this.Output.CreatedEntities.AddRange(this.Input.EntitiesToCreate);
                     }
 
                     if (this.Input.EntitiesToUpdate != null && this.Input.EntitiesToUpdate.Count > 0)
                     {
-                        this.Output.UpdatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.EventSubscriptionMarketItem>();
+                        this.Output.UpdatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.Events.EventSubscriptionMarketItem>();
                         this.Output.UpdatedEntities.AddRange(this.Input.EntitiesToUpdate);
                     }
 
@@ -636,12 +636,12 @@ namespace AlneDex.CommonBusiness.Entities
                 /// <summary>
                 /// List of Entities of type EventSubscriptionMarketItem to be created in the persistence layer
                 /// </summary>
-                public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.EventSubscriptionMarketItem> EntitiesToCreate { get; set; }
+                public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.Events.EventSubscriptionMarketItem> EntitiesToCreate { get; set; }
 
                 /// <summary>
                 /// List of Entities of type EventSubscriptionMarketItem to be updated in the persistence layer
                 /// </summary>
-                public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.EventSubscriptionMarketItem> EntitiesToUpdate { get; set; }
+                public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.Events.EventSubscriptionMarketItem> EntitiesToUpdate { get; set; }
 
                 /// <summary>
                 /// List of Ids to be deleted in the persistence layer
@@ -680,12 +680,12 @@ namespace AlneDex.CommonBusiness.Entities
                 /// <summary>
                 /// Entities created in persistence layer
                 /// </summary>
-                public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.EventSubscriptionMarketItem> CreatedEntities { get; set; }
+                public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.Events.EventSubscriptionMarketItem> CreatedEntities { get; set; }
 
                 /// <summary>
                 /// Entities updated in persistence layer
                 /// </summary>
-                public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.EventSubscriptionMarketItem> UpdatedEntities { get; set; }
+                public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.Events.EventSubscriptionMarketItem> UpdatedEntities { get; set; }
 
                 #endregion
             }
@@ -757,7 +757,7 @@ namespace AlneDex.CommonBusiness.Entities
                 {
                     // Creates and updates go into this one list together, with no marker of which
                     // is which.
-                    Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.CommonBusiness.Entities.EventSubscriptionParameter> entities = new Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.CommonBusiness.Entities.EventSubscriptionParameter>();
+                    Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.CommonBusiness.Entities.Events.EventSubscriptionParameter> entities = new Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.CommonBusiness.Entities.Events.EventSubscriptionParameter>();
 
                     // Input must be set before execution, or this throws. A null or empty list is
                     // skipped.
@@ -773,7 +773,7 @@ namespace AlneDex.CommonBusiness.Entities
 
                     // Everything goes to Save in a single call. If Save throws, Output is not
                     // replaced.
-                    AlneDex.CommonBusiness.Entities.EventSubscriptionParameterGenerated.Repository.Save(entities);
+                    AlneDex.CommonBusiness.Entities.Events.EventSubscriptionParameterGenerated.Repository.Save(entities);
 
                     this.Output = new CUDEventSubscriptionParameterBusinessTransactionOuput();
 
@@ -781,13 +781,13 @@ namespace AlneDex.CommonBusiness.Entities
                     // same holds for updates.
                     if (this.Input.EntitiesToCreate != null && this.Input.EntitiesToCreate.Count > 0)
                     {
-                        this.Output.CreatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.EventSubscriptionParameter>();
+                        this.Output.CreatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.Events.EventSubscriptionParameter>();
                         this.Output.CreatedEntities.AddRange(this.Input.EntitiesToCreate);
                     }
 
                     if (this.Input.EntitiesToUpdate != null && this.Input.EntitiesToUpdate.Count > 0)
                     {
-                        this.Output.UpdatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.EventSubscriptionParameter>();
+                        this.Output.UpdatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.Events.EventSubscriptionParameter>();
                         this.Output.UpdatedEntities.AddRange(this.Input.EntitiesToUpdate);
                     }
 
@@ -854,12 +854,12 @@ namespace AlneDex.CommonBusiness.Entities
                 /// <summary>
                 /// List of Entities of type EventSubscriptionParameter to be created in the persistence layer
                 /// </summary>
-                public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.EventSubscriptionParameter> EntitiesToCreate { get; set; }
+                public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.Events.EventSubscriptionParameter> EntitiesToCreate { get; set; }
 
                 /// <summary>
                 /// List of Entities of type EventSubscriptionParameter to be updated in the persistence layer
                 /// </summary>
-                public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.EventSubscriptionParameter> EntitiesToUpdate { get; set; }
+                public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.Events.EventSubscriptionParameter> EntitiesToUpdate { get; set; }
 
                 /// <summary>
                 /// List of Ids to be deleted in the persistence layer
@@ -898,12 +898,12 @@ namespace AlneDex.CommonBusiness.Entities
                 /// <summary>
                 /// Entities created in persistence layer
                 /// </summary>
-                public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.EventSubscriptionParameter> CreatedEntities { get; set; }
+                public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.Events.EventSubscriptionParameter> CreatedEntities { get; set; }
 
                 /// <summary>
                 /// Entities updated in persistence layer
                 /// </summary>
-                public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.EventSubscriptionParameter> UpdatedEntities { get; set; }
+                public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.Events.EventSubscriptionParameter> UpdatedEntities { get; set; }
 
                 #endregion
             }
@@ -925,146 +925,6 @@ namespace AlneDex.CommonBusiness.Entities
                 #endregion
             }
             #endregion
-
-            /// <summary>
-            /// Business transaction generated to encapsulate inserts, updates and delete of RecipientOwner business object
-            /// </summary>
-            public abstract class CUDRecipientOwnerBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
-            {
-                #region constructors
-
-                /// <summary>
-                /// Recipient Owner INSERT, UPDATE OR DELETE Business Transaction
-                /// </summary>
-                public CUDRecipientOwnerBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo)
-                    : base("CommonBusiness.Events.CUDRecipientOwner", applicationInfo, sessionInfo, processInfo, false)
-                {
-                    // The name is fixed and the transaction is not billable. SetEventInfo may run
-                    // again in a derived constructor.
-                    this.SetEventInfo();
-                }
-
-                public CUDRecipientOwnerBusinessTransactionGenerated(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable)
-                    : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
-                {
-                    this.SetEventInfo();
-                }
-
-                #endregion
-
-                #region properties
-
-                /// <summary>
-                /// Input of Business Transaction
-                /// </summary>
-                public CUDRecipientOwnerBusinessTransactionInput Input { get; set; }
-
-                /// <summary>
-                /// Output of Business Transaction
-                /// </summary>
-                public CUDRecipientOwnerBusinessTransactionOuput Output { get; set; }
-
-                #endregion
-
-                #region methods
-
-                /// <summary>
-                /// Execute internal method of business transaction
-                /// </summary>
-                protected override void ExecuteInternal()
-                {
-                    // Creates and updates go into this one list together, with no marker of which
-                    // is which.
-                    Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.CommonBusiness.Entities.RecipientOwner> entities = new Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.CommonBusiness.Entities.RecipientOwner>();
-
-                    // Input must be set before execution, or this throws. A null or empty list is
-                    // skipped.
-                    if (this.Input.EntitiesToCreate != null && this.Input.EntitiesToCreate.Count > 0)
-                        entities.AddRange(this.Input.EntitiesToCreate);
-
-                    if (this.Input.EntitiesToUpdate != null && this.Input.EntitiesToUpdate.Count > 0)
-                        entities.AddRange(this.Input.EntitiesToUpdate);
-
-                    // Deletes are given by id only, through RemovedIds.
-                    if (this.Input.EntitiesToDelete != null && this.Input.EntitiesToDelete.Count > 0)
-                        entities.RemovedIds.AddRange(this.Input.EntitiesToDelete);
-
-                    // Everything goes to Save in a single call. If Save throws, Output is not
-                    // replaced.
-                    AlneDex.CommonBusiness.Entities.RecipientOwnerGenerated.Repository.Save(entities);
-
-                    this.Output = new CUDRecipientOwnerBusinessTransactionOuput();
-
-                    // When there are no creates, CreatedEntities stays null rather than empty. The
-                    // same holds for updates.
-                    if (this.Input.EntitiesToCreate != null && this.Input.EntitiesToCreate.Count > 0)
-                    {
-                        this.Output.CreatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.RecipientOwner>();
-                        this.Output.CreatedEntities.AddRange(this.Input.EntitiesToCreate);
-                    }
-
-                    if (this.Input.EntitiesToUpdate != null && this.Input.EntitiesToUpdate.Count > 0)
-                    {
-                        this.Output.UpdatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Entities.RecipientOwner>();
-                        this.Output.UpdatedEntities.AddRange(this.Input.EntitiesToUpdate);
-                    }
-
-                }
-
-                /// <summary>
-                /// Executes credit queue management
-                /// </summary>
-                protected override void CreditQueueManagement()
-                {
-                    // The event name is the transaction name plus "Event", for example
-                    // "CommonBusiness.Events.CUDRecipientOwnerEvent". A blank CreditInfoDetail
-                    // falls back to the UniqueId text.
-                    EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), this.Name + "Event", this.Name, string.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
-                }
-
-                #endregion
-            }
-
-            /// <summary>
-            /// Concrete class for CUDRecipientOwnerBusinessTransaction
-            /// </summary>
-            public class CUDRecipientOwnerBusinessTransaction : CUDRecipientOwnerBusinessTransactionGenerated
-            {
-                #region constructors
-
-                /// <summary>
-                /// Recipient Owner INSERT, UPDATE OR DELETE Business Transaction
-                /// </summary>
-                public CUDRecipientOwnerBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo)
-                    : base(applicationInfo, sessionInfo, processInfo)
-                {
-                    // The base constructor has already called SetEventInfo, so this is its second
-                    // run.
-                    this.SetEventInfo();
-                }
-
-                /// <summary>
-                /// Only the parent's application, session and process info are taken. The parent
-                /// must not be null.
-                /// </summary>
-                public CUDRecipientOwnerBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction parent)
-                    : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
-                {
-                    this.SetEventInfo();
-                }
-
-                /// <summary>
-                /// A caller-chosen name changes the credit event name, which is that name plus
-                /// "Event".
-                /// </summary>
-                public CUDRecipientOwnerBusinessTransaction(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable)
-                    : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
-                {
-                    this.SetEventInfo();
-                }
-
-                #endregion
-            }
         }
     }
 }

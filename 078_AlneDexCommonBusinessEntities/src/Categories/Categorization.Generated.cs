@@ -5,14 +5,11 @@ using System.Configuration;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.ServiceOperationResponse;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Serialization;
 using System.Xml;
 using System.IO;
 using System.Transactions;
-using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Messages;
@@ -110,7 +107,7 @@ namespace AlneDex.CommonBusiness.Entities.Categories
 						// depends on cascade save, or relational implementations;
 						foreach (CategorizationItem item in _Items)
 						{
-							item.CategorizationItems = this;
+							item.CategorizationItems = (Categorization)this;
 						}
 					}
 					_Items.AddedItem += OnCategorizationItemAddedToItems;

@@ -1,9 +1,7 @@
-using AlneDex.CommonBusiness.Entities.CmlEntities;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MetaModels.Entities;
 
 namespace AlneDex.CommonBusiness.Entities.Categories
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
 
 namespace AlneDex.CommonBusiness.Entities.Categories
 {

@@ -10,25 +10,10 @@ using System.Xml;
 using System.CodeDom.Compiler;
 
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.MetaModels.Exceptions;
-using Fenlalio.CommonLibrary.MetaModels.Entities;
-using Fenlalio.CommonLibrary.MetaModels.Enumerations;
-using Fenlalio.CommonLibrary.MetaModels.Relations;
-using Fenlalio.CommonLibrary.MetaModels.TypeMappings;
-using Fenlalio.CommonLibrary.MetaModels.CodeGeneration.CSharp;
-using Fenlalio.CommonLibrary.MetaModels.CodeGeneration.CSharp.Service2;
-using Fenlalio.CommonLibrary.Wcf.Faults;
 
-using AlneDex.Archive.Client;
-using AlneDex.Archive.Client.Proxy.ServiceReference;
-using AlneDex.Community.TSA.Client;
-using Fenlalio.Translator.Services.Contracts;
 
-using AlneDex.CommonBusiness;
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.CommonBusiness.Entities.Categories;
 

@@ -3,8 +3,6 @@ using System.Data.Common;
 using Microsoft.SqlServer.Server;
 
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.CustomAttributes;
-using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary;

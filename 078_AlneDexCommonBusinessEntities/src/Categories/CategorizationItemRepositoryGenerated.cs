@@ -7,12 +7,9 @@ using System;
 using System.Data;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.CustomAttributes;
-using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MetaModels.Base;
 using System.CodeDom.Compiler;
 using System.Linq;
 namespace AlneDex.CommonBusiness.Entities.Categories

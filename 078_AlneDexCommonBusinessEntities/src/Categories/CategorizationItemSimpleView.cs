@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.CustomAttributes;
 
 namespace AlneDex.CommonBusiness.Entities.Categories
 {

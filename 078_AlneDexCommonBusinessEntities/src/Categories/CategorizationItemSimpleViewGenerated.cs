@@ -7,10 +7,7 @@ using System;
 using System.Data;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.CustomAttributes;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MetaModels.Base;
-using Fenlalio.CommonLibrary.MetaModels;
 
 
 namespace AlneDex.CommonBusiness.Entities.Categories

@@ -6,7 +6,6 @@ using System.Data;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Enums;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Xml.Serialization;
 using El = Fenlalio.CommonLibrary.Entities;

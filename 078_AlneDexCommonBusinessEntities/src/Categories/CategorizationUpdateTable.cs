@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Microsoft.SqlServer.Server;
-using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
 
 namespace AlneDex.CommonBusiness.Entities.Categories
 {

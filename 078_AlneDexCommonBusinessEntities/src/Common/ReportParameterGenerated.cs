@@ -3,17 +3,13 @@ using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using System.Configuration;
 using System.Transactions;
-using Fenlalio.Common.DataVisualization;
 using Fenlalio.CommonLibrary.Serialization;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Entities;
 using System.IO;
 using System.Xml;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Batchinput;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Category;
-using AlneDex.CommonBusiness.Entities.Embedded;
 
 namespace AlneDex.CommonBusiness.Entities.Common
 {

@@ -9,7 +9,6 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.MetaModels;
 
 namespace AlneDex.CommonBusiness.Entities.Common
 {

@@ -6,7 +6,6 @@ namespace AlneDex.CommonBusiness.Entities.Events
     using Microsoft.SqlServer.Server;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Events;
     using System;
     using System.CodeDom.Compiler;
     using System.Data;

@@ -10,9 +10,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.MetaModels;
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.CommonBusiness.Entities.Common;
 namespace AlneDex.CommonBusiness.Entities.Events {

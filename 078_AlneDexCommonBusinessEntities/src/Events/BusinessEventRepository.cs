@@ -5,11 +5,8 @@ using System.Data.Common;
 using System.Security;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Datasources;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Stores;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Common.Util;
 using AlneDex.CommonBusiness.Entities.Common;
 #endregion
 

@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MetaModels;
 using Microsoft.SqlServer.Server;
 
 namespace AlneDex.CommonBusiness.Entities.Events

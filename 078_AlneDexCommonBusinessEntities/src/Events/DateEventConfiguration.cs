@@ -5,7 +5,6 @@ namespace AlneDex.CommonBusiness.Entities.Events {
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Serialization;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.SearchTerm;
     using System.Configuration;
     using System.Transactions;
     using System.Xml;
@@ -36,10 +35,10 @@ namespace AlneDex.CommonBusiness.Entities.Events {
         private new static Fenlalio.CommonLibrary.Serialization.XmlSerializationConfig _defaultXmlConfig = null;
 
         // property EventRecipient field
-        private AlneDex.CommonBusiness.Entities.Enums.EventRecipientsEnum _EventRecipient;
+        private AlneDex.CommonBusiness.Entities.Events.EventRecipientsEnum _EventRecipient;
 
         // property WhenToTrigger field
-        private AlneDex.CommonBusiness.Entities.Transport.WhenToTriggerEnum _WhenToTrigger;
+        private AlneDex.CommonBusiness.Entities.Events.WhenToTriggerEnum _WhenToTrigger;
 
         // property EventDateType field
         private Fenlalio.CommonLibrary.Entities.Common.DateTypeEnum _EventDateType;
@@ -70,7 +69,7 @@ namespace AlneDex.CommonBusiness.Entities.Events {
         /// <summary>
         /// This property is a non nullable enum type.
         /// </summary>
-        public virtual AlneDex.CommonBusiness.Entities.Enums.EventRecipientsEnum EventRecipient {
+        public virtual AlneDex.CommonBusiness.Entities.Events.EventRecipientsEnum EventRecipient {
             get {
                 return _EventRecipient;
             }
@@ -87,7 +86,7 @@ namespace AlneDex.CommonBusiness.Entities.Events {
         /// <summary>
         /// This property is a non nullable enum type.
         /// </summary>
-        public virtual AlneDex.CommonBusiness.Entities.Transport.WhenToTriggerEnum WhenToTrigger {
+        public virtual AlneDex.CommonBusiness.Entities.Events.WhenToTriggerEnum WhenToTrigger {
             get {
                 return _WhenToTrigger;
             }
@@ -344,7 +343,7 @@ namespace AlneDex.CommonBusiness.Entities.Events {
                     }
     else
                         if ((curField == 10)) {
-                            EventRecipient = ((AlneDex.CommonBusiness.Entities.Enums.EventRecipientsEnum)(br.ReadInt32()));
+                            EventRecipient = ((AlneDex.CommonBusiness.Entities.Events.EventRecipientsEnum)(br.ReadInt32()));
                         }
     else
                             if ((curField == 13)) {
@@ -352,7 +351,7 @@ namespace AlneDex.CommonBusiness.Entities.Events {
                             }
     else
                                 if ((curField == 23)) {
-                                    WhenToTrigger = ((AlneDex.CommonBusiness.Entities.Transport.WhenToTriggerEnum)(br.ReadInt32()));
+                                    WhenToTrigger = ((AlneDex.CommonBusiness.Entities.Events.WhenToTriggerEnum)(br.ReadInt32()));
                                 }
             }
         }
@@ -468,7 +467,7 @@ namespace AlneDex.CommonBusiness.Entities.Events {
             }
             if ((fieldName == "EventRecipient")) {
                 reader.Read();
-                EventRecipient = ((AlneDex.CommonBusiness.Entities.Enums.EventRecipientsEnum)(System.Enum.Parse(typeof(AlneDex.CommonBusiness.Entities.Enums.EventRecipientsEnum), reader.Value)));
+                EventRecipient = ((AlneDex.CommonBusiness.Entities.Events.EventRecipientsEnum)(System.Enum.Parse(typeof(AlneDex.CommonBusiness.Entities.Events.EventRecipientsEnum), reader.Value)));
                 reader.Read();
                 return ;
             }
@@ -480,7 +479,7 @@ namespace AlneDex.CommonBusiness.Entities.Events {
             }
             if ((fieldName == "WhenToTrigger")) {
                 reader.Read();
-                WhenToTrigger = ((AlneDex.CommonBusiness.Entities.Transport.WhenToTriggerEnum)(System.Enum.Parse(typeof(AlneDex.CommonBusiness.Entities.Transport.WhenToTriggerEnum), reader.Value)));
+                WhenToTrigger = ((AlneDex.CommonBusiness.Entities.Events.WhenToTriggerEnum)(System.Enum.Parse(typeof(AlneDex.CommonBusiness.Entities.Events.WhenToTriggerEnum), reader.Value)));
                 reader.Read();
                 return ;
             }
@@ -495,7 +494,7 @@ namespace AlneDex.CommonBusiness.Entities.Events {
                 return ;
             }
             if ((fieldName == "EventRecipient")) {
-                _EventRecipient = ((AlneDex.CommonBusiness.Entities.Enums.EventRecipientsEnum)(System.Enum.Parse(typeof(AlneDex.CommonBusiness.Entities.Enums.EventRecipientsEnum), fieldValue)));
+                _EventRecipient = ((AlneDex.CommonBusiness.Entities.Events.EventRecipientsEnum)(System.Enum.Parse(typeof(AlneDex.CommonBusiness.Entities.Events.EventRecipientsEnum), fieldValue)));
                 return ;
             }
             if ((fieldName == "NumberOfDays")) {
@@ -503,7 +502,7 @@ namespace AlneDex.CommonBusiness.Entities.Events {
                 return ;
             }
             if ((fieldName == "WhenToTrigger")) {
-                _WhenToTrigger = ((AlneDex.CommonBusiness.Entities.Transport.WhenToTriggerEnum)(System.Enum.Parse(typeof(AlneDex.CommonBusiness.Entities.Transport.WhenToTriggerEnum), fieldValue)));
+                _WhenToTrigger = ((AlneDex.CommonBusiness.Entities.Events.WhenToTriggerEnum)(System.Enum.Parse(typeof(AlneDex.CommonBusiness.Entities.Events.WhenToTriggerEnum), fieldValue)));
                 return ;
             }
         }
@@ -685,7 +684,7 @@ namespace AlneDex.CommonBusiness.Entities.Events {
                 _EventDateType = ((Fenlalio.CommonLibrary.Entities.Common.DateTypeEnum)(GetInt32(dr, "EventDateType")));
             }
             if ((dr.IsDBNull(dr.GetOrdinal("EventRecipient")) == false)) {
-                _EventRecipient = ((AlneDex.CommonBusiness.Entities.Enums.EventRecipientsEnum)(GetInt32(dr, "EventRecipient")));
+                _EventRecipient = ((AlneDex.CommonBusiness.Entities.Events.EventRecipientsEnum)(GetInt32(dr, "EventRecipient")));
             }
             if ((dr.IsDBNull(dr.GetOrdinal("EventSubscriptionDateEventConfigurations")) == false)) {
                 _EventSubscriptionDateEventConfigurationsId = GetInt64(dr, "EventSubscriptionDateEventConfigurations");
@@ -694,7 +693,7 @@ namespace AlneDex.CommonBusiness.Entities.Events {
                 _NumberOfDays = GetInt32(dr, "NumberOfDays");
             }
             if ((dr.IsDBNull(dr.GetOrdinal("WhenToTrigger")) == false)) {
-                _WhenToTrigger = ((AlneDex.CommonBusiness.Entities.Transport.WhenToTriggerEnum)(GetInt32(dr, "WhenToTrigger")));
+                _WhenToTrigger = ((AlneDex.CommonBusiness.Entities.Events.WhenToTriggerEnum)(GetInt32(dr, "WhenToTrigger")));
             }
         }
 

@@ -11,13 +11,9 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Aspects;
-using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Cache;
 			
 using AlneDex.CommonBusiness.Entities.Events;
 

@@ -1,14 +1,10 @@
 namespace AlneDex.CommonBusiness.Entities.Events
 {
-    using MdaStudio.MetaModel.RUP.TaskDefinitions;
     using Microsoft.Practices.EnterpriseLibrary.Data;
     using System.Transactions;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Fenlalio.CommonLibrary.EntitiesAuditing;
-    using Fenlalio.CommonLibrary.ExceptionHandling;
-    using Fenlalio.CommonLibrary.Exceptions;
 
     /// <summary>
     /// Hand-written extension point over the generated repository; its constructor only passes the

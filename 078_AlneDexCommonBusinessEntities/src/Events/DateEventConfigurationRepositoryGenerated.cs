@@ -16,20 +16,15 @@ namespace AlneDex.CommonBusiness.Entities.Events {
     using System.Data.Common;
     using System.Collections.Generic;
     using System.Linq;
-    using Fenlalio.CommonLibrary.EntitiesAuditing;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Microsoft.Practices.EnterpriseLibrary.Data;
-    using Fenlalio.CommonLibrary.ExceptionHandling;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Exceptions;
     using System.Transactions;
-    using MdaStudio.MetaModel.RUP.TaskDefinitions;
     
      	using KeyValuePair = System.Collections.Generic.KeyValuePair<string, string>;
     using System.Runtime.ExceptionServices;
     using System.Runtime.CompilerServices;
-    using AlneDex.CommonBusiness.MetaModels;
     using AlneDex.CommonBusiness.Entities;
     
     [System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]

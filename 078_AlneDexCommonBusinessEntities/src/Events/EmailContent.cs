@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.ArchiveClient.Entities;
 
 namespace AlneDex.CommonBusiness.Entities.Events
 {

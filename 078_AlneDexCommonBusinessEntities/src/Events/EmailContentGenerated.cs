@@ -20,8 +20,6 @@ using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Serialization;
 using AlneDex.CommonBusiness.Entities.Events;
-using Fenlalio.CommonLibrary.AOP;
-using Fenlalio.CommonLibrary.Versionning;
 namespace AlneDex.CommonBusiness.Entities.Events
 {
 	/// <summary>

@@ -1,24 +1,17 @@
 using System;
 using System.Data;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Util;
 using System.Transactions;
 using System.Globalization;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.AOP;
-using Fenlalio.CommonLibrary.MetaModels.Flows;
-using Fenlalio.CommonLibrary.Queries;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Cache;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Serialization;
 using System.Xml;
 using System.IO;
 using System.Collections.Generic;
 using System.Configuration;
-using AlneDex.Community.TSA.Client.Services;
 using System.Text;
 
 

@@ -11,7 +11,6 @@ namespace AlneDex.CommonBusiness.Entities.Events {
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using System.CodeDom.Compiler;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.SqlServer;
 	using Fenlalio.CommonLibrary.Entities;
 	
 	/// <summary>

@@ -1,11 +1,9 @@
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.SqlServer;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.CommonBusiness.Entities.Events.Enums;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 

@@ -7,9 +7,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.Entities.Communications;
-    using Fenlalio.CommonLibrary.ErrorHandling;
     using AlneDex.CommonBusiness.Entities;
-    using AlneDex.CommonBusiness.Entities.Communications;
     using AlneDex.CommonBusiness.Entities.Events.BusinessTransactions;
     using System;
     using System.Collections.Generic;
@@ -18,11 +16,6 @@ namespace AlneDex.CommonBusiness.Entities.Events
     using System.IO;
     using System.Linq;
     using System.Xml;
-    using Fenlalio.CommonLibrary.Utilities;
-    using AlneDex.CommonBusiness.Entities.Tenders;
-    using Fenlalio.CommonLibrary.SIGeServices;
-    using Fenlalio.CommonLibrary.ServiceProxyLayers.FileManagement;
-    using AlneDex.CommonBusiness.Entities.Bids;
     using Fenlalio.CommonLibrary.Collections;
 
     #endregion

@@ -1,19 +1,12 @@
-using AlneDex.CommonBusiness.Collections;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.CommonBusiness.Interface;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using System.Linq;
-using Fenlalio.CommonLibrary.Base;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Interfaces;
-using Fenlalio.CommonLibrary.Managers;
-using Fenlalio.CommonLibrary.Reports;
-using Fenlalio.CommonLibrary.Services;
 namespace AlneDex.CommonBusiness.Entities.Events
 {
 /// <summary>

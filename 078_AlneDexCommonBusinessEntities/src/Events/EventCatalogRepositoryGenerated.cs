@@ -11,8 +11,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using System.CodeDom.Compiler;
-using Fenlalio.CommonLibrary.XMLStructures;
-using Fenlalio.CommonLibrary.Common.Multilanguage;
 using EventCatalog = AlneDex.CommonBusiness.Entities.Events.EventCatalog;
 using Microsoft.SqlServer.Server;
 using System.Collections.Generic;

@@ -4,7 +4,6 @@ namespace AlneDex.CommonBusiness.Entities.Events
 	using System.Collections.Generic;
 
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.MetaModels;
 
 	using Microsoft.SqlServer.Server;
 	using System.Data;

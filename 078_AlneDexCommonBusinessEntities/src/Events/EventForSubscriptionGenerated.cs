@@ -13,8 +13,6 @@ namespace AlneDex.CommonBusiness.Entities.Events
 
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.CommonLibrary.MetaModels.Queries;
 	using Fenlalio.CommonLibrary.Serialization;
 
 	#endregion

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Configuration;
 using System.IO;
 using System.Xml;

@@ -2,18 +2,12 @@ using System;
 using System.Text;
 using System.Data.Common;
 
-using Fenlalio.CommonLibrary.EntitiesBase.Base;
-using Fenlalio.CommonLibrary.EntitiesBase.LastChange;
-using Fenlalio.CommonLibrary.EntitiesBase.HistoryEntity;
-using Fenlalio.CommonLibrary.MetaModels.Entities;
 using Fenlalio.CommonLibrary.Common;
 
 
-using AlneDex.CommonBusiness.Entities.MetadataExplore;
 using AlneDex.CommonBusiness.Entities.Events;
 
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
 
 namespace AlneDex.CommonBusiness.Entities.Events
 {

@@ -12,9 +12,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
 	using System.Transactions;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Data;
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Logging;
 	using Fenlalio.CommonLibrary.Serialization;
 
 	[Serializable]

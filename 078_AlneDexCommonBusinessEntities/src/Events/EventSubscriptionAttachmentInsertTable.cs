@@ -4,7 +4,6 @@ using System.Collections;
 using System.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Microsoft.SqlServer.Server;
-using Fenlalio.CommonLibrary.MetaModels;
 
 
 namespace AlneDex.CommonBusiness.Entities.Events
@@ -12,7 +11,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
 	/// <summary>
     /// ORM mapping for table [EventSubscriptionAttachment] in V_AlneDex_Common database.
 	/// </summary>
-	public class EventSubscriptionAttachmentInsertTable : InsertTable<EventSubscriptionAttachment>
+	public class EventSubscriptionAttachmentInsertTable : InsertTable<EventSubscriptionAttachment>, IEnumerable<SqlDataRecord>
 	{
         public EventSubscriptionAttachmentInsertTable() : base() {}
 

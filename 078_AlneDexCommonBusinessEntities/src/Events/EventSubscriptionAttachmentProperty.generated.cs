@@ -1,27 +1,16 @@
 using System;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.CommonBusiness;
 using System.Data;
 using System.Data.Common;
 using System.Configuration;
 using System.Collections.Generic;
 using System.CodeDom.Compiler;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Reporting.Descriptors;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Fenlalio.CommonLibrary.Entities.Collections;
-using Fenlalio.CommonLibrary.Entities.ViewControllers;
-using Fenlalio.CommonLibrary.Entities.Analysis;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Entities.CachesManager;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Indexing;
-using Fenlalio.CommonLibrary.Api;
-using Fenlalio.CommonLibrary.Tasks;
 using Fenlalio.CommonLibrary.Serialization;
 using AlneDex.CommonBusiness.Entities.Events;
-using AlneDex.CommonBusiness.Entities.Files;
 
 namespace AlneDex.CommonBusiness.Entities.Events
 {

@@ -3,19 +3,15 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Data;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Interfaces;
-using Fenlalio.CommonLibrary.Entities.Relational;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services;
 using System.Transactions;
 using Microsoft.SqlServer.Server;
-using Fenlalio.CommonLibrary.MetaModels;
 
 namespace AlneDex.CommonBusiness.Entities.Events
 {
-    public class EventSubscriptionAttachmentPropertyUpdateTable : UpdateTable<EventSubscriptionAttachmentProperty>
+    public class EventSubscriptionAttachmentPropertyUpdateTable : UpdateTable<EventSubscriptionAttachmentProperty>, IEnumerable<SqlDataRecord>
     {
         public EventSubscriptionAttachmentPropertyUpdateTable() : base() { }
 

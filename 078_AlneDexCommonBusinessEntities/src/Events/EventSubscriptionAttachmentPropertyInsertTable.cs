@@ -5,14 +5,13 @@ using System.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Microsoft.SqlServer.Server;
-using Fenlalio.CommonLibrary.MetaModels;
 
 namespace AlneDex.CommonBusiness.Entities.Events
 {
 	/// <summary>
     /// ORM mapping for table [EventSubscriptionAttachmentProperty] in V_AlneDex_Common database.
 	/// </summary>
-	public class EventSubscriptionAttachmentPropertyInsertTable : InsertTable<EventSubscriptionAttachmentProperty>
+	public class EventSubscriptionAttachmentPropertyInsertTable : InsertTable<EventSubscriptionAttachmentProperty>, IEnumerable<SqlDataRecord>
 	{
         public EventSubscriptionAttachmentPropertyInsertTable() : base() {}
 

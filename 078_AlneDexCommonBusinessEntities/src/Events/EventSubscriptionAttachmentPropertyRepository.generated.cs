@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Entities;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Collections;
 
-using Fenlalio.CommonLibrary.Entities.Collections;
 namespace AlneDex.CommonBusiness.Entities.Events
 {
 	[System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]

@@ -1,13 +1,9 @@
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Interfaces;
-using Fenlalio.CommonLibrary.Entities.Relational;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services;
 using System.Transactions;
 using Microsoft.SqlServer.Server;
-using Fenlalio.CommonLibrary.MetaModels;
 
 namespace AlneDex.CommonBusiness.Entities.Events
 {

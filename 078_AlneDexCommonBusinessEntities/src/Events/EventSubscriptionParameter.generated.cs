@@ -5,18 +5,11 @@ using System.Data;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Common;
 using System.CodeDom.Compiler;
 using System.Configuration;
 using System.Transactions;
 using Fenlalio.CommonLibrary;
-using Fenlalio.BI.ReportServer.Entities;
-using AlneDex.Archive.Entities;
-using IDataSource.Entities;
-using Entities.Translator;
-using AlneDex.Community.TSA.Entities;
 
 namespace AlneDex.CommonBusiness.Entities.Events {
     [Serializable()]

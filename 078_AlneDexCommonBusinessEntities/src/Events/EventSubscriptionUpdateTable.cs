@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Common.Extensions;
 
 namespace AlneDex.CommonBusiness.Entities.Events
 {

@@ -17,9 +17,6 @@ namespace AlneDex.CommonBusiness.Entities.Events {
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.ExceptionHandling;
-    using MdaStudio.MetaModel.RUP.TaskDefinitions;
     
     using AlneDex.CommonBusiness.Entities;
     

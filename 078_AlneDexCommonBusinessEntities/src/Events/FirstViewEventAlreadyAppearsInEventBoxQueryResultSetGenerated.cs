@@ -8,11 +8,8 @@ using System.Security;
 using System.Text;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Datasources;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Stores;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Common.Util;
 using AlneDex.CommonBusiness.Entities.Common;
 
 

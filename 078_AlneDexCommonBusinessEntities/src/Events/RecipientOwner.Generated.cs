@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Serialization;
 using System.CodeDom.Compiler;
 using System.Configuration;

@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Serialization;
 using System.CodeDom.Compiler;
 

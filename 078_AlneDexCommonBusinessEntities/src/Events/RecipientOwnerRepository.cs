@@ -14,7 +14,6 @@ namespace AlneDex.CommonBusiness.Entities.Events {
     using System.Data.SqlClient;
     using System.Linq;
     using System.Transactions;
-    using Fenlalio.CommonLibrary.Common.Extensions;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Collections;

@@ -13,8 +13,6 @@ namespace AlneDex.CommonBusiness.Entities.Events
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.MetaModels;
 
     using Microsoft.Practices.EnterpriseLibrary.Data;
     using Microsoft.SqlServer.Server;

@@ -9,12 +9,9 @@ using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Security;
 
 using AlneDex.CommonBusiness.Entities.Events;
 
-using AlneDex.CommonBusiness.Entities.General;
 
 
 
@@ -213,7 +210,7 @@ namespace AlneDex.CommonBusiness.Entities.Events {
 
 
 
-	public class UserTaskEventTemplateInsertTable : InsertTable<UserTaskEventTemplate>{
+	public class UserTaskEventTemplateInsertTable : InsertTable<UserTaskEventTemplate>, IEnumerable<SqlDataRecord>{
 	    public UserTaskEventTemplateInsertTable() : base(){
 	    }
 	    
@@ -257,7 +254,7 @@ namespace AlneDex.CommonBusiness.Entities.Events {
 	}
 
 
-	public class UserTaskEventTemplateUpdateTable : UpdateTable<UserTaskEventTemplate>{
+	public class UserTaskEventTemplateUpdateTable : UpdateTable<UserTaskEventTemplate>, IEnumerable<SqlDataRecord>{
 		private int counter = 0;
 	    public UserTaskEventTemplateUpdateTable() : base(){
 	    }

@@ -15,7 +15,6 @@ namespace AlneDex.CommonBusiness.Entities.Events
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.Serialization;
     using Fenlalio.CommonLibrary.Validation;
     using Fenlalio.CommonLibrary.Messages;

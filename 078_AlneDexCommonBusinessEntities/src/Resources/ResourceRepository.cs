@@ -1,7 +1,6 @@
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.EntityTypes;
 using System.Data.Common;
 
 namespace AlneDex.CommonBusiness.Entities.Resources

@@ -11,13 +11,8 @@ namespace AlneDex.CommonBusiness.Entities.Timeline
     using System.Configuration;
     using System.Transactions;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.DataAccess;
-    using Fenlalio.CommonLibrary.Utility;
     using Fenlalio.CommonLibrary.Serialization;
-    using AlneDex.CommonBusiness.Entities.Types;
     using AlneDex.CommonBusiness.Entities.Common;
-    using AlneDex.CommonBusiness.Entities.Users;
     using AlneDex.CommonBusiness.Entities.Timeline;
     using AlneDex.CommonBusiness.Entities;
 

@@ -12,8 +12,6 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Json;
-using Vortal.BI.ReportServer;
 
 namespace AlneDex.CommonBusiness.Entities.Timeline {
 	[Serializable]

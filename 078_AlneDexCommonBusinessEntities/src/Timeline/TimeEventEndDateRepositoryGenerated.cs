@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.Data;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.QueryParameter;
 namespace AlneDex.CommonBusiness.Entities.Timeline
 {
 	[GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]

@@ -7,10 +7,6 @@ using System.IO;
 using System.Transactions;
 using System.Xml;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Attachments;
-using Fenlalio.CommonLibrary.Entities.Comments;
-using Fenlalio.CommonLibrary.Entities.StorageAbstractions;
-using Fenlalio.CommonLibrary.QueryParameter;
 using Fenlalio.CommonLibrary.Serialization;
 namespace AlneDex.CommonBusiness.Entities.Timeline
 {

@@ -12,8 +12,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.DatabaseAccess;
-using Fenlalio.CommonLibrary.Caching;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 namespace AlneDex.CommonBusiness.Entities.Timeline

@@ -1,11 +1,7 @@
 using System.CodeDom.Compiler;
 using System.Data.Common;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Data.Formulae;
-using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Services;
 using AlneDex.CommonBusiness.Entities.Timeline;
 
 #pragma warning disable 0168

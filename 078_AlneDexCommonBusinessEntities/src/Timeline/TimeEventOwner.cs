@@ -1,7 +1,5 @@
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.MetaModels;
 using System;
 
 namespace AlneDex.CommonBusiness.Entities.Timeline

@@ -1,22 +1,13 @@
 using System.Collections.Generic;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Entities.CustomTypes;
 using System.Xml;
 using System.IO;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.BI.ReportServer;
 using System.Transactions;
-using Fenlalio.Translator.Services.Contracts;
-using AlneDex.Archive.Client;
 using System;
-using Fenlalio.CommonLibrary.Security;
 using System.Configuration;
-using Fenlalio.BI.IDataSource;
-using Fenlalio.CommonLibrary.Security.CustomTypes.Criptography;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Community.TSA.Client;
 using AlneDex.CommonBusiness.Entities.Timeline;
 
 namespace AlneDex.CommonBusiness.Entities.Timeline

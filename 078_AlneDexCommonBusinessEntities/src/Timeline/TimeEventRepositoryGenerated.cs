@@ -2,9 +2,6 @@ using System;
 using System.Data;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Generation;
-using Fenlalio.CommonLibrary.MetaModels;
 
 namespace AlneDex.CommonBusiness.Entities.Timeline
 {

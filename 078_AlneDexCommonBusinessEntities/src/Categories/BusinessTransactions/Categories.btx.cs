@@ -5,10 +5,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Database;
-using Fenlalio.CommonLibrary.EntitiesBase.Search;
-using Fenlalio.CommonLibrary.MetaModels;
-using AlneDex.CommonBusiness.BusinessTransactions;
 using AlneDex.CommonBusiness.Entities.Categories.BusinessTransactions;
 
 namespace AlneDex.CommonBusiness.Entities.Categories.BusinessTransactions

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Audit;
 
 namespace AlneDex.CommonBusiness.Entities.Categories.BusinessTransactions
 {

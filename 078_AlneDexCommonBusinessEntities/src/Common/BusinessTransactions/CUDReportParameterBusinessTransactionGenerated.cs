@@ -3,7 +3,6 @@ namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions {
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Processing;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     
     

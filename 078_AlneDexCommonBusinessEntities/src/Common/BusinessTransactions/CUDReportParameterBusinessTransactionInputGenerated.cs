@@ -2,7 +2,6 @@ namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions {
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Processing;
     
     
     /// <summary>

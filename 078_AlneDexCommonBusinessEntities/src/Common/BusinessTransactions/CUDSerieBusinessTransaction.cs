@@ -11,7 +11,6 @@ namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
 	using Entities = AlneDex.CommonBusiness.Entities.Common;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Entities.QueryModels;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 	using ReportServer = Vortal.BI.ReportServer.ReportServer;
 

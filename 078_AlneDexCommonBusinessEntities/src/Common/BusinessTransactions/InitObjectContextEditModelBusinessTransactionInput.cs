@@ -2,12 +2,7 @@ namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
 {
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Entities.Administration;
-    using Fenlalio.CommonLibrary.Entities.Authentication;
-    using Fenlalio.CommonLibrary.Entities.Batchinput;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Fenlalio.CommonLibrary.Entities.ExtendedProperty;
-    using Fenlalio.CommonLibrary.Entities.Management;
 
     /// <summary>
     /// InitObjectContextEditModelBusinessTransactionInput Class.

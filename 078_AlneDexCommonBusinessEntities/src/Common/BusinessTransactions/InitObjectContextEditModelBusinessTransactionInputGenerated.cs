@@ -1,22 +1,13 @@
 namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
 {
     using System;
-    using Fenlalio.BI.ReportServer;
-    using Fenlalio.CommonLibrary.Cache;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Entities.Administration;
-    using Fenlalio.CommonLibrary.Entities.Authentication;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Fenlalio.CommonLibrary.Entities.ExtendedProperty;
-    using Fenlalio.CommonLibrary.Entities.Management;
-    using Fenlalio.CommonLibrary.Entities.Translation;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.Translator.Services.Contracts;
-    using Fenlalio.CommonLibrary.Helpers;
 
     /// <summary>
     /// Holds the data of input for BT InitObjectContextEditModelBusinessTransaction

@@ -3,28 +3,12 @@ namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Entities.Authentication;
-    using Fenlalio.CommonLibrary.Entities.Administration;
-    using Fenlalio.CommonLibrary.Entities.Batchinput;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Fenlalio.CommonLibrary.Entities.Communication;
-    using Fenlalio.CommonLibrary.Entities.Corporate;
-    using Fenlalio.CommonLibrary.Entities.ExtendedProperty;
-    using Fenlalio.CommonLibrary.Entities.Management;
-    using Fenlalio.CommonLibrary.Entities.Reporting;
-    using Fenlalio.CommonLibrary.Entities.Scheduler;
-    using Fenlalio.CommonLibrary.Entities.Translation;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.Reporting;
-    using Fenlalio.CommonLibrary.Security;
-    using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Interfaces;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Services;
     using System;
     using System.Xml;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Helpers;
     /// <summary>
     /// InitObjectContextManagementBulkActionModelBusinessTransaction Class.
     /// </summary>

@@ -4,8 +4,6 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using System;
 using System.Configuration;
 using System.Linq;
-using Fenlalio.CommonLibrary.Entities.Batchinput;
-using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
 {

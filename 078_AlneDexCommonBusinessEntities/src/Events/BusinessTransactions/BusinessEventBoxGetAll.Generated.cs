@@ -1,10 +1,8 @@
 using System;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
-using AlneDex.CommonBusiness.Entities.General;
 
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions {
  

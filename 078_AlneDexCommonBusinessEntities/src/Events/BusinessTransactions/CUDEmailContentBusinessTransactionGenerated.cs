@@ -6,11 +6,8 @@ using System.Xml;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Entities.MetaModels;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Integration;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
         

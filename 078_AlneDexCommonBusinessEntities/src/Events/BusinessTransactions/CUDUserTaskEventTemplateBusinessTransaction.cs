@@ -4,7 +4,6 @@ namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
     using System.Data.Common;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.EntitiesBase.Extensions;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Entities;
     

@@ -1,5 +1,3 @@
-using Fenlalio.CommonLibrary.API;
-using Fenlalio.CommonLibrary.GeneratedClassesHelper;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.API;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.BusinessTransactions;

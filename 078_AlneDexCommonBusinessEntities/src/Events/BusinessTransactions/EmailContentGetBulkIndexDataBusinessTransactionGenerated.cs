@@ -1,12 +1,6 @@
-using Fenlalio.CommonLibrary.API;
-using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.GeneratedClassesHelper;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Indexing;
-using Fenlalio.CommonLibrary.Entities.Indexing;
-using Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions

@@ -2,11 +2,8 @@ using System.Collections.Generic;
 using System.Collections;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Indexing;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions;
 
-using AlneDex.CommonBusiness.Entities.Events.ReportServices;
 
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 {

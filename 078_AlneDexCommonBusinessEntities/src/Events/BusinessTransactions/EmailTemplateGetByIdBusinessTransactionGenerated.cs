@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.CommonBusiness.Entities.Events.ReportServices;
 
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 {

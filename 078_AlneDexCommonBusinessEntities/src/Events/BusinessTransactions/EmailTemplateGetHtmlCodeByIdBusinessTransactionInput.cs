@@ -1,4 +1,3 @@
-using AlneDex.CommonBusiness.Entities.Events.ReportServices;
 
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 {

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.CommonBusiness.Entities.Events.ReportServices;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.CommonBusiness.Entities.Events.ReportServices;
 
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 {

@@ -1,9 +1,6 @@
-using Fenlalio.CommonLibrary.Attributes.Metadata;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.CommonBusiness.Entities.Events;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.CommonBusiness.Entities.Parameterizations;
-using AlneDex.CommonBusiness.Entities.Actions;
 
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 {

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Attributes.Metadata;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.CommonBusiness.Entities.Events;
 

@@ -1,8 +1,6 @@
-using Fenlalio.CommonLibrary.Attributes.Metadata;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.CommonBusiness.Entities.Events;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.CommonBusiness.Entities.Parameterizations;
 
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 {

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.EntitiesBase.RulesManager;
 
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 {

@@ -1,9 +1,7 @@
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.EntitiesBase.RulesManager;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions

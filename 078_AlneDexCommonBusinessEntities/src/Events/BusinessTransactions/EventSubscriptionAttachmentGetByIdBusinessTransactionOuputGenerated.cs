@@ -1,9 +1,7 @@
-using Fenlalio.CommonLibrary.Entities.BusinessTransactions;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Entity;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions

@@ -1,16 +1,8 @@
-using Fenlalio.CommonLibrary.EntitiesBase.RulesManager;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.MetaModel;
-using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DataBaseAccess;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Entities.Attributes;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.CommonBusiness.Entities.Events.Repositories;
-using Fenlalio.CommonLibrary.CodeGeneration.Attributes;
 
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 {     

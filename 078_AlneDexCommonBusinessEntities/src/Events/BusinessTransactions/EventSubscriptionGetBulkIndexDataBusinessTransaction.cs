@@ -1,11 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Contracts;
-using Fenlalio.CommonLibrary.DataLayer;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Indexing;
-using Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 

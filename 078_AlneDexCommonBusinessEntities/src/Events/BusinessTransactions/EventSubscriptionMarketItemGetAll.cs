@@ -1,29 +1,10 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Extensions.CommonExtensions;
-using Fenlalio.CommonLibrary.Factories;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Common.DataAccessHelper;
-using Fenlalio.CommonLibrary.Common.DataAccessHelper.EntityTransformers;
-using Fenlalio.CommonLibrary.Common.SystemErrors;
-using Fenlalio.CommonLibrary.Entities.Interfaces.Validators;
-using Fenlalio.CommonLibrary.Common.Validators;
-using Fenlalio.CommonLibrary.Extensions.DataExtensions;
-using Fenlalio.CommonLibrary.Validators;
-using Fenlalio.CommonLibrary.Caching.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.BusinessProcess.Errors;
-using AlneDex.CommonBusiness.Entities.Entities.Events;
-using Fenlalio.CommonLibrary.Common.QueryHelper;
-using Fenlalio.CommonLibrary.Common.Extensions.DataReaderExtensions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.PMs.Application;
-using Fenlalio.CommonLibrary.MetaModels.PMs.FieldType;
 
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 {
-	using AlneDex.CommonBusiness.Entities.Entities.Events;
-    using AlneDex.CommonBusiness.Entities.Events.Events;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     
     public abstract partial class EventSubscriptionMarketItemGetAllBusinessTransactionGenerated : BusinessTransaction

@@ -4,16 +4,7 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.ValidationRule;
-using Fenlalio.CommonLibrary.Repositories;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Filter;
-using Fenlalio.CommonLibrary.InfrastructureService;
-using Fenlalio.CommonLibrary.InfrastructureService.Events;
-using Fenlalio.CommonLibrary.Encryption;
 
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.CommonBusiness.Entities.Events;

@@ -4,7 +4,6 @@ namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.EntitiesBase.Enums;
 
     /// <summary>
     /// A business transaction type for "GetEventSubscriptionByContentId".

@@ -2,8 +2,6 @@ namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 {
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.EntitiesBase.Enums;
-    using Fenlalio.Translator.Services.Contracts.Core;
 
     /// <summary>
     /// A business transaction input type for "InitDateEventConfigurationEditModel". 

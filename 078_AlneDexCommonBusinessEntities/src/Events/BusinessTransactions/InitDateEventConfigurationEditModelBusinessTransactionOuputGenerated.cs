@@ -4,16 +4,9 @@ namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.CustomExceptions;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Fenlalio.CommonLibrary.Entities.Security;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.EntitiesBase.Enums;
-    using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MetaModels.Filtering;
-    using Fenlalio.CommonLibrary.Security.Entities;
-    using Fenlalio.UltraCore.Security;
 
 
     /// <summary>

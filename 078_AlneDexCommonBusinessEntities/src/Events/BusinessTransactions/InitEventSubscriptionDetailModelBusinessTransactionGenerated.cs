@@ -7,12 +7,7 @@ namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Fenlalio.CommonLibrary.Entities.Security;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.EntitiesBase.Enums;
-    using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Security.Entities;
-    using Fenlalio.UltraCore.Security;
 
     
         /// <summary>

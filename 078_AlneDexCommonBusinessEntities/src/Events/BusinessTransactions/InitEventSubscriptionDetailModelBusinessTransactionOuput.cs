@@ -4,10 +4,7 @@ namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Fenlalio.CommonLibrary.Entities.Security;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.EntitiesBase.Enums;
-    using Fenlalio.CommonLibrary.Helpers;
 
     /// <summary>
     /// A business transaction output type for "InitEventSubscriptionDetailModel".  To see property 

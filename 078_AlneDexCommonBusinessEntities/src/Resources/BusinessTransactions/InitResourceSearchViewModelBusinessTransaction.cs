@@ -2,14 +2,9 @@ namespace AlneDex.CommonBusiness.Entities.Resources.BusinessTransactions
 {
     using System;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.ExtensionMethods;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities; 
-    using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.MetaModels.Helpers;
-    using Fenlalio.CommonLibrary.Repository;
-    using Fenlalio.CommonLibrary.SearchResult;
 
     /// <summary>
     /// Base for preparing the resource search screen. Its own ExecuteInternal only creates an empty

@@ -1,13 +1,8 @@
 namespace AlneDex.CommonBusiness.Entities.Resources.BusinessTransactions
 {
-    using Fenlalio.CommonLibrary.ExtensionMethods;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities; 
-    using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.MetaModels.Helpers;
-    using Fenlalio.CommonLibrary.Repository;
-    using Fenlalio.CommonLibrary.SearchResult;
 
     /// <summary>
     /// Base for reading every Resource through the repository.

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace Fenlalio.CommonLibrary.BusinessTransactions
@@ -15,7 +16,7 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
         [ThreadStatic]
         private static BusinessTransaction _currentContext;
 
-        private readonly List<BaseEntity> _processedEntities = new List<BaseEntity>();
+        private readonly List<ProcessedEntity> _processedEntities = new List<ProcessedEntity>();
 
         protected BusinessTransaction(string name, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
         {
@@ -25,6 +26,7 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
             ProcessInfo = processInfo ?? new ProcessInfo();
             IsBillable = isBillable;
             UniqueId = Guid.NewGuid();
+            ShouldCreateLog = true;
         }
 
         /// <summary>A transaction running inside another one, sharing its infos.</summary>
@@ -71,8 +73,11 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
 
         public DateTime ClientApplicationDateTime { get { return ApplicationInfo.ClientApplicationDateTime; } }
 
-        /// <summary>The entities this transaction has worked on, in order.</summary>
-        public IList<BaseEntity> ProcessedEntities { get { return _processedEntities; } }
+        /// <summary>Whether the execution of this transaction is logged.</summary>
+        public bool ShouldCreateLog { get; set; }
+
+        /// <summary>The entities this transaction has worked on, in order, with what it did.</summary>
+        public IList<ProcessedEntity> ProcessedEntities { get { return _processedEntities; } }
 
         public void Execute()
         {
@@ -90,7 +95,9 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
             }
         }
 
-        protected abstract void ExecuteInternal();
+        protected virtual void ExecuteInternal()
+        {
+        }
 
         /// <summary>Records the credit event of a billable transaction.</summary>
         protected virtual void CreditQueueManagement()
@@ -135,10 +142,12 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
             return ProcessInfo.ProcessCodeSupplierSide;
         }
 
-        protected void AddEntityToProcessedList(BaseEntity entity)
+        /// <summary>Records what this transaction did to each of the entities.</summary>
+        protected void AddEntityToProcessedList<T>(IEnumerable<T> entities, NIEActionEnum action, bool index) where T : BaseEntity
         {
-            if (entity != null && !_processedEntities.Contains(entity))
-                _processedEntities.Add(entity);
+            foreach (T entity in entities)
+                if (entity != null)
+                    _processedEntities.Add(new ProcessedEntity { Entity = entity, Action = action, Index = index });
         }
 
         public virtual void Dispose()

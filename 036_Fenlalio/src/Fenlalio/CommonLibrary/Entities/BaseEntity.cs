@@ -15,7 +15,7 @@ namespace Fenlalio.CommonLibrary.Entities
     /// the generated field writers, and reading from a data reader.
     /// </summary>
     [Serializable]
-    public abstract class BaseEntity : ICloneable
+    public abstract class BaseEntity : ICloneable, IBaseEntity, IEntity, IFillable
     {
         /// <summary>Field token after which the base class's fields follow.</summary>
         public const short GO_TO_BASE_SERIALIZATION_TOKEN = 0;
@@ -24,7 +24,7 @@ namespace Fenlalio.CommonLibrary.Entities
 
         private static long _lastRandomId;
 
-        private readonly Dictionary<string, object> _persistenceValues = new Dictionary<string, object>();
+        private readonly DirtyPropertyCollection _persistenceValues = new DirtyPropertyCollection();
         private bool _markedDirty;
 
         protected BaseEntity()
@@ -65,7 +65,7 @@ namespace Fenlalio.CommonLibrary.Entities
         }
 
         /// <summary>The changed properties with the value each had before its first change.</summary>
-        public Dictionary<string, object> DirtyProperties
+        public DirtyPropertyCollection DirtyProperties
         {
             get { return _persistenceValues; }
         }
@@ -89,8 +89,7 @@ namespace Fenlalio.CommonLibrary.Entities
         /// <summary>Keeps the value a property had before its first change.</summary>
         protected void AddPersistenceValue(string propertyName, object oldValue)
         {
-            if (!_persistenceValues.ContainsKey(propertyName))
-                _persistenceValues.Add(propertyName, oldValue);
+            _persistenceValues.Add(propertyName, oldValue);
         }
 
         public object GetPersistenceValue(string propertyName)
@@ -98,6 +97,18 @@ namespace Fenlalio.CommonLibrary.Entities
             object value;
             _persistenceValues.TryGetValue(propertyName, out value);
             return value;
+        }
+
+        public T GetPersistenceValue<T>(string propertyName)
+        {
+            object value = GetPersistenceValue(propertyName);
+            return value == null ? default(T) : (T)value;
+        }
+
+        /// <summary>A key unique among all entities: class name and id.</summary>
+        public string GetExtendedEntityKey()
+        {
+            return ClassName + ":" + Id;
         }
 
         public void MarkNew()
@@ -164,9 +175,25 @@ namespace Fenlalio.CommonLibrary.Entities
             VersionNumber = entity.VersionNumber;
         }
 
+        /// <summary>Lets the entity adjust its row of a bulk table after the generated columns are set.</summary>
+        public virtual void PrepareDataRecord(Microsoft.SqlServer.Server.SqlDataRecord record)
+        {
+        }
+
         public virtual string GetIndexRawData()
         {
             return string.Empty;
+        }
+
+        /// <summary>Whether the entity has values kept in several languages (in its _Resources table).</summary>
+        public virtual bool HasMultiLanguageAttributes
+        {
+            get { return false; }
+        }
+
+        public virtual List<MultiLanguageEntry> GetMultiLanguageEntries()
+        {
+            return new List<MultiLanguageEntry>();
         }
 
         public virtual List<AggregationPropertyInformation> GetAggregationsInfo()
@@ -201,15 +228,15 @@ namespace Fenlalio.CommonLibrary.Entities
                 PersistOrder = GetInt32(dr, "PersistOrder");
         }
 
-        protected static string GetString(IDataRecord dr, string column) { return DataRecordValues.GetString(dr, column); }
-        protected static short GetInt16(IDataRecord dr, string column) { return DataRecordValues.GetInt16(dr, column); }
-        protected static int GetInt32(IDataRecord dr, string column) { return DataRecordValues.GetInt32(dr, column); }
-        protected static long GetInt64(IDataRecord dr, string column) { return DataRecordValues.GetInt64(dr, column); }
-        protected static bool GetBoolean(IDataRecord dr, string column) { return DataRecordValues.GetBoolean(dr, column); }
-        protected static decimal GetDecimal(IDataRecord dr, string column) { return DataRecordValues.GetDecimal(dr, column); }
-        protected static double GetDouble(IDataRecord dr, string column) { return DataRecordValues.GetDouble(dr, column); }
-        protected static DateTime GetDateTime(IDataRecord dr, string column) { return DataRecordValues.GetDateTime(dr, column); }
-        protected static Guid GetGuid(IDataRecord dr, string column) { return DataRecordValues.GetGuid(dr, column); }
+        public static string GetString(IDataRecord dr, string column) { return DataRecordValues.GetString(dr, column); }
+        public static short GetInt16(IDataRecord dr, string column) { return DataRecordValues.GetInt16(dr, column); }
+        public static int GetInt32(IDataRecord dr, string column) { return DataRecordValues.GetInt32(dr, column); }
+        public static long GetInt64(IDataRecord dr, string column) { return DataRecordValues.GetInt64(dr, column); }
+        public static bool GetBoolean(IDataRecord dr, string column) { return DataRecordValues.GetBoolean(dr, column); }
+        public static decimal GetDecimal(IDataRecord dr, string column) { return DataRecordValues.GetDecimal(dr, column); }
+        public static double GetDouble(IDataRecord dr, string column) { return DataRecordValues.GetDouble(dr, column); }
+        public static DateTime GetDateTime(IDataRecord dr, string column) { return DataRecordValues.GetDateTime(dr, column); }
+        public static Guid GetGuid(IDataRecord dr, string column) { return DataRecordValues.GetGuid(dr, column); }
 
         #endregion
 

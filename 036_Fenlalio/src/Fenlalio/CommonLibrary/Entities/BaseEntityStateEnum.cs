@@ -12,6 +12,22 @@ namespace Fenlalio.CommonLibrary.Entities
         /// <summary>Deleted from the database.</summary>
         Deleted = 2,
         /// <summary>New and not meant to be stored by itself.</summary>
-        NewTransient = 3
+        NewTransient = 3,
+        /// <summary>Read from a serialized form, not loaded from the database.</summary>
+        Deserialized = 4,
+        /// <summary>A clone not stored yet.</summary>
+        Clone = 5,
+        /// <summary>Its creation was given up.</summary>
+        Aborted = 6,
+        /// <summary>Being deep-cloned.</summary>
+        DeepCloneInProgress = 7,
+        /// <summary>Its fields are being set from a row.</summary>
+        PopulatingFields = 8,
+        /// <summary>Marked deleted without being removed.</summary>
+        SoftDeleted = 9,
+        /// <summary>Its loading is deferred.</summary>
+        DeferredLoad = 10,
+        /// <summary>Stands in for an entity not loaded.</summary>
+        Placeholder = 11
     }
 }

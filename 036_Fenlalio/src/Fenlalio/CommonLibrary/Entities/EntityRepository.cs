@@ -62,18 +62,30 @@ namespace Fenlalio.CommonLibrary.Entities
         {
         }
 
+        /// <summary>Stores the values of the entity's multi-language fields, after it is saved.</summary>
+        protected virtual void RefreshResources(T entity)
+        {
+        }
+
+        /// <summary>Lets a repository read more of a row after a read procedure filled the entity.</summary>
+        protected virtual void OnAfterExecuteUpdateCustom(string procName, ref T entity, IDataReader dr, bool ignoreCaches, bool getAuditFields)
+        {
+        }
+
         protected virtual void SaveChildren(EntityList<T> entities)
         {
         }
 
+        /// <summary>The bulk insert table of the entity type; null when it has none.</summary>
         protected virtual InsertTable<T> CreateInsertTable()
         {
-            return new InsertTable<T>();
+            return null;
         }
 
+        /// <summary>The bulk update table of the entity type; null when it has none.</summary>
         protected virtual UpdateTable<T> CreateUpdateTable()
         {
-            return new UpdateTable<T>();
+            return null;
         }
 
         /// <summary>The procedure that inserts, updates and deletes many rows at once.</summary>
@@ -103,6 +115,17 @@ namespace Fenlalio.CommonLibrary.Entities
                 Update(entity);
             else
                 UpdateChildren(entity);
+        }
+
+        /// <summary>Saves an entity given by its base type (it must be a T).</summary>
+        public void Save(BaseEntity entity)
+        {
+            Save((T)entity, false);
+        }
+
+        public void Delete(BaseEntity entity)
+        {
+            Delete((T)entity);
         }
 
         public void Save(EntityList<T> entities)
@@ -145,6 +168,8 @@ namespace Fenlalio.CommonLibrary.Entities
             }
             entity.VersionNumber = 1;
             entity.MarkPersisted();
+            if (entity.HasMultiLanguageAttributes)
+                RefreshResources(entity);
             UpdateChildrenReference(entity);
             InsertChildren(entity);
             entity.IsDirty = false;
@@ -159,6 +184,8 @@ namespace Fenlalio.CommonLibrary.Entities
                 Database.ExecuteNonQuery(command);
             }
             entity.VersionNumber++;
+            if (entity.HasMultiLanguageAttributes)
+                RefreshResources(entity);
             UpdateChildrenReference(entity);
             UpdateChildren(entity);
             entity.IsDirty = false;
@@ -217,6 +244,11 @@ namespace Fenlalio.CommonLibrary.Entities
             return list.Count > 0 ? list[0] : null;
         }
 
+        public T GetCustom(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches)
+        {
+            return GetCustom(parameters, procedureName, ignoreCaches, false);
+        }
+
         public EntityList<T> GetCustomList(string procedureName, bool ignoreCaches)
         {
             return GetCustomList(null, procedureName, ignoreCaches, false);
@@ -238,6 +270,7 @@ namespace Fenlalio.CommonLibrary.Entities
                 {
                     T entity = new T();
                     entity.Fill(dr);
+                    OnAfterExecuteUpdateCustom(procedureName, ref entity, dr, ignoreCaches, withAuditFields);
                     result.Add(entity);
                 }
             }

@@ -44,6 +44,18 @@ namespace Fenlalio.CommonLibrary.Entities
             get { return false; }
         }
 
+        /// <summary>Whether the changes of this repository's entities are logged for the index.</summary>
+        public bool CreateNIELog()
+        {
+            return ShouldIndexNIEData;
+        }
+
+        /// <summary>Whether this repository's entities feed the search index.</summary>
+        public bool IndexNIEData()
+        {
+            return ShouldIndexNIEData;
+        }
+
         /// <summary>The entity types that reference this repository's entities.</summary>
         public virtual List<string> getObjectNamesWhichHaveReferences2me()
         {
@@ -87,12 +99,18 @@ namespace Fenlalio.CommonLibrary.Entities
             return condition.ToString();
         }
 
+        protected static string GetString(IDataRecord dr, string column) { return DataRecordValues.GetString(dr, column); }
+        protected static int GetInt32(IDataRecord dr, string column) { return DataRecordValues.GetInt32(dr, column); }
+        protected static long GetInt64(IDataRecord dr, string column) { return DataRecordValues.GetInt64(dr, column); }
+        protected static bool GetBoolean(IDataRecord dr, string column) { return DataRecordValues.GetBoolean(dr, column); }
+        protected static DateTime GetDateTime(IDataRecord dr, string column) { return DataRecordValues.GetDateTime(dr, column); }
+
         protected DbCommand CreateCommand(string procedureName, IEnumerable<RepositoryParameter> parameters)
         {
             DbCommand command = Database.GetStoredProcCommand(procedureName);
             if (parameters != null)
                 foreach (RepositoryParameter parameter in parameters)
-                    Database.AddInParameter(command, parameter.Name, parameter.DbType, GetDbValue(parameter.Value));
+                    Database.AddInParameter(command, parameter.ParameterName, parameter.DbType, GetDbValue(parameter.Value));
             return command;
         }
 

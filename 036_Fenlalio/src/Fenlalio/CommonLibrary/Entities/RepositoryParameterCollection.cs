@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.Entities
     {
         public void AddInParameter(string name, DbType dbType, object value)
         {
-            Add(new RepositoryParameter { Name = name, DbType = dbType, Value = value });
+            Add(new RepositoryParameter { ParameterName = name, DbType = dbType, Value = value });
         }
     }
 }

@@ -1,0 +1,13 @@
+namespace Fenlalio.CommonLibrary.Entities.Common
+{
+    /// <summary>
+    /// Activation state of a configurable record.
+    /// </summary>
+    public enum BaseStateEnum
+    {
+        Inactive = 0,
+        Active = 1,
+        Deactivated = 2,
+        AllowEnable = 3
+    }
+}

@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Fenlalio.CommonLibrary.Entities
+{
+    /// <summary>
+    /// Helpers on sequences of entities.
+    /// </summary>
+    public static class EnumerableExtensions
+    {
+        public static bool IsNullOrEmpty<T>(this IEnumerable<T> items)
+        {
+            return items == null || !items.Any();
+        }
+    }
+}
