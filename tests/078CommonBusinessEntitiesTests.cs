@@ -1,0 +1,175 @@
+using System;
+using System.IO;
+using AlneDex.CommonBusiness.Entities.Events;
+using AlneDex.CommonBusiness.Entities.Events.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using NUnit.Framework;
+
+namespace AlneDex.Tests
+{
+    /// <summary>
+    /// Rules of AlneDex.CommonBusiness.Entities (part 078), through its generated entities and
+    /// business transactions on the framework's base classes.
+    /// </summary>
+    [TestFixture]
+    public class CommonBusinessEntitiesTests
+    {
+        private static EventSubscription Subscription(long id, string name, string description)
+        {
+            return new EventSubscription { Id = id, Name = name, Description = description, Code = "SUB" };
+        }
+
+        [Test]
+        public void Comparison_ComparesIdOnlyWithCompareAllValuesAndSkipsExcludedProperties()
+        {
+            // Unsaved entities (negative ids) compare without reading children from the database.
+            EventSubscription first = Subscription(-1, "Deadline", "one");
+            EventSubscription second = Subscription(-2, "Deadline", "two");
+
+            var options = new BaseEntityComparisonOptions(typeof(EventSubscription)) { CompareAllValues = false };
+            options.Exclude("Description");
+            var optionsList = new BaseEntityComparisonOptionsCollection { options };
+
+            Assert.That(first.Equals(second, null), Is.False);
+            Assert.That(first.Equals(second, optionsList), Is.True);
+
+            second.Name = "Opening";
+            Assert.That(first.Equals(second, optionsList), Is.False);
+        }
+
+        [Test]
+        public void Cloning_CopiesChildrenUnlessWithoutChildsAndMarkAsNewGivesANewEntity()
+        {
+            EventSubscription original = Subscription(-10, "Deadline", "d");
+            original.UniqueIdentifier = "ES-10";
+            original.Recipients.Add(new RecipientOwner { Id = 5, Code = "USER1", OwnerType = "User" });
+            original.MarkPersisted();
+
+            EventSubscription copy = original.Clone(EntityCloneConfiguration.DefaultConfiguration);
+            Assert.That(copy.Id, Is.EqualTo(-10));
+            Assert.That(copy.Equals(original, null), Is.True);
+            Assert.That(copy.UniqueIdentifier, Is.EqualTo("ES-10"));
+            Assert.That(copy.Recipients.Count, Is.EqualTo(1));
+            Assert.That(copy.Recipients[0], Is.Not.SameAs(original.Recipients[0]));
+            Assert.That(copy.Recipients[0].EventSubscriptionRecipients, Is.SameAs(copy));
+
+            EventSubscription fresh = original.Clone(new EntityCloneConfiguration { MarkAsNew = true, WithoutChilds = true });
+            Assert.That(fresh.IsNew, Is.True);
+            Assert.That(fresh.Id, Is.LessThan(0).And.Not.EqualTo(-10));
+            Assert.That(fresh.UniqueIdentifier, Is.Null);
+            Assert.That(fresh.Recipients, Is.Empty);
+            Assert.That(fresh.Name, Is.EqualTo("Deadline"));
+        }
+
+        [Test]
+        public void EntityList_AddAndRemoveLinkChildrenToTheParentAndRecordRemovedStoredIds()
+        {
+            EventSubscription subscription = Subscription(3, "Deadline", "d");
+            var stored = new RecipientOwner { Id = 7, Code = "USER7" };
+            stored.MarkPersisted();
+            var unsaved = new RecipientOwner { Id = -1, Code = "NEW" };
+
+            subscription.Recipients.Add(stored);
+            subscription.Recipients.Add(unsaved);
+            Assert.That(stored.EventSubscriptionRecipients, Is.SameAs(subscription));
+            Assert.That(stored.EventSubscriptionRecipientsId, Is.EqualTo(3));
+
+            subscription.Recipients.Remove(unsaved);
+            subscription.Recipients.Remove(stored);
+            Assert.That(stored.EventSubscriptionRecipients, Is.Null);
+            Assert.That(subscription.Recipients.RemovedIds, Is.EqualTo(new[] { 7L }));
+            Assert.That(subscription.RecipientsRemovedIdsFilled, Is.True);
+        }
+
+        [Test]
+        public void ChangeTracking_KeepsTheFirstOriginalValueForAutoMerge()
+        {
+            var stored = new RecipientOwner { Id = 4, Code = "A" };
+            stored.MarkPersisted();
+            stored.IsDirty = false;
+
+            stored.Code = "B";
+            stored.Code = "C";
+
+            Assert.That(stored.IsDirty, Is.True);
+            Assert.That(stored.GetPersistenceValue("Code"), Is.EqualTo("A"));
+            Assert.That(stored.AutoMergeIsPossible(new RecipientOwner { Code = "A" }), Is.True);
+            Assert.That(stored.AutoMergeIsPossible(new RecipientOwner { Code = "X" }), Is.False);
+        }
+
+        [Test]
+        public void BinarySerialization_RoundTripsAnEntityWithItsChildren()
+        {
+            EventSubscription original = Subscription(-12, "Deadline", "d");
+            original.BeginDate = new DateTime(2026, 1, 2, 3, 4, 5, DateTimeKind.Utc);
+            original.Recipients.Add(new RecipientOwner { Id = 8, Code = "USER8", OwnerType = "User" });
+
+            var stream = new MemoryStream();
+            original.SerializeToBinary(new BinaryWriter(stream));
+            stream.Position = 0;
+            EventSubscription copy = BaseEntityDeserializer.DeserializeFromBinary<EventSubscription>(new BinaryReader(stream));
+
+            Assert.That(copy.Equals(original, null), Is.True);
+            Assert.That(copy.Recipients[0].Code, Is.EqualTo("USER8"));
+            Assert.That(stream.Position, Is.EqualTo(stream.Length));
+        }
+
+        private class RecordingRecipientOwnerRepository : RecipientOwnerRepository
+        {
+            public EntityList<RecipientOwner> Saved;
+
+            public RecordingRecipientOwnerRepository() : base("none")
+            {
+            }
+
+            public override void Save(EntityList<RecipientOwner> entities, bool isReferenceData)
+            {
+                Saved = entities;
+            }
+        }
+
+        [Test]
+        public void CudBusinessTransaction_SavesCreatesUpdatesAndDeletesInOneListAndFillsTheOutput()
+        {
+            RecipientOwnerRepository previous = RecipientOwnerGenerated.Repository;
+            var repository = new RecordingRecipientOwnerRepository();
+            RecipientOwnerGenerated.Repository = repository;
+            try
+            {
+                var created = new RecipientOwner { Code = "NEW" };
+                var updated = new RecipientOwner { Id = 9, Code = "OLD" };
+                var bt = new CUDRecipientOwnerBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                bt.Input = new CUDRecipientOwnerBusinessTransactionInput
+                {
+                    EntitiesToCreate = new CustomList<RecipientOwner> { created },
+                    EntitiesToUpdate = new CustomList<RecipientOwner> { updated },
+                    EntitiesToDelete = new CustomList<long> { 21 }
+                };
+
+                bt.Execute();
+
+                Assert.That(repository.Saved, Is.EqualTo(new[] { created, updated }));
+                Assert.That(repository.Saved.RemovedIds, Is.EqualTo(new[] { 21L }));
+                Assert.That(bt.Output.CreatedEntities, Is.EqualTo(new[] { created }));
+                Assert.That(bt.Output.UpdatedEntities, Is.EqualTo(new[] { updated }));
+                Assert.That(BusinessTransaction.CurrentContext, Is.Null);
+            }
+            finally
+            {
+                RecipientOwnerGenerated.Repository = previous;
+            }
+        }
+
+        [Test]
+        public void CudBusinessTransaction_WithoutInputFailsAndLeavesNoOutput()
+        {
+            var bt = new CUDRecipientOwnerBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+
+            Assert.Throws<NullReferenceException>(() => bt.Execute());
+            Assert.That(bt.Output, Is.Null);
+            Assert.That(BusinessTransaction.CurrentContext, Is.Null);
+        }
+    }
+}
