@@ -1,20 +1,37 @@
 using System;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.BusinessTransactions
 {
     /// <summary>
-    /// The client application a business transaction runs for.
+    /// Which application runs a business transaction, and the time on the caller's side.
     /// </summary>
     [Serializable]
     public class ApplicationInfo
     {
-        /// <summary>The info used when a caller gives none: named after the running process.</summary>
+        /// <summary>
+        /// The info of this process when nothing else is known: the default application, now.
+        /// </summary>
         public static ApplicationInfo DefaultInstance
         {
-            get { return new ApplicationInfo { ClientApplicationName = AppDomain.CurrentDomain.FriendlyName, ClientApplicationDateTime = DateTime.UtcNow }; }
+            get { return new ApplicationInfo { ClientApplicationDateTime = DateTime.UtcNow }; }
         }
 
-        public string ClientApplicationName { get; set; }
+        public ApplicationInfo()
+        {
+        }
+
+        /// <summary>
+        /// The application a service request came from.
+        /// </summary>
+        public ApplicationInfo(RequestMessageInfo info)
+        {
+            ClientApplicationName = info.ApplicationName;
+            ClientApplicationDateTime = DateTime.UtcNow;
+        }
+
+        public ApplicationNamesEnum ClientApplicationName { get; set; }
 
         public DateTime ClientApplicationDateTime { get; set; }
     }

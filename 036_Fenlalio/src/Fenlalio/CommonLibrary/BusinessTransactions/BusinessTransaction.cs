@@ -69,7 +69,7 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
 
         public string CultureCode { get { return SessionInfo.CultureCode; } }
 
-        public string ClientApplicationName { get { return ApplicationInfo.ClientApplicationName; } }
+        public Fenlalio.CommonLibrary.Common.ApplicationNamesEnum ClientApplicationName { get { return ApplicationInfo.ClientApplicationName; } }
 
         public DateTime ClientApplicationDateTime { get { return ApplicationInfo.ClientApplicationDateTime; } }
 

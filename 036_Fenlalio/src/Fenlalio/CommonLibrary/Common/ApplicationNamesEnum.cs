@@ -1,11 +1,25 @@
 namespace Fenlalio.CommonLibrary.Common
 {
     /// <summary>
-    /// The names of the platform's applications (editions), as held in ClientApplicationName.
+    /// The applications that call the services; a request names its caller with one of these.
     /// </summary>
-    public static class ApplicationNamesEnum
+    public enum ApplicationNamesEnum
     {
-        public const string Marketplace = "Marketplace";
-        public const string Community = "Community";
+        AlneDex,
+        AlneDexProcurement,
+        BIZOPPORTUNITIES,
+        Community,
+        Directory,
+        ExternalIntegration,
+        FenlalioImporter,
+        MarketPlace,
+        Marketplace,
+        MarketplaceContractsManagementMVC,
+        PPIntegrationStrategyCommunityEngine,
+        ProfilesSupport,
+        Service,
+        Tendering,
+        VORTAL,
+        WINDOWSSERVICE
     }
 }

@@ -5,27 +5,27 @@ using System.Configuration;
 namespace Fenlalio.CommonLibrary.Common
 {
     /// <summary>
-    /// Settings every part reads from the application's configuration (appSettings).
+    /// Platform-wide settings read from the application settings of the same names.
     /// </summary>
     public static class CommonSettings
     {
-        /// <summary>appSetting "ApplicationName" (one of ApplicationNamesEnum); Marketplace when absent.</summary>
-        public static string ApplicationName
+        /// <summary>
+        /// The application this process runs as; the first application when none is set.
+        /// </summary>
+        public static ApplicationNamesEnum ApplicationName
         {
             get
             {
                 string value = ConfigurationManager.AppSettings["ApplicationName"];
-                return string.IsNullOrEmpty(value) ? ApplicationNamesEnum.Marketplace : value;
+                return string.IsNullOrEmpty(value) ? default(ApplicationNamesEnum) : (ApplicationNamesEnum)Enum.Parse(typeof(ApplicationNamesEnum), value);
             }
         }
 
-        /// <summary>appSetting "SystemCompanyCode": the company the system acts as.</summary>
         public static string SystemCompanyCode
         {
             get { return ConfigurationManager.AppSettings["SystemCompanyCode"]; }
         }
 
-        /// <summary>appSetting "SystemUserCode": the user the system acts as.</summary>
         public static string SystemUserCode
         {
             get { return ConfigurationManager.AppSettings["SystemUserCode"]; }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Text;
 using System.Threading;
 using System.Transactions;
 using System.Xml;
@@ -70,9 +71,17 @@ namespace Fenlalio.CommonLibrary.Entities
             get { return _persistenceValues; }
         }
 
-        public abstract string ClassName { get; }
+        [System.Xml.Serialization.XmlIgnore]
+        public virtual string ClassName
+        {
+            get { return GetType().Name; }
+        }
 
-        public abstract string EntityName { get; }
+        [System.Xml.Serialization.XmlIgnore]
+        public virtual string EntityName
+        {
+            get { return GetType().Name; }
+        }
 
         public virtual string GetEntityUniqueCode
         {
@@ -148,11 +157,22 @@ namespace Fenlalio.CommonLibrary.Entities
 
         #region Persistence
 
-        public abstract void Persist();
+        /// <summary>Saves the entity; entities stored by a repository override this.</summary>
+        public virtual void Persist()
+        {
+            throw new NotSupportedException(GetType().FullName + " is not stored by a repository.");
+        }
 
-        public abstract void Delete();
+        public virtual void Delete()
+        {
+            throw new NotSupportedException(GetType().FullName + " is not stored by a repository.");
+        }
 
-        public abstract Repository GetRepository();
+        /// <summary>The repository that stores the entity; null for entities that are not stored.</summary>
+        public virtual Repository GetRepository()
+        {
+            return null;
+        }
 
         /// <summary>After a save: the changes are the stored state now.</summary>
         public void AfterPersist()
@@ -242,13 +262,27 @@ namespace Fenlalio.CommonLibrary.Entities
 
         #region Cloning
 
-        public abstract object Clone();
+        /// <summary>A shallow copy; generated entities copy their fields and children themselves.</summary>
+        public virtual object Clone()
+        {
+            return MemberwiseClone();
+        }
 
         #endregion
 
         #region Binary serialization
 
-        public abstract int GetSerializationTypeCode();
+        /// <summary>The type code of BaseEntityMetaDataAttribute, else one derived from the class name.</summary>
+        public virtual int GetSerializationTypeCode()
+        {
+            BaseEntityMetaDataAttribute metaData = (BaseEntityMetaDataAttribute)Attribute.GetCustomAttribute(GetType(), typeof(BaseEntityMetaDataAttribute));
+            if (metaData != null)
+                return metaData.TypeCode;
+            int code = 17;
+            foreach (char c in GetType().FullName)
+                code = unchecked(code * 31 + c);
+            return code;
+        }
 
         /// <summary>Writes the type code, the fields (each class's own, then its base's) and the end token.</summary>
         public void SerializeToBinary(BinaryWriter bw)
@@ -286,13 +320,35 @@ namespace Fenlalio.CommonLibrary.Entities
 
         #region XML serialization
 
-        public abstract string GetXmlSerializationElementName();
+        /// <summary>The element name of BaseEntityMetaDataAttribute, else the class's full name.</summary>
+        public virtual string GetXmlSerializationElementName()
+        {
+            BaseEntityMetaDataAttribute metaData = (BaseEntityMetaDataAttribute)Attribute.GetCustomAttribute(GetType(), typeof(BaseEntityMetaDataAttribute));
+            return metaData != null && metaData.XmlElementName != null ? metaData.XmlElementName : GetType().FullName;
+        }
 
-        public abstract XmlSerializationConfig GetDefaultXmlSerializationConfiguration();
+        /// <summary>Id and VersionNumber as attributes; generated entities add their fields.</summary>
+        public virtual XmlSerializationConfig GetDefaultXmlSerializationConfiguration()
+        {
+            XmlSerializationConfig config = new XmlSerializationConfig();
+            AttributeXmlSerializationConfig attribute = new AttributeXmlSerializationConfig();
+            config.AddFieldSerialization("Id", attribute);
+            config.AddFieldSerialization("VersionNumber", attribute);
+            return config;
+        }
 
         public void SerializeToXml(XmlWriter writer)
         {
             SerializeToXml(writer, null);
+        }
+
+        /// <summary>The entity as an XML text (default configuration).</summary>
+        public string SerializeToXml()
+        {
+            StringBuilder text = new StringBuilder();
+            using (XmlWriter writer = XmlWriter.Create(text, new XmlWriterSettings { OmitXmlDeclaration = true }))
+                SerializeToXml(writer, null);
+            return text.ToString();
         }
 
         /// <summary>

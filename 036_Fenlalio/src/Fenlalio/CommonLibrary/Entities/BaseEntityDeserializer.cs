@@ -9,6 +9,12 @@ namespace Fenlalio.CommonLibrary.Entities
     /// </summary>
     public static class BaseEntityDeserializer
     {
+        /// <summary>The entity as an XML text.</summary>
+        public static string SerializeEntity(BaseEntity entity)
+        {
+            return entity.SerializeToXml();
+        }
+
         public static T DeserializeFromBinary<T>(BinaryReader br) where T : BaseEntity, new()
         {
             T entity = new T();

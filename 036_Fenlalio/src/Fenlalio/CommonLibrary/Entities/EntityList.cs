@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.Entities
     /// entities taken out of it are kept in RemovedIds, so saving the list deletes them.
     /// </summary>
     [Serializable]
-    public class EntityList<T> : PagedList<T> where T : BaseEntity
+    public class EntityList<T> : PagedList<T>
     {
         private readonly List<long> _removedIds = new List<long>();
 
@@ -45,9 +45,9 @@ namespace Fenlalio.CommonLibrary.Entities
                         elemConfig.GetConfig(reader.Name, out config);
                     else
                         config = null;
-                    T entity = (T)Activator.CreateInstance(typeof(T));
-                    entity.DeserializeFromXml(reader, config);
-                    base.Add(entity);
+                    T item = (T)Activator.CreateInstance(typeof(T));
+                    ((BaseEntity)(object)item).DeserializeFromXml(reader, config);
+                    base.Add(item);
                 }
                 reader.Read();
             }
@@ -60,16 +60,18 @@ namespace Fenlalio.CommonLibrary.Entities
 
         protected override void OnRemovedItem(T item, int index)
         {
-            if (item != null && !item.IsNew && item.Id > 0 && !_removedIds.Contains(item.Id))
-                _removedIds.Add(item.Id);
+            BaseEntity entity = item as BaseEntity;
+            if (entity != null && !entity.IsNew && entity.Id > 0 && !_removedIds.Contains(entity.Id))
+                _removedIds.Add(entity.Id);
             base.OnRemovedItem(item, index);
         }
 
         /// <summary>Writes each entity as a child element of the current element.</summary>
         public void ToXml(XmlWriter writer, ElementXmlSerializationConfig elemConfig)
         {
-            foreach (T entity in this)
+            foreach (T item in this)
             {
+                BaseEntity entity = item as BaseEntity;
                 if (entity == null)
                     continue;
                 XmlSerializationConfig config = null;
