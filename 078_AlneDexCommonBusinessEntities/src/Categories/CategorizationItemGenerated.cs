@@ -14,6 +14,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Serialization;
 
 
+using AlneDex.CommonBusiness;
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.CommonBusiness.Entities.Categories;
 

@@ -1,6 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Entities;
+using AlneDex.CommonBusiness;
 using System.Data.Common;
 using System.CodeDom.Compiler;
 using Microsoft.Practices.EnterpriseLibrary.Data;

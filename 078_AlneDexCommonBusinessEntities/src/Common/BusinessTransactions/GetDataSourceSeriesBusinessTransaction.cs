@@ -10,6 +10,7 @@ namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
     using System.Collections.Generic;
     using System.Xml;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+    using Fenlalio.CommonLibrary.Helpers;
     using System.Configuration;
 
     /// <summary>

@@ -8,6 +8,7 @@ namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+    using Fenlalio.CommonLibrary.Helpers;
 
     /// <summary>
     /// Input for the series transaction. CompanyCode may be empty to use the login company, and

@@ -9,6 +9,7 @@ namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
     using System;
     using System.Xml;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+    using Fenlalio.CommonLibrary.Helpers;
     /// <summary>
     /// InitObjectContextEditModelBusinessTransaction Class.
     /// </summary>

@@ -4,6 +4,7 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using System;
 using System.Configuration;
 using System.Linq;
+using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
 {

@@ -1,4 +1,5 @@
 using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Collections;

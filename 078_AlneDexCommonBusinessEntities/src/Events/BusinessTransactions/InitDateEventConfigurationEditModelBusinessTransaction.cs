@@ -11,6 +11,7 @@ namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.EntitiesBase;
+    using Fenlalio.CommonLibrary.Helpers;
 
     /// <summary>
     /// A business transaction type for "InitDateEventConfigurationEditModel".

@@ -5,6 +5,7 @@ namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.EntitiesBase;
+    using Fenlalio.CommonLibrary.Helpers;
 
     /// <summary>
     /// A business transaction output type for "InitDateEventConfigurationEditModel".  To see property 

@@ -8,6 +8,7 @@ namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.EntitiesBase;
+    using Fenlalio.CommonLibrary.Helpers;
 
     
         /// <summary>

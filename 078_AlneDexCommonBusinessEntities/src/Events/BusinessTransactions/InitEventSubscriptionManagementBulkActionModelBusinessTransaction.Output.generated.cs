@@ -2,9 +2,11 @@ using System.Transactions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities.Communications;
 
