@@ -7,6 +7,7 @@ using System.CodeDom.Compiler;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Indexing;
 using AlneDex.CommonBusiness.Entities.Events;
 namespace AlneDex.CommonBusiness.Entities.Events
 {

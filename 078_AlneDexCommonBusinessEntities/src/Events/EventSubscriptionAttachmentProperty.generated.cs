@@ -10,6 +10,7 @@ using System.CodeDom.Compiler;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Indexing;
 using Fenlalio.CommonLibrary.Serialization;
 using AlneDex.CommonBusiness.Entities.Events;
 

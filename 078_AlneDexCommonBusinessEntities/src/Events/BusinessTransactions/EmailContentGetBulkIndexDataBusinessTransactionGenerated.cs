@@ -1,6 +1,8 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Entities.Indexing;
+using Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions

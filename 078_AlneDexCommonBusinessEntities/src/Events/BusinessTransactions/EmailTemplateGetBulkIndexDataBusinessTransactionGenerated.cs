@@ -2,7 +2,9 @@ using System.Collections.Generic;
 using System.Collections;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities.Indexing;
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions;
 
 
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions

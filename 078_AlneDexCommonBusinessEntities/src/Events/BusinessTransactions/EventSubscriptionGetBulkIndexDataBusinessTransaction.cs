@@ -2,6 +2,8 @@ using System.Collections;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Indexing;
+using Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
