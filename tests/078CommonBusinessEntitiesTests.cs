@@ -116,6 +116,26 @@ namespace AlneDex.Tests
             Assert.That(stream.Position, Is.EqualTo(stream.Length));
         }
 
+        [Test]
+        public void XmlSerialization_WritesAttributesAndChildElementsByTheDefaultConfigurationAndReadsThemBack()
+        {
+            EventSubscription original = Subscription(-14, "Deadline", "d");
+            original.JobType = EventSubscriptionJobTypeEnum.SendEmail;
+            original.Recipients.Add(new RecipientOwner { Id = -15, Code = "USER15", OwnerType = "User" });
+
+            string xml = original.SerializeToXml();
+            var reader = System.Xml.XmlReader.Create(new StringReader(xml));
+            reader.MoveToContent();
+            EventSubscription copy = BaseEntityDeserializer.DeserializeFromXml<EventSubscription>(reader, null);
+
+            StringAssert.Contains("Name=\"Deadline\"", xml);
+            Assert.That(copy.Name, Is.EqualTo("Deadline"));
+            Assert.That(copy.Id, Is.EqualTo(-14));
+            Assert.That(copy.JobType, Is.EqualTo(EventSubscriptionJobTypeEnum.SendEmail));
+            Assert.That(copy.Recipients.Count, Is.EqualTo(1));
+            Assert.That(copy.Recipients[0].Code, Is.EqualTo("USER15"));
+        }
+
         private class RecordingRecipientOwnerRepository : RecipientOwnerRepository
         {
             public EntityList<RecipientOwner> Saved;
