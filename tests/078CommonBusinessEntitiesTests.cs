@@ -150,6 +150,58 @@ namespace AlneDex.Tests
             }
         }
 
+        private class WriteRecordingRecipientOwnerRepository : RecipientOwnerRepository
+        {
+            public readonly System.Collections.Generic.List<string> Writes = new System.Collections.Generic.List<string>();
+
+            public WriteRecordingRecipientOwnerRepository() : base("none")
+            {
+            }
+
+            protected override void Insert(RecipientOwner entity)
+            {
+                Writes.Add("insert " + entity.Code + " at " + entity.PersistOrder);
+                entity.Id = 100;
+                entity.MarkPersisted();
+            }
+
+            protected override void Update(RecipientOwner entity)
+            {
+                Writes.Add("update " + entity.Code);
+                entity.IsDirty = false;
+            }
+
+            protected override void DeleteById(long id)
+            {
+                Writes.Add("delete " + id);
+            }
+        }
+
+        [Test]
+        public void RepositorySaveOfAList_DeletesRemovedIdsThenInsertsNewAndUpdatesChangedEntitiesOnly()
+        {
+            var repository = new WriteRecordingRecipientOwnerRepository();
+            EventSubscription subscription = Subscription(-20, "Deadline", "d");
+            var removed = new RecipientOwner { Id = 7, Code = "GONE" };
+            var changed = new RecipientOwner { Id = 8, Code = "OLD" };
+            var unchanged = new RecipientOwner { Id = 9, Code = "SAME" };
+            foreach (RecipientOwner stored in new[] { removed, changed, unchanged })
+            {
+                subscription.Recipients.Add(stored);
+                stored.MarkPersisted();
+                stored.IsDirty = false;
+            }
+            subscription.Recipients.Remove(removed);
+            changed.Code = "NEW NAME";
+            subscription.Recipients.Add(new RecipientOwner { Code = "ADDED" });
+
+            repository.Save(subscription.Recipients);
+
+            Assert.That(repository.Writes, Is.EqualTo(new[] { "delete 7", "update NEW NAME", "insert ADDED at 2" }));
+            Assert.That(subscription.Recipients.RemovedIds, Is.Empty);
+            Assert.That(subscription.Recipients[2].IsNew, Is.False);
+        }
+
         [Test]
         public void CudBusinessTransaction_SavesCreatesUpdatesAndDeletesInOneListAndFillsTheOutput()
         {
