@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
     /// ExecuteInternal and, for a billable transaction, its credit management; the previous context
     /// comes back afterwards, so nested transactions see their own context.
     /// </summary>
-    public abstract class BusinessTransaction : IDisposable
+    public abstract class BusinessTransaction : IDisposable, Fenlalio.CommonLibrary.SOA.IRequestCaller
     {
         [ThreadStatic]
         private static BusinessTransaction _currentContext;

@@ -22,6 +22,9 @@ namespace Fenlalio.CommonLibrary.Collections
         {
         }
 
+        /// <summary>Set on a page of a longer result when more items follow.</summary>
+        public bool HasMoreEntities { get; set; }
+
         [field: NonSerialized]
         public event CustomListEventHandler<T> AddedItem;
 

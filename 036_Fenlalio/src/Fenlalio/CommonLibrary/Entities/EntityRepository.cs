@@ -149,6 +149,16 @@ namespace Fenlalio.CommonLibrary.Entities
             }
         }
 
+        /// <summary>Saves each entity of a plain list (ids removed from an entity list are deleted first).</summary>
+        public void Save(Fenlalio.CommonLibrary.Collections.CustomList<T> entities)
+        {
+            EntityList<T> list = entities as EntityList<T>;
+            if (list != null)
+                Save(list, false);
+            else if (entities != null)
+                Save(new EntityList<T>(entities), false);
+        }
+
         /// <summary>Saves the list and then the children of all its entities together.</summary>
         public virtual void BulkSave(EntityList<T> entities, bool isReferenceData)
         {

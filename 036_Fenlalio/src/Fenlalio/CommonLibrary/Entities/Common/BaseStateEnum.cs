@@ -8,6 +8,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         Inactive = 0,
         Active = 1,
         Deactivated = 2,
-        AllowEnable = 3
+        AllowEnable = 3,
+        Editing = 4
     }
 }
