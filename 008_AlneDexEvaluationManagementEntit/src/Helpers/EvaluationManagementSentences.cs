@@ -1,5 +1,4 @@
 namespace AlneDex.EvaluationManagement.Entities.Helpers {
-    using Fenlalio.CommonLibrary.LocaleHandling.ExtensionMethods;
 
     /// <summary>
     /// Each message has a key field and a matching _DefaultValue field; the key is looked up for

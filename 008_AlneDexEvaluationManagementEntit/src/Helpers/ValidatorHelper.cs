@@ -1,4 +1,3 @@
-using AlneDex.Entities.Marketplace.Calendars;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 
 namespace AlneDex.EvaluationManagement.Entities.Helpers

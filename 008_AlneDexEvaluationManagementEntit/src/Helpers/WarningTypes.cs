@@ -1,6 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Collector;
-using Fenlalio.CommonLibrary.Entities.Arguments;
 
 namespace AlneDex.EvaluationManagement.Entities.Helpers
 {

@@ -4,8 +4,6 @@ namespace AlneDex.EvaluationManagement.Entities.Common.BusinessTransactions {
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.References;
-    using Fenlalio.CommonLibrary.Security;
     using AlneDex.Entities.Marketplace.References;
     using AlneDex.EvaluationManagement.Entities;
     using AlneDex.EvaluationManagement.Entities.Evaluation;

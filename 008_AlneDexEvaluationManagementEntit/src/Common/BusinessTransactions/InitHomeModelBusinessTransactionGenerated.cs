@@ -6,8 +6,6 @@ namespace AlneDex.EvaluationManagement.Entities.Common.BusinessTransactions {
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.References;
-    using Fenlalio.CommonLibrary.Security;
     using AlneDex.Entities.Marketplace.References;
     using AlneDex.EvaluationManagement.Entities;
     using AlneDex.EvaluationManagement.Entities.Evaluation;

@@ -3,18 +3,12 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.ExecutionContext;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.EvaluationManagement.Entities.Evaluation;
 using AlneDex.EvaluationManagement.Entities.Evaluation.BusinessTransactions;
-using AlneDex.EvaluationManagement.Entities.Evaluation.Forms.EvaluationMatrixDetailView;
-using AlneDex.EvaluationManagement.Entities.Evaluation.Forms.EvaluationMatrixEditView;
-using AlneDex.EvaluationManagement.Entities.Evaluation.Forms.EvaluationMatrixManagementView;
-using AlneDex.EvaluationManagement.Entities.Evaluation.Views.EvaluationMatrixManagementView;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 

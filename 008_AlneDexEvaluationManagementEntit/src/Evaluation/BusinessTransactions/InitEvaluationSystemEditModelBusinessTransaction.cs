@@ -3,28 +3,11 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Common.Forms.ContextualGridView;
-using Fenlalio.CommonLibrary.Entities.Common.Forms.ContextualGridView.Buttons;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
-using Fenlalio.CommonLibrary.Entities.Querybuilder.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Querybuilder.Forms.ReportBuilderEditView;
-using Fenlalio.CommonLibrary.Entities.Querybuilder.Forms.ReportBuilderEditView.Buttons;
-using Fenlalio.CommonLibrary.Entities.Querybuilder.Forms.ReportBuilderEditView.Tabs.Config;
-using Fenlalio.CommonLibrary.Entities.Querybuilder.Forms.ReportBuilderEditView.Tabs.Config.SubForms.WhereBlock;
-using Fenlalio.CommonLibrary.Entities.Querybuilder.Forms.ReportBuilderEditView.Tabs.Preview;
-using Fenlalio.CommonLibrary.Entities.Querybuilder.Forms.ReportBuilderEditView.Tabs.Preview.Buttons;
-using Fenlalio.CommonLibrary.Entities.TenderingSupport;
-using Fenlalio.CommonLibrary.ExecutionContext;
 using AlneDex.Entities.Marketplace.Office;
-using AlneDex.Entities.Marketplace.Office.BusinessTransactions;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Entities.Marketplace.TenderingSupport.BusinessTransactions;
-using AlneDex.Entities.Marketplace.TenderingSupport.Forms.EvaluationSystemEditView.Buttons;
-using Fenlalio.CommonLibrary.Translator.Entities;
 using Fenlalio.ReferenceData.Entities.Core;
-using Fenlalio.ReferenceData.Entities.Core.BusinessTransactions;
 
 namespace AlneDex.EvaluationManagement.Entities.Evaluation.BusinessTransactions
 {

@@ -1,9 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.EvaluationManagement.Entities.Evaluation.BusinessTransactions;

@@ -1,6 +1,4 @@
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using AlneDex.EvaluationManagement.Entities.Evaluation.BusinessTransactions;

@@ -1,10 +1,7 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using AlneDex.EvaluationManagement.Entities.Evaluation.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Collections;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 
 namespace AlneDex.EvaluationManagement.Entities.Evaluation.BusinessTransactions

@@ -2,13 +2,8 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.NoRepositoryEntities;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
-using Fenlalio.CommonLibrary.Entities.Security;
-using Fenlalio.CommonLibrary.EntitiesBase.AccessControl;
-using Fenlalio.CommonLibrary.EntitiesBase.Security;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.FenlalioException;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using System; // NOTE: Needed for DateTime and Timespan
 

@@ -2,7 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.TreeStructures;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.EvaluationManagement.Entities.Evaluation.BusinessTransactions

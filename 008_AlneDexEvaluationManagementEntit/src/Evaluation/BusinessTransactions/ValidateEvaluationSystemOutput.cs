@@ -1,7 +1,5 @@
 namespace AlneDex.EvaluationManagement.Entities.Evaluation.BusinessTransactions
 {
-	using ERole = AlneDex.EvaluationManagement.Entities.Helpers.Roles;
-	using Cells = AlneDex.Entities.Marketplace.Cells;
 
 	/// <summary>
 	/// BusinessTransaction ouput interface generated class for "ValidateEvaluationSystem" business transaction

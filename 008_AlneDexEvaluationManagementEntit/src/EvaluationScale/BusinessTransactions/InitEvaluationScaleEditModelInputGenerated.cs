@@ -1,8 +1,5 @@
 namespace AlneDex.EvaluationManagement.Entities.EvaluationScale.BusinessTransactions
 {
-	using ERole = AlneDex.EvaluationManagement.Entities.Helpers.Roles;
-	using Cells = AlneDex.Entities.Marketplace.Cells;
-	using Entities = AlneDex.EvaluationManagement.Entities.EvaluationScale.Entities;
 
 	/// <summary>
 	/// BusinessTransaction input interface generated class for "InitEvaluationScaleEditModel" business transaction

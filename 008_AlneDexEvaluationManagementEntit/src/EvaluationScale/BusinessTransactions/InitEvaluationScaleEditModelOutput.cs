@@ -1,7 +1,5 @@
 namespace AlneDex.EvaluationManagement.Entities.EvaluationScale.BusinessTransactions
 {
-	using ERole = AlneDex.EvaluationManagement.Entities.Helpers.Roles;
-	using Cells = AlneDex.Entities.Marketplace.Cells;
 	using TenderingSupport = AlneDex.Entities.Marketplace.TenderingSupport;
 
 	/// <summary>

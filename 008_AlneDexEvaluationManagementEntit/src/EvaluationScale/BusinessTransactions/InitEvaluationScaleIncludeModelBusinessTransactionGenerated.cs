@@ -1,13 +1,7 @@
 namespace AlneDex.EvaluationManagement.Entities.EvaluationScale.BusinessTransactions
 {
-	using ERole = AlneDex.EvaluationManagement.Entities.Helpers.Roles;
-	using Cells = AlneDex.Entities.Marketplace.Cells;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-	using Fenlalio.CommonLibrary.EntitiesBase.Logging;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.Core.IoC;
-	using Fenlalio.CommonLibrary.Extensions;
-	using Fenlalio.CommonLibrary.Entities.Utils;
 	using System;
 
 	/// <summary>

@@ -3,7 +3,6 @@
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Querybuilder;
 using Fenlalio.ReferenceData.Entities.Core;
 using System;
 

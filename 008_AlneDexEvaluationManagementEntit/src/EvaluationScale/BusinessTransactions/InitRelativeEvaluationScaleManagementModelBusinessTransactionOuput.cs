@@ -5,8 +5,6 @@ using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Querybuilder;
-using Fenlalio.CommonLibrary.ViewHelpers;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 
 #endregion

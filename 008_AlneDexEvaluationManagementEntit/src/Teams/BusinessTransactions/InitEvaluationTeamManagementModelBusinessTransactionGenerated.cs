@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services;
 
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
-using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlneDex.EvaluationManagement.Entities.Teams.BusinessTransactions

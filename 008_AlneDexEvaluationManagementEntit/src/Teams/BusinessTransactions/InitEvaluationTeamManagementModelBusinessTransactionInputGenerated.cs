@@ -1,5 +1,4 @@
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
-using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated;
 
 namespace AlneDex.EvaluationManagement.Entities.Teams.BusinessTransactions
 {

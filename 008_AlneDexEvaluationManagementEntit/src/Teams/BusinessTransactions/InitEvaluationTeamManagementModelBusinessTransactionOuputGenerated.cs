@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
-using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated;
 namespace AlneDex.EvaluationManagement.Entities.Teams.BusinessTransactions
 {
 	/// <summary>

@@ -81,6 +81,11 @@ namespace Fenlalio.CommonLibrary.Collections
             return removed;
         }
 
+        public new CustomList<T> FindAll(Predicate<T> match)
+        {
+            return new CustomList<T>(base.FindAll(match));
+        }
+
         public new void Clear()
         {
             while (Count > 0)

@@ -101,6 +101,15 @@ namespace Fenlalio.CommonLibrary.Entities
             _persistenceValues.Add(propertyName, oldValue);
         }
 
+        /// <summary>Sets a property's field, keeping its first original value when it changes.</summary>
+        protected void SetValue<T>(ref T field, T value, [System.Runtime.CompilerServices.CallerMemberName] string propertyName = null)
+        {
+            if (CompareProperty(field, value))
+                return;
+            AddPersistenceValue(propertyName, field);
+            field = value;
+        }
+
         public object GetPersistenceValue(string propertyName)
         {
             object value;

@@ -57,6 +57,11 @@ namespace Fenlalio.CommonLibrary.Entities
                 handler(this, EventArgs.Empty);
         }
 
+        public void SetValueFromCulture(CultureInfo culture, T value)
+        {
+            AddValue(culture, value);
+        }
+
         public T GetValue(CultureInfo culture)
         {
             T value;
@@ -74,6 +79,12 @@ namespace Fenlalio.CommonLibrary.Entities
         {
             get { return GetValue(CultureInfo.CurrentUICulture); }
             set { AddValue(DefaultCulture ?? CultureInfo.CurrentUICulture, value); }
+        }
+
+        /// <summary>The value in the default culture (see GetValue).</summary>
+        public T DefaultValue
+        {
+            get { return GetValue(DefaultCulture); }
         }
 
         public static implicit operator T(MultiLanguageAttribute<T> attribute)

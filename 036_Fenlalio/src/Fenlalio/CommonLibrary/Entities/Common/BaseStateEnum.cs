@@ -9,6 +9,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         Active = 1,
         Deactivated = 2,
         AllowEnable = 3,
-        Editing = 4
+        Editing = 4,
+        Activated = 5
     }
 }

@@ -1,0 +1,12 @@
+using System;
+
+namespace AlneDex.Entities.Marketplace.Office
+{
+    /// <summary>
+    /// A print template of the document office (reports printed from a template).
+    /// </summary>
+    [Serializable]
+    public class PDocPrintTemplate
+    {
+    }
+}

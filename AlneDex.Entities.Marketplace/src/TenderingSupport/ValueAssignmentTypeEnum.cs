@@ -1,0 +1,9 @@
+namespace AlneDex.Entities.Marketplace.TenderingSupport
+{
+    /// <summary>
+    /// How a variable of a math function gets its value (stored by number).
+    /// </summary>
+    public enum ValueAssignmentTypeEnum
+    {
+    }
+}

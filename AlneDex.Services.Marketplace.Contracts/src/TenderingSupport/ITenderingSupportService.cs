@@ -1,0 +1,30 @@
+using System.ServiceModel;
+
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
+{
+    /// <summary>
+    /// The tendering support service: searches of evaluation systems, scales, weighting models,
+    /// matrices, teams and math functions.
+    /// </summary>
+    [ServiceContract]
+    public interface ITenderingSupportService
+    {
+        [OperationContract]
+        EvaluationSystemSearchResponseMessage EvaluationSystemSearch(EvaluationSystemSearchRequestMessage request);
+
+        [OperationContract]
+        EvaluationMatrixSearchResponseMessage EvaluationMatrixSearch(EvaluationMatrixSearchRequestMessage request);
+
+        [OperationContract]
+        EvaluationTeamSearchResponseMessage EvaluationTeamSearch(EvaluationTeamSearchRequestMessage request);
+
+        [OperationContract]
+        MathFunctionSearchResponseMessage MathFunctionSearch(MathFunctionSearchRequestMessage request);
+
+        [OperationContract]
+        RelativeEvaluationScaleSearchResponseMessage RelativeEvaluationScaleSearch(RelativeEvaluationScaleSearchRequestMessage request);
+
+        [OperationContract]
+        WeightingModelSearchResponseMessage WeightingModelSearch(WeightingModelSearchRequestMessage request);
+    }
+}

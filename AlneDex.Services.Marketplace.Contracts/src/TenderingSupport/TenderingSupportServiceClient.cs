@@ -1,0 +1,118 @@
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
+{
+    /// <summary>
+    /// Calls the tendering support service through the endpoint of the configuration.
+    /// </summary>
+    public class TenderingSupportServiceClient : ServiceClientBase<ITenderingSupportService>, ITenderingSupportService
+    {
+        public EvaluationSystemSearchResponseMessage EvaluationSystemSearch(EvaluationSystemSearchRequestMessage request)
+        {
+            Channel.BeforeRequest("EvaluationSystemSearch", request);
+            try
+            {
+                return Channel.Service.EvaluationSystemSearch(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("EvaluationSystemSearch", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("EvaluationSystemSearch", request);
+            }
+        }
+
+        public EvaluationMatrixSearchResponseMessage EvaluationMatrixSearch(EvaluationMatrixSearchRequestMessage request)
+        {
+            Channel.BeforeRequest("EvaluationMatrixSearch", request);
+            try
+            {
+                return Channel.Service.EvaluationMatrixSearch(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("EvaluationMatrixSearch", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("EvaluationMatrixSearch", request);
+            }
+        }
+
+        public EvaluationTeamSearchResponseMessage EvaluationTeamSearch(EvaluationTeamSearchRequestMessage request)
+        {
+            Channel.BeforeRequest("EvaluationTeamSearch", request);
+            try
+            {
+                return Channel.Service.EvaluationTeamSearch(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("EvaluationTeamSearch", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("EvaluationTeamSearch", request);
+            }
+        }
+
+        public MathFunctionSearchResponseMessage MathFunctionSearch(MathFunctionSearchRequestMessage request)
+        {
+            Channel.BeforeRequest("MathFunctionSearch", request);
+            try
+            {
+                return Channel.Service.MathFunctionSearch(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("MathFunctionSearch", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("MathFunctionSearch", request);
+            }
+        }
+
+        public RelativeEvaluationScaleSearchResponseMessage RelativeEvaluationScaleSearch(RelativeEvaluationScaleSearchRequestMessage request)
+        {
+            Channel.BeforeRequest("RelativeEvaluationScaleSearch", request);
+            try
+            {
+                return Channel.Service.RelativeEvaluationScaleSearch(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("RelativeEvaluationScaleSearch", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("RelativeEvaluationScaleSearch", request);
+            }
+        }
+
+        public WeightingModelSearchResponseMessage WeightingModelSearch(WeightingModelSearchRequestMessage request)
+        {
+            Channel.BeforeRequest("WeightingModelSearch", request);
+            try
+            {
+                return Channel.Service.WeightingModelSearch(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("WeightingModelSearch", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("WeightingModelSearch", request);
+            }
+        }
+    }
+}
