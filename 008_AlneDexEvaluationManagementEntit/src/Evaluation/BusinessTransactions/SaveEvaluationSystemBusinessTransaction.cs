@@ -92,7 +92,7 @@ namespace AlneDex.EvaluationManagement.Entities.Evaluation.BusinessTransactions
         //Update system. First remove existing...
         if (Input.AssociatedMarkets != null && Input.EvaluationSystem.AssociatedMarkets != null)
         {
-          foreach (MarketRef existingAssociation in Input.EvaluationSystem.AssociatedMarkets)
+          foreach (MarketRef existingAssociation in Input.EvaluationSystem.AssociatedMarkets.ToList())
           {
             MarketRef OldAssociation = existingAssociation;
             if (!Input.AssociatedMarkets.Any(e => e.MarketCode == OldAssociation.MarketCode))

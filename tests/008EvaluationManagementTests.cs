@@ -1,0 +1,163 @@
+using System.Linq;
+using AlneDex.Entities.Marketplace.References;
+using AlneDex.Entities.Marketplace.TenderingSupport;
+using AlneDex.EvaluationManagement.Entities.Evaluation.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using NUnit.Framework;
+
+namespace AlneDex.Tests
+{
+    /// <summary>
+    /// Rules of AlneDex.EvaluationManagement.Entities (part 008): validating and saving an
+    /// evaluation system.
+    /// </summary>
+    [TestFixture]
+    public class EvaluationManagementTests
+    {
+        private class NoStoredVariables : MathFunctionVariableRepository
+        {
+            public NoStoredVariables() : base("none")
+            {
+            }
+
+            public override MathFunctionVariable GetById(long id)
+            {
+                return null;
+            }
+        }
+
+        private class RecordingEvaluationSystems : EvaluationSystemRepository
+        {
+            public EvaluationSystem Saved;
+
+            public RecordingEvaluationSystems() : base("none")
+            {
+            }
+
+            public override void Save(EvaluationSystem entity, bool forceUpSert)
+            {
+                Saved = entity;
+            }
+        }
+
+        private static ValidateEvaluationSystemBusinessTransactionOuput Validate(EvaluationSystem system, CustomList<MathFunctionVariable> variables, CustomList<RelativeEvaluationScale> scales, CustomList<EvaluationCriteria> criteria)
+        {
+            var bt = new ValidateEvaluationSystemBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+            bt.Input = new ValidateEvaluationSystemBusinessTransactionInput { EvalSystem = system, Variables = variables, Scales = scales, Criterias = criteria };
+            bt.Execute();
+            return bt.Output;
+        }
+
+        private static RelativeEvaluationScale Scale(long id, string name, BoundaryDefinitionTypeEnum left, BoundaryDefinitionTypeEnum right, ScoreDefinitionTypeEnum score, MathFunctionVariable variable = null)
+        {
+            var scale = new RelativeEvaluationScale { Id = id, Name = name };
+            scale.Intervals.Add(new EvaluationScaleInterval
+            {
+                LeftBoundary = new EvaluationScaleBoundary { DefinitionType = left, Variable = left == BoundaryDefinitionTypeEnum.Variable ? variable : null },
+                RightBoundary = new EvaluationScaleBoundary { DefinitionType = right },
+                MatchingScore = new EvaluationScaleScore { DefinitionType = score }
+            });
+            return scale;
+        }
+
+        [Test]
+        public void Validation_ReportsRepeatedVariableLabelsOnceAndUnusedVariablesAndFailsTheSystem()
+        {
+            var system = new EvaluationSystem();
+            var variables = new CustomList<MathFunctionVariable>
+            {
+                new MathFunctionVariable { Id = -1, Label = "PRICE" },
+                new MathFunctionVariable { Id = -2, Label = "PRICE" },
+                new MathFunctionVariable { Id = -3, Label = "PRICE" }
+            };
+
+            var output = Validate(system, variables, null, null);
+
+            Assert.That(output.ErrorList, Is.EqualTo(new[] { "RepeatedVariable|PRICE" }));
+            Assert.That(output.WarningList.Count(w => w == "NoUsedVariable|PRICE"), Is.EqualTo(3));
+            Assert.That(system.IsValidationOk, Is.False);
+            Assert.That(output.IsValidationOK, Is.False);
+        }
+
+        [Test]
+        public void Validation_RejectsLinearScoresOnInfiniteBoundariesAndWarnsOfScalesNoCriterionUses()
+        {
+            var system = new EvaluationSystem();
+            var scales = new CustomList<RelativeEvaluationScale>
+            {
+                Scale(-10, "OPEN LEFT", BoundaryDefinitionTypeEnum.MinusInfinity, BoundaryDefinitionTypeEnum.Variable, ScoreDefinitionTypeEnum.Linear),
+                Scale(-11, "OPEN RIGHT", BoundaryDefinitionTypeEnum.Variable, BoundaryDefinitionTypeEnum.PlusInfinity, ScoreDefinitionTypeEnum.Linear),
+                Scale(-12, "FUNCTION", BoundaryDefinitionTypeEnum.MinusInfinity, BoundaryDefinitionTypeEnum.PlusInfinity, ScoreDefinitionTypeEnum.MathFunction)
+            };
+            var criteria = new CustomList<EvaluationCriteria> { new EvaluationCriteria { RelativeEvaluationScaleId = -12 } };
+
+            var output = Validate(system, null, scales, criteria);
+
+            Assert.That(output.ErrorList, Is.EqualTo(new[] { "InvalidScaleLeftInfinityIntervalScoreLinear|OPEN LEFT", "InvalidScaleRightInfinityIntervalScoreLinear|OPEN RIGHT" }));
+            Assert.That(output.WarningList, Is.EqualTo(new[] { "NoUsedScale|OPEN LEFT", "NoUsedScale|OPEN RIGHT" }));
+            Assert.That(output.IsValidationOK, Is.False);
+        }
+
+        [Test]
+        public void Validation_CountsAVariableUsedAsAScaleBoundaryAsUsed()
+        {
+            MathFunctionVariableRepository previous = MathFunctionVariable.Repository;
+            MathFunctionVariable.Repository = new NoStoredVariables();
+            try
+            {
+                var system = new EvaluationSystem();
+                var used = new MathFunctionVariable { Id = -1, Label = "USED" };
+                var unused = new MathFunctionVariable { Id = -2, Label = "UNUSED" };
+                var scales = new CustomList<RelativeEvaluationScale>
+                {
+                    Scale(-10, "BY VARIABLE", BoundaryDefinitionTypeEnum.Variable, BoundaryDefinitionTypeEnum.PlusInfinity, ScoreDefinitionTypeEnum.MathFunction, used)
+                };
+                scales[0].Intervals[0].MatchingScore.MathFunction = new MathFunction();
+                var criteria = new CustomList<EvaluationCriteria> { new EvaluationCriteria { RelativeEvaluationScaleId = -10 } };
+
+                var output = Validate(system, new CustomList<MathFunctionVariable> { used, unused }, scales, criteria);
+
+                Assert.That(output.ErrorList, Is.Empty);
+                Assert.That(output.WarningList, Is.EqualTo(new[] { "NoUsedVariable|UNUSED" }));
+                Assert.That(system.IsValidationOk, Is.True);
+            }
+            finally
+            {
+                MathFunctionVariable.Repository = previous;
+            }
+        }
+
+        [Test]
+        public void Save_KeepsExactlyTheRequestedMarketsAndStoresTheValidatedSystem()
+        {
+            EvaluationSystemRepository previous = EvaluationSystem.Repository;
+            var repository = new RecordingEvaluationSystems();
+            EvaluationSystem.Repository = repository;
+            try
+            {
+                var system = new EvaluationSystem();
+                system.AssociatedMarkets.Add(new MarketRef { MarketCode = "OLD" });
+                system.AssociatedMarkets.Add(new MarketRef { MarketCode = "KEPT" });
+                var bt = new SaveEvaluationSystemBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                bt.Input = new SaveEvaluationSystemBusinessTransactionInput
+                {
+                    EvaluationSystem = system,
+                    AssociatedMarkets = new CustomList<MarketRef> { new MarketRef { MarketCode = "KEPT" }, new MarketRef { MarketCode = "NEW" } }
+                };
+
+                bt.Execute();
+
+                Assert.That(system.AssociatedMarkets.Select(m => m.MarketCode), Is.EqualTo(new[] { "KEPT", "NEW" }));
+                Assert.That(repository.Saved, Is.SameAs(system));
+                Assert.That(bt.Output.SavedEvaluationSystem, Is.SameAs(system));
+                Assert.That(system.IsValidationOk, Is.True);
+            }
+            finally
+            {
+                EvaluationSystem.Repository = previous;
+            }
+        }
+    }
+}
