@@ -13,6 +13,7 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Serialization;
 
+using Fenlalio.Translator.Services.Contracts;
 
 using AlneDex.CommonBusiness;
 using AlneDex.CommonBusiness.Entities;

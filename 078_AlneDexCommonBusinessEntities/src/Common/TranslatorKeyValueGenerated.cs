@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 using System.Data;
 using System.IO;
 using System.Collections.Generic;
+using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 using System.CodeDom.Compiler;

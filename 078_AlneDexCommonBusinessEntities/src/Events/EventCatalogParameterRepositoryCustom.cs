@@ -8,6 +8,7 @@ using System.Linq;
 using System.Text;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Services;
 namespace AlneDex.CommonBusiness.Entities.Events
 {
     /// <summary>

@@ -7,6 +7,7 @@ using System.Data.Common;
 using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Services;
 namespace AlneDex.CommonBusiness.Entities.Events
 {
 /// <summary>

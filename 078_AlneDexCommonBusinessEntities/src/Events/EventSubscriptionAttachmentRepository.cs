@@ -2,6 +2,7 @@ using Fenlalio.CommonLibrary.Entities;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Services;
 using System.Transactions;
 using Microsoft.SqlServer.Server;
 

@@ -4,6 +4,7 @@ using System.Data;
 using System.Data.Common;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Services;
 using AlneDex.CommonBusiness.Entities.Timeline;
 
 #pragma warning disable 0168

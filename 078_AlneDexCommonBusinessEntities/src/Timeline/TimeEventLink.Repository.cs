@@ -2,6 +2,7 @@ using System.CodeDom.Compiler;
 using System.Data.Common;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Services;
 using AlneDex.CommonBusiness.Entities.Timeline;
 
 #pragma warning disable 0168

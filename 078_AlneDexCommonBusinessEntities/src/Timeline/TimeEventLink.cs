@@ -5,6 +5,7 @@ using System.IO;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Services;
 using System.Configuration;
 using System.CodeDom.Compiler;
 using System.Transactions;

@@ -5,6 +5,7 @@ using System.Xml;
 using System.IO;
 using Fenlalio.CommonLibrary.Serialization;
 using System.Transactions;
+using Fenlalio.Translator.Services.Contracts;
 using System;
 using System.Configuration;
 using Fenlalio.CommonLibrary.Common;

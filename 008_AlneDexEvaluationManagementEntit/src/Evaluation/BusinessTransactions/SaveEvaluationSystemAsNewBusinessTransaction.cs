@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace.TenderingSupport;

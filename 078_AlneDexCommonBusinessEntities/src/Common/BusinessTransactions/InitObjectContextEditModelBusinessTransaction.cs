@@ -6,6 +6,7 @@ namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.Services;
     using System;
     using System.Xml;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

@@ -8,6 +8,7 @@ namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+    using Fenlalio.Translator.Services.Contracts;
     using Fenlalio.CommonLibrary.Helpers;
 
     /// <summary>
