@@ -159,5 +159,57 @@ namespace AlneDex.Tests
                 EvaluationSystem.Repository = previous;
             }
         }
+
+        [Test]
+        public void SaveAsNew_StoresACopyWithNewChildrenLinkedToEachOtherAndACopyName()
+        {
+            EvaluationSystemRepository previous = EvaluationSystem.Repository;
+            var repository = new RecordingEvaluationSystems();
+            EvaluationSystem.Repository = repository;
+            try
+            {
+                var english = new System.Globalization.CultureInfo("en");
+                var original = new EvaluationSystem { Id = -100, DefaultLanguage = "en", ActivationState = Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Activated, TemplateIdentifier = "ES-1" };
+                original.TemplateName = new MultiLanguageAttribute<string>(english);
+                original.TemplateName.AddValue(english, "Price system");
+                var variable = new MathFunctionVariable { Id = -101, Label = "PRICE" };
+                original.Variables.Add(variable);
+                RelativeEvaluationScale scale = Scale(-102, "S1", BoundaryDefinitionTypeEnum.Variable, BoundaryDefinitionTypeEnum.PlusInfinity, ScoreDefinitionTypeEnum.Linear, variable);
+                original.Scales.Add(scale);
+                var criterion = new EvaluationCriteria { Id = -103, Descriptor = "Price", RelativeEvaluationScale = scale };
+                original.Criteria.Add(criterion);
+                var model = new WeightingModel { Id = -104 };
+                model.Items.Add(new WeightingItem { Id = -105, Criterion = criterion });
+                original.WeightingModels.Add(model);
+
+                var bt = new SaveEvaluationSystemAsNewBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                bt.Input = new SaveEvaluationSystemAsNewBusinessTransactionInput
+                {
+                    EvalSystem = original,
+                    Criteria = original.Criteria,
+                    TemplateSharingType = Fenlalio.CommonLibrary.Services.Contracts.Common.TemplateSharingTypeDataContract.Public
+                };
+                bt.Execute();
+
+                EvaluationSystem copy = repository.Saved;
+                Assert.That(copy, Is.Not.SameAs(original));
+                Assert.That(copy.IsNew, Is.True);
+                Assert.That(copy.TemplateName.GetValue(english), Is.EqualTo("(Copy of) Price system"));
+                Assert.That(copy.TemplateIdentifier, Is.Null);
+                Assert.That(copy.ActivationState, Is.EqualTo(Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Editing));
+                Assert.That(copy.TemplateSharingType, Is.EqualTo(Fenlalio.CommonLibrary.Entities.Common.TemplateSharingTypeEnum.Private));
+                MathFunctionVariable copiedVariable = copy.Variables.Single();
+                Assert.That(copiedVariable, Is.Not.SameAs(variable));
+                Assert.That(copiedVariable.Id, Is.Not.EqualTo(variable.Id));
+                Assert.That(copy.Scales.Single().Intervals.Single().LeftBoundary.Variable, Is.SameAs(copiedVariable));
+                Assert.That(copy.Criteria.Single().RelativeEvaluationScale, Is.SameAs(copy.Scales.Single()));
+                Assert.That(copy.WeightingModels.Single().Items.Single().Criterion, Is.SameAs(copy.Criteria.Single()));
+                Assert.That(original.Variables.Single(), Is.SameAs(variable));
+            }
+            finally
+            {
+                EvaluationSystem.Repository = previous;
+            }
+        }
     }
 }

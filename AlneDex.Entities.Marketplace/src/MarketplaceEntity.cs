@@ -62,11 +62,29 @@ namespace AlneDex.Entities.Marketplace
             }
         }
 
-        /// <summary>A copy; marked as new it gets a fresh random id and no unique identifier.</summary>
+        /// <summary>
+        /// A copy with copies of its child lists (each child cloned the same way); marked as new,
+        /// the copy and its children get fresh random ids and no unique identifier.
+        /// </summary>
         public virtual T Clone(bool markAsNew)
         {
-            T copy = (T)MemberwiseClone();
-            copy.IsDirty = false;
+            T copy = (T)CloneMembers();
+            foreach (System.Reflection.PropertyInfo property in typeof(T).GetProperties())
+            {
+                Type listType = property.PropertyType;
+                if (!property.CanWrite || !listType.IsGenericType || listType.GetGenericTypeDefinition() != typeof(EntityList<>))
+                    continue;
+                System.Collections.IEnumerable children = (System.Collections.IEnumerable)property.GetValue(this, null);
+                if (children == null)
+                    continue;
+                System.Collections.IList copies = (System.Collections.IList)Activator.CreateInstance(listType);
+                foreach (object child in children)
+                {
+                    System.Reflection.MethodInfo cloneChild = child == null ? null : child.GetType().GetMethod("Clone", new[] { typeof(bool) });
+                    copies.Add(cloneChild != null ? cloneChild.Invoke(child, new object[] { markAsNew }) : child);
+                }
+                property.SetValue(copy, copies, null);
+            }
             if (markAsNew)
             {
                 copy.MarkNew();

@@ -11,6 +11,13 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         {
         }
 
+        /// <summary>A new evaluation system gets its template identifier before it is stored.</summary>
+        protected override void OnBeforeInsert(EvaluationSystem entity)
+        {
+            if (string.IsNullOrEmpty(entity.TemplateIdentifier))
+                entity.TemplateIdentifier = entity.GenerateUniqueIdentifier();
+        }
+
         /// <summary>The evaluation system (template) with the given identifier, or null.</summary>
         public EvaluationSystem GetEvaluationSystemByTemplateIdentifier(string templateIdentifier)
         {

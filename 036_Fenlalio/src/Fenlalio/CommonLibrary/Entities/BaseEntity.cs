@@ -25,7 +25,7 @@ namespace Fenlalio.CommonLibrary.Entities
 
         private static long _lastRandomId;
 
-        private readonly DirtyPropertyCollection _persistenceValues = new DirtyPropertyCollection();
+        private DirtyPropertyCollection _persistenceValues = new DirtyPropertyCollection();
         private bool _markedDirty;
 
         protected BaseEntity()
@@ -274,7 +274,16 @@ namespace Fenlalio.CommonLibrary.Entities
         /// <summary>A shallow copy; generated entities copy their fields and children themselves.</summary>
         public virtual object Clone()
         {
-            return MemberwiseClone();
+            return CloneMembers();
+        }
+
+        /// <summary>A field by field copy with its own, clean change tracking.</summary>
+        protected BaseEntity CloneMembers()
+        {
+            BaseEntity copy = (BaseEntity)MemberwiseClone();
+            copy._persistenceValues = new DirtyPropertyCollection();
+            copy._markedDirty = false;
+            return copy;
         }
 
         #endregion
