@@ -1,14 +1,37 @@
+using System;
 using System.Runtime.Serialization;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Common
 {
-    /// <summary>
-    /// The activation state of a record, as services exchange it.
-    /// </summary>
-    [DataContract]
+    [DataContract(Namespace = "http://www.alnedex.pt/commonlibrary/services/contracts/common")]
+    [Serializable]
     public enum BaseStateDataContract
     {
-        [EnumMember] Inactive = 0,
-        [EnumMember] Active = 1
+        [EnumMember]
+        Inactive,
+
+        [EnumMember]
+        Active,
+
+        [EnumMember]
+        INACTIVE,
+
+        [EnumMember]
+        ACTIVE,
+
+        [EnumMember]
+        Deactivated,
+
+        [EnumMember]
+        Activated,
+
+        [EnumMember]
+        Deleted,
+
+        [EnumMember]
+        InActive,
+
+        [EnumMember]
+        New
     }
 }
