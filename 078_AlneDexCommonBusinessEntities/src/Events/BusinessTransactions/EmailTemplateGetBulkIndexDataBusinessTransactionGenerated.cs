@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Entities.Indexing;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions;
 
-using AlneDex.CommonBusiness.Entities.Events.ReportServices;
 
 namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
 {

@@ -40,5 +40,12 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
         public string AuthenticationMethod { get; set; }
 
         public string SessionId { get; set; }
+
+        /// <summary>The user acting for the responsible user, if any.</summary>
+        public string RepresentativeUser { get; set; }
+
+        public LoginUserRoleEnum? LoginUserRole { get; set; }
+
+        public long? ProcurementProcedureId { get; set; }
     }
 }

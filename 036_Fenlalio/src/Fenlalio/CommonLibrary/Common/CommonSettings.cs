@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 
 namespace Fenlalio.CommonLibrary.Common
@@ -28,6 +29,26 @@ namespace Fenlalio.CommonLibrary.Common
         public static string SystemUserCode
         {
             get { return ConfigurationManager.AppSettings["SystemUserCode"]; }
+        }
+
+        /// <summary>
+        /// appSetting "EmailEventTypeMapping": "EventName=Number" pairs separated by ';', the e-mail
+        /// event type of each catalog event.
+        /// </summary>
+        public static Dictionary<string, int> EmailEventTypeMapping
+        {
+            get
+            {
+                Dictionary<string, int> mapping = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
+                string value = ConfigurationManager.AppSettings["EmailEventTypeMapping"] ?? string.Empty;
+                foreach (string pair in value.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    string[] parts = pair.Split('=');
+                    if (parts.Length == 2)
+                        mapping[parts[0].Trim()] = int.Parse(parts[1].Trim());
+                }
+                return mapping;
+            }
         }
     }
 }
