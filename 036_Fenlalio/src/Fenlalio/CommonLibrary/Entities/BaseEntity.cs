@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Transactions;
@@ -345,13 +346,21 @@ namespace Fenlalio.CommonLibrary.Entities
             return metaData != null && metaData.XmlElementName != null ? metaData.XmlElementName : GetType().FullName;
         }
 
-        /// <summary>Id and VersionNumber as attributes; generated entities add their fields.</summary>
+        /// <summary>
+        /// Id and VersionNumber as attributes, then, as elements, the public read/write properties
+        /// that the entity's own classes declare. Generated entities replace it with their fields.
+        /// </summary>
         public virtual XmlSerializationConfig GetDefaultXmlSerializationConfiguration()
         {
             XmlSerializationConfig config = new XmlSerializationConfig();
             AttributeXmlSerializationConfig attribute = new AttributeXmlSerializationConfig();
             config.AddFieldSerialization("Id", attribute);
             config.AddFieldSerialization("VersionNumber", attribute);
+            ElementXmlSerializationConfig element = new ElementXmlSerializationConfig();
+            for (Type type = GetType(); type != typeof(BaseEntity); type = type.BaseType)
+                foreach (PropertyInfo property in type.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+                    if (property.CanRead && property.CanWrite && property.GetIndexParameters().Length == 0)
+                        config.AddFieldSerialization(property.Name, element);
             return config;
         }
 
@@ -448,8 +457,30 @@ namespace Fenlalio.CommonLibrary.Entities
             SerializeFieldAsXmlAttribute(writer, config, fieldName, attributeName);
         }
 
+        /// <summary>
+        /// Writes the property named fieldName: an entity or a list of entities as their own
+        /// elements inside elementName, any other value as its text; a null value is left out.
+        /// </summary>
         protected virtual void SerializeFieldAsXmlElement(XmlWriter writer, ElementXmlSerializationConfig elemConfig, string fieldName, string elementName)
         {
+            PropertyInfo property = GetType().GetProperty(fieldName);
+            object value = property == null ? null : property.GetValue(this, null);
+            if (value == null)
+                return;
+            writer.WriteStartElement(elementName);
+            if (value is BaseEntity)
+                ((BaseEntity)value).SerializeToXml(writer);
+            else if (value is System.Collections.IEnumerable && !(value is string))
+                foreach (object item in (System.Collections.IEnumerable)value)
+                {
+                    if (item is BaseEntity)
+                        ((BaseEntity)item).SerializeToXml(writer);
+                    else
+                        writer.WriteElementString("Item", Convert.ToString(item, System.Globalization.CultureInfo.InvariantCulture));
+                }
+            else
+                writer.WriteString(value is DateTime ? XmlConvert.ToString((DateTime)value, XmlDateTimeSerializationMode.RoundtripKind) : Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture));
+            writer.WriteEndElement();
         }
 
         protected virtual void SerializeFieldAsXmlElementExtended(Dictionary<string, BaseEntityToSerialize> aggregatedEntities, string currentPath, XmlWriter writer, ElementXmlSerializationConfig elemConfig, string fieldName, string elementName)
