@@ -28,9 +28,9 @@ namespace AlneDex.Guaranting.Web
                              {
                                  "AlneDex.Guaranting.Mvc.Contracts.Controllers",
 
-                                 "Vortal.CommonLibrary.MvcBase.Archive.Controllers",
-                                 "Vortal.CommonLibrary.MvcBase.Documents.Controllers",
-                                 "Vortal.CommonLibrary.MvcBase.Common.Controllers",
+                                 "Fenlalio.CommonLibrary.MvcBase.Archive.Controllers",
+                                 "Fenlalio.CommonLibrary.MvcBase.Documents.Controllers",
+                                 "Fenlalio.CommonLibrary.MvcBase.Common.Controllers",
                                  "AlneDex.Mvc.Marketplace.Signaturedetail.Controllers",
                                  "AlneDex.Mvc.Marketplace.Globalsearch.Controllers"
                              };
@@ -72,7 +72,7 @@ namespace AlneDex.Guaranting.Web
 
             // Restricted to its own controller namespace, so a Businesscards URL never resolves to
             // a same-named controller in the shared namespace list.
-            route = routes.MapRoute("Businesscards1", "Businesscards/{controller}/{action}/{objectid}", new { controller = "Home", action = "Default", objectid = UrlParameter.Optional }, new[] { "Vortal.CommonLibrary.MvcBase.Businesscards.Controllers" });
+            route = routes.MapRoute("Businesscards1", "Businesscards/{controller}/{action}/{objectid}", new { controller = "Home", action = "Default", objectid = UrlParameter.Optional }, new[] { "Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers" });
             route.DataTokens["area"] = "Businesscards";
 
             route = routes.MapRoute("PlatformAlerts1", "PlatformAlerts/{controller}/{action}/{objectid}", new { controller = "Home", action = "Default", objectid = UrlParameter.Optional }, namespaces);
@@ -80,7 +80,7 @@ namespace AlneDex.Guaranting.Web
 
             // Same as Businesscards: Logging URLs only resolve to controllers in the Logging
             // namespace.
-            route = routes.MapRoute("Logging1", "Logging/{controller}/{action}/{objectid}", new { controller = "Home", action = "Default", objectid = UrlParameter.Optional }, new[] { "Vortal.CommonLibrary.MvcBase.Logging.Controllers" });
+            route = routes.MapRoute("Logging1", "Logging/{controller}/{action}/{objectid}", new { controller = "Home", action = "Default", objectid = UrlParameter.Optional }, new[] { "Fenlalio.CommonLibrary.MvcBase.Logging.Controllers" });
             route.DataTokens["area"] = "Logging";
         }
 

@@ -15,7 +15,7 @@ namespace AlneDex.PaymentGateway.Web
 
             // Routes given this list search all seven namespaces for the controller. The Logging
             // and Businesscards namespaces are not in it.
-            String[] controllers = new String[] { "AlneDex.PaymentGateway.Mvc.Core.Controllers", "AlneDex.PaymentGateway.Mvc.Partydata.Controllers", "AlneDex.PaymentGateway.Mvc.Receiverdata.Controllers", "AlneDex.PaymentGateway.Mvc.Userdata.Controllers", "Vortal.CommonLibrary.MvcBase.Archive.Controllers", "Vortal.CommonLibrary.MvcBase.Documents.Controllers", "Vortal.CommonLibrary.MvcBase.Common.Controllers" };
+            String[] controllers = new String[] { "AlneDex.PaymentGateway.Mvc.Core.Controllers", "AlneDex.PaymentGateway.Mvc.Partydata.Controllers", "AlneDex.PaymentGateway.Mvc.Receiverdata.Controllers", "AlneDex.PaymentGateway.Mvc.Userdata.Controllers", "Fenlalio.CommonLibrary.MvcBase.Archive.Controllers", "Fenlalio.CommonLibrary.MvcBase.Documents.Controllers", "Fenlalio.CommonLibrary.MvcBase.Common.Controllers" };
             // The site root goes to ConfigurationManagement/Index, and the "Core" area token sends
             // view lookup under the Core area.
             routes.MapRoute("Home_Default", "", new { controller = "ConfigurationManagement", action = "Index" }, controllers).DataTokens["area"] = "Core";
@@ -31,10 +31,10 @@ namespace AlneDex.PaymentGateway.Web
             routes.MapRoute("Receiverdata2", "Receiverdata/{controller}/{action}/{objectid}/{args}", new { controller = "Home", action = "Default", objectid = UrlParameter.Optional }, new String[] { "AlneDex.PaymentGateway.Mvc.Receiverdata.Controllers" }).DataTokens["area"] = "Receiverdata";
             routes.MapRoute("Userdata1", "Userdata/{controller}/{action}/{objectid}", new { controller = "Home", action = "Default", objectid = UrlParameter.Optional }, new String[] { "AlneDex.PaymentGateway.Mvc.Userdata.Controllers" }).DataTokens["area"] = "Userdata";
             routes.MapRoute("Userdata2", "Userdata/{controller}/{action}/{objectid}/{args}", new { controller = "Home", action = "Default", objectid = UrlParameter.Optional }, new String[] { "AlneDex.PaymentGateway.Mvc.Userdata.Controllers" }).DataTokens["area"] = "Userdata";
-            routes.MapRoute("Logging1", "Logging/{controller}/{action}/{objectid}", new { controller = "Home", action = "Default", objectid = UrlParameter.Optional }, new String[] { "Vortal.CommonLibrary.MvcBase.Logging.Controllers" }).DataTokens["area"] = "Logging";
+            routes.MapRoute("Logging1", "Logging/{controller}/{action}/{objectid}", new { controller = "Home", action = "Default", objectid = UrlParameter.Optional }, new String[] { "Fenlalio.CommonLibrary.MvcBase.Logging.Controllers" }).DataTokens["area"] = "Logging";
             routes.MapRoute("Archive1", "Archive/{controller}/{action}/{objectid}", new { controller = "Home", action = "Default", objectid = UrlParameter.Optional }, controllers).DataTokens["area"] = "Archive";
             routes.MapRoute("Documents1", "Documents/{controller}/{action}/{objectid}", new { controller = "Home", action = "Default", objectid = UrlParameter.Optional }, controllers).DataTokens["area"] = "Documents";
-            routes.MapRoute("Businesscards1", "Businesscards/{controller}/{action}/{objectid}", new { controller = "Home", action = "Default", objectid = UrlParameter.Optional }, new String[] { "Vortal.CommonLibrary.MvcBase.Businesscards.Controllers" }).DataTokens["area"] = "Businesscards";
+            routes.MapRoute("Businesscards1", "Businesscards/{controller}/{action}/{objectid}", new { controller = "Home", action = "Default", objectid = UrlParameter.Optional }, new String[] { "Fenlalio.CommonLibrary.MvcBase.Businesscards.Controllers" }).DataTokens["area"] = "Businesscards";
             // Increment has no default, so only six-segment URLs match. Pagenumber therefore can't
             // be left out in practice. Like Tree, this route sets no namespaces and no area token.
             routes.MapRoute("Grid", "{controller}/{action}/{gridname}/{gridaction}/{pagenumber}/{increment}", new { controller = "Home", action = "Default", gridname = "Dummy", gridaction = "GO_TO_PAGE", pagenumber = UrlParameter.Optional });

@@ -1,11 +1,15 @@
+using System;
 using System.Web;
 using System.Web.Routing;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib.STS;
 
 namespace Fenlalio.CommonLibrary.MvcBase
 {
     /// <summary>
     /// The shared base of the AlneDex web applications' MvcApplication classes (named by each
-    /// application's Global.asax). At application start it registers the routes of the application.
+    /// application's Global.asax). At application start it registers the routes of the application;
+    /// at session start it gives the session its user context.
     /// </summary>
     public abstract class AlneDexApplicationBase : HttpApplication
     {
@@ -40,6 +44,27 @@ namespace Fenlalio.CommonLibrary.MvcBase
         protected void Application_Start()
         {
             RegisterRoutes(RouteTable.Routes);
+        }
+
+        /// <summary>
+        /// Called by ASP.NET when a session starts. Every session starts as the system user of the
+        /// system company, with the caller's address and the session's id; the application then
+        /// takes that context on in OnApplicationSessionStart.
+        /// </summary>
+        protected void Session_Start(object sender, EventArgs e)
+        {
+            HttpContext context = HttpContext.Current;
+            var userContext = new UserContext(context.Request.UserHostAddress, context.Session.SessionID, CommonSettings.SystemUserCode, CommonSettings.SystemUserCode, CommonSettings.SystemCompanyCode);
+            OnApplicationSessionStart(userContext);
+        }
+
+        /// <summary>
+        /// Makes the given context the session's current user context. Overrides that call it keep
+        /// that; overrides that don't leave the session without one.
+        /// </summary>
+        protected virtual void OnApplicationSessionStart(UserContext p_userContext)
+        {
+            UserContext.CurrentUserContext = p_userContext;
         }
     }
 }

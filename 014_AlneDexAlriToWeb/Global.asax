@@ -1,0 +1,1 @@
+<%@ Application Inherits="AlneDex.AlriTo.Web.MvcApplication" Language="C#" %>

@@ -1,0 +1,63 @@
+using System.Web;
+
+namespace Fenlalio.CommonLibrary.MvcLib.STS
+{
+    /// <summary>
+    /// Who a session works as: the caller's address, the session, the user and the company the
+    /// user currently works for. A web session keeps it in its session state under "UserContext".
+    /// </summary>
+    public class UserContext
+    {
+        private const string SessionKey = "UserContext";
+
+        // The context of a process that runs outside a web request (console tools).
+        private static UserContext processUserContext;
+
+        public UserContext(string p_ipAddress, string p_sessionId, string p_userName, string p_userCode, string p_companyCode)
+        {
+            IpAddress = p_ipAddress;
+            SessionId = p_sessionId;
+            UserName = p_userName;
+            UserCode = p_userCode;
+            CurrentCompanyCode = p_companyCode;
+        }
+
+        public string IpAddress { get; private set; }
+
+        public string SessionId { get; private set; }
+
+        public string UserName { get; set; }
+
+        public string UserCode { get; set; }
+
+        public string CurrentCompanyCode { get; set; }
+
+        /// <summary>
+        /// The context of the current web session; outside a web request, the process's own.
+        /// </summary>
+        public static UserContext CurrentUserContext
+        {
+            get
+            {
+                HttpContext context = HttpContext.Current;
+                if (context != null && context.Session != null)
+                {
+                    return (UserContext)context.Session[SessionKey];
+                }
+                return processUserContext;
+            }
+            set
+            {
+                HttpContext context = HttpContext.Current;
+                if (context != null && context.Session != null)
+                {
+                    context.Session[SessionKey] = value;
+                }
+                else
+                {
+                    processUserContext = value;
+                }
+            }
+        }
+    }
+}

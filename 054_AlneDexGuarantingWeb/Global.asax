@@ -1,0 +1,1 @@
+<%@ Application Inherits="AlneDex.Guaranting.Web.MvcApplication" Language="C#" %>

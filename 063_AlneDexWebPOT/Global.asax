@@ -1,0 +1,1 @@
+<%@ Application Inherits="AlneDex.Web.POT.MvcApplication" Language="C#" %>

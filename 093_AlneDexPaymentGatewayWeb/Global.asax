@@ -1,0 +1,1 @@
+<%@ Application Inherits="AlneDex.PaymentGateway.Web.MvcApplication" Language="C#" %>
