@@ -33,13 +33,22 @@ namespace AlneDex.Tests
             };
             host = Process.Start(start);
             site = "http://127.0.0.1:" + port;
-            StringAssert.StartsWith("Serving ", host.StandardOutput.ReadLine());
         }
 
         /// <summary>Serves the web root of the given part folder, e.g. "014_AlneDexAlriToWeb".</summary>
         public static StandInWebHost Start(string webRootFolder)
         {
-            return new StandInWebHost(webRootFolder);
+            var host = new StandInWebHost(webRootFolder);
+            try
+            {
+                StringAssert.StartsWith("Serving ", host.host.StandardOutput.ReadLine());
+            }
+            catch
+            {
+                host.Dispose();
+                throw;
+            }
+            return host;
         }
 
         public HttpResponseMessage Get(string path)

@@ -26,11 +26,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
 
         public string SessionId { get; private set; }
 
-        public string UserName { get; set; }
+        public string UserName { get; private set; }
 
-        public string UserCode { get; set; }
+        public string UserCode { get; private set; }
 
-        public string CurrentCompanyCode { get; set; }
+        public string CurrentCompanyCode { get; private set; }
 
         /// <summary>
         /// The context of the current web session; outside a web request, the process's own.
