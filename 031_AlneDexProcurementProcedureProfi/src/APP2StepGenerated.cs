@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using Velrivia.Web.Facade;
 
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {

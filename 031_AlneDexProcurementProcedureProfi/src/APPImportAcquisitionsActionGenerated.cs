@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FenlalioDevelopment.Framework.Old_Fenlalio_Api.Interfaces;
 using System.Xml.Serialization;
 
 namespace AlneDex.ProcurementProcedureProfile.MetaModel

@@ -1,4 +1,3 @@
-using FenlalioDevelopment.Framework.Old_Fenlalio_Api.Interfaces;
 using System.Xml.Serialization;
 
 namespace AlneDex.ProcurementProcedureProfile.MetaModel

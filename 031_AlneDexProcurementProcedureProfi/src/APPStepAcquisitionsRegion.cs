@@ -3,7 +3,6 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 	using System.Collections.Generic;
 	using System.CodeDom.Compiler;
 	using System.Xml.Serialization;
-	using Fenlalio.Library.Common.Extensions.ContainerExtensions;
 
 
 	/// <generated>true</generated>

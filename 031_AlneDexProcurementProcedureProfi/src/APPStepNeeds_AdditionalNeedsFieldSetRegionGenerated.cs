@@ -10,7 +10,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
-    public class APPStepNeeds_AdditionalNeedsFieldSetRegionGenerated : Simphony.Studio.MetaModel.Common.RegionBase
+    public class APPStepNeeds_AdditionalNeedsFieldSetRegionGenerated : RegionBase
     {
         
         private System.Collections.Generic.List<APPStepNeeds_AdditionalNeedsFieldSetProperty> propertiesField;

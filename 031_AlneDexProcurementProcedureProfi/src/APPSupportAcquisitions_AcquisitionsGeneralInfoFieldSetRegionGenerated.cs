@@ -10,7 +10,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
-    public class APPSupportAcquisitions_AcquisitionsGeneralInfoFieldSetRegionGenerated : Simphony.Studio.MetaModel.Common.RegionBase
+    public class APPSupportAcquisitions_AcquisitionsGeneralInfoFieldSetRegionGenerated : RegionBase
     {
         
         private System.Collections.Generic.List<APPSupportAcquisitions_AcquisitionsGeneralInfoFieldSetProperty> propertiesField;

@@ -1,5 +1,4 @@
 namespace AlneDex.ProcurementProcedureProfile.MetaModel {
-    using Fenlalio.CommonLibrary.Business.Entities;
     using System.Xml.Serialization;
     using System.Collections.Generic;
     

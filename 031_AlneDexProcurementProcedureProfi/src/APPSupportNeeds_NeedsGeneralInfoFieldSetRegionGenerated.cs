@@ -10,7 +10,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
-    public class APPSupportNeeds_NeedsGeneralInfoFieldSetRegionGenerated : Simphony.Studio.MetaModel.Common.RegionBase
+    public class APPSupportNeeds_NeedsGeneralInfoFieldSetRegionGenerated : RegionBase
     {
         
         private System.Collections.Generic.List<APPSupportNeeds_NeedsGeneralInfoFieldSetProperty> propertiesField;

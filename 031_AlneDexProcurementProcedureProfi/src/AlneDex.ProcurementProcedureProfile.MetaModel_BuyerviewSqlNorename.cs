@@ -2,8 +2,6 @@
 
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-    using Fenlalio.CommonLibrary.Querying;
-    using Fenlalio.CommonLibrary.Validation;
     using System;
 
     

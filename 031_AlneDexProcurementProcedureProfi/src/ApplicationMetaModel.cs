@@ -1,15 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.Common.ModelMetaData.InformationModel.DocumentModels;
-using Fenlalio.CommonLibrary.Common.ModelMetaData.InformationModel.DataModels;
-using Fenlalio.CommonLibrary.Common.ModelMetaData.InformationModel.PropertyModels;
-using Fenlalio.CommonLibrary.Common.ModelMetaData.InformationModel.PageModels;
-using Fenlalio.CommonLibrary.Common.ModelMetaData.InformationModel.DataModels.Enums;
-using Fenlalio.CommonLibrary.Common.ModelMetaData.InformationModel.FilterModels;
-using Fenlalio.CommonLibrary.Common.ModelMetaData.InformationModel.RuleModels;
-using Fenlalio.CommonLibrary.Common.ModelMetaData.InformationModel.PropertyModels.Reference;
-using Fenlalio.CommonLibrary.Common.ModelMetaData.ConstantModels;
 
 
 namespace AlneDex.ProcurementProcedureProfile.MetaModel

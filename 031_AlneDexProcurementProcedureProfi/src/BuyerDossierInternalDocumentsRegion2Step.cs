@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using Fenlalio.CommonLibrary.Common;
-using Vortal.Translator.CommonExtension;
 
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {

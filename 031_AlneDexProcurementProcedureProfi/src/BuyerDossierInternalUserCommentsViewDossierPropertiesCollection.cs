@@ -1,6 +1,5 @@
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-    using AlneDex.MetaModel;
     
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]

@@ -1,6 +1,5 @@
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-    using AlneDex.MetaModel;
     
     
     /// <remarks/>

@@ -1,6 +1,5 @@
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using System.Collections.Generic;
-using Vortal.Translator.CommonExtension;
 using Fenlalio.CommonLibrary.Common;
 using System.Xml.Serialization;
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common;
-using Vortal.Translator.CommonExtension;
 
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {

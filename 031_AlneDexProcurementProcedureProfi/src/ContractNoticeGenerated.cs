@@ -3,31 +3,6 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     using System.Collections.Generic;
     using System.Xml;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Localization;
-    using Fenlalio.CommonLibrary.Models.DocClasses;
-    using Fenlalio.CommonLibrary.Models.DocClasses.AccessOptions;
-    using Fenlalio.CommonLibrary.Models.DocClasses.Booleans;
-    using Fenlalio.CommonLibrary.Models.DocClasses.DropDowns;
-    using Fenlalio.CommonLibrary.Models.DocClasses.Fields;
-    using Fenlalio.CommonLibrary.Models.DocClasses.Files;
-    using Fenlalio.CommonLibrary.Models.DocClasses.LabelText;
-    using Fenlalio.CommonLibrary.Models.DocClasses.ListEnumeration;
-    using Fenlalio.CommonLibrary.Models.DocClasses.Lists;
-    using Fenlalio.CommonLibrary.Models.DocClasses.LongIntegers;
-    using Fenlalio.CommonLibrary.Models.DocClasses.LongText;
-    using Fenlalio.CommonLibrary.Models.DocClasses.Paths;
-    using Fenlalio.CommonLibrary.Models.DocClasses.Percentages;
-    using Fenlalio.CommonLibrary.Models.DocClasses.Prices;
-    using Fenlalio.CommonLibrary.Models.DocClasses.Probabilities;
-    using Fenlalio.CommonLibrary.Models.DocClasses.RichText;
-    using Fenlalio.CommonLibrary.Models.DocClasses.ShortIntegers;
-    using Fenlalio.CommonLibrary.Models.DocClasses.ShortText;
-    using Fenlalio.CommonLibrary.Models.DocClasses.SimpleText;
-    using Fenlalio.CommonLibrary.Models.DocClasses.SimpleTextWithValidation;
-    using Fenlalio.CommonLibrary.Models.DocClasses.SpecialText;
-    using Fenlalio.CommonLibrary.Models.DocClasses.Tables;
-    using Fenlalio.CommonLibrary.Models.DocClasses.TextOptions;
-    using Fenlalio.CommonLibrary.Models.DocClasses.Validation;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

@@ -458,7 +458,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
             }
         }
 
-        public override string GetLabelTranslatorKey(ProcedureProfile profile, PlainDoc.MetaModel.IDocument doc) {
+        public override string GetLabelTranslatorKey(ProcedureProfile profile, IDocument doc) {
             return string.Format("{0}_{1}_{2}_Event_{3}_{4}", nameof(ProcedureProfile), profile.Name, doc.UniqueName, this.EventName, TranslatorKey);
         }
     }

@@ -18,7 +18,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 
                 if ( item.TextReplacements != null && item.TextReplacements.Count > 0 ) {
                     foreach (var textReplacement in item.TextReplacements) {
-                        if (textReplacement.Value == ItemLabelTextReplacementEnum.LotReference && lotNumber.HasValue)
+                        if (textReplacement.Value == ItemLabelTextReplacementEnum.LotNumber && lotNumber.HasValue)
                             result = result.Replace(textReplacement.Key, lotNumber.Value.ToString());
                     }
                 }

@@ -665,25 +665,4 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         [XmlIgnore]
         public override string PropertyName => Name.ToString();
     }
-
-    [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
-    public class RequestExternalReferencesPropertyGenerated : Property
-    {
-        private RequestExternalReferencesPropertyEnum nameField;
-        
-        [XmlAttribute()]
-        public virtual RequestExternalReferencesPropertyEnum Name
-        {
-            get
-            {
-                return this.nameField;
-            }
-            set
-            {
-                this.nameField = value;
-            }
-        }
-    }
 }

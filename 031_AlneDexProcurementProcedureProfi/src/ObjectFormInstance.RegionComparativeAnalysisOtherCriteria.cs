@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Common.Exception;
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
     [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Common.Exception;
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
     [System.Xml.Serialization.XmlType(Namespace = "http://www.modeltools.example/mdastudio/models/profiledocs")]

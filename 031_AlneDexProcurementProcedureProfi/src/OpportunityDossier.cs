@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
-using Fenlalio.Publica.Common.Interfaces.Common;
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
     using System.Xml.Serialization;

@@ -3,7 +3,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     using System.Xml.Serialization;
     
     using Fenlalio.CommonLibrary.SOA;
-    using Vortal.Translator.Services.Contracts.Core;
+    using Fenlalio.Translator.Services.Contracts.Core;
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

@@ -214,7 +214,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                                         else {
                                             currentKeys.Add(key);
                                         }
-                                        if (configuredDate.Mapping == DateMappingEnum.REQUEST_PUBLISHING && string.IsNullOrEmpty(configuredDate.RequestUniqueName)) {
+                                        if (configuredDate.Mapping == SpecificDateMapping.PublishingPlan && string.IsNullOrEmpty(configuredDate.RequestUniqueName)) {
                                             sb.AppendLine(string.Format("A publishing plan date is configured without RequestUniqueName."));
                                         }
                                         else if (!string.IsNullOrEmpty(configuredDate.RequestUniqueName)) {
@@ -240,7 +240,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                                         else {
                                             currentKeys.Add(key);
                                         }
-                                        if (configuredDate.Mapping == DateMappingEnum.REQUEST_PUBLISHING && string.IsNullOrEmpty(configuredDate.RequestUniqueName)) {
+                                        if (configuredDate.Mapping == SpecificDateMapping.PublishingPlan && string.IsNullOrEmpty(configuredDate.RequestUniqueName)) {
                                             sb.AppendLine(string.Format("A publishing plan date is configured without RequestUniqueName."));
                                         }
                                         else if (!string.IsNullOrEmpty(configuredDate.RequestUniqueName)) {

@@ -1,10 +1,7 @@
 namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	using System.Xml.Serialization;
-	using Vortal.Translator.Services.Contracts.ContractObjects;
 	using System.Collections.Generic;
 	using System.CodeDom.Compiler;
-	using Fenlalio.CommonLibrary.Common.CommonSchema;
-	using Fenlalio.CommonLibrary.Common.Helpers;
 
 
 	[XmlTypeAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]

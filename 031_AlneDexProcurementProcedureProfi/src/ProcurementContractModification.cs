@@ -1,10 +1,6 @@
 using System.Collections.Generic;
-using Vortal.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.Storage;
-using Fenlalio.CommonLibrary.Common.Log;
-using Fenlalio.CommonLibrary.Storage.Doc;
+using Fenlalio.Translator.Services.Contracts;
 using System.Collections.Concurrent;
-using Fenlalio.CommonLibrary.Common.Security;
 
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {

@@ -1,5 +1,3 @@
-using Fenlalio.B2G.Documents.Model.Actions;
-using Fenlalio.BusinessComponents.Documents.Model;
 using System.Collections.Generic;
 
 namespace AlneDex.ProcurementProcedureProfile.MetaModel

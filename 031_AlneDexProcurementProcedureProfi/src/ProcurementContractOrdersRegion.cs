@@ -1,8 +1,5 @@
-using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Common.CommonSchema;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using Vortal.Translator.Services.Contracts.ContractObjects;
 using System.CodeDom.Compiler;
 
 namespace AlneDex.ProcurementProcedureProfile.MetaModel

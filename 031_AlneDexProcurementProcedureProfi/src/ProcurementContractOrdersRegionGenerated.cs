@@ -1,9 +1,6 @@
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.Common.CommonSchema;
-using Fenlalio.CommonLibrary.Common.Helpers;
-using Vortal.Translator.Services.Contracts.ContractObjects;
 
 namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	[XmlTypeAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
 
 
 namespace AlneDex.ProcurementProcedureProfile.MetaModel

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using AlneDex.ProcurementProcedureProfile.Common;
 using Fenlalio.CommonLibrary.Common;
 
 namespace AlneDex.ProcurementProcedureProfile.MetaModel

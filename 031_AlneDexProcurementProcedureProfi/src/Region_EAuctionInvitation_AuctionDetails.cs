@@ -1,7 +1,6 @@
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
     using System;
-    using Fenlalio.CommonLibrary.Business.Entities;
     using System.Xml.Serialization;
     using System.Collections.Generic;
     
@@ -58,19 +57,19 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         }
 
         [XmlIgnore()]
-        public override Fenlalio.CommonLibrary.Business.Entities.RegionNameEnum Name {
+        public override RegionNameEnum Name {
             get {
                 return RegionNameEnum.EAuctionInvitation_AuctionDetails;
             }
         }
         
         [XmlIgnore()]
-        public override System.Collections.Generic.List<Fenlalio.CommonLibrary.Business.Entities.Property> RegionProperties {
+        public override System.Collections.Generic.List<Property> RegionProperties {
             get {
                 if ((_regionProperties == null)) {
                     lock(_regionPropertiesLock) {
                         if ((_regionProperties == null)) {
-                            _regionProperties = new System.Collections.Generic.List<Fenlalio.CommonLibrary.Business.Entities.Property>();
+                            _regionProperties = new System.Collections.Generic.List<Property>();
                             if (((Properties != null) 
                                         && (Properties.Count > 0))) {
                                 for (int i = 0; (i < Properties.Count); i = (i + 1)) {

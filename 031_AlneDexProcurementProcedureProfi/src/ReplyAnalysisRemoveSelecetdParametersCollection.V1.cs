@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Contracts;
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
 	#region Generated Code

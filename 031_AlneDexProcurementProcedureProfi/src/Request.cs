@@ -4,10 +4,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 	using System.Collections.Generic;
 	using System.Xml.Serialization;
 
-	using Fenlalio.Server.Document.MetaModel;
-	using AlneDex.DevKit.DocsProfile;
 
-	using Fenlalio.Translator.ResxGenerating;
 
 	[GeneratedCode("Xsd2Code", "3.0.0.25846")]
 	[XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]

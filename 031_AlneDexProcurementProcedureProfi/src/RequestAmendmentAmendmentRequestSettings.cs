@@ -1,4 +1,4 @@
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
 
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -1,6 +1,6 @@
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-    using Vortal.Translator.Services.Contracts;
+    using Fenlalio.Translator.Services.Contracts;
 
     using System.Collections.Generic;
     using System.Xml.Serialization;

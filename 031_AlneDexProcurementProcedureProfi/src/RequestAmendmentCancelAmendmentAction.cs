@@ -1,10 +1,7 @@
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Common.DataAccess;
-using Fenlalio.CommonLibrary.Common.DataAccess.Mapping;
-using Fenlalio.CommonLibrary.Common.Library;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
 
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {

@@ -8,7 +8,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://models.example/mdastudio/models/profiledocs", IsNullable=true)]
     public class RequestAmendmentGeneralInfoRegionGenerated : RegionBase {
         
-        private Fenlalio.CommonLibrary.Common.ConfiguredDatesCollection availableDatesField;
+        private ConfiguredDatesCollection availableDatesField;
         
         private System.Collections.Generic.List<RequestAmendmentGeneralInfoProperty> propertiesField;
         
@@ -19,7 +19,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
         }
         
         /// <remarks/>
-        public virtual Fenlalio.CommonLibrary.Common.ConfiguredDatesCollection AvailableDates {
+        public virtual ConfiguredDatesCollection AvailableDates {
             get {
                 return this.availableDatesField;
             }

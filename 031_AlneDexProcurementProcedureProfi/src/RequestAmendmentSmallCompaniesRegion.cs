@@ -1,6 +1,5 @@
 namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.Common.BaseTypes;
     
     
     /// <remarks/>

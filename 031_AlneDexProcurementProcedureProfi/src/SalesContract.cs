@@ -3,17 +3,6 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     using System.Collections.Generic;
     using System.Linq.Expressions;
     using System.CodeDom.Compiler;
-    using AlneDex.Entities.MetaModelDomain;
-    using AlneDex.Entities.Marketplace.Tendering;
-    using AlneDex.Entities.Services;
-    using AlneDex.Entities.MetaModelDomain.MetaModelEnums;
-    using AlneDex.Entities.Domain.EnumDataModel;
-    using AlneDex.Entities.Domain.MarketplaceEntities;
-    using AlneDex.Entities.Domain.Entities;
-    using AlneDex.Entities.Domain.Common;
-    using AlneDex.Entities.Domain.Security;
-    using AlneDex.Entities.Domain.Consts;
-    using Fenlalio.CommonLibrary.Extension;
     using System.Diagnostics.CodeAnalysis;
     using Fenlalio.Translator.Services.Contracts;
 

@@ -1,6 +1,5 @@
 namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     using System.Xml.Serialization;
-    using Fenlalio.CommonLibrary.Common.Model.MetaModelCommon;
     using System.Collections.Generic;
     using System.ComponentModel;
     

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Common.Model.MetaModelCommon;
 
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {

@@ -7,7 +7,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
     [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
-    public class OpportunityDossierWidget_DocumentsPropertyGenerated : Fenlalio.Translator.Services.Contracts.Property
+    public class OpportunityDossierWidget_DocumentsPropertyGenerated : Property
     {
         private OpportunityDossierWidget_DocumentsPropertyEnum nameField;
 
@@ -43,7 +43,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
     [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
-    public class OpportunityDossierWidget_TasksPropertyGenerated : Fenlalio.Translator.Services.Contracts.Property
+    public class OpportunityDossierWidget_TasksPropertyGenerated : Property
     {
         private OpportunityDossierWidget_TasksPropertyEnum nameField;
 
@@ -79,7 +79,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
     [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
-    public class OpportunityDossierWidget_MessagesPropertyGenerated : Fenlalio.Translator.Services.Contracts.Property
+    public class OpportunityDossierWidget_MessagesPropertyGenerated : Property
     {
         private string nameField;
 
@@ -115,7 +115,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
     [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
-    public class OpportunityDossierEventsPropertyGenerated : Fenlalio.Translator.Services.Contracts.Property
+    public class OpportunityDossierEventsPropertyGenerated : Property
     {
         private string nameField;
 
@@ -151,7 +151,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
     [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
-    public class OpportunityDossierTimelinePropertyGenerated : Fenlalio.Translator.Services.Contracts.Property
+    public class OpportunityDossierTimelinePropertyGenerated : Property
     {
         private string nameField;
 
@@ -187,7 +187,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
     [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
-    public class OpportunityDossierBudgetsPropertyGenerated : Fenlalio.Translator.Services.Contracts.Property
+    public class OpportunityDossierBudgetsPropertyGenerated : Property
     {
         private string nameField;
 
@@ -223,7 +223,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
     [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
-    public class OpportunityDossierRepliesPropertyGenerated : Fenlalio.Translator.Services.Contracts.Property
+    public class OpportunityDossierRepliesPropertyGenerated : Property
     {
         private string nameField;
 
@@ -259,7 +259,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
     [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
-    public class OpportunityDossierWidget_CountdownPropertyGenerated : Fenlalio.Translator.Services.Contracts.Property
+    public class OpportunityDossierWidget_CountdownPropertyGenerated : Property
     {
         private string nameField;
 
@@ -295,7 +295,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
     [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
-    public class OpportunityDossierMainInfoPropertyGenerated : Fenlalio.Translator.Services.Contracts.Property
+    public class OpportunityDossierMainInfoPropertyGenerated : Property
     {
         private string nameField;
 
@@ -331,7 +331,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
     [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
-    public class AwardBudgetSettingsPropertyGenerated : Fenlalio.Translator.Services.Contracts.Property
+    public class AwardBudgetSettingsPropertyGenerated : Property
     {
         private AwardBudgetSettingsPropertyEnum nameField;
 
@@ -367,7 +367,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
     [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
-    public class AwardAward_FieldSetPropertyGenerated : Fenlalio.Translator.Services.Contracts.Property
+    public class AwardAward_FieldSetPropertyGenerated : Property
     {
         private string nameField;
 
@@ -403,7 +403,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
     [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
-    public class AwardApprovalAreaPropertyGenerated : Fenlalio.Translator.Services.Contracts.Property
+    public class AwardApprovalAreaPropertyGenerated : Property
     {
         private string nameField;
 
@@ -439,7 +439,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
     [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
-    public class AwardFinalReportPropertyGenerated : Fenlalio.Translator.Services.Contracts.Property
+    public class AwardFinalReportPropertyGenerated : Property
     {
         private AwardFinalReportPropertyEnum nameField;
 
@@ -475,7 +475,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
     [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
-    public class AwardPreliminaryReportPropertyGenerated : Fenlalio.Translator.Services.Contracts.Property
+    public class AwardPreliminaryReportPropertyGenerated : Property
     {
         private AwardPreliminaryReportPropertyEnum nameField;
 
@@ -511,7 +511,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
     [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
-    public class AwardReportsPropertyGenerated : Fenlalio.Translator.Services.Contracts.Property
+    public class AwardReportsPropertyGenerated : Property
     {
         private AwardReportsPropertyEnum nameField;
 
@@ -547,7 +547,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
     [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
-    public class AwardCoverPropertyGenerated : Fenlalio.Translator.Services.Contracts.Property
+    public class AwardCoverPropertyGenerated : Property
     {
         private AwardCoverPropertyEnum nameField;
 
@@ -583,7 +583,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
     [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
-    public class ProcedureInboxReceivedOffersBoxPropertyGenerated : Fenlalio.Translator.Services.Contracts.Property
+    public class ProcedureInboxReceivedOffersBoxPropertyGenerated : Property
     {
         private ProcedureInboxReceivedOffersBoxPropertyEnum nameField;
 
@@ -619,7 +619,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
     [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
-    public class ProcedureInboxApprovalAreaPropertyGenerated : Fenlalio.Translator.Services.Contracts.Property
+    public class ProcedureInboxApprovalAreaPropertyGenerated : Property
     {
         private string nameField;
 
@@ -655,7 +655,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
     [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
-    public class ProcedureInboxMainRegionPropertyGenerated : Fenlalio.Translator.Services.Contracts.Property
+    public class ProcedureInboxMainRegionPropertyGenerated : Property
     {
         private ProcedureInboxMainRegionPropertyEnum nameField;
 
@@ -691,7 +691,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
     [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
-    public class NegotiationReplyEnvelopesPropertyGenerated : Fenlalio.Translator.Services.Contracts.Property
+    public class NegotiationReplyEnvelopesPropertyGenerated : Property
     {
         private NegotiationReplyEnvelopesPropertyEnum nameField;
 
@@ -727,7 +727,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
     [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
-    public class NegotiationReplyQuestionnairePropertyGenerated : Fenlalio.Translator.Services.Contracts.Property
+    public class NegotiationReplyQuestionnairePropertyGenerated : Property
     {
         private NegotiationReplyQuestionnairePropertyEnum nameField;
 
@@ -763,7 +763,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
     [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
-    public class NegotiationReplyCoverPropertyGenerated : Fenlalio.Translator.Services.Contracts.Property
+    public class NegotiationReplyCoverPropertyGenerated : Property
     {
         private NegotiationReplyCoverPropertyEnum nameField;
 
@@ -799,7 +799,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
     [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
-    public class ReplyTelematicRegisterInfoPropertyGenerated : Fenlalio.Translator.Services.Contracts.Property
+    public class ReplyTelematicRegisterInfoPropertyGenerated : Property
     {
         private ReplyTelematicRegisterInfoPropertyEnum nameField;
 

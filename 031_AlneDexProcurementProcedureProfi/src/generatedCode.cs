@@ -699,12 +699,6 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
             }
         }
     }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.profiledocs.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.profiledocs.example/mdastudio/models/profiledocs", IsNullable=true)]
-    public class EAuctionSendtoApprovalExecutedGenerated : DocumentEventBase {
-    }
 }
 
 #pragma warning restore 1591

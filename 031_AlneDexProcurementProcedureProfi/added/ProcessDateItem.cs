@@ -1,0 +1,9 @@
+namespace AlneDex.ProcurementProcedureProfile.MetaModel
+{
+    /// <summary>One date an action processes (DatesToProcess); all its settings are in ProcessDateItemGenerated.</summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/docsBase", IsNullable=true)]
+    public class ProcessDateItem : ProcessDateItemGenerated
+    {
+    }
+}
