@@ -47,9 +47,9 @@ namespace AlneDex.Tests
         public void DocumentState_ReadFromXml_ListsItsActionsWithTheirTargetStateAndParameters()
         {
             const string xml =
-                "<BuyerDossierState UniqueName=\"Draft\" Label=\"Draft\" BaseState=\"Draft\" xmlns=\"http://www.modelvendor.example/mdastudio/models/profiledocs\">" +
+                "<BuyerDossierState UniqueName=\"Draft\" Label=\"Draft\" BaseState=\"Draft\" xmlns=\"http://www.indracompany.com/mdastudio/models/profiledocs\">" +
                 "<OverrideActionsDefaults><ApproveDossier ChangeDocStateTo=\"Approved\">" +
-                "<FillParameters xmlns=\"http://www.solleren.com/mdastudio/models/profiledocs\"><DocUniqueName Value=\"Request\" /></FillParameters>" +
+                "<FillParameters><DocUniqueName Value=\"Request\" /></FillParameters>" +
                 "</ApproveDossier></OverrideActionsDefaults></BuyerDossierState>";
 
             var state = (IDocumentState)new XmlSerializer(typeof(BuyerDossierState)).Deserialize(Xml(xml));
@@ -66,21 +66,24 @@ namespace AlneDex.Tests
         }
 
         [Test]
-        public void ProcedureProfileValidate_ActionToAnUndefinedState_IsReported()
+        public void ProcedureProfile_ReadFromXml_ValidateReportsAnActionToAnUndefinedState()
         {
-            var draft = new WarrantyState { UniqueName = "Draft", Label = "Draft" };
-            draft.OverrideActionsDefaults = new List<ActionBase>
-            {
-                new WarrantySendWarrantyAction { ChangeDocStateTo = "Sent" },
-                new WarrantyCancelWarrantyAction { ChangeDocStateTo = "Draft" },
-            };
-            var warranty = new Warranty { UniqueName = "Warranty", Label = "Warranty", StartState = "Draft" };
-            warranty.AvailableStates = new List<WarrantyState> { draft };
-            var profile = new ProcedureProfile { Name = "Profile", Label = "Profile", Operations = new List<OperationType>() };
-            profile.Documents = new List<Document> { warranty };
+            const string xml =
+                "<ProcedureProfile Name=\"Profile\" Label=\"Profile\" xmlns=\"http://www.indracompany.com/mdastudio/models/profile\">" +
+                "<Operations />" +
+                "<Documents><Warranty UniqueName=\"Warranty\" StartState=\"Draft\" Label=\"Warranty\" xmlns=\"http://www.indracompany.com/mdastudio/models/profiledocs\">" +
+                "<AvailableStates><State UniqueName=\"Draft\" Label=\"Draft\" BaseState=\"Draft\"><OverrideActionsDefaults>" +
+                "<SendWarranty ChangeDocStateTo=\"Sent\" /><CancelWarranty ChangeDocStateTo=\"Draft\" />" +
+                "</OverrideActionsDefaults></State></AvailableStates>" +
+                "</Warranty></Documents></ProcedureProfile>";
 
+            ProcedureProfile profile = ProcurementProcedureProfileConfiguration.Deserialize(Xml(xml));
+
+            Warranty warranty = profile.GetDocumentByUniqueName<Warranty>("Warranty");
+            Assert.IsNotNull(warranty);
+            IDocumentState draft = warranty.States.Single();
+            CollectionAssert.AreEqual(new[] { ActionNameEnum.Warranty_SendWarranty, ActionNameEnum.Warranty_CancelWarranty }, draft.Actions.Select(a => a.Name).ToArray());
             string report = profile.Validate().ToString();
-
             StringAssert.Contains("State named 'Sent' is not defined.", report);
             StringAssert.DoesNotContain("State named 'Draft' is not defined.", report);
         }

@@ -9,8 +9,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// The generated action classes give the action's Name and its parameter values; the
     /// settings below are read from the profile's XML.
     /// </summary>
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/docsBase")]
-    [XmlRoot(Namespace = "http://www.solleren.com/mdastudio/models/docsBase", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/docsBase")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/docsBase", IsNullable = true)]
     public abstract class ActionBase : IDocumentAction
     {
         private List<ChangeStateDocAction> triggersField;

@@ -9,8 +9,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// executed ...). The generated event classes give the EventName and read their Label from
     /// the EventLabel element (a text or a translator key).
     /// </summary>
-    [XmlType(Namespace = "http://www.modeltool.example/mdastudio/models/docsBase")]
-    [XmlRoot(Namespace = "http://www.modeltool.example/mdastudio/models/docsBase", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/docsBase")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/docsBase", IsNullable = true)]
     public abstract class DocumentEventBase : IDocumentEvent
     {
         private EventLabel eventLabelField;

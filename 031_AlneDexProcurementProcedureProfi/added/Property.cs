@@ -8,8 +8,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// &lt;Region&gt;Property classes extend): the settings a profile gives one field of a region.
     /// Each generated property names itself through its own Name enum, read by PropertyName.
     /// </summary>
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/docsBase")]
-    [XmlRoot(Namespace = "http://www.solleren.com/mdastudio/models/docsBase", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/docsBase")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/docsBase", IsNullable = true)]
     public abstract class Property
     {
         private List<RestrictListValuesType> itemsField;

@@ -9,8 +9,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// Base of the regions of the two-step documents (Document2Step), same settings as RegionBase:
     /// the generated Region2Step classes give the region's Name and its properties.
     /// </summary>
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/docsBase")]
-    [XmlRoot(Namespace = "http://www.solleren.com/mdastudio/models/docsBase", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/docsBase")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/docsBase", IsNullable = true)]
     public abstract class Region2StepBase : IDocumentRegion
     {
         private PropertyRequiredConditions visibleConditionsField;

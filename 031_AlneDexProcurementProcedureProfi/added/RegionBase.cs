@@ -9,8 +9,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// Base of the regions of the profile documents (one region = one block of fields of a
     /// document page). The generated region classes give the region's Name and its properties.
     /// </summary>
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/docsBase")]
-    [XmlRoot(Namespace = "http://www.solleren.com/mdastudio/models/docsBase", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/docsBase")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/docsBase", IsNullable = true)]
     public abstract class RegionBase : IDocumentRegion
     {
         private PropertyRequiredConditions visibleConditionsField;

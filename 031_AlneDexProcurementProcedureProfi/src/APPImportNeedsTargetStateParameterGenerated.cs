@@ -3,8 +3,8 @@ using System.Xml.Serialization;
 
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-    [XmlType(Namespace = "http://www.models.example/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.models.example/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public class APPImportNeedsTargetStateParameterGenerated : ParameterBase
     {

@@ -7,8 +7,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 
     #endregion
 
-    [XmlType(Namespace = "http://schemas.example/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace = "http://schemas.example/mdastudio/models/profiledocs", IsNullable = false)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = false)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public enum APPStepAcquisitions_SearchAcquisitionFieldSetPropertyEnum
     {

@@ -3,8 +3,8 @@ using System.Xml.Serialization;
 
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     public class APPStepPreviousVersionsRegion2Step : APPStepPreviousVersionsRegion2StepGenerated
     {

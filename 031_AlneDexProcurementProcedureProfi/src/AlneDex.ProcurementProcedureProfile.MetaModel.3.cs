@@ -4,8 +4,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modeling.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modeling.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class ReplyScoreSimulationRegionGenerated : RegionBase {
         
         private System.Collections.Generic.List<ReplyScoreSimulationProperty> propertiesField;
@@ -38,8 +38,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
         }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modeling.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modeling.example/mdastudio/models/profiledocs", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]       
     public  class ReplyScoreSimulationRegion : ReplyScoreSimulationRegionGenerated {
         private System.Collections.Generic.List<Property> _regionProperties;
@@ -101,8 +101,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
         }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modeling.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modeling.example/mdastudio/models/profiledocs", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     public partial class ReplyEnvelopesRegionGenerated : RegionBase {
         
@@ -136,8 +136,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
         }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modeling.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modeling.example/mdastudio/models/profiledocs", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]       
     public  class ReplyEnvelopesRegion : ReplyEnvelopesRegionGenerated {
         private System.Collections.Generic.List<Property> _regionProperties;
@@ -224,8 +224,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
         }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modeling.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modeling.example/mdastudio/models/profiledocs", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     public partial class ReplyQuestionnaireRegionGenerated : RegionBase {
         
@@ -270,8 +270,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
         }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modeling.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modeling.example/mdastudio/models/profiledocs", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]       
     public  class ReplyQuestionnaireRegion : ReplyQuestionnaireRegionGenerated {
         private System.Collections.Generic.List<Property> _regionProperties;
@@ -339,8 +339,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
         }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modeling.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modeling.example/mdastudio/models/profiledocs", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     public partial class ReplyCoverRegionGenerated : RegionBase {
         
@@ -374,8 +374,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
         }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modeling.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modeling.example/mdastudio/models/profiledocs", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]       
     public  class ReplyCoverRegion : ReplyCoverRegionGenerated {
         private System.Collections.Generic.List<Property> _regionProperties;
@@ -450,8 +450,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
         }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.modeling.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.modeling.example/mdastudio/models/profiledocs", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     public partial class ContractNoticeRequestSettingsRegionGenerated : RegionBase {
         

@@ -1,7 +1,7 @@
 namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class ProcurementContractOrdersRegion2Step : ProcurementContractOrdersRegion2StepGenerated {
 
         private object _regionPropertiesLock = new object();
@@ -51,8 +51,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class ProcurementContractCatalogueRegion2Step : ProcurementContractCatalogueRegion2StepGenerated {
 
         private object _regionPropertiesLock = new object();
@@ -102,8 +102,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class ProcurementContractCatalogueRegion2StepGenerated : Region2StepBase {
         
         private System.Collections.Generic.List<ProcurementContractCatalogueProperty> propertiesField;
@@ -120,8 +120,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class ProcurementContractAttestationDocsRegion2Step : ProcurementContractAttestationDocsRegion2StepGenerated {
 
         private object _regionPropertiesLock = new object();
@@ -171,8 +171,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class ProcurementContractAttestationDocsRegion2StepGenerated : Region2StepBase {
         
         private System.Collections.Generic.List<ProcurementContractAttestationDocsProperty> propertiesField;
@@ -189,8 +189,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class ProcurementContractConditionsRegion2Step : ProcurementContractConditionsRegion2StepGenerated {
 
         private object _regionPropertiesLock = new object();
@@ -240,8 +240,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class ProcurementContractConditionsRegion2StepGenerated : Region2StepBase {
         
         private System.Collections.Generic.List<ProcurementContractConditionsProperty> propertiesField;
@@ -258,8 +258,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class ProcurementContractCoverRegion2Step : ProcurementContractCoverRegion2StepGenerated {
 
         private object _regionPropertiesLock = new object();
@@ -309,8 +309,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class ProcurementContractCoverRegion2StepGenerated : Region2StepBase {
         
         private System.Collections.Generic.List<ProcurementContractCoverProperty> propertiesField;
@@ -327,8 +327,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class EvaluationSheetApprovalAreaRegion2Step : EvaluationSheetApprovalAreaRegion2StepGenerated {
 
         private object _regionPropertiesLock = new object();
@@ -378,8 +378,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class EvaluationSheetApprovalAreaRegion2StepGenerated : Region2StepBase {
         
         private System.Collections.Generic.List<EvaluationSheetApprovalAreaProperty> propertiesField;
@@ -396,8 +396,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class EvaluationSheetRankRegion2Step : EvaluationSheetRankRegion2StepGenerated {
 
         private object _regionPropertiesLock = new object();
@@ -448,8 +448,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class EvaluationSheetRankRegion2StepGenerated : Region2StepBase {
         
         private System.Collections.Generic.List<EvaluationSheetRankProperty> propertiesField;
@@ -466,8 +466,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class EvaluationSheetCoverRegion2Step : EvaluationSheetCoverRegion2StepGenerated {
 
         private object _regionPropertiesLock = new object();
@@ -518,8 +518,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class EvaluationSheetCoverRegion2StepGenerated : Region2StepBase {
         
         private System.Collections.Generic.List<EvaluationSheetCoverProperty> propertiesField;
@@ -536,8 +536,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class ComparativeEvaluationApprovalAreaRegion2Step : ComparativeEvaluationApprovalAreaRegion2StepGenerated {
 
         private object _regionPropertiesLock = new object();
@@ -587,8 +587,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class ComparativeEvaluationApprovalAreaRegion2StepGenerated : Region2StepBase {
         
         private System.Collections.Generic.List<ComparativeEvaluationApprovalAreaProperty> propertiesField;
@@ -605,8 +605,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class ComparativeEvaluationEvaluationRegion2Step : ComparativeEvaluationEvaluationRegion2StepGenerated {
 
         private object _regionPropertiesLock = new object();
@@ -656,8 +656,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class ComparativeEvaluationEvaluationRegion2StepGenerated : Region2StepBase {
         
         private System.Collections.Generic.List<ComparativeEvaluationEvaluationProperty> propertiesField;
@@ -674,8 +674,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class ComparativeEvaluationCoverRegion2Step : ComparativeEvaluationCoverRegion2StepGenerated {
 
         private object _regionPropertiesLock = new object();
@@ -725,8 +725,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class ComparativeEvaluationCoverRegion2StepGenerated : Region2StepBase {
         
         private System.Collections.Generic.List<ComparativeEvaluationCoverProperty> propertiesField;
@@ -743,8 +743,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class ComparativeAnalysisOtherCriteriaRegion2Step : ComparativeAnalysisOtherCriteriaRegion2StepGenerated {
 
         private object _regionPropertiesLock = new object();
@@ -794,8 +794,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class ComparativeAnalysisOtherCriteriaRegion2StepGenerated : Region2StepBase {
         
         private System.Collections.Generic.List<ComparativeAnalysisOtherCriteriaProperty> propertiesField;

@@ -9,8 +9,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_TeamManagementPropertyGenerated in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_TeamManagementPropertyGenerated : Property {
         
         private BuyerDossierWidget_TeamManagementPropertyEnum nameField;
@@ -31,8 +31,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_TeamManagementProperty in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_TeamManagementProperty : BuyerDossierWidget_TeamManagementPropertyGenerated {
         
         /// <summary>
@@ -51,8 +51,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_ErrorsAndOmissionsPropertyGenerated in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_ErrorsAndOmissionsPropertyGenerated : Property {
         
         private BuyerDossierWidget_ErrorsAndOmissionsPropertyEnum nameField;
@@ -73,8 +73,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_ErrorsAndOmissionsProperty in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_ErrorsAndOmissionsProperty : BuyerDossierWidget_ErrorsAndOmissionsPropertyGenerated {
         
         /// <summary>
@@ -93,8 +93,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_ClarificationsPropertyGenerated in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_ClarificationsPropertyGenerated : Property {
         
         private BuyerDossierWidget_ClarificationsPropertyEnum nameField;
@@ -115,8 +115,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_ClarificationsProperty in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_ClarificationsProperty : BuyerDossierWidget_ClarificationsPropertyGenerated {
         
         /// <summary>
@@ -135,8 +135,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_ProcedureInboxPropertyGenerated in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_ProcedureInboxPropertyGenerated : Property {
         
         private string nameField;
@@ -157,8 +157,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_ProcedureInboxProperty in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_ProcedureInboxProperty : BuyerDossierWidget_ProcedureInboxPropertyGenerated {
         
         /// <summary>
@@ -177,8 +177,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_AmendmentsPropertyGenerated in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_AmendmentsPropertyGenerated : Property {
         
         private BuyerDossierWidget_AmendmentsPropertyEnum nameField;
@@ -199,8 +199,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_AmendmentsProperty in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_AmendmentsProperty : BuyerDossierWidget_AmendmentsPropertyGenerated {
         
         /// <summary>
@@ -219,8 +219,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_EAuctionPropertyGenerated in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_EAuctionPropertyGenerated : Property {
         
         private string nameField;
@@ -241,8 +241,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_EAuctionProperty in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_EAuctionProperty : BuyerDossierWidget_EAuctionPropertyGenerated {
         
         /// <summary>
@@ -261,8 +261,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_NegotiationRequestsPropertyGenerated in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_NegotiationRequestsPropertyGenerated : Property {
         
         private BuyerDossierWidget_NegotiationRequestsPropertyEnum nameField;
@@ -283,8 +283,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_NegotiationRequestsProperty in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_NegotiationRequestsProperty : BuyerDossierWidget_NegotiationRequestsPropertyGenerated {
         
         /// <summary>
@@ -303,8 +303,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_RequestsPropertyGenerated in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_RequestsPropertyGenerated : Property {
         
         private string nameField;
@@ -325,8 +325,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_RequestsProperty in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_RequestsProperty : BuyerDossierWidget_RequestsPropertyGenerated {
         
         /// <summary>
@@ -345,8 +345,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_EnvelopesPropertyGenerated in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_EnvelopesPropertyGenerated : Property {
         
         private string nameField;
@@ -367,8 +367,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_EnvelopesProperty in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_EnvelopesProperty : BuyerDossierWidget_EnvelopesPropertyGenerated {
         
         /// <summary>
@@ -387,8 +387,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_ExternalProposalsPropertyGenerated in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_ExternalProposalsPropertyGenerated : Property {
         
         private string nameField;
@@ -409,8 +409,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_ExternalProposalsProperty in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_ExternalProposalsProperty : BuyerDossierWidget_ExternalProposalsPropertyGenerated {
         
         /// <summary>
@@ -429,8 +429,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_RepliesPropertyGenerated in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_RepliesPropertyGenerated : Property {
         
         private string nameField;
@@ -451,8 +451,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_RepliesProperty in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_RepliesProperty : BuyerDossierWidget_RepliesPropertyGenerated {
         
         /// <summary>
@@ -471,8 +471,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_EvaluationSheetsPropertyGenerated in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_EvaluationSheetsPropertyGenerated : Property {
         
         private BuyerDossierWidget_EvaluationSheetsPropertyEnum nameField;
@@ -493,8 +493,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_EvaluationSheetsProperty in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_EvaluationSheetsProperty : BuyerDossierWidget_EvaluationSheetsPropertyGenerated {
         
         /// <summary>
@@ -513,8 +513,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_ComparativeMapsPropertyGenerated in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_ComparativeMapsPropertyGenerated : Property {
         
         private BuyerDossierWidget_ComparativeMapsPropertyEnum nameField;
@@ -535,8 +535,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_ComparativeMapsProperty in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_ComparativeMapsProperty : BuyerDossierWidget_ComparativeMapsPropertyGenerated {
         
         /// <summary>
@@ -555,8 +555,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_StatisticsPropertyGenerated in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_StatisticsPropertyGenerated : Property {
         
         private string nameField;
@@ -577,8 +577,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_StatisticsProperty in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_StatisticsProperty : BuyerDossierWidget_StatisticsPropertyGenerated {
         
         /// <summary>
@@ -597,8 +597,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_ContractsPropertyGenerated in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_ContractsPropertyGenerated : Property {
         
         private string nameField;
@@ -619,8 +619,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_ContractsProperty in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_ContractsProperty : BuyerDossierWidget_ContractsPropertyGenerated {
         
         /// <summary>
@@ -639,8 +639,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_AwardsPropertyGenerated in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_AwardsPropertyGenerated : Property {
         
         private BuyerDossierWidget_AwardsPropertyEnum nameField;
@@ -661,8 +661,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_AwardsProperty in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_AwardsProperty : BuyerDossierWidget_AwardsPropertyGenerated {
         
         /// <summary>
@@ -681,8 +681,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_SuppliersInterestedInReplyingPropertyGenerated in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_SuppliersInterestedInReplyingPropertyGenerated : Property {
         
         private BuyerDossierWidget_SuppliersInterestedInReplyingPropertyEnum nameField;
@@ -703,8 +703,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_SuppliersInterestedInReplyingProperty in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_SuppliersInterestedInReplyingProperty : BuyerDossierWidget_SuppliersInterestedInReplyingPropertyGenerated {
         
         /// <summary>
@@ -723,8 +723,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_SuppliersInterestedPropertyGenerated in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_SuppliersInterestedPropertyGenerated : Property {
         
         private BuyerDossierWidget_SuppliersInterestedPropertyEnum nameField;
@@ -745,8 +745,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_SuppliersInterestedProperty in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_SuppliersInterestedProperty : BuyerDossierWidget_SuppliersInterestedPropertyGenerated {
         
         /// <summary>
@@ -765,8 +765,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_SupplierDocumentsPropertyGenerated in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_SupplierDocumentsPropertyGenerated : Property {
         
         private BuyerDossierWidget_SupplierDocumentsPropertyEnum nameField;
@@ -787,8 +787,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_SupplierDocumentsProperty in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_SupplierDocumentsProperty : BuyerDossierWidget_SupplierDocumentsPropertyGenerated {
         
         /// <summary>
@@ -807,8 +807,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_MessagesPropertyGenerated in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_MessagesPropertyGenerated : Property {
         
         private BuyerDossierWidget_MessagesPropertyEnum nameField;
@@ -829,8 +829,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_MessagesProperty in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_MessagesProperty : BuyerDossierWidget_MessagesPropertyGenerated {
         
         /// <summary>
@@ -849,8 +849,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_TasksPropertyGenerated in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_TasksPropertyGenerated : Property {
         
         private BuyerDossierWidget_TasksPropertyEnum nameField;
@@ -871,8 +871,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// There are no comments for BuyerDossierWidget_TasksProperty in the schema.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierWidget_TasksProperty : BuyerDossierWidget_TasksPropertyGenerated {
         
         /// <summary>

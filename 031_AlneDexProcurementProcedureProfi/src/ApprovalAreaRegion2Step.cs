@@ -5,8 +5,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://profiledocs.example/mdastudio/models/profiledocs", IsNullable = true)]
-    [XmlType("ProcurementContractApprovalAreaRegion2StepGenerated", Namespace = "http://profiledocs.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType("ProcurementContractApprovalAreaRegion2StepGenerated", Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
     public class ProcurementContractApprovalAreaRegion2StepGenerated : Region2StepBase
     {
 
@@ -31,8 +31,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// </summary>
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType("ProcurementContractApprovalAreaRegion2Step", Namespace = "http://profiledocs.example/mdastudio/models/profiledocs")]
-    [XmlRoot("ProcurementContractApprovalAreaRegion2Step", Namespace = "http://profiledocs.example/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType("ProcurementContractApprovalAreaRegion2Step", Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot("ProcurementContractApprovalAreaRegion2Step", Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class ProcurementContractApprovalAreaRegion2Step : ProcurementContractApprovalAreaRegion2StepGenerated
     {
         List<Property> _regionProperties;

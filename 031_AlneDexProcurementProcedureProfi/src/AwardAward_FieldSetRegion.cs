@@ -4,8 +4,8 @@ using System.Xml.Serialization;
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
     [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.profilemodels.example/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace = "http://www.profilemodels.example/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class AwardAward_FieldSetRegion : AwardAward_FieldSetRegionGenerated
     {
 

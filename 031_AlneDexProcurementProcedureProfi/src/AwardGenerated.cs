@@ -5,8 +5,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.profiledocs.example/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace="http://www.profiledocs.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class AwardGenerated : Document {
         
         private System.Collections.Generic.List<RegionBase> documentRegionsField;

@@ -8,8 +8,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     
     
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class BuyerDossierAnnualPurchasingPlanRegionGenerated : RegionBase
     {
         private List<BuyerDossierAnnualPurchasingPlanProperty> propertiesField;

@@ -3,8 +3,8 @@ using System.Xml.Serialization;
 
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-    [XmlRoot(Namespace = "http://www.vendor.example/mdastudio/models/profiledocs", IsNullable = true)]
-    [XmlType(Namespace = "http://www.vendor.example/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     public class BuyerDossierDossierDetailsRegion2Step : BuyerDossierDossierDetailsRegion2StepGenerated
     {

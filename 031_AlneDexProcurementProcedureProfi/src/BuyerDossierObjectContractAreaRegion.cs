@@ -3,9 +3,9 @@ using System.Xml.Serialization;
 
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlRoot(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public partial class BuyerDossierObjectContractAreaRegion : BuyerDossierObjectContractAreaRegionGenerated
     {
         [XmlIgnore]

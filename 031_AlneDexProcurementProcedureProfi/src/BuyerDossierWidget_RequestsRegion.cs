@@ -6,9 +6,9 @@ using Fenlalio.CommonLibrary.Common;
 
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.profilemodels.example/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.profilemodels.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class BuyerDossierWidget_RequestsRegion : BuyerDossierWidget_RequestsRegionGenerated
 	{
 		private List<Property> _regionProperties;

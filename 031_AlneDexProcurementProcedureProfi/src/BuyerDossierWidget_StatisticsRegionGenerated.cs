@@ -7,8 +7,8 @@ using AlneDex.ProcurementProcedureProfile.MetaModel;
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.profilemodels.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.profilemodels.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class BuyerDossierWidget_StatisticsRegionGenerated : RegionBase
 	{
 		

@@ -2,25 +2,25 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
     using System.Xml.Serialization;
 
-    [XmlType(Namespace="http://www.models.example/mdastudio/models/docsBase")]
-    [XmlRoot(Namespace="http://www.models.example/mdastudio/models/docsBase", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public class ConfiguredDatesCollection : ConfiguredDatesCollectionGenerated
     {
 
     }
 
-    [XmlRoot(Namespace="http://www.models.example/mdastudio/models/docsBase", IsNullable=true)]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.models.example/mdastudio/models/docsBase")]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
     public class SpecificDateRuleCollection : SpecificDateRuleCollectionGenerated
     {
 
     }
 
     [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.models.example/mdastudio/models/docsBase")]
-    [XmlRoot(Namespace="http://www.models.example/mdastudio/models/docsBase", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public class SpecificDateRule : SpecificDateRuleGenerated
     {
 

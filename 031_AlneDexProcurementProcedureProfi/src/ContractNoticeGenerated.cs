@@ -6,8 +6,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class ContractNoticeGenerated : Document {
         
         private System.Collections.Generic.List<ContractNoticeRequestSettingsRegion> documentRegionsField;
@@ -81,7 +81,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
             }
         }
 
-        [System.Xml.Serialization.XmlArrayItemAttribute("Envelope", Namespace="http://www.solleren.com/mdastudio/models/docsBase", IsNullable=false)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("Envelope", Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=false)]
         public virtual System.Collections.Generic.List<RequiredEnvelope> RequiredEnvelopes {
             get {
                 return this.requiredEnvelopesField;

@@ -6,8 +6,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     using System.Xml.Serialization;
     #endregion
 
-    [XmlType(Namespace = "http://schemas.example/mdastudio/models/profile")]
-    [XmlRoot(Namespace = "http://schemas.example/mdastudio/models/profile", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profile")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profile", IsNullable = true)]
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     public class ContractTypesTypeGenerated
     {
@@ -39,8 +39,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         }
     }
     /// <remarks>This class was generated from the profile XML schema</remarks>
-    [XmlType(Namespace = "http://schemas.example/mdastudio/models/profile")]
-    [XmlRoot(Namespace = "http://schemas.example/mdastudio/models/profile", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profile")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profile", IsNullable = true)]
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     public class ContractTypesType : ContractTypesTypeGenerated
     {

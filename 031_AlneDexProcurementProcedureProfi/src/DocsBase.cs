@@ -7,8 +7,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public partial class PriceListQuestionDetailsLinesGenerated {
         
         private List<PriceListQuestionDetailsLine> itemsField;
@@ -26,16 +26,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public partial class PriceListQuestionDetailsLines : PriceListQuestionDetailsLinesGenerated {
     }
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public partial class PriceListQuestionDetailsLineGenerated {
         
         private List<PriceListQuestionDetailsLineCell> itemsField;
@@ -53,16 +53,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public partial class PriceListQuestionDetailsLine : PriceListQuestionDetailsLineGenerated {
     }
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public partial class PriceListQuestionDetailsLineCellGenerated {
         
         private string propertyField;
@@ -92,16 +92,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public partial class PriceListQuestionDetailsLineCell : PriceListQuestionDetailsLineCellGenerated {
     }
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public partial class PaymentTermQuestionDetailsGenerated : QuestionnaireQuestionDetailsItemBase {
         
         private bool defineDefaultValueField;
@@ -155,16 +155,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public partial class PaymentTermQuestionDetails : PaymentTermQuestionDetailsGenerated {
     }
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public partial class PaymentModeQuestionDetailsGenerated : QuestionnaireQuestionDetailsItemBase {
         
         private bool defineDefaultValueField;
@@ -218,16 +218,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public partial class PaymentModeQuestionDetails : PaymentModeQuestionDetailsGenerated {
     }
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public partial class DeliveryConditionsQuestionDetailsGenerated : QuestionnaireQuestionDetailsItemBase {
         
         private bool defineDefaultValueField;
@@ -281,16 +281,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public partial class DeliveryConditionsQuestionDetails : DeliveryConditionsQuestionDetailsGenerated {
     }
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public partial class DeliveryExecutionQuestionDetailsGenerated : QuestionnaireQuestionDetailsItemBase {
         
         private bool allowSupplierEditField;
@@ -332,16 +332,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public partial class DeliveryExecutionQuestionDetails : DeliveryExecutionQuestionDetailsGenerated {
     }
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public partial class DivisionRulesGenerated {
         
         private QuestionnaireItemRulesItem onRequestField;
@@ -380,16 +380,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public partial class DivisionRules : DivisionRulesGenerated {
     }
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public partial class QuestionnaireItemRulesItemGenerated {
         
         private bool visibleField;
@@ -419,8 +419,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public partial class QuestionnaireItemRulesItem : QuestionnaireItemRulesItemGenerated {
     }
 }

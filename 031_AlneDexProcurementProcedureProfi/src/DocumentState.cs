@@ -5,7 +5,7 @@ using System.Collections.Generic;
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(NegotiationRequestState))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(WarrantyState))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(InvoiceState))]
@@ -30,7 +30,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(RequestAmendmentState))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(RequestState))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(BuyerDossierState))]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public abstract class DocumentState : DocumentStateGenerated, IDocumentState
     {
         [System.Xml.Serialization.XmlIgnore]

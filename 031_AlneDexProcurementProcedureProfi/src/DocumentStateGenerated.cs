@@ -1,9 +1,9 @@
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ComparativeAnalysisState))]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(InvoiceState))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(EAuctionInvitationState))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(APPState))]

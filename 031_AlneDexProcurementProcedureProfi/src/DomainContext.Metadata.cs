@@ -5,8 +5,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     using System.Xml.Serialization;
     
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs", IsNullable=false)]
-    [XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=false)]
+    [XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     public enum RequestMvcsNames
     {
         
@@ -18,8 +18,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
     
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs", IsNullable=false)]
-    [XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=false)]
+    [XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     public enum RequestRegionsEnum
     {
         
@@ -93,8 +93,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
     
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs", IsNullable=false)]
-    [XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=false)]
+    [XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     public enum RequestBaseState
     {
         
@@ -118,8 +118,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
     
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs", IsNullable=false)]
-    [XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=false)]
+    [XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     public enum RequestProcessInformationPropertyEnum
     {
         
@@ -137,8 +137,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
     
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs", IsNullable=false)]
-    [XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=false)]
+    [XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     public enum RequestAuctionDetailsPropertyEnum
     {
         
@@ -192,8 +192,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
     
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs", IsNullable=false)]
-    [XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=false)]
+    [XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     public enum RequestBudgetSettingsPropertyEnum
     {
         
@@ -349,8 +349,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
     
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs", IsNullable=false)]
-    [XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=false)]
+    [XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     public enum RequestInvitationPropertyEnum
     {
         
@@ -394,8 +394,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
     
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs", IsNullable=false)]
-    [XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=false)]
+    [XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     public enum RequestExternalReferencesPropertyEnum
     {
         
@@ -403,8 +403,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
     
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs", IsNullable=false)]
-    [XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=false)]
+    [XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     public enum RequestEvaluationPropertyEnum
     {
         
@@ -460,8 +460,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
     
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs", IsNullable=false)]
-    [XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=false)]
+    [XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     public enum RequestQuestionnairePropertyEnum
     {
         
@@ -483,8 +483,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
     
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs", IsNullable=false)]
-    [XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=false)]
+    [XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     public enum RequestContractDocumentsPropertyEnum
     {
         
@@ -514,8 +514,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
     
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs", IsNullable=false)]
-    [XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=false)]
+    [XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     public enum RequestDeliveryLocationPropertyEnum
     {
         
@@ -527,8 +527,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
     
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs", IsNullable=false)]
-    [XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=false)]
+    [XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     public enum RequestEnvelopesConfigurationPropertyEnum
     {
 
@@ -542,8 +542,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
     
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs", IsNullable=false)]
-    [XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=false)]
+    [XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     public enum RequestOpeningPhasesConfigurationPropertyEnum
     {
         
@@ -561,8 +561,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
     
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs", IsNullable=false)]
-    [XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=false)]
+    [XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     public enum RequestFinantialInformationPropertyEnum
     {
         
@@ -572,8 +572,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
     
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs", IsNullable=false)]
-    [XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=false)]
+    [XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     public enum RequestFinancialSettingsPropertyEnum
     {
         
@@ -761,8 +761,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
     
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs", IsNullable=false)]
-    [XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=false)]
+    [XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     public enum RequestNationalAnnouncementInformationPropertyEnum
     {
         
@@ -774,8 +774,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
     
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlRootAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs", IsNullable=false)]
-    [XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=false)]
+    [XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     public enum RequestExternalIntegrationRegionPropertyEnum
     {
 

@@ -6,7 +6,7 @@ using Fenlalio.Translator.Services.Contracts;
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://models.example/mdastudio/models/profiledocs"), XmlRoot(Namespace = "http://models.example/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs"), XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class EAuction : EAuctionGenerated
     {
         private List<IDocumentState> _states;

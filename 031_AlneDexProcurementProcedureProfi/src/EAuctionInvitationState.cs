@@ -5,8 +5,8 @@ using System.Xml.Serialization;
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class EAuctionInvitationState : EAuctionInvitationStateGenerated {
         
         private List<IDocumentAction> _actions;

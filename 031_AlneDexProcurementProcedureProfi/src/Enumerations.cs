@@ -4,8 +4,8 @@ using System.Xml.Serialization;
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.modelvendor.example/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace = "http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable = false)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = false)]
     public enum RequestRequestSettingsPropertyEnum
     {
         Model_UniqueIdentifier,
@@ -316,8 +316,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.modelvendor.example/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace = "http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable = false)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = false)]
     public enum RequestSchedulePropertyEnum
     {
         Model_CurrentRequest_TimeZoneCode,
@@ -332,8 +332,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.modelvendor.example/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace = "http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable = false)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = false)]
     public enum RequestSelectAProcedurePropertyEnum
     {
         Model_ProceduresAvailable,
@@ -346,16 +346,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.modelvendor.example/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace = "http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable = false)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = false)]
     public enum RequestSmallCompaniesPropertyEnum
     {
         Model_CurrentRequest_LimitRepliesToSmallCompanies,
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.modelvendor.example/mdastudio/models/docsBase")]
-    [XmlRoot(Namespace = "http://www.modelvendor.example/mdastudio/models/docsBase", IsNullable = false)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/docsBase")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/docsBase", IsNullable = false)]
     public enum RequestSource
     {
         CurrentBuyerDossier,
@@ -363,16 +363,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.modelvendor.example/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace = "http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable = false)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = false)]
     public enum RequestSpecialProceduralInstrumentsPropertyEnum
     {
         Model_CurrentRequest_SpecialProceduralInstrumentType,
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.modelvendor.example/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace = "http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable = false)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = false)]
     public enum RequestSuppliersPropertyEnum
     {
         Model_CurrentRequestInvitations_SelectCategorySuppliers,
@@ -387,8 +387,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.modelvendor.example/mdastudio/models/docsBase")]
-    [XmlRoot(Namespace = "http://www.modelvendor.example/mdastudio/models/docsBase", IsNullable = false)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/docsBase")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/docsBase", IsNullable = false)]
     public enum RequestTypeEnum
     {
         RFB,
@@ -400,16 +400,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         RFA,
     }
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.modelvendor.example/mdastudio/models/profile")]
-    [XmlRoot(Namespace = "http://www.modelvendor.example/mdastudio/models/profile", IsNullable = false)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profile")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profile", IsNullable = false)]
     public enum RoundTo
     {
         NextWorkingDay,
         PreviousWorkingDay,
     }
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.modelvendor.example/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace = "http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable = false)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = false)]
     public enum SalesContractApprovalIntervenientsPropertyEnum
     {
         Model_CurrentContractUserApproval_SupplierApprovalDate,
@@ -417,8 +417,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.modelvendor.example/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace = "http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable = false)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = false)]
     public enum SalesContractAttestationDocsPropertyEnum
     {
         Model_CurrentEnvelope_Items,
@@ -440,8 +440,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.modelvendor.example/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace = "http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable = false)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = false)]
     public enum SalesContractAttributesPropertyEnum
     {
         StartDate,
@@ -473,8 +473,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.modelvendor.example/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace = "http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable = false)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = false)]
     public enum SalesContractBaseState
     {
         Draft,

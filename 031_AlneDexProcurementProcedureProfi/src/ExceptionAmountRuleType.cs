@@ -6,9 +6,9 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     
     
      
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.example/mdastudio/models/profile", IsNullable=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profile", IsNullable=true)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/mdastudio/models/profile")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profile")]
     public class ExceptionAmountRuleType : ExceptionAmountRuleTypeGenerated {
     }
 }

@@ -5,8 +5,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     using System.Collections.Generic;
 
 
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     public class RequestAmendmentNationalAnnouncementInformationRegionGenerated : RegionBase
     {
@@ -39,8 +39,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// <summary>
     /// Class made to represent a Region named  "RequestAmendment_NationalAnnouncementInformation".
     /// </summary>
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     public class RequestAmendmentNationalAnnouncementInformationRegion : RequestAmendmentNationalAnnouncementInformationRegionGenerated
     {
@@ -126,8 +126,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         private static object _allRegionPropertiesPathsLock = new object();
     }
 
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     public class RequestAmendmentSpecialProceduralInstrumentsRegionGenerated : RegionBase
     {
@@ -159,8 +159,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// Class made to represent a Region named  "RequestAmendment_SpecialProceduralInstruments".
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestAmendmentSpecialProceduralInstrumentsRegion : RequestAmendmentSpecialProceduralInstrumentsRegionGenerated
     {
         private List<Property> _regionProperties;
@@ -241,8 +241,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         private static object _allRegionPropertiesPathsLock = new object();
     }
 
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     public class RequestAmendmentAuctionDetailsRegionGenerated : RegionBase
     {
@@ -274,8 +274,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// Class made to represent a Region named  "RequestAmendment_AuctionDetails".
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestAmendmentAuctionDetailsRegion : RequestAmendmentAuctionDetailsRegionGenerated
     {
         private List<Property> _regionProperties;
@@ -355,9 +355,9 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         private static object _allRegionPropertiesPathsLock = new object();
     }
 
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlRoot(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestAmendmentNationalOfficialNoticePlatformRegionGenerated : RegionBase
     {
         private List<RequestAmendmentNationalOfficialNoticeVelleFenperty> propertiesField;
@@ -389,8 +389,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// Class made to represent a Region named  "RequestAmendment_NationalOfficialNoticePlatform".
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestAmendmentNationalOfficialNoticePlatformRegion : RequestAmendmentNationalOfficialNoticePlatformRegionGenerated
     {
         private List<Property> _regionProperties;
@@ -471,8 +471,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         private static object _allRegionPropertiesPathsLock = new object();
     }
 
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     public class RequestAmendmentDueDateForBidMaintenanceTermRegionGenerated : RegionBase
     {
@@ -504,9 +504,9 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// <summary>
     /// Class made to represent a Region named  "RequestAmendment_DueDateForBidMaintenanceTerm".
     /// </summary>
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlRoot(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestAmendmentDueDateForBidMaintenanceTermRegion : RequestAmendmentDueDateForBidMaintenanceTermRegionGenerated
     {
         private List<Property> _regionProperties;
@@ -586,8 +586,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         private static object _allRegionPropertiesPathsLock = new object();
     }
 
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     public class RequestAmendmentBudgetSettingsAmendmentRegionGenerated : RegionBase
     {
@@ -619,8 +619,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// <summary>
     /// Class made to represent a Region named  "RequestAmendment_BudgetSettingsAmendment".
     /// </summary>
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     public class RequestAmendmentBudgetSettingsAmendmentRegion : RequestAmendmentBudgetSettingsAmendmentRegionGenerated
     {

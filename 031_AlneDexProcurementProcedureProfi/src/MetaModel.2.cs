@@ -1,7 +1,7 @@
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
 	public class AwardSendPreliminaryReportAction : AwardSendPreliminaryReportActionGenerated
 	{
@@ -39,8 +39,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 }
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
 	public class AwardSaveAwardActionGenerated : ActionBase
 	{
@@ -48,8 +48,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 }
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
 	public class AwardSaveAwardAction : AwardSaveAwardActionGenerated
 	{
@@ -87,8 +87,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 }
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
 	public class ProcedureInboxCanRedirectToEvaluationActionGenerated : ActionBase
 	{
@@ -111,8 +111,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 }
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
 	public class ProcedureInboxCanRedirectToEvaluationAction : ProcedureInboxCanRedirectToEvaluationActionGenerated
 	{
@@ -159,8 +159,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 }
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
 	public class ProcedureInboxCanRedirectToComparativeAnalysisActionGenerated : ActionBase
 	{
@@ -183,8 +183,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 }
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
 	public class ProcedureInboxCanRedirectToComparativeAnalysisAction : ProcedureInboxCanRedirectToComparativeAnalysisActionGenerated
 	{
@@ -231,8 +231,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 }
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
 	public class ProcedureInboxCanRedirectToAwardActionGenerated : ActionBase
 	{
@@ -255,8 +255,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 }
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
 	public class ProcedureInboxCanRedirectToAwardAction : ProcedureInboxCanRedirectToAwardActionGenerated
 	{
@@ -303,8 +303,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 }
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
 	public class ProcedureInboxOpenAssessmentActionGenerated : ActionBase
 	{
@@ -326,8 +326,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 }
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
 	public class ProcedureInboxOpenAssessmentAction : ProcedureInboxOpenAssessmentActionGenerated
 	{
@@ -374,8 +374,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 }
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
 	public class ProcedureInboxFinishAssessmentActionGenerated : ActionBase
 	{
@@ -397,8 +397,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 }
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
 	public class ProcedureInboxFinishAssessmentAction : ProcedureInboxFinishAssessmentActionGenerated
 	{
@@ -445,8 +445,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 }
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
 	public class ProcedureInboxNextPhaseActionGenerated : ActionBase
 	{
@@ -454,8 +454,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 }
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
 	public class ProcedureInboxNextPhaseAction : ProcedureInboxNextPhaseActionGenerated
 	{
@@ -493,8 +493,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 }
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
 	public class ProcedureInboxReadyToOpenPhaseActionGenerated : ActionBase
 	{
@@ -502,8 +502,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 }
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
 	public class ProcedureInboxReadyToOpenPhaseAction : ProcedureInboxReadyToOpenPhaseActionGenerated
 	{
@@ -541,8 +541,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 }
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
 	public class ProcedureInboxPublishBiddersRepliesListActionGenerated : ActionBase
 	{
@@ -567,8 +567,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 }
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
 	public class ProcedureInboxPublishBiddersRepliesListAction : ProcedureInboxPublishBiddersRepliesListActionGenerated
 	{
@@ -615,8 +615,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 }
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
 	public class ProcedureInboxPublishBiddersListActionGenerated : ActionBase
 	{
@@ -640,8 +640,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 }
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
 	public class ProcedureInboxPublishBiddersListAction : ProcedureInboxPublishBiddersListActionGenerated
 	{
@@ -688,8 +688,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 }
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
 	public class ProcedureInboxBidsAssessmentActionGenerated : ActionBase
 	{
@@ -711,8 +711,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 }
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
 	public class ProcedureInboxBidsAssessmentAction : ProcedureInboxBidsAssessmentActionGenerated
 	{

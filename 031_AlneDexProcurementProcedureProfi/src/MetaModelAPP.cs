@@ -4,8 +4,8 @@ using System.Collections.Generic;
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class APPRelateWithProcedureAction : APPRelateWithProcedureActionGenerated
     {
         private List<ParameterBaseRaw> _parametersValues;
@@ -41,8 +41,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class APPExportNeedsAction : APPExportNeedsActionGenerated
     {
         private List<ParameterBaseRaw> _parametersValues;
@@ -78,8 +78,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class APPImportNeedsAction : APPImportNeedsActionGenerated
     {
         private List<ParameterBaseRaw> _parametersValues;
@@ -124,8 +124,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class APPSaveAcquisitionNeedAction : APPSaveAcquisitionNeedActionGenerated
     {
         private List<ParameterBaseRaw> _parametersValues;

@@ -3,8 +3,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 	using System;
 	using System.Xml.Serialization;
 
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profile")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profile", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profile")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profile", IsNullable=true)]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
 	public class ApprovalWorkflowGenerated {
 		
@@ -102,8 +102,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 		}
 	}
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profile", IsNullable=true)]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profile")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profile", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profile")]
 	public class ApprovalWorkflow : ApprovalWorkflowGenerated {
 		public string GetLabel(ProcedureProfile profile, Fenlalio.CommonLibrary.SOA.IRequestCaller ctx)
 		{

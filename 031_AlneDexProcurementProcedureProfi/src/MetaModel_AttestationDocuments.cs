@@ -3,26 +3,26 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 	using System;
 	using System.Xml.Serialization;
 
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/docsBase")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
 	[System.Xml.Serialization.XmlInclude(typeof(ReplyToQuestionnaire))]
 	[System.Xml.Serialization.XmlInclude(typeof(AttestationDocuments))]
 	[System.Xml.Serialization.XmlInclude(typeof(OriginatorPartyIdentification))]
 	[System.Xml.Serialization.XmlInclude(typeof(Warranties))]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/docsBase", IsNullable=true)]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
 	public class EnvelopeContentBaseGenerated {
 	}
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/docsBase")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
 	[System.Xml.Serialization.XmlInclude(typeof(ReplyToQuestionnaire))]
 	[System.Xml.Serialization.XmlInclude(typeof(AttestationDocuments))]
 	[System.Xml.Serialization.XmlInclude(typeof(OriginatorPartyIdentification))]
 	[System.Xml.Serialization.XmlInclude(typeof(Warranties))]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/docsBase", IsNullable=true)]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
 	public abstract class EnvelopeContentBase : EnvelopeContentBaseGenerated {
 	}
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/docsBase")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/docsBase", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
 	public class AttestationDocumentsGenerated : EnvelopeContentBase {
 		
@@ -38,8 +38,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 			}
 		}
 	}
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/docsBase")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/docsBase", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
 	public class AttestationDocuments : AttestationDocumentsGenerated {
 		public string GetLabel(ProcedureProfile profile, IDocument doc, RequiredEnvelope envelope, Fenlalio.CommonLibrary.SOA.IRequestCaller ctx)

@@ -3,8 +3,8 @@ using System.Xml;
 using System.Xml.Serialization;
 namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPSupportAcquisitions_AcquisitionsGeneralInfoFieldSetRegion2Step : APPSupportAcquisitions_AcquisitionsGeneralInfoFieldSetRegion2StepGenerated {
 		private System.Collections.Generic.List<Property> _regionProperties;
 		private object _regionPropertiesLock = new object();
@@ -50,8 +50,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
     
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepPreviousVersions_PreviousVersionsFieldSetRegion2Step : APPStepPreviousVersions_PreviousVersionsFieldSetRegion2StepGenerated {
 		private System.Collections.Generic.List<Property> _regionProperties;
 		private object _regionPropertiesLock = new object();
@@ -97,8 +97,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
         
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepNeeds_AdditionalNeedsFieldSetRegion2Step : APPStepNeeds_AdditionalNeedsFieldSetRegion2StepGenerated {
 		private System.Collections.Generic.List<Property> _regionProperties;
 		private object _regionPropertiesLock = new object();
@@ -144,8 +144,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
     
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepNeeds_SearchNeedFieldSetRegion2Step : APPStepNeeds_SearchNeedFieldSetRegion2StepGenerated {
 		private System.Collections.Generic.List<Property> _regionProperties;
 		private object _regionPropertiesLock = new object();
@@ -191,8 +191,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
     
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepAcquisitions_PlannedAcquisitionsFieldSetRegion2Step : APPStepAcquisitions_PlannedAcquisitionsFieldSetRegion2StepGenerated {
 		private System.Collections.Generic.List<Property> _regionProperties;
 		private object _regionPropertiesLock = new object();
@@ -238,8 +238,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
     
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepAcquisitions_SearchAcquisitionFieldSetRegion2Step : APPStepAcquisitions_SearchAcquisitionFieldSetRegion2StepGenerated {
 		private System.Collections.Generic.List<Property> _regionProperties;
 		private object _regionPropertiesLock = new object();
@@ -285,8 +285,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
     
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepGeneralInformation_FooterInfoDivRegion2Step : APPStepGeneralInformation_FooterInfoDivRegion2StepGenerated {
 		private System.Collections.Generic.List<Property> _regionProperties;
 		private object _regionPropertiesLock = new object();
@@ -332,8 +332,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
     
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepGeneralInformation_BudgetInfoFieldSetRegion2Step : APPStepGeneralInformation_BudgetInfoFieldSetRegion2StepGenerated {
 		private System.Collections.Generic.List<Property> _regionProperties;
 		private object _regionPropertiesLock = new object();
@@ -379,8 +379,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
     
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepGeneralInformation_ContactInfoFieldSetRegion2Step : APPStepGeneralInformation_ContactInfoFieldSetRegion2StepGenerated {
 		private System.Collections.Generic.List<Property> _regionProperties;
 		private object _regionPropertiesLock = new object();
@@ -426,8 +426,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
     
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepGeneralInformation_GeneralInfoFieldSetRegion2Step : APPStepGeneralInformation_GeneralInfoFieldSetRegion2StepGenerated {
 		private System.Collections.Generic.List<Property> _regionProperties;
 		private object _regionPropertiesLock = new object();
@@ -473,8 +473,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
     
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepGeneralInformation_InfoHeaderDivRegion2Step : APPStepGeneralInformation_InfoHeaderDivRegion2StepGenerated {
 		private System.Collections.Generic.List<Property> _regionProperties;
 		private object _regionPropertiesLock = new object();
@@ -520,8 +520,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
     
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepGeneralInformation_FooterInfoDivRegion2StepGenerated : Region2StepBase {
 		
 		private System.Collections.Generic.List<APPStepGeneralInformation_FooterInfoDivProperty> propertiesField;
@@ -540,8 +540,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
         
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepGeneralInformation_BudgetInfoFieldSetRegion2StepGenerated : Region2StepBase {
 		
 		private System.Collections.Generic.List<APPStepGeneralInformation_BudgetInfoFieldSetProperty> propertiesField;
@@ -560,8 +560,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
         
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepGeneralInformation_ContactInfoFieldSetRegion2StepGenerated : Region2StepBase {
 		
 		private System.Collections.Generic.List<APPStepGeneralInformation_ContactInfoFieldSetProperty> propertiesField;
@@ -580,8 +580,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
         
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepGeneralInformation_GeneralInfoFieldSetRegion2StepGenerated : Region2StepBase {
 		
 		private System.Collections.Generic.List<APPStepGeneralInformation_GeneralInfoFieldSetProperty> propertiesField;
@@ -600,8 +600,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
         
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepGeneralInformation_InfoHeaderDivRegion2StepGenerated : Region2StepBase {
 		
 		private System.Collections.Generic.List<APPStepGeneralInformation_InfoHeaderDivProperty> propertiesField;
@@ -620,8 +620,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
         
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepPreviousVersions_PreviousVersionsFieldSetRegion2StepGenerated : Region2StepBase {
 		
 		private System.Collections.Generic.List<APPStepPreviousVersions_PreviousVersionsFieldSetProperty> propertiesField;
@@ -640,8 +640,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
         
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepNeeds_AdditionalNeedsFieldSetRegion2StepGenerated : Region2StepBase {
 		
 		private System.Collections.Generic.List<APPStepNeeds_AdditionalNeedsFieldSetProperty> propertiesField;
@@ -660,8 +660,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
         
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepNeeds_SearchNeedFieldSetRegion2StepGenerated : Region2StepBase {
 		
 		private System.Collections.Generic.List<APPStepNeeds_SearchNeedFieldSetProperty> propertiesField;
@@ -680,8 +680,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
         
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepAcquisitions_PlannedAcquisitionsFieldSetRegion2StepGenerated : Region2StepBase {
 		
 		private System.Collections.Generic.List<APPStepAcquisitions_PlannedAcquisitionsFieldSetProperty> propertiesField;
@@ -700,8 +700,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
         
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepAcquisitions_SearchAcquisitionFieldSetRegion2StepGenerated : Region2StepBase {
 		
 		private System.Collections.Generic.List<APPStepAcquisitions_SearchAcquisitionFieldSetProperty> propertiesField;
@@ -720,8 +720,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
         
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepPreviousVersionsRegion2StepGenerated : Region2StepBase {
 		
 		private System.Collections.Generic.List<APPStepPreviousVersionsProperty> propertiesField;

@@ -5,8 +5,8 @@ using Fenlalio.CommonLibrary.Common;
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestFinancialSettingsPropertyGenerated : Property
     {
         private RequestFinancialSettingsPropertyEnum nameField;
@@ -26,8 +26,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
     
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestFinancialSettingsProperty : RequestFinancialSettingsPropertyGenerated
     {
         [XmlIgnore]
@@ -35,8 +35,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestBudgetSettingsPropertyGenerated : Property
     {
 
@@ -57,8 +57,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestBudgetSettingsProperty : RequestBudgetSettingsPropertyGenerated
     {
         [XmlIgnore]
@@ -66,8 +66,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestRegisterToReplyGridColumnPropertyGenerated : Property
     {
         private string nameField;
@@ -87,8 +87,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestRegisterToReplyGridColumnProperty : RequestRegisterToReplyGridColumnPropertyGenerated
     {
         [XmlIgnore]
@@ -96,8 +96,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestSmallCompaniesPropertyGenerated : Property
     {
         private RequestSmallCompaniesPropertyEnum nameField;
@@ -117,8 +117,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestSmallCompaniesProperty : RequestSmallCompaniesPropertyGenerated
     {
         [XmlIgnore]
@@ -126,8 +126,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestTeamManagementPropertyGenerated : Property
     {
         private string nameField;
@@ -147,8 +147,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestTeamManagementProperty : RequestTeamManagementPropertyGenerated
     {
         [XmlIgnore]
@@ -156,8 +156,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestCategorizationReqPropertyGenerated : Property
     {
         private string nameField;
@@ -177,8 +177,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestCategorizationReqProperty : RequestCategorizationReqPropertyGenerated
     {
         [XmlIgnore]
@@ -186,8 +186,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestInternalDocsPropertyGenerated : Property
     {
         private string nameField;
@@ -207,8 +207,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestInternalDocsProperty : RequestInternalDocsPropertyGenerated
     {
         [XmlIgnore]
@@ -216,8 +216,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestObjectClassificationCalvalioPropertyGenerated : Property
     {
         private string nameField;
@@ -237,8 +237,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestObjectClassificationCalvalioProperty : RequestObjectClassificationCalvalioPropertyGenerated
     {
         [XmlIgnore]
@@ -246,8 +246,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestSuppliersPropertyGenerated : Property
     {
         private RequestSuppliersPropertyEnum nameField;
@@ -267,8 +267,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
     
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestSuppliersProperty : RequestSuppliersPropertyGenerated
     {
         [XmlIgnore]
@@ -276,8 +276,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestSelectAProcedurePropertyGenerated : Property
     {
         private RequestSelectAProcedurePropertyEnum nameField;
@@ -297,8 +297,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestSelectAProcedureProperty : RequestSelectAProcedurePropertyGenerated
     {
         [XmlIgnore]
@@ -306,8 +306,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestFinantialInformationPropertyGenerated : Property
     {
         private RequestFinantialInformationPropertyEnum nameField;
@@ -327,8 +327,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestFinantialInformationProperty : RequestFinantialInformationPropertyGenerated
     {
         [XmlIgnore]
@@ -336,8 +336,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestDeliveryLocationPropertyGenerated : Property
     {
         private RequestDeliveryLocationPropertyEnum nameField;
@@ -357,8 +357,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestDeliveryLocationProperty : RequestDeliveryLocationPropertyGenerated
     {
         [XmlIgnore]
@@ -366,8 +366,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestOpeningPhasesConfigurationPropertyGenerated : Property
     {
         private RequestOpeningPhasesConfigurationPropertyEnum nameField;
@@ -387,8 +387,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestOpeningPhasesConfigurationProperty : RequestOpeningPhasesConfigurationPropertyGenerated
     {
         [XmlIgnore]
@@ -396,8 +396,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestEnvelopesConfigurationPropertyGenerated : Property
     {
         private RequestEnvelopesConfigurationPropertyEnum nameField;
@@ -417,8 +417,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestEnvelopesConfigurationProperty : RequestEnvelopesConfigurationPropertyGenerated
     {
         [XmlIgnore]
@@ -426,8 +426,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestApprovalAreaPropertyGenerated : Property
     {
         private string nameField;
@@ -447,8 +447,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestApprovalAreaProperty : RequestApprovalAreaPropertyGenerated
     {
         [XmlIgnore]
@@ -456,8 +456,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestInvitationPropertyGenerated : Property
     {
 
@@ -478,8 +478,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestInvitationProperty : RequestInvitationPropertyGenerated
     {
         [XmlIgnore]
@@ -487,8 +487,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestContractDocumentsPropertyGenerated : Property
     {
         private RequestContractDocumentsPropertyEnum nameField;
@@ -508,8 +508,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
     
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestContractDocumentsProperty : RequestContractDocumentsPropertyGenerated
     {
         [XmlIgnore]
@@ -517,8 +517,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestAttestationDocumentsPropertyGenerated : Property
     {
         private RequestAttestationDocumentsPropertyEnum nameField;
@@ -538,8 +538,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestAttestationDocumentsProperty : RequestAttestationDocumentsPropertyGenerated
     {
         [XmlIgnore]
@@ -547,8 +547,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestQuestionnairePropertyGenerated : Property
     {
         private RequestQuestionnairePropertyEnum nameField;
@@ -568,8 +568,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestQuestionnaireProperty : RequestQuestionnairePropertyGenerated
     {
         [XmlIgnore]
@@ -577,8 +577,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestEvaluationPropertyGenerated : Property
     {
         private RequestEvaluationPropertyEnum nameField;
@@ -598,8 +598,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestEvaluationProperty : RequestEvaluationPropertyGenerated
     {
         [XmlIgnore]
@@ -607,8 +607,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestRequestSettingsPropertyGenerated : Property
     {
         private RequestRequestSettingsPropertyEnum nameField;
@@ -628,8 +628,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestRequestSettingsProperty : RequestRequestSettingsPropertyGenerated
     {
         [XmlIgnore]
@@ -637,8 +637,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestHeaderCreateRequestPropertyGenerated : Property
     {
         private string nameField;
@@ -658,8 +658,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestHeaderCreateRequestProperty : RequestHeaderCreateRequestPropertyGenerated
     {
         [XmlIgnore]

@@ -2,8 +2,8 @@ using System.Collections.Generic;
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
     [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlRoot(Namespace = "http://www.modeltools.example/mdastudio/models/profiledocs", IsNullable = true)]
-    [System.Xml.Serialization.XmlType(Namespace = "http://www.modeltools.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [System.Xml.Serialization.XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
     public class ComparativeEvaluationCoverRegion : ComparativeEvaluationCoverRegionGenerated
     {
         private List<Property> _regionProperties;
@@ -98,9 +98,9 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         }
     }
 
-    [System.Xml.Serialization.XmlRoot(Namespace = "http://www.modeltools.example/mdastudio/models/profiledocs", IsNullable = true)]
+    [System.Xml.Serialization.XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlType(Namespace = "http://www.modeltools.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
     public class ComparativeEvaluationCoverRegionGenerated : RegionBase
     {
         private System.Collections.Generic.List<ComparativeEvaluationCoverProperty> propertiesField;

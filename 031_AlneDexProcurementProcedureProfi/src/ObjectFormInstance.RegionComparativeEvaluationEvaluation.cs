@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-    [System.Xml.Serialization.XmlType(Namespace = "http://www.modeltools.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
     [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlRoot(Namespace = "http://www.modeltools.example/mdastudio/models/profiledocs", IsNullable = true)]
+    [System.Xml.Serialization.XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class ComparativeEvaluationEvaluationRegion : ComparativeEvaluationEvaluationRegionGenerated
     {
         private List<Property> _regionProperties;
@@ -103,8 +103,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
 
-    [System.Xml.Serialization.XmlType(Namespace = "http://www.modeltools.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRoot(Namespace = "http://www.modeltools.example/mdastudio/models/profiledocs", IsNullable = true)]
+    [System.Xml.Serialization.XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public class ComparativeEvaluationEvaluationRegionGenerated : RegionBase
     {

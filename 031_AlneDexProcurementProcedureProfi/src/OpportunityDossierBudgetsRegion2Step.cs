@@ -5,8 +5,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     using System.Collections.Generic;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute("OpportunityDossierBudgetsRegion2Step", Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute("OpportunityDossierBudgetsRegion2Step", Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class OpportunityDossierBudgetsRegion2Step : OpportunityDossierBudgetsRegion2StepGenerated {
         
         private System.Collections.Generic.List<Property> _regionProperties;

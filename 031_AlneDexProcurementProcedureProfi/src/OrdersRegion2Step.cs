@@ -5,8 +5,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://profiledocs.example/mdastudio/models/profiledocs", IsNullable = true)]
-    [System.Xml.Serialization.XmlTypeAttribute("ProcurementContractOrdersRegion2StepGenerated", Namespace = "http://profiledocs.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute("ProcurementContractOrdersRegion2StepGenerated", Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
     public class ProcurementContractOrdersRegion2StepGenerated : Region2StepBase
     {
 

@@ -86,8 +86,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 	[XmlIncludeAttribute(typeof(BuyerDossierCreateDossierRedirectToCreateRequestDocUniqueNameParameter))]
 	[XmlIncludeAttribute(typeof(BuyerDossierApproveDossierRequestDocUniqueNameParameter))]
 	[XmlIncludeAttribute(typeof(BuyerDossierApproveDossierDocUniqueNameParameter))]
-	[XmlTypeAttribute(Namespace = "http://www.models.example/mdastudio/models/docsBase")]
-	[XmlRootAttribute(Namespace = "http://www.models.example/mdastudio/models/docsBase", IsNullable = true)]
+	[XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/docsBase")]
+	[XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/docsBase", IsNullable = true)]
 	[GeneratedCode("Xsd2Code", "3.0.0.25846")]
 	public abstract class ParameterBase : ParameterBaseGenerated
 	{		

@@ -3,8 +3,8 @@ using System.Xml.Serialization;
 
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-    [XmlType(Namespace = "http://www.models.example/mdastudio/models/docsBase")]
-    [XmlRootAttribute(Namespace = "http://www.models.example/mdastudio/models/docsBase", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/docsBase")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/docsBase", IsNullable = true)]
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public class ParameterBaseDecimalGenerated : ParameterBaseRaw
     {

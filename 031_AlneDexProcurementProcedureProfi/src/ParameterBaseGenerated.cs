@@ -4,7 +4,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(APPImportNeedsTargetStateParameter))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(APPImportAcquisitionsTargetStateParameter))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(APPModifyAPPTargetStateParameter))]
@@ -88,7 +88,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(BuyerDossierCreateDossierRedirectToCreateRequestDocUniqueNameParameter))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(BuyerDossierApproveDossierRequestDocUniqueNameParameter))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(BuyerDossierApproveDossierDocUniqueNameParameter))]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public class ParameterBaseGenerated : ParameterBaseRaw {
         
         private string valueField;

@@ -7,7 +7,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(APPImportNeedsTargetStateParameter))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(APPImportAcquisitionsTargetStateParameter))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(APPModifyAPPTargetStateParameter))]
@@ -107,7 +107,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(BuyerDossierApproveDossierDocUniqueNameParameter))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ParameterBaseBoolean))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ParameterBaseDecimal))]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public abstract class ParameterBaseRaw : ParameterBaseRawGenerated {
         public const string TranslatorKey = "{0}_{1}_{2}_{3}_{4}_Disclaimer";
         

@@ -102,8 +102,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 	[System.Xml.Serialization.XmlIncludeAttribute(typeof(BuyerDossierCreateDossierRedirectToCreateRequestDocUniqueNameParameter))]
 	[System.Xml.Serialization.XmlIncludeAttribute(typeof(BuyerDossierApproveDossierRequestDocUniqueNameParameter))]
 	[System.Xml.Serialization.XmlIncludeAttribute(typeof(BuyerDossierApproveDossierDocUniqueNameParameter))]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.solleren.com/mdastudio/models/docsBase")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/docsBase", IsNullable = true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/docsBase")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/docsBase", IsNullable = true)]
 	public class ParameterBaseRawGenerated
     {
 		

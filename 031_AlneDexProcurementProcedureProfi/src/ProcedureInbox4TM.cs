@@ -6,8 +6,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     ///Classe para representação da tabela ProcedureInbox
     ///</summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]	
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class ProcedureInbox4TM : ProcedureInbox4TMGenerated
 	{
 	}
@@ -16,8 +16,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     ///Classe para representação da tabela ProcedureInbox
     ///</summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]	
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class ProcedureInbox4TMGenerated : Document4TM
 	{		
     	private ProcedureInboxProperty4TM propertyField;

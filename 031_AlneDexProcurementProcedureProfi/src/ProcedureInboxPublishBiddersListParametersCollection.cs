@@ -3,8 +3,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     using System.Xml.Serialization;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.modelvendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class ProcedureInboxPublishBiddersListParametersCollection : ProcedureInboxPublishBiddersListParametersCollectionGenerated
     {
     }

@@ -4,8 +4,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	using System.CodeDom.Compiler;
 
 
-	[XmlTypeAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-	[XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+	[XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
 	[GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
 	public class ProcurementContractCatalogueRegion : ProcurementContractCatalogueRegionGenerated {
 

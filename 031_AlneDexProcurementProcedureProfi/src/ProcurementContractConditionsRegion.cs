@@ -5,9 +5,9 @@ using Fenlalio.CommonLibrary.Common;
 
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-    [XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
     public class ProcurementContractConditionsRegion : ProcurementContractConditionsRegionGenerated
     {
         private List<Property> _regionProperties;

@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 
 namespace AlneDex.ProcurementProcedureProfile.MetaModel {
-	[XmlTypeAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+	[XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	[GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
 	public class ProcurementContractConditionsRegionGenerated : RegionBase {
 		

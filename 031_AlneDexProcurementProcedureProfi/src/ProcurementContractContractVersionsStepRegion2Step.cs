@@ -7,8 +7,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// Contract region - main region (Region2) of ContractVersionsStep.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType("ProcurementContractContractVersionsStepRegion2Step", Namespace = "http://profiledocs.example/mdastudio/models/profiledocs")]
-    [XmlRoot("ProcurementContractContractVersionsStepRegion2Step", Namespace = "http://profiledocs.example/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType("ProcurementContractContractVersionsStepRegion2Step", Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot("ProcurementContractContractVersionsStepRegion2Step", Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class ProcurementContractContractVersionsStepRegion2Step : ProcurementContractContractVersionsStepRegion2StepGenerated
     {
         List<Property> _regionProperties;

@@ -6,8 +6,8 @@ using Fenlalio.CommonLibrary.Common;
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
     [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class ProcurementContractCoverRegion : ProcurementContractCoverRegionGenerated
     {
         private List<Property> _regionProperties;

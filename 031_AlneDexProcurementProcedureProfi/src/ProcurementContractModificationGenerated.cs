@@ -9,8 +9,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     public class ProcurementContractModificationGenerated : Document {
         
         private System.Collections.Generic.List<RegionBase> documentRegionsField;
@@ -146,7 +146,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
             }
         }
         
-        [System.Xml.Serialization.XmlArrayItemAttribute("Type", Namespace="http://www.vendor.example/mdastudio/models/docsBase", IsNullable=false)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("Type", Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=false)]
         public virtual System.Collections.Generic.List<ModificationType> ContractVersionTypes {
             get {
                 return this.contractVersionTypesField;

@@ -4,8 +4,8 @@ using System.CodeDom.Compiler;
 
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-    [XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     public class ProcurementContractOrdersRegion : ProcurementContractOrdersRegionGenerated
     {

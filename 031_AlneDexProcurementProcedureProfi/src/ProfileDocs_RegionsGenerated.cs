@@ -1,8 +1,8 @@
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class RequestHeaderCreateRequestRegionGenerated : RegionBase
     {
         private System.Collections.Generic.List<RequestHeaderCreateRequestProperty> propertiesField;
@@ -42,8 +42,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class RequestExternalReferencesRegionGenerated : RegionBase
     {
         private System.Collections.Generic.List<RequestExternalReferencesProperty> propertiesField;
@@ -83,8 +83,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class RequestScheduleRegionGenerated : RegionBase
     {
         private ConfiguredDatesCollection availableDatesField;
@@ -137,8 +137,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class RequestGeneralInfoRegionGenerated : RegionBase
     {
         private System.Collections.Generic.List<RequestGeneralInfoProperty> propertiesField;
@@ -178,8 +178,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class RequestAmendmentsRegionGenerated : RegionBase
     {
         private System.Collections.Generic.List<RequestAmendmentsProperty> propertiesField;
@@ -219,8 +219,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class RequestProcessInformationRegionGenerated : RegionBase
     {
         private System.Collections.Generic.List<RequestProcessInformationProperty> propertiesField;
@@ -260,8 +260,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class BuyerDossierPublicityRegionGenerated : RegionBase
     {
         private System.Collections.Generic.List<BuyerDossierPublicityProperty> propertiesField;
@@ -301,8 +301,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class BuyerDossierAnnualPurchasingPlan_SearchPlannedAcquisitionsRegionGenerated : RegionBase
     {
         private System.Collections.Generic.List<BuyerDossierAnnualPurchasingPlan_SearchPlannedAcquisitionsProperty> propertiesField;

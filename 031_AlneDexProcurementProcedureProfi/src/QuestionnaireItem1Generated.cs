@@ -4,8 +4,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(TypeName="QuestionnaireItem", Namespace="http://www.models.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute("QuestionnaireItem", Namespace="http://www.models.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="QuestionnaireItem", Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute("QuestionnaireItem", Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public class QuestionnaireItem1Generated {
         
         private ItemLabelChoice labelField;

@@ -7,8 +7,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public partial class QuestionTemplateGenerated {
         
         private string nameField;
@@ -26,16 +26,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public partial class QuestionTemplate : QuestionTemplateGenerated {
     }
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public partial class QuestionTypeCollectionGenerated {
         
         private List<QuestionType> itemsField;
@@ -53,16 +53,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public partial class QuestionTypeCollection : QuestionTypeCollectionGenerated {
     }
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public partial class QuestionTypeGenerated {
         
         private string nameField;
@@ -80,16 +80,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public partial class QuestionType : QuestionTypeGenerated {
     }
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public partial class QuestionsAvailabilityGenerated {
         
         private QuestionTypeCollection itemField;
@@ -121,8 +121,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.toolmaker.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public partial class QuestionsAvailability : QuestionsAvailabilityGenerated {
 
 				public void RetrieveQuestionsAvailability(out List<string> questionsAvailability, out ItemChoiceType questionsAvailabilityMode)

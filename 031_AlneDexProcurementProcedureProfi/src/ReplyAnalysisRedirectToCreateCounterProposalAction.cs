@@ -7,8 +7,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
   ///<para>Title:ReplyAnalysisRedirectToCreateCounterProposalAction.cs</para>
   ///</summary>
   [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
-  [XmlType(Namespace = "http://www.profiledocs.example/mdastudio/models/profiledocs")]
-  [XmlRoot(Namespace = "http://www.profiledocs.example/mdastudio/models/profiledocs", IsNullable = true)]
+  [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+  [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
   public class ReplyAnalysisRedirectToCreateCounterProposalAction : ReplyAnalysisRedirectToCreateCounterProposalActionGenerated
   {
           private List<ParameterBaseRaw> _parametersValues;

@@ -6,8 +6,8 @@ using System.Xml.Serialization;
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
     [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.models.example/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.models.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class RequestAmendmentAmendmentRequestScheduleRegion2StepGenerated : Region2StepBase
     {
         private ConfiguredDatesCollection availableDatesField;
@@ -40,9 +40,9 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         }
     }
 
-    [XmlType(Namespace="http://www.models.example/mdastudio/models/profiledocs")]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlRoot(Namespace="http://www.models.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class RequestAmendmentAmendmentRequestScheduleRegion2Step : RequestAmendmentAmendmentRequestScheduleRegion2StepGenerated
     {
         private List<Property> _regionProperties;

@@ -3,9 +3,9 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class RequestAmendmentAmendmentRequestSettingsRegionGenerated : RegionBase {
         
         private List<RequestAmendmentAmendmentRequestSettingsProperty> propertiesField;

@@ -5,8 +5,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     using System.Collections.Generic;
     using System.Xml.Serialization;
 
-    [XmlRoot(Namespace="http://www.models.example/mdastudio/models/profiledocs", IsNullable=true)]
-    [XmlType(Namespace="http://www.models.example/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public class RequestAmendmentBudgetSettingsAmendmentRegion2Step : RequestAmendmentBudgetSettingsAmendmentRegion2StepGenerated
     {

@@ -5,9 +5,9 @@ using System.Xml.Serialization;
 
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-    [XmlType(Namespace="http://www.models.example/mdastudio/models/profiledocs")]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlRoot(Namespace="http://www.models.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class RequestAmendmentBuyerDossierInfoRegion2StepGenerated : Region2StepBase
     {
         private List<RequestAmendmentBuyerDossierInfoProperty> propertiesField;
@@ -26,8 +26,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         }
     }
 
-    [XmlType(Namespace="http://www.models.example/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.models.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public class RequestAmendmentBuyerDossierInfoRegion2Step : RequestAmendmentBuyerDossierInfoRegion2StepGenerated
     {

@@ -6,8 +6,8 @@ using System.Xml.Serialization;
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
     [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.models.example/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.models.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class RequestAmendmentFinancialSettingsAmendmentRegion2StepGenerated : Region2StepBase
     {
         private List<RequestAmendmentFinancialSettingsAmendmentProperty> propertiesField;
@@ -26,8 +26,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         }
     }
 
-    [XmlRoot(Namespace="http://www.models.example/mdastudio/models/profiledocs", IsNullable=true)]
-    [XmlType(Namespace="http://www.models.example/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public class RequestAmendmentFinancialSettingsAmendmentRegion2Step : RequestAmendmentFinancialSettingsAmendmentRegion2StepGenerated
     {

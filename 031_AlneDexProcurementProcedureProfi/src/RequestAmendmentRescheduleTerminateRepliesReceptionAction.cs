@@ -8,15 +8,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 #pragma warning disable
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true, Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true, Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     public class RequestAmendmentRescheduleTerminateRepliesReceptionActionGenerated : ActionBase
     {
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true, Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true, Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     public class RequestAmendmentRescheduleTerminateRepliesReceptionAction : RequestAmendmentRescheduleTerminateRepliesReceptionActionGenerated
     {
 

@@ -6,8 +6,8 @@ using System.Xml.Serialization;
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
     [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlRoot(Namespace="http://www.models.example/mdastudio/models/profiledocs", IsNullable=true)]
-    [XmlType(Namespace="http://www.models.example/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     public class RequestAmendmentSmallCompaniesRegion2StepGenerated : Region2StepBase
     {
         private List<RequestAmendmentSmallCompaniesProperty> propertiesField;
@@ -26,9 +26,9 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         }
     }
 
-    [XmlRoot(Namespace="http://www.models.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.models.example/mdastudio/models/profiledocs")]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     public class RequestAmendmentSmallCompaniesRegion2Step : RequestAmendmentSmallCompaniesRegion2StepGenerated
     {
         private List<Property> _regionProperties;

@@ -5,9 +5,9 @@ using System.Xml.Serialization;
 
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-    [XmlRoot(Namespace="http://www.models.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.models.example/mdastudio/models/profiledocs")]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     public class RequestAmendmentSuppliersRegion2StepGenerated : Region2StepBase
     {
         private List<RequestAmendmentSuppliersProperty> propertiesField;
@@ -26,9 +26,9 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         }
     }
 
-    [XmlType(Namespace="http://www.models.example/mdastudio/models/profiledocs")]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlRoot(Namespace="http://www.models.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class RequestAmendmentSuppliersRegion2Step : RequestAmendmentSuppliersRegion2StepGenerated
     {
         private List<Property> _regionProperties;

@@ -5,8 +5,8 @@ using System.Xml.Serialization;
 namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://models.example/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://models.example/mdastudio/models/profiledocs", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class RequestCopyRequestExecutedGenerated : DocumentEventBase {
         /// <remarks/>
         public RequestCopyRequestExecutedGenerated() : base() {
@@ -15,8 +15,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://models.example/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace = "http://models.example/mdastudio/models/profiledocs", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public partial class RequestCopyRequestExecuted : RequestCopyRequestExecutedGenerated {
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]

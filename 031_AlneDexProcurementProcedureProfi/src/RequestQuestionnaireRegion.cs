@@ -4,8 +4,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     using System.Xml.Schema;
     using System.Collections.Generic;
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://schemas.example/mdastudio/models/profiledocs", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     public class RequestQuestionnaireRegion : RequestQuestionnaireRegionGenerated, IQuestionnaireRegion
     {

@@ -9,8 +9,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 #pragma warning disable
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true, Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true, Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     public class RequestRedirectToCreateRequestAmendmentActionGenerated : ActionBase
     {
 

@@ -14,8 +14,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [SerializableAttribute()]
-    [XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class RequestTeamManagementRegionGenerated : RegionBase {
         
         private List<RequestTeamManagementProperty> propertiesField;
@@ -50,8 +50,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [SerializableAttribute()]
-    [XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class RequestTeamManagementRegion : RequestTeamManagementRegionGenerated {
         
         private List<AlneDex.ProcurementProcedureProfile.MetaModel.Property> _regionProperties;

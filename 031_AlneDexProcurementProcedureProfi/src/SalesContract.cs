@@ -7,8 +7,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     using Fenlalio.Translator.Services.Contracts;
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlRoot(Namespace = "http://www.profiledocs.example/mdastudio/models/profiledocs", IsNullable = true)]
-    [XmlType(Namespace = "http://www.profiledocs.example/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
     public class SalesContract : SalesContractGenerated {
 
         private List<IDocumentState> _states;

@@ -2,8 +2,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
     using System.Xml.Serialization;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.procurement-profiles.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute("SalesContractOrdersPropertiesCollection", Namespace="http://www.procurement-profiles.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute("SalesContractOrdersPropertiesCollection", Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public partial class SalesContractOrdersPropertiesCollection : SalesContractOrdersPropertiesCollectionGenerated {
     
         public SalesContractOrdersPropertiesCollection() {

@@ -2,8 +2,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public class SpecificDateRerenceGenerated {
         
         private SpecificDateMapping mappingField;
@@ -59,14 +59,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public class SpecificDateRerence : SpecificDateRerenceGenerated {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public class SuggestDateRuleGenerated {
         
         private SuggestDateRuleActionCollection actionsField;
@@ -85,14 +85,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public class SuggestDateRule : SuggestDateRuleGenerated {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public class SuggestDateRuleActionCollectionGenerated {
         
         private System.Collections.Generic.List<object> itemsField;
@@ -113,14 +113,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public class SuggestDateRuleActionCollection : SuggestDateRuleActionCollectionGenerated {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public class SuggestDateRuleActionGenerated {
         
         private SpecificDateRerence baseDateField;
@@ -234,14 +234,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public class SuggestDateRuleAction : SuggestDateRuleActionGenerated {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public class SuggestDateRuleConditionalActionGenerated {
         
         private System.Collections.Generic.List<SuggestDateRuleConditionalActionStatementType> ifField;
@@ -272,14 +272,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public class SuggestDateRuleConditionalAction : SuggestDateRuleConditionalActionGenerated {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public class SuggestDateRuleConditionalActionStatementTypeGenerated {
         
         private SpecificDateRerence dateField;
@@ -321,15 +321,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public class SuggestDateRuleConditionalActionStatementType : SuggestDateRuleConditionalActionStatementTypeGenerated {
         
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public class SuggestDateRuleActionContainerGenerated {
         
         private SuggestDateRuleAction actionField;
@@ -348,8 +348,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.models.example/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     public class SuggestDateRuleActionContainer : SuggestDateRuleActionContainerGenerated {
     }
 }

@@ -5,8 +5,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class OpportunityDossierWidget_DocumentsPropertyGenerated : Property
     {
         private OpportunityDossierWidget_DocumentsPropertyEnum nameField;
@@ -26,8 +26,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class OpportunityDossierWidget_DocumentsProperty : OpportunityDossierWidget_DocumentsPropertyGenerated
     {
         [XmlIgnore]
@@ -41,8 +41,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class OpportunityDossierWidget_TasksPropertyGenerated : Property
     {
         private OpportunityDossierWidget_TasksPropertyEnum nameField;
@@ -62,8 +62,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class OpportunityDossierWidget_TasksProperty : OpportunityDossierWidget_TasksPropertyGenerated
     {
         [XmlIgnore]
@@ -77,8 +77,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class OpportunityDossierWidget_MessagesPropertyGenerated : Property
     {
         private string nameField;
@@ -98,8 +98,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class OpportunityDossierWidget_MessagesProperty : OpportunityDossierWidget_MessagesPropertyGenerated
     {
         [XmlIgnore]
@@ -113,8 +113,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class OpportunityDossierEventsPropertyGenerated : Property
     {
         private string nameField;
@@ -134,8 +134,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class OpportunityDossierEventsProperty : OpportunityDossierEventsPropertyGenerated
     {
         [XmlIgnore]
@@ -149,8 +149,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class OpportunityDossierTimelinePropertyGenerated : Property
     {
         private string nameField;
@@ -170,8 +170,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class OpportunityDossierTimelineProperty : OpportunityDossierTimelinePropertyGenerated
     {
         [XmlIgnore]
@@ -185,8 +185,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class OpportunityDossierBudgetsPropertyGenerated : Property
     {
         private string nameField;
@@ -206,8 +206,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class OpportunityDossierBudgetsProperty : OpportunityDossierBudgetsPropertyGenerated
     {
         [XmlIgnore]
@@ -221,8 +221,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class OpportunityDossierRepliesPropertyGenerated : Property
     {
         private string nameField;
@@ -242,8 +242,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class OpportunityDossierRepliesProperty : OpportunityDossierRepliesPropertyGenerated
     {
         [XmlIgnore]
@@ -257,8 +257,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class OpportunityDossierWidget_CountdownPropertyGenerated : Property
     {
         private string nameField;
@@ -278,8 +278,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class OpportunityDossierWidget_CountdownProperty : OpportunityDossierWidget_CountdownPropertyGenerated
     {
         [XmlIgnore]
@@ -293,8 +293,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class OpportunityDossierMainInfoPropertyGenerated : Property
     {
         private string nameField;
@@ -314,8 +314,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class OpportunityDossierMainInfoProperty : OpportunityDossierMainInfoPropertyGenerated
     {
         [XmlIgnore]
@@ -329,8 +329,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class AwardBudgetSettingsPropertyGenerated : Property
     {
         private AwardBudgetSettingsPropertyEnum nameField;
@@ -350,8 +350,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class AwardBudgetSettingsProperty : AwardBudgetSettingsPropertyGenerated
     {
         [XmlIgnore]
@@ -365,8 +365,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class AwardAward_FieldSetPropertyGenerated : Property
     {
         private string nameField;
@@ -386,8 +386,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class AwardAward_FieldSetProperty : AwardAward_FieldSetPropertyGenerated
     {
         [XmlIgnore]
@@ -401,8 +401,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class AwardApprovalAreaPropertyGenerated : Property
     {
         private string nameField;
@@ -422,8 +422,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class AwardApprovalAreaProperty : AwardApprovalAreaPropertyGenerated
     {
         [XmlIgnore]
@@ -437,8 +437,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class AwardFinalReportPropertyGenerated : Property
     {
         private AwardFinalReportPropertyEnum nameField;
@@ -458,8 +458,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class AwardFinalReportProperty : AwardFinalReportPropertyGenerated
     {
         [XmlIgnore]
@@ -473,8 +473,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class AwardPreliminaryReportPropertyGenerated : Property
     {
         private AwardPreliminaryReportPropertyEnum nameField;
@@ -494,8 +494,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class AwardPreliminaryReportProperty : AwardPreliminaryReportPropertyGenerated
     {
         [XmlIgnore]
@@ -509,8 +509,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class AwardReportsPropertyGenerated : Property
     {
         private AwardReportsPropertyEnum nameField;
@@ -530,8 +530,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class AwardReportsProperty : AwardReportsPropertyGenerated
     {
         [XmlIgnore]
@@ -545,8 +545,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class AwardCoverPropertyGenerated : Property
     {
         private AwardCoverPropertyEnum nameField;
@@ -566,8 +566,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class AwardCoverProperty : AwardCoverPropertyGenerated
     {
         [XmlIgnore]
@@ -581,8 +581,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class ProcedureInboxReceivedOffersBoxPropertyGenerated : Property
     {
         private ProcedureInboxReceivedOffersBoxPropertyEnum nameField;
@@ -602,8 +602,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class ProcedureInboxReceivedOffersBoxProperty : ProcedureInboxReceivedOffersBoxPropertyGenerated
     {
         [XmlIgnore]
@@ -617,8 +617,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class ProcedureInboxApprovalAreaPropertyGenerated : Property
     {
         private string nameField;
@@ -638,8 +638,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class ProcedureInboxApprovalAreaProperty : ProcedureInboxApprovalAreaPropertyGenerated
     {
         [XmlIgnore]
@@ -653,8 +653,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class ProcedureInboxMainRegionPropertyGenerated : Property
     {
         private ProcedureInboxMainRegionPropertyEnum nameField;
@@ -674,8 +674,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class ProcedureInboxMainRegionProperty : ProcedureInboxMainRegionPropertyGenerated
     {
         [XmlIgnore]
@@ -689,8 +689,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class NegotiationReplyEnvelopesPropertyGenerated : Property
     {
         private NegotiationReplyEnvelopesPropertyEnum nameField;
@@ -710,8 +710,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class NegotiationReplyEnvelopesProperty : NegotiationReplyEnvelopesPropertyGenerated
     {
         [XmlIgnore]
@@ -725,8 +725,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class NegotiationReplyQuestionnairePropertyGenerated : Property
     {
         private NegotiationReplyQuestionnairePropertyEnum nameField;
@@ -746,8 +746,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class NegotiationReplyQuestionnaireProperty : NegotiationReplyQuestionnairePropertyGenerated
     {
         [XmlIgnore]
@@ -761,8 +761,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class NegotiationReplyCoverPropertyGenerated : Property
     {
         private NegotiationReplyCoverPropertyEnum nameField;
@@ -782,8 +782,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class NegotiationReplyCoverProperty : NegotiationReplyCoverPropertyGenerated
     {
         [XmlIgnore]
@@ -797,8 +797,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [XmlType(Namespace="http://www.solleren.com/mdastudio/models/profiledocs")]
-    [XmlRoot(Namespace="http://www.solleren.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class ReplyTelematicRegisterInfoPropertyGenerated : Property
     {
         private ReplyTelematicRegisterInfoPropertyEnum nameField;

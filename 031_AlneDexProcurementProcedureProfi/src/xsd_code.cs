@@ -10,8 +10,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class BuyerDossierCreateProcedureActionGenerated : ActionBase {
         
         private System.Collections.Generic.List<BuyerDossierCreateProcedureDocUniqueNameParameter> fillParametersField;
@@ -30,8 +30,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class BuyerDossierCreateProcedureAction : BuyerDossierCreateProcedureActionGenerated {
         private System.Collections.Generic.List<ParameterBaseRaw> _parametersValues;
         
@@ -68,15 +68,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class BuyerDossierChangeProcedureTeamActionGenerated : ActionBase {
     }
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class BuyerDossierChangeProcedureTeamAction : BuyerDossierChangeProcedureTeamActionGenerated {
         private System.Collections.Generic.List<ParameterBaseRaw> _parametersValues;
         
@@ -106,8 +106,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class BuyerDossierRedirectToCreateClarificationActionGenerated : ActionBase {
         
         private System.Collections.Generic.List<BuyerDossierRedirectToCreateClarificationDocUniqueNameParameter> fillParametersField;
@@ -126,8 +126,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class BuyerDossierRedirectToCreateClarificationAction : BuyerDossierRedirectToCreateClarificationActionGenerated {
         private System.Collections.Generic.List<ParameterBaseRaw> _parametersValues;
         
@@ -164,8 +164,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class BuyerDossierPublishRepliesListActionGenerated : ActionBase {
         
         private System.Collections.Generic.List<ParameterBase> fillParametersField;
@@ -186,8 +186,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class BuyerDossierPublishRepliesListAction : BuyerDossierPublishRepliesListActionGenerated {
         private System.Collections.Generic.List<ParameterBaseRaw> _parametersValues;
         
@@ -224,8 +224,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class BuyerDossierPublishBiddersListActionGenerated : ActionBase {
         
         private System.Collections.Generic.List<ParameterBase> fillParametersField;
@@ -246,8 +246,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class BuyerDossierPublishBiddersListAction : BuyerDossierPublishBiddersListActionGenerated {
         private System.Collections.Generic.List<ParameterBaseRaw> _parametersValues;
         
@@ -284,8 +284,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class BuyerDossierRedirectToCreateRequestAmendmentActionGenerated : ActionBase {
         
         private System.Collections.Generic.List<ParameterBase> fillParametersField;
@@ -305,8 +305,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class BuyerDossierRedirectToCreateRequestAmendmentAction : BuyerDossierRedirectToCreateRequestAmendmentActionGenerated {
         private System.Collections.Generic.List<ParameterBaseRaw> _parametersValues;
         
@@ -343,8 +343,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class BuyerDossierRedirectToCreateExternalProposalActionGenerated : ActionBase {
         
         private System.Collections.Generic.List<ParameterBase> fillParametersField;
@@ -364,8 +364,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class BuyerDossierRedirectToCreateExternalProposalAction : BuyerDossierRedirectToCreateExternalProposalActionGenerated {
         private System.Collections.Generic.List<ParameterBaseRaw> _parametersValues;
         
@@ -402,8 +402,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class BuyerDossierRedirectToCreateAwardActionGenerated : ActionBase {
         
         private System.Collections.Generic.List<ParameterBase> fillParametersField;
@@ -423,8 +423,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class BuyerDossierRedirectToCreateAwardAction : BuyerDossierRedirectToCreateAwardActionGenerated {
         private System.Collections.Generic.List<ParameterBaseRaw> _parametersValues;
         
@@ -461,8 +461,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class BuyerDossierRedirectToCreateEvaluationSheetActionGenerated : ActionBase {
         
         private System.Collections.Generic.List<ParameterBase> fillParametersField;
@@ -482,8 +482,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class BuyerDossierRedirectToCreateEvaluationSheetAction : BuyerDossierRedirectToCreateEvaluationSheetActionGenerated {
         private System.Collections.Generic.List<ParameterBaseRaw> _parametersValues;
         
@@ -520,8 +520,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class BuyerDossierRedirectToCreateComparativeAnalysisActionGenerated : ActionBase {
         
         private System.Collections.Generic.List<ParameterBase> fillParametersField;
@@ -541,8 +541,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class BuyerDossierRedirectToCreateComparativeAnalysisAction : BuyerDossierRedirectToCreateComparativeAnalysisActionGenerated {
         private System.Collections.Generic.List<ParameterBaseRaw> _parametersValues;
         
@@ -579,8 +579,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class BuyerDossierCreateEauctionRequestActionGenerated : ActionBase {
         
         private System.Collections.Generic.List<BuyerDossierCreateEauctionRequestDocUniqueNameParameter> fillParametersField;
@@ -599,8 +599,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class BuyerDossierCreateEauctionRequestAction : BuyerDossierCreateEauctionRequestActionGenerated {
         private System.Collections.Generic.List<ParameterBaseRaw> _parametersValues;
         
