@@ -14,5 +14,6 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         DisplayName,
         TimeMarker,
         ProcedureProfile,
+        System,
     }
 }

@@ -29,6 +29,18 @@ namespace Fenlalio.Translator.Services.Contracts.Core
             return Sentences.TryGetValue(SentenceKey(key, languageCode, type), out value) ? value : null;
         }
 
+        /// <summary>The sentence in the current UI language, or defaultValue when there is none.</summary>
+        public static string GetSentenceValue(string key, SentenceTypeDataContract type, string defaultValue)
+        {
+            return GetSentenceValue(key, type) ?? defaultValue;
+        }
+
+        /// <summary>The sentence in the given language, or defaultValue when there is none.</summary>
+        public static string GetSpecificSentenceValue(string key, string languageCode, SentenceTypeDataContract type, string defaultValue)
+        {
+            return GetSpecificSentenceValue(key, languageCode, type) ?? defaultValue;
+        }
+
         /// <summary>Stores (or replaces) the text of a sentence, as the translator service delivers it.</summary>
         public static void SetSentenceValue(string key, string languageCode, SentenceTypeDataContract type, string value)
         {
