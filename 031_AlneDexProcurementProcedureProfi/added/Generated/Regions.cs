@@ -217,6 +217,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 return this._regionProperties;
             }
         }
+
+        /// <summary>Listed as a Sortable_ widget of its document: the user can move it.</summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override bool IsSortable
+        {
+            get { return true; }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
@@ -259,6 +266,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 }
                 return this._regionProperties;
             }
+        }
+
+        /// <summary>Listed as a Sortable_ widget of its document: the user can move it.</summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override bool IsSortable
+        {
+            get { return true; }
         }
     }
 
@@ -303,6 +317,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 return this._regionProperties;
             }
         }
+
+        /// <summary>Listed as a Sortable_ widget of its document: the user can move it.</summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override bool IsSortable
+        {
+            get { return true; }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
@@ -345,6 +366,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 }
                 return this._regionProperties;
             }
+        }
+
+        /// <summary>Listed as a Sortable_ widget of its document: the user can move it.</summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override bool IsSortable
+        {
+            get { return true; }
         }
     }
 
@@ -389,6 +417,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 return this._regionProperties;
             }
         }
+
+        /// <summary>Listed as a Sortable_ widget of its document: the user can move it.</summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override bool IsSortable
+        {
+            get { return true; }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
@@ -431,6 +466,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 }
                 return this._regionProperties;
             }
+        }
+
+        /// <summary>Listed as a Sortable_ widget of its document: the user can move it.</summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override bool IsSortable
+        {
+            get { return true; }
         }
     }
 
@@ -475,6 +517,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 return this._regionProperties;
             }
         }
+
+        /// <summary>Listed as a Sortable_ widget of its document: the user can move it.</summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override bool IsSortable
+        {
+            get { return true; }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
@@ -517,6 +566,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 }
                 return this._regionProperties;
             }
+        }
+
+        /// <summary>Listed as a Sortable_ widget of its document: the user can move it.</summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override bool IsSortable
+        {
+            get { return true; }
         }
     }
 
@@ -561,6 +617,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 return this._regionProperties;
             }
         }
+
+        /// <summary>Listed as a Sortable_ widget of its document: the user can move it.</summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override bool IsSortable
+        {
+            get { return true; }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
@@ -604,6 +667,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 return this._regionProperties;
             }
         }
+
+        /// <summary>Listed as a Sortable_ widget of its document: the user can move it.</summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override bool IsSortable
+        {
+            get { return true; }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
@@ -646,6 +716,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 }
                 return this._regionProperties;
             }
+        }
+
+        /// <summary>Listed as a Sortable_ widget of its document: the user can move it.</summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override bool IsSortable
+        {
+            get { return true; }
         }
     }
 
@@ -957,6 +1034,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 return this._regionProperties;
             }
         }
+
+        /// <summary>Listed as a Sortable_ widget of its document: the user can move it.</summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override bool IsSortable
+        {
+            get { return true; }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
@@ -1000,6 +1084,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 return this._regionProperties;
             }
         }
+
+        /// <summary>Listed as a Sortable_ widget of its document: the user can move it.</summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override bool IsSortable
+        {
+            get { return true; }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
@@ -1042,6 +1133,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 }
                 return this._regionProperties;
             }
+        }
+
+        /// <summary>Listed as a Sortable_ widget of its document: the user can move it.</summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override bool IsSortable
+        {
+            get { return true; }
         }
     }
 
@@ -1095,6 +1193,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 return this._regionProperties;
             }
         }
+
+        /// <summary>Listed as a Sortable_ widget of its document: the user can move it.</summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override bool IsSortable
+        {
+            get { return true; }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
@@ -1137,6 +1242,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 }
                 return this._regionProperties;
             }
+        }
+
+        /// <summary>Listed as a Sortable_ widget of its document: the user can move it.</summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override bool IsSortable
+        {
+            get { return true; }
         }
     }
 
@@ -1181,6 +1293,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 return this._regionProperties;
             }
         }
+
+        /// <summary>Listed as a Sortable_ widget of its document: the user can move it.</summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override bool IsSortable
+        {
+            get { return true; }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
@@ -1223,6 +1342,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 }
                 return this._regionProperties;
             }
+        }
+
+        /// <summary>Listed as a Sortable_ widget of its document: the user can move it.</summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override bool IsSortable
+        {
+            get { return true; }
         }
     }
 
@@ -1267,6 +1393,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 return this._regionProperties;
             }
         }
+
+        /// <summary>Listed as a Sortable_ widget of its document: the user can move it.</summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override bool IsSortable
+        {
+            get { return true; }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
@@ -1309,6 +1442,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 }
                 return this._regionProperties;
             }
+        }
+
+        /// <summary>Listed as a Sortable_ widget of its document: the user can move it.</summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override bool IsSortable
+        {
+            get { return true; }
         }
     }
 
@@ -1353,6 +1493,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 return this._regionProperties;
             }
         }
+
+        /// <summary>Listed as a Sortable_ widget of its document: the user can move it.</summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override bool IsSortable
+        {
+            get { return true; }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
@@ -1395,6 +1542,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 }
                 return this._regionProperties;
             }
+        }
+
+        /// <summary>Listed as a Sortable_ widget of its document: the user can move it.</summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public override bool IsSortable
+        {
+            get { return true; }
         }
     }
 
