@@ -1,13 +1,12 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using Velrivia.Web.Facade;
 
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://models.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://models.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public partial class EAuction2StepGenerated : Document2Step
 	{
 		

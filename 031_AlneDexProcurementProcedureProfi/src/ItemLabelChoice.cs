@@ -4,8 +4,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     using System.Globalization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.solleren.com/mdastudio/models/docsBase")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.solleren.com/mdastudio/models/docsBase", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/docsBase", IsNullable=true)]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(EvidenceDescription))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(QuestionDefaultAnswer))]
     public class ItemLabelChoice : ItemLabelChoiceGenerated {        
@@ -18,7 +18,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 
                 if ( item.TextReplacements != null && item.TextReplacements.Count > 0 ) {
                     foreach (var textReplacement in item.TextReplacements) {
-                        if (textReplacement.Value == ItemLabelTextReplacementEnum.LotReference && lotNumber.HasValue)
+                        if (textReplacement.Value == ItemLabelTextReplacementEnum.LotNumber && lotNumber.HasValue)
                             result = result.Replace(textReplacement.Key, lotNumber.Value.ToString());
                     }
                 }

@@ -1,11 +1,10 @@
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
-using  FenlalioGenerics =  Fenlalio.Translator.Services.Contracts.Generics;
 namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPSupportAcquisitions_AcquisitionsGeneralInfoFieldSetRegion2Step : APPSupportAcquisitions_AcquisitionsGeneralInfoFieldSetRegion2StepGenerated {
 		private System.Collections.Generic.List<Property> _regionProperties;
 		private object _regionPropertiesLock = new object();
@@ -51,8 +50,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
     
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepPreviousVersions_PreviousVersionsFieldSetRegion2Step : APPStepPreviousVersions_PreviousVersionsFieldSetRegion2StepGenerated {
 		private System.Collections.Generic.List<Property> _regionProperties;
 		private object _regionPropertiesLock = new object();
@@ -98,8 +97,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
         
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepNeeds_AdditionalNeedsFieldSetRegion2Step : APPStepNeeds_AdditionalNeedsFieldSetRegion2StepGenerated {
 		private System.Collections.Generic.List<Property> _regionProperties;
 		private object _regionPropertiesLock = new object();
@@ -145,8 +144,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
     
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepNeeds_SearchNeedFieldSetRegion2Step : APPStepNeeds_SearchNeedFieldSetRegion2StepGenerated {
 		private System.Collections.Generic.List<Property> _regionProperties;
 		private object _regionPropertiesLock = new object();
@@ -192,8 +191,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
     
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepAcquisitions_PlannedAcquisitionsFieldSetRegion2Step : APPStepAcquisitions_PlannedAcquisitionsFieldSetRegion2StepGenerated {
 		private System.Collections.Generic.List<Property> _regionProperties;
 		private object _regionPropertiesLock = new object();
@@ -239,8 +238,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
     
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepAcquisitions_SearchAcquisitionFieldSetRegion2Step : APPStepAcquisitions_SearchAcquisitionFieldSetRegion2StepGenerated {
 		private System.Collections.Generic.List<Property> _regionProperties;
 		private object _regionPropertiesLock = new object();
@@ -286,8 +285,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
     
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepGeneralInformation_FooterInfoDivRegion2Step : APPStepGeneralInformation_FooterInfoDivRegion2StepGenerated {
 		private System.Collections.Generic.List<Property> _regionProperties;
 		private object _regionPropertiesLock = new object();
@@ -333,8 +332,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
     
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepGeneralInformation_BudgetInfoFieldSetRegion2Step : APPStepGeneralInformation_BudgetInfoFieldSetRegion2StepGenerated {
 		private System.Collections.Generic.List<Property> _regionProperties;
 		private object _regionPropertiesLock = new object();
@@ -380,8 +379,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
     
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepGeneralInformation_ContactInfoFieldSetRegion2Step : APPStepGeneralInformation_ContactInfoFieldSetRegion2StepGenerated {
 		private System.Collections.Generic.List<Property> _regionProperties;
 		private object _regionPropertiesLock = new object();
@@ -427,8 +426,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
     
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepGeneralInformation_GeneralInfoFieldSetRegion2Step : APPStepGeneralInformation_GeneralInfoFieldSetRegion2StepGenerated {
 		private System.Collections.Generic.List<Property> _regionProperties;
 		private object _regionPropertiesLock = new object();
@@ -474,8 +473,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
     
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepGeneralInformation_InfoHeaderDivRegion2Step : APPStepGeneralInformation_InfoHeaderDivRegion2StepGenerated {
 		private System.Collections.Generic.List<Property> _regionProperties;
 		private object _regionPropertiesLock = new object();
@@ -521,8 +520,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
     
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepGeneralInformation_FooterInfoDivRegion2StepGenerated : Region2StepBase {
 		
 		private System.Collections.Generic.List<APPStepGeneralInformation_FooterInfoDivProperty> propertiesField;
@@ -541,8 +540,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
         
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepGeneralInformation_BudgetInfoFieldSetRegion2StepGenerated : Region2StepBase {
 		
 		private System.Collections.Generic.List<APPStepGeneralInformation_BudgetInfoFieldSetProperty> propertiesField;
@@ -561,8 +560,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
         
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepGeneralInformation_ContactInfoFieldSetRegion2StepGenerated : Region2StepBase {
 		
 		private System.Collections.Generic.List<APPStepGeneralInformation_ContactInfoFieldSetProperty> propertiesField;
@@ -581,8 +580,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
         
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepGeneralInformation_GeneralInfoFieldSetRegion2StepGenerated : Region2StepBase {
 		
 		private System.Collections.Generic.List<APPStepGeneralInformation_GeneralInfoFieldSetProperty> propertiesField;
@@ -601,8 +600,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
         
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepGeneralInformation_InfoHeaderDivRegion2StepGenerated : Region2StepBase {
 		
 		private System.Collections.Generic.List<APPStepGeneralInformation_InfoHeaderDivProperty> propertiesField;
@@ -621,8 +620,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
         
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepPreviousVersions_PreviousVersionsFieldSetRegion2StepGenerated : Region2StepBase {
 		
 		private System.Collections.Generic.List<APPStepPreviousVersions_PreviousVersionsFieldSetProperty> propertiesField;
@@ -641,8 +640,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
         
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepNeeds_AdditionalNeedsFieldSetRegion2StepGenerated : Region2StepBase {
 		
 		private System.Collections.Generic.List<APPStepNeeds_AdditionalNeedsFieldSetProperty> propertiesField;
@@ -661,8 +660,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
         
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepNeeds_SearchNeedFieldSetRegion2StepGenerated : Region2StepBase {
 		
 		private System.Collections.Generic.List<APPStepNeeds_SearchNeedFieldSetProperty> propertiesField;
@@ -681,8 +680,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
         
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepAcquisitions_PlannedAcquisitionsFieldSetRegion2StepGenerated : Region2StepBase {
 		
 		private System.Collections.Generic.List<APPStepAcquisitions_PlannedAcquisitionsFieldSetProperty> propertiesField;
@@ -701,8 +700,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
         
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepAcquisitions_SearchAcquisitionFieldSetRegion2StepGenerated : Region2StepBase {
 		
 		private System.Collections.Generic.List<APPStepAcquisitions_SearchAcquisitionFieldSetProperty> propertiesField;
@@ -721,8 +720,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	
         
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs")]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.vendor.example/mdastudio/models/profiledocs", IsNullable=true)]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class APPStepPreviousVersionsRegion2StepGenerated : Region2StepBase {
 		
 		private System.Collections.Generic.List<APPStepPreviousVersionsProperty> propertiesField;

@@ -1,16 +1,12 @@
 using System.Collections.Generic;
-using Vortal.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.Storage;
-using Fenlalio.CommonLibrary.Common.Log;
-using Fenlalio.CommonLibrary.Storage.Doc;
+using Fenlalio.Translator.Services.Contracts;
 using System.Collections.Concurrent;
-using Fenlalio.CommonLibrary.Common.Security;
 
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.solleren.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
     public class ProcurementContractModification : ProcurementContractModificationGenerated
     {
         private List<IDocumentState> _states;

@@ -1,12 +1,12 @@
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
-    using Vortal.Translator.Services.Contracts;
+    using Fenlalio.Translator.Services.Contracts;
 
     using System.Collections.Generic;
     using System.Xml.Serialization;
 
-    [XmlRoot(Namespace="http://www.models.example/mdastudio/models/profiledocs", IsNullable=true)]
-    [XmlType(Namespace="http://www.models.example/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
+    [XmlType(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.0.0.25846")]
     public class RequestAmendmentBudgetSettingsAmendmentRegion2Step : RequestAmendmentBudgetSettingsAmendmentRegion2StepGenerated
     {

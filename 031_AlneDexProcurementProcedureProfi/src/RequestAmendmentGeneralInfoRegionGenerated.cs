@@ -4,11 +4,11 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://models.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://models.example/mdastudio/models/profiledocs", IsNullable=true)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
     public class RequestAmendmentGeneralInfoRegionGenerated : RegionBase {
         
-        private Fenlalio.CommonLibrary.Common.ConfiguredDatesCollection availableDatesField;
+        private ConfiguredDatesCollection availableDatesField;
         
         private System.Collections.Generic.List<RequestAmendmentGeneralInfoProperty> propertiesField;
         
@@ -19,7 +19,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
         }
         
         /// <remarks/>
-        public virtual Fenlalio.CommonLibrary.Common.ConfiguredDatesCollection AvailableDates {
+        public virtual ConfiguredDatesCollection AvailableDates {
             get {
                 return this.availableDatesField;
             }

@@ -1,25 +1,22 @@
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Common.DataAccess;
-using Fenlalio.CommonLibrary.Common.DataAccess.Mapping;
-using Fenlalio.CommonLibrary.Common.Library;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
 
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
 #pragma warning disable
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true, Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true, Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     public class RequestAmendmentSaveAmendmentActionGenerated : ActionBase
     {
     }
 
     [GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
-    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true, Namespace="http://www.modelstudio.example/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+    [System.Xml.Serialization.XmlRootAttribute(IsNullable=true, Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
     public class RequestAmendmentSaveAmendmentAction : RequestAmendmentSaveAmendmentActionGenerated
     {
 

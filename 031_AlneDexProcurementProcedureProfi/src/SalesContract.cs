@@ -3,23 +3,12 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
     using System.Collections.Generic;
     using System.Linq.Expressions;
     using System.CodeDom.Compiler;
-    using AlneDex.Entities.MetaModelDomain;
-    using AlneDex.Entities.Marketplace.Tendering;
-    using AlneDex.Entities.Services;
-    using AlneDex.Entities.MetaModelDomain.MetaModelEnums;
-    using AlneDex.Entities.Domain.EnumDataModel;
-    using AlneDex.Entities.Domain.MarketplaceEntities;
-    using AlneDex.Entities.Domain.Entities;
-    using AlneDex.Entities.Domain.Common;
-    using AlneDex.Entities.Domain.Security;
-    using AlneDex.Entities.Domain.Consts;
-    using Fenlalio.CommonLibrary.Extension;
     using System.Diagnostics.CodeAnalysis;
     using Fenlalio.Translator.Services.Contracts;
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]
-    [XmlRoot(Namespace = "http://www.profiledocs.example/mdastudio/models/profiledocs", IsNullable = true)]
-    [XmlType(Namespace = "http://www.profiledocs.example/mdastudio/models/profiledocs")]
+    [XmlRoot(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable = true)]
+    [XmlType(Namespace = "http://www.indracompany.com/mdastudio/models/profiledocs")]
     public class SalesContract : SalesContractGenerated {
 
         private List<IDocumentState> _states;
