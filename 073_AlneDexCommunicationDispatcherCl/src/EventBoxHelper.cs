@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Entities.Communications;
-using Fenlalio.CommonLibrary.Entities.Shipments;
 using Fenlalio.CommonLibrary.Serialization;
-using AlneDex.CommonBusiness.Entities.Shipments;
 using AlneDex.CommonBusiness.Entities.Events;
 
 namespace AlneDex.Communication.Dispatcher.Client

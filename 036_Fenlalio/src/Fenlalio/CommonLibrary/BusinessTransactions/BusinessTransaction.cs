@@ -59,6 +59,9 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
         /// <summary>The name of the event this transaction raises (its name plus "Event").</summary>
         public string EventName { get; protected set; }
 
+        /// <summary>The timestamp reference that the events this transaction raises carry.</summary>
+        public string TSReference { get; set; }
+
         public string LoginCompanyCode { get { return SessionInfo.LoggedCompanyCode; } }
 
         public string ResponsibleUser { get { return SessionInfo.ResponsibleUser; } }
