@@ -1,8 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ServiceHelpers;
-using Fenlalio.CommonLibrary.WCFClient;
 using System.ComponentModel;
 using Fenlalio.CommonLibrary;
 

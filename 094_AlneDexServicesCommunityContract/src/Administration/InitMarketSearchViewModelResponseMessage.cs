@@ -3,8 +3,6 @@ namespace AlneDex.Services.Community.Contracts.Administration
 	using Fenlalio.CommonLibrary;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.SOA;
-	using Fenlalio.CommonLibrary.Data;
-	using Fenlalio.CommonLibrary.Exceptions;
 	
 
 	[System.ServiceModel.MessageContract()]

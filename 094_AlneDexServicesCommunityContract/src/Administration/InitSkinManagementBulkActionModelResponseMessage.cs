@@ -1,7 +1,5 @@
 namespace AlneDex.Services.Community.Contracts.Administration {
-    using Fenlalio.CommonLibrary.CommonBusiness.ADO;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using StringSearchCondition = Fenlalio.CommonLibrary.Services.Contracts.Common.StringSearchCondition;
     using System.ServiceModel;
     using AlneDex.Services.Community.Contracts.Administration.Generated;
     

@@ -1,8 +1,7 @@
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Collections;using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.SOA.Logging;
+using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Services.Community.Contracts.Administrativedocuments.Generated;
 
 namespace AlneDex.Services.Community.Contracts.Administrativedocuments

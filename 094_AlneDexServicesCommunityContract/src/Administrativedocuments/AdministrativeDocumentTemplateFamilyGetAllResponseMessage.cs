@@ -1,11 +1,7 @@
 namespace AlneDex.Services.Community.Contracts.Administrativedocuments
 {
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.SOA.Validation;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Collections.Specification;
-    using AlneDex.Services.CommonBusiness.Contracts;
-    using AlneDex.Services.CommonBusiness.Contracts.Dictionaries;
     using Fenlalio.ReferenceData.Services.Contracts;
     using System.ServiceModel;
     using AlneDex.Services.Community.Contracts.Administrativedocuments.Generated;

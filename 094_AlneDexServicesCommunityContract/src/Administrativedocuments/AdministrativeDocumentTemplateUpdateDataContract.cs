@@ -1,10 +1,8 @@
 using System;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.ReferenceData.Services.Contracts.BusinessTypes;
 using System.ServiceModel;
 using System.Runtime.Serialization;
-using AlneDex.CommonBusiness.Services.Contracts.CountryCountryTemplate;
 
 namespace AlneDex.Services.Community.Contracts.Administrativedocuments {
 

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.ReferenceData.Services.Contracts.Messages.ResponseList;
 using System.ServiceModel;
 
 namespace AlneDex.Services.Community.Contracts.Administrativedocuments {

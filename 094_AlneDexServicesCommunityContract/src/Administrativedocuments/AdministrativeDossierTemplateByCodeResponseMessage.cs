@@ -1,4 +1,3 @@
-using Fenlalio.ReferenceData.Services.Contracts.Messages.ResponseList;
 using System.ServiceModel;
 
 namespace AlneDex.Services.Community.Contracts.Administrativedocuments {

@@ -1,6 +1,5 @@
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Proxies;
 using AlneDex.Services.Community.Contracts.Administrativedocuments.Generated;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 namespace AlneDex.Services.Community.Contracts.Administrativedocuments

@@ -23,18 +23,18 @@ namespace AlneDex.Services.Community.Contracts.Administrativedocuments
         }
         
         /// <summary>
-        /// Constructor the will instance this object from a <see cref="Vortal.CommonLibrary.SOA.IRequestCaller"/> interface.
+        /// Constructor the will instance this object from a <see cref="Fenlalio.CommonLibrary.SOA.IRequestCaller"/> interface.
         /// </summary>
-        /// <param name="reqCaller">A <see cref="Vortal.CommonLibrary.SOA.IRequestCaller"/> from where execution info is to be obtained.</param>
+        /// <param name="reqCaller">A <see cref="Fenlalio.CommonLibrary.SOA.IRequestCaller"/> from where execution info is to be obtained.</param>
         public InitAdministrativeDocumentTemplateManagementBulkActionModelRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
                 base(reqCaller)
         {
         }
         
         /// <summary>
-        /// Constructor the will instance this object from a strongly typed <see cref="Vortal.CommonLibrary.SOA.RequestMessageInfo"/> class.
+        /// Constructor the will instance this object from a strongly typed <see cref="Fenlalio.CommonLibrary.SOA.RequestMessageInfo"/> class.
         /// </summary>
-        /// <param name="reqInfo">A preformed <see cref="Vortal.CommonLibrary.SOA.RequestMessageInfo"/> object.</param>
+        /// <param name="reqInfo">A preformed <see cref="Fenlalio.CommonLibrary.SOA.RequestMessageInfo"/> object.</param>
         public InitAdministrativeDocumentTemplateManagementBulkActionModelRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
                 base(reqInfo)
         {

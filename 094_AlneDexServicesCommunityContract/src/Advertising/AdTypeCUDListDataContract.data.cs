@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.SOA.Compatibility;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 

@@ -1,12 +1,8 @@
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.SOA.Caller.Context;
-using Fenlalio.CommonLibrary.SOA.Caller.WCF;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Loader;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Catalog;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 using AlneDex.Services.Community.Contracts.Advertising;

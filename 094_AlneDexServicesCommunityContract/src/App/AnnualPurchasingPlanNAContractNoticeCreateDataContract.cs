@@ -11,9 +11,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataValidation;
-using Fenlalio.CommonLibrary.ExceptionHandling;
-using Fenlalio.CommonLibrary.InstrumentationSupport;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.App.Generated;
 namespace AlneDex.Services.Community.Contracts.App

@@ -6,12 +6,7 @@ using System.ServiceModel.Activation;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.EntityStatus;
-using Fenlalio.CommonLibrary.DataValidation;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.InstrumentationSupport;
-using Fenlalio.CommonLibrary.ExceptionHandling;
-using Fenlalio.CommonLibrary.Services.Contracts.Data;
 using AlneDex.Services.Community.Contracts.App.Generated;
 namespace AlneDex.Services.Community.Contracts.App
 {

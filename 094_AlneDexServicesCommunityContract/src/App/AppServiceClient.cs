@@ -1,8 +1,6 @@
 using System;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
-using Fenlalio.CommonLibrary.Cache.Items;
-using Fenlalio.CommonLibrary.Cache.Manager;
 
 namespace AlneDex.Services.Community.Contracts.App
 {

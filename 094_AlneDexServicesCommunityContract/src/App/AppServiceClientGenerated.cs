@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Services.Community.Contracts.App

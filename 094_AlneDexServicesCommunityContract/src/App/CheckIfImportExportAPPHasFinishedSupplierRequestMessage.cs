@@ -1,6 +1,4 @@
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Cache.Items;
-using Fenlalio.CommonLibrary.Cache.Manager;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary;
 using AlneDex.Services.Community.Contracts.App.Generated;

@@ -1,12 +1,9 @@
 using System.ServiceModel;
 using Fenlalio.CommonLibrary;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Management;
 using AlneDex.Services.Community.Contracts.SupportData;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.Translator.Services.Contracts.Translator;
-using Fenlalio.ReferenceData.Services.Contracts.MasterData;
 
 namespace AlneDex.Services.Community.Contracts.App
 {

@@ -6,12 +6,7 @@ namespace AlneDex.Services.Community.Contracts.Applications
     using System.ServiceModel;
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.EntityTypes;
-    using Fenlalio.CommonLibrary.Common.ServiceConfiguration;
-    using Fenlalio.CommonLibrary.Common.ServiceConfiguration.Caching;
-    using Fenlalio.CommonLibrary.Common.ServiceConfiguration.Validation;
     using Fenlalio.CommonLibrary.SOA;
-    using Vortal.ReferenceData.Services.Data.Contracts;
     
 
 

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Configuration;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.SOA;
 
 

@@ -6,7 +6,6 @@ namespace AlneDex.Services.Community.Contracts.Applications
 
 	using Fenlalio.CommonLibrary.SOA;
 
-	using AlneDex.CommonBusiness.Services.Contracts.Common.FaultContracts;
 
 	/// <summary>
 	/// This namespace becomes part of the service contract that clients see. Changing it breaks

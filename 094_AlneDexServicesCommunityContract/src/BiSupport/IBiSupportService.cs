@@ -6,7 +6,6 @@ namespace AlneDex.Services.Community.Contracts.BiSupport
 
     using Fenlalio.CommonLibrary.SOA;
 
-    using AlneDex.CommonBusiness.Services.Contracts.Common.FaultContracts;
 
     /// <summary>
     /// This namespace is part of the contract that clients see, so it has to stay stable for

@@ -6,7 +6,6 @@ namespace AlneDex.Services.Community.Contracts.Catalogs
 
 	using Fenlalio.CommonLibrary.SOA;
 
-	using AlneDex.CommonBusiness.Services.Contracts.Common.FaultContracts;
 
 	/// <summary>
 	/// This namespace identifies the catalogs service contract. Changing it breaks every existing

@@ -2,12 +2,9 @@ using System;
 using System.ServiceModel;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Json;
-using Fenlalio.CommonLibrary.SOA.ServiceContracts;
 
-using Vortal.ReferenceData.Services.Contracts.Core;
+using Fenlalio.ReferenceData.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace AlneDex.Services.Community.Contracts.Categories

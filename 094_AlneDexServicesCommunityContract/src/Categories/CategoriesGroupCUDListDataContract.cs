@@ -3,11 +3,7 @@ using System.ServiceModel;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.ReferenceData.Services.Contracts.Translation;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Common.ErrorHandling;
-using Fenlalio.CommonLibrary.Common.ErrorHandling.BaseCodeMessage;
 using AlneDex.CommonBusiness.Services.Contracts.Categories;
 
 namespace AlneDex.Services.Community.Contracts.Categories

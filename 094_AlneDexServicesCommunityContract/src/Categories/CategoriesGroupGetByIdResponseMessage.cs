@@ -1,11 +1,6 @@
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Common.ErrorHandling;
-using Fenlalio.CommonLibrary.Common.ErrorHandling.BaseCodeMessage;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Errors;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.ReferenceData.Services.Contracts.Translation;
 
 namespace AlneDex.Services.Community.Contracts.Categories
 {

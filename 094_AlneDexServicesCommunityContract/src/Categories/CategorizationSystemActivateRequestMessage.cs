@@ -1,6 +1,5 @@
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.Categories.Generated;
 

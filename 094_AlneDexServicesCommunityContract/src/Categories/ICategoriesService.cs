@@ -6,7 +6,6 @@ namespace AlneDex.Services.Community.Contracts.Categories
 
 	using Fenlalio.CommonLibrary.SOA;
 
-	using AlneDex.CommonBusiness.Services.Contracts.Common.FaultContracts;
 
 	/// <summary>
 	/// This namespace is part of the categories service contract that clients see.

@@ -1,8 +1,6 @@
 using System;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.Translator.Common;
-using AlneDex.CommonBusiness.Common;
 using AlneDex.Services.Community.Contracts.Certificatekb;
 
 namespace AlneDex.Services.Community.Contracts.Certificatekb

@@ -18,7 +18,7 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb {
         /// <summary>
         /// Constructor of the class RecognizedCertificateSearchQueryRequestMessage.
         /// </summary>
-        /// <param name="reqCaller" type="Vortal.CommonLibrary.SOA.IRequestCaller">
+        /// <param name="reqCaller" type="Fenlalio.CommonLibrary.SOA.IRequestCaller">
         ///  The caller of the request operation.
         /// </param>
         public RecognizedCertificateSearchQueryRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
@@ -28,7 +28,7 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb {
         /// <summary>
         /// Constructor of the class RecognizedCertificateSearchQueryRequestMessage.
         /// </summary>
-        /// <param name="reqInfo" type="Vortal.CommonLibrary.SOA.RequestMessageInfo">
+        /// <param name="reqInfo" type="Fenlalio.CommonLibrary.SOA.RequestMessageInfo">
         ///  The request control parameters that defines generic aspects like caller user locale or logging level.
         /// </param>
         public RecognizedCertificateSearchQueryRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 

@@ -1,8 +1,6 @@
 namespace AlneDex.Services.Community.Contracts.Common
 {
     using Fenlalio.CommonLibrary.SOA;
-    using AlneDex.CommonBusiness.Services.Contracts.Configuration.CustomSetting;
-    using Fenlalio.CommonLibrary.Runtime;
     
     
     /// <summary>

@@ -5,12 +5,9 @@ namespace AlneDex.Services.Community.Contracts.Common
     using System.ComponentModel;
     using System.Linq;
     using System.ServiceModel;
-    using AlneDex.Entities.Common;
-    using AlneDex.Services.Common.Contracts.Core.Common;
     using AlneDex.Services.Community.Contracts.Common;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Exceptions;
 
     using Fenlalio.CommonLibrary.SOA;
 

@@ -1,9 +1,7 @@
 namespace AlneDex.Services.Community.Contracts.Common
 {
     using System.ServiceModel;
-    using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.SOA.InputProcessing;
 
     /// <summary>
     /// Represents a request intented to provide input parameteres to MailGetCompanyEmailsByCompanyCode; extends EmailGetCompanyEmailsByCompanyCodeRequestMessageGenerated for behavior customization

@@ -1,6 +1,5 @@
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.BusinessContracts.Generated;
 using AlneDex.Services.Community.Contracts.Common.Generated;
 
 namespace AlneDex.Services.Community.Contracts.Common

@@ -1,11 +1,7 @@
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Validation;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
-using Fenlalio.ReferenceData.Services.Contracts.Security.ACLs;
-using Fenlalio.CommonLibrary.SOA.Core;
 using AlneDex.Services.Community.Contracts.Common;
 
 namespace AlneDex.Services.Community.Contracts.Common

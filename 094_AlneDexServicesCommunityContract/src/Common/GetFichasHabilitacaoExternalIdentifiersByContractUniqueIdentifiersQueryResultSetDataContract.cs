@@ -1,10 +1,7 @@
 using System;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 using System.ServiceModel.Channels;
-using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Schema.Entities;
 using AlneDex.Services.Community.Contracts;
 
 

@@ -1,9 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Exceptions;
 using System.ServiceModel.Channels;
-using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Schema.Entities;
 using AlneDex.Services.Community.Contracts;
 
 

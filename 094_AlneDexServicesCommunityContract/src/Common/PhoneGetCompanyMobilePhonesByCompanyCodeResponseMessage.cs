@@ -3,7 +3,6 @@ namespace AlneDex.Services.Community.Contracts.Common
 	using System.ServiceModel;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.SOA;
-	using AlneDex.Services.Community.Contracts.Business;
 	using AlneDex.Services.Community.Contracts.Common;
 	using AlneDex.Services.Community.Contracts.Common.Generated;
 	

@@ -5,7 +5,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization;
 using System.ServiceModel.Activation;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.SOA;
 
 using AlneDex.Services.Community.Contracts.Common.Generated;

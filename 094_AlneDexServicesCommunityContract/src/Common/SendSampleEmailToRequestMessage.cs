@@ -2,7 +2,6 @@ using System.ServiceModel;
 using System.ServiceModel.Activation;
 using System.Diagnostics.CodeAnalysis;
 
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.SOA;
 
 using AlneDex.Services.Community.Contracts.Common.Generated;

@@ -1,8 +1,8 @@
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.CommonBusiness.Services.Contracts;
-using Vortal.Translator.Services.Contracts;
-using Vortal.ReferenceData.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
+using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 namespace AlneDex.Services.Community.Contracts.Companies

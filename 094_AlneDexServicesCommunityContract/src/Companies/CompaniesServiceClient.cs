@@ -1,15 +1,6 @@
 using System.ServiceModel;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Services.Contracts.Caching;
-using Fenlalio.CommonLibrary.Utilities;
-using Fenlalio.CommonLibrary.Utilities.Defaults;
-using Fenlalio.CommonLibrary.Utilities.Extensions;
-using AlneDex.CommonBusiness.Services.Contracts.Caching;
-using AlneDex.Services.Community.Contracts.Administration.Messages;
 using AlneDex.Services.Community.Contracts.Administration;
-using AlneDex.Services.Community.Contracts.Companies.Messages;
-using AlneDex.Services.Community.Contracts.Companies.DataContracts;
 
 namespace AlneDex.Services.Community.Contracts.Companies
 {

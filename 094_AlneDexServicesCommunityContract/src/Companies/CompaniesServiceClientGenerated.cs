@@ -2,11 +2,7 @@ using System;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Data;
-using Fenlalio.CommonLibrary.SOA.DataTypes;
 
 // Generated code! Take care when changing directly.
 

@@ -1,12 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using Fenlalio.CommonLibrary.Future;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.Extensions;
-using Vortal.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.DataStructures;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
-using Vortal.ReferenceData.Services.Contracts.DataContracts;
+using Fenlalio.ReferenceData.Services.Contracts;
 
 namespace AlneDex.Services.Community.Contracts.Companies
 {

@@ -5,9 +5,6 @@ namespace AlneDex.Services.Community.Contracts.Companies
     using AlneDex.Services.Community.Contracts.Common;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.SOA;
-    using AlneDex.Services.Community.Configuration;
-    using Fenlalio.CommonLibrary.Configuration;
-    using AlneDex.Services.Community.Contracts.ControlCenter;    
     using AlneDex.Services.Community.Contracts.Companies.Generated;
 
     /// <summary>

@@ -1,9 +1,6 @@
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Exception;
-using Fenlalio.CommonLibrary.Utils;
-using Vortal.ReferenceData.Services.Contracts.Data;
 using System.ServiceModel;
 
 namespace AlneDex.Services.Community.Contracts.Companies

@@ -1,15 +1,12 @@
 using System;
 using System.Runtime.Serialization;
 using AlneDex.CommonBusiness;
-using AlneDex.CommonBusiness.Interfaces;
-using AlneDex.CommonBusiness.Statics;
 using AlneDex.Services.Community;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Companies.Generated;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Services.Community.Contracts.Companies

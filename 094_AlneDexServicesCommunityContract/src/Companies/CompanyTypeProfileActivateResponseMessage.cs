@@ -1,7 +1,5 @@
 using System.ServiceModel;
 using AlneDex.CommonBusiness;
-using AlneDex.CommonBusiness.Interfaces;
-using AlneDex.CommonBusiness.Statics;
 using AlneDex.Services.Community;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Companies;

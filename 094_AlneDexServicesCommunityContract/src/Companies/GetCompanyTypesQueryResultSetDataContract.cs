@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.Companies.Generated;
-using AlneDex.Services.Community.Contracts.Generated;
 
 namespace AlneDex.Services.Community.Contracts.Companies {
 	[DataContract(Name = "GetCompanyTypesQueryResultSet", Namespace = "http://www.alnedex.example/community/Companies")]

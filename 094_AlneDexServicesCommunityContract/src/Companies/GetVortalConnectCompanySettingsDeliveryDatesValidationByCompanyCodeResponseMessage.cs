@@ -2,11 +2,7 @@ using System;
 using System.ComponentModel;
 using System.ServiceModel;
 using System.ServiceModel.Web;
-using Fenlalio.CommonLibrary.Core.Context.Selectors;
-using Fenlalio.CommonLibrary.Core.SecurityServices;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Utilities.ValidationService;
 using AlneDex.Services.Community.Contracts.Companies.Generated;
 
 namespace AlneDex.Services.Community.Contracts.Companies

@@ -3,14 +3,7 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.ServiceModel.Web;
-using Fenlalio.CommonLibrary.Core.Context.Selectors;
-using Fenlalio.CommonLibrary.CustomException;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Logging.Core;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Unity;
-using Fenlalio.CommonLibrary.Utilities.ValidationService;
-using Fenlalio.CommonLibrary.Core.UserManager;
 using AlneDex.Services.Community.Contracts.Companies;
 
 namespace AlneDex.Services.Community.Contracts.Companies

@@ -2,9 +2,7 @@ namespace AlneDex.Services.Community.Contracts.Credits
 {
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using System.ServiceModel;
-    using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
     using Fenlalio.CommonLibrary.SOA;
-    using Vortal.Translator.Services.Contracts.Common;
     using AlneDex.Services.Community.Contracts.Credits.Generated;
 
 

@@ -2,9 +2,7 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.SOA;
 using System.Security.Cryptography;
 using System.ServiceModel;
-using AlneDex.Services.CommonBusiness.Contracts;
 using AlneDex.Services.Community.Contracts.Companies;
-using Fenlalio.Reference.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 
 

@@ -1,31 +1,14 @@
 using System;
 using System.ServiceModel;
-using Fenlalio.Translator.Data;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.CommonBusiness;
-using AlneDex.CommonBusiness.Constants;
-using CoreDomain = AlneDex.CommonBusiness.Entities.Core;
-using Fenlalio.CommonLibrary.ExceptionHandling;
 
 //Application Entities
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 
 //--TRANSLATIONS BEGIN
-using ArgsOutOfRangeExceptionId = AlneDex.CommonBusiness.Constants.Translations.ArgsOutOfRangeExceptionId;
-using ArgsNullExceptionId = AlneDex.CommonBusiness.Constants.Translations.ArgsNullExceptionId;
-using DuplicateEntryExceptionId = AlneDex.CommonBusiness.Constants.Translations.DuplicateEntryExceptionId;
-using ConcurrencyExceptionId = AlneDex.CommonBusiness.Constants.Translations.ConcurrencyExceptionId;
-using InvalidCredentialsExceptionId = AlneDex.CommonBusiness.Constants.Translations.InvalidCredentialsExceptionId;
-using ValidationExceptionId = AlneDex.CommonBusiness.Constants.Translations.ValidationExceptionId;
-using ExistentSessionExceptionId = AlneDex.CommonBusiness.Constants.Translations.ExistentSessionExceptionId;
-using EntityNotFoundExceptionId = AlneDex.CommonBusiness.Constants.Translations.EntityNotFoundExceptionId;
-using AfterImportStepExceptionId = AlneDex.CommonBusiness.Constants.Translations.AfterImportStepExceptionId;
-using DbConnectionExceptionId = AlneDex.CommonBusiness.Constants.Translations.DbConnectionExceptionId;
-using BusinessEntity = AlneDex.CommonBusiness.Entities.Core.BusinessEntity;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Data;
-using Fenlalio.ReferenceData.Data;
 
 
 //--TRANSLATIONS END

@@ -3,7 +3,6 @@ namespace AlneDex.Services.Community.Contracts.Directory
     using AlneDex.CommonBusiness.Services.Contracts;
     using System.ServiceModel;
     using System.ServiceModel.Channels;
-    using Fenlalio.CommonLibrary.Common.Services.Contracts;
 
     /// <summary>
     /// Subclass of the generated client that adds no members, so callers depend on this type while

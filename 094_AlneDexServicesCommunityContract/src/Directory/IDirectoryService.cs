@@ -1,28 +1,7 @@
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.ServiceContracts;
-using AlneDex.CommonBusiness.DataContracts;
-using AlneDex.CommonBusiness.DataContracts.ExportImport;
-using AlneDex.Services.Community.Contracts.Publishment;
-using AlneDex.Services.Community.Contracts.Publishment.NonCompliance;
-using AlneDex.Services.Community.Contracts.Configurations.GeneralConfigurations;
-using AlneDex.Services.Community.Contracts.Directory.CompanyDataContracts;
-using AlneDex.Services.Community.Contracts.Directory.CompanyDataContracts.CompanyFeedback;
-using AlneDex.Services.Community.Contracts.Directory.CompanyDataContracts.CompanyFeedback.CompanyFeedbackReview;
-using AlneDex.Services.Community.Contracts.InvitationReason;
-using AlneDex.Services.Community.Contracts.Participant;
-using AlneDex.Services.Community.Contracts.Participant.Company;
 using System.Collections.Generic;
 using AlneDex.Services.Community.Contracts.SupportData;
-using AlneDex.Services.Community.Contracts.Validations.CompanyValidations;
-using AlneDex.Services.Community.DataContracts.Messaging.Notifications;
-using AlneDex.Services.Community.Contracts.News;
-using AlneDex.Services.Community.CommonBusiness.DataContracts.ExportImport;
-using AlneDex.Services.Community.CommonBusiness.DataContracts.SupportData;
-using AlneDex.Services.Community.Contracts.Directory.CommercialAgreement;
-using AlneDex.Services.Community.Contracts.Directory.FiduciaryEntities;
-using AlneDex.Services.Community.Contracts.Participant.CompanyProfile;
-using AlneDex.Services.Community.DataContracts;
 
 namespace AlneDex.Services.Community.Contracts.Directory
 {

@@ -1,8 +1,5 @@
-using AlneDex.Services.Documents;
-using AlneDex.Services.Documents.Entities;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities;
 using System.ServiceModel;
 
 

@@ -4,7 +4,6 @@ namespace AlneDex.Services.Community.Contracts.Events {
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Communications;
-    using AlneDex.Services.Community.Contracts.Reference;
 
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute(Name="EmailAlertGroupUpdate", Namespace="http://www.alnedex.example/community/Events")]

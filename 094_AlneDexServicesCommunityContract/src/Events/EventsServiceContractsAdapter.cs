@@ -1,9 +1,7 @@
 #region Using Directives
 
 
-using AlneDex.Services.Community.DataContracts.Events;
 
-using UtilProcessor = Fenlalio.CommonLibrary.Util.Processor;
 using CtListDataContract = Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Events.TemplateGeneralVariablesCreateDataContract>;
 using CUCtListDataContract = Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Events.TemplateGeneralVariablesUpdateDataContract>;
 using CaListDataContract = Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Events.EmailAlertGroupCreateDataContract>;

@@ -5,11 +5,8 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Core;
-using Fenlalio.CommonLibrary.Util;
 
 using AlneDex.Services.Community.Contracts.Events.Generated;
-using AlneDex.Services.Community.Core;
 
 #endregion //Using Directives
 

@@ -2,11 +2,8 @@
 using System.ServiceModel;
 using System.Xml.Serialization;
 
-using Fenlalio.CommonLibrary.Core;
-using Fenlalio.CommonLibrary.Util;
 
 using AlneDex.Services.Community.Contracts.Events.Generated;
-using AlneDex.Services.Community.Core;
 using Fenlalio.CommonLibrary.SOA;
 
 #endregion //Using Directives

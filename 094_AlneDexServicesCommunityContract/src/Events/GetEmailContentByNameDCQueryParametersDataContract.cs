@@ -1,7 +1,6 @@
 namespace AlneDex.Services.Community.Contracts.Events
 {
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Core;
     using System.Runtime.Serialization;
     using System;
     using AlneDex.Services.Community.Contracts;

@@ -1,7 +1,6 @@
 namespace AlneDex.Services.Community.Contracts.Events
 {
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Core;
     using System.ServiceModel.Channels;
     using System.ServiceModel;
     using System.Xml.Serialization;

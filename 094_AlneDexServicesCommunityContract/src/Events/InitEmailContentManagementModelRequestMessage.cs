@@ -1,7 +1,5 @@
 using Fenlalio.CommonLibrary.SOA;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Services.Contracts.CommonCriteria;
-using Fenlalio.CommonLibrary.SOA.RequestCat;
 using ServiceContractsNS = AlneDex.Services.Community.Contracts;
 
 namespace AlneDex.Services.Community.Contracts.Events

@@ -1,12 +1,8 @@
 using Fenlalio.CommonLibrary.SOA;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.SOA.ResponseCat;
-using Fenlalio.CommonLibrary.SOA.VisualList;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.CommonCriteria;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 using ServiceContractsNS = AlneDex.Services.Community.Contracts;
-using Fenlalio.CommonLibrary.SOA.RequestCat;
 
 namespace AlneDex.Services.Community.Contracts.Events
 {

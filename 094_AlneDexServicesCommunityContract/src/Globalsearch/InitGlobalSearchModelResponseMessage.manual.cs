@@ -2,7 +2,6 @@ namespace AlneDex.Services.Community.Contracts.Globalsearch
 {
     using System.ServiceModel;
     using Contracts.Globalsearch.Generated;
-    using Fenlalio.CommonLibrary.Translator.Model;
     using Fenlalio.CommonLibrary.SOA;
 
 

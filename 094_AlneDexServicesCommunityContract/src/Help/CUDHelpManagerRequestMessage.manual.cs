@@ -2,7 +2,6 @@ namespace AlneDex.Services.Community.Contracts.Help
 {
     using System.ServiceModel;
     using Contracts.Help.Generated;
-    using Fenlalio.CommonLibrary.Translator.Model;
     using Fenlalio.CommonLibrary.SOA;
 
 

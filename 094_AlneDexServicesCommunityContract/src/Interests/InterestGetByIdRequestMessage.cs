@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.SOA;
 using System.ServiceModel;
 using AlneDex.Services.Community.Contracts.Interests.Generated;

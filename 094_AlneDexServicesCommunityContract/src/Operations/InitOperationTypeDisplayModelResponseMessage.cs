@@ -1,10 +1,7 @@
 using System.Security.Cryptography;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.ReferenceData.Services.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Administration;
 using System.ServiceModel;
 

@@ -1,11 +1,8 @@
 using System.Security.Cryptography;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.ReferenceData.Services.Contracts.Common;
 
 namespace AlneDex.Services.Community.Contracts.Operations
 {

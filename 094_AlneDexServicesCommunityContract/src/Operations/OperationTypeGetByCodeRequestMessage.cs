@@ -1,7 +1,5 @@
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.General.RepositoryFramework;
-using Fenlalio.CommonLibrary.General.RepositoryFramework.CDBLibrary;
 using Fenlalio.CommonLibrary.SOA;
 using System.Xml.Serialization;
 using AlneDex.Services.Community.Contracts.Operations.Generated;

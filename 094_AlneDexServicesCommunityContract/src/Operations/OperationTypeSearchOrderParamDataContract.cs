@@ -5,7 +5,6 @@ namespace AlneDex.Services.Community.Contracts.Operations
 	using System.ComponentModel.DataAnnotations;
 
 	using WsContracts = AlneDex.Services.Community.Contracts.Operations;
-	using AlneDex.Components.Community;
 
 	/// <summary>
 	/// Sort keys sent over the wire by member name, since EnumMember sets no Value; renaming a

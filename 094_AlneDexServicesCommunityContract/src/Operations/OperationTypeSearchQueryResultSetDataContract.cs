@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.General.RepositoryFramework;
-using Fenlalio.CommonLibrary.General.RepositoryFramework.CDBLibrary;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.Operations.Generated;
 

@@ -5,7 +5,6 @@ namespace AlneDex.Services.Community.Contracts.Operations
 	using System.ComponentModel.DataAnnotations;
 
 	using WsContracts = AlneDex.Services.Community.Contracts.Operations;
-	using AlneDex.Components.Community;
 
 	/// <summary>
 	/// Serialized by member name because EnumMember sets no Value, so renaming breaks existing

@@ -5,7 +5,6 @@ namespace AlneDex.Services.Community.Contracts.Operations
 	using System.ComponentModel.DataAnnotations;
 
 	using WsContracts = AlneDex.Services.Community.Contracts.Operations;
-	using AlneDex.Components.Community;
 
 	/// <summary>
 	/// Only Id ordering is offered for this search. Members travel by name, so renaming either one

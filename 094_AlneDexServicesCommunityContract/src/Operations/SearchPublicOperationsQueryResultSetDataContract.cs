@@ -2,7 +2,6 @@ using System;
 using System.ServiceModel;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Attributes;
 using System.ComponentModel.DataAnnotations;
 using AlneDex.Services.Community.Contracts.Operations.Generated;
 namespace AlneDex.Services.Community.Contracts.Operations

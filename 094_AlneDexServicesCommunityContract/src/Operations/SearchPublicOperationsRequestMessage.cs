@@ -1,7 +1,7 @@
 using System.ServiceModel;
 using AlneDex.Services.Community.Contracts.Operations.Generated;
 using Fenlalio.CommonLibrary.SOA;
-using Vortal.ReferenceData.Services.Contracts.Core;
+using Fenlalio.ReferenceData.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 namespace AlneDex.Services.Community.Contracts.Operations

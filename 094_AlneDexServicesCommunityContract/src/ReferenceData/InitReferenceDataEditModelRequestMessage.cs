@@ -1,7 +1,7 @@
 using System.ServiceModel;
 using AlneDex.Services.Community.Contracts.ReferenceData.Generated;
 using Fenlalio.CommonLibrary.SOA;
-using Vortal.ReferenceData.Services.Contracts.Core;
+using Fenlalio.ReferenceData.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 namespace AlneDex.Services.Community.Contracts.ReferenceData
 {

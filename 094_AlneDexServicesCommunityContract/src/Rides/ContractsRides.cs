@@ -1,9 +1,7 @@
-using AlneDex.Services.Rides;
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities;
 
 namespace AlneDex.Services.Community.Contracts.Rides
 {

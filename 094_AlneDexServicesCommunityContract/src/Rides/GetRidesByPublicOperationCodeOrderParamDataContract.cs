@@ -5,7 +5,6 @@ namespace AlneDex.Services.Community.Contracts.Rides
 	using System.ComponentModel.DataAnnotations;
 
 	using WsContracts = AlneDex.Services.Community.Contracts.Rides;
-	using AlneDex.Components.Community;
 
 	/// <summary>
 	/// Ordering for rides found by public operation code; only version date is offered. Members

@@ -1,10 +1,7 @@
-using AlneDex.Services.SimpleQuestionnaire;
-using AlneDex.Services.SimpleQuestionnaire.Entities;
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities;
 using System.ServiceModel;
 
 

@@ -2,7 +2,6 @@ using System;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.SOA;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Caching.Static;
 
 namespace AlneDex.Services.Community.Contracts.SimpleQuestionnaire 
 {

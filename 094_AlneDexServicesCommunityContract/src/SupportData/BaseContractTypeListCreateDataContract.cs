@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.CodeDom;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.ReferenceData.Services.Contracts.Support;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.SupportData.Generated;
 

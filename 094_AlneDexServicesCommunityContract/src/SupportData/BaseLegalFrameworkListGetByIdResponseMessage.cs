@@ -4,7 +4,6 @@ namespace AlneDex.Services.Community.Contracts.SupportData
     using AlneDex.Services.Community.Contracts.SupportData.Generated;
     using Fenlalio.CommonLibrary.SOA;
     using System.ServiceModel;
-    using Fenlalio.CommonLibrary.Services.Contracts.Utilities;
 
     /// <summary>
     /// Data contract generated from the model definition file.

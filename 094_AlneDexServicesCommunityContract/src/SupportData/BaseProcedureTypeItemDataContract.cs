@@ -4,7 +4,6 @@ using System.Xml.Schema;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 using System.ServiceModel.Web;
-using Fenlalio.CommonLibrary.Common.Enum;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.SupportData.Generated;
 using System.Resources;

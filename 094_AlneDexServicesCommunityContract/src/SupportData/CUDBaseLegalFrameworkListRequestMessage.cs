@@ -2,12 +2,6 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 {
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.SOA.VersioningPolicy;
-    using Fenlalio.CommonLibrary.Common.OperationContracts;
-    using Fenlalio.CommonLibrary.Common.Domain;
-    using Fenlalio.CommonLibrary.Common.Validation;
-    using Fenlalio.ReferenceData.Contracts.Generated;
-    using Fenlalio.ReferenceData.Contracts.SupportData.Generated;
 
     /// <summary>
     /// Message Request for `CUDBaseLegalFrameworkList` for the AlneDex solution.

@@ -6,7 +6,6 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
 	using System;
 
-	using Common.Reflection;
 	using Common;
 	using System.Xml.Serialization;
 	using Fenlalio.CommonLibrary.Collections;
@@ -14,7 +13,6 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 	using Fenlalio.CommonLibrary.SOA;
 
 	using System.Runtime.Serialization;
-	using Fenlalio.CommonLibrary.Core.DataAccess;
 
 	using Fenlalio.CommonLibrary.Common;
 	#endregion

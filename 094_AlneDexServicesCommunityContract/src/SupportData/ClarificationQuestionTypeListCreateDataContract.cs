@@ -5,20 +5,14 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 	using System;
 	using System.Runtime.Serialization;
 
-	using Common.Reflection;
 	using Common;
 	using System.Xml.Serialization;
 	using Fenlalio.CommonLibrary.SOA;
 
 	using AlneDex.Services.Community.Contracts.SupportData.Generated;
-	using Fenlalio.CommonLibrary.Resources.Serialization;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
-	using Fenlalio.Translator.Services.Contracts.Common;
-	using Fenlalio.Translator.Services.Contracts.Common.Detail;
 
-	using Fenlalio.ReferenceData.Services.Contracts.Common;
-	using Fenlalio.ReferenceData.Services.Contracts.Common.Detail;
 	#endregion
 
 	/// <summary>

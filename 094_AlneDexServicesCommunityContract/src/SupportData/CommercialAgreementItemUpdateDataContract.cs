@@ -5,7 +5,6 @@ namespace AlneDex.Services.Community.Contracts.SupportData
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.Translator.Services.Contracts.Types;
 
     /// <summary>
     /// Data contract that represents a CommercialAgreementItemUpdate.

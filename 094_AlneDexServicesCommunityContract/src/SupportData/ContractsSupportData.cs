@@ -1,10 +1,7 @@
-using AlneDex.Services.SupportData;
-using AlneDex.Services.SupportData.Entities;
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities;
 using System.ServiceModel;
 
 namespace AlneDex.Services.Community.Contracts.SupportData

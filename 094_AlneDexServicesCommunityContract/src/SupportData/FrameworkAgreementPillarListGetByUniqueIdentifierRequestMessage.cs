@@ -28,9 +28,9 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         }
 
         /// <summary>
-        ///		Constructor to rehydrate <see cref="AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPillarListGetByUniqueIdentifierRequestMessage" /> from a <see cref="Vortal.CommonLibrary.SOA.RequestMessageInfo" />.
+        ///		Constructor to rehydrate <see cref="AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPillarListGetByUniqueIdentifierRequestMessage" /> from a <see cref="Fenlalio.CommonLibrary.SOA.RequestMessageInfo" />.
         ///	</summary> 
-        /// <param name="reqInfo">The <see cref="Vortal.CommonLibrary.SOA.RequestMessageInfo" /> to use to create the <see cref="AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPillarListGetByUniqueIdentifierRequestMessage" /></param>
+        /// <param name="reqInfo">The <see cref="Fenlalio.CommonLibrary.SOA.RequestMessageInfo" /> to use to create the <see cref="AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPillarListGetByUniqueIdentifierRequestMessage" /></param>
         public FrameworkAgreementPillarListGetByUniqueIdentifierRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
                 base(reqInfo)
         {

@@ -3,7 +3,6 @@ namespace AlneDex.Services.Community.Contracts.SupportData
     using System;
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.Serialization;
-    using Fenlalio.CommonLibrary.DAL;
     
     
     [DataContract(Name="GetActiveDocClassificationListIdQueryResultSet", Namespace="http://www.alnedex.example/community/SupportData")]

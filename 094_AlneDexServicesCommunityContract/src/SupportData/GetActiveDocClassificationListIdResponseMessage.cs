@@ -2,7 +2,6 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 {
     using System.Diagnostics.CodeAnalysis;
     using System.ServiceModel;
-    using Fenlalio.CommonLibrary.DAL;
     using Fenlalio.CommonLibrary.SOA;
     
     

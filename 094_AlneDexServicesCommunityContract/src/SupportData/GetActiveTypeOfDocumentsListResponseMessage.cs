@@ -1,9 +1,6 @@
 using AlneDex.Services.Community.Contracts.SupportData.Generated;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Rest;
-using Fenlalio.CommonLibrary.Rest.DataContracts;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.Collections;
 
 

@@ -1,8 +1,6 @@
 using System.ServiceModel;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.SOA;
-using VortalContracts = Fenlalio.CommonLibrary.SOA.Contracts;
 
 
 namespace AlneDex.Services.Community.Contracts.SupportData {

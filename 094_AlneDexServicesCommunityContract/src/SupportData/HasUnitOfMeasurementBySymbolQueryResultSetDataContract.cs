@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.SOA;
-using VortalContracts = Fenlalio.CommonLibrary.SOA.Contracts;
 
 
 namespace AlneDex.Services.Community.Contracts.SupportData {

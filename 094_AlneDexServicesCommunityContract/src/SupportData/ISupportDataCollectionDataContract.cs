@@ -1,8 +1,6 @@
 using Fenlalio.CommonLibrary.Collections;
 using System.Runtime.Serialization;
-using Fenlalio.CommonLibrary.Exceptions;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.DomainValidator;
 
 namespace AlneDex.Services.Community.Contracts.SupportData
 {

@@ -1,8 +1,6 @@
 using Fenlalio.CommonLibrary.SOA;
 
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.DomainValidator;
 using Fenlalio.CommonLibrary;
 
 namespace AlneDex.Services.Community.Contracts.SupportData {

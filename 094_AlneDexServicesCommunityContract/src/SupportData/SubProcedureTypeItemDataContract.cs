@@ -4,7 +4,6 @@ namespace AlneDex.Services.Community.Contracts.SupportData
     using System.ComponentModel.DataAnnotations;
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.SOA;
-    using CommonLanguages = Fenlalio.CommonLibrary.Services.Contracts.Common.Languages;
     using AlneDex.Services.Community.Contracts.SupportData;
 
     [System.Runtime.Serialization.DataContractAttribute(Name = "SubProcedureTypeItem", Namespace = "http://www.alnedex.pt/community/SupportData")]

@@ -1,6 +1,4 @@
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.DataContracts;
-using AlneDex.CommonBusiness.Services.MessageContracts;
 using Fenlalio.CommonLibrary.SOA;
 using System;
 

@@ -1,7 +1,5 @@
 using System.ServiceModel;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.Services.Community.MessageContracts.SupportData;
-using Fenlalio.CommonLibrary.Common.Logging;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Services.Community.Contracts.SupportData

@@ -10,13 +10,8 @@ using System.Collections.Generic;
 using System.ServiceModel.Channels;
 
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Attributes;
 
-using AlneDex.Services.Business.Contracts.SupportData;
 using AlneDex.Services.Community.Contracts.SupportData;
-using AlneDex.Services.Business.Contracts.SupportData.CommandData;
-using AlneDex.Services.Community.Contracts.SupportData.CommandData;
-using AlneDex.Services.Community.Contracts.SupportData.CommandData.Enums;
 
 namespace AlneDex.Services.Community.Contracts.SupportData
 {

@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.Common.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace AlneDex.Services.Community.Contracts.SupportData

@@ -4,8 +4,8 @@ using System;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using System.ServiceModel;
 using AlneDex.CommonBusiness.Services.Contracts;
-using Vortal.Translator.Services.Contracts;
-using Vortal.ReferenceData.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
+using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.Collections;
 
 

@@ -1,18 +1,12 @@
-using AlneDex.CommonBusiness.Domain;
 using AlneDex.CommonBusiness.Services.Contracts;
 using System;
 using System.Linq;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.BusinessEntities;
-using Fenlalio.CommonLibrary.Contracts.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Vortal.ReferenceData.Services.Contracts;
-using Vortal.ReferenceData.Domain;
+using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Core;
-using Fenlalio.CommonLibrary.DataContracts;
 
 
 namespace  AlneDex.Services.Community.Contracts.SupportData

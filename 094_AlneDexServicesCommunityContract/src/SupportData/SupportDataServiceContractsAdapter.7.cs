@@ -4,7 +4,6 @@ namespace AlneDex.Services.Community.Contracts.SupportData
     using Fenlalio.CommonLibrary.SOA;
     using System;
     using Fenlalio.CommonLibrary;
-    using Fenlalio.CommonLibrary.SOA.Exceptions;
 
     /// <summary>
     /// Service Adapter class for Support Data entities

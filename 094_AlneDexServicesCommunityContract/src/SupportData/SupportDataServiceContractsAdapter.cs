@@ -1,4 +1,3 @@
-using Common = AlneDex.Services.Community.Contracts.Common.Definitions;
 using System;
 namespace AlneDex.Services.Community.Contracts.SupportData
 {

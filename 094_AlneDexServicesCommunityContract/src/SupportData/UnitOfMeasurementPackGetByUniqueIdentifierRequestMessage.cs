@@ -2,7 +2,6 @@ using System.Security.Permissions;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Services.Community.Contracts.Procurement;
 using AlneDex.Services.Community.Contracts.SupportData.Generated;
 
 namespace AlneDex.Services.Community.Contracts.SupportData

@@ -2,11 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataTypes;
-using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.Services.Community.Contracts.Master;
-using AlneDex.Services.Community.Contracts.Procurement;
 using AlneDex.Services.Community.Contracts.SupportData.Generated;
 
 namespace AlneDex.Services.Community.Contracts.SupportData

@@ -1,6 +1,5 @@
 using AlneDex.Services.Community.Contracts.Tendering.Generated;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Common.Collections;
 using System.ServiceModel;
 
 namespace AlneDex.Services.Community.Contracts.Tendering

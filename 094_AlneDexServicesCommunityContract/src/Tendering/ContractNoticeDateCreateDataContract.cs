@@ -4,11 +4,6 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Report;
-using Fenlalio.CommonLibrary.Services.Contracts.Summary;
-using Fenlalio.CommonLibrary.Services.Contracts.Audit;
-using Fenlalio.CommonLibrary.Services.Contracts.Specific;
-using Fenlalio.CommonLibrary.SearchEngineService.V50;
 using AlneDex.Services.Community.Contracts.Tendering.Generated;
 
 namespace AlneDex.Services.Community.Contracts.Tendering

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceAgreement;
 
 using AlneDex.Services.Community.Contracts.Tendering.Generated;
 

@@ -1,7 +1,6 @@
 using System.ServiceModel;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.RequestResponse;
 using Fenlalio.CommonLibrary.SOA;
 
 using AlneDex.Services.Community.Contracts.Tendering.Generated;

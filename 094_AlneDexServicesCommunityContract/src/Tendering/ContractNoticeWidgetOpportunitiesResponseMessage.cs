@@ -1,6 +1,5 @@
 using System.ServiceModel;
 
-using Fenlalio.CommonLibrary.Services.Contracts.RequestResponse;
 using Fenlalio.CommonLibrary.SOA;
 
 using AlneDex.Services.Community.Contracts.Tendering.Generated;

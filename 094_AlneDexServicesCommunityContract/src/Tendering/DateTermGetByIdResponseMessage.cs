@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Common.Collections;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.Tendering.Generated;

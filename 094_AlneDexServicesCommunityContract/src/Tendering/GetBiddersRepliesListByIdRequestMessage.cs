@@ -1,7 +1,6 @@
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Framework;
 
 namespace AlneDex.Services.Community.Contracts.Tendering
 {

@@ -1,12 +1,8 @@
 using System.Data.SqlClient;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Support;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Runtime;
-using Fenlalio.CommonLibrary.DataContracts;
 using System.ServiceModel.Channels;
-using Fenlalio.CommonLibrary.SerializeService;
 using AlneDex.Services.Community.Contracts;
 namespace AlneDex.Services.Community.Contracts.Tendering
 {

@@ -4,10 +4,7 @@ using System.Xml.Serialization;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 using System.Reflection.Emit;
-using User = Fenlalio.CommonLibrary.DataContracts.User;
-using ProcessEngine.Event;
 using  System.Web;
-using Vortal.Translator.Services.Contract.Tendering;
 
 #endregion
 

@@ -4,7 +4,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.SOA;
-using Vortal.Translator.Services.Contract.Tendering;
 
 #endregion
 

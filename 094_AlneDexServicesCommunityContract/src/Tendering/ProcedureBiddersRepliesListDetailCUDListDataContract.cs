@@ -3,7 +3,6 @@ namespace AlneDex.Services.Community.Contracts.Tendering
     using System;
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using AlneDex.Services.Community.Contracts.Common;

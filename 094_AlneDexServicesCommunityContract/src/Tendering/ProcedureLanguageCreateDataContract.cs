@@ -1,13 +1,10 @@
   using System;
   using System.Runtime.Serialization;
   using System.ServiceModel;
-  using Fenlalio.CommonLibrary.Exceptions;
-  using Fenlalio.CommonLibrary.Logging;
   using Fenlalio.CommonLibrary.SOA;
   using Fenlalio.CommonLibrary.Collections;
   using Fenlalio.CommonLibrary.Services.Contracts;
   using Fenlalio.CommonLibrary.Services.Contracts.Common;
-  using Fenlalio.ReferenceData.Data;
   using Fenlalio.ReferenceData.Services.Contracts;
   using AlneDex.CommonBusiness.Services.Contracts;
   

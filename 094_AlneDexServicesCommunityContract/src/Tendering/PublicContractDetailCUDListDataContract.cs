@@ -2,8 +2,6 @@
   using System.Runtime.Serialization;
   using System.ServiceModel;
   using Fenlalio.CommonLibrary.SOA;
-  using Fenlalio.CommonLibrary.Exceptions;
-  using Fenlalio.CommonLibrary.Logging;
   
   
   namespace AlneDex.Services.Community.Contracts.Tendering

@@ -1,22 +1,7 @@
 namespace AlneDex.Services.Community.Contracts.Tendering
 {
     using System;
-    using AlneDex.CommonBusiness.Contracts.FilesAndPackages;
     using Fenlalio.CommonLibrary.SOA;
-    using AlneDex.Services.Community.Contracts.Tendering.DataContracts.AwardReport;
-    using AlneDex.Services.Community.Contracts.Tendering.DataContracts.ContractExecutionPlan;
-    using AlneDex.Services.Community.Contracts.Tendering.DataContracts.ContractNoticeReply;
-    using AlneDex.Services.Community.Contracts.Tendering.DataContracts.Purchaser;
-    using AlneDex.Services.Community.Contracts.Tendering.DataContracts.Buyordinaire;
-    using AlneDex.Services.Community.Contracts.Tendering.DataContracts.ContractDocuments;
-    using AlneDex.Services.Community.Contracts.Tendering.DataContracts.ContractNotice;
-    using AlneDex.Services.Community.Contracts.Tendering.DataContracts.ContractNoticeMessage;
-    using AlneDex.Services.Community.Contracts.Tendering.DataContracts.Publicity;
-    using AlneDex.Services.Community.Contracts.Tendering.DataContracts.Opportunities;
-    using AlneDex.Services.Community.Contracts.Tendering.DataContracts.PreparationOfLicitation;
-    using AlneDex.Services.Community.Contracts.Tendering.DataContracts.PublishedProcedureInterest;
-    using AlneDex.Services.Community.Contracts.Tendering.DataContracts.AdministrationExtensions;
-    using AlneDex.Services.Community.Contracts.Tendering.DataContracts.PPCatalog;
 
     public abstract partial class TenderingServiceClientGenerated : ServiceClientBase<ITenderingService>, ITenderingService
     {

@@ -5,7 +5,6 @@ namespace AlneDex.Services.Community.Contracts.Tendering
     using System.ServiceModel;
 
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Common.Containers;
     
     /// <summary>
     /// Base class for TenderingServiceClient. Inherits from ServiceClientBase.

@@ -3,9 +3,7 @@ using System.Collections.Concurrent;
 using System.Linq.Expressions;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Logging;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Vortal.Translator.Services.Contracts.Data;
 
 
 namespace AlneDex.Services.Community.Contracts.Tendering

@@ -4,8 +4,6 @@ using System.ServiceModel.Channels;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common;
 
-using AlneDex.Services.Community.Entities.Tendering;
-using AlneDex.Services.Community.Entities.Forums;
 
 namespace AlneDex.Services.Community.Contracts.Tendering {
     /// <summary>

@@ -2,14 +2,10 @@ using System;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Helpers;
-using Vortal.ReferenceData.Services.Contracts;
-using Vortal.Translator.Services.Contracts;
-using Vortal.Translator.Services.Contracts.Tendering;
-using Vortal.Translator.Services.Contracts.HelpClasses;
+using Fenlalio.ReferenceData.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.HelpClasses;
 
 namespace AlneDex.Services.Community.Contracts.Tendering
 {

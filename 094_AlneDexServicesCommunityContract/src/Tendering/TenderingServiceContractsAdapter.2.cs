@@ -1,8 +1,6 @@
 using System;
-using AlneDex.Services.Community.Contracts.References;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Exceptions;
 
 
 namespace AlneDex.Services.Community.Contracts.Tendering

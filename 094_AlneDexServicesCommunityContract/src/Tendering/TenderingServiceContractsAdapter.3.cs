@@ -1,10 +1,6 @@
 using System;
 using System.Linq;
-using Fenlalio.CommonLibrary.Core;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.FileManagement;
-using Fenlalio.CommonLibrary.MethodResponse;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Services.Community.Contracts.Tendering;
 namespace AlneDex.Services.Community.Contracts.Tendering

@@ -1,11 +1,4 @@
 using System;
-using Fenlalio.AlneDex.CommunityAlneDex.Services.Contracts.Communication.Warranty;
-using Fenlalio.AlneDex.CommunityAlneDex.Services.Contracts.Communication.Warranty.Create;
-using Fenlalio.AlneDex.CommunityAlneDex.Services.Contracts.Communication.Warranty.Update;
-using Fenlalio.ReferenceData.Services.Contracts.Communication.ReferenceData.Create;
-using Fenlalio.ReferenceData.Services.Contracts.Communication.ReferenceData.Update;
-using Fenlalio.Translator.Services.Contracts.Communication.Translator.Create;
-using Fenlalio.Translator.Services.Contracts.Communication.Translator.Update;
 
 namespace AlneDex.Services.Community.Contracts.Tendering
 {

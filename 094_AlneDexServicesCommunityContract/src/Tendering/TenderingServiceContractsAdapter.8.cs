@@ -2,8 +2,6 @@ using Fenlalio.CommonLibrary.SOA;
 using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Utils;
 namespace AlneDex.Services.Community.Contracts.Tendering
 {
     	/// <summary> 

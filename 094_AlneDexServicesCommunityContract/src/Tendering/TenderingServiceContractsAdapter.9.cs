@@ -1,17 +1,7 @@
 using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Service;
-using Fenlalio.ReferenceData.Contract;
-using Fenlalio.Translator.Services.Contracts.Model;
-using AlneDex.Model.Portal.Enums;
 using System.Runtime.CompilerServices;
-using Fenlalio.CommonLibrary.Common.Enums;
-using Fenlalio.OfficeLib.Contracts.Excel;
-using Fenlalio.OfficeLib.Contracts.Word;
-using Fenlalio.OfficeLib.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Entities;
-using Fenlalio.ReferenceData.Services.Contracts.Entities;
 
 namespace AlneDex.Services.Community.Contracts.Tendering
 {

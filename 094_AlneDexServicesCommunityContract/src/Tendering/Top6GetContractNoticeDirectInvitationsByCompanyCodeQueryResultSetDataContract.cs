@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceContext;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Services.Community.Contracts.Tendering.Generated;
 

@@ -2,7 +2,6 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Criteria;
 using AlneDex.Services.Community.Contracts.Tendering.Generated;
 
 namespace AlneDex.Services.Community.Contracts.Tendering { 

@@ -9,10 +9,10 @@ namespace AlneDex.Services.Community.Contracts.Tendering
     This file hierarchy structure is the following:
 
     CUDListDataContract
-       : Vortal.CommonLibrary.SOA.DataContract
+       : Fenlalio.CommonLibrary.SOA.DataContract
       
     WarrantyModificationCUDListDataContract
-       : Vortal.CommonLibrary.SOA.CUDListDataContract 
+       : Fenlalio.CommonLibrary.SOA.CUDListDataContract 
         
     */
 

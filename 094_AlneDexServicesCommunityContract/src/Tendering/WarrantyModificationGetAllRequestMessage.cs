@@ -9,7 +9,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering
     This file hierarchy structure is the following:
 
     Generated.WarrantyModificationGetAllRequestMessageGenerated 
-        : Vortal.CommonLibrary.SOA.RequestMessageDataContract 
+        : Fenlalio.CommonLibrary.SOA.RequestMessageDataContract 
         + IExtensibleDataObject
 
     WarrantyModificationGetAllRequestMessage 

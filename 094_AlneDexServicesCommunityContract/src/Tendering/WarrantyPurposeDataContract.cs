@@ -9,7 +9,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering
     This file hierarchy structure is the following:
     
     Generated.WarrantyPurposeDataContractGenerated
-       : Vortal.CommonLibrary.SOA.EntityDataContract //Vortal.CommonLibrary.Services.Contracts
+       : Fenlalio.CommonLibrary.SOA.EntityDataContract //Fenlalio.CommonLibrary.Services.Contracts
        : IExtensibleDataObject
 
     WarrantyPurposeDataContract

@@ -3,8 +3,6 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
     using System.ServiceModel;
     using AlneDex.Services.Community.Contracts.Tsaproxy.Generated;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Constants;
-    using Fenlalio.CommonLibrary.ExceptionHandling;
     using Fenlalio.CommonLibrary.SOA;
     
     

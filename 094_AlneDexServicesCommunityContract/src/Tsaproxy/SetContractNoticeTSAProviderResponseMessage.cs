@@ -3,8 +3,6 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
     using System.ServiceModel;
     using System.Xml.Serialization;
 
-    using Fenlalio.CommonLibrary.Core.Util;
-    using Fenlalio.CommonLibrary.Core.Exceptions;
     using Fenlalio.CommonLibrary.SOA;
 
     // <summary>

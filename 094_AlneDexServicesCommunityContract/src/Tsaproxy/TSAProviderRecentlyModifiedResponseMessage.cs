@@ -1,6 +1,5 @@
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Serialization;
 
 namespace AlneDex.Services.Community.Contracts.Tsaproxy
 {

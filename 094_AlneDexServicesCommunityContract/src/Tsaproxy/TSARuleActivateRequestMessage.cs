@@ -2,7 +2,6 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
 {
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.SOA;
-    using DataContracts = Fenlalio.CommonLibrary.Services.DataContracts;
     
     
     /// <summary>

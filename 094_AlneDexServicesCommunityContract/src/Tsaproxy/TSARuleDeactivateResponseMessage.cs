@@ -1,10 +1,7 @@
 namespace AlneDex.Services.Community.Contracts.Tsaproxy
 {
     using Fenlalio.CommonLibrary;
-    using Fenlalio.CommonLibrary.SOA.Services;
-    using Fenlalio.CommonLibrary.Services.DataContracts;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using DataContracts = Fenlalio.CommonLibrary.Services.DataContracts;
     
     
     /// <summary>

@@ -4,8 +4,6 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
     using System;
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Collections.Messaging;
-    using DataContracts = Fenlalio.CommonLibrary.Services.DataContracts;
     
     
     /// <summary>

@@ -3,10 +3,7 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
     using System.ServiceModel;
     using System;
     using Fenlalio.CommonLibrary;
-    using PropertyDataDefinitions = Fenlalio.CommonLibrary.Collections.PropertyDataDefinitions;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Collections.Messaging;
-    using DataContracts = Fenlalio.CommonLibrary.Services.DataContracts;
     
     
     /// <summary>

@@ -3,7 +3,6 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
     using System.ServiceModel;
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.SOA;
-    using DataContracts = Fenlalio.CommonLibrary.Services.DataContracts;
     
     
     /// <summary>

@@ -2,9 +2,7 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
 {
     using System.ServiceModel;
     using Fenlalio.CommonLibrary;
-    using PropertyDataDefinitions = Fenlalio.CommonLibrary.Collections.PropertyDataDefinitions;
     using Fenlalio.CommonLibrary.SOA;
-    using DataContracts = Fenlalio.CommonLibrary.Services.DataContracts;
     
     
     /// <summary>

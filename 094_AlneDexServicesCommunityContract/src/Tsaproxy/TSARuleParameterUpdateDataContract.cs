@@ -1,6 +1,5 @@
 namespace AlneDex.Services.Community.Contracts.Tsaproxy
 {
-    using DataContracts = Fenlalio.CommonLibrary.Services.DataContracts;
     
     
     /// <summary>

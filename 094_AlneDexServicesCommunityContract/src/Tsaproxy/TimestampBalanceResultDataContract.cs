@@ -5,8 +5,6 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
 
-    using Fenlalio.CommonLibrary.Core.Util;
-    using Fenlalio.CommonLibrary.Core.Exceptions;
     using Fenlalio.CommonLibrary.SOA;
 
 

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Contracts.Search;
 
 namespace AlneDex.Services.Community.Contracts.Users
 {

@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.SOA;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Search;
 
 namespace AlneDex.Services.Community.Contracts.Users
 {

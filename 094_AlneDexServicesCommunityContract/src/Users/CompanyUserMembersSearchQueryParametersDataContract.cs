@@ -8,10 +8,6 @@ namespace AlneDex.Services.Community.Contracts.Users
    using Fenlalio.ReferenceData.Services.Contracts;
    using Fenlalio.Translator.Services.Contracts;
    using Fenlalio.CommonLibrary.Services.Contracts.Common;
-   using AlneDex.CommonBusiness.Services.Contracts.Languages;
-   using AlneDex.CommonBusiness.Services.Contracts.ReferenceData;
-   using AlneDex.CommonBusiness.Services.Contracts.StandardReferenceData;
-   using AlneDex.CommonBusiness.Services.Contracts.PreferenceCriterion;
    using AlneDex.Services.Community.Contracts.Users.Generated;
 
    /// <summary> Manager for entity CompanyUserMembers</summary>

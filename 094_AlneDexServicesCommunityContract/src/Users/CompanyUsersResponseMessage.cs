@@ -4,7 +4,6 @@ namespace AlneDex.Services.Community.Contracts.Users
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.SOA.Attributes;
     
     
     /// <summary>

@@ -2,9 +2,7 @@ using System;
 
 using System.Runtime.Serialization;
 using System.ServiceModel;
-using AlneDex.BSL.Communication.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.User;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Users.Generated;

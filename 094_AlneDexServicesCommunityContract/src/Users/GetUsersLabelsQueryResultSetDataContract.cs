@@ -3,10 +3,8 @@ namespace AlneDex.Services.Community.Contracts.Users
     using System;
     using AlneDex.Services.Community.Contracts.Users.Generated;
     using System.Runtime.Serialization;
-    using Vortal.ReferenceData.Services.Contracts.Definition.Common;
-    using Vortal.ReferenceData.Services.Contracts;
+    using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Guards;
 
 
     /// <summary>

@@ -1,11 +1,9 @@
 namespace AlneDex.Services.Community.Contracts.Users {
     using System;
     using System.Runtime.Serialization;
-    using Vortal.ReferenceData.Services.Contracts.Definition.Common;
     using AlneDex.Services.Community.Contracts.Users.Generated;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Guards;
-    using Vortal.ReferenceData.Services.Contracts;
+    using Fenlalio.ReferenceData.Services.Contracts;
     
     
     /// <summary>

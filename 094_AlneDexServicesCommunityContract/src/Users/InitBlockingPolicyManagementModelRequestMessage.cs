@@ -1,7 +1,6 @@
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Exceptions; 
 using Fenlalio.CommonLibrary; 
 
 using AlneDex.Services.Community.Contracts;

@@ -3,10 +3,7 @@ namespace AlneDex.Services.Community.Contracts.Users
 	using System;
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Services.Contracts.Sorting;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-    using Fenlalio.CommonLibrary.Services.Contracts.Roles;
     using System.Runtime.Serialization;
 	
 	#region Data Contracts

@@ -1,9 +1,6 @@
 namespace AlneDex.Services.Community.Contracts.Users 
 {
 	using System.ServiceModel;
-	using Fenlalio.CommonLibrary.Common.FormValues;
-    using Fenlalio.CommonLibrary.Common.Querying;
-    using Fenlalio.CommonLibrary.Common.Validation;
     using Fenlalio.CommonLibrary.SOA;
 	using AlneDex.Services.Community.Contracts.Users.Generated;
     /// <summary>

@@ -1,7 +1,6 @@
 namespace AlneDex.Services.Community.Contracts.Users {
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.SOA.Entities;
     using Fenlalio.CommonLibrary.Common;
 
     /// <summary>

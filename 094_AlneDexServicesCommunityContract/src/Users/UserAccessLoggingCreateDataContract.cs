@@ -5,8 +5,6 @@ namespace AlneDex.Services.Community.Contracts.Users {
     using System.ServiceModel;
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.SOA.Entities;
-    using Fenlalio.ReferenceData.Services.Contracts.Entities;
     using Fenlalio.CommonLibrary.Common;
     using AlneDex.Services.Community.Contracts.Users;
 

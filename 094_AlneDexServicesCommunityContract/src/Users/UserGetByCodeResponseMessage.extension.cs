@@ -2,7 +2,6 @@ namespace AlneDex.Services.Community.Contracts.Users
 {
 	using System.ServiceModel;
 	using Fenlalio.CommonLibrary.SOA;
-	using Fenlalio.CommonLibrary.SOA.Utilities;
 	using AlneDex.CommonBusiness.Services.Contracts;
 	
 	/// <summary>

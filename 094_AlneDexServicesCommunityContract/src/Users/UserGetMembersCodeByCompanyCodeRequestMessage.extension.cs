@@ -1,9 +1,7 @@
 namespace AlneDex.Services.Community.Contracts.Users
 {
 	using System.ServiceModel;
-	using Fenlalio.CommonLibrary.SOA.Utilities;
 	using AlneDex.CommonBusiness.Services.Contracts;
-	using AlneDex.CommonBusiness.Services.Contracts.Messages;
 
 
 	/// <summary>

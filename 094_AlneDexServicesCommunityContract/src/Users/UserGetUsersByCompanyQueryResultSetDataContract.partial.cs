@@ -4,7 +4,6 @@ namespace AlneDex.Services.Community.Contracts.Users
 	using System.Runtime.Serialization;
 	using System.ServiceModel;
 	using Fenlalio.CommonLibrary.SOA;
-	using Fenlalio.CommonLibrary.SOA.Utilities;
 	using AlneDex.CommonBusiness.Services.Contracts;
 
 	/// <summary>

@@ -1,25 +1,8 @@
 using System;
-using Fenlalio.CommonLibrary.Serialization;
 using System.ServiceModel.Channels;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.CommonContracts;
-using Fenlalio.Translator.CommonContracts;
-using Fenlalio.ReferenceData.CommonContracts;
-using Fenlalio.ReferenceData.Contracts;
-using AlneDex.Services.Impositions.Contracts;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Archive.Contracts;
-using Fenlalio.CommunitySimplified.CommonContracts;
-using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Actives.Contracts;
-using AlneDex.Services.Behaviour.Contracts;
-using AlneDex.Documents.Services.Contracts;
-using AlneDex.ExportedModel.Contracts;
-using AlneDex.CommonBusiness.Models;
-using AlneDex.CommonBusiness.CommonContracts;
-using AlneDex.Services.Community.Contracts.Contracts;
-using AlneDex.Services.Community.Contracts.Messages;
 namespace AlneDex.Services.Community.Contracts.Users
 {
     /// <summary>

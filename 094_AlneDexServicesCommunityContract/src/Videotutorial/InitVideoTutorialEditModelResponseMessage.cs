@@ -3,8 +3,7 @@ namespace AlneDex.Services.Community.Contracts.Videotutorial
     using System.CodeDom.Compiler;
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.SOA.Extended;
-    using Vortal.Translator.Services.Contracts.Core;
+    using Fenlalio.Translator.Services.Contracts.Core;
     using Generated = AlneDex.Services.Community.Contracts.Videotutorial.Generated;
     
     /// <summary>

@@ -1,5 +1,4 @@
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.QueryParameters;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.Videotutorial.Generated;

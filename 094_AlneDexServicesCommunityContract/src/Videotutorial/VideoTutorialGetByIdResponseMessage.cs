@@ -2,7 +2,6 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.Videotutorial.Generated;
-using Fenlalio.CommonLibrary.DB;
 using Fenlalio.CommonLibrary.Common;
 
 namespace AlneDex.Services.Community.Contracts.Videotutorial {

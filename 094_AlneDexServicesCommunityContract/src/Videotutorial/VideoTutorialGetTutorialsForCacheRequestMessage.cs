@@ -1,6 +1,5 @@
 using System.ServiceModel;
 using AlneDex.Services.Community.Contracts.Videotutorial.Generated;
-using Fenlalio.CommonLibrary.QueryParameters;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
 

@@ -9,7 +9,7 @@ using Fenlalio.CommonLibrary.Collections;
 namespace AlneDex.Services.Community.Contracts.Videotutorial
 {
 	/// <summary>
-	/// Represents a Vortal.CommonLibrary.Entities.DbEntities.Videotutorial.VideoTutorialUpdate data contract class.
+	/// Represents a Fenlalio.CommonLibrary.Entities.DbEntities.Videotutorial.VideoTutorialUpdate data contract class.
 	/// </summary>
 	[DataContract (Name="VideoTutorialUpdate", Namespace="http://www.alnedex.pt/community/Videotutorial")]  
 	[Serializable]

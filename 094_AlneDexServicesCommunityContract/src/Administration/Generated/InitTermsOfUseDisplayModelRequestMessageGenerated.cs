@@ -1,8 +1,6 @@
 namespace AlneDex.Services.Community.Contracts.Administration.Generated {
     using System;
-    using Fenlalio.CommonLibrary.CommonBusiness.ADO;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using StringSearchCondition = Fenlalio.CommonLibrary.Services.Contracts.Common.StringSearchCondition;
     using System.Runtime.Serialization;
     using System.ServiceModel;
     

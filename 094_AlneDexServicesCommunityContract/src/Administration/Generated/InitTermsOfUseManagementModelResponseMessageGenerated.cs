@@ -7,9 +7,6 @@ namespace AlneDex.Services.Community.Contracts.Administration.Generated
     using System.ServiceModel;
 
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.IO;
-    using Fenlalio.CommonLibrary.Projections;
-    using Fenlalio.CommonLibrary.Services.Contracts.DataProjection;
     using Fenlalio.CommonLibrary.SOA;
 
     #endregion

@@ -5,10 +5,7 @@ namespace AlneDex.Services.Community.Contracts.Administration.Generated
     using System;
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.DataTypes;
-    using Fenlalio.CommonLibrary.IO;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Var;
 
     #endregion
 

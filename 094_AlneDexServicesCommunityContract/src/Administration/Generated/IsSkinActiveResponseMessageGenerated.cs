@@ -6,8 +6,6 @@ namespace AlneDex.Services.Community.Contracts.Administration.Generated
     using System.Runtime.Serialization;
     using System.ServiceModel;
 
-    using Fenlalio.CommonLibrary.Projections;
-    using Fenlalio.CommonLibrary.Services.Contracts.DataProjection;
     using Fenlalio.CommonLibrary.SOA;
 
     #endregion

@@ -8,10 +8,7 @@ namespace AlneDex.Services.Community.Contracts.Administration.Generated
     using System.ServiceModel;
 
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.IO;
-    using Fenlalio.CommonLibrary.Projections;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.VunitSupport.DataMappings;
 
     #endregion
     /// <summary>

@@ -6,7 +6,6 @@ namespace AlneDex.Services.Community.Contracts.Administration.Generated
     using System.Runtime.Serialization;
     using System.ServiceModel;
 
-    using Fenlalio.CommonLibrary.IO;
     using Fenlalio.CommonLibrary.SOA;
 
     #endregion

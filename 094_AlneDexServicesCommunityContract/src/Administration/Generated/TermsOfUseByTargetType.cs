@@ -1,10 +1,7 @@
 using System;
-using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.SOA.Attributes;
 using System.ServiceModel;
 namespace AlneDex.Services.Community.Contracts.Administration.Generated
 {
@@ -83,11 +80,8 @@ namespace AlneDex.Services.Community.Contracts.Administration
     using System.ServiceModel;
     using System.Runtime.Serialization;    
 
-    using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;    
     using Fenlalio.CommonLibrary.SOA;    
-    using Fenlalio.CommonLibrary.Validation;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.SOA.Attributes;
     
     using AlneDex.Services.Community.Contracts.Administration.Generated;
 	

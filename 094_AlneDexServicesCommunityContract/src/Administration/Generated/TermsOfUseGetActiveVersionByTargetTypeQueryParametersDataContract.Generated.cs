@@ -4,7 +4,6 @@ namespace AlneDex.Services.Community.Contracts.Administration.Generated
 	using System;
 	using System.Runtime.Serialization;
 	using System.ServiceModel;
-	using Fenlalio.CommonLibrary.FaultHandling;
 
 	/// <summary>
 	/// Auto generated DataContractBase implementation for the defined

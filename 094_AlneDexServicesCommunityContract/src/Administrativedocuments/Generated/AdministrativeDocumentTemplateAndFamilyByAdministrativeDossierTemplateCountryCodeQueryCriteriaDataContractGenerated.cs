@@ -2,7 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Collections;using Fenlalio.CommonLibrary.Configuration;
+using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Services.Community.Contracts.Administrativedocuments.Generated
 {

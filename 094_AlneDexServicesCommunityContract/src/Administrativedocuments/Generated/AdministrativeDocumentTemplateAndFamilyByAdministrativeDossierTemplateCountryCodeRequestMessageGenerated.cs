@@ -3,8 +3,7 @@ using System.ServiceModel;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Collections;using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.SOA.Logging;
+using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Services.Community.Contracts.Administrativedocuments.Generated
 {

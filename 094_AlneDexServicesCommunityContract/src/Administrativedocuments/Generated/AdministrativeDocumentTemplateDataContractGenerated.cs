@@ -4,9 +4,6 @@ namespace AlneDex.Services.Community.Contracts.Administrativedocuments.Generated
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.SOA.Validation;
-    using AlneDex.Services.CommonBusiness.Contracts;
-    using AlneDex.Services.CommonBusiness.Contracts.Dictionaries;
     using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.CommonLibrary.Common;
 

@@ -3,11 +3,7 @@ namespace AlneDex.Services.Community.Contracts.Administrativedocuments.Generated
     using System;
     using System.Linq;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.SOA.Validation;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Collections.Specification;
-    using AlneDex.Services.CommonBusiness.Contracts;
-    using AlneDex.Services.CommonBusiness.Contracts.Dictionaries;
     using Fenlalio.ReferenceData.Services.Contracts;
     using System.Runtime.Serialization;
     using System.ServiceModel;

@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.ReferenceData.Services.Contracts.Messages.ResponseList;
 using System.ServiceModel;
 using System.Runtime.Serialization;
 

@@ -6,7 +6,7 @@ namespace AlneDex.Services.Community.Contracts.Administrativedocuments.Generated
     using System;
     using AlneDex.Services.Community.Contracts.Administration;
     using AlneDex.Services.Community.Contracts.Administrativedocuments;
-    using Vortal.ReferenceData.Services.Contracts.Core;
+    using Fenlalio.ReferenceData.Services.Contracts.Core;
 
     /// <summary>
     /// Response message wrapper for the <c>InitAdministrativeDocumentTemplateEditModel</c> member.<para />

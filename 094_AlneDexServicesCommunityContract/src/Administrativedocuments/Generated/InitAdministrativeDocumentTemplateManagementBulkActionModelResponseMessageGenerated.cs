@@ -247,7 +247,7 @@ namespace AlneDex.Services.Community.Contracts.Administrativedocuments.Generated
         /// <summary>
         /// Property <c>CustomQueryResult</c> contains the wrapped <c>CustomQueryResult</c> member.<para />
         /// </summary>
-        /// <seealso cref="Vortal.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract"/>
+        /// <seealso cref="Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract"/>
         [MessageBodyMember(Name = "CustomQueryResult", Namespace = "", Order = 12)]
         public Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract> CustomQueryResult
         {
@@ -260,7 +260,7 @@ namespace AlneDex.Services.Community.Contracts.Administrativedocuments.Generated
         /// <summary>
         /// Property <c>CustomQueryColumns</c> contains the wrapped <c>CustomQueryColumns</c> member.<para />
         /// </summary>
-        /// <seealso cref="Vortal.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract"/>
+        /// <seealso cref="Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract"/>
         [MessageBodyMember(Name = "CustomQueryColumns", Namespace = "", Order = 13)]
         public Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract> CustomQueryColumns
         {

@@ -9,8 +9,6 @@ namespace AlneDex.Services.Community.Contracts.Advertising.Generated
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Helpers;
-    using AlneDex.CommonBusiness.Services.Contracts.CommonTypes;
     using Fenlalio.ReferenceData.Services.Contracts;
     
     /// <summary>

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Contracts.AAA;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 namespace AlneDex.Services.Community.Contracts.Advertising.Generated

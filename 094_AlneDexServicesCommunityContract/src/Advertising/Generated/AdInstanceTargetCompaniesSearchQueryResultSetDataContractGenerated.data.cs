@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Compatibility;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 namespace AlneDex.Services.Community.Contracts.Advertising.Generated

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.SOA.Compatibility;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Compatibility;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 namespace AlneDex.Services.Community.Contracts.Advertising.Generated

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 
-using Fenlalio.CommonLibrary.Attributes;
-using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 

@@ -12,9 +12,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataValidation;
-using Fenlalio.CommonLibrary.ExceptionHandling;
-using Fenlalio.CommonLibrary.InstrumentationSupport;
 using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.Services.Community.Contracts.App.Generated
 {

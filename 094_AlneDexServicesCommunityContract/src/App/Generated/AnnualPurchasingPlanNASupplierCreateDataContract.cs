@@ -3,7 +3,6 @@ namespace AlneDex.Services.Community.Contracts.App.Generated {
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Utilities;
     
     
     /// <summary>
@@ -508,7 +507,6 @@ namespace AlneDex.Services.Community.Contracts.App {
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Utilities;
     
     
     /// <summary>

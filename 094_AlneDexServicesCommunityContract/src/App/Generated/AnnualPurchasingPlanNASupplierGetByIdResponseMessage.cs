@@ -4,8 +4,6 @@ namespace AlneDex.Services.Community.Contracts.App.Generated {
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Services.Contracts.SOA;
-    using Fenlalio.CommonLibrary.Utilities;
     
     
     /// <summary>
@@ -56,7 +54,6 @@ namespace AlneDex.Services.Community.Contracts.App.Generated {
 namespace AlneDex.Services.Community.Contracts.App {
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Services.Contracts.SOA;
     
     
     [System.ServiceModel.MessageContractAttribute()]

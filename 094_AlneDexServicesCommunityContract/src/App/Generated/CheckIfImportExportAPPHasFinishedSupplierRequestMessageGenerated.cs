@@ -2,8 +2,6 @@ using Models = AlneDex.Services.Community.Contracts.App;
 using System;
 using System.Runtime.Serialization;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Cache.Items;
-using Fenlalio.CommonLibrary.Cache.Manager;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary;
 namespace AlneDex.Services.Community.Contracts.App.Generated

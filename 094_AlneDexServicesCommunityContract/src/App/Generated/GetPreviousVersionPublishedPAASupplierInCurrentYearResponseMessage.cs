@@ -9,7 +9,6 @@ using WCF = System.ServiceModel;
 
 
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Exceptions;
 
 namespace AlneDex.Services.Community.Contracts.App.Generated {
   /// <summary>

@@ -14,13 +14,10 @@ using System.ServiceModel.Security;
 using System.Net.Security;
 using Fenlalio.CommonLibrary;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Management;
 using AlneDex.Services.Community.Contracts.SupportData;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.Translator.Services.Contracts.Translator;
-using Fenlalio.ReferenceData.Services.Contracts.MasterData;
 
 namespace AlneDex.Services.Community.Contracts.App.Generated
 {

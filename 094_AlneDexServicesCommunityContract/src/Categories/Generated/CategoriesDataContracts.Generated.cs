@@ -4,12 +4,9 @@ namespace AlneDex.Services.Community.Contracts.Categories.Generated
     using System.Runtime.Serialization;
 
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.SOA.Json;
-    using Fenlalio.CommonLibrary.SOA.ServiceContracts;
 
-    using Vortal.ReferenceData.Services.Contracts.Core;
+    using Fenlalio.ReferenceData.Services.Contracts.Core;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
     /// <summary>

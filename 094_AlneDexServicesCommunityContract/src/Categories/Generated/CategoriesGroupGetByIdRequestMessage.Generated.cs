@@ -1,13 +1,8 @@
 using System;
 using System.ServiceModel;
 using System.Runtime.Serialization;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Common.ErrorHandling;
-using Fenlalio.CommonLibrary.Common.ErrorHandling.BaseCodeMessage;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Errors;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.ReferenceData.Services.Contracts.Translation;
 
 namespace AlneDex.Services.Community.Contracts.Categories.Generated
 {

@@ -2,11 +2,7 @@ using System;
 using System.ServiceModel;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.ReferenceData.Services.Contracts.Translation;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Common.ErrorHandling;
-using Fenlalio.CommonLibrary.Common.ErrorHandling.BaseCodeMessage;
 
 namespace AlneDex.Services.Community.Contracts.Categories.Generated
 {

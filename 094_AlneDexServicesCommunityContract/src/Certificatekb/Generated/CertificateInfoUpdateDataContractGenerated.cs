@@ -2,8 +2,6 @@ using System;
 using System.ServiceModel;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.Translator.Common;
-using AlneDex.CommonBusiness.Common;
 using AlneDex.Services.Community.Contracts.Certificatekb;
 
 namespace AlneDex.Services.Community.Contracts.Certificatekb.Generated

@@ -2,13 +2,8 @@ using System;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.MessageHeaders;
 using Fenlalio.CommonLibrary;
-using Fenlalio.ReferenceData.Contracts;
-using fupl = Fenlalio.ReferenceData.Contracts.Files.UploadedFiles;
-using AlneDex.CommonBusiness.Contracts;
 using System.Linq;
-using Trl = Fenlalio.Translator.Contracts;
 
 namespace AlneDex.Services.Community.Contracts.Certificatekb.Generated
 {

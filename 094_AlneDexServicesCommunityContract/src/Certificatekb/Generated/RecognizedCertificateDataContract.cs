@@ -2,7 +2,7 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb.Generated
 {
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using System.ComponentModel;using Vortal.Translator.Services.Contracts;using Vortal.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;using Fenlalio.CommonLibrary.Authorization;
+    using System.ComponentModel;using Fenlalio.Translator.Services.Contracts;using Fenlalio.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;
 
     using System;
     using System.Runtime.Serialization;
@@ -728,7 +728,7 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb
 {
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using System.ComponentModel;using Vortal.Translator.Services.Contracts;using Vortal.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;using Fenlalio.CommonLibrary.Authorization;
+    using System.ComponentModel;using Fenlalio.Translator.Services.Contracts;using Fenlalio.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;
 
     using System;
     using System.Runtime.Serialization;
@@ -750,7 +750,7 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb.Generated
 {
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using System.ComponentModel;using Vortal.Translator.Services.Contracts;using Vortal.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;using Fenlalio.CommonLibrary.Authorization;
+    using System.ComponentModel;using Fenlalio.Translator.Services.Contracts;using Fenlalio.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;
 
     using System;
     using System.Runtime.Serialization;
@@ -821,7 +821,7 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb
 {
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using System.ComponentModel;using Vortal.Translator.Services.Contracts;using Vortal.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;using Fenlalio.CommonLibrary.Authorization;
+    using System.ComponentModel;using Fenlalio.Translator.Services.Contracts;using Fenlalio.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;
 
     using System;
     using System.Runtime.Serialization;
@@ -856,7 +856,7 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb.Generated
 {
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using System.ComponentModel;using Vortal.Translator.Services.Contracts;using Vortal.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;using Fenlalio.CommonLibrary.Authorization;
+    using System.ComponentModel;using Fenlalio.Translator.Services.Contracts;using Fenlalio.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;
 
     using System;
     using System.Runtime.Serialization;
@@ -892,7 +892,7 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb
 {
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using System.ComponentModel;using Vortal.Translator.Services.Contracts;using Vortal.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;using Fenlalio.CommonLibrary.Authorization;
+    using System.ComponentModel;using Fenlalio.Translator.Services.Contracts;using Fenlalio.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;
 
     using System;
     using System.Runtime.Serialization;
@@ -909,7 +909,7 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb.Generated
 {
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using System.ComponentModel;using Vortal.Translator.Services.Contracts;using Vortal.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;using Fenlalio.CommonLibrary.Authorization;
+    using System.ComponentModel;using Fenlalio.Translator.Services.Contracts;using Fenlalio.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;
 
     using System;
     using System.Runtime.Serialization;
@@ -1037,7 +1037,7 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb
 {
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using System.ComponentModel;using Vortal.Translator.Services.Contracts;using Vortal.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;using Fenlalio.CommonLibrary.Authorization;
+    using System.ComponentModel;using Fenlalio.Translator.Services.Contracts;using Fenlalio.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;
 
     using System;
     using System.Runtime.Serialization;
@@ -1065,7 +1065,7 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb.Generated
 {
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using System.ComponentModel;using Vortal.Translator.Services.Contracts;using Vortal.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;using Fenlalio.CommonLibrary.Authorization;
+    using System.ComponentModel;using Fenlalio.Translator.Services.Contracts;using Fenlalio.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;
 
     using System;
     using System.Runtime.Serialization;
@@ -1192,7 +1192,7 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb
 {
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using System.ComponentModel;using Vortal.Translator.Services.Contracts;using Vortal.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;using Fenlalio.CommonLibrary.Authorization;
+    using System.ComponentModel;using Fenlalio.Translator.Services.Contracts;using Fenlalio.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;
 
     using System;
     using System.Runtime.Serialization;
@@ -1210,7 +1210,7 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb.Generated
 {
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using System.ComponentModel;using Vortal.Translator.Services.Contracts;using Vortal.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;using Fenlalio.CommonLibrary.Authorization;
+    using System.ComponentModel;using Fenlalio.Translator.Services.Contracts;using Fenlalio.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;
 
     using System;
     using System.Runtime.Serialization;
@@ -1265,7 +1265,7 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb
 {
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using System.ComponentModel;using Vortal.Translator.Services.Contracts;using Vortal.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;using Fenlalio.CommonLibrary.Authorization;
+    using System.ComponentModel;using Fenlalio.Translator.Services.Contracts;using Fenlalio.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;
 
     using System;
     using System.Runtime.Serialization;
@@ -1283,7 +1283,7 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb.Generated
 {
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using System.ComponentModel;using Vortal.Translator.Services.Contracts;using Vortal.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;using Fenlalio.CommonLibrary.Authorization;
+    using System.ComponentModel;using Fenlalio.Translator.Services.Contracts;using Fenlalio.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;
 
     using System;
     using System.Runtime.Serialization;
@@ -1334,7 +1334,7 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb
 {
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using System.ComponentModel;using Vortal.Translator.Services.Contracts;using Vortal.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;using Fenlalio.CommonLibrary.Authorization;
+    using System.ComponentModel;using Fenlalio.Translator.Services.Contracts;using Fenlalio.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;
 
     using System;
     using System.Runtime.Serialization;
@@ -1352,7 +1352,7 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb.Generated
 {
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using System.ComponentModel;using Vortal.Translator.Services.Contracts;using Vortal.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;using Fenlalio.CommonLibrary.Authorization;
+    using System.ComponentModel;using Fenlalio.Translator.Services.Contracts;using Fenlalio.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;
 
     using System;
     using System.Runtime.Serialization;
@@ -1422,7 +1422,7 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb
 {
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using System.ComponentModel;using Vortal.Translator.Services.Contracts;using Vortal.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;using Fenlalio.CommonLibrary.Authorization;
+    using System.ComponentModel;using Fenlalio.Translator.Services.Contracts;using Fenlalio.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;
 
     using System;
     using System.Runtime.Serialization;
@@ -1453,7 +1453,7 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb.Generated
 {
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using System.ComponentModel;using Vortal.Translator.Services.Contracts;using Vortal.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;using Fenlalio.CommonLibrary.Authorization;
+    using System.ComponentModel;using Fenlalio.Translator.Services.Contracts;using Fenlalio.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;
 
     using System;
     using System.Runtime.Serialization;
@@ -1504,7 +1504,7 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb
 {
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using System.ComponentModel;using Vortal.Translator.Services.Contracts;using Vortal.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;using Fenlalio.CommonLibrary.Authorization;
+    using System.ComponentModel;using Fenlalio.Translator.Services.Contracts;using Fenlalio.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;
 
     using System;
     using System.Runtime.Serialization;
@@ -1521,7 +1521,7 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb.Generated
 {
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using System.ComponentModel;using Vortal.Translator.Services.Contracts;using Vortal.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;using Fenlalio.CommonLibrary.Authorization;
+    using System.ComponentModel;using Fenlalio.Translator.Services.Contracts;using Fenlalio.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;
 
     using System;
     using System.Runtime.Serialization;
@@ -1666,7 +1666,7 @@ namespace AlneDex.Services.Community.Contracts.Certificatekb
 {
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using System.ComponentModel;using Vortal.Translator.Services.Contracts;using Vortal.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;using Fenlalio.CommonLibrary.Authorization;
+    using System.ComponentModel;using Fenlalio.Translator.Services.Contracts;using Fenlalio.ReferenceData.Services.Contracts;using AlneDex.CommonBusiness.Services.Contracts;
 
     using System;
     using System.Runtime.Serialization;

@@ -4,7 +4,6 @@ namespace AlneDex.Services.Community.Contracts.Common.Generated
     using System.Runtime.Serialization;
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>

@@ -3,7 +3,6 @@ namespace AlneDex.Services.Community.Contracts.Common.Generated
     using System;
     using System.Runtime.Serialization;
     using System.ServiceModel;
-    using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.BusinessContracts.Generated;
 
 namespace AlneDex.Services.Community.Contracts.Common.Generated
 {

@@ -3,13 +3,9 @@ using System.ServiceModel;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Validation;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
-using Fenlalio.ReferenceData.Services.Contracts.Security.ACLs;
-using Fenlalio.CommonLibrary.SOA.Core;
 using AlneDex.Services.Community.Contracts.Common;
 
 // SDP comment BEGIN auto-generated-namespace

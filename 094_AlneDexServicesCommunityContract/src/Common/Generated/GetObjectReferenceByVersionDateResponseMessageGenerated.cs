@@ -1,24 +1,13 @@
 namespace AlneDex.Services.Community.Contracts.Common.Generated {
-    using Fenlalio.CommonLibrary.Exceptions;
     using AlneDex.Services.Community.Contracts;
-    using Fenlalio.CommonLibrary.Serialization;
-    using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.SOA;
     using System;
     using System.ServiceModel.Channels;
     using System.Data.Common;
     using System.Linq.Expressions;
-    using Fenlalio.CommonLibrary.DataBaseOperations;
     using AlneDex.Services.Community.Contracts.Common;
-    using Fenlalio.CommonLibrary.Auditing;
     using System.Xml.Serialization;
-    using Fenlalio.CommonLibrary.Auditing.Infrastructure;
-    using Fenlalio.CommonLibrary.ExtensionMethods;
     using System.Data.SqlClient;
-    using Fenlalio.CommonLibrary.MSTranslator;
-    using Fenlalio.ReferenceData.Entities;
-    using Fenlalio.CommonLibrary.SOA.Serialization;
-    using AlneDex.BusinessLibrary.Community.BusinessLogic;
     using System.Runtime.Serialization;
     
     

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.Common;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.SOA.FileAttachments;
 
 namespace AlneDex.Services.Community.Contracts.Common.Generated
 {

@@ -3,8 +3,6 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.Translator.Services.Contracts.Common;
-using AlneDex.CommonBusiness.Services.Contracts.Common.Generated;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.Services.Contracts;
 

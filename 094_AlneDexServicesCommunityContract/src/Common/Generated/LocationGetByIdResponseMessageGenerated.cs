@@ -3,7 +3,6 @@ using System.ServiceModel;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.Common;
-using Fenlalio.CommonLibrary.SOA.FileAttachments;
 
 namespace AlneDex.Services.Community.Contracts.Common.Generated
 {

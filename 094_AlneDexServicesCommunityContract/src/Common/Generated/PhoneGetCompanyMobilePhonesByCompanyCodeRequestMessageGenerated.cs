@@ -5,7 +5,6 @@ namespace AlneDex.Services.Community.Contracts.Common.Generated
 	using System.ServiceModel;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.SOA;
-	using AlneDex.Services.Community.Contracts.Business;
 	using AlneDex.Services.Community.Contracts.Common;
 	
 	[MessageContractAttribute()]

@@ -4,7 +4,6 @@ using System.ServiceModel.Activation;
 using System.Runtime.Serialization;
 using System.Diagnostics.CodeAnalysis;
 
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Services.Community.Contracts.Common.Generated

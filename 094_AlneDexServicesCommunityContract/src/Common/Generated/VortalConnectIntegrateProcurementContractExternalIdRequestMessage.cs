@@ -3,10 +3,8 @@ namespace AlneDex.Services.Community.Contracts.Common.Generated
     using AlneDex.Services.Community.Contracts;
     using AlneDex.CommonBusiness.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Vortal.Lexicons.Services.Contracts;
-    using Vortal.Notification.Services.Contracts;
-    using Vortal.ReferenceData.Services.Contracts;
-    using Vortal.Translator.Services.Contracts;
+    using Fenlalio.ReferenceData.Services.Contracts;
+    using Fenlalio.Translator.Services.Contracts;
     using System.ServiceModel;
     using System.Runtime.Serialization;
     using System;

@@ -3,8 +3,6 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 
-using AlneDex.Services.Community.Contracts.Base;
-using AlneDex.Services.Community.Enums;
 
 namespace AlneDex.Services.Community.Contracts.Companies.Generated
 {

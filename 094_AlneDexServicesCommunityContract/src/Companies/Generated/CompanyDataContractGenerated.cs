@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.ReferenceData.Common;
 
 namespace AlneDex.Services.Community.Contracts.Companies.Generated
 {

@@ -6,7 +6,6 @@ namespace AlneDex.Services.Community.Contracts.Companies.Generated
     using AlneDex.Services.Community.Contracts.Common;    
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Services.Contracts.AuditSearch;
 
     /// <summary>
     /// Class provided partial  customization.

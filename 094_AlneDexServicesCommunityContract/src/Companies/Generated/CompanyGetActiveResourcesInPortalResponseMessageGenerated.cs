@@ -6,8 +6,6 @@ namespace AlneDex.Services.Community.Contracts.Companies.Generated
     using AlneDex.Services.Community.Contracts.Common;    
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Services.Contracts.AuditSearch;
-	using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 
     /// <summary>
     /// Class provided partial  customization.

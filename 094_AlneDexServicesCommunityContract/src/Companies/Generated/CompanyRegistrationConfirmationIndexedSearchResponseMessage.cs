@@ -2,7 +2,6 @@ namespace AlneDex.Services.Community.Contracts.Companies.Generated
 {
     using System;
     using System.ServiceModel;
-    using Fenlalio.CommonLibrary.Serialization;
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.SOA;

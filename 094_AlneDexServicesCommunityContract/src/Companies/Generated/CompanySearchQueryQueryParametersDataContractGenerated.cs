@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Services.Community.Contracts.Companies.Generated

@@ -4,7 +4,6 @@ using System.ServiceModel;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Controllers;
 
 namespace AlneDex.Services.Community.Contracts.Companies.Generated
 {

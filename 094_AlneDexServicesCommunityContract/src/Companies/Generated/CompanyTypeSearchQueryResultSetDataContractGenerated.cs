@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Validators.Contracts;
-using Fenlalio.CommonLibrary.SOA.Validators;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace AlneDex.Services.Community.Contracts.Companies.Generated

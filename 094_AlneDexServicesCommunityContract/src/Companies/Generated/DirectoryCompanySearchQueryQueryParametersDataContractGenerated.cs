@@ -4,7 +4,6 @@ namespace AlneDex.Services.Community.Contracts.Companies.Generated
     using AlneDex.Services.Community.Contracts;
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Exceptions;
     using CL = Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.Collections;
     using System.Runtime.Serialization;

@@ -1,10 +1,7 @@
 namespace AlneDex.Services.Community.Contracts.Companies.Generated
 {
     using System;
-    using AlneDex.Services.Community.Exceptions;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.Community.Contracts.Exceptions;
-    using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.SOA;
     using System.ServiceModel;
     using System.Runtime.Serialization;

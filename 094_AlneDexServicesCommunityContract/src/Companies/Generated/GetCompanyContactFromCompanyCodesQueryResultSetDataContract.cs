@@ -2,11 +2,8 @@ using System;
 using System.Linq;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Criterion;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Utilities;
-using Fenlalio.CommonLibrary.Context;
 using System.Web;
 
 namespace AlneDex.Services.Community.Contracts.Companies.Generated
@@ -16,11 +13,8 @@ namespace AlneDex.Services.Community.Contracts.Companies.Generated
     using System.Linq;
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Criterion;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services;
-    using Fenlalio.CommonLibrary.Utilities;
-    using Fenlalio.CommonLibrary.Context;
     using System.Web;
     
     #endregion
@@ -298,11 +292,8 @@ namespace AlneDex.Services.Community.Contracts.Companies
     using System.Linq;
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Criterion;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services;
-    using Fenlalio.CommonLibrary.Utilities;
-    using Fenlalio.CommonLibrary.Context;
     using System.Web;
     #endregion
 

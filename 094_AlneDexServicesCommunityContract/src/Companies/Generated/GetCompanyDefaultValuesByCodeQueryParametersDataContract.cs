@@ -1,11 +1,8 @@
 using System;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Criterion;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Utilities;
-using Fenlalio.CommonLibrary.Context;
 using System.Web;
 
 namespace AlneDex.Services.Community.Contracts.Companies.Generated
@@ -14,11 +11,8 @@ namespace AlneDex.Services.Community.Contracts.Companies.Generated
     using System;
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Criterion;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services;
-    using Fenlalio.CommonLibrary.Utilities;
-    using Fenlalio.CommonLibrary.Context;
     using System.Web;
     
     #endregion
@@ -90,11 +84,8 @@ namespace AlneDex.Services.Community.Contracts.Companies
     using System;
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Criterion;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services;
-    using Fenlalio.CommonLibrary.Utilities;
-    using Fenlalio.CommonLibrary.Context;
     using System.Web;
     #endregion
 

@@ -1,7 +1,6 @@
 using System;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Utilities;
 using System.Runtime.Serialization;
 
 namespace AlneDex.Services.Community.Contracts.Companies.Generated
@@ -85,7 +84,6 @@ namespace AlneDex.Services.Community.Contracts.Companies
     using System;
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Utilities;
     using System.Runtime.Serialization;    
 
     #endregion

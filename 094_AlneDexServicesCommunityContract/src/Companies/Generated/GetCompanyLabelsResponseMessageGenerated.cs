@@ -2,7 +2,6 @@ namespace AlneDex.Services.Community.Contracts.Companies.Generated
 {
     using System;
     using System.Xml.Serialization;
-    using Fenlalio.Translator.Core.Services.Contracts;
     using System.Runtime.Serialization;
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.SOA;

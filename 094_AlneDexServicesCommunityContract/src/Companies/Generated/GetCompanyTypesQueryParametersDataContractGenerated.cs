@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Services.Community.Contracts.Generated;
 namespace AlneDex.Services.Community.Contracts.Companies.Generated {
 	[DataContract(Namespace = "http://www.alnedex.example/community/Companies")]
 	[Serializable()]

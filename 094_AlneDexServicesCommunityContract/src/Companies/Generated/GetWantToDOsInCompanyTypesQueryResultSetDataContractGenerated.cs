@@ -3,11 +3,7 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.ServiceModel.Web;
-using Fenlalio.CommonLibrary.Core.Context.Selectors;
-using Fenlalio.CommonLibrary.Core.SecurityServices;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Utilities.ValidationService;
 using AlneDex.Services.Community.Contracts.Companies;
 
 namespace AlneDex.Services.Community.Contracts.Companies.Generated

@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.SOA;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Persistency;
 using System.Runtime.Serialization;
 using AlneDex.Services.Community.Contracts.Interests;
 

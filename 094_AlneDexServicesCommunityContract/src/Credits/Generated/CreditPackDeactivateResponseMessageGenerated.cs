@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Translator;
 
 
 namespace AlneDex.Services.Community.Contracts.Credits.Generated

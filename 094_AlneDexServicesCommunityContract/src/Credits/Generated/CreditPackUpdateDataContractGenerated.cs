@@ -4,8 +4,6 @@ namespace AlneDex.Services.Community.Contracts.Credits.Generated
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.SOA;
-    using Vortal.Translator.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
 
 
     /// <summary>

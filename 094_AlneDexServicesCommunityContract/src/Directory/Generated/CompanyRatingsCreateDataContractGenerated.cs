@@ -4,9 +4,7 @@ using System;
 using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using System.ServiceModel;
-using AlneDex.Services.CommonBusiness.Contracts;
 using AlneDex.Services.Community.Contracts.Companies;
-using Fenlalio.Reference.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 
 namespace AlneDex.Services.Community.Contracts.Directory.Generated {

@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.DataTypes;
 using System.Runtime.Serialization; 
 using Fenlalio.CommonLibrary;
 

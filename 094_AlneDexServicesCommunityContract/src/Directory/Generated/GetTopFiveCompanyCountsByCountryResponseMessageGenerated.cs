@@ -2,7 +2,6 @@ using System;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.DataTypes;
 using System.Runtime.Serialization; 
 
 namespace AlneDex.Services.Community.Contracts.Directory.Generated

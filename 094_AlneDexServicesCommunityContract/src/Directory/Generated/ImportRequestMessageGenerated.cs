@@ -2,9 +2,6 @@ using System;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Exceptions.ExceptionCodes;
-using Fenlalio.CommonLibrary.Security;
 using System.Runtime.Serialization; 
 
 namespace AlneDex.Services.Community.Contracts.Directory.Generated

@@ -4,7 +4,6 @@ namespace AlneDex.Services.Community.Contracts.Directory.Generated
     using System.Runtime.Serialization;
     using System;
     using System.ServiceModel;
-    using Fenlalio.CommonLibrary.Services.Common;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     

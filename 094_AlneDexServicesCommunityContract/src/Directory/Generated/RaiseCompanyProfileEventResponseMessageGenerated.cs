@@ -4,16 +4,6 @@ using Fenlalio.CommonLibrary.SOA;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.Identity;
-using Fenlalio.CommonLibrary.Services.Contracts.Oauth;
-using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
-using Fenlalio.CommonLibrary.Services.Contracts.Identity.Oauth;
-using Fenlalio.CommonLibrary.Services.Contracts.Governments;
-using Fenlalio.CommonLibrary.Services.Contracts.Identity.Authentications;
-using Fenlalio.Translator.Services.Contracts.reqSpecifications;
-using Fenlalio.CommonLibrary.Services.Contracts.Workflows;
-using Fenlalio.CommonLibrary.Services.Contracts.Identity.Validations;
-using Fenlalio.Translator.Services.Contracts.RequestSpecifications; 
 namespace AlneDex.Services.Community.Contracts.Directory.Generated{
 	[MessageContractAttribute()]
 	public partial class RaiseCompanyProfileEventResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, IExtensibleDataObject {

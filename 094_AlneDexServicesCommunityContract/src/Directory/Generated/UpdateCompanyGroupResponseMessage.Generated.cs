@@ -2,7 +2,6 @@ namespace AlneDex.Services.Community.Contracts.Directory.Generated
 {
     using AlneDex.Services.Community.Contracts.Companies;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Collections.Lists;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using System;

@@ -1,7 +1,6 @@
 namespace AlneDex.Services.Community.Contracts.Events.Generated
 {
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Collections.Lists;
     using Fenlalio.CommonLibrary.SOA;
     using System;
     using System.ServiceModel;

@@ -3,7 +3,6 @@
 namespace AlneDex.Services.Community.Contracts.Events.Generated
 {
 	using System;
-	using AlneDex.Services.Community.Types;
 	using Fenlalio.CommonLibrary.SOA;
 	using System.ServiceModel;
 	using System.Runtime.Serialization;

@@ -4,7 +4,6 @@ namespace AlneDex.Services.Community.Contracts.Events.Generated {
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Communications;
-    using AlneDex.Services.Community.Contracts.Reference;
     
     
     [System.Serializable()]

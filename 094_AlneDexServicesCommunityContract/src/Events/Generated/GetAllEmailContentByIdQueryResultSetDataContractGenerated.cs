@@ -4,9 +4,7 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Util;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Core;
 
 #endregion //Using Directives
 

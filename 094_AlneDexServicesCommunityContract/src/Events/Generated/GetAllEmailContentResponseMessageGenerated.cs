@@ -4,9 +4,7 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Xml.Serialization;
 
-using Fenlalio.CommonLibrary.Core;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Util;
 #endregion  //Using Directives
 
 namespace AlneDex.Services.Community.Contracts.Events.Generated

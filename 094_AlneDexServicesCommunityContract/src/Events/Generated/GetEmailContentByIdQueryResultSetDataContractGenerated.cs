@@ -1,7 +1,6 @@
 namespace AlneDex.Services.Community.Contracts.Events.Generated
 {
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Core;
     using System.Runtime.Serialization;
     using System;
 

@@ -7,10 +7,8 @@ using System;
 using Fenlalio.CommonLibrary.SOA;
 using System.ServiceModel;
 using System.Runtime.Serialization;
-using Fenlalio.CommonLibrary.Services.Contracts.CommonCriteria;
 using ServiceContractsNS = AlneDex.Services.Community.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
-using Fenlalio.CommonLibrary.SOA.RequestCat;
 
 namespace AlneDex.Services.Community.Contracts.Events.Generated
 {

@@ -7,14 +7,10 @@ using System;
 using Fenlalio.CommonLibrary.SOA;
 using System.ServiceModel;
 using System.Runtime.Serialization;
-using Fenlalio.CommonLibrary.Services.Contracts.CommonCriteria;
 using ServiceContractsNS = AlneDex.Services.Community.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
-using Fenlalio.CommonLibrary.SOA.ResponseCat;
-using Fenlalio.CommonLibrary.SOA.VisualList;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
-using Fenlalio.CommonLibrary.SOA.RequestCat;
 
 namespace AlneDex.Services.Community.Contracts.Events.Generated
 {

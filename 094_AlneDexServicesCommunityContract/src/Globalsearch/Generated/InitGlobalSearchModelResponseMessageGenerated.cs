@@ -4,8 +4,6 @@ namespace AlneDex.Services.Community.Contracts.Globalsearch.Generated
     using System.Runtime.Serialization;
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Extensions;
-    using Fenlalio.CommonLibrary.Logging;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
 

@@ -2,11 +2,9 @@ namespace AlneDex.Services.Community.Contracts.Help.Generated
 {
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Extensions;
     using System;
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Logging;
 
 
 

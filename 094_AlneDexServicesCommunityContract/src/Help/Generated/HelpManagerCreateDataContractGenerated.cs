@@ -3,8 +3,6 @@ namespace AlneDex.Services.Community.Contracts.Help.Generated
     using System;
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Extensions;
-    using Fenlalio.CommonLibrary.Logging;
     using Fenlalio.CommonLibrary.SOA;
 
 

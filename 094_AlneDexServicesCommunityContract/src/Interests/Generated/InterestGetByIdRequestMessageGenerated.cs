@@ -3,7 +3,6 @@ namespace AlneDex.Services.Community.Contracts.Interests.Generated
 	using System;
 	using System.Runtime.Serialization;
 	using System.ServiceModel;
-	using Fenlalio.CommonLibrary.Data;
 	using Fenlalio.CommonLibrary.SOA;
 
 	[MessageContract]

@@ -4,7 +4,6 @@ namespace AlneDex.Services.Community.Contracts.Interests.Generated
 	using System.Runtime.Serialization;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.SOA;
-	using Fenlalio.CommonLibrary.SOA.BatchNotifications;
 
 	/// <summary>
 	/// Contract to define the DataContract InterestProcedureProfileCreateDataContract

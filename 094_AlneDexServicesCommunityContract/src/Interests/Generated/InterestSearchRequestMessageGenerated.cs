@@ -2,7 +2,6 @@ namespace AlneDex.Services.Community.Contracts.Interests.Generated
 {
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.DataContracts;
     using System.ServiceModel;
     using System;
     
@@ -83,7 +82,6 @@ namespace AlneDex.Services.Community.Contracts.Interests
 {
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.DataContracts;
     using System.ServiceModel;
     using System;
     

@@ -2,8 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.General.RepositoryFramework;
-using Fenlalio.CommonLibrary.General.RepositoryFramework.CDBLibrary;
 using Fenlalio.CommonLibrary.SOA;
 using System.Xml.Serialization;
 

@@ -3,7 +3,6 @@ using System.ServiceModel;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Attributes;
 namespace AlneDex.Services.Community.Contracts.Operations.Generated { 
 #region Datacontracts
 

@@ -3,22 +3,13 @@ using System.ServiceModel;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Data;
-using Vortal.Translator.Services.Contracts;
-using Vortal.Translator.Services.Contracts.Core;
+using Fenlalio.Translator.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Base;
-using Fenlalio.CommonLibrary.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.Services.Contracts.Impl;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
-using Fenlalio.CommonLibrary.Services.Contracts.Aggregators;
-using Vortal.ReferenceData.Services.Contracts.Base;
-using Vortal.ReferenceData.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.Services.Contracts.Core.Base;
-using Vortal.ReferenceData.Services.Contracts.Exceptions;
-using Vortal.ReferenceData.Services.Contracts.Translatable;
+using Fenlalio.ReferenceData.Services.Contracts.Core;
 
 namespace AlneDex.Services.Community.Contracts.ReferenceData.Generated
 {

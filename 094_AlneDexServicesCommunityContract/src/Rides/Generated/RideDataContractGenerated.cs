@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Validators;
 using System.ServiceModel;
 using System.Runtime.Serialization;
 using System;

@@ -17,13 +17,8 @@ namespace AlneDex.Services.Community.Contracts.SimpleQuestionnaire.Generated
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Configuration;
-    using Vortal.ReferenceData.Services.Contracts;
-    using Vortal.Translator.Services.Contracts;
-    using Vortal.Translator.Services.Contracts.Organization;
-    using AlneDex.CommonBusiness.Services.Contracts.User;
-    using AlneDex.CommonBusiness.Services.Contracts.Document;
-    using AlneDex.CommonBusiness.Services.Contracts.Community;
+    using Fenlalio.ReferenceData.Services.Contracts;
+    using Fenlalio.Translator.Services.Contracts;
 
     /// <summary>
     /// Request message for a lookup by unique identifier, with an optional flag for audit fields.

@@ -33,7 +33,7 @@ namespace AlneDex.Services.Community.Contracts.SimpleQuestionnaire.Generated
         private global::System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
 
         /// <summary>
-        /// Gets or sets the Response Body Data of type global::Vortal.CommonLibrary.SOA.CustomListDataContract`AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionGroupDataContract..
+        /// Gets or sets the Response Body Data of type global::Fenlalio.CommonLibrary.SOA.CustomListDataContract`AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionGroupDataContract..
         /// If the output parameter of the service has the same name as CurrentQuestionnaireGroups then its
         /// model type will be managed by this property.
         /// </summary>

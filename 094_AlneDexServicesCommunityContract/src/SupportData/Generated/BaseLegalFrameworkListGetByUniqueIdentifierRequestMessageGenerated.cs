@@ -7,7 +7,6 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.SOA;
     using AlneDex.Services.Community.Contracts.SupportData;
-    using Fenlalio.CommonLibrary.Services.Contracts.Utilities;
      
     #endregion
 

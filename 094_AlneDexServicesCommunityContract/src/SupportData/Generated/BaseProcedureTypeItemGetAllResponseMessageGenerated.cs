@@ -6,7 +6,6 @@ using System.Linq;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.ServiceModel.Web;
-using NPoco;
 using System.ComponentModel.DataAnnotations;
 
 using Fenlalio.CommonLibrary.SOA;

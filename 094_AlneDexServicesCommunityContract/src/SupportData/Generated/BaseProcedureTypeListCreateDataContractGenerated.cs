@@ -5,9 +5,7 @@ using System.Xml.Schema;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 using System.ServiceModel.Web;
-using NPoco;
 using System.ComponentModel.DataAnnotations;
-using Fenlalio.CommonLibrary.Common.Enum;
 
 
 using Fenlalio.CommonLibrary.SOA;

@@ -4,12 +4,6 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     using System.ServiceModel;
     using System;    
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.SOA.VersioningPolicy;
-    using Fenlalio.CommonLibrary.Common.OperationContracts;
-    using Fenlalio.CommonLibrary.Common.Domain;
-    using Fenlalio.CommonLibrary.Common.Validation;
-    using Fenlalio.ReferenceData.Contracts.Generated;
-    using Fenlalio.ReferenceData.Contracts.SupportData.Generated;
 
 	/// <summary>
 	/// File generated.

@@ -2,7 +2,6 @@ using System;
 using System.ServiceModel;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Common.Serialization;
 
 namespace AlneDex.Services.Community.Contracts.SupportData.Generated
 {

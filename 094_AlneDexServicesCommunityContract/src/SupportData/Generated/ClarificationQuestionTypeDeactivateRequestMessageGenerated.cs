@@ -10,17 +10,10 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
 
 	using Fenlalio.CommonLibrary.Common;
 
-	using Fenlalio.CommonLibrary.Resources.Serialization;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
-	using Fenlalio.Translator.Services.Contracts.Common;
-	using Fenlalio.Translator.Services.Contracts.Common.Detail;
 
-	using Fenlalio.ReferenceData.Services.Contracts.Common;
-	using Fenlalio.ReferenceData.Services.Contracts.Common.Detail;
 
-	using AlneDex.CommonBusiness.Services.Contracts.Common;
-	using AlneDex.CommonBusiness.Services.Contracts.Common.Detail;
 	#endregion
 
 	/// <summary>

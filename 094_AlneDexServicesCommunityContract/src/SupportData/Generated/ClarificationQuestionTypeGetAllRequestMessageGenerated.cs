@@ -8,14 +8,9 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
 
 	using Fenlalio.CommonLibrary.SOA;
 
-	using Fenlalio.CommonLibrary.Resources.Serialization;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
-	using Fenlalio.Translator.Services.Contracts.Common;
-	using Fenlalio.Translator.Services.Contracts.Common.Detail;
 
-	using Fenlalio.ReferenceData.Services.Contracts.Common;
-	using Fenlalio.ReferenceData.Services.Contracts.Common.Detail;
 	#endregion
 
 	/// <summary>

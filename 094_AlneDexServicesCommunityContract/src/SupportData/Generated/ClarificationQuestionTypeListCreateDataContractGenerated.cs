@@ -6,7 +6,6 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
 	using System.Xml.Serialization;
 	using System.ComponentModel;
 
-	using Common.Reflection;
 	using Common;
 
 	using System.Runtime.Serialization;
@@ -16,7 +15,6 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
 
 	using Fenlalio.CommonLibrary.Common;
 
-	using Fenlalio.CommonLibrary.Resources.Serialization;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
 	#endregion
 

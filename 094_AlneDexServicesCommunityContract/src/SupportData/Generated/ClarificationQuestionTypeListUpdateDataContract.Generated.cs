@@ -4,9 +4,6 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.SOA;
-    using AlneDex.CommonBusiness.Services.Contracts.Types;
-    using Fenlalio.ReferenceData.Services.Contracts.Types;
-    using Fenlalio.Translator.Services.Contracts.Types;
 
     /// <summary>
     /// The generated base carries every member; the partial-style subclass only adds the contract

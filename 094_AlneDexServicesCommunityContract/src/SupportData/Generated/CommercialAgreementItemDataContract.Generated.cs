@@ -4,9 +4,6 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.SOA;
-    using AlneDex.CommonBusiness.Services.Contracts.Types;
-    using Fenlalio.ReferenceData.Services.Contracts.Types;
-    using Fenlalio.Translator.Services.Contracts.Types;
 
     /// <summary>
     /// Read contract returned by the get operations; it also implements the common support data

@@ -4,9 +4,6 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.SOA;
-    using AlneDex.CommonBusiness.Services.Contracts.Types;
-    using Fenlalio.ReferenceData.Services.Contracts.Types;
-    using Fenlalio.Translator.Services.Contracts.Types;
 
     /// <summary>
     /// Update contract: the read contract's members plus VersionNumber for detecting conflicts.

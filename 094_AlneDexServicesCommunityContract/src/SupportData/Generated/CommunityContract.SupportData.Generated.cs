@@ -3,9 +3,7 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Tools;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Translator.Tools;
 using System.Xml.Serialization;
 
 

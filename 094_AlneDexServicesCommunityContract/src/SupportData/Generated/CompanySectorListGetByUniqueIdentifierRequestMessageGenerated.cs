@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using ConDataContracts = Fenlalio.CommonLibrary.Services.Contracts;
-using SystemExtensions = Fenlalio.CommonLibrary.Extensions;
 
 namespace AlneDex.Services.Community.Contracts.SupportData.Generated
 {

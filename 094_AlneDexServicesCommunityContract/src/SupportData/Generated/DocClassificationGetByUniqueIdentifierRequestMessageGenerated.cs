@@ -2,8 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
-using Fenlalio.Translator.Services.Contracts.Translator;
 
 using AlneDex.Services.Community.Contracts.SupportData;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.ComponentModel;
-using Fenlalio.Translator.Services.Contracts.Translator;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
 using Fenlalio.CommonLibrary.SOA;
 
 using AlneDex.Services.Community.Contracts.SupportData;

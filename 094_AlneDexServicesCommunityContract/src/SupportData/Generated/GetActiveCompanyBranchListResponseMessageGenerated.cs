@@ -4,7 +4,6 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.Serialization;
     using System.ServiceModel;
-    using Fenlalio.CommonLibrary.DAL;
     using Fenlalio.CommonLibrary.SOA;
     
 

@@ -4,7 +4,6 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     using System.Diagnostics.CodeAnalysis;
     using System.ServiceModel;
     using System.Runtime.Serialization;
-    using Fenlalio.CommonLibrary.DAL;
     using Fenlalio.CommonLibrary.SOA;
     
 

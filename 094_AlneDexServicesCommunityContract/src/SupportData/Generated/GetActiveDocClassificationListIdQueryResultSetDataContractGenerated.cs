@@ -3,7 +3,6 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     using System;
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.Serialization;
-    using Fenlalio.CommonLibrary.DAL;
     using Fenlalio.CommonLibrary.SOA;
     
 

@@ -2,9 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Rest;
-using Fenlalio.CommonLibrary.Rest.DataContracts;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.Collections;
 
 

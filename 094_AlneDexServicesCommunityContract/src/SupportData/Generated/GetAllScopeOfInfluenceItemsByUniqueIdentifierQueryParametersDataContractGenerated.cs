@@ -5,9 +5,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
     using System.Runtime.Serialization;
     using System.ServiceModel;
     using Fenlalio.CommonLibrary;
-    using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Utilities;
 
     using AlneDex.Services.Community.Contracts;
 

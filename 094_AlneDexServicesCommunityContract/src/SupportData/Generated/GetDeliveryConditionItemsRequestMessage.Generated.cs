@@ -1,7 +1,6 @@
     using System;
     using System.ServiceModel;
     using System.Runtime.Serialization;
-    using Fenlalio.CommonLibrary.Exception;
     using Fenlalio.CommonLibrary.SOA;
 	
 

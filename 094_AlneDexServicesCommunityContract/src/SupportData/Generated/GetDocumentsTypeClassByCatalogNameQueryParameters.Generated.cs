@@ -1,6 +1,5 @@
     using System;
     using System.Runtime.Serialization;
-    using Fenlalio.CommonLibrary.Exception;
     using Fenlalio.CommonLibrary.SOA;
 	
 

@@ -4,8 +4,6 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using VortalContracts = Fenlalio.CommonLibrary.SOA.Contracts;
-using Fenlalio.CommonLibrary.DataAccess;
 
 namespace AlneDex.Services.Community.Contracts.SupportData.Generated {
 	/// <summary>

@@ -3,8 +3,6 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.DomainValidator;
 
 //Default Name Space For Data Contract
 namespace AlneDex.Services.Community.Contracts.SupportData.Generated {

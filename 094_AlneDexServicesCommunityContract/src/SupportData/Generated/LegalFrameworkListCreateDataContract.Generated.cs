@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.CommonBusiness.Services.Contracts.CommonData;
 namespace AlneDex.Services.Community.Contracts.SupportData.Generated
 {
 	[DataContract(Namespace = "http://www.platform.example/community/SupportData")]

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.CommonBusiness.Services.Contracts.CommonData;
 using AlneDex.Services.Community.Contracts.SupportData;
 namespace AlneDex.Services.Community.Contracts.SupportData.Generated
 {

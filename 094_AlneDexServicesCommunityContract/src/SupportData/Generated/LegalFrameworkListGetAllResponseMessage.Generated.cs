@@ -2,8 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.CommonBusiness.Services.Contracts.CommonData;
-using AlneDex.Services.Community.Contracts.SupportData.Interfaces;
 namespace AlneDex.Services.Community.Contracts.SupportData.Generated
 {
 	[MessageContract()]

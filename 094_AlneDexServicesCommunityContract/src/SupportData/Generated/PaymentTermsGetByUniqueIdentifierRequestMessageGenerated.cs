@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Extended.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 

@@ -4,16 +4,9 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Contants;
-using Fenlalio.CommonLibrary.Common.Config;
-using Fenlalio.CommonLibrary.Common.Data;
-using Fenlalio.CommonLibrary.Common.Utils;
-using Fenlalio.CommonLibrary.Constants;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Serialization.Utils;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
 
 namespace AlneDex.Services.Community.Contracts.SupportData.Generated
 {

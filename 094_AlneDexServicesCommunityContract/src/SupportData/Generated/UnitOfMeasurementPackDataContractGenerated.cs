@@ -1,12 +1,8 @@
 using System;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataTypes;
-using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.SOA;
 using System.ComponentModel;
-using AlneDex.Services.Community.Contracts.Master;
-using AlneDex.Services.Community.Contracts.Procurement;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 

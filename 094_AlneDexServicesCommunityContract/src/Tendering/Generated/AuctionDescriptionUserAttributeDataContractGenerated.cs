@@ -5,7 +5,6 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated
   using System.ServiceModel;
   using System.Runtime.Serialization;
   using Fenlalio.CommonLibrary.Common;
-  using AlneDex.Services.CommunityBusiness.Interfaces.Common;
 
   /// <summary>
   /// Defines the AuctionDescriptionUserAttributeDataContract

@@ -4,10 +4,8 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated
   using Fenlalio.CommonLibrary.SOA;
   using System.ServiceModel;
   using System.Runtime.Serialization;
-  using Fenlalio.CommonLibrary.Security.Contracts;
   using Fenlalio.CommonLibrary.Common;
   using AlneDex.Services.Community.Contracts.Tendering;
-  using AlneDex.Services.CommunityBusiness.Interfaces.Common;
     
   /// <summary>
   /// Defines the AuctionDescriptionUserAttributeGetAllResponseMessage

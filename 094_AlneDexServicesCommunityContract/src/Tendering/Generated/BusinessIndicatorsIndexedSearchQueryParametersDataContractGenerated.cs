@@ -3,9 +3,7 @@ using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Utils;
 using Fenlalio.CommonLibrary.Collections;
 
 /// <summary>

@@ -2,14 +2,10 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated
 {
     using AlneDex.Services.Community.Contracts.Tendering;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Services.Contracts.Data;
     using System.Runtime.Serialization;
     using System.ServiceModel;
     using System;
-    using Vortal.Translator.Services.Contracts.Data;
-    using Vortal.ReferenceData.Services.Contracts.Data;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using AlneDex.CommonBusiness.Services.Contracts.Data;
 
     [MessageContract()]
     public partial class CUDModificationRejectionLogRequestMessageGenerated : RequestMessageDataContract, IExtensibleDataObject

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Common.Collections;
 using System.ServiceModel;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.SOA;

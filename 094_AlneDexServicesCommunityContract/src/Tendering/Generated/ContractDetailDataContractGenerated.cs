@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Common.Settings;
-using Fenlalio.CommonLibrary.TraceService;
 using AlneDex.CommonBusiness.Services.Contracts;
 
 using System.Runtime.Serialization;
@@ -12,7 +10,6 @@ using System;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using AlneDex.Services.Community.Contracts.WorkFlow;
 
 
 namespace AlneDex.Services.Community.Contracts.Tendering.Generated

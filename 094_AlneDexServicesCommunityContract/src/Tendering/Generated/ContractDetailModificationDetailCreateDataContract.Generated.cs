@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using AlneDex.CommonBusiness.Services.Contracts.Common;
 using System;
 using System.ServiceModel;
 using System.Runtime.Serialization;

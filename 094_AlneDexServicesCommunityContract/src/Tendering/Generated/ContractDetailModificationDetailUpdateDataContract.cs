@@ -4,8 +4,6 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
     using System;
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Community.Common;
-    using AlneDex.CommonBusiness.Services.Contracts.Community.Common;
 
     /// <summary>
     ///
@@ -490,7 +488,6 @@ namespace AlneDex.Services.Community.Contracts.Tendering {
     using System;
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Community.Common;
 
     /// <summary>
     ///

@@ -4,7 +4,6 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
     using System;
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Community.Common;
 
     /// <summary>
     ///
@@ -268,7 +267,6 @@ namespace AlneDex.Services.Community.Contracts.Tendering {
     using System;
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Community.Common;
 
     /// <summary>
     ///

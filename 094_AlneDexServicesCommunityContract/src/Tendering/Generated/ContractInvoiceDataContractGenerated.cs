@@ -2,21 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Contracts.Security;
-using Fenlalio.CommonLibrary.Services.Contracts.Processes;
-using Fenlalio.CommonLibrary.Services.Contracts.Navigation;
-using Fenlalio.CommonLibrary.Services.Contracts.Mail;
-using Fenlalio.CommonLibrary.Services.Contracts.Localization;
-using Fenlalio.CommonLibrary.Services.Contracts.ExternalOutput;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.EventQueue;
-using Fenlalio.CommonLibrary.Services.Contracts.Dashboard;
-using Fenlalio.CommonLibrary.Services.Contracts.Forms;
-using Fenlalio.CommonLibrary.Services.Contracts.AppConfigurations;
-using Fenlalio.Translator.Services.Contracts.Generic;
-using Fenlalio.ReferenceData.Services.Contracts.Generic;
-using AlneDex.CommonBusiness.Services.Contracts.Generic;
-using AlneDex.Services.Community.Contracts.Generic;
 using AlneDex.Services.Community.Contracts.Tendering;
 
 

@@ -4,13 +4,6 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Report;
-using Fenlalio.CommonLibrary.Services.Contracts.Summary;
-using Fenlalio.CommonLibrary.Services.Contracts.Audit;
-using Fenlalio.CommonLibrary.Services.Contracts.Specific;
-using Fenlalio.CommonLibrary.SearchEngineService.V50;
-using AlneDex.Services.Community.Contracts.Menu.Generated;
-using AlneDex.Services.Community.Contracts.Tools.Generated;
 using AlneDex.Services.Community.Contracts.Tendering.Generated;
 using AlneDex.Services.Community.Contracts.Directory.Generated;
 

@@ -5,8 +5,6 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Common.Extensions;
-    using AlneDex.Services.CommonBusiness.Contracts.Mail;
     
     
     /// <summary>

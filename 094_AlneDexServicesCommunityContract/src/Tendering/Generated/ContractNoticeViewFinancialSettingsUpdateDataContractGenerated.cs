@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.CustomException;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using AlneDex.Services.Community.Contracts.Tendering;

@@ -9,7 +9,6 @@ using AlneDex.Services.Community;
 using System.ServiceModel.Channels;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Companies;
-using ReferenceDataContract = Fenlalio.ReferenceData.Services.Contracts.ReferenceDataContract;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using AlneDex.CommonBusiness.Services.Contracts.Categories;
 

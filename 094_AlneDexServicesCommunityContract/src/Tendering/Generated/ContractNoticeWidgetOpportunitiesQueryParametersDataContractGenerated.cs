@@ -2,10 +2,8 @@ using System;
 using System.Runtime.Serialization;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Serializer;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.SOA.MTOM.Plugins;
 
 namespace AlneDex.Services.Community.Contracts.Tendering.Generated
 {

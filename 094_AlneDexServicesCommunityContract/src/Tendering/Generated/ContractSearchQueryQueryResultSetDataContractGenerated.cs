@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.MTOM.Plugins;
 
 namespace AlneDex.Services.Community.Contracts.Tendering.Generated
 {

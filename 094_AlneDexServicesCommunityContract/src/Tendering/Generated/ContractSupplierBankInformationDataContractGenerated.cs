@@ -2,9 +2,7 @@ using System;
 using System.Runtime.Serialization;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Serializer;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.MTOM.Plugins;
 
 namespace AlneDex.Services.Community.Contracts.Tendering.Generated
 {

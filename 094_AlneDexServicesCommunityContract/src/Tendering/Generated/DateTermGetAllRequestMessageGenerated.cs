@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Common.Collections;
 using System.ServiceModel;
 using System.Runtime.Serialization;
 

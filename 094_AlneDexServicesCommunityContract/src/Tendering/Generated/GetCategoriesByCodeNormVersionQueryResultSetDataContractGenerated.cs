@@ -4,16 +4,8 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Framework;
-using Fenlalio.CommonLibrary.FW;
-using Fenlalio.CommonLibrary.FW.Validation;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.FaultContracts;
-using Fenlalio.CommonLibrary.SystemData;
-using Vortal.ReferenceData.Services.Contracts;
-using Vortal.ReferenceData.Services.Contracts.Generic;
+using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.Services.Community.Contracts.Tendering;
 
 namespace AlneDex.Services.Community.Contracts.Tendering.Generated

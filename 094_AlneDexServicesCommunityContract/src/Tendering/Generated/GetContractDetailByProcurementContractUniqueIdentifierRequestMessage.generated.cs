@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Contracts.Translator; 
 
 namespace AlneDex.Services.Community.Contracts.Tendering.Generated
 {

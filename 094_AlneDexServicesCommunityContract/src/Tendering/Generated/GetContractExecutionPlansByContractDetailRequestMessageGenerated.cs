@@ -8,9 +8,8 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated
 	
 	using Fenlalio.CommonLibrary;
 	using Fenlalio.CommonLibrary.SOA;
-	using Fenlalio.CommonLibrary.Exceptions;
 	
-	using Vortal.Translator.Services.Contracts;
+	using Fenlalio.Translator.Services.Contracts;
 
 	/// <summary>
  	///  Returns a list of Plan Resume containing the number of plans associated with the given contract detail, and the state of the last delivery

@@ -8,7 +8,6 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated
 	
 	using Fenlalio.CommonLibrary;
 	using Fenlalio.CommonLibrary.SOA;
-	using Fenlalio.CommonLibrary.Exceptions;
 
 	/// <summary>
 	/// The response carries the result list in its body. The request and response classes pair up

@@ -8,9 +8,8 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated
 	
 	using Fenlalio.CommonLibrary;
 	using Fenlalio.CommonLibrary.SOA;
-	using Fenlalio.CommonLibrary.Exceptions;
 	
-	using Vortal.Translator.Services.Contracts;
+	using Fenlalio.Translator.Services.Contracts;
 
 	/// <summary>
  	///  Returns a list of Plan entities associated with the given procurement contract unique identifier

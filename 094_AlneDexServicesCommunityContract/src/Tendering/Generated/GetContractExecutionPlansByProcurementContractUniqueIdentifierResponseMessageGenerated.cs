@@ -8,7 +8,6 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated
 	
 	using Fenlalio.CommonLibrary;
 	using Fenlalio.CommonLibrary.SOA;
-	using Fenlalio.CommonLibrary.Exceptions;
 
 	/// <summary>
 	/// The result type here is ContractExecutionPlanDataContract, the full plan entity. It is not

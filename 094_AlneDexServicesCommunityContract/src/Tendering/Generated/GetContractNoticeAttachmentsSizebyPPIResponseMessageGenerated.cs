@@ -8,7 +8,6 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated
 	
 	using Fenlalio.CommonLibrary;
 	using Fenlalio.CommonLibrary.SOA;
-	using Fenlalio.CommonLibrary.Exceptions;
 
 	/// <summary>
 	/// The response body holds one result set object, which carries the total size.

@@ -3,12 +3,8 @@ using System.Data.SqlClient;
 using System.ServiceModel;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Support;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Runtime;
-using Fenlalio.CommonLibrary.DataContracts;
 using System.ServiceModel.Channels;
-using Fenlalio.CommonLibrary.SerializeService;
 using AlneDex.Services.Community.Contracts.Tendering;
 namespace AlneDex.Services.Community.Contracts.Tendering.Generated
 {

@@ -3,7 +3,6 @@
 using System;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.SOA;
-using Vortal.Translator.Services.Contract.Tendering;
 
 #endregion
 

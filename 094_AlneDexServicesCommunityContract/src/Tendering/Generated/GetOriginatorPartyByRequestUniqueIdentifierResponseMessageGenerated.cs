@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.SOA;
-using Vortal.Translator.Services.Contract.Tendering;
 
 #endregion
 

@@ -9,11 +9,8 @@ using AlneDex.Services.Community;
 using System.ServiceModel.Channels;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Companies;
-using ReferenceDataContract = Fenlalio.ReferenceData.Services.Contracts.ReferenceDataContract;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.Notifications;
-using Fenlalio.CommonLibrary.Services.Contracts.Download;
 using AlneDex.CommonBusiness.Services.Contracts;
 
 

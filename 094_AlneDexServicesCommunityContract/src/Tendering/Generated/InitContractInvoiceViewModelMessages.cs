@@ -4,10 +4,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.CommonBusiness.Contracts.DomainVO;
-using AlneDex.Services2.Module.Workflow;
-using AlneDex.Services2.Common;
-using AlneDex.Services.Community.Contracts.Lookup;
 using AlneDex.Services.Community.Contracts.Tendering;
 
 namespace AlneDex.Services.Community.Contracts.Tendering.Generated {

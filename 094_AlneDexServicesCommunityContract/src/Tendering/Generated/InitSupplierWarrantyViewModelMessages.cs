@@ -7,9 +7,7 @@ using System;
 using System.ServiceModel;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.Translator.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using AlneDex.CommonBusiness.Services.Contracts.Messages;
 
 #endregion Imports
 

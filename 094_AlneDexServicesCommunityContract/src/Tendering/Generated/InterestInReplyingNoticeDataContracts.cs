@@ -1,4 +1,3 @@
-using AlneDex.CommonBusiness.Contracts.DataContracts.ReferenceData;
 using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.Services.Community.Contracts.Tendering;
 using System;
@@ -6,10 +5,7 @@ using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.CommonBusiness.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Requests.Lists;
-using AlneDex.CommonBusiness.Services.Contracts.Requests.Publish;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.CommonBusiness.Services.Contracts.Requests;
 
 namespace AlneDex.Services.Community.Contracts.Tendering.Generated
 {

@@ -3,13 +3,11 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated
     using System;
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Web.Services;
     using System.ServiceModel;
         using Fenlalio.CommonLibrary.Services.Contracts;
-        using Vortal.Translator.Services.Contracts;
-        using Vortal.ReferenceData.Services.Contracts;
+        using Fenlalio.Translator.Services.Contracts;
+        using Fenlalio.ReferenceData.Services.Contracts;
         using AlneDex.CommonBusiness.Services.Contracts;
     
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.tendering.example/community/Tendering")]
@@ -344,7 +342,6 @@ namespace AlneDex.Services.Community.Contracts.Tendering
     using System;
     using System.Runtime.Serialization;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using AlneDex.Services.Community.Contracts.Common;

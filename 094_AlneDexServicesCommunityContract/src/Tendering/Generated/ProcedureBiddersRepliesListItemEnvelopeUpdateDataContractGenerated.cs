@@ -5,12 +5,8 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated
 	using System.ServiceModel;
 	using System.ServiceModel.Description;
 	
-	using AlneDex.Services.Community.Contracts.New;
 	using AlneDex.Services.Community.Contracts.Tendering;
-	using AlneDex.Commons.Helpers;
 	using Fenlalio.CommonLibrary.SOA;
-	using Vortal.SOA.Core.Bus.Contracts;
-	using Fenlalio.CommonLibrary.Validators;
 		
 	[System.Serializable]
 	[System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.alnedex.pt/community/Tendering")]

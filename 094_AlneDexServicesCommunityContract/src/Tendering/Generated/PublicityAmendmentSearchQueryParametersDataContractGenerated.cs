@@ -1,8 +1,6 @@
 using  System;
 using  System.Runtime.Serialization;
 using  Fenlalio.CommonLibrary.SOA;
-using  Fenlalio.CommonLibrary.SOA.dtgen.AlneDex;
-using  Fenlalio.CommonLibrary.Translatables;
 using  Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace AlneDex.Services.Community.Contracts.Tendering.Generated {

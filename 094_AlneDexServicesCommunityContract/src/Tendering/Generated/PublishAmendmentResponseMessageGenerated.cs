@@ -2,7 +2,6 @@ using  System;
 using  System.ServiceModel;
 using  System.Runtime.Serialization;
 using  Fenlalio.CommonLibrary.SOA;
-using  Fenlalio.CommonLibrary.SOA.dtgen.AlneDex;
 
 
 namespace AlneDex.Services.Community.Contracts.Tendering.Generated {        

@@ -2,11 +2,9 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using AlneDex.CommonBusiness.Services.Contracts.Parameterization;
 
 namespace AlneDex.Services.Community.Contracts.Tendering.Generated
 {
-    using AlneDex.CommonBusiness.Services.Contracts.Parameterization;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
     using Fenlalio.CommonLibrary.SOA;
 
@@ -646,7 +644,6 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated
 }
 namespace AlneDex.Services.Community.Contracts.Tendering
 {
-    using AlneDex.CommonBusiness.Services.Contracts.Parameterization;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
     using Fenlalio.CommonLibrary.SOA;
     
@@ -664,7 +661,6 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 }
 namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
     
-    using AlneDex.CommonBusiness.Services.Contracts.Parameterization;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
     using Fenlalio.CommonLibrary.SOA;
 
@@ -759,7 +755,6 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 }
 namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
     
-    using AlneDex.CommonBusiness.Services.Contracts.Parameterization;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
     using Fenlalio.CommonLibrary.SOA;
 
@@ -808,7 +803,6 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
 }
 namespace AlneDex.Services.Community.Contracts.Tendering
 {
-    using AlneDex.CommonBusiness.Services.Contracts.Parameterization;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
     using Fenlalio.CommonLibrary.SOA;
 
@@ -819,7 +813,6 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 }
 namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
     
-    using AlneDex.CommonBusiness.Services.Contracts.Parameterization;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
     using Fenlalio.CommonLibrary.SOA;
 
@@ -892,7 +885,6 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
 }
 namespace AlneDex.Services.Community.Contracts.Tendering
 {
-    using AlneDex.CommonBusiness.Services.Contracts.Parameterization;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
     using Fenlalio.CommonLibrary.SOA;
 
@@ -917,7 +909,6 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 }
 namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
     
-    using AlneDex.CommonBusiness.Services.Contracts.Parameterization;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
     using Fenlalio.CommonLibrary.SOA;
 
@@ -962,7 +953,6 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
 }
 namespace AlneDex.Services.Community.Contracts.Tendering
 {
-    using AlneDex.CommonBusiness.Services.Contracts.Parameterization;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
     using Fenlalio.CommonLibrary.SOA;
 
@@ -973,7 +963,6 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 }
 namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
     
-    using AlneDex.CommonBusiness.Services.Contracts.Parameterization;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
     using Fenlalio.CommonLibrary.SOA;
 
@@ -1047,7 +1036,6 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
 }
 namespace AlneDex.Services.Community.Contracts.Tendering
 {
-    using AlneDex.CommonBusiness.Services.Contracts.Parameterization;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
     using Fenlalio.CommonLibrary.SOA;
 
@@ -1072,7 +1060,6 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 }
 namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
     
-    using AlneDex.CommonBusiness.Services.Contracts.Parameterization;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
     using Fenlalio.CommonLibrary.SOA;
 
@@ -1117,7 +1104,6 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
 }
 namespace AlneDex.Services.Community.Contracts.Tendering
 {
-    using AlneDex.CommonBusiness.Services.Contracts.Parameterization;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
     using Fenlalio.CommonLibrary.SOA;
 

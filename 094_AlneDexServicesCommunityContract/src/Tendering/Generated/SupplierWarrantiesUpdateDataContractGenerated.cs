@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.WCF.DTO;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using AlneDex.Services.Community.Contracts.Tendering;
 

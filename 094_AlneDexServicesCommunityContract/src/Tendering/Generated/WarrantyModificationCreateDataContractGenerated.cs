@@ -12,7 +12,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated
     This file hierarchy structure is the following:
 	
     Generated.WarrantyModificationCreateDataContractGenerated
-       : Vortal.CommonLibrary.SOA.EntityDataContract //Vortal.CommonLibrary.Services.Contracts
+       : Fenlalio.CommonLibrary.SOA.EntityDataContract //Fenlalio.CommonLibrary.Services.Contracts
         + IExtensibleDataObject
 
     WarrantyModificationCreateDataContract

@@ -11,7 +11,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated
     This file hierarchy structure is the following:
 
     Generated.WarrantyModificationGetAllResponseMessageGenerated 
-        : Vortal.CommonLibrary.SOA.ResponseMessageDataContract 
+        : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract 
         + IExtensibleDataObject
 
     WarrantyModificationGetAllResponseMessage 

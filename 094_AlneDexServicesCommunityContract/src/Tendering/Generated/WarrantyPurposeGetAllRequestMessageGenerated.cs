@@ -10,7 +10,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated
     This file hierarchy structure is the following:
 
     Generated.WarrantyPurposeGetAllRequestMessageGenerated 
-        : Vortal.CommonLibrary.SOA.RequestMessageDataContract 
+        : Fenlalio.CommonLibrary.SOA.RequestMessageDataContract 
         + IExtensibleDataObject
 
     WarrantyPurposeGetAllRequestMessage 

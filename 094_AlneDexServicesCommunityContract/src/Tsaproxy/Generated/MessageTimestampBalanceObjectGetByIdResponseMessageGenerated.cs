@@ -4,10 +4,7 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy.Generated
     using System.CodeDom.Compiler;
     using System.Runtime.Serialization;
     using System.Security.Permissions;
-    using Fenlalio.CommonLibrary.Base.Attributes;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Constants;
-    using Fenlalio.CommonLibrary.ExceptionHandling;
     using Fenlalio.CommonLibrary.SOA;
     
     

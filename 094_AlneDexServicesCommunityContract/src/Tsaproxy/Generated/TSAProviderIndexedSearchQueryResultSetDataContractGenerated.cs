@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Serialization;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace AlneDex.Services.Community.Contracts.Tsaproxy.Generated

@@ -2,15 +2,10 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using System;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.RAS;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.DynamicProperties;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Xml.Security;
 using SOAP = System.ServiceModel;
 using AlneDex.Services.Community.Contracts.Tsaproxy;
-using Fenlalio.CommonLibrary.Activities;
-using Fenlalio.CommonLibrary.CommonBusinessEnums;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 

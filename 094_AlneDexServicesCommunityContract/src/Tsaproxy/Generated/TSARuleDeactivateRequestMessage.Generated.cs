@@ -4,7 +4,6 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy.Generated
     using System.Xml.Serialization;
     using AlneDex.Services.Community.Contracts.Tsaproxy;
     using Fenlalio.CommonLibrary;
-    using Fenlalio.CommonLibrary.Collections.Messaging;
     using Fenlalio.CommonLibrary.SOA;
     using System;
     using System.Runtime.Serialization;

@@ -6,15 +6,6 @@ namespace AlneDex.Services.Community.Contracts.Users.Generated
    using Fenlalio.CommonLibrary.Common;
    using AlneDex.Services.Community.Contracts.Users;
    using Fenlalio.CommonLibrary.Services.Contracts.Common;
-   using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
-   using Fenlalio.CommonLibrary.Services.Contracts.Settings;
-   using Fenlalio.CommonLibrary.Services.Contracts.Languages;
-   using Fenlalio.CommonLibrary.Services.Contracts.Translator;
-   using AlneDex.CommonBusiness.Services.Contracts.ReferenceData;
-   using AlneDex.CommonBusiness.Services.Contracts.StandardReferenceData;
-   using AlneDex.CommonBusiness.Services.Contracts.StandardReferenceData.Generated;
-   using AlneDex.CommonBusiness.Services.Contracts.PreferenceCriterion;
-   using AlneDex.CommonBusiness.Services.Contracts.Languages;
 
    /// <summary> Manager for entity CertificateRequest</summary>
    [System.Serializable]

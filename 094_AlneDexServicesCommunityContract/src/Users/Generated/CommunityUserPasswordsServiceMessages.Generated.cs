@@ -8,30 +8,10 @@ namespace AlneDex.Services.Community.Contracts.Users.Generated
 	using Fenlalio.CommonLibrary.Collections;
 	
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
-	using Fenlalio.CommonLibrary.Services.Contracts.I18n;
-	using Fenlalio.CommonLibrary.Services.Contracts.I18n.Spelling;
-	using Fenlalio.CommonLibrary.Services.Contracts.Meta;
-	using Vortal.Component.Services.Contracts.Layouts;
-	using Vortal.Component.Services.Contracts.Styles;
-	using Vortal.Translator.Services.Contracts;
-	using Vortal.Translator.Services.Contracts.Test;
-	using Vortal.Translator.Services.Contracts.Test.Wip;
-	using Vortal.ReferenceData.Services.Contracts.MeasurementUnits;
-	using Vortal.ReferenceData.Services.Contracts.ProductClassifications;
-	using AlneDex.CommonBusiness.Services.Contracts.Invoicing;
-	using AlneDex.CommonBusiness.Services.Contracts.Prices;
-	using AlneDex.CommonBusiness.Services.Contracts.References;
-	using Fenlalio.CommonLibrary.Services.Contracts.Validation;
-	using AlneDex.Services.Community.Contracts.Users.RoleBundles;
+	using Fenlalio.Translator.Services.Contracts;
 	using AlneDex.Services.Community.Contracts.Companies;
 	using AlneDex.Services.Community.Contracts.Users;
 	using AlneDex.Services.Community.Contracts;
-	using AlneDex.Services.Community.Contracts.PunchOut;
-	using AlneDex.Services.Community.Contracts.Users.RoleBundleReferences;
-	using AlneDex.Services.Community.Contracts.Notifications;
-	using AlneDex.Services.Community.Contracts.Portal;
-	using AlneDex.Services.Community.Contracts.PerformanceIndicators;
-	using AlneDex.Services.Community.Contracts.Masters;
 	
     /// <summary>
     /// Request for the passwords of one user access. The body members without an Order are written
@@ -161,30 +141,10 @@ namespace AlneDex.Services.Community.Contracts.Users.Generated
 	using Fenlalio.CommonLibrary.Collections;
 	
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
-	using Fenlalio.CommonLibrary.Services.Contracts.I18n;
-	using Fenlalio.CommonLibrary.Services.Contracts.I18n.Spelling;
-	using Fenlalio.CommonLibrary.Services.Contracts.Meta;
-	using Vortal.Component.Services.Contracts.Layouts;
-	using Vortal.Component.Services.Contracts.Styles;
-	using Vortal.Translator.Services.Contracts;
-	using Vortal.Translator.Services.Contracts.Test;
-	using Vortal.Translator.Services.Contracts.Test.Wip;
-	using Vortal.ReferenceData.Services.Contracts.MeasurementUnits;
-	using Vortal.ReferenceData.Services.Contracts.ProductClassifications;
-	using AlneDex.CommonBusiness.Services.Contracts.Invoicing;
-	using AlneDex.CommonBusiness.Services.Contracts.Prices;
-	using AlneDex.CommonBusiness.Services.Contracts.References;
-	using Fenlalio.CommonLibrary.Services.Contracts.Validation;
-	using AlneDex.Services.Community.Contracts.Users.RoleBundles;
+	using Fenlalio.Translator.Services.Contracts;
 	using AlneDex.Services.Community.Contracts.Companies;
 	using AlneDex.Services.Community.Contracts.Users;
 	using AlneDex.Services.Community.Contracts;
-	using AlneDex.Services.Community.Contracts.PunchOut;
-	using AlneDex.Services.Community.Contracts.Users.RoleBundleReferences;
-	using AlneDex.Services.Community.Contracts.Notifications;
-	using AlneDex.Services.Community.Contracts.Portal;
-	using AlneDex.Services.Community.Contracts.PerformanceIndicators;
-	using AlneDex.Services.Community.Contracts.Masters;
 	
     /// <summary>
     /// Response carrying the passwords found for the requested user access. The list arrives as a
@@ -251,30 +211,10 @@ namespace AlneDex.Services.Community.Contracts.Users.Generated
 	using Fenlalio.CommonLibrary.Collections;
 	
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
-	using Fenlalio.CommonLibrary.Services.Contracts.I18n;
-	using Fenlalio.CommonLibrary.Services.Contracts.I18n.Spelling;
-	using Fenlalio.CommonLibrary.Services.Contracts.Meta;
-	using Vortal.Component.Services.Contracts.Layouts;
-	using Vortal.Component.Services.Contracts.Styles;
-	using Vortal.Translator.Services.Contracts;
-	using Vortal.Translator.Services.Contracts.Test;
-	using Vortal.Translator.Services.Contracts.Test.Wip;
-	using Vortal.ReferenceData.Services.Contracts.MeasurementUnits;
-	using Vortal.ReferenceData.Services.Contracts.ProductClassifications;
-	using AlneDex.CommonBusiness.Services.Contracts.Invoicing;
-	using AlneDex.CommonBusiness.Services.Contracts.Prices;
-	using AlneDex.CommonBusiness.Services.Contracts.References;
-	using Fenlalio.CommonLibrary.Services.Contracts.Validation;
-	using AlneDex.Services.Community.Contracts.Users.RoleBundles;
+	using Fenlalio.Translator.Services.Contracts;
 	using AlneDex.Services.Community.Contracts.Companies;
 	using AlneDex.Services.Community.Contracts.Users;
 	using AlneDex.Services.Community.Contracts;
-	using AlneDex.Services.Community.Contracts.PunchOut;
-	using AlneDex.Services.Community.Contracts.Users.RoleBundleReferences;
-	using AlneDex.Services.Community.Contracts.Notifications;
-	using AlneDex.Services.Community.Contracts.Portal;
-	using AlneDex.Services.Community.Contracts.PerformanceIndicators;
-	using AlneDex.Services.Community.Contracts.Masters;
 	
     /// <summary>
     /// Request to activate several password policies at once by id. All ids travel in one
@@ -370,30 +310,10 @@ namespace AlneDex.Services.Community.Contracts.Users.Generated
 	using Fenlalio.CommonLibrary.Collections;
 	
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
-	using Fenlalio.CommonLibrary.Services.Contracts.I18n;
-	using Fenlalio.CommonLibrary.Services.Contracts.I18n.Spelling;
-	using Fenlalio.CommonLibrary.Services.Contracts.Meta;
-	using Vortal.Component.Services.Contracts.Layouts;
-	using Vortal.Component.Services.Contracts.Styles;
-	using Vortal.Translator.Services.Contracts;
-	using Vortal.Translator.Services.Contracts.Test;
-	using Vortal.Translator.Services.Contracts.Test.Wip;
-	using Vortal.ReferenceData.Services.Contracts.MeasurementUnits;
-	using Vortal.ReferenceData.Services.Contracts.ProductClassifications;
-	using AlneDex.CommonBusiness.Services.Contracts.Invoicing;
-	using AlneDex.CommonBusiness.Services.Contracts.Prices;
-	using AlneDex.CommonBusiness.Services.Contracts.References;
-	using Fenlalio.CommonLibrary.Services.Contracts.Validation;
-	using AlneDex.Services.Community.Contracts.Users.RoleBundles;
+	using Fenlalio.Translator.Services.Contracts;
 	using AlneDex.Services.Community.Contracts.Companies;
 	using AlneDex.Services.Community.Contracts.Users;
 	using AlneDex.Services.Community.Contracts;
-	using AlneDex.Services.Community.Contracts.PunchOut;
-	using AlneDex.Services.Community.Contracts.Users.RoleBundleReferences;
-	using AlneDex.Services.Community.Contracts.Notifications;
-	using AlneDex.Services.Community.Contracts.Portal;
-	using AlneDex.Services.Community.Contracts.PerformanceIndicators;
-	using AlneDex.Services.Community.Contracts.Masters;
 	
     /// <summary>
     /// Carries no body members of its own. Any outcome the caller reads comes from the
@@ -441,30 +361,10 @@ namespace AlneDex.Services.Community.Contracts.Users.Generated
 	using Fenlalio.CommonLibrary.Collections;
 	
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
-	using Fenlalio.CommonLibrary.Services.Contracts.I18n;
-	using Fenlalio.CommonLibrary.Services.Contracts.I18n.Spelling;
-	using Fenlalio.CommonLibrary.Services.Contracts.Meta;
-	using Vortal.Component.Services.Contracts.Layouts;
-	using Vortal.Component.Services.Contracts.Styles;
-	using Vortal.Translator.Services.Contracts;
-	using Vortal.Translator.Services.Contracts.Test;
-	using Vortal.Translator.Services.Contracts.Test.Wip;
-	using Vortal.ReferenceData.Services.Contracts.MeasurementUnits;
-	using Vortal.ReferenceData.Services.Contracts.ProductClassifications;
-	using AlneDex.CommonBusiness.Services.Contracts.Invoicing;
-	using AlneDex.CommonBusiness.Services.Contracts.Prices;
-	using AlneDex.CommonBusiness.Services.Contracts.References;
-	using Fenlalio.CommonLibrary.Services.Contracts.Validation;
-	using AlneDex.Services.Community.Contracts.Users.RoleBundles;
+	using Fenlalio.Translator.Services.Contracts;
 	using AlneDex.Services.Community.Contracts.Companies;
 	using AlneDex.Services.Community.Contracts.Users;
 	using AlneDex.Services.Community.Contracts;
-	using AlneDex.Services.Community.Contracts.PunchOut;
-	using AlneDex.Services.Community.Contracts.Users.RoleBundleReferences;
-	using AlneDex.Services.Community.Contracts.Notifications;
-	using AlneDex.Services.Community.Contracts.Portal;
-	using AlneDex.Services.Community.Contracts.PerformanceIndicators;
-	using AlneDex.Services.Community.Contracts.Masters;
 	
     /// <summary>
     /// Request to change a policy, identified only by the user and company codes. Both are plain
@@ -571,30 +471,10 @@ namespace AlneDex.Services.Community.Contracts.Users.Generated
 	using Fenlalio.CommonLibrary.Collections;
 	
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
-	using Fenlalio.CommonLibrary.Services.Contracts.I18n;
-	using Fenlalio.CommonLibrary.Services.Contracts.I18n.Spelling;
-	using Fenlalio.CommonLibrary.Services.Contracts.Meta;
-	using Vortal.Component.Services.Contracts.Layouts;
-	using Vortal.Component.Services.Contracts.Styles;
-	using Vortal.Translator.Services.Contracts;
-	using Vortal.Translator.Services.Contracts.Test;
-	using Vortal.Translator.Services.Contracts.Test.Wip;
-	using Vortal.ReferenceData.Services.Contracts.MeasurementUnits;
-	using Vortal.ReferenceData.Services.Contracts.ProductClassifications;
-	using AlneDex.CommonBusiness.Services.Contracts.Invoicing;
-	using AlneDex.CommonBusiness.Services.Contracts.Prices;
-	using AlneDex.CommonBusiness.Services.Contracts.References;
-	using Fenlalio.CommonLibrary.Services.Contracts.Validation;
-	using AlneDex.Services.Community.Contracts.Users.RoleBundles;
+	using Fenlalio.Translator.Services.Contracts;
 	using AlneDex.Services.Community.Contracts.Companies;
 	using AlneDex.Services.Community.Contracts.Users;
 	using AlneDex.Services.Community.Contracts;
-	using AlneDex.Services.Community.Contracts.PunchOut;
-	using AlneDex.Services.Community.Contracts.Users.RoleBundleReferences;
-	using AlneDex.Services.Community.Contracts.Notifications;
-	using AlneDex.Services.Community.Contracts.Portal;
-	using AlneDex.Services.Community.Contracts.PerformanceIndicators;
-	using AlneDex.Services.Community.Contracts.Masters;
 	
     [MessageContract()]
     public class PasswordPolicyChangeResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
@@ -638,30 +518,10 @@ namespace AlneDex.Services.Community.Contracts.Users.Generated
 	using Fenlalio.CommonLibrary.Collections;
 	
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
-	using Fenlalio.CommonLibrary.Services.Contracts.I18n;
-	using Fenlalio.CommonLibrary.Services.Contracts.I18n.Spelling;
-	using Fenlalio.CommonLibrary.Services.Contracts.Meta;
-	using Vortal.Component.Services.Contracts.Layouts;
-	using Vortal.Component.Services.Contracts.Styles;
-	using Vortal.Translator.Services.Contracts;
-	using Vortal.Translator.Services.Contracts.Test;
-	using Vortal.Translator.Services.Contracts.Test.Wip;
-	using Vortal.ReferenceData.Services.Contracts.MeasurementUnits;
-	using Vortal.ReferenceData.Services.Contracts.ProductClassifications;
-	using AlneDex.CommonBusiness.Services.Contracts.Invoicing;
-	using AlneDex.CommonBusiness.Services.Contracts.Prices;
-	using AlneDex.CommonBusiness.Services.Contracts.References;
-	using Fenlalio.CommonLibrary.Services.Contracts.Validation;
-	using AlneDex.Services.Community.Contracts.Users.RoleBundles;
+	using Fenlalio.Translator.Services.Contracts;
 	using AlneDex.Services.Community.Contracts.Companies;
 	using AlneDex.Services.Community.Contracts.Users;
 	using AlneDex.Services.Community.Contracts;
-	using AlneDex.Services.Community.Contracts.PunchOut;
-	using AlneDex.Services.Community.Contracts.Users.RoleBundleReferences;
-	using AlneDex.Services.Community.Contracts.Notifications;
-	using AlneDex.Services.Community.Contracts.Portal;
-	using AlneDex.Services.Community.Contracts.PerformanceIndicators;
-	using AlneDex.Services.Community.Contracts.Masters;
 	
 	/// <summary>
 	/// Record sent when creating a password policy. Without a Name on this attribute the generated
@@ -996,30 +856,10 @@ namespace AlneDex.Services.Community.Contracts.Users.Generated
 	using Fenlalio.CommonLibrary.Collections;
 	
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
-	using Fenlalio.CommonLibrary.Services.Contracts.I18n;
-	using Fenlalio.CommonLibrary.Services.Contracts.I18n.Spelling;
-	using Fenlalio.CommonLibrary.Services.Contracts.Meta;
-	using Vortal.Component.Services.Contracts.Layouts;
-	using Vortal.Component.Services.Contracts.Styles;
-	using Vortal.Translator.Services.Contracts;
-	using Vortal.Translator.Services.Contracts.Test;
-	using Vortal.Translator.Services.Contracts.Test.Wip;
-	using Vortal.ReferenceData.Services.Contracts.MeasurementUnits;
-	using Vortal.ReferenceData.Services.Contracts.ProductClassifications;
-	using AlneDex.CommonBusiness.Services.Contracts.Invoicing;
-	using AlneDex.CommonBusiness.Services.Contracts.Prices;
-	using AlneDex.CommonBusiness.Services.Contracts.References;
-	using Fenlalio.CommonLibrary.Services.Contracts.Validation;
-	using AlneDex.Services.Community.Contracts.Users.RoleBundles;
+	using Fenlalio.Translator.Services.Contracts;
 	using AlneDex.Services.Community.Contracts.Companies;
 	using AlneDex.Services.Community.Contracts.Users;
 	using AlneDex.Services.Community.Contracts;
-	using AlneDex.Services.Community.Contracts.PunchOut;
-	using AlneDex.Services.Community.Contracts.Users.RoleBundleReferences;
-	using AlneDex.Services.Community.Contracts.Notifications;
-	using AlneDex.Services.Community.Contracts.Portal;
-	using AlneDex.Services.Community.Contracts.PerformanceIndicators;
-	using AlneDex.Services.Community.Contracts.Masters;
 	
 	/// <summary>
 	/// Full password policy record returned by reads. Its members mirror the create record one for
@@ -1312,30 +1152,10 @@ namespace AlneDex.Services.Community.Contracts.Users.Generated
 	using Fenlalio.CommonLibrary.Collections;
 	
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
-	using Fenlalio.CommonLibrary.Services.Contracts.I18n;
-	using Fenlalio.CommonLibrary.Services.Contracts.I18n.Spelling;
-	using Fenlalio.CommonLibrary.Services.Contracts.Meta;
-	using Vortal.Component.Services.Contracts.Layouts;
-	using Vortal.Component.Services.Contracts.Styles;
-	using Vortal.Translator.Services.Contracts;
-	using Vortal.Translator.Services.Contracts.Test;
-	using Vortal.Translator.Services.Contracts.Test.Wip;
-	using Vortal.ReferenceData.Services.Contracts.MeasurementUnits;
-	using Vortal.ReferenceData.Services.Contracts.ProductClassifications;
-	using AlneDex.CommonBusiness.Services.Contracts.Invoicing;
-	using AlneDex.CommonBusiness.Services.Contracts.Prices;
-	using AlneDex.CommonBusiness.Services.Contracts.References;
-	using Fenlalio.CommonLibrary.Services.Contracts.Validation;
-	using AlneDex.Services.Community.Contracts.Users.RoleBundles;
+	using Fenlalio.Translator.Services.Contracts;
 	using AlneDex.Services.Community.Contracts.Companies;
 	using AlneDex.Services.Community.Contracts.Users;
 	using AlneDex.Services.Community.Contracts;
-	using AlneDex.Services.Community.Contracts.PunchOut;
-	using AlneDex.Services.Community.Contracts.Users.RoleBundleReferences;
-	using AlneDex.Services.Community.Contracts.Notifications;
-	using AlneDex.Services.Community.Contracts.Portal;
-	using AlneDex.Services.Community.Contracts.PerformanceIndicators;
-	using AlneDex.Services.Community.Contracts.Masters;
 	
     /// <summary>
     /// Request to deactivate several password policies at once by id, in a single
@@ -1431,30 +1251,10 @@ namespace AlneDex.Services.Community.Contracts.Users.Generated
 	using Fenlalio.CommonLibrary.Collections;
 	
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
-	using Fenlalio.CommonLibrary.Services.Contracts.I18n;
-	using Fenlalio.CommonLibrary.Services.Contracts.I18n.Spelling;
-	using Fenlalio.CommonLibrary.Services.Contracts.Meta;
-	using Vortal.Component.Services.Contracts.Layouts;
-	using Vortal.Component.Services.Contracts.Styles;
-	using Vortal.Translator.Services.Contracts;
-	using Vortal.Translator.Services.Contracts.Test;
-	using Vortal.Translator.Services.Contracts.Test.Wip;
-	using Vortal.ReferenceData.Services.Contracts.MeasurementUnits;
-	using Vortal.ReferenceData.Services.Contracts.ProductClassifications;
-	using AlneDex.CommonBusiness.Services.Contracts.Invoicing;
-	using AlneDex.CommonBusiness.Services.Contracts.Prices;
-	using AlneDex.CommonBusiness.Services.Contracts.References;
-	using Fenlalio.CommonLibrary.Services.Contracts.Validation;
-	using AlneDex.Services.Community.Contracts.Users.RoleBundles;
+	using Fenlalio.Translator.Services.Contracts;
 	using AlneDex.Services.Community.Contracts.Companies;
 	using AlneDex.Services.Community.Contracts.Users;
 	using AlneDex.Services.Community.Contracts;
-	using AlneDex.Services.Community.Contracts.PunchOut;
-	using AlneDex.Services.Community.Contracts.Users.RoleBundleReferences;
-	using AlneDex.Services.Community.Contracts.Notifications;
-	using AlneDex.Services.Community.Contracts.Portal;
-	using AlneDex.Services.Community.Contracts.PerformanceIndicators;
-	using AlneDex.Services.Community.Contracts.Masters;
 	
     [MessageContract()]
     public class PasswordPolicyDeactivateResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
@@ -1498,30 +1298,10 @@ namespace AlneDex.Services.Community.Contracts.Users.Generated
 	using Fenlalio.CommonLibrary.Collections;
 	
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
-	using Fenlalio.CommonLibrary.Services.Contracts.I18n;
-	using Fenlalio.CommonLibrary.Services.Contracts.I18n.Spelling;
-	using Fenlalio.CommonLibrary.Services.Contracts.Meta;
-	using Vortal.Component.Services.Contracts.Layouts;
-	using Vortal.Component.Services.Contracts.Styles;
-	using Vortal.Translator.Services.Contracts;
-	using Vortal.Translator.Services.Contracts.Test;
-	using Vortal.Translator.Services.Contracts.Test.Wip;
-	using Vortal.ReferenceData.Services.Contracts.MeasurementUnits;
-	using Vortal.ReferenceData.Services.Contracts.ProductClassifications;
-	using AlneDex.CommonBusiness.Services.Contracts.Invoicing;
-	using AlneDex.CommonBusiness.Services.Contracts.Prices;
-	using AlneDex.CommonBusiness.Services.Contracts.References;
-	using Fenlalio.CommonLibrary.Services.Contracts.Validation;
-	using AlneDex.Services.Community.Contracts.Users.RoleBundles;
+	using Fenlalio.Translator.Services.Contracts;
 	using AlneDex.Services.Community.Contracts.Companies;
 	using AlneDex.Services.Community.Contracts.Users;
 	using AlneDex.Services.Community.Contracts;
-	using AlneDex.Services.Community.Contracts.PunchOut;
-	using AlneDex.Services.Community.Contracts.Users.RoleBundleReferences;
-	using AlneDex.Services.Community.Contracts.Notifications;
-	using AlneDex.Services.Community.Contracts.Portal;
-	using AlneDex.Services.Community.Contracts.PerformanceIndicators;
-	using AlneDex.Services.Community.Contracts.Masters;
 	
 	/// <summary>
 	/// Minimal id-and-name pair for listing policies. Both members are required, so a null Name
@@ -1603,30 +1383,10 @@ namespace AlneDex.Services.Community.Contracts.Users.Generated
 	using Fenlalio.CommonLibrary.Collections;
 	
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
-	using Fenlalio.CommonLibrary.Services.Contracts.I18n;
-	using Fenlalio.CommonLibrary.Services.Contracts.I18n.Spelling;
-	using Fenlalio.CommonLibrary.Services.Contracts.Meta;
-	using Vortal.Component.Services.Contracts.Layouts;
-	using Vortal.Component.Services.Contracts.Styles;
-	using Vortal.Translator.Services.Contracts;
-	using Vortal.Translator.Services.Contracts.Test;
-	using Vortal.Translator.Services.Contracts.Test.Wip;
-	using Vortal.ReferenceData.Services.Contracts.MeasurementUnits;
-	using Vortal.ReferenceData.Services.Contracts.ProductClassifications;
-	using AlneDex.CommonBusiness.Services.Contracts.Invoicing;
-	using AlneDex.CommonBusiness.Services.Contracts.Prices;
-	using AlneDex.CommonBusiness.Services.Contracts.References;
-	using Fenlalio.CommonLibrary.Services.Contracts.Validation;
-	using AlneDex.Services.Community.Contracts.Users.RoleBundles;
+	using Fenlalio.Translator.Services.Contracts;
 	using AlneDex.Services.Community.Contracts.Companies;
 	using AlneDex.Services.Community.Contracts.Users;
 	using AlneDex.Services.Community.Contracts;
-	using AlneDex.Services.Community.Contracts.PunchOut;
-	using AlneDex.Services.Community.Contracts.Users.RoleBundleReferences;
-	using AlneDex.Services.Community.Contracts.Notifications;
-	using AlneDex.Services.Community.Contracts.Portal;
-	using AlneDex.Services.Community.Contracts.PerformanceIndicators;
-	using AlneDex.Services.Community.Contracts.Masters;
 	
     /// <summary>
     /// Request to read one policy by its Int64 id. The optional GetAuditFields flag follows the
@@ -1732,30 +1492,10 @@ namespace AlneDex.Services.Community.Contracts.Users.Generated
 	using Fenlalio.CommonLibrary.Collections;
 	
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
-	using Fenlalio.CommonLibrary.Services.Contracts.I18n;
-	using Fenlalio.CommonLibrary.Services.Contracts.I18n.Spelling;
-	using Fenlalio.CommonLibrary.Services.Contracts.Meta;
-	using Vortal.Component.Services.Contracts.Layouts;
-	using Vortal.Component.Services.Contracts.Styles;
-	using Vortal.Translator.Services.Contracts;
-	using Vortal.Translator.Services.Contracts.Test;
-	using Vortal.Translator.Services.Contracts.Test.Wip;
-	using Vortal.ReferenceData.Services.Contracts.MeasurementUnits;
-	using Vortal.ReferenceData.Services.Contracts.ProductClassifications;
-	using AlneDex.CommonBusiness.Services.Contracts.Invoicing;
-	using AlneDex.CommonBusiness.Services.Contracts.Prices;
-	using AlneDex.CommonBusiness.Services.Contracts.References;
-	using Fenlalio.CommonLibrary.Services.Contracts.Validation;
-	using AlneDex.Services.Community.Contracts.Users.RoleBundles;
+	using Fenlalio.Translator.Services.Contracts;
 	using AlneDex.Services.Community.Contracts.Companies;
 	using AlneDex.Services.Community.Contracts.Users;
 	using AlneDex.Services.Community.Contracts;
-	using AlneDex.Services.Community.Contracts.PunchOut;
-	using AlneDex.Services.Community.Contracts.Users.RoleBundleReferences;
-	using AlneDex.Services.Community.Contracts.Notifications;
-	using AlneDex.Services.Community.Contracts.Portal;
-	using AlneDex.Services.Community.Contracts.PerformanceIndicators;
-	using AlneDex.Services.Community.Contracts.Masters;
 	
     /// <summary>
     /// QueryResult is a single record, not a list. It may come back null, so callers must check it
@@ -1818,30 +1558,10 @@ namespace AlneDex.Services.Community.Contracts.Users.Generated
 	using Fenlalio.CommonLibrary.Collections;
 	
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
-	using Fenlalio.CommonLibrary.Services.Contracts.I18n;
-	using Fenlalio.CommonLibrary.Services.Contracts.I18n.Spelling;
-	using Fenlalio.CommonLibrary.Services.Contracts.Meta;
-	using Vortal.Component.Services.Contracts.Layouts;
-	using Vortal.Component.Services.Contracts.Styles;
-	using Vortal.Translator.Services.Contracts;
-	using Vortal.Translator.Services.Contracts.Test;
-	using Vortal.Translator.Services.Contracts.Test.Wip;
-	using Vortal.ReferenceData.Services.Contracts.MeasurementUnits;
-	using Vortal.ReferenceData.Services.Contracts.ProductClassifications;
-	using AlneDex.CommonBusiness.Services.Contracts.Invoicing;
-	using AlneDex.CommonBusiness.Services.Contracts.Prices;
-	using AlneDex.CommonBusiness.Services.Contracts.References;
-	using Fenlalio.CommonLibrary.Services.Contracts.Validation;
-	using AlneDex.Services.Community.Contracts.Users.RoleBundles;
+	using Fenlalio.Translator.Services.Contracts;
 	using AlneDex.Services.Community.Contracts.Companies;
 	using AlneDex.Services.Community.Contracts.Users;
 	using AlneDex.Services.Community.Contracts;
-	using AlneDex.Services.Community.Contracts.PunchOut;
-	using AlneDex.Services.Community.Contracts.Users.RoleBundleReferences;
-	using AlneDex.Services.Community.Contracts.Notifications;
-	using AlneDex.Services.Community.Contracts.Portal;
-	using AlneDex.Services.Community.Contracts.PerformanceIndicators;
-	using AlneDex.Services.Community.Contracts.Masters;
 	
     /// <summary>
     /// Request to read a policy by name rather than by id. PolicyName is a plain string with no

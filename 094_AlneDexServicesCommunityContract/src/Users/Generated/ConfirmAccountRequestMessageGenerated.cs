@@ -6,7 +6,6 @@ namespace AlneDex.Services.Community.Contracts.Users.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.SOA.Attributes;
     
     
     /// <summary>

@@ -64,7 +64,7 @@ namespace AlneDex.Services.Community.Contracts.Users.Generated
         }
         
         /// <summary>
-        /// ImportErrors with collection of type Vortal.CommonLibrary.Services.Contracts.Common.ErrorsImportDataContract
+        /// ImportErrors with collection of type Fenlalio.CommonLibrary.Services.Contracts.Common.ErrorsImportDataContract
         /// </summary>
         [MessageBodyMemberAttribute()]
         public CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.ErrorsImportDataContract> ImportErrors

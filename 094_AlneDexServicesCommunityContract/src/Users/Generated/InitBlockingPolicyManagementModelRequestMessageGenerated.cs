@@ -7,11 +7,8 @@ using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Exceptions; 
 using AlneDex.Services.Community.Contracts.Companies;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Services.Contracts.Marketingintel; 
-using Fenlalio.CommonLibrary.Services.Contracts.Businesscase.Excelmerge;
  
 
 namespace AlneDex.Services.Community.Contracts.Users.Generated

@@ -3,17 +3,11 @@ using Fenlalio.CommonLibrary.SOA;
 using System;
 using System.Runtime.Serialization;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Users;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.CommonBusiness.Services.Contracts.Reporting;
-using AlneDex.Services.Reporting.Contracts.ReportSchedule;
-using AlneDex.Services.Reporting.Contracts.Woorules;
-using AlneDex.Services.Community.Contracts.Rules;
 using AlneDex.Services.Community.Contracts.Administration;
 using AlneDex.Services.Community.Contracts.Companies;
 

@@ -2,15 +2,9 @@ using System;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Common;
-using Fenlalio.CommonLibrary.Services.ReferenceData;
-using Fenlalio.CommonLibrary.BusinessComponents.ReferenceData;
-using Fenlalio.Translator.Services.Generated.Contracts;
-using Fenlalio.ReferenceData.Services.Generated.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
-using AlneDex.CommonBusiness.Services.Generated.Contracts;
 using System.ServiceModel;
 namespace AlneDex.Services.Community.Contracts.Users.Generated
 {

@@ -4,13 +4,11 @@ using System.Data.SqlTypes;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common;
-using Vortal.Translator.Services.Contracts.Translate;
-using Vortal.ReferenceData.Services.Contracts.Core;
+using Fenlalio.ReferenceData.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.Services.Contracts.Certificatekb;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Administration;
-using AlneDex.CommonBusiness.Services.Contracts.UserAccessMethod;
 
 namespace AlneDex.Services.Community.Contracts.Users.Generated {
     /// <summary>

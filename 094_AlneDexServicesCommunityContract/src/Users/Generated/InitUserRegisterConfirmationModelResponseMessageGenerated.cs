@@ -4,7 +4,6 @@ using System.Data.SqlTypes;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.CommonBusiness.Services.Contracts.UserAccessMethod;
 
 namespace AlneDex.Services.Community.Contracts.Users.Generated {
     /// <summary>

@@ -6,19 +6,13 @@ namespace AlneDex.Services.Community.Contracts.Users.Generated
     using System.Web.Configuration;
     using System.Runtime.Serialization;
     using System.Resources;
-    using Fenlalio.CommonLibrary.Services.Contracts.Core;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.References;
     using Fenlalio.CommonLibrary.SOA;
-    using Vortal.ReferenceData.Services.Contracts.References;
-    using Vortal.Translator.Services.Contracts.Translation;
     using System.Web.Routing;
-    using Vortal.Translator.Services.Contracts.Routing;
     using System.Xml.Xsl;
     using System.Xml.Schema;
     using System.Xml.XPath;
     using System.Net.Security;
-    using System.Workflow.Activities;
 
 	/// <summary>
     /// Represents a data contract for a membership query result set

@@ -1,8 +1,5 @@
 namespace AlneDex.Services.Community.Contracts.Users.Generated 
 {
-    using Fenlalio.CommonLibrary.Common.FormValues;
-    using Fenlalio.CommonLibrary.Common.Querying;
-    using Fenlalio.CommonLibrary.Common.Validation;
     using Fenlalio.CommonLibrary.SOA;
     using System;
     using System.Runtime.Serialization;

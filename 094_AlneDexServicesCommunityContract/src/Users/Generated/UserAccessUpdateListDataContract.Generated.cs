@@ -2,10 +2,10 @@ using System;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
-using Vortal.ReferenceData.Services.Contracts;
+using Fenlalio.ReferenceData.Services.Contracts;
 namespace AlneDex.Services.Community.Contracts.Users.Generated
 {
     [System.SerializableAttribute()]

@@ -5,7 +5,6 @@ namespace AlneDex.Services.Community.Contracts.Users.Generated
 	using System.ServiceModel;
 	using Fenlalio.CommonLibrary.SOA;
 	using AlneDex.CommonBusiness.Services.Contracts;
-	using Fenlalio.CommonLibrary.SOA.Utilities;
 
 	// GENERATORDOCPARSER:ResponseMessageContract
 	// RULE:Decorate each entity-like request/response message with a [DataContract] attribute, with corresponding namespace

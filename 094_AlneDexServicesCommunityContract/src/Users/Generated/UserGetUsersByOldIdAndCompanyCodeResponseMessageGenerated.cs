@@ -3,9 +3,7 @@ namespace AlneDex.Services.Community.Contracts.Users.Generated
     using System;
     using System.Runtime.Serialization;
     using System.ServiceModel;
-    using Fenlalio.CommonLibrary.SOA.Serialization;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Domain;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Services.Community.Contracts.Users;
 

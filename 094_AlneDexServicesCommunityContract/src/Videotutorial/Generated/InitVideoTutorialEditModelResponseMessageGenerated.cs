@@ -5,8 +5,7 @@ namespace AlneDex.Services.Community.Contracts.Videotutorial.Generated
     using System.Runtime.Serialization;
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.SOA.Extended;
-    using Vortal.Translator.Services.Contracts.Core;
+    using Fenlalio.Translator.Services.Contracts.Core;
     using Extended = AlneDex.Services.Community.Contracts.Videotutorial;
     
     /// <summary>

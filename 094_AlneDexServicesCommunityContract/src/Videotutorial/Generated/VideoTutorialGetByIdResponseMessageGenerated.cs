@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.DB;
 
 namespace AlneDex.Services.Community.Contracts.Videotutorial.Generated {
      /// <summary>

@@ -12,7 +12,7 @@ namespace AlneDex.Services.Community.Contracts.Videotutorial.Generated
     public class VideoTutorialGetTutorialsForCacheResponseMessageGenerated : Fenlalio.CommonLibrary.SOA.ResponseMessageDataContract, IExtensibleDataObject
     {
         /// <summary>
-        /// Storage for Vortal.CommonLibrary.SOA.CustomListDataContract.
+        /// Storage for Fenlalio.CommonLibrary.SOA.CustomListDataContract.
         /// </summary>
         private Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Videotutorial.VideoTutorialCacheEntryQueryResultSetDataContract> _queryResult;
         

@@ -27,7 +27,7 @@ namespace AlneDex.Services.Community.Contracts.Videotutorial.Generated
         private string _description;
         
         /// <summary>
-        /// Storage for System.Nullable&lt;Vortal.CommonLibrary.Services.Contracts.Common.BaseStateDataContract&gt;.
+        /// Storage for System.Nullable&lt;Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract&gt;.
         /// </summary>
         private Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract? _state;
         

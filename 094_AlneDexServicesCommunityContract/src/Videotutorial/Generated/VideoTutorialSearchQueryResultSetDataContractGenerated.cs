@@ -32,7 +32,7 @@ namespace AlneDex.Services.Community.Contracts.Videotutorial.Generated
         private string _description;
         
         /// <summary>
-        /// Storage for Vortal.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.
+        /// Storage for Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.
         /// </summary>
         private Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract _state;
         

@@ -13,7 +13,7 @@ namespace AlneDex.Services.Community.Contracts.Videotutorial.Generated
     public class VideoTutorialSearchResponseMessageGenerated : ResponseMessageDataContract, IExtensibleDataObject
     {
         /// <summary>
-        /// Storage for Vortal.CommonLibrary.SOA.CustomListDataContract.
+        /// Storage for Fenlalio.CommonLibrary.SOA.CustomListDataContract.
         /// </summary>
         private Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Videotutorial.VideoTutorialSearchQueryResultSetDataContract> _queryResult;
         

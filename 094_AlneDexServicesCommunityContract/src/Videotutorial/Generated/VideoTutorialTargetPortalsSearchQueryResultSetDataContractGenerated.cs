@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.ServiceModel;
 using System.Runtime.Serialization;
-using Fenlalio.CommonLibrary.Services.Entities;
 
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common;
@@ -10,7 +9,7 @@ using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Services.Community.Contracts.Videotutorial.Generated {
 	/// <summary>
-	/// Represents a Vortal.CommonLibrary.Entities.DbEntities.Videotutorial.VideoTutorialTargetPortalsSearchQueryResultSet entity.
+	/// Represents a Fenlalio.CommonLibrary.Entities.DbEntities.Videotutorial.VideoTutorialTargetPortalsSearchQueryResultSet entity.
 	/// </summary>
 	[Serializable]
 	[DataContract(Namespace="http://www.alnedex.pt/community/Videotutorial")]  

@@ -1,7 +1,6 @@
 using System;
 using System.ServiceModel;
 using System.Runtime.Serialization;
-using Fenlalio.CommonLibrary.Services.Entities;
 
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common;
@@ -11,7 +10,7 @@ using AlneDex.Services.Community.Contracts;
 
 namespace AlneDex.Services.Community.Contracts.Videotutorial.Generated {
 	/// <summary>
-	/// Represents a Vortal.CommonLibrary.Entities.DbEntities.Videotutorial.VideoTutorialToShowSearchQueryParameters entity.
+	/// Represents a Fenlalio.CommonLibrary.Entities.DbEntities.Videotutorial.VideoTutorialToShowSearchQueryParameters entity.
 	/// </summary>
 	[Serializable]
 	[DataContract(Namespace="http://www.alnedex.pt/community/Videotutorial")]  

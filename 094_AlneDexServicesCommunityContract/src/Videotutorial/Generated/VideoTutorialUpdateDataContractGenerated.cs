@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.ServiceModel;
 using System.Runtime.Serialization;
-using Fenlalio.CommonLibrary.Services.Entities;
 
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common;
@@ -11,7 +10,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace AlneDex.Services.Community.Contracts.Videotutorial.Generated {
 	/// <summary>
-	/// Represents a Vortal.CommonLibrary.Entities.DbEntities.Videotutorial.VideoTutorialUpdate entity.
+	/// Represents a Fenlalio.CommonLibrary.Entities.DbEntities.Videotutorial.VideoTutorialUpdate entity.
 	/// </summary>
 	[Serializable]
 	[DataContract(Namespace="http://www.alnedex.pt/community/Videotutorial")]  

@@ -1,0 +1,104 @@
+using System;
+using System.Collections.Generic;
+
+namespace Fenlalio.CommonLibrary.Collections
+{
+    /// <summary>
+    /// A list that tells listeners of each item added (AddedItem) and removed (RemovedItem), so an
+    /// owner can link items to itself. The events fire for the changes made through this type.
+    /// </summary>
+    [Serializable]
+    public class CustomList<T> : List<T>
+    {
+        public CustomList()
+        {
+        }
+
+        public CustomList(int capacity) : base(capacity)
+        {
+        }
+
+        public CustomList(IEnumerable<T> items) : base(items)
+        {
+        }
+
+        /// <summary>Set on a page of a longer result when more items follow.</summary>
+        public bool HasMoreEntities { get; set; }
+
+        [field: NonSerialized]
+        public event CustomListEventHandler<T> AddedItem;
+
+        [field: NonSerialized]
+        public event CustomListEventHandler<T> RemovedItem;
+
+        public new void Add(T item)
+        {
+            base.Add(item);
+            OnAddedItem(item, Count - 1);
+        }
+
+        public new void AddRange(IEnumerable<T> items)
+        {
+            if (items == null)
+                return;
+            foreach (T item in new List<T>(items))
+                Add(item);
+        }
+
+        public new void Insert(int index, T item)
+        {
+            base.Insert(index, item);
+            OnAddedItem(item, index);
+        }
+
+        public new bool Remove(T item)
+        {
+            int index = IndexOf(item);
+            if (index < 0)
+                return false;
+            RemoveAt(index);
+            return true;
+        }
+
+        public new void RemoveAt(int index)
+        {
+            T item = this[index];
+            base.RemoveAt(index);
+            OnRemovedItem(item, index);
+        }
+
+        public new int RemoveAll(Predicate<T> match)
+        {
+            int removed = 0;
+            for (int i = Count - 1; i >= 0; i--)
+            {
+                if (match(this[i]))
+                {
+                    RemoveAt(i);
+                    removed++;
+                }
+            }
+            return removed;
+        }
+
+        public new void Clear()
+        {
+            while (Count > 0)
+                RemoveAt(Count - 1);
+        }
+
+        protected virtual void OnAddedItem(T item, int index)
+        {
+            CustomListEventHandler<T> handler = AddedItem;
+            if (handler != null)
+                handler(new CustomListEventArgs<T>(item, index));
+        }
+
+        protected virtual void OnRemovedItem(T item, int index)
+        {
+            CustomListEventHandler<T> handler = RemovedItem;
+            if (handler != null)
+                handler(new CustomListEventArgs<T>(item, index));
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Runtime.Serialization;
+
+namespace Fenlalio.CommonLibrary.SOA
+{
+    /// <summary>
+    /// A text in several languages, keyed by language code. Value is the text in the current UI
+    /// language, or the first one given when there is none in that language.
+    /// </summary>
+    [CollectionDataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA", ItemName = "Translation", KeyName = "LanguageCode", ValueName = "Text")]
+    [Serializable]
+    public class MultiLanguageDataContractValueCollection<T> : Dictionary<string, T>
+    {
+        public MultiLanguageDataContractValueCollection()
+            : base(StringComparer.OrdinalIgnoreCase)
+        {
+        }
+
+        protected MultiLanguageDataContractValueCollection(System.Runtime.Serialization.SerializationInfo info, StreamingContext context)
+            : base(info, context)
+        {
+        }
+
+        public T Value
+        {
+            get
+            {
+                T value;
+                if (TryGetValue(CultureInfo.CurrentUICulture.TwoLetterISOLanguageName, out value))
+                {
+                    return value;
+                }
+                foreach (T first in Values)
+                {
+                    return first;
+                }
+                return default(T);
+            }
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common
+{
+    [DataContract(Namespace = "http://www.alnedex.pt/commonlibrary/services/contracts/common")]
+    [Serializable]
+    public enum DateTypeDataContract
+    {
+        [EnumMember]
+        PreAwardModificationDate,
+
+        [EnumMember]
+        ContractInvoicePaymentReminder,
+
+        [EnumMember]
+        InvoiceDueDate,
+
+        [EnumMember]
+        Article106,
+
+        [EnumMember]
+        OpeningReplies,
+
+        [EnumMember]
+        ContractEndDate
+    }
+}

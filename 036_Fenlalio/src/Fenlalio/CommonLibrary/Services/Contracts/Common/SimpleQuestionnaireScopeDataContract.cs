@@ -1,0 +1,28 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common
+{
+    [DataContract(Namespace = "http://www.alnedex.pt/commonlibrary/services/contracts/common")]
+    [Serializable]
+    public enum SimpleQuestionnaireScopeDataContract
+    {
+        [EnumMember]
+        CompanyExclusiveEvaluation,
+
+        [EnumMember]
+        SharedEvaluation,
+
+        [EnumMember]
+        TemplateForCompanyAndEvaluationInstances,
+
+        [EnumMember]
+        TemplateForEvaluationInstances,
+
+        [EnumMember]
+        BuyerEvaluation,
+
+        [EnumMember]
+        SupplierEvaluation
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver
+{
+    [DataContract(Namespace = "http://www.alnedex.pt/commonlibrary/services/contracts/vortalreceiver")]
+    [Serializable]
+    public enum DocumentTypeDataContract
+    {
+        [EnumMember]
+        ProcedureRequest,
+
+        [EnumMember]
+        ProcurementDocument,
+
+        [EnumMember]
+        EvaluationReport,
+
+        [EnumMember]
+        Message,
+
+        [EnumMember]
+        Proposal,
+
+        [EnumMember]
+        Reply,
+
+        [EnumMember]
+        Application,
+
+        [EnumMember]
+        Request
+    }
+}

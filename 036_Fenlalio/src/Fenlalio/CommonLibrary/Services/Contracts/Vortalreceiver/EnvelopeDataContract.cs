@@ -1,0 +1,12 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver
+{
+    [DataContract(Namespace = "http://www.alnedex.pt/commonlibrary/services/contracts/vortalreceiver")]
+    [Serializable]
+    public class EnvelopeDataContract : EntityDataContract
+    {
+    }
+}

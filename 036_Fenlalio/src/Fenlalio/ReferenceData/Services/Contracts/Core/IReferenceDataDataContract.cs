@@ -1,0 +1,6 @@
+namespace Fenlalio.ReferenceData.Services.Contracts.Core
+{
+    public interface IReferenceDataDataContract
+    {
+    }
+}
