@@ -1,6 +1,7 @@
 using AlneDex.Services.Community.Contracts.SupportData;
 using System;
 using System.Collections.Concurrent;
+using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
 

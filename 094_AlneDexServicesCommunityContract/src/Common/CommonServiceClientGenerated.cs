@@ -264,7 +264,7 @@ namespace AlneDex.Services.Community.Contracts.Common
         /// <summary>
         /// Same hook sequence. The key repeats the long method name exactly.
         /// </summary>
-        public virtual GetProcurementContractVortalConnectExternalIdSimpleResponseMessage GetProcurementContractVortalConnectExternalIdSimple(GetProcurementContractVortalConnectExternalIdSimpleRequestMessage request)
+        public virtual GetProcurementContractVortalConnectExternalIdSimpleResponseMessage GetProcurementContractFenlalioConnectExternalIdSimple(GetProcurementContractVortalConnectExternalIdSimpleRequestMessage request)
         {
             try
             {
@@ -457,7 +457,7 @@ namespace AlneDex.Services.Community.Contracts.Common
         /// Same hook sequence under the key
         /// "Community.Common.VortalConnectIntegrateProcurementContractExternalId".
         /// </summary>
-        public virtual VortalConnectIntegrateProcurementContractExternalIdResponseMessage VortalConnectIntegrateProcurementContractExternalId(VortalConnectIntegrateProcurementContractExternalIdRequestMessage request)
+        public virtual VortalConnectIntegrateProcurementContractExternalIdResponseMessage FenlalioConnectIntegrateProcurementContractExternalId(VortalConnectIntegrateProcurementContractExternalIdRequestMessage request)
         {
             try
             {

@@ -151,10 +151,10 @@ namespace AlneDex.Services.Community.Contracts.Common
         /// <summary>
         ///     Gets simple model of GetProcurementContractFenlalioConnectExternalId by unique identifier
         /// </summary>
-        /// <param name="request">Standard argument from <see cref="GetProcurementContractFenlalioConnectExternalIdSimpleRequestMessage"/> containing the request content</param>
-        /// <returns><see cref="GetProcurementContractFenlalioConnectExternalIdSimpleResponseMessage"/> with the method's response</returns>
+        /// <param name="request">Standard argument from <see cref="GetProcurementContractVortalConnectExternalIdSimpleRequestMessage"/> containing the request content</param>
+        /// <returns><see cref="GetProcurementContractVortalConnectExternalIdSimpleResponseMessage"/> with the method's response</returns>
         [OperationContract]
-        GetProcurementContractFenlalioConnectExternalIdSimpleResponseMessage GetProcurementContractFenlalioConnectExternalIdSimple(GetProcurementContractFenlalioConnectExternalIdSimpleRequestMessage request);
+        GetProcurementContractVortalConnectExternalIdSimpleResponseMessage GetProcurementContractFenlalioConnectExternalIdSimple(GetProcurementContractVortalConnectExternalIdSimpleRequestMessage request);
 
         #endregion
 
@@ -310,10 +310,10 @@ namespace AlneDex.Services.Community.Contracts.Common
         /// <summary>
         ///     GetProcurementContractfromPubliQConnect
         /// </summary>
-        /// <param name="request">Standard argument from <see cref="FenlalioConnectIntegrateProcurementContractExternalIdRequestMessage"/> containing the request content</param>
-        /// <returns><see cref="FenlalioConnectIntegrateProcurementContractExternalIdResponseMessage"/> with the method's response</returns>
+        /// <param name="request">Standard argument from <see cref="VortalConnectIntegrateProcurementContractExternalIdRequestMessage"/> containing the request content</param>
+        /// <returns><see cref="VortalConnectIntegrateProcurementContractExternalIdResponseMessage"/> with the method's response</returns>
         [OperationContract]
-        FenlalioConnectIntegrateProcurementContractExternalIdResponseMessage FenlalioConnectIntegrateProcurementContractExternalId(FenlalioConnectIntegrateProcurementContractExternalIdRequestMessage request);
+        VortalConnectIntegrateProcurementContractExternalIdResponseMessage FenlalioConnectIntegrateProcurementContractExternalId(VortalConnectIntegrateProcurementContractExternalIdRequestMessage request);
 
         #endregion
 

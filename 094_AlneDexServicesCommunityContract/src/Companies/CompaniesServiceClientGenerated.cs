@@ -1191,9 +1191,9 @@ namespace AlneDex.Services.Community.Contracts.Companies
         /// <summary>
         /// RemoteService_GetFenlalioConnectCompanySettingsDeliveryDatesValidationByCompanyCode
         /// </summary>
-        /// <param name="request">GetFenlalioConnectCompanySettingsDeliveryDatesValidationByCompanyCodeRequestMessage</param>
-        /// <returns>GetFenlalioConnectCompanySettingsDeliveryDatesValidationByCompanyCodeResponseMessage</returns>
-        public virtual GetFenlalioConnectCompanySettingsDeliveryDatesValidationByCompanyCodeResponseMessage GetFenlalioConnectCompanySettingsDeliveryDatesValidationByCompanyCode(GetFenlalioConnectCompanySettingsDeliveryDatesValidationByCompanyCodeRequestMessage request)
+        /// <param name="request">GetVortalConnectCompanySettingsDeliveryDatesValidationByCompanyCodeRequestMessage</param>
+        /// <returns>GetVortalConnectCompanySettingsDeliveryDatesValidationByCompanyCodeResponseMessage</returns>
+        public virtual GetVortalConnectCompanySettingsDeliveryDatesValidationByCompanyCodeResponseMessage GetFenlalioConnectCompanySettingsDeliveryDatesValidationByCompanyCode(GetVortalConnectCompanySettingsDeliveryDatesValidationByCompanyCodeRequestMessage request)
         {
             try
             {
@@ -3031,9 +3031,9 @@ namespace AlneDex.Services.Community.Contracts.Companies
         /// <summary>
         /// RemoteService_CompanyIsFenlalioConnectAllowed
         /// </summary>
-        /// <param name="request">CompanyIsFenlalioConnectAllowedRequestMessage</param>
-        /// <returns>CompanyIsFenlalioConnectAllowedResponseMessage</returns>
-        public virtual CompanyIsFenlalioConnectAllowedResponseMessage CompanyIsFenlalioConnectAllowed(CompanyIsFenlalioConnectAllowedRequestMessage request)
+        /// <param name="request">CompanyIsVortalConnectAllowedRequestMessage</param>
+        /// <returns>CompanyIsVortalConnectAllowedResponseMessage</returns>
+        public virtual CompanyIsVortalConnectAllowedResponseMessage CompanyIsFenlalioConnectAllowed(CompanyIsVortalConnectAllowedRequestMessage request)
         {
             try
             {
@@ -4528,9 +4528,9 @@ namespace AlneDex.Services.Community.Contracts.Companies
         /// <summary>
         /// RemoteService_CUDFenlalioConnectCompanySettings
         /// </summary>
-        /// <param name="request">CUDFenlalioConnectCompanySettingsRequestMessage</param>
-        /// <returns>CUDFenlalioConnectCompanySettingsResponseMessage</returns>
-        public virtual CUDFenlalioConnectCompanySettingsResponseMessage CUDFenlalioConnectCompanySettings(CUDFenlalioConnectCompanySettingsRequestMessage request)
+        /// <param name="request">CUDVortalConnectCompanySettingsRequestMessage</param>
+        /// <returns>CUDVortalConnectCompanySettingsResponseMessage</returns>
+        public virtual CUDVortalConnectCompanySettingsResponseMessage CUDFenlalioConnectCompanySettings(CUDVortalConnectCompanySettingsRequestMessage request)
         {
             try
             {

@@ -1374,15 +1374,15 @@ namespace AlneDex.Services.Community.Contracts.Companies
         }
         
         ///<summary>
-        /// Creates a new instance of FenlalioConnectCompanySettingsCreateDataContract and copies all the values from entity FenlalioConnectCompanySettingsDataContract to the new object.
+        /// Creates a new instance of VortalConnectCompanySettingsCreateDataContract and copies all the values from entity FenlalioConnectCompanySettingsDataContract to the new object.
         /// If the given FenlalioConnectCompanySettingsDataContract instance is null then null will be returned.
         ///</summary>
-        public static FenlalioConnectCompanySettingsCreateDataContract TransformToCreateAttributeGroup(FenlalioConnectCompanySettingsDataContract ent) {
+        public static VortalConnectCompanySettingsCreateDataContract TransformToCreateAttributeGroup(FenlalioConnectCompanySettingsDataContract ent) {
 			// Copies the validation switches of the connection settings. Each flag is copied one
 			// to one, with no defaults applied.
-			FenlalioConnectCompanySettingsCreateDataContract retObj = null;
+			VortalConnectCompanySettingsCreateDataContract retObj = null;
             if (ent!=null) {
-                retObj = new FenlalioConnectCompanySettingsCreateDataContract();
+                retObj = new VortalConnectCompanySettingsCreateDataContract();
                 if (ent!=null) {
                     retObj.InternalUID = ent.InternalUID;
                 }
@@ -1403,14 +1403,14 @@ namespace AlneDex.Services.Community.Contracts.Companies
         }
         
         ///<summary>
-        /// Creates a new CustomList of FenlalioConnectCompanySettingsCreateDataContract objects and copies all the values from the entities of the CustomList of entities with type FenlalioConnectCompanySettingsDataContract to the new created objects.
+        /// Creates a new CustomList of VortalConnectCompanySettingsCreateDataContract objects and copies all the values from the entities of the CustomList of entities with type FenlalioConnectCompanySettingsDataContract to the new created objects.
         /// If the given CustomList of entities of type FenlalioConnectCompanySettingsDataContract is null or empty then null is returned.
         ///</summary>
-        public static CustomListDataContract<FenlalioConnectCompanySettingsCreateDataContract> TransformToCreateAttributeGroup(CustomList<FenlalioConnectCompanySettingsDataContract> ents) {
-			CustomListDataContract<FenlalioConnectCompanySettingsCreateDataContract> retObj = null;
+        public static CustomListDataContract<VortalConnectCompanySettingsCreateDataContract> TransformToCreateAttributeGroup(CustomList<FenlalioConnectCompanySettingsDataContract> ents) {
+			CustomListDataContract<VortalConnectCompanySettingsCreateDataContract> retObj = null;
             if (ents!=null && ents.Count > 0) {
-                retObj = new CustomListDataContract<FenlalioConnectCompanySettingsCreateDataContract>();
-				retObj.Items = new CustomList<FenlalioConnectCompanySettingsCreateDataContract>();
+                retObj = new CustomListDataContract<VortalConnectCompanySettingsCreateDataContract>();
+				retObj.Items = new CustomList<VortalConnectCompanySettingsCreateDataContract>();
                 retObj.HasMoreEntities = ents.HasMoreEntities;
                 foreach (FenlalioConnectCompanySettingsDataContract ent in ents) {
 					retObj.Items.Add(TransformToCreateAttributeGroup(ent));

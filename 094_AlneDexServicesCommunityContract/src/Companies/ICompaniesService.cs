@@ -55,7 +55,7 @@ namespace AlneDex.Services.Community.Contracts.Companies
         CUDCompanyTypeWantToDOResponseMessage CUDCompanyTypeWantToDO(CUDCompanyTypeWantToDORequestMessage request);
 
         [OperationContract]
-        CUDFenlalioConnectCompanySettingsResponseMessage CUDFenlalioConnectCompanySettings(CUDFenlalioConnectCompanySettingsRequestMessage request);
+        CUDVortalConnectCompanySettingsResponseMessage CUDFenlalioConnectCompanySettings(CUDVortalConnectCompanySettingsRequestMessage request);
 
         [OperationContract]
         CUDPartnerCompanyResponseMessage CUDPartnerCompany(CUDPartnerCompanyRequestMessage request);
@@ -127,7 +127,7 @@ namespace AlneDex.Services.Community.Contracts.Companies
         CompanyIndustrialClassificationGetByIdResponseMessage CompanyIndustrialClassificationGetById(CompanyIndustrialClassificationGetByIdRequestMessage request);
 
         [OperationContract]
-        CompanyIsFenlalioConnectAllowedResponseMessage CompanyIsFenlalioConnectAllowed(CompanyIsFenlalioConnectAllowedRequestMessage request);
+        CompanyIsVortalConnectAllowedResponseMessage CompanyIsFenlalioConnectAllowed(CompanyIsVortalConnectAllowedRequestMessage request);
 
         [OperationContract]
         CompanyMemberSearchResponseMessage CompanyMemberSearch(CompanyMemberSearchRequestMessage request);
@@ -517,7 +517,7 @@ namespace AlneDex.Services.Community.Contracts.Companies
         GetDefaultLegalFrameworkUIDByCompanyCodeResponseMessage GetDefaultLegalFrameworkUIDByCompanyCode(GetDefaultLegalFrameworkUIDByCompanyCodeRequestMessage request);
 
         [OperationContract]
-        GetFenlalioConnectCompanySettingsDeliveryDatesValidationByCompanyCodeResponseMessage GetFenlalioConnectCompanySettingsDeliveryDatesValidationByCompanyCode(GetFenlalioConnectCompanySettingsDeliveryDatesValidationByCompanyCodeRequestMessage request);
+        GetVortalConnectCompanySettingsDeliveryDatesValidationByCompanyCodeResponseMessage GetFenlalioConnectCompanySettingsDeliveryDatesValidationByCompanyCode(GetVortalConnectCompanySettingsDeliveryDatesValidationByCompanyCodeRequestMessage request);
 
         [OperationContract]
         GetGroupShareByCompanyCodeResponseMessage GetGroupShareByCompanyCode(GetGroupShareByCompanyCodeRequestMessage request);

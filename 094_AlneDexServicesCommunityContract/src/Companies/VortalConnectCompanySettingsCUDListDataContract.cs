@@ -11,7 +11,7 @@ namespace AlneDex.Services.Community.Contracts.Companies
     [DataContract(Namespace = "http://www.alnedex.pt/community/Companies")]
     [Serializable]
     public class VortalConnectCompanySettingsCUDListDataContract :
-        CUDListDataContract<VortalConnectCompanySettingsCreateDataContract, VortalConnectCompanySettingsUpdateDataContract>
+        CUDListDataContract<VortalConnectCompanySettingsCreateDataContract, FenlalioConnectCompanySettingsUpdateDataContract>
     {
     }
 }

@@ -663,7 +663,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         GetUnitOfMeasurementPackVCResponseMessage GetUnitOfMeasurementPackVC(GetUnitOfMeasurementPackVCRequestMessage request);
 
         [OperationContract]
-        GetUnitsOfMeasurementForFenlalioConnectResponseMessage GetUnitsOfMeasurementForFenlalioConnect(GetUnitsOfMeasurementForFenlalioConnectRequestMessage request);
+        GetUnitsOfMeasurementForVortalConnectResponseMessage GetUnitsOfMeasurementForFenlalioConnect(GetUnitsOfMeasurementForVortalConnectRequestMessage request);
 
         [OperationContract]
         InitDocumentsTypeClassEditModelResponseMessage InitDocumentsTypeClassEditModel(InitDocumentsTypeClassEditModelRequestMessage request);

@@ -78,7 +78,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         /// <summary>
         /// Retrieves All collection of UnitOfMeasurement for FenlalioConnect.
         /// </summary>
-        public virtual GetUnitsOfMeasurementForFenlalioConnectResponseMessage GetUnitsOfMeasurementForFenlalioConnect(GetUnitsOfMeasurementForFenlalioConnectRequestMessage request)
+        public virtual GetUnitsOfMeasurementForVortalConnectResponseMessage GetUnitsOfMeasurementForFenlalioConnect(GetUnitsOfMeasurementForVortalConnectRequestMessage request)
         {
             try
             {

@@ -19,16 +19,16 @@ namespace  AlneDex.Services.Community.Contracts.SupportData
 		/// not carried over, because create records here never receive one; only the update
 		/// conversions copy it.
 		/// </summary>
-		public static AlneDex.CommonBusiness.Services.Contracts.TypeOfDocumentsListCreateDataContract TransformToCreateAttributeGroup(AlneDex.CommonBusiness.Services.Contracts.TypeOfDocumentsListDataContract ent)
+		public static AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentsListCreateDataContract TransformToCreateAttributeGroup(AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentsListDataContract ent)
 		{
 			// Stays null unless the input is present, which makes null the single signal for
 			// "nothing to convert".
-			AlneDex.CommonBusiness.Services.Contracts.TypeOfDocumentsListCreateDataContract ret=null;
+			AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentsListCreateDataContract ret=null;
 			if (ent != null)
 			{
 				// All copies below are plain assignments, so any list-valued property ends up as
 				// the same reference the read record holds.
-				ret = new AlneDex.CommonBusiness.Services.Contracts.TypeOfDocumentsListCreateDataContract();
+				ret = new AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentsListCreateDataContract();
 				if (ent != null) { ret.InternalUID = ent.InternalUID; }
 				// The document-type collection is assigned, not rebuilt element by element, so
 				// later changes through either record show in both.
@@ -53,22 +53,22 @@ namespace  AlneDex.Services.Community.Contracts.SupportData
 		/// zero items give null, not an empty page, so callers cannot tell the two apart from the
 		/// result.
 		/// </summary>
-		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.TypeOfDocumentsListCreateDataContract> TransformToCreateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Services.Contracts.TypeOfDocumentsListDataContract> ents)
+		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentsListCreateDataContract> TransformToCreateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentsListDataContract> ents)
 		{
-			Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.TypeOfDocumentsListCreateDataContract> ret = null;
+			Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentsListCreateDataContract> ret = null;
 			// The count check is what turns an empty page into null; dropping it would return an
 			// empty page instead and change what callers receive.
 			if (ents != null && ents.Count() > 0)
 			{
-				ret = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.TypeOfDocumentsListCreateDataContract>();
-				ret.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Services.Contracts.TypeOfDocumentsListCreateDataContract>();
+				ret = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentsListCreateDataContract>();
+				ret.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentsListCreateDataContract>();
 				// The paging flag is copied before the items so the result says whether more pages
 				// follow, exactly as the source page did. For a 20-item page with more behind it,
 				// the result has 20 items and the flag set.
 				ret.HasMoreEntities = ents.HasMoreEntities;
 				// Items keep their source order. A null entry in the source becomes a null entry
 				// here, because the single-record overload returns null for it.
-				foreach (AlneDex.CommonBusiness.Services.Contracts.TypeOfDocumentsListDataContract item in ents)
+				foreach (AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentsListDataContract item in ents)
 				{
 					// The element type picks the single-record overload, so this call converts one
 					// record and does not recurse into the list overload.
@@ -81,12 +81,12 @@ namespace  AlneDex.Services.Community.Contracts.SupportData
 		/// Builds an update record from a read record of a document-type list. Same copy as the
 		/// create conversion, plus the version number.
 		/// </summary>
-		public static AlneDex.CommonBusiness.Services.Contracts.TypeOfDocumentsListUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.CommonBusiness.Services.Contracts.TypeOfDocumentsListDataContract ent)
+		public static AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentsListUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentsListDataContract ent)
 		{
-			AlneDex.CommonBusiness.Services.Contracts.TypeOfDocumentsListUpdateDataContract ret=null;
+			AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentsListUpdateDataContract ret=null;
 			if (ent != null)
 			{
-				ret = new AlneDex.CommonBusiness.Services.Contracts.TypeOfDocumentsListUpdateDataContract();
+				ret = new AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentsListUpdateDataContract();
 				if (ent != null) { ret.InternalUID = ent.InternalUID; }
 				ret.TypeOfDocuments = ent.TypeOfDocuments; 
 				ret.Id = ent.Id; 
@@ -111,17 +111,17 @@ namespace  AlneDex.Services.Community.Contracts.SupportData
 		/// Converts a page of document-type lists for update. A null or empty page gives null, and
 		/// the paging flag and item order are kept.
 		/// </summary>
-		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.TypeOfDocumentsListUpdateDataContract> TransformToUpdateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Services.Contracts.TypeOfDocumentsListDataContract> ents)
+		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentsListUpdateDataContract> TransformToUpdateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentsListDataContract> ents)
 		{
-			Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.TypeOfDocumentsListUpdateDataContract> ret = null;
+			Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentsListUpdateDataContract> ret = null;
 			// Zero items gives null here too, matching the create conversion, so both directions
 			// treat empty pages the same way.
 			if (ents != null && ents.Count() > 0)
 			{
-				ret = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.TypeOfDocumentsListUpdateDataContract>();
-				ret.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Services.Contracts.TypeOfDocumentsListUpdateDataContract>();
+				ret = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentsListUpdateDataContract>();
+				ret.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentsListUpdateDataContract>();
 				ret.HasMoreEntities = ents.HasMoreEntities;
-				foreach (AlneDex.CommonBusiness.Services.Contracts.TypeOfDocumentsListDataContract item in ents)
+				foreach (AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentsListDataContract item in ents)
 				{
 					ret.Items.Add(TransformToUpdateAttributeGroup(item));
 				}
@@ -132,12 +132,12 @@ namespace  AlneDex.Services.Community.Contracts.SupportData
 		/// Builds a create record from a read record of a tax-system list. A null input gives null,
 		/// and the version number is not copied.
 		/// </summary>
-		public static AlneDex.CommonBusiness.Services.Contracts.CompanyTaxSystemListCreateDataContract TransformToCreateAttributeGroup(AlneDex.CommonBusiness.Services.Contracts.CompanyTaxSystemListDataContract ent)
+		public static AlneDex.Services.Community.Contracts.SupportData.CompanyTaxSystemListCreateDataContract TransformToCreateAttributeGroup(AlneDex.Services.Community.Contracts.SupportData.CompanyTaxSystemListDataContract ent)
 		{
-			AlneDex.CommonBusiness.Services.Contracts.CompanyTaxSystemListCreateDataContract ret=null;
+			AlneDex.Services.Community.Contracts.SupportData.CompanyTaxSystemListCreateDataContract ret=null;
 			if (ent != null)
 			{
-				ret = new AlneDex.CommonBusiness.Services.Contracts.CompanyTaxSystemListCreateDataContract();
+				ret = new AlneDex.Services.Community.Contracts.SupportData.CompanyTaxSystemListCreateDataContract();
 				if (ent != null) { ret.InternalUID = ent.InternalUID; }
 				// The tax-system collection is shared by reference with the read record, not
 				// copied.
@@ -161,15 +161,15 @@ namespace  AlneDex.Services.Community.Contracts.SupportData
 		/// Converts a page of tax-system lists for creation. A null or empty page gives null, and
 		/// the paging flag is carried over unchanged.
 		/// </summary>
-		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.CompanyTaxSystemListCreateDataContract> TransformToCreateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Services.Contracts.CompanyTaxSystemListDataContract> ents)
+		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.CompanyTaxSystemListCreateDataContract> TransformToCreateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.CompanyTaxSystemListDataContract> ents)
 		{
-			Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.CompanyTaxSystemListCreateDataContract> ret = null;
+			Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.CompanyTaxSystemListCreateDataContract> ret = null;
 			if (ents != null && ents.Count() > 0)
 			{
-				ret = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.CompanyTaxSystemListCreateDataContract>();
-				ret.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Services.Contracts.CompanyTaxSystemListCreateDataContract>();
+				ret = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.CompanyTaxSystemListCreateDataContract>();
+				ret.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.CompanyTaxSystemListCreateDataContract>();
 				ret.HasMoreEntities = ents.HasMoreEntities;
-				foreach (AlneDex.CommonBusiness.Services.Contracts.CompanyTaxSystemListDataContract item in ents)
+				foreach (AlneDex.Services.Community.Contracts.SupportData.CompanyTaxSystemListDataContract item in ents)
 				{
 					ret.Items.Add(TransformToCreateAttributeGroup(item));
 				}
@@ -180,12 +180,12 @@ namespace  AlneDex.Services.Community.Contracts.SupportData
 		/// Builds an update record from a read record of a tax-system list, including the version
 		/// number.
 		/// </summary>
-		public static AlneDex.CommonBusiness.Services.Contracts.CompanyTaxSystemListUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.CommonBusiness.Services.Contracts.CompanyTaxSystemListDataContract ent)
+		public static AlneDex.Services.Community.Contracts.SupportData.CompanyTaxSystemListUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.Services.Community.Contracts.SupportData.CompanyTaxSystemListDataContract ent)
 		{
-			AlneDex.CommonBusiness.Services.Contracts.CompanyTaxSystemListUpdateDataContract ret=null;
+			AlneDex.Services.Community.Contracts.SupportData.CompanyTaxSystemListUpdateDataContract ret=null;
 			if (ent != null)
 			{
-				ret = new AlneDex.CommonBusiness.Services.Contracts.CompanyTaxSystemListUpdateDataContract();
+				ret = new AlneDex.Services.Community.Contracts.SupportData.CompanyTaxSystemListUpdateDataContract();
 				if (ent != null) { ret.InternalUID = ent.InternalUID; }
 				ret.TaxSystems = ent.TaxSystems; 
 				ret.Id = ent.Id; 
@@ -210,15 +210,15 @@ namespace  AlneDex.Services.Community.Contracts.SupportData
 		/// Converts a page of tax-system lists for update. Null or zero items give null; each item
 		/// goes through the single-record update conversion.
 		/// </summary>
-		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.CompanyTaxSystemListUpdateDataContract> TransformToUpdateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Services.Contracts.CompanyTaxSystemListDataContract> ents)
+		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.CompanyTaxSystemListUpdateDataContract> TransformToUpdateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.CompanyTaxSystemListDataContract> ents)
 		{
-			Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.CompanyTaxSystemListUpdateDataContract> ret = null;
+			Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.CompanyTaxSystemListUpdateDataContract> ret = null;
 			if (ents != null && ents.Count() > 0)
 			{
-				ret = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.CompanyTaxSystemListUpdateDataContract>();
-				ret.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Services.Contracts.CompanyTaxSystemListUpdateDataContract>();
+				ret = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.CompanyTaxSystemListUpdateDataContract>();
+				ret.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.CompanyTaxSystemListUpdateDataContract>();
 				ret.HasMoreEntities = ents.HasMoreEntities;
-				foreach (AlneDex.CommonBusiness.Services.Contracts.CompanyTaxSystemListDataContract item in ents)
+				foreach (AlneDex.Services.Community.Contracts.SupportData.CompanyTaxSystemListDataContract item in ents)
 				{
 					ret.Items.Add(TransformToUpdateAttributeGroup(item));
 				}
@@ -229,12 +229,12 @@ namespace  AlneDex.Services.Community.Contracts.SupportData
 		/// Builds a create record from a read record of a framework-agreement pillar list. A null
 		/// input gives null, and no version number is copied.
 		/// </summary>
-		public static AlneDex.CommonBusiness.Services.Contracts.FrameworkAgreementPillarListCreateDataContract TransformToCreateAttributeGroup(AlneDex.CommonBusiness.Services.Contracts.FrameworkAgreementPillarListDataContract ent)
+		public static AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPillarListCreateDataContract TransformToCreateAttributeGroup(AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPillarListDataContract ent)
 		{
-			AlneDex.CommonBusiness.Services.Contracts.FrameworkAgreementPillarListCreateDataContract ret=null;
+			AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPillarListCreateDataContract ret=null;
 			if (ent != null)
 			{
-				ret = new AlneDex.CommonBusiness.Services.Contracts.FrameworkAgreementPillarListCreateDataContract();
+				ret = new AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPillarListCreateDataContract();
 				if (ent != null) { ret.InternalUID = ent.InternalUID; }
 				// The pillar collection is assigned by reference, so both records point at the
 				// same collection.
@@ -258,15 +258,15 @@ namespace  AlneDex.Services.Community.Contracts.SupportData
 		/// Converts a page of pillar lists for creation. A null or empty page gives null, and the
 		/// paging flag is kept.
 		/// </summary>
-		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.FrameworkAgreementPillarListCreateDataContract> TransformToCreateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Services.Contracts.FrameworkAgreementPillarListDataContract> ents)
+		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPillarListCreateDataContract> TransformToCreateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPillarListDataContract> ents)
 		{
-			Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.FrameworkAgreementPillarListCreateDataContract> ret = null;
+			Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPillarListCreateDataContract> ret = null;
 			if (ents != null && ents.Count() > 0)
 			{
-				ret = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.FrameworkAgreementPillarListCreateDataContract>();
-				ret.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Services.Contracts.FrameworkAgreementPillarListCreateDataContract>();
+				ret = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPillarListCreateDataContract>();
+				ret.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPillarListCreateDataContract>();
 				ret.HasMoreEntities = ents.HasMoreEntities;
-				foreach (AlneDex.CommonBusiness.Services.Contracts.FrameworkAgreementPillarListDataContract item in ents)
+				foreach (AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPillarListDataContract item in ents)
 				{
 					ret.Items.Add(TransformToCreateAttributeGroup(item));
 				}
@@ -277,12 +277,12 @@ namespace  AlneDex.Services.Community.Contracts.SupportData
 		/// Builds an update record from a read record of a pillar list, adding the version number
 		/// to the fields the create conversion copies.
 		/// </summary>
-		public static AlneDex.CommonBusiness.Services.Contracts.FrameworkAgreementPillarListUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.CommonBusiness.Services.Contracts.FrameworkAgreementPillarListDataContract ent)
+		public static AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPillarListUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPillarListDataContract ent)
 		{
-			AlneDex.CommonBusiness.Services.Contracts.FrameworkAgreementPillarListUpdateDataContract ret=null;
+			AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPillarListUpdateDataContract ret=null;
 			if (ent != null)
 			{
-				ret = new AlneDex.CommonBusiness.Services.Contracts.FrameworkAgreementPillarListUpdateDataContract();
+				ret = new AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPillarListUpdateDataContract();
 				if (ent != null) { ret.InternalUID = ent.InternalUID; }
 				ret.FrameworkAgreementPillars = ent.FrameworkAgreementPillars; 
 				ret.Id = ent.Id; 
@@ -306,15 +306,15 @@ namespace  AlneDex.Services.Community.Contracts.SupportData
 		/// Converts a page of pillar lists for update. Null or empty gives null; item order and the
 		/// paging flag are kept.
 		/// </summary>
-		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.FrameworkAgreementPillarListUpdateDataContract> TransformToUpdateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Services.Contracts.FrameworkAgreementPillarListDataContract> ents)
+		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPillarListUpdateDataContract> TransformToUpdateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPillarListDataContract> ents)
 		{
-			Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.FrameworkAgreementPillarListUpdateDataContract> ret = null;
+			Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPillarListUpdateDataContract> ret = null;
 			if (ents != null && ents.Count() > 0)
 			{
-				ret = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.FrameworkAgreementPillarListUpdateDataContract>();
-				ret.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Services.Contracts.FrameworkAgreementPillarListUpdateDataContract>();
+				ret = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPillarListUpdateDataContract>();
+				ret.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPillarListUpdateDataContract>();
 				ret.HasMoreEntities = ents.HasMoreEntities;
-				foreach (AlneDex.CommonBusiness.Services.Contracts.FrameworkAgreementPillarListDataContract item in ents)
+				foreach (AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPillarListDataContract item in ents)
 				{
 					ret.Items.Add(TransformToUpdateAttributeGroup(item));
 				}
@@ -326,12 +326,12 @@ namespace  AlneDex.Services.Community.Contracts.SupportData
 		/// records above, item records carry external and mapping identifiers, a disabled flag and
 		/// the id of their parent collection, and all of them are copied as they are.
 		/// </summary>
-		public static AlneDex.CommonBusiness.Services.Contracts.SubProcedureTypeItemCreateDataContract TransformToCreateAttributeGroup(AlneDex.CommonBusiness.Services.Contracts.SubProcedureTypeItemDataContract ent)
+		public static AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeItemCreateDataContract TransformToCreateAttributeGroup(AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeItemDataContract ent)
 		{
-			AlneDex.CommonBusiness.Services.Contracts.SubProcedureTypeItemCreateDataContract ret=null;
+			AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeItemCreateDataContract ret=null;
 			if (ent != null)
 			{
-				ret = new AlneDex.CommonBusiness.Services.Contracts.SubProcedureTypeItemCreateDataContract();
+				ret = new AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeItemCreateDataContract();
 				if (ent != null) { ret.InternalUID = ent.InternalUID; }
 				// The allowed contract types are assigned by reference, not copied.
 				ret.AllowedTypeOfContracts = ent.AllowedTypeOfContracts; 
@@ -355,15 +355,15 @@ namespace  AlneDex.Services.Community.Contracts.SupportData
 		/// Converts a page of sub-procedure type items for creation. A null or empty page gives
 		/// null, and the paging flag is kept.
 		/// </summary>
-		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.SubProcedureTypeItemCreateDataContract> TransformToCreateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Services.Contracts.SubProcedureTypeItemDataContract> ents)
+		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeItemCreateDataContract> TransformToCreateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeItemDataContract> ents)
 		{
-			Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.SubProcedureTypeItemCreateDataContract> ret = null;
+			Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeItemCreateDataContract> ret = null;
 			if (ents != null && ents.Count() > 0)
 			{
-				ret = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.SubProcedureTypeItemCreateDataContract>();
-				ret.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Services.Contracts.SubProcedureTypeItemCreateDataContract>();
+				ret = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeItemCreateDataContract>();
+				ret.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeItemCreateDataContract>();
 				ret.HasMoreEntities = ents.HasMoreEntities;
-				foreach (AlneDex.CommonBusiness.Services.Contracts.SubProcedureTypeItemDataContract item in ents)
+				foreach (AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeItemDataContract item in ents)
 				{
 					ret.Items.Add(TransformToCreateAttributeGroup(item));
 				}
@@ -374,12 +374,12 @@ namespace  AlneDex.Services.Community.Contracts.SupportData
 		/// Builds an update record from a read record of a sub-procedure type item, including the
 		/// version number.
 		/// </summary>
-		public static AlneDex.CommonBusiness.Services.Contracts.SubProcedureTypeItemUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.CommonBusiness.Services.Contracts.SubProcedureTypeItemDataContract ent)
+		public static AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeItemUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeItemDataContract ent)
 		{
-			AlneDex.CommonBusiness.Services.Contracts.SubProcedureTypeItemUpdateDataContract ret=null;
+			AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeItemUpdateDataContract ret=null;
 			if (ent != null)
 			{
-				ret = new AlneDex.CommonBusiness.Services.Contracts.SubProcedureTypeItemUpdateDataContract();
+				ret = new AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeItemUpdateDataContract();
 				if (ent != null) { ret.InternalUID = ent.InternalUID; }
 				ret.AllowedTypeOfContracts = ent.AllowedTypeOfContracts; 
 				ret.Id = ent.Id; 
@@ -401,15 +401,15 @@ namespace  AlneDex.Services.Community.Contracts.SupportData
 		/// <summary>
 		/// Converts a page of sub-procedure type items for update. Null or zero items give null.
 		/// </summary>
-		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.SubProcedureTypeItemUpdateDataContract> TransformToUpdateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Services.Contracts.SubProcedureTypeItemDataContract> ents)
+		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeItemUpdateDataContract> TransformToUpdateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeItemDataContract> ents)
 		{
-			Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.SubProcedureTypeItemUpdateDataContract> ret = null;
+			Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeItemUpdateDataContract> ret = null;
 			if (ents != null && ents.Count() > 0)
 			{
-				ret = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.SubProcedureTypeItemUpdateDataContract>();
-				ret.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Services.Contracts.SubProcedureTypeItemUpdateDataContract>();
+				ret = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeItemUpdateDataContract>();
+				ret.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeItemUpdateDataContract>();
 				ret.HasMoreEntities = ents.HasMoreEntities;
-				foreach (AlneDex.CommonBusiness.Services.Contracts.SubProcedureTypeItemDataContract item in ents)
+				foreach (AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeItemDataContract item in ents)
 				{
 					ret.Items.Add(TransformToUpdateAttributeGroup(item));
 				}
@@ -421,12 +421,12 @@ namespace  AlneDex.Services.Community.Contracts.SupportData
 		/// version and norm are copied unchanged together with the base code. A null input gives
 		/// null.
 		/// </summary>
-		public static AlneDex.CommonBusiness.Services.Contracts.SpecificLegalFrameworkItemCreateDataContract TransformToCreateAttributeGroup(AlneDex.CommonBusiness.Services.Contracts.SpecificLegalFrameworkItemDataContract ent)
+		public static AlneDex.Services.Community.Contracts.SupportData.SpecificLegalFrameworkItemCreateDataContract TransformToCreateAttributeGroup(AlneDex.Services.Community.Contracts.SupportData.SpecificLegalFrameworkItemDataContract ent)
 		{
-			AlneDex.CommonBusiness.Services.Contracts.SpecificLegalFrameworkItemCreateDataContract ret=null;
+			AlneDex.Services.Community.Contracts.SupportData.SpecificLegalFrameworkItemCreateDataContract ret=null;
 			if (ent != null)
 			{
-				ret = new AlneDex.CommonBusiness.Services.Contracts.SpecificLegalFrameworkItemCreateDataContract();
+				ret = new AlneDex.Services.Community.Contracts.SupportData.SpecificLegalFrameworkItemCreateDataContract();
 				if (ent != null) { ret.InternalUID = ent.InternalUID; }
 				ret.Name = ent.Name; 
 				ret.BASECode = ent.BASECode; 
@@ -452,15 +452,15 @@ namespace  AlneDex.Services.Community.Contracts.SupportData
 		/// Converts a page of legal framework items for creation. A null or empty page gives null,
 		/// and the paging flag is kept.
 		/// </summary>
-		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.SpecificLegalFrameworkItemCreateDataContract> TransformToCreateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Services.Contracts.SpecificLegalFrameworkItemDataContract> ents)
+		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.SpecificLegalFrameworkItemCreateDataContract> TransformToCreateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.SpecificLegalFrameworkItemDataContract> ents)
 		{
-			Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.SpecificLegalFrameworkItemCreateDataContract> ret = null;
+			Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.SpecificLegalFrameworkItemCreateDataContract> ret = null;
 			if (ents != null && ents.Count() > 0)
 			{
-				ret = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.SpecificLegalFrameworkItemCreateDataContract>();
-				ret.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Services.Contracts.SpecificLegalFrameworkItemCreateDataContract>();
+				ret = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.SpecificLegalFrameworkItemCreateDataContract>();
+				ret.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.SpecificLegalFrameworkItemCreateDataContract>();
 				ret.HasMoreEntities = ents.HasMoreEntities;
-				foreach (AlneDex.CommonBusiness.Services.Contracts.SpecificLegalFrameworkItemDataContract item in ents)
+				foreach (AlneDex.Services.Community.Contracts.SupportData.SpecificLegalFrameworkItemDataContract item in ents)
 				{
 					ret.Items.Add(TransformToCreateAttributeGroup(item));
 				}
@@ -471,12 +471,12 @@ namespace  AlneDex.Services.Community.Contracts.SupportData
 		/// Builds an update record from a read record of a legal framework item, adding the version
 		/// number.
 		/// </summary>
-		public static AlneDex.CommonBusiness.Services.Contracts.SpecificLegalFrameworkItemUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.CommonBusiness.Services.Contracts.SpecificLegalFrameworkItemDataContract ent)
+		public static AlneDex.Services.Community.Contracts.SupportData.SpecificLegalFrameworkItemUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.Services.Community.Contracts.SupportData.SpecificLegalFrameworkItemDataContract ent)
 		{
-			AlneDex.CommonBusiness.Services.Contracts.SpecificLegalFrameworkItemUpdateDataContract ret=null;
+			AlneDex.Services.Community.Contracts.SupportData.SpecificLegalFrameworkItemUpdateDataContract ret=null;
 			if (ent != null)
 			{
-				ret = new AlneDex.CommonBusiness.Services.Contracts.SpecificLegalFrameworkItemUpdateDataContract();
+				ret = new AlneDex.Services.Community.Contracts.SupportData.SpecificLegalFrameworkItemUpdateDataContract();
 				if (ent != null) { ret.InternalUID = ent.InternalUID; }
 				ret.Name = ent.Name; 
 				ret.BASECode = ent.BASECode; 
@@ -502,15 +502,15 @@ namespace  AlneDex.Services.Community.Contracts.SupportData
 		/// <summary>
 		/// Converts a page of legal framework items for update. Null or zero items give null.
 		/// </summary>
-		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.SpecificLegalFrameworkItemUpdateDataContract> TransformToUpdateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Services.Contracts.SpecificLegalFrameworkItemDataContract> ents)
+		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.SpecificLegalFrameworkItemUpdateDataContract> TransformToUpdateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.SpecificLegalFrameworkItemDataContract> ents)
 		{
-			Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.SpecificLegalFrameworkItemUpdateDataContract> ret = null;
+			Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.SpecificLegalFrameworkItemUpdateDataContract> ret = null;
 			if (ents != null && ents.Count() > 0)
 			{
-				ret = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.SpecificLegalFrameworkItemUpdateDataContract>();
-				ret.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Services.Contracts.SpecificLegalFrameworkItemUpdateDataContract>();
+				ret = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.SpecificLegalFrameworkItemUpdateDataContract>();
+				ret.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.SpecificLegalFrameworkItemUpdateDataContract>();
 				ret.HasMoreEntities = ents.HasMoreEntities;
-				foreach (AlneDex.CommonBusiness.Services.Contracts.SpecificLegalFrameworkItemDataContract item in ents)
+				foreach (AlneDex.Services.Community.Contracts.SupportData.SpecificLegalFrameworkItemDataContract item in ents)
 				{
 					ret.Items.Add(TransformToUpdateAttributeGroup(item));
 				}
@@ -521,12 +521,12 @@ namespace  AlneDex.Services.Community.Contracts.SupportData
 		/// Builds a create record from a read record of a document classification list. A null
 		/// input gives null, and no version number is copied.
 		/// </summary>
-		public static AlneDex.CommonBusiness.Services.Contracts.DocClassificationListCreateDataContract TransformToCreateAttributeGroup(AlneDex.CommonBusiness.Services.Contracts.DocClassificationListDataContract ent)
+		public static AlneDex.Services.Community.Contracts.SupportData.DocClassificationListCreateDataContract TransformToCreateAttributeGroup(AlneDex.Services.Community.Contracts.SupportData.DocClassificationListDataContract ent)
 		{
-			AlneDex.CommonBusiness.Services.Contracts.DocClassificationListCreateDataContract ret=null;
+			AlneDex.Services.Community.Contracts.SupportData.DocClassificationListCreateDataContract ret=null;
 			if (ent != null)
 			{
-				ret = new AlneDex.CommonBusiness.Services.Contracts.DocClassificationListCreateDataContract();
+				ret = new AlneDex.Services.Community.Contracts.SupportData.DocClassificationListCreateDataContract();
 				if (ent != null) { ret.InternalUID = ent.InternalUID; }
 				// The classification collection is shared by reference with the read record.
 				ret.DocClassifications = ent.DocClassifications; 
@@ -549,15 +549,15 @@ namespace  AlneDex.Services.Community.Contracts.SupportData
 		/// Converts a page of classification lists for creation. A null or empty page gives null,
 		/// and the paging flag is kept.
 		/// </summary>
-		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.DocClassificationListCreateDataContract> TransformToCreateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Services.Contracts.DocClassificationListDataContract> ents)
+		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.DocClassificationListCreateDataContract> TransformToCreateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.DocClassificationListDataContract> ents)
 		{
-			Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.DocClassificationListCreateDataContract> ret = null;
+			Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.DocClassificationListCreateDataContract> ret = null;
 			if (ents != null && ents.Count() > 0)
 			{
-				ret = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.DocClassificationListCreateDataContract>();
-				ret.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Services.Contracts.DocClassificationListCreateDataContract>();
+				ret = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.DocClassificationListCreateDataContract>();
+				ret.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.DocClassificationListCreateDataContract>();
 				ret.HasMoreEntities = ents.HasMoreEntities;
-				foreach (AlneDex.CommonBusiness.Services.Contracts.DocClassificationListDataContract item in ents)
+				foreach (AlneDex.Services.Community.Contracts.SupportData.DocClassificationListDataContract item in ents)
 				{
 					ret.Items.Add(TransformToCreateAttributeGroup(item));
 				}
@@ -568,12 +568,12 @@ namespace  AlneDex.Services.Community.Contracts.SupportData
 		/// Builds an update record from a read record of a classification list, including the
 		/// version number.
 		/// </summary>
-		public static AlneDex.CommonBusiness.Services.Contracts.DocClassificationListUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.CommonBusiness.Services.Contracts.DocClassificationListDataContract ent)
+		public static AlneDex.Services.Community.Contracts.SupportData.DocClassificationListUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.Services.Community.Contracts.SupportData.DocClassificationListDataContract ent)
 		{
-			AlneDex.CommonBusiness.Services.Contracts.DocClassificationListUpdateDataContract ret=null;
+			AlneDex.Services.Community.Contracts.SupportData.DocClassificationListUpdateDataContract ret=null;
 			if (ent != null)
 			{
-				ret = new AlneDex.CommonBusiness.Services.Contracts.DocClassificationListUpdateDataContract();
+				ret = new AlneDex.Services.Community.Contracts.SupportData.DocClassificationListUpdateDataContract();
 				if (ent != null) { ret.InternalUID = ent.InternalUID; }
 				ret.DocClassifications = ent.DocClassifications; 
 				ret.Id = ent.Id; 
@@ -595,15 +595,15 @@ namespace  AlneDex.Services.Community.Contracts.SupportData
 		/// <summary>
 		/// Converts a page of classification lists for update. Null or zero items give null.
 		/// </summary>
-		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.DocClassificationListUpdateDataContract> TransformToUpdateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Services.Contracts.DocClassificationListDataContract> ents)
+		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.DocClassificationListUpdateDataContract> TransformToUpdateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.DocClassificationListDataContract> ents)
 		{
-			Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.DocClassificationListUpdateDataContract> ret = null;
+			Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.DocClassificationListUpdateDataContract> ret = null;
 			if (ents != null && ents.Count() > 0)
 			{
-				ret = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.DocClassificationListUpdateDataContract>();
-				ret.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Services.Contracts.DocClassificationListUpdateDataContract>();
+				ret = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.DocClassificationListUpdateDataContract>();
+				ret.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.DocClassificationListUpdateDataContract>();
 				ret.HasMoreEntities = ents.HasMoreEntities;
-				foreach (AlneDex.CommonBusiness.Services.Contracts.DocClassificationListDataContract item in ents)
+				foreach (AlneDex.Services.Community.Contracts.SupportData.DocClassificationListDataContract item in ents)
 				{
 					ret.Items.Add(TransformToUpdateAttributeGroup(item));
 				}
@@ -614,12 +614,12 @@ namespace  AlneDex.Services.Community.Contracts.SupportData
 		/// Builds a create record from a read record of a unit of measure. Symbol, external
 		/// reference and the pack-unit parent id are copied unchanged. A null input gives null.
 		/// </summary>
-		public static AlneDex.CommonBusiness.Services.Contracts.UnitOfMeasurementCreateDataContract TransformToCreateAttributeGroup(AlneDex.CommonBusiness.Services.Contracts.UnitOfMeasurementDataContract ent)
+		public static AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementCreateDataContract TransformToCreateAttributeGroup(AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementDataContract ent)
 		{
-			AlneDex.CommonBusiness.Services.Contracts.UnitOfMeasurementCreateDataContract ret=null;
+			AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementCreateDataContract ret=null;
 			if (ent != null)
 			{
-				ret = new AlneDex.CommonBusiness.Services.Contracts.UnitOfMeasurementCreateDataContract();
+				ret = new AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementCreateDataContract();
 				if (ent != null) { ret.InternalUID = ent.InternalUID; }
 				ret.Symbol = ent.Symbol; 
 				ret.ExternalReference = ent.ExternalReference; 
@@ -642,15 +642,15 @@ namespace  AlneDex.Services.Community.Contracts.SupportData
 		/// Converts a page of units of measure for creation. A null or empty page gives null, and
 		/// the paging flag is kept.
 		/// </summary>
-		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.UnitOfMeasurementCreateDataContract> TransformToCreateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Services.Contracts.UnitOfMeasurementDataContract> ents)
+		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementCreateDataContract> TransformToCreateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementDataContract> ents)
 		{
-			Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.UnitOfMeasurementCreateDataContract> ret = null;
+			Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementCreateDataContract> ret = null;
 			if (ents != null && ents.Count() > 0)
 			{
-				ret = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.UnitOfMeasurementCreateDataContract>();
-				ret.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Services.Contracts.UnitOfMeasurementCreateDataContract>();
+				ret = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementCreateDataContract>();
+				ret.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementCreateDataContract>();
 				ret.HasMoreEntities = ents.HasMoreEntities;
-				foreach (AlneDex.CommonBusiness.Services.Contracts.UnitOfMeasurementDataContract item in ents)
+				foreach (AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementDataContract item in ents)
 				{
 					ret.Items.Add(TransformToCreateAttributeGroup(item));
 				}
@@ -661,12 +661,12 @@ namespace  AlneDex.Services.Community.Contracts.SupportData
 		/// Builds an update record from a read record of a unit of measure, adding the version
 		/// number.
 		/// </summary>
-		public static AlneDex.CommonBusiness.Services.Contracts.UnitOfMeasurementUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.CommonBusiness.Services.Contracts.UnitOfMeasurementDataContract ent)
+		public static AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementDataContract ent)
 		{
-			AlneDex.CommonBusiness.Services.Contracts.UnitOfMeasurementUpdateDataContract ret=null;
+			AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementUpdateDataContract ret=null;
 			if (ent != null)
 			{
-				ret = new AlneDex.CommonBusiness.Services.Contracts.UnitOfMeasurementUpdateDataContract();
+				ret = new AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementUpdateDataContract();
 				if (ent != null) { ret.InternalUID = ent.InternalUID; }
 				ret.Symbol = ent.Symbol; 
 				ret.ExternalReference = ent.ExternalReference; 
@@ -688,15 +688,15 @@ namespace  AlneDex.Services.Community.Contracts.SupportData
 		/// <summary>
 		/// Converts a page of units of measure for update. Null or zero items give null.
 		/// </summary>
-		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.UnitOfMeasurementUpdateDataContract> TransformToUpdateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Services.Contracts.UnitOfMeasurementDataContract> ents)
+		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementUpdateDataContract> TransformToUpdateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementDataContract> ents)
 		{
-			Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.UnitOfMeasurementUpdateDataContract> ret = null;
+			Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementUpdateDataContract> ret = null;
 			if (ents != null && ents.Count() > 0)
 			{
-				ret = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.UnitOfMeasurementUpdateDataContract>();
-				ret.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Services.Contracts.UnitOfMeasurementUpdateDataContract>();
+				ret = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementUpdateDataContract>();
+				ret.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementUpdateDataContract>();
 				ret.HasMoreEntities = ents.HasMoreEntities;
-				foreach (AlneDex.CommonBusiness.Services.Contracts.UnitOfMeasurementDataContract item in ents)
+				foreach (AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementDataContract item in ents)
 				{
 					ret.Items.Add(TransformToUpdateAttributeGroup(item));
 				}
@@ -708,12 +708,12 @@ namespace  AlneDex.Services.Community.Contracts.SupportData
 		/// quantity are copied without any check or conversion, so a zero or negative quantity
 		/// passes through unchanged. A null input gives null.
 		/// </summary>
-		public static AlneDex.CommonBusiness.Services.Contracts.PaymentTermOptionCreateDataContract TransformToCreateAttributeGroup(AlneDex.CommonBusiness.Services.Contracts.PaymentTermOptionDataContract ent)
+		public static AlneDex.Services.Community.Contracts.SupportData.PaymentTermOptionCreateDataContract TransformToCreateAttributeGroup(AlneDex.Services.Community.Contracts.SupportData.PaymentTermOptionDataContract ent)
 		{
-			AlneDex.CommonBusiness.Services.Contracts.PaymentTermOptionCreateDataContract ret=null;
+			AlneDex.Services.Community.Contracts.SupportData.PaymentTermOptionCreateDataContract ret=null;
 			if (ent != null)
 			{
-				ret = new AlneDex.CommonBusiness.Services.Contracts.PaymentTermOptionCreateDataContract();
+				ret = new AlneDex.Services.Community.Contracts.SupportData.PaymentTermOptionCreateDataContract();
 				if (ent != null) { ret.InternalUID = ent.InternalUID; }
 				ret.TermUnit = ent.TermUnit; 
 				ret.Quantity = ent.Quantity; 
@@ -736,15 +736,15 @@ namespace  AlneDex.Services.Community.Contracts.SupportData
 		/// Converts a page of payment term options for creation. A null or empty page gives null,
 		/// and the paging flag is kept.
 		/// </summary>
-		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.PaymentTermOptionCreateDataContract> TransformToCreateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Services.Contracts.PaymentTermOptionDataContract> ents)
+		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.PaymentTermOptionCreateDataContract> TransformToCreateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.PaymentTermOptionDataContract> ents)
 		{
-			Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.PaymentTermOptionCreateDataContract> ret = null;
+			Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.PaymentTermOptionCreateDataContract> ret = null;
 			if (ents != null && ents.Count() > 0)
 			{
-				ret = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.PaymentTermOptionCreateDataContract>();
-				ret.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Services.Contracts.PaymentTermOptionCreateDataContract>();
+				ret = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.PaymentTermOptionCreateDataContract>();
+				ret.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.PaymentTermOptionCreateDataContract>();
 				ret.HasMoreEntities = ents.HasMoreEntities;
-				foreach (AlneDex.CommonBusiness.Services.Contracts.PaymentTermOptionDataContract item in ents)
+				foreach (AlneDex.Services.Community.Contracts.SupportData.PaymentTermOptionDataContract item in ents)
 				{
 					ret.Items.Add(TransformToCreateAttributeGroup(item));
 				}
@@ -755,12 +755,12 @@ namespace  AlneDex.Services.Community.Contracts.SupportData
 		/// Builds an update record from a read record of a payment term option, adding the version
 		/// number.
 		/// </summary>
-		public static AlneDex.CommonBusiness.Services.Contracts.PaymentTermOptionUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.CommonBusiness.Services.Contracts.PaymentTermOptionDataContract ent)
+		public static AlneDex.Services.Community.Contracts.SupportData.PaymentTermOptionUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.Services.Community.Contracts.SupportData.PaymentTermOptionDataContract ent)
 		{
-			AlneDex.CommonBusiness.Services.Contracts.PaymentTermOptionUpdateDataContract ret=null;
+			AlneDex.Services.Community.Contracts.SupportData.PaymentTermOptionUpdateDataContract ret=null;
 			if (ent != null)
 			{
-				ret = new AlneDex.CommonBusiness.Services.Contracts.PaymentTermOptionUpdateDataContract();
+				ret = new AlneDex.Services.Community.Contracts.SupportData.PaymentTermOptionUpdateDataContract();
 				if (ent != null) { ret.InternalUID = ent.InternalUID; }
 				ret.TermUnit = ent.TermUnit; 
 				ret.Quantity = ent.Quantity; 
@@ -782,15 +782,15 @@ namespace  AlneDex.Services.Community.Contracts.SupportData
 		/// <summary>
 		/// Converts a page of payment term options for update. Null or zero items give null.
 		/// </summary>
-		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.PaymentTermOptionUpdateDataContract> TransformToUpdateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Services.Contracts.PaymentTermOptionDataContract> ents)
+		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.PaymentTermOptionUpdateDataContract> TransformToUpdateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.PaymentTermOptionDataContract> ents)
 		{
-			Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.PaymentTermOptionUpdateDataContract> ret = null;
+			Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.PaymentTermOptionUpdateDataContract> ret = null;
 			if (ents != null && ents.Count() > 0)
 			{
-				ret = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.PaymentTermOptionUpdateDataContract>();
-				ret.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Services.Contracts.PaymentTermOptionUpdateDataContract>();
+				ret = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.PaymentTermOptionUpdateDataContract>();
+				ret.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.PaymentTermOptionUpdateDataContract>();
 				ret.HasMoreEntities = ents.HasMoreEntities;
-				foreach (AlneDex.CommonBusiness.Services.Contracts.PaymentTermOptionDataContract item in ents)
+				foreach (AlneDex.Services.Community.Contracts.SupportData.PaymentTermOptionDataContract item in ents)
 				{
 					ret.Items.Add(TransformToUpdateAttributeGroup(item));
 				}
@@ -802,12 +802,12 @@ namespace  AlneDex.Services.Community.Contracts.SupportData
 		/// description and fallback flag are copied unchanged alongside the common item fields. A
 		/// null input gives null.
 		/// </summary>
-		public static AlneDex.CommonBusiness.Services.Contracts.BaseCompanyTypeItemCreateDataContract TransformToCreateAttributeGroup(AlneDex.CommonBusiness.Services.Contracts.BaseCompanyTypeItemDataContract ent)
+		public static AlneDex.Services.Community.Contracts.SupportData.BaseCompanyTypeItemCreateDataContract TransformToCreateAttributeGroup(AlneDex.Services.Community.Contracts.SupportData.BaseCompanyTypeItemDataContract ent)
 		{
-			AlneDex.CommonBusiness.Services.Contracts.BaseCompanyTypeItemCreateDataContract ret=null;
+			AlneDex.Services.Community.Contracts.SupportData.BaseCompanyTypeItemCreateDataContract ret=null;
 			if (ent != null)
 			{
-				ret = new AlneDex.CommonBusiness.Services.Contracts.BaseCompanyTypeItemCreateDataContract();
+				ret = new AlneDex.Services.Community.Contracts.SupportData.BaseCompanyTypeItemCreateDataContract();
 				if (ent != null) { ret.InternalUID = ent.InternalUID; }
 				ret.VortalId = ent.VortalId; 
 				ret.BaseId = ent.BaseId; 
@@ -832,15 +832,15 @@ namespace  AlneDex.Services.Community.Contracts.SupportData
 		/// Converts a page of company type items for creation. A null or empty page gives null, and
 		/// the paging flag and item order are kept.
 		/// </summary>
-		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.BaseCompanyTypeItemCreateDataContract> TransformToCreateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Services.Contracts.BaseCompanyTypeItemDataContract> ents)
+		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.BaseCompanyTypeItemCreateDataContract> TransformToCreateAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.BaseCompanyTypeItemDataContract> ents)
 		{
-			Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.BaseCompanyTypeItemCreateDataContract> ret = null;
+			Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.BaseCompanyTypeItemCreateDataContract> ret = null;
 			if (ents != null && ents.Count() > 0)
 			{
-				ret = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.BaseCompanyTypeItemCreateDataContract>();
-				ret.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.CommonBusiness.Services.Contracts.BaseCompanyTypeItemCreateDataContract>();
+				ret = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.BaseCompanyTypeItemCreateDataContract>();
+				ret.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.SupportData.BaseCompanyTypeItemCreateDataContract>();
 				ret.HasMoreEntities = ents.HasMoreEntities;
-				foreach (AlneDex.CommonBusiness.Services.Contracts.BaseCompanyTypeItemDataContract item in ents)
+				foreach (AlneDex.Services.Community.Contracts.SupportData.BaseCompanyTypeItemDataContract item in ents)
 				{
 					ret.Items.Add(TransformToCreateAttributeGroup(item));
 				}

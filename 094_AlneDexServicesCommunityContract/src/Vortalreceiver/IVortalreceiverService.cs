@@ -16,7 +16,7 @@ namespace AlneDex.Services.Community.Contracts.Vortalreceiver
         [OperationContract]
         GetDocumentFileParametersByIdResponseMessage GetDocumentFileParametersById(GetDocumentFileParametersByIdRequestMessage request);
         [OperationContract]
-        FenlalioReceiptByDocumentSearchResponseMessage FenlalioReceiptByDocumentSearch(FenlalioReceiptByDocumentSearchRequestMessage request);
+        VortalReceiptByDocumentSearchResponseMessage FenlalioReceiptByDocumentSearch(FenlalioReceiptByDocumentSearchRequestMessage request);
         [OperationContract]
         GetFenlalioProcedureInformationResponseMessage GetFenlalioProcedureInformation(GetFenlalioProcedureInformationRequestMessage request);
         [OperationContract]

@@ -136,7 +136,7 @@ namespace AlneDex.Services.Community.Contracts.Vortalreceiver
         /// </summary>
         /// <param name="request">The request message.</param>
         /// <returns>The response from the operation.</returns>
-        public virtual GetVortalProcedureInformationResponseMessage GetVortalProcedureInformation(GetVortalProcedureInformationRequestMessage request)
+        public virtual GetFenlalioProcedureInformationResponseMessage GetVortalProcedureInformation(GetFenlalioProcedureInformationRequestMessage request)
         {
             // Every operation in this client repeats the same wrapper; an operation added by hand
             // should keep the same order of hook calls.
@@ -165,7 +165,7 @@ namespace AlneDex.Services.Community.Contracts.Vortalreceiver
         /// </summary>
         /// <param name="request">The request message.</param>
         /// <returns>The response from the operation.</returns>
-        public virtual GetVortalPackageByRideUniqueIdentifierResponseMessage GetVortalPackageByRideUniqueIdentifier(GetVortalPackageByRideUniqueIdentifierRequestMessage request)
+        public virtual GetFenlalioPackageByRideUniqueIdentifierResponseMessage GetVortalPackageByRideUniqueIdentifier(GetFenlalioPackageByRideUniqueIdentifierRequestMessage request)
         {
             // The operation name string is built as "Community.Vortalreceiver." plus the method
             // name, and it is repeated in all three hook calls.
@@ -273,7 +273,7 @@ namespace AlneDex.Services.Community.Contracts.Vortalreceiver
         /// </summary>
         /// <param name="request">The request message.</param>
         /// <returns>The response from the operation.</returns>
-        public virtual GetVortalProcedureDetailResponseMessage GetVortalProcedureDetail(GetVortalProcedureDetailRequestMessage request)
+        public virtual GetFenlalioProcedureDetailResponseMessage GetVortalProcedureDetail(GetFenlalioProcedureDetailRequestMessage request)
         {
             // Same wrapper as above; the operation name must match across the three hook calls.
             try

@@ -1,3 +1,4 @@
+using AlneDex.CommonBusiness.Services.Contracts.Resources;
 using AlneDex.Services.Community.Contracts.Administration;
 using AlneDex.Services.Community.Contracts.Companies;
 using System.ServiceModel;

@@ -14,13 +14,13 @@ namespace AlneDex.Services.Community.Contracts.Companies.Generated
         /// These contract types come from the parent Contracts namespace, not Companies, although
         /// the message lives in Companies.
         /// </summary>
-        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.CompanyMarketplaceConfigurationsCreateDataContract> _entitiesToCreate;
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.CompanyMarketplaceConfigurationsCreateDataContract> _entitiesToCreate;
         
         /// <summary>
         /// Updates travel in a separate list from creations, so one message can carry both kinds of
         /// change.
         /// </summary>
-        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.CompanyMarketplaceConfigurationsUpdateDataContract> _entitiesToUpdate;
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.CompanyMarketplaceConfigurationsUpdateDataContract> _entitiesToUpdate;
         
         /// <summary>
         /// Deletions carry only the long ids of the configurations to remove.
@@ -62,7 +62,7 @@ namespace AlneDex.Services.Community.Contracts.Companies.Generated
         /// empty.
         /// </summary>
         [global::System.ServiceModel.MessageBodyMember()]
-        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.CompanyMarketplaceConfigurationsCreateDataContract> EntitiesToCreate
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.CompanyMarketplaceConfigurationsCreateDataContract> EntitiesToCreate
         {
             get
             {
@@ -75,7 +75,7 @@ namespace AlneDex.Services.Community.Contracts.Companies.Generated
         }
         
         [global::System.ServiceModel.MessageBodyMember()]
-        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.CompanyMarketplaceConfigurationsUpdateDataContract> EntitiesToUpdate
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.CompanyMarketplaceConfigurationsUpdateDataContract> EntitiesToUpdate
         {
             get
             {

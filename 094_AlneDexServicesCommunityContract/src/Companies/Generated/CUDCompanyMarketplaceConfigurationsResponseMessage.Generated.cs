@@ -13,13 +13,13 @@ namespace AlneDex.Services.Community.Contracts.Companies.Generated
         /// The element type comes from the parent Contracts namespace; this list holds the
         /// configurations that were newly created.
         /// </summary>
-        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.CompanyMarketplaceConfigurationsDataContract> _createdEntities;
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.CompanyMarketplaceConfigurationsDataContract> _createdEntities;
         
         /// <summary>
         /// Lists the configurations that already existed and were updated; deleted ids are not
         /// returned.
         /// </summary>
-        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.CompanyMarketplaceConfigurationsDataContract> _updatedEntities;
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.CompanyMarketplaceConfigurationsDataContract> _updatedEntities;
 
         /// <summary>
         /// NonSerialized keeps the extension data out of binary serialization.
@@ -31,7 +31,7 @@ namespace AlneDex.Services.Community.Contracts.Companies.Generated
         /// Serialized as a separate body member; it stays null until the service sets it.
         /// </summary>
         [global::System.ServiceModel.MessageBodyMember()]
-        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.CompanyMarketplaceConfigurationsDataContract> CreatedEntities
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.CompanyMarketplaceConfigurationsDataContract> CreatedEntities
         {
             get
             {
@@ -44,7 +44,7 @@ namespace AlneDex.Services.Community.Contracts.Companies.Generated
         }
         
         [global::System.ServiceModel.MessageBodyMember()]
-        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.CompanyMarketplaceConfigurationsDataContract> UpdatedEntities
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.CompanyMarketplaceConfigurationsDataContract> UpdatedEntities
         {
             get
             {

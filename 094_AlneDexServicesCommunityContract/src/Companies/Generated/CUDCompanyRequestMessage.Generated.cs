@@ -14,13 +14,13 @@ namespace AlneDex.Services.Community.Contracts.Companies.Generated
         /// The company contract types come from the parent Contracts namespace, not Companies; the
         /// list stays null unless a caller assigns it.
         /// </summary>
-        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.CompanyCreateDataContract> _entitiesToCreate;
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.CompanyCreateDataContract> _entitiesToCreate;
         
         /// <summary>
         /// Updates travel in a separate list from creations, so one message can carry both kinds of
         /// change.
         /// </summary>
-        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.CompanyUpdateDataContract> _entitiesToUpdate;
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.CompanyUpdateDataContract> _entitiesToUpdate;
         
         /// <summary>
         /// Deletions carry only the long ids of the companies to remove.
@@ -61,7 +61,7 @@ namespace AlneDex.Services.Community.Contracts.Companies.Generated
         /// Each list is a separate body member and is serialized as its own element.
         /// </summary>
         [global::System.ServiceModel.MessageBodyMember()]
-        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.CompanyCreateDataContract> EntitiesToCreate
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.CompanyCreateDataContract> EntitiesToCreate
         {
             get
             {
@@ -74,7 +74,7 @@ namespace AlneDex.Services.Community.Contracts.Companies.Generated
         }
         
         [global::System.ServiceModel.MessageBodyMember()]
-        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.CompanyUpdateDataContract> EntitiesToUpdate
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.CompanyUpdateDataContract> EntitiesToUpdate
         {
             get
             {

@@ -23,7 +23,7 @@ namespace AlneDex.Services.Community.Contracts.Companies.Generated
         /// </summary>
         private Fenlalio.CommonLibrary.SOA.CustomListDataContract<VortalConnectCompanySettingsCreateDataContract> _entitiesToCreate;
         
-        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<VortalConnectCompanySettingsUpdateDataContract> _entitiesToUpdate;
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<FenlalioConnectCompanySettingsUpdateDataContract> _entitiesToUpdate;
         
         /// <summary>
         /// Deletions are given only by record id, unlike creates and updates, which carry full data
@@ -88,7 +88,7 @@ namespace AlneDex.Services.Community.Contracts.Companies.Generated
         /// List of VortalConnectCompanySettings objects to update.
         /// </summary>
         [System.ServiceModel.MessageBodyMember()]
-        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<VortalConnectCompanySettingsUpdateDataContract> EntitiesToUpdate
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<FenlalioConnectCompanySettingsUpdateDataContract> EntitiesToUpdate
         {
             get
             {

@@ -20,13 +20,13 @@ namespace AlneDex.Services.Community.Contracts.Companies.Generated
         /// Created and updated records come back as full data contracts, so the caller receives the
         /// values stored by the service rather than the ones it sent.
         /// </summary>
-        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<VortalConnectCompanySettingsDataContract> _createdEntities;
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<FenlalioConnectCompanySettingsDataContract> _createdEntities;
         
         /// <summary>
         /// There is no list of deleted entities in the response; the caller only learns of
         /// deletions by the call returning without a fault.
         /// </summary>
-        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<VortalConnectCompanySettingsDataContract> _updatedEntities;
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<FenlalioConnectCompanySettingsDataContract> _updatedEntities;
         
         [System.NonSerialized()]
         private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;
@@ -37,7 +37,7 @@ namespace AlneDex.Services.Community.Contracts.Companies.Generated
         /// List of created VortalConnectCompanySettings objects.
         /// </summary>
         [System.ServiceModel.MessageBodyMember()]
-        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<VortalConnectCompanySettingsDataContract> CreatedEntities
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<FenlalioConnectCompanySettingsDataContract> CreatedEntities
         {
             get
             {
@@ -53,7 +53,7 @@ namespace AlneDex.Services.Community.Contracts.Companies.Generated
         /// List of updated VortalConnectCompanySettings objects.
         /// </summary>
         [System.ServiceModel.MessageBodyMember()]
-        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<VortalConnectCompanySettingsDataContract> UpdatedEntities
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<FenlalioConnectCompanySettingsDataContract> UpdatedEntities
         {
             get
             {

@@ -6,6 +6,7 @@ namespace AlneDex.Services.Community.Contracts.Companies.Generated
     using AlneDex.Services.Community.Contracts.Common;    
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Collections;
+	using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 
     /// <summary>
     /// Class provided partial  customization.

@@ -1,6 +1,7 @@
 using System;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 using System.Runtime.Serialization;
 
 namespace AlneDex.Services.Community.Contracts.Companies.Generated

@@ -20,7 +20,7 @@ namespace AlneDex.Services.Community.Contracts.Companies.Generated
         /// <summary>
         /// A separate contract from Company. Either one may be null independently.
         /// </summary>
-        private AlneDex.Services.Community.Contracts.Companies.VortalConnectCompanySettingsDataContract _vortalConnectSettings;
+        private AlneDex.Services.Community.Contracts.Companies.FenlalioConnectCompanySettingsDataContract _vortalConnectSettings;
 
 [NonSerialized()]
         private ExtensionDataObject _extensionDataField;
@@ -42,7 +42,7 @@ namespace AlneDex.Services.Community.Contracts.Companies.Generated
         }
 
         [MessageBodyMember()]
-        public AlneDex.Services.Community.Contracts.Companies.VortalConnectCompanySettingsDataContract VortalConnectSettings
+        public AlneDex.Services.Community.Contracts.Companies.FenlalioConnectCompanySettingsDataContract VortalConnectSettings
         {
             get
             {

@@ -2,6 +2,7 @@ using System;
 using Fenlalio.CommonLibrary.SOA;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Contracts.AppProfiles;
 using System.Runtime.Serialization;
 
 namespace AlneDex.Services.Community.Contracts.Companies.Generated

@@ -76,7 +76,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
 }
 namespace AlneDex.Services.Community.Contracts.SupportData
 {
-	[MessageContract()]
+	[System.ServiceModel.MessageContract()]
     public partial class GetActiveBaseContractTypeListRequestMessage : global::AlneDex.Services.Community.Contracts.SupportData.Generated.GetActiveBaseContractTypeListRequestMessageGenerated
 	{
 		protected GetActiveBaseContractTypeListRequestMessage() : base()

@@ -75,7 +75,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
 }
 namespace AlneDex.Services.Community.Contracts.SupportData
 {
-	[MessageContract()]
+	[System.ServiceModel.MessageContract()]
     public partial class GetActiveBaseLegalFrameworkListRequestMessage : global::AlneDex.Services.Community.Contracts.SupportData.Generated.GetActiveBaseLegalFrameworkListRequestMessageGenerated
 	{
 		protected GetActiveBaseLegalFrameworkListRequestMessage() : base()

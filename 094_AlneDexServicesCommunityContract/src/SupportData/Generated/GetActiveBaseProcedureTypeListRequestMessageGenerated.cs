@@ -74,7 +74,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
 }
 namespace AlneDex.Services.Community.Contracts.SupportData
 {
-	[MessageContract()]
+	[System.ServiceModel.MessageContract()]
     public partial class GetActiveBaseProcedureTypeListRequestMessage : global::AlneDex.Services.Community.Contracts.SupportData.Generated.GetActiveBaseProcedureTypeListRequestMessageGenerated
 	{
 		protected GetActiveBaseProcedureTypeListRequestMessage() : base()

@@ -55,7 +55,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
 }
 namespace AlneDex.Services.Community.Contracts.SupportData
 {
-	[MessageContract()]
+	[System.ServiceModel.MessageContract()]
     public partial class GetActiveBaseProcedureTypeListResponseMessage : global::AlneDex.Services.Community.Contracts.SupportData.Generated.GetActiveBaseProcedureTypeListResponseMessageGenerated
     {
 		/// <summary>

@@ -74,7 +74,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
 }
 namespace AlneDex.Services.Community.Contracts.SupportData
 {
-	[MessageContract()]
+	[System.ServiceModel.MessageContract()]
     public partial class GetActiveClarificationQuestionTypeListRequestMessage : global::AlneDex.Services.Community.Contracts.SupportData.Generated.GetActiveClarificationQuestionTypeListRequestMessageGenerated
 	{
 		protected GetActiveClarificationQuestionTypeListRequestMessage() : base()

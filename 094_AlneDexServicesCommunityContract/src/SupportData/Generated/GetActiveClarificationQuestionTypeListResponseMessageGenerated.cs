@@ -56,7 +56,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
 }
 namespace AlneDex.Services.Community.Contracts.SupportData
 {
-	[MessageContract()]
+	[System.ServiceModel.MessageContract()]
     public partial class GetActiveClarificationQuestionTypeListResponseMessage : global::AlneDex.Services.Community.Contracts.SupportData.Generated.GetActiveClarificationQuestionTypeListResponseMessageGenerated
     {
 		/// <summary>

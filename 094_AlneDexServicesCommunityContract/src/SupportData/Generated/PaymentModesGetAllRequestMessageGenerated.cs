@@ -25,9 +25,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
         /// Optional and nullable, so an omitted element stays null and is distinct from an explicit
         /// false.
         /// </summary>
-        [MessageBodyMember(
-                       IsRequired = false
-                  )]
+        [MessageBodyMember(                  )]
         
         public bool? GetAuditFields { get; set; }
         #endregion

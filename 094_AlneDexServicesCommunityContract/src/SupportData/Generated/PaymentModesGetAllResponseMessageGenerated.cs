@@ -18,9 +18,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
         /// Message to retrieve all SupportData_PaymentModes items.
         /// </summary>
         
-        [MessageBodyMember(
-                       IsRequired = false
-                  )]
+        [MessageBodyMember(                  )]
         
         public CustomListDataContract<PaymentModesDataContract> QueryResult { get; set; }
         #endregion

@@ -25,9 +25,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
         /// Message to retrieve the SupportData_PaymentModes given its Id.
         /// </summary>
         
-        [MessageBodyMember(
-                       IsRequired=false
-                  )]
+        [MessageBodyMember(                  )]
         
         public Int64 Id { get; set; }
         #endregion
@@ -37,9 +35,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
         /// Null when the element is absent, which the service can tell apart from an explicit
         /// false.
         /// </summary>
-        [MessageBodyMember(
-                       IsRequired = false
-                  )]
+        [MessageBodyMember(                  )]
         
         public bool? GetAuditFields { get; set; }
         #endregion

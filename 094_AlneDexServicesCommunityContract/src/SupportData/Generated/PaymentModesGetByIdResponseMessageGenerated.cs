@@ -18,9 +18,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
         /// Message to retrieve the SupportData_PaymentModes given its Id.
         /// </summary>
         
-        [MessageBodyMember(
-                       IsRequired = false
-                  )]
+        [MessageBodyMember(                  )]
         
         public PaymentModesDataContract QueryResult { get; set; }
         #endregion

@@ -23,9 +23,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
         /// <summary>
         /// Null when the element is omitted, apart from an explicit false.
         /// </summary>
-        [MessageBodyMember(
-                       IsRequired = false
-                  )]
+        [MessageBodyMember(                  )]
         
         public bool? GetAuditFields { get; set; }
         #endregion

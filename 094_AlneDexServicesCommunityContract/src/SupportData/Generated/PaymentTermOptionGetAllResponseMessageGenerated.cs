@@ -18,9 +18,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
         /// Message to retrieve all SupportData_PaymentTermOption items.
         /// </summary>
         
-        [MessageBodyMember(
-                       IsRequired = false
-                  )]
+        [MessageBodyMember(                  )]
         
         public CustomListDataContract<PaymentTermOptionDataContract> QueryResult { get; set; }
         #endregion

@@ -24,9 +24,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
         /// Message to retrieve the SupportData_PaymentTermOption given its Id.
         /// </summary>
         
-        [MessageBodyMember(
-                       IsRequired=false
-                  )]
+        [MessageBodyMember(                  )]
         
         public Int64 Id { get; set; }
         #endregion
@@ -35,9 +33,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
         /// <summary>
         /// Nullable so omission can be told apart from false.
         /// </summary>
-        [MessageBodyMember(
-                       IsRequired = false
-                  )]
+        [MessageBodyMember(                  )]
         
         public bool? GetAuditFields { get; set; }
         #endregion

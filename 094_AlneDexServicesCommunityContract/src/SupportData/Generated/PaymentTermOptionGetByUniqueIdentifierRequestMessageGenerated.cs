@@ -24,9 +24,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
         /// Message to retrieve the SupportData_PaymentTermOption given its UniqueIdentifier.
         /// </summary>
         
-        [MessageBodyMember(
-                       IsRequired=false
-                  )]
+        [MessageBodyMember(                  )]
         
         public string UniqueIdentifier { get; set; }
         #endregion
@@ -35,9 +33,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
         /// <summary>
         /// Null when absent, distinct from an explicit false.
         /// </summary>
-        [MessageBodyMember(
-                       IsRequired = false
-                  )]
+        [MessageBodyMember(                  )]
         
         public bool? GetAuditFields { get; set; }
         #endregion

@@ -32,7 +32,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
         /// effect on the wire. Members without an explicit Order are written in alphabetical order
         /// after any base-class members, so adding a property anywhere lands it in the same place.
         /// </summary>
-        private AlneDex.Services.Community.Contracts.Tendering.Generated.ContractNoticeDateCUDListDataContract ScheduleField;
+        private AlneDex.Services.Community.Contracts.Tendering.ContractNoticeDateCUDListDataContract ScheduleField;
         
         private string UniqueIdentifierField;
         
@@ -130,7 +130,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
         
         private System.Nullable<int> ContractDurationField;
         
-        private System.Nullable<AlneDex.Services.Community.Contracts.Tendering.Generated.DurationTypeDataContract> ContractDurationTypeField;
+        private System.Nullable<AlneDex.Services.Community.Contracts.Tendering.DurationTypeDataContract> ContractDurationTypeField;
         
         private Fenlalio.CommonLibrary.Services.Contracts.Common.ContractNoticeStateDataContract ContractNoticeStateField;
         
@@ -158,11 +158,11 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
         
         private System.Nullable<decimal> MinPriceField;
         
-        private AlneDex.Services.Community.Contracts.Tendering.Generated.ProcedureLanguageCUDListDataContract LanguagesField;
+        private AlneDex.Services.Community.Contracts.Tendering.ProcedureLanguageCUDListDataContract LanguagesField;
         
-        private AlneDex.Services.Community.Contracts.Tendering.Generated.PartyDataContract ManagingAuthorityField;
+        private AlneDex.Services.Community.Contracts.Tendering.PartyDataContract ManagingAuthorityField;
         
-        private AlneDex.Services.Community.Contracts.Tendering.Generated.PartyDataContract ContractingAuthorityField;
+        private AlneDex.Services.Community.Contracts.Tendering.PartyDataContract ContractingAuthorityField;
         
         private string ManagingAuthorityCompanyCodeField;
         
@@ -204,7 +204,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
         
         private System.Nullable<int> BidMaintenanceTermField;
         
-        private System.Nullable<AlneDex.Services.Community.Contracts.Tendering.Generated.DurationTypeDataContract> BidMaintenanceTermTypeField;
+        private System.Nullable<AlneDex.Services.Community.Contracts.Tendering.DurationTypeDataContract> BidMaintenanceTermTypeField;
         
         private System.Nullable<System.DateTime> DueDateForBidMaintenanceTermField;
         
@@ -212,15 +212,15 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
         
         private AlneDex.Services.Community.Contracts.Common.ContactDataContract ContactField;
         
-        private AlneDex.Services.Community.Contracts.Tendering.Generated.ContractNoticeLotCUDListDataContract LotsField;
+        private AlneDex.Services.Community.Contracts.Tendering.ContractNoticeLotCUDListDataContract LotsField;
         
-        private AlneDex.Services.Community.Contracts.Tendering.Generated.ContractNoticeDocListDataContract ContractNoticeDocumentListField;
+        private AlneDex.Services.Community.Contracts.Tendering.ContractNoticeDocListDataContract ContractNoticeDocumentListField;
         
-        private AlneDex.Services.Community.Contracts.Tendering.Generated.ContractEnvelopeCUDListDataContract RequiredEnvelopesField;
+        private AlneDex.Services.Community.Contracts.Tendering.ContractEnvelopeCUDListDataContract RequiredEnvelopesField;
         
-        private AlneDex.Services.Community.Contracts.Tendering.Generated.ContractEnvelopeItemDocCUDListDataContract DocsToDeliverOnAwardField;
+        private AlneDex.Services.Community.Contracts.Tendering.ContractEnvelopeItemDocCUDListDataContract DocsToDeliverOnAwardField;
         
-        private AlneDex.Services.Community.Contracts.Tendering.Generated.ContractNoticeOpeningPhaseConfigCUDListDataContract OpeningPhasesConfigurationField;
+        private AlneDex.Services.Community.Contracts.Tendering.ContractNoticeOpeningPhaseConfigCUDListDataContract OpeningPhasesConfigurationField;
         
         private string QuestionnaireFileIdField;
         
@@ -276,7 +276,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
         
         private System.Nullable<bool> IsSuspendedField;
         
-        private AlneDex.Services.Community.Contracts.Tendering.Generated.ContractSuspensionReasonCUDListDataContract SuspensionsField;
+        private AlneDex.Services.Community.Contracts.Tendering.ContractSuspensionReasonCUDListDataContract SuspensionsField;
         
         private System.Nullable<bool> PriceBoundariesPerLotField;
         
@@ -296,9 +296,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
         
         private string RequestType_Field;
         
-        private System.Nullable<AlneDex.Services.Community.Contracts.Tendering.Generated.InvitationScopeTypeDataContract> InvitationScopeField;
+        private System.Nullable<AlneDex.Services.Community.Contracts.Tendering.InvitationScopeTypeDataContract> InvitationScopeField;
         
-        private AlneDex.Services.Community.Contracts.Tendering.Generated.CalvalioObjectCUDListDataContract CategoriesSelectionField;
+        private AlneDex.Services.Community.Contracts.Tendering.CalvalioObjectCUDListDataContract CategoriesSelectionField;
         
         private string QuestionnaireHTMLHashField;
         
@@ -318,7 +318,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
         
         private Fenlalio.CommonLibrary.SOA.AggregationListDataContract ReceiptsIdsField;
         
-        private AlneDex.Services.Community.Contracts.Tendering.Generated.ContractNoticeCancelDataDataContract ContractNoticeCancelDataField;
+        private AlneDex.Services.Community.Contracts.Tendering.ContractNoticeCancelDataDataContract ContractNoticeCancelDataField;
         
         private Fenlalio.CommonLibrary.SOA.AggregationListDataContract PublicMessagesIdsField;
         
@@ -352,15 +352,15 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
         
         private bool ShowSubmissionAlsoInPaperField;
         
-        private AlneDex.Services.Community.Contracts.Tendering.Generated.ContractNoticeTypeDataContract ContractNoticeTypeField;
+        private AlneDex.Services.Community.Contracts.Tendering.ContractNoticeTypeDataContract ContractNoticeTypeField;
         
         private bool IsAuctionFromRequestField;
         
         private System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.AcceptedBidsFormatDataContract> AcceptedBidsFormatField;
         
-        private AlneDex.Services.Community.Contracts.Tendering.Generated.DocumentConfidentialityStatusChangeCUDListDataContract DocumentConfidentialityChangesField;
+        private AlneDex.Services.Community.Contracts.Tendering.DocumentConfidentialityStatusChangeCUDListDataContract DocumentConfidentialityChangesField;
         
-        private AlneDex.Services.Community.Contracts.Tendering.Generated.ContractNoticeAdditionalContractLocationCUDListDataContract AdditionalContractLocationsField;
+        private AlneDex.Services.Community.Contracts.Tendering.ContractNoticeAdditionalContractLocationCUDListDataContract AdditionalContractLocationsField;
         
         private string ProfileDocUniqueNameField;
         
@@ -472,9 +472,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
         
         private System.Nullable<bool> DisplayOnPublicContractNoticeField;
         
-        private System.Nullable<AlneDex.Services.Community.Contracts.Tendering.Generated.SpecialProceduralInstrumentTypeDataContract> SpecialProceduralInstrumentTypeField;
+        private System.Nullable<AlneDex.Services.Community.Contracts.Tendering.SpecialProceduralInstrumentTypeDataContract> SpecialProceduralInstrumentTypeField;
         
-        private AlneDex.Services.Community.Contracts.Tendering.Generated.ContractNoticeViewFinancialSettingsDataContract FinancialSettingsField;
+        private AlneDex.Services.Community.Contracts.Tendering.ContractNoticeViewFinancialSettingsDataContract FinancialSettingsField;
         
         private System.Nullable<System.DateTime> PublishingPlanField;
         
@@ -494,7 +494,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
         
         private System.Nullable<bool> AdvancedContractManagementActiveField;
         
-        private AlneDex.Services.Community.Contracts.Tendering.Generated.CommercialAgreementCUDListDataContract CommercialAgreementsField;
+        private AlneDex.Services.Community.Contracts.Tendering.CommercialAgreementCUDListDataContract CommercialAgreementsField;
         
         private System.Nullable<System.DateTime> ContractEndDateField;
         
@@ -528,7 +528,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
         /// optional collection property.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired= false)]
-        public AlneDex.Services.Community.Contracts.Tendering.Generated.ContractNoticeDateCUDListDataContract Schedule {
+        public AlneDex.Services.Community.Contracts.Tendering.ContractNoticeDateCUDListDataContract Schedule {
             get {
                 return this.ScheduleField;
             }
@@ -997,7 +997,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
         /// together.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired= false)]
-        public System.Nullable<AlneDex.Services.Community.Contracts.Tendering.Generated.DurationTypeDataContract> ContractDurationType {
+        public System.Nullable<AlneDex.Services.Community.Contracts.Tendering.DurationTypeDataContract> ContractDurationType {
             get {
                 return this.ContractDurationTypeField;
             }
@@ -1147,7 +1147,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired= false)]
-        public AlneDex.Services.Community.Contracts.Tendering.Generated.ProcedureLanguageCUDListDataContract Languages {
+        public AlneDex.Services.Community.Contracts.Tendering.ProcedureLanguageCUDListDataContract Languages {
             get {
                 return this.LanguagesField;
             }
@@ -1157,7 +1157,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired= false)]
-        public AlneDex.Services.Community.Contracts.Tendering.Generated.PartyDataContract ManagingAuthority {
+        public AlneDex.Services.Community.Contracts.Tendering.PartyDataContract ManagingAuthority {
             get {
                 return this.ManagingAuthorityField;
             }
@@ -1167,7 +1167,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired= false)]
-        public AlneDex.Services.Community.Contracts.Tendering.Generated.PartyDataContract ContractingAuthority {
+        public AlneDex.Services.Community.Contracts.Tendering.PartyDataContract ContractingAuthority {
             get {
                 return this.ContractingAuthorityField;
             }
@@ -1392,7 +1392,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired= false)]
-        public System.Nullable<AlneDex.Services.Community.Contracts.Tendering.Generated.DurationTypeDataContract> BidMaintenanceTermType {
+        public System.Nullable<AlneDex.Services.Community.Contracts.Tendering.DurationTypeDataContract> BidMaintenanceTermType {
             get {
                 return this.BidMaintenanceTermTypeField;
             }
@@ -1432,7 +1432,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired= false)]
-        public AlneDex.Services.Community.Contracts.Tendering.Generated.ContractNoticeLotCUDListDataContract Lots {
+        public AlneDex.Services.Community.Contracts.Tendering.ContractNoticeLotCUDListDataContract Lots {
             get {
                 return this.LotsField;
             }
@@ -1442,7 +1442,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired= false)]
-        public AlneDex.Services.Community.Contracts.Tendering.Generated.ContractNoticeDocListDataContract ContractNoticeDocumentList {
+        public AlneDex.Services.Community.Contracts.Tendering.ContractNoticeDocListDataContract ContractNoticeDocumentList {
             get {
                 return this.ContractNoticeDocumentListField;
             }
@@ -1452,7 +1452,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired= false)]
-        public AlneDex.Services.Community.Contracts.Tendering.Generated.ContractEnvelopeCUDListDataContract RequiredEnvelopes {
+        public AlneDex.Services.Community.Contracts.Tendering.ContractEnvelopeCUDListDataContract RequiredEnvelopes {
             get {
                 return this.RequiredEnvelopesField;
             }
@@ -1462,7 +1462,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired= false)]
-        public AlneDex.Services.Community.Contracts.Tendering.Generated.ContractEnvelopeItemDocCUDListDataContract DocsToDeliverOnAward {
+        public AlneDex.Services.Community.Contracts.Tendering.ContractEnvelopeItemDocCUDListDataContract DocsToDeliverOnAward {
             get {
                 return this.DocsToDeliverOnAwardField;
             }
@@ -1472,7 +1472,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired= false)]
-        public AlneDex.Services.Community.Contracts.Tendering.Generated.ContractNoticeOpeningPhaseConfigCUDListDataContract OpeningPhasesConfiguration {
+        public AlneDex.Services.Community.Contracts.Tendering.ContractNoticeOpeningPhaseConfigCUDListDataContract OpeningPhasesConfiguration {
             get {
                 return this.OpeningPhasesConfigurationField;
             }
@@ -1759,7 +1759,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired= false)]
-        public AlneDex.Services.Community.Contracts.Tendering.Generated.ContractSuspensionReasonCUDListDataContract Suspensions {
+        public AlneDex.Services.Community.Contracts.Tendering.ContractSuspensionReasonCUDListDataContract Suspensions {
             get {
                 return this.SuspensionsField;
             }
@@ -1864,7 +1864,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired= false)]
-        public System.Nullable<AlneDex.Services.Community.Contracts.Tendering.Generated.InvitationScopeTypeDataContract> InvitationScope {
+        public System.Nullable<AlneDex.Services.Community.Contracts.Tendering.InvitationScopeTypeDataContract> InvitationScope {
             get {
                 return this.InvitationScopeField;
             }
@@ -1874,7 +1874,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired= false)]
-        public AlneDex.Services.Community.Contracts.Tendering.Generated.CalvalioObjectCUDListDataContract CategoriesSelection {
+        public AlneDex.Services.Community.Contracts.Tendering.CalvalioObjectCUDListDataContract CategoriesSelection {
             get {
                 return this.CategoriesSelectionField;
             }
@@ -1982,7 +1982,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired= false)]
-        public AlneDex.Services.Community.Contracts.Tendering.Generated.ContractNoticeCancelDataDataContract ContractNoticeCancelData {
+        public AlneDex.Services.Community.Contracts.Tendering.ContractNoticeCancelDataDataContract ContractNoticeCancelData {
             get {
                 return this.ContractNoticeCancelDataField;
             }
@@ -2156,7 +2156,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
         /// member names are part of the contract.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired= true)]
-        public AlneDex.Services.Community.Contracts.Tendering.Generated.ContractNoticeTypeDataContract ContractNoticeType {
+        public AlneDex.Services.Community.Contracts.Tendering.ContractNoticeTypeDataContract ContractNoticeType {
             get {
                 return this.ContractNoticeTypeField;
             }
@@ -2186,7 +2186,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired= false)]
-        public AlneDex.Services.Community.Contracts.Tendering.Generated.DocumentConfidentialityStatusChangeCUDListDataContract DocumentConfidentialityChanges {
+        public AlneDex.Services.Community.Contracts.Tendering.DocumentConfidentialityStatusChangeCUDListDataContract DocumentConfidentialityChanges {
             get {
                 return this.DocumentConfidentialityChangesField;
             }
@@ -2196,7 +2196,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired= false)]
-        public AlneDex.Services.Community.Contracts.Tendering.Generated.ContractNoticeAdditionalContractLocationCUDListDataContract AdditionalContractLocations {
+        public AlneDex.Services.Community.Contracts.Tendering.ContractNoticeAdditionalContractLocationCUDListDataContract AdditionalContractLocations {
             get {
                 return this.AdditionalContractLocationsField;
             }
@@ -2760,7 +2760,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired= false)]
-        public System.Nullable<AlneDex.Services.Community.Contracts.Tendering.Generated.SpecialProceduralInstrumentTypeDataContract> SpecialProceduralInstrumentType {
+        public System.Nullable<AlneDex.Services.Community.Contracts.Tendering.SpecialProceduralInstrumentTypeDataContract> SpecialProceduralInstrumentType {
             get {
                 return this.SpecialProceduralInstrumentTypeField;
             }
@@ -2770,7 +2770,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired= false)]
-        public AlneDex.Services.Community.Contracts.Tendering.Generated.ContractNoticeViewFinancialSettingsDataContract FinancialSettings {
+        public AlneDex.Services.Community.Contracts.Tendering.ContractNoticeViewFinancialSettingsDataContract FinancialSettings {
             get {
                 return this.FinancialSettingsField;
             }
@@ -2876,7 +2876,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired= false)]
-        public AlneDex.Services.Community.Contracts.Tendering.Generated.CommercialAgreementCUDListDataContract CommercialAgreements {
+        public AlneDex.Services.Community.Contracts.Tendering.CommercialAgreementCUDListDataContract CommercialAgreements {
             get {
                 return this.CommercialAgreementsField;
             }

@@ -1,0 +1,34 @@
+using System.Collections.Concurrent;
+
+namespace Fenlalio.CommonLibrary.Caching
+{
+    /// <summary>
+    /// An in-memory cache that loads a missing entry on first use through AddInternal and keeps it
+    /// until it is removed.
+    /// </summary>
+    public abstract class Cache<TKey, TValue>
+    {
+        private readonly ConcurrentDictionary<TKey, TValue> _items = new ConcurrentDictionary<TKey, TValue>();
+
+        /// <summary>
+        /// Loads the value of a key that is not cached yet.
+        /// </summary>
+        protected abstract TValue AddInternal(TKey key);
+
+        public TValue Get(TKey key)
+        {
+            return _items.GetOrAdd(key, AddInternal);
+        }
+
+        public void Remove(TKey key)
+        {
+            TValue removed;
+            _items.TryRemove(key, out removed);
+        }
+
+        public void Clear()
+        {
+            _items.Clear();
+        }
+    }
+}

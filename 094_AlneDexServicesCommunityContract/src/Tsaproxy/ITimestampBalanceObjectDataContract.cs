@@ -1,0 +1,6 @@
+namespace AlneDex.Services.Community.Contracts.Tsaproxy
+{
+    public interface ITimestampBalanceObjectDataContract
+    {
+    }
+}

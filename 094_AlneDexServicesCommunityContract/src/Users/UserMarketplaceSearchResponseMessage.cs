@@ -1,0 +1,11 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Community.Contracts.Users
+{
+    [MessageContract]
+    public class UserMarketplaceSearchResponseMessage : ResponseMessageDataContract
+    {
+    }
+}
