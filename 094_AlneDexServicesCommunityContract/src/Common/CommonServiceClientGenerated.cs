@@ -269,7 +269,7 @@ namespace AlneDex.Services.Community.Contracts.Common
             try
             {
                 this.Channel.BeforeRequest(@"Community.Common.GetProcurementContractVortalConnectExternalIdSimple", request);
-                return base.Channel.Service.GetProcurementContractVortalConnectExternalIdSimple(request);
+                return base.Channel.Service.GetProcurementContractFenlalioConnectExternalIdSimple(request);
             }
             catch (System.Exception x)
             {
@@ -462,7 +462,7 @@ namespace AlneDex.Services.Community.Contracts.Common
             try
             {
                 this.Channel.BeforeRequest(@"Community.Common.VortalConnectIntegrateProcurementContractExternalId", request);
-                return base.Channel.Service.VortalConnectIntegrateProcurementContractExternalId(request);
+                return base.Channel.Service.FenlalioConnectIntegrateProcurementContractExternalId(request);
             }
             catch (System.Exception x)
             {

@@ -1397,7 +1397,7 @@ namespace AlneDex.Services.Community.Contracts.Companies
                 retObj.ValidateIfDeliveryDateIsInFuture = ent.ValidateIfDeliveryDateIsInFuture; 
                 retObj.RefuseContractIfDeliveryDateIsInThePast = ent.RefuseContractIfDeliveryDateIsInThePast; 
                 retObj.Id = ent.Id; 
-                retObj.CompanyFenlalioConnectSettingsId = ent.CompanyFenlalioConnectSettingsId; 
+                retObj.CompanyVortalConnectSettingsId = ent.CompanyFenlalioConnectSettingsId; 
             }
             return retObj;
         }

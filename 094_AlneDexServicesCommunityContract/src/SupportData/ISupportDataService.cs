@@ -21,6 +21,12 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         BaseAnnouncementTypeItemGetAllResponseMessage BaseAnnouncementTypeItemGetAll(BaseAnnouncementTypeItemGetAllRequestMessage request);
 
         [OperationContract]
+        BaseAnnouncementTypeItemGetByIdResponseMessage BaseAnnouncementTypeItemGetById(BaseAnnouncementTypeItemGetByIdRequestMessage request);
+
+        [OperationContract]
+        BaseAnnouncementTypeItemGetByUniqueIdentifierResponseMessage BaseAnnouncementTypeItemGetByUniqueIdentifier(BaseAnnouncementTypeItemGetByUniqueIdentifierRequestMessage request);
+
+        [OperationContract]
         BaseAnnouncementTypeListGetAllResponseMessage BaseAnnouncementTypeListGetAll(BaseAnnouncementTypeListGetAllRequestMessage request);
 
         [OperationContract]
@@ -46,6 +52,9 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
         [OperationContract]
         BaseCompanyTypeListGetByUniqueIdentifierResponseMessage BaseCompanyTypeListGetByUniqueIdentifier(BaseCompanyTypeListGetByUniqueIdentifierRequestMessage request);
+
+        [OperationContract]
+        BaseContractTypeItemGetAllResponseMessage BaseContractTypeItemGetAll(BaseContractTypeItemGetAllRequestMessage request);
 
         [OperationContract]
         BaseContractTypeItemGetByIdResponseMessage BaseContractTypeItemGetById(BaseContractTypeItemGetByIdRequestMessage request);
@@ -114,10 +123,16 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         CUDBaseContractTypeItemResponseMessage CUDBaseContractTypeItem(CUDBaseContractTypeItemRequestMessage request);
 
         [OperationContract]
+        CUDBaseContractTypeListResponseMessage CUDBaseContractTypeList(CUDBaseContractTypeListRequestMessage request);
+
+        [OperationContract]
         CUDBaseLegalFrameworkItemResponseMessage CUDBaseLegalFrameworkItem(CUDBaseLegalFrameworkItemRequestMessage request);
 
         [OperationContract]
         CUDBaseLegalFrameworkListResponseMessage CUDBaseLegalFrameworkList(CUDBaseLegalFrameworkListRequestMessage request);
+
+        [OperationContract]
+        CUDBaseProcedureTypeItemResponseMessage CUDBaseProcedureTypeItem(CUDBaseProcedureTypeItemRequestMessage request);
 
         [OperationContract]
         CUDBaseProcedureTypeListResponseMessage CUDBaseProcedureTypeList(CUDBaseProcedureTypeListRequestMessage request);
@@ -162,6 +177,9 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         CUDDocClassificationResponseMessage CUDDocClassification(CUDDocClassificationRequestMessage request);
 
         [OperationContract]
+        CUDDocClassificationListResponseMessage CUDDocClassificationList(CUDDocClassificationListRequestMessage request);
+
+        [OperationContract]
         CUDDocumentsTypeClassResponseMessage CUDDocumentsTypeClass(CUDDocumentsTypeClassRequestMessage request);
 
         [OperationContract]
@@ -198,6 +216,9 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         CUDPaymentModeOptionResponseMessage CUDPaymentModeOption(CUDPaymentModeOptionRequestMessage request);
 
         [OperationContract]
+        CUDPaymentModesResponseMessage CUDPaymentModes(CUDPaymentModesRequestMessage request);
+
+        [OperationContract]
         CUDPaymentTermOptionResponseMessage CUDPaymentTermOption(CUDPaymentTermOptionRequestMessage request);
 
         [OperationContract]
@@ -214,6 +235,9 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
         [OperationContract]
         CUDSpecificLegalFrameworkListResponseMessage CUDSpecificLegalFrameworkList(CUDSpecificLegalFrameworkListRequestMessage request);
+
+        [OperationContract]
+        CUDSubProcedureTypeItemResponseMessage CUDSubProcedureTypeItem(CUDSubProcedureTypeItemRequestMessage request);
 
         [OperationContract]
         CUDSubProcedureTypeListResponseMessage CUDSubProcedureTypeList(CUDSubProcedureTypeListRequestMessage request);
@@ -288,7 +312,13 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         CompanyBranchItemGetByUniqueIdentifierResponseMessage CompanyBranchItemGetByUniqueIdentifier(CompanyBranchItemGetByUniqueIdentifierRequestMessage request);
 
         [OperationContract]
+        CompanyBranchListGetAllResponseMessage CompanyBranchListGetAll(CompanyBranchListGetAllRequestMessage request);
+
+        [OperationContract]
         AlneDex.Services.Community.Contracts.SupportData.CompanyBranchListGetByIdResponseMessage CompanyBranchListGetById(AlneDex.Services.Community.Contracts.SupportData.CompanyBranchListGetByIdRequestMessage request);
+
+        [OperationContract]
+        CompanyBranchListGetByUniqueIdentifierResponseMessage CompanyBranchListGetByUniqueIdentifier(CompanyBranchListGetByUniqueIdentifierRequestMessage request);
 
         [OperationContract]
         CompanySectorItemGetAllResponseMessage CompanySectorItemGetAll(CompanySectorItemGetAllRequestMessage request);
@@ -307,6 +337,9 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
         [OperationContract]
         AlneDex.Services.Community.Contracts.SupportData.CompanySectorListGetByUniqueIdentifierResponseMessage CompanySectorListGetByUniqueIdentifier(AlneDex.Services.Community.Contracts.SupportData.CompanySectorListGetByUniqueIdentifierRequestMessage request);
+
+        [OperationContract]
+        CompanyTaxSystemItemGetAllResponseMessage CompanyTaxSystemItemGetAll(CompanyTaxSystemItemGetAllRequestMessage request);
 
         [OperationContract]
         CompanyTaxSystemItemGetByIdResponseMessage CompanyTaxSystemItemGetById(CompanyTaxSystemItemGetByIdRequestMessage request);
@@ -381,10 +414,19 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         DocClassificationsIndexedSearchResponseMessage DocClassificationsIndexedSearch(DocClassificationsIndexedSearchRequestMessage request);
 
         [OperationContract]
+        DocClassificationsSelectSearchResponseMessage DocClassificationsSelectSearch(DocClassificationsSelectSearchRequestMessage request);
+
+        [OperationContract]
+        DocClassificationsSelectSearchNoPagingResponseMessage DocClassificationsSelectSearchNoPaging(DocClassificationsSelectSearchNoPagingRequestMessage request);
+
+        [OperationContract]
         DocumentsTypeClassGetByIdResponseMessage DocumentsTypeClassGetById(DocumentsTypeClassGetByIdRequestMessage request);
 
         [OperationContract]
         DocumentsTypeClassSearchResponseMessage DocumentsTypeClassSearch(DocumentsTypeClassSearchRequestMessage request);
+
+        [OperationContract]
+        FiduciaryEntityActivateResponseMessage FiduciaryEntityActivate(FiduciaryEntityActivateRequestMessage request);
 
         [OperationContract]
         FiduciaryEntityDeactivateResponseMessage FiduciaryEntityDeactivate(FiduciaryEntityDeactivateRequestMessage request);
@@ -421,6 +463,9 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
         [OperationContract]
         FrameworkAgreementPillarListGetByIdResponseMessage FrameworkAgreementPillarListGetById(FrameworkAgreementPillarListGetByIdRequestMessage request);
+
+        [OperationContract]
+        FrameworkAgreementPillarListGetByUniqueIdentifierResponseMessage FrameworkAgreementPillarListGetByUniqueIdentifier(FrameworkAgreementPillarListGetByUniqueIdentifierRequestMessage request);
 
         [OperationContract]
         FrameworkAgreementPointItemGetAllResponseMessage FrameworkAgreementPointItemGetAll(FrameworkAgreementPointItemGetAllRequestMessage request);
@@ -510,6 +555,15 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         GetActiveSubProcedureTypesResponseMessage GetActiveSubProcedureTypes(GetActiveSubProcedureTypesRequestMessage request);
 
         [OperationContract]
+        GetActiveTypeOfContractListResponseMessage GetActiveTypeOfContractList(GetActiveTypeOfContractListRequestMessage request);
+
+        [OperationContract]
+        GetActiveTypeOfDocumentsListResponseMessage GetActiveTypeOfDocumentsList(GetActiveTypeOfDocumentsListRequestMessage request);
+
+        [OperationContract]
+        GetActiveUnitOfMeasurementPackResponseMessage GetActiveUnitOfMeasurementPack(GetActiveUnitOfMeasurementPackRequestMessage request);
+
+        [OperationContract]
         GetAllClarificationQuestionTypesByOwnerUniqueIDResponseMessage GetAllClarificationQuestionTypesByOwnerUniqueID(GetAllClarificationQuestionTypesByOwnerUniqueIDRequestMessage request);
 
         [OperationContract]
@@ -520,6 +574,9 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
         [OperationContract]
         GetAllCompanyBranchItemsByUniqueIdentifierResponseMessage GetAllCompanyBranchItemsByUniqueIdentifier(GetAllCompanyBranchItemsByUniqueIdentifierRequestMessage request);
+
+        [OperationContract]
+        GetAllCompanySectorItemsByUniqueIdentifierResponseMessage GetAllCompanySectorItemsByUniqueIdentifier(GetAllCompanySectorItemsByUniqueIdentifierRequestMessage request);
 
         [OperationContract]
         GetAllCompanyTaxSystemItemsByUniqueIdentifierResponseMessage GetAllCompanyTaxSystemItemsByUniqueIdentifier(GetAllCompanyTaxSystemItemsByUniqueIdentifierRequestMessage request);
@@ -546,6 +603,9 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         GetAllJustificationTypeOfContractByIdsResponseMessage GetAllJustificationTypeOfContractByIds(GetAllJustificationTypeOfContractByIdsRequestMessage request);
 
         [OperationContract]
+        GetAllJustificationTypeOfContractItemsByUniqueIdentifierResponseMessage GetAllJustificationTypeOfContractItemsByUniqueIdentifier(GetAllJustificationTypeOfContractItemsByUniqueIdentifierRequestMessage request);
+
+        [OperationContract]
         GetAllScopeOfInfluenceItemsByUniqueIdentifierResponseMessage GetAllScopeOfInfluenceItemsByUniqueIdentifier(GetAllScopeOfInfluenceItemsByUniqueIdentifierRequestMessage request);
 
         [OperationContract]
@@ -562,6 +622,9 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
         [OperationContract]
         GetAllUnitOfMeasurementItemsByUniqueIdentifierResponseMessage GetAllUnitOfMeasurementItemsByUniqueIdentifier(GetAllUnitOfMeasurementItemsByUniqueIdentifierRequestMessage request);
+
+        [OperationContract]
+        GetBaseAnnouncementTypeItemMappingResponseMessage GetBaseAnnouncementTypeItemMapping(GetBaseAnnouncementTypeItemMappingRequestMessage request);
 
         [OperationContract]
         GetBaseCompanyTypeItemMappingResponseMessage GetBaseCompanyTypeItemMapping(GetBaseCompanyTypeItemMappingRequestMessage request);
@@ -594,10 +657,16 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         GetDocumentsTypeClassResponseMessage GetDocumentsTypeClass(GetDocumentsTypeClassRequestMessage request);
 
         [OperationContract]
+        GetDocumentsTypeClassByCatalogNameResponseMessage GetDocumentsTypeClassByCatalogName(GetDocumentsTypeClassByCatalogNameRequestMessage request);
+
+        [OperationContract]
         GetFiduciaryEntityByExternalIDResponseMessage GetFiduciaryEntityByExternalID(GetFiduciaryEntityByExternalIDRequestMessage request);
 
         [OperationContract]
         GetFilteredUnitOfMeasurementItemsByUniqueIdentifierResponseMessage GetFilteredUnitOfMeasurementItemsByUniqueIdentifier(GetFilteredUnitOfMeasurementItemsByUniqueIdentifierRequestMessage request);
+
+        [OperationContract]
+        GetFrameworkAgreementPillarItemByExternalIDResponseMessage GetFrameworkAgreementPillarItemByExternalID(GetFrameworkAgreementPillarItemByExternalIDRequestMessage request);
 
         [OperationContract]
         GetFrameworkAgreementPillarItemByUniqueIdentifierResponseMessage GetFrameworkAgreementPillarItemByUniqueIdentifier(GetFrameworkAgreementPillarItemByUniqueIdentifierRequestMessage request);
@@ -654,6 +723,9 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         GetUnitOfMeasurementItemsResponseMessage GetUnitOfMeasurementItems(GetUnitOfMeasurementItemsRequestMessage request);
 
         [OperationContract]
+        GetUnitOfMeasurementItemsByUIDListResponseMessage GetUnitOfMeasurementItemsByUIDList(GetUnitOfMeasurementItemsByUIDListRequestMessage request);
+
+        [OperationContract]
         GetUnitOfMeasurementItemsByUniqueIdentifierResponseMessage GetUnitOfMeasurementItemsByUniqueIdentifier(GetUnitOfMeasurementItemsByUniqueIdentifierRequestMessage request);
 
         [OperationContract]
@@ -664,6 +736,9 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
         [OperationContract]
         GetUnitsOfMeasurementForVortalConnectResponseMessage GetUnitsOfMeasurementForFenlalioConnect(GetUnitsOfMeasurementForVortalConnectRequestMessage request);
+
+        [OperationContract]
+        HasUnitOfMeasurementBySymbolResponseMessage HasUnitOfMeasurementBySymbol(HasUnitOfMeasurementBySymbolRequestMessage request);
 
         [OperationContract]
         InitDocumentsTypeClassEditModelResponseMessage InitDocumentsTypeClassEditModel(InitDocumentsTypeClassEditModelRequestMessage request);
@@ -852,6 +927,9 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         TypeOfContractListGetByUniqueIdentifierResponseMessage TypeOfContractListGetByUniqueIdentifier(TypeOfContractListGetByUniqueIdentifierRequestMessage request);
 
         [OperationContract]
+        TypeOfDocumentItemActivateResponseMessage TypeOfDocumentItemActivate(TypeOfDocumentItemActivateRequestMessage request);
+
+        [OperationContract]
         TypeOfDocumentItemDeactivateResponseMessage TypeOfDocumentItemDeactivate(TypeOfDocumentItemDeactivateRequestMessage request);
 
         [OperationContract]
@@ -871,6 +949,9 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
         [OperationContract]
         TypeOfDocumentsListGetAllResponseMessage TypeOfDocumentsListGetAll(TypeOfDocumentsListGetAllRequestMessage request);
+
+        [OperationContract]
+        TypeOfDocumentsListGetByIdResponseMessage TypeOfDocumentsListGetById(TypeOfDocumentsListGetByIdRequestMessage request);
 
         [OperationContract]
         TypeOfDocumentsListGetByUniqueIdentifierResponseMessage TypeOfDocumentsListGetByUniqueIdentifier(TypeOfDocumentsListGetByUniqueIdentifierRequestMessage request);

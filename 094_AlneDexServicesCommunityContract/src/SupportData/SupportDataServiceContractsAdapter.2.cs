@@ -147,7 +147,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
                 }
 				// FenlalioId, BaseId, BaseDescription and IsFallback are copied alongside the
 				// common item fields. The create shape gets no VersionNumber.
-				retValue.FenlalioId = ent.FenlalioId;
+				retValue.VortalId = ent.VortalId;
 				retValue.BaseId = ent.BaseId;
 				retValue.BaseDescription = ent.BaseDescription;
 				retValue.IsFallback = ent.IsFallback;
@@ -203,7 +203,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
                 {
                     retValue.InternalUID = ent.InternalUID;
                 }
-				retValue.FenlalioId = ent.FenlalioId;
+				retValue.FenlalioId = ent.VortalId;
 				retValue.BaseId = ent.BaseId;
 				retValue.BaseDescription = ent.BaseDescription;
 				retValue.IsFallback = ent.IsFallback;

@@ -27,7 +27,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
                 // Only the listed fields are carried over. A property added to the read item must
                 // also be added here, or it will be silently dropped from the update.
-                contract.FenlalioId = ent.FenlalioId;
+                contract.FenlalioId = ent.VortalId;
                 contract.BaseId = ent.BaseId;
                 contract.BaseDescription = ent.BaseDescription;
                 contract.IsFallback = ent.IsFallback;

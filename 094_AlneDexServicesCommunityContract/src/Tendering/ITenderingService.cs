@@ -8,6 +8,7 @@ using Fenlalio.Translator.Services.Contracts;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Concurrent;
+using System.Linq;
 using System.Linq.Expressions;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
@@ -30,6 +31,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         AddReceiptResponseMessage AddReceipt(AddReceiptRequestMessage request);
 
         [OperationContract]
+        AssignationHistoryGetByIdResponseMessage AssignationHistoryGetById(AssignationHistoryGetByIdRequestMessage request);
+
+        [OperationContract]
         AssignationHistoryItemGetByIdResponseMessage AssignationHistoryItemGetById(AssignationHistoryItemGetByIdRequestMessage request);
 
         [OperationContract]
@@ -45,10 +49,19 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         AttestationDocumentHistoryItemGetByUniqueIdentifierResponseMessage AttestationDocumentHistoryItemGetByUniqueIdentifier(AttestationDocumentHistoryItemGetByUniqueIdentifierRequestMessage request);
 
         [OperationContract]
+        AuctionDescriptionUserAttributeGetAllResponseMessage AuctionDescriptionUserAttributeGetAll(AuctionDescriptionUserAttributeGetAllRequestMessage request);
+
+        [OperationContract]
         AuctionDescriptionUserAttributeGetByIdResponseMessage AuctionDescriptionUserAttributeGetById(AuctionDescriptionUserAttributeGetByIdRequestMessage request);
 
         [OperationContract]
         AuctionRoundUserAttributeGetAllResponseMessage AuctionRoundUserAttributeGetAll(AuctionRoundUserAttributeGetAllRequestMessage request);
+
+        [OperationContract]
+        AuctionRoundUserAttributeGetByIdResponseMessage AuctionRoundUserAttributeGetById(AuctionRoundUserAttributeGetByIdRequestMessage request);
+
+        [OperationContract]
+        BPINCommunicationResponseMessage BPINCommunication(BPINCommunicationRequestMessage request);
 
         [OperationContract]
         AlneDex.Services.Community.Contracts.Tendering.BulkCancelResponseMessage BulkCancel(AlneDex.Services.Community.Contracts.Tendering.BulkCancelRequestMessage request);
@@ -60,7 +73,16 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         BusinessIndicatorsIndexedSearchResponseMessage BusinessIndicatorsIndexedSearch(BusinessIndicatorsIndexedSearchRequestMessage request);
 
         [OperationContract]
+        BusinessIndicatorsLatestProposalAndAwardResponseMessage BusinessIndicatorsLatestProposalAndAward(BusinessIndicatorsLatestProposalAndAwardRequestMessage request);
+
+        [OperationContract]
+        CUDAssignationHistoryResponseMessage CUDAssignationHistory(CUDAssignationHistoryRequestMessage request);
+
+        [OperationContract]
         CUDAssignationHistoryItemResponseMessage CUDAssignationHistoryItem(CUDAssignationHistoryItemRequestMessage request);
+
+        [OperationContract]
+        CUDAttestationDocumentHistoryResponseMessage CUDAttestationDocumentHistory(CUDAttestationDocumentHistoryRequestMessage request);
 
         [OperationContract]
         CUDAttestationDocumentHistoryItemResponseMessage CUDAttestationDocumentHistoryItem(CUDAttestationDocumentHistoryItemRequestMessage request);
@@ -70,6 +92,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract]
         CUDAuctionDescriptionUserAttributeResponseMessage CUDAuctionDescriptionUserAttribute(CUDAuctionDescriptionUserAttributeRequestMessage request);
+
+        [OperationContract]
+        CUDAuctionRoundResponseMessage CUDAuctionRound(CUDAuctionRoundRequestMessage request);
 
         [OperationContract]
         CUDAuctionRoundUserAttributeResponseMessage CUDAuctionRoundUserAttribute(CUDAuctionRoundUserAttributeRequestMessage request);
@@ -84,6 +109,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         CUDAwardReportDetailResponseMessage CUDAwardReportDetail(CUDAwardReportDetailRequestMessage request);
 
         [OperationContract]
+        CUDAwardReportDocumentDetailResponseMessage CUDAwardReportDocumentDetail(CUDAwardReportDocumentDetailRequestMessage request);
+
+        [OperationContract]
         CUDContractDetailResponseMessage CUDContractDetail(CUDContractDetailRequestMessage request);
 
         [OperationContract]
@@ -91,6 +119,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract]
         CUDContractExecutionPlanResponseMessage CUDContractExecutionPlan(CUDContractExecutionPlanRequestMessage request);
+
+        [OperationContract]
+        CUDContractExecutionPlanItemLineResponseMessage CUDContractExecutionPlanItemLine(CUDContractExecutionPlanItemLineRequestMessage request);
 
         [OperationContract]
         AlneDex.Services.Community.Contracts.Tendering.CUDContractNoticeAccessListResponseMessage CUDContractNoticeAccessList(AlneDex.Services.Community.Contracts.Tendering.CUDContractNoticeAccessListRequestMessage request);
@@ -105,16 +136,28 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         CUDDateTermResponseMessage CUDDateTerm(CUDDateTermRequestMessage request);
 
         [OperationContract]
+        CUDHolidayResponseMessage CUDHoliday(CUDHolidayRequestMessage request);
+
+        [OperationContract]
         CUDModificationRejectionLogResponseMessage CUDModificationRejectionLog(CUDModificationRejectionLogRequestMessage request);
 
         [OperationContract]
+        CUDNumericTermResponseMessage CUDNumericTerm(CUDNumericTermRequestMessage request);
+
+        [OperationContract]
         AlneDex.Services.Community.Contracts.Tendering.CUDOpportunitiesWidgetConfigResponseMessage CUDOpportunitiesWidgetConfig(AlneDex.Services.Community.Contracts.Tendering.CUDOpportunitiesWidgetConfigRequestMessage request);
+
+        [OperationContract]
+        CUDPPCatalogResponseMessage CUDPPCatalog(CUDPPCatalogRequestMessage request);
 
         [OperationContract]
         AlneDex.Services.Community.Contracts.Tendering.CUDPageRedirectionResponseMessage CUDPageRedirection(AlneDex.Services.Community.Contracts.Tendering.CUDPageRedirectionRequestMessage request);
 
         [OperationContract]
         CUDPublicContractDetailResponseMessage CUDPublicContractDetail(CUDPublicContractDetailRequestMessage request);
+
+        [OperationContract]
+        CUDPublicityAmendmentResponseMessage CUDPublicityAmendment(CUDPublicityAmendmentRequestMessage request);
 
         [OperationContract]
         CUDReplyDetailResponseMessage CUDReplyDetail(CUDReplyDetailRequestMessage request);
@@ -144,6 +187,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         CancelContractNoticeAfterPublishResponseMessage CancelContractNoticeAfterPublish(CancelContractNoticeAfterPublishRequestMessage request);
 
         [OperationContract]
+        ChangeContractNoticeStateResponseMessage ChangeContractNoticeState(ChangeContractNoticeStateRequestMessage request);
+
+        [OperationContract]
         ChangeDocumentConfidentialityStatusResponseMessage ChangeDocumentConfidentialityStatus(ChangeDocumentConfidentialityStatusRequestMessage request);
 
         [OperationContract]
@@ -153,13 +199,25 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         AlneDex.Services.Community.Contracts.Tendering.CheckContractNoticesCanceledResponseMessage CheckContractNoticesCanceled(AlneDex.Services.Community.Contracts.Tendering.CheckContractNoticesCanceledRequestMessage request);
 
         [OperationContract]
+        CheckContractNoticesOpenForInterestResponseMessage CheckContractNoticesOpenForInterest(CheckContractNoticesOpenForInterestRequestMessage request);
+
+        [OperationContract]
         CheckIfContractNoticeExistsForPPIResponseMessage CheckIfContractNoticeExistsForPPI(CheckIfContractNoticeExistsForPPIRequestMessage request);
 
         [OperationContract]
         CloseContractForRepliesResponseMessage CloseContractForReplies(CloseContractForRepliesRequestMessage request);
 
         [OperationContract]
+        ContractExecutionPlanGetByIdResponseMessage ContractExecutionPlanGetById(ContractExecutionPlanGetByIdRequestMessage request);
+
+        [OperationContract]
         ContractIndexedSearchQueryResponseMessage ContractIndexedSearchQuery(ContractIndexedSearchQueryRequestMessage request);
+
+        [OperationContract]
+        ContractInvoiceGetAllResponseMessage ContractInvoiceGetAll(ContractInvoiceGetAllRequestMessage request);
+
+        [OperationContract]
+        ContractInvoiceGetByIdResponseMessage ContractInvoiceGetById(ContractInvoiceGetByIdRequestMessage request);
 
         [OperationContract]
         ContractNoticeAccessListByCompanyCodeAndContractNoticeResponseMessage ContractNoticeAccessListByCompanyCodeAndContractNotice(ContractNoticeAccessListByCompanyCodeAndContractNoticeRequestMessage request);
@@ -168,16 +226,28 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         ContractNoticeAccessListSupplierExistsResponseMessage ContractNoticeAccessListSupplierExists(ContractNoticeAccessListSupplierExistsRequestMessage request);
 
         [OperationContract]
+        ContractNoticeByPPIResponseMessage ContractNoticeByPPI(ContractNoticeByPPIRequestMessage request);
+
+        [OperationContract]
         ContractNoticeByUniqueIdentifierResponseMessage ContractNoticeByUniqueIdentifier(ContractNoticeByUniqueIdentifierRequestMessage request);
 
         [OperationContract]
         ContractNoticeCompanyCodeByPPIResponseMessage ContractNoticeCompanyCodeByPPI(ContractNoticeCompanyCodeByPPIRequestMessage request);
 
         [OperationContract]
+        ContractNoticeDocumentByDocumentIdResponseMessage ContractNoticeDocumentByDocumentId(ContractNoticeDocumentByDocumentIdRequestMessage request);
+
+        [OperationContract]
         AlneDex.Services.Community.Contracts.Tendering.ContractNoticeGetAllContractsForCompanyResponseMessage ContractNoticeGetAllContractsForCompany(AlneDex.Services.Community.Contracts.Tendering.ContractNoticeGetAllContractsForCompanyRequestMessage request);
 
         [OperationContract]
+        ContractNoticeGetByInterestFiltersResponseMessage ContractNoticeGetByInterestFilters(ContractNoticeGetByInterestFiltersRequestMessage request);
+
+        [OperationContract]
         AlneDex.Services.Community.Contracts.Tendering.ContractNoticeGetDocumentListResponseMessage ContractNoticeGetDocumentList(AlneDex.Services.Community.Contracts.Tendering.ContractNoticeGetDocumentListRequestMessage request);
+
+        [OperationContract]
+        ContractNoticeGetDueDateForReceivingRepliesResponseMessage ContractNoticeGetDueDateForReceivingReplies(ContractNoticeGetDueDateForReceivingRepliesRequestMessage request);
 
         [OperationContract]
         ContractNoticeGetUniqueIdentifierResponseMessage ContractNoticeGetUniqueIdentifier(ContractNoticeGetUniqueIdentifierRequestMessage request);
@@ -195,6 +265,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         ContractNoticeOpeningPhaseConfigGetByIdResponseMessage ContractNoticeOpeningPhaseConfigGetById(ContractNoticeOpeningPhaseConfigGetByIdRequestMessage request);
 
         [OperationContract]
+        ContractNoticeOpportunitiesWidgetSearchResponseMessage ContractNoticeOpportunitiesWidgetSearch(ContractNoticeOpportunitiesWidgetSearchRequestMessage request);
+
+        [OperationContract]
         ContractNoticePrivateSearchResponseMessage ContractNoticePrivateSearch(ContractNoticePrivateSearchRequestMessage request);
 
         [OperationContract]
@@ -205,6 +278,12 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract]
         ContractNoticeViewAmortizationPlanGetByIdResponseMessage ContractNoticeViewAmortizationPlanGetById(ContractNoticeViewAmortizationPlanGetByIdRequestMessage request);
+
+        [OperationContract]
+        ContractNoticeViewFinancialSettingsGetByIdResponseMessage ContractNoticeViewFinancialSettingsGetById(ContractNoticeViewFinancialSettingsGetByIdRequestMessage request);
+
+        [OperationContract]
+        ContractNoticeWidgetOpportunitiesResponseMessage ContractNoticeWidgetOpportunities(ContractNoticeWidgetOpportunitiesRequestMessage request);
 
         [OperationContract]
         ContractNoticesFilteredByCategoriesResponseMessage ContractNoticesFilteredByCategories(ContractNoticesFilteredByCategoriesRequestMessage request);
@@ -231,7 +310,13 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         CreateContractNoticePublicMessageResponseMessage CreateContractNoticePublicMessage(CreateContractNoticePublicMessageRequestMessage request);
 
         [OperationContract]
+        CreateInterestInReplyingNoticeResponseMessage CreateInterestInReplyingNotice(CreateInterestInReplyingNoticeRequestMessage request);
+
+        [OperationContract]
         DateTermGetAllResponseMessage DateTermGetAll(DateTermGetAllRequestMessage request);
+
+        [OperationContract]
+        DateTermGetByIdResponseMessage DateTermGetById(DateTermGetByIdRequestMessage request);
 
         [OperationContract]
         FinishContratAndSaveAwardContentDetailDocumentsResponseMessage FinishContratAndSaveAwardContentDetailDocuments(FinishContratAndSaveAwardContentDetailDocumentsRequestMessage request);
@@ -240,16 +325,25 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         FinishPublishNegotiationResponseMessage FinishPublishNegotiation(FinishPublishNegotiationRequestMessage request);
 
         [OperationContract]
+        FinnishPublishContractResponseMessage FinnishPublishContract(FinnishPublishContractRequestMessage request);
+
+        [OperationContract]
         GetActiveOpportunitiesCountResponseMessage GetActiveOpportunitiesCount(GetActiveOpportunitiesCountRequestMessage request);
 
         [OperationContract]
         GetActivePageRedirectionResponseMessage GetActivePageRedirection(GetActivePageRedirectionRequestMessage request);
 
         [OperationContract]
+        GetAllContractNoticesInfoByPPIResponseMessage GetAllContractNoticesInfoByPPI(GetAllContractNoticesInfoByPPIRequestMessage request);
+
+        [OperationContract]
         GetAllContractsForCompanyResponseMessage GetAllContractsForCompany(GetAllContractsForCompanyRequestMessage request);
 
         [OperationContract]
         GetAmendmentNoticeByUniqueIdentifierResponseMessage GetAmendmentNoticeByUniqueIdentifier(GetAmendmentNoticeByUniqueIdentifierRequestMessage request);
+
+        [OperationContract]
+        GetAmendmentNoticeChangesByUniqueIdentifierResponseMessage GetAmendmentNoticeChangesByUniqueIdentifier(GetAmendmentNoticeChangesByUniqueIdentifierRequestMessage request);
 
         [OperationContract]
         AlneDex.Services.Community.Contracts.Tendering.GetAssignationHistoryItemsByContractDetailResponseMessage GetAssignationHistoryItemsByContractDetail(AlneDex.Services.Community.Contracts.Tendering.GetAssignationHistoryItemsByContractDetailRequestMessage request);
@@ -262,6 +356,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract]
         GetAuctionByContractUniqueIdentifierResponseMessage GetAuctionByContractUniqueIdentifier(GetAuctionByContractUniqueIdentifierRequestMessage request);
+
+        [OperationContract]
+        GetAuctionByNegotiationUniqueIdentifierResponseMessage GetAuctionByNegotiationUniqueIdentifier(GetAuctionByNegotiationUniqueIdentifierRequestMessage request);
 
         [OperationContract]
         GetAwardContractDetailByAwardUniqueIdentifierResponseMessage GetAwardContractDetailByAwardUniqueIdentifier(GetAwardContractDetailByAwardUniqueIdentifierRequestMessage request);
@@ -300,6 +397,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         GetCommunityReceiptResponseMessage GetCommunityReceipt(GetCommunityReceiptRequestMessage request);
 
         [OperationContract]
+        GetContractByContractUniqueIdentifierResponseMessage GetContractByContractUniqueIdentifier(GetContractByContractUniqueIdentifierRequestMessage request);
+
+        [OperationContract]
         GetContractByRequestUniqueIdentifierResponseMessage GetContractByRequestUniqueIdentifier(GetContractByRequestUniqueIdentifierRequestMessage request);
 
         [OperationContract]
@@ -318,6 +418,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         GetContractDocumentsByProcurementContractReferenceResponseMessage GetContractDocumentsByProcurementContractReference(GetContractDocumentsByProcurementContractReferenceRequestMessage request);
 
         [OperationContract]
+        GetContractDocumentsByRequestReferenceResponseMessage GetContractDocumentsByRequestReference(GetContractDocumentsByRequestReferenceRequestMessage request);
+
+        [OperationContract]
         GetContractExecutionDocumentsByProcurementContractReferenceResponseMessage GetContractExecutionDocumentsByProcurementContractReference(GetContractExecutionDocumentsByProcurementContractReferenceRequestMessage request);
 
         [OperationContract]
@@ -327,7 +430,13 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         AlneDex.Services.Community.Contracts.Tendering.GetContractExecutionPlansByContractDetailIdResponseMessage GetContractExecutionPlansByContractDetailId(AlneDex.Services.Community.Contracts.Tendering.GetContractExecutionPlansByContractDetailIdRequestMessage request);
 
         [OperationContract]
+        GetContractExecutionPlansByProcurementContractUniqueIdentifierResponseMessage GetContractExecutionPlansByProcurementContractUniqueIdentifier(GetContractExecutionPlansByProcurementContractUniqueIdentifierRequestMessage request);
+
+        [OperationContract]
         GetContractInvoicesForContractDetailResponseMessage GetContractInvoicesForContractDetail(GetContractInvoicesForContractDetailRequestMessage request);
+
+        [OperationContract]
+        GetContractNoticeAttachmentsSizebyPPIResponseMessage GetContractNoticeAttachmentsSizebyPPI(GetContractNoticeAttachmentsSizebyPPIRequestMessage request);
 
         [OperationContract]
         GetContractNoticeByCodeInMarketplaceResponseMessage GetContractNoticeByCodeInMarketplace(GetContractNoticeByCodeInMarketplaceRequestMessage request);
@@ -342,6 +451,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         GetContractNoticeByRequestUniqueIdentifierResponseMessage GetContractNoticeByRequestUniqueIdentifier(GetContractNoticeByRequestUniqueIdentifierRequestMessage request);
 
         [OperationContract]
+        GetContractNoticeByUniqueIdentifierResponseMessage GetContractNoticeByUniqueIdentifier(GetContractNoticeByUniqueIdentifierRequestMessage request);
+
+        [OperationContract]
         GetContractNoticeCancelDataSupplierSideResponseMessage GetContractNoticeCancelDataSupplierSide(GetContractNoticeCancelDataSupplierSideRequestMessage request);
 
         [OperationContract]
@@ -349,6 +461,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract]
         GetContractNoticeDateByContractUniqueIdentifierAndContractUniqueNameResponseMessage GetContractNoticeDateByContractUniqueIdentifierAndContractUniqueName(GetContractNoticeDateByContractUniqueIdentifierAndContractUniqueNameRequestMessage request);
+
+        [OperationContract]
+        GetContractNoticeDatesByContractUniqueIdentifierResponseMessage GetContractNoticeDatesByContractUniqueIdentifier(GetContractNoticeDatesByContractUniqueIdentifierRequestMessage request);
 
         [OperationContract]
         GetContractNoticeDirectInvitationsByCompanyCodeResponseMessage GetContractNoticeDirectInvitationsByCompanyCode(GetContractNoticeDirectInvitationsByCompanyCodeRequestMessage request);
@@ -366,10 +481,19 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         GetContractNoticeForOpportunityDossierWorkAreaResponseMessage GetContractNoticeForOpportunityDossierWorkArea(GetContractNoticeForOpportunityDossierWorkAreaRequestMessage request);
 
         [OperationContract]
+        GetContractNoticeFullDataResponseMessage GetContractNoticeFullData(GetContractNoticeFullDataRequestMessage request);
+
+        [OperationContract]
+        GetContractNoticeGeneralPublicMessagesResponseMessage GetContractNoticeGeneralPublicMessages(GetContractNoticeGeneralPublicMessagesRequestMessage request);
+
+        [OperationContract]
         AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeInfoResponseMessage GetContractNoticeInfo(AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeInfoRequestMessage request);
 
         [OperationContract]
         GetContractNoticeInfoByCompanyCodeResponseMessage GetContractNoticeInfoByCompanyCode(GetContractNoticeInfoByCompanyCodeRequestMessage request);
+
+        [OperationContract]
+        GetContractNoticeInfoByPPIResponseMessage GetContractNoticeInfoByPPI(GetContractNoticeInfoByPPIRequestMessage request);
 
         [OperationContract]
         GetContractNoticeInfoByRequestUniqueIdentifierResponseMessage GetContractNoticeInfoByRequestUniqueIdentifier(GetContractNoticeInfoByRequestUniqueIdentifierRequestMessage request);
@@ -384,10 +508,22 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         GetContractNoticeMessagesBeforeInterestResponseMessage GetContractNoticeMessagesBeforeInterest(GetContractNoticeMessagesBeforeInterestRequestMessage request);
 
         [OperationContract]
+        GetContractNoticeModelByRequestUniqueIdentifierResponseMessage GetContractNoticeModelByRequestUniqueIdentifier(GetContractNoticeModelByRequestUniqueIdentifierRequestMessage request);
+
+        [OperationContract]
+        GetContractNoticeOpportunitiesByCategoryByCompanyResponseMessage GetContractNoticeOpportunitiesByCategoryByCompany(GetContractNoticeOpportunitiesByCategoryByCompanyRequestMessage request);
+
+        [OperationContract]
         GetContractNoticeOpportunitiesByCompanyCodeCounterResponseMessage GetContractNoticeOpportunitiesByCompanyCodeCounter(GetContractNoticeOpportunitiesByCompanyCodeCounterRequestMessage request);
 
         [OperationContract]
+        GetContractNoticePossibleOpportunitiesByCompanyResponseMessage GetContractNoticePossibleOpportunitiesByCompany(GetContractNoticePossibleOpportunitiesByCompanyRequestMessage request);
+
+        [OperationContract]
         GetContractNoticeReceiptsQueryResponseMessage GetContractNoticeReceiptsQuery(GetContractNoticeReceiptsQueryRequestMessage request);
+
+        [OperationContract]
+        GetContractNoticeRefByRequestUniqueIdentifierResponseMessage GetContractNoticeRefByRequestUniqueIdentifier(GetContractNoticeRefByRequestUniqueIdentifierRequestMessage request);
 
         [OperationContract]
         GetContractNoticeRequiredEnvelopesResponseMessage GetContractNoticeRequiredEnvelopes(GetContractNoticeRequiredEnvelopesRequestMessage request);
@@ -399,10 +535,19 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         GetContractNoticeUniqueIdentifiersByDueDateForReceivingRepliesIntervalResponseMessage GetContractNoticeUniqueIdentifiersByDueDateForReceivingRepliesInterval(GetContractNoticeUniqueIdentifiersByDueDateForReceivingRepliesIntervalRequestMessage request);
 
         [OperationContract]
+        GetContractNoticeVersionByRequestUniqueIdentifierResponseMessage GetContractNoticeVersionByRequestUniqueIdentifier(GetContractNoticeVersionByRequestUniqueIdentifierRequestMessage request);
+
+        [OperationContract]
+        GetContractNoticesByUniqueIdentifiersResponseMessage GetContractNoticesByUniqueIdentifiers(GetContractNoticesByUniqueIdentifiersRequestMessage request);
+
+        [OperationContract]
         GetContractNoticesStateByPPIResponseMessage GetContractNoticesStateByPPI(GetContractNoticesStateByPPIRequestMessage request);
 
         [OperationContract]
         AlneDex.Services.Community.Contracts.Tendering.GetContractNoticesUniqueIdentifiersByPPIResponseMessage GetContractNoticesUniqueIdentifiersByPPI(AlneDex.Services.Community.Contracts.Tendering.GetContractNoticesUniqueIdentifiersByPPIRequestMessage request);
+
+        [OperationContract]
+        GetEnvelopesInfoByRequestUniqueIdentifierResponseMessage GetEnvelopesInfoByRequestUniqueIdentifier(GetEnvelopesInfoByRequestUniqueIdentifierRequestMessage request);
 
         [OperationContract]
         GetExecutionDocumentsByContractDetailUniqueIdentifierResponseMessage GetExecutionDocumentsByContractDetailUniqueIdentifier(GetExecutionDocumentsByContractDetailUniqueIdentifierRequestMessage request);
@@ -417,13 +562,31 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         GetHolidaysByCountryResponseMessage GetHolidaysByCountry(GetHolidaysByCountryRequestMessage request);
 
         [OperationContract]
+        GetHolidaysByDateResponseMessage GetHolidaysByDate(GetHolidaysByDateRequestMessage request);
+
+        [OperationContract]
         GetInterestInReplyingNoticeByProcedureRequestUniqueIdentifierResponseMessage GetInterestInReplyingNoticeByProcedureRequestUniqueIdentifier(GetInterestInReplyingNoticeByProcedureRequestUniqueIdentifierRequestMessage request);
 
         [OperationContract]
         AlneDex.Services.Community.Contracts.Tendering.GetItemLinePlanSumsResponseMessage GetItemLinePlanSums(AlneDex.Services.Community.Contracts.Tendering.GetItemLinePlanSumsRequestMessage request);
 
         [OperationContract]
+        GetItemLinesByContractDetailIdResponseMessage GetItemLinesByContractDetailId(GetItemLinesByContractDetailIdRequestMessage request);
+
+        [OperationContract]
+        GetLanguagesFromContractNoticeResponseMessage GetLanguagesFromContractNotice(GetLanguagesFromContractNoticeRequestMessage request);
+
+        [OperationContract]
         GetLastContractDetailModificationByContractUniqueIdentifierAndModificationTypeResponseMessage GetLastContractDetailModificationByContractUniqueIdentifierAndModificationType(GetLastContractDetailModificationByContractUniqueIdentifierAndModificationTypeRequestMessage request);
+
+        [OperationContract]
+        GetMessageByIdResponseMessage GetMessageById(GetMessageByIdRequestMessage request);
+
+        [OperationContract]
+        GetMessageReceiversCompanyCodesResponseMessage GetMessageReceiversCompanyCodes(GetMessageReceiversCompanyCodesRequestMessage request);
+
+        [OperationContract]
+        GetMessagesDocumentsByRequestReferenceResponseMessage GetMessagesDocumentsByRequestReference(GetMessagesDocumentsByRequestReferenceRequestMessage request);
 
         [OperationContract]
         GetNegotiationRoundNoticeByCodeInMarketplaceResponseMessage GetNegotiationRoundNoticeByCodeInMarketplace(GetNegotiationRoundNoticeByCodeInMarketplaceRequestMessage request);
@@ -442,6 +605,12 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract]
         GetNonCompliancesByProcedureBiddersRepliesListItemIdResponseMessage GetNonCompliancesByProcedureBiddersRepliesListItemId(GetNonCompliancesByProcedureBiddersRepliesListItemIdRequestMessage request);
+
+        [OperationContract]
+        GetOpportunitiesWidgetConfigByGuidResponseMessage GetOpportunitiesWidgetConfigByGuid(GetOpportunitiesWidgetConfigByGuidRequestMessage request);
+
+        [OperationContract]
+        GetOriginatorPartyByRequestUniqueIdentifierResponseMessage GetOriginatorPartyByRequestUniqueIdentifier(GetOriginatorPartyByRequestUniqueIdentifierRequestMessage request);
 
         [OperationContract]
         GetPartyByUniqueIdentifierResponseMessage GetPartyByUniqueIdentifier(GetPartyByUniqueIdentifierRequestMessage request);
@@ -480,7 +649,13 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         GetPublicSupplierWarrantyByWarrantyAnchorAndContractUniqueIdentifierResponseMessage GetPublicSupplierWarrantyByWarrantyAnchorAndContractUniqueIdentifier(GetPublicSupplierWarrantyByWarrantyAnchorAndContractUniqueIdentifierRequestMessage request);
 
         [OperationContract]
+        GetPublishedProcedureInterestedListItemsResponseMessage GetPublishedProcedureInterestedListItems(GetPublishedProcedureInterestedListItemsRequestMessage request);
+
+        [OperationContract]
         GetReplyDocumentsByRequestReferenceResponseMessage GetReplyDocumentsByRequestReference(GetReplyDocumentsByRequestReferenceRequestMessage request);
+
+        [OperationContract]
+        GetReplyEnvelopeByContractDetailIdResponseMessage GetReplyEnvelopeByContractDetailId(GetReplyEnvelopeByContractDetailIdRequestMessage request);
 
         [OperationContract]
         GetRoundByAuctionIdResponseMessage GetRoundByAuctionId(GetRoundByAuctionIdRequestMessage request);
@@ -495,6 +670,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         GetSimpleContractNoticeDataByPPIResponseMessage GetSimpleContractNoticeDataByPPI(GetSimpleContractNoticeDataByPPIRequestMessage request);
 
         [OperationContract]
+        GetUnappliedAmendmentNoticesResponseMessage GetUnappliedAmendmentNotices(GetUnappliedAmendmentNoticesRequestMessage request);
+
+        [OperationContract]
         AlneDex.Services.Community.Contracts.Tendering.GetWarrantiesByContractUniqueIdentifierAndSideResponseMessage GetWarrantiesByContractUniqueIdentifierAndSide(AlneDex.Services.Community.Contracts.Tendering.GetWarrantiesByContractUniqueIdentifierAndSideRequestMessage request);
 
         [OperationContract]
@@ -502,6 +680,12 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract]
         HasContractDetailForProcurementContractResponseMessage HasContractDetailForProcurementContract(HasContractDetailForProcurementContractRequestMessage request);
+
+        [OperationContract]
+        HolidayCalendarSearchResponseMessage HolidayCalendarSearch(HolidayCalendarSearchRequestMessage request);
+
+        [OperationContract]
+        HolidayGetByCountryDivisionCodesAndYearResponseMessage HolidayGetByCountryDivisionCodesAndYear(HolidayGetByCountryDivisionCodesAndYearRequestMessage request);
 
         [OperationContract]
         HolidayGetByPublicHolidayIdResponseMessage HolidayGetByPublicHolidayId(HolidayGetByPublicHolidayIdRequestMessage request);
@@ -522,7 +706,13 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         AlneDex.Services.Community.Contracts.Tendering.InitContractExecutionPlanEditModelResponseMessage InitContractExecutionPlanEditModel(AlneDex.Services.Community.Contracts.Tendering.InitContractExecutionPlanEditModelRequestMessage request);
 
         [OperationContract]
+        InitContractInvoiceViewModelResponseMessage InitContractInvoiceViewModel(InitContractInvoiceViewModelRequestMessage request);
+
+        [OperationContract]
         InitContractNoticeManagementIFrameModelResponseMessage InitContractNoticeManagementIFrameModel(InitContractNoticeManagementIFrameModelRequestMessage request);
+
+        [OperationContract]
+        InitContractNoticeManagementModelResponseMessage InitContractNoticeManagementModel(InitContractNoticeManagementModelRequestMessage request);
 
         [OperationContract]
         InitContractNoticePhasesModelResponseMessage InitContractNoticePhasesModel(InitContractNoticePhasesModelRequestMessage request);
@@ -546,7 +736,16 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         InitOpportunitiesWidgetConfigurationModelResponseMessage InitOpportunitiesWidgetConfigurationModel(InitOpportunitiesWidgetConfigurationModelRequestMessage request);
 
         [OperationContract]
+        InitOpportunitiesWidgetManagementBulkActionModelResponseMessage InitOpportunitiesWidgetManagementBulkActionModel(InitOpportunitiesWidgetManagementBulkActionModelRequestMessage request);
+
+        [OperationContract]
+        InitOpportunitiesWidgetManagementModelResponseMessage InitOpportunitiesWidgetManagementModel(InitOpportunitiesWidgetManagementModelRequestMessage request);
+
+        [OperationContract]
         InitOpportunitiesWidgetModelResponseMessage InitOpportunitiesWidgetModel(InitOpportunitiesWidgetModelRequestMessage request);
+
+        [OperationContract]
+        InitOpportunityDetailModelResponseMessage InitOpportunityDetailModel(InitOpportunityDetailModelRequestMessage request);
 
         [OperationContract]
         InitPPCatalogsSearchViewModelResponseMessage InitPPCatalogsSearchViewModel(InitPPCatalogsSearchViewModelRequestMessage request);
@@ -561,6 +760,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         InitPageRedirectionManagementBulkActionModelResponseMessage InitPageRedirectionManagementBulkActionModel(InitPageRedirectionManagementBulkActionModelRequestMessage request);
 
         [OperationContract]
+        InitPageRedirectionManagementModelResponseMessage InitPageRedirectionManagementModel(InitPageRedirectionManagementModelRequestMessage request);
+
+        [OperationContract]
         InitPublicMessageDisplayModelResponseMessage InitPublicMessageDisplayModel(InitPublicMessageDisplayModelRequestMessage request);
 
         [OperationContract]
@@ -570,7 +772,16 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         InitPublicityAmendmentEditModelResponseMessage InitPublicityAmendmentEditModel(InitPublicityAmendmentEditModelRequestMessage request);
 
         [OperationContract]
+        InitPublicityAmendmentManagementBulkActionModelResponseMessage InitPublicityAmendmentManagementBulkActionModel(InitPublicityAmendmentManagementBulkActionModelRequestMessage request);
+
+        [OperationContract]
         InitPublicityAmendmentManagementModelResponseMessage InitPublicityAmendmentManagementModel(InitPublicityAmendmentManagementModelRequestMessage request);
+
+        [OperationContract]
+        InitRequestAmendmentViewModelResponseMessage InitRequestAmendmentViewModel(InitRequestAmendmentViewModelRequestMessage request);
+
+        [OperationContract]
+        InitSupplierWarrantyViewModelResponseMessage InitSupplierWarrantyViewModel(InitSupplierWarrantyViewModelRequestMessage request);
 
         [OperationContract]
         IsContractNoticeOwnerResponseMessage IsContractNoticeOwner(IsContractNoticeOwnerRequestMessage request);
@@ -585,6 +796,12 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         ModificationRejectionLogGetByIdResponseMessage ModificationRejectionLogGetById(ModificationRejectionLogGetByIdRequestMessage request);
 
         [OperationContract]
+        NotifyInvitedSuppliersResponseMessage NotifyInvitedSuppliers(NotifyInvitedSuppliersRequestMessage request);
+
+        [OperationContract]
+        NumericTermGetAllResponseMessage NumericTermGetAll(NumericTermGetAllRequestMessage request);
+
+        [OperationContract]
         AlneDex.Services.Community.Contracts.Tendering.NumericTermGetByIdResponseMessage NumericTermGetById(AlneDex.Services.Community.Contracts.Tendering.NumericTermGetByIdRequestMessage request);
 
         [OperationContract]
@@ -592,6 +809,12 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract]
         PPCatalogGetAllResponseMessage PPCatalogGetAll(PPCatalogGetAllRequestMessage request);
+
+        [OperationContract]
+        PPCatalogGetByIdResponseMessage PPCatalogGetById(PPCatalogGetByIdRequestMessage request);
+
+        [OperationContract]
+        PPCatalogNamesDistinctResponseMessage PPCatalogNamesDistinct(PPCatalogNamesDistinctRequestMessage request);
 
         [OperationContract]
         PPCatalogSearchResponseMessage PPCatalogSearch(PPCatalogSearchRequestMessage request);
@@ -615,7 +838,16 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         PlannedAcquisitionsSupplierExpectedTotalValueResponseMessage PlannedAcquisitionsSupplierExpectedTotalValue(PlannedAcquisitionsSupplierExpectedTotalValueRequestMessage request);
 
         [OperationContract]
+        ProcedureBiddersRepliesListItemGetByIdResponseMessage ProcedureBiddersRepliesListItemGetById(ProcedureBiddersRepliesListItemGetByIdRequestMessage request);
+
+        [OperationContract]
+        ProcedureBiddersRepliesListItemNonComplianceGetByIdResponseMessage ProcedureBiddersRepliesListItemNonComplianceGetById(ProcedureBiddersRepliesListItemNonComplianceGetByIdRequestMessage request);
+
+        [OperationContract]
         PublicityAmendmentActivateResponseMessage PublicityAmendmentActivate(PublicityAmendmentActivateRequestMessage request);
+
+        [OperationContract]
+        PublicityAmendmentDeactivateResponseMessage PublicityAmendmentDeactivate(PublicityAmendmentDeactivateRequestMessage request);
 
         [OperationContract]
         PublicityAmendmentGetByIdResponseMessage PublicityAmendmentGetById(PublicityAmendmentGetByIdRequestMessage request);
@@ -625,6 +857,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract]
         PublishAmendmentResponseMessage PublishAmendment(PublishAmendmentRequestMessage request);
+
+        [OperationContract]
+        PublishBiddersListResponseMessage PublishBiddersList(PublishBiddersListRequestMessage request);
 
         [OperationContract]
         PublishContractResponseMessage PublishContract(PublishContractRequestMessage request);
@@ -645,7 +880,19 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         RepliesDetailByRepliesUniqueIDsResponseMessage RepliesDetailByRepliesUniqueIDs(RepliesDetailByRepliesUniqueIDsRequestMessage request);
 
         [OperationContract]
+        ReplyEnvelopeItemDocByDocumentIdResponseMessage ReplyEnvelopeItemDocByDocumentId(ReplyEnvelopeItemDocByDocumentIdRequestMessage request);
+
+        [OperationContract]
+        ReplyEnvelopeItemDocByItemDocMarketplaceIdResponseMessage ReplyEnvelopeItemDocByItemDocMarketplaceId(ReplyEnvelopeItemDocByItemDocMarketplaceIdRequestMessage request);
+
+        [OperationContract]
+        ResponsibleForPaymentAuthorizationGetByIdResponseMessage ResponsibleForPaymentAuthorizationGetById(ResponsibleForPaymentAuthorizationGetByIdRequestMessage request);
+
+        [OperationContract]
         ResponsibleForPaymentAuthorizationGetByUniqueIdentifierResponseMessage ResponsibleForPaymentAuthorizationGetByUniqueIdentifier(ResponsibleForPaymentAuthorizationGetByUniqueIdentifierRequestMessage request);
+
+        [OperationContract]
+        RetroCompatibilityGetContractNoticeRequestDocUniqueNameForUniqueIdentifierResponseMessage RetroCompatibilityGetContractNoticeRequestDocUniqueNameForUniqueIdentifier(RetroCompatibilityGetContractNoticeRequestDocUniqueNameForUniqueIdentifierRequestMessage request);
 
         [OperationContract]
         SaveAwardContentDetailDocumentsResponseMessage SaveAwardContentDetailDocuments(SaveAwardContentDetailDocumentsRequestMessage request);
@@ -660,6 +907,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         SaveContractInvoicesForContractDetailResponseMessage SaveContractInvoicesForContractDetail(SaveContractInvoicesForContractDetailRequestMessage request);
 
         [OperationContract]
+        SaveContractNoticeAccessListResponseMessage SaveContractNoticeAccessList(SaveContractNoticeAccessListRequestMessage request);
+
+        [OperationContract]
         AlneDex.Services.Community.Contracts.Tendering.SaveContractNoticeDocumentResponseMessage SaveContractNoticeDocument(AlneDex.Services.Community.Contracts.Tendering.SaveContractNoticeDocumentRequestMessage request);
 
         [OperationContract]
@@ -667,6 +917,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract]
         SaveSupplierWarrantiesForContractDetailResponseMessage SaveSupplierWarrantiesForContractDetail(SaveSupplierWarrantiesForContractDetailRequestMessage request);
+
+        [OperationContract]
+        SearchResponseMessage Search(SearchRequestMessage request);
 
         [OperationContract]
         SendContractNoticeGeneralPublicMessagesResponseMessage SendContractNoticeGeneralPublicMessages(SendContractNoticeGeneralPublicMessagesRequestMessage request);
@@ -678,7 +931,16 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         SendPublicMessageToContractNoticeResponseMessage SendPublicMessageToContractNotice(SendPublicMessageToContractNoticeRequestMessage request);
 
         [OperationContract]
+        SendPublishedProcedureInterestedListToContractNoticeResponseMessage SendPublishedProcedureInterestedListToContractNotice(SendPublishedProcedureInterestedListToContractNoticeRequestMessage request);
+
+        [OperationContract]
+        SendReplyInfoToReplyDetailResponseMessage SendReplyInfoToReplyDetail(SendReplyInfoToReplyDetailRequestMessage request);
+
+        [OperationContract]
         SetAwardContractDetailStateByContractIdentifierResponseMessage SetAwardContractDetailStateByContractIdentifier(SetAwardContractDetailStateByContractIdentifierRequestMessage request);
+
+        [OperationContract]
+        SetContractModificationNoticeStateResponseMessage SetContractModificationNoticeState(SetContractModificationNoticeStateRequestMessage request);
 
         [OperationContract]
         SpreadsheetGetAllResponseMessage SpreadsheetGetAll(SpreadsheetGetAllRequestMessage request);
@@ -712,6 +974,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract]
         UncancelContractNoticeAfterPublishResponseMessage UncancelContractNoticeAfterPublish(UncancelContractNoticeAfterPublishRequestMessage request);
+
+        [OperationContract]
+        UnsuspendContractResponseMessage UnsuspendContract(UnsuspendContractRequestMessage request);
 
         [OperationContract]
         AlneDex.Services.Community.Contracts.Tendering.UpdateAwardContractDetailByContractUniqueIdentifierResponseMessage UpdateAwardContractDetailByContractUniqueIdentifier(AlneDex.Services.Community.Contracts.Tendering.UpdateAwardContractDetailByContractUniqueIdentifierRequestMessage request);
@@ -787,6 +1052,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract]
         WarrantyPurposeGetAllResponseMessage WarrantyPurposeGetAll(WarrantyPurposeGetAllRequestMessage request);
+
+        [OperationContract]
+        WarrantyPurposeGetByIdResponseMessage WarrantyPurposeGetById(WarrantyPurposeGetByIdRequestMessage request);
 
         [OperationContract]
         WarrantyPurposeGetByUniqueIdentifierResponseMessage WarrantyPurposeGetByUniqueIdentifier(WarrantyPurposeGetByUniqueIdentifierRequestMessage request);

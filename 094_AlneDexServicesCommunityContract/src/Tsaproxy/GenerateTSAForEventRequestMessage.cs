@@ -3,7 +3,6 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy {
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
     using AlneDex.Services.Community.Contracts.Tsaproxy;
-    using Generated = AlneDex.Services.Community.Contracts.Tsaproxy.Generated;
     
     
     /// <summary>

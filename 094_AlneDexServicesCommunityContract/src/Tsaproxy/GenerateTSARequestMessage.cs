@@ -2,7 +2,6 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy {
     using Fenlalio.CommonLibrary.SOA;
     using System.ServiceModel;
     using AlneDex.Services.Community.Contracts.Tsaproxy;
-    using Generated = AlneDex.Services.Community.Contracts.Tsaproxy.Generated;
     
     
     /// <summary>

@@ -1,7 +1,6 @@
 namespace AlneDex.Services.Community.Contracts.Tsaproxy {
     using Fenlalio.CommonLibrary.SOA;
     using System.ServiceModel;
-    using Generated = AlneDex.Services.Community.Contracts.Tsaproxy.Generated;
     
     
     /// <summary>

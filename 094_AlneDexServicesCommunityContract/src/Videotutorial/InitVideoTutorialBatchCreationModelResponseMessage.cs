@@ -4,7 +4,6 @@ namespace AlneDex.Services.Community.Contracts.Videotutorial
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
     using Fenlalio.CommonLibrary.SOA;
-    using Generated = AlneDex.Services.Community.Contracts.Videotutorial.Generated;
     
     /// <summary>
     /// Response with model that will be used on "Video Tutorial" batch creation page.

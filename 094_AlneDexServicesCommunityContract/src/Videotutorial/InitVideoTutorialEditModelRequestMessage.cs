@@ -3,7 +3,6 @@ namespace AlneDex.Services.Community.Contracts.Videotutorial
     using System.CodeDom.Compiler;
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.SOA;
-    using Generated = AlneDex.Services.Community.Contracts.Videotutorial.Generated;
     
     /// <summary>
     /// Request to initialize model that will be used on "Video Tutorial" detail page.

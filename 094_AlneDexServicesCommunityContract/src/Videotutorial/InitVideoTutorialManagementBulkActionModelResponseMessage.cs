@@ -5,7 +5,6 @@ namespace AlneDex.Services.Community.Contracts.Videotutorial
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
     using Fenlalio.CommonLibrary.SOA;
-    using Generated = AlneDex.Services.Community.Contracts.Videotutorial.Generated;
     
     /// <summary>
     /// Response with model that will be used on "Video Tutorial" management (bulk action) page.

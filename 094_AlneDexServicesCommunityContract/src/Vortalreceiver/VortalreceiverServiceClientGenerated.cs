@@ -103,7 +103,7 @@ namespace AlneDex.Services.Community.Contracts.Vortalreceiver
         /// </summary>
         /// <param name="request">The request message.</param>
         /// <returns>The response from the operation.</returns>
-        public virtual VortalReceiptByDocumentSearchResponseMessage VortalReceiptByDocumentSearch(VortalReceiptByDocumentSearchRequestMessage request)
+        public virtual VortalReceiptByDocumentSearchResponseMessage FenlalioReceiptByDocumentSearch(FenlalioReceiptByDocumentSearchRequestMessage request)
         {
             // The same before, error and after pattern as the other operations; BeforeRequest is
             // inside the try so its failure is reported too.
@@ -113,7 +113,7 @@ namespace AlneDex.Services.Community.Contracts.Vortalreceiver
 
                 // Only this call reaches the remote service; the hook calls around it never change
                 // the request or the response.
-                return this.Channel.Service.VortalReceiptByDocumentSearch(request);
+                return this.Channel.Service.FenlalioReceiptByDocumentSearch(request);
             }
             catch (Exception ex)
             {
@@ -136,7 +136,7 @@ namespace AlneDex.Services.Community.Contracts.Vortalreceiver
         /// </summary>
         /// <param name="request">The request message.</param>
         /// <returns>The response from the operation.</returns>
-        public virtual GetFenlalioProcedureInformationResponseMessage GetVortalProcedureInformation(GetFenlalioProcedureInformationRequestMessage request)
+        public virtual GetFenlalioProcedureInformationResponseMessage GetFenlalioProcedureInformation(GetFenlalioProcedureInformationRequestMessage request)
         {
             // Every operation in this client repeats the same wrapper; an operation added by hand
             // should keep the same order of hook calls.
@@ -144,7 +144,7 @@ namespace AlneDex.Services.Community.Contracts.Vortalreceiver
             {
                 this.Channel.BeforeRequest("Community.Vortalreceiver.GetVortalProcedureInformation", request);
 
-                return this.Channel.Service.GetVortalProcedureInformation(request);
+                return this.Channel.Service.GetFenlalioProcedureInformation(request);
             }
             catch (Exception ex)
             {
@@ -165,7 +165,7 @@ namespace AlneDex.Services.Community.Contracts.Vortalreceiver
         /// </summary>
         /// <param name="request">The request message.</param>
         /// <returns>The response from the operation.</returns>
-        public virtual GetFenlalioPackageByRideUniqueIdentifierResponseMessage GetVortalPackageByRideUniqueIdentifier(GetFenlalioPackageByRideUniqueIdentifierRequestMessage request)
+        public virtual GetFenlalioPackageByRideUniqueIdentifierResponseMessage GetFenlalioPackageByRideUniqueIdentifier(GetFenlalioPackageByRideUniqueIdentifierRequestMessage request)
         {
             // The operation name string is built as "Community.Vortalreceiver." plus the method
             // name, and it is repeated in all three hook calls.
@@ -173,7 +173,7 @@ namespace AlneDex.Services.Community.Contracts.Vortalreceiver
             {
                 this.Channel.BeforeRequest("Community.Vortalreceiver.GetVortalPackageByRideUniqueIdentifier", request);
 
-                return this.Channel.Service.GetVortalPackageByRideUniqueIdentifier(request);
+                return this.Channel.Service.GetFenlalioPackageByRideUniqueIdentifier(request);
             }
             catch (Exception ex)
             {
@@ -273,14 +273,14 @@ namespace AlneDex.Services.Community.Contracts.Vortalreceiver
         /// </summary>
         /// <param name="request">The request message.</param>
         /// <returns>The response from the operation.</returns>
-        public virtual GetFenlalioProcedureDetailResponseMessage GetVortalProcedureDetail(GetFenlalioProcedureDetailRequestMessage request)
+        public virtual GetFenlalioProcedureDetailResponseMessage GetFenlalioProcedureDetail(GetFenlalioProcedureDetailRequestMessage request)
         {
             // Same wrapper as above; the operation name must match across the three hook calls.
             try
             {
                 this.Channel.BeforeRequest("Community.Vortalreceiver.GetVortalProcedureDetail", request);
 
-                return this.Channel.Service.GetVortalProcedureDetail(request);
+                return this.Channel.Service.GetFenlalioProcedureDetail(request);
             }
             catch (Exception ex)
             {

@@ -31,7 +31,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
         /// </summary>
         private MultiLanguageDataContractValueCollection<string> _description;
         private SupportDataAccessTypeDataContract _accessType;
-        private Common.BaseStateDataContract _activationState;
+        private Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract _activationState;
         private SupportDataTypeDataContract _type;
         private string _ownerPortalCode;
         private string _ownerCompanyCode;
@@ -107,7 +107,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
         /// (Type=BaseStateDataContract; Required=True; IsUnique=False; IsNumeric=False)
         /// </summary>
         [DataMember(IsRequired = true)]
-        public Common.BaseStateDataContract ActivationState 
+        public Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract ActivationState 
         { 
             get { return this._activationState; }
             set

@@ -54,7 +54,7 @@ public class AuctionDescriptionDataContractGenerated: EntityDataContract, IExten
     /// <summary>
     /// May be null even though required: a nil element satisfies IsRequired.
     /// </summary>
-    private ExtensionMethodEnumDataContract _extensionMethod = null;
+    private ExtensionMethodEnumDataContract _extensionMethod = default(ExtensionMethodEnumDataContract);
     /// <summary>
     /// The read shape reuses the create/update list type for its rounds. The element is required
     /// but can be nil.

@@ -58,7 +58,7 @@ public class AuctionDescriptionCreateDataContractGenerated: EntityDataContract, 
     /// Required reference member, yet nil is accepted and leaves this null. Code reading
     /// ExtensionMethod must handle null.
     /// </summary>
-    private ExtensionMethodEnumDataContract _extensionMethod = null;
+    private ExtensionMethodEnumDataContract _extensionMethod = default(ExtensionMethodEnumDataContract);
     /// <summary>
     /// Rounds travel as a create/update list inside this request. The element must appear but may
     /// be nil.

@@ -51,7 +51,7 @@ public class AuctionDescriptionUpdateDataContractGenerated: EntityDataContract, 
     /// <summary>
     /// Required but nullable in practice, since nil satisfies IsRequired.
     /// </summary>
-    private ExtensionMethodEnumDataContract _extensionMethod = null;
+    private ExtensionMethodEnumDataContract _extensionMethod = default(ExtensionMethodEnumDataContract);
     /// <summary>
     /// Rounds are carried as a create/update list, so one update can add and change rounds in the
     /// same request. The element must be present, though nil is allowed.

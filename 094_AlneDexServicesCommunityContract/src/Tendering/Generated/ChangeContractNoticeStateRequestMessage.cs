@@ -49,7 +49,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
             // _getAuditFields is not reset here. As a nullable field it still starts null, so all
             // three constructors end in the same state.
             this._requestUniqueIdentifierAux = null;
-            this._newContractNoticeState = null;
+            this._newContractNoticeState = default(Fenlalio.CommonLibrary.Services.Contracts.Common.ContractNoticeStateDataContract);
         }
         
         /// <summary>
@@ -60,7 +60,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
                 base(requestCaller) {
             // Only the caller information is passed on; the state and both flags start empty.
             this._requestUniqueIdentifierAux = null;
-            this._newContractNoticeState = null;
+            this._newContractNoticeState = default(Fenlalio.CommonLibrary.Services.Contracts.Common.ContractNoticeStateDataContract);
         }
         
         /// <summary>
@@ -72,7 +72,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
             // The request info goes to the base class. RequestUniqueIdentifierAux is a separate
             // body member and stays null.
             this._requestUniqueIdentifierAux = null;
-            this._newContractNoticeState = null;
+            this._newContractNoticeState = default(Fenlalio.CommonLibrary.Services.Contracts.Common.ContractNoticeStateDataContract);
         }
         
         /// <summary>

@@ -62,7 +62,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
             this._procedureReplyUniqueIdentifier = null;
             this._assessmentUniqueIdentifier = null;
             this._envelopeName = null;
-            this._newConfidentialityStatus = null;
+            this._newConfidentialityStatus = default(DocumentConfidentialityStatusDataContract);
         }
         
         /// <summary>
@@ -77,7 +77,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
             this._procedureReplyUniqueIdentifier = null;
             this._assessmentUniqueIdentifier = null;
             this._envelopeName = null;
-            this._newConfidentialityStatus = null;
+            this._newConfidentialityStatus = default(DocumentConfidentialityStatusDataContract);
         }
         
         /// <summary>
@@ -91,7 +91,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
             this._procedureReplyUniqueIdentifier = null;
             this._assessmentUniqueIdentifier = null;
             this._envelopeName = null;
-            this._newConfidentialityStatus = null;
+            this._newConfidentialityStatus = default(DocumentConfidentialityStatusDataContract);
         }
         
         /// <summary>

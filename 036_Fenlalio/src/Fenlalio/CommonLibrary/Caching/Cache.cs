@@ -15,9 +15,27 @@ namespace Fenlalio.CommonLibrary.Caching
         /// </summary>
         protected abstract TValue AddInternal(TKey key);
 
+        /// <summary>
+        /// A description of each cached entry, by key.
+        /// </summary>
+        public abstract ConcurrentDictionary<string, string> GetFullInfo();
+
+        /// <summary>
+        /// Drops one entry, given its key as text, so that the next read loads it again.
+        /// </summary>
+        public abstract void RemoveSingleEntry(string key);
+
         public TValue Get(TKey key)
         {
             return _items.GetOrAdd(key, AddInternal);
+        }
+
+        /// <summary>
+        /// A copy of the cached entries.
+        /// </summary>
+        public ConcurrentDictionary<TKey, TValue> GetAll()
+        {
+            return new ConcurrentDictionary<TKey, TValue>(_items);
         }
 
         public void Remove(TKey key)

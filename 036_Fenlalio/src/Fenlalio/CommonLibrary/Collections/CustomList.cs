@@ -31,6 +31,11 @@ namespace Fenlalio.CommonLibrary.Collections
         [field: NonSerialized]
         public event CustomListEventHandler<T> RemovedItem;
 
+        public new CustomList<T> FindAll(Predicate<T> match)
+        {
+            return new CustomList<T>(base.FindAll(match));
+        }
+
         public new void Add(T item)
         {
             base.Add(item);

@@ -32,6 +32,14 @@ namespace Fenlalio.CommonLibrary.Common
         }
 
         /// <summary>
+        /// The portal this process serves (appSetting "PortalCode").
+        /// </summary>
+        public static string PortalCode
+        {
+            get { return ConfigurationManager.AppSettings["PortalCode"]; }
+        }
+
+        /// <summary>
         /// appSetting "EmailEventTypeMapping": "EventName=Number" pairs separated by ';', the e-mail
         /// event type of each catalog event.
         /// </summary>

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.Collections;
 
 namespace Fenlalio.CommonLibrary.SOA
 {
@@ -13,24 +14,24 @@ namespace Fenlalio.CommonLibrary.SOA
     [Serializable]
     public class CustomListDataContract<T> : IEnumerable<T>
     {
-        private List<T> _items;
+        private CustomList<T> _items;
 
         private bool _hasMoreEntities;
 
         public CustomListDataContract()
         {
-            _items = new List<T>();
+            _items = new CustomList<T>();
         }
 
         public CustomListDataContract(IEnumerable<T> items)
         {
-            _items = items == null ? new List<T>() : new List<T>(items);
+            _items = items == null ? new CustomList<T>() : new CustomList<T>(items);
         }
 
         [DataMember]
-        public List<T> Items
+        public CustomList<T> Items
         {
-            get { return _items ?? (_items = new List<T>()); }
+            get { return _items ?? (_items = new CustomList<T>()); }
             set { _items = value; }
         }
 

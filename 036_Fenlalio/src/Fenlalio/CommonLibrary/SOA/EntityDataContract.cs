@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.SOA
     /// </summary>
     [DataContract(Name = "Entity", Namespace = "http://www.alnedex.pt/commonLibrary/soa")]
     [Serializable]
-    public abstract class EntityDataContract
+    public abstract class EntityDataContract : IDataTransferUse
     {
         private Guid _internalUID = Guid.NewGuid();
 

@@ -1,0 +1,480 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Text;
+using System.Threading;
+using System.Transactions;
+using System.Xml;
+using Fenlalio.CommonLibrary.Serialization;
+
+namespace Fenlalio.CommonLibrary.Entities
+{
+    /// <summary>
+    /// Base of every persisted entity: identity and version, state against the database, change
+    /// tracking (the first value of each changed property), binary and XML serialization driven by
+    /// the generated field writers, and reading from a data reader.
+    /// </summary>
+    [Serializable]
+    public abstract class BaseEntity : ICloneable, IBaseEntity, IEntity, IFillable
+    {
+        /// <summary>Field token after which the base class's fields follow.</summary>
+        public const short GO_TO_BASE_SERIALIZATION_TOKEN = 0;
+        public const short END_OF_OBJECT_SERIALIZATION_TOKEN = -1;
+        public const short END_OF_SERIALIZATION_STREAM_TOKEN = -2;
+
+        private static long _lastRandomId;
+
+        private DirtyPropertyCollection _persistenceValues = new DirtyPropertyCollection();
+        private bool _markedDirty;
+
+        protected BaseEntity()
+        {
+            RuntimeState = BaseEntityStateEnum.New;
+        }
+
+        /// <summary>Transactions of Persist and Delete: read committed, one minute.</summary>
+        public static TransactionOptions DefaultTransactionOptions
+        {
+            get { return new TransactionOptions { IsolationLevel = System.Transactions.IsolationLevel.ReadCommitted, Timeout = TimeSpan.FromMinutes(1) }; }
+        }
+
+        public virtual long Id { get; set; }
+
+        public virtual int VersionNumber { get; set; }
+
+        /// <summary>Position of the entity in its list when saved.</summary>
+        public virtual int PersistOrder { get; set; }
+
+        public BaseEntityStateEnum RuntimeState { get; set; }
+
+        public bool IsNew
+        {
+            get { return RuntimeState == BaseEntityStateEnum.New || RuntimeState == BaseEntityStateEnum.NewTransient; }
+        }
+
+        /// <summary>True once a property changed (or when set); setting false forgets the changes.</summary>
+        public bool IsDirty
+        {
+            get { return _markedDirty || _persistenceValues.Count > 0; }
+            set
+            {
+                _markedDirty = value;
+                if (!value)
+                    _persistenceValues.Clear();
+            }
+        }
+
+        /// <summary>The changed properties with the value each had before its first change.</summary>
+        public DirtyPropertyCollection DirtyProperties
+        {
+            get { return _persistenceValues; }
+        }
+
+        [System.Xml.Serialization.XmlIgnore]
+        public virtual string ClassName
+        {
+            get { return GetType().Name; }
+        }
+
+        [System.Xml.Serialization.XmlIgnore]
+        public virtual string EntityName
+        {
+            get { return GetType().Name; }
+        }
+
+        public virtual string GetEntityUniqueCode
+        {
+            get { return Id.ToString(); }
+        }
+
+        #region Change tracking
+
+        protected bool CompareProperty(object current, object value)
+        {
+            return Equals(current, value);
+        }
+
+        /// <summary>Keeps the value a property had before its first change.</summary>
+        protected void AddPersistenceValue(string propertyName, object oldValue)
+        {
+            _persistenceValues.Add(propertyName, oldValue);
+        }
+
+        /// <summary>Sets a property's field, keeping its first original value when it changes.</summary>
+        protected void SetValue<T>(ref T field, T value, [System.Runtime.CompilerServices.CallerMemberName] string propertyName = null)
+        {
+            if (CompareProperty(field, value))
+                return;
+            AddPersistenceValue(propertyName, field);
+            field = value;
+        }
+
+        public object GetPersistenceValue(string propertyName)
+        {
+            object value;
+            _persistenceValues.TryGetValue(propertyName, out value);
+            return value;
+        }
+
+        public T GetPersistenceValue<T>(string propertyName)
+        {
+            object value = GetPersistenceValue(propertyName);
+            return value == null ? default(T) : (T)value;
+        }
+
+        /// <summary>A key unique among all entities: class name and id.</summary>
+        public string GetExtendedEntityKey()
+        {
+            return ClassName + ":" + Id;
+        }
+
+        public void MarkNew()
+        {
+            RuntimeState = BaseEntityStateEnum.New;
+        }
+
+        /// <summary>Marks this entity new and, when deep, its compositions too.</summary>
+        public void MarkNew(bool deep)
+        {
+            MarkNew();
+            if (deep)
+                MarkCompositionsNew(true);
+        }
+
+        public void MarkPersisted()
+        {
+            RuntimeState = BaseEntityStateEnum.Persisted;
+        }
+
+        public void MarkDeleted()
+        {
+            RuntimeState = BaseEntityStateEnum.Deleted;
+        }
+
+        public virtual void MarkCompositionsNew(bool deep)
+        {
+        }
+
+        /// <summary>A negative id, unique in this process, for entities not stored yet.</summary>
+        public static long GenerateRandomId()
+        {
+            return -Interlocked.Increment(ref _lastRandomId);
+        }
+
+        #endregion
+
+        #region Persistence
+
+        /// <summary>Saves the entity; entities stored by a repository override this.</summary>
+        public virtual void Persist()
+        {
+            throw new NotSupportedException(GetType().FullName + " is not stored by a repository.");
+        }
+
+        public virtual void Delete()
+        {
+            throw new NotSupportedException(GetType().FullName + " is not stored by a repository.");
+        }
+
+        /// <summary>The repository that stores the entity; null for entities that are not stored.</summary>
+        public virtual Repository GetRepository()
+        {
+            return null;
+        }
+
+        /// <summary>After a save: the changes are the stored state now.</summary>
+        public void AfterPersist()
+        {
+            OnAfterPersist();
+        }
+
+        protected virtual void OnAfterPersist()
+        {
+            IsDirty = false;
+        }
+
+        public virtual bool AutoMergeIsPossible(BaseEntity entity)
+        {
+            return false;
+        }
+
+        public virtual void MergeVersions(BaseEntity entity)
+        {
+            VersionNumber = entity.VersionNumber;
+        }
+
+        /// <summary>Lets the entity adjust its row of a bulk table after the generated columns are set.</summary>
+        public virtual void PrepareDataRecord(Microsoft.SqlServer.Server.SqlDataRecord record)
+        {
+        }
+
+        public virtual string GetIndexRawData()
+        {
+            return string.Empty;
+        }
+
+        /// <summary>Whether the entity has values kept in several languages (in its _Resources table).</summary>
+        public virtual bool HasMultiLanguageAttributes
+        {
+            get { return false; }
+        }
+
+        public virtual List<MultiLanguageEntry> GetMultiLanguageEntries()
+        {
+            return new List<MultiLanguageEntry>();
+        }
+
+        public virtual List<AggregationPropertyInformation> GetAggregationsInfo()
+        {
+            return new List<AggregationPropertyInformation>();
+        }
+
+        public virtual void SetAggregationValue(string fieldName, BaseEntity value)
+        {
+            throw new NotSupportedException("Unknown Aggregation field: " + fieldName + "!");
+        }
+
+        #endregion
+
+        #region Reading from the database
+
+        /// <summary>Copies the reader's current row into this entity, which is then a stored, clean one.</summary>
+        public void Fill(IDataReader dr)
+        {
+            FillInternal(dr);
+            RuntimeState = BaseEntityStateEnum.Persisted;
+            IsDirty = false;
+        }
+
+        protected virtual void FillInternal(IDataReader dr)
+        {
+            if (DataRecordValues.HasColumn(dr, "Id") && !dr.IsDBNull(dr.GetOrdinal("Id")))
+                Id = GetInt64(dr, "Id");
+            if (DataRecordValues.HasColumn(dr, "VersionNumber") && !dr.IsDBNull(dr.GetOrdinal("VersionNumber")))
+                VersionNumber = GetInt32(dr, "VersionNumber");
+            if (DataRecordValues.HasColumn(dr, "PersistOrder") && !dr.IsDBNull(dr.GetOrdinal("PersistOrder")))
+                PersistOrder = GetInt32(dr, "PersistOrder");
+        }
+
+        public static string GetString(IDataRecord dr, string column) { return DataRecordValues.GetString(dr, column); }
+        public static short GetInt16(IDataRecord dr, string column) { return DataRecordValues.GetInt16(dr, column); }
+        public static int GetInt32(IDataRecord dr, string column) { return DataRecordValues.GetInt32(dr, column); }
+        public static long GetInt64(IDataRecord dr, string column) { return DataRecordValues.GetInt64(dr, column); }
+        public static bool GetBoolean(IDataRecord dr, string column) { return DataRecordValues.GetBoolean(dr, column); }
+        public static decimal GetDecimal(IDataRecord dr, string column) { return DataRecordValues.GetDecimal(dr, column); }
+        public static double GetDouble(IDataRecord dr, string column) { return DataRecordValues.GetDouble(dr, column); }
+        public static DateTime GetDateTime(IDataRecord dr, string column) { return DataRecordValues.GetDateTime(dr, column); }
+        public static Guid GetGuid(IDataRecord dr, string column) { return DataRecordValues.GetGuid(dr, column); }
+
+        #endregion
+
+        #region Cloning
+
+        /// <summary>A shallow copy; generated entities copy their fields and children themselves.</summary>
+        public virtual object Clone()
+        {
+            return CloneMembers();
+        }
+
+        /// <summary>A field by field copy with its own, clean change tracking.</summary>
+        protected BaseEntity CloneMembers()
+        {
+            BaseEntity copy = (BaseEntity)MemberwiseClone();
+            copy._persistenceValues = new DirtyPropertyCollection();
+            copy._markedDirty = false;
+            return copy;
+        }
+
+        #endregion
+
+        #region Binary serialization
+
+        /// <summary>The type code of BaseEntityMetaDataAttribute, else one derived from the class name.</summary>
+        public virtual int GetSerializationTypeCode()
+        {
+            BaseEntityMetaDataAttribute metaData = (BaseEntityMetaDataAttribute)Attribute.GetCustomAttribute(GetType(), typeof(BaseEntityMetaDataAttribute));
+            if (metaData != null)
+                return metaData.TypeCode;
+            int code = 17;
+            foreach (char c in GetType().FullName)
+                code = unchecked(code * 31 + c);
+            return code;
+        }
+
+        /// <summary>Writes the type code, the fields (each class's own, then its base's) and the end token.</summary>
+        public void SerializeToBinary(BinaryWriter bw)
+        {
+            bw.Write(GetSerializationTypeCode());
+            SerializeFields(bw);
+            bw.Write(END_OF_OBJECT_SERIALIZATION_TOKEN);
+        }
+
+        /// <summary>Reads what SerializeToBinary wrote after the type code.</summary>
+        public void DeserializeFromBinary(BinaryReader br)
+        {
+            DeserializeFieldsFromBinary(br);
+            IsDirty = false;
+        }
+
+        /// <summary>The base fields, in a fixed order without tokens.</summary>
+        protected virtual void SerializeFields(BinaryWriter bw)
+        {
+            bw.Write(Id);
+            bw.Write(VersionNumber);
+            bw.Write((int)RuntimeState);
+            bw.Write(PersistOrder);
+        }
+
+        protected virtual void DeserializeFieldsFromBinary(BinaryReader br)
+        {
+            Id = br.ReadInt64();
+            VersionNumber = br.ReadInt32();
+            RuntimeState = (BaseEntityStateEnum)br.ReadInt32();
+            PersistOrder = br.ReadInt32();
+        }
+
+        #endregion
+
+        #region XML serialization
+
+        /// <summary>The element name of BaseEntityMetaDataAttribute, else the class's full name.</summary>
+        public virtual string GetXmlSerializationElementName()
+        {
+            BaseEntityMetaDataAttribute metaData = (BaseEntityMetaDataAttribute)Attribute.GetCustomAttribute(GetType(), typeof(BaseEntityMetaDataAttribute));
+            return metaData != null && metaData.XmlElementName != null ? metaData.XmlElementName : GetType().FullName;
+        }
+
+        /// <summary>Id and VersionNumber as attributes; generated entities add their fields.</summary>
+        public virtual XmlSerializationConfig GetDefaultXmlSerializationConfiguration()
+        {
+            XmlSerializationConfig config = new XmlSerializationConfig();
+            AttributeXmlSerializationConfig attribute = new AttributeXmlSerializationConfig();
+            config.AddFieldSerialization("Id", attribute);
+            config.AddFieldSerialization("VersionNumber", attribute);
+            return config;
+        }
+
+        public void SerializeToXml(XmlWriter writer)
+        {
+            SerializeToXml(writer, null);
+        }
+
+        /// <summary>The entity as an XML text (default configuration).</summary>
+        public string SerializeToXml()
+        {
+            StringBuilder text = new StringBuilder();
+            using (XmlWriter writer = XmlWriter.Create(text, new XmlWriterSettings { OmitXmlDeclaration = true }))
+                SerializeToXml(writer, null);
+            return text.ToString();
+        }
+
+        /// <summary>
+        /// Writes one element named GetXmlSerializationElementName: the configured attribute fields,
+        /// then the element fields (the default configuration when none is given).
+        /// </summary>
+        public void SerializeToXml(XmlWriter writer, XmlSerializationConfig config)
+        {
+            config = config ?? GetDefaultXmlSerializationConfiguration();
+            writer.WriteStartElement(GetXmlSerializationElementName());
+            foreach (KeyValuePair<string, FieldXmlSerializationConfig> field in config.Fields)
+            {
+                AttributeXmlSerializationConfig attribute = field.Value as AttributeXmlSerializationConfig;
+                if (attribute == null)
+                    continue;
+                string name = attribute.Name ?? field.Key;
+                if (field.Key == "Id")
+                    writer.WriteAttributeString(name, Id.ToString());
+                else if (field.Key == "VersionNumber")
+                    writer.WriteAttributeString(name, VersionNumber.ToString());
+                else
+                    SerializeFieldAsXmlAttribute(writer, attribute, field.Key, name);
+            }
+            foreach (KeyValuePair<string, FieldXmlSerializationConfig> field in config.Fields)
+            {
+                ElementXmlSerializationConfig element = field.Value as ElementXmlSerializationConfig;
+                if (element != null)
+                    SerializeFieldAsXmlElement(writer, element, field.Key, element.Name ?? field.Key);
+            }
+            writer.WriteEndElement();
+        }
+
+        /// <summary>
+        /// Reads the element the reader stands on (as SerializeToXml wrote it) and leaves the reader
+        /// on its end (or on the element itself when it is empty).
+        /// </summary>
+        public void DeserializeFromXml(XmlReader reader, XmlSerializationConfig config)
+        {
+            config = config ?? GetDefaultXmlSerializationConfiguration();
+            bool isEmpty = reader.IsEmptyElement;
+            if (reader.MoveToFirstAttribute())
+            {
+                do
+                {
+                    string fieldName = config.GetFieldName(reader.Name, true) ?? reader.Name;
+                    if (fieldName == "Id")
+                        Id = long.Parse(reader.Value);
+                    else if (fieldName == "VersionNumber")
+                        VersionNumber = int.Parse(reader.Value);
+                    else
+                        SetFieldValue(fieldName, reader.Value);
+                }
+                while (reader.MoveToNextAttribute());
+                reader.MoveToElement();
+            }
+            if (!isEmpty)
+            {
+                reader.Read();
+                while (reader.NodeType != XmlNodeType.EndElement)
+                {
+                    if (reader.NodeType == XmlNodeType.Element)
+                    {
+                        string fieldName = config.GetFieldName(reader.Name, false) ?? reader.Name;
+                        ElementXmlSerializationConfig element = config.GetFieldConfig(fieldName) as ElementXmlSerializationConfig ?? new ElementXmlSerializationConfig();
+                        DeserializeFieldFromXmlElement(reader, fieldName, element);
+                    }
+                    reader.Read();
+                }
+            }
+            IsDirty = false;
+        }
+
+        protected virtual void SerializeFieldAsXmlAttribute(XmlWriter writer, AttributeXmlSerializationConfig config, string fieldName, string attributeName)
+        {
+        }
+
+        protected virtual void SerializeFieldAsXmlAttributeExtended(Dictionary<string, BaseEntityToSerialize> aggregatedEntities, string currentPath, XmlWriter writer, AttributeXmlSerializationConfig config, string fieldName, string attributeName)
+        {
+            SerializeFieldAsXmlAttribute(writer, config, fieldName, attributeName);
+        }
+
+        protected virtual void SerializeFieldAsXmlElement(XmlWriter writer, ElementXmlSerializationConfig elemConfig, string fieldName, string elementName)
+        {
+        }
+
+        protected virtual void SerializeFieldAsXmlElementExtended(Dictionary<string, BaseEntityToSerialize> aggregatedEntities, string currentPath, XmlWriter writer, ElementXmlSerializationConfig elemConfig, string fieldName, string elementName)
+        {
+            SerializeFieldAsXmlElement(writer, elemConfig, fieldName, elementName);
+        }
+
+        protected virtual void DeserializeFieldFromXmlElement(XmlReader reader, string fieldName, ElementXmlSerializationConfig elemConfig)
+        {
+        }
+
+        public virtual void SetFieldValue(string fieldName, string fieldValue)
+        {
+        }
+
+        #endregion
+
+        public override bool Equals(object obj)
+        {
+            return base.Equals(obj);
+        }
+
+        public override int GetHashCode()
+        {
+            return base.GetHashCode();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Fenlalio.CommonLibrary.Entities
+{
+    /// <summary>
+    /// How deep entities are compared.
+    /// </summary>
+    public enum BaseEntityComparisonLevel
+    {
+        AllPropertiesRecursive = 0
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Configuration;
+using System.Data;
+using System.Data.Common;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+
+namespace Fenlalio.CommonLibrary.Entities.Common
+{
+    /// <summary>
+    /// Named counters kept in the common database: each call takes the next value, through the
+    /// stored procedure [dbo].[CounterNextValue] (@Name), which returns it.
+    /// </summary>
+    public static class Counter
+    {
+        public static string NextValue(CounterName name)
+        {
+            Database database = DatabaseFactory.CreateDatabase(ConfigurationManager.AppSettings["CommonDataBaseName"]);
+            using (DbCommand command = database.GetStoredProcCommand("[dbo].[CounterNextValue]"))
+            {
+                database.AddInParameter(command, "Name", DbType.String, name.ToString());
+                object value = database.ExecuteScalar(command);
+                if (value == null || value == DBNull.Value)
+                    throw new InvalidOperationException("Counter " + name + " gave no value.");
+                return Convert.ToString(value);
+            }
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+
+namespace Fenlalio.CommonLibrary.Entities.Common
+{
+    /// <summary>
+    /// A key with a string value.
+    /// </summary>
+    [Serializable]
+    public class StringValuePair
+    {
+        public string Key { get; set; }
+
+        public string Value { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Fenlalio.CommonLibrary.Entities.Communications
+{
+    /// <summary>
+    /// Type of the owner of a custom mail contact, stored by number.
+    /// </summary>
+    public enum CustomMailContactOwnerTypeEnum
+    {
+    }
+}

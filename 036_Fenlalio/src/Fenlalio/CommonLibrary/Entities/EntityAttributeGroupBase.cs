@@ -1,0 +1,30 @@
+using System;
+using System.Data;
+
+namespace Fenlalio.CommonLibrary.Entities
+{
+    /// <summary>
+    /// A read-only view of some attributes of an entity (ClassName), filled from a result row.
+    /// </summary>
+    [Serializable]
+    public abstract class EntityAttributeGroupBase : IFillable
+    {
+        /// <summary>The class of the entity whose attributes the view shows.</summary>
+        public abstract string ClassName { get; }
+
+        public void Fill(IDataReader dr)
+        {
+            FillInternal(dr);
+        }
+
+        protected virtual void FillInternal(IDataReader dr)
+        {
+        }
+
+        protected static string GetString(IDataRecord dr, string column) { return DataRecordValues.GetString(dr, column); }
+        protected static int GetInt32(IDataRecord dr, string column) { return DataRecordValues.GetInt32(dr, column); }
+        protected static long GetInt64(IDataRecord dr, string column) { return DataRecordValues.GetInt64(dr, column); }
+        protected static bool GetBoolean(IDataRecord dr, string column) { return DataRecordValues.GetBoolean(dr, column); }
+        protected static DateTime GetDateTime(IDataRecord dr, string column) { return DataRecordValues.GetDateTime(dr, column); }
+    }
+}

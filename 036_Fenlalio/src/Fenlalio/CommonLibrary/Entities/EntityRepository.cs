@@ -1,0 +1,306 @@
+using System;
+using System.Data;
+using System.Data.Common;
+
+namespace Fenlalio.CommonLibrary.Entities
+{
+    /// <summary>
+    /// Stores and loads the entities of one type through stored procedures: the insert, update and
+    /// delete procedures the generated repository names, with the parameters it adds, and read
+    /// procedures whose rows fill entities (FillInternal). Children are saved by the hooks the
+    /// generated repository overrides.
+    /// </summary>
+    public abstract class EntityRepository<T> : Repository where T : BaseEntity, new()
+    {
+        protected EntityRepository(string databaseName) : base(databaseName)
+        {
+        }
+
+        protected abstract string InsertProc { get; }
+
+        protected abstract string UpdateProc { get; }
+
+        protected abstract string DeleteProc { get; }
+
+        #region Parameters and hooks
+
+        protected virtual void AddInsertParameters(DbCommand command, T entity)
+        {
+        }
+
+        protected virtual void AddUpdateParameters(DbCommand command, T entity)
+        {
+        }
+
+        protected virtual void AddDeleteParameters(DbCommand command, T entity)
+        {
+            Database.AddInParameter(command, "Id", DbType.Int64, entity.Id);
+        }
+
+        protected virtual void OnBeforeInsert(T entity)
+        {
+        }
+
+        protected virtual void OnBeforeUpdate(T entity)
+        {
+        }
+
+        protected virtual void InsertChildren(T entity)
+        {
+        }
+
+        protected virtual void UpdateChildren(T entity)
+        {
+        }
+
+        protected virtual void DeleteChildren(T entity)
+        {
+        }
+
+        /// <summary>Sets the parent id of the children to the (new) id of the entity.</summary>
+        public virtual void UpdateChildrenReference(T entity)
+        {
+        }
+
+        /// <summary>Stores the values of the entity's multi-language fields, after it is saved.</summary>
+        protected virtual void RefreshResources(T entity)
+        {
+        }
+
+        /// <summary>Lets a repository read more of a row after a read procedure filled the entity.</summary>
+        protected virtual void OnAfterExecuteUpdateCustom(string procName, ref T entity, IDataReader dr, bool ignoreCaches, bool getAuditFields)
+        {
+        }
+
+        protected virtual void SaveChildren(EntityList<T> entities)
+        {
+        }
+
+        /// <summary>The bulk insert table of the entity type; null when it has none.</summary>
+        protected virtual InsertTable<T> CreateInsertTable()
+        {
+            return null;
+        }
+
+        /// <summary>The bulk update table of the entity type; null when it has none.</summary>
+        protected virtual UpdateTable<T> CreateUpdateTable()
+        {
+            return null;
+        }
+
+        /// <summary>The procedure that inserts, updates and deletes many rows at once.</summary>
+        protected virtual string GetCUDProcedureName()
+        {
+            return "[dbo].[" + typeof(T).Name + "BulkCUD]";
+        }
+
+        #endregion
+
+        #region Save and delete
+
+        /// <summary>Inserts a new entity, updates a changed one; a deleted one is removed.</summary>
+        public void Save(T entity)
+        {
+            Save(entity, false);
+        }
+
+        /// <summary>With forceUpSert an unchanged stored entity is written too.</summary>
+        public virtual void Save(T entity, bool forceUpSert)
+        {
+            if (entity.RuntimeState == BaseEntityStateEnum.Deleted)
+                Delete(entity);
+            else if (entity.IsNew)
+                Insert(entity);
+            else if (entity.IsDirty || forceUpSert)
+                Update(entity);
+            else
+                UpdateChildren(entity);
+        }
+
+        /// <summary>Saves an entity given by its base type (it must be a T).</summary>
+        public void Save(BaseEntity entity)
+        {
+            Save((T)entity, false);
+        }
+
+        public void Delete(BaseEntity entity)
+        {
+            Delete((T)entity);
+        }
+
+        public void Save(EntityList<T> entities)
+        {
+            Save(entities, false);
+        }
+
+        /// <summary>Deletes the ids removed from the list, then saves each entity in list order.</summary>
+        public virtual void Save(EntityList<T> entities, bool isReferenceData)
+        {
+            if (entities == null)
+                return;
+            foreach (long id in entities.RemovedIds)
+                DeleteById(id);
+            entities.RemovedIds.Clear();
+            int order = 0;
+            foreach (T entity in entities)
+            {
+                entity.PersistOrder = order++;
+                Save(entity, false);
+            }
+        }
+
+        /// <summary>Saves each entity of a plain list (ids removed from an entity list are deleted first).</summary>
+        public void Save(Fenlalio.CommonLibrary.Collections.CustomList<T> entities)
+        {
+            EntityList<T> list = entities as EntityList<T>;
+            if (list != null)
+                Save(list, false);
+            else if (entities != null)
+                Save(new EntityList<T>(entities), false);
+        }
+
+        /// <summary>Saves the list and then the children of all its entities together.</summary>
+        public virtual void BulkSave(EntityList<T> entities, bool isReferenceData)
+        {
+            Save(entities, isReferenceData);
+            SaveChildren(entities);
+        }
+
+        protected virtual void Insert(T entity)
+        {
+            OnBeforeInsert(entity);
+            using (DbCommand command = Database.GetStoredProcCommand(InsertProc))
+            {
+                AddInsertParameters(command, entity);
+                object id = Database.ExecuteScalar(command);
+                if (id != null && id != DBNull.Value)
+                    entity.Id = Convert.ToInt64(id);
+            }
+            entity.VersionNumber = 1;
+            entity.MarkPersisted();
+            if (entity.HasMultiLanguageAttributes)
+                RefreshResources(entity);
+            UpdateChildrenReference(entity);
+            InsertChildren(entity);
+            entity.IsDirty = false;
+        }
+
+        protected virtual void Update(T entity)
+        {
+            OnBeforeUpdate(entity);
+            using (DbCommand command = Database.GetStoredProcCommand(UpdateProc))
+            {
+                AddUpdateParameters(command, entity);
+                Database.ExecuteNonQuery(command);
+            }
+            entity.VersionNumber++;
+            if (entity.HasMultiLanguageAttributes)
+                RefreshResources(entity);
+            UpdateChildrenReference(entity);
+            UpdateChildren(entity);
+            entity.IsDirty = false;
+        }
+
+        /// <summary>Deletes the children, then the entity, which is marked deleted.</summary>
+        public virtual void Delete(T entity)
+        {
+            DeleteChildren(entity);
+            if (!entity.IsNew)
+            {
+                using (DbCommand command = Database.GetStoredProcCommand(DeleteProc))
+                {
+                    AddDeleteParameters(command, entity);
+                    Database.ExecuteNonQuery(command);
+                }
+            }
+            entity.MarkDeleted();
+        }
+
+        protected virtual void DeleteById(long id)
+        {
+            using (DbCommand command = Database.GetStoredProcCommand(DeleteProc))
+            {
+                Database.AddInParameter(command, "Id", DbType.Int64, id);
+                Database.ExecuteNonQuery(command);
+            }
+        }
+
+        #endregion
+
+        #region Load
+
+        public virtual T GetById(long id)
+        {
+            return GetById(id, null, false);
+        }
+
+        public virtual T GetById(long id, bool? getAuditFields)
+        {
+            return GetById(id, getAuditFields, false);
+        }
+
+        public virtual T GetById(long id, bool? getAuditFields, bool ignoreCaches)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Id", DbType.Int64, id);
+            bool audit = getAuditFields.HasValue && getAuditFields.Value;
+            return GetCustom(parameters, "[dbo].[" + typeof(T).Name + (audit ? "GetById]" : "GetByIdWithoutAuditFields]"), ignoreCaches, audit);
+        }
+
+        /// <summary>The first entity the procedure returns, or null.</summary>
+        public T GetCustom(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches, bool withAuditFields)
+        {
+            EntityList<T> list = GetCustomList(parameters, procedureName, ignoreCaches, withAuditFields);
+            return list.Count > 0 ? list[0] : null;
+        }
+
+        public T GetCustom(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches)
+        {
+            return GetCustom(parameters, procedureName, ignoreCaches, false);
+        }
+
+        public EntityList<T> GetCustomList(string procedureName, bool ignoreCaches)
+        {
+            return GetCustomList(null, procedureName, ignoreCaches, false);
+        }
+
+        public EntityList<T> GetCustomList(string procedureName, bool ignoreCaches, bool withAuditFields)
+        {
+            return GetCustomList(null, procedureName, ignoreCaches, withAuditFields);
+        }
+
+        /// <summary>One stored, clean entity per row the procedure returns.</summary>
+        public EntityList<T> GetCustomList(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches, bool withAuditFields)
+        {
+            EntityList<T> result = new EntityList<T>();
+            using (DbCommand command = CreateCommand(procedureName, parameters))
+            using (IDataReader dr = Database.ExecuteReader(command))
+            {
+                while (dr.Read())
+                {
+                    T entity = new T();
+                    entity.Fill(dr);
+                    OnAfterExecuteUpdateCustom(procedureName, ref entity, dr, ignoreCaches, withAuditFields);
+                    result.Add(entity);
+                }
+            }
+            result.TotalCount = result.Count;
+            return result;
+        }
+
+        /// <summary>As GetCustomList; maxRows, when given, keeps only the first rows.</summary>
+        public EntityList<T> GetCustomList(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches, bool withAuditFields, int? maxRows)
+        {
+            EntityList<T> result = GetCustomList(parameters, procedureName, ignoreCaches, withAuditFields);
+            if (maxRows.HasValue && result.Count > maxRows.Value)
+            {
+                EntityList<T> limited = new EntityList<T>(result.GetRange(0, maxRows.Value));
+                limited.TotalCount = result.Count;
+                return limited;
+            }
+            return result;
+        }
+
+        #endregion
+    }
+}

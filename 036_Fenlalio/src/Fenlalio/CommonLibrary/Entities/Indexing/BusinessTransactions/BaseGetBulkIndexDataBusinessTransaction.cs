@@ -1,0 +1,71 @@
+using System.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions
+{
+    /// <summary>
+    /// Gives the global search index the data of the entities of one type, by id: the subclass names
+    /// the object type, package, scope and visibility, and loads the entities; each loaded entity
+    /// becomes one IndexData with its id, system id, description, state and searchable text.
+    /// </summary>
+    public abstract class BaseGetBulkIndexDataBusinessTransaction<T> : BusinessTransaction where T : BaseEntity
+    {
+        protected BaseGetBulkIndexDataBusinessTransaction(string name, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(name, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+        }
+
+        public BulkIndexDataInput Input { get; set; }
+
+        public BulkIndexDataOutput Output { get; set; }
+
+        protected abstract string GetObjectType();
+
+        protected abstract string GetPackage();
+
+        protected abstract string GetScope();
+
+        protected abstract GlobalIndexSearchVisibilityTypeEnum GetGlobalIndexSearchVisibility();
+
+        protected abstract IEnumerable LoadEntitiesByIds(CustomList<long> customList);
+
+        protected virtual string GetDescription(T p_entity)
+        {
+            return null;
+        }
+
+        protected virtual string GetState(T p_entity)
+        {
+            return null;
+        }
+
+        protected virtual string GetSystemId(T p_entity)
+        {
+            return p_entity.Id.ToString();
+        }
+
+        protected override void ExecuteInternal()
+        {
+            Output = new BulkIndexDataOutput { Items = new CustomList<IndexData>() };
+            IEnumerable entities = Input.Ids == null || Input.Ids.Count == 0 ? null : LoadEntitiesByIds(Input.Ids);
+            if (entities == null)
+                return;
+            foreach (T entity in entities)
+            {
+                Output.Items.Add(new IndexData
+                {
+                    EntityId = entity.Id,
+                    ObjectType = GetObjectType(),
+                    Package = GetPackage(),
+                    Scope = GetScope(),
+                    Visibility = GetGlobalIndexSearchVisibility(),
+                    SystemId = GetSystemId(entity),
+                    Description = GetDescription(entity),
+                    State = GetState(entity),
+                    RawData = entity.GetIndexRawData()
+                });
+            }
+        }
+    }
+}

@@ -1,0 +1,158 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.Common;
+using System.Text;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+
+namespace Fenlalio.CommonLibrary.Entities
+{
+    /// <summary>
+    /// Base of the repositories: the database (by the name of its connection string) and the
+    /// conversion of values to stored procedure parameters.
+    /// </summary>
+    public abstract class Repository
+    {
+        private Database _database;
+
+        protected Repository(string databaseName)
+        {
+            DatabaseName = databaseName;
+        }
+
+        public string DatabaseName { get; private set; }
+
+        /// <summary>The database, opened from the connection string named DatabaseName on first use.</summary>
+        public Database Database
+        {
+            get
+            {
+                if (_database == null)
+                    _database = DatabaseFactory.CreateDatabase(DatabaseName);
+                return _database;
+            }
+            set { _database = value; }
+        }
+
+        public virtual void Initialize()
+        {
+        }
+
+        /// <summary>Whether saving entities of this repository feeds the search index.</summary>
+        protected virtual bool ShouldIndexNIEData
+        {
+            get { return false; }
+        }
+
+        /// <summary>Whether the changes of this repository's entities are logged for the index.</summary>
+        public bool CreateNIELog()
+        {
+            return ShouldIndexNIEData;
+        }
+
+        /// <summary>Whether this repository's entities feed the search index.</summary>
+        public bool IndexNIEData()
+        {
+            return ShouldIndexNIEData;
+        }
+
+        /// <summary>The entity types that reference this repository's entities.</summary>
+        public virtual List<string> getObjectNamesWhichHaveReferences2me()
+        {
+            return new List<string>();
+        }
+
+        /// <summary>A value as a parameter value: null as DBNull, enums as their number.</summary>
+        public object GetDbValue(object value)
+        {
+            if (value == null)
+                return DBNull.Value;
+            if (value is Enum)
+                return Convert.ToInt32(value);
+            return value;
+        }
+
+        /// <summary>As GetDbValue; with addJokerChar a text matches anywhere (wrapped in %).</summary>
+        public object GetDbValue(object value, bool addJokerChar)
+        {
+            string text = value as string;
+            if (addJokerChar && text != null)
+                return "%" + text + "%";
+            return GetDbValue(value);
+        }
+
+        /// <summary>
+        /// Free text as a full-text condition: every word must match, each as a prefix ("word*").
+        /// Null or blank text gives DBNull.
+        /// </summary>
+        public object GetDbValueForFullTextSearch(string text, bool addJokerChar)
+        {
+            if (string.IsNullOrWhiteSpace(text))
+                return DBNull.Value;
+            StringBuilder condition = new StringBuilder();
+            foreach (string word in text.Split(new[] { ' ', '\t', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                if (condition.Length > 0)
+                    condition.Append(" AND ");
+                condition.Append('"').Append(word.Replace("\"", string.Empty)).Append("*\"");
+            }
+            return condition.ToString();
+        }
+
+        protected static string GetString(IDataRecord dr, string column) { return DataRecordValues.GetString(dr, column); }
+        protected static int GetInt32(IDataRecord dr, string column) { return DataRecordValues.GetInt32(dr, column); }
+        protected static long GetInt64(IDataRecord dr, string column) { return DataRecordValues.GetInt64(dr, column); }
+        protected static bool GetBoolean(IDataRecord dr, string column) { return DataRecordValues.GetBoolean(dr, column); }
+        protected static DateTime GetDateTime(IDataRecord dr, string column) { return DataRecordValues.GetDateTime(dr, column); }
+
+        protected DbCommand CreateCommand(string procedureName, IEnumerable<RepositoryParameter> parameters)
+        {
+            DbCommand command = Database.GetStoredProcCommand(procedureName);
+            if (parameters != null)
+                foreach (RepositoryParameter parameter in parameters)
+                    Database.AddInParameter(command, parameter.ParameterName, parameter.DbType, GetDbValue(parameter.Value));
+            return command;
+        }
+
+        /// <summary>Runs a stored procedure and fills one object per row.</summary>
+        public PagedList<TResult> GetCustomList<TResult>(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches) where TResult : IFillable, new()
+        {
+            PagedList<TResult> result = new PagedList<TResult>();
+            long? totalRows = null;
+            using (DbCommand command = CreateCommand(procedureName, parameters))
+            using (IDataReader dr = Database.ExecuteReader(command))
+            {
+                bool hasTotal = DataRecordValues.HasColumn(dr, "TotalRows");
+                while (dr.Read())
+                {
+                    TResult row = new TResult();
+                    row.Fill(dr);
+                    result.Add(row);
+                    if (hasTotal && totalRows == null && !dr.IsDBNull(dr.GetOrdinal("TotalRows")))
+                        totalRows = DataRecordValues.GetInt64(dr, "TotalRows");
+                }
+            }
+            result.TotalCount = totalRows ?? result.Count;
+            return result;
+        }
+
+        public PagedList<TResult> GetCustomList<TResult>(string procedureName, bool ignoreCaches) where TResult : IFillable, new()
+        {
+            return GetCustomList<TResult>(null, procedureName, ignoreCaches);
+        }
+
+        /// <summary>Runs a stored procedure and fills one object from its first row (default when none).</summary>
+        public TResult GetCustom<TResult>(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches) where TResult : IFillable, new()
+        {
+            PagedList<TResult> rows = GetCustomList<TResult>(parameters, procedureName, ignoreCaches);
+            return rows.Count > 0 ? rows[0] : default(TResult);
+        }
+
+        /// <summary>Runs a stored procedure that returns no rows.</summary>
+        public int ExecuteNonQuery(RepositoryParameterCollection parameters, string procedureName)
+        {
+            using (DbCommand command = CreateCommand(procedureName, parameters))
+                return Database.ExecuteNonQuery(command);
+        }
+    }
+}

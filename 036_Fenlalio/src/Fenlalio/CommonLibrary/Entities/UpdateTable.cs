@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.SqlServer.Server;
+
+namespace Fenlalio.CommonLibrary.Entities
+{
+    /// <summary>
+    /// The entities to update in one bulk call, read by the database as table rows. Each entity
+    /// type's subclass defines the rows (its own IEnumerable&lt;SqlDataRecord&gt; implementation).
+    /// </summary>
+    public abstract class UpdateTable<T> : List<T>, IEnumerable<SqlDataRecord> where T : BaseEntity
+    {
+        protected UpdateTable()
+        {
+        }
+
+        protected UpdateTable(IEnumerable<T> items) : base(items)
+        {
+        }
+
+        IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
+        {
+            throw new NotSupportedException(GetType().FullName + " does not define its table rows.");
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Diagnostics;
+
+namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
+{
+    /// <summary>
+    /// Records the credit events of billable business transactions.
+    /// </summary>
+    public static class EventCreditManagementHelper
+    {
+        /// <summary>Raised for each credited event: company, user, event, transaction, detail.</summary>
+        public static event Action<string, string, string, string, string> CreditRecorded;
+
+        /// <summary>
+        /// Credits the event when the parameterization names it; other events cost nothing.
+        /// </summary>
+        public static void CreditEventAction(CreditParameterization parameterization, string companyCode, string userCode, string eventName, string businessTransactionName, string detail)
+        {
+            if (parameterization == null || !parameterization.IsCredited(eventName))
+                return;
+            Trace.TraceInformation("Credit event {0} ({1}) for company {2}, user {3}: {4}", eventName, businessTransactionName, companyCode, userCode, detail);
+            Action<string, string, string, string, string> handler = CreditRecorded;
+            if (handler != null)
+                handler(companyCode, userCode, eventName, businessTransactionName, detail);
+        }
+    }
+}

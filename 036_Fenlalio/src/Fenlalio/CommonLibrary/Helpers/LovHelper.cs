@@ -1,0 +1,19 @@
+using System;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace Fenlalio.CommonLibrary.Helpers
+{
+    /// <summary>
+    /// Lists of values (LOVs) for the screens' choice lists.
+    /// </summary>
+    public static class LovHelper
+    {
+        /// <summary>Every value of the enum, in declaration order.</summary>
+        public static CustomList<T> LoadLov<T>() where T : struct
+        {
+            if (!typeof(T).IsEnum)
+                throw new ArgumentException(typeof(T).FullName + " is not an enum.");
+            return new CustomList<T>((T[])Enum.GetValues(typeof(T)));
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Fenlalio.CommonLibrary.Messages
+{
+    /// <summary>
+    /// Kind of a message shown to the user.
+    /// </summary>
+    public enum MessageType
+    {
+        Error = 0,
+        Validation = 1
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+
+namespace Fenlalio.CommonLibrary.Messages
+{
+    /// <summary>
+    /// A message about an invalid value.
+    /// </summary>
+    [Serializable]
+    public class ValidationMessage
+    {
+        public string Text { get; set; }
+
+        public MessageType MessageType { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+namespace Fenlalio.Translator.Services.Contracts.Core
+{
+    /// <summary>
+    /// The kind of a translator sentence; with the key and the language it names one sentence.
+    /// </summary>
+    public enum SentenceTypeDataContract
+    {
+        Label,
+        Plain,
+        Text,
+        Short,
+        Message,
+        Menu,
+        DisplayName,
+        TimeMarker,
+        ProcedureProfile,
+        System,
+    }
+}

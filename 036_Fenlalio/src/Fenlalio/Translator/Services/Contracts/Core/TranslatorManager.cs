@@ -1,0 +1,55 @@
+using System.Collections.Concurrent;
+using System.Globalization;
+
+namespace Fenlalio.Translator.Services.Contracts.Core
+{
+    /// <summary>
+    /// The translator's sentences as this process holds them: one text per key, sentence type and
+    /// language. A key with no sentence gives null, and the callers fall back to their own label.
+    /// </summary>
+    public static class TranslatorManager
+    {
+        private static readonly ConcurrentDictionary<string, string> Sentences = new ConcurrentDictionary<string, string>();
+
+        /// <summary>The sentence in the language of the current thread's UI culture.</summary>
+        public static string GetSentenceValue(string key, SentenceTypeDataContract type)
+        {
+            return GetSpecificSentenceValue(key, CultureInfo.CurrentUICulture.TwoLetterISOLanguageName, type);
+        }
+
+        /// <summary>The sentence in the given language; null when there is none.</summary>
+        public static string GetSpecificSentenceValue(string key, string languageCode, SentenceTypeDataContract type)
+        {
+            if (string.IsNullOrEmpty(key))
+            {
+                return null;
+            }
+
+            string value;
+            return Sentences.TryGetValue(SentenceKey(key, languageCode, type), out value) ? value : null;
+        }
+
+        /// <summary>The sentence in the current UI language, or defaultValue when there is none.</summary>
+        public static string GetSentenceValue(string key, SentenceTypeDataContract type, string defaultValue)
+        {
+            return GetSentenceValue(key, type) ?? defaultValue;
+        }
+
+        /// <summary>The sentence in the given language, or defaultValue when there is none.</summary>
+        public static string GetSpecificSentenceValue(string key, string languageCode, SentenceTypeDataContract type, string defaultValue)
+        {
+            return GetSpecificSentenceValue(key, languageCode, type) ?? defaultValue;
+        }
+
+        /// <summary>Stores (or replaces) the text of a sentence, as the translator service delivers it.</summary>
+        public static void SetSentenceValue(string key, string languageCode, SentenceTypeDataContract type, string value)
+        {
+            Sentences[SentenceKey(key, languageCode, type)] = value;
+        }
+
+        private static string SentenceKey(string key, string languageCode, SentenceTypeDataContract type)
+        {
+            return string.Concat((languageCode ?? string.Empty).ToLowerInvariant(), "|", type.ToString(), "|", key);
+        }
+    }
+}

@@ -1,0 +1,127 @@
+// Stands in for Enterprise Library's Microsoft.Practices.EnterpriseLibrary.Data.Database:
+// builds commands and runs them over plain ADO.NET (System.Data.Common).
+using System.Data;
+using System.Data.Common;
+
+namespace Microsoft.Practices.EnterpriseLibrary.Data
+{
+    /// <summary>
+    /// One database reached through a provider factory and a connection string. Commands run on a
+    /// connection of their own that closes when the command ends (a reader closes it when disposed).
+    /// </summary>
+    public class Database
+    {
+        private readonly DbProviderFactory _factory;
+
+        public Database(string connectionString, DbProviderFactory factory)
+        {
+            ConnectionString = connectionString;
+            _factory = factory;
+        }
+
+        public string ConnectionString { get; private set; }
+
+        public DbProviderFactory DbProviderFactory { get { return _factory; } }
+
+        public DbConnection CreateConnection()
+        {
+            DbConnection connection = _factory.CreateConnection();
+            connection.ConnectionString = ConnectionString;
+            return connection;
+        }
+
+        public DbCommand GetStoredProcCommand(string storedProcedureName)
+        {
+            DbCommand command = _factory.CreateCommand();
+            command.CommandType = CommandType.StoredProcedure;
+            command.CommandText = IsSqlServer ? storedProcedureName : PlainName(storedProcedureName);
+            return command;
+        }
+
+        /// <summary>True when the provider is SQL Server's own, which knows schema-qualified, bracketed names.</summary>
+        public bool IsSqlServer
+        {
+            get { return _factory.GetType().Namespace == "System.Data.SqlClient"; }
+        }
+
+        /// <summary>"[dbo].[Name]" becomes "Name" for databases without SQL Server's schemas.</summary>
+        private static string PlainName(string name)
+        {
+            string plain = name.Trim();
+            int dot = plain.LastIndexOf("].", System.StringComparison.Ordinal);
+            if (dot >= 0)
+                plain = plain.Substring(dot + 2);
+            else if (plain.StartsWith("dbo.", System.StringComparison.OrdinalIgnoreCase))
+                plain = plain.Substring(4);
+            return plain.Trim('[', ']');
+        }
+
+        public DbCommand GetSqlStringCommand(string query)
+        {
+            DbCommand command = _factory.CreateCommand();
+            command.CommandType = CommandType.Text;
+            command.CommandText = query;
+            return command;
+        }
+
+        public void AddInParameter(DbCommand command, string name, DbType dbType, object value)
+        {
+            AddParameter(command, name, dbType, ParameterDirection.Input, value);
+        }
+
+        public void AddOutParameter(DbCommand command, string name, DbType dbType, int size)
+        {
+            DbParameter parameter = AddParameter(command, name, dbType, ParameterDirection.Output, null);
+            parameter.Size = size;
+        }
+
+        public object GetParameterValue(DbCommand command, string name)
+        {
+            return command.Parameters[BuildParameterName(name)].Value;
+        }
+
+        public virtual string BuildParameterName(string name)
+        {
+            return name.StartsWith("@") ? name : "@" + name;
+        }
+
+        private DbParameter AddParameter(DbCommand command, string name, DbType dbType, ParameterDirection direction, object value)
+        {
+            DbParameter parameter = command.CreateParameter();
+            parameter.ParameterName = BuildParameterName(name);
+            parameter.DbType = dbType;
+            parameter.Direction = direction;
+            parameter.Value = value ?? System.DBNull.Value;
+            command.Parameters.Add(parameter);
+            return parameter;
+        }
+
+        public int ExecuteNonQuery(DbCommand command)
+        {
+            using (DbConnection connection = CreateConnection())
+            {
+                connection.Open();
+                command.Connection = connection;
+                return command.ExecuteNonQuery();
+            }
+        }
+
+        public object ExecuteScalar(DbCommand command)
+        {
+            using (DbConnection connection = CreateConnection())
+            {
+                connection.Open();
+                command.Connection = connection;
+                return command.ExecuteScalar();
+            }
+        }
+
+        public IDataReader ExecuteReader(DbCommand command)
+        {
+            DbConnection connection = CreateConnection();
+            connection.Open();
+            command.Connection = connection;
+            return command.ExecuteReader(CommandBehavior.CloseConnection);
+        }
+    }
+}
