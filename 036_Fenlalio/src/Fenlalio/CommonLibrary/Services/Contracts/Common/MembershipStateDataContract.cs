@@ -8,15 +8,15 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     public enum MembershipStateDataContract
     {
         [EnumMember]
-        Member,
+        Member = 0,
 
         [EnumMember]
-        Pending,
+        Pending = 1,
 
         [EnumMember]
-        Rejected,
+        Rejected = 2,
 
         [EnumMember]
-        Cancelled
+        Cancelled = 3
     }
 }
