@@ -1,8 +1,6 @@
 namespace AlneDex.Services.Community.Contracts.Common
 {
     using Fenlalio.CommonLibrary.SOA;
-    using AlneDex.CommonBusiness.Services.Contracts.Configuration.CustomSetting;
-    using Fenlalio.CommonLibrary.Runtime;
     
     
     /// <summary>
@@ -266,12 +264,12 @@ namespace AlneDex.Services.Community.Contracts.Common
         /// <summary>
         /// Same hook sequence. The key repeats the long method name exactly.
         /// </summary>
-        public virtual GetProcurementContractVortalConnectExternalIdSimpleResponseMessage GetProcurementContractVortalConnectExternalIdSimple(GetProcurementContractVortalConnectExternalIdSimpleRequestMessage request)
+        public virtual GetProcurementContractVortalConnectExternalIdSimpleResponseMessage GetProcurementContractFenlalioConnectExternalIdSimple(GetProcurementContractVortalConnectExternalIdSimpleRequestMessage request)
         {
             try
             {
                 this.Channel.BeforeRequest(@"Community.Common.GetProcurementContractVortalConnectExternalIdSimple", request);
-                return base.Channel.Service.GetProcurementContractVortalConnectExternalIdSimple(request);
+                return base.Channel.Service.GetProcurementContractFenlalioConnectExternalIdSimple(request);
             }
             catch (System.Exception x)
             {
@@ -459,12 +457,12 @@ namespace AlneDex.Services.Community.Contracts.Common
         /// Same hook sequence under the key
         /// "Community.Common.VortalConnectIntegrateProcurementContractExternalId".
         /// </summary>
-        public virtual VortalConnectIntegrateProcurementContractExternalIdResponseMessage VortalConnectIntegrateProcurementContractExternalId(VortalConnectIntegrateProcurementContractExternalIdRequestMessage request)
+        public virtual VortalConnectIntegrateProcurementContractExternalIdResponseMessage FenlalioConnectIntegrateProcurementContractExternalId(VortalConnectIntegrateProcurementContractExternalIdRequestMessage request)
         {
             try
             {
                 this.Channel.BeforeRequest(@"Community.Common.VortalConnectIntegrateProcurementContractExternalId", request);
-                return base.Channel.Service.VortalConnectIntegrateProcurementContractExternalId(request);
+                return base.Channel.Service.FenlalioConnectIntegrateProcurementContractExternalId(request);
             }
             catch (System.Exception x)
             {

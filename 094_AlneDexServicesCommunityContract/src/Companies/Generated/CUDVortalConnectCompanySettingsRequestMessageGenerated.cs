@@ -1,10 +1,7 @@
 namespace AlneDex.Services.Community.Contracts.Companies.Generated
 {
     using System;
-    using AlneDex.Services.Community.Exceptions;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.Community.Contracts.Exceptions;
-    using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.SOA;
     using System.ServiceModel;
     using System.Runtime.Serialization;
@@ -26,7 +23,7 @@ namespace AlneDex.Services.Community.Contracts.Companies.Generated
         /// </summary>
         private Fenlalio.CommonLibrary.SOA.CustomListDataContract<VortalConnectCompanySettingsCreateDataContract> _entitiesToCreate;
         
-        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<VortalConnectCompanySettingsUpdateDataContract> _entitiesToUpdate;
+        private Fenlalio.CommonLibrary.SOA.CustomListDataContract<FenlalioConnectCompanySettingsUpdateDataContract> _entitiesToUpdate;
         
         /// <summary>
         /// Deletions are given only by record id, unlike creates and updates, which carry full data
@@ -91,7 +88,7 @@ namespace AlneDex.Services.Community.Contracts.Companies.Generated
         /// List of VortalConnectCompanySettings objects to update.
         /// </summary>
         [System.ServiceModel.MessageBodyMember()]
-        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<VortalConnectCompanySettingsUpdateDataContract> EntitiesToUpdate
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<FenlalioConnectCompanySettingsUpdateDataContract> EntitiesToUpdate
         {
             get
             {
