@@ -4,7 +4,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
 {
     /// <summary>
     /// The tendering support service: searches of evaluation systems, scales, weighting models,
-    /// matrices, teams and math functions.
+    /// matrices, teams and math functions; the import of DORMERO receipts.
     /// </summary>
     [ServiceContract]
     public interface ITenderingSupportService
@@ -26,5 +26,8 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
 
         [OperationContract]
         WeightingModelSearchResponseMessage WeightingModelSearch(WeightingModelSearchRequestMessage request);
+
+        [OperationContract]
+        DORMEROImporterResponseMessage DORMEROImporter(DORMEROImporterRequestMessage request);
     }
 }

@@ -114,5 +114,23 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
                 Channel.AfterRequest("WeightingModelSearch", request);
             }
         }
+
+        public DORMEROImporterResponseMessage DORMEROImporter(DORMEROImporterRequestMessage request)
+        {
+            Channel.BeforeRequest("DORMEROImporter", request);
+            try
+            {
+                return Channel.Service.DORMEROImporter(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("DORMEROImporter", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("DORMEROImporter", request);
+            }
+        }
     }
 }
