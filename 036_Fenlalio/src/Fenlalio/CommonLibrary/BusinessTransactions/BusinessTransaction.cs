@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
     /// ExecuteInternal and, for a billable transaction, its credit management; the previous context
     /// comes back afterwards, so nested transactions see their own context.
     /// </summary>
-    public abstract class BusinessTransaction : IDisposable, Fenlalio.CommonLibrary.SOA.IRequestCaller
+    public class BusinessTransaction : IDisposable, Fenlalio.CommonLibrary.SOA.IRequestCaller
     {
         [ThreadStatic]
         private static BusinessTransaction _currentContext;
@@ -27,6 +27,16 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
             IsBillable = isBillable;
             UniqueId = Guid.NewGuid();
             ShouldCreateLog = true;
+        }
+
+        /// <summary>
+        /// A transaction opened around work done in place (using ... Dispose): it is the thread's
+        /// current context until it is disposed.
+        /// </summary>
+        public BusinessTransaction(string name, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : this(name, applicationInfo, sessionInfo, processInfo, false)
+        {
+            _currentContext = this;
         }
 
         /// <summary>A transaction running inside another one, sharing its infos.</summary>

@@ -1,4 +1,7 @@
+using System;
+using System.Collections.Concurrent;
 using System.IO;
+using System.Reflection;
 using System.Xml;
 using Fenlalio.CommonLibrary.Serialization;
 
@@ -9,6 +12,41 @@ namespace Fenlalio.CommonLibrary.Entities
     /// </summary>
     public static class BaseEntityDeserializer
     {
+        private static readonly ConcurrentDictionary<string, Type> registeredTypes = new ConcurrentDictionary<string, Type>();
+
+        /// <summary>
+        /// Makes the entity types of the assembly known by their names, so that a text whose root
+        /// element names one of them is read as that type (DeserializeFromXml from a string).
+        /// </summary>
+        public static void AddAssemblyTypes(Assembly assembly)
+        {
+            foreach (Type type in assembly.GetTypes())
+            {
+                if (typeof(BaseEntity).IsAssignableFrom(type) && !type.IsAbstract && type.GetConstructor(Type.EmptyTypes) != null)
+                {
+                    registeredTypes[type.Name] = type;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Reads an entity from the text SerializeToXml wrote: as the registered type its root
+        /// element names when that type is a T, else as a T.
+        /// </summary>
+        public static T DeserializeFromXml<T>(string xml) where T : BaseEntity, new()
+        {
+            using (XmlReader reader = XmlReader.Create(new StringReader(xml)))
+            {
+                reader.MoveToContent();
+                Type type;
+                T entity = registeredTypes.TryGetValue(reader.LocalName, out type) && typeof(T).IsAssignableFrom(type)
+                    ? (T)Activator.CreateInstance(type)
+                    : new T();
+                entity.DeserializeFromXml(reader, null);
+                return entity;
+            }
+        }
+
         /// <summary>The entity as an XML text.</summary>
         public static string SerializeEntity(BaseEntity entity)
         {
