@@ -1,0 +1,24 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Logging;
+using Fenlalio.CommonLibrary.Services.Contracts.Logging;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
+{
+    /// <summary>
+    /// Turns log entities into the data contracts the services take.
+    /// </summary>
+    public static class LoggingServiceAdapter
+    {
+        public static CustomListDataContract<BTLogDataContract> Transform(CustomList<BTLog> logs)
+        {
+            CustomListDataContract<BTLogDataContract> result = new CustomListDataContract<BTLogDataContract>();
+            foreach (BTLog log in logs)
+            {
+                result.Add(new BTLogDataContract { VersionNumber = log.VersionNumber });
+            }
+            result.HasMoreEntities = logs.HasMoreEntities;
+            return result;
+        }
+    }
+}
