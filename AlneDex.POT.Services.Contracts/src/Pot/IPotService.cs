@@ -3,12 +3,16 @@ using System.ServiceModel;
 namespace AlneDex.POT.Services.Contracts.Pot
 {
     /// <summary>
-    /// The POT service: stores the business transaction logs that the log queue reader hands over.
+    /// The POT service: stores the business transaction logs and the platform external items that
+    /// the queue readers hand over.
     /// </summary>
     [ServiceContract]
     public interface IPotService
     {
         [OperationContract]
         PersistBTLogListResponseMessage PersistBTLogList(PersistBTLogListRequestMessage request);
+
+        [OperationContract]
+        PersistPETListResponseMessage PersistPETList(PersistPETListRequestMessage request);
     }
 }

@@ -24,5 +24,23 @@ namespace AlneDex.POT.Services.Contracts.Pot
                 Channel.AfterRequest("PersistBTLogList", request);
             }
         }
+
+        public PersistPETListResponseMessage PersistPETList(PersistPETListRequestMessage request)
+        {
+            Channel.BeforeRequest("PersistPETList", request);
+            try
+            {
+                return Channel.Service.PersistPETList(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("PersistPETList", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("PersistPETList", request);
+            }
+        }
     }
 }

@@ -26,6 +26,12 @@ namespace Fenlalio.CommonLibrary.Common
             get { return ConfigurationManager.AppSettings["SystemCompanyCode"]; }
         }
 
+        /// <summary>appSetting "EmailMessageQueuePath": the queue the e-mails to send wait in.</summary>
+        public static string EmailMessageQueuePath
+        {
+            get { return ConfigurationManager.AppSettings["EmailMessageQueuePath"]; }
+        }
+
         public static string SystemUserCode
         {
             get { return ConfigurationManager.AppSettings["SystemUserCode"]; }

@@ -38,6 +38,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         RequestIdentifier,
         SenderCompanyCode,
         UID,
-        UserCode
+        UserCode,
+        MailAddress
     }
 }

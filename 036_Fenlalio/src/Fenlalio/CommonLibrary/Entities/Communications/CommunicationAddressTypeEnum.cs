@@ -32,6 +32,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         SMTP,
         Service,
         User,
-        UserCode
+        UserCode,
+        Mail
     }
 }

@@ -1,8 +1,10 @@
 using System;
 using System.Linq;
+using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
+using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
 {
@@ -35,6 +37,23 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
         private static MailContact Transform(MailContactDataContract contact)
         {
             return contact == null ? null : new MailContact { EmailAddress = contact.EmailAddress };
+        }
+
+        public static CustomListDataContract<PlatformExternalItemDataContract> Transform(CustomList<PlatformExternalItem> items)
+        {
+            return new CustomListDataContract<PlatformExternalItemDataContract>(items.Select(item => new PlatformExternalItemDataContract
+            {
+                IntegrationName = item.IntegrationName,
+                OperationUniqueName = item.OperationUniqueName,
+                From = item.From,
+                To = item.To,
+                InternalIdentifier = item.InternalIdentifier,
+                UserCode = item.UserCode,
+                CompanyCode = item.CompanyCode,
+                InternalData = item.InternalData,
+                State = (IntegrationStateDataContract)Enum.Parse(typeof(IntegrationStateDataContract), item.State.ToString()),
+                ErrorMessage = item.ErrorMessage
+            }));
         }
     }
 }

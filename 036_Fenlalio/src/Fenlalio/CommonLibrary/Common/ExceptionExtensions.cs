@@ -1,0 +1,23 @@
+using System;
+using System.Text;
+
+namespace Fenlalio.CommonLibrary.Common
+{
+    /// <summary>
+    /// Text of an exception for logs and error reports.
+    /// </summary>
+    public static class ExceptionExtensions
+    {
+        /// <summary>The messages of the exception and of each inner exception, then the stack trace.</summary>
+        public static string GetAllMessagesAndStackTrace(this Exception exception)
+        {
+            StringBuilder text = new StringBuilder();
+            for (Exception current = exception; current != null; current = current.InnerException)
+            {
+                text.AppendLine(current.Message);
+            }
+            text.Append(exception.StackTrace);
+            return text.ToString();
+        }
+    }
+}
