@@ -1,0 +1,68 @@
+using System;
+using System.Reflection;
+using System.ServiceModel;
+using AlneDex.POT.Services.Contracts.Pot;
+using AlneDex.WindowsServices.QueueReaderLog;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Logging;
+using NUnit.Framework;
+
+namespace AlneDex.Tests
+{
+    /// <summary>
+    /// The log queue reader (021) stores a batch through the POT service (hosted here, at the
+    /// address tests/App.config gives the client); whether the batch counts as stored decides
+    /// whether it is moved to the error queue.
+    /// </summary>
+    [TestFixture]
+    public class QueueReaderLogTests
+    {
+        [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
+        private class PotService : IPotService
+        {
+            public bool Answer;
+            public int Received;
+
+            public PersistBTLogListResponseMessage PersistBTLogList(PersistBTLogListRequestMessage request)
+            {
+                Received = request.BTLogs.Count;
+                return new PersistBTLogListResponseMessage { Success = Answer };
+            }
+
+            public PersistPETListResponseMessage PersistPETList(PersistPETListRequestMessage request)
+            {
+                return new PersistPETListResponseMessage();
+            }
+        }
+
+        private static bool Store(QueueReaderLogService job, CustomList<BTLog> logs)
+        {
+            MethodInfo processMessage = typeof(QueueReaderLogService).GetMethod("processMessage", BindingFlags.Instance | BindingFlags.NonPublic);
+            return (bool)processMessage.Invoke(job, new object[] { logs });
+        }
+
+        [Test]
+        public void BatchCountsAsStoredOnlyWhenThePotServiceReportsSuccess()
+        {
+            var logs = new CustomList<BTLog> { new BTLog(), new BTLog() };
+            var job = new QueueReaderLogService();
+
+            // No service listening: the failure is caught and the batch is not stored.
+            Assert.That(Store(job, logs), Is.False);
+
+            var service = new PotService();
+            using (var host = new ServiceHost(service, new Uri("http://127.0.0.1:18766/pot")))
+            {
+                host.AddServiceEndpoint(typeof(IPotService), new BasicHttpBinding(), "");
+                host.Open();
+
+                service.Answer = true;
+                Assert.That(Store(job, logs), Is.True);
+                Assert.That(service.Received, Is.EqualTo(2));
+
+                service.Answer = false;
+                Assert.That(Store(job, logs), Is.False);
+            }
+        }
+    }
+}
