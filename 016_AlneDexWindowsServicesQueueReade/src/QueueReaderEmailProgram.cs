@@ -7,8 +7,14 @@ namespace AlneDex.WindowsServices.QueueReaderEmail
         /// <summary>
         /// The main entry point for the application.
         /// </summary>
-        static void Main()
+        static void Main(string[] args)
         {
+            // /debug opens the desktop tester window, which starts and stops the service in-process.
+            if (args.Length > 0 && args[0].ToLower().Equals("/debug"))
+            {
+                System.Windows.Forms.Application.Run(new Fenlalio.CommonLibrary.WindowsServicesBase.Tester.JobTester(new QueueReaderEmailService()));
+                return;
+            }
             ServiceBase[] ServicesToRun;
             ServicesToRun = new ServiceBase[] 
             { 

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.WindowsServicesBase.Jobs;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Log;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.Communication.Library.DispatcherAgent;
@@ -19,6 +18,7 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
 using System.Messaging;
 using Fenlalio.CommonLibrary.Collections;
+using Message = System.Messaging.Message;
 
 namespace AlneDex.WindowsServices.QueueReaderEmail
 {
@@ -89,7 +89,7 @@ namespace AlneDex.WindowsServices.QueueReaderEmail
             string lastId = null;
             // The first receive happens before the loop, but nothing receives again inside it, so
             // every pass handles the same message.
-            Message currentItem = MessageQueueHelper.ReceiveMessage(EmailQueuePath, TimeToWaitForMessage, ref lastId);
+            Message currentItem = MessageQueueHelper.ReceiveMessage(EmailQueuePath, TimeToWaitForMessage, out lastId);
 
             do
             {
