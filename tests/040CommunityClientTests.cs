@@ -18,54 +18,6 @@ namespace AlneDex.Tests
     [TestFixture]
     public class CommunityClientTests
     {
-        private const string SoapEnvelope =
-            "<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>{0}</s:Body></s:Envelope>";
-
-        /// <summary>
-        /// Serves one SOAP call on 127.0.0.1: keeps the request (SOAPAction and body) and answers
-        /// with the given body.
-        /// </summary>
-        private sealed class OneCallSoapServer : IDisposable
-        {
-            private readonly HttpListener _listener = new HttpListener();
-            private readonly Task _serving;
-
-            public string Url { get; private set; }
-            public string SoapAction { get; private set; }
-            public string RequestBody { get; private set; }
-
-            public OneCallSoapServer(string replyBody)
-            {
-                var probe = new TcpListener(IPAddress.Loopback, 0);
-                probe.Start();
-                int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-                probe.Stop();
-                Url = "http://127.0.0.1:" + port + "/service/";
-                _listener.Prefixes.Add(Url);
-                _listener.Start();
-                _serving = Task.Run(() =>
-                {
-                    HttpListenerContext ctx = _listener.GetContext();
-                    SoapAction = ctx.Request.Headers["SOAPAction"];
-                    using (var reader = new StreamReader(ctx.Request.InputStream, Encoding.UTF8))
-                    {
-                        RequestBody = reader.ReadToEnd();
-                    }
-                    byte[] reply = Encoding.UTF8.GetBytes(string.Format(SoapEnvelope, replyBody));
-                    ctx.Response.ContentType = "text/xml; charset=utf-8";
-                    ctx.Response.ContentLength64 = reply.Length;
-                    ctx.Response.OutputStream.Write(reply, 0, reply.Length);
-                    ctx.Response.OutputStream.Close();
-                });
-            }
-
-            public void Dispose()
-            {
-                _serving.Wait(TimeSpan.FromSeconds(10));
-                _listener.Close();
-            }
-        }
-
         /// <summary>
         /// Runs DocClient in an application domain whose configuration names the endpoints of the
         /// documents and users services, as the program's configuration does.

@@ -21,51 +21,6 @@ namespace AlneDex.Tests
         private const string Companies = "http://www.alnedex.example/community/Companies";
 
         /// <summary>
-        /// Serves one SOAP call on 127.0.0.1: keeps the SOAPAction and the request, answers with
-        /// the given body.
-        /// </summary>
-        private sealed class OneCallSoapServer : IDisposable
-        {
-            private readonly HttpListener _listener = new HttpListener();
-            private readonly Task _serving;
-
-            public string Url { get; private set; }
-            public string SoapAction { get; private set; }
-            public string RequestBody { get; private set; }
-
-            public OneCallSoapServer(string replyBody)
-            {
-                var probe = new TcpListener(IPAddress.Loopback, 0);
-                probe.Start();
-                int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-                probe.Stop();
-                Url = "http://127.0.0.1:" + port + "/tsaproxy/";
-                _listener.Prefixes.Add(Url);
-                _listener.Start();
-                _serving = Task.Run(() =>
-                {
-                    HttpListenerContext ctx = _listener.GetContext();
-                    SoapAction = ctx.Request.Headers["SOAPAction"];
-                    using (var reader = new StreamReader(ctx.Request.InputStream, Encoding.UTF8))
-                    {
-                        RequestBody = reader.ReadToEnd();
-                    }
-                    byte[] reply = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>" + replyBody + "</s:Body></s:Envelope>");
-                    ctx.Response.ContentType = "text/xml; charset=utf-8";
-                    ctx.Response.ContentLength64 = reply.Length;
-                    ctx.Response.OutputStream.Write(reply, 0, reply.Length);
-                    ctx.Response.OutputStream.Close();
-                });
-            }
-
-            public void Dispose()
-            {
-                _serving.Wait(TimeSpan.FromSeconds(10));
-                _listener.Close();
-            }
-        }
-
-        /// <summary>
         /// Runs TSAClient in an application domain whose configuration names the TSA proxy
         /// endpoint, as the program's configuration does.
         /// </summary>
