@@ -21,7 +21,7 @@ using System.Linq;
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
 {
-    public static class ProcedureProfileHelper
+    public static partial class ProcedureProfileHelper
     {
         #region Public methods   
 
