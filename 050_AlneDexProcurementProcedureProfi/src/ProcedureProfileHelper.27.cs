@@ -2,12 +2,16 @@ using AlneDex.CommonBusiness.Entities.Common;
 using AlneDex.CommonBusiness.Entities.Events;
 using AlneDex.CommonBusiness.Entities.Helpers;
 using AlneDex.Communication.Dispatcher.Client;
+using AlneDex.ProcurementProcedureDocuments.MetaModel.Tendering;
+using AlneDex.ProcurementProcedureDocuments.MetaModel.Tendering.LotDossiers;
+using AlneDex.ProcurementProcedureDocuments.MetaModel.Tendering.Replies.TotalReply;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Exceptions;
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
 {
