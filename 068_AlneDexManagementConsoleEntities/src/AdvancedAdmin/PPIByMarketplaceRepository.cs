@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using System.Data.SqlClient;
-using Fenlalio.CommonLibrary.ExceptionManagement;
 using Fenlalio.CommonLibrary.Serialization;
 
 namespace AlneDex.ManagementConsole.Entities.AdvancedAdmin

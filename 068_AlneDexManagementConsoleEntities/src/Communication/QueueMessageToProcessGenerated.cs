@@ -9,14 +9,11 @@ using System.Xml.XPath;
 using System.Transactions;
 
 
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Serialization;
 
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Localization;
 
 using AlneDex.ManagementConsole.Entities;
 using AlneDex.ManagementConsole.Entities.Communication;

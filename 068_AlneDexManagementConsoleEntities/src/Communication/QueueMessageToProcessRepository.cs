@@ -8,11 +8,9 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Microsoft.SqlServer.Server;
 using System.Configuration;
-using Fenlalio.CommonLibrary.Entities.Communication;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Entities.Common.Table;
 
 namespace AlneDex.ManagementConsole.Entities.Communication
 {

@@ -1,12 +1,9 @@
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Configuration;
-using Fenlalio.CommonLibrary.Common.Suml;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.Caching;
 using Microsoft.SqlServer.Server;
 
 

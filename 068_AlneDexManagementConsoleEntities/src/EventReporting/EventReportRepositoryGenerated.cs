@@ -9,12 +9,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.Caching;
-using Fenlalio.CommonLibrary.Common.Configuration;
-using Fenlalio.CommonLibrary.Common.Logging;
-using Fenlalio.CommonLibrary.Common.AppFiles;
-using Fenlalio.CommonLibrary.Common.Suml;
-using Fenlalio.CommonLibrary.Common.ExtensionMethods;
 
 using AlneDex.ManagementConsole.Entities.EventReporting;
 

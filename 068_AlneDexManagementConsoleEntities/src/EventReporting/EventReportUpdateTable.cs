@@ -5,7 +5,6 @@ using Microsoft.SqlServer.Server;
 using System.Data.SqlClient;
 using System.Data;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Configuration;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.ManagementConsole.Entities.EventReporting

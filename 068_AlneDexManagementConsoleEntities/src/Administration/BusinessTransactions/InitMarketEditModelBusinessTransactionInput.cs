@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.ExceptionManagement;
 using AlneDex.ManagementConsole.Entities;
 using AlneDex.Services.Community.Contracts.Administration;
 

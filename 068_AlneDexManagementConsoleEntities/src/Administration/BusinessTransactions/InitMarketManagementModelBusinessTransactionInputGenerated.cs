@@ -1,16 +1,10 @@
 using System.Xml.Serialization;
 using AlneDex.ManagementConsole.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.Presentation;
-using Fenlalio.CommonLibrary.PresentationLayer.Timeline;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.SOA.Hydra.Contracts;
-using Fenlalio.CommonLibrary.Structures;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Common.ExtensionMethods;
 using AlneDex.Services.Community.Contracts.Administration;
 
 

@@ -2,21 +2,11 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Structures;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.CommonLibrary.Entities;
 using AlneDex.ManagementConsole.Entities;
-using Fenlalio.CommonLibrary.Collections.Attributes;
-using Fenlalio.CommonLibrary.Collections.Attributes.Provider;
-using Fenlalio.CommonLibrary.Collections.Attributes.Presentation;
-using Fenlalio.CommonLibrary.Structures.Attributes.Presentation;
-using Fenlalio.CommonLibrary.Structures.Documents;
-using Fenlalio.CommonLibrary.Collections.Presentation;
-using Fenlalio.CommonLibrary.Collections.Documents;
-using Fenlalio.CommonLibrary.PresentationLayer.Timeline;
 using AlneDex.Services.Community.Contracts.Administration;
 
 

@@ -2,8 +2,6 @@ namespace AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions
 {
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Utilities;
-    using PPICommon.Marketplace;
     /// <summary>
     /// All fields are optional strings with no validation; null and empty are passed on as given.
     /// </summary>

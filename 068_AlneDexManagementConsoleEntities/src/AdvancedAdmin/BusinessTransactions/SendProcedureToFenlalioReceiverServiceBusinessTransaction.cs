@@ -2,12 +2,9 @@ namespace AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions
 {
     using System;
 
-    using AlneDex.ManagementConsole.Core.BLL.Integration;
 
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Utilities.DynamicClassGenerator;
     using AlneDex.Communication.Dispatcher.Client;
 
     [Serializable]

@@ -2,7 +2,6 @@ namespace AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions
 {
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Exceptions;
 
     public abstract partial class SendProcedureToFenlalioReceiverServiceBusinessTransactionGenerated : BusinessTransaction
     {

@@ -3,7 +3,6 @@ namespace AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions
     using System;
 
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Utilities;
 
     [Serializable]
     public class SendProcedureToFenlalioReceiverServiceBusinessTransactionInputGenerated

@@ -3,8 +3,6 @@ namespace AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions
     using System;
 
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.Customization;
-    using Fenlalio.CommonLibrary.Utilities;
 
     [Serializable]
     public partial class SendProcedureToFenlalioReceiverServiceBusinessTransactionOuputGenerated : BusinessTransactionOutput

@@ -1,5 +1,3 @@
-using AlneDex.ManagementConsole.Entities.Communication.Entities;
-using AlneDex.ManagementConsole.Entities.Communication.Repositories;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.ManagementConsole.Entities.Communication.Entities;
 
 namespace AlneDex.ManagementConsole.Entities.Communication.BusinessTransactions
 {

@@ -1,4 +1,3 @@
-using AlneDex.ManagementConsole.Entities.Communication.Entities;
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;

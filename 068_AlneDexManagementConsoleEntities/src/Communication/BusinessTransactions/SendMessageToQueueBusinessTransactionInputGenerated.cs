@@ -1,4 +1,3 @@
-using AlneDex.ManagementConsole.Entities.Communication.Entities;
 
 namespace AlneDex.ManagementConsole.Entities.Communication.BusinessTransactions
 {

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Data.Entities;
 using AlneDex.ManagementConsole.Entities.EventReporting;
 
 namespace AlneDex.ManagementConsole.Entities.EventReporting.BusinessTransactions

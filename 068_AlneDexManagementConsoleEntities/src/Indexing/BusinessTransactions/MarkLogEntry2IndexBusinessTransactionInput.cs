@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
 
 
 namespace AlneDex.ManagementConsole.Entities.Indexing.BusinessTransactions

@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Selfmonitoring;
 
 namespace AlneDex.ManagementConsole.Entities.Jobs.BusinessTransactions
 {

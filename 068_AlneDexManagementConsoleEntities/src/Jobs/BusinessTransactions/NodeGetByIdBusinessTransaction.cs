@@ -1,8 +1,6 @@
 using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Entities.Communication;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
 
 namespace AlneDex.ManagementConsole.Entities.Jobs.BusinessTransactions
 {
