@@ -70,12 +70,12 @@ namespace AlneDex.ManagementConsole.Entities.Communication
 					
 		#region Field properties
 					
-		private System.Nullable<Fenlalio.CommonLibrary.Entities.Common.MessageQueueTypeEnum> _Type;
+		private System.Nullable<Fenlalio.CommonLibrary.Entities.Messages.MessageQueueTypeEnum> _Type;
 		/// <summary>
 		/// Gets or sets the field <see cref="Type"/>.
 		/// </summary>
 		/// <value>The value of the property Type</value>
-		public virtual System.Nullable<Fenlalio.CommonLibrary.Entities.Common.MessageQueueTypeEnum> Type
+		public virtual System.Nullable<Fenlalio.CommonLibrary.Entities.Messages.MessageQueueTypeEnum> Type
 		{
 		    get
 		    {
@@ -410,7 +410,7 @@ namespace AlneDex.ManagementConsole.Entities.Communication
  					this.State = (QueueMessageStateEnum)br.ReadInt32();
 					break;
 				case 16://16 is tag for Type 
- 					this.Type = (Fenlalio.CommonLibrary.Entities.Common.MessageQueueTypeEnum)br.ReadInt32();
+ 					this.Type = (Fenlalio.CommonLibrary.Entities.Messages.MessageQueueTypeEnum)br.ReadInt32();
 					break;
 				case 17://17 is tag for UserCode 
  					this.UserCode = br.ReadString();
@@ -714,7 +714,7 @@ namespace AlneDex.ManagementConsole.Entities.Communication
 			if(String.Equals(fieldName, "Type"))
 			{
 				reader.Read();
-				this.Type = (Fenlalio.CommonLibrary.Entities.Common.MessageQueueTypeEnum)Enum.Parse(typeof(Fenlalio.CommonLibrary.Entities.Common.MessageQueueTypeEnum), reader.Value);				
+				this.Type = (Fenlalio.CommonLibrary.Entities.Messages.MessageQueueTypeEnum)Enum.Parse(typeof(Fenlalio.CommonLibrary.Entities.Messages.MessageQueueTypeEnum), reader.Value);				
 				reader.Read();
 				return;
 			}
@@ -761,7 +761,7 @@ namespace AlneDex.ManagementConsole.Entities.Communication
 			} 
 			else if(fieldName == "Type")
 			{
-				this._Type = (Fenlalio.CommonLibrary.Entities.Common.MessageQueueTypeEnum)Enum.Parse(typeof(Fenlalio.CommonLibrary.Entities.Common.MessageQueueTypeEnum), fieldValue);
+				this._Type = (Fenlalio.CommonLibrary.Entities.Messages.MessageQueueTypeEnum)Enum.Parse(typeof(Fenlalio.CommonLibrary.Entities.Messages.MessageQueueTypeEnum), fieldValue);
 			} 
 			else if(fieldName == "UserCode")
 			{
@@ -1167,7 +1167,7 @@ namespace AlneDex.ManagementConsole.Entities.Communication
 			}
  			if(!dr.IsDBNull(dr.GetOrdinal("Type")))
 			{
-				_Type = (Fenlalio.CommonLibrary.Entities.Common.MessageQueueTypeEnum)GetInt32(dr,  "Type");
+				_Type = (Fenlalio.CommonLibrary.Entities.Messages.MessageQueueTypeEnum)GetInt32(dr,  "Type");
 			}
  			if(!dr.IsDBNull(dr.GetOrdinal("UserCode")))
 			{

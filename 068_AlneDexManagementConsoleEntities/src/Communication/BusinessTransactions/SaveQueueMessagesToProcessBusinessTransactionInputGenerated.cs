@@ -1,5 +1,5 @@
 using System;
-using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Messages;
 
 namespace AlneDex.ManagementConsole.Entities.Communication.BusinessTransactions
 {

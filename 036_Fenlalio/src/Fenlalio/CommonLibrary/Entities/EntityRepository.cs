@@ -259,6 +259,11 @@ namespace Fenlalio.CommonLibrary.Entities
             return GetCustom(parameters, procedureName, ignoreCaches, false);
         }
 
+        public EntityList<T> GetCustomList(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches)
+        {
+            return GetCustomList(parameters, procedureName, ignoreCaches, false);
+        }
+
         public EntityList<T> GetCustomList(string procedureName, bool ignoreCaches)
         {
             return GetCustomList(null, procedureName, ignoreCaches, false);
