@@ -1,5 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
+using System;
+using AlneDex.ManagementConsole.Entities.Communication;
+using AlneDex.ManagementConsole.Entities.Communication.BusinessTransactions;
 using AlneDex.ManagementConsole.Entities.EventReporting;
 using AlneDex.ManagementConsole.Entities.EventReporting.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
@@ -53,6 +56,57 @@ namespace AlneDex.Tests
                     new NodeConfiguration { Id = 1, NodeUniqueId = "COMMUNITY-1" },
                     new NodeConfiguration { Id = 2, NodeUniqueId = "MARKET-2" }
                 };
+            }
+        }
+
+        private class RecordingQueueMessages : QueueMessageToProcessRepository
+        {
+            public List<QueueMessageToProcess> Saved = new List<QueueMessageToProcess>();
+            public bool Fail;
+
+            public RecordingQueueMessages() : base("none")
+            {
+            }
+
+            public override void Save(QueueMessageToProcess entity, bool forceUpSert)
+            {
+                if (Fail)
+                {
+                    throw new InvalidOperationException("store down");
+                }
+                Saved.Add(entity);
+            }
+        }
+
+        [Test]
+        public void SaveQueueMessagesToProcess_StoresTheMessageAsFailedAndReportsAStoreErrorAsNoSuccess()
+        {
+            QueueMessageToProcessRepository previous = QueueMessageToProcess.Repository;
+            var repository = new RecordingQueueMessages();
+            QueueMessageToProcess.Repository = repository;
+            try
+            {
+                var bt = new SaveQueueMessagesToProcessBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                bt.Input = new SaveQueueMessagesToProcessBusinessTransactionInput { Data = "<mail/>", ErrorMessage = "smtp refused", Application = "Dispatcher", UserCode = "U1", CompanyCode = "C1" };
+
+                bt.Execute();
+
+                Assert.That(bt.Output.Success, Is.True);
+                QueueMessageToProcess stored = repository.Saved.Single();
+                Assert.That(stored.State, Is.EqualTo(QueueMessageStateEnum.Failed));
+                Assert.That(stored.Data, Is.EqualTo("<mail/>"));
+                Assert.That(stored.ErrorMessage, Is.EqualTo("smtp refused"));
+                Assert.That(stored.CompanyCode, Is.EqualTo("C1"));
+
+                repository.Fail = true;
+                bt = new SaveQueueMessagesToProcessBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                bt.Input = new SaveQueueMessagesToProcessBusinessTransactionInput { Data = "<mail/>" };
+                Assert.DoesNotThrow(() => bt.Execute());
+                Assert.That(bt.Output.Success, Is.False);
+            }
+            finally
+            {
+                QueueMessageToProcess.Repository = previous;
             }
         }
 
