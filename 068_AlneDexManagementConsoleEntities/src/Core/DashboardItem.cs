@@ -5,6 +5,7 @@ using System.Data.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Communications;
+using Fenlalio.CommonLibrary.Entities.Selfmonitoring;
 
 namespace AlneDex.ManagementConsole.Entities.Core
 {

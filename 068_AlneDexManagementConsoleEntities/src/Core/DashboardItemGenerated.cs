@@ -10,14 +10,17 @@ namespace AlneDex.ManagementConsole.Entities.Core
         using Fenlalio.CommonLibrary;
         using Fenlalio.CommonLibrary.Collections;
         using Fenlalio.CommonLibrary.Entities;
+        using Fenlalio.CommonLibrary.Entities.Collections;
         using Fenlalio.CommonLibrary.Entities.Configuration;
         using Fenlalio.CommonLibrary.Entities.Communications;
+        using Fenlalio.CommonLibrary.Entities.Selfmonitoring;
         using AlneDex.ManagementConsole.Entities.Communication;
         using Fenlalio.CommonLibrary.Serialization;
 
         using System.ComponentModel.Design;
         using System.Runtime.Serialization;
         using System.Globalization;
+        using Fenlalio.CommonLibrary.Workflows;
         using System.Transactions;
      #endregion
     [Serializable()]

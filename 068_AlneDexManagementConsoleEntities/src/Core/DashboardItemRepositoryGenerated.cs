@@ -8,6 +8,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.ManagementConsole.Entities.Communication;
 using AlneDex.ManagementConsole.Entities.Core;
+using Fenlalio.CommonLibrary.Entities.Selfmonitoring;
 using Fenlalio.CommonLibrary.Entities.Communications;
 
 namespace AlneDex.ManagementConsole.Entities.Core

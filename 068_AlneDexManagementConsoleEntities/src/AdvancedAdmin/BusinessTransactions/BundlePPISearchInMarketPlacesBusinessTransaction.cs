@@ -2,6 +2,8 @@ namespace AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions
 {
     using System;
 
+    using AlneDex.ManagementConsole.Core.BLL.Integration;
+    using AlneDex.PPICommon.Marketplace;
 
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

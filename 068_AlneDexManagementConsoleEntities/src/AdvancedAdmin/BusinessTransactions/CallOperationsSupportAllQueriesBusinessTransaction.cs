@@ -4,6 +4,7 @@ using System.Linq;
 using AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Configuration;
+using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions

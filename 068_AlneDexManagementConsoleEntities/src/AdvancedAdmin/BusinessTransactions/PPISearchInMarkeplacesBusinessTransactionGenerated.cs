@@ -1,6 +1,8 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.ManagementConsole.Entities.AdvancedAdmin;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

@@ -2,6 +2,9 @@ namespace AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions
 {
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Entities.Customization;
+    using Fenlalio.CommonLibrary.Utilities;
+    using PPICommon.Marketplace;
     public partial class PPISearchInMarkeplacesBusinessTransactionOuputGenerated : BusinessTransactionOutput
     {
         /// <summary>

@@ -1,3 +1,4 @@
+using AlneDex.ManagementConsole.Entities.Communication.Entities;
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.BusinessTransactions;

@@ -2,6 +2,7 @@ using System;
 using AlneDex.Services.Community.Contracts.Globalsearch;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
 
 namespace AlneDex.ManagementConsole.Entities.Indexing.BusinessTransactions
 {

@@ -1,7 +1,9 @@
 using System;
 using AlneDex.Services.Community.Contracts.Globalsearch;
+using AlneDex.Services.Marketplace.Contracts.Globalsearch;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Data.Entities;
 using AlneDex.ManagementConsole.Entities.Indexing;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 

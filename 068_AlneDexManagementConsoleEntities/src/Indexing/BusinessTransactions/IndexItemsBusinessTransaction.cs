@@ -1,9 +1,11 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Services.ServiceBase;
 using System.ServiceModel;
 
 using AlneDex.Services.Community.Contracts.Globalsearch;
+using AlneDex.Services.Marketplace.Contracts.Globalsearch;
 
 namespace AlneDex.ManagementConsole.Entities.Indexing.BusinessTransactions
 {

@@ -2,6 +2,7 @@ using System;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Logging;
+using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
 
 
 namespace AlneDex.ManagementConsole.Entities.Indexing.BusinessTransactions

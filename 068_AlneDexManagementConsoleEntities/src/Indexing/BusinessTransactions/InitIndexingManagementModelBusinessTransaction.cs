@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Services.ServiceBase;
 using System.ServiceModel;
 
 namespace AlneDex.ManagementConsole.Entities.Indexing.BusinessTransactions

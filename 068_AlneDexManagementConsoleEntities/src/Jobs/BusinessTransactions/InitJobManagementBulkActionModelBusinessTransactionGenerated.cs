@@ -4,6 +4,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Entities.Selfmonitoring;
 using Fenlalio.CommonLibrary.Entities.Common;
 using System.Configuration;
 

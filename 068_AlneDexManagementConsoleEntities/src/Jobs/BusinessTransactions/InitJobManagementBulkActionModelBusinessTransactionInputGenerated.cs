@@ -1,5 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Selfmonitoring;
 
 namespace AlneDex.ManagementConsole.Entities.Jobs.BusinessTransactions
 {

@@ -2,6 +2,7 @@ using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
+using Fenlalio.CommonLibrary.Entities.Selfmonitoring;
 
 namespace AlneDex.ManagementConsole.Entities.Jobs.BusinessTransactions
 {

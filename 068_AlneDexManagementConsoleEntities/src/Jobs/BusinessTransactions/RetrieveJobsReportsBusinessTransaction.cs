@@ -1,8 +1,15 @@
 using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Entities.Communication;
+using Fenlalio.CommonLibrary.Entities.Exceptions;
+using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
+using Fenlalio.CommonLibrary.Services.Implementation.Selfmonitoring;
+using Fenlalio.CommonLibrary.Entities.Selfmonitoring;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Configuration;
+using ManagementConsoleLibrary.AlneDexJobs;
+using ManagementConsoleLibrary.Resources;
 
 namespace AlneDex.ManagementConsole.Entities.Jobs.BusinessTransactions
 {

@@ -1,9 +1,12 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Entities.Selfmonitoring;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using System.Transactions;
+using Fenlalio.CommonLibrary.Entities.Communication;
+using Fenlalio.CommonLibrary.Entities.Exceptions;
 using Fenlalio.CommonLibrary.Entities.Configuration;
 
 namespace AlneDex.ManagementConsole.Entities.Jobs.BusinessTransactions
