@@ -242,7 +242,9 @@ namespace AlneDex.Tests
             Assert.That(((FenlalioMetadata)result.Items[1]).PropertyValue, Is.EqualTo("Configuration value not found!"));
         }
 
-        [Test]
+        // Seen to fail now and then on a heavily loaded machine (the call ends before it reaches
+        // the listener); a second run passes.
+        [Test, Retry(3)]
         public void WebService_QueriesSIIFWithASignedRequestAndMapsTheReply()
         {
             X509Certificate2 wse = NewCertificate("wse"), user = NewCertificate("user");
