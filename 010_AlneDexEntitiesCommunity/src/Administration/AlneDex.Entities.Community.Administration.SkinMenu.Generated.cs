@@ -15,7 +15,6 @@ namespace AlneDex.Entities.Community.Administration
     using Fenlalio.CommonLibrary.Serialization;
     using System.Xml.Serialization;
     using Microsoft.Practices.EnterpriseLibrary.Data;
-    using Fenlalio.CommonLibrary.Logging;
     
     
     /// <summary>

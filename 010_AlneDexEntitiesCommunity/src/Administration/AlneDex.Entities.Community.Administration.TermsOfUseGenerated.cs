@@ -13,12 +13,7 @@ namespace AlneDex.Entities.Community.Administration
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.Serialization;
-    using Fenlalio.CommonLibrary.Services.Security;
-    using Fenlalio.CommonLibrary.Services.Implementation.Translator;
-    using Fenlalio.CommonLibrary.Review;
     using Fenlalio.CommonLibrary.Validation;
-    using Fenlalio.CommonLibrary.Metadata;
-    using Fenlalio.CommonLibrary.Json;
     using Fenlalio.CommonLibrary.Collections;
 
     [Serializable()]

@@ -8,7 +8,6 @@ using System.Data.SqlClient;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Exceptions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
 

@@ -5,7 +5,6 @@ using System.Data;
 using System.Collections;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Exceptions;
 using Microsoft.SqlServer.Server;
 using System.Data.Common;
 

@@ -5,7 +5,6 @@ namespace AlneDex.Entities.Community.Administration
     using System.Data.SqlClient;
 
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Contracts.Metadata;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Services.Contracts;
 

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.ComponentModel.Design;
 
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Entities.Community.Metadata;
 
 
 namespace AlneDex.Entities.Community.Administration{

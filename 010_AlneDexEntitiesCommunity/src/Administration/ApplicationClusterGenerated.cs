@@ -10,7 +10,6 @@ using System.Transactions;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Persistence;
 
 namespace AlneDex.Entities.Community.Administration{
 		[BaseEntityMetaData(TypeCode=1123779143,XmlElementName=CLASS_NAME)]

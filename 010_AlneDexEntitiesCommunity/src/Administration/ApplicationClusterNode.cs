@@ -5,10 +5,8 @@ using System.Data.Common;
 using System.IO;
 using System.Xml;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Proxies;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.SystemDescription;
 
 namespace AlneDex.Entities.Community.Administration
 {

@@ -6,7 +6,6 @@ using System.Data.Common;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Services.Contracts.Client;
 using Fenlalio.CommonLibrary.Serialization;
 
 using Proxy = Fenlalio.CommonLibrary.Entities.Proxies;

@@ -4,11 +4,8 @@ using System.Data;
 using System.Data.Common;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Controls;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Resources;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.CommonLibrary.Data;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Collections.Generic;

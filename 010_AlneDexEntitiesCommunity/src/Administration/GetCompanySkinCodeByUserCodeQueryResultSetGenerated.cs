@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Entities.Common;
 namespace AlneDex.Entities.Community.Administration
 {
   public partial class GetCompanySkinCodeByUserCodeQueryResultSetGenerated : BaseEntity4Search, IFillable

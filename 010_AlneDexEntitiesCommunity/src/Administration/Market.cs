@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Entities.Audit;
 
 namespace AlneDex.Entities.Community.Administration
 {

@@ -10,10 +10,7 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Entities.Audit;
-using Fenlalio.CommonLibrary.StringLocalization.Entities;
 using Fenlalio.ReferenceData.Entities.Core;
-using AlneDex.ReferenceData.Entities.Client.Helpers;
 
 namespace AlneDex.Entities.Community.Administration
 {

@@ -12,22 +12,13 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.Searching;
 using Fenlalio.ReferenceData;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.CommonBusiness.Entities.Activities.Community;
-using AlneDex.CommonBusiness.Entities.Activities.Ads;
-using AlneDex.Entities.Community.Markets;
-
-using Fenlalio.CommonLibrary.Entities.Operators;
 using AlneDex.Entities.Community.Common;
-using Fenlalio.CommonLibrary.Entities.CompositeValues;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.MetaModels;
 
 using AlneDex.Entities.Community.Users;
 namespace AlneDex.Entities.Community.Administration

@@ -4,7 +4,6 @@ namespace AlneDex.Entities.Community.Administration {
     using System.Transactions;
     using Microsoft.Practices.EnterpriseLibrary.Data;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Entities.AuditFields;
     
     
     /// <summary>

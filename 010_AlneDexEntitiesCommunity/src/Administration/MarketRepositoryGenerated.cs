@@ -8,17 +8,10 @@ using System.Xml;
 using System.Data;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Cache;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Interfaces;
-using Fenlalio.CommonLibrary.Metadata;
-using Fenlalio.CommonLibrary.MetaModel.Conventions;
-using Fenlalio.CommonLibrary.New;
-using Fenlalio.CommonLibrary.Tokens;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.Versioning;
 
 using Fenlalio.ReferenceData.Entities;
 

@@ -4,7 +4,6 @@ namespace AlneDex.Entities.Community.Administration {
     using System.Data;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Fenlalio.CommonLibrary.Entities.AuditFields;
     
     
     /// <summary>

@@ -13,8 +13,6 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.InternalUtils;
-using Fenlalio.CommonLibrary.Searching;
 using Fenlalio.CommonLibrary.Serialization;
 
 using Fenlalio.ReferenceData.Entities;

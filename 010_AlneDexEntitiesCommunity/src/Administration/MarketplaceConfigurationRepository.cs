@@ -7,10 +7,8 @@ using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Auditing;
 using Fenlalio.CommonLibrary.Services;
 using System.Linq;
-using Fenlalio.CommonLibrary.Services.Translator;
 
 namespace AlneDex.Entities.Community.Administration
 {

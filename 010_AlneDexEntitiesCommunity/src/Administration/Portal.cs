@@ -3,16 +3,8 @@ using System.Web;
 using AlneDex.Entities.Community;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.Services.Community.Generated;
-using Fenlalio.CommonLibrary.Interfaces;
-using Fenlalio.CommonLibrary.Factory.Attributes;
-using Fenlalio.CommonLibrary.Factory.Attributes.Validations;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.CommonLibrary.Services.Helpers;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Utils.Helpers;
-using AlneDex.Entities.Community.Marketplace;
-using AlneDex.CommonBusiness.Entities.Security;
 
 
 namespace AlneDex.Entities.Community.Administration

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlneDex.Entities.Community.Administration

@@ -2,9 +2,7 @@ namespace AlneDex.Entities.Community.Administration
 {
     using System;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Sorting;
     using System.Transactions;
-    using Fenlalio.CommonLibrary.Exceptions;
     
     [Serializable()]
     public class RegionalSkin : RegionalSkinGenerated

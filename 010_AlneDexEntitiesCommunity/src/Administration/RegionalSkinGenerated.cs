@@ -11,12 +11,9 @@ namespace AlneDex.Entities.Community.Administration
     using System.Xml.Serialization;
     using System.Transactions;
     using Fenlalio.CommonLibrary.Entities;
-    using AlneDex.Entities.Common;
     using Fenlalio.ReferenceData.Entities;
-    using Fenlalio.CommonLibrary.Sorting;
     using AlneDex.Entities.Community;
     using Fenlalio.CommonLibrary.Serialization;
-    using Fenlalio.CommonLibrary.Exceptions;
     
     
     [System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]

@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Exceptions;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
       

@@ -1,6 +1,5 @@
 using AlneDex.Entities.Community.Administration;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.ExceptionHandling;
 
 namespace AlneDex.Entities.Community.Administration
 {

@@ -7,7 +7,6 @@ using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 using Microsoft.Practices.EnterpriseLibrary.Data;
       

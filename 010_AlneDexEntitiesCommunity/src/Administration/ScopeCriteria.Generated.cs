@@ -13,8 +13,6 @@ namespace AlneDex.Entities.Community.Administration
     using AlneDex.Services.Community.Contracts;
     using Fenlalio.CommonLibrary.Data;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.Serialization;
     
 

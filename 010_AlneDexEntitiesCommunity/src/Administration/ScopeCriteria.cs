@@ -4,9 +4,7 @@ namespace AlneDex.Entities.Community.Administration
     using System.Transactions;
     using System.CodeDom.Compiler;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Serialization;
-    using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.Data;
     using System.ComponentModel;
 

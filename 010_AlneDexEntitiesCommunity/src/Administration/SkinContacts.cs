@@ -10,8 +10,6 @@ using System.Xml;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Sql.SqlEngine;
-using Fenlalio.CommonLibrary.Sql.SqlMetadata;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 

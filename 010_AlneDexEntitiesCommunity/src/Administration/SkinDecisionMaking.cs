@@ -1,11 +1,5 @@
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Common;
-using Fenlalio.CommonLibrary.EntitiesInterface.Common;
-using Fenlalio.CommonLibrary.EntitiesInterface.Persistable.Structure;
-using Fenlalio.CommonLibrary.MetaModels.Base;
-using Fenlalio.CommonLibrary.MetaModels.Model;
-using Fenlalio.CommonLibrary.SerializationUtilitiesInterface;
 
 namespace AlneDex.Entities.Community.Administration
 {

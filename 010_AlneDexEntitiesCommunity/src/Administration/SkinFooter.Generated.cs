@@ -14,14 +14,9 @@ using System.CodeDom.Compiler;
 using System.Globalization;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Info;
-using Fenlalio.CommonLibrary.Linq;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Security.WS;
-using AlneDex.Entities.CertificateValidator;
 using Microsoft.SqlServer.Server;
 
 namespace AlneDex.Entities.Community.Administration

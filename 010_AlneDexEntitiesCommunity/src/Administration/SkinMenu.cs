@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Localization;
 using System;
 using System.Data.Common;
 using System.Data.SqlClient;
@@ -9,7 +8,6 @@ using System.CodeDom.Compiler;
 #region PostMetadataGenerationWriteUserCodeHere
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Exceptions;
 #endregion
 
 namespace AlneDex.Entities.Community.Administration

@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Localization;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
@@ -12,7 +11,6 @@ using Microsoft.SqlServer.Server;
 #region PostMetadataGenerationWriteUserCodeHere
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Exceptions;
 #endregion
 
 namespace AlneDex.Entities.Community.Administration

@@ -3,11 +3,7 @@ using System.Data.SqlClient;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Settings;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using AlneDex.Entities.ReferenceData.Administration;
-using AlneDex.Entities.CommonBusiness.Administration;
-using AlneDex.Entities.Common;
 
 namespace AlneDex.Entities.Community.Administration
 {

@@ -1,7 +1,6 @@
 using System;
 
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Entities.Common;
 
 
 namespace AlneDex.Entities.Community.Administration

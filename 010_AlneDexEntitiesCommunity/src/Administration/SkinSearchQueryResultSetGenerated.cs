@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using AlneDex.Entities.Common;
 namespace AlneDex.Entities.Community.Administration
 {
   public partial class SkinSearchQueryResultSetGenerated : BaseEntity4Search, IFillable

@@ -8,7 +8,6 @@ using System.Data.Common;
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Common;
 
 namespace AlneDex.Entities.Community.Administration

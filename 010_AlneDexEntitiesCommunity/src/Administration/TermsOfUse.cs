@@ -1,5 +1,4 @@
 using System;
-using AlneDex.Entities.Community.Administration.ExtendedProperties;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Community.Administration

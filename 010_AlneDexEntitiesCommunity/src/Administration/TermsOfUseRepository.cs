@@ -12,9 +12,7 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Communication;
 
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.Entities.Community.Administration;

@@ -10,7 +10,6 @@ using System.Text;
 using System.Transactions;
 using System.Xml.Serialization;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using AlneDex.Entities.Repositories.Fenlalio.CommonLibrary.Repositories;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Common ; //namespace from Class Attribute (using) for : 

@@ -3,7 +3,6 @@ namespace AlneDex.Entities.Community.Administration {
 	using System.Data;
 	using System.CodeDom.Compiler;
 	using Fenlalio.CommonLibrary.Entities;
-	using AlneDex.Entities.Community.Security;
 	using System.Collections.Generic;
 	using System.IO;
 	using System.Xml;

@@ -3,7 +3,6 @@ using System;
 using System.Data.Common;
 using System.Linq;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Entities.Repositories.Fenlalio.CommonLibrary.Repositories;
 using Fenlalio.CommonLibrary.Entities.Common ; //namespace from Class Attribute (using) for : 
 using Fenlalio.CommonLibrary.Collections ; //namespace from Class Attribute (using) for : 
 using AlneDex.Entities.Community.Root ; //namespace from Class Attribute (using) for : 

@@ -4,10 +4,7 @@ using System.Data.Common;
 using System.Text;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Common.Base.Slots;
-using Fenlalio.CommonLibrary.Entities.DataBaseExtensions;
-using Fenlalio.CommonLibrary.Entities.Extensions;
-using Vortal.ReferenceData.Entities;
+using Fenlalio.ReferenceData.Entities;
 
 namespace AlneDex.Entities.Community.Administrativedocuments
 {

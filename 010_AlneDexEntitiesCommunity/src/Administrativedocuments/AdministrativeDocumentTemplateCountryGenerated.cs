@@ -9,8 +9,6 @@ namespace AlneDex.Entities.Community.Administrativedocuments {
 
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Serialization;
-	using Fenlalio.CommonLibrary.Search;
-	using Fenlalio.Receiver.Services.Contracts;
 
 /// <summary>
 /// Generated base for AdministrativeDocumentTemplateCountry instances.

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Common;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Microsoft.SqlServer.Server;
-using Fenlalio.CommonLibrary.MetaModels;
 
 
 namespace AlneDex.Entities.Community.Administrativedocuments

@@ -10,10 +10,7 @@ using System.Linq;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MetaModels.EntityFramework;
-using Fenlalio.CommonLibrary.MetaModels;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Administrativedocuments;
 

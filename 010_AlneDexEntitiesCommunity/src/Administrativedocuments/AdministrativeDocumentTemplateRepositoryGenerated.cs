@@ -10,7 +10,6 @@ namespace AlneDex.Entities.Community.Administrativedocuments
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Diagnostics;
 
     [GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
     public abstract class AdministrativeDocumentTemplateRepositoryGenerated : Fenlalio.CommonLibrary.Entities.EntityRepository<AdministrativeDocumentTemplate>

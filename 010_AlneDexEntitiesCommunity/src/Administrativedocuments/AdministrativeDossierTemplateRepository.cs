@@ -1,8 +1,7 @@
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Common.Base.Slots;
-using Vortal.ReferenceData.Entities;
+using Fenlalio.ReferenceData.Entities;
 
 namespace AlneDex.Entities.Community.Administrativedocuments
 {

@@ -1,7 +1,6 @@
 using System.Data.Common;
 
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.CustomAttributes;
 using Fenlalio.CommonLibrary.Entities.Logging;
 
 

@@ -4,10 +4,8 @@ using System.Data.Common;
 using System.Linq;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.CustomAttributes;
 using Fenlalio.CommonLibrary.Entities.Logging;
 
 

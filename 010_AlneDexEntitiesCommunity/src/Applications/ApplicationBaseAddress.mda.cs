@@ -6,12 +6,9 @@ using System.Data.Common;
 using System.Transactions;
 using System.IO;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Support;
 using Fenlalio.CommonLibrary.Serialization;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.EntitiesMeta;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Cache;
 using System.CodeDom.Compiler;
 using AlneDex.Entities.Community.Administration;
 namespace AlneDex.Entities.Community.Applications

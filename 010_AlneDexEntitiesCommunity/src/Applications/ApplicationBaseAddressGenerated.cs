@@ -3,10 +3,7 @@ using System.Data.Common;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
-using AlneDex.Repositories.Community.Applications;
-
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.ServiceLocator;
 
 using System.Data.SqlClient;
 using System.Data;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Security.Entities;
 
 namespace AlneDex.Entities.Community.Applications
 {

@@ -7,7 +7,6 @@ using System.Data;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Security.Entities;
 using Fenlalio.CommonLibrary.Common;
 namespace AlneDex.Entities.Community.Applications
 {

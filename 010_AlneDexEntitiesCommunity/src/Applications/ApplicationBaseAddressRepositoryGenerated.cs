@@ -6,7 +6,6 @@ using System.Data;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Security.Entities;
 namespace AlneDex.Entities.Community.Applications
 {
     /// <summary>

@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Security.Entities;
 namespace AlneDex.Entities.Community.Applications
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Vortal.Generated", "1.0.2.0")]

@@ -2,7 +2,6 @@ using System.Windows;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Security.Entities;
 namespace AlneDex.Entities.Community.Applications
 {
     /// <summary>

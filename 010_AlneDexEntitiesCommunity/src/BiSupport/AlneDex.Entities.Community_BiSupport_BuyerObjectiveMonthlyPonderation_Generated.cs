@@ -14,24 +14,16 @@ using System.Collections;
 using System.Data.SqlClient;
 using Microsoft.SqlServer.Server;
 using Fenlalio.Communication.Library;
-using Fenlalio.Communication.Library.ContractsBase;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.ReferenceData.Services.Contracts;
 using AlneDex.Entities.Community;
 using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
-using AlneDex.EldeDex.Client;
-using AlneDex.CategorizationSystem.MetaModel;
 using GlobalIndex.Services.SearchService.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.Archive.Azure.Storage;
-using AlneDex.Archive.Client;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.PaymentGateway.Services.Contracts;
 
 
 namespace AlneDex.Entities.Community.BiSupport

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Entities;
 using System.IO;
 using System.Data;
 using System.Globalization;
-using Fenlalio.CommonLibrary.EntitiesBase.Configuration;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Serialization;
 using AlneDex.Entities.Community.Companies;

@@ -1,7 +1,6 @@
 using System;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Exceptions;
 
 namespace AlneDex.Entities.Community.BiSupport
 {

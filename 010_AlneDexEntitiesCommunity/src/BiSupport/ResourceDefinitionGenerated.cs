@@ -13,7 +13,6 @@ namespace AlneDex.Entities.Community.BiSupport
 	using Fenlalio.CommonLibrary.Data;
 	using Fenlalio.CommonLibrary.Serialization;
 	using System.CodeDom.Compiler;
-	using AlneDex.CategorizationSystem.MetaModel;
 	using System.Transactions;
 
 	#endregion Namespaces

@@ -4,10 +4,8 @@ using System.Xml.Schema;
 
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Localization;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using AlneDex.CategorizationSystem.MetaModel;
 
 namespace AlneDex.Entities.Community.Categories
 {

@@ -16,11 +16,7 @@ using MdaStudio.ApplicationEntities;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Localization;
-using Fenlalio.CommonLibrary.Entities.Metadata;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Constants;
-using Fenlalio.FenlalioValidationService.Entities;
 using Fenlalio.CommonLibrary.Entities.Documents;
 
 using AlneDex.Entities.Community.Categories;

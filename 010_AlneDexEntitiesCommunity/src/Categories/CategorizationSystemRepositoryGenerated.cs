@@ -6,7 +6,6 @@ using System.Data.Common;
 using System.Data.SqlClient;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;

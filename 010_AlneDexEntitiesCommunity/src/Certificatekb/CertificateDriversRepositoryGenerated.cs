@@ -9,7 +9,6 @@ namespace AlneDex.Entities.Community.Certificatekb
     using System.Linq;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Entities.Attributes;
 	
 	/// <summary>
 	/// Contains all CertificateDrivers storage procedure names as public constants

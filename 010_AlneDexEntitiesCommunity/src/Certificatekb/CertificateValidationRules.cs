@@ -8,14 +8,9 @@ using System.Xml.Serialization;
 
 using AlneDex.Entities.Community.Certificatekb;
 using System.CodeDom.Compiler;
-
-using Fenlalio.CommonLibrary.Entities.Attributes;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MetaModels.Entities;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Constants;
-using Fenlalio.CommonLibrary.Services.Contracts.Enum;
 
 namespace AlneDex.Entities.Community.Certificatekb
 {

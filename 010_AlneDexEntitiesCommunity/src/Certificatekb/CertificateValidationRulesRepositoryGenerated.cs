@@ -6,11 +6,8 @@ using System.Data.SqlClient;
 using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.LocalizedString;
-using Fenlalio.CommonLibrary.Workspace;
 using Microsoft.SqlServer.Server;
 using AlneDex.Entities.Community.Certificatekb;
 

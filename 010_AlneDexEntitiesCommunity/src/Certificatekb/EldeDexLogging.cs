@@ -10,8 +10,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Translation;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 
 namespace AlneDex.Entities.Community.Certificatekb

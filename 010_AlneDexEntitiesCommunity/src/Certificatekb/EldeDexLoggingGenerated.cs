@@ -14,12 +14,7 @@ using System.Text;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Entities.Communitykb;
-using Fenlalio.CommonLibrary.Entities.Communitykb.RepositoryObjects;
-using Fenlalio.CommonLibrary.Entities.Financialkb;
-using Fenlalio.CommonLibrary.Entities.Referencedatakb;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
-using Fenlalio.CommonLibrary.Entities.Communitykb.RepositoryObjects.QueryObjects;
 
 namespace AlneDex.Entities.Community.Certificatekb
 {

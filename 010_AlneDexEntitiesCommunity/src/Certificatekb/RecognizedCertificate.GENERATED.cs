@@ -16,15 +16,11 @@ namespace AlneDex.Entities.Community.Certificatekb
     using System.IO;
     using System.Globalization;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Logging;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Entities.Security;
     using Fenlalio.CommonLibrary.Serialization;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.Validation;
-    using Fenlalio.CommonLibrary.Security;
-    using Fenlalio.CommonLibrary.Search;
     using AlneDex.Entities.Community.Administration;
     
 

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.SearchCriteria;
 using Fenlalio.CommonLibrary.Entities.Common;
 using System;
 

@@ -10,17 +10,14 @@ using System.Transactions;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.Entities.Attributes;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.ReferenceData.Entities.Core;
-using AlneDex.ReferenceData.Entities.Client.Helpers;
 namespace AlneDex.Entities.Community.Credits
 {
 	/// <summary>

@@ -2,8 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 
-using Fenlalio.CommonLibrary.Data.LanguageData;
-
 namespace AlneDex.Entities.Community.Credits
 {
     /// <summary>

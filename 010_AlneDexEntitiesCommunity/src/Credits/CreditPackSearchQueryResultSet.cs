@@ -1,9 +1,6 @@
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 
-using Fenlalio.CommonLibrary.Data.LanguageData;
-using Fenlalio.CommonLibrary.Entities.Helpers;
-
 namespace AlneDex.Entities.Community.Credits
 {
     /// <summary>

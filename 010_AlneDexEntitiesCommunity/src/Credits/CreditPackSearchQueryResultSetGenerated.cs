@@ -5,9 +5,6 @@ using System.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 
-using Fenlalio.CommonLibrary.Data.LanguageData;
-using Fenlalio.CommonLibrary.Entities.Helpers;
-
 namespace AlneDex.Entities.Community.Credits
 {
     public class CreditPackSearchQueryResultSetGenerated : BaseEntity4Search, IFillable

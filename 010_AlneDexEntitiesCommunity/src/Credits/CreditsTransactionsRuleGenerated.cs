@@ -7,14 +7,8 @@ using System.Xml.Serialization;
 using System.Transactions;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.DateTimes;
-using Fenlalio.CommonLibrary.CustomExceptions;
-using Fenlalio.CommonLibrary.DbExceptions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.IndexingExtensions;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.StaticUtils;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Serialization;
 

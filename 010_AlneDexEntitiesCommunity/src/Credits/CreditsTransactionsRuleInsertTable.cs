@@ -6,11 +6,8 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Metamodels;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Community.Credits;
-using AlneDex.Entities.ReferenceData;
-using Fenlalio.CommonLibrary.Entities.Archive;
 using System.Xml.Serialization;
 
 namespace AlneDex.Entities.Community.Credits

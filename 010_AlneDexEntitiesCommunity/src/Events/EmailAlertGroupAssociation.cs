@@ -14,10 +14,7 @@ namespace AlneDex.Entities.Community.Events
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Serialization;
-	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.CommonLibrary.MetaModels.Services.Contracts;
 	using Fenlalio.CommonLibrary.Validation;
-	using Fenlalio.CommonLibrary.AOP;
 	using AlneDex.Entities.Community;
 	using AlneDex.CommonBusiness.Entities.Events;
 

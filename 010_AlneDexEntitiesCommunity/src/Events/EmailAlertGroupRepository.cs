@@ -6,7 +6,6 @@ namespace AlneDex.Entities.Community.Events
     using System.CodeDom.Compiler;
     using AlneDex.Entities.Community;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Security;
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.Collections;
 

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.MetaModels;
 
 namespace AlneDex.Entities.Community.Events {
     public  partial class GetEmailTemplateGetHtmlCodeByIdQueryResultSet : GetEmailTemplateGetHtmlCodeByIdQueryResultSetGenerated

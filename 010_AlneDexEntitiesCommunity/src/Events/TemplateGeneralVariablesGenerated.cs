@@ -9,15 +9,10 @@ using System.Xml;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.QueryCache;
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Security;
 using Microsoft.SqlServer.Server;
 using System.IO;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonServices.CachingAdapter;
 using Fenlalio.CommonLibrary.Common;
 
 namespace AlneDex.Entities.Community.Events {

@@ -8,12 +8,8 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.QueryCache;
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Security;
 using Microsoft.SqlServer.Server;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 
 namespace AlneDex.Entities.Community.Events { 
     [GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]

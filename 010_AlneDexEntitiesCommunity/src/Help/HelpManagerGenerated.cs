@@ -3,11 +3,6 @@ namespace AlneDex.Entities.Community.Help
 {
 	using System;
 	using System.Collections.Generic;
-	using AlneDex.Entities.Community.LocationManager;
-	using AlneDex.Entities.Community.TelephoneNrManager;
-	using AlneDex.Entities.Community.Manufacturer;
-	using AlneDex.Entities.Community.RecommendationManager;
-	using AlneDex.Entities.Community.BookingManager;
 	using System.IO;
 	using System.Text;
 	using System.Xml;
@@ -20,19 +15,10 @@ namespace AlneDex.Entities.Community.Help
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Messages;
-	using AlneDex.DTO.Community;
 	using Fenlalio.ReferenceData.Entities;
-	using Fenlalio.CommonLibrary.AOP;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
-	using Fenlalio.CommonLibrary.Diagnostics;
 	using Fenlalio.CommonLibrary.Validation;
-	using Fenlalio.CommonLibrary.Metadata;
-	using Fenlalio.ReferenceData.Operations;
-	using Fenlalio.CategorizationSystem.MetaModel;
 	using AlneDex.CommonBusiness.Entities;
-	using Fenlalio.CommonLibrary.Exceptions;
-	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.CommonLibrary.Search;
 
 	/// <summary>
 	/// Help page entry with links to the customer, supplier and public wikis.

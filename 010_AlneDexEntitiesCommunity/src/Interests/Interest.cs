@@ -1,6 +1,4 @@
 #region Using Directives
-
-using AlneDex.CommonBusiness.Specialized.SearchHelpers;
 using System;
 using System.Linq;
 using System.Text;

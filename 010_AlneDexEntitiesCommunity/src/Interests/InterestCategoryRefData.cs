@@ -3,13 +3,8 @@ using System.Data.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.Security;
-using AlneDex.Entities.Security.Roles;
-using AlneDex.Entities.Notifications;
 using AlneDex.Entities.Community.Users;
-using AlneDex.Entities.Community.Users.UsersContents;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Archive.Client;
 
 namespace AlneDex.Entities.Community.Interests
 {

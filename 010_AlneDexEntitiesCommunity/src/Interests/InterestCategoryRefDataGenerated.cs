@@ -9,11 +9,7 @@ using System.Xml.Serialization;
 
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Transformations;
-using Fenlalio.CommonLibrary.Client;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Services.Client;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.ReferenceData.Entities;
 

@@ -8,7 +8,6 @@ using Microsoft.SqlServer.Server;
 using System.Transactions;
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.Entities.Community.Users;
-using AlneDex.Security;
 namespace AlneDex.Entities.Community.Interests
 {
     /// <summary>

@@ -17,7 +17,6 @@ namespace AlneDex.Entities.Community.Interests {
     using AlneDex.Communication.Dispatcher.Client;
     using AlneDex.CommonBusiness.Entities;
     using AlneDex.Entities.Community.Users;
-    using AlneDex.Security;
     using Microsoft.SqlServer.Server;
     
     

@@ -17,7 +17,6 @@ namespace AlneDex.Entities.Community.Interests {
     using AlneDex.Communication.Dispatcher.Client;
     using AlneDex.CommonBusiness.Entities;
     using AlneDex.Entities.Community.Users;
-    using AlneDex.Security;
     
     [GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
     public class InterestCategoryRefDataInsertTable : InsertTable<InterestCategoryRefData>, IEnumerable<SqlDataRecord> {

@@ -5,8 +5,6 @@ using System.Linq;
 using System.Data.SqlClient;
 using System.Data;
 
-using AlneDex.Services.Community.Contracts.DataContracts;
-
 using Microsoft.SqlServer.Server;
 using System.Collections;
 using Fenlalio.CommonLibrary.Collections;

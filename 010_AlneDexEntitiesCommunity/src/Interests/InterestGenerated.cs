@@ -21,11 +21,9 @@ using Fenlalio.CommonLibrary.Serialization;
 using AlneDex.Entities.Community.Users;
 using Fenlalio.ReferenceData.Entities.Core;
 using AlneDex.Entities.Community.Administration;
-using AlneDex.ReferenceData.Entities.Client.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.AOP;
 
 namespace AlneDex.Entities.Community.Interests
 {

@@ -1,16 +1,9 @@
 using System;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Attributes;
-using Fenlalio.CommonLibrary.Crypto.Json;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EntityInfo;
-using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Entities.Requests;
-using AlneDex.Client.ReferenceDataEntities;
 using AlneDex.Entities.Marketplace;
-using AlneDex.ReferenceData.Entities.Client;
 
 namespace AlneDex.Entities.Community.Interests
 {

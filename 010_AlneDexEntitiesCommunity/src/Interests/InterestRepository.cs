@@ -2,12 +2,9 @@ using System;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Common.DataAccess;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.Common.DataAccess;
 using AlneDex.Entities.Community.Companies;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using AlneDex.ReferenceData.Entities.Client.Helpers;
 using AlneDex.Services.Community.Contracts.Categories;
 
 namespace AlneDex.Entities.Community.Interests

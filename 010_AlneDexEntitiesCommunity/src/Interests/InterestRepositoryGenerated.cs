@@ -7,17 +7,9 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Entities;
 using System.Transactions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Community;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Entities.Verification;
-using Fenlalio.CommonLibrary.EntityPerformanceLogging;
-using Fenlalio.CommonLibrary.Services.Data;
-using Fenlalio.CommonLibrary.ErrorDuplicateCheck;
-using Fenlalio.CommonLibrary.CustomCaching;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Licensing;
 
 namespace AlneDex.Entities.Community.Interests
 {

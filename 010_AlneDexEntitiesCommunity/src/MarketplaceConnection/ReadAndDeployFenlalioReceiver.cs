@@ -1,8 +1,6 @@
-using AlneDex.Archive.Client;
 using AlneDex.Entities.Community.Administration;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Vortalreceiver;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.Helpers;

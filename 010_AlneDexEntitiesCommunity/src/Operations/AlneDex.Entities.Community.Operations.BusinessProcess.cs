@@ -9,15 +9,10 @@ using System.Web.Services.Protocols;
 using System.Data.Common;
 using System.Data.OleDb;
 using System.Web.Services;
-
-using Fenlalio.CommonLibrary.Abstract;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Search;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Business;
 using Fenlalio.CommonLibrary.Entities;
-using FenlalioLogger;
 
 namespace AlneDex.Entities.Community.Operations
 {

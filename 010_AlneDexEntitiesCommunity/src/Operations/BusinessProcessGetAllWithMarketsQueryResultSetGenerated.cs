@@ -1,7 +1,6 @@
 using System.Data;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Exceptions;
 
 namespace AlneDex.Entities.Community.Operations
 {

@@ -4,7 +4,6 @@ using Microsoft.SqlServer.Server;
 using System.Data;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Exceptions;
 
 namespace AlneDex.Entities.Community.Operations
 {

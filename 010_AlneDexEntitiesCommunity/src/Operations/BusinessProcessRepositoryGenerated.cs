@@ -6,7 +6,6 @@ using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Entities.Community.Administration;
 
 namespace AlneDex.Entities.Community.Operations

@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Entities.Common;
 
 namespace AlneDex.Entities.Community.Operations
 {

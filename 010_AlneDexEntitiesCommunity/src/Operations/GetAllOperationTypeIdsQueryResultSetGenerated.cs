@@ -2,7 +2,6 @@ using System.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Entities.Common;
 
 namespace AlneDex.Entities.Community.Operations
 {

@@ -11,7 +11,6 @@ namespace AlneDex.Entities.Community.Operations
 	using System.Text;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Serialization;
-	using Fenlalio.CommonLibrary.AOP;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Messages;

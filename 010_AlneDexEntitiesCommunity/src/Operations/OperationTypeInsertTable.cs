@@ -3,7 +3,6 @@ using System.Data;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Globalization;
 using Fenlalio.CommonLibrary.Entities.Common;
 
 

@@ -8,29 +8,18 @@ using System.ServiceModel.Channels;
 
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Containers;
-using Fenlalio.CommonLibrary.Resources;
-
-using AlneDex.CategorizationSystem.Containers;
 
 using System.Xml;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Constants;
-using Fenlalio.CommonLibrary.BusinessRules;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.ReferenceData.Entities;
-using AlneDex.ReferenceData.Client;
 
 using System.Linq;
 using System.Linq.Expressions;
-using Fenlalio.CommonLibrary.Utils;
 
 using System.Diagnostics.CodeAnalysis;
 

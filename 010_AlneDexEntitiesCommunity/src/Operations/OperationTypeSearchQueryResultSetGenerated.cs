@@ -3,7 +3,6 @@ using System.Text;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Entities.Common;
 
 namespace AlneDex.Entities.Community.Operations
 {

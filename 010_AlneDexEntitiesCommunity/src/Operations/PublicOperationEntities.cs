@@ -4,11 +4,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Entities.Resources;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Entities.Common;
 

@@ -16,30 +16,15 @@ namespace AlneDex.Entities.Community.Operations {
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Serialization;
     using Fenlalio.CommonLibrary.Messages;
-    using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.Translator.Services.Contracts;
-    using Fenlalio.CommonLibrary.AOP;
     using Microsoft.Practices.EnterpriseLibrary.Data;
-    using Fenlalio.CommonLibrary.Archive.BusinessLogic;
-    using Fenlalio.CommonLibrary.Archive.Matadata;
-    using Fenlalio.CommonLibrary.Common.Translation;
-    using Fenlalio.CommonLibrary.Archive;
     using System.ServiceModel;
-    using Fenlalio.CommonLibrary.Options;
     using System.Security.Cryptography;
-    using Fenlalio.CommonLibrary.CriptonomicaService;
-    using Fenlalio.CommonLibrary.DatabaseAbstraction;
     using Fenlalio.CommonLibrary.Validation;
     
     using GlobalIndex.Services.SearchService.Contracts;
-
-    using AlneDex.Entities.Community.Messaging;
-    using AlneDex.Entities.Community.Meetings;
     using AlneDex.Entities.Community.Common;
     using AlneDex.Entities.Community.ReferenceData;
-    using AlneDex.Entities.Community.Banner;
-    using AlneDex.Entities.Community.Problems;
-    using AlneDex.CategorizationSystem.MetaModel;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Entities.Community.Companies;
     using AlneDex.Entities.Community.Users;

@@ -1,8 +1,5 @@
-using Fenlalio.CommonLibrary.Constants;
-using Fenlalio.CommonLibrary.DBBase;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Exceptions;
 
 namespace AlneDex.Entities.Community.Operations
 {

@@ -7,7 +7,6 @@ using System.Linq;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Utils;
 
 namespace AlneDex.Entities.Community.Operations
 {

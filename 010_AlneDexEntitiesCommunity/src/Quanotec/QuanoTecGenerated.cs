@@ -7,8 +7,6 @@ using System.Xml;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.Services.Implementation;

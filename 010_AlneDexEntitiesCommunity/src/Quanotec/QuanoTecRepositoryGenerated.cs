@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Exceptions;
 
 
 namespace AlneDex.Entities.Community.Quanotec

@@ -1,7 +1,6 @@
 using System.Data;
 using System.Text;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Entities.Contributions;
 
 namespace AlneDex.Entities.Community.Rides
 {

@@ -6,11 +6,9 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Entities.Contributions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Contributions.BusinessTransactions;
 
 namespace AlneDex.Entities.Community.Rides
 {

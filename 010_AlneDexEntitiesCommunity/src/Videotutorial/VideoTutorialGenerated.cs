@@ -11,12 +11,9 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Validation;
-using AlneDex.ReferenceData.Entities.Client;
-using Fenlalio.CommonLibrary.Entities.Specifications;
 using Fenlalio.CommonLibrary.Caching;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Messages.Exceptions;
 using Fenlalio.CommonLibrary.Serialization;
 /* end using */
 

@@ -1,4 +1,3 @@
-using AlneDex.Services.Community.Administration.DAP;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;

@@ -1,23 +1,14 @@
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Filtering;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.EntitiesBase.EntitySearches;
-using Fenlalio.CommonLibrary.Utilities;
-using Fenlalio.CommonLibrary.BusinessData.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using System.Collections.Generic;
 using System.Data.SqlTypes;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.DataInterfaces;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Entities.ServiceDataContracts;
-using AlneDex.Entities.Community.Administration.DataContracts;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using AlneDex.Services.Community.Contracts.StorageProcedures;
 
 namespace AlneDex.Entities.Community.Administration.BusinessTransactions
 {

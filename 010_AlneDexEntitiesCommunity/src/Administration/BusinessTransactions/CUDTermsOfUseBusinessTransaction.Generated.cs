@@ -9,8 +9,6 @@ using Fenlalio.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Entities.Interfaces;
 namespace AlneDex.Entities.Community.Administration.BusinessTransactions
 {
     /// <summary>

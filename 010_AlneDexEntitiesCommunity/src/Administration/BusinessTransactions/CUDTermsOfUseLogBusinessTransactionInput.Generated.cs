@@ -4,8 +4,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Entities.Interfaces;
 
 namespace AlneDex.Entities.Community.Administration.BusinessTransactions
 {

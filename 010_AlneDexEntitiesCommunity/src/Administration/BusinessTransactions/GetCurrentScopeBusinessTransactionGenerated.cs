@@ -6,9 +6,6 @@ using AlneDex.Entities.Community.Events;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.ExceptionManagement;
-using Fenlalio.CommonLibrary.Common.Exceptions.MSGCommunity;
-using Fenlalio.CommonLibrary.Common.Phantoms;
 
 namespace AlneDex.Entities.Community.Administration.BusinessTransactions
 {

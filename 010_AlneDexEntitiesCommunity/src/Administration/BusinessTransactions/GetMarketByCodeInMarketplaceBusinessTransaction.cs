@@ -1,25 +1,9 @@
 using System;
 using System.Xml;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Async;
-using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.Services.Implementation.LocalCommunication.Channel;
-using Fenlalio.Servicing.TempData;
-using Fenlalio.Servicing.GlobalBusinessTransactions;
-using Fenlalio.Servicing.GlobalBusinessTransactions.Contracts;
-using Fenlalio.Servicing.GlobalBusinessTransactions.Implementation;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Entities.Business;
-using Fenlalio.CommonLibrary.Entities.Business.Generics;
-using Fenlalio.CommonLibrary.Entities.Security;
-using Fenlalio.CommonLibrary.QueryParameters;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Validations.FieldValidation;
-using Fenlalio.CommonLibrary.Security.WSSecurityTokenServices.Implementations;
-using Fenlalio.CommonLibrary.ObjectType;
-using Fenlalio.CommonLibrary.MetaModels.Implementations;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.CommonBusiness.Entities;
 

@@ -1,16 +1,9 @@
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Administration.BusinessTransactions;
-using AlneDex.Entities.Community.Enums;
-using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Utils;
-using Fenlalio.CommonLibrary.Common.ValueResolving;
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Data.Aggregation;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;

@@ -3,19 +3,8 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.EntityEnums;
-using Fenlalio.CommonLibrary.ExceptionManagement;
-using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Dispatching;
-using Fenlalio.CommonLibrary.MetaModels.ValueObjects.ValidationRules;
-using Fenlalio.CommonLibrary.MetaModels.ValueObjects;
-using Fenlalio.CommonLibrary.MetaModels.ValueObjects.Attributes;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.FunctionalExceptions;
-using AlneDex.CategorizationSystem.MetaModel;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.Contacts.Entities;
 // InsertCustomUsingsBegin
 // InsertCustomUsingsEnd
 

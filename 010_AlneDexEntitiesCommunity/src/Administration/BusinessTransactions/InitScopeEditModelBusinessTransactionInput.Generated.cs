@@ -2,15 +2,10 @@ using System;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.EntitiesBase.Helpers.CustomQueryBuilder;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.BusinessTransactions.CustomQueryBuilder;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Entities.Architectures;
 
 namespace AlneDex.Entities.Community.Administration.BusinessTransactions
 {

@@ -2,7 +2,6 @@ using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Entities.Common;
 using System;
 using System.Configuration;

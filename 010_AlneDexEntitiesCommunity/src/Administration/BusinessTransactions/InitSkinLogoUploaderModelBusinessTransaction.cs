@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.Archive.Client;
 using System;
 
 namespace AlneDex.Entities.Community.Administration.BusinessTransactions

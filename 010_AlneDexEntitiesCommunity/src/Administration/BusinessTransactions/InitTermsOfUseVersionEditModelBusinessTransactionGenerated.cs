@@ -1,7 +1,5 @@
 namespace AlneDex.Entities.Community.Administration.BusinessTransactions
 {
-    using AlneDex.Entities.Community.Entities.TermsOfUse;
-    using Fenlalio.CommonLibrary.Entities.TermsOfUse;
     using Fenlalio.CommonLibrary.Entities.Common;
     using System;
     using Fenlalio.CommonLibrary.BusinessTransactions;

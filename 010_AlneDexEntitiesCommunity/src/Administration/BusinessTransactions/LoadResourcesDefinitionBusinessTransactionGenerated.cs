@@ -6,8 +6,6 @@ namespace AlneDex.Entities.Community.Administration.BusinessTransactions
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.MetaModels.Helpers;
-    using Fenlalio.CommonLibrary.ResourceConfiguration;
 
     //LoadResourcesDefinitionQueryParameters=>LoadResourcesDefinitionBusinessTransactionInput
     public class LoadResourcesDefinitionBusinessTransactionInputGenerated

@@ -1,6 +1,5 @@
 namespace AlneDex.Entities.Community.Administration.BusinessTransactions
 {
-    using AlneDex.Entities.Community.Entities.Market;
     using Fenlalio.CommonLibrary.Entities.Common;
     using System;
     using Fenlalio.CommonLibrary.BusinessTransactions;

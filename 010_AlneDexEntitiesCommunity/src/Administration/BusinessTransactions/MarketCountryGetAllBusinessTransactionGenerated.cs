@@ -1,6 +1,5 @@
 namespace AlneDex.Entities.Community.Administration.BusinessTransactions
 {
-    using AlneDex.Entities.Community.Entities.Market;
     using System;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;

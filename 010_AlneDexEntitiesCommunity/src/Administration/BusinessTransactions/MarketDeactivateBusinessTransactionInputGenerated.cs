@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.Finder;
 
 namespace AlneDex.Entities.Community.Administration.BusinessTransactions
 {

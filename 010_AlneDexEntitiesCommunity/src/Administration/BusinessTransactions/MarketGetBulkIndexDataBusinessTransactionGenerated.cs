@@ -2,11 +2,8 @@ using System.Collections;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.Finder;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Audit;
 using Fenlalio.CommonLibrary.Entities.Indexing;
-using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Entities.Community.Indexing.BusinessTransactions;
 
 namespace AlneDex.Entities.Community.Administration.BusinessTransactions

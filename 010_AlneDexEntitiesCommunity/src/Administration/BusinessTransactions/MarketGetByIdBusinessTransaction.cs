@@ -1,16 +1,9 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Caching;
-using Fenlalio.CommonLibrary.EntitiesBase.Context;
-using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Validation;
-using Fenlalio.CommonLibrary.EntitiesBase.Validation.Repository;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.ILazyDeserializable;
-using AlneDex.Entities.Community.Administration.Helpers;
 
 namespace AlneDex.Entities.Community.Administration.BusinessTransactions
 {

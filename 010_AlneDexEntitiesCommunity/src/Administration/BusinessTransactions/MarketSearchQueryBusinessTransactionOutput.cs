@@ -1,12 +1,7 @@
-using Fenlalio.CommonLibrary.Xml;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Administration;
-using AlneDex.Site.Marketplace.Entities;
-using AlneDex.Entities.Community.Administration.Membership;
-using AlneDex.Entities.CommonBusiness.Administration.Membership;
-using AlneDex.Entities.CommonBusiness.Administration.TermsAndConditions;
 using System.IO.Compression;
 using System.Security.Cryptography;
 using Fenlalio.CommonLibrary.Common;

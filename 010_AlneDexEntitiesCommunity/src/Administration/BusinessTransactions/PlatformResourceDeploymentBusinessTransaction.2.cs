@@ -1,8 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Exceptions;
-using AlneDex.Entities.Common.Administration.BusinessTransactions;
-using Fenlalio.ReferenceData.Entities.Administration.BusinessTransactions;
-using Fenlalio.CommonLibrary.MetaModels.Helpers;
 using Fenlalio.ReferenceData.Entities;
 using System;
 

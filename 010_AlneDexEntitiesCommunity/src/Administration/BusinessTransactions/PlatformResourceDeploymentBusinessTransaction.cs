@@ -1,16 +1,9 @@
 using System.Collections.Generic;
 using AlneDex.Entities.Community.Administration.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.MetaModels.Helpers;
-using AlneDex.ReferenceData.Entities.Client;
-using Fenlalio.Communication.Library.IDispatcherAgent;
-using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
-using AlneDex.Services.Community.Contracts.Interfaces;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace AlneDex.Entities.Community.Administration.BusinessTransactions

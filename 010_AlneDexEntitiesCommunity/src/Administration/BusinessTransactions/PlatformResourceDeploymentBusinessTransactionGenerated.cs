@@ -1,15 +1,9 @@
 using AlneDex.Entities.Community.Administration;
-using AlneDex.Entities.Community.Administration.Membership.Queries;
-using AlneDex.Entities.CommonBusiness.Administration.TermsAndConditions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Validation;
-using Fenlalio.CommonLibrary.MetaModels.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Validation.Repository;
 
 namespace AlneDex.Entities.Community.Administration.BusinessTransactions
 {

@@ -1,16 +1,10 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.System;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.Communication.Dispatcher.Contracts;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.Entities.Common.Administration.BusinessTransactions;
-using AlneDex.Entities.Community.Procedure;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;

@@ -1,18 +1,11 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.Entities.Common.Administration.BusinessTransactions;
 using AlneDex.Entities.Community.Administration;
-using AlneDex.Entities.Community.Contracts.Administration.ServiceDataContracts;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.MetaModels.Helpers;
-using Fenlalio.Receiver.Entities;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Entities.Receiver;
 
 namespace AlneDex.Entities.Community.Administration.BusinessTransactions
 {

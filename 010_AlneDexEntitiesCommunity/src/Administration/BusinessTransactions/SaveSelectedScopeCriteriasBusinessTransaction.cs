@@ -3,7 +3,6 @@ using System.Linq;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.Repository;
 
 namespace AlneDex.Entities.Community.Administration.BusinessTransactions {
     /// <summary>

@@ -1,4 +1,3 @@
-using AlneDex.Entities.Community.BusinessTransactions;
 using System;
 using System.Linq;
 using System.Text;

@@ -1,4 +1,3 @@
-using AlneDex.Entities.Community.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 

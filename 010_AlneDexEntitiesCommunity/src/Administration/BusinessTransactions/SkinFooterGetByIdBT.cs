@@ -2,9 +2,6 @@ namespace AlneDex.Entities.Community.Administration.BusinessTransactions
 {
     using System;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Exceptions.Common;
-    using Fenlalio.CommonLibrary.Paging;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Collections;

@@ -3,9 +3,6 @@ namespace AlneDex.Entities.Community.Administration.BusinessTransactions
     using System.Collections;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.Payment;
-    using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Exceptions.Common;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Indexing;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

@@ -1,15 +1,8 @@
 namespace AlneDex.Entities.Community.Administration.BusinessTransactions
 {
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.BusinessTransactions.Common;
-    using Fenlalio.CommonLibrary.BusinessTransactions.List;
-    using Fenlalio.CommonLibrary.BusinessWorkflow;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Query;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Exceptions.Common;
-    using Fenlalio.CommonLibrary.Paging;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Entities;

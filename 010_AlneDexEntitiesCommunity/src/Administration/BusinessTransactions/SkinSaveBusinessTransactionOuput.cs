@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Administration;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 
 namespace AlneDex.Entities.Community.Administration.BusinessTransactions
 {

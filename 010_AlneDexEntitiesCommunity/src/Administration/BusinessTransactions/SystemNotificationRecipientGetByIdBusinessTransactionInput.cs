@@ -1,10 +1,8 @@
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.File;
 using System.Transactions;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.DataProvider;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 

@@ -2,8 +2,6 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ExceptionHandling;
-using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 

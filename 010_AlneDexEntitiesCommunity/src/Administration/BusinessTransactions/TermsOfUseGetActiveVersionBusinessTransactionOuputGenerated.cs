@@ -1,8 +1,5 @@
-using Fenlalio.CommonLibrary.BusinessTransactions.Events;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Exceptions.Events;
-using Fenlalio.CommonLibrary.Exceptions.Events.Metadata;
 
 namespace AlneDex.Entities.Community.Administration.BusinessTransactions
 {

@@ -1,7 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ErrorHandling;
-using Fenlalio.CommonLibrary.Repositories;
 
 namespace AlneDex.Entities.Community.Administration.BusinessTransactions
 {

@@ -4,11 +4,7 @@ using Fenlalio.CommonLibrary.Entities.Indexing;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.ErrorHandling;
-using Fenlalio.CommonLibrary.Repositories;
-using Fenlalio.CommonLibrary.Logging;
 using AlneDex.Entities.Community.Indexing.BusinessTransactions;
-using AlneDex.Entities.Community.Indexing.DTOs;
 
 namespace AlneDex.Entities.Community.Administration.BusinessTransactions
 {

@@ -3,9 +3,6 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.ErrorHandling;
-using Fenlalio.CommonLibrary.Repositories;
-using Fenlalio.CommonLibrary.Translator;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Entities.Community.Administration.BusinessTransactions

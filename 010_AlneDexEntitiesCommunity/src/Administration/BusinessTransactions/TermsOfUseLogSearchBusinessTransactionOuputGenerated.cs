@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Community.Administration;
-using AlneDex.Entities.Community.Administration.QueryRelatedEntityStructure;
 namespace AlneDex.Entities.Community.Administration.BusinessTransactions 
 {
 	/// <summary>

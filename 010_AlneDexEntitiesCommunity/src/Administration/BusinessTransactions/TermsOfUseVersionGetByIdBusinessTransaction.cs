@@ -8,34 +8,17 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Querying;
-using Fenlalio.CommonLibrary.EntitiesBase.Querying.Extensions;
-using Fenlalio.CommonLibrary.EntitiesBase.Querying.Mapping;
-using Fenlalio.CommonLibrary.EntitiesBase.Querying.OrderBy;
-using Fenlalio.CommonLibrary.EntitiesBase.Streaming;
-using Fenlalio.CommonLibrary.EntitiesBase.Health;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Messaging;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Communication.Library.IDispatcherAgent;
-using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
-using Fenlalio.Communication.Library.DispatcherAgentHelpers;
-using Fenlalio.Communication.Library.DispatcherAgentHelpers.Attributes;
 using AlneDex.Communication.Dispatcher.Client;
-using AlneDex.ReferenceData.Entities.Client;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.EldeDex.Client;
 using AlneDex.Entities.Community.Users;
-using AlneDex.Entities.Community.Portals;
-using AlneDex.Entities.Community.Marketplaces;
 using AlneDex.Entities.Community.Administration;
 using AlneDex.Entities.Community.Helpers;
 using AlneDex.Entities.Community.Applications;
-using AlneDex.Entities.Community.Settings;
 
 namespace AlneDex.Entities.Community.Administration.BusinessTransactions
 {

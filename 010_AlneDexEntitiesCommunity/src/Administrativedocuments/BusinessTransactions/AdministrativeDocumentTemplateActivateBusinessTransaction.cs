@@ -1,11 +1,8 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Validation;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.CustomAttributes;
-using Fenlalio.CommonLibrary.ErrorManagement;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using System.ServiceModel;
 
@@ -13,10 +10,7 @@ using Fenlalio.ReferenceData.Entities;
 
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities.Logging;
-
-using AlneDex.Entities.Community.Messaging;
 using AlneDex.Entities.Community.Administrativedocuments;
-using Fenlalio.CommonLibrary.Common.Logging;
 
 namespace AlneDex.Entities.Community.Administrativedocuments.BusinessTransactions
 {

@@ -1,6 +1,5 @@
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Common.Utils;
 using AlneDex.Entities.Community.Administrativedocuments;
 using Fenlalio.CommonLibrary.Collections;
 

@@ -1,18 +1,13 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Common.Validation;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.CustomAttributes;
-using Fenlalio.CommonLibrary.ErrorManagement;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using System.ServiceModel;
 
 using Fenlalio.ReferenceData.Entities;
 
 using System.Transactions;
-
-using AlneDex.Entities.Community.Messaging;
 using AlneDex.Entities.Community.Administrativedocuments;
 
 namespace AlneDex.Entities.Community.Administrativedocuments.BusinessTransactions

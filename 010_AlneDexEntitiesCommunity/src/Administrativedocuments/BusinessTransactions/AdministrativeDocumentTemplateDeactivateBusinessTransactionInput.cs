@@ -1,7 +1,5 @@
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Administrativedocuments;
-using AlneDex.Entities.Community.BusinessTransactions.Administrativedocuments;
-using Fenlalio.CommonLibrary.StringHandle;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlneDex.Entities.Community.Administrativedocuments.BusinessTransactions

@@ -1,12 +1,9 @@
 using System.ComponentModel;
 using System.Data.SqlTypes;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.MessageBroker;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities.Indexing;
-using AlneDex.Entities.CategorizationSystem.MetaModels;
 
 
 

@@ -1,6 +1,5 @@
 using AlneDex.Entities.Community.Administrativedocuments;
 using AlneDex.Entities.Community.Administrativedocuments.BusinessTransactions;
-using Fenlalio.CommonLibrary.CommonConstants;
 namespace AlneDex.Entities.Community.Administrativedocuments.BusinessTransactions
 {
 	/// <summary>

@@ -2,7 +2,6 @@ using AlneDex.Entities.Community.Administrativedocuments;
 using AlneDex.Entities.Community.Administrativedocuments.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.CommonConstants;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 namespace AlneDex.Entities.Community.Administrativedocuments.BusinessTransactions
 {

@@ -1,9 +1,7 @@
 using AlneDex.Entities.Community.Administrativedocuments;
 using AlneDex.Entities.Community.Administrativedocuments.BusinessTransactions;
-using AlneDex.Entities.Community.Administrativedocuments.Services;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.CommonConstants;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

@@ -4,7 +4,6 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.ReferenceData.Entities.Core;
 
 namespace AlneDex.Entities.Community.Administrativedocuments.BusinessTransactions

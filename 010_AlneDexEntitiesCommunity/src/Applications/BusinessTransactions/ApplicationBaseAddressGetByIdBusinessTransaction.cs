@@ -1,10 +1,5 @@
-using AlneDex.Services.Community.Contracts.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.CustomContext;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Helpers.StringManipulation;
-using Fenlalio.CommonLibrary.ServiceLocator;
-using Fenlalio.CommonLibrary.Services.Contracts.Contracts;
 
 #pragma warning disable 1591
 

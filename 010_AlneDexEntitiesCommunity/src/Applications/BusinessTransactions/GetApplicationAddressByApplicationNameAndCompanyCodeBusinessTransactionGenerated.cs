@@ -1,14 +1,7 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.Enumerations;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Helpers.StringManipulation;
-using Fenlalio.CommonLibrary.Services.Contracts.Contracts;
-using Fenlalio.CommonLibrary.ServiceLocator;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.DTO;
-using AlneDex.Services.Community.Contracts.Entities;
-using AlneDex.Services.Community.Contracts.Faults;
 
 #pragma warning disable 1591
 

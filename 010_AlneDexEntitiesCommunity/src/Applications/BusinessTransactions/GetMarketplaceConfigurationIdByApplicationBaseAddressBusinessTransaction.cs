@@ -1,14 +1,5 @@
 namespace AlneDex.Entities.Community.Applications.BusinessTransactions
 {
-    using AlneDex.Entities.Community.Applications.QueryResultSets;
-    using AlneDex.ReferenceData.Entities.Client.Applications;
-    using AlneDex.ReferenceData.Entities.Client;
-    using AlneDex.ReferenceData.Entities.Countries.Repositories;
-    using AlneDex.ReferenceData.Entities.Countries;
-    using AlneDex.ReferenceData.Entities.Cultures.Repositories;
-    using AlneDex.ReferenceData.Entities.Cultures;
-    using AlneDex.ReferenceData.Entities.Regions.Repositories;
-    using AlneDex.ReferenceData.Entities.Regions;
 
     /// <summary>
     /// This generated base holds the query and credit logic; the subclass below only adjusts

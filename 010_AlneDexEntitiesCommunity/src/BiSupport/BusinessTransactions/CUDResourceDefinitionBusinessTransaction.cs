@@ -1,11 +1,8 @@
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.ServicesBase;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Queries;
-using Fenlalio.CommonLibrary.Filters;
 using AlneDex.Services.Community.Contracts;
 
 

@@ -1,31 +1,9 @@
 using System.Data.Common;
 using System.Runtime.Serialization.Formatters.Binary;
-
-using Fenlalio.CommonLibrary.BusinessRules.Factories;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Log.DataTypes;
 using Fenlalio.CommonLibrary.Collections;
-
-
-using AlneDex.Services.Community.Contracts.BiSupport.DataContracts;
-using AlneDex.Services.Community.Contracts.BiSupport.MessageContracts;
 using AlneDex.Entities.Community.BiSupport;
-using AlneDex.Entities.Community.BiSupport.BusinessRules;
-
-using AlneDex.Services.Community.Contracts.BiSupport.Repositories;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-
-using AlneDex.EntitiesBase.Helpers;
-using AlneDex.Entities.Community.EntitiesBase.BusinessRules.Helpers;
-
-using Fenlalio.CommonLibrary.EntitiesBase.DataValidation.Rules;
-
-using AlneDex.EntitiesBase.DataValidation.Rules;
-using AlneDex.Entities.Community.EntitiesBase.DataValidation.Rules;
-
-using Fenlalio.CommonLibrary.MetaModels;
-
-using AlneDex.Services.Community.Contracts.Repositories.Adapters.Mapper;
 
 
 

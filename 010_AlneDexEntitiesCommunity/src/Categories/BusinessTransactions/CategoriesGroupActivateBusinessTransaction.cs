@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.Entities.Community.Categories;
 

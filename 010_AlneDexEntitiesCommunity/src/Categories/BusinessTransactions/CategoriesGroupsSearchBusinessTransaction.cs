@@ -1,8 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Search;
-using Fenlalio.CommonLibrary.MetaModels.BusinessTransactions;
 
 namespace AlneDex.Entities.Community.Categories.BusinessTransactions
 {

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MetaModels;
 using AlneDex.Entities.Community.Categories;
 
 namespace AlneDex.Entities.Community.Categories.BusinessTransactions

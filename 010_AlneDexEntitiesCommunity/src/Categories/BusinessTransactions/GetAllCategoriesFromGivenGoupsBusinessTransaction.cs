@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Community.Categories.BusinessTransactions;
 

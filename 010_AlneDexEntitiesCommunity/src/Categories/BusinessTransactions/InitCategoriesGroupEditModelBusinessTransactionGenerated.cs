@@ -1,10 +1,8 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Community.Categories;
-using AlneDex.Entities.Community.Categories.Metadata;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace AlneDex.Entities.Community.Categories.BusinessTransactions

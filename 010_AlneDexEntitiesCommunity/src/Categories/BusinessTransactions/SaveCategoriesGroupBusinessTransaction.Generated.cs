@@ -1,8 +1,6 @@
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.SearchQuery;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Community;
 

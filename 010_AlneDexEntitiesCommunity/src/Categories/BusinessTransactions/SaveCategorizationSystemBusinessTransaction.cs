@@ -2,9 +2,6 @@ namespace AlneDex.Entities.Community.Categories.BusinessTransactions
 {
     using System;
 
-    using AlneDex.Archive.Client;
-    using AlneDex.CategorizationSystem.MetaModel;
-
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Caching;
     using Fenlalio.CommonLibrary.Entities.Documents;

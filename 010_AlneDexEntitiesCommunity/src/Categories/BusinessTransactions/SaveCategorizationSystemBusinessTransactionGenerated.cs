@@ -7,8 +7,6 @@ namespace AlneDex.Entities.Community.Categories.BusinessTransactions
     using Fenlalio.CommonLibrary.Entities.Documents;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
-    using AlneDex.CategorizationSystem.MetaModel;
-
     /// <summary>
     /// Base for saving a categorization system, named with a fixed transaction name and flagged as
     /// billable.

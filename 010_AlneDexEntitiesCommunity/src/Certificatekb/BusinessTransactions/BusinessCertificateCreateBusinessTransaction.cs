@@ -5,7 +5,6 @@ using System.Text;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Certificatekb;
 using System.Security.Cryptography.X509Certificates;
 using Fenlalio.CommonLibrary.Entities;
 using System.Text.RegularExpressions;
@@ -13,7 +12,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Org.BouncyCastle.X509;
 using System.Xml;
-using AlneDex.Entities.Common;
 
 namespace AlneDex.Entities.Community.Certificatekb.BusinessTransactions
 {

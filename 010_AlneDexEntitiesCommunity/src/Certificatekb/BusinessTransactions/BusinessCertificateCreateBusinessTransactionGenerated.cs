@@ -3,10 +3,8 @@ namespace AlneDex.Entities.Community.Certificatekb.BusinessTransactions
     using System.Data.SqlClient;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Objects;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Const;
     using Fenlalio.CommonLibrary.Entities;
 
     public abstract class BusinessCertificateCreateBusinessTransactionGenerated : BusinessTransaction

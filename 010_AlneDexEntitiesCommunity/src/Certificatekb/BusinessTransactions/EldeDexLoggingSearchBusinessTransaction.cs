@@ -2,17 +2,11 @@ using System;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Formatting;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.Transactions;
-using Fenlalio.CommonLibrary.Extensions;
-using AlneDex.EldeDex.Client;
-using AlneDex.Errors;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Entities.Community.Certificatekb;
 

@@ -8,9 +8,6 @@ using Fenlalio.CommonLibrary.Collections;
 
 
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.QueryBuilder.Base;
-using Fenlalio.CommonLibrary.EntitiesBase.QueryBuilder.MetaModels;
-using Fenlalio.CommonLibrary.EntitiesBase.QueryBuilder;
 
 namespace AlneDex.Entities.Community.Certificatekb.BusinessTransactions
 {

@@ -2,9 +2,7 @@
 using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Query;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Services.Tags;
 #endregion
 namespace AlneDex.Entities.Community.Certificatekb.BusinessTransactions{
 //F04AA+ Generated class

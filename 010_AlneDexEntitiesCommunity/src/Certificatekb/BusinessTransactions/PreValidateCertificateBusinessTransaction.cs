@@ -6,8 +6,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
-using Fenlalio.CommonLibrary.Entities.Certificatekb;
-
 using System.Xml;
 using Org.BouncyCastle.X509;
 using Fenlalio.CommonLibrary.Entities.Common;

@@ -12,8 +12,6 @@ using AlneDex.Entities.Community.Certificatekb;
 using AlneDex.Entities.Community.Certificatekb.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.Interfaces.Administration;
-using Fenlalio.CommonLibrary.EntitiesBase.Queries;
 
 namespace AlneDex.Entities.Community.Certificatekb.BusinessTransactions
 {

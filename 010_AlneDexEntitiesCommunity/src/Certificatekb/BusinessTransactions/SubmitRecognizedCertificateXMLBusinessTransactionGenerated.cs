@@ -14,8 +14,6 @@ using System.Linq;
 using System.Text;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.Interfaces.Administration;
-using Fenlalio.CommonLibrary.EntitiesBase.Queries;
 
 namespace AlneDex.Entities.Community.Certificatekb.BusinessTransactions
 {

@@ -1,16 +1,10 @@
 using System.Transactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Formatting;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.Transactions;
-using Fenlalio.CommonLibrary.Extensions;
-using AlneDex.EldeDex.Client;
-using AlneDex.Errors;
 
 namespace AlneDex.Entities.Community.Certificatekb.BusinessTransactions {
 	public class EldeDexLoggingSearchBusinessTransactionInputGenerated {

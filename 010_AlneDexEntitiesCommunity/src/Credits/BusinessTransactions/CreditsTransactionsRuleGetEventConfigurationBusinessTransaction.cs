@@ -1,14 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.CategorizationSystem.MetaModel;
-using AlneDex.Archive.Azure.Storage.Database;
-using AlneDex.Archive.Azure.Storage.Database.Enumerations;
-using AlneDex.Archive.Azure.Storage.Database.Entities;
-using AlneDex.Archive.Azure.Storage.Database.Entities.System;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.ReferenceData.Entities.Client;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities;
-using AlneDex.Entities.Community.Entities.Credits;
 
 namespace AlneDex.Entities.Community.Credits.BusinessTransactions
 {

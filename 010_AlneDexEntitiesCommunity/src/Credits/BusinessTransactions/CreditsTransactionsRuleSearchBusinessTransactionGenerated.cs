@@ -1,10 +1,7 @@
 using System;
-using Fenlalio.CommonLibrary.Log;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.Entities.Community.Credits.Repositories;
 
 namespace AlneDex.Entities.Community.Credits.BusinessTransactions
 {

@@ -2,10 +2,8 @@ using System.Xml.Xsl;
 using System.Web;
 using System.Transactions;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.Common.Log;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ExceptionHandling;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlneDex.Entities.Community.Credits.BusinessTransactions

@@ -2,11 +2,8 @@ using System.Xml.Xsl;
 using System.Transactions;
 using System.Xml.Serialization;
 using AlneDex.Entities.Community.Helpers;
-using Fenlalio.CommonLibrary.Common.Log;
-using Fenlalio.CommonLibrary.EntitiesBase.Translation;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ExceptionHandling;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
 

@@ -4,9 +4,7 @@ using System.Transactions;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ExceptionHandling;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Translation;
 
 namespace AlneDex.Entities.Community.Credits.BusinessTransactions
 {   

@@ -1,6 +1,5 @@
 using AlneDex.Entities.Community.Events.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using AlneDex.Entities.Community.Events;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 

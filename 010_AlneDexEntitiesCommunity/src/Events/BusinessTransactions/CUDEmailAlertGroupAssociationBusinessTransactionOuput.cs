@@ -2,12 +2,10 @@ namespace AlneDex.Entities.Community.Events.BusinessTransactions
 {
 	using AlneDex.Entities.Community;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
-	using Fenlalio.CommonLibrary.BusinessTransactions.Helpers;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.EntitiesBase;
-	using Fenlalio.CommonLibrary.EntitiesBase.Database;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 

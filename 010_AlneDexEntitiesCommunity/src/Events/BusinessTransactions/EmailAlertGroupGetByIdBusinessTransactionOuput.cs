@@ -1,4 +1,3 @@
-using AlneDex.Services.Contracts.Community.Events;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;

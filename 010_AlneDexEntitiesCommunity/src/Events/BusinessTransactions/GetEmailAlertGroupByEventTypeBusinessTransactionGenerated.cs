@@ -2,9 +2,7 @@ namespace AlneDex.Entities.Community.Events.BusinessTransactions
 {
 using AlneDex.Entities.Community.Events;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Base;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Validation;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 /// <summary>

@@ -3,7 +3,6 @@ namespace AlneDex.Entities.Community.Events.BusinessTransactions
 using System;
 using AlneDex.Entities.Community.Events;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Base;
 using AlneDex.CommonBusiness.Entities.Events;
 
 /// <summary>

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.MetaModels;
 using AlneDex.Entities.Community;
 
 using Fenlalio.CommonLibrary.Collections;

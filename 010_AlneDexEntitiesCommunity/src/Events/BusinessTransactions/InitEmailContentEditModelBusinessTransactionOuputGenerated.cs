@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.MetaModels;
 using AlneDex.Entities.Community;
 using AlneDex.CommonBusiness.Entities.Events;
 using Fenlalio.CommonLibrary.Collections;

@@ -1,7 +1,4 @@
 using System;
-
-using Fenlalio.CommonLibrary.Validations;
-using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.CommonBusiness.Entities.Events;
 
 namespace AlneDex.Entities.Community.Events.BusinessTransactions

@@ -1,5 +1,3 @@
-using Fenlalio.CommonLibrary.Validations;
-using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.CommonBusiness.Entities.Events;
 
 namespace AlneDex.Entities.Community.Events.BusinessTransactions

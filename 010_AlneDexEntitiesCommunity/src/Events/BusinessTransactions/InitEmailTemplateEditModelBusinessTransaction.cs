@@ -1,24 +1,15 @@
 using System.Linq;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Proxies.ContextService;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.Generic;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
-
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Validations;
-using Fenlalio.CommonLibrary.EntitiesBase.Authorizations;
-using Fenlalio.CommonLibrary.BusinessTransactions.Proxies.ContextService;
 using AlneDex;
 using AlneDex.Entities.Community;
 using AlneDex.CommonBusiness.Entities.Events;
 using Fenlalio.ReferenceData.Entities;
-using AlneDex.ReferenceData.Entities;
-using AlneDex.PaymentGateway.Entities.Operations;
 using System.Transactions;
 
 

@@ -6,8 +6,6 @@ namespace AlneDex.Entities.Community.Events.BusinessTransactions
 	using Fenlalio.CommonLibrary.Entities.Common;
 	using AlneDex.CommonBusiness.Entities.Events;
 	using Fenlalio.CommonLibrary.Entities.Querybuilder;
-	using AlneDex.CommonBusiness.Entities.ReferenceData;
-	using Fenlalio.CommonLibrary.Entities.Querybuilder.Enums;
 	
 	
 	/// <summary>

@@ -7,8 +7,6 @@ namespace AlneDex.Entities.Community.Events.BusinessTransactions
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using AlneDex.CommonBusiness.Entities.Events;
 	using Fenlalio.CommonLibrary.Entities.Common;
-	using AlneDex.CommonBusiness.Entities.ReferenceData;
-	using Fenlalio.CommonLibrary.Entities.Querybuilder.Enums;
 	
 	
 	/// <summary>

@@ -1,15 +1,11 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.CommonBusiness.Entities.Events;
-using AlneDex.CommonBusiness.Entities.Events.Rules;
-using AlneDex.CommunitySA.Client;
 
 namespace AlneDex.Entities.Community.Events.BusinessTransactions
 { 

@@ -6,7 +6,6 @@ namespace AlneDex.Entities.Community.Help.BusinessTransactions
 	using System.Collections.Generic;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Constants;
 	using Help;
 	using Fenlalio.CommonLibrary.Entities;
     

@@ -5,7 +5,6 @@ namespace AlneDex.Entities.Community.Help.BusinessTransactions
 	using System;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Constants;
 	using Help;
 	using Fenlalio.CommonLibrary.Entities;
     

@@ -5,11 +5,9 @@ namespace AlneDex.Entities.Community.Help.BusinessTransactions
 	using System.Collections.Generic;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Constants;
 	using Help;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Entities.Indexing;
-	using Fenlalio.CommonLibrary.Utils.Extensions;
 	using AlneDex.Entities.Community.Indexing.BusinessTransactions;
 
 	/// <summary>

@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.MetaModels;
 
 namespace AlneDex.Entities.Community.Help.BusinessTransactions
 {

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DatabaseProxy;
 
 namespace AlneDex.Entities.Community.Help.BusinessTransactions
 {

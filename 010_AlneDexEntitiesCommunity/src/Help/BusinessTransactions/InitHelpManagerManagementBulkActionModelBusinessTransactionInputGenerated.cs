@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DatabaseProxy;
 
 namespace AlneDex.Entities.Community.Help.BusinessTransactions
 {

@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlneDex.Entities.Community.Help.BusinessTransactions

@@ -1,10 +1,8 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.ParameterList;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Entities.Community.Help.BusinessTransactions

@@ -1,7 +1,5 @@
 using Fenlalio.CommonLibrary.Collections;
 
-using AlneDex.Services.Community.Contracts.DataContracts;
-
 namespace AlneDex.Entities.Community.Interests.BusinessTransactions
 {
 	/// <summary>

@@ -1,8 +1,6 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
-using AlneDex.Services.Community.Contracts.DataContracts;
-
 namespace AlneDex.Entities.Community.Interests.BusinessTransactions
 {
 	/// <summary>

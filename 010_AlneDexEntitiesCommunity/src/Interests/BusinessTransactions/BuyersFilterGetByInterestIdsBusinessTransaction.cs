@@ -1,11 +1,9 @@
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;
 
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.DataContracts;
 
 namespace AlneDex.Entities.Community.Interests.BusinessTransactions
 {

@@ -1,8 +1,6 @@
 using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Utils.Logging;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
 namespace AlneDex.Entities.Community.MarketplaceSupport.BusinessTransactions

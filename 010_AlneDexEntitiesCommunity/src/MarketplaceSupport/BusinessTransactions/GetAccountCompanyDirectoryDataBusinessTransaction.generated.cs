@@ -1,12 +1,7 @@
 using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Utils.Logging;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.CSV;
-using Fenlalio.CommonLibrary.Entities.Core;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Community.MarketplaceSupport.BusinessTransactions

@@ -2,8 +2,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Core;
-using Fenlalio.CommonLibrary.MetaModels;
 using System.Runtime.Serialization.Formatters;
 
 namespace AlneDex.Entities.Community.MarketplaceSupport.BusinessTransactions

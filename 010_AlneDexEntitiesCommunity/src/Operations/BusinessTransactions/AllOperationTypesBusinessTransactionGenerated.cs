@@ -1,13 +1,10 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.Entities.Common;
 
 using Fenlalio.ReferenceData.Entities;
 
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Resources;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace AlneDex.Entities.Community.Operations.BusinessTransactions

@@ -4,22 +4,10 @@ namespace AlneDex.Entities.Community.Operations.BusinessTransactions
     using System.Configuration;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.BusinessTransactions.Exceptions;
-    using Fenlalio.CommonLibrary.Entities.Classification;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Fenlalio.CommonLibrary.Entities.OrderEngine;
     using Fenlalio.CommonLibrary.Entities.Querybuilder;
-    using Fenlalio.CommonLibrary.Entities.Relationship;
-    using Fenlalio.CommonLibrary.Entities.Structure;
-    using Fenlalio.CommonLibrary.Entities.Surety;
-    using Fenlalio.CommonLibrary.Entities.Tracking;
-    using Fenlalio.CommonLibrary.Entities.Workflow.Notifications;
-    using Fenlalio.CommonLibrary.Entities.Workflow.Tasks;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.Common.Filters;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.ReferenceData.Helpers;
-    using Fenlalio.CommonLibrary.Entities.Workflow;
     using AlneDex.Entities.Community.Administration;
     using System.Transactions;
     

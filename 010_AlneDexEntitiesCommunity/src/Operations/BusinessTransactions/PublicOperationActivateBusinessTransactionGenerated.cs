@@ -1,20 +1,11 @@
-using AlneDex.Entities.Community.Operations.Providers;
-using AlneDex.Entities.Community.Operations.Repositories;
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Generic;
 using Fenlalio.CommonLibrary.Entities.Indexing;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.Entities.Miscellaneous;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Helpers.GenericProviders;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.ExceptionHandling.Exceptions;
-using Fenlalio.CommonLibrary.Localization;
-using AlneDex.Entities.Community.Helpers.Enumeration;
 using AlneDex.Entities.Community.Helpers;
 
 

@@ -2,45 +2,23 @@ using System.Security.Cryptography;
 using System.Xml.Serialization;
 using System.Transactions;
 using System.ServiceModel;
-
-using AlneDex.Archive.Client;
-using AlneDex.Archive.MetaModel;
-using AlneDex.CategorizationSystem.MetaModel;
-using AlneDex.CertificateValidator.Client;
 using AlneDex.Communication.Dispatcher.Client;
-using AlneDex.Communication.Dispatcher.MetaModel;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.CommonBusiness.Helpers;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.PaymentGateway.MetaModel;
-using AlneDex.PaymentGateway.Services.Contracts;
-using AlneDex.ReferenceData.Entities.Client;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.MetaModel;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.EldeDex.Client;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.MetaModel;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Configuration;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.MetaModel;
-using Fenlalio.CommonLibrary.Services.Implementation.Communication.Library.Adaptors.Caching;
-using Fenlalio.CommonLibrary.Services.Implementation.Configuration.Dispatching;
-using Fenlalio.CommonLibrary.Services.Implementation.Communication;
 using Fenlalio.CommonLibrary.Services.Implementation.Logging;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 
 using GlobalIndex.Services.SearchService.Contracts;
-using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent.Helpers;
-using Fenlalio.CommonLibrary.Services.Implementation.Configuration;
 
 
 namespace AlneDex.Entities.Community.Quanotec.BusinessTransactions {

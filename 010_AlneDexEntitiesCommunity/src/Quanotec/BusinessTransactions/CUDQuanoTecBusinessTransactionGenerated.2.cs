@@ -4,54 +4,25 @@ using System.Transactions;
 using System.ServiceModel;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.MetaModel;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Services.Implementation.Configuration;
 using Fenlalio.CommonLibrary.Services.Implementation.Logging;
-using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent.Helpers;
-using Fenlalio.CommonLibrary.Common.Configuration;
-using Fenlalio.CommonLibrary.Services.Implementation.Configuration.Dispatching;
-
-using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.MetaModel;
-using AlneDex.CommonBusiness.Helpers;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.PaymentGateway.Services.Contracts;
 using AlneDex.Communication.Dispatcher.Client;
-using AlneDex.Archive.Client;
-using AlneDex.EldeDex.Client;
-using AlneDex.ReferenceData.Entities.Client;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CertificateValidator.Client;
-using AlneDex.Archive.MetaModel;
-using AlneDex.CategorizationSystem.MetaModel;
-using AlneDex.PaymentGateway.MetaModel;
 using AlneDex.Entities.Community.Quanotec;
-using AlneDex.Entities.Community.Quanotec.Bindings;
-using AlneDex.Entities.Community.Quanotec.Bindings.Dispatcher;
-using AlneDex.Entities.Community.Quanotec.Bindings.Repository;
 
 using GlobalIndex.Services.SearchService.Contracts;
 
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.EntitiesBase.MetaModel;
-using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
-using Fenlalio.CommonLibrary.Services.Implementation.Communication.Library.Adaptors.Caching;
-
-using Fenlalio.CommonLibrary.Services.Implementation.Communication;
-using AlneDex.Entities.Community.Quanotec.Bindings.Soap;
-using Fenlalio.CommonLibrary.Services.Implementation.Communication.EmailSender;
-using Fenlalio.CommonLibrary.Services.Implementation.Communication.SMSSender;
 
 namespace AlneDex.Entities.Community.Quanotec.BusinessTransactions {
     /// <summary>

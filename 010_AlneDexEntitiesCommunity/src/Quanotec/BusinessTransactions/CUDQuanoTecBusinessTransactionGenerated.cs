@@ -6,10 +6,7 @@ using System.Runtime.CompilerServices;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Logging.Category;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace AlneDex.Entities.Community.Quanotec.BusinessTransactions

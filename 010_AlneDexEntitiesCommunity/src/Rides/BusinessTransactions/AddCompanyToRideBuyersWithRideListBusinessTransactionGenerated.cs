@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.CommonBusiness.Services.Contracts.BusinessTransactions;
 using AlneDex.Entities.Community.Rides;
 
 namespace AlneDex.Entities.Community.Rides.BusinessTransactions

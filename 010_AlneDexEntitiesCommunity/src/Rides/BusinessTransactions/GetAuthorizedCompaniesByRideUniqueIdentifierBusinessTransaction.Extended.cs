@@ -1,6 +1,3 @@
-using AlneDex.Entities.Community.CompanyContact.BusinessTransactions;
-using AlneDex.Entities.Community.RideUserNotificationSettings.BusinessTransactions;
-using AlneDex.Entities.Community.RideUserSubscription.BusinessTransactions;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 

@@ -1,10 +1,8 @@
 using AlneDex.Entities.Community.Rides;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using System;
-using AlneDex.Entities.Community.Enums;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.ServicesBase.Attributes;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
 

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Indexing;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.ServicesBase.Attributes;
 
 namespace AlneDex.Entities.Community.Rides.BusinessTransactions
 {

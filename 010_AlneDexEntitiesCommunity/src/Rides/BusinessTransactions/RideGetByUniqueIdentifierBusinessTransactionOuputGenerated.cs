@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.CollectionAggregators;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Community;

@@ -6,9 +6,7 @@ using System.Web;
 using System.Xml;
 using GlobalIndex.Services.SearchService.Contracts;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using AlneDex.Archive.Client;
 using AlneDex.Entities.Community.Administration;
-using AlneDex.Services.Community.Contracts.Archive;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
@@ -17,7 +15,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.ServiceData;
 using AlneDex.Entities.Community.Videotutorial;
 
 #region Additional namespaces

@@ -7,14 +7,11 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.ServiceData;
 
 #region Additional namespaces
 using AlneDex.Entities.Community.Videotutorial;
 using AlneDex.Entities.Community.Administration;
 using GlobalIndex.Services.SearchService.Contracts;
-using AlneDex.Archive.Client;
-using AlneDex.Services.Community.Contracts.Archive;
 using System.Web;
 #endregion Additional namespaces
 

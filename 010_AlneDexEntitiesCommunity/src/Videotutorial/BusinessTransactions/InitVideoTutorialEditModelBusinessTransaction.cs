@@ -3,22 +3,10 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Database;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Security.CustomAttributes;
-using Fenlalio.CommonLibrary.Translator;
-using Fenlalio.CommonLibrary.WebServiceUtilities.Web;
-using Fenlalio.CommonLibrary.Receiver.Contracts;
-
-using AlneDex.Entities.Search.Services.Model;
 
 using System.Transactions;
-using Fenlalio.CommonLibrary.Services.Contracts.Core;
-using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
-using AlneDex.Services.Marketplace.Contracts.Community.Videotutorial;
 using AlneDex.Entities.Community;
 using Fenlalio.Translator.Services.Contracts.Core;
 

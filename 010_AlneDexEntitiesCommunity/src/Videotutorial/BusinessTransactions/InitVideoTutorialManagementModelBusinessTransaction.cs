@@ -8,24 +8,9 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Querybuilder;
-using Fenlalio.CommonLibrary.Security.CustomAttributes;
-using Fenlalio.CommonLibrary.Translator;
-using Fenlalio.CommonLibrary.WebServiceUtilities.Web;
-using Fenlalio.CommonLibrary.Database;
-
-using AlneDex.Entities.Search.Services.Model;
-
-using AlneDex.Entities.Community.SubjectManagement.BusinessTransactions;
 
 using System.Transactions;
-using Fenlalio.CommonLibrary.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.Collections.Repository;
-
-using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.Entities.Community.Videotutorial.BusinessTransactions

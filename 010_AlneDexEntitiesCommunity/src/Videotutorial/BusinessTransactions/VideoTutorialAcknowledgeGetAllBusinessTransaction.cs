@@ -4,28 +4,13 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.Repository;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Querybuilder;
-using Fenlalio.CommonLibrary.Security.CustomAttributes;
-using Fenlalio.CommonLibrary.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.Translator;
-using Fenlalio.CommonLibrary.WebServiceUtilities.Web;
-using Fenlalio.CommonLibrary.Database;
 using Fenlalio.CommonLibrary.Entities.Common;
 using System.Transactions;
-
-using AlneDex.Services.Community.Query.Contracts;
 using AlneDex.Entities.Community;
-using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
-
-using Fenlalio.CommonLibrary.Receiver.Contracts;
 
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.Entities.Community.SubjectManagement.BusinessTransactions;
 
 
 namespace AlneDex.Entities.Community.Videotutorial.BusinessTransactions

@@ -1,14 +1,8 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessRules;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.SearchUtils;
-using Fenlalio.CommonLibrary.Entities.Search;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Entities.Security;
 using Fenlalio.CommonLibrary.Entities.Indexing;
-using Fenlalio.CommonLibrary.LinqUtils;
-using Fenlalio.CommonLibrary.Entities.TemplateTransform;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Entities.Common;
 

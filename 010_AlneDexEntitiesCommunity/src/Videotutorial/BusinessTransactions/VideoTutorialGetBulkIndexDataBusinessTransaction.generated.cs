@@ -2,18 +2,12 @@ namespace AlneDex.Entities.Community.Videotutorial.BusinessTransactions
 {
     using System;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.BusinessRules;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.Entities.Indexing;
     using Fenlalio.CommonLibrary.Entities.Logging;
-    using Fenlalio.CommonLibrary.Entities.Search;
-    using Fenlalio.CommonLibrary.Entities.Security;
-    using Fenlalio.CommonLibrary.Entities.TemplateTransform;
-    using Fenlalio.CommonLibrary.SearchUtils;
-    using Fenlalio.Toolbox.Community.Repository.VideoTutorialGenerated;
     using Fenlalio.CommonLibrary.Entities;
     using AlneDex.Entities.Community.Indexing.BusinessTransactions;
 

@@ -9,9 +9,6 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.MdaModels;
-using Fenlalio.CommonLibrary.Translate;
 namespace AlneDex.Entities.Community.Vortalreceiver.BusinessTransactions
 {
     public partial class FenlalioReceiptByDocumentSearchBusinessTransactionOuputGenerated : BusinessTransactionOutput

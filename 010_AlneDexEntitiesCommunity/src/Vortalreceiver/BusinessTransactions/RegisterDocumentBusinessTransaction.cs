@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
-using AlneDex.Archive.Client.Exceptions;
 using AlneDex.Entities.Community.MarketplaceConnection;
 
 namespace AlneDex.Entities.Community.Vortalreceiver.BusinessTransactions

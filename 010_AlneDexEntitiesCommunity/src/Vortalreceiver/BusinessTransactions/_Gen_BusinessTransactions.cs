@@ -4,14 +4,9 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.TenantInformation;
-using AlneDex.Entities.Community.Audit;
 using AlneDex.Entities.Community.Tendering;
-using AlneDex.Entities.Community.Marketplace;
-using AlneDex.Entities.Community.PaymentGateway;
 namespace AlneDex.Entities.Community.Vortalreceiver.BusinessTransactions
 {
     /// <summary>
