@@ -14,8 +14,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Validation;
-using FenlalioTime = Fenlalio.CommonLibrary.Utilities.Time;
-using DataGovernor = Fenlalio.CommonLibrary.Entities.ExceptionHandling.DataGovernor;
 
 using AlneDex.Entities.Community;
 

@@ -10,35 +10,7 @@ using Fenlalio.CommonLibrary.Entities;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 using Community = AlneDex.Entities.Community;
-using Article = AlneDex.Entities.Community.Article;
-using Blog = AlneDex.Entities.Community.Blog;
-using Calendarevents = AlneDex.Entities.Community.Calendarevents;
 using Certificatekb = AlneDex.Entities.Community.Certificatekb;
-using Externalfeed = AlneDex.Entities.Community.Externalfeed;
-using Externalindex = AlneDex.Entities.Community.Externalindex;
-using Feed = AlneDex.Entities.Community.Feed;
-using Forum = AlneDex.Entities.Community.Forum;
-using Gallery = AlneDex.Entities.Community.Gallery;
-using Group = AlneDex.Entities.Community.Group;
-using Keystoresecurity = AlneDex.Entities.Community.Keystoresecurity;
-using Knowledge = AlneDex.Entities.Community.Knowledge;
-using Knowledgebase = AlneDex.Entities.Community.Knowledgebase;
-using Memberstagkb = AlneDex.Entities.Community.Memberstagkb;
-using Messageswall = AlneDex.Entities.Community.Messageswall;
-using News = AlneDex.Entities.Community.News;
-using Newsletter = AlneDex.Entities.Community.Newsletter;
-using Newsticker = AlneDex.Entities.Community.Newsticker;
-using Notifyeventkb = AlneDex.Entities.Community.Notifyeventkb;
-using Organizationkb = AlneDex.Entities.Community.Organizationkb;
-using Personkb = AlneDex.Entities.Community.Personkb;
-using Polls = AlneDex.Entities.Community.Polls;
-using Profileextensionkb = AlneDex.Entities.Community.Profileextensionkb;
-using Seo = AlneDex.Entities.Community.Seo;
-using Shopping = AlneDex.Entities.Community.Shopping;
-using Sponsor = AlneDex.Entities.Community.Sponsor;
-using Slideshow = AlneDex.Entities.Community.Slideshow;
-using Tagkb = AlneDex.Entities.Community.Tagkb;
-using Userstogroups = AlneDex.Entities.Community.Userstogroups;
 
 namespace AlneDex.Entities.Community.Certificatekb
 {

@@ -1,0 +1,11 @@
+// Stand-in for Aspose.Cells enumerations (SaveFormat, FileFormatType, CellValueType, ProtectionType).
+namespace Aspose.Cells
+{
+    public enum SaveFormat { Xlsx, Excel97To2003, Pdf, Doc }
+
+    public enum FileFormatType { Xlsx, Excel97To2003 }
+
+    public enum CellValueType { IsNull, IsString, IsNumeric, IsBool, IsDateTime, IsError, IsUnknown }
+
+    public enum ProtectionType { All, Contents, Objects, Scenarios, Structure, Windows, None }
+}

@@ -1,0 +1,108 @@
+// Stand-in for Aspose.Cells.Workbook, done with NPOI (xlsx through XSSF, xls through HSSF).
+using System;
+using System.Collections.Generic;
+using System.IO;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
+using NPOI.XSSF.UserModel;
+
+namespace Aspose.Cells
+{
+    public class Workbook : IDisposable
+    {
+        private readonly Dictionary<string, ICellStyle> npoiStyles = new Dictionary<string, ICellStyle>();
+
+        internal IWorkbook Book { get; private set; }
+        internal LoadOptions Options { get; private set; }
+
+        public WorksheetCollection Worksheets { get; private set; }
+        public StyleCollection Styles { get; private set; }
+        private FileFormatType fileFormat;
+
+        /// <summary>The file format; a workbook that has no sheets yet can switch between xlsx and xls.</summary>
+        public FileFormatType FileFormat
+        {
+            get { return fileFormat; }
+            set
+            {
+                if (value == fileFormat) return;
+                if (Book.NumberOfSheets > 0)
+                    throw new NotSupportedException("The file format of a workbook with sheets can't be changed.");
+                Book = value == FileFormatType.Excel97To2003 ? (IWorkbook)new HSSFWorkbook() : new XSSFWorkbook();
+                npoiStyles.Clear();
+                fileFormat = value;
+            }
+        }
+
+        /// <summary>A new empty xlsx workbook.</summary>
+        public Workbook()
+        {
+            Init(new XSSFWorkbook(), new LoadOptions(), FileFormatType.Xlsx);
+        }
+
+        public Workbook(Stream stream) : this(stream, new LoadOptions()) { }
+
+        /// <summary>Opens an xlsx or xls workbook from a stream (the format is detected).</summary>
+        public Workbook(Stream stream, LoadOptions options)
+        {
+            IWorkbook book = WorkbookFactory.Create(stream);
+            Init(book, options ?? new LoadOptions(), book is HSSFWorkbook ? FileFormatType.Excel97To2003 : FileFormatType.Xlsx);
+        }
+
+        private void Init(IWorkbook book, LoadOptions options, FileFormatType format)
+        {
+            Book = book;
+            Options = options;
+            fileFormat = format;
+            Styles = new StyleCollection();
+            Worksheets = new WorksheetCollection(this);
+        }
+
+        /// <summary>Writes the workbook. Xlsx and Excel97To2003 are written; other formats are not supported here.</summary>
+        public void Save(Stream stream, SaveFormat format)
+        {
+            IWorkbook target = Book;
+            if (format == SaveFormat.Excel97To2003 && !(Book is HSSFWorkbook))
+                throw new NotSupportedException("Only a workbook opened as xls can be saved as Excel97To2003.");
+            if (format == SaveFormat.Xlsx && !(Book is XSSFWorkbook))
+                throw new NotSupportedException("Only a workbook opened as xlsx can be saved as Xlsx.");
+            if (format == SaveFormat.Pdf || format == SaveFormat.Doc)
+                throw new NotSupportedException("Saving as " + format + " is not supported by the Aspose.Cells stand-in.");
+            // NPOI closes the stream it writes to; write to a buffer and copy, so the caller's stream stays open.
+            using (var buffer = new MemoryStream())
+            {
+                target.Write(buffer, true);
+                buffer.Position = 0;
+                buffer.CopyTo(stream);
+            }
+        }
+
+        /// <summary>The NPOI cell style for a style, one per distinct look.</summary>
+        internal ICellStyle ToNpoi(Style style)
+        {
+            string key = style.IsLocked + "|" + style.IsTextWrapped + "|" + style.ForegroundColor.ToArgb();
+            ICellStyle cs;
+            if (npoiStyles.TryGetValue(key, out cs)) return cs;
+            cs = Book.CreateCellStyle();
+            cs.IsLocked = style.IsLocked;
+            cs.WrapText = style.IsTextWrapped;
+            if (!style.ForegroundColor.IsEmpty && style.ForegroundColor.A != 0)
+            {
+                var xcs = cs as XSSFCellStyle;
+                if (xcs != null)
+                {
+                    var c = style.ForegroundColor;
+                    xcs.SetFillForegroundColor(new XSSFColor(new byte[] { c.R, c.G, c.B }));
+                }
+                cs.FillPattern = FillPattern.SolidForeground;
+            }
+            npoiStyles[key] = cs;
+            return cs;
+        }
+
+        public void Dispose()
+        {
+            Book.Close();
+        }
+    }
+}

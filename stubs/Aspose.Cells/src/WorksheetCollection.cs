@@ -1,0 +1,41 @@
+// Stand-in for Aspose.Cells.WorksheetCollection over the sheets of an NPOI workbook.
+using System.Collections;
+using System.Collections.Generic;
+
+namespace Aspose.Cells
+{
+    public class WorksheetCollection : IEnumerable<Worksheet>
+    {
+        private readonly Workbook workbook;
+        private readonly List<Worksheet> sheets = new List<Worksheet>();
+
+        internal WorksheetCollection(Workbook workbook)
+        {
+            this.workbook = workbook;
+            for (int i = 0; i < workbook.Book.NumberOfSheets; i++)
+                sheets.Add(new Worksheet(workbook, workbook.Book.GetSheetAt(i)));
+        }
+
+        public int Count { get { return sheets.Count; } }
+
+        public Worksheet this[int index] { get { return sheets[index]; } }
+
+        /// <summary>The sheet of that name, or null.</summary>
+        public Worksheet this[string name]
+        {
+            get { return sheets.Find(s => s.Name == name); }
+        }
+
+        /// <summary>Adds a sheet of that name at the end.</summary>
+        public Worksheet Add(string name)
+        {
+            var sheet = new Worksheet(workbook, workbook.Book.CreateSheet(name));
+            sheets.Add(sheet);
+            return sheet;
+        }
+
+        public IEnumerator<Worksheet> GetEnumerator() { return sheets.GetEnumerator(); }
+
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+    }
+}
