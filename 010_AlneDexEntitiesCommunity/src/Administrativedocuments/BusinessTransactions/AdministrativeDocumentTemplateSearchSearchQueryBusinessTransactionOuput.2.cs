@@ -6,7 +6,7 @@ namespace AlneDex.Entities.Community.Administrativedocuments.BusinessTransaction
 	/// Output type for the document template search query; it only inherits from its generated base
 	/// and sets nothing of its own.
 	/// </summary>
-	public class AdministrativeDocumentTemplateSearchSearchQueryBusinessTransactionOuput : AdministrativeDocumentTemplateSearchSearchQueryBusinessTransactionOuputGenerated
+	public partial class AdministrativeDocumentTemplateSearchSearchQueryBusinessTransactionOuput : AdministrativeDocumentTemplateSearchSearchQueryBusinessTransactionOuputGenerated
 	{
 		public AdministrativeDocumentTemplateSearchSearchQueryBusinessTransactionOuput()
 		{

@@ -8,6 +8,7 @@ using GlobalIndex.Services.SearchService.Contracts;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using AlneDex.Entities.Community.Administration;
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
