@@ -281,7 +281,7 @@ namespace AlneDex.Entities.Community.Administrativedocuments
     /// <summary>
     /// Provides the interface for inserting one or more objects of type <see cref="AdministrativeDocumentTemplateFamily" /> in one Transact-SQL INSERT statement or operation
     /// </summary>
-    public class AdministrativeDocumentTemplateFamilyInsertTable : InsertTable<AdministrativeDocumentTemplateFamily>
+    public class AdministrativeDocumentTemplateFamilyInsertTable : InsertTable<AdministrativeDocumentTemplateFamily>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
     {
         /// <summary>
         /// Creates an instance of the <see cref="AdministrativeDocumentTemplateFamilyInsertTable" /> class, using properties of type <see cref="AdministrativeDocumentTemplateFamily" />
@@ -335,7 +335,7 @@ namespace AlneDex.Entities.Community.Administrativedocuments
     /// <summary>
     /// Provides the interface for updating one or more objects of type <see cref="AdministrativeDocumentTemplateFamily" /> in one Transact-SQL UPDATE statement or operation
     /// </summary>
-    public class AdministrativeDocumentTemplateFamilyUpdateTable : UpdateTable<AdministrativeDocumentTemplateFamily>
+    public class AdministrativeDocumentTemplateFamilyUpdateTable : UpdateTable<AdministrativeDocumentTemplateFamily>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
     {
         /// <summary>
         /// Creates an instance of the <see cref="AdministrativeDocumentTemplateFamilyUpdateTable" /> class, using properties of type <see cref="AdministrativeDocumentTemplateFamily" />

@@ -7,7 +7,7 @@ using Microsoft.SqlServer.Server;
 namespace AlneDex.Entities.Community.BiSupport
 {
 
-    public partial class BuyerObjectiveInsertTable : InsertTable<BuyerObjective>
+    public partial class BuyerObjectiveInsertTable : InsertTable<BuyerObjective>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
     {
 
         public BuyerObjectiveInsertTable() : base()

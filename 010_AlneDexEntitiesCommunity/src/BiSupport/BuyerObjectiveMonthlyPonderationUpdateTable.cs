@@ -7,7 +7,7 @@ using Microsoft.SqlServer.Server;
 namespace AlneDex.Entities.Community.BiSupport
 {
 
-    public partial class BuyerObjectiveMonthlyPonderationUpdateTable : UpdateTable<BuyerObjectiveMonthlyPonderation>
+    public partial class BuyerObjectiveMonthlyPonderationUpdateTable : UpdateTable<BuyerObjectiveMonthlyPonderation>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
     {
         
         public BuyerObjectiveMonthlyPonderationUpdateTable() : base()

@@ -7,7 +7,7 @@ using Microsoft.SqlServer.Server;
 namespace AlneDex.Entities.Community.BiSupport
 {
 
-    public partial class BuyerObjectiveUpdateTable : UpdateTable<BuyerObjective>
+    public partial class BuyerObjectiveUpdateTable : UpdateTable<BuyerObjective>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
     {
 
         public BuyerObjectiveUpdateTable() : base()

@@ -217,7 +217,7 @@ namespace AlneDex.Entities.Community.BiSupport
 		}
 	}
 
-	public class ResourceDefinitionInsertTable : InsertTable<ResourceDefinition>
+	public class ResourceDefinitionInsertTable : InsertTable<ResourceDefinition>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
 	{
 		public ResourceDefinitionInsertTable()
 		{
@@ -265,7 +265,7 @@ namespace AlneDex.Entities.Community.BiSupport
 		}
 	}
 	
-	public class ResourceDefinitionUpdateTable : UpdateTable<ResourceDefinition>
+	public class ResourceDefinitionUpdateTable : UpdateTable<ResourceDefinition>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
 	{
 		int counter = 0;
 

@@ -21,7 +21,7 @@ namespace AlneDex.Entities.Community.Events
     /// Streams EmailAlertGroupAssociation entities as rows of a table-valued parameter for the bulk
     /// insert procedure.
     /// </summary>
-    public class EmailAlertGroupAssociationInsertTable : InsertTable<EmailAlertGroupAssociation>
+    public class EmailAlertGroupAssociationInsertTable : InsertTable<EmailAlertGroupAssociation>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
     {
         #region Constructors
         /// <summary>

@@ -21,7 +21,7 @@ namespace AlneDex.Entities.Community.Events
     /// Streams EmailAlertGroupAssociation entities as rows of a table-valued parameter for the bulk
     /// update procedure, adding Id, VersionNumber and a row index.
     /// </summary>
-    public class EmailAlertGroupAssociationUpdateTable : UpdateTable<EmailAlertGroupAssociation>
+    public class EmailAlertGroupAssociationUpdateTable : UpdateTable<EmailAlertGroupAssociation>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
     {
         /// <summary>
         /// Instance field, so it keeps counting across repeated enumerations of the same table;

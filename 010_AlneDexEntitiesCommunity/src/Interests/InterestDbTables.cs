@@ -17,7 +17,7 @@ namespace AlneDex.Entities.Community.Interests
 	/// <summary>
 	/// Represents a table to use as a Table-Valued Parameter (TVP) for inserting records.
 	/// </summary>
-	public class InterestInsertTable : Fenlalio.CommonLibrary.Entities.InsertTable<Interest>
+	public class InterestInsertTable : Fenlalio.CommonLibrary.Entities.InsertTable<Interest>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
 	{
 		#region Constructors
 
@@ -156,7 +156,7 @@ namespace AlneDex.Entities.Community.Interests
 	/// <summary>
 	/// Represents a table to use as a Table-Valued Parameter (TVP) for updating records.
 	/// </summary>
-	public class InterestUpdateTable : Fenlalio.CommonLibrary.Entities.UpdateTable<Interest>
+	public class InterestUpdateTable : Fenlalio.CommonLibrary.Entities.UpdateTable<Interest>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
 	{
 		/// <summary>
 		/// Row index written to RowIdx. It is never reset, so enumerating the same table a second

@@ -18,6 +18,6 @@ namespace AlneDex.Entities.Community.Administration.BusinessTransactions
         /// <summary>
         /// The skin found by code. It is null when there is no match.
         /// </summary>
-        public global::AlneDex.Entities.Community.Skin QueryResult { get; set; }
+        public AlneDex.Entities.Community.Administration.Skin QueryResult { get; set; }
     }
 }

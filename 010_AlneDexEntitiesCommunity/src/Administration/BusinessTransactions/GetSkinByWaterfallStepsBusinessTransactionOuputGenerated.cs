@@ -23,15 +23,15 @@ namespace AlneDex.Entities.Community.Administration.BusinessTransactions
         /// Null when the skin uses the standard menu, when its StandardMenu flag is null, or when
         /// onlySkinCode is set.
         /// </summary>
-        public global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.SkinMenu> MenuItems { get; set; }
+        public global::Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Administration.SkinMenu> MenuItems { get; set; }
         /// <summary>
         /// Null when the skin uses the standard footer, when its StandardFooter flag is null, or
         /// when onlySkinCode is set.
         /// </summary>
-        public global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.SkinFooter> FooterItems { get; set; }
+        public global::Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Administration.SkinFooter> FooterItems { get; set; }
         /// <summary>
         /// Null when the skin has no contacts id, or when only the code was requested.
         /// </summary>
-        public global::AlneDex.Entities.Community.SkinContacts SkinContacts { get; set; }
+        public AlneDex.Entities.Community.Administration.SkinContacts SkinContacts { get; set; }
     }
 }

@@ -18,6 +18,6 @@ namespace AlneDex.Entities.Community.Administration.BusinessTransactions
         /// <summary>
         /// The contacts found by id. It is null when no match exists.
         /// </summary>
-        public global::AlneDex.Entities.Community.SkinContacts SkinContacts { get; set; }
+        public AlneDex.Entities.Community.Administration.SkinContacts SkinContacts { get; set; }
     }
 }

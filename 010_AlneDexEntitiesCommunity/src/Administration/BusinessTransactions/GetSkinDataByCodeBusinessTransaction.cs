@@ -112,13 +112,13 @@ public class GetSkinDataByCodeBusinessTransactionOuputGenerated : BusinessTransa
 {
 	#region Attributes
 	
-	public AlneDex.Entities.Community.Skin Skin { get; set; }
+	public AlneDex.Entities.Community.Administration.Skin Skin { get; set; }
 
-    public CustomList<AlneDex.Entities.Community.SkinMenu> MenuItems { get; set; }
+    public CustomList<AlneDex.Entities.Community.Administration.SkinMenu> MenuItems { get; set; }
 
-    public CustomList<AlneDex.Entities.Community.SkinFooter> FooterItems { get; set; }
+    public CustomList<AlneDex.Entities.Community.Administration.SkinFooter> FooterItems { get; set; }
 
-    public AlneDex.Entities.Community.SkinContacts SkinContacts { get; set; }
+    public AlneDex.Entities.Community.Administration.SkinContacts SkinContacts { get; set; }
 
 	#endregion
 }

@@ -140,7 +140,7 @@ public class GetSkinFooterItemsBusinessTransactionOuputGenerated : BusinessTrans
 {
 	#region Attributes
 	
-	public CustomList<AlneDex.Entities.Community.SkinFooter> QueryResult { get; set; }
+	public CustomList<AlneDex.Entities.Community.Administration.SkinFooter> QueryResult { get; set; }
 
 	#endregion
 }

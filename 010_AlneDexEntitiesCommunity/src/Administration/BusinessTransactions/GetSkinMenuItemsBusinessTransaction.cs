@@ -140,7 +140,7 @@ public class GetSkinMenuItemsBusinessTransactionOuputGenerated : BusinessTransac
 {
 	#region Attributes
 	
-	public CustomList<AlneDex.Entities.Community.SkinMenu> QueryResult { get; set; }
+	public CustomList<AlneDex.Entities.Community.Administration.SkinMenu> QueryResult { get; set; }
 
 	#endregion
 }

@@ -12,6 +12,6 @@ namespace AlneDex.Entities.Community.Administration.BusinessTransactions {
 		/// <summary>
 		/// Handed as is to the portal search, so its contents decide which portals are returned.
 		/// </summary>
-		public AlneDex.Entities.Community.PortalSearchQueryParameters QueryParameters { get; set; }		
+		public AlneDex.Entities.Community.Administration.PortalSearchQueryParameters QueryParameters { get; set; }		
 	}
 }

@@ -12,7 +12,7 @@ namespace AlneDex.Entities.Community.Administration.BusinessTransactions {
 		/// Holds every regional skin from the last run; it stays null until the transaction has
 		/// executed.
 		/// </summary>
-		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.RegionalSkin> QueryResult { get; set; }
+		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Administration.RegionalSkin> QueryResult { get; set; }
 	}
 	#region NewClassDeclaration
 	#endregion NewClassDeclaration

@@ -11,7 +11,7 @@ namespace AlneDex.Entities.Community.Administration.BusinessTransactions {
 		/// <summary>
 		/// Holds the single skin found for the id, exactly as the repository returned it.
 		/// </summary>
-		public AlneDex.Entities.Community.RegionalSkin QueryResult { get; set; }
+		public AlneDex.Entities.Community.Administration.RegionalSkin QueryResult { get; set; }
 	}
 	#region NewClassDeclaration
 	#endregion NewClassDeclaration

@@ -91,7 +91,7 @@ public class CreditPackLastModifiedBusinessTransactionInputGenerated
     /// <summary>
     /// This is the same parameter type the search transaction takes.
     /// </summary>
-    public AlneDex.Entities.Community.CreditPackSearchQueryParameters QueryParameters
+    public AlneDex.Entities.Community.Credits.CreditPackSearchQueryParameters QueryParameters
     {
         get;
         set;
@@ -107,7 +107,7 @@ public class CreditPackLastModifiedBusinessTransactionOuputGenerated : BusinessT
     /// <summary>
     /// Rows use the search result set type, so callers can handle both queries alike.
     /// </summary>
-    public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.CreditPackSearchQueryResultSet> QueryResult
+    public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Credits.CreditPackSearchQueryResultSet> QueryResult
     {
         get;
         set;

@@ -88,7 +88,7 @@ public class CreditPackSearchBusinessTransactionInputGenerated
     /// <summary>
     /// Shares its type with the last-modified query input.
     /// </summary>
-    public AlneDex.Entities.Community.CreditPackSearchQueryParameters QueryParameters
+    public AlneDex.Entities.Community.Credits.CreditPackSearchQueryParameters QueryParameters
     {
         get;
         set;
@@ -101,7 +101,7 @@ public class CreditPackSearchBusinessTransactionInput : CreditPackSearchBusiness
 
 public class CreditPackSearchBusinessTransactionOuputGenerated : BusinessTransactionOutput
 {
-    public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.CreditPackSearchQueryResultSet> QueryResult
+    public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Credits.CreditPackSearchQueryResultSet> QueryResult
     {
         get;
         set;

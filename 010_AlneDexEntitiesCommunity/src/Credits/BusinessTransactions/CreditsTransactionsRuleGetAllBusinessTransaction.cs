@@ -106,7 +106,7 @@ public class CreditsTransactionsRuleGetAllBusinessTransactionOuputGenerated : Bu
     /// <summary>
     /// Holds the full rule entities, not a projected result set.
     /// </summary>
-    public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.CreditsTransactionsRule> QueryResult
+    public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Credits.CreditsTransactionsRule> QueryResult
     {
         get;
         set;

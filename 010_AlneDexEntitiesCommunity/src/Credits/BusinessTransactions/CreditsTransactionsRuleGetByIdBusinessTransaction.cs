@@ -115,7 +115,7 @@ public class CreditsTransactionsRuleGetByIdBusinessTransactionOuputGenerated : B
     /// <summary>
     /// A single rule entity rather than a list.
     /// </summary>
-    public AlneDex.Entities.Community.CreditsTransactionsRule QueryResult
+    public AlneDex.Entities.Community.Credits.CreditsTransactionsRule QueryResult
     {
         get;
         set;

@@ -107,7 +107,7 @@ public class CreditsTransactionsRuleGetEventConfigurationBusinessTransactionOupu
     /// <summary>
     /// A list, since one event name can return several configuration rows.
     /// </summary>
-    public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.CreditsTransactionsRuleGetEventConfigurationQueryResultSet> QueryResult
+    public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Credits.CreditsTransactionsRuleGetEventConfigurationQueryResultSet> QueryResult
     {
         get;
         set;

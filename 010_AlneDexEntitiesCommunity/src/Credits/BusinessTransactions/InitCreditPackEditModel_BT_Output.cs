@@ -10,7 +10,7 @@ namespace AlneDex.Entities.Community.Credits.BusinessTransactions
         /// <summary>
         /// Null when the input carried no CreditPackId.
         /// </summary>
-        public AlneDex.Entities.Community.CreditPack CreditPackToEdit { get; set; }
+        public AlneDex.Entities.Community.Credits.CreditPack CreditPackToEdit { get; set; }
         public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Common.CreditPackTypeEnum> CreditPackTypes { get; set; }
         public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Common.CreditPackExpirationPeriodEnum> CreditPackExpirationPeriods { get; set; }
     }

@@ -7,7 +7,7 @@ namespace AlneDex.Entities.Community.Credits.BusinessTransactions
     /// </summary>
     public class InitCreditsTransactionsRuleDisplayModelBusinessTransactionOuputGenerated : BusinessTransactionOutput
     {        
-        public AlneDex.Entities.Community.CreditsTransactionsRule CreditsTransactionsRuleToDisplay { get; set; }
+        public AlneDex.Entities.Community.Credits.CreditsTransactionsRule CreditsTransactionsRuleToDisplay { get; set; }
         /// <summary>
         /// The BTM record linked to the displayed rule through its EventId.
         /// </summary>

@@ -87,7 +87,7 @@ namespace AlneDex.Entities.Community.Events.BusinessTransactions
 
 	public class TemplateGeneralVariablesGetByIdBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
 	{
-		public AlneDex.Entities.Community.TemplateGeneralVariables QueryResult { get; set; }
+		public AlneDex.Entities.Community.Events.TemplateGeneralVariables QueryResult { get; set; }
 	}
 
 	public class TemplateGeneralVariablesGetByIdBusinessTransactionOuput : TemplateGeneralVariablesGetByIdBusinessTransactionOuputGenerated

@@ -31,12 +31,12 @@ namespace AlneDex.Entities.Community.Quanotec.BusinessTransactions {
     /// </summary>
     public class CUDQuanoTecBusinessTransactionInputGenerated {
 
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.QuanoTec> EntitiesToCreate {
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Quanotec.QuanoTec> EntitiesToCreate {
             get;
             set;
         }
 
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.QuanoTec> EntitiesToUpdate {
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Quanotec.QuanoTec> EntitiesToUpdate {
             get;
             set;
         }
@@ -61,12 +61,12 @@ namespace AlneDex.Entities.Community.Quanotec.BusinessTransactions {
     /// </summary>
     public class CUDQuanoTecBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput {
 
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.QuanoTec> CreatedEntities {
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Quanotec.QuanoTec> CreatedEntities {
             get;
             set;
         }
 
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.QuanoTec> UpdatedEntities {
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Quanotec.QuanoTec> UpdatedEntities {
             get;
             set;
         }

@@ -57,7 +57,7 @@ namespace AlneDex.Entities.Community.Quanotec.BusinessTransactions {
     /// </summary>
     public class GetInvitedPartiesBusinessTransactionInputGenerated {
         
-        public AlneDex.Entities.Community.GetInvitedPartiesQueryParameters QueryParameters {
+        public AlneDex.Entities.Community.Quanotec.GetInvitedPartiesQueryParameters QueryParameters {
             get;
             set;
         }
@@ -69,7 +69,7 @@ namespace AlneDex.Entities.Community.Quanotec.BusinessTransactions {
     
     public class GetInvitedPartiesBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput {
 
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.GetInvitedPartiesQueryResultSet> QueryResult {
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Quanotec.GetInvitedPartiesQueryResultSet> QueryResult {
             get;
             set;
         }

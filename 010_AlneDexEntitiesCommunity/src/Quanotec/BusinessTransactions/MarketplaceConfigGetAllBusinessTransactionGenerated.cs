@@ -63,7 +63,7 @@ namespace AlneDex.Entities.Community.Quanotec.BusinessTransactions {
     
     public class MarketplaceConfigGetAllBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput {
 
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.MarketplaceConfigGetAllQueryResultSet> QueryResult {
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Quanotec.MarketplaceConfigGetAllQueryResultSet> QueryResult {
             get;
             set;
         }

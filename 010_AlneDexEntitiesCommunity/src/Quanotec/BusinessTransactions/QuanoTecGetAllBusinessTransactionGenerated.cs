@@ -72,7 +72,7 @@ namespace AlneDex.Entities.Community.Quanotec.BusinessTransactions {
     /// </summary>
     public class QuanoTecGetAllBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput {
 
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.QuanoTec> QueryResult {
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Quanotec.QuanoTec> QueryResult {
             get;
             set;
         }

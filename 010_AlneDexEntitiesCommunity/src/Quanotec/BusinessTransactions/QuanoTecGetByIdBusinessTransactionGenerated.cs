@@ -76,7 +76,7 @@ namespace AlneDex.Entities.Community.Quanotec.BusinessTransactions {
     /// </summary>
     public class QuanoTecGetByIdBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput {
 
-        public AlneDex.Entities.Community.QuanoTec QueryResult {
+        public AlneDex.Entities.Community.Quanotec.QuanoTec QueryResult {
             get;
             set;
         }

@@ -24,6 +24,9 @@ namespace Fenlalio.CommonLibrary.Entities.Indexing
 
         public string State { get; set; }
 
+        /// <summary>The entity's business reference (a code or number), when its type gives one.</summary>
+        public string Reference { get; set; }
+
         /// <summary>The entity's searchable text (BaseEntity.GetIndexRawData).</summary>
         public string RawData { get; set; }
     }

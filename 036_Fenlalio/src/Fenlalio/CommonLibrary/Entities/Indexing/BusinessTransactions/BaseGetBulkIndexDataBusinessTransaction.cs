@@ -40,6 +40,11 @@ namespace Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions
             return null;
         }
 
+        protected virtual string GetReference(T p_entity)
+        {
+            return null;
+        }
+
         protected virtual string GetSystemId(T p_entity)
         {
             return p_entity.Id.ToString();
@@ -63,6 +68,7 @@ namespace Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions
                     SystemId = GetSystemId(entity),
                     Description = GetDescription(entity),
                     State = GetState(entity),
+                    Reference = GetReference(entity),
                     RawData = entity.GetIndexRawData()
                 });
             }
