@@ -21,7 +21,6 @@ using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Entities.Community;
 using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.Services.Community.Contracts;
-using GlobalIndex.Services.SearchService.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 

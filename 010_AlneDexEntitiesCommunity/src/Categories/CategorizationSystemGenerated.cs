@@ -11,8 +11,6 @@ using System.Runtime.Serialization;
 using System.IO;
 using System.Linq;
 
-using MdaStudio.ApplicationEntities;
-
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Entities;

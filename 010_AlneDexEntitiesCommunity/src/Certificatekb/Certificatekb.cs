@@ -1,4 +1,3 @@
-using Communication.Entities;
 using AlneDex.Entities.Community.Common;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Directory;

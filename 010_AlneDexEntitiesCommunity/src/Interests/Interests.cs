@@ -1,6 +1,5 @@
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.Entities.Community.Advertising;
-using Purchases.Entities;
 using Fenlalio.CommonLibrary.Common;
 using System.Security.Permissions;
 using System.Web.Security;

@@ -1,7 +1,5 @@
-using Archive.Entities;
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.Entities.Community.Rides;
-using Purchases.Entities;
 using System.Security.Permissions;
 using System.Web.Security;
 

@@ -21,8 +21,6 @@ namespace AlneDex.Entities.Community.Operations {
     using System.ServiceModel;
     using System.Security.Cryptography;
     using Fenlalio.CommonLibrary.Validation;
-    
-    using GlobalIndex.Services.SearchService.Contracts;
     using AlneDex.Entities.Community.Common;
     using AlneDex.Entities.Community.ReferenceData;
     using AlneDex.Services.Community.Contracts;

@@ -8,10 +8,6 @@ namespace AlneDex.Entities.Community.Operations.BusinessTransactions
     using Fenlalio.CommonLibrary.Helpers;
     using System.Transactions;
     using Fenlalio.CommonLibrary.Entities.Logging;
-    using GlobalIndex.Services.SearchService.Contracts.DataContracts;
-    using GlobalIndex.Services.SearchService.Contracts.ServiceContracts;
-    using GlobalIndex.Services.SearchService.Contracts.DataObjects.Request;
-    using GlobalIndex.Services.SearchService.Contracts.DataObjects.Response;
 
     using AlneDex.Entities.Community.Common;
     using AlneDex.Entities.Community.Companies;

@@ -18,8 +18,6 @@ using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 
-using GlobalIndex.Services.SearchService.Contracts;
-
 
 namespace AlneDex.Entities.Community.Quanotec.BusinessTransactions {
     /// <summary>

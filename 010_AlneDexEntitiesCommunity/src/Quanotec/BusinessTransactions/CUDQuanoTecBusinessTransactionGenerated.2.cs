@@ -20,8 +20,6 @@ using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Entities.Community.Quanotec;
 
-using GlobalIndex.Services.SearchService.Contracts;
-
 using Fenlalio.CommonLibrary.Services.Implementation;
 
 namespace AlneDex.Entities.Community.Quanotec.BusinessTransactions {

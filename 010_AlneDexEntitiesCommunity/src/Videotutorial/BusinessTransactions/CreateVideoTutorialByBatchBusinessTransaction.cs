@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Web;
 using System.Xml;
-using GlobalIndex.Services.SearchService.Contracts;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using AlneDex.Entities.Community.Administration;
 using Fenlalio.CommonLibrary.BusinessTransactions;

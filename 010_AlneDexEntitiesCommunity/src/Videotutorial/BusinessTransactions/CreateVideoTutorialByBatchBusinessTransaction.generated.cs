@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 #region Additional namespaces
 using AlneDex.Entities.Community.Videotutorial;
 using AlneDex.Entities.Community.Administration;
-using GlobalIndex.Services.SearchService.Contracts;
 using System.Web;
 #endregion Additional namespaces
 
