@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Common ; //namespace from Class Attribute (using) for : 
 using Fenlalio.CommonLibrary.Collections ; //namespace from Class Attribute (using) for : 
-using AlneDex.Entities.Community.Root ; //namespace from Class Attribute (using) for : 
 
 namespace AlneDex.Entities.Community.Administration {
     /// <summary>

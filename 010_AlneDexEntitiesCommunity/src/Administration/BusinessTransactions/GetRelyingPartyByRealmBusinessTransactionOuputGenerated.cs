@@ -19,6 +19,6 @@ namespace AlneDex.Entities.Community.Administration.BusinessTransactions
         /// The relying party found for the requested realm. It stays null until the transaction
         /// sets it.
         /// </summary>
-        public global::AlneDex.Entities.Community.RelyingParty QueryResult { get; set; }
+        public AlneDex.Entities.Community.Administration.RelyingParty QueryResult { get; set; }
     }
 }

@@ -139,7 +139,7 @@ public class GetSkinMarketsBusinessTransactionOuputGenerated : BusinessTransacti
 {
 	#region Attributes
 	
-	public CustomList<AlneDex.Entities.Community.Market> QueryResult { get; set; }
+	public CustomList<AlneDex.Entities.Community.Administration.Market> QueryResult { get; set; }
 
 	#endregion
 }

@@ -138,7 +138,7 @@ public class GetSkinPortalsBusinessTransactionOuputGenerated : BusinessTransacti
 {
 	#region Attributes
 	
-	public CustomList<AlneDex.Entities.Community.Portal> QueryResult { get; set; }
+	public CustomList<AlneDex.Entities.Community.Administration.Portal> QueryResult { get; set; }
 
 	#endregion
 }

@@ -11,7 +11,7 @@ namespace AlneDex.Entities.Community.Administration.BusinessTransactions {
 		/// <summary>
 		/// Holds the rows from the last search; it stays null until the transaction has executed.
 		/// </summary>
-		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.PortalSearchQueryResultSet> QueryResult { get; set; }
+		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Administration.PortalSearchQueryResultSet> QueryResult { get; set; }
 	}
 	#region NewClassDeclaration
 	#endregion NewClassDeclaration

@@ -12,7 +12,7 @@ namespace AlneDex.Entities.Community.Administration.BusinessTransactions {
 		/// Holds every relying party from the last run; it stays null until the transaction has
 		/// executed.
 		/// </summary>
-		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.RelyingParty> QueryResult { get; set; }
+		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Administration.RelyingParty> QueryResult { get; set; }
 	}
 	#region NewClassDeclaration
 	#endregion NewClassDeclaration

@@ -11,7 +11,7 @@ namespace AlneDex.Entities.Community.Administration.BusinessTransactions {
 		/// <summary>
 		/// Holds the single relying party found for the id, exactly as the repository returned it.
 		/// </summary>
-		public AlneDex.Entities.Community.RelyingParty QueryResult { get; set; }
+		public AlneDex.Entities.Community.Administration.RelyingParty QueryResult { get; set; }
 	}
 	#region NewClassDeclaration
 	#endregion NewClassDeclaration
