@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using AlneDex.Entities.Community.Videotutorial;
 using System.Transactions;
