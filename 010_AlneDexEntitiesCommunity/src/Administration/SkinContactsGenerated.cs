@@ -12,14 +12,8 @@ using System.Globalization;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Entities.Services;
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Cache;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Validation;
-using FenlalioTime = Fenlalio.CommonLibrary.Utilities.Time;
-using DataGovernor = Fenlalio.CommonLibrary.Entities.ExceptionHandling.DataGovernor;
 
 using AlneDex.Entities.Community;
 

@@ -1,16 +1,9 @@
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Administration.BusinessTransactions;
-using AlneDex.Entities.Community.Enums;
-using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Utils;
-using Fenlalio.CommonLibrary.Common.ValueResolving;
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Data.Aggregation;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
@@ -25,6 +18,6 @@ namespace AlneDex.Entities.Community.Administration.BusinessTransactions
         /// <summary>
         /// The contacts found by id. It is null when no match exists.
         /// </summary>
-        public global::AlneDex.Entities.Community.SkinContacts SkinContacts { get; set; }
+        public AlneDex.Entities.Community.Administration.SkinContacts SkinContacts { get; set; }
     }
 }

@@ -1,14 +1,7 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.DataAccess.Wrapper;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Repository;
-using Fenlalio.CommonLibrary.EntitiesBase.Validators;
-using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.QueryObject;
-using Fenlalio.CommonLibrary.Reader;
-using Fenlalio.CommonLibrary.Reviewer;
 
 namespace AlneDex.Entities.Community.Administration.BusinessTransactions {
 	/// <summary>
@@ -18,7 +11,7 @@ namespace AlneDex.Entities.Community.Administration.BusinessTransactions {
 		/// <summary>
 		/// Holds the rows from the last search; it stays null until the transaction has executed.
 		/// </summary>
-		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.PortalSearchQueryResultSet> QueryResult { get; set; }
+		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Administration.PortalSearchQueryResultSet> QueryResult { get; set; }
 	}
 	#region NewClassDeclaration
 	#endregion NewClassDeclaration

@@ -1,14 +1,7 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.DataAccess.Wrapper;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Repository;
-using Fenlalio.CommonLibrary.EntitiesBase.Validators;
-using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.QueryObject;
-using Fenlalio.CommonLibrary.Reader;
-using Fenlalio.CommonLibrary.Reviewer;
 
 namespace AlneDex.Entities.Community.Administration.BusinessTransactions {
 	/// <summary>
@@ -19,7 +12,7 @@ namespace AlneDex.Entities.Community.Administration.BusinessTransactions {
 		/// Holds every scope criterion from the last run; it stays null until the transaction has
 		/// executed.
 		/// </summary>
-		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.ScopeCriteria> QueryResult { get; set; }
+		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Administration.ScopeCriteria> QueryResult { get; set; }
 	}
 	#region NewClassDeclaration
 	#endregion NewClassDeclaration

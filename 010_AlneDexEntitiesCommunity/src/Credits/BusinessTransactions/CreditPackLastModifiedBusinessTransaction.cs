@@ -1,14 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.CategorizationSystem.MetaModel;
-using AlneDex.Archive.Azure.Storage.Database;
-using AlneDex.Archive.Azure.Storage.Database.Enumerations;
-using AlneDex.Archive.Azure.Storage.Database.Entities;
-using AlneDex.Archive.Azure.Storage.Database.Entities.System;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.ReferenceData.Entities.Client;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities;
-using AlneDex.Entities.Community.Entities.Credits;
 
 namespace AlneDex.Entities.Community.Credits.BusinessTransactions
 {
@@ -99,7 +91,7 @@ public class CreditPackLastModifiedBusinessTransactionInputGenerated
     /// <summary>
     /// This is the same parameter type the search transaction takes.
     /// </summary>
-    public AlneDex.Entities.Community.CreditPackSearchQueryParameters QueryParameters
+    public AlneDex.Entities.Community.Credits.CreditPackSearchQueryParameters QueryParameters
     {
         get;
         set;
@@ -115,7 +107,7 @@ public class CreditPackLastModifiedBusinessTransactionOuputGenerated : BusinessT
     /// <summary>
     /// Rows use the search result set type, so callers can handle both queries alike.
     /// </summary>
-    public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.CreditPackSearchQueryResultSet> QueryResult
+    public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Credits.CreditPackSearchQueryResultSet> QueryResult
     {
         get;
         set;

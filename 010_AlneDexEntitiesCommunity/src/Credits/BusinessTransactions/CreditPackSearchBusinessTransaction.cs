@@ -1,14 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.CategorizationSystem.MetaModel;
-using AlneDex.Archive.Azure.Storage.Database;
-using AlneDex.Archive.Azure.Storage.Database.Enumerations;
-using AlneDex.Archive.Azure.Storage.Database.Entities;
-using AlneDex.Archive.Azure.Storage.Database.Entities.System;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.ReferenceData.Entities.Client;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities;
-using AlneDex.Entities.Community.Entities.Credits;
 
 namespace AlneDex.Entities.Community.Credits.BusinessTransactions
 {
@@ -96,7 +88,7 @@ public class CreditPackSearchBusinessTransactionInputGenerated
     /// <summary>
     /// Shares its type with the last-modified query input.
     /// </summary>
-    public AlneDex.Entities.Community.CreditPackSearchQueryParameters QueryParameters
+    public AlneDex.Entities.Community.Credits.CreditPackSearchQueryParameters QueryParameters
     {
         get;
         set;
@@ -109,7 +101,7 @@ public class CreditPackSearchBusinessTransactionInput : CreditPackSearchBusiness
 
 public class CreditPackSearchBusinessTransactionOuputGenerated : BusinessTransactionOutput
 {
-    public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.CreditPackSearchQueryResultSet> QueryResult
+    public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Credits.CreditPackSearchQueryResultSet> QueryResult
     {
         get;
         set;

@@ -4,12 +4,10 @@ using System.Linq;
 using System.Text;
 using System.Web;
 using System.Xml;
-using GlobalIndex.Services.SearchService.Contracts;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using AlneDex.Archive.Client;
 using AlneDex.Entities.Community.Administration;
-using AlneDex.Services.Community.Contracts.Archive;
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
@@ -17,7 +15,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.ServiceData;
 using AlneDex.Entities.Community.Videotutorial;
 
 #region Additional namespaces
