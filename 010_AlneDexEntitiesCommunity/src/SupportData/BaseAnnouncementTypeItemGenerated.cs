@@ -10,21 +10,12 @@ using System.Transactions;
 using System.Xml;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DynamicProperties.Implementation;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Entity;
-using Fenlalio.CommonLibrary.MetaModels.Properties;
-using Fenlalio.CommonLibrary.MetaModels.Serialization;
-using Fenlalio.CommonLibrary.Model;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Search;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.CategorizationSystem.MetaModel;
-using AlneDex.ReferenceData.Services.Contracts;
 using AlneDex.CommonBusiness.Entities;
 namespace AlneDex.Entities.Community.SupportData
 {

@@ -14,9 +14,7 @@ namespace AlneDex.Entities.Community.SupportData
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Fenlalio.CommonLibrary.DataContracts.Contracts.Base;
     using Fenlalio.CommonLibrary.Serialization;
-    using Fenlalio.CommonLibrary.Entities.References;
     using Fenlalio.CommonLibrary.Validation;
     using Fenlalio.CommonLibrary.Messages;
     using AlneDex.Services.Community.Contracts.SupportData;

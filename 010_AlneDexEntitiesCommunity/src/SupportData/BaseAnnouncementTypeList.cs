@@ -4,13 +4,8 @@ using System.Data.Common;
 using System.Transactions;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Components.Validation;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Attributes;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Translator;
 
 namespace AlneDex.Entities.Community.SupportData
 {

@@ -8,11 +8,10 @@ using System.Security.Cryptography;
 using System.Globalization;
 
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Exceptions;
 
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.SupportData;
+using Fenlalio.CommonLibrary.Collections;
 
 
 namespace AlneDex.Entities.Community.SupportData

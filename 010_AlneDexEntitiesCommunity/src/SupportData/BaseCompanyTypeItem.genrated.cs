@@ -5,16 +5,11 @@ using System.Data.SqlTypes;
 using System.Data.OleDb ;
 using System.Resources;
 using System.Transactions;
-using HtmlAgilityPack;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Core.Services.Agents;
-using Fenlalio.CommonLibrary.Services.Agents;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Resources;
-using Fenlalio.CommonLibrary.Common.Collections;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.SqlServer.Server;

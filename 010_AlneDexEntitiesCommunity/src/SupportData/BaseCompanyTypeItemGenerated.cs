@@ -10,8 +10,6 @@ namespace AlneDex.Entities.Community.SupportData {
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Searching;
-    using Fenlalio.CommonLibrary.Entities.Attributes;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.Validation;
     using Fenlalio.CommonLibrary.Serialization;

@@ -7,13 +7,10 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
 using System.Collections.Generic;
 using System.Collections;
-using Fenlalio.CommonLibrary.Entities.Query;
 using System.Data.Common;
 using System.Globalization;
-using Fenlalio.CommonLibrary.Entities.Resources;
 using System.Text;
 
 

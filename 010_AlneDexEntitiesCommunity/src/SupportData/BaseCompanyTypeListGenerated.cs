@@ -14,10 +14,7 @@ namespace AlneDex.Entities.Community.SupportData {
     using Fenlalio.CommonLibrary.Caching;
     using Fenlalio.CommonLibrary.Validation;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Ontology;
-    using Fenlalio.CommonLibrary.Ontology.Entities;
     using Fenlalio.CommonLibrary.Services.Implementation.Logging;
-    using Fenlalio.CommonLibrary.ToolsConfiguration;
     using RDEntities = Fenlalio.ReferenceData.Entities;
 
     /// <summary>

@@ -1,6 +1,5 @@
 using AlneDex.Entities.Community;
 using System;
-using Fenlalio.CommonLibrary.Contracts.Services;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities;
 

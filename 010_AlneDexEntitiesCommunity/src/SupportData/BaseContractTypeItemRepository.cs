@@ -3,12 +3,9 @@ using System.Data.SqlTypes;
 using System.Transactions;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Contracts.Services;
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Data.Generator;
 
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Meta;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 

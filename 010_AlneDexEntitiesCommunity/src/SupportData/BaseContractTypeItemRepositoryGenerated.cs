@@ -12,10 +12,8 @@ using System.Transactions;
 using System.Xml.Serialization;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Data.Generator;
 
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Meta;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using System.Globalization;

@@ -1,9 +1,7 @@
 using System;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Utilities.Caching;
 using Microsoft.SqlServer.Server;
 
 namespace AlneDex.Entities.Community.SupportData

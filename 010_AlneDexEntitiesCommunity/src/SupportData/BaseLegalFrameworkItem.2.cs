@@ -1,8 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Services.Implementation.Security;
 using AlneDex.Entities.Community.Common;
 
 namespace AlneDex.Entities.Community.SupportData
@@ -11,7 +9,7 @@ namespace AlneDex.Entities.Community.SupportData
     /// Entity class for BaseLegalFrameworkItem
     /// </summary>
     [Serializable]
-    public class BaseLegalFrameworkItem : BaseLegalFrameworkItemGenerated, ISupportDataItem
+    public partial class BaseLegalFrameworkItem : BaseLegalFrameworkItemGenerated, ISupportDataItem
     {
         /// <summary>
         /// Compares against the compare-options collection itself rather than this entity, so the

@@ -1,14 +1,9 @@
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.Archive.Client;
-using AlneDex.EldeDex.Client;
-using AlneDex.ReferenceData.Entities.Client;
 using AlneDex.Communication.Dispatcher.Client;
-using AlneDex.CertificateValidator.Client;
 using System.Diagnostics.CodeAnalysis;
 
 namespace AlneDex.Entities.Community.SupportData

@@ -1,13 +1,9 @@
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.DataAccess;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using Fenlalio.CommonLibrary.Common;
 using System.ServiceModel;
-using System.ServiceModel.Web;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.DataAccess.Engine;
-using Fenlalio.CommonLibrary.Common.Engine;
 
 namespace AlneDex.Entities.Community.SupportData
 {

@@ -1,8 +1,4 @@
-using AlneDex.Archive.Client;
-using AlneDex.EldeDex.Client;
-using AlneDex.ReferenceData.Entities.Client;
 using AlneDex.Communication.Dispatcher.Client;
-using AlneDex.CertificateValidator.Client;
 
 namespace AlneDex.Entities.Community.SupportData {
 using System;
@@ -15,9 +11,7 @@ using System.Reflection.Emit;
 using System.Xml.Serialization;
 using System.Linq;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Comparison;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Iterators;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Validation;

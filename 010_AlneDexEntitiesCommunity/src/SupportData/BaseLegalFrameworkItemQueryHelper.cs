@@ -1,6 +1,4 @@
 using  AlneDex.CommonBusiness.Entities;
-using  AlneDex.ReferenceData.Entities;
-using  Fenlalio.CommonLibrary.Comparison;
 using  Fenlalio.CommonLibrary.Entities;
 using  Fenlalio.CommonLibrary.Messages;
 using  Fenlalio.CommonLibrary.Serialization;

@@ -1,14 +1,10 @@
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.DataAccess;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using Fenlalio.CommonLibrary.Common;
 using System.Data;
 using System.ServiceModel;
-using System.ServiceModel.Web;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.DataAccess.Engine;
-using Fenlalio.CommonLibrary.Common.Engine;
 
 
 namespace AlneDex.Entities.Community.SupportData

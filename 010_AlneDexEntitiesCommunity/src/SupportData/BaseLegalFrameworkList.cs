@@ -8,8 +8,6 @@ namespace AlneDex.Entities.Community.SupportData
     using Fenlalio.CommonLibrary.Data;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Fenlalio.CommonLibrary.Entities.HelperObjects;
-    using Fenlalio.CommonLibrary.Entities.VersionedEntities;
 
     using Microsoft.SqlServer.Server;
 

@@ -4,7 +4,6 @@ namespace AlneDex.Entities.Community.SupportData
     using System.Collections.Generic;
     
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Entities.VersionedEntities;
 
     using Microsoft.SqlServer.Server;
 

@@ -13,7 +13,6 @@ namespace AlneDex.Entities.Community.SupportData
     using Fenlalio.CommonLibrary.Data;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Fenlalio.CommonLibrary.Entities.HelperObjects;
 
     [System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
     public abstract class BaseLegalFrameworkListRepositoryGenerated : EntityRepository<BaseLegalFrameworkList>   

@@ -1,7 +1,6 @@
 namespace AlneDex.Entities.Community.SupportData
 {
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.MetaModel;
 
     /// <summary>
     /// Generated Entity

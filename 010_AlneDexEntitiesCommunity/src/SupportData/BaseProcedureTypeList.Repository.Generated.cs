@@ -13,11 +13,8 @@ namespace AlneDex.Entities.Community.SupportData
 	using Fenlalio.CommonLibrary;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Entities.MetaData;
 	using Fenlalio.CommonLibrary.Entities.Common;
-	using Fenlalio.CommonLibrary.Logging;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Exceptions;
 	using AlneDex.Entities.Community.SupportData;
 	using CM = AlneDex.Entities.Community;
 	using PM = AlneDex.Entities.Community.SupportData;

@@ -15,19 +15,12 @@ using System.Globalization;
 using AlneDex.Entities.Community.SupportData;
 using AlneDex.Services.Community.Contracts.SupportData;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Querying;
-using Fenlalio.CommonLibrary.Entities.NHibernate;
-using Fenlalio.CommonLibrary.EntitiesBase.Querying;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Modules.Printable;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntityMetaData;
-using Fenlalio.CommonLibrary.EntityMetaData.MetaSystem;
-using DBAccessWrapper = Fenlalio.CommonLibrary.Entities.DBAccessWrapper;
 
 /**********************************************************************************************************************/
 #endregion

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Entities.Community.Types;
 
 namespace AlneDex.Entities.Community.SupportData
 {

@@ -13,22 +13,12 @@ using System.Linq;
 using System.Globalization;
 using System.Collections.Generic;
 
-using MdaStudio.CommonServices.ObjectCommunication.Dispatcher.Client;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.MetaModels;
-using Fenlalio.CommonLibrary.Encryption.Encryption;
-using Fenlalio.CommonLibrary.Payload;
-using Fenlalio.CommonLibrary.Configuration.Settings;
-using Fenlalio.CommonLibrary.Payload.Encoding;
-using Fenlalio.CommonLibrary.Containers;
-using Fenlalio.CommonLibrary.Strings;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Patterns;
 using Fenlalio.CommonLibrary.Validation;
 
 using Fenlalio.ReferenceData.Entities;

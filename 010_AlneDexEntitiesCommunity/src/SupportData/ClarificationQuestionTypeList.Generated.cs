@@ -9,15 +9,11 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Persistence;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Functions;
-using GlobalIndex.Services.SearchService.Contracts.DataContract;
-using GlobalIndex.Services.SearchService.Contracts.Enumerations;
 using NS = AlneDex.Services.Community.Contracts.SupportData;
+using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Entities.Community.SupportData
 {

@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using AlneDex.Entities.Community.SupportData.Generated;
 
 namespace AlneDex.Entities.Community.SupportData
 {

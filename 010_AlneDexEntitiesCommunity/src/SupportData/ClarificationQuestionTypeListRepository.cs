@@ -10,12 +10,9 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Web.HttpContexts;
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Community.Generated;
 using System.CodeDom.Compiler;
 using Fenlalio.ReferenceData.Entities;
-using AlneDex.Entities.Community.SupportData.Generated;
 
 namespace AlneDex.Entities.Community.SupportData
 {

@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Validation;
 
 namespace AlneDex.Entities.Community.SupportData
 {

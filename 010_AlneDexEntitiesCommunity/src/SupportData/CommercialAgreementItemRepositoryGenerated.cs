@@ -12,8 +12,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 using AlneDex.CommonBusiness.Entities;
-using Vortal.ReferenceData.Entities;
-using AlneDex.Entities.Community.Search;
 using AlneDex.Entities.Community;
 
 namespace AlneDex.Entities.Community.SupportData

@@ -3,8 +3,6 @@ using System;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Common;
-using Vortal.ReferenceData.Entities;
 
 namespace AlneDex.Entities.Community.SupportData
 {

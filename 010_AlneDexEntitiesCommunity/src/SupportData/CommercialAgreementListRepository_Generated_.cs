@@ -7,17 +7,10 @@ using System.Text;
 using System.Data;
 using System.Data.Common;
 using System.CodeDom.Compiler;
-using Fenlalio.CommonLibrary.Collections.XmlSerializer;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Error;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Common.Serialization;
-using Fenlalio.CommonLibrary.EntitiesDataAccessLayer;
-using Fenlalio.CommonLibrary.EntitiesDataAccessLayer.Common;
-using Fenlalio.CommonLibrary.Repository;
 
 
 namespace AlneDex.Entities.Community.SupportData

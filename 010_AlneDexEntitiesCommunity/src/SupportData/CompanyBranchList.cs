@@ -7,17 +7,13 @@ using System.CodeDom.Compiler;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Reflection;
-using Fenlalio.CommonLibrary.Attributes;
 
 using Microsoft.SqlServer.Server;
 
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Workflow;
 using Fenlalio.CommonLibrary.Common;
 
 using AlneDex.Entities;
-using Fenlalio.CommonLibrary.Services.ServiceModel;
 
 namespace AlneDex.Entities.Community.SupportData
 {

@@ -7,44 +7,12 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Logging;
 using AlneDex.Entities.Community.SupportData;
 
-using FenlalioCommunityContracts = AlneDex.Services.Community.Contracts.DataContracts;
 using AlneDex.Services.Community.Contracts.SupportData;
-using AlneDex.Services.Community.Contracts.CompanyManagement;
-using AlneDex.Services.Community.Contracts.Classification;
-using AlneDex.Services.Community.Contracts.Authentication;
-using AlneDex.Services.Community.Contracts.Buyer;
-using AlneDex.Services.Community.Contracts.Certificate;
-using AlneDex.Services.Community.Contracts.User;
-using AlneDex.Services.Community.Contracts.Notification;
-using AlneDex.Services.Community.Contracts.Supplier.Portfolio;
-using AlneDex.Services.Community.Contracts.Supplier.Content;
-using AlneDex.Services.Community.Contracts.Communication;
-using AlneDex.Services.Community.Contracts.Supplier.Invitation;
-using AlneDex.Services.Community.Contracts.HelpMessage;
-using AlneDex.Services.Community.Contracts.Supplier.Statistics;
-using AlneDex.Services.Community.Contracts.Security;
-using AlneDex.Services.Community.Contracts.Supplier.OnboardingProcess;
-using AlneDex.Services.Community.Contracts.Browsing;
-using AlneDex.Services.Community.Contracts.Supplier.GlobalIndex;
-using AlneDex.Services.Community.Contracts.Versioning;
-using AlneDex.Services.Community.Contracts.Financial;
-using AlneDex.Services.Community.Contracts.Task;
-using AlneDex.Services.Community.Contracts.Company;
-using AlneDex.Services.Community.Contracts.Buyer.Statistics;
-using AlneDex.Services.Community.Contracts.Supplier.Newsletter;
-using AlneDex.Services.Community.Contracts.CompanyBranch;
-using AlneDex.Services.Community.Contracts.PortalTranslation;
-using AttributeConstraintOptions = Fenlalio.CommonLibrary.Entities.AttributeConstraintOptions;
-using KeyedCollectionAdapter = Fenlalio.CommonLibrary.Collections.KeyedCollectionAdapter;
-using BaseEntityLightweightReferenceAttribute = Fenlalio.CommonLibrary.Entities.BaseEntityLightweightReferenceAttribute;
 
 namespace AlneDex.Entities.Community.SupportData
 {

@@ -7,8 +7,6 @@ using Fenlalio.CommonLibrary.Entities;
 using System.CodeDom.Compiler;
 using System.Data.Common;
 
-using Fenlalio.CommonLibrary.Reflection;
-using Fenlalio.CommonLibrary.Entities.Workflow;
 
 using AlneDex.Entities;
 

@@ -10,7 +10,7 @@ using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Community.SupportData
 {   
-    public class CompanyBranchListInsertTable : InsertTable<CompanyBranchList>
+    public class CompanyBranchListInsertTable : InsertTable<CompanyBranchList>, IEnumerable<SqlDataRecord>
     {       
         public CompanyBranchListInsertTable() : base()
         {
@@ -79,7 +79,7 @@ namespace AlneDex.Entities.Community.SupportData
         #endregion Abstracts
     }
     
-    public class CompanyBranchListUpdateTable : UpdateTable<CompanyBranchList>
+    public class CompanyBranchListUpdateTable : UpdateTable<CompanyBranchList>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
         /// Counter lives on the table instance and is never reset, so enumerating the same table

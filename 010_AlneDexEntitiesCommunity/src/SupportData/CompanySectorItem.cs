@@ -1,5 +1,4 @@
 using System;
-using AlneDex.CommonBusiness.Entities.Indexing;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 

@@ -17,17 +17,10 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Translator;
 using Fenlalio.CommonLibrary.Validation;
 
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.CommonBusiness.Entities.Indexing;
-using AlneDex.Communication.Dispatcher.Client.Contracts;
-using AlneDex.Entities.Community.UserRelated;
-using AlneDex.Entities.Personalization.SubscriberRole;
-using AlneDex.Entities.PortalLibrary.Structures;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Entities.Community.UserRelated;
 using AlneDex.Entities.Community.SupportData;
 
 namespace AlneDex.Entities.Community.SupportData

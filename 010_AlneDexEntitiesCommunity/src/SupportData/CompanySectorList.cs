@@ -8,13 +8,8 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.CAP;
 using AlneDex.Services.Community;
-using CustomAttributeStandardTypeEnum = Fenlalio.CommonLibrary.MetaModels.StandardTypeEnum;
-using Fenlalio.CommonLibrary.Cryptography;
-using AlneDex.Mappers.Community;
 
 namespace AlneDex.Entities.Community.SupportData
 {

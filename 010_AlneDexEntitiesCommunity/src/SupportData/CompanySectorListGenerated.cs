@@ -6,19 +6,14 @@ using System.Web;
 using System.Xml.Serialization;
 using System.Data;
 using System.Data.SqlClient;
-using Fenlalio.CommonLibrary.Entities.MultiLanguage;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Transactions;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Serialization;
-using AlneDex.Entities.Community.SupportData.RepositoryExtensions;
 using AlneDex.Entities.Community.SupportData;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Diagnostics;
-using Fenlalio.CommonLibrary.Diagnostics.Profiling;
-using Fenlalio.CommonLibrary.Diagnostics.Profiling.EntityRelated;
 
 namespace AlneDex.Entities.Community.SupportData
 {

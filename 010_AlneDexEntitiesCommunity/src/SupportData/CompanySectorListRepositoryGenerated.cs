@@ -8,11 +8,9 @@ using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using System.Globalization;
-using Fenlalio.CommonLibrary.Exceptions;
 using System.Linq;
 using Fenlalio.CommonLibrary.Serialization;
 using Microsoft.SqlServer.Server;
-using Fenlalio.CommonLibrary.Entities.Contracts;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary;
 

@@ -12,8 +12,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Webservice;
-using Fenlalio.CommonLibrary.Query;
 using AlneDex.Services.Community.Contracts.SupportData;
 
 namespace AlneDex.Entities.Community.SupportData

@@ -3,7 +3,6 @@ using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.LoggingLibrary;
 
 namespace AlneDex.Entities.Community.SupportData
 {

@@ -12,7 +12,6 @@ using System.IO;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.BusinessRules;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Messages;
 
@@ -162,8 +161,8 @@ namespace AlneDex.Entities.Community.SupportData
 			}
 		}
 
-		private AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeEnum _AccessType;
-		public virtual AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeEnum AccessType
+		private AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum _AccessType;
+		public virtual AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum AccessType
 		{
 			get
 			{
@@ -179,8 +178,8 @@ namespace AlneDex.Entities.Community.SupportData
 			}
 		}
 
-		private AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeEnum _Type;
-		public virtual AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeEnum Type
+		private AlneDex.Entities.Community.SupportData.SupportDataTypeEnum _Type;
+		public virtual AlneDex.Entities.Community.SupportData.SupportDataTypeEnum Type
 		{
 			get
 			{

@@ -2,9 +2,7 @@ using System.Data.Common;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.ExceptionManagement;
 
 namespace AlneDex.Entities.Community.SupportData
 {

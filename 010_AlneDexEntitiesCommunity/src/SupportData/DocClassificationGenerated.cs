@@ -5,15 +5,10 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.EntitiesInterfaces;
-using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Trackers;
 using Fenlalio.CommonLibrary.Validation;
 using System.Data;
-using Fenlalio.CommonLibrary.Services.Environment;
 
 namespace AlneDex.Entities.Community.SupportData
 {

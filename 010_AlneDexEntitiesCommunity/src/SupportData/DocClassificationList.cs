@@ -5,23 +5,11 @@ using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.CommonBusiness.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Settings;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Configuration;
 using System.Web.UI;
-using HtmlAgilityPack;
-using Fenlalio.CommonLibrary.Utility;
-using Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.Communication.Library.IDispatcherAgent;
 using System.ServiceModel;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Entities.Community.DataXchange.DocMappings;
-using GlobalIndex.Services.SearchService.Contracts;
 using System.Web.UI.WebControls;
-using Fenlalio.CommonLibrary.Entities.GridObjects;
-using MasterDocumentConstants = AlneDex.CommonBusiness.Entities.MasterDocumentConstants;
 
 
 namespace AlneDex.Entities.Community.SupportData

@@ -8,12 +8,9 @@ using System.Data;
 using System.Data.Common;
 using System.IO;
 
-using Fenlalio.CommonLibrary.Utility;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Schema;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Messages;
@@ -23,8 +20,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 
 using System.Globalization;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Configuration.Multilanguage;
-using Fenlalio.CommonLibrary.Entities.PropertyChangeLogging;
 
 using AlneDex.Services.Community.Contracts.SupportData;
 

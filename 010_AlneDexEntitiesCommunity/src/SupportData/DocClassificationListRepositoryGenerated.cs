@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.Collections;
 
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.CommonLibrary.Entities.GridObjects;
 
 namespace AlneDex.Entities.Community.SupportData
 {

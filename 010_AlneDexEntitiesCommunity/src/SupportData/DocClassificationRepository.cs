@@ -3,13 +3,8 @@ using System.Xml.Serialization;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Entities;
 
-using Fenlalio.CommonLibrary.Entities.Security;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Search;
-using Fenlalio.CommonLibrary.Entities.Document;
 
-using Fenlalio.CommonLibrary.ORMUtils;
-using Fenlalio.CommonLibrary.ORMUtils.ReflectionWrapper;
 
 namespace AlneDex.Entities.Community.SupportData
 {

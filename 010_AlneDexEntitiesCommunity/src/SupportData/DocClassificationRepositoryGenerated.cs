@@ -11,7 +11,6 @@ namespace AlneDex.Entities.Community.SupportData
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Configuration;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Microsoft.Practices.EnterpriseLibrary.Data;

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.ComponentModel;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.ORMUtils;
 
 namespace AlneDex.Entities.Community.SupportData
 {

@@ -8,10 +8,8 @@ using System.Data;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using AlneDex.Archive.Azure.Storage;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Exceptions;
 #endregion
 
 namespace AlneDex.Entities.Community.SupportData

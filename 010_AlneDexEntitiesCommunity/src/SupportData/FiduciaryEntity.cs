@@ -5,7 +5,6 @@ using System.Text;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.EntityMapping;
 using Fenlalio.ReferenceData.Entities;
 
 namespace AlneDex.Entities.Community.SupportData

@@ -13,8 +13,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Validation.CpValidation;
-using Fenlalio.CommonLibrary.Configuration;
 using AlneDex.Entities.Community.SupportData;
 using AlneDex.Services.Community.Contracts.SupportData;
 namespace AlneDex.Entities.Community.SupportData

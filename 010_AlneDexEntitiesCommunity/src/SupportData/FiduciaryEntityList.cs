@@ -1,12 +1,7 @@
 using System;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Converter;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Import;
-using Fenlalio.CommonLibrary.Entities.Resources;
-using Fenlalio.CommonLibrary.Translator;
 
 namespace AlneDex.Entities.Community.SupportData
 {

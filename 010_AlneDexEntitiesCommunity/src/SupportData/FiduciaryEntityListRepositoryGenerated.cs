@@ -5,13 +5,9 @@ using Microsoft.SqlServer.Server;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
-using Fenlalio.CommonLibrary.Communication;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Localization;
-using Fenlalio.CommonLibrary.Entities.Translator;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Cache;
-using Fenlalio.CommonLibrary.Application;
+using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Entities.Community.SupportData
 {

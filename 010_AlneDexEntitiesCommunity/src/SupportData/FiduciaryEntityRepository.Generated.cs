@@ -10,8 +10,6 @@ namespace AlneDex.Entities.Community.SupportData
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Entities.Common;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
-	using Fenlalio.CommonLibrary.Common.Logging;
-	using LogCategoryEnum = Fenlalio.CommonLibrary.Common.Logging.LogCategoryEnum;
 	using Fenlalio.CommonLibrary.Collections;
 	using System.CodeDom.Compiler;
 

@@ -4,8 +4,6 @@ namespace AlneDex.Entities.Community.SupportData
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Entities.Common;
-	using Fenlalio.CommonLibrary.Common.Logging;
-	using LogCategoryEnum = Fenlalio.CommonLibrary.Common.Logging.LogCategoryEnum;
 
 	/// <summary>
 	/// Search parameters collection for FiduciaryEntityGetAllFiduciaryEntitiesByOwnerUniqueID.

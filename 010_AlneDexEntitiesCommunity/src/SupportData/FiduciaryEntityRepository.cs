@@ -3,8 +3,6 @@ namespace AlneDex.Entities.Community.SupportData
 	using System.Data.Common;
 	using Fenlalio.CommonLibrary;
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Common.Logging;
-	using LogCategoryEnum = Fenlalio.CommonLibrary.Common.Logging.LogCategoryEnum;
 	using Fenlalio.CommonLibrary.Collections;
 
 	/// <summary>

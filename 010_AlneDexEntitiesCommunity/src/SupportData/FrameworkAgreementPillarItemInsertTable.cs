@@ -5,7 +5,6 @@ using Microsoft.SqlServer.Server;
 
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Entities.Translations;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Community.SupportData

@@ -7,7 +7,6 @@ using System.Linq;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Translations;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Community.SupportData

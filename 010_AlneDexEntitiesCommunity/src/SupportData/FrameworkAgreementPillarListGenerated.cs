@@ -11,17 +11,11 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Linq;
-using Fenlalio.CommonLibrary.EntitiesBase.Query;
-using Fenlalio.CommonLibrary.EntitiesBase.Controls;
-using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
-using Fenlalio.CommonLibrary.Services.Contracts.Persistence;
 
 
 	using Fenlalio.CommonLibrary.Entities.Common;

@@ -1,8 +1,6 @@
 using System;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Taxonomy;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Microsoft.SqlServer.Server;

@@ -8,14 +8,9 @@ using System.Data.Common;
 using System.Transactions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.SqlServer.Server;
-using Fenlalio.CommonLibrary.Common.Resources;
-using Fenlalio.CommonLibrary.Context;
 using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Services.DataAccess;
 
 #endregion
 

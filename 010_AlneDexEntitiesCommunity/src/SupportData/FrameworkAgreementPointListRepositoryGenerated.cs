@@ -8,8 +8,6 @@ using System.Globalization;
 using System.Linq;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Taxonomy;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Microsoft.SqlServer.Server;

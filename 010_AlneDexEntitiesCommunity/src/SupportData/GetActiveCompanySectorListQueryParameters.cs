@@ -2,7 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Collections;
-using CustomAttributeStandardTypeEnum = Fenlalio.CommonLibrary.MetaModels.StandardTypeEnum;
 using System.CodeDom.Compiler;
 
 

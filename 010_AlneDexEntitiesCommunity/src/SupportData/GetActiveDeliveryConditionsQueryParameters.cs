@@ -1,10 +1,6 @@
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.ExceptionManagement;
-using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Attributes;
 
 namespace AlneDex.Entities.Community.SupportData
 {

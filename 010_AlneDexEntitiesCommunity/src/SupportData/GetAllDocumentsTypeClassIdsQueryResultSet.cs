@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.Receiver.Services.Contracts;
 using AlneDex.Entities.Community.Tendering;
 
 namespace AlneDex.Entities.Community.SupportData

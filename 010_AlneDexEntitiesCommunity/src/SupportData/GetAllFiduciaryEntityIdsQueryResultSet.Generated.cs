@@ -6,8 +6,6 @@ namespace AlneDex.Entities.Community.SupportData
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Entities.Common;
-	using Fenlalio.CommonLibrary.Common.Logging;
-	using LogCategoryEnum = Fenlalio.CommonLibrary.Common.Logging.LogCategoryEnum;
 
 	[GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
 	public class GetAllFiduciaryEntityIdsQueryResultSetGenerated : BaseEntity4Search,  IFillable

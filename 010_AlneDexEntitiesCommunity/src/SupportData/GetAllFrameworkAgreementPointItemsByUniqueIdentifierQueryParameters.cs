@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
@@ -7,7 +6,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Services.SearchImplementation;
 
 namespace AlneDex.Entities.Community.SupportData
 {

@@ -2,7 +2,6 @@ namespace AlneDex.Entities.Community.SupportData
 {
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.EntitySearching;
 
     /// <summary>
     /// This class is used for passing search parameters to the contained stored procedure.

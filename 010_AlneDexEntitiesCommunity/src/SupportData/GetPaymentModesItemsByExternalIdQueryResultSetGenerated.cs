@@ -5,7 +5,6 @@ namespace AlneDex.Entities.Community.SupportData
     using System.Text;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.EntitySearching;
 
     /// <summary>
     /// This class is used for transport of search results from contained stored procedure.

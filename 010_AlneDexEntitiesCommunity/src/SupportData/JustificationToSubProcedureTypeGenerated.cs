@@ -12,7 +12,6 @@ namespace AlneDex.Entities.Community.SupportData {
   using Fenlalio.CommonLibrary.Entities;
   using Fenlalio.CommonLibrary.Collections;
   using AlneDex.Entities.Community;
-  using Fenlalio.CommonLibrary.Compression;
   using Fenlalio.CommonLibrary.Serialization;
   
 

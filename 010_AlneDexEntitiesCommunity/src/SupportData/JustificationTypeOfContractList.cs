@@ -4,9 +4,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Microsoft.SqlServer.Server;
-using AlneDex.CategorizationSystem;
 using Fenlalio.CommonLibrary;
-using AlneDex.CategorizationSystem.DDContext;
 
 namespace AlneDex.Entities.Community.SupportData
 {

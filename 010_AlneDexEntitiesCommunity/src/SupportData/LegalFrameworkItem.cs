@@ -3,12 +3,9 @@ using System.Data.SqlTypes;
 
 
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.BusinessLogic.Resources;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Validation;
 
-using Fenlalio.CommonLibrary.Entities.Common.BulkOperations;
-using Fenlalio.CommonLibrary.Entities.Common.ResultTransformers;
 
 namespace AlneDex.Entities.Community.SupportData
 {

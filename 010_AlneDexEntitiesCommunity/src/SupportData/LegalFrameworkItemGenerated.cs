@@ -11,14 +11,12 @@ namespace AlneDex.Entities.Community.SupportData
 	using System.Xml;
 	using System.Xml.Serialization;
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.Messages;
 	using Fenlalio.CommonLibrary.Serialization;
 	using Fenlalio.CommonLibrary.Services;
 	using Fenlalio.CommonLibrary.Validation;
 	using System.Transactions;
 	using Fenlalio.ReferenceData.Entities.Core;
-	using AlneDex.ReferenceData.Entities.Client.Helpers;
 
 
 [Serializable()]

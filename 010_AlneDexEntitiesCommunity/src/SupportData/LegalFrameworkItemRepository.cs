@@ -1,8 +1,5 @@
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Services.LoggingService;
-using Fenlalio.CommonLibrary.Entities.Services;
-using Fenlalio.CommonLibrary.Entities.Services.ActionService;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Entities.Community.SupportData

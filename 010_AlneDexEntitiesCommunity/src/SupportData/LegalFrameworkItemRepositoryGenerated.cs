@@ -15,10 +15,8 @@ using Microsoft.SqlServer.Server;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.Validation.Configuration;
 
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Common.ResultTransformers;
 
 using Fenlalio.CommonLibrary.Collections;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Collections;
-using Fenlalio.CommonLibrary.Utilities.Context;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;

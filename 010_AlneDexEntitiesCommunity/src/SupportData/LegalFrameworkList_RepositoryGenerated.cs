@@ -7,7 +7,6 @@ using System.Linq;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Utilities.Context;
 namespace AlneDex.Entities.Community.SupportData
 {
 	[System.Serializable]

@@ -6,7 +6,6 @@ namespace AlneDex.Entities.Community.SupportData
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.ReferenceData.Entities;
     using System.Data;
-    using AlneDex.Entities.CommonBusiness;
     using System.Data.SqlTypes;
     using Microsoft.SqlServer.Server;
     using System.Data.SqlClient;

@@ -2,14 +2,9 @@ namespace AlneDex.Entities.Community.SupportData
 {
     using System;
     using AlneDex.CommonBusiness.Entities;
-    using AlneDex.Services.Community.Contracts.Request;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Fenlalio.CommonLibrary.Entities.DynamicEntities;
-    using Fenlalio.CommonLibrary.Entities.Enumerations;
-    using Fenlalio.CommonLibrary.Security;
     using Fenlalio.CommonLibrary.Validation;
-    using AlneDex.Validation;
 
     /// <summary>
     /// A class representing PaymentModeOption

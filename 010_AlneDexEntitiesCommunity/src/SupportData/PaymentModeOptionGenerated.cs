@@ -18,29 +18,15 @@ namespace AlneDex.Entities.Community.SupportData
     using System.Xml;
     using System.Xml.Serialization;
     using System.Xml.XPath;
-    using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Fenlalio.CommonLibrary.Entities.DynamicEntities;
-    using Fenlalio.CommonLibrary.Entities.Enumerations;
-    using Fenlalio.CommonLibrary.Logging;
-    using Fenlalio.CommonLibrary.Security;
     using Fenlalio.CommonLibrary.Serialization;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Implementation;
     using Fenlalio.CommonLibrary.Validation;
-    using Fenlalio.Communication.Library.IDispatcherAgent;
     using Fenlalio.ReferenceData.Entities;
-    using GlobalIndex.Services.SearchService.Contracts;
-    using AlneDex.Archive.Azure.Storage;
     using AlneDex.CommonBusiness;
-    using AlneDex.Services.Community.Contracts.Response;
-    using AlneDex.Services.Community.Implementation;
-    using AlneDex.Services.Marketplace.Contracts.Response;
-    using AlneDex.Validation;
-    using GlobalIndex.Services.SearchService.Contracts.Element;
-    using GlobalIndex.Services.SearchService.Contracts.Enumeration;
 
     /// <summary>
     /// A class representing PaymentModeOption

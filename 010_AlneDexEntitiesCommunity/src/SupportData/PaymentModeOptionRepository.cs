@@ -4,11 +4,8 @@ namespace AlneDex.Entities.Community.SupportData
     using System.Data.Common;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.EntitySearching;
     using Microsoft.SqlServer.Server;
     using AlneDex.CommonBusiness.Entities;
-    using Fenlalio.CommonLibrary.Entities.JsonData;
-    using AlneDex.Entities.Notifications;
 
     /// <summary>
     /// Entity repository for work with dbo.PaymentModeOption.

@@ -2,7 +2,6 @@ namespace AlneDex.Entities.Community.SupportData
 {
     using Microsoft.SqlServer.Server;
     using AlneDex.CommonBusiness.Entities;
-    using AlneDex.Entities.Notifications;
     using System;
     using System.Collections.Generic;
     using System.Data;
@@ -12,8 +11,6 @@ namespace AlneDex.Entities.Community.SupportData
     using System.Text;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Entities.JsonData;
-    using Fenlalio.CommonLibrary.EntitySearching;
 
     /// <summary>
     /// Entity repository for work with dbo.PaymentModeOption.

@@ -16,7 +16,6 @@ using System.Data.SqlClient;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.SqlServer.Server;
 

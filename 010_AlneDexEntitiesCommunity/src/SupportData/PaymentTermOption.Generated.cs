@@ -15,7 +15,6 @@ namespace AlneDex.Entities.Community.SupportData
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.Serialization;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using AlneDex.Entities.Community.Enums;
     using Fenlalio.ReferenceData.Entities;
     using AlneDex.CommonBusiness.Entities;
 

@@ -1,11 +1,7 @@
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Utils;
 using System;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.MetaModels;
-using AlneDex.CategorizationSystem.MetaModel;
-using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.Serialization;
 
 namespace AlneDex.Entities.Community.SupportData

@@ -12,7 +12,6 @@ namespace AlneDex.Entities.Community.SupportData
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Entities.Common;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Indexing;
 	using Fenlalio.CommonLibrary.Serialization;
 	using Fenlalio.CommonLibrary.Validation;
 	using Fenlalio.CommonLibrary.Messages;

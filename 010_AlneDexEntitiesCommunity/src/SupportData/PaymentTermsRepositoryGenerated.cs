@@ -7,9 +7,7 @@ using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities;
 using System.Globalization;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Diagnostics;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Data;
 

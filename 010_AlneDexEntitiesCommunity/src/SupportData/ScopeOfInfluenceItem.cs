@@ -1,6 +1,4 @@
 using System;
-using GlobalIndex.Entities.Common.HelperClasses;
-using Fenlalio.CommonLibrary.Common.UI.HelperClasses;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Entities.Common;

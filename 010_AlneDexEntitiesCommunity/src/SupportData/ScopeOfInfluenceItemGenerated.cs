@@ -7,14 +7,12 @@ using System.Xml.Serialization;
 using System.IO;
 using System.CodeDom.Compiler;
 using System.Globalization;
-using Fenlalio.CommonLibrary.Common.Serialization;
 using System.Linq;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Entities.Data;
 using Fenlalio.CommonLibrary.Validation;
 
 namespace AlneDex.Entities.Community.SupportData

@@ -6,7 +6,6 @@ using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 
-using Aspose.Cells;
 
 namespace AlneDex.Entities.Community.SupportData
 {

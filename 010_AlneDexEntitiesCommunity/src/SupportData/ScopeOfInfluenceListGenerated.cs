@@ -13,14 +13,9 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Filtering;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Utility;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Sorting;
-using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.Services.Community.Contracts.SupportData;
 

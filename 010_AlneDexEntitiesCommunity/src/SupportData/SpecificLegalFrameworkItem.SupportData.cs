@@ -10,8 +10,6 @@ using System.Xml.Serialization;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Entities.MetaModel;
 using Fenlalio.ReferenceData.Entities;
 
 

@@ -2,9 +2,6 @@ using System;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.MetaModels.Communication;
-using Fenlalio.CommonLibrary.MetaModels.Communication.Content;
-using AlneDex.Entities.Community.Common.MetaModelExtensions;
 
 namespace AlneDex.Entities.Community.SupportData
 {

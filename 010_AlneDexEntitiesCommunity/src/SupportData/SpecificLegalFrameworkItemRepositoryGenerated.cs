@@ -17,7 +17,6 @@ using Fenlalio.CommonLibrary.Collections;
 using System.Data;
 using System.Globalization;
 using System.Data.Common;
-using Fenlalio.CommonLibrary.Entities.Settings;
 
 namespace AlneDex.Entities.Community.SupportData
 {

@@ -10,11 +10,8 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.SearchService.Common;
 using System.Globalization;
 
-using Fenlalio.CommonLibrary.Initialization;
-using Fenlalio.CommonLibrary.Interceptors;
 
 
 using AlneDex.Services.Community.Contracts.SupportData;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using AlneDex.Entities.Community.Entities;
 using Fenlalio.CommonLibrary.Entities;
 using Microsoft.SqlServer.Server;
 using System.Data;

@@ -2,7 +2,6 @@ using System;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Managers;
 
 namespace AlneDex.Entities.Community.SupportData
 {

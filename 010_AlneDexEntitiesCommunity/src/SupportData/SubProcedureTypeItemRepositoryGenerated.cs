@@ -6,20 +6,10 @@ using System.Globalization;
 using System.Linq;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Localization;
-using Fenlalio.CommonLibrary.Localization.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.Localization.Translator.Services.Implementation;
-using Fenlalio.CommonLibrary.Managers;
-using Fenlalio.CommonLibrary.Multithreading;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Services.Transaction;
-using Fenlalio.ReferenceData.Caches;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Entities.Common;
 using GeneratedCode = System.CodeDom.Compiler.GeneratedCodeAttribute;
 
 namespace AlneDex.Entities.Community.SupportData
@@ -590,7 +580,7 @@ namespace AlneDex.Entities.Community.SupportData
 	/// <summary>
 	/// Provides management for data to be bulk inserted into database
 	/// </summary>
-	public class SubProcedureTypeItemInsertTable : InsertTable<SubProcedureTypeItem>
+	public class SubProcedureTypeItemInsertTable : InsertTable<SubProcedureTypeItem>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
 	{
 		#region Constructors
 

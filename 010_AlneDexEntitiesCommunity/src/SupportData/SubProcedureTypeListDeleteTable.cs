@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Attributes;
 
 namespace AlneDex.Entities.Community.SupportData
 {

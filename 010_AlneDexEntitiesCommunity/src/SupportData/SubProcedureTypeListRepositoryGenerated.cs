@@ -9,7 +9,6 @@ using System.Text;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Metadata;
 using Fenlalio.CommonLibrary.Collections;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 

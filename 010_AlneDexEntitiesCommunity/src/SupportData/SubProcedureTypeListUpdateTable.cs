@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Attributes;
 
 namespace AlneDex.Entities.Community.SupportData
 {

@@ -5,7 +5,6 @@ using System.IO;
 using System.Transactions;
 using System.Xml;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Attributes;
 using Fenlalio.CommonLibrary.Serialization;
 
 namespace AlneDex.Entities.Community.SupportData

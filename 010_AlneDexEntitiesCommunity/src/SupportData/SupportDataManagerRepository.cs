@@ -2,7 +2,6 @@ using System.CodeDom.Compiler;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities;
 using System.Data.SqlClient;
-using Fenlalio.CommonLibrary.RepositoryCachingServices;
 
 namespace AlneDex.Entities.Community.SupportData
 {

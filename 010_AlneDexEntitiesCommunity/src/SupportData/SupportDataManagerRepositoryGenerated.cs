@@ -5,7 +5,6 @@ using System.Data.Common;
 using System.Linq;
 using Fenlalio.CommonLibrary.Entities;
 using System.Data.SqlClient;
-using Fenlalio.CommonLibrary.RepositoryCachingServices;
 
 namespace AlneDex.Entities.Community.SupportData
 {

@@ -10,9 +10,6 @@ using System.Data;
 using System.Data.Common;
 using System.Linq;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.Entities.Serialization;
-using Fenlalio.CommonLibrary.Common.Serializers;
-using Fenlalio.CommonLibrary.Entities.Serialization.Formatters;
 using global::AlneDex.Entities.Community.SupportData;       
 
 namespace AlneDex.Entities.Community.SupportData

@@ -5,9 +5,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using System.CodeDom.Compiler;
 using System.Data.Common;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.Entities.Serialization;
-using Fenlalio.CommonLibrary.Common.Serializers;
-using Fenlalio.CommonLibrary.Entities.Serialization.Formatters;
 
 namespace AlneDex.Entities.Community.SupportData
 {

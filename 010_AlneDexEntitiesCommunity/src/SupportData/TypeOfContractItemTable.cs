@@ -5,7 +5,6 @@ using Microsoft.SqlServer.Server;
 using System.Data;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
  
@@ -17,7 +16,7 @@ namespace AlneDex.Entities.Community.SupportData
 	/// <summary>
     /// Defines a SQL Server table-valued parameter (TVP) on C# side that handles the logic that inserts.
     /// </summary>
-    public class TypeOfContractItemInsertTable : InsertTable<TypeOfContractItem>
+    public class TypeOfContractItemInsertTable : InsertTable<TypeOfContractItem>, IEnumerable<SqlDataRecord>
     { 
         public TypeOfContractItemInsertTable()
             : base()
@@ -113,7 +112,7 @@ namespace AlneDex.Entities.Community.SupportData
     /// <summary>
     /// Defines a SQL Server table-valued parameter (TVP) on C# side that handles the logic that updates.
     /// </summary>
-    public class TypeOfContractItemUpdateTable : UpdateTable<TypeOfContractItem>
+    public class TypeOfContractItemUpdateTable : UpdateTable<TypeOfContractItem>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
         /// Gives each update row its position in the batch, written to RowIdx.

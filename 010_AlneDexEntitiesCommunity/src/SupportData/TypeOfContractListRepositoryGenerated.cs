@@ -474,7 +474,7 @@ namespace AlneDex.Entities.Community.SupportData
 		}
 	}
 	
-	public class TypeOfContractListInsertTable : InsertTable<TypeOfContractList>
+	public class TypeOfContractListInsertTable : InsertTable<TypeOfContractList>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
 	{
 		public TypeOfContractListInsertTable() { }
 		public TypeOfContractListInsertTable(IEnumerable<TypeOfContractList> list) : base(list) { }
@@ -534,7 +534,7 @@ namespace AlneDex.Entities.Community.SupportData
 
 	}
 	
-	public class TypeOfContractListUpdateTable : UpdateTable<TypeOfContractList>
+	public class TypeOfContractListUpdateTable : UpdateTable<TypeOfContractList>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
 	{
         private int counter = 0;
         public TypeOfContractListUpdateTable() { }

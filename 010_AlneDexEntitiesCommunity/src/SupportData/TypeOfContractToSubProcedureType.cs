@@ -11,8 +11,6 @@ namespace AlneDex.Entities.Community.SupportData
     using Microsoft.Practices.EnterpriseLibrary.Data;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Serialization;
-    using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.Filters;
     #endregion
     [Serializable]
     [GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]

@@ -2,11 +2,8 @@ using System;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.InstanceAreaFields;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AuditingFramework.Attributes;
-using AlneDex.Entities.Community.SupportData.Common;
 
 namespace AlneDex.Entities.Community.SupportData
 {
@@ -14,8 +11,7 @@ namespace AlneDex.Entities.Community.SupportData
     /// Support-data item for a kind of document; the ISupportDataItem members forward to the
     /// entity's own Equals and Clone overloads.
     /// </summary>
-    [Serializable]
-    public class TypeOfDocumentItem : TypeOfDocumentItemGenerated, ISupportDataItem
+    public partial class TypeOfDocumentItem : TypeOfDocumentItemGenerated, ISupportDataItem
     {
         #region AutoRegion
 

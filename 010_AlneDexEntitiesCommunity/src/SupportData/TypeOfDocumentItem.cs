@@ -3,12 +3,8 @@ namespace AlneDex.Entities.Community.SupportData
 	using System;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Entities.Common;
-	using Fenlalio.CommonLibrary.MetaModels.Common;
-	using Fenlalio.CommonLibrary.MetaModels.Language;
 	using Fenlalio.CommonLibrary.Validation;
-	using Fenlalio.CommonLibrary.Logging;
 	using Fenlalio.CommonLibrary.Messages;
-	using Fenlalio.CommonLibrary.Resources;
 
 
 
@@ -18,7 +14,7 @@ namespace AlneDex.Entities.Community.SupportData
 	/// <para> YOUR CODE WILL BE KEPT BETWEEN GENERATIONS</para>
 	/// </summary>
     [Serializable]
-    public class TypeOfDocumentItem : TypeOfDocumentItemGenerated
+    public partial class TypeOfDocumentItem : TypeOfDocumentItemGenerated
     {
 		/// <summary>
 		/// Constructor

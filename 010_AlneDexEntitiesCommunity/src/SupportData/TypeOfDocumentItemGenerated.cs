@@ -18,16 +18,11 @@ namespace AlneDex.Entities.Community.SupportData
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Entities.Common;
-	using Fenlalio.CommonLibrary.Logging;
 	using Fenlalio.CommonLibrary.Messages;
-	using Fenlalio.CommonLibrary.MetaModels.Common;
-	using Fenlalio.CommonLibrary.MetaModels.Language;
-	using Fenlalio.CommonLibrary.Resources;
 	using Fenlalio.CommonLibrary.Serialization;
 	using Fenlalio.CommonLibrary.Validation;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using AlneDex.Services.Community.Contracts;
-	using AlneDex.Services.Community.Contracts.Data;
 
 
 	

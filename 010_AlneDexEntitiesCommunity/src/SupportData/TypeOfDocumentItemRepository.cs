@@ -6,22 +6,11 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using System.Data.Common;
 using System.CodeDom.Compiler;
 using Microsoft.SqlServer.Server;
-using Fenlalio.CommonLibrary.DataAccessLayer.Enums;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Processes;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Entities.Interfaces;
 using System.Linq;
-using AlneDex.Entities.Community.SupportData.Generics;
-using CSUGenericsRepository.Persistence;
-using CSUGenericsRepository.Objects;
 using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.MetaModels.Database;
 using System.Globalization;
-using AlneDex.Entities.Community.SupportData.Common;
-using Fenlalio.CommonLibrary.Entities.InstanceAreaFields;
-using Fenlalio.CommonLibrary.MetaModels;
 using System.Data.SqlClient;
 
 namespace AlneDex.Entities.Community.SupportData

@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Services.Marketplace.Contracts;
 
-using Fenlalio.CommonLibrary.Validators;
 
 
 namespace AlneDex.Entities.Community.SupportData

@@ -1,8 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Fields;
-using Fenlalio.CommonLibrary.MetaModels;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.SupportData;

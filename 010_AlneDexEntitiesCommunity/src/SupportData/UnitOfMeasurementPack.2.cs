@@ -10,7 +10,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Entities.CommonBusiness;
 namespace AlneDex.Entities.Community.SupportData
 {
 	#region Data Contracts

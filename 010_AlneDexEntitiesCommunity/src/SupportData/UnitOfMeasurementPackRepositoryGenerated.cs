@@ -15,14 +15,6 @@ namespace AlneDex.Entities.Community.SupportData {
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Entities.Common;
-	using Fenlalio.CommonLibrary.Entities.Micro;
-	using Fenlalio.CommonLibrary.Entities.Micro.Cds;
-	using Fenlalio.CommonLibrary.Entities.Micro.Properties;
-	using Fenlalio.CommonLibrary.Entities.Micro.Xml;
-	using Fenlalio.CommonLibrary.Entities.PoliciesProvider;
-	using Fenlalio.CommonLibrary.Entities.Warehousing;
-	using Fenlalio.CommonLibrary.Entities.Workflow;
-	using Fenlalio.CommonLibrary.ResultSets;
     
     
     /// <summary>

@@ -8,8 +8,6 @@ using System.CodeDom.Compiler;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Exceptions;
-using SBP = Fenlalio.CommonLibrary.StaticBusinessProcesses;
 using Fenlalio.CommonLibrary.Serialization;
 #pragma warning disable 1591
 

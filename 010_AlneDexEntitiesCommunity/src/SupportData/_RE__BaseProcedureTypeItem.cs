@@ -9,7 +9,6 @@ using System.Transactions;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Config;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 
@@ -408,7 +407,7 @@ public virtual EntityList<BaseProcedureTypeItem> ByBaseProcedureTypeListBaseProc
 
     #region InsertEntity
 
-    public class BaseProcedureTypeItemInsertTable : InsertTable<BaseProcedureTypeItem>
+    public class BaseProcedureTypeItemInsertTable : InsertTable<BaseProcedureTypeItem>, IEnumerable<SqlDataRecord>
     {
         public BaseProcedureTypeItemInsertTable()
         {

@@ -5,9 +5,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions {
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.CustomApplicationBlocks.Security;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Messaging;
     
     
     /// <summary>

@@ -5,13 +5,8 @@ using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Collections.Operations;
-using Fenlalio.CommonLibrary.Queries;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ExceptionHandling;
-using Fenlalio.CommonLibrary.Validation.ValidationWrappers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Helpers.IntegrityComponent;
 
 using AlneDex.Entities.Community.SupportData;
 using AlneDex.Services.Community.Contracts.SupportData;

@@ -1,14 +1,8 @@
 using AlneDex.Entities.Community;
-using Fenlalio.CommonLibrary.BusinessTransactions.Attributes;
-using Fenlalio.CommonLibrary.BusinessTransactions.Logging;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.Entities.Community.SupportData;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Logging.InfoEvents;
-using Fenlalio.CommonLibrary.BusinessTransactions.Logging.LogData;
-using Fenlalio.CommonLibrary.BusinessTransactions.MetaModel;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 

@@ -1,9 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
-using Fenlalio.CommonLibrary.BusinessTransactions.MetaModel;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.BusinessTransactions.Logging.InfoEvents;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

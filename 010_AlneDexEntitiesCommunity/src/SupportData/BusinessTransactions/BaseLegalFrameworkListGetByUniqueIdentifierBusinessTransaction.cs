@@ -2,13 +2,8 @@ using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.Entities.Community.SupportData;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Logging;
-using Fenlalio.CommonLibrary.BusinessTransactions.MetaModel;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.BusinessTransactions.Logging.LogData;
-using Fenlalio.CommonLibrary.BusinessTransactions.Logging.InfoEvents;
 
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions

@@ -7,7 +7,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
     /// </summary>
     public class BaseLegalFrameworkListGetByUniqueIdentifierBusinessTransactionOuputGenerated : BusinessTransactionOutput
    {
-       public Community.BaseLegalFrameworkList QueryResult
+       public AlneDex.Entities.Community.SupportData.BaseLegalFrameworkList QueryResult
        {
            get;
            set;

@@ -8,7 +8,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
     /// </summary>
     public class BaseProcedureTypeItemGetAllBusinessTransactionOuputGenerated : BusinessTransactionOutput
    {
-       public CustomList<Community.BaseProcedureTypeItem> QueryResult
+       public CustomList<AlneDex.Entities.Community.SupportData.BaseProcedureTypeItem> QueryResult
        {
            get;
            set;

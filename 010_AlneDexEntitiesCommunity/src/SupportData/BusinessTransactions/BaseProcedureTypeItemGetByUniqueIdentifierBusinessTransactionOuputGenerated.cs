@@ -7,7 +7,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
     /// </summary>
     public class BaseProcedureTypeItemGetByUniqueIdentifierBusinessTransactionOuputGenerated : BusinessTransactionOutput
    {
-       public Community.BaseProcedureTypeItem QueryResult
+       public AlneDex.Entities.Community.SupportData.BaseProcedureTypeItem QueryResult
        {
            get;
            set;

@@ -8,7 +8,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
     /// </summary>
     public class BaseProcedureTypeListGetAllBusinessTransactionOuputGenerated : BusinessTransactionOutput
    {
-       public CustomList<Community.BaseProcedureTypeList> QueryResult
+       public CustomList<AlneDex.Entities.Community.SupportData.BaseProcedureTypeList> QueryResult
        {
            get;
            set;

@@ -7,7 +7,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
     /// </summary>
     public class BaseProcedureTypeListGetByIdBusinessTransactionOuputGenerated : BusinessTransactionOutput
    {
-       public Community.BaseProcedureTypeList QueryResult
+       public AlneDex.Entities.Community.SupportData.BaseProcedureTypeList QueryResult
        {
            get;
            set;

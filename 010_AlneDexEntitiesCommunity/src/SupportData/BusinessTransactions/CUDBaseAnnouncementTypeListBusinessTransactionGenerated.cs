@@ -4,12 +4,8 @@ using System.Collections.Generic;
 using System.Resources;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Enumerations;
-using Fenlalio.CommonLibrary.EntitiesBase.Interceptors;
-using Fenlalio.CommonLibrary.EntitiesBase.Helpers.Localization;
 using Fenlalio.CommonLibrary.Collections;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;

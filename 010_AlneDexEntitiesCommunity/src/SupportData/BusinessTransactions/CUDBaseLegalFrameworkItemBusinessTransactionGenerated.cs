@@ -5,28 +5,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
-    /// <summary>
-    /// Any of the three lists may be null or empty. That kind of change is then skipped.
-    /// </summary>
-    public class CUDBaseLegalFrameworkItemBusinessTransactionInputGenerated
-    {
-        public CustomList<AlneDex.Entities.Community.SupportData.BaseLegalFrameworkItem> EntitiesToCreate { get; set; }
 
-        public CustomList<AlneDex.Entities.Community.SupportData.BaseLegalFrameworkItem> EntitiesToUpdate { get; set; }
-
-        public CustomList<System.Int64> EntitiesToDelete { get; set; }
-    }
-
-    /// <summary>
-    /// CreatedEntities and UpdatedEntities stay null when the matching input list was null or
-    /// empty, so callers must check for null, not for an empty list.
-    /// </summary>
-    public class CUDBaseLegalFrameworkItemBusinessTransactionOuputGenerated : BusinessTransactionOutput
-    {
-        public CustomList<AlneDex.Entities.Community.SupportData.BaseLegalFrameworkItem> CreatedEntities { get; set; }
-
-        public CustomList<AlneDex.Entities.Community.SupportData.BaseLegalFrameworkItem> UpdatedEntities { get; set; }
-    }
 
     public abstract class CUDBaseLegalFrameworkItemBusinessTransactionGenerated : BusinessTransaction
     {

@@ -1,17 +1,12 @@
-using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.PaymentGatewaysManagement;
-using AlneDex.Entities.MassLoad;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.DTOs;
 using AlneDex.Entities.Community.SupportData.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 

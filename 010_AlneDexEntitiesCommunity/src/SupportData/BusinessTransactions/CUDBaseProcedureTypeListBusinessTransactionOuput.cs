@@ -1,15 +1,12 @@
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Diagnostics;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Attributes;
-using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Community.SupportData.BusinessTransactions;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.DTOs;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.Translator.Services.Contracts;
+using Fenlalio.CommonLibrary.MetaModels;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 { 

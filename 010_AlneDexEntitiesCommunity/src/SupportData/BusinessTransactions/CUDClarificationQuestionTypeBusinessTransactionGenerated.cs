@@ -1,35 +1,18 @@
 using System;
 using System.Collections.Generic;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DAL;
-using Fenlalio.CommonLibrary.DAL.Repository;
-using Fenlalio.CommonLibrary.Diagnostics;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.ExceptionHandling;
-using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Services.Dispatcher;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Services.ServiceCommunication;
-using Fenlalio.CommunicationLibrary.Services.Contracts.DTOs;
-using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.CategorizationSystem.MetaModel.MetaModelConstants;
-using AlneDex.Entities.Common;
-using DataSetExtensions;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Deduplication.Common;
-using AlneDex.Deduplication.Common.Dtos;
-using Fenlalio.CommunicationLibrary.Services.Contracts.Exceptions;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Entities.Community.SupportData.BusinessTransactions;
-using Fenlalio.Translator.TranslatorEntry;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

@@ -7,12 +7,12 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
     /// </summary>
     public class CUDCompanySectorItemBusinessTransactionInputGenerated
     {
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.CompanySectorItem> EntitiesToCreate
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.SupportData.CompanySectorItem> EntitiesToCreate
         {
             get;
             set;
         }
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.CompanySectorItem> EntitiesToUpdate
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.SupportData.CompanySectorItem> EntitiesToUpdate
         {
             get;
             set;

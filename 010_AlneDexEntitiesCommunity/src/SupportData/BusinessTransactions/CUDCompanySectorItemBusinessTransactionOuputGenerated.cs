@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
@@ -13,8 +12,8 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
         /// <summary>
         /// Holds the same objects as the EntitiesToCreate input.
         /// </summary>
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.CompanySectorItem> CreatedEntities { get; set; }
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.SupportData.CompanySectorItem> CreatedEntities { get; set; }
 
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.CompanySectorItem> UpdatedEntities { get; set; }
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.SupportData.CompanySectorItem> UpdatedEntities { get; set; }
 	} 
 }

@@ -7,12 +7,12 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
     /// </summary>
     public class CUDCompanySectorListBusinessTransactionInputGenerated
     {
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.CompanySectorList> EntitiesToCreate
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.SupportData.CompanySectorList> EntitiesToCreate
         {
             get;
             set;
         }
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.CompanySectorList> EntitiesToUpdate
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.SupportData.CompanySectorList> EntitiesToUpdate
         {
             get;
             set;

@@ -7,12 +7,12 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
     /// </summary>
     public class CUDCompanyTaxSystemItemBusinessTransactionInputGenerated
     {
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.CompanyTaxSystemItem> EntitiesToCreate
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.SupportData.CompanyTaxSystemItem> EntitiesToCreate
         {
             get;
             set;
         }
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.CompanyTaxSystemItem> EntitiesToUpdate
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.SupportData.CompanyTaxSystemItem> EntitiesToUpdate
         {
             get;
             set;

@@ -7,12 +7,12 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
     /// </summary>
     public class CUDCompanyTaxSystemListBusinessTransactionInputGenerated
     {
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.CompanyTaxSystemList> EntitiesToCreate
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.SupportData.CompanyTaxSystemList> EntitiesToCreate
         {
             get;
             set;
         }
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.CompanyTaxSystemList> EntitiesToUpdate
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.SupportData.CompanyTaxSystemList> EntitiesToUpdate
         {
             get;
             set;

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
@@ -10,8 +9,8 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
     /// </summary>
     public class CUDCompanyTaxSystemListBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
     {
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.CompanyTaxSystemList> CreatedEntities { get; set; }
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.SupportData.CompanyTaxSystemList> CreatedEntities { get; set; }
 
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.CompanyTaxSystemList> UpdatedEntities { get; set; }
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.SupportData.CompanyTaxSystemList> UpdatedEntities { get; set; }
 	} 
 }

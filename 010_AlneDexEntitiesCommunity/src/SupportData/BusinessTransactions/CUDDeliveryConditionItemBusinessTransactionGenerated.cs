@@ -6,8 +6,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Report;
-using Fenlalio.CommonLibrary.Security;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

@@ -7,12 +7,12 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
     /// </summary>
     public class CUDDeliveryConditionItemBusinessTransactionInputGenerated
     {
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.DeliveryConditionItem> EntitiesToCreate
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.SupportData.DeliveryConditionItem> EntitiesToCreate
         {
             get;
             set;
         }
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.DeliveryConditionItem> EntitiesToUpdate
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.SupportData.DeliveryConditionItem> EntitiesToUpdate
         {
             get;
             set;

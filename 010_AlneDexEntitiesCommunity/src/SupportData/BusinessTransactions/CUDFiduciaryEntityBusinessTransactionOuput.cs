@@ -1,8 +1,5 @@
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Security.HumanAuthentication;
-using Fenlalio.CommonLibrary.Security.Principal;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 

@@ -1,13 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Security.HumanAuthentication;
-using Fenlalio.CommonLibrary.Security.Principal;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Messaging;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 

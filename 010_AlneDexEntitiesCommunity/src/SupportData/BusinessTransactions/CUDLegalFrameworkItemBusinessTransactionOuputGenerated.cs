@@ -1,14 +1,12 @@
 using System.Transactions;
 
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.DAL;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessViewsManager;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

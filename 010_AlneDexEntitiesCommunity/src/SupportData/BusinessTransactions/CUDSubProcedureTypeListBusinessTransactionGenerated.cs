@@ -1,41 +1,22 @@
 using System;
 using System.Collections.Generic;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.BusinessServices;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Data.Facades;
-using Fenlalio.CommonLibrary.Data.Parameters;
-using Fenlalio.CommonLibrary.Data.SqlServer;
-using Fenlalio.CommonLibrary.Common.ExternalServices;
-using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.CommonBusiness.Entities.Data;
-using AlneDex.CommonBusiness.Entities.SupportData;
-using AlneDex.CommonBusiness.Entities.Result;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.Receiver.Services.Contracts.Entities;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.CommonLibrary.Common.Utils.GlobalCache;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.DataCenter.Timestamp;
-using Fenlalio.CommonLibrary.BusinessTransactions.Serialization;
 
 
-using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.CommonBusiness.Entities.SupportData;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.EntityProperties;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Lookups;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

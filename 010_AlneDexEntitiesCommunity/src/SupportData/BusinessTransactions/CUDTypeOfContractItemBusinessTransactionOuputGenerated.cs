@@ -1,17 +1,10 @@
 using System.Data.SqlClient;
 using System.Xml.XPath;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Ciphers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MetaModels.Reflector;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Services.Implementation.TypeDependencyResolvers;
-using Fenlalio.CommonLibrary.Tools;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Search.Client;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.MetaModels.Attributes;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.Entities.Community;
 
@@ -27,13 +20,13 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 		/// <summary>
 		/// Null until assigned, because this class never creates the list itself.
 		/// </summary>
-		public CustomList<Entities.Community.TypeOfContractItem> CreatedEntities
+		public CustomList<AlneDex.Entities.Community.SupportData.TypeOfContractItem> CreatedEntities
 		{ get; set; }
 		
 		/// <summary>
 		/// Also null until assigned, so readers must check it before iterating.
 		/// </summary>
-		public CustomList<Entities.Community.TypeOfContractItem> UpdatedEntities
+		public CustomList<AlneDex.Entities.Community.SupportData.TypeOfContractItem> UpdatedEntities
 		{ get; set; }
 	
 	}

@@ -2,19 +2,12 @@ using System;
 using System.Data.SqlClient;
 using System.Xml.XPath;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Ciphers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MetaModels.Reflector;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Services.Implementation.TypeDependencyResolvers;
-using Fenlalio.CommonLibrary.Tools;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Search.Client;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.MetaModels.Attributes;
-using Fenlalio.CommonLibrary.EntitiesBase.Stream;
 using AlneDex.Entities.Community;
+using Fenlalio.CommonLibrary.MetaModels.Attributes;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {
@@ -31,13 +24,13 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 		/// <summary>
 		/// New entities to save. Null and empty are treated alike and skipped.
 		/// </summary>
-		public CustomList<Entities.Community.TypeOfContractList> EntitiesToCreate
+		public CustomList<AlneDex.Entities.Community.SupportData.TypeOfContractList> EntitiesToCreate
 		{ get; set; }
 
 		/// <summary>
 		/// Existing entities to save. They go into the same Save call as the new ones.
 		/// </summary>
-		public CustomList<Entities.Community.TypeOfContractList> EntitiesToUpdate
+		public CustomList<AlneDex.Entities.Community.SupportData.TypeOfContractList> EntitiesToUpdate
 		{ get; set; }
 
 		/// <summary>

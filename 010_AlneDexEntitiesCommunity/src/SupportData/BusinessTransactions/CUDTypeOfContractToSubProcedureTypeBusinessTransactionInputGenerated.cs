@@ -2,19 +2,12 @@ using System;
 using System.Data.SqlClient;
 using System.Xml.XPath;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Ciphers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MetaModels.Reflector;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Services.Implementation.TypeDependencyResolvers;
-using Fenlalio.CommonLibrary.Tools;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Search.Client;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.MetaModels.Attributes;
-using Fenlalio.CommonLibrary.EntitiesBase.Stream;
 using AlneDex.Entities.Community;
+using Fenlalio.CommonLibrary.MetaModels.Attributes;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {
@@ -31,13 +24,13 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 		/// <summary>
 		/// Links to add. A null or empty list is skipped without error.
 		/// </summary>
-		public CustomList<Entities.Community.TypeOfContractToSubProcedureType> EntitiesToCreate
+		public CustomList<AlneDex.Entities.Community.SupportData.TypeOfContractToSubProcedureType> EntitiesToCreate
 		{ get; set; }
 
 		/// <summary>
 		/// Links to change. They are saved in the same call as the new ones.
 		/// </summary>
-		public CustomList<Entities.Community.TypeOfContractToSubProcedureType> EntitiesToUpdate
+		public CustomList<AlneDex.Entities.Community.SupportData.TypeOfContractToSubProcedureType> EntitiesToUpdate
 		{ get; set; }
 
 		/// <summary>

@@ -2,19 +2,12 @@ using System;
 using System.Data.SqlClient;
 using System.Xml.XPath;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Ciphers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MetaModels.Reflector;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Services.Implementation.TypeDependencyResolvers;
-using Fenlalio.CommonLibrary.Tools;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Search.Client;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.MetaModels.Attributes;
-using Fenlalio.CommonLibrary.EntitiesBase.Stream;
 using AlneDex.Entities.Community;
+using Fenlalio.CommonLibrary.MetaModels.Attributes;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {
@@ -31,13 +24,13 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 		/// <summary>
 		/// New document type items. Null and empty are both skipped.
 		/// </summary>
-		public CustomList<Entities.Community.TypeOfDocumentItem> EntitiesToCreate
+		public CustomList<AlneDex.Entities.Community.SupportData.TypeOfDocumentItem> EntitiesToCreate
 		{ get; set; }
 
 		/// <summary>
 		/// Changed items. They share the Save call with the new ones.
 		/// </summary>
-		public CustomList<Entities.Community.TypeOfDocumentItem> EntitiesToUpdate
+		public CustomList<AlneDex.Entities.Community.SupportData.TypeOfDocumentItem> EntitiesToUpdate
 		{ get; set; }
 
 		/// <summary>

@@ -1,19 +1,12 @@
 using System.Data.SqlClient;
 using System.Xml.XPath;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Ciphers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MetaModels.Reflector;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Services.Implementation.TypeDependencyResolvers;
-using Fenlalio.CommonLibrary.Tools;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Search.Client;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.MetaModels.Attributes;
-using Fenlalio.CommonLibrary.EntitiesBase.Stream;
 using AlneDex.Entities.Community;
+using Fenlalio.CommonLibrary.MetaModels.Attributes;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

@@ -3,20 +3,12 @@ using System.Xml;
 using System.Xml.XPath;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Ciphers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MetaModels.Reflector;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Services.Implementation.TypeDependencyResolvers;
-using Fenlalio.CommonLibrary.Tools;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Search.Client;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.MetaModels.Attributes;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Community.BusTrans;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

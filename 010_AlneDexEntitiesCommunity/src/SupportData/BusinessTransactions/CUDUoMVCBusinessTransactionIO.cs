@@ -1,7 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.Entities.Community.SupportData.Queries.Parameters;
-using AlneDex.Entities.Community.Common.DTO;
 using Fenlalio.CommonLibrary.Collections;
 
 

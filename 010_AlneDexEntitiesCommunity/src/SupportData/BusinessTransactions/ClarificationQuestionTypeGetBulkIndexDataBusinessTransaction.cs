@@ -1,13 +1,11 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Community.SupportData;
 using AlneDex.Entities.Community;
-using Vortal.ReferenceData.Entities;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Platform;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

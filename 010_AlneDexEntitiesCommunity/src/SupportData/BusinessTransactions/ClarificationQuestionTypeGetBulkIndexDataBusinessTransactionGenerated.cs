@@ -3,14 +3,11 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Community.SupportData;
 using AlneDex.Entities.Community;
-using Vortal.ReferenceData.Entities;
 using System.Collections;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Community.Indexing.BusinessTransactions;
-using AlneDex.CategorizationSystem.MetaModel.Data;
 using Fenlalio.CommonLibrary.Entities.Indexing;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions

@@ -1,7 +1,6 @@
 using System;
 using AlneDex.Entities.Community.SupportData;
 using AlneDex.Entities.Community;
-using Vortal.ReferenceData.Entities;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 

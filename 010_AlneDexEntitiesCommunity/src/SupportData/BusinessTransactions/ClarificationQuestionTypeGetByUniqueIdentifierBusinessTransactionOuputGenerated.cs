@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Community.SupportData;
 using AlneDex.Entities.Community;
-using Vortal.ReferenceData.Entities;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 

@@ -1,6 +1,5 @@
 using AlneDex.Entities.Community.SupportData;
 using AlneDex.Entities.Community;
-using Vortal.ReferenceData.Entities;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 

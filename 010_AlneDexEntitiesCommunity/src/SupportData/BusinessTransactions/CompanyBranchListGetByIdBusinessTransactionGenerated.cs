@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Services.Contracts;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

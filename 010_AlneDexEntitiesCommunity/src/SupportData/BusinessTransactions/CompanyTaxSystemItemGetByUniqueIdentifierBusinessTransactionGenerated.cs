@@ -3,11 +3,7 @@ using System;
 using System.Resources;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Enumerations;
-using Fenlalio.CommonLibrary.EntitiesBase.Interceptors;
-using Fenlalio.CommonLibrary.EntitiesBase.Helpers.Localization;
 using Fenlalio.CommonLibrary.Collections;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Community.BiSupport;
-using Aspose.Cells;
 using System.Data;
 using System.Linq;
 using AlneDex.Entities.Community.Common;

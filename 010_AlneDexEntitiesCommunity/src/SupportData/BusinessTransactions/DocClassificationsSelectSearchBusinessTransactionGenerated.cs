@@ -2,7 +2,6 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.EntitiesBase.Model.ReferenceData;
     
     
     /// <summary>

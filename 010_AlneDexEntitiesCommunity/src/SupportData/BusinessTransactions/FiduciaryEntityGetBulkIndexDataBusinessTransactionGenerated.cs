@@ -60,7 +60,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
         /// The index system id is the entity's UniqueIdentifier, so that field must be set for
         /// every indexed entity.
         /// </summary>
-        protected override string GetSystemId(AlneDex.Entities.Community.FiduciaryEntity p_entity)
+        protected override string GetSystemId(AlneDex.Entities.Community.SupportData.FiduciaryEntity p_entity)
         {
             return p_entity.UniqueIdentifier;
         }

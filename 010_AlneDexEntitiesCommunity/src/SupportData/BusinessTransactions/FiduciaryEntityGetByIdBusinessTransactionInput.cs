@@ -1,13 +1,8 @@
 using System.Transactions;
 
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.EntityAttributes;
-using Fenlalio.CommonLibrary.EntitiesBase.DataAbstractionLayer;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Exceptions;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

@@ -1,13 +1,7 @@
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.EntityAttributes;
-using Fenlalio.CommonLibrary.EntitiesBase.DataAbstractionLayer;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions

@@ -1,8 +1,5 @@
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.EntityAttributes;
-using Fenlalio.CommonLibrary.EntitiesBase.DataAbstractionLayer;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions

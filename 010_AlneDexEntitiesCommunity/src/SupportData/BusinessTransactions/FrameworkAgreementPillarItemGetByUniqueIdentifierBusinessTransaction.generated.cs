@@ -1,7 +1,5 @@
 using AlneDex.Entities.Community;
 using System;
-using Fenlalio.CommonLibrary.Common.Enumerations.Common;
-using Fenlalio.CommonLibrary.Logging;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

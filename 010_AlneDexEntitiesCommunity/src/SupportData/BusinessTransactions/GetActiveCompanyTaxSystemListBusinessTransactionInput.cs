@@ -1,10 +1,7 @@
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Community.Services.Contracts;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Credit;
 using Fenlalio.CommonLibrary.Collections;
 
 

@@ -2,8 +2,6 @@ using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Credit;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Reusable.Hash;
 
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions

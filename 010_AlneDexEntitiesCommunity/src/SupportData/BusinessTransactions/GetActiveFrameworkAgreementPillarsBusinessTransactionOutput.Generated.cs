@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Common.Reports;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 

@@ -5,22 +5,11 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 
-using Fenlalio.ReferenceData.Entities.Contracts;
-using Fenlalio.ReferenceData.Entities.Contracts.QueriesParameters;
-using Fenlalio.ReferenceData.Entities.Contracts.QueriesParameters.Labels;
-using Fenlalio.CommonLibrary.Common.CalculationHelpers;
-using Fenlalio.CommonLibrary.Common.Json;
 
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Params;
 using AlneDex.Entities.Community;
-using AlneDex.Services.Community.Contracts.BusinessTransactions.SupportData;
-using AlneDex.Services.Community.Contracts.BusinessTransactions.SupportData.GetActiveUnitOfMeasurementPackServiceSupport;
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions {
 /// <summary>
 /// Base for the active unit-of-measurement pack query. The short constructor registers it as

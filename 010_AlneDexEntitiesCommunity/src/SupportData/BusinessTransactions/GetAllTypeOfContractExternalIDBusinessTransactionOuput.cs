@@ -4,7 +4,6 @@ using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Logging;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {
@@ -18,7 +17,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
     /// <summary>
     /// (OUT) Get all type of contract external id object
     /// </summary>    
-    public CustomList<AlneDex.Entities.Community.SupportData.BusinessTransactions.GetAllTypeOfContractExternalIDQueryResultSet> QueryResult{ get; set;}
+    public CustomList<AlneDex.Entities.Community.SupportData.GetAllTypeOfContractExternalIDQueryResultSet> QueryResult{ get; set;}
 
 
   }

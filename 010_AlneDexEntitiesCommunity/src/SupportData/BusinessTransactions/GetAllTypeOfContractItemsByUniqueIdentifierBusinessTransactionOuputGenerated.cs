@@ -1,7 +1,5 @@
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.DataAccess;
-using Fenlalio.CommonLibrary.ExceptionHandling;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions

@@ -1,6 +1,4 @@
 using System.Data.SqlClient;
-using Fenlalio.CommonLibrary.DataAccess;
-using Fenlalio.CommonLibrary.ExceptionHandling;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;

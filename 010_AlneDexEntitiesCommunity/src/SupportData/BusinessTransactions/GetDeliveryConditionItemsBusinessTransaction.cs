@@ -1,7 +1,5 @@
-using AlneDex.CategorizationSystem.MetaModel;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.CommonLibrary.Entities.Query;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions

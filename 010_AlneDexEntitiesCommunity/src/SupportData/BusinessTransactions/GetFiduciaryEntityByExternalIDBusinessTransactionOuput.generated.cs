@@ -12,7 +12,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions {
         /// <value>
         /// The property value represents the result.
         /// </value>
-        public AlneDex.Entities.Community.FiduciaryEntity QueryResult {
+        public AlneDex.Entities.Community.SupportData.FiduciaryEntity QueryResult {
             // Holds whatever the repository returns for the external ID; this layer adds no
             // not-found handling of its own.
             get;

@@ -7,7 +7,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions {
         /// The whole filter goes to the repository as one object; this layer never inspects or
         /// changes it.
         /// </summary>
-        public AlneDex.Entities.Community.SupportData.BusinessTransactions.GetFilteredUnitOfMeasurementItemsByUniqueIdentifierQueryParameters QueryParameters {
+        public AlneDex.Entities.Community.SupportData.GetFilteredUnitOfMeasurementItemsByUniqueIdentifierQueryParameters QueryParameters {
             get;
             set;
         }

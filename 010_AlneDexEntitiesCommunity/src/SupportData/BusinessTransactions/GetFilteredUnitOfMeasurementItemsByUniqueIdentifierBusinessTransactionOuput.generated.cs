@@ -12,7 +12,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions {
         /// <value>
         /// The property value represents the result.
         /// </value>
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.UnitOfMeasurement> QueryResult {
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.SupportData.UnitOfMeasurement> QueryResult {
             // A CustomList of units of measurement. Whether no match gives an empty list or null
             // depends on the repository; this layer adds no handling.
             get;

@@ -12,7 +12,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions {
         /// <value>
         /// The property value represents the result.
         /// </value>
-        public AlneDex.Entities.Community.FrameworkAgreementPillarItem QueryResult {
+        public AlneDex.Entities.Community.SupportData.FrameworkAgreementPillarItem QueryResult {
             // Holds the repository's single-item result; this layer has no not-found handling.
             get;
             set;

@@ -12,7 +12,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions {
         /// <value>
         /// The property value represents the result.
         /// </value>
-        public AlneDex.Entities.Community.FrameworkAgreementPointItem QueryResult {
+        public AlneDex.Entities.Community.SupportData.FrameworkAgreementPointItem QueryResult {
             // The repository's result, unchanged.
             get;
             set;

@@ -1,18 +1,8 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Serializer;
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataAccess.GenericProviders;
-using Fenlalio.CommonLibrary.DataAccess.SqlUtilities;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
-using Fenlalio.CommonLibrary.MetaModels.Attributes;
-using Fenlalio.CommonLibrary.Services.Contracts.BindingEntities;
-using Fenlalio.CommonLibrary.Services.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Configurations.WebApps;
-using Fenlalio.CommonLibrary.Common.Instrumentation;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

@@ -2,12 +2,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Collections;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Cache;
-using Fenlalio.CommonLibrary.Cache.RefreshRules;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {
@@ -155,7 +150,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 
 	public class GetUnitOfMeasurementItemsBusinessTransactionOuputGenerated : global::Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
 	{
-		public CustomList<AlneDex.Entities.Community.UnitOfMeasurement> Items { get; set; }
+		public CustomList<AlneDex.Entities.Community.SupportData.UnitOfMeasurement> Items { get; set; }
 	}
 	
 	public class GetUnitOfMeasurementItemsBusinessTransactionOuput : GetUnitOfMeasurementItemsBusinessTransactionOuputGenerated

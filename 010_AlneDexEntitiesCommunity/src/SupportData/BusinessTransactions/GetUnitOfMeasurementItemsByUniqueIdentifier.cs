@@ -2,12 +2,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Collections;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Cache;
-using Fenlalio.CommonLibrary.Cache.RefreshRules;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {
@@ -94,7 +89,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 		/// Entities are returned directly, so they can be assigned to GetUnitOfMeasurementItems'
 		/// Items without mapping.
 		/// </summary>
-		public CustomList<AlneDex.Entities.Community.UnitOfMeasurement> QueryResult { get; set; }
+		public CustomList<AlneDex.Entities.Community.SupportData.UnitOfMeasurement> QueryResult { get; set; }
 	}
 	
 	public class GetUnitOfMeasurementItemsByUniqueIdentifierBusinessTransactionOuput : GetUnitOfMeasurementItemsByUniqueIdentifierBusinessTransactionOuputGenerated

@@ -2,12 +2,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Collections;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Cache;
-using Fenlalio.CommonLibrary.Cache.RefreshRules;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {
@@ -89,7 +84,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 
 	public class GetUnitOfMeasurementPackVCBusinessTransactionOuputGenerated : global::Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
 	{
-		public AlneDex.Entities.Community.UnitOfMeasurementPack QueryResult { get; set; }
+		public AlneDex.Entities.Community.SupportData.UnitOfMeasurementPack QueryResult { get; set; }
 	}
 	
 	public class GetUnitOfMeasurementPackVCBusinessTransactionOuput : GetUnitOfMeasurementPackVCBusinessTransactionOuputGenerated

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.Util;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

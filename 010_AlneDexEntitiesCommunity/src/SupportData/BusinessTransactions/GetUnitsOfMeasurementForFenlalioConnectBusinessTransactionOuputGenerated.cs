@@ -4,13 +4,9 @@ using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.CastAndConvert;
-using Fenlalio.CommonLibrary.SerializationHelpers;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
-using AlneDex.Entities.Referencedata;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

@@ -1,21 +1,13 @@
 using System.Web.UI;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.CastAndConvert;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Util;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.WCFExtensions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Providers.NetworkProvider;
 
-using Fenlalio.Communication.Library.Events.Logging;
-using Fenlalio.Receiver.Communication.DataContracts;
 
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions

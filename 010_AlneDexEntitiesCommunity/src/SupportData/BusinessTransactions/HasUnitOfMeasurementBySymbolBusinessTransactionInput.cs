@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.Util;
 using Fenlalio.ReferenceData.Entities;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions

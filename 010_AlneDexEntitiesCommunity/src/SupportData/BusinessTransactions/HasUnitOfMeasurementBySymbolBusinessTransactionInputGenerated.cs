@@ -3,8 +3,6 @@ using System.Runtime.Serialization;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.CastAndConvert;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
 using Fenlalio.ReferenceData.Entities;

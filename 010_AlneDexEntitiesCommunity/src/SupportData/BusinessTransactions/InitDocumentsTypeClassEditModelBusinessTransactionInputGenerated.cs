@@ -3,12 +3,9 @@ using System.Runtime.Serialization;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.CastAndConvert;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
 
-using AlneDex.Entities.Referencedata;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

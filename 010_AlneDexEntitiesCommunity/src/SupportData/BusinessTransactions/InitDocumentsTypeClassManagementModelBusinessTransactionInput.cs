@@ -3,9 +3,7 @@ using System.Runtime.Serialization;
 
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.Util;
 
-using AlneDex.Entities.Referencedata;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

@@ -3,13 +3,10 @@ using System.Runtime.Serialization;
 
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.Util;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.SerializationHelpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
-using AlneDex.Entities.Referencedata;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

@@ -1,10 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.DataAccess;
-using Fenlalio.CommonLibrary.Diagnostics;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Entities.Common;
 

@@ -1,12 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.DataAccess;
-using Fenlalio.CommonLibrary.Diagnostics;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

@@ -1,17 +1,11 @@
 using System;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.CacheProvider;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Comparers;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Dynamic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
-using AlneDex.Entities.Community.SupportData.Repository.Generated;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

@@ -1,6 +1,4 @@
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Logging;
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {
    /// <summary>

@@ -1,12 +1,7 @@
 using System;
 using System.Configuration;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.DataAccess;
-using Fenlalio.CommonLibrary.Diagnostics;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Helpers;
 

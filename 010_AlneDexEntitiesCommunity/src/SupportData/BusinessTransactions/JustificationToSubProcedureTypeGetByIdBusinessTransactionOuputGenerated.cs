@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.Entities.Community.SupportData.Repository.Generated;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions

@@ -4,11 +4,9 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.CacheProvider;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities.Common;
-using AlneDex.Entities.Community.SupportData.Repository.Generated;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

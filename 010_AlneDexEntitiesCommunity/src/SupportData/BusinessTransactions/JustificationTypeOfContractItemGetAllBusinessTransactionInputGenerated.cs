@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.Entities.Community.SupportData.Repository.Generated;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using AlneDex.Entities.Community.SupportData.Repository.Generated;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions

@@ -1,11 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.CommonLibrary.Entities.Integration;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Enumerators;
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Community.Enumerators;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions

@@ -3,21 +3,10 @@ using System.Data.Common;
 
 using AlneDex.Entities.Community.SupportData;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.MetaModels.Decorators;
-using Fenlalio.CommonLibrary.MetaModels.DomainSpace;
-using Fenlalio.CommonLibrary.Services.CustomApplicationData;
-using Fenlalio.CommonLibrary.Services.Implementation.UnityTypeMapping;
-using Fenlalio.CommonLibrary.Services.Implementation.ApplicationParameters;
-using Fenlalio.CommonLibrary.Certification;
-using Fenlalio.CommonLibrary.Messages.MessagesManager;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.TranslatorDataContracts;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MetaModels.SearchFiltersCaching;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions

@@ -1,9 +1,6 @@
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Services.Implementation.ApplicationParameters;
-using Fenlalio.CommonLibrary.Registration;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Messages.MessagesManager;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
 using AlneDex.Entities.Community.SupportData;

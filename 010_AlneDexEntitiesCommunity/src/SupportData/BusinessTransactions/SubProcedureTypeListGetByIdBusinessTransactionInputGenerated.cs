@@ -3,7 +3,6 @@
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {
 	using System;
-    using AlneDex.Entities.Community.SupportData.Facades.Security;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 
 	

@@ -2,7 +2,6 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {
 	using System;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
-    using AlneDex.Entities.Community.SupportData.Facades.Security;
 	/// <summary>
 	/// Concrete transaction; every constructor ends in the generated base name and non-billable
 	/// default unless a name and flag are passed.

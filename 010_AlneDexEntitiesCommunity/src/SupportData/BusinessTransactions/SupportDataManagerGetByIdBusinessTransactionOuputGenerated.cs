@@ -2,7 +2,6 @@
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {
-    using AlneDex.Entities.Community.SupportData.Facades.Security;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 
 	

@@ -2,7 +2,6 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {
 	using System;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
-    using AlneDex.Entities.Community.SupportData.Facades.Security;
 	/// <summary>
 	/// Concrete search transaction; the parent constructor shares the caller's context.
 	/// </summary>

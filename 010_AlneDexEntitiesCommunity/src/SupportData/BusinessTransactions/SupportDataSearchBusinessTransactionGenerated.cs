@@ -3,15 +3,9 @@
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {
     using System;
-    using Fenlalio.CommonLibrary.Common.Utils.Criteria;
-    using Fenlalio.CommonLibrary.Common.Attributes;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.EntityExtensions;
-    using Fenlalio.ReferenceData.Entities.Reference;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
-	using AlneDex.Entities.Community.SupportData.Facades.Security;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 	/// <summary>

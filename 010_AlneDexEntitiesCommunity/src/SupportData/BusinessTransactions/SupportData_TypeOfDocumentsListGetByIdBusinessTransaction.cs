@@ -1,13 +1,3 @@
-using AlneDex.Entities.Analysis;
-using AlneDex.Entities.Archive;
-using AlneDex.Entities.Community.Kanban;
-using AlneDex.Entities.Community.Marketplace;
-using AlneDex.Entities.Community.VortalAdministration.Licence;
-using AlneDex.Entities.CommunityAccounting;
-using AlneDex.Entities.CommunityAccounting.Pricelist;
-using AlneDex.Entities.MarketplaceOlClientProject;
-using AlneDex.Entities.ReferenceData;
-using AlneDex.Entities.Tendering;
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
@@ -17,38 +7,6 @@ using Fenlalio.CommonLibrary.Entities.Logging;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {
-    public partial class TypeOfDocumentsListGetByIdBusinessTransaction : TypeOfDocumentsListGetByIdBusinessTransactionGenerated
-    {
-        /// <summary>
-        /// Constructor with information parameters
-        /// </summary>
-        public TypeOfDocumentsListGetByIdBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo)
-        {
-            // SetEventInfo runs in every constructor here and in the generated base, so event
-            // details are set whichever constructor a caller uses.
-            SetEventInfo();
-        }
-
-        /// <summary>
-        /// Constructor with the parent being passed
-        /// </summary>
-        public TypeOfDocumentsListGetByIdBusinessTransaction(BusinessTransaction parent) : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
-        {
-            // The child takes the parent's application, session and process info, so its events
-            // and credits are booked under the same context as the parent.
-            SetEventInfo();
-        }
-        
-        /// <summary>
-        /// Constructor with information parameters
-        /// </summary>
-        public TypeOfDocumentsListGetByIdBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
-        {
-            SetEventInfo();
-        }
-        
-
-    }
   
     /// <summary>
     /// Id is a non-nullable Int64, so an input that never sets it asks for id zero rather than

@@ -1,13 +1,3 @@
-using AlneDex.Entities.Analysis;
-using AlneDex.Entities.Archive;
-using AlneDex.Entities.Community.Kanban;
-using AlneDex.Entities.Community.Marketplace;
-using AlneDex.Entities.Community.VortalAdministration.Licence;
-using AlneDex.Entities.CommunityAccounting;
-using AlneDex.Entities.CommunityAccounting.Pricelist;
-using AlneDex.Entities.MarketplaceOlClientProject;
-using AlneDex.Entities.ReferenceData;
-using AlneDex.Entities.Tendering;
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

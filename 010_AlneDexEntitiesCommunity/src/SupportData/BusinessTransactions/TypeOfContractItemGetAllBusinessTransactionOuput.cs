@@ -1,6 +1,5 @@
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {
-    using AlneDex.Entities.Community.SupportData.Facades.Security;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 
 	

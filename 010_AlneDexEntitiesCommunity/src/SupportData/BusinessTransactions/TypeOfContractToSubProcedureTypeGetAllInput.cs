@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Entities.DataRecords;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions

@@ -1,12 +1,7 @@
-using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.Entities.Queries;
-using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.Helpers.Base;
-using Fenlalio.CommonLibrary.SharedTypes.RecordTypes;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {
@@ -21,9 +16,5 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
     // DELIMITER 
 
     // AUTO GENERATED REGION INPUT START: TypeOfDocumentItemDeactivateBusinessTransactionInputGenerated
-    public class TypeOfDocumentItemDeactivateBusinessTransactionInputGenerated
-    {
-
-    }
     // AUTO GENERATED REGION INPUT END: TypeOfDocumentItemDeactivateBusinessTransactionInputGenerated
 }

@@ -1,9 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Queries;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Helpers.Common;
-using Fenlalio.CommonLibrary.SharedTypes.RecordTypes;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

@@ -52,7 +52,7 @@ namespace AlneDex.Entities.Community.SupportData.Model
             }
         }
 
-        public BaseProcedureTypeList Load(AlneDex.Entities.Community.SupportData.Model.SupportDataAccessTypeEnum accessType, SupportDataList dataList)
+        public BaseProcedureTypeList Load(AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum accessType, SupportDataList dataList)
         {
             var entity = new BaseProcedureTypeList();
 

@@ -54,7 +54,7 @@ namespace AlneDex.Entities.Community.SupportData.Model
             }
         }
 
-        public ClarificationQuestionTypeList Load(AlneDex.Entities.Community.SupportData.Model.SupportDataAccessTypeEnum accessType, SupportDataList dataList)
+        public ClarificationQuestionTypeList Load(AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum accessType, SupportDataList dataList)
         {
             var entity = new ClarificationQuestionTypeList();
 

@@ -5,31 +5,14 @@ using System.Xml.Schema;
 using System.ComponentModel;
 using System.Collections.Generic;
 using System.Linq;
-using Fenlalio.CommonLibrary.Entities.AccessOption;
-using Fenlalio.CommonLibrary.Entities.Fenlalio_cs;
-using Fenlalio.CommonLibrary.EntityModel.Fenlalio_cs;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Services.Contract.Services;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.CommonMethods;
-using Fenlalio.CommonLibrary.Entities.MultiLanguageOption;
 using Fenlalio.CommonLibrary.Collections;
 using System.ComponentModel.DataAnnotations;
 using System.Globalization;
-using Fenlalio.CommonLibrary.Properties;
-using Fenlalio.CommonLibrary.LogStuctures;
-using Fenlalio.CommonLibrary.Entities.ModelOption;
-using Fenlalio.CommonLibrary.Entities.SupportDataOption.ModelOption;
-using AlneDex.CommonBusiness.Constants;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Entities;
-using AlneDex.ReferenceData.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Requests;
-using AlneDex.CommonBusiness.Services.Contracts.Responses;
-using AlneDex.CommonBusiness.Services.Contracts.Messages;
-using AlneDex.CommonBusiness.Services.Contracts.Entities.Loaders;
 
 namespace AlneDex.Entities.Community.SupportData.Model
 {
@@ -54,9 +37,6 @@ namespace AlneDex.Entities.Community.SupportData.Model
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Collections;
     using System.Globalization;
-    using Fenlalio.CommonLibrary.Entities.Fenlalio_cs;
-	using Fenlalio.CommonLibrary.BusinessLogic.Fenlalio_cs;
-	using Fenlalio.CommonLibrary.Entities.MultiLanguageOption;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/loader")]

@@ -8,7 +8,6 @@ namespace AlneDex.Entities.Community.SupportData.Model
     using System.Linq;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
-    using AlneDex.CommonBusiness.Entities.CAUser;
     using Fenlalio.CommonLibrary.Entities;
 
     [GeneratedCode("Xsd2Code", "3.0.0.25846")]

@@ -1,15 +1,8 @@
 using System.Xml.Serialization;
 
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.ExceptionHandling;
-using Fenlalio.CommonLibrary.Helpers.Context;
 using AlneDex.Entities.Community.Common;
-using AlneDex.Entities.Community.Common.Enums;
-using AlneDex.Entities.Community.Entities;
-using AlneDex.Entities.Community.Entities.Metadata;
-using AlneDex.Entities.Community.Services.CommonData;
 using AlneDex.Entities.Community.SupportData.BusinessTransactions;
-using AlneDex.Entities.Community.Entities.PartyCommon;
 
 using System.Linq.Expressions;
 
