@@ -10,6 +10,7 @@ using System.Linq;
 using AlneDex.Entities.Community.Common;
 using AlneDex.Entities.Community.Companies;
 using System.Transactions;
+using Aspose.Cells;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {
