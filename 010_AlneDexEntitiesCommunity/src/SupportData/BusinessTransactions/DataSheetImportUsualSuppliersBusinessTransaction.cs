@@ -5,12 +5,12 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Community.BiSupport;
-using Aspose.Cells;
 using System.Data;
 using System.Linq;
 using AlneDex.Entities.Community.Common;
 using AlneDex.Entities.Community.Companies;
 using System.Transactions;
+using Aspose.Cells;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {
