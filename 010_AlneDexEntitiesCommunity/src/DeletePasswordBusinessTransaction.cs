@@ -1,14 +1,13 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Community;
-using Vortal.Translator.Services.Contracts.Core;
+using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Enumerators;
 using Fenlalio.CommonLibrary.Collections;
 
-using Fenlalio.CommonLibrary.Entities.DTOs.Queries;namespace AlneDex.Entities.Community.Users.BusinessTransactions
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {
     /// <summary>
     /// DeletePassword Business Transaction

@@ -1,12 +1,11 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Query;
 using System.Xml.Serialization;
 using System.Xml;
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.SupportData;
-using AlneDex.Entities.Community.SupportData.DatabaseContext;namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {
     /// <summary>
     /// Base for the lookup of document type classes by catalog name.

@@ -11,7 +11,6 @@ using System.Xml;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio .CommonLibrary .Entities .Annotations ;
-using Fenlalio.CommonLibrary.Entities.ErrorHandling;
 using Fenlalio .CommonLibrary .Helpers ;
 using Fenlalio .CommonLibrary .Serialization ;
 using Fenlalio .CommonLibrary .Serialization .Json .Converters ;

@@ -6,7 +6,6 @@
 // </auto-generated>
 //------------------------------------------------------------------------------
 using System;
-using Vortal.Translator.Entities;
 
 
 namespace AlneDex.Entities.Community

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities.Messages;
-using Fenlalio.CommonLibrary.Services.Invokers;
-using Fenlalio.CommonLibrary.ResourceConfiguration;
 using AlneDex.Entities.Community.Companies.BusinessTransactions;
 using System.Configuration;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;

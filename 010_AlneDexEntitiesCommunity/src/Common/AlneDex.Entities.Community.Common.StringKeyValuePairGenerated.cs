@@ -5,38 +5,18 @@ using System.Text;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Interfaces;
-using Fenlalio.CommonLibrary.MetaModels.DataTypes;
-using Fenlalio.CommonLibrary.MetaModelsBase.CallContext;
 using System.Data;
 using Fenlalio.CommonLibrary.Collections;
 using System.Data.Common;
 using System.Xml;
 using System.IO;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Security.Authentication;
-using Fenlalio.CommonLibrary.Internationalization;
-using Fenlalio.CommonLibrary.Exceptions.Properties;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.MetaModels.Naming;
-using Fenlalio.CommonLibrary.Common.ExpressionParser;
-using Fenlalio.CommonLibrary.Common.DynamicLinq;
-using Fenlalio.CommonLibrary.Common.Logging;
-using Fenlalio.CommonLibrary.Common.Collections;
 
 #region AlneDex usings
-using Fenlalio.CommonLibrary.Security;
 using System.Transactions;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.Configurations;
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Security.Authorization;
-using Fenlalio.CommonLibrary.Translation;
-using Fenlalio.CommonLibrary.Exceptions.Framework;
-using Fenlalio.CommonLibrary.Entities.Decorator;
-using Fenlalio.CommonLibrary.Common.Reporting;
 using System.Linq;
 #endregion
 

@@ -3,24 +3,11 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Interfaces;
-using Fenlalio.CommonLibrary.MetaModels.DataTypes;
-using Fenlalio.CommonLibrary.MetaModelsBase.CallContext;
 using System.Data;
 using Fenlalio.CommonLibrary.Collections;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Security.Authentication;
-using Fenlalio.CommonLibrary.Internationalization;
-using Fenlalio.CommonLibrary.Exceptions.Properties;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.MetaModels.Naming;
-using Fenlalio.CommonLibrary.Common.ExpressionParser;
-using Fenlalio.CommonLibrary.Common.DynamicLinq;
-using Fenlalio.CommonLibrary.Common.Logging;
-using Fenlalio.CommonLibrary.Common.Collections;    
 using Microsoft.SqlServer.Server;
 
 namespace AlneDex.Entities.Community.Common

@@ -1,5 +1,4 @@
 using System;
-using AlneDex.CommonBusiness.Utils;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Serialization;
 using Microsoft.SqlServer.Server;
-using AlneDex.CommonBusiness.Utils;
 
 using AlneDex.Entities.Community.Common;
 

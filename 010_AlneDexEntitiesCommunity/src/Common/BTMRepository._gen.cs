@@ -5,8 +5,6 @@ using System.Data;
 using System.Data.Common;
 using System.Linq;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using AlneDex.CommonBusiness.Logging;
-using AlneDex.CommonBusiness.Utils;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 

@@ -1,5 +1,4 @@
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.Entities.Community.Archive;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Directory;
 using System.Security.Permissions;

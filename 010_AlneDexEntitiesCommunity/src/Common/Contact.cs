@@ -2,16 +2,12 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.ReferenceData.Entities.Core;
-using AlneDex.ReferenceData.Entities.Client.Helpers;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
-using Aspose.Cells;
 
 
 namespace AlneDex.Entities.Community.Common
 {
-    [Serializable]
-    public class Contact : ContactGenerated
+    public partial class Contact : ContactGenerated
     {
         protected override LocationRefData GetSelectedLocation(string locationCode)
         {

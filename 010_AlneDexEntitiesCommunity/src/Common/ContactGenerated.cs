@@ -9,22 +9,13 @@ namespace AlneDex.Entities.Community.Common {
    using System.Data;
    using System.Transactions;
    
-   using Aspose.Cells;
    
    using Fenlalio.CommonLibrary;
    using Fenlalio.CommonLibrary.Entities;
    using Fenlalio.CommonLibrary.Collections;
-   using Fenlalio.CommonLibrary.MetaModels;
    using Fenlalio.CommonLibrary.Validation;
-   using Fenlalio.CommonLibrary.Exceptions;
-   using Fenlalio.CommonLibrary.Permissions;
-   using Fenlalio.CommonLibrary.Querying;
-   using Fenlalio.CommonLibrary.AOP;
-   using Fenlalio.CommonLibrary.CQRS;
    using Fenlalio.CommonLibrary.Helpers;
-   using Fenlalio.CommonLibrary.Cryptography;
    using Fenlalio.CommonLibrary.Serialization;
-   using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
    using Fenlalio.CommonLibrary.Common;
    using Fenlalio.CommonLibrary.BusinessTransactions;
    using SdkClasses = Fenlalio.CommonLibrary;
@@ -32,10 +23,6 @@ namespace AlneDex.Entities.Community.Common {
    using Fenlalio.ReferenceData.Services.Contracts;
    
    using AlneDex.Services.Community.Contracts;
-   using AlneDex.Services.Community.Contracts.Querying;
-   using AlneDex.Services.Community.Contracts.ImportConfiguration;
-   using AlneDex.Services.Community.Contracts.Transformations;
-   using AlneDex.Services.Community.Contracts.Aggregates;
 	
 	using Fenlalio.ReferenceData.Entities.Core;
 	

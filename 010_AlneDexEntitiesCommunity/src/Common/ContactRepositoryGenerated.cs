@@ -4,9 +4,7 @@ using System.Data.Common;
 using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Transactions;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.ReferenceData.Entities;
 
 namespace AlneDex.Entities.Community.Common
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Repositories;
 using System.Data;
 using Fenlalio.CommonLibrary.Common;
 using System.Xml;
@@ -13,16 +12,11 @@ using System.IO;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Attributes;
-using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.BusinessRuleService;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using System.Linq.Expressions;
 #region Using directives
 using AlneDex.Entities.Community.Common;
 using AlneDex.Entities.Community.Companies;
-using AlneDex.Entities.Community.Posts;
 using AlneDex.Entities.Community.Users;
 #endregion
 

@@ -15,7 +15,6 @@ namespace AlneDex.Entities.Community.Common
     using System.Text;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.Translator.Services.Contracts;
 using System;

@@ -24,7 +24,6 @@ namespace AlneDex.Entities.Community.Common
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.MetaData;
     using Microsoft.SqlServer.Server;
     
     using AlneDex.Entities.Community;

@@ -1,9 +1,6 @@
 using System;
-using Fenlalio.CommonLibrary.MetaData;
 using Fenlalio.CommonLibrary.Entities;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.Reports;
 using System.Data.Sql;
 using System.Data.SqlClient;
 
@@ -15,9 +12,7 @@ using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Entities.AlneDex;
 using System.Reflection.Emit;
-using Fenlalio.CommonLibrary.Common.Messaging;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Community;

@@ -7,27 +7,13 @@ using System.Xml.Serialization;
 using System.Linq;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Conversors;
-using Fenlalio.CommonLibrary.Conversors.Attributes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Keywords;
-using Fenlalio.CommonLibrary.Security.Authentication;
-using Fenlalio.CommonLibrary.Security.Authorization;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.Validation.Attributes;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Services.Messaging;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Notification;
-using Fenlalio.CommonLibrary.Repositories;
-using Fenlalio.CommonLibrary.Repositories.Implementation;
-using Fenlalio.CommonLibrary.Repositories.Extensions;
-using Fenlalio.CommonLibrary.Tasks;
-using Fenlalio.CommonLibrary.Translator;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 namespace AlneDex.Entities.Community.Common

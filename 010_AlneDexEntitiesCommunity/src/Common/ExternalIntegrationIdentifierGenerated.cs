@@ -13,14 +13,9 @@ using System.Globalization;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 
-using Fenlalio.Translator.Services.Contracts.LanguageServices;
-using Fenlalio.Translator.Services.Contracts.Controller;
-using AlneDex.Entities.GeneralLookups;
 using AlneDex.CommonBusiness.Entities;
-using Fenlalio.CommonLibrary.MetaModels;
 using System.Text;
 using System.Transactions;
-using AlneDex.Entities.Community.Translation;
 namespace AlneDex.Entities.Community.Common
 {
 	/// <summary>

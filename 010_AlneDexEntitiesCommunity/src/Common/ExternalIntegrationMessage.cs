@@ -7,7 +7,6 @@ using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MetaModels.Common;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Entities.Community.Common

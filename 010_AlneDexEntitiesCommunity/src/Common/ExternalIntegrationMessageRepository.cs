@@ -9,7 +9,6 @@ using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Entities;
 using System.Linq;
-using Fenlalio.CommonLibrary.MetaModels.Common;
 using AlneDex.Entities.Community.Common;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;

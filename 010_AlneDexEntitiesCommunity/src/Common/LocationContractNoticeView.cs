@@ -3,16 +3,8 @@ using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.CustomExceptions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Auditing;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Relationships;
-using Fenlalio.CommonLibrary.Entities.Workflow;
-using Fenlalio.CommonLibrary.ErrorHandling;
-using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.Integration;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.Validation;
 using System.Data.Common;
 

@@ -8,14 +8,10 @@ using System.CodeDom.Compiler;
 using System.Security.Permissions;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.ChangeAudit;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Permissions;
-using Fenlalio.CommonLibrary.QueryExecution;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.CommonLibrary.Validation;
 

@@ -13,8 +13,6 @@ using System.Xml.Serialization;
 using System.Data.SqlTypes;
 using Fenlalio.CommonLibrary.Collections;
 using System.Transactions;
-using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
-using Aspose.Cells;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Helpers;
     

@@ -1,7 +1,5 @@
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Enumerations;
 using Fenlalio.CommonLibrary.Collections;
 using System;
 using System.CodeDom.Compiler;

@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Repository;
 
 namespace AlneDex.Entities.Community.Helpers
 {

@@ -8,7 +8,6 @@ using System.IO;
 using System.Transactions;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Serialization;

@@ -4,7 +4,6 @@ namespace AlneDex.Entities.Community.Users {
     using System.Data;
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.EntityXmlSerializer;
     using Microsoft.SqlServer.Server;
     
 

@@ -5,7 +5,6 @@ namespace AlneDex.Entities.Community.Users {
     using System.Data;
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.EntityXmlSerializer;
 
     /// <summary>
     /// A row returned by the AdminIpsSearch query of the AdminIpRepository.

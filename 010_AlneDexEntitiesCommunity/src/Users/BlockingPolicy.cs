@@ -1,4 +1,3 @@
-using AlneDex.Entities.Community.Users.Generated;
 using System;
 
 namespace AlneDex.Entities.Community.Users

@@ -14,34 +14,18 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Serialization.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Settings;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.CommonTypes;
-using Fenlalio.CommonLibrary.TypeRules;
-using Fenlalio.CommonLibrary.MetadataEnums;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Sorter;
-using Fenlalio.CommonLibrary.IndexHelpers;
-using Fenlalio.CommonLibrary.ExtendedConfiguration;
-using Fenlalio.CommonLibrary.Xsd;
-using Fenlalio.CommonLibrary.Helpers.Comparers;
-using Fenlalio.CommonLibrary.Helpers.Objects;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.Phantom.SupportPortal.Entities;
 using System.Transactions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using System.ServiceModel.Dispatcher;
 using AlneDex.Entities.Community.Companies;
-using Fenlalio.CommonLibrary.Services.BpmOperations;
 
 namespace AlneDex.Entities.Community.Users
 {

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MetaModels;
 using System.Collections.Generic;
 using Microsoft.SqlServer.Server;
 using System.Data;

@@ -9,7 +9,6 @@ using System.Data.SqlClient;
 using System.Xml;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.MetaModels;
 
 namespace AlneDex.Entities.Community.Users
 {

@@ -1,13 +1,6 @@
 using System;
-using AllInOneClientDB.Entities;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.BusinessOperationsDescriptors;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.MetaModels.Attributes;
-using Fenlalio.CommonLibrary.Entities.BusinessOperationsDescriptors.Attributes;
-using Fenlalio.CommonLibrary.Services.MetaModel;
-using Fenlalio.CommonLibrary.MetaModels.Attributes;
-using Fenlalio.CommonLibrary.Entities.BusinessOperationsDescriptors.Attributes;
 using Fenlalio.ReferenceData.Services;
 using System.Data;
 using Fenlalio.CommonLibrary.Collections;          

@@ -1,8 +1,6 @@
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using AlneDex.Entities.CommonBusiness.NextLog;
 using AlneDex.Entities.Community.Administration;
-using Fenlalio.CommonLibrary.Services.Translator;
 using AlneDex.Services.Community.Contracts;
 
 namespace AlneDex.Entities.Community.Users

@@ -5,7 +5,6 @@ namespace AlneDex.Entities.Community.Users {
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.EntityXmlSerializer;
 
     /// <summary>
     /// A row returned by the GetAdminIpsByIds query of the AdminIpRepository.

@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.ExceptionHandling;
-using Fenlalio.CommonLibrary.Utils;
 
 namespace AlneDex.Entities.Community.Users
 {

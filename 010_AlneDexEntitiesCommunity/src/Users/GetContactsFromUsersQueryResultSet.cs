@@ -1,4 +1,3 @@
-using AllInOneClientDB.Entities;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 namespace AlneDex.Entities.Community.Users

@@ -1,12 +1,5 @@
-using AllInOneClientDB.Entities;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.BusinessOperationsDescriptors;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.MetaModels.Attributes;
-using Fenlalio.CommonLibrary.Entities.BusinessOperationsDescriptors.Attributes;
-using Fenlalio.CommonLibrary.Services.MetaModel;
-using Fenlalio.CommonLibrary.MetaModels.Attributes;
-using Fenlalio.CommonLibrary.Entities.BusinessOperationsDescriptors.Attributes;
 using Fenlalio.ReferenceData.Services;
 using Fenlalio.CommonLibrary.Collections;          
 namespace AlneDex.Entities.Community.Users

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Services.Community.Contracts.Context;
 
 namespace AlneDex.Entities.Community.Users
 {

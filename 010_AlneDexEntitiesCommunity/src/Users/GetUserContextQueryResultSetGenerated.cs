@@ -1,7 +1,6 @@
 using System.Data;
 using System;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Services.Community.Contracts.Context;
 using AlneDex.Services.Community.Contracts;
 
 namespace AlneDex.Entities.Community.Users

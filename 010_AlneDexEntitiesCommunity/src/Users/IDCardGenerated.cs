@@ -17,35 +17,16 @@ using System.ServiceModel;
 using System.Web.Security;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Enums;
-using Fenlalio.CommonLibrary.Criterias;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.Caching.CacheKeyDescriptions;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.CollectionComparison;
-using Fenlalio.CommonLibrary.Configurations;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MetaModel;
-using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Transformation.Conversion;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using GlobalIndex.Types;
-using GlobalIndex.Types.Attributes;
-using GlobalIndex.Types.Searching;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.CommonBusiness.Entities.Translations;
-using AlneDex.ReferenceData.Entities;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.CommonBusiness.Entities.TimestampServices;
-using Fenlalio.CommonLibrary.BulkPersistence;
-using AlneDex.CommonBusiness.Entities.Validators;
 using AlneDex.Entities.Community.SupportData;
-using AlneDex.Entities.Community.Users.Actions;
 #endregion
 
 #pragma warning restore 1591

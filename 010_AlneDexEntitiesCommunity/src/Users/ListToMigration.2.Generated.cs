@@ -9,8 +9,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.CodeDom.Compiler;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Utils;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 

@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MetaModels;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
 using System.Data.Common;

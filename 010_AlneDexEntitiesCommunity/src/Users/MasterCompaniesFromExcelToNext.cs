@@ -1,5 +1,4 @@
 using AlneDex.Entities.Community;
-using AlneDex.ReferenceData.Entities.Client.Helpers;
 using System;
 using System.IO;
 using Fenlalio.ReferenceData.Entities.Core;

@@ -1,6 +1,5 @@
 using AlneDex.Entities.Community.Users;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.Configurations;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Community.Users

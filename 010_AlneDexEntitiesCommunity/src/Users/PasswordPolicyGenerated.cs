@@ -19,9 +19,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Mappings;
-using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Administration;
 

@@ -3,11 +3,7 @@ using Fenlalio.CommonLibrary.Entities;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Entities.Common;
 using System.Data.SqlTypes;
-using Vortal.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Bus.ProxyFactory;
-using Fenlalio.CommonLibrary.Services.Bus;
-using Vortal.Translator.Entities;
-using Fenlalio.CommonLibrary.Services.Contracts.ContainerMappings;
+using Fenlalio.Translator.Services.Contracts;
 namespace AlneDex.Entities.Community.Users
 {
     /// <summary>

@@ -16,51 +16,12 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Attributes;
-using Fenlalio.CommonLibrary.Common.Serialization;
-using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Core;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities;
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Community.Base;
-using AlneDex.Entities.Community.Addresses;
-using AlneDex.Entities.Community.AddressQualifiers;
-using AlneDex.Entities.Community.ConfigurationParameters;
-using AlneDex.Entities.Community.Countries;
-using AlneDex.Entities.Community.CoverPhotos;
-using AlneDex.Entities.Community.CurrencyRates;
-using AlneDex.Entities.Community.CustomFields;
-using AlneDex.Entities.Community.DynamicForms;
-using AlneDex.Entities.Community.DynamicForms.FormFieldRelationships;
-using AlneDex.Entities.Community.ExternalObjects;
-using AlneDex.Entities.Community.Groups;
-using AlneDex.Entities.Community.GroupsAdmins;
-using AlneDex.Entities.Community.Honorifics;
-using AlneDex.Entities.Community.Images;
-using AlneDex.Entities.Community.LanguageProficiencies;
-using AlneDex.Entities.Community.LanguageProficiencies.Users;
-using AlneDex.Entities.Community.Languages;
-using AlneDex.Entities.Community.Likes;
-using AlneDex.Entities.Community.Messages;
-using AlneDex.Entities.Community.Misspellings;
-using AlneDex.Entities.Community.Misspellings.Users;
-using AlneDex.Entities.Community.Newsletter;
-using AlneDex.Entities.Community.Photos;
-using AlneDex.Entities.Community.Points;
-using AlneDex.Entities.Community.Posts;
-using AlneDex.Entities.Community.PostTypes;
-using AlneDex.Entities.Community.Profiles;
-using AlneDex.Entities.Community.Relationships;
-using AlneDex.Entities.Community.Roles;
-using AlneDex.Entities.Community.Skills;
-using AlneDex.Entities.Community.Titles;
 using AlneDex.Entities.Community.Users;
 using System.Data;
-using AlneDex.Entities.Common;
-using AlneDex.Entities.Helpers;
-using FenlalioQuality.Entities.Common;
 
 
 
@@ -70,7 +31,6 @@ using FenlalioQuality.Entities.Common;
 
 
 using System.Data.SqlClient;
-using AlneDex.Library;
 
 
 

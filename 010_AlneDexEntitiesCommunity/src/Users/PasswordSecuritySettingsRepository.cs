@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Transactions;
 
 namespace AlneDex.Entities.Community.Users
 {

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Transactions;
 
 namespace AlneDex.Entities.Community.Users
 {

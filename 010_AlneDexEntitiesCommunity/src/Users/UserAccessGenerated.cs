@@ -14,13 +14,10 @@ namespace AlneDex.Entities.Community.Users
     using AlneDex.Entities.Community.Common;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Fenlalio.CommonLibrary.Filtering;
     using Fenlalio.CommonLibrary.Messages;
-    using Fenlalio.CommonLibrary.Tools.Configuration;
     using Fenlalio.CommonLibrary.Validation;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Serialization;
-    using Fenlalio.CommonLibrary.Entities.Certificatekb;
 
 
 	/// <summary>

@@ -1,5 +1,4 @@
 using Microsoft.SqlServer.Server;
-using AlneDex.ReferenceData.Entities;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -7,9 +6,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.Content.Entities;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Entities.ReferenceData;
 
 namespace AlneDex.Entities.Community.Users
 {

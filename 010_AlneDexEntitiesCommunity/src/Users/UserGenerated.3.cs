@@ -8,9 +8,7 @@ using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Data.Queries;
 using System.Runtime.Serialization;
 
 using AlneDex.Entities.Community.Common;

@@ -12,7 +12,6 @@ using System.Xml.Serialization;
 using System.Data.Common;
 using System.Globalization;
 using System.Xml.Schema;
-using Fenlalio.CommonLibrary.Common.Utils;
 
 namespace AlneDex.Entities.Community.Users
 {

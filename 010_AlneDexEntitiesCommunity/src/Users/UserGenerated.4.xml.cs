@@ -3,12 +3,6 @@ using System.Data.OleDb;
 using System.Data.Odbc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EnumDataTypes;
-using Fenlalio.CommonLibrary.DBConnection;
-using Fenlalio.CommonLibrary.NoticeRetrieving;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.RegularExpressionsValidation;
-using Fenlalio.CommonLibrary.Globalization;
 
 
 namespace AlneDex.Entities.Community.Users

@@ -1,18 +1,10 @@
-using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.Services.Community.Contracts;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Exceptions;
 using System;
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Business.Core;
 using Fenlalio.ReferenceData.Services;
-using Fenlalio.CommonLibrary.Entities.Revisions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Diagnostics;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Metamodels;
-using Fenlalio.CommonLibrary.Entities.XmlProperties;
 using Fenlalio.CommonLibrary.Entities;
 using System.IO;
 

@@ -5,9 +5,6 @@ using System.Data;
 using System.Data.SqlTypes;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Binders;
 using Fenlalio.CommonLibrary.Services;
 
 namespace AlneDex.Entities.Community.Users

@@ -13,7 +13,6 @@ namespace AlneDex.Entities.Community.Users
     using System.Linq.Expressions;
     using System.Linq;
     using Microsoft.SqlServer.Server;
-    using Fenlalio.CommonLibrary.Entities.Filtering;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
     public abstract class UserLinkRepositoryGenerated : EntityRepository<UserLink>

@@ -14,26 +14,12 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Enumeration;
-using Fenlalio.CommonLibrary.Entities.Expressions;
-using Fenlalio.CommonLibrary.Entities.Misc;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Alerts;
-using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 
 #region Migration dependencies
 
-using AlneDex.Entities.Community.Membership;
-using AlneDex.Entities.Community.Permissions;
-using AlneDex.Entities.Community.UsersAccess;
-using AlneDex.Entities.Community.ListToMigration;
-using AlneDex.Entities.Community.UserIDCard;
-using AlneDex.Entities.Community.UserContact;
-using Fenlalio.Translator.Entities.Standard.Label;
-using AlneDex.Entities.Community.Marketplace;
-using AlneDex.Entities.Community.Disabilities;
 
 #endregion
 

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Resources;
 using Fenlalio.CommonLibrary.Serialization;
 
 namespace AlneDex.Entities.Community.Users

@@ -11,14 +11,6 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Resources;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Logging.Api;
-using Fenlalio.CommonLibrary.Entities.EntityConfiguration;
-using Fenlalio.CommonLibrary.Logging.Operations;
-using Fenlalio.CommonLibrary.Logging.Tracer;
-using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
-using Fenlalio.CommonLibrary.MetaModels.ExceptionManagement;
 using Fenlalio.CommonLibrary.Serialization;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 

@@ -1,12 +1,6 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.ActivateDeactivate;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.ComposedFiltering;
-using Fenlalio.CommonLibrary.Entities.Enumerations;
-using Fenlalio.CommonLibrary.Entities.Query;
-using Fenlalio.CommonLibrary.Entities.Relations;
-using Fenlalio.CommonLibrary.Entities.TimestampServices;
 using System;
 using System.Collections.Generic;
 using System.Data;

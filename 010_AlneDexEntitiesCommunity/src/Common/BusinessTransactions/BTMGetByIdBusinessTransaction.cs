@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.MetaModels;
 
 namespace AlneDex.Entities.Community.Common.BusinessTransactions
 {

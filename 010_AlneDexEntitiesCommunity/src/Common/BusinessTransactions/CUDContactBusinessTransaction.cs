@@ -1,19 +1,9 @@
-using Fenlalio.CommonLibrary.Exceptions;
 using System.Transactions;
-using AlneDex.Entities.Community.Common.Repositories;
-using AlneDex.PaymentGateway.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.PaymentGateway.Services.Contracts.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Validators;
-using Fenlalio.CommonLibrary.Common.Logging;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Common.Helper;
-using AlneDex.Entities.Community.Common.Reports;
-using AlneDex.Entities.Community.Common.Validators;
 
 namespace AlneDex.Entities.Community.Common.BusinessTransactions
 {

@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Entities.Community.Common.Validators;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Entities.Community.Common.BusinessTransactions

@@ -7,7 +7,6 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
     using Fenlalio.CommonLibrary.Services.Contracts;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Entities.Community;
-    using AlneDex.Entities.Community.EntityReferences;
     using Fenlalio.Translator.Services.Contracts;
     
 	

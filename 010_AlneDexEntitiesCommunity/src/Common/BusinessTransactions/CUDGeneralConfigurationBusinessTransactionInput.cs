@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Model.Common;
 
 namespace AlneDex.Entities.Community.Common.BusinessTransactions
 {

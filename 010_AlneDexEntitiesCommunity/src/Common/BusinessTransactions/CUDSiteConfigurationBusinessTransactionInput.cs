@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Model.Common;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Entities.Community.Common.BusinessTransactions

@@ -9,15 +9,9 @@ using Fenlalio.CommonLibrary.Entities.Indexing;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Factories;
-using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.XmlMarkupParser;
 using System.ServiceModel;
-using Vortal.ReferenceData.Entities;
-using GlobalIndex.Services.SearchService.Contracts.Entities;
 
 namespace AlneDex.Entities.Community.Common.BusinessTransactions
 {

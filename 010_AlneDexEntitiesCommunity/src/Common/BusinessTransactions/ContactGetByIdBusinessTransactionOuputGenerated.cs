@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Entities.Community.Common.Validators;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Entities.Community.Common.BusinessTransactions

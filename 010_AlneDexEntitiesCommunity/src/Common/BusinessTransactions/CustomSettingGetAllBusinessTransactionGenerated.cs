@@ -1,14 +1,8 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Model.Common;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Entities.Community.Processes;
-using Fenlalio.CommonLibrary.BusinessServicesImplementation;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.BusinessTransactions.Helpers.Validation;
 using Department = AlneDex.Marketplace.B2GCLibrary.Generated.B2GCLibrary.BTCoordinator.Department;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Model.MasterData;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 namespace AlneDex.Entities.Community.Common.BusinessTransactions

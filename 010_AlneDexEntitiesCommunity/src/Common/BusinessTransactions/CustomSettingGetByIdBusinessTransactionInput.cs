@@ -1,9 +1,7 @@
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Util;
 using Fenlalio.CommonLibrary.Collections;
 using System.Data.SqlTypes;
 namespace AlneDex.Entities.Community.Common.BusinessTransactions

@@ -2,12 +2,7 @@ using System.Data.SqlTypes;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Util;
 namespace AlneDex.Entities.Community.Common.BusinessTransactions
 {
 	/// <summary>

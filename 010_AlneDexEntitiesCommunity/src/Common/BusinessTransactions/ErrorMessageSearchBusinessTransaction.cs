@@ -2,18 +2,12 @@ using System;
 using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Aspose.Cells;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Common.Report;
-using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Logging.Logger;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.ReferenceData.Services.Contracts;
 
 namespace AlneDex.Entities.Community.Common.BusinessTransactions

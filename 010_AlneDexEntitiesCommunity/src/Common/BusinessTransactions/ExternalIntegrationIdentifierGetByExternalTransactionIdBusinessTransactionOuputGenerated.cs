@@ -2,8 +2,6 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
 {
 	using System.Transactions;
 
-	using Fenlalio.CommonLibrary.Services.Contracts.Processes;
-	using Fenlalio.CommonLibrary.Services.Contracts.Processes.BindingObjects;
 
 	using S = Fenlalio.CommonLibrary.Services.Contracts.Processes.Attributes.DataContractAttributes;
 	using NetshService = Fenlalio.CommonLibrary.Services.Contracts.Processes.Attributes.NetService;

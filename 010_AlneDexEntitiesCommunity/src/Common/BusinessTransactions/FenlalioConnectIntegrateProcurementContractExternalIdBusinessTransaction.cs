@@ -4,11 +4,8 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Entities.Configuration;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Helpers.Conversion;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Noticeboard;
 using Fenlalio.CommonLibrary.Common;
 
 namespace AlneDex.Entities.Community.Common.BusinessTransactions

@@ -3,23 +3,11 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
 	using System.Net.Mail;
 	using System.Transactions;
 
-	using AlneDex.Entities.Community.Business;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using Fenlalio.CommonLibrary.EntitiesBase;
-	using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
-	using Fenlalio.CommonLibrary.EntitiesBase.Enums;
-	using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
-	using Fenlalio.CommonLibrary.EntitiesBase.Providers;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Common.Extensions;
-	using Fenlalio.CommonLibrary.EntitiesBase.Query;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.EntitiesBase.DataBase;
-	using Fenlalio.CommonLibrary.Common.Enums;
-	using Fenlalio.CommonLibrary.ServicesContracts;
-	using Fenlalio.CommonLibrary.Common.Messages;
-	using Fenlalio.CommonLibrary.Common.HelperClasses;
 
 	/// <summary>
 	/// Returns every file storage configuration with no filtering.

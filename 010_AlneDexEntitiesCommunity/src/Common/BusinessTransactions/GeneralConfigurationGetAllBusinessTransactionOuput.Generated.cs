@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.StringHelper;
 
 
 namespace AlneDex.Entities.Community.Common.BusinessTransactions

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.StringHelper;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 

@@ -11,38 +11,15 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.DataMapper;
 
 using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
-using AlneDex.Entities.Community.AppProfiles;
-using Fenlalio.CommonLibrary.Entities.Translator;
-using AlneDex.Entities.Community.Translator;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using AlneDex.Entities.Community.Vortalreceiver;
-using Fenlalio.CommonLibrary.Entities.PPIDataStore;
-using AlneDex.Entities.Community.PPIDataStore;
-using Fenlalio.CommonLibrary.Entities.Alert;
-using AlneDex.Entities.Community.Alert;
-using Fenlalio.CommonLibrary.Entities.ReferenceData;
-using Fenlalio.CommonLibrary.Entities.ReferenceData.Metadata;
-using AlneDex.Entities.Community.ReferenceData.Metadata;
 using AlneDex.Entities.Community.ReferenceData;
-using Fenlalio.CommonLibrary.Entities.GeoLocation;
-using AlneDex.Entities.Community.GeoLocation;
-using Fenlalio.CommonLibrary.Entities.Cpv;
-using AlneDex.Entities.Community.Cpv;
-using Fenlalio.CommonLibrary.Entities.Unspsc;
-using AlneDex.Entities.Community.Unspsc;
-using Fenlalio.CommonLibrary.Entities.Moneys;
-using AlneDex.Entities.Community.Moneys;
-using Fenlalio.CommonLibrary.Entities.FileStore;
-using AlneDex.Entities.Community.FileStore;
 using AlneDex.Entities.Community.Companies;
-using AlneDex.Entities.Community.Contacts;
 // PROTECTED REGION ID(UsingRegion) ENABLED START
 // PROTECTED REGION END
 

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.PreconditionHelpers;
 
 namespace AlneDex.Entities.Community.Common.BusinessTransactions
 {

@@ -1,13 +1,9 @@
 namespace AlneDex.Entities.Community.Common.BusinessTransactions
 {
 	using AlneDex.CommonBusiness.Entities;
-	using AlneDex.ReferenceData.Entities;
-	using AlneDex.ReferenceData.Entities.Client;
 	using AlneDex.Services.Community.Contracts.Common;
 	using System;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
-	using Fenlalio.CommonLibrary.Common.Attributes;
-	using Fenlalio.CommonLibrary.Exceptions;
 	
 	/// <summary>
 	/// Input for the business transaction to get the external identifier list by internal unique id, integration type, and marketplace.

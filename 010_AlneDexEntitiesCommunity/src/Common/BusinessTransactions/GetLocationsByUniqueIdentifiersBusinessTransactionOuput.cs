@@ -1,12 +1,8 @@
 namespace AlneDex.Entities.Community.Common.BusinessTransactions
 {
 	using AlneDex.CommonBusiness.Entities;
-	using AlneDex.ReferenceData.Entities;
-	using AlneDex.ReferenceData.Entities.Client;
 	using AlneDex.Services.Community.Contracts.Common;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
-	using Fenlalio.CommonLibrary.Common.Attributes;
-	using Fenlalio.CommonLibrary.Exceptions;
 	
 	/// <summary>
 	/// Output for the business transaction to get the locations by their unique ids.

@@ -1,7 +1,6 @@
 using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using CommonLibrary = Fenlalio.CommonLibrary;
 using Company = AlneDex.Entities.Community.Companies;using User = AlneDex.Entities.Community.Users;using ContractNoticeRefUpdate = AlneDex.Entities.Community.Tendering;using MembershipUpdate = AlneDex.Entities.Community.Users;

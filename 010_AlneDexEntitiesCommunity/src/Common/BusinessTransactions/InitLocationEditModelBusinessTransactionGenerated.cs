@@ -7,26 +7,18 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.CommonBusiness;
-using Fenlalio.CommonLibrary.Entities.Classification;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.SearchSuggestions;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
 
 
 //EntitiesBase
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Enums;
-using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
-using Fenlalio.CommonLibrary.EntitiesBase.Consts;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.CompanyProfile;
 using Fenlalio.ReferenceData.Entities;
 
 //Architecture
-using Fenlalio.CommonLibrary.MetaModels;
 using EntitiesMetaModel = Fenlalio.CommonLibrary.MetaModels.EntitiesMetaModel;
 
 
@@ -34,7 +26,6 @@ using EntitiesMetaModel = Fenlalio.CommonLibrary.MetaModels.EntitiesMetaModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 
 //Dispatcher
@@ -43,7 +34,6 @@ using AlneDex.Communication.Dispatcher.Client;
 //Framework
 using AlneDex.Entities.Community.Common.BusinessTransactions;
 using AlneDex.Entities.Community.Common;
-using AlneDex.Entities.Community.Common.Proxies;
 using AlneDex.Services.Community.Contracts.Common;
 
 namespace AlneDex.Entities.Community.Common.BusinessTransactions

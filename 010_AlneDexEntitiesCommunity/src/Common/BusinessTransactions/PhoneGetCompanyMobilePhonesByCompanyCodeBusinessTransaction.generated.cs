@@ -2,13 +2,10 @@ using System;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Serializers;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 
-using Fenlalio.CommonLibrary.ThreadingServices;
 
 namespace AlneDex.Entities.Community.Common.BusinessTransactions
 {

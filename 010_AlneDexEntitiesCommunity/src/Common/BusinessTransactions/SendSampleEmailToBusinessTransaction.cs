@@ -2,6 +2,7 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
 {
     using System;
     using System.Web;
+    using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;
     using AlneDex.CommonBusiness.Entities.Events;
     using AlneDex.Communication.Dispatcher.Client;
     using Fenlalio.CommonLibrary.BusinessTransactions;
@@ -10,8 +11,7 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Communications;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Vortal.Translator.Services.Contracts.Core;
+    using Fenlalio.Translator.Services.Contracts.Core;
 
     public class SendSampleEmailToBusinessTransaction : SendSampleEmailToBusinessTransactionGenerated
     {

@@ -9,33 +9,21 @@ using Fenlalio.CommonLibrary.Collections;
 
 using Fenlalio.CommonLibrary.Common;
 
-using Fenlalio.CommonLibrary.Common.ErrorHandling;
 
-using Fenlalio.CommonLibrary.Common.ErrorHandling.ErrorProcessing;
 
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions;
 
-using Fenlalio.CommonLibrary.EntitiesBase.ClientManagement;
 
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
-using Fenlalio.CommonLibrary.EntitiesBase.Queries;
 
-using Fenlalio.CommonLibrary.EntitiesBase.MModel;
 
-using Fenlalio.CommonLibrary.EntitiesBase.QueryableSetEntities;
 
-using Fenlalio.CommonLibrary.EntitiesBase.SecurityManagement;
 
-using Fenlalio.CommonLibrary.EntitiesBase.Transactions;
 
-using Fenlalio.CommonLibrary.EntitiesBase.UIManagement;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 
-using Fenlalio.CommonLibrary.SplitPersistence.BusinessEntities;
 
-using Fenlalio.CommonLibrary.MetaModels;
 
 
 

@@ -4,17 +4,8 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Entities.Community.Companies;
-using AlneDex.Entities.Community.AddressManagement;
-using AlneDex.Entities.Community.Categorization;
-using AlneDex.Entities.Community.Review;
-using AlneDex.Entities.Community.GlobalMonitoring;
 using AlneDex.Entities.Community.Operations;
-using AlneDex.Entities.Community.ProfileManagement;
-using AlneDex.Entities.Community.Caching;
-using AlneDex.Entities.Community.UpgradeSystem;
-using AlneDex.Entities.Community.Configurations;
 using AlneDex.Entities.Community.Users;
-using AlneDex.CategorizationSystem.MetaModel.Entities;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.ReferenceData.Services.Contracts.Core;

@@ -5,13 +5,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Entities.Community.Companies;
-using AlneDex.Entities.Community.AddressManagement;
-using AlneDex.Entities.Community.Categorization;
-using AlneDex.Entities.Community.Review;
-using AlneDex.Entities.Community.GlobalMonitoring;
 using AlneDex.Entities.Community.Operations;
-using AlneDex.Entities.Community.ProfileManagement;
-using AlneDex.Entities.Community.Caching;
 using Fenlalio.ReferenceData.Entities.Core;
 
 //NLayering Domain Dependencies Include Resolver â€” namespaces section

@@ -4,19 +4,10 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Helpers;
 
 using AlneDex.Entities.Community.Companies;
-using AlneDex.Entities.Community.AddressManagement;
-using AlneDex.Entities.Community.Categorization;
-using AlneDex.Entities.Community.Review;
-using AlneDex.Entities.Community.GlobalMonitoring;
 using AlneDex.Entities.Community.Operations;
-using AlneDex.Entities.Community.ProfileManagement;
-using AlneDex.Entities.Community.Caching;
-using AlneDex.Entities.Community.UpgradeSystem;
-using AlneDex.Entities.Community.Configurations;
 using AlneDex.Entities.Community.Users;
 
 // NLayering Domain Dependencies Include Resolver :
-using AlneDex.CategorizationSystem.MetaModel.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
 using Fenlalio.ReferenceData.Entities.Core;

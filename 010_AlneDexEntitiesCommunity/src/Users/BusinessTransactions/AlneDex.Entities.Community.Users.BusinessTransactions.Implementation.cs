@@ -2,31 +2,21 @@ using System;
 using System.Linq;
 using System.Xml;
 using System.Web;
+using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;
 using System.Data;
 using System.IO.Compression;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Common.Base;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
-using Fenlalio.CommonLibrary.Entities.Queryobject;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Querybuilder;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Dispatcher;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.CommonLibrary.Common.ReferenceData;
 using Fenlalio.Translator;
-using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
 using Fenlalio.Communication;
-using Fenlalio.CategorizationSystem.Entities;
-using Fenlalio.CategorizationSystem.Entities.Common;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.Community.Contracts.Pages;
-using AlneDex.Services.Community.Contracts.Notices;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions{
 	#region InitCertificateRequestManagementModelBusinessTransaction

@@ -3,11 +3,10 @@ using AlneDex.Entities.Community.Helpers;
 using AlneDex.Entities.Community.Users.BusinessTransactions.Events;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Dictionaries;
 using Fenlalio.CommonLibrary.Entities.Events;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Vortal.Translator.Services.Contracts;
-using Vortal.Translator.Services.Contracts.Core;
+using Fenlalio.Translator.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

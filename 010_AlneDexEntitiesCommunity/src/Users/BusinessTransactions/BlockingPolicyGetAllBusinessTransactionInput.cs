@@ -2,7 +2,6 @@ using System;
 using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Dictionaries;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions

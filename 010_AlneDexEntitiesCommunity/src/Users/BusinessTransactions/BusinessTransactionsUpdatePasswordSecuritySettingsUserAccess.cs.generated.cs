@@ -12,18 +12,10 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
-using Fenlalio.CommonLibrary.Services.Contracts.QueuesFaultsLogFlows;
-using Fenlalio.CommonLibrary.Services.Composite.Communications;
-using Fenlalio.CommonLibrary.Services.Contracts.SearchTypes;
-using Fenlalio.CommonLibrary.Services.Contracts.SerializationObjects;
-using Fenlalio.CommonLibrary.Services.Helpers;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.ReferenceData.Services.Contracts.Query;
-using Fenlalio.Translator.Services.Contracts.Query;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.ReferenceData.Services.Composite;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.CategorizationSystem.Extensibility.Generic;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

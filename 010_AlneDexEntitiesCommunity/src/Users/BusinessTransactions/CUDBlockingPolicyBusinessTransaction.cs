@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 using AlneDex.Entities.Community.Common;
-using AlneDex.CategorizationSystem.Extensibility.Generic;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

@@ -1,18 +1,15 @@
 using System;
 
 using AlneDex.Entities.Community.Common;
-using AlneDex.Entities.Certificatekb;
 using report = System.Diagnostics.Debug;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.Entities.Certificatekb;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities.Events;
 using Fenlalio.CommonLibrary.Common;
 
 using AlneDex.Entities.Community.Common;
-using Fenlalio.CommonLibrary.Entities.BusinessTransactionTemplates;
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {
 	/// <summary>

@@ -1,9 +1,7 @@
 using AlneDex.Entities.Community.Common;
-using AlneDex.Entities.Certificatekb;
 using report = System.Diagnostics.Debug;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.Entities.Certificatekb;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities.Events;

@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 
 using AlneDex.Entities.Community.Common;
-using Fenlalio.CommonLibrary.Entities.BusinessTransactionTemplates;
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {
 	/// <summary>

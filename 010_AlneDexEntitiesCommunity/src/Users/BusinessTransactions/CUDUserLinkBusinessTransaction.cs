@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Entities.Events;
 using Fenlalio.CommonLibrary.Common;
 
 using AlneDex.Entities.Community.Common;
-using Fenlalio.CommonLibrary.Entities.BusinessTransactionTemplates;
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {
 	/// <summary>

@@ -6,10 +6,8 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Vortal.Translator.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.MetaModels.Attributes.Business;
+using Fenlalio.Translator.Services.Contracts.Core;
 
-using Fenlalio.CommonLibrary.Entities.Enumerators;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

@@ -6,8 +6,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Vortal.Translator.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.Entities.Enumerators;
+using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Transactions;
 

@@ -1,10 +1,8 @@
 // Generator: GTMSVortal4.Gen.Entities.Generator.InputBusinessTransactionGenerator
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.DataSources;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.MetaModels.Implementation.Business;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

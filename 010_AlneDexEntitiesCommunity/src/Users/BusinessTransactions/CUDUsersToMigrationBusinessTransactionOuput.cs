@@ -1,7 +1,6 @@
 // Generator GTMSVortal4.Gen.Entities.Generator.OutputBusinessTransactionGenerator
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MetaModels.Implementation.Business;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions

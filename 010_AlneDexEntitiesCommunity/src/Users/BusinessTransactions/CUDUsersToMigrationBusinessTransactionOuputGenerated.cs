@@ -6,7 +6,6 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MetaModels.Implementation.Business;
     #endregion
 
 	/// <summary>

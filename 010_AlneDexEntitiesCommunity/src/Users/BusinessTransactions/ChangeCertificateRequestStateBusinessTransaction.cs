@@ -1,15 +1,11 @@
-using AlneDex.Archive.Client;
 using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.Entities.Community.Users.BusinessTransactions.Events;
-using AlneDex.EldeDex.Client;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.Communication.Library.IDispatcherAgent;
-using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

@@ -3,50 +3,14 @@ using System;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Indexing;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.DaoServices.LogDispatch;
-using Fenlalio.CommonLibrary.EntitiesBase.EntityCache;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Helpers.DynamicLanguageSupport;
-using Fenlalio.CommonLibrary.EntitiesBase.LanguageSupport;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Models;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.BatteryCheckers;
-using Fenlalio.CommonLibrary.BusinessTransactions.Contexts.InMemoryContext;
-using Fenlalio.CommonLibrary.BusinessTransactions.Events;
-using Fenlalio.CommonLibrary.BusinessTransactions.ScriptEngines;
 
-using AlneDex.Entities.ReferenceData.Entity;
-using AlneDex.Entities.ReferenceData.Repository;
-using AlneDex.Entities.CategorizationSystem.Entities;
-using AlneDex.Entities.CategorizationSystem.Repositories;
-using AlneDex.Entities.ReferenceData.Events;
-using AlneDex.Entities.CommonBusiness.Entities;
-using AlneDex.Entities.CommonBusiness.Entities.Repositories;
-using AlneDex.Entities.CommonBusiness.Entities.Enumerables;
-using AlneDex.Entities.CommonBusiness.Entities.Events;
-using AlneDex.Entities.CommonBusiness.BusinessTransactions;
-using AlneDex.Entities.CommonBusiness.BusinessTransactions.Events;
-using AlneDex.Entities.Marketplace.Entities;
-using AlneDex.Entities.Marketplace.Repositories;
-using AlneDex.Entities.Entities;
-using AlneDex.Entities.CommonBusiness.Entities.Helpers;
-using AlneDex.Entities.CommonBusiness.Entities.Workflows;
-using AlneDex.Services.Marketplace.CommonBusiness.Entities.BusinessTransactions;
-using AlneDex.Entities.CommonBusiness.Entities.Contexts;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using AlneDex.Entities.Community.Indexing.Repositories;
-using AlneDex.Entities.Community.Indexing.BusinessTransactions.Events;
-using AlneDex.Enterprise.Infrastructure.Helpers;
-using AlneDex.Entities.Community.Security.Repositories;
-using Fenlalio.CommonLibrary.BusinessTransactions.Contexts;
 using AlneDex.Entities.Community.Users.BusinessTransactions.Events;
-using AlneDex.Entities.Community.Users.BusinessFunctions;
-using AlneDex.Entities.Community.Users.BusinessFunctions.ScriptValues;
 
-using Translator.Entities.Entities;
-using Translator.Entities.Repositories;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

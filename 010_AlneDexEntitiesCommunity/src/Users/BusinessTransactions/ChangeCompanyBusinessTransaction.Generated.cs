@@ -3,8 +3,6 @@ using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.CommunicationProcess;
-using Fenlalio.CommonLibrary.Business;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Entities.Community.Common;

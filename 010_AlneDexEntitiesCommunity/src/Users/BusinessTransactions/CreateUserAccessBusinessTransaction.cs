@@ -6,10 +6,7 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using System.Transactions;
 using System.Security.Cryptography;
-using Fenlalio.CommonLibrary.Entities.Certificatekb;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.CategorizationSystem.Entities.AdapterModel;
-using AlneDex.CategorizationSystem.Entities;
 using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions

@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.CategorizationSystem.Extensibility.Generic;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

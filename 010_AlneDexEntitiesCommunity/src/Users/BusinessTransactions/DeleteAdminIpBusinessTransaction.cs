@@ -4,8 +4,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.Implementation.QueryResults.Business;
-using Fenlalio.CommonLibrary.EntitiesBase.QueryProcessors;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

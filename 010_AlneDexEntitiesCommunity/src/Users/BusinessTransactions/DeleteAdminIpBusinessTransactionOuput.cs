@@ -1,7 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MetaModels.Implementation.QueryResults;
-using Fenlalio.CommonLibrary.MetaModels.Implementation.Business;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

@@ -1,8 +1,6 @@
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {
     #region Usings
-    using Fenlalio.CommonLibrary.MetaModels.Implementation.QueryResults;
-    using Fenlalio.CommonLibrary.MetaModels.Implementation.Business;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     #endregion

@@ -1,9 +1,6 @@
 // Generator: GTMSVortal4.Gen.Entities.Generator.InputBusinessTransactionGenerator
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.DataSources;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MetaModels.Implementation.Business;
-using Fenlalio.CommonLibrary.Validations;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

@@ -1,14 +1,12 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Vortal.Translator.Services.Contracts.Core;
+using Fenlalio.Translator.Services.Contracts.Core;
 using System.Linq;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Enumerators;
 using Fenlalio.CommonLibrary.Collections;
 
-using Fenlalio.CommonLibrary.Entities.DTOs.Queries;using System.IO;
 using Fenlalio.CommonLibrary.Entities.Documents;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
@@ -71,6 +69,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
             try
             {
                 using (MemoryStream ms = new MemoryStream())
+using System.IO;
                 {
                     UsersToExcel.ToExcel(ms);
                     // The stream is rewound after writing. ToArray copies the whole buffer

@@ -1,6 +1,5 @@
 using System.Transactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataAccess.ExtenderMethods;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

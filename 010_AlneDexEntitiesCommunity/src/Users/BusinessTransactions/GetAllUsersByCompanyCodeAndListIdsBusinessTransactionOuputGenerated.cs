@@ -2,7 +2,6 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.DataTransferObjects;
     using Fenlalio.CommonLibrary.Collections;
 
     /// <summary>

@@ -5,7 +5,6 @@ using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Entities.Community.Users;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions

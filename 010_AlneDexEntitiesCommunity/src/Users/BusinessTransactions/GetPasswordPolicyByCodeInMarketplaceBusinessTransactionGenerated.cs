@@ -1,9 +1,6 @@
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Entities.Community;
-using Fenlalio.CommonLibrary.Entities.Services.Contracts;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Certificatekb;
 using AlneDex.Entities.Community.Certificatekb.BusinessTransactions;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions

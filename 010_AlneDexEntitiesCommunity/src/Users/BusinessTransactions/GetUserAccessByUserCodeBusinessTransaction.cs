@@ -4,13 +4,9 @@ using System.Linq;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Communications;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.Services.Community.Contracts.Helpers.Core;
 using AlneDex.Entities.Community;
-using Fenlalio.CommonLibrary.DataAccess;
-using Fenlalio.CommonLibrary.Enumerators;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.BaseInterfaces;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

@@ -6,20 +6,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Implementation.Helpers;
-using Fenlalio.CommonLibrary.Logging.Loggers;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.Services.Community.Contracts.BusinessTransactions.Isolated;
-using AlneDex.Services.Community.Contracts.BusinessTransactions.Isolated.Companies;
-using AlneDex.Services.Community.Contracts.BusinessTransactions.Isolated.Generic;
-using AlneDex.Services.Community.Contracts.BusinessTransactions.Isolated.GenericLists;
-using AlneDex.Services.Community.Contracts.BusinessTransactions.Isolated.Generic.States;
-using AlneDex.Services.Community.Contracts.BusinessTransactions.Isolated.Markets;
-using AlneDex.Services.Community.Contracts.BusinessTransactions.Isolated.Notifications;
-using AlneDex.Services.Community.Contracts.BusinessTransactions.Isolated.Users;
-using AlneDex.Services.Community.Contracts.DataContracts.Generic;
-using AlneDex.Services.Community.Contracts.DataContracts.Users;
-using AlneDex.Services.Community.Contracts.DataContracts.Generic.States;
 
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions

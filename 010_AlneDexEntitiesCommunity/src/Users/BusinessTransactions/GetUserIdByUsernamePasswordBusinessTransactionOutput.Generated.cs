@@ -5,11 +5,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Implementation.Helpers;
-using Fenlalio.CommonLibrary.Logging.Loggers;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.Services.Community.Contracts.BusinessTransactions.Isolated.Users;
-using AlneDex.Services.Community.Contracts.DataContracts.Users;
 
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions

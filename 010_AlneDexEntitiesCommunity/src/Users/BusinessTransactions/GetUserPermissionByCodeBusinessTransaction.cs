@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Repository;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

@@ -2,9 +2,6 @@ using System;
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.SearchFilters;
-using Fenlalio.CommonLibrary.Services.Implementations;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

@@ -1,8 +1,6 @@
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.SearchFilters;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

@@ -3,7 +3,6 @@ using AlneDex.Entities.Community;
 using System.Transactions;
 using AlneDex.Services.Community;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.Community.Contracts.Users.Integration;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

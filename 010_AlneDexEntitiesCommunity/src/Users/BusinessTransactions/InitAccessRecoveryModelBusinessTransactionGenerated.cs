@@ -3,7 +3,6 @@ using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Users;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.Security.Authorization.Utils;
 using AlneDex.Services.Community;
 using AlneDex.Services.Community.Contracts.Users;
 

@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Community;
 using System.Transactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Query;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

@@ -1,5 +1,4 @@
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Community.Electronics;
 using AlneDex.Entities.Community.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
@@ -7,11 +6,7 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Helpers.PDF;
-using Fenlalio.CommonLibrary.QueryBuilder;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Entities.Dates;
-using Fenlalio.ReferenceData.Entities.Geographies;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

@@ -1,19 +1,12 @@
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Community.Electronics;
 using AlneDex.Entities.Community.Helpers;
-using Fenlalio.CommonLibrary.Api;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Helpers.PDF;
-using Fenlalio.CommonLibrary.QueryBuilder;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Entities.Dates;
-using Fenlalio.ReferenceData.Entities.Geographies;
-using Fenlalio.CommonLibrary.Assynchronous.DemandLibs;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

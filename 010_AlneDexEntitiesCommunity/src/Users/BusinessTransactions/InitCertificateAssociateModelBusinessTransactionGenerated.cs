@@ -1,7 +1,4 @@
-using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MetaModels.CoreApiMetaModel;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Bootstrap;
 using AlneDex.Entities.Community;
 
 using Fenlalio.CommonLibrary.Helpers;
@@ -9,28 +6,18 @@ using Fenlalio.CommonLibrary.Helpers;
 
 using System;
 
-using Fenlalio.CommonLibrary.Web.Mvc.Model;
-using Fenlalio.CommonLibrary.Web.UI.DataSource;
-using Fenlalio.CommonLibrary.Web.UI.DTO;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Cache;
 
 
-using AlneDex.CategorizationSystem.MetaModel;
 
-using AlneDex.CertificateValidator.Client;
 
 
 using Fenlalio.CommonLibrary.Collections;
 
-using Fenlalio.Communication.Library.IDispatcherAgent;
-using Fenlalio.CommonLibrary.Extensions;
 
 
-using Fenlalio.CommonLibrary.EntitiesBase.EntityConstructor;
 
-using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

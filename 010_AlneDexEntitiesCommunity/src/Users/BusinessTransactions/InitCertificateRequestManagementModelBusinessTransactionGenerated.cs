@@ -1,7 +1,4 @@
-using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MetaModels.CoreApiMetaModel;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Bootstrap;
 using AlneDex.Entities.Community;
 
 using Fenlalio.CommonLibrary.Helpers;
@@ -10,27 +7,18 @@ using Fenlalio.CommonLibrary.Helpers;
 using System;
 using System.Configuration;
 
-using Fenlalio.CommonLibrary.Web.Mvc.Model;
-using Fenlalio.CommonLibrary.Web.UI.DataSource;
-using Fenlalio.CommonLibrary.Web.UI.DTO;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Cache;
 
 
-using AlneDex.CategorizationSystem.MetaModel;
 
 
 using Fenlalio.CommonLibrary.Collections;
 
-using Fenlalio.Communication.Library.IDispatcherAgent;
-using Fenlalio.CommonLibrary.Extensions;
 
 
-using Fenlalio.CommonLibrary.EntitiesBase.EntityConstructor;
 
 
-using AlneDex.ReferenceData.Entities.Client;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

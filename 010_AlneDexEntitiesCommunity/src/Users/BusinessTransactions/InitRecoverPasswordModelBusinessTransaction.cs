@@ -56,11 +56,11 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
         }
     }
 
-    public class InitRecoverPasswordModelBusinessTransactionInput : InitRecoverPasswordModelBusinessTransactionInputGenerated
+    public partial class InitRecoverPasswordModelBusinessTransactionInput : InitRecoverPasswordModelBusinessTransactionInputGenerated
     {
     }
 
-    public class InitRecoverPasswordModelBusinessTransactionOuput : InitRecoverPasswordModelBusinessTransactionOuputGenerated
+    public partial class InitRecoverPasswordModelBusinessTransactionOuput : InitRecoverPasswordModelBusinessTransactionOuputGenerated
     {
     }
 }

@@ -1,12 +1,10 @@
 using System;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.MetaModels.GenericObjectModel;
 using Fenlalio.CommonLibrary.Collections;
 using SOA=Fenlalio.CommonLibrary.SOA;
 using Entities=Fenlalio.CommonLibrary.Entities;
 using CommonBusiness=AlneDex.CommonBusiness.Entities;
-using AlneDex.EldeDex.Client;
 using AlneDex.Communication.Dispatcher.Client;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Community.Common;
@@ -24,7 +22,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {
 #region Fenlalio.CommonLibrary.BusinessTransactions.MetaModel.Client.Tools.BusinessTransactions.BusinessTransactionClassGenerator.RenderInputClassGenerated() 
        
-    public class InitRecoverPasswordModelBusinessTransactionInputGenerated 
+    public partial class InitRecoverPasswordModelBusinessTransactionInputGenerated 
     {
 		public System.String Username { get; set; }
         public System.Guid ConfirmationGuid { get; set; }
@@ -35,7 +33,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
 #endregion
 #region Fenlalio.CommonLibrary.BusinessTransactions.MetaModel.Client.Tools.BusinessTransactions.BusinessTransactionClassGenerator.RenderOutputClassGenerated() 
        		
-    public class InitRecoverPasswordModelBusinessTransactionOuputGenerated: Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput 
+    public partial class InitRecoverPasswordModelBusinessTransactionOuputGenerated: Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput 
     {
 		public UserAccess UserAccess { get; set; }
         public System.Boolean? ShowFields { get; set; }

@@ -43,7 +43,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
     /// <summary>
     /// No input fields are needed to build the recovery model.
     /// </summary>
-    public class InitRecoverPasswordModelBusinessTransactionInputGenerated
+    public partial class InitRecoverPasswordModelBusinessTransactionInputGenerated
     {
         public InitRecoverPasswordModelBusinessTransactionInputGenerated()
         {
@@ -51,7 +51,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
         }
     }
 
-    public class InitRecoverPasswordModelBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    public partial class InitRecoverPasswordModelBusinessTransactionOuputGenerated : BusinessTransactionOutput
     {
         public InitRecoverPasswordModelBusinessTransactionOuputGenerated()
         {
@@ -59,14 +59,14 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
         }
     }
     
-    public class InitRecoverPasswordModelBusinessTransactionInput : InitRecoverPasswordModelBusinessTransactionInputGenerated
+    public partial class InitRecoverPasswordModelBusinessTransactionInput : InitRecoverPasswordModelBusinessTransactionInputGenerated
     {
         public InitRecoverPasswordModelBusinessTransactionInput()
         {
         }
     }
 
-    public class InitRecoverPasswordModelBusinessTransactionOuput : InitRecoverPasswordModelBusinessTransactionOuputGenerated
+    public partial class InitRecoverPasswordModelBusinessTransactionOuput : InitRecoverPasswordModelBusinessTransactionOuputGenerated
     {
         public InitRecoverPasswordModelBusinessTransactionOuput()
         {

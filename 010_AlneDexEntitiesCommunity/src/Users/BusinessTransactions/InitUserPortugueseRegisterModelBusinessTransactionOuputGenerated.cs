@@ -4,7 +4,6 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Entities.Certificatekb;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.Helpers;
 

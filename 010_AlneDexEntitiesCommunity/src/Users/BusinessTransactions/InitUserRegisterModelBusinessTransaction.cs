@@ -7,26 +7,15 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.Entities.Community.Administration;
 using AlneDex.Entities.Community.Applications;
 using AlneDex.Entities.Community.Companies;
-using AlneDex.Entities.Community.Enums;
-using AlneDex.Entities.Community.Entities;
 using AlneDex.Entities.Community.Helpers;
-using AlneDex.Entities.Community.Payment;
-using AlneDex.Entities.Community.Properties;
 using AlneDex.Entities.Community.ReferenceData;
 using AlneDex.Entities.Community.Users;
-using AlneDex.Services.Archive.Contracts.Containers;
-using AlneDex.Services.Community.Contracts.UsersServices;
 using Fenlalio.Translator.Services.Contracts.Core;
-using AlneDex.EldeDex.Client;
-using AlneDex.Services.Community.Contracts.ReferenceDataServices;
-using AlneDex.Services.Community.Contracts.AdministrationServices;
 using AlneDex.CommonBusiness.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.ReferenceData.Entities.Core;
-using Fenlalio.ReferenceData.Services.Contracts.CoreServices;
 using AlneDex.Entities.Community.Common;
-using AlneDex.Entities.Community.Helpers.CommunitySentences;
 
 using AlneDex.Communication.Dispatcher.Client;
 

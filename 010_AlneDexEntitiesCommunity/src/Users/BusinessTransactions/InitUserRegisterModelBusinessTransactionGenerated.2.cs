@@ -1,21 +1,16 @@
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Entities.Community.Administration;
 using AlneDex.Entities.Community.Applications;
 using AlneDex.Entities.Community.Companies;
-using AlneDex.Entities.Community.Entities;
 using AlneDex.Entities.Community.Helpers;
-using AlneDex.Entities.Community.Payment;
-using AlneDex.Entities.Community.Properties;
 using AlneDex.Entities.Community.ReferenceData;
 using AlneDex.Entities.Community.Users;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.ReferenceData.Entities.Core;
-using Fenlalio.ReferenceData.Services.Contracts.CoreServices;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

@@ -3,7 +3,6 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Community.Companies;
-using AlneDex.Entities.Community.Entities;
 using AlneDex.Entities.Community.ReferenceData;
 using AlneDex.Entities.Community.Users;
 using Fenlalio.CommonLibrary.Entities.Common;

@@ -5,14 +5,11 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Community.Administration;
 using AlneDex.Entities.Community.Applications;
 using AlneDex.Entities.Community.Companies;
-using AlneDex.Entities.Community.Entities;
-using AlneDex.Entities.Community.Payment;
 using AlneDex.Entities.Community.ReferenceData;
 using AlneDex.Entities.Community.Users;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
-using Fenlalio.CommonLibrary.Entities.Certificatekb;
 
 using Fenlalio.ReferenceData.Entities.Core;
 

@@ -1,6 +1,5 @@
 using AlneDex.Entities.Community.Administration;
 using AlneDex.Entities.Community.Applications;
-using AlneDex.Entities.Community.Enums;
 using AlneDex.Entities.Community.Users;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions

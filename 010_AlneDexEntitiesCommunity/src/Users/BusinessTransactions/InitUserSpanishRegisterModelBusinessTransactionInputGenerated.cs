@@ -1,6 +1,5 @@
 using AlneDex.Entities.Community.Administration;
 using AlneDex.Entities.Community.Applications;
-using AlneDex.Entities.Community.Enums;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

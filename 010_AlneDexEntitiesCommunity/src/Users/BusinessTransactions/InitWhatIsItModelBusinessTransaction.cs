@@ -5,27 +5,14 @@ using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Community.Administration;
 using AlneDex.Entities.Community.Applications;
 using AlneDex.Entities.Community.Companies;
-using AlneDex.Entities.Community.Entities;
 using AlneDex.Entities.Community.Helpers;
-using AlneDex.Entities.Community.Payment;
 using AlneDex.Entities.Community.ReferenceData;
 using AlneDex.Entities.Community.Users;
-using AlneDex.Services.Archive.Contracts.Containers;
-using AlneDex.Services.Community.Contracts.UsersServices;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.Translator.Services.Contracts.CoreServices;
-using AlneDex.EldeDex.Client;
-using AlneDex.Services.Community.Contracts.ReferenceDataServices;
-using AlneDex.Services.Community.Contracts.AdministrationServices;
-using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.CommonBusiness.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using AlneDex.Services.Community.Contracts.UsersServices.Containers;
-using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
-using Fenlalio.CommonLibrary.Entities.Certificatekb;
-using AlneDex.Entities.Community.Helpers.CommunitySentences;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

@@ -3,13 +3,11 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Community.Administration;
 using AlneDex.Entities.Community.Companies;
-using AlneDex.Entities.Community.Entities;
 using AlneDex.Entities.Community.ReferenceData;
 using AlneDex.Entities.Community.Users;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
-using Fenlalio.CommonLibrary.Entities.Certificatekb;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

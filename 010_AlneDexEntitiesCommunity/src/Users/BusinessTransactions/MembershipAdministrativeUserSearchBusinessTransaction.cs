@@ -1,11 +1,6 @@
  using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.QueryHelpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Types;
-using Fenlalio.Communication.Library.NotifierAgent.Services.Behaviors;
-using Fenlalio.Communication.Library.NotifierAgent.Services.Behaviors.Positions;
-using Fenlalio.Communication.Library.NotifierAgent.Services.DataContracts;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions

@@ -1,5 +1,3 @@
- using Fenlalio.CommonLibrary.Entities.QueryParameters;
-using AlneDex.Entities.Community.Users.BusinessTransactions.Reports;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

@@ -1,4 +1,3 @@
- using AlneDex.Entities.Community.Users.BusinessTransactions.Reports;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions

@@ -1,22 +1,14 @@
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Helpers;
-using AlneDex.Entities.Community.Messages.BusinessTransactions;
-using AlneDex.Entities.Community.Messages.BusinessTransactions.Events;
-using AlneDex.Entities.Community.Notifications;
-using AlneDex.Entities.Community.Notifications.BusinessTransactions.Events;
 using AlneDex.Entities.Community.Users.BusinessTransactions.Events;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Events;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.Entities.MessageTemplate;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.Loaders;
-using Fenlalio.Communication.Library.NotifierAgent.Services.Behaviors;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.Translator.Services.Contracts.Core;
 

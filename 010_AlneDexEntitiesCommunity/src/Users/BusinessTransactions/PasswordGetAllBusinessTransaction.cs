@@ -1,17 +1,11 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using AlneDex.Entities.Community.Common;
 using Common = AlneDex.Entities.Community.Common;
-using Fenlalio.CommonLibrary.Entities.Eventing;
 using AlneDex.Entities.Community.Users;
-using Fenlalio.CommonLibrary.Entities.Messaging;
 using AlneDex.Entities.Community.Companies;
-using Fenlalio.CommonLibrary.Entities.Signature;
-using Fenlalio.CommonLibrary.Utilities;
-using Fenlalio.CommonLibrary.Entities.Ordering;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Validation;

@@ -1,11 +1,7 @@
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Settings;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.Communication.Library.IDispatcherAgent.Contracts.CallbackModels;
-using Fenlalio.Communication.Library.IDispatcherAgent.Contracts.ContextModels;
-using Fenlalio.Communication.Library.IDispatcherAgent.Contracts.BusinessTransactionOutput;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

@@ -1,12 +1,10 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Settings;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 
 using Fenlalio.CommonLibrary.Entities.Indexing;
 using AlneDex.Entities.Community.Indexing.BusinessTransactions;
-using Fenlalio.CommonLibrary.Collections.Filters;
   
 namespace AlneDex.Entities.Community.Users.BusinessTransactions 
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Community.Administration;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.Filters;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

@@ -1,16 +1,8 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.BaseObjects;
-using Fenlalio.CommonLibrary.EntitiesBase.BaseObjects.BaseEntities;
-using Fenlalio.CommonLibrary.Helpers.Reflection;
-using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Meta;
-using Fenlalio.CommonLibrary.Infrastructure.Services;
 
 using AlneDex.Entities.Community.Administration;
 using AlneDex.Entities.Community.Users;
-using AlneDex.Entities.Community.Users.Implementation;
-using AlneDex.Entities.Community.Users.Specifications;
 
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
@@ -18,7 +10,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
 	/// <summary>
 	/// Input generated.
 	/// </summary>	
-	public class PasswordPolicyGetMarketplacesBusinessTransactionInputGenerated
+	public partial class PasswordPolicyGetMarketplacesBusinessTransactionInputGenerated
 	{
 	}
 

@@ -1,15 +1,8 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.BaseObjects;
-using Fenlalio.CommonLibrary.EntitiesBase.BaseObjects.BaseEntities;
-using Fenlalio.CommonLibrary.Helpers.Reflection;
-using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Meta;
 
 using AlneDex.Entities.Community.Administration;
 using AlneDex.Entities.Community.Users;
-using AlneDex.Entities.Community.Users.Implementation;
-using AlneDex.Entities.Community.Users.Specifications;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

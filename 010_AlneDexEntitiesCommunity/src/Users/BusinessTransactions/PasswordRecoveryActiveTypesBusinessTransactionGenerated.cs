@@ -2,17 +2,9 @@ using System;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.BaseObjects;
-using Fenlalio.CommonLibrary.EntitiesBase.BaseObjects.BaseEntities;
-using Fenlalio.CommonLibrary.Helpers.Reflection;
-using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Meta;
-using Fenlalio.CommonLibrary.Infrastructure.Services;
 
 using AlneDex.Entities.Community.Administration;
 using AlneDex.Entities.Community.Users;
-using AlneDex.Entities.Community.Users.Implementation;
-using AlneDex.Entities.Community.Users.Specifications;
 
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions

@@ -1,7 +1,6 @@
 using System;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.ConfigurationParameterization;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Community.Users.BusinessTransactions;
 

@@ -1,9 +1,7 @@
 using System.Data.Common;
 
 
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.Entities.Community.Users.Persistence;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions

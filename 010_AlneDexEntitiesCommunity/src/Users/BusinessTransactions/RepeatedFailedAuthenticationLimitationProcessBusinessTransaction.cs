@@ -2,7 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using System.Linq;
-using AlneDex.Entities.Community.Users.Entities;
 using AlneDex.Services.Community.Contracts.Users;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.Entities.Community.Users.Entities;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

@@ -1,14 +1,10 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Queries.Core;
-using Fenlalio.CommonLibrary.Entities.Storages;
-using Fenlalio.CommonLibrary.EntitiesBase.DynamicConfigurations;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.Entities.Community.Users.BusinessTransactions.Events;
-using AlneDex.Entities.Community.Users.Entities;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

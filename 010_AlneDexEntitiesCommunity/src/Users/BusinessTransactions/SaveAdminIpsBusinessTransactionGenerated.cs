@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Community.Users.BusinessTransactions.Events;
-using AlneDex.Entities.Community.Users.Entities;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

@@ -3,15 +3,11 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Communications;
-using Fenlalio.CommonLibrary.Entities.BusinessRules;
-using Fenlalio.CommonLibrary.Entities.Lifecycles;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Entities.Storages;
-using Fenlalio.CommonLibrary.Extension;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {
-  public class SaveAdminIpsBusinessTransactionInput : SaveAdminIpsBusinessTransactionInputGenerated
+  public partial class SaveAdminIpsBusinessTransactionInput : SaveAdminIpsBusinessTransactionInputGenerated
   {
     public SaveAdminIpsBusinessTransactionInput()
     {

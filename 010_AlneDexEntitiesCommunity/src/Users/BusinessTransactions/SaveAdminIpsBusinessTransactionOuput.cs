@@ -2,7 +2,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {
-  public class SaveAdminIpsBusinessTransactionOuput : SaveAdminIpsBusinessTransactionOuputGenerated
+  public partial class SaveAdminIpsBusinessTransactionOuput : SaveAdminIpsBusinessTransactionOuputGenerated
   {
     public SaveAdminIpsBusinessTransactionOuput()
     {

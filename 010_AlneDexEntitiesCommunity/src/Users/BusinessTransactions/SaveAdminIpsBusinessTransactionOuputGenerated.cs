@@ -2,7 +2,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {
-  public class SaveAdminIpsBusinessTransactionOuputGenerated : BusinessTransactionOutput
+  public partial class SaveAdminIpsBusinessTransactionOuputGenerated : BusinessTransactionOutput
   {
   }
 }

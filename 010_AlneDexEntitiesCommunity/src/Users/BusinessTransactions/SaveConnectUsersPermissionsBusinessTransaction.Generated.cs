@@ -2,7 +2,6 @@ using System;
 using AlneDex.Communication.Dispatcher.Client;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

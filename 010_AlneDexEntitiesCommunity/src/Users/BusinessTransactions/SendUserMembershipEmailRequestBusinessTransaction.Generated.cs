@@ -3,7 +3,6 @@ using AlneDex.Communication.Dispatcher.Client;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Community.Users.BusinessTransactions.Events;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Services.Contracts.Business;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Inventories;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Common;

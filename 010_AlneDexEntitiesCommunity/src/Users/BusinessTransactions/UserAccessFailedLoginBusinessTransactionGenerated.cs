@@ -3,22 +3,9 @@ using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Services.Exceptions;
-using Fenlalio.CommonLibrary.Services.Exceptions.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Base;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.Entities.Queries;
-using Fenlalio.CommonLibrary.Entities.Restrictions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Orm.Context;
-using Fenlalio.CommonLibrary.Orm.Criterions;
-using Fenlalio.CommonLibrary.Orm.Projections;
-using Fenlalio.CommonLibrary.Orm.QueryModel;
-using Fenlalio.Translator.Utils;
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {
 	/// <summary>

@@ -2,8 +2,6 @@ using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Queries;
-using Fenlalio.CommonLibrary.Entities.Base;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions

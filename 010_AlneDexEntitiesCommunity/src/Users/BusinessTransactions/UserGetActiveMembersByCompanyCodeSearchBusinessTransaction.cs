@@ -1,7 +1,5 @@
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.MetaModels.Security;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions

@@ -3,8 +3,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities.Indexing;
-using Fenlalio.CommonLibrary.MetaModels.Security;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions

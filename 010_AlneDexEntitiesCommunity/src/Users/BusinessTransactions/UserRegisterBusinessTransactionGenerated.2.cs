@@ -1,7 +1,5 @@
 using AlneDex.Entities.Community.Users.BusinessTransactions.Events;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesFile.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesFile;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

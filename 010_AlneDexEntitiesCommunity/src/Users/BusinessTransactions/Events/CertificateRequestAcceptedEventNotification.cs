@@ -3,7 +3,6 @@ using System.Linq;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Events;
 using Fenlalio.CommonLibrary.Helpers;
 

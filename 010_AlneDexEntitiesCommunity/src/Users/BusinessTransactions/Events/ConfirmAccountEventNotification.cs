@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 
-using Fenlalio.CommonLibrary.Entities.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Events;
 using Fenlalio.CommonLibrary.Helpers;
 

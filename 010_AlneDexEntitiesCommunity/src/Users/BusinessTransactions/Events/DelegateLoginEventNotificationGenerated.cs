@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data.Common;
-using Fenlalio.CommonLibrary.BusinessObjectsBase;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.AuditTrail;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Events;
-using Fenlalio.CommonLibrary.Entities.Log;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions.Events
 {

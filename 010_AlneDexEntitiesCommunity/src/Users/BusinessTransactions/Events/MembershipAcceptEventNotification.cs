@@ -2,7 +2,6 @@ using System;
 
 
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Entities.BusinessTransactions;
 
 using Fenlalio.CommonLibrary.Entities.Events;
 using System.Xml.Serialization;

@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data.Common;
-using Fenlalio.CommonLibrary.BusinessObjectsBase;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.AuditTrail;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Events;
-using Fenlalio.CommonLibrary.Entities.Log;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.BusinessObjectsBase;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Events;
