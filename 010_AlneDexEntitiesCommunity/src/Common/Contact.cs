@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.CommonLibrary.Caching;
+using AlneDex.ReferenceData.Entities.Client.Helpers;
+using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
+using Aspose.Cells;
 
 
 namespace AlneDex.Entities.Community.Common

@@ -6,6 +6,7 @@
 //     the code is regenerated.
 // </auto-generated>
 //------------------------------------------------------------------------------
+    using Fenlalio.CommonLibrary.MetaData;
 namespace AlneDex.Entities.Community.Common
 {
     using System;

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
+using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
+using Aspose.Cells;
 namespace AlneDex.Entities.Community.Common
 {
     using AlneDex.Entities.Community.Companies;

@@ -16,6 +16,8 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.Translator.Services.Contracts.Core;
+using AlneDex.ReferenceData.Entities.Client.Helpers;
+using Fenlalio.CommonLibrary.Exceptions;
 
 namespace AlneDex.Entities.Community.Helpers
 {

@@ -17,6 +17,9 @@ using Fenlalio.CommonLibrary.Helpers;
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Attributes;
+using Aspose.Cells;
+using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
 #endregion
 
 namespace AlneDex.Entities.Community.Users {

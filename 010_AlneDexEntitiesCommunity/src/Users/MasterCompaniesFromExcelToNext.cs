@@ -6,6 +6,7 @@ using Fenlalio.CommonLibrary.Common;
 using System.Globalization;
 using System.Configuration;
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.ReferenceData.Entities.Client.Helpers;
 
 namespace AlneDex.Entities.Community.Users
 {

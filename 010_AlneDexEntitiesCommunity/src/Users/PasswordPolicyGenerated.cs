@@ -21,6 +21,9 @@ using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Administration;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Mappings;
+using Fenlalio.CommonLibrary.Exceptions;
 
 
 

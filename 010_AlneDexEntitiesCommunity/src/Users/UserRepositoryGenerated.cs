@@ -17,6 +17,20 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities.Enumeration;
+using Fenlalio.CommonLibrary.Entities.Expressions;
+using Fenlalio.CommonLibrary.Entities.Misc;
+using Fenlalio.CommonLibrary.Entities.Alerts;
+using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
+using AlneDex.Entities.Community.Membership;
+using AlneDex.Entities.Community.Permissions;
+using AlneDex.Entities.Community.UsersAccess;
+using AlneDex.Entities.Community.ListToMigration;
+using AlneDex.Entities.Community.UserIDCard;
+using AlneDex.Entities.Community.UserContact;
+using Fenlalio.Translator.Entities.Standard.Label;
+using AlneDex.Entities.Community.Marketplace;
+using AlneDex.Entities.Community.Disabilities;
 
 #region Migration dependencies
 

@@ -12,6 +12,7 @@ using AlneDex.Entities.Community.Common;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Users.BusinessTransactions;
 using System.Text.RegularExpressions;
+using Aspose.Cells;
 
 
 

@@ -1,3 +1,5 @@
+	using Fenlalio.CommonLibrary.Services.Contracts.Processes;
+	using Fenlalio.CommonLibrary.Services.Contracts.Processes.BindingObjects;
 namespace AlneDex.Entities.Community.Common.BusinessTransactions
 {
 	using System.Transactions;

@@ -1,3 +1,7 @@
+	using AlneDex.ReferenceData.Entities;
+	using AlneDex.ReferenceData.Entities.Client;
+	using Fenlalio.CommonLibrary.Common.Attributes;
+	using Fenlalio.CommonLibrary.Exceptions;
 namespace AlneDex.Entities.Community.Common.BusinessTransactions
 {
 	using AlneDex.CommonBusiness.Entities;

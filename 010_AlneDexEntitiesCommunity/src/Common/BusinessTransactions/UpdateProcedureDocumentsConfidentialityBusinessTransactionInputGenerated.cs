@@ -25,6 +25,9 @@ using MessageTemplate = Fenlalio.CommonLibrary.Entities.Templates.MessageTemplat
 
 
 using AttachedDocument = Fenlalio.CommonLibrary.Entities.Communication.MessageAttachDocument;
+using Fenlalio.CommonLibrary.Helpers.Conversion;
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.Entities.Noticeboard;
 
 
 

@@ -6,6 +6,10 @@ using System.Linq;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.Archive.Client;
+using AlneDex.EldeDex.Client;
+using Fenlalio.Communication.Library.IDispatcherAgent;
+using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

@@ -1,6 +1,7 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Certificatekb;
 
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions

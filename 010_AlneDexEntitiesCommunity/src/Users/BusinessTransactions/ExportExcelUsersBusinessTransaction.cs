@@ -7,6 +7,7 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 
+using System.IO;
 using Fenlalio.CommonLibrary.Entities.Documents;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
@@ -69,7 +70,6 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
             try
             {
                 using (MemoryStream ms = new MemoryStream())
-using System.IO;
                 {
                     UsersToExcel.ToExcel(ms);
                     // The stream is rewound after writing. ToArray copies the whole buffer

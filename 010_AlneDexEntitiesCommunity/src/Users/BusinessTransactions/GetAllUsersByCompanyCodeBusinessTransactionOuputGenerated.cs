@@ -1,3 +1,4 @@
+    using Fenlalio.CommonLibrary.DataTransferObjects;
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {
     using Fenlalio.CommonLibrary;

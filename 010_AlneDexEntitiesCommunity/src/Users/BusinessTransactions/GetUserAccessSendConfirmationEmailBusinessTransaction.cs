@@ -10,6 +10,10 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.Translator.Services.Contracts.Core;
+using Fenlalio.CommonLibrary.Exceptions;
+using AlneDex.Services.Community.Contracts.Helpers.Core;
+using Fenlalio.CommonLibrary.DataAccess;
+using Fenlalio.CommonLibrary.Enumerators;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

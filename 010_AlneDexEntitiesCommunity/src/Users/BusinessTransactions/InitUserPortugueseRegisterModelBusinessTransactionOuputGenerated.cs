@@ -1,3 +1,4 @@
+    using Fenlalio.CommonLibrary.Entities.Certificatekb;
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {
     using System;

@@ -11,6 +11,8 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 
 
 using Fenlalio.ReferenceData.Entities.Core;
+using AlneDex.Entities.Community.Entities;
+using Fenlalio.CommonLibrary.Entities.Certificatekb;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

@@ -13,34 +13,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {
 	public partial class UserAccessGetByIdBusinessTransaction : UserAccessGetByIdBusinessTransactionGenerated
 	{
-		#region Constructors
-		/// <summary>
-		/// Inherits the non-billable registration.
-		/// </summary>
-		public UserAccessGetByIdBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
-			: base(applicationInfo, sessionInfo, processInfo)
-		{
-			SetEventInfo();
-		}
-
-		/// <summary>
-		/// Shares the parent's application, session and process context.
-		/// </summary>
-		public UserAccessGetByIdBusinessTransaction(BusinessTransaction parent)
-			: base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
-		{
-			SetEventInfo();
-		}
-
-		/// <summary>
-		/// Constructor to be used by generated facade only
-		/// </summary>
-		public UserAccessGetByIdBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
-			: base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
-		{
-			SetEventInfo();
-		}
-		#endregion
+		// The constructors stand in Users.BusinessTransactions.cs.
 
 		#region Members
 		#endregion

@@ -1,3 +1,8 @@
+    using Fenlalio.CommonLibrary.EntitiesBase.Generic;
+    using Fenlalio.CommonLibrary.Enums;
+    using Fenlalio.CommonLibrary.Exceptions;
+    using Fenlalio.CommonLibrary.Services.Communication;
+    using Fenlalio.CommonLibrary.Validations;
 namespace AlneDex.Entities.Community.Users.BusinessTransactions {
     using System;
     using Fenlalio.CommonLibrary.BusinessTransactions;
@@ -106,7 +111,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions {
     /// It is in the BOTransactions namespace so that classes inheriting from generated classes will be generated the first time.
     /// If they existed in entity namespaces, they would be overwritten with the generated version any time UEI Runtime is executed.
     /// </summary>
-    public class UserAccessGetByIdBusinessTransaction : UserAccessGetByIdBusinessTransactionGenerated {
+    public partial class UserAccessGetByIdBusinessTransaction : UserAccessGetByIdBusinessTransactionGenerated {
 
         /// <summary>
         /// Constructor of the UserAccessGetByIdBusinessTransaction.
