@@ -63,7 +63,6 @@ namespace AlneDex.Entities.Community.Users
 		}
 	
 		// Generated Code. 
-		[System.Diagnostics.DebuggerStepThrough()]
 		public virtual string IP
 		{
 			get
@@ -82,7 +81,6 @@ namespace AlneDex.Entities.Community.Users
 		}
 
 		// Generated Code. 
-		[System.Diagnostics.DebuggerStepThrough()]
 		public virtual string Name
 		{
 			get
