@@ -32,7 +32,7 @@ namespace AlneDex.Entities.Community.Common
     /// <summary>
     /// Streams error messages as table-valued parameter rows for the bulk CUD procedure.
     /// </summary>
-    public class ErrorMessageInsertTable : InsertTable<AlneDex.Entities.Community.ErrorMessage>, IEnumerable<SqlDataRecord>
+    public class ErrorMessageInsertTable : InsertTable<AlneDex.Entities.Community.Common.ErrorMessage>, IEnumerable<SqlDataRecord>
     {
      
         public ErrorMessageInsertTable()
@@ -40,7 +40,7 @@ namespace AlneDex.Entities.Community.Common
         {
         }
         
-        public ErrorMessageInsertTable(IEnumerable<AlneDex.Entities.Community.ErrorMessage> list)
+        public ErrorMessageInsertTable(IEnumerable<AlneDex.Entities.Community.Common.ErrorMessage> list)
             : base(list)
         {
         }

@@ -33,7 +33,7 @@ namespace AlneDex.Entities.Community.Common
     #region Entity Repository
 
     [GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-    public abstract class ErrorMessageRepositoryGenerated : EntityRepository<AlneDex.Entities.Community.ErrorMessage>
+    public abstract class ErrorMessageRepositoryGenerated : EntityRepository<AlneDex.Entities.Community.Common.ErrorMessage>
     {
         public const string PROC_INSERT = "dbo.ErrorMessageInsert";
         public const string PROC_UPDATE = "dbo.ErrorMessageUpdate";
@@ -72,7 +72,7 @@ namespace AlneDex.Entities.Community.Common
     
         // Common Parameters
         
-        private void AddCommonParameters(DbCommand command, AlneDex.Entities.Community.ErrorMessage entity, int mode)
+        private void AddCommonParameters(DbCommand command, AlneDex.Entities.Community.Common.ErrorMessage entity, int mode)
         {
             if (mode==2)
             {
@@ -88,56 +88,56 @@ namespace AlneDex.Entities.Community.Common
             Database.AddInParameter(command, "PersistOrder", DbType.Int32, GetDbValue((Int32)entity.PersistOrder));        
         }
     
-        protected override void AddInsertParameters(DbCommand command, AlneDex.Entities.Community.ErrorMessage entity)
+        protected override void AddInsertParameters(DbCommand command, AlneDex.Entities.Community.Common.ErrorMessage entity)
         {
             AddCommonParameters(command, entity, 1);//1-insert
         }
     
-        protected override void AddUpdateParameters(DbCommand command, AlneDex.Entities.Community.ErrorMessage entity)
+        protected override void AddUpdateParameters(DbCommand command, AlneDex.Entities.Community.Common.ErrorMessage entity)
         {
             AddCommonParameters(command, entity, 2);//2-update
         }
         
-        protected override void AddDeleteParameters(DbCommand command, AlneDex.Entities.Community.ErrorMessage entity)
+        protected override void AddDeleteParameters(DbCommand command, AlneDex.Entities.Community.Common.ErrorMessage entity)
         {
             Database.AddInParameter(command, "Id", DbType.Int64, GetDbValue((Int64)entity.Id));
         }
     
         
-        protected override void OnBeforeInsert(AlneDex.Entities.Community.ErrorMessage entity)
+        protected override void OnBeforeInsert(AlneDex.Entities.Community.Common.ErrorMessage entity)
         {
         }
     
-        protected override void OnBeforeUpdate(AlneDex.Entities.Community.ErrorMessage entity)
+        protected override void OnBeforeUpdate(AlneDex.Entities.Community.Common.ErrorMessage entity)
         {
         }
         
-        protected override void InsertChildren(AlneDex.Entities.Community.ErrorMessage entity)
+        protected override void InsertChildren(AlneDex.Entities.Community.Common.ErrorMessage entity)
         {
         }
         
-        public override void UpdateChildrenReference(AlneDex.Entities.Community.ErrorMessage entity)
+        public override void UpdateChildrenReference(AlneDex.Entities.Community.Common.ErrorMessage entity)
         {
             base.UpdateChildrenReference(entity);
         
         }
         
-        protected override void UpdateChildren(AlneDex.Entities.Community.ErrorMessage entity)
+        protected override void UpdateChildren(AlneDex.Entities.Community.Common.ErrorMessage entity)
         {
         }
         
-        protected override void DeleteChildren(AlneDex.Entities.Community.ErrorMessage entity)
+        protected override void DeleteChildren(AlneDex.Entities.Community.Common.ErrorMessage entity)
         {
         }
     
         #region Bulk Operation
         
-        protected override InsertTable<AlneDex.Entities.Community.ErrorMessage> CreateInsertTable()
+        protected override InsertTable<AlneDex.Entities.Community.Common.ErrorMessage> CreateInsertTable()
         {
             return new ErrorMessageInsertTable();
         }
         
-        protected override UpdateTable<AlneDex.Entities.Community.ErrorMessage> CreateUpdateTable()
+        protected override UpdateTable<AlneDex.Entities.Community.Common.ErrorMessage> CreateUpdateTable()
         {
             return new ErrorMessageUpdateTable();
         }
@@ -192,17 +192,17 @@ namespace AlneDex.Entities.Community.Common
             throw new NotImplementedException("No Stored Procedure was created for the given dependencies.");
         }
         
-        public virtual EntityList<AlneDex.Entities.Community.ErrorMessage> GetErrorMessages(Int64 ErrorMessageId)
+        public virtual EntityList<AlneDex.Entities.Community.Common.ErrorMessage> GetErrorMessages(Int64 ErrorMessageId)
         {
             return GetErrorMessages(ErrorMessageId, null, false);
         }
     
-        public virtual EntityList<AlneDex.Entities.Community.ErrorMessage> GetErrorMessages(Int64 ErrorMessageId, Boolean? GetAuditFields)
+        public virtual EntityList<AlneDex.Entities.Community.Common.ErrorMessage> GetErrorMessages(Int64 ErrorMessageId, Boolean? GetAuditFields)
         {
             return GetErrorMessages(ErrorMessageId, GetAuditFields, false);
         }
     
-        public virtual EntityList<AlneDex.Entities.Community.ErrorMessage> GetErrorMessages(Int64 ErrorMessageId, Boolean? GetAuditFields, bool ignoreCaches)
+        public virtual EntityList<AlneDex.Entities.Community.Common.ErrorMessage> GetErrorMessages(Int64 ErrorMessageId, Boolean? GetAuditFields, bool ignoreCaches)
         {
             
             RepositoryParameterCollection parameters = new RepositoryParameterCollection();
@@ -218,17 +218,17 @@ namespace AlneDex.Entities.Community.Common
             }
         }
         
-        public override AlneDex.Entities.Community.ErrorMessage GetById(Int64 Id)
+        public override AlneDex.Entities.Community.Common.ErrorMessage GetById(Int64 Id)
         {
             return GetById(Id, null, false);
         }
     
-        public override AlneDex.Entities.Community.ErrorMessage GetById(Int64 Id, Boolean? GetAuditFields)
+        public override AlneDex.Entities.Community.Common.ErrorMessage GetById(Int64 Id, Boolean? GetAuditFields)
         {
             return GetById(Id, GetAuditFields, false);
         }
     
-        public override AlneDex.Entities.Community.ErrorMessage GetById(Int64 Id, Boolean? GetAuditFields, bool ignoreCaches)
+        public override AlneDex.Entities.Community.Common.ErrorMessage GetById(Int64 Id, Boolean? GetAuditFields, bool ignoreCaches)
         {
             AlneDex.Entities.Community.ErrorMessage result;
             RepositoryParameterCollection parameters = new RepositoryParameterCollection();
@@ -244,17 +244,17 @@ namespace AlneDex.Entities.Community.Common
             return result;
         }
 
-        public virtual EntityList<AlneDex.Entities.Community.ErrorMessage> GetByIds(EntityIdListDataRecord ErrorMessageIds)
+        public virtual EntityList<AlneDex.Entities.Community.Common.ErrorMessage> GetByIds(EntityIdListDataRecord ErrorMessageIds)
         {
             return GetByIds(ErrorMessageIds, null, false);
         }
     
-        public virtual EntityList<AlneDex.Entities.Community.ErrorMessage> GetByIds(EntityIdListDataRecord ErrorMessageIds, Boolean? GetAuditFields)
+        public virtual EntityList<AlneDex.Entities.Community.Common.ErrorMessage> GetByIds(EntityIdListDataRecord ErrorMessageIds, Boolean? GetAuditFields)
         {
             return GetByIds(ErrorMessageIds, GetAuditFields, false);
         }
     
-        public virtual EntityList<AlneDex.Entities.Community.ErrorMessage> GetByIds(EntityIdListDataRecord ErrorMessageIds, Boolean? GetAuditFields, bool ignoreCaches)
+        public virtual EntityList<AlneDex.Entities.Community.Common.ErrorMessage> GetByIds(EntityIdListDataRecord ErrorMessageIds, Boolean? GetAuditFields, bool ignoreCaches)
         {
             
             RepositoryParameterCollection parameters = new RepositoryParameterCollection();
@@ -295,17 +295,17 @@ namespace AlneDex.Entities.Community.Common
         }
         
         
-        public virtual EntityList<AlneDex.Entities.Community.ErrorMessage> GetAll()
+        public virtual EntityList<AlneDex.Entities.Community.Common.ErrorMessage> GetAll()
         {
             return GetAll(null, false);
         }
     
-        public virtual EntityList<AlneDex.Entities.Community.ErrorMessage> GetAll(Boolean? GetAuditFields)
+        public virtual EntityList<AlneDex.Entities.Community.Common.ErrorMessage> GetAll(Boolean? GetAuditFields)
         {
             return GetAll(GetAuditFields, false);
         }
     
-        public virtual EntityList<AlneDex.Entities.Community.ErrorMessage> GetAll(Boolean? GetAuditFields, bool ignoreCaches)
+        public virtual EntityList<AlneDex.Entities.Community.Common.ErrorMessage> GetAll(Boolean? GetAuditFields, bool ignoreCaches)
         {
             
             if (GetAuditFields==true)
@@ -318,17 +318,17 @@ namespace AlneDex.Entities.Community.Common
             }
         }
         
-        public virtual EntityList<AlneDex.Entities.Community.ErrorMessage> BulkLoad(EntityIdListDataRecord ErrorMessageIds, Int64? StartIdx, Int64? EndIdx)
+        public virtual EntityList<AlneDex.Entities.Community.Common.ErrorMessage> BulkLoad(EntityIdListDataRecord ErrorMessageIds, Int64? StartIdx, Int64? EndIdx)
         {
             return BulkLoad(ErrorMessageIds, StartIdx, EndIdx, null, false);
         }
     
-        public virtual EntityList<AlneDex.Entities.Community.ErrorMessage> BulkLoad(EntityIdListDataRecord ErrorMessageIds, Int64? StartIdx, Int64? EndIdx, Boolean? GetAuditFields)
+        public virtual EntityList<AlneDex.Entities.Community.Common.ErrorMessage> BulkLoad(EntityIdListDataRecord ErrorMessageIds, Int64? StartIdx, Int64? EndIdx, Boolean? GetAuditFields)
         {
             return BulkLoad(ErrorMessageIds, StartIdx, EndIdx, GetAuditFields, false);
         }
     
-        public virtual EntityList<AlneDex.Entities.Community.ErrorMessage> BulkLoad(EntityIdListDataRecord ErrorMessageIds, Int64? StartIdx, Int64? EndIdx, Boolean? GetAuditFields, bool ignoreCaches)
+        public virtual EntityList<AlneDex.Entities.Community.Common.ErrorMessage> BulkLoad(EntityIdListDataRecord ErrorMessageIds, Int64? StartIdx, Int64? EndIdx, Boolean? GetAuditFields, bool ignoreCaches)
         {
             
             RepositoryParameterCollection parameters = new RepositoryParameterCollection();

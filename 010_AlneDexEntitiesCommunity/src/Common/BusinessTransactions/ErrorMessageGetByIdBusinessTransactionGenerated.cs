@@ -28,6 +28,6 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
          * Do not change generated code since this class will be overwritten.
          * Any changes done to this class will be lost.
         */
-		public AlneDex.Entities.Community.ErrorMessage QueryResult { get; set; }
+		public AlneDex.Entities.Community.Common.ErrorMessage QueryResult { get; set; }
     }
 }

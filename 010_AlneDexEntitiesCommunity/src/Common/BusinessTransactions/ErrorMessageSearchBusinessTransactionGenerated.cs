@@ -15,7 +15,7 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
          * Do not change generated code since this class will be overwritten.
          * Any changes done to this class will be lost.
         */
-        public AlneDex.Entities.Community.ErrorMessageSearchQueryParameters QueryParameters { get; set; }
+        public AlneDex.Entities.Community.Common.ErrorMessageSearchQueryParameters QueryParameters { get; set; }
     }
     /// <summary>
     /// The export reads HasMoreEntities from this same search call, so a search result can signal
@@ -27,6 +27,6 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
          * Do not change generated code since this class will be overwritten.
          * Any changes done to this class will be lost.
         */
-		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.ErrorMessageSearchQueryResultSet> QueryResult { get; set; }
+		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Common.ErrorMessageSearchQueryResultSet> QueryResult { get; set; }
     }
 }

@@ -26,6 +26,6 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
          * Do not change generated code since this class will be overwritten.
          * Any changes done to this class will be lost.
         */
-		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.ExternalIntegrationIdentifier> QueryResult { get; set; }
+		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Common.ExternalIntegrationIdentifier> QueryResult { get; set; }
     }
 }

@@ -15,7 +15,7 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
 	public class GetExternalIntegrationIdentifierModelListByInternalUniqueIdentifierBusinessTransactionOuputGenerated : BusinessTransactionOutput
 	{
 		
-		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Common.BusinessTransactions.GetExternalIntegrationIdentifierModelListByInternalUniqueIdentifierQueryResultSet> QueryResult
+		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Common.GetExternalIntegrationIdentifierModelListByInternalUniqueIdentifierQueryResultSet> QueryResult
 		{
 			get;
 			set;

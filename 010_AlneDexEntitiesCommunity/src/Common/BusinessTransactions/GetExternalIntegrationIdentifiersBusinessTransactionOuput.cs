@@ -14,7 +14,7 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
 	public class GetExternalIntegrationIdentifiersBusinessTransactionOuputGenerated : BusinessTransactionOutput
 	{
 		
-		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Common.BusinessTransactions.GetExternalIntegrationIdentifiersQueryResultSet> QueryResult
+		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Common.GetExternalIntegrationIdentifiersQueryResultSet> QueryResult
 		{
 			get;
 			set;

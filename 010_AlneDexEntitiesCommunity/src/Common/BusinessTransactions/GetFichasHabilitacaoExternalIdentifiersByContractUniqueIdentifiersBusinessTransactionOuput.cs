@@ -17,7 +17,7 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
 		/// <summary>
 		/// Gets or sets the Query Result.
 		/// </summary>
-		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Common.BusinessTransactions.GetFichasHabilitacaoExternalIdentifiersByContractUniqueIdentifiersQueryResultSet> QueryResult
+		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Common.GetFichasHabilitacaoExternalIdentifiersByContractUniqueIdentifiersQueryResultSet> QueryResult
 		{
 			get;
 			set;

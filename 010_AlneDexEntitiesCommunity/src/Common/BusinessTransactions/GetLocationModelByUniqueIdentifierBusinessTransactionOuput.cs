@@ -17,7 +17,7 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
 		/// <summary>
 		/// Gets or sets the query result.
 		/// </summary>
-		public AlneDex.Entities.Community.Common.BusinessTransactions.GetLocationModelByUniqueIdentifierQueryResultSet QueryResult
+		public AlneDex.Entities.Community.Common.GetLocationModelByUniqueIdentifierQueryResultSet QueryResult
 		{
 			get;
 			set;

@@ -13,7 +13,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
         /// <summary>
         /// Gets or sets the properties for the property (QueryResult)
         /// </summary>
-        public CustomList<AlneDex.Entities.Community.Users.BusinessTransactions.GetAllUsersByCompanyCodeQueryResultSet> QueryResult { get; set; }
+        public CustomList<AlneDex.Entities.Community.Users.GetAllUsersByCompanyCodeQueryResultSet> QueryResult { get; set; }
         
     }
 }

@@ -13,7 +13,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
         /// <summary>
         /// Gets or sets the properties for the property (QueryResult)
         /// </summary>
-        public CustomList<AlneDex.Entities.Community.Users.BusinessTransactions.GetAllUsersWithOldIdQueryResultSet> QueryResult { get; set; }
+        public CustomList<AlneDex.Entities.Community.Users.GetAllUsersWithOldIdQueryResultSet> QueryResult { get; set; }
         
     }
 }

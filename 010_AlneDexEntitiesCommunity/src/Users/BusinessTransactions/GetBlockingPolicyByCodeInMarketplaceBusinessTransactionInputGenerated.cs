@@ -12,7 +12,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
         /// <summary>
         /// Gets or sets the properties for the property (QueryParameters)
         /// </summary>
-        public AlneDex.Entities.Community.Users.BusinessTransactions.GetBlockingPolicyByCodeInMarketplaceQueryParameters QueryParameters { get; set; }
+        public AlneDex.Entities.Community.Users.GetBlockingPolicyByCodeInMarketplaceQueryParameters QueryParameters { get; set; }
         
     }
 }

@@ -119,8 +119,8 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
     {
 
         public Fenlalio.CommonLibrary.Entities.Certificatekb.BusinessCertificate BusinessCertificate { get; set; }
-        public AlneDex.Entities.Community.UserAccess User { get; set; }
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.UserAccess> UsersList { get; set; }
+        public AlneDex.Entities.Community.Users.UserAccess User { get; set; }
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Users.UserAccess> UsersList { get; set; }
 
         public string Subject { get; set; }
 

@@ -162,7 +162,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
 
         public Fenlalio.CommonLibrary.Entities.Common.Folder SelectedFolder { get; set; }
 
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.CertificateRequestStateEnum> CertificateRequestStates { get; set; }
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Users.CertificateRequestStateEnum> CertificateRequestStates { get; set; }
 
         public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Common.Folder> ExtraFolders { get; set; }
 
