@@ -11,7 +11,6 @@ using System.Xml;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio .CommonLibrary .Entities .Annotations ;
-using Fenlalio.CommonLibrary.Entities.ErrorHandling;
 using Fenlalio .CommonLibrary .Helpers ;
 using Fenlalio .CommonLibrary .Serialization ;
 using Fenlalio .CommonLibrary .Serialization .Json .Converters ;
@@ -19,6 +18,7 @@ using Fenlalio.ReferenceData.Entities;
 using AlneDex .Entities .Community .Tendering ;
 using AlneDex .CommonBusiness .Entities ;
 using AlneDex .Entities .Community .SupplierComposition ;
+using Fenlalio.CommonLibrary.Entities.ErrorHandling;
 namespace AlneDex.Entities .Community.Tendering
 {
     /// <summary>

@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
-using Fenlalio.CommonLibrary.MetaData;
 using Fenlalio.CommonLibrary.Entities;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.Reports;
 using System.Data.Sql;
 using System.Data.SqlClient;
 using System.Data;
@@ -17,13 +14,16 @@ using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Entities.AlneDex;
 using System.Reflection.Emit;
-using Fenlalio.CommonLibrary.Common.Messaging;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Common;
+using Fenlalio.CommonLibrary.MetaData;
+using Fenlalio.CommonLibrary.Common.Exceptions;
+using Fenlalio.CommonLibrary.Common.Reports;
+using Fenlalio.CommonLibrary.Entities.AlneDex;
+using Fenlalio.CommonLibrary.Common.Messaging;
 
 namespace AlneDex.Entities.Community.Common
 {
@@ -32,7 +32,7 @@ namespace AlneDex.Entities.Community.Common
     /// <summary>
     /// Streams error messages as table-valued parameter rows for the bulk CUD procedure.
     /// </summary>
-    public class ErrorMessageInsertTable : InsertTable<AlneDex.Entities.Community.ErrorMessage>, IEnumerable<SqlDataRecord>
+    public class ErrorMessageInsertTable : InsertTable<AlneDex.Entities.Community.Common.ErrorMessage>, IEnumerable<SqlDataRecord>
     {
      
         public ErrorMessageInsertTable()
@@ -40,7 +40,7 @@ namespace AlneDex.Entities.Community.Common
         {
         }
         
-        public ErrorMessageInsertTable(IEnumerable<AlneDex.Entities.Community.ErrorMessage> list)
+        public ErrorMessageInsertTable(IEnumerable<AlneDex.Entities.Community.Common.ErrorMessage> list)
             : base(list)
         {
         }

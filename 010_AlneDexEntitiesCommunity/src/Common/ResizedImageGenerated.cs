@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
+using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
+using Aspose.Cells;
 namespace AlneDex.Entities.Community.Common
 {
     using AlneDex.Entities.Community.Companies;
@@ -13,8 +15,6 @@ using System.Xml.Serialization;
 using System.Data.SqlTypes;
 using Fenlalio.CommonLibrary.Collections;
 using System.Transactions;
-using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
-using Aspose.Cells;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Helpers;
     

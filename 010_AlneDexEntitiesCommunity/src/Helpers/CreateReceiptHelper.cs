@@ -4,13 +4,13 @@ using System.Security.Cryptography;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.Events.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
-using Fenlalio.CommonLibrary.Repository;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Tendering;
 using AlneDex.Entities.Community.Tendering.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Events.BusinessTransactions;
+using Fenlalio.CommonLibrary.Repository;
 
 namespace AlneDex.Entities.Community.Helpers
 {

@@ -4,7 +4,6 @@ using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Interests;
 using AlneDex.Entities.Community.Tendering;
 using AlneDex.Entities.Community.Tendering.BusinessTransactions;
-using AlneDex.ReferenceData.Entities.Client.Helpers;
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -14,10 +13,11 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.Translator.Services.Contracts.Core;
+using AlneDex.ReferenceData.Entities.Client.Helpers;
+using Fenlalio.CommonLibrary.Exceptions;
 
 namespace AlneDex.Entities.Community.Helpers
 {

@@ -8,7 +8,6 @@ using System.IO;
 using System.Transactions;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Serialization;
@@ -64,7 +63,6 @@ namespace AlneDex.Entities.Community.Users
 		}
 	
 		// Generated Code. 
-		[System.Diagnostics.DebuggerStepThrough()]
 		public virtual string IP
 		{
 			get
@@ -83,7 +81,6 @@ namespace AlneDex.Entities.Community.Users
 		}
 
 		// Generated Code. 
-		[System.Diagnostics.DebuggerStepThrough()]
 		public virtual string Name
 		{
 			get

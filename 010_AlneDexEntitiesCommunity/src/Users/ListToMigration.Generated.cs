@@ -7,19 +7,19 @@ using System.IO;
 using System.Xml;
 using System.CodeDom.Compiler;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Entities;
 using ENTITIES_AlneDex_Entities_Community_Companies=AlneDex.Entities.Community.Companies;
 using ENTITIES_AlneDex_Entities_Community_Users=AlneDex.Entities.Community.Users;
-using Aspose.Cells;
-using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
 using Fenlalio.CommonLibrary.Collections;
 using System.Text;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Attributes;
+using Aspose.Cells;
+using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
 #endregion
 
 namespace AlneDex.Entities.Community.Users {

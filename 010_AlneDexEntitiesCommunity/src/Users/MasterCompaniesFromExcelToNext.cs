@@ -1,5 +1,4 @@
 using AlneDex.Entities.Community;
-using AlneDex.ReferenceData.Entities.Client.Helpers;
 using System;
 using System.IO;
 using Fenlalio.ReferenceData.Entities.Core;
@@ -7,6 +6,7 @@ using Fenlalio.CommonLibrary.Common;
 using System.Globalization;
 using System.Configuration;
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.ReferenceData.Entities.Client.Helpers;
 
 namespace AlneDex.Entities.Community.Users
 {

@@ -1,9 +1,9 @@
+	using Fenlalio.CommonLibrary.Services.Contracts.Processes;
+	using Fenlalio.CommonLibrary.Services.Contracts.Processes.BindingObjects;
 namespace AlneDex.Entities.Community.Common.BusinessTransactions
 {
 	using System.Transactions;
 
-	using Fenlalio.CommonLibrary.Services.Contracts.Processes;
-	using Fenlalio.CommonLibrary.Services.Contracts.Processes.BindingObjects;
 
 	using S = Fenlalio.CommonLibrary.Services.Contracts.Processes.Attributes.DataContractAttributes;
 	using NetshService = Fenlalio.CommonLibrary.Services.Contracts.Processes.Attributes.NetService;

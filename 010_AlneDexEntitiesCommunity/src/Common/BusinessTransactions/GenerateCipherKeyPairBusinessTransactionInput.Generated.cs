@@ -1,4 +1,5 @@
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.Communication.Interfaces;
 using Fenlalio.CommonLibrary.Communication.Utilities.Interfaces;
 using Fenlalio.CommonLibrary.Entities.Store.Base;
@@ -7,7 +8,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Exceptions.BusinessRules;
 using Fenlalio.CommonLibrary.Services.Interfaces;
 using Fenlalio.CommonLibrary.StringHelper;
-using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 
 
 namespace AlneDex.Entities.Community.Common.BusinessTransactions

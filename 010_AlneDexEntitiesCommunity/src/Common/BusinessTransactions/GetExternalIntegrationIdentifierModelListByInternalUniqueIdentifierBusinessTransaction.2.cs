@@ -1,12 +1,12 @@
+	using AlneDex.ReferenceData.Entities;
+	using AlneDex.ReferenceData.Entities.Client;
+	using Fenlalio.CommonLibrary.Common.Attributes;
+	using Fenlalio.CommonLibrary.Exceptions;
 namespace AlneDex.Entities.Community.Common.BusinessTransactions
 {
 	using AlneDex.CommonBusiness.Entities;
-	using AlneDex.ReferenceData.Entities;
-	using AlneDex.ReferenceData.Entities.Client;
 	using AlneDex.Services.Community.Contracts.Common;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
-	using Fenlalio.CommonLibrary.Common.Attributes;
-	using Fenlalio.CommonLibrary.Exceptions;
 	
 	/// <summary>
 	/// Output wrapper for the external identifier model lookup by internal unique identifier; it
@@ -15,7 +15,7 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
 	public class GetExternalIntegrationIdentifierModelListByInternalUniqueIdentifierBusinessTransactionOuputGenerated : BusinessTransactionOutput
 	{
 		
-		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Common.BusinessTransactions.GetExternalIntegrationIdentifierModelListByInternalUniqueIdentifierQueryResultSet> QueryResult
+		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Common.GetExternalIntegrationIdentifierModelListByInternalUniqueIdentifierQueryResultSet> QueryResult
 		{
 			get;
 			set;

@@ -1,12 +1,12 @@
+	using AlneDex.ReferenceData.Entities;
+	using AlneDex.ReferenceData.Entities.Client;
+	using Fenlalio.CommonLibrary.Common.Attributes;
+	using Fenlalio.CommonLibrary.Exceptions;
 namespace AlneDex.Entities.Community.Common.BusinessTransactions
 {
 	using AlneDex.CommonBusiness.Entities;
-	using AlneDex.ReferenceData.Entities;
-	using AlneDex.ReferenceData.Entities.Client;
 	using AlneDex.Services.Community.Contracts.Common;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
-	using Fenlalio.CommonLibrary.Common.Attributes;
-	using Fenlalio.CommonLibrary.Exceptions;
 	
 	/// <summary>
 	/// Output wrapper holding the list of external identifier rows that the repository returns.
@@ -14,7 +14,7 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
 	public class GetExternalIntegrationIdentifiersBusinessTransactionOuputGenerated : BusinessTransactionOutput
 	{
 		
-		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Common.BusinessTransactions.GetExternalIntegrationIdentifiersQueryResultSet> QueryResult
+		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Common.GetExternalIntegrationIdentifiersQueryResultSet> QueryResult
 		{
 			get;
 			set;

@@ -1,12 +1,12 @@
+	using AlneDex.ReferenceData.Entities;
+	using AlneDex.ReferenceData.Entities.Client;
+	using Fenlalio.CommonLibrary.Common.Attributes;
+	using Fenlalio.CommonLibrary.Exceptions;
 namespace AlneDex.Entities.Community.Common.BusinessTransactions
 {
 	using AlneDex.CommonBusiness.Entities;
-	using AlneDex.ReferenceData.Entities;
-	using AlneDex.ReferenceData.Entities.Client;
 	using AlneDex.Services.Community.Contracts.Common;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
-	using Fenlalio.CommonLibrary.Common.Attributes;
-	using Fenlalio.CommonLibrary.Exceptions;
 	
 	/// <summary>
 	/// Output for the business transaction to get the information of a location.
@@ -17,7 +17,7 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
 		/// <summary>
 		/// Gets or sets the query result.
 		/// </summary>
-		public AlneDex.Entities.Community.Common.BusinessTransactions.GetLocationModelByUniqueIdentifierQueryResultSet QueryResult
+		public AlneDex.Entities.Community.Common.GetLocationModelByUniqueIdentifierQueryResultSet QueryResult
 		{
 			get;
 			set;

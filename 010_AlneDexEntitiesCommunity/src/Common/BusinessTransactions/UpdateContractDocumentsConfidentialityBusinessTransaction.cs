@@ -8,13 +8,13 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.EntitiesBase.Constants;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using AlneDex.Entities.Community.Tendering;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.Services.Contracts.Logging;
+using Fenlalio.CommonLibrary.EntitiesBase.Constants;
 
 namespace AlneDex.Entities.Community.Common.BusinessTransactions
 { 

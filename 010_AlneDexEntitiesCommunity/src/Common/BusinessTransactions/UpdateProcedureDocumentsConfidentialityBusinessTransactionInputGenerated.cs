@@ -4,12 +4,9 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Entities.Configuration;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Helpers.Conversion;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.Noticeboard;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
@@ -28,6 +25,9 @@ using MessageTemplate = Fenlalio.CommonLibrary.Entities.Templates.MessageTemplat
 
 
 using AttachedDocument = Fenlalio.CommonLibrary.Entities.Communication.MessageAttachDocument;
+using Fenlalio.CommonLibrary.Helpers.Conversion;
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.Entities.Noticeboard;
 
 
 

@@ -5,16 +5,16 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Entities.Community.Companies;
+using AlneDex.Entities.Community.Operations;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.ReferenceData.Services.Contracts.Core;
+using Fenlalio.ReferenceData.Entities.Core;
 using AlneDex.Entities.Community.AddressManagement;
 using AlneDex.Entities.Community.Categorization;
 using AlneDex.Entities.Community.Review;
 using AlneDex.Entities.Community.GlobalMonitoring;
-using AlneDex.Entities.Community.Operations;
 using AlneDex.Entities.Community.ProfileManagement;
 using AlneDex.Entities.Community.Caching;
-using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.ReferenceData.Services.Contracts.Core;
-using Fenlalio.ReferenceData.Entities.Core;
 
 //NLayering Domain Dependencies Include Resolver â€” namespaces section
 

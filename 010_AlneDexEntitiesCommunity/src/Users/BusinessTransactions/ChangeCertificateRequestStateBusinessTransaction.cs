@@ -1,13 +1,13 @@
-using AlneDex.Archive.Client;
 using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.Entities.Community.Users.BusinessTransactions.Events;
-using AlneDex.EldeDex.Client;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.Archive.Client;
+using AlneDex.EldeDex.Client;
 using Fenlalio.Communication.Library.IDispatcherAgent;
 using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 

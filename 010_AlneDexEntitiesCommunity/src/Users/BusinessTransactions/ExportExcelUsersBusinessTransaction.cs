@@ -1,14 +1,13 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Vortal.Translator.Services.Contracts.Core;
+using Fenlalio.Translator.Services.Contracts.Core;
 using System.Linq;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Enumerators;
 using Fenlalio.CommonLibrary.Collections;
 
-using Fenlalio.CommonLibrary.Entities.DTOs.Queries;using System.IO;
+using System.IO;
 using Fenlalio.CommonLibrary.Entities.Documents;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions

@@ -1,8 +1,8 @@
+    using Fenlalio.CommonLibrary.DataTransferObjects;
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.DataTransferObjects;
     using Fenlalio.CommonLibrary.Collections;
 
     /// <summary>
@@ -13,7 +13,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
         /// <summary>
         /// Gets or sets the properties for the property (QueryResult)
         /// </summary>
-        public CustomList<AlneDex.Entities.Community.Users.BusinessTransactions.GetBlockingPolicyByCodeInMarketplaceQueryResultSet> QueryResult { get; set; }
+        public CustomList<AlneDex.Entities.Community.Users.GetBlockingPolicyByCodeInMarketplaceQueryResultSet> QueryResult { get; set; }
         
     }
 }

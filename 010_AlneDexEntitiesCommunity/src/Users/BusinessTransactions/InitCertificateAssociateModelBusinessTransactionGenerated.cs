@@ -1,7 +1,4 @@
-using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MetaModels.CoreApiMetaModel;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Bootstrap;
 using AlneDex.Entities.Community;
 
 using Fenlalio.CommonLibrary.Helpers;
@@ -9,28 +6,31 @@ using Fenlalio.CommonLibrary.Helpers;
 
 using System;
 
-using Fenlalio.CommonLibrary.Web.Mvc.Model;
-using Fenlalio.CommonLibrary.Web.UI.DataSource;
-using Fenlalio.CommonLibrary.Web.UI.DTO;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Cache;
 
 
-using AlneDex.CategorizationSystem.MetaModel;
 
-using AlneDex.CertificateValidator.Client;
 
 
 using Fenlalio.CommonLibrary.Collections;
-
+using System.Web.Mvc;
+using Fenlalio.CommonLibrary.MetaModels.CoreApiMetaModel;
+using Fenlalio.CommonLibrary.Bootstrap;
+using Fenlalio.CommonLibrary.Web.Mvc.Model;
+using Fenlalio.CommonLibrary.Web.UI.DataSource;
+using Fenlalio.CommonLibrary.Web.UI.DTO;
+using Fenlalio.CommonLibrary.EntitiesBase.Cache;
+using AlneDex.CategorizationSystem.MetaModel;
+using AlneDex.CertificateValidator.Client;
 using Fenlalio.Communication.Library.IDispatcherAgent;
 using Fenlalio.CommonLibrary.Extensions;
-
-
 using Fenlalio.CommonLibrary.EntitiesBase.EntityConstructor;
-
 using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
+
+
+
+
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {
@@ -119,8 +119,8 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
     {
 
         public Fenlalio.CommonLibrary.Entities.Certificatekb.BusinessCertificate BusinessCertificate { get; set; }
-        public AlneDex.Entities.Community.UserAccess User { get; set; }
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.UserAccess> UsersList { get; set; }
+        public AlneDex.Entities.Community.Users.UserAccess User { get; set; }
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Users.UserAccess> UsersList { get; set; }
 
         public string Subject { get; set; }
 

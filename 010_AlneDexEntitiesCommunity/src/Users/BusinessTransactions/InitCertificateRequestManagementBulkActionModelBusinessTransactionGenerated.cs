@@ -1,7 +1,4 @@
-using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MetaModels.CoreApiMetaModel;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Bootstrap;
 using AlneDex.Entities.Community;
 
 using Fenlalio.CommonLibrary.Helpers;
@@ -9,27 +6,30 @@ using Fenlalio.CommonLibrary.Helpers;
 
 using System.Configuration;
 
-using Fenlalio.CommonLibrary.Web.Mvc.Model;
-using Fenlalio.CommonLibrary.Web.UI.DataSource;
-using Fenlalio.CommonLibrary.Web.UI.DTO;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Cache;
 
 
-using AlneDex.CategorizationSystem.MetaModel;
 
 
 using Fenlalio.CommonLibrary.Collections;
-
+using System.Web.Mvc;
+using Fenlalio.CommonLibrary.MetaModels.CoreApiMetaModel;
+using Fenlalio.CommonLibrary.Bootstrap;
+using Fenlalio.CommonLibrary.Web.Mvc.Model;
+using Fenlalio.CommonLibrary.Web.UI.DataSource;
+using Fenlalio.CommonLibrary.Web.UI.DTO;
+using Fenlalio.CommonLibrary.EntitiesBase.Cache;
+using AlneDex.CategorizationSystem.MetaModel;
 using Fenlalio.Communication.Library.IDispatcherAgent;
 using Fenlalio.CommonLibrary.Extensions;
-
-
 using Fenlalio.CommonLibrary.EntitiesBase.EntityConstructor;
-
-
 using AlneDex.ReferenceData.Entities.Client;
+
+
+
+
+
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {
@@ -162,7 +162,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
 
         public Fenlalio.CommonLibrary.Entities.Common.Folder SelectedFolder { get; set; }
 
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.CertificateRequestStateEnum> CertificateRequestStates { get; set; }
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Users.CertificateRequestStateEnum> CertificateRequestStates { get; set; }
 
         public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Common.Folder> ExtraFolders { get; set; }
 

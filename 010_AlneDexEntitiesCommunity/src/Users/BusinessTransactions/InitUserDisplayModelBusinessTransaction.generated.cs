@@ -1,15 +1,15 @@
 using System;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.MetaModels.GenericObjectModel;
 using Fenlalio.CommonLibrary.Collections;
 using SOA=Fenlalio.CommonLibrary.SOA;
 using Entities=Fenlalio.CommonLibrary.Entities;
 using CommonBusiness=AlneDex.CommonBusiness.Entities;
 using Archive=AlneDex.Archive;
-using AlneDex.EldeDex.Client;
 using Fenlalio.Communication.Library;
 using AlneDex.Communication.Dispatcher.Client;
+using Fenlalio.CommonLibrary.MetaModels.GenericObjectModel;
+using AlneDex.EldeDex.Client;
 using AlneDex.CategorizationSystem.MetaModel;
 using AlneDex.CategorizationSystem.MetaModel.Helpers;
 

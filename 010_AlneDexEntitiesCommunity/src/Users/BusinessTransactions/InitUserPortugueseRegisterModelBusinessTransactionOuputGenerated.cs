@@ -1,10 +1,10 @@
+    using Fenlalio.CommonLibrary.Entities.Certificatekb;
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {
     using System;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Entities.Certificatekb;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.Helpers;
 

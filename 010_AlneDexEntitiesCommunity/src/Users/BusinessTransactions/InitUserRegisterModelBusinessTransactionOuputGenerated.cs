@@ -3,12 +3,12 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Community.Companies;
-using AlneDex.Entities.Community.Entities;
 using AlneDex.Entities.Community.ReferenceData;
 using AlneDex.Entities.Community.Users;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.ReferenceData.Entities.Core;
+using AlneDex.Entities.Community.Entities;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {
