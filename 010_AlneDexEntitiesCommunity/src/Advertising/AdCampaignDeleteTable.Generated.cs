@@ -11,7 +11,6 @@ namespace AlneDex.Entities.Community.Advertising
     using Fenlalio.CommonLibrary.Entities;
     using AlneDex.Entities.Community;
     using System.Transactions;
-    using AlneDex.Entities.Community.Main;
     
     /// <summary>
     /// Bulk-delete table. It carries only campaign Ids and passes them straight to DeleteTable.

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Console.Module.Arguments;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities;
 using System;
@@ -7,16 +6,11 @@ using System.Web;
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Administration;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
 
 using AlneDex.Entities.Community.Advertising;
-using AlneDex.Entities.Community.Documentation;
-using Fenlalio.CommonLibrary.Entities.Indexator;
 using AlneDex.CommonBusiness.Entities.Common;
-using AlneDex.Entities.Community.Reference;
-using AlneDex.Entities.Community.Settings;
 
 namespace AlneDex.Entities.Community.Advertising
 {

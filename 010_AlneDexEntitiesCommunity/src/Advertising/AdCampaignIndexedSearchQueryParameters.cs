@@ -9,12 +9,8 @@ namespace AlneDex.Entities.Community.Advertising
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
 
-    using AlneDex.EldeDex.Client.Entities;
 
-    using AlneDex.Archive.Client.Entities;
     using AlneDex.Entities.Community;
-    using AlneDex.Entities.Community.Main;
-    using AlneDex.PaymentGateway.Entities;
     
     /// <summary>
     /// Filters for the indexed campaign search. Nullable members can be left unset. SystemDate is

@@ -7,7 +7,6 @@ namespace AlneDex.Entities.Community.Advertising
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Entities;
     using AlneDex.Entities.Community;
-    using AlneDex.Entities.Community.Util;
     using System.Transactions;
     
     /// <summary>

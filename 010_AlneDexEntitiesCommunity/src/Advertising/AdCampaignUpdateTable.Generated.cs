@@ -13,7 +13,6 @@ namespace AlneDex.Entities.Community.Advertising
     using Fenlalio.CommonLibrary.Entities;
     using AlneDex.Entities.Community;
     using System.Transactions;
-    using AlneDex.Entities.Community.Main;
     
     /// <summary>
     /// Streams campaigns as table-valued parameter rows for a bulk update. It carries Id and

@@ -9,9 +9,7 @@ namespace AlneDex.Entities.Community.Advertising
 	using System.Collections.Generic;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Entities.SQLGenerated;
 	using Fenlalio.CommonLibrary.Entities.Common;
-	using Fenlalio.CommonLibrary.Entities.Index;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.MetaModels;

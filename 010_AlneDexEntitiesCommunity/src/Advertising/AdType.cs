@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Util;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;

@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Indexing;
-using Fenlalio.CommonLibrary.Entities.Specifics;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 namespace AlneDex.Entities.Community.Advertising

@@ -7,7 +7,6 @@ using System.Collections;
 
 using AlneDex.Entities.Community.Advertising;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.Archive.MetaModel;
 namespace AlneDex.Entities.Community.Advertising 
 { 
 	public class AdTypeInsertTable : InsertTable<AdType>, IEnumerable<SqlDataRecord>

@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.Entities; 
 using Fenlalio.CommonLibrary.Collections; 
 using Fenlalio.CommonLibrary.BusinessTransactions; 
-using Fenlalio.Archive.MetaModel; 
  
 namespace AlneDex.Entities.Community.Advertising 
 { 

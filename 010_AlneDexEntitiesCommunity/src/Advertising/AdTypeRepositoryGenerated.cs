@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Community.Advertising; 
 using Fenlalio.ReferenceData.Entities; 
 using Fenlalio.CommonLibrary.BusinessTransactions; 
-using Fenlalio.Archive.MetaModel; 
 using AlneDex.CommonBusiness.Entities; 
  
 namespace AlneDex.Entities.Community.Advertising 

@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 
 using AlneDex.Entities.Community.Advertising;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.Archive.MetaModel;
 namespace AlneDex.Entities.Community.Advertising 
 { 
 	 public class AdTypeSearchQueryResultSetGenerated : BaseEntity4Search, Fenlalio.CommonLibrary.Entities.IFillable 

@@ -20,18 +20,13 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Exceptions.Data;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.DataAccess.Common;
-using Fenlalio.CommonLibrary.DataAccess.QueryPaging;
 using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.PageOperations;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Encryption.Common;
 using Fenlalio.CommonLibrary.Messages;
 using AlneDex.Entities.Community.Advertising;
 

@@ -1,14 +1,9 @@
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DatabaseData;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.FileSystemProvider;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.PluginManagers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Json;
-using Fenlalio.CommonLibrary.ExceptionHandler;
 
 namespace AlneDex.Entities.Community.Advertising
 {

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 
 using AlneDex.Entities.Community.Advertising;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.Archive.MetaModel;
 namespace AlneDex.Entities.Community.Advertising 
 { 
 	 public class GetAllAdTypeIdsQueryResultSetGenerated : BaseEntity4Search, Fenlalio.CommonLibrary.Entities.IFillable 

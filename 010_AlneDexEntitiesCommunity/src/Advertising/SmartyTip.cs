@@ -1,8 +1,6 @@
-using AlneDex.Entities.Community.Contracts.Advertising;
 using System;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Contracts.Transfer.SerializerData;
 
 namespace AlneDex.Entities.Community.Advertising
 {

@@ -11,12 +11,9 @@ using AlneDex.CategorizationSystem.MetaModel;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Interfaces;
-using Fenlalio.CommonLibrary.Entities.Database;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Utilities;
-using Fenlalio.CommonLibrary.Utilities.Configuration;
 
 using System.CodeDom.Compiler;
 namespace AlneDex.Entities.Community.Advertising

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Data.Common;
 using Microsoft.SqlServer.Server;
-using AlneDex.Entities.Notification;
 using System.CodeDom.Compiler;
 using System.Data;
 using System.Linq;
@@ -11,34 +10,20 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Data;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.ObjectFinder;
 using Fenlalio.ReferenceData.Entities.ReferenceData;
 using System;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.EntitiesBase.MetaModels;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.NotificationInfrastucture;
-using Fenlalio.CommonLibrary.EntitiesBase.SearchService;
-using Fenlalio.CommonLibrary.UserContexts;
 using System.Data.SqlTypes;
 using SGEntities = AlneDex.ResultGeneratorEngine.Core.Entities;
-using Fenlalio.CommonLibrary.Entities.AuditFields;
-using Fenlalio.CommonLibrary.EntitiesBase.Collections;
 using AlneDex.CommonBusiness.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.Entities;
 using Fenlalio.Communication.Library.IDispatcherAgent;
-using Fenlalio.CommonLibrary.Services.IdentityManagement;
 using Fenlalio.ReferenceData.Entities.Client;
 using AlneDex.ReferenceData.Entities.Client;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.ObjectFinder.Client;
-using AlneDex.ResultGeneratorEngine.Core.Client.ResultLists;
-using GlobalIndex.Services.SearchService.Contracts;
-using AlneDex.ResultGeneratorEngine.Core.Entities.Reporting;
 
 namespace AlneDex.Entities.Community.Advertising
 {

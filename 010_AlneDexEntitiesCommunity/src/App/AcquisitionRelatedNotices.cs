@@ -12,13 +12,9 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Service;
-using Fenlalio.Common.Entities;
-using Fenlalio.Common.Entities.Service;
 using Fenlalio.ReferenceData.Entities.Service;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.CommonBusiness.Entities.Service;
 
 
 using System.ServiceModel;

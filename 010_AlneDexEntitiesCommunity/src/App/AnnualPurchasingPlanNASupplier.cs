@@ -1,5 +1,3 @@
-using AlneDex.Entities.Community.Core;
-using AlneDex.Entities.Community.MetaModel;
 using System;
 
 namespace AlneDex.Entities.Community.App
@@ -8,7 +6,7 @@ namespace AlneDex.Entities.Community.App
     /// Serializable isn't inherited from the base, so this subclass must repeat it.
     /// </summary>
     [Serializable]
-    public class AnnualPurchasingPlanNASupplier : AnnualPurchasingPlanNASupplierGenerated
+    public partial class AnnualPurchasingPlanNASupplier : AnnualPurchasingPlanNASupplierGenerated
     {
         public AnnualPurchasingPlanNASupplier() : base() { }
     }

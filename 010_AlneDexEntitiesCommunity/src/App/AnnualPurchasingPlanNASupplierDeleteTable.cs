@@ -1,7 +1,6 @@
 #region Using
 
 using System.Collections.Generic;
-using AlneDex.Entities.CommonBusiness.App;
 using Fenlalio.CommonLibrary.Entities;
 
 #endregion

@@ -8,22 +8,14 @@ using System.Diagnostics;
 using System.Transactions;
 
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Caching;
-using Fenlalio.CommonLibrary.Common.Logging;
 
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Services.Implementation.Entities;
-using Fenlalio.CommonLibrary.Services.Common.Search;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.DTO;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Security.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Security;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
 using System.Data;
-using Fenlalio.CommonLibrary.Common.DataAccess;
 using System.IO;
 
 using AlneDex.Entities.Community;
@@ -2795,11 +2787,7 @@ namespace AlneDex.Entities.Community.App {
     using System.Transactions;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Entities.Security;
-    using Fenlalio.CommonLibrary.Security.Entities;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.Services.Implementation.Entities;
-    using Fenlalio.CommonLibrary.Services.Common.Search;
     
     public partial class AnnualPurchasingPlanNASupplier : AnnualPurchasingPlanNASupplierGenerated {
 		

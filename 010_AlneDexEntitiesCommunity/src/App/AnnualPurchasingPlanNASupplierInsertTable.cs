@@ -2,13 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlTypes;
-using AlneDex.CommonBusiness.Entities.App;
-using AlneDex.CommonBusiness.Entities.Cont;
 using AlneDex.ReferenceData.Entities.App;
-using AlneDex.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Search;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.Attributes;
 using Fenlalio.CommonLibrary.Services.Contracts;
@@ -22,7 +18,6 @@ using System.ServiceModel;
 
 #endregion
 
-using Fenlalio.CommonLibrary.Entities.Common.Lov.Util;
 using System.Linq.Expressions;
 using Microsoft.SqlServer.Server;
 

@@ -6,7 +6,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Transactions;
 using Microsoft.SqlServer.Server;
-using AlneDex.Entities.CommonBusiness.App;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 

@@ -9,11 +9,9 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Entities; 
 using Fenlalio.CommonLibrary.Collections; 
 using Fenlalio.CommonLibrary.Serialization; 
-using Fenlalio.CommonLibrary.Diagnostics.Logging; 
 using AlneDex.Entities.Community.App;
 using AlneDex.CommonBusiness.Entities.Categories;
 using System.Transactions; 
-using Fenlalio.CommonLibrary.Cache; 
 
 
 namespace AlneDex.Entities.Community.App

@@ -5,7 +5,6 @@ namespace AlneDex.Entities.Community.App
     using System.Data;
     using Microsoft.SqlServer.Server;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.DB.SqlTypeExtentions;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Helpers;
     using AlneDex.Entities.Community;

@@ -11,19 +11,14 @@ using System.Transactions;
 
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Filters;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Serialization.StaticDictionary;
-using Fenlalio.CommonLibrary.Serialization.StaticDictionary.Ext;
 
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Helpers;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.XmlMinifier;
 
 
 

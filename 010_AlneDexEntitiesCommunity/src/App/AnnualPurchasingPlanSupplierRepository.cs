@@ -1,7 +1,6 @@
 using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Interfaces;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 namespace AlneDex.Entities.Community.App

@@ -12,11 +12,9 @@ namespace AlneDex.Entities.Community.App
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Collections;
 #if (!WCF_AVAILABLE)
-    using Fenlalio.CommonLibrary.BackwardCompatibility.Entities;
 #endif //!WCF_AVAILABLE
 
     using Fenlalio.CommonLibrary.Extensions;
-    using Fenlalio.CommonLibrary.Crypto;
     using Fenlalio.CommonLibrary.Attributes;
 
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]

@@ -1,6 +1,5 @@
 using System.Data;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.BusinessMetaData;
 using AlneDex.CommonBusiness.Services.Contracts;
 
 namespace AlneDex.Entities.Community.App

@@ -2,12 +2,10 @@ using System;
 using System.Data;
 using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Interfaces;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Exceptions;
-using AlneDex.Entities.Community.EntitiesBase;
 using AlneDex.Services.Community.Contracts;
 
 namespace AlneDex.Entities.Community.App

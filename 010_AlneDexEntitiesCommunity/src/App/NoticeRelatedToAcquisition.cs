@@ -8,7 +8,6 @@ namespace AlneDex.Entities.Community.App
     using Fenlalio.CommonLibrary.Serialization;
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Faults;
     using System.Xml.Schema;
     using System.Data.SqlClient;
     using System.Data.Common;

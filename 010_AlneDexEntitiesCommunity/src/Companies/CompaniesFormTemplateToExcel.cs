@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataStructures;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Utils;

@@ -10,8 +10,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Security.Entities;
-using Fenlalio.CommonLibrary.Entities.Metadata;
 
 namespace AlneDex.Entities.Community.Companies {
     public   abstract partial class CompanyGenerated :  BaseEntity {

@@ -3,14 +3,10 @@ using System.Web.UI;
 using System.Data.SqlClient;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Entities.Community.Companies.Custom;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Integration.gisonline;
-using Fenlalio.CommonLibrary.Common.SerializedEntities;
 using Microsoft.SqlServer.Server;
 using System.CodeDom.Compiler;
-using Fenlalio.CommonLibrary.Entities.TableParameters;
 
 namespace AlneDex.Entities.Community.Companies
 {

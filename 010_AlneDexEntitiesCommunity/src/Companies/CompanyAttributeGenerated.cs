@@ -11,8 +11,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 using System.Transactions;
-using Fenlalio.CommonLibrary.ImportConfiguration;
-using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using System.Text;

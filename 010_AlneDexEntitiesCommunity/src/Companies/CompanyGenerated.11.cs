@@ -3,8 +3,6 @@ using System.Globalization;
 using System.Xml;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.EntityCollections;
-using Fenlalio.CommonLibrary.SearchCriterias;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.Communication.Library;
 using Fenlalio.ReferenceData.Services.Contracts;

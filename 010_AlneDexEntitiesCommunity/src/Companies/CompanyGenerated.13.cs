@@ -3,7 +3,6 @@ using AlneDex.Entities.Community.Tendering;
 using AlneDex.Entities.Community.Users;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
 using System;
 using Fenlalio.CommonLibrary.Entities.Common;
 

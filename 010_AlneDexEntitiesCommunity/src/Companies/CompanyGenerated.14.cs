@@ -1,17 +1,12 @@
 namespace AlneDex.Entities.Community.Companies
 {
-    using AlneDex.Entities.Community.Companies.MetaContracts;
-    using AlneDex.Entities.Community.StaticData;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
     using System;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Services.Implementation;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Common.MetaContracts;
-    using Fenlalio.CommonLibrary.ImportConfiguration.Contracts;
     using Aspose.Cells;
     using System.Text;
     

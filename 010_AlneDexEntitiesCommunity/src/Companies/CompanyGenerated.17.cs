@@ -2,7 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Transformations;
 
 #pragma warning disable 1591
 
@@ -14,7 +13,7 @@ namespace AlneDex.Entities.Community.Companies
 	[BaseEntityMetaData(TypeCode = 1239167733, XmlElementName = "AlneDex.Entities.Community.Companies.Company")]
 	[Serializable]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-    public abstract class CompanyGenerated : Fenlalio.CommonLibrary.Entities.BaseEntity
+    public abstract partial class CompanyGenerated : Fenlalio.CommonLibrary.Entities.BaseEntity
 	{
 		/// <summary>
 		/// Property MembershipOption

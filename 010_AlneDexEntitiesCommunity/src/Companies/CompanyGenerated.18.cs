@@ -5,7 +5,6 @@ namespace AlneDex.Entities.Community.Companies {
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.ViewModels;
     
     public abstract partial class CompanyGenerated : BaseEntity {
         

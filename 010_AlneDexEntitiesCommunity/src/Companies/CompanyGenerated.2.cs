@@ -4,7 +4,7 @@ namespace AlneDex.Entities.Community.Companies {
     using System.Xml.Linq;
     using System;
     using AlneDex.Entities.Community.Administration;
-    using Vortal.ReferenceData.Entities.Core;
+    using Fenlalio.ReferenceData.Entities.Core;
     using AlneDex.Entities.Community.Tendering;
     using System.CodeDom.Compiler;
     using System.Xml;

@@ -4,11 +4,8 @@ namespace AlneDex.Entities.Community.Companies
 
 	using System;
 	using Fenlalio.CommonLibrary;
-	using Fenlalio.CommonLibrary.Api;
 	using Fenlalio.CommonLibrary.EntitiesBase;
-	using Fenlalio.CommonLibrary.MetaModels.DataBaseModel;
 	using Fenlalio.CommonLibrary.Serialization;
-	using Fenlalio.CommonLibrary.Services.Contracts.Entities;
 
 
 	#endregion

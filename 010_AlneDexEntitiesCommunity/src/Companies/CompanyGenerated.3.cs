@@ -11,19 +11,12 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Metadata;
-using Fenlalio.CommonLibrary.EntitiesCommon.Helpers;
 
-using Vortal.Receiver.Services.MetaModels.Data;
 using AlneDex.ReferenceData.Entities.Client;
-using Vortal.Receiver.Services.Contracts.Metadata;
 
 using AlneDex.ReferenceData.Entities.Client.Helpers;
-using Vortal.ReferenceData.Entities.Core;
-using Vortal.Translator.Services.Contracts.Metadata;
-using Vortal.Receiver.MetaModels;
+using Fenlalio.ReferenceData.Entities.Core;
 
-using AlneDex.Entities.Community.Suppliers;
 using AlneDex.Entities.Community.Users;
 using AlneDex.Entities.Community.Common;
 

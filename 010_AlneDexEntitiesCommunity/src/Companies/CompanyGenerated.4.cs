@@ -8,10 +8,8 @@
 //------------------------------------------------------------------------------
 using System;
 using System.Xml.Serialization;
-using AlneDex.Services.Community.Contracts.Company;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Service;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;

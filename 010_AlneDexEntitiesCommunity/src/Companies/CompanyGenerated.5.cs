@@ -3,10 +3,8 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Transactions;
 using System.Data.Common;
-using Fenlalio.CommonLibrary.WcfSerializationSupport;
 using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Interfaces;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 

@@ -7,7 +7,6 @@ namespace AlneDex.Entities.Community.Companies {
     using AlneDex.ReferenceData.Entities.Client.Country;
     using AlneDex.ReferenceData.Entities.Client;
     using Fenlalio.ReferenceData.Entities.General;
-    using AlneDex.CategorizationSystem.MetaModel.Entities;
     using Fenlalio.ReferenceData.Entities.Languages;
     using Fenlalio.ReferenceData.Entities;
     using Fenlalio.CommonLibrary.Entities;

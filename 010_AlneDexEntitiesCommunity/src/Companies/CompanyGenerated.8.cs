@@ -7,7 +7,6 @@ using Fenlalio.ReferenceData.Entities;
 using AlneDex.Entities.Community.Tendering;
 using AlneDex.Entities.Community.Common;
 using AlneDex.Entities.Community.Users;
-using AlneDex.Entities.Community.Tenders;
 
 using Fenlalio.CommonLibrary.Common;
 

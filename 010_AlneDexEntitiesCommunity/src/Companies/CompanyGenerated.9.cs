@@ -5,22 +5,15 @@ using System.Xml;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Attachments;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.Notes;
-using Fenlalio.CommonLibrary.Entities.Tags;
-using Fenlalio.CommonLibrary.Entities.Tags.Common;
-using Fenlalio.CommonLibrary.Entities.Tags.TagControl;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Entities.Community.Common;
-using AlneDex.Entities.Community.Tendering.Enums;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Entities.Community.Requests;
 
 namespace AlneDex.Entities.Community.Companies
 {

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Validity;
 
 
 namespace AlneDex.Entities.Community.Companies

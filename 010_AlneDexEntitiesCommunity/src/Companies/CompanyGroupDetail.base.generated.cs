@@ -11,14 +11,10 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.ReferenceData.Entities.Client.PublicEnumerations;
 using AlneDex.ReferenceData.Entities.Client.PublicEnumerations.Entities;
-using Fenlalio.CommonLibrary.EntitiesHelpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Reflection;
 using Aspose.Cells;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.ValueTypes;
-using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
 
 namespace AlneDex.Entities.Community.Companies
 {

@@ -4,7 +4,6 @@ using System;
 using System.Xml.Serialization;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.CustomTypes;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.MetaModels;
 

@@ -11,29 +11,19 @@ using System.Xml.Schema;
 using Microsoft.SqlServer.Server;
 using System.Transactions;
 
-using Fenlalio.CommonLibrary.MetaData;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.CrossCutting;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Persistence;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.ReferenceData.Entities;
 
 using Fenlalio.Communication.Library.IDispatcherAgent.Datacontracts;
 using AlneDex.Communication.Dispatcher.Client;
-using AlneDex.Communication.Dispatcher.Client.Entities;
-using AlneDex.CategorizationSystem.MetaModel.Contract;
-using AlneDex.EldeDex.Client.Enums;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.ReferenceData.Entities.Client;
-using GlobalIndex.Services.SearchService.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.Translator;
 using Fenlalio.Receiver.Services.Contracts;
-using AlneDex.Archive.Client;
-using AlneDex.Entities.CommonBusiness.Reporting;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.Entities.CommonBusiness.WebControls;
 using Fenlalio.CommonLibrary.Exceptions;
 
 namespace AlneDex.Entities.Community.Companies

@@ -2,20 +2,13 @@ using System;
 using System.Collections.Generic;
 
 using AlneDex.Entities.Community.Companies;
-using AlneDex.Entities.Community.Partners;
 using AlneDex.CommonBusiness.Entities.Helpers;
 using AlneDex.CommonBusiness.Entities;
 using Fenlalio.CommonLibrary;
-using AlneDex.Entities.Community.OwnForm;
 using AlneDex.Entities.Community.Directory;
-using AlneDex.Entities.Community.Suppliers;
 using AlneDex.CommonBusiness.Entities.Events;
 using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.Entities.Community.Users;
-using AlneDex.Entities.Community.Rfqs;
-using AlneDex.Entities.Community.Suppliers.Accreditation;
-using AlneDex.Entities.Community.LinkedInAccounts;
-using AlneDex.Entities.Ecatalog;
 namespace AlneDex.Entities.Community.Companies
 {
     public static class CompanyHelper

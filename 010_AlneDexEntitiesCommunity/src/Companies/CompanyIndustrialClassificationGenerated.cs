@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
 using Aspose.Cells;
 using System.IO;
 using System.Linq;

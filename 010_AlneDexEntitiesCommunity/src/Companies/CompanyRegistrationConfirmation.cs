@@ -1,4 +1,3 @@
-using AlneDex.Entities.Community.Fenlalio;
 using System;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;

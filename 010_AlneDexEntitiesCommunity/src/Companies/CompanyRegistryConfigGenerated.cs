@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Messages;

@@ -16,7 +16,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.MetaModels.Common.MdaConfiguration;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 

@@ -8,8 +8,6 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities;
 using CommonConstants = Fenlalio.CommonLibrary.Constants;
-using Fenlalio.CommonLibrary.Providers;
-using AlneDex.CommonLibrary;
 namespace AlneDex.Entities.Community.Companies
 {
     [System.Serializable]

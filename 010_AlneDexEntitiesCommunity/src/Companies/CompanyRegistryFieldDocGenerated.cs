@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization; 
 using System.Globalization; 
 using Fenlalio.CommonLibrary.Entities; 
-using Fenlalio.CommonLibrary.Search; 
 using Fenlalio.CommonLibrary.Serialization; 
 using AlneDex.Entities.Community; 
 

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.CommonLibrary;
 using AlneDex.Entities.Community.Companies;
 
 namespace AlneDex.Entities.Community.Companies

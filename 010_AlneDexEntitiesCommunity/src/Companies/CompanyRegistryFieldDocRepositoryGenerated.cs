@@ -15,8 +15,6 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities;
 using CommonConstants = Fenlalio.CommonLibrary.Constants;
-using Fenlalio.CommonLibrary.Providers;
-using AlneDex.CommonLibrary;
 using AlneDex.Entities.Community.Companies;
 
 namespace AlneDex.Entities.Community.Companies

@@ -1,11 +1,9 @@
-using AlneDex.Entities.Community.Contracts.StoreProcedures;
 using AlneDex.Entities.Community.Tendering;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 using AlneDex.Services.Community.Contracts.Categories;
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
 
 namespace AlneDex.Entities.Community.Companies
 {

@@ -10,34 +10,18 @@ namespace AlneDex.Entities.Community.Companies
     using System.Runtime.InteropServices;
     using Fenlalio.CommonLibrary.Diagnostics;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.EntityFramework;
-    using Fenlalio.CommonLibrary.EntityFramework.ObjectRelationalMapping;
     using Fenlalio.CommonLibrary.Exceptions;
     using System.Data;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Globalization;
     using Fenlalio.CommonLibrary.Utils;
-    using Fenlalio.CommonLibrary.ModelEnumerations;
-    using Fenlalio.CommonLibrary.Audit;
     using Fenlalio.CommonLibrary.Attributes;
-    using Fenlalio.CommonLibrary.Structures;
-    using Fenlalio.CommonLibrary.SecurityCanExecuteResult;
-    using Fenlalio.CommonLibrary.MetaModels.Entities;
-    using Fenlalio.CommonLibrary.MetaModels.Interfaces;
-    using Fenlalio.CommonLibrary.MetaModels.DataDictionary;
     using System.Security;
     using Microsoft.Practices.EnterpriseLibrary.Data;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.Receiver.Services.Contracts;
-    using AlneDex.Archive.Client;
     using Fenlalio.Communication.Library.IDispatcherAgent;
-    using AlneDex.CertificateValidator.Client;
-    using AlneDex.CommonBusiness.Entities.CaEvent;
-    using Fenlalio.CommonLibrary.Diagnostics.WebServiceCallInfo;
-    using AlneDex.PaymentGateway.Services.Contracts;
     using AlneDex.ReferenceData.Entities.Client;
-    using AlneDex.EldeDex.Client;
     
     public abstract partial class CompanyRepositoryGenerated : EntityRepository<Company>
     {

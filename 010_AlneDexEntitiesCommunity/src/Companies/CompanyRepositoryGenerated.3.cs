@@ -5,13 +5,8 @@ namespace AlneDex.Entities.Community.Companies
     using System.Data.Common;
     using System.Linq;
 
-    using Fenlalio.CommonLibrary.Resource;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Metadata;
-    using Fenlalio.CommonLibrary.ManagementConsole;
-    using AlneDex.Entities.Community.Metadata.Companies;
-    using AlneDex.Entities.Community.Events.Companies;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Services;
 

@@ -10,15 +10,7 @@ using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 
-using AlneDex.Entities.Community.Commands;
 using AlneDex.Entities.Community.Companies;
-using AlneDex.Entities.Community.CompanyGroups;
-using AlneDex.Entities.Community.Markets;
-using AlneDex.Entities.Community.CatalogBenchmarking;
-using AlneDex.Entities.Community.Categorizations;
-using AlneDex.Entities.Community.ContactRequests;
-using AlneDex.Entities.Community.Contacts;
-using AlneDex.Entities.Community.ContactShares;
 
 namespace AlneDex.Entities.Community.Companies
 {

@@ -1,12 +1,9 @@
 using System;
 using System.Data;
 using System.Linq;
-using Fenlalio.CommonLibrary.Collections.Interfaces;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.ExtensionMethods;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Interfaces;
 using Fenlalio.Translator.Entities;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Collections;

@@ -6,16 +6,11 @@ using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
 using Fenlalio.CommonLibrary.Entities.Common;
 
 using AlneDex.Entities.Community.Companies;
 using System.Collections.Generic;
-using AlneDex.Services.Community.Contracts.Companies.Searches;
-using AlneDex.Services.Community.Contracts.Companies.Searches.Generated;
 using Fenlalio.CommonLibrary.Entities.Query;
-using AlneDex.Entities.Community.Contracts.Qualifications;
-using AlneDex.Entities.Community.Contracts.Qualifications.Generated;
 
 namespace AlneDex.Entities.Community.Companies
 {

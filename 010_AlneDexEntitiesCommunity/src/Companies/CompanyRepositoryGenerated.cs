@@ -1,10 +1,8 @@
 using System;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.Users;
 using AlneDex.Entities.Community.Administration;
 using AlneDex.Entities.Community.Common;
-using AlneDex.Entities.Community.Integrations;
 using AlneDex.Entities.Community.Tendering;
 using AlneDex.Entities.Community.Users;
 using System.Collections.Generic;
@@ -12,7 +10,7 @@ using System.Collections.Generic;
 namespace AlneDex.Entities.Community.Companies
 {
     [System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	public abstract class CompanyRepositoryGenerated : EntityRepository<Company>
+	public abstract partial class CompanyRepositoryGenerated : EntityRepository<Company>
 	{
 	    #region Constants
 

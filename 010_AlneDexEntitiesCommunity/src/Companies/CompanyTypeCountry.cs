@@ -5,9 +5,7 @@ namespace AlneDex.Entities.Community.Companies
     using System.Transactions;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Configurator;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Entities.Cache;
     using Fenlalio.CommonLibrary.Serialization;
     using Fenlalio.CommonLibrary.Services.Contracts;
     

@@ -11,8 +11,6 @@ namespace AlneDex.Entities.Community.Companies
     using System.Transactions;
     using System.CodeDom.Compiler;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Entities.Cache;
-    using Fenlalio.CommonLibrary.Configurator;
     using Fenlalio.CommonLibrary.Collections;
     
     [BaseEntityMetaDataAttribute(XmlElementName=CompanyTypeCountry.CLASS_NAME, TypeCode=197928135)]

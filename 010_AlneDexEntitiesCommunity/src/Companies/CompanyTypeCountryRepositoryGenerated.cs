@@ -9,8 +9,6 @@ namespace AlneDex.Entities.Community.Companies
     using Fenlalio.CommonLibrary.Serialization;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Entities.Cache;
-    using Fenlalio.CommonLibrary.Configurator;
     using Fenlalio.CommonLibrary.Collections;
     using Microsoft.Practices.EnterpriseLibrary.Data;
     

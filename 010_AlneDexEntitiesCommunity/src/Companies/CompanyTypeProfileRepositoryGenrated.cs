@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Entities.Caching;
 using System.Data.Common;
 using System.Data;
 using Fenlalio.CommonLibrary.BusinessTransactions;

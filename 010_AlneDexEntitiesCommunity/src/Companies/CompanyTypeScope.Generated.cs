@@ -8,11 +8,9 @@ namespace AlneDex.Entities.Community.Companies
     using System.CodeDom.Compiler;
     using System.Transactions;
     
-    using Fenlalio.CommonLibrary.Common.Types;
     using Fenlalio.CommonLibrary.Serialization;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Entities.Types;
     using Fenlalio.CommonLibrary.Security;
     using Fenlalio.ReferenceData.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;

@@ -13,8 +13,6 @@ namespace AlneDex.Entities.Community.Companies
 	using Fenlalio.CommonLibrary.Serialization;
 	using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Common.Types;
-	using Fenlalio.CommonLibrary.Entities.Types;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using Fenlalio.ReferenceData.Entities;
 	

@@ -1,11 +1,7 @@
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Data.Configuration;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Query;
-using Fenlalio.CommonLibrary.Entities.Validators;
-using Fenlalio.CommonLibrary.Common.Types;
-using Fenlalio.CommonLibrary.Entities.Types;
 using Fenlalio.ReferenceData.Entities;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities.Common;

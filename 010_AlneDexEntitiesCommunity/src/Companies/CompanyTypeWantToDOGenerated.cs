@@ -8,7 +8,6 @@ namespace AlneDex.Entities.Community.Companies
     using System.Xml;
     using Fenlalio.CommonLibrary.Serialization;
     using System.Data;
-    using Fenlalio.CommonLibrary.Entities.Namings;
     using System.CodeDom.Compiler;
     
     [BaseEntityMetaData(TypeCode = -1693664411, XmlElementName = "AlneDex.Entities.Community.Companies.CompanyTypeWantToDO")]

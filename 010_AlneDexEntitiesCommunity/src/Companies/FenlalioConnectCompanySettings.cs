@@ -4,7 +4,6 @@ using AlneDex.CommonBusiness.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using System.Web.UI.WebControls;
-using Fenlalio.Mathematical.BusinessEntities;
 using Fenlalio.CommonLibrary.Common;
 
 namespace AlneDex.Entities.Community.Companies

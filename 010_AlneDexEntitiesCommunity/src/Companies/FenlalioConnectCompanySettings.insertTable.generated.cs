@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using Fenlalio.Communication.Library.OneOffActions2;
-using Fenlalio.Mathematical.BusinessEntities;
 using Fenlalio.Communication.Library.DispatcherContracts;
 using Fenlalio.Communication.Library.TimestampServicesContracts;
 using Fenlalio.Communication.Library.OneOffActionsCommons;
@@ -14,8 +13,6 @@ using Fenlalio.Communication.Library.Ordering;
 using Fenlalio.Communication.Library.MessageCommons;
 using Fenlalio.Communication.Library.TimestampServices;
 using Fenlalio.Communication.Library.DispatcherAddins;
-using Fenlalio.Mathematical.EntitySerializer.Entities;
-using Fenlalio.Mathematical.EntitySerializer.Resources;
 
 using AlneDex.CommonBusiness.Entities;
 using Fenlalio.CommonLibrary.Entities;

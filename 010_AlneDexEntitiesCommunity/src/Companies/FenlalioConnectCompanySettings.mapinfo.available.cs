@@ -1,5 +1,4 @@
 using Fenlalio.Communication.Library.OneOffActions2;
-using Fenlalio.Mathematical.BusinessEntities;
 using Fenlalio.Communication.Library.DispatcherContracts;
 using Fenlalio.Communication.Library.TimestampServicesContracts;
 using Fenlalio.Communication.Library.OneOffActionsCommons;
@@ -11,8 +10,6 @@ using Fenlalio.Communication.Library.Ordering;
 using Fenlalio.Communication.Library.MessageCommons;
 using Fenlalio.Communication.Library.TimestampServices;
 using Fenlalio.Communication.Library.DispatcherAddins;
-using Fenlalio.Mathematical.EntitySerializer.Entities;
-using Fenlalio.Mathematical.EntitySerializer.Resources;
 using System.Diagnostics.CodeAnalysis;
 using System.CodeDom.Compiler;
 
@@ -20,7 +17,6 @@ using AlneDex.CommonBusiness.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.MetaModels;
-using Telerik.Web.UI;
 using Fenlalio.CommonLibrary.Common;
 
 namespace AlneDex.Entities.Community.Companies

@@ -1,6 +1,5 @@
 using System.Data.SqlClient;
 using Fenlalio.Communication.Library.OneOffActions2;
-using Fenlalio.Mathematical.BusinessEntities;
 using Fenlalio.Communication.Library.DispatcherContracts;
 using Fenlalio.Communication.Library.TimestampServicesContracts;
 using Fenlalio.Communication.Library.OneOffActionsCommons;
@@ -12,8 +11,6 @@ using Fenlalio.Communication.Library.Ordering;
 using Fenlalio.Communication.Library.MessageCommons;
 using Fenlalio.Communication.Library.TimestampServices;
 using Fenlalio.Communication.Library.DispatcherAddins;
-using Fenlalio.Mathematical.EntitySerializer.Entities;
-using Fenlalio.Mathematical.EntitySerializer.Resources;
 using System.Diagnostics.CodeAnalysis;
 using System.CodeDom.Compiler;
 

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Speedy;
 namespace AlneDex.Entities.Community.Companies
 {
 	/// <summary>

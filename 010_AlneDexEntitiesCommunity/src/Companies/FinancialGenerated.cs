@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.ReferenceData.Entities.Core;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
-using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
 using Aspose.Cells;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;

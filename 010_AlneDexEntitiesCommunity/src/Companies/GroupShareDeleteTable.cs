@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Interfaces;
 using Microsoft.SqlServer.Server;
 using AlneDex.Entities.Community;
 

@@ -11,14 +11,10 @@ using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Companies;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Metamodels;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Helpers.CodeGenerator.Annotations;
-using Fenlalio.CommonLibrary.Service.Contracts.CategorizationSystem;
 
 using Aspose.Cells;
-using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace AlneDex.Entities.Community.Companies

@@ -3,8 +3,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Interfaces;
-using Fenlalio.CommonLibrary.Factories;
 using Microsoft.SqlServer.Server;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Companies;

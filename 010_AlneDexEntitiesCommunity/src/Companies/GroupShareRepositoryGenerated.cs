@@ -6,8 +6,6 @@ using System.Linq;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Interfaces;
-using Fenlalio.CommonLibrary.Factories;
 using Microsoft.SqlServer.Server;
 using AlneDex.Entities.Community.Companies;
 

@@ -8,9 +8,7 @@ using System.Xml;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Entities.EntityList;
-using Fenlalio.CommonLibrary.Entities.Utils;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.KeyGeneration;
 
 namespace AlneDex.Entities.Community.Companies
 {

@@ -5,7 +5,6 @@ using System.Data.SqlTypes;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Entities;
 using System.Collections;
-using Fenlalio.CommonLibrary.Entities.Utils;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Entities.EntityList;
 

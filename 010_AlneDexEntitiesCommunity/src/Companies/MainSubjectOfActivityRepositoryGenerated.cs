@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Entities.EntityList;
-using Fenlalio.CommonLibrary.Entities.Utils;
 
 namespace AlneDex.Entities.Community.Companies
 {

@@ -12,18 +12,12 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Aspose.Cells;
-using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Community.Companies;
-using Fenlalio.CommonLibrary.Html;
-using AlneDex.Entities.CommonBusiness.Subjects;
-using AlneDex.Entities.CommonBusiness.DeliveryType;
-using AlneDex.Entities.CommonBusiness.Logs;
 using System.Text;
 
 

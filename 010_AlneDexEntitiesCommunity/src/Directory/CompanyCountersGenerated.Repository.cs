@@ -6,7 +6,6 @@ using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Reflection;
 using System.Xml.Serialization;
 using System.IO;
  

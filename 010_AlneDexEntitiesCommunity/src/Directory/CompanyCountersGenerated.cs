@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Reflection;
 using System.Xml.Serialization;
 using System.Data;
 using System.IO;
 using System.Xml;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Common.XmlSerialization;
  
  
 namespace AlneDex.Entities.Community.Directory {

@@ -1,19 +1,11 @@
 using System;
 using System.Linq;
-using Fenlalio.CommonLibrary.Aggregation;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 using System.IO;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Attributes;
-using Fenlalio.CommonLibrary.Entities.Dynamic;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.CommonBusiness.Search;
-using Fenlalio.CommonLibrary.Entities.Images;
-using Fenlalio.CommonLibrary.Querying;
-using Fenlalio.CommonLibrary.Search.Indexer;
-using Fenlalio.CommonLibrary.Serialization.Cataloging;
-using Fenlalio.CommonLibrary.Services.Contracts.Search;
 
 namespace AlneDex.Entities.Community.Directory
 {

@@ -3,8 +3,6 @@ using System.Transactions;
 using System.IO;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Aggregation;
-using Fenlalio.CommonLibrary.Services.Contracts.Search;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Community.Directory

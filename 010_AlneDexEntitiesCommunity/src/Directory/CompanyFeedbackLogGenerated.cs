@@ -6,21 +6,13 @@ using System.Data;
 using System.Transactions;
 using System.Data.SqlClient;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Fenlalio.CommonLibrary.Aggregation;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Querying;
-using Fenlalio.CommonLibrary.Search.Indexer;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Services.Contracts.Search;
-using Fenlalio.CommonLibrary.Services.Contracts.Search.Service;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Directory;
-using AlneDex.Entities.Community.Todos;
-using AlneDex.Entities.Community.Personnel;
 using Fenlalio.CommonLibrary.Attributes;
-using Fenlalio.CommonLibrary.Entities.Dynamic;
 
 namespace AlneDex.Entities.Community.Directory
 {

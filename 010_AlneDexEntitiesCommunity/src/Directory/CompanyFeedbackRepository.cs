@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.Entities.Queries;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.StoredProcedures;
 
 namespace AlneDex.Entities.Community.Directory
 {

@@ -11,16 +11,8 @@ using System.CodeDom.Compiler;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Repository;
-using Fenlalio.CommonLibrary.ValidationRules;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Business.Tasking;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
-using Fenlalio.CommonLibrary.ServiceFactory;
-using Fenlalio.CommonLibrary.Business.Tasking.Executor;
-using Fenlalio.CommonLibrary.Business.Tasking.TaskContext;
-using Fenlalio.CommonLibrary.Business.Log;
 
 // ReSharper disable CheckNamespace
 

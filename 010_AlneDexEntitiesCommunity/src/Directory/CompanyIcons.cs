@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Repository;
 
 // ReSharper disable CheckNamespace
 

@@ -12,10 +12,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
 using System.CodeDom;
 using System.CodeDom.Compiler;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
-using Fenlalio.CommonLibrary.Business.Tasking;
-using Fenlalio.CommonLibrary.Business.Tasking.TaskContext;
-using Fenlalio.CommonLibrary.Business.Tasking.Executor;
 using AlneDex.Entities.Community.Directory;
 // ReSharper disable CheckNamespace
 

@@ -6,7 +6,6 @@ using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Auditing;
 using Fenlalio.CommonLibrary.Extensions;
 using System.Linq;
 using Fenlalio.CommonLibrary.Collections;

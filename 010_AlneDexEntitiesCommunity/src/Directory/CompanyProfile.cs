@@ -6,7 +6,7 @@ namespace AlneDex.Entities.Community.Directory
     /// Serializable is not inherited, so the derived profile declares it too.
     /// </summary>
     [Serializable]
-    public class CompanyProfile
+    public partial class CompanyProfile
         : CompanyProfileGenerated
     {
         public CompanyProfile() : base() { }

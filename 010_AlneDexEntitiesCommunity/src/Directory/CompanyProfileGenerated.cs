@@ -9,8 +9,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.AOP;
-using Fenlalio.CommonLibrary.DatabaseOperationsTransaction;
 using Fenlalio.CommonLibrary.Exceptions;
 
 using System.Data;

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.CommonBusiness.Common;
 using Fenlalio.CommonLibrary.Common;
 
 namespace AlneDex.Entities.Community.Directory

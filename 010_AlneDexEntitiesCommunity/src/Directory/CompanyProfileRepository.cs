@@ -2,9 +2,7 @@ using System.IO;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Directory;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using AlneDex.Entities.Community.Avatar;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.DataManager.Community;
 using System.Data.SqlClient;
 using Aspose.Cells;
 using System.Transactions;
@@ -14,7 +12,7 @@ namespace AlneDex.Entities.Community.Directory
     /// <summary>
     /// Entity CompanyProfile and Repository associated with table CompanyProfile
     /// </summary>
-    public class CompanyProfileRepository : CompanyProfileRepositoryGenerated
+    public partial class CompanyProfileRepository : CompanyProfileRepositoryGenerated
     {
 
 

@@ -6,7 +6,6 @@ using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Database;
 using System.CodeDom.Compiler;
 using AlneDex.Entities.Community.Companies;
 using Fenlalio.CommonLibrary.Collections;
@@ -14,7 +13,7 @@ using Fenlalio.CommonLibrary.Collections;
 namespace AlneDex.Entities.Community.Directory
 {
 	[GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-    public abstract class CompanyProfileRepositoryGenerated : EntityRepository<CompanyProfile>
+    public abstract partial class CompanyProfileRepositoryGenerated : EntityRepository<CompanyProfile>
     {
         public const string PROC_INSERT = "dbo.CompanyProfileInsert";
         public const string PROC_UPDATE = "dbo.CompanyProfileUpdate";

@@ -2,17 +2,8 @@ using System;
 using System.Data.Common;
 
 
-using Fenlalio.CommonLibrary.TextLiterals;
-using Fenlalio.CommonLibrary.Conversion;
 using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Elements;
-using Fenlalio.CommonLibrary.CustomAttributes;
-using Fenlalio.CommonLibrary.TypeMapping;
-using Fenlalio.CommonLibrary.Harvester;
-using Fenlalio.CommonLibrary.MdaHelper;
-using Fenlalio.CommonLibrary.Conversion.Serialization;
-using Fenlalio.CommonLibrary.MYSystem.MetaModels;
 using Microsoft.SqlServer.Server;
 using System.CodeDom.Compiler;
 

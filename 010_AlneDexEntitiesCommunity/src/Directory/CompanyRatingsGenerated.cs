@@ -17,7 +17,6 @@ namespace AlneDex.Entities.Community.Directory {
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using Fenlalio.ReferenceData.Entities;
 	
-	using AlneDex.Entities.Community.Definition;
 	using AlneDex.Entities.Community.Directory;
 	
 	[Serializable]

@@ -1,4 +1,3 @@
-using Archive.Entities;
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Interests;

@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.MetaModels.ModelObjectQuery;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.Translator.Services.Contracts;

@@ -7,10 +7,7 @@ using System.Data.Common;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MetaModels.Entities;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.MetaModels.ModelObjectQuery;
-using Fenlalio.CommonLibrary.Reporting.FilterExpressions;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.ReferenceData.Entities;

@@ -3,7 +3,6 @@ using System.CodeDom;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Services.Community.Contracts.Directory;
 using System.Xml;
-using MdaStudio.Xml;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Messages;

@@ -4,7 +4,6 @@ using System.CodeDom.Compiler;
 using System.Data.SqlClient;
 using System.IO;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 using AlneDex.Entities.Community;

@@ -7,7 +7,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.IO;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 using AlneDex.Entities.Community;

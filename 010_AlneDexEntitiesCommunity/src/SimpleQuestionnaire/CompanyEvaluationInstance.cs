@@ -2,7 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using System.Data.Common;
-using Fenlalio.CommonLibrary.Entities.Translation;
 
 namespace AlneDex.Entities.Community.SimpleQuestionnaire
 {

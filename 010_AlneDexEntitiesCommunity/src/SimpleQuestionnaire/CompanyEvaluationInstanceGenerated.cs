@@ -9,7 +9,6 @@ using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.ExceptionManagement;
 using Fenlalio.CommonLibrary.Serialization;
 
 using System.Transactions;

@@ -4,10 +4,8 @@ using System.Text;
 using System.Collections.Generic;
 using AlneDex.Services.Community;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Util;
 using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.CommonBusiness.Entities.Common;
-using Fenlalio.CommonLibrary.Services.Common.Model;
 using Microsoft.SqlServer.Server;
 namespace AlneDex.Entities.Community.SimpleQuestionnaire {
     #region Search Entities

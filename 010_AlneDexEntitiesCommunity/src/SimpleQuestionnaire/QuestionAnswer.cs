@@ -2,7 +2,6 @@ using System;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Utils;
 
 
 namespace AlneDex.Entities.Community.SimpleQuestionnaire

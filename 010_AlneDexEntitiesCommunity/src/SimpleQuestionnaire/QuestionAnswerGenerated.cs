@@ -10,8 +10,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Helpers.MetaHelpers;
-using Fenlalio.CommonLibrary.Logger;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Serialization;
 

@@ -8,7 +8,6 @@ using System.Data.SqlTypes;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Cache;
 using Fenlalio.CommonLibrary.Collections;
 using Microsoft.SqlServer.Server;
 using Microsoft.Practices.EnterpriseLibrary.Data;

@@ -5,10 +5,8 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 	using Fenlalio.CommonLibrary.Entities;
 	using System.Data.Common;
 	using Fenlalio.CommonLibrary.Services;
-	using Fenlalio.CommonLibrary.Common.Caching;
 	using Fenlalio.CommonLibrary.Common.Exceptions;
 	using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Common.DataObjectExtensions;
 
     /// <summary>
     /// Repository for question lines. Custom queries or overrides go here because the base class is

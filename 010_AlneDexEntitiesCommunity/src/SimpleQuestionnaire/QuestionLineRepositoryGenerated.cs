@@ -10,10 +10,6 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
     using Microsoft.SqlServer.Server;
     using System.Globalization;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Caching;
-    using Fenlalio.CommonLibrary.Common.TemporaryStorage;
-    using Fenlalio.CommonLibrary.Common.EntityChangeLogger;
-    using Fenlalio.CommonLibrary.Common.StringUtilities;
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.Common.Exceptions;
 

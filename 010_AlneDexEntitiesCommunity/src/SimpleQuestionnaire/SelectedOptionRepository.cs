@@ -1,9 +1,7 @@
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Metadata;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.ReferenceData.Entities.Core;
 using AlneDex.Entities.Community.Helpers;
-using AlneDex.Entities.Community.BusinessPersistentEntities;
 
 
 namespace AlneDex.Entities.Community.SimpleQuestionnaire {

@@ -8,9 +8,7 @@ using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Repositories;
 using AlneDex.Entities.Community.Helpers;
-using AlneDex.Entities.Community.BusinessPersistentEntities;
 using AlneDex.Entities.Community.SimpleQuestionnaire;
 
 

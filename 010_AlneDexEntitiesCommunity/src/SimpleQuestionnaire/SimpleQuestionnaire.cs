@@ -1,6 +1,4 @@
-using BusinessLine.Entities;
 using AlneDex.CommonBusiness.Entities;
-using Purchases.Entities;
 using System.Security.Permissions;
 using System.Web.Security;
 

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Utility;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Community.Tsaproxy

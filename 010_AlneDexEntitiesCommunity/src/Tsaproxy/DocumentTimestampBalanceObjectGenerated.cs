@@ -6,17 +6,13 @@ using System.Data.Common;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Entities.Visitor;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Services.Contracts.Searching;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Entities.Operations;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 using System.Transactions;
 using System.Linq;
-using Fenlalio.CommonLibrary.Validations;
 namespace AlneDex.Entities.Community.Tsaproxy
 {
     [System.Serializable()]

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.Common;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Repositories;
 
 namespace AlneDex.Entities.Community.Tsaproxy
 {

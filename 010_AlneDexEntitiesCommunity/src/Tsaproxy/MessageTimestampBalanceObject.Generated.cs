@@ -4,7 +4,6 @@ using System.Data.Common;
 #pragma warning disable 612, 618
 using System.Transactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Date;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Serialization;

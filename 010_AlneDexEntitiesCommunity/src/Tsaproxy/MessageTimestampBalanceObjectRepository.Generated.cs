@@ -3,9 +3,7 @@ using System.Data;
 using System.Data.Common;
 using System.Data.SqlTypes;
 
-using Fenlalio.CommonLibrary.Date;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Cache;
 using Fenlalio.CommonLibrary.Collections;
 
 

@@ -6,7 +6,6 @@ namespace AlneDex.Entities.Community.Tsaproxy {
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Util;
 
     [Serializable]
     public class ProcedureReplyTimestampBalanceObject : ProcedureReplyTimestampBalanceObjectGenerated, ITimestampBalanceObject

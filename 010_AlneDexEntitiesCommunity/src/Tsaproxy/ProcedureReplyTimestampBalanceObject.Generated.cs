@@ -13,9 +13,6 @@ namespace AlneDex.Entities.Community.Tsaproxy
 	using System.Collections.Generic;
 
 	using Fenlalio.CommonLibrary.Serialization;
-	using Fenlalio.CommonLibrary.Util;
-	using Fenlalio.CommonLibrary.Logger;
-	using Fenlalio.CommonLibrary.Logger.Objects;
 	using Fenlalio.CommonLibrary.DataAccess;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Services.Contracts;

@@ -3,11 +3,9 @@ namespace AlneDex.Entities.Community.Tsaproxy
 	using System.Data.Common;
 
 	using Fenlalio.CommonLibrary.Serialization;
-	using Fenlalio.CommonLibrary.Util;
 	using Fenlalio.CommonLibrary.DataAccess;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Exceptions;
-	using Fenlalio.CommonLibrary.Logger;
 
 	using AlneDex.Entities.Community.Tsaproxy;
 

@@ -1,6 +1,5 @@
 using System;
 
-using Fenlalio.CommonLibrary.Base;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Serialization;

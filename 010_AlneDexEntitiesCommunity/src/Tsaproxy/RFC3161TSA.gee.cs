@@ -4,7 +4,6 @@ using System.Data;
 using System.Transactions;
 using System.Xml;
 
-using Fenlalio.CommonLibrary.Base;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Helpers;

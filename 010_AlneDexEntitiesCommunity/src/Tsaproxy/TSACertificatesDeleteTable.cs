@@ -1,9 +1,7 @@
 using Fenlalio.CommonLibrary.Entities;
 using System.Collections.Generic;
 using Microsoft.SqlServer.Server;
-using Fenlalio.CommonLibrary.Translate;
 
-using AlneDex.Entities.Community.TsaproxyOperations;
 
 namespace AlneDex.Entities.Community.Tsaproxy
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using Microsoft.SqlServer.Server;
 
-using AlneDex.Entities.Community.TsaproxyOperations;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Community.Tsaproxy

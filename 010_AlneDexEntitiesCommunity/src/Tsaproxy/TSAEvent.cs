@@ -2,7 +2,6 @@ using System;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Metamodel.CodeGen;
 
 namespace AlneDex.Entities.Community.Tsaproxy
 {

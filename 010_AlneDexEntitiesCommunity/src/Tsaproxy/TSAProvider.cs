@@ -1,13 +1,9 @@
 using System;
 using System.Linq;
 using System.ComponentModel;
-using AlneDex.Entities.Community.Core;
 using Fenlalio.CommonLibrary.EntitiesBase.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
-using Fenlalio.CommonLibrary.EntitiesBase.EntityOperations;
-using Fenlalio.CommonLibrary.AttributesBase;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
-using AlneDex.EldeDex.Client.Attributes;
 
 namespace AlneDex.Entities.Community.Tsaproxy
 {

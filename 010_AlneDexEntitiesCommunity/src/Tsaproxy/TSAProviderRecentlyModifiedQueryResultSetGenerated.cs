@@ -4,7 +4,6 @@ using System.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 
-using AlneDex.Entities.Common;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Tsaproxy;
 

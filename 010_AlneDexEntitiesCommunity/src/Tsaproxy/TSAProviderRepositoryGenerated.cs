@@ -8,14 +8,11 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Contracts;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Exceptions;
-using AlneDex.CommonBusiness.Execution;
 using AlneDex.Entities.Community;
 namespace AlneDex.Entities.Community.Tsaproxy
 {

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.Entities;
 
-using AlneDex.Entities.Common;
 
 namespace AlneDex.Entities.Community.Tsaproxy
 {

@@ -7,15 +7,11 @@ using System.Text;
 using System.Security.Cryptography;
 using System.Transactions;
 using System.CodeDom.Compiler;
-using Fenlalio.CommonLibrary.Cache;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Providers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Services.Implementation.ServiceModel;
-using AlneDex.Entities.Community.Enums;
 
 
 namespace AlneDex.Entities.Community.Tsaproxy

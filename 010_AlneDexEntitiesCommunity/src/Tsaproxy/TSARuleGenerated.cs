@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Session;
 using System.IO;
 using System.Data;
 using System.Transactions;
@@ -17,7 +16,6 @@ using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.AOP;
 
 //<NameSpacesSection>
 	using AlneDex.Entities.Community.Administration;

@@ -10,12 +10,9 @@ using System.Security.Cryptography;
 using System.Transactions;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Providers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Services.Implementation.ServiceModel;
-using AlneDex.Entities.Community.Enums;
 
 
 namespace AlneDex.Entities.Community.Tsaproxy

@@ -12,8 +12,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Common;
 
-using AlneDex.Entities.Community.Enums;
-using Fenlalio.CommonLibrary.Services.Implementation.ServiceModel;
 
 namespace AlneDex.Entities.Community.Tsaproxy
 {

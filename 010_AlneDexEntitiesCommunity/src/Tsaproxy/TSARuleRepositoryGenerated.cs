@@ -12,7 +12,6 @@ namespace AlneDex.Entities.Community.Tsaproxy
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using Fenlalio.CommonLibrary.Security;
 	using Fenlalio.CommonLibrary.Caching;
-	using AlneDex.Entities.Community.Tsaproxy.Integration;
 	using AlneDex.Entities.Community.ReferenceData;
 
 	/// <summary>

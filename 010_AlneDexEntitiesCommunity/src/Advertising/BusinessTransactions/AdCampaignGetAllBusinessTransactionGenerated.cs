@@ -2,18 +2,10 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Audit;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Configuration;
-using Fenlalio.CommonLibrary.Entities.Export;
-using Fenlalio.CommonLibrary.Entities.GenericCode;
-using Fenlalio.CommonLibrary.Entities.GenericCodeEvaluation;
-using Fenlalio.CommonLibrary.Entities.Hierarchy;
-using Fenlalio.CommonLibrary.Entities.Localization;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.ExtensionMethods;
 using AlneDex.Entities.Community.Advertising;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Logging.Audit;
-using Fenlalio.CommonLibrary.Services.Context;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 #region Generated Code

@@ -9,7 +9,6 @@ namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
     using Fenlalio.CommonLibrary.Entities.Logging;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.EntitiesBase.Validations;
 	
 	using Fenlalio.CommonLibrary.Constants;
 	

@@ -9,10 +9,8 @@ namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
     using Fenlalio.CommonLibrary.Entities.Logging;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.EntitiesBase.Validations;
 	
 	using Fenlalio.CommonLibrary.Constants;
-	using Fenlalio.CommonLibrary.Rules.Security;
 	
 	/// <summary>
 	/// Base for fetching one placement by id; it is non-billable by default.

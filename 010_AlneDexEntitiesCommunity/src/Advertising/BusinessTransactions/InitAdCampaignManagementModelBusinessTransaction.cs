@@ -6,7 +6,7 @@ namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
 	/// Business transaction that prepares the campaign management screen. Only constructors are
 	/// shown here, and each one registers event info after the base constructor has run.
 	/// </summary>
-	public class InitAdCampaignManagementModelBusinessTransaction : InitAdCampaignManagementModelBusinessTransactionGenerated
+	public partial class InitAdCampaignManagementModelBusinessTransaction : InitAdCampaignManagementModelBusinessTransactionGenerated
 	{
 		public InitAdCampaignManagementModelBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
 			: base(applicationInfo, sessionInfo, processInfo)

@@ -6,7 +6,7 @@ namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
 	/// Input type for the campaign management screen. All of its members come from the generated
 	/// base.
 	/// </summary>
-	public class InitAdCampaignManagementModelBusinessTransactionInput : InitAdCampaignManagementModelBusinessTransactionInputGenerated
+	public partial class InitAdCampaignManagementModelBusinessTransactionInput : InitAdCampaignManagementModelBusinessTransactionInputGenerated
 	{
 		public InitAdCampaignManagementModelBusinessTransactionInput() : base()
 		{

@@ -6,7 +6,7 @@ namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
 	/// Output type for the campaign management screen. All of its members come from the generated
 	/// base.
 	/// </summary>
-	public class InitAdCampaignManagementModelBusinessTransactionOuput : InitAdCampaignManagementModelBusinessTransactionOuputGenerated
+	public partial class InitAdCampaignManagementModelBusinessTransactionOuput : InitAdCampaignManagementModelBusinessTransactionOuputGenerated
 	{
 		public InitAdCampaignManagementModelBusinessTransactionOuput() : base()
 		{

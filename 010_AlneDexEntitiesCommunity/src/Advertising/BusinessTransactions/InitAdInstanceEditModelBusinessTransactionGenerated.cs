@@ -10,20 +10,15 @@ using Fenlalio.CommonLibrary.ExceptionHandling;
 
 using Fenlalio.CommonLibrary.Collections;
 
-using Fenlalio.CommonLibrary.EntitiesBase.MetaModels;
 
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
-using Fenlalio.CommonLibrary.EntitiesBase.Filter;
 
-using Fenlalio.CommonLibrary.Entities.Common.MetaModels;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Interfaces;
 
 using Fenlalio.CommonLibrary.Common;
 
-using  Fenlalio.CommonLibrary.EntitiesBase.EnumParsers;
 
 using Fenlalio.CommonLibrary.Entities.Common;
 
@@ -32,7 +27,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
-using Fenlalio.CommonLibrary.EntitiesBase.CustomAttributes;
 
 using Fenlalio.CommonLibrary.MetaModels;
 

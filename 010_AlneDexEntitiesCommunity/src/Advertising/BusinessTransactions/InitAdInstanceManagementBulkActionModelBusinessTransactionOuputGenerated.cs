@@ -7,24 +7,17 @@ using Fenlalio.CommonLibrary.ExceptionHandling;
 
 using Fenlalio.CommonLibrary.Collections;
 
-using Fenlalio.CommonLibrary.EntitiesBase.MetaModels;
 
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
-using Fenlalio.CommonLibrary.EntitiesBase.Filter;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Common.MetaModels;
-using Fenlalio.CommonLibrary.EntitiesBase.CustomAttributes;
-using Fenlalio.CommonLibrary.Entities.Common.Interfaces;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Entities.Common;
 
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Entities.Common.Helpers;
 
-using Fenlalio.CommonLibrary.EntitiesBase.EnumParsers;
 
 namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
 {

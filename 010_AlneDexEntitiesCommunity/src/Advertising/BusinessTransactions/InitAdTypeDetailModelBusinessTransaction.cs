@@ -1,9 +1,6 @@
-using Fenlalio.CommonLibrary.AspectFilters.ClassLevelFilters;
-using Fenlalio.CommonLibrary.AspectFilters.MethodLevelFilters;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Querying;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.ReferenceData.Entities;

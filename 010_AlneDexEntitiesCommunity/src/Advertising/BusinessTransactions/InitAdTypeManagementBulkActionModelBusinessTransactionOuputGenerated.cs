@@ -1,15 +1,11 @@
 using System;
-using Fenlalio.CommonLibrary.AspectFilters.ClassLevelFilters;
-using Fenlalio.CommonLibrary.AspectFilters.MethodLevelFilters;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Querying;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.BusinessTransactions.Exceptions;
 using System.Transactions;
 using AlneDex.CommonBusiness.Entities;
 

@@ -5,9 +5,6 @@ using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.DBWrapper.Exceptions;
-using Fenlalio.CommonLibrary.EntitiesBase.DBWrapper.SearchLayer;
-using Fenlalio.CommonLibrary.EntitiesBase.DBWrapper.Helper_Classes;
 
 namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
 {

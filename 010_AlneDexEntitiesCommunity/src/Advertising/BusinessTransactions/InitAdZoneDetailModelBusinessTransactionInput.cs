@@ -3,9 +3,6 @@ using AlneDex.Entities.Community.Advertising;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Services.Community.Contracts.Advertising;
-using Fenlalio.CommonLibrary.EntitiesBase.DBWrapper.Exceptions;
-using Fenlalio.CommonLibrary.EntitiesBase.DBWrapper.SearchLayer;
-using Fenlalio.CommonLibrary.EntitiesBase.DBWrapper.Helper_Classes;
 namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
 {
     /// <summary>

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DBUtils;
 
 namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
 {

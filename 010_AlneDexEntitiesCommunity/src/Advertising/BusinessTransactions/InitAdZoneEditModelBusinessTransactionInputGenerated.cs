@@ -2,9 +2,6 @@ using System;
 using AlneDex.Entities.Community.Advertising;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Services.Community.Contracts.Advertising;
-using Fenlalio.CommonLibrary.EntitiesBase.DBWrapper.Exceptions;
-using Fenlalio.CommonLibrary.EntitiesBase.DBWrapper.SearchLayer;
-using Fenlalio.CommonLibrary.EntitiesBase.DBWrapper.Helper_Classes;
 namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
 {
     /// <summary>

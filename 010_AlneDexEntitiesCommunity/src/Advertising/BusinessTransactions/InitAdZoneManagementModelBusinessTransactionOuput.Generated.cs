@@ -4,14 +4,12 @@ namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using log = Fenlalio.CommonLibrary.EntitiesBase.FenlalioMessageListener;
-	using static Fenlalio.CommonLibrary.EntitiesBase.FenlalioMessageListener;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Configuration;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Entities.Common;
 	using Fenlalio.CommonLibrary.Entities.Querybuilder;
-	using Fenlalio.CommonLibrary.Common.Helpers;
 	using Fenlalio.CommonLibrary.Services.Implementation;
     
 	public partial class InitAdZoneManagementModelBusinessTransactionOuputGenerated : BusinessTransactionOutput 

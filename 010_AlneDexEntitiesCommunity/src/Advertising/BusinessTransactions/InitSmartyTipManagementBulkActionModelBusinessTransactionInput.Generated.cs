@@ -4,13 +4,11 @@ namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using log = Fenlalio.CommonLibrary.EntitiesBase.FenlalioMessageListener;
-	using static Fenlalio.CommonLibrary.EntitiesBase.FenlalioMessageListener;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Configuration;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Entities.Common;
-	using Fenlalio.CommonLibrary.Common.Helpers;
 	using Fenlalio.CommonLibrary.Services.Implementation;
     
 	public partial class InitSmartyTipManagementBulkActionModelBusinessTransactionInputGenerated 

@@ -2,7 +2,6 @@ namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
 {
     using System;
     using System.Configuration;
-    using AlneDex.EntitiesBase.Helpers;
     using NWC = AlneDex.Entities.Community;
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.BusinessTransactions;

@@ -1,6 +1,5 @@
 namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
 {
-    using AlneDex.EntitiesBase.Helpers;
     using NWC = AlneDex.Entities.Community;
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.BusinessTransactions;

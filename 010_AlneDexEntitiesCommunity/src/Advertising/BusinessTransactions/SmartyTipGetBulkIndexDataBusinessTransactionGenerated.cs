@@ -2,7 +2,6 @@ namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
 {
     using System.Collections;
     using System.Collections.Generic;
-    using AlneDex.EntitiesBase.Helpers;
     using AlneDex.Entities.Community.Indexing.BusinessTransactions;
     using NWC = AlneDex.Entities.Community;
     using Fenlalio.CommonLibrary;

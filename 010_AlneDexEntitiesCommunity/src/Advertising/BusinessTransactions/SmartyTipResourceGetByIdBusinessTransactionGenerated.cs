@@ -4,7 +4,6 @@ using System;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Entities.NIE;
 using Fenlalio.CommonLibrary.Entities.Logging;
 
 

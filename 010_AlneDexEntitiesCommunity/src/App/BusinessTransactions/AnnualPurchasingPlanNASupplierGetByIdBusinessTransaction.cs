@@ -5,14 +5,8 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Common.Validation;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Extensions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.Entities.Community.Services.Implementation;
-using AlneDex.Entities.Community.Services.Contracts;
-using AlneDex.Entities.Community.Services.Contracts.Messages;
-using AlneDex.Entities.Community.Services.Contracts.Messages.Base;
 
 namespace AlneDex.Entities.Community.App.BusinessTransactions
 {

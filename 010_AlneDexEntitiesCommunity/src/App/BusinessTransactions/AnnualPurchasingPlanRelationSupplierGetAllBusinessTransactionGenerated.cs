@@ -3,15 +3,10 @@ using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Extensions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Common.Validation;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Entities.Community.Services.Contracts;
-using AlneDex.Entities.Community.Services.Contracts.Messages;
-using AlneDex.Entities.Community.Services.Contracts.Messages.Base;
 
 namespace AlneDex.Entities.Community.App.BusinessTransactions
 {

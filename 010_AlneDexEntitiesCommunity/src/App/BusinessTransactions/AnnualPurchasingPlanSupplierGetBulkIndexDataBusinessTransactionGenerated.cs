@@ -9,11 +9,8 @@ using Fenlalio.CommonLibrary.Entities.Indexing;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Common.Validation;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Entities.Community.Indexing.BusinessTransactions;
-using AlneDex.Entities.Community.Services.Messages.IndexMessages;
-using AlneDex.Entities.Community.Services.Messages.Other;
 
 namespace AlneDex.Entities.Community.App.BusinessTransactions
 {

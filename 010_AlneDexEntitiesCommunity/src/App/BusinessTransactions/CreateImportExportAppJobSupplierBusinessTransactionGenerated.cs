@@ -2,15 +2,9 @@ using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.MetaModels;
-using AlneDex.Behaviour;
-using Vortal.SupplierLicensing.ServiceAgents.AccessControl;
-using Vortal.SupplierLicensing.BenefitClasses;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Common.Events;
-using Fenlalio.CommonLibrary.Entities.Common.Event;
-using Fenlalio.CommonLibrary.BusinessProcessLib;
 
 namespace AlneDex.Entities.Community.App.BusinessTransactions
 {

@@ -1,7 +1,5 @@
 using AlneDex.Entities.Community.Tendering;
-using AlneDex.Entities.Community.Indicators;
 using AlneDex.Entities.Community.SupportData;
-using AlneDex.Entities.Community.MarketPlace;
 using AlneDex.Entities.Community.Helpers;
 
 using Fenlalio.CommonLibrary.Common.Constants;

@@ -1,7 +1,5 @@
 using AlneDex.Entities.Community.Tendering;
-using AlneDex.Entities.Community.Indicators;
 using AlneDex.Entities.Community.SupportData;
-using AlneDex.Entities.Community.MarketPlace;
 using AlneDex.Entities.Community.Helpers;
 
 using Fenlalio.CommonLibrary.Common.Constants;
@@ -9,7 +7,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.BusinessRules.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Entities.Community.App.BusinessTransactions {

@@ -1,21 +1,14 @@
 using AlneDex.Entities.Community.Tendering;
-using AlneDex.Entities.Community.Indicators;
 using AlneDex.Entities.Community.SupportData;
-using AlneDex.Entities.Community.MarketPlace;
 using AlneDex.Entities.Community.Helpers;
 
 using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessRules;
-using Fenlalio.CommonLibrary.BusinessRules.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities.Common;
 
-using Fenlalio.CommonLibrary.EntitiesBase.Helpers.Logs;
-using Fenlalio.CommonLibrary.BusinessTransactions.Exceptions;
-using Fenlalio.CommonLibrary.Entities.EntityUtilities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 using IDispatcherAgent = Fenlalio.Communication.Library.IDispatcherAgent;

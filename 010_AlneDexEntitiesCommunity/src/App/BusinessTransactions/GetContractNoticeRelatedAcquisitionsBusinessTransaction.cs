@@ -1,7 +1,5 @@
 using AlneDex.Entities.Community.Tendering;
-using AlneDex.Entities.Community.Indicators;
 using AlneDex.Entities.Community.SupportData;
-using AlneDex.Entities.Community.MarketPlace;
 using AlneDex.Entities.Community.Helpers;
 
 using Fenlalio.CommonLibrary.Common.Constants;
@@ -13,7 +11,6 @@ using Fenlalio.CommonLibrary.Collections;
 
 
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.BusinessRules.Exceptions;
 
 namespace AlneDex.Entities.Community.App.BusinessTransactions {
     /// <summary>

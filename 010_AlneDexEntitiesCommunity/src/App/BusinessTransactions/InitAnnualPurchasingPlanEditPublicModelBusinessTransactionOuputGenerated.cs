@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.RepositoryInterfaces;
 
 namespace AlneDex.Entities.Community.App.BusinessTransactions
 {

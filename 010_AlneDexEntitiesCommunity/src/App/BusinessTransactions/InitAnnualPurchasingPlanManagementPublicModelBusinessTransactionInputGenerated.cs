@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Community.Users;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.RepositoryInterfaces;
 using AlneDex.Services.Community.Contracts.App;
 
 namespace AlneDex.Entities.Community.App.BusinessTransactions

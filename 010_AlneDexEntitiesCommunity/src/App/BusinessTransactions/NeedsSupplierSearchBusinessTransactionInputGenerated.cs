@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Community.Users;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.RepositoryInterfaces;
 using AlneDex.Entities.Community.Tendering;
 
 namespace AlneDex.Entities.Community.App.BusinessTransactions

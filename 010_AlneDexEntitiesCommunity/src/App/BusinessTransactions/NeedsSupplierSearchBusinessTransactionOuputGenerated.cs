@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.RepositoryInterfaces;
 using AlneDex.Entities.Community.Tendering;
 
 namespace AlneDex.Entities.Community.App.BusinessTransactions

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Collections;
 
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.CommonBusiness.Entities.Categories;
-using AlneDex.Archive.Client;
 using AlneDex.Communication.Dispatcher.Client;
 
 namespace AlneDex.Entities.Community.App.BusinessTransactions

@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.ComplexTypes;
 using AlneDex.Entities.Community;
 
 namespace AlneDex.Entities.Community.App.BusinessTransactions

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.ComplexTypes;
 using AlneDex.Entities.Community;
 
 namespace AlneDex.Entities.Community.App.BusinessTransactions

@@ -1,21 +1,15 @@
 using System.Xml;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Collections.AttributeFilter;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Entities.Community.App.AttributeFilters;
-using Fenlalio.CategorizationSystem.MetaModel;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.ReferenceData.Entities.Manager;
 using System.Transactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Services.Contracts.Enumerations;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Security;
-using AlneDex.Services.Community.Contracts.Enumerations.App;
-using AlneDex.Entities.Community.App.Resources.Common;
 
 namespace AlneDex.Entities.Community.App.BusinessTransactions
 {

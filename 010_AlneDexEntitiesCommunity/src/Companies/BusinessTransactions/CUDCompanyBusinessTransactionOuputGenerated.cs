@@ -12,25 +12,6 @@ using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Entities.Core;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Entities.Community.Companies;
-using AlneDex.Entities.Community.Companies.ContactInformation;
-using AlneDex.Entities.Community.Companies.ContractualInformation;
-using AlneDex.Entities.Community.Companies.DigitalCertificates;
-using AlneDex.Entities.Community.Companies.DigitalSignatures;
-using AlneDex.Entities.Community.Companies.Employees;
-using AlneDex.Entities.Community.Companies.FinancialInformation;
-using AlneDex.Entities.Community.EngagementLetters;
-using AlneDex.Entities.Community.Individuals;
-using AlneDex.Entities.Community.Individuals.DigitalCertificates;
-using AlneDex.Entities.Community.Notifications;
-using AlneDex.Entities.Community.ProfileCompletenesses;
-using AlneDex.Entities.Community.StandardInformations;
-using AlneDex.Entities.Community.StandardProfile;
-using AlneDex.Entities.Community.Students;
-using AlneDex.Entities.Community.Tutorials;
-using AlneDex.Entities.Community.TutorialSchedules;
-using AlneDex.Entities.Community.TutorialSkills;
-using AlneDex.Entities.Community.Revisions;
-using AlneDex.Entities.Community.WorkExperiences;
 using AlneDex.Entities.Community.Helpers;
 
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions

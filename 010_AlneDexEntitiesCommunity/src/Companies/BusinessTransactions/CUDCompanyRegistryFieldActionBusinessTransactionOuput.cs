@@ -4,19 +4,13 @@ using AlneDex.CommonBusiness.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.MetaData;
-using Fenlalio.CommonLibrary.EntitiesBase.Params;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.ExceptionManagement;
-using Fenlalio.CommonLibrary.IO;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Runtime;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.ReferenceData.Entities.Client;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.Meta.UI;
 using System.Web;
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 {

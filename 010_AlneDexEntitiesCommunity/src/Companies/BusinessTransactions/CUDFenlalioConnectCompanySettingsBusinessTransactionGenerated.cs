@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Querys;
 
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 {

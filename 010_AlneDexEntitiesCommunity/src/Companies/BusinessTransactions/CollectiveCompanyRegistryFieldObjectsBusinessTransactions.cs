@@ -1,20 +1,13 @@
 #region usings
 
-using AlneDex.Entities.Community.Companies.QueryObjects;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Attributes;
-using Fenlalio.CommonLibrary.BusinessTransactions.Enums;
-using Fenlalio.CommonLibrary.BusinessTransactions.Repository;
-using Fenlalio.CommonLibrary.BusinessTransactions.UnitOfWork;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Interfaces.Managers;
 using Fenlalio.CommonLibrary.MetaModels.Attributes;
-using Fenlalio.CommonLibrary.MetaModels.Enums;
 
 #endregion
 

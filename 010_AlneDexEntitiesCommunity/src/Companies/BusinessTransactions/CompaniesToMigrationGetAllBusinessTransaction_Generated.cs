@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.Services;
 using ApplicationConfigurationManagerGeneratedNS = AlneDex.Entities.Community.ApplicationConfigurationManager;
 
 using CompanyStatusMembers = AlneDex.Entities.Community.CompanyStatus.CompanyStatusMembers;

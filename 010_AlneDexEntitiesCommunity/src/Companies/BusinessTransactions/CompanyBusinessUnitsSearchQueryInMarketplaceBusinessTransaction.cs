@@ -4,16 +4,8 @@ using System.Net.Mime;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Entities.Queues;
-using Fenlalio.CommonLibrary.Entities.Queues.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Settings;
-using Fenlalio.CommonLibrary.Encoders;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Exceptions.BusinessTransactions;
-using Fenlalio.CommonLibrary.Exceptions.Synchronization;
-using Fenlalio.CommonLibrary.Cache;
-using Fenlalio.CommonLibrary.MessageBus.Contracts;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 

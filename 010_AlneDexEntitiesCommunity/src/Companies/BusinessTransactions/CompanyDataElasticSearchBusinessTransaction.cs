@@ -5,19 +5,12 @@ using System.ServiceModel;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Helpers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Exceptions.Session;
-using Fenlalio.CommonLibrary.Serializer;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities.Indexing;
-using Fenlalio.CommonLibrary.Entities.Communication;
-using Fenlalio.CommonLibrary.Entities.FileTransfer;
-using Fenlalio.CommonLibrary.Entities.Presentation;
-using Fenlalio.CommonLibrary.Entities.Archive;
 
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions {
     /// <summary>

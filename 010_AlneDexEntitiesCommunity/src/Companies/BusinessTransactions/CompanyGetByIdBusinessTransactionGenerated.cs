@@ -1,16 +1,13 @@
 using System.Linq;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Validations;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Entities;
 using System.Data.SqlClient;
 using System.Linq.Expressions;
 using AlneDex.Communication.Dispatcher.Client;
-using AlneDex.EldeDex.Client;
 
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 {

@@ -1,6 +1,5 @@
 using Aspose.Cells;
-using AlneDex.Archive.Client;
-using AlneDex.CommonBusiness.Entities.ReferenceData.BusinessTransactions;
+using AlneDex.CommonBusiness.Entities.Referencedata.BusinessTransactions;
 using AlneDex.Entities.Community.Helpers;
 using System.Transactions;
 using System;
@@ -9,7 +8,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.Entities.Community.Companies;

@@ -1,31 +1,12 @@
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 {
-    using Fenlalio.CommonLibrary.Core;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Verification;
     using Fenlalio.CommonLibrary.Logging;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Conversion;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary;
-    using Fenlalio.CommonLibrary.Blobs;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.EntitiesBase.RequestParameters;
-    using Fenlalio.CommonLibrary.EntitiesBase.RequestParameters.DataFilters;
-    using Fenlalio.CommonLibrary.EntitiesBase.RequestParameters.DataFilters.Composite;
-    using Fenlalio.CommonLibrary.EntitiesBase.RequestParameters.DataFilters.Dimensions;
-    using Fenlalio.CommonLibrary.EntitiesBase.RequestParameters.DataFilters.Factory;
-    using Fenlalio.CommonLibrary.EntitiesBase.RequestParameters.DataFilters.Filters;
-    using Fenlalio.CommonLibrary.EntitiesBase.RequestParameters.Indexers;
-    using Fenlalio.CommonLibrary.EntitiesBase.RequestParameters.Indexers.Composite;
-    using Fenlalio.CommonLibrary.EntitiesBase.RequestParameters.Indexers.Filters;
-    using Fenlalio.CommonLibrary.EntitiesBase.RequestParameters.OObjectsMetaModelIndexers;
-    using Fenlalio.CommonLibrary.EntitiesBase.RequestParameters.OObjectsMetaModelIndexers.Composite;
-    using Fenlalio.CommonLibrary.EntitiesBase.RequestParameters.OObjectsMetaModelIndexers.Filters;
-    using Fenlalio.CommonLibrary.EntitiesBase.RequestParameters.Order;
-    using Fenlalio.CommonLibrary.EntitiesBase.RequestParameters.Paging;
-    using Fenlalio.CommonLibrary.EntitiesBase.RequestParameters.Projection;
 
     /// <summary>
     /// Concrete request handler for listing all industrial classifications; it adds only

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 
 using AlneDex.Entities.Community.Indexing.BusinessTransactions;
-using AlneDex.CategorizationSystem;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Collections;

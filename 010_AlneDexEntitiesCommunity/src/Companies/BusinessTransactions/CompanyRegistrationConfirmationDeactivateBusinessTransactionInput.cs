@@ -1,5 +1,4 @@
 using AlneDex.Entities.Community.Indexing.BusinessTransactions;
-using AlneDex.CategorizationSystem;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;

@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 
 using AlneDex.Entities.Community.Indexing.BusinessTransactions;
-using AlneDex.CategorizationSystem;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Indexing;
 using Fenlalio.CommonLibrary.Collections;

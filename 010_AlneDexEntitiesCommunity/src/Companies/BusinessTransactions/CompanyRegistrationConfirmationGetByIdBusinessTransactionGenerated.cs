@@ -1,7 +1,6 @@
 using System;
 
 using AlneDex.Entities.Community.Indexing.BusinessTransactions;
-using AlneDex.CategorizationSystem;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;

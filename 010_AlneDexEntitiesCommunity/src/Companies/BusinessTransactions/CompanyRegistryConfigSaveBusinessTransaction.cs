@@ -1,7 +1,6 @@
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions{
 using System;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.Community.Contracts.QueryParameters;
     using System.Collections.Generic;
     using System.Linq;
     using AlneDex.ReferenceData.Entities.Client.Languages;

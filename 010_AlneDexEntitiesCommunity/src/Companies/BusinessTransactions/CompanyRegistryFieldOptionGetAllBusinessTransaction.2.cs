@@ -1,15 +1,11 @@
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.CommonExceptions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Patterns.Repository;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Communication.ServiceDefinitions;
-using Fenlalio.CommonLibrary.Communication.ServiceContracts;
 using Fenlalio.Translator.Services.Contracts;
 
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions

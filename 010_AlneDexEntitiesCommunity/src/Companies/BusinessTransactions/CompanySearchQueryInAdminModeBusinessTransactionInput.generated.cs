@@ -1,9 +1,7 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Patterns.Repository;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.MetaModels.ModelFactory;
 using Fenlalio.Translator.Services.Contracts;
 
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions

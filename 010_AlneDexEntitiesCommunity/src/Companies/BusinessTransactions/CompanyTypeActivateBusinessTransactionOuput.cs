@@ -2,10 +2,8 @@ using AlneDex.Entities.ReferenceData;
 using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Patterns.Repository;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.MetaModels.ModelFactory;
 using Fenlalio.Translator.Services.Contracts;
 
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions

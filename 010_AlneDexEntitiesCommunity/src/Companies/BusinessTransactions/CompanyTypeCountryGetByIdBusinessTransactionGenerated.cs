@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Common;
 
 using Fenlalio.CommonLibrary.Exceptions;
 
-using Fenlalio.CommonLibrary.ShellObjectsManagement.Configuration;
 
 using Fenlalio.CommonLibrary.Logging;
 
@@ -18,7 +17,6 @@ using Fenlalio.CommonLibrary.Collections;
 
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
-using Fenlalio.CommonLibrary.BaseQueries;
 
 using Fenlalio.CommonLibrary.EntitiesBase;
 

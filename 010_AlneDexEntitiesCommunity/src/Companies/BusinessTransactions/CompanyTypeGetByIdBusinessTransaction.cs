@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Common;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
-using Fenlalio.CommonLibrary.Contracts;
 
 using Fenlalio.CommonLibrary.Exceptions;
 

@@ -1,21 +1,15 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BindingDocuments;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Persistence.DataAccess;
-using Fenlalio.CommonLibrary.Persistence.Foundation;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Entities.Events;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.MetaModels.Caching;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 
-using AlneDex.Entities.Community.Resources;
 using AlneDex.Entities.Community.Companies;
-using AlneDex.Entities.Community.Certificates;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Entities.Community.Applications;
 using AlneDex.Entities.Community.Common;

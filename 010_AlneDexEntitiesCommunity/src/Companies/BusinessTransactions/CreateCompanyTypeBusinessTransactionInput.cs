@@ -6,8 +6,6 @@ using AlneDex.Entities.Community.Companies;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Implementation.Faults;
-using Fenlalio.CommonLibrary.Services.Behaviors;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions

@@ -5,26 +5,18 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
     using System;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.EntitiesBase;
-	using Fenlalio.CommonLibrary.EntitiesBase.QueryHandlers;
-	using Fenlalio.CommonLibrary.Services.Contracts.Core;
 	using Fenlalio.CommonLibrary;
 	using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.InputResults;
-	using Fenlalio.CommonLibrary.Interfaces.Entities;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.EntitiesBase.AttributesExtended;
 	using Fenlalio.CommonLibrary.Enums;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.Translator.Services.Contracts.Core;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using System.Linq;
     using AlneDex.Entities.Community.Companies;
-    using AlneDex.Archive.Client;
-    using AlneDex.Archive.Client.Exceptions;
 
     using System.IO;
 

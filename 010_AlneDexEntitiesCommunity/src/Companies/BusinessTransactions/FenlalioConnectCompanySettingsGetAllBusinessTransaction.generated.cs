@@ -8,7 +8,6 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions {
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
-	using Fenlalio.CommonLibrary.BusinessTransactions.Attributes;
 	
 	/// <summary>
 	/// Lists every connection settings record through the repository.

@@ -6,14 +6,9 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.EntitiesBase;
-	using Fenlalio.CommonLibrary.EntitiesBase.QueryHandlers;
-	using Fenlalio.CommonLibrary.Services.Contracts.Core;
 	using Fenlalio.CommonLibrary;
 	using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.InputResults;
-	using Fenlalio.CommonLibrary.Interfaces.Entities;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.EntitiesBase.AttributesExtended;
 	using Fenlalio.CommonLibrary.Enums;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.Translator.Services.Contracts.Core;

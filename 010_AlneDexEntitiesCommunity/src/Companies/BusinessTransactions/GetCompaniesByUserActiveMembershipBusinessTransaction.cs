@@ -14,46 +14,13 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 	using AlneDex.Communication.DispatcherServicesConsumers.Entities.Community.Companies.Packing;
 	using AlneDex.Communication.DispatcherServicesConsumers.Entities.Community.Companies.Job;
 	using Fenlalio.CommonLibrary;
-	using AlneDex.Repositories.Community.Companies;
 	using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Entities.Users;
-	using AlneDex.Repositories.Community;
-	using Fenlalio.CommonLibrary.EntitiesBase.Potential;
-	using AlneDex.Repositories.CompanyLogo;
-	using AlneDex.Repositories.Community.CompanyLogo;
-	using Fenlalio.CommonLibrary.Entities.Geography;
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using Fenlalio.CommonLibrary.Entities.Common;
-	using Fenlalio.CommonLibrary.EntitiesReferenceData.Geography;
-	using AlneDex.Entities.Community.Products.Common;
-	using AlneDex.Entities.ReferenceData.Community.Products;
-	using AlneDex.Entities.Community.Companies.CompanyRegistryFields;
-	using AlneDex.Entities.Community.Companies.Packing;
-	using AlneDex.Entities.Community.Companies.Job;
-	using AlneDex.Entities.Community.Companies.Products;
 	using AlneDex.Entities.Community;
-	using AlneDex.Entities.ReferenceData.Community;
-	using AlneDex.Entities.ReferenceData.Community.Companies;
-	using AlneDex.Entities.ReferenceData.Community.Companies.Products;
-	using AlneDex.Entities.Community.Companies.TimestampMessages;
 	using AlneDex.Entities.Community.Companies;
-	using GlobalIndex.Services.SearchService.Contracts;
-	using GlobalIndex.Services.SearchService.Contracts.DataContracts.Query;
-	using GlobalIndex.Services.SearchService.Shared.DataContracts;
-	using Fenlalio.CommonLibrary.EntitiesReferenceData;
-	using AlneDex.Entities.Community.Companies.Marketplace;
-	using AlneDex.Entities.Community.Companies.AssetFieldSet.Marketplace;
-	using AlneDex.Entities.Community.Companies.AssetFieldSet.Job;
-	using AlneDex.Entities.Community.Companies.Job.Marketplace;
-	using AlneDex.Entities.Archive;
-	using AlneDex.Entities.Payments;
-	using AlneDex.Entities.Community.PromotionalCodes;
-	using AlneDex.GlobalIndexProvider.Services.Contracts.Entities;
-	using AlneDex.Entities.Community.Groups;
-	using AlneDex.Entities.Environment.Contracts;
 	using Fenlalio.Translator.Services.Contracts;
-	using Fenlalio.CommonLibrary.Entities.DigitalAssets;
 
 	/// <summary>
 	/// This Business Transaction class is part of a business process defined within the Bussiness Process Designer. Changing this class may affect this process.

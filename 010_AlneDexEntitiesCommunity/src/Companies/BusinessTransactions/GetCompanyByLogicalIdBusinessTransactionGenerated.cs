@@ -10,7 +10,6 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
     #endregion
 
 	#region seta.common
-    using seta.common.alerts;
 	#endregion
 
 	#region Fenlalio.CommonLibrary
@@ -21,33 +20,19 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Receiver.Implementation;
     using Fenlalio.CommonLibrary.Security;
 
-    using Seta.MetaData.MetaClasses;
-    using Seta.MetaData.MetaLists;
 
-    using VCL.SearchEngine;
-    using VCL.SearchEngine.Expressions.SearchTokens;
     #endregion
 
 	#region GlobalIndex
-    using GlobalIndex.Services.SearchService.Contracts;
 	#endregion
 
 	#region AlneDex
     using AlneDex.Entities.ReferenceData;
     using AlneDex.Entities.Community;
-    using AlneDex.Entities.ProcurementProcess;
-    using AlneDex.Archive.Azure.Storage;
-    using AlneDex.Archive.Metadata;
-    using AlneDex.EldeDex.Client;
-    using AlneDex.Certificate;
-    using AlneDex.Services.Archive.Contracts;
-    using AlneDex.Communication.Dispatcher.Entities;
 	#endregion
 
-    using Fenlalio.CommonLibrary.Common.DocumentSpanTime;
 
     #endregion
 

@@ -8,9 +8,6 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 
     using Microsoft.Practices.EnterpriseLibrary.Data;
 
-    using seta.common.alerts;
-    using seta.services.gim.filesystem;
-    using seta.services.Services.GDocServices.Schemas;
 
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Common;
@@ -18,31 +15,17 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Receiver.Implementation;
     using Fenlalio.CommonLibrary.Security;
     using Fenlalio.CommonLibrary.Services.Contracts;
 
-    using Seta.MetaData.MetaClasses;
-    using Seta.MetaData.MetaLists;
 
     using AlneDex.Entities.Community;
-    using AlneDex.Entities.Integration;
-    using AlneDex.Entities.Metadata;
     using AlneDex.Entities.ReferenceData;
     using AlneDex.Entities;
     using AlneDex.CommonBusiness.Entities;
-    using AlneDex.Communication.Dispatcher.Entities;
-    using Fenlalio.MarketplaceBackoffice.Entities.MarketplaceItems.BusinessTransactions;
 
-    using ActionManagementSchemas;
 
-    using seta.core;
-    using seta.communication;
 
-    using AlneDex.Entities.ProcurementProcess;
-    using AlneDex.Entities.Expressions;
-    using AlneDex.Archive.Azure.Storage;
-    using Fenlalio.CommonLibrary.Common.DocumentSpanTime;
 
     using Authentication = seta.services.Services.ContractTypes.Authentication;
     #endregion

@@ -1,5 +1,4 @@
 using AlneDex.Entities.Community.Companies;
-using AlneDex.Services.Community.Contracts.Base;
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;

@@ -1,8 +1,6 @@
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Services.Community;
-using AlneDex.Services.Community.Middleware;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.SecurityManagement;
 
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 {

@@ -1,5 +1,4 @@
 using AlneDex.Entities.Community.Companies;
-using AlneDex.Services.Community.Contracts.Base;
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
@@ -13,46 +12,6 @@ using Fenlalio.CommonLibrary.Collections;
 
 //---------------------------------------------------------------------------- HEADER FOOTER GENERATION: END -----------------
 
-namespace AlneDex.Entities.Community.Companies.BusinessTransactions
-{
-    public class GetCompanyDefaultValuesByCodeBusinessTransactionInputGenerated //GENERATED CODE - DO NOT EDIT
-    {
-		public Fenlalio.CommonLibrary.Collections.DictionaryStringString QueryParameters {get; set;}
-    }
-}
-
-namespace AlneDex.Entities.Community.Companies.BusinessTransactions
-{
-    public partial class GetCompanyDefaultValuesByCodeBusinessTransactionInput :GetCompanyDefaultValuesByCodeBusinessTransactionInputGenerated //GENERATED CODE - DO NOT EDIT
-    {
-        #region  *** ADDITIONAL SOURCE CODE ***
-		
-        #endregion
-    }
-}
-
-
-namespace AlneDex.Entities.Community.Companies.BusinessTransactions
-{
-    public class GetCompanyDefaultValuesByCodeBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput //GENERATED CODE - DO NOT EDIT
-    {
-		public GetCompanyDefaultValuesByCodeQueryResultSet QueryResult
-		{
-			get;set;
-		}
-
-    }
-}
-
-namespace AlneDex.Entities.Community.Companies.BusinessTransactions
-{
-    public partial class GetCompanyDefaultValuesByCodeBusinessTransactionOuput :GetCompanyDefaultValuesByCodeBusinessTransactionOuputGenerated //GENERATED CODE - DO NOT EDIT
-    {
-        #region  *** ADDITIONAL SOURCE CODE ***
-		
-        #endregion
-    }
-}
 
 
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Services.Community;
-using AlneDex.Services.Community.Middleware;
 using Fenlalio.CommonLibrary.Exceptions;
 
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions

@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Services.Community;
-using AlneDex.Services.Community.Middleware;
 using Fenlalio.CommonLibrary.Exceptions;
 
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions

@@ -1,12 +1,10 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Common.Log;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Entities.Community.Companies.BusinessEntities;
  
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 {

@@ -1,6 +1,5 @@
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions{
     using AlneDex.Entities.Community.Companies.BusinessTransactions;
-    using AlneDex.Entities.Community.CompanyMarketplaceConfigurations;
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Exceptions;

@@ -1,5 +1,4 @@
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions{
-    using AlneDex.Entities.Community.CompanyMarketplaceConfigurations;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
 

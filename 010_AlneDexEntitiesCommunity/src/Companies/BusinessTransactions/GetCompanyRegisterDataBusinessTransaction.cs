@@ -2,7 +2,6 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 {
     using System.Linq;
 
-    using Fenlalio.CommonLibrary.BusinessLogic;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;

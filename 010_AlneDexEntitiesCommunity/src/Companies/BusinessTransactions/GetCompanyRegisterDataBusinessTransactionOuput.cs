@@ -1,6 +1,5 @@
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 {
-    using Fenlalio.CommonLibrary.BusinessLogic;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using System;
     using AlneDex.Entities.Community.Users;

@@ -1,7 +1,6 @@
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 {
     using System;
-    using Fenlalio.CommonLibrary.BusinessLogic;
     using Fenlalio.CommonLibrary.BusinessTransactions;
 
     /// <summary>

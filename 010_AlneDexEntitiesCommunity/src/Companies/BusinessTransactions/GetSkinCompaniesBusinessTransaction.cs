@@ -2,20 +2,10 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Core;
-using Fenlalio.CommonLibrary.MetaModels.MetaEntities;
 
-using Fenlalio.CommonLibrary.Localization;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Responses;
-using AlneDex.Services.Community.Contracts.Requests;
-using AlneDex.Services.Community.Contracts.DataContracts;
-using AlneDex.Entities.Community.Business.Queries;
-using AlneDex.Entities.Community.Companies.Queries;
 using AlneDex.Entities.Community.Companies;
-using AlneDex.Entities.Community.Etims;
-using AlneDex.Entities.Community.PublicEntities;
 
 
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions

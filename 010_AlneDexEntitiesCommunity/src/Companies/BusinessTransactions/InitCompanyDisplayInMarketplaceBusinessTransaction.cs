@@ -1,7 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.Entities.Community.Companies.Errors;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.SecurityBase.Helper;
 
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 {

@@ -1,8 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.Entities.Community.Companies.Errors;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.SecurityBase.Helper;
 using AlneDex.Entities.Community.Users;
 
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions

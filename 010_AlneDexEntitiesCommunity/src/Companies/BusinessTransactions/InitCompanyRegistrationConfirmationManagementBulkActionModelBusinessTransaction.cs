@@ -1,8 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.Entities.Community.Companies.Errors;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.SecurityBase.Helper;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;

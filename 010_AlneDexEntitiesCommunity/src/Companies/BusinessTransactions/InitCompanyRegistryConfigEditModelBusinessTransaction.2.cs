@@ -4,7 +4,6 @@ using System.Configuration;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using AlneDex.Entities.Community.Administrativedocuments;

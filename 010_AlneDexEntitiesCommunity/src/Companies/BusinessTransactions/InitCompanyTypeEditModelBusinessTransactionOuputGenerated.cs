@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Annotations;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;

@@ -1,5 +1,4 @@
 using System.Transactions;
-using Fenlalio.CommonLibrary.Annotations;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;

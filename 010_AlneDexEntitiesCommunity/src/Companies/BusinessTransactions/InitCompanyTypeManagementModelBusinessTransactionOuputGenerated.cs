@@ -1,6 +1,5 @@
 using System;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Annotations;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Common;

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Services.Community.Contracts.Regulations;
 
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 {

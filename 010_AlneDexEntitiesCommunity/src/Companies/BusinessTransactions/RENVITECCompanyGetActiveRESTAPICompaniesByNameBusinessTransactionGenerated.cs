@@ -3,13 +3,10 @@ using System.Xml;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Attributes;
-using Fenlalio.CommonLibrary.BusinessRules;
 using Fenlalio.CommonLibrary.DataAccess;
-using Fenlalio.CommonLibrary.DataStructures;
 using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Logger;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 

@@ -3,12 +3,8 @@ using System.Xml.Serialization;
 
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataStructures;
-using Fenlalio.CommonLibrary.DataStructures.DataContracts;
-using Fenlalio.CommonLibrary.DataStructures.ViewModel;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Enums;
-using Fenlalio.CommonLibrary.Filters;
 using Fenlalio.CommonLibrary.Utils;
 
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions

@@ -1,9 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Audit;
-using Fenlalio.CommonLibrary.BusinessRules;
-using Fenlalio.CommonLibrary.Filters;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataStructures.ViewModel;
 using Fenlalio.CommonLibrary.Helpers;
 
 using Fenlalio.CommonLibrary.EntitiesBase;
@@ -11,7 +7,6 @@ using Fenlalio.CommonLibrary.Attributes;
 
 using AlneDex.Entities.Community.Companies;
 using Fenlalio.ReferenceData.Entities;
-using AlneDex.Entities.Community.UpdatableLists;
 using AlneDex.ReferenceData.Entities.Client;
 
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions

@@ -2,25 +2,17 @@ using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Aggregators;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Common.Logging;
-using Fenlalio.CommonLibrary.Common.Logging.Enums;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Directory;
-using Fenlalio.CommonLibrary.EntitiesBase.Ueb;
-using Fenlalio.CommonLibrary.Entities.StateMachines;
 using System.Linq;
 using Fenlalio.CommonLibrary.Entities.Common;
-using AlneDex.Entities.Community.CategoryLinks;
 using AlneDex.Communication.Dispatcher.Client;
-using AlneDex.Entities.Community.Markets;
 using AlneDex.Entities.Community.Users;
 using AlneDex.Entities.Community.Administration;
-using Fenlalio.CommonLibrary.Exceptions.EntityException;
 using System.Transactions;
 
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
-using AlneDex.Entities.Community.Markets;
 using AlneDex.Entities.Community.Directory;
 
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions

@@ -1,16 +1,11 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Aggregators;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Common.Logging;
-using Fenlalio.CommonLibrary.Common.Logging.Enums;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Directory;
 using Fenlalio.CommonLibrary.Entities.Common;
-using AlneDex.Entities.Community.CategoryLinks;
-using Fenlalio.CommonLibrary.EntitiesBase.Ueb;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Community.Users;
 using Fenlalio.CommonLibrary.Entities.Documents;

@@ -1,8 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Entities.Community.Markets;
-using Fenlalio.CommonLibrary.ReferenceData.Entities;
 
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 {

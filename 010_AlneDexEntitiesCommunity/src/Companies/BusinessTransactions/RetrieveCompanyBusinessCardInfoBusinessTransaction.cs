@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using AlneDex.Archive.Client;
 using AlneDex.Entities.Community.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Helpers;

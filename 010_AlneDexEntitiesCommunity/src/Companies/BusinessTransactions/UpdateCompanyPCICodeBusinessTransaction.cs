@@ -8,7 +8,6 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions {
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
-	using Fenlalio.CommonLibrary.BusinessTransactions.Attributes;
 	
 	/// <summary>
 	/// Sets PCICode on the company found by CompanyCode and saves it.

@@ -8,7 +8,6 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions {
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
-	using Fenlalio.CommonLibrary.BusinessTransactions.Attributes;
 	
 	/// <summary>
 	/// Abstract base for the transaction that sets a company's identifier code. The subclass

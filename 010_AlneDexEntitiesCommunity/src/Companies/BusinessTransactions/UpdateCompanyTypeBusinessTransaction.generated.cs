@@ -8,7 +8,6 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions {
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
-	using Fenlalio.CommonLibrary.BusinessTransactions.Attributes;
 	
 	/// <summary>
 	/// Abstract base for the transaction that rewrites the allowed and excluded country lists of a

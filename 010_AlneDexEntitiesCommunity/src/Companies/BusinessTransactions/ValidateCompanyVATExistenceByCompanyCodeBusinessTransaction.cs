@@ -7,7 +7,6 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions {
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
-	using Fenlalio.CommonLibrary.BusinessTransactions.Attributes;
 	
 	/// <summary>
 	/// Extension point over the generated transaction. It only forwards its constructors, so

@@ -7,21 +7,20 @@ using Fenlalio.CommonLibrary.Entities;
 
 /*** Using's for the entities ***/
 using AlneDex.Entities.Community.Companies;
-using AlneDex.Entities.Community.Marketplace;
 using Fenlalio.CommonLibrary.SOA;
 
 
 namespace AlneDex.Entities.Community.Directory.BusinessTransactions
 {
     #region Inputs
-    public class CUDCompanyCountersBusinessTransactionInputGenerated
+    public partial class CUDCompanyCountersBusinessTransactionInputGenerated
     {
         public CustomList<CompanyCounters> EntitiesToCreate { get; set; }
         public CustomList<CompanyCounters> EntitiesToUpdate { get; set; }
         public CustomList<long> EntitiesToDelete { get; set; }
     }
 
-    public class CUDCompanyCountersBusinessTransactionInput : CUDCompanyCountersBusinessTransactionInputGenerated
+    public partial class CUDCompanyCountersBusinessTransactionInput : CUDCompanyCountersBusinessTransactionInputGenerated
     {
     }
     #endregion
@@ -32,7 +31,7 @@ namespace AlneDex.Entities.Community.Directory.BusinessTransactions
         public CustomList<CompanyCounters> UpdatedEntities { get; set; }
     }
 
-    public class CUDCompanyCountersBusinessTransactionOuput : CUDCompanyCountersBusinessTransactionOuputGenerated
+    public partial class CUDCompanyCountersBusinessTransactionOuput : CUDCompanyCountersBusinessTransactionOuputGenerated
     {
     }
     #endregion

@@ -1,8 +1,6 @@
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.CommonBusiness.Entities.Common;
-using AlneDex.Entities.Globalization;
 using AlneDex.Entities.ReferenceData;
-using AlneDex.Entities.UserManagement;
 using System.Data.SqlClient;
 using System.Xml;
 using System.Xml.Linq;
@@ -10,7 +8,6 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Repository;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using System.Collections.Generic;

@@ -4,19 +4,14 @@ using AlneDex.Entities.Community;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Exceptions.BusinessExceptions;
-using Fenlalio.CommonLibrary.Exceptions.SystemExceptions;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Data;
 using AlneDex.Entities.Community.Directory.BusinessTransactions;
 
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.BusinessTransactions.Rules;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Outbox;
-using Fenlalio.CommonLibrary.Outbox.Factories;
 
 namespace AlneDex.Entities.Community.Directory.BusinessTransactions
 {

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.MetaModels.Generated;
 using AlneDex.Entities.Community.Directory;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using AlneDex.Entities.Community.Tendering;

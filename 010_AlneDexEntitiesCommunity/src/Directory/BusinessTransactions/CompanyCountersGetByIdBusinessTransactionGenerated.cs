@@ -1,16 +1,11 @@
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.SearchCriteriaBase;
-using Fenlalio.CommonLibrary.CriteriaBase;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MetaModels.Generated;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MetaBase;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.WCF;
 using AlneDex.Entities.Community.Directory;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using AlneDex.Entities.Community.Tendering;

@@ -8,32 +8,23 @@ using Fenlalio.ReferenceData.Entities;
 using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.BusinessObjects;
-using Fenlalio.CommonLibrary.BusinessObjects;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.QueryParameters;
 using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.Entities.Translator;
-using Fenlalio.CommonLibrary.Entities.Translator.BusinessObjects;
-using AlneDex.Entities.Common;
 using System.IO;
 using Fenlalio.CommonLibrary.Entities.Indexing;
-using Fenlalio.CommonLibrary.Services.Contracts.Queue;
 using Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Indexing;
 using AlneDex.Entities.Community.Directory.BusinessTransactions;
-using AlneDex.Entities.CommonBusiness.BusinessTransactions;
 
 namespace AlneDex.Entities.Community.Directory.BusinessTransactions
 {
     /// <summary>
     /// BusinessTransaction CompanyFeedbackChangeStateBusinessTransaction 
     /// </summary>
-    public class CompanyFeedbackChangeStateBusinessTransactionOuput : CompanyFeedbackChangeStateBusinessTransactionOuputGenerated
+    public partial class CompanyFeedbackChangeStateBusinessTransactionOuput : CompanyFeedbackChangeStateBusinessTransactionOuputGenerated
     {
         /// <summary>
         /// Empty constructor kept so the output can be created without arguments; the fields come

@@ -13,14 +13,10 @@ using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using System.Collections;
-using Fenlalio.CommonLibrary.BusinessObjects;
-using Fenlalio.CommonLibrary.BusinessObjects;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Services.Contracts.Queue;
 using AlneDex.Entities.Community.Directory.BusinessTransactions;
-using AlneDex.Entities.CommonBusiness.BusinessTransactions;
 using AlneDex.Entities.Community.Indexing.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Indexing;
 

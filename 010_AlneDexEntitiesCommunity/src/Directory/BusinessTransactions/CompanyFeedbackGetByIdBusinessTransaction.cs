@@ -11,14 +11,10 @@ using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.Exceptions;
 using System.Xml;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.BusinessObjects;
-using Fenlalio.CommonLibrary.BusinessObjects;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Services.Contracts.Queue;
 using AlneDex.Entities.Community.Directory.BusinessTransactions;
-using AlneDex.Entities.CommonBusiness.BusinessTransactions;
 
 namespace AlneDex.Entities.Community.Directory.BusinessTransactions
 {

@@ -1,11 +1,8 @@
 using System.ServiceModel;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.Entities.Community.Validation;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Security;
-using Fenlalio.CommonLibrary.EntitiesBase.Data;
 using Fenlalio.CommonLibrary.Exceptions;
 using System;
 using System.Web;

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Annotations;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Entities.Community.Directory.BusinessTransactions

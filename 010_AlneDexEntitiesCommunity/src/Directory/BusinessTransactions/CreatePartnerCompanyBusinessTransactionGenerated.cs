@@ -1,11 +1,5 @@
-using Fenlalio.CommonLibrary.Annotations;
-using Fenlalio.CommonLibrary.Attributes.Actions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Attributes.Rules;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Attributes.Rules;
-using static Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Common.ValueObjects;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 namespace AlneDex.Entities.Community.Directory.BusinessTransactions

@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.MetaModels.Generated;
 using AlneDex.Entities.Community.Companies;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using AlneDex.Entities.Community.Tendering;

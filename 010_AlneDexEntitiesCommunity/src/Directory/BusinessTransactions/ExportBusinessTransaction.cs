@@ -2,20 +2,13 @@ using System;
 using System.Text;
 using System.IO;
 using System.Xml;
-using AlneDex.Archive.BusinessTransactions;
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Directory.Company.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.EventLog;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.ReferenceData.Entities;
-using AlneDex.Archive.Client;
-using AlneDex.Archive.Client.Exceptions;
-using AlneDex.Entities.Directory.BusinessTransactions;
 using AlneDex.ReferenceData.Entities.Client;
 
 

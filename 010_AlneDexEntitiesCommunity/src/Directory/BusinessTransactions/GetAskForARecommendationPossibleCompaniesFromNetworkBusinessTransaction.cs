@@ -1,18 +1,9 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.Entities.Community.PersistenceLayer.Queries;
-using Fenlalio.CommonLibrary.Entities.EventLog;
-using AlneDex.Directory.Entities.Query.EventLog.SearchByCriteria;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Directory;
 using AlneDex.Entities.Community.Directory.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Auditing;
-using AlneDex.Entities.Directory.Company;
-using Fenlalio.CommonLibrary.Interfaces;
 using Fenlalio.CommonLibrary.MetaModels;
-using AlneDex.Entities.Directory.BusinessTransactions;
-using AlneDex.Entities.Directory.Company.BusinessTransactions;
-using AlneDex.Entities.CommonBusiness;
-using AlneDex.Entities.Community.MetaModel;
+using AlneDex.CommonBusiness.Entities;
 
 namespace AlneDex.Entities.Community.Directory.BusinessTransactions
 {

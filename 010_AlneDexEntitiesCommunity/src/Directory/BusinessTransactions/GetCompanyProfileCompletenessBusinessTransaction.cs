@@ -2,10 +2,7 @@ using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.MutableDBBind;
-using Fenlalio.MutableDBBind.Criteria;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.DBBind;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 

@@ -1,9 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.MutableDBBind;
-using Fenlalio.MutableDBBind.Criteria;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.DBBind;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
  
  

@@ -3,23 +3,16 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.ComplexTypes;
-using AlneDex.CommonBusiness.Entities.ComplexTypes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using AlneDex.Services.Community.Contracts.Repositories.Directory;
-using AlneDex.Services.Community.Contracts.Repositories.Common;
 using AlneDex.Entities.Community.Common;
-using AlneDex.Services.Community.Contracts.Repositories.Guest;
 using System.Runtime.CompilerServices;
 using System.IO;
 using System.Security.Cryptography;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.ComplexTypes;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Fenlalio.CommonLibrary.Entities.ComplexTypes;
 
 namespace AlneDex.Entities.Community.Directory.BusinessTransactions
 {

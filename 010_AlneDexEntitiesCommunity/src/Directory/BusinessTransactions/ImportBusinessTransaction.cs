@@ -7,7 +7,6 @@ namespace AlneDex.Entities.Community.Directory.BusinessTransactions
     using Aspose.Cells;
 
     using AlneDex.Entities.Community.Directory;
-    using AlneDex.Pomdor.Common.Business.BusinessTransactions;
 
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.BusinessTransactions;
@@ -19,7 +18,6 @@ namespace AlneDex.Entities.Community.Directory.BusinessTransactions
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Entities.Querybuilder;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Utilities.Logging;
     using Fenlalio.CommonLibrary.Exceptions;
 
     /// <summary>

@@ -1,6 +1,5 @@
 namespace AlneDex.Entities.Community.Directory.BusinessTransactions
 {
-    using AlneDex.Pomdor.Common.Business.BusinessTransactions;
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
@@ -12,7 +11,6 @@ namespace AlneDex.Entities.Community.Directory.BusinessTransactions
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-	using Fenlalio.CommonLibrary.Utilities.Logging;
 	using Fenlalio.CommonLibrary.Exceptions;
     
     /// <summary>

@@ -1,6 +1,5 @@
 namespace AlneDex.Entities.Community.Directory.BusinessTransactions
 {
-    using AlneDex.Pomdor.Common.Business.BusinessTransactions;
     using System;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary;
@@ -15,7 +14,6 @@ namespace AlneDex.Entities.Community.Directory.BusinessTransactions
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-	using Fenlalio.CommonLibrary.Utilities.Logging;
 	using Fenlalio.CommonLibrary.Exceptions;
     
     /// <summary>

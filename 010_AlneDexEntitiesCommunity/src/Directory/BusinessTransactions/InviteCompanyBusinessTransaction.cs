@@ -6,7 +6,7 @@ using AlneDex.Entities.Community.Helpers;
 using AlneDex.Services.Marketplace.Contracts.Crm;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Vortal.Translator.Services.Contracts.Core;
+using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.Entities.Community.Directory.BusinessTransactions
 {

@@ -2,15 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BTExecutionQueue;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Events;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.Translator.Entities.Common;
 
-using Fenlalio.CommonLibrary.Entities.Exceptions;
-using Fenlalio.CommonLibrary.Entities.Security;
 
 
 
@@ -19,7 +16,6 @@ using Kvp = Fenlalio.CommonLibrary.Entities.Common.KeyValuePair;
 
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 
-using Fenlalio.CommonLibrary.Entities.Environment;
 
 
 using AlneDex.Entities.Community.Companies;

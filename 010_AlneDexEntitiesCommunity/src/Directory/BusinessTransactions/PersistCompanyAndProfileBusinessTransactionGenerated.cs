@@ -4,13 +4,10 @@ using System;
 using System.Xml;
 using System.Web.UI;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.Requestor;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Transaction;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.Infrastructure;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 

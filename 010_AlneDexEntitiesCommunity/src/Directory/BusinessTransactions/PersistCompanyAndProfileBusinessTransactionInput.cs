@@ -1,8 +1,6 @@
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.EntityMessages;
-using Fenlalio.CommonLibrary.EntitiesBase.LocalPersistency;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Entities.Community.Companies;

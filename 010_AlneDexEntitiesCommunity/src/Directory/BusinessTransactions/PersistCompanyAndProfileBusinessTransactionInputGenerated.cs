@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Community.Companies;
-using Fenlalio.CommonLibrary.Validator;
 
 
 namespace AlneDex.Entities.Community.Directory.BusinessTransactions

@@ -3,12 +3,9 @@ using System.Linq;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.EntityMessages;
-using Fenlalio.CommonLibrary.EntitiesBase.LocalPersistency;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Entities.Community.Companies;
-using AlneDex.Entities.Community.Data;
 using System.Transactions;
 
 namespace AlneDex.Entities.Community.Directory.BusinessTransactions

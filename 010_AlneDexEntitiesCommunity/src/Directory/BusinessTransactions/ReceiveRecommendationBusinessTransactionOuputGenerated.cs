@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.Entities.Community.Data;
 
 namespace AlneDex.Entities.Community.Directory.BusinessTransactions
 {

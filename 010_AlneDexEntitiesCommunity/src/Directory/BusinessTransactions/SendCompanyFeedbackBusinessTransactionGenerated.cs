@@ -3,18 +3,14 @@ using System;
 using System.ServiceModel.Dispatcher;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Events;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Communications;
-using Fenlalio.CommonLibrary.Entities.Metadata;
-using Fenlalio.CommonLibrary.Entities.Metadata.Services;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.BusinessTransactions.Utilities;
 
 
 #endregion // Using Directives

@@ -6,19 +6,11 @@ using Fenlalio.CommonLibrary.Entities.Common;
 
 using System;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Entities.Transactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Exceptions.SystemExceptions;
-using Vortal.Communication.Library.HTTPAgent;
-using Vortal.Communication.Library.TSAgent;
-using Fenlalio.CommonLibrary.Exceptions.BusinessExceptions;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Entities.LongRunning;
-using Fenlalio.CommonLibrary.Entities.CustomLists;
-using Fenlalio.CommonLibrary.Entities.Customization.ServiceContracts.ContractResolver;
 
 using System;
 using System.Collections.Generic;

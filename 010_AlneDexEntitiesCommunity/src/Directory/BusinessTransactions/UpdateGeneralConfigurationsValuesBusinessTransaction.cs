@@ -7,9 +7,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Connections.Transactions;
-using Fenlalio.CommonLibrary.Exceptions.SystemExceptions;
-using Fenlalio.CommonLibrary.Exceptions.BusinessExceptions;
 
 using AlneDex.Entities.Community.Common;
 namespace AlneDex.Entities.Community.Directory.BusinessTransactions

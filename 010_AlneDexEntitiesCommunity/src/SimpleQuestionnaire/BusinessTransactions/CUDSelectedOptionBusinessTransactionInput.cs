@@ -2,10 +2,8 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;
 using System.Transactions;
 using System.Web;
-using Fenlalio.CommonLibrary.Config;
 using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Events;
 using Fenlalio.CommonLibrary.Security;
 
 namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions

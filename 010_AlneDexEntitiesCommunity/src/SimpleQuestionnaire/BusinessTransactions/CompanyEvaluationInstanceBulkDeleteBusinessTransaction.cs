@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Community.SimpleQuestionnaire;
 using AlneDex.Entities.Community.Helpers;
-using AlneDex.Entities.Community.BusinessPersistentEntities;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 

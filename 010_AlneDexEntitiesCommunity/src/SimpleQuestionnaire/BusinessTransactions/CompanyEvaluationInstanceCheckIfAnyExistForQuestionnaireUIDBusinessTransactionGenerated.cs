@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Community.SimpleQuestionnaire;
 using AlneDex.Entities.Community.Helpers;
-using AlneDex.Entities.Community.BusinessPersistentEntities;
 
 
 namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions {

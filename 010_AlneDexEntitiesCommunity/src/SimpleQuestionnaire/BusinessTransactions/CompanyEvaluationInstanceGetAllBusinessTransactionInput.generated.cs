@@ -1,10 +1,7 @@
 using System;
-using AlneDex.Entities.Community.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.DataContracts.MetaModels.Selectors;
 using AlneDex.CommonBusiness.Services.Contracts.DataContracts.SendMail;
-using AlneDex.Entities.Community.Entities;
 
 namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions
 {	

@@ -1,9 +1,6 @@
-using AlneDex.Entities.Community.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.DataContracts.MetaModels.Selectors;
 using AlneDex.CommonBusiness.Services.Contracts.DataContracts.SendMail;
-using AlneDex.Entities.Community.Entities;
 
 namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions
 {	

@@ -1,7 +1,4 @@
-using AlneDex.Entities.Community.BusinessTransactions;
-using AlneDex.Entities.Community.Entities;
 using AlneDex.Entities.Community.Helpers;
-using AlneDex.Services.Contracts.Common.DataContracts.MetaModel.ReferenceData;
 using System.Linq;
 using System.Transactions;
 using Fenlalio.CommonLibrary;
@@ -10,22 +7,15 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Indexing;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.Entities.Notifications;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.BusinessTransactions.BusinessProcesses;
 using Fenlalio.Communication.Library.IDispatcherAgent.IDispatcherAgentClientBusinessProcesses.PersistCompanyRepository;
 using Fenlalio.Communication.Library.IDispatcherAgent.IDispatcherAgentClientBusinessProcesses.SendMail;
 using Fenlalio.Communication.Library.IDispatcherAgent.IDispatcherAgentClientBusinessProcesses.SendMailUsingTemplate;
 using Fenlalio.Communication.Library.IDispatcherAgent.IDispatcherAgentClientBusinessProcesses.SendMailWithLogging;
-using Fenlalio.CommonLibrary.DataContracts.MetaModels;
-using Fenlalio.CommonLibrary.DataContracts.MetaModels.Selectors;
-using AlneDex.Services.Community.Contracts.DataContracts;
 using Aspose.Cells;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.CommonLibrary.DataContracts;
 using System.Xml;
-using AlneDex.Entities.Community.QueryResultSets;
 using AlneDex.ReferenceData.Entities.Client;
 
 namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions

@@ -1,8 +1,6 @@
 using System;
-using AlneDex.Entities.Community.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Entities.Community.Entities;
 
 namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions
 {	

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Vortal.Receiver.Services.Contracts.Core;
 
 namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions
 {

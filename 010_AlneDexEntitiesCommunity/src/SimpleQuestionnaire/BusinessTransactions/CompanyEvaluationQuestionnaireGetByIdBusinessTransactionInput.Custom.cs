@@ -1,4 +1,3 @@
-using AlneDex.CommonBusiness.Entities.Archive;
 using Fenlalio.CommonLibrary.Validation;
 
 namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions

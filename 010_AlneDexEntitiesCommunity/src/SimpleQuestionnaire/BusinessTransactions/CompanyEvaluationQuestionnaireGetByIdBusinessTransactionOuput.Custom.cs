@@ -1,4 +1,3 @@
-using AlneDex.CommonBusiness.Entities.Archive;
 
 namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions
 {

@@ -1,7 +1,5 @@
-using AlneDex.CommonBusiness.Entities.Archive;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.ServiceContracts.Data;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.ReferenceData.Services.Contracts;

@@ -1,4 +1,3 @@
-using AlneDex.CommonBusiness.Entities.Archive;
 using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Validation;
 

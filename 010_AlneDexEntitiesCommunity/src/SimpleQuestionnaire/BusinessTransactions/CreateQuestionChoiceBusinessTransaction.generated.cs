@@ -3,9 +3,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Handlers;
 using Fenlalio.CommonLibrary.ExceptionHandling;
-using AlneDex.CommonBusiness.Entities.Generic;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Entities.Common;
 

@@ -10,27 +10,11 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Logging;
-using Fenlalio.CommonLibrary.EntitiesBase.RDBMS;
 using Fenlalio.CommonLibrary.Utilities;
-using Fenlalio.CommonLibrary.Persistence.RDBMS;
-using Fenlalio.CommonLibrary.EntitiesBase.Entitization;
-using Fenlalio.CommonLibrary.EntitiesBase.Dictionaries;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.MetaModels.Serialization;
-using Fenlalio.CommonLibrary.MetaModels.Types.BasicTypes;
-using Fenlalio.CommonLibrary.MetaModels.Types.ComplexTypes;
-using Fenlalio.CommonLibrary.MetaModels.Types;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Services;
-using Fenlalio.CommonLibrary.MetaModels.Exceptions;
-using Fenlalio.CommonLibrary.Persistence.RDBMS.MetaModel;
-using Fenlalio.CommonLibrary.Persistence.RDBMS.MetaModel.RDBMS;
-using Fenlalio.CommonLibrary.Persistence.RDBMS.MetaModel.Filters;
-using Fenlalio.CommonLibrary.Persistence.RDBMS.RDBMS;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions.Events;
 using Fenlalio.CommonLibrary.Entities.Common;
 
 namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions
@@ -71,46 +55,7 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions
         }
 	}
 	
-	public class SaveCompanyEvaluationQuestionnaireBusinessTransaction : SaveCompanyEvaluationQuestionnaireBusinessTransactionGenerated
-    {		
-		public SaveCompanyEvaluationQuestionnaireBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo)
-        {
-            this.SetEventInfo();
-        }
-
-        /// <summary>
-        /// Child transaction that shares the parent's application, session and process info.
-        /// </summary>
-        public SaveCompanyEvaluationQuestionnaireBusinessTransaction(BusinessTransaction parent) : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
-        {
-            this.SetEventInfo();
-        }
-
-		public SaveCompanyEvaluationQuestionnaireBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo,isBillable)
-        {
-       		SetEventInfo();
-        }
-    }
     #endregion
 
-	#region SaveCompanyEvaluationQuestionnaireBusinessTransactionInput
-
-	/// <summary>
-	/// Has no members, so a caller passes no data through it.
-	/// </summary>
-	public class SaveCompanyEvaluationQuestionnaireBusinessTransactionInputGenerated
-	{
-	}
-    #endregion
-
-	#region SaveCompanyEvaluationQuestionnaireBusinessTransactionOuput
-
-	/// <summary>
-	/// Has no members of its own; only what BusinessTransactionOutput provides is returned.
-	/// </summary>
-	public class SaveCompanyEvaluationQuestionnaireBusinessTransactionOuputGenerated : BusinessTransactionOutput
-	{
-	}
-    #endregion
 
 }

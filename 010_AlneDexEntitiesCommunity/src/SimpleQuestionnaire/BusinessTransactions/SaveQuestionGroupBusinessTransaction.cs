@@ -3,8 +3,6 @@ using System.Transactions;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Events;
-using Fenlalio.CommonLibrary.DataAccess.IClients;
-using Fenlalio.CommonLibrary.Audit;
 
 namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions
 {

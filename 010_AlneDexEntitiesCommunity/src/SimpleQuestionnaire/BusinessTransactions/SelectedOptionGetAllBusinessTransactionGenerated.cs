@@ -1,16 +1,11 @@
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Archiving;
 
 using Fenlalio.CommonLibrary.Entities.Events;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Trace;
-using Fenlalio.CommonLibrary.EntitiesBase.Core;
 using Fenlalio.CommonLibrary.DataAccess;
-using Fenlalio.CommonLibrary.Entities.DataAccess;
 using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.CommonLibrary.Auxiliary;
 
 using Fenlalio.ReferenceData.Entities;
 
@@ -21,14 +16,11 @@ using Fenlalio.Translator.Services.Contracts;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.DataAccess;
-using Fenlalio.CommonLibrary.DataAccess.IClients;
-using Fenlalio.CommonLibrary.Audit;
 using Fenlalio.CommonLibrary.Entities.Events;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.Entities.Community.SimpleQuestionnaire;
 using AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions;
-using Fenlalio.CommonLibrary.FileAccess;
 using AlneDex.Services.Community.Contracts;
 
 namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions

@@ -5,13 +5,9 @@ using System.Web.UI;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Metamodels.References;
-using Fenlalio.CommonLibrary.Base.CommonClasses;
-using Fenlalio.CommonLibrary.EntitiesBase.ReferenceMetamodels;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.ReferenceData.Entities.References;
-using Fenlalio.CommonLibrary.Base.Utils;
 
 namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
 {

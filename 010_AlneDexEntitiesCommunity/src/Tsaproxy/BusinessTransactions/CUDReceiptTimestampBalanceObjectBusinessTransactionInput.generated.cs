@@ -6,7 +6,6 @@ using LocalResources=AlneDex.Services.Community.Resources;
 using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.CommonLibrary.Configuration.Cache;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
 namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {

@@ -5,7 +5,6 @@ using AlneDex.Entities.Community.Helpers;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Communication;
 
 namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
 {

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Validation;
 using AlneDex.Entities.Community.Helpers;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Communication;
 
 namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
 {

@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.Processes;
 using AlneDex.CategorizationSystem.MetaModel;
 using AlneDex.Entities.Community.Helpers;
 using Fenlalio.CommonLibrary.Entities;

@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.Processes;
 
 
 namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions

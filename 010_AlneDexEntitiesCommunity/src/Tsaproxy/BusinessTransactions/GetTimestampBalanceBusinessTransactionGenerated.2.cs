@@ -1,10 +1,8 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.Processes;
 using Fenlalio.Communication.Library.DispatcherAgent;
 using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
 
 namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
 {

@@ -4,21 +4,12 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.EntitiesBase.Cache;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Communication;
 using Fenlalio.CommonLibrary.Entities.Configuration;
-using Fenlalio.CommonLibrary.Entities.Diagnostics;
-using Fenlalio.CommonLibrary.Entities.EventArchive;
-using Fenlalio.CommonLibrary.Entities.EventRecord;
-using Fenlalio.CommonLibrary.Log;
-using Fenlalio.CommonLibrary.Search;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Entities.Eldedex;
-using Fenlalio.CommonLibrary.Communication;
 using Fenlalio.CommonLibrary.Configuration;
 using System.Transactions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
@@ -33,7 +24,7 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
     /// not billable by default. Unlike the other bases here, it does not override
     /// CreditQueueManagement.
     /// </summary>
-    public abstract class GetTimestampBalanceBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+    public abstract partial class GetTimestampBalanceBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
     {
         public GetTimestampBalanceBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo)
             : base("Community.Tsaproxy.GetTimestampBalance",applicationInfo, sessionInfo, processInfo, false)

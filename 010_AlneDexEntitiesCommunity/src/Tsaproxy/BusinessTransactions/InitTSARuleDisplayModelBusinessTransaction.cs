@@ -15,9 +15,7 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Aspose.Cells;
 using HtmlAgilityPack;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using System.Data.Entity;
 using System.Data.Common;
-using System.Data.Entity.Infrastructure;
 
 namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
 {

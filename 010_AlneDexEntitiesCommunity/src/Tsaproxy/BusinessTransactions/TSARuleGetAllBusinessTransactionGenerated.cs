@@ -6,14 +6,8 @@ using Fenlalio.CommonLibrary.Collections;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.Entities.Community.Com.Archive;
-using AlneDex.Entities.Community.Com.SearchIndex;
 using AlneDex.Entities.Community.Indexing.BusinessTransactions;
-using AlneDex.Entities.Community.Indexing.BusinessEntities;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessEntities;
-using Fenlalio.CommonLibrary.Entities.Workflow;
 using Fenlalio.CommonLibrary.Entities.Indexing;
-using Fenlalio.CommonLibrary.Entities.DeferredOperation;
 
 namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
 {

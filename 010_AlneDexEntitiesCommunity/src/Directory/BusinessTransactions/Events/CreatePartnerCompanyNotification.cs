@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 
-using Fenlalio.CommonLibrary.Exceptions.BusinessExceptions;
 using Fenlalio.CommonLibrary.Entities.Events;
-using Fenlalio.CommonLibrary.Entities.Search;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Notifications;
 
 namespace AlneDex.Entities.Community.Directory.BusinessTransactions.Events
 { 
