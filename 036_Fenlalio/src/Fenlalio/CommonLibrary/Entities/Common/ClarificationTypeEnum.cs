@@ -1,0 +1,11 @@
+namespace Fenlalio.CommonLibrary.Entities.Common
+{
+    /// <summary>
+    /// Where clarifications are held.
+    /// </summary>
+    public enum ClarificationTypeEnum
+    {
+        Base = 0,
+        InMessages = 1
+    }
+}
