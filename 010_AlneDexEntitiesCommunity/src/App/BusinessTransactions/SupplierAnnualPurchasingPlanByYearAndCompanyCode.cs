@@ -5,6 +5,7 @@ using System.Data.SqlTypes;
 using System.Web;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities;

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.CommonBusiness.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities;

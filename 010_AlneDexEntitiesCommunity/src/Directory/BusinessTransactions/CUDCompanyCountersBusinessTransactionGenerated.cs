@@ -12,29 +12,6 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Entities.Community.Directory.BusinessTransactions
 {
-    #region Inputs
-    public partial class CUDCompanyCountersBusinessTransactionInputGenerated
-    {
-        public CustomList<CompanyCounters> EntitiesToCreate { get; set; }
-        public CustomList<CompanyCounters> EntitiesToUpdate { get; set; }
-        public CustomList<long> EntitiesToDelete { get; set; }
-    }
-
-    public partial class CUDCompanyCountersBusinessTransactionInput : CUDCompanyCountersBusinessTransactionInputGenerated
-    {
-    }
-    #endregion
-    #region Outputs
-    public class CUDCompanyCountersBusinessTransactionOuputGenerated : BusinessTransactionOutput
-    {
-        public CustomList<CompanyCounters> CreatedEntities { get; set; }
-        public CustomList<CompanyCounters> UpdatedEntities { get; set; }
-    }
-
-    public partial class CUDCompanyCountersBusinessTransactionOuput : CUDCompanyCountersBusinessTransactionOuputGenerated
-    {
-    }
-    #endregion
 
     /// <summary>
     /// Applies creates, updates and deletes of company counters in one repository Save call.

@@ -3,6 +3,7 @@ using Fenlalio.CommonLibrary.Collections;
 using System.Web;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 using AlneDex.Entities.Community.Companies;

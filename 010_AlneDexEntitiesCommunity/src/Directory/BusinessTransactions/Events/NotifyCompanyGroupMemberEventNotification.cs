@@ -1,5 +1,6 @@
 using AlneDex.Entities.Community.Directory.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;
 using System.Text;
 using System.Configuration;
 using Fenlalio.Translator.Services.Contracts.Core;
