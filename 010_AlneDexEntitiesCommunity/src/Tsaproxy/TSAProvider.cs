@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using System.ComponentModel;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 
 namespace AlneDex.Entities.Community.Tsaproxy

@@ -11,7 +11,6 @@ namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Entities.Common;
     
-    using Fenlalio.CommonLibrary.Constants;
 	
 	/// <summary>
 	/// Base for the bulk activation operation; it registers under the name

@@ -10,7 +10,6 @@ namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 	
-	using Fenlalio.CommonLibrary.Constants;
 	
 	/// <summary>
 	/// Base for the campaign search that reads through the index; it registers as non-billable by

@@ -10,7 +10,6 @@ namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 	
-	using Fenlalio.CommonLibrary.Constants;
 	
 	/// <summary>
 	/// Base for the campaign search; it is non-billable by default and does not use the index,

@@ -10,7 +10,6 @@ namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 	
-	using Fenlalio.CommonLibrary.Constants;
 	
 	/// <summary>
 	/// Base for the list-all operation; it is non-billable by default.

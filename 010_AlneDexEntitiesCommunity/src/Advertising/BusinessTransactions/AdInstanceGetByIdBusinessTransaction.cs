@@ -10,7 +10,6 @@ namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 	
-	using Fenlalio.CommonLibrary.Constants;
 	
 	/// <summary>
 	/// Base for fetching one placement by id; it is non-billable by default.

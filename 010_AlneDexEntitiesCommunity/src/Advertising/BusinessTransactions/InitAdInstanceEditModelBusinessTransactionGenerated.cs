@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.Collections;
 
 
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
 
 
 using Fenlalio.CommonLibrary.BusinessTransactions;

@@ -2,7 +2,6 @@ using AlneDex.Entities.Community.Tendering;
 using AlneDex.Entities.Community.SupportData;
 using AlneDex.Entities.Community.Helpers;
 
-using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities;

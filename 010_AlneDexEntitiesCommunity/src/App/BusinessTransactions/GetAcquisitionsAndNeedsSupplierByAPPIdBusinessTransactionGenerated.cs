@@ -2,7 +2,6 @@ using AlneDex.Entities.Community.Tendering;
 using AlneDex.Entities.Community.SupportData;
 using AlneDex.Entities.Community.Helpers;
 
-using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities;
 using Fenlalio.Communication.Library.DispatcherAgent;
 using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 
