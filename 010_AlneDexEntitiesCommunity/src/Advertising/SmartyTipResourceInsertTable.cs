@@ -10,7 +10,7 @@ namespace AlneDex.Entities.Community.Advertising
 	/// <summary>
 	/// class SmartyTipResourceInsertTable
 	/// </summary>
-	public class SmartyTipResourceInsertTable : InsertTable<AlneDex.Entities.Community.Advertising.SmartyTipResource>
+	public class SmartyTipResourceInsertTable : InsertTable<AlneDex.Entities.Community.Advertising.SmartyTipResource>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
 	{ 
 		/// <summary>
 		/// Initialize object instance

@@ -10,7 +10,7 @@ namespace AlneDex.Entities.Community.Advertising
 	/// <summary>
 	/// class SmartyTipResourceUpdateTable
 	/// </summary>
-	public class SmartyTipResourceUpdateTable : UpdateTable<AlneDex.Entities.Community.Advertising.SmartyTipResource>
+	public class SmartyTipResourceUpdateTable : UpdateTable<AlneDex.Entities.Community.Advertising.SmartyTipResource>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
 	{ 
 		/// <summary>
 		/// This instance field is never reset, so RowIdx keeps counting across repeated

@@ -13,9 +13,6 @@ namespace AlneDex.Entities.Community.Companies
 {
   //GENERATED TypeCode: 1239167733
 
-  [Serializable]
-  [BaseEntityMetaData(TypeCode = 1239167733, XmlElementName = "AlneDex.Entities.Community.Companies.Company")]
-  [System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
   public abstract partial class CompanyGenerated: BaseEntity
   {
     protected override void DeserializeFieldFromXmlElement(XmlReader reader, string fieldName, ElementXmlSerializationConfig elemConfig)

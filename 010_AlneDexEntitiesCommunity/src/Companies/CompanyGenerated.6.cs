@@ -11,9 +11,6 @@ namespace AlneDex.Entities.Community.Companies
     /// <summary>
     /// Entity type Company
     /// </summary>
-    [Serializable()]
-    [BaseEntityMetaData(TypeCode = 1239167733, XmlElementName = CompanyGenerated.CLASS_NAME)]
-    [GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
     public abstract partial class CompanyGenerated: BaseEntity 
     {
  

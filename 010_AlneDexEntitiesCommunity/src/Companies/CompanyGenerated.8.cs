@@ -12,8 +12,6 @@ using Fenlalio.CommonLibrary.Common;
 
 namespace AlneDex.Entities.Community.Companies
 {
-    [Serializable, BaseEntityMetaData(TypeCode = 1239167733, XmlElementName = "AlneDex.Entities.Community.Companies.Company")]
-    [System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
     public abstract partial class CompanyGenerated : BaseEntity
     {
         #region Serialization

@@ -23,9 +23,6 @@ namespace AlneDex.Entities.Community.Companies
 	using AlneDex.Entities.Community.Users;
 	
 	
-	[Serializable()]
-	[Fenlalio.CommonLibrary.Entities.BaseEntityMetaDataAttribute(TypeCode=1239167733, XmlElementName="AlneDex.Entities.Community.Companies.Company")]
-	[GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
 	public abstract partial class CompanyGenerated : Fenlalio.CommonLibrary.Entities.BaseEntity
 	{
 		protected override void SerializeFieldAsXmlElement(XmlWriter writer, ElementXmlSerializationConfig elemConfig, string fieldName, string elementName)

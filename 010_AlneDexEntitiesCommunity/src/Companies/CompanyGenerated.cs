@@ -14,9 +14,6 @@ using Fenlalio.CommonLibrary.Security;
 
 namespace AlneDex.Entities.Community.Companies
 { 
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	[Serializable]
-	[BaseEntityMetaData(TypeCode=1239167733, XmlElementName="AlneDex.Entities.Community.Companies.Company")]
 	public abstract partial class CompanyGenerated : BaseEntity
 	{
 		#region Private Fields

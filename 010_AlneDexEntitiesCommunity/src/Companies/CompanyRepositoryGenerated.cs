@@ -9,7 +9,6 @@ using System.Collections.Generic;
 
 namespace AlneDex.Entities.Community.Companies
 {
-    [System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
 	public abstract partial class CompanyRepositoryGenerated : EntityRepository<Company>
 	{
 	    #region Constants

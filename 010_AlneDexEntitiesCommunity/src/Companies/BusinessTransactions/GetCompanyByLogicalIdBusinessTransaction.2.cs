@@ -27,7 +27,6 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 
 
 
-    using Authentication = seta.services.Services.ContractTypes.Authentication;
     #endregion
 
     /// <summary>
