@@ -7,7 +7,6 @@ using System.Xml;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Entities.EntityList;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Entities.Community.Companies

@@ -6,7 +6,6 @@ using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Entities;
 using System.Collections;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Entities.EntityList;
 
 namespace AlneDex.Entities.Community.Companies
 {

@@ -6,7 +6,6 @@ using System.Data.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Entities.EntityList;
 
 namespace AlneDex.Entities.Community.Companies
 {
