@@ -22,11 +22,9 @@ namespace AlneDex.Entities.Community.Companies
 		/// Shared by all Company instances; static so every thread synchronizes on one object when
 		/// the cached default XML settings are first built.
 		/// </summary>
-		static Object _xmlConfigLockObj = new Object();
 		/// <summary>
 		/// Starts null and is filled lazily.
 		/// </summary>
-		static XmlSerializationConfig _defaultXmlConfig = null;
 		static String dataBaseName = "VortalCommunity";
 
 		#endregion

@@ -11,7 +11,7 @@ namespace AlneDex.Entities.Community.Companies
     /// <summary>
     /// Entity table attached to CompanyTypeProfile entities. Used for bulk inserts.
     /// </summary>
-    public partial class CompanyTypeProfileInsertTable : InsertTable<CompanyTypeProfile>
+    public partial class CompanyTypeProfileInsertTable : InsertTable<CompanyTypeProfile>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
     {
         /// <summary>
         /// Default constructor.

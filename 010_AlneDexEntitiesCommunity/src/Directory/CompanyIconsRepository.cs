@@ -299,7 +299,7 @@ namespace AlneDex.Entities.Community.Directory
     }
 
 
-    public class CompanyIconsInsertTable : InsertTable<CompanyIcons>
+    public class CompanyIconsInsertTable : InsertTable<CompanyIcons>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
     {
         public CompanyIconsInsertTable()
         {
@@ -343,7 +343,7 @@ namespace AlneDex.Entities.Community.Directory
         #endregion
     }
 
-    public class CompanyIconsUpdateTable : UpdateTable<CompanyIcons>
+    public class CompanyIconsUpdateTable : UpdateTable<CompanyIcons>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
     {
         private int counter = 0;
 

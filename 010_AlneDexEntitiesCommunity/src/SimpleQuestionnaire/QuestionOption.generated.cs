@@ -467,7 +467,7 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
     /// <summary>
     /// SQLDataRecord enumerator for inserting <see cref="AlneDex.Entities.Community.SimpleQuestionnaire.QuestionOption"/> entity
     /// </summary>
-    public class QuestionOptionInsertTable : InsertTable<QuestionOption>
+    public class QuestionOptionInsertTable : InsertTable<QuestionOption>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
     {
         public QuestionOptionInsertTable()
             : base()
@@ -514,7 +514,7 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
     /// <summary>
     /// SQLDataRecord enumerator for updating <see cref="AlneDex.Entities.Community.SimpleQuestionnaire.QuestionOption"/> entity
     /// </summary>
-    public class QuestionOptionUpdateTable : UpdateTable<QuestionOption>
+    public class QuestionOptionUpdateTable : UpdateTable<QuestionOption>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
     {
         int counter = 0;
         public QuestionOptionUpdateTable()
