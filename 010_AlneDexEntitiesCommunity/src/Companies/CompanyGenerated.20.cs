@@ -4,11 +4,8 @@ namespace AlneDex.Entities.Community.Companies
 
 	using System;
 	using Fenlalio.CommonLibrary;
-	using Fenlalio.CommonLibrary.Api;
 	using Fenlalio.CommonLibrary.EntitiesBase;
-	using Fenlalio.CommonLibrary.MetaModels.DataBaseModel;
 	using Fenlalio.CommonLibrary.Serialization;
-	using Fenlalio.CommonLibrary.Services.Contracts.Entities;
 
 
 	#endregion
@@ -25,11 +22,9 @@ namespace AlneDex.Entities.Community.Companies
 		/// Shared by all Company instances; static so every thread synchronizes on one object when
 		/// the cached default XML settings are first built.
 		/// </summary>
-		static Object _xmlConfigLockObj = new Object();
 		/// <summary>
 		/// Starts null and is filled lazily.
 		/// </summary>
-		static XmlSerializationConfig _defaultXmlConfig = null;
 		static String dataBaseName = "VortalCommunity";
 
 		#endregion

@@ -7,14 +7,11 @@ using Fenlalio.ReferenceData.Entities;
 using AlneDex.Entities.Community.Tendering;
 using AlneDex.Entities.Community.Common;
 using AlneDex.Entities.Community.Users;
-using AlneDex.Entities.Community.Tenders;
 
 using Fenlalio.CommonLibrary.Common;
 
 namespace AlneDex.Entities.Community.Companies
 {
-    [Serializable, BaseEntityMetaData(TypeCode = 1239167733, XmlElementName = "AlneDex.Entities.Community.Companies.Company")]
-    [System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
     public abstract partial class CompanyGenerated : BaseEntity
     {
         #region Serialization

@@ -5,22 +5,15 @@ using System.Xml;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Attachments;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.Notes;
-using Fenlalio.CommonLibrary.Entities.Tags;
-using Fenlalio.CommonLibrary.Entities.Tags.Common;
-using Fenlalio.CommonLibrary.Entities.Tags.TagControl;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Entities.Community.Common;
-using AlneDex.Entities.Community.Tendering.Enums;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Entities.Community.Requests;
 
 namespace AlneDex.Entities.Community.Companies
 {
@@ -30,9 +23,6 @@ namespace AlneDex.Entities.Community.Companies
 	using AlneDex.Entities.Community.Users;
 	
 	
-	[Serializable()]
-	[Fenlalio.CommonLibrary.Entities.BaseEntityMetaDataAttribute(TypeCode=1239167733, XmlElementName="AlneDex.Entities.Community.Companies.Company")]
-	[GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
 	public abstract partial class CompanyGenerated : Fenlalio.CommonLibrary.Entities.BaseEntity
 	{
 		protected override void SerializeFieldAsXmlElement(XmlWriter writer, ElementXmlSerializationConfig elemConfig, string fieldName, string elementName)

@@ -10,14 +10,10 @@ using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Validity;
 
 
 namespace AlneDex.Entities.Community.Companies
 { 
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	[Serializable]
-	[BaseEntityMetaData(TypeCode=1239167733, XmlElementName="AlneDex.Entities.Community.Companies.Company")]
 	public abstract partial class CompanyGenerated : BaseEntity
 	{
 		#region Private Fields

@@ -9,9 +9,7 @@ namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
     using Fenlalio.CommonLibrary.Entities.Logging;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.EntitiesBase.Validations;
 	
-	using Fenlalio.CommonLibrary.Constants;
 	
 	/// <summary>
 	/// Base for the campaign search that reads through the index; it registers as non-billable by

@@ -1,10 +1,7 @@
 using AlneDex.Entities.Community.Tendering;
-using AlneDex.Entities.Community.Indicators;
 using AlneDex.Entities.Community.SupportData;
-using AlneDex.Entities.Community.MarketPlace;
 using AlneDex.Entities.Community.Helpers;
 
-using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities;
@@ -13,7 +10,6 @@ using Fenlalio.CommonLibrary.Collections;
 
 
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.BusinessRules.Exceptions;
 
 namespace AlneDex.Entities.Community.App.BusinessTransactions {
     /// <summary>

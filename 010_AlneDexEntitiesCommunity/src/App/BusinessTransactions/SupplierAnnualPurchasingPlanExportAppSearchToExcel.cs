@@ -6,31 +6,20 @@ using System.Linq;
 using System.Web;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.ComplexTypes;
-using Fenlalio.CommonLibrary.ComplexTypes.Search;
-using Fenlalio.CommonLibrary.ComplexTypes.Generated;
-using Fenlalio.CommonLibrary.EntitiesBase.Generated;
-using Fenlalio.CommonLibrary.Entities.Decorators;
+using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Attachment;
-using Fenlalio.CommonLibrary.EntitiesBase.EnumsCode;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.StateMachine;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.SystemException.Exceptions;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.ReferenceData.Entities.Generated;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Entities.Search;
-using Fenlalio.CommonLibrary.MetaData.Attributes;
 using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.IO;
-using AlneDex.Archive.Client;
-using Fenlalio.CommonLibrary.EntitiesBase.Helpers.CommonLibrarySentences;
 namespace AlneDex.Entities.Community.App.BusinessTransactions            
 {
 	/// <summary>

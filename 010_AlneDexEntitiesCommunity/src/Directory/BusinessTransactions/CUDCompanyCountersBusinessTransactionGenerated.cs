@@ -7,35 +7,11 @@ using Fenlalio.CommonLibrary.Entities;
 
 /*** Using's for the entities ***/
 using AlneDex.Entities.Community.Companies;
-using AlneDex.Entities.Community.Marketplace;
 using Fenlalio.CommonLibrary.SOA;
 
 
 namespace AlneDex.Entities.Community.Directory.BusinessTransactions
 {
-    #region Inputs
-    public class CUDCompanyCountersBusinessTransactionInputGenerated
-    {
-        public CustomList<CompanyCounters> EntitiesToCreate { get; set; }
-        public CustomList<CompanyCounters> EntitiesToUpdate { get; set; }
-        public CustomList<long> EntitiesToDelete { get; set; }
-    }
-
-    public class CUDCompanyCountersBusinessTransactionInput : CUDCompanyCountersBusinessTransactionInputGenerated
-    {
-    }
-    #endregion
-    #region Outputs
-    public class CUDCompanyCountersBusinessTransactionOuputGenerated : BusinessTransactionOutput
-    {
-        public CustomList<CompanyCounters> CreatedEntities { get; set; }
-        public CustomList<CompanyCounters> UpdatedEntities { get; set; }
-    }
-
-    public class CUDCompanyCountersBusinessTransactionOuput : CUDCompanyCountersBusinessTransactionOuputGenerated
-    {
-    }
-    #endregion
 
     /// <summary>
     /// Applies creates, updates and deletes of company counters in one repository Save call.

@@ -3,13 +3,13 @@ using System.ServiceModel;
 using System.Transactions;
 using System.Web;
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Community.SimpleQuestionnaire;
 using AlneDex.Entities.Community.Helpers;
-using AlneDex.Entities.Community.BusinessPersistentEntities;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 
