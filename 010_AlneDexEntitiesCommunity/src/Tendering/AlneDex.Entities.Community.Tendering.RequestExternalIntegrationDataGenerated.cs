@@ -3,13 +3,9 @@ using System.Collections.Generic;
 using System.Xml;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Serialization.BinarySerializer;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Interfaces;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.ReferenceData.Entities;
-using AlneDex.ReferenceData.Entities.Enums;
  
 namespace AlneDex.Entities.Community.Tendering
 {

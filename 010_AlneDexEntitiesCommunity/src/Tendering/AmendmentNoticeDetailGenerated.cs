@@ -6,19 +6,9 @@ using System.ServiceModel;
 using System.Transactions;
 using System.Xml;
 using System.Xml.Serialization;
-using AlneDex.Entities.Archive;
-using AlneDex.Entities.Community.BrandsAndLevels;
-using AlneDex.Entities.Community.CompanyChart;
-using AlneDex.Entities.Community.ModuleProfile;
-using AlneDex.Entities.Community.ProcManagement;
-using AlneDex.Entities.Community.PurchaseBlock;
-using AlneDex.Entities.Community.Resources;
-using AlneDex.Entities.Community.ResponseBuilder;
-using AlneDex.Entities.Community.Translator;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Search.MetaModels;
 using Fenlalio.CommonLibrary.Serialization;
-using Vortal.ReferenceData.Entities;
+using Fenlalio.ReferenceData.Entities;
 namespace AlneDex.Entities.Community.Tendering{
 	/// <summary> 
 	///  Auto-generated base entity for AmendmentNoticeDetail entity class.

@@ -5,7 +5,6 @@
     using System.Text;
     using System.Xml;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Serialization;
     using System.Transactions;
     using System.Globalization;

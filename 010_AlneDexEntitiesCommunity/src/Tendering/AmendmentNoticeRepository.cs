@@ -2,7 +2,6 @@ using System.Data.Common;
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.ReferenceData.Entities;
 
 namespace AlneDex.Entities.Community.Tendering
 {

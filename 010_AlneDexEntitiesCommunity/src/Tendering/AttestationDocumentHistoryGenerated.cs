@@ -18,14 +18,10 @@ namespace AlneDex.Entities.Community.Tendering
 	
 	
     using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Entities.Cache;
 	using Fenlalio.CommonLibrary.Entities.Common;
-	using Fenlalio.CommonLibrary.Entities.Attributes;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Serialization;
 	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.CommonLibrary.Entities.Queryless;
-    using Fenlalio.CommonLibrary.Entities.Utils;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Services.Contracts;
 

@@ -1,11 +1,8 @@
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Database;
 using Fenlalio.CommonLibrary.Entities;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Pagination;
-using Fenlalio.CommonLibrary.SearchFilterModel;
 
 namespace AlneDex.Entities.Community.Tendering
 {

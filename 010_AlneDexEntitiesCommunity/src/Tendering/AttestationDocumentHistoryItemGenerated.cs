@@ -5,8 +5,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Business;
-using Fenlalio.CommonLibrary.Business.QueryObjects;
 using Fenlalio.CommonLibrary.Entities.Documents;
 
 namespace AlneDex.Entities.Community.Tendering

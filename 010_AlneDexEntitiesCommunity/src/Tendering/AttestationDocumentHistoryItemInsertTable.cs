@@ -2,10 +2,6 @@ using System.Collections.Generic;
 using System.Collections;
 
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Factory;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.CommonUtils;
-using Fenlalio.CommonLibrary.Entities.Audits;
 using AlneDex.CommonBusiness.Entities;
 using Microsoft.SqlServer.Server;
 

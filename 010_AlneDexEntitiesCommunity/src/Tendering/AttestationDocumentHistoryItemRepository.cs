@@ -1,10 +1,6 @@
 using System;
 
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Factory;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.CommonUtils;
-using Fenlalio.CommonLibrary.Entities.Audits;
 using AlneDex.CommonBusiness.Entities;
 
 namespace AlneDex.Entities.Community.Tendering {

@@ -4,8 +4,6 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Utils;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 

@@ -5,18 +5,14 @@ using System.Xml.Serialization;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Converters;
-using Fenlalio.CommonLibrary.DataHelpers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Services.DataContracts;
 using System.Resources;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
 using Microsoft.SqlServer.Server;
-using Fenlalio.CommonLibrary.Entities.EntityStatusPersistence;
 namespace AlneDex.Entities.Community.Tendering
 {
     /// <summary>

@@ -24,7 +24,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Validation;
-using AlneDex.CategorizationSystem.MetaModel;
 using System.Globalization;
 using System.Linq;
 

@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using AlneDex.Entities.Community.Tendering;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.DataHelpers;
 using Microsoft.SqlServer.Server;
 
 namespace AlneDex.Entities.Community.Tendering

@@ -2,12 +2,9 @@ using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using Microsoft.SqlServer.Server;
 using AlneDex.Entities.Community.Tendering;
-using Fenlalio.CommonLibrary.Auditing;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataHelpers;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.EntityStatusPersistence;
 
 namespace AlneDex.Entities.Community.Tendering
 {

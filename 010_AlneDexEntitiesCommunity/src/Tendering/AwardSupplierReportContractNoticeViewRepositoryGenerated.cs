@@ -9,7 +9,6 @@ namespace AlneDex.Entities.Community.Tendering
 	using System.CodeDom.Compiler;
 	
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Entities.Diff;
 
 	using AlneDex.Entities.Community.Tendering;
 

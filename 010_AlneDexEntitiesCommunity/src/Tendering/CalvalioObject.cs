@@ -2,9 +2,7 @@ using System;
 using System.Data.Common;
 using System.Web.Script.Serialization;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Environment;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Extensions;
 
 namespace AlneDex.Entities.Community.Tendering
 {

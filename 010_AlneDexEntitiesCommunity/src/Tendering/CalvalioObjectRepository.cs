@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Cache;
 
 namespace AlneDex.Entities.Community.Tendering
 {

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Serialization.Adapters;
 
 namespace AlneDex.Entities.Community.Tendering
 {

@@ -9,26 +9,18 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.ServicesFramework;
-using Fenlalio.CommonLibrary.CommandFramework;
 
 
-using AlneDex.Entities.Community.Notifications;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Tendering;
-using AlneDex.Entities.Community.GeneralSettings;
-using AlneDex.Entities.Community.Auxiliary;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Community.Contracts.ContractRequestManager;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Entities.ReferenceData;
 
 namespace AlneDex.Entities.Community.Tendering {
 	/// <summary>

@@ -2,7 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Serializers;
 
 namespace AlneDex.Entities.Community.Tendering
 {

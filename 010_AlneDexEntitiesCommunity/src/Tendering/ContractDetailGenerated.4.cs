@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using AlneDex.Entities.Community.Common;
-using AlneDex.Entities.Tendering;
 
 namespace AlneDex.Entities.Community.Tendering
 {

@@ -12,17 +12,11 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities.Common;
 
-using AlneDex.Entities.Common;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Logging.Helper;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Communication.Dispatcher.Client;
-using Fenlalio.CommonLibrary.Communication;
-using Fenlalio.Communication.Library.IDispatcherAgent;
-using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 
 
 namespace AlneDex.Entities.Community.Tendering

@@ -5,15 +5,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using AlneDex.Entities.Community.Common;
-using AlneDex.Entities.Community.Contract;
-using AlneDex.Entities.Community.Dossier;
-using AlneDex.Entities.Community.PaymentGatewayData;
-using AlneDex.Entities.Community.Portfolio;
-using AlneDex.Entities.Community.Reception;
-using AlneDex.Entities.Community.Reference;
-using AlneDex.Entities.Community.Report;
-using AlneDex.Entities.Community.Tasks;
-using AlneDex.Entities.Community.User;
 
 namespace AlneDex.Entities.Community.Tendering
 {

@@ -23,7 +23,6 @@ namespace AlneDex.Entities.Community.Tendering
 
     using Fenlalio.CommonLibrary.Entities;
 
-    using Fenlalio.CommonLibrary.Exceptions;
 
     
 

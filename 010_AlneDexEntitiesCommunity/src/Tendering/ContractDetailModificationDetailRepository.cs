@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.Entities;
 using System;
 using System.Data.Common;

@@ -1,15 +1,11 @@
 namespace AlneDex.Entities.Community.Tendering
 {
-    using MdaStudio.DataAccessTools;
 
-    using AlneDex.Business.Common.Generic;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using AlneDex.Entities.Community.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Collections;
-using Fenlalio.CommonLibrary.Persistence;
 using Fenlalio.CommonLibrary.Serialization;
 using System.Xml;
 using System.IO;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Collections.Generic;
 using System.Xml;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Serialization;
 using System.IO;

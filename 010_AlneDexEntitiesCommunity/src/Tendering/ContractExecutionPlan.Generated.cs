@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
-using Fenlalio.Translator.Api;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Microsoft.SqlServer.Server;
-using Fenlalio.CommonLibrary.Helpers.Common;
 using System.Web;
 
 namespace AlneDex.Entities.Community.Tendering

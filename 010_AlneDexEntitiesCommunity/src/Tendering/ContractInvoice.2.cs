@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Microsoft.SqlServer.Server;
 using System.Data;
 using System.Data.SqlClient;
-using AlneDex.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.Common;
 
 namespace AlneDex.Entities.Community.Tendering

@@ -3,9 +3,9 @@ using System.Linq;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Entities;
-using Vortal.ReferenceData.Entities;
+using Fenlalio.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Vortal.ReferenceData.Entities.Core;
+using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.CommonLibrary.Entities.Localization;
 
 namespace AlneDex.Entities.Community.Tendering

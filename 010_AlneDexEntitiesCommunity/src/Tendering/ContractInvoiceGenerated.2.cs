@@ -3,11 +3,6 @@ using System.Collections.Generic;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Attributes;
-using Fenlalio.CommonLibrary.Entities.Messaging;
-using Fenlalio.CommonLibrary.Entities.Serialization;
-using Fenlalio.CommonLibrary.Entities.TypedSessions;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Services;
 using System.Xml;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

@@ -8,24 +8,13 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Search;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.ReferenceData.Entities.Classification;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Entities.Core;
-using Fenlalio.ReferenceData.Entities.Domain;
-using Fenlalio.ReferenceData.Entities.Document;
-using Fenlalio.ReferenceData.Entities.Generic;
-using Fenlalio.ReferenceData.Entities.Information;
-using Fenlalio.ReferenceData.Entities.LDOM;
-using Fenlalio.ReferenceData.Entities.Managing;
-using Fenlalio.ReferenceData.Entities.Requirements;
 using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.CommonBusiness.Utilities.Constants;
-using AlneDex.CommonBusiness.Utilities;
 
 
 namespace AlneDex.Entities.Community.Tendering

@@ -10,13 +10,6 @@ namespace AlneDex.Entities.Community.Tendering
 	using System.CodeDom.Compiler;
 	
 	using AlneDex.Entities.Community;
-	using AlneDex.Entities.Community.ConfigurationSystem;
-	using AlneDex.Entities.Community.Contracts;
-	using AlneDex.Entities.Community.EmailQueue;
-	using AlneDex.Entities.Community.Integration;
-	using AlneDex.Entities.Community.PaymentGateway;
-	using AlneDex.Entities.Community.Security;
-	using AlneDex.Entities.Community.Suppliers;
 	using AlneDex.Entities.Community.Tendering;
 	
 	using Fenlalio.CommonLibrary.Entities;	

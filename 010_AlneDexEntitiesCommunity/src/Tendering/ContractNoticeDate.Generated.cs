@@ -11,8 +11,6 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Translator.Entities;
-using Fenlalio.CommonLibrary.ReferenceData.Entities;
 
 
 using Microsoft.Practices.EnterpriseLibrary.Data;

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.QueryPowerTools;
 
 namespace AlneDex.Entities.Community.Tendering
 {

@@ -5,16 +5,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Xml;
 
-using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Diagnostics;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Indexing;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Util;
 using Fenlalio.ReferenceData.Entities;
 namespace AlneDex.Entities.Community.Tendering
 {

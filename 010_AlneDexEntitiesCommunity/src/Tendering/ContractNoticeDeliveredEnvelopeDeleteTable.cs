@@ -5,9 +5,7 @@ namespace AlneDex.Entities.Community.Tendering
 	using System.Collections.Generic;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Logging;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.XmlSerialization;
 	using Microsoft.SqlServer.Server;
 	
 	

@@ -4,7 +4,6 @@ namespace AlneDex.Entities.Community.Tendering
 	using System.Data.SqlClient;
 	using System.CodeDom.Compiler;
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Enumerations;
 	using Fenlalio.CommonLibrary.Collections;
 
 

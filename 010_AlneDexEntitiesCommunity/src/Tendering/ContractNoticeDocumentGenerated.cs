@@ -7,13 +7,10 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Security.Cryptography.X509Certificates;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Extensions.BinarySerializable;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Serialization.BinarySerializable;
-using Fenlalio.CommonLibrary.Entities.Metadata;
 using Fenlalio.ReferenceData.Entities;
 using Namespace = Fenlalio.CommonLibrary.Entities.Namespace;
 

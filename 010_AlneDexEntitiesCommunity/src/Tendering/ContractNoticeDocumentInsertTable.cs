@@ -3,11 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Implementation;
-using Fenlalio.CommonLibrary.MetaModels.Entities;
-using Fenlalio.CommonLibrary.MetaModels.Community;
-using Fenlalio.ReferenceData.BusinessLogic;
-using Fenlalio.CommonLibrary.Entities.Communication;
 using Microsoft.SqlServer.Server;
 
 namespace AlneDex.Entities.Community.Tendering

@@ -8,10 +8,8 @@ namespace AlneDex.Entities.Community.Tendering {
     using System.Xml.Serialization;
     using System.Runtime.CompilerServices;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Security.Entities;
     using Fenlalio.CommonLibrary.Serialization;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Utils.Encryption;
     
     
     [Serializable()]

@@ -1,9 +1,7 @@
 using System;
 using Fenlalio.CommonLibrary.Collections;
 using System.ComponentModel;
-using Fenlalio.CommonLibrary.ComponentModel;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Validation;
 using AlneDex.Entities.Community.Common;

@@ -1,6 +1,5 @@
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.ExceptionHandling;
 
 
 namespace AlneDex.Entities.Community.Tendering

@@ -2,7 +2,6 @@ using System;
 using System.Web;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using AlneDex.ReferenceData.Entities.Client;
 
 
 namespace AlneDex.Entities.Community.Tendering

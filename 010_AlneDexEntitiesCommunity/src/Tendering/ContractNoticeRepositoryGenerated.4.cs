@@ -12,7 +12,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Exceptions;
 using Fenlalio.CommonLibrary.Mapping;
-using Vortal.ReferenceData.Entities;
+using Fenlalio.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.SecurityManagement;

@@ -11,12 +11,8 @@ namespace AlneDex.Entities.Community.Tendering
 	using System.Transactions;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Configuration;
-	using Fenlalio.CommonLibrary.Diagnostics;
-	using Fenlalio.CommonLibrary.Diagnostics.Constants;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.CommonLibrary.Security;
 	using Microsoft.Practices.EnterpriseLibrary.Data;
 	using AlneDex.Entities.Community.Common;
 

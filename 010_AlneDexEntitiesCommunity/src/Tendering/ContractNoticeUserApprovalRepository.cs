@@ -2,8 +2,6 @@ using System.Data.Common;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.MethodExtensions;
 
 using Microsoft.SqlServer.Server;
 using System.Data.SqlClient;

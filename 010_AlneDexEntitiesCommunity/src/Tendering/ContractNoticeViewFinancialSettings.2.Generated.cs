@@ -3,12 +3,7 @@ namespace AlneDex.Entities.Community.Tendering
     using Fenlalio.CommonLibrary.Entities;
     using System;
     using Fenlalio.CommonLibrary.Serialization;
-    using AlneDex.Entities.Common.Archive;
-    using Fenlalio.CommonLibrary.Services.Interfaces.ApplicationConstants;
     using System.Collections.Generic;
-    using AlneDex.Entities.Common.Finance;
-    using AlneDex.Entities.Common.Notification;
-    using AlneDex.Entities.Common.Signature;
     
     
     public abstract partial class ContractNoticeViewFinancialSettingsGenerated : Fenlalio.CommonLibrary.Entities.BaseEntity

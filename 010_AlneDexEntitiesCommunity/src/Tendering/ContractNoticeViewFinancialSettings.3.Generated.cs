@@ -16,7 +16,6 @@ namespace AlneDex.Entities.Community.Tendering
 	using System.Xml.XPath;
 	using System.Runtime.Serialization;
 
-	using Fenlalio.CommonLibrary.Extensions;
 	using Fenlalio.CommonLibrary.Entities;
 
 	using Email = System.String;

@@ -7,19 +7,10 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
 using System.Transactions;
 using Aspose.Cells;
-using Fenlalio.CommonLibrary.Services.Implementation.Serialization;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.WCF;
 using AlneDex.Entities.Community.Tendering;
-using AlneDex.Services.Community.Contracts.WCF.Tendering;
-using AlneDex.Entities.Community.Security;
-using AlneDex.Services.Community.Contracts.WCF.Security;
-using GlobalIndex.Services.SearchService.Contracts;
 
 namespace AlneDex.Entities.Community.Tendering
 {

@@ -3,15 +3,7 @@ namespace AlneDex.Entities.Community.Tendering
 	using System;
 	using AlneDex.Entities.Community.Tendering;
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Entities.Attributes;
-	using Fenlalio.CommonLibrary.Entities.Collections;
-	using Fenlalio.CommonLibrary.Entities.Compositions;
 	using Fenlalio.CommonLibrary.Entities.Documents;
-	using Fenlalio.CommonLibrary.Entities.MultilingualProperties;
-	using Fenlalio.CommonLibrary.Entities.Reflection;
-	using Fenlalio.CommonLibrary.Entities.Settings;
-	using Fenlalio.CommonLibrary.Entities.Settings.Enums;
-	using Fenlalio.CommonLibrary.Entities.Types;
 	using Fenlalio.CommonLibrary.MetaModels;
 	using Fenlalio.CommonLibrary.Serialization;
 

@@ -4,15 +4,11 @@ using System.Xml;
 using System.Xml.Serialization;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Entities.CategorizationSystem;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Tendering;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.EntityRepositories;
-using Fenlalio.CommonLibrary.Services.Contracts.Context;
-using Fenlalio.CommonLibrary.Services.Contracts.Validations;
 using Fenlalio.ReferenceData.Entities;
 
 namespace AlneDex.Entities.Community.Tendering {

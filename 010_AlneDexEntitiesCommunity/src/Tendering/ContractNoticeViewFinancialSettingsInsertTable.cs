@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DataAccessObject;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Manager;
 using Microsoft.SqlServer.Server;
 using System.Data;
 using System.Data.SqlClient;

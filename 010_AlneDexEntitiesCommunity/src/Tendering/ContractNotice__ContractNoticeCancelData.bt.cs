@@ -5,10 +5,7 @@ using System.Linq;
 using System.Data.SqlClient;
 using System.Data;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Helpers;
 using Microsoft.SqlServer.Server;
-using Fenlalio.CommonLibrary.MetaModels.Entities;
-using Fenlalio.CommonLibrary.MetaModels.Constants;
 
 /*
  * Please add all persistable (i.e. assisted by changes in the data in database)

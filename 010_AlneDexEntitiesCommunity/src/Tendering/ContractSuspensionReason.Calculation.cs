@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 using System.Xml.Serialization;
 
-using Fenlalio.CommonLibrary.Serialization.Resolvers;
 using Fenlalio.CommonLibrary.Common;
 
 namespace AlneDex.Entities.Community.Tendering

@@ -2,8 +2,6 @@ namespace AlneDex.Entities.Community.Tendering
 {
     using System;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Cryptography;
-    using Fenlalio.CommonLibrary.SearchHelper;
     
     
     /// <summary>

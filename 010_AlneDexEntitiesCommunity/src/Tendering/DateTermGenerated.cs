@@ -22,7 +22,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.ReferenceData.Services.Contracts;  
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.Data.Client;
 
 namespace AlneDex.Entities.Community.Tendering
 {

@@ -17,7 +17,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Data.Client;
 using System.CodeDom.Compiler;
 
 namespace AlneDex.Entities.Community.Tendering

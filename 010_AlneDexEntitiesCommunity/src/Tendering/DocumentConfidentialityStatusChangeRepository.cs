@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Entities;
 using Microsoft.SqlServer.Server;
 using System.Data;
-using Fenlalio.CommonLibrary.Common.Utils;
 
 using AlneDex.Entities.Community.Tendering;
 

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 
-using AlneDex.CategorizationSystem.MetaModel;
 
 namespace AlneDex.Entities.Community.Tendering
 {

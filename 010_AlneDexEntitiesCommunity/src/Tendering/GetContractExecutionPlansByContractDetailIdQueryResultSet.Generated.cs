@@ -1,11 +1,9 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using Fenlalio.Translator.Api;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Microsoft.SqlServer.Server;
-using Fenlalio.CommonLibrary.Helpers.Common;
 using System.Web;
 
 namespace AlneDex.Entities.Community.Tendering

@@ -1,11 +1,7 @@
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.QueryResults;
-using Fenlalio.CommonLibrary.Entities.SearchResults;
 using AlneDex.Entities.Community;
-using AlneDex.Entities.CategorizationSystem;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.CommonBusiness.Entities;
-using Fenlalio.CommonBusiness.Entities;
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -2,7 +2,6 @@ using System;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Utilities;
 
 namespace AlneDex.Entities.Community.Tendering
 {

@@ -3,7 +3,6 @@ using System.Data;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Utilities;
 
 namespace AlneDex.Entities.Community.Tendering
 {

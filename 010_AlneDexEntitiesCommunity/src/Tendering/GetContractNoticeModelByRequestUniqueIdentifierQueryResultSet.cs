@@ -1,7 +1,6 @@
 using AlneDex.CommonBusiness.Entities;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.SearchEntities;
 
 namespace AlneDex.Entities.Community.Tendering
 {

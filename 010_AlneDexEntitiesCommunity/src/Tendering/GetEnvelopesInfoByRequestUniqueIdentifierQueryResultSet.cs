@@ -4,10 +4,7 @@ namespace AlneDex.Entities.Community.Tendering
 	using System.CodeDom.Compiler;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Enumerations;
-	using Fenlalio.CommonLibrary.Logging;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.XmlSerialization;
 	using Microsoft.SqlServer.Server;
 	
 	

@@ -3,7 +3,6 @@ namespace AlneDex.Entities.Community.Tendering
 	using System.Data;
 	using System.CodeDom.Compiler;
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Enumerations;
 	using System.Data.Common;
 	
 	/// <summary>

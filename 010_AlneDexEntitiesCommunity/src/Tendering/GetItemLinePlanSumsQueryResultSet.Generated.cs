@@ -1,10 +1,8 @@
 using System.Data;
 using System.Data.SqlClient;
-using Fenlalio.Translator.Api;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Microsoft.SqlServer.Server;
-using Fenlalio.CommonLibrary.Helpers.Common;
 using System.Web;
 
 namespace AlneDex.Entities.Community.Tendering

@@ -4,9 +4,6 @@ namespace AlneDex.Entities.Community.Tendering
     using System;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Util;
-    using Fenlalio.CommonLibrary.Common.Util.CommonDataTypes;
-    using Fenlalio.CommonLibrary.Entities.Pagination; 
 
     
    public class HasContractDetailForProcurementContractQueryParameters : BaseEntity4Search

@@ -1,16 +1,11 @@
 using System;
 using System.Data.Common;
-using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Configuration.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Services.Implementation.Storage;
-using Fenlalio.CommonLibrary.Storage.Contracts;
 
 namespace AlneDex.Entities.Community.Tendering
 {

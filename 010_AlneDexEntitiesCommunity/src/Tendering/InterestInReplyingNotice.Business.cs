@@ -4,9 +4,7 @@ namespace AlneDex.Entities.Community.Tendering
    using System.Transactions;
 
    using Fenlalio.CommonLibrary.Entities;
-   using Fenlalio.CommonLibrary.MetaModels.Entities;
    using Fenlalio.CommonLibrary.Serialization;
-   using Fenlalio.CommonLibrary.Utilities;
 
    /// <summary>
    /// Business half of the entity; persistence, cloning, comparison and serialization all come from

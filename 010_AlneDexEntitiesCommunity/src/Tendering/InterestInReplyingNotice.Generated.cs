@@ -10,14 +10,9 @@ namespace AlneDex.Entities.Community.Tendering
    using System.Transactions;
    using System.Globalization;
 
-   using Fenlalio.CommonLibrary.API;
 
    using Fenlalio.CommonLibrary.Entities;
-   using Fenlalio.CommonLibrary.Entities.QueryBuilder;
-   using Fenlalio.CommonLibrary.Exceptions;
-   using Fenlalio.CommonLibrary.MetaModels.Entities;
    using Fenlalio.CommonLibrary.Serialization;
-   using Fenlalio.CommonLibrary.Utilities;
 
    /// <summary>
    /// Generated entity class for Entity: 'AlneDex.Entities.Community.Tendering.InterestInReplyingNotice'

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.RunTimeTypes;
 using Microsoft.SqlServer.Server;
 
 

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.Entities.Community.SupplierComposition;
 
 namespace AlneDex.Entities.Community.Tendering
 {

@@ -11,7 +11,7 @@ using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
-using Vortal.ReferenceData.Entities.Core;
+using Fenlalio.ReferenceData.Entities.Core;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 
 namespace AlneDex.Entities.Community.Tendering

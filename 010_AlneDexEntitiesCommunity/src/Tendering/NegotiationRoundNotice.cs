@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common;
 
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Serialization;
 
 

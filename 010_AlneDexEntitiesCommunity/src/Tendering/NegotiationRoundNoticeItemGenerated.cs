@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Serialization;
 
 

@@ -5,9 +5,6 @@ using System.Transactions;
 using System.IO;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.IndexableModifiers;
-using AlneDex.CategorizationSystem.MetaModel;
-using Fenlalio.CommonLibrary.Xpath;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 

@@ -1,23 +1,13 @@
 using System;
 using System.Collections.Generic;
-using AlneDex.Entities.Community.Factory;
 using Fenlalio.CommonLibrary.Entities;
 using Microsoft.SqlServer.Server;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using System.Net.Mail;
-using AlneDex.Services.Community.Contracts.Entities;
 using AlneDex.Entities.Community;
-using Fenlalio.CommonLibrary.Entities.MetaModel;
 using System.Transactions;
-using AlneDex.Communication.Dispatcher.Client.Envelopes.Body;
-using AlneDex.CertificateValidator.Client;
-using Fenlalio.Communication.Library.IDispatcherAgent;
 using Aspose.Cells;
-using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
-using AlneDex.Communication.Dispatcher.Client.Envelopes.Body.Entities;
-using AlneDex.Communication.Dispatcher.Client.Utils;
-using Fenlalio.CommonLibrary.Extensions;
 
 namespace AlneDex.Entities.Community.Tendering
 {

@@ -11,25 +11,18 @@ namespace AlneDex.Entities.Community.Tendering
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Formatting;
-    using Fenlalio.CommonLibrary.Security;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Implementation;
     using Fenlalio.Translator.Services.Contracts;
     using Fenlalio.ReferenceData.Entities;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using AlneDex.Resources;
     using AlneDex.CommonBusiness.Entities;
     using AlneDex.CommonBusiness.Services.Contracts;
-    using AlneDex.CategorizationSystem.MetaModel;
 
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.Community.Contracts.DataContracts;
 
-    using AlneDex.EntityTypes;
 	
 	using System.Data;
-	using Fenlalio.CommonLibrary.EntitiesBase.Aspect.Attributes;
 
 
         #region PageRedirectionRepository - Repository for PageRedirection

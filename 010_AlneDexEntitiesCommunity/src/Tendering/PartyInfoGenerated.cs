@@ -1,7 +1,6 @@
 using System.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
 
 namespace AlneDex.Entities.Community.Tendering
 {

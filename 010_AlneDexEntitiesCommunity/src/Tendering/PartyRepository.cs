@@ -1,7 +1,6 @@
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Utilities;
 
 namespace AlneDex.Entities.Community.Tendering
 {

@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Fql;
 
 using System.CodeDom.Compiler;
 namespace AlneDex.Entities.Community.Tendering{

@@ -3,30 +3,12 @@ namespace AlneDex.Entities.Community.Tendering
 	using System;
 	using System.CodeDom.Compiler;
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Entities.MetaData;
 	using Fenlalio.CommonLibrary.Serialization;
 	using Fenlalio.CommonLibrary.Collections;
-	using Companies;
-	using Contracting;
-	using Quoting;
 	using Fenlalio.ReferenceData.Entities;
-	using Marketplace.Subscriptions;
-	using Marketplace.Shopping;
-	using Marketplace;
-	using Notifications;
 	using Tendering;
-	using Archiving;
-	using ContractPublishing;
-	using Procurement;
-	using BusinessDocuments;
-	using Bulletins;
 	using Fenlalio.CommonLibrary;
-	using AlneDex.Entities.Community.Contracting.Extended.Marketplace;
-	using Spreadsheets;
-	using Marketplaces;
-	using Settings;
 	using Events;
-	using Contracting.Management;
 
 	/// <summary>
 	/// Detail-view attribute group for a bidder's reply; it holds only the fields read in

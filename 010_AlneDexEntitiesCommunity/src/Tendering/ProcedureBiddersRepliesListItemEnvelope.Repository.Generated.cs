@@ -5,30 +5,12 @@ namespace AlneDex.Entities.Community.Tendering
 	using System.Data.Common;
 	using Fenlalio.CommonLibrary;
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Entities.MetaData;
 	using Fenlalio.CommonLibrary.Serialization;
 	using Fenlalio.CommonLibrary.Collections;
-	using Companies;
-	using Contracting;
-	using Quoting;
 	using System.Data;
 	using Fenlalio.ReferenceData.Entities;
-	using Marketplace.Subscriptions;
-	using Marketplace.Shopping;
-	using Marketplace;
-	using Notifications;
 	using Tendering;
-	using Archiving;
-	using ContractPublishing;
-	using Procurement;
-	using BusinessDocuments;
-	using Bulletins;
-	using AlneDex.Entities.Community.Contracting.Extended.Marketplace;
-	using Spreadsheets;
-	using Marketplaces;
-	using Settings;
 	using Events;
-	using Contracting.Management;
 
 	[GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
 	public abstract class ProcedureBiddersRepliesListItemEnvelopeRepositoryGenerated  : EntityRepository<ProcedureBiddersRepliesListItemEnvelope>

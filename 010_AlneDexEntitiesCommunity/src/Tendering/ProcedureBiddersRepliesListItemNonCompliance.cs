@@ -1,15 +1,9 @@
 using System;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Interfaces;
-using Fenlalio.CommonLibrary.Interfaces.Attributes;
-using Fenlalio.CommonLibrary.Interfaces.RepositoryAttributes;
 using Microsoft.SqlServer.Server;
 using System.Data.Common;
 
-using AlneDex.Entities.Community.Tendering.Enums;
-using Fenlalio.CommonLibrary.Common.Enums;
 
-using Fenlalio.CommonLibrary.Entities.Attributes;
 
 
 namespace AlneDex.Entities.Community.Tendering

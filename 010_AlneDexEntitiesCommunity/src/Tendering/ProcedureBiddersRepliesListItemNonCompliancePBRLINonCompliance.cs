@@ -1,12 +1,4 @@
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Interfaces;
-using Fenlalio.CommonLibrary.Interfaces.Attributes;
-using Fenlalio.CommonLibrary.Interfaces.RepositoryAttributes;
-using Fenlalio.CommonLibrary.Entities.Attributes;
-using AlneDex.Entities.Community.Tendering.Enums;
-using Fenlalio.CommonLibrary.Common.Enums;
-using Fenlalio.CommonLibrary.Entities.Partial;
-using Fenlalio.CommonLibrary.Interfaces.Partial;
 
 namespace AlneDex.Entities.Community.Tendering
 {

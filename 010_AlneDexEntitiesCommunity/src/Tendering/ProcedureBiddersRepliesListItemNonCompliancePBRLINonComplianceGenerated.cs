@@ -1,14 +1,9 @@
 using System;
 using System.Data;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Interfaces;
-using Fenlalio.CommonLibrary.Interfaces.Attributes;
-using Fenlalio.CommonLibrary.Interfaces.RepositoryAttributes;
 using Microsoft.SqlServer.Server;
 using System.Data.Common;
 
-using AlneDex.Entities.Community.Tendering.Enums;
-using Fenlalio.CommonLibrary.Common.Enums;
 
 namespace AlneDex.Entities.Community.Tendering
 {

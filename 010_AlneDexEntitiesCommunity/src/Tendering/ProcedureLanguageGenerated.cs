@@ -7,13 +7,9 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 
-using Fenlalio.CommonLibrary.Serialization.Attributes;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Common.Security;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Serialization.Options;
 using Fenlalio.ReferenceData.Entities.Core;
-using AlneDex.ReferenceData.Entities.Client.Helpers;
 
 namespace AlneDex.Entities.Community.Tendering
 {

@@ -1,6 +1,5 @@
 using System;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Views;
 
 namespace AlneDex.Entities.Community.Tendering
 {

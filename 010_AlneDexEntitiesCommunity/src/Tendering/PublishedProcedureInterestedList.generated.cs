@@ -5,14 +5,10 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Diagnostics;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Search;
 using System.Transactions;
 using System.IO;
 

@@ -1,11 +1,7 @@
 using System;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Communication.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Security;
-using Fenlalio.CommonLibrary.Xml;
-using HtmlAgilityPack;
 
 namespace AlneDex.Entities.Community.Tendering
 {

@@ -1,14 +1,7 @@
 using System;
-using AlneDex.Entities.Community.Base;
-using AlneDex.Entities.Community.Enums;
-using AlneDex.Entities.Community.Interfaces;
-using AlneDex.Entities.Community.Marketplace;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MetaModel.Entities.Contracts;
-using Fenlalio.CommonLibrary.MetaModel.Entities;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Dapper;
 
 namespace AlneDex.Entities.Community.Tendering
 {

@@ -2,17 +2,8 @@ using System;
 using System.Transactions;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Dapper;
-using Fenlalio.CommonLibrary.MetaModel.Entities;
-using Fenlalio.CommonLibrary.MetaModel.EntityNodes;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Entities.Community.Base;
-using AlneDex.Entities.Community.Enums;
 using AlneDex.Entities.Community.Tendering;
-using AlneDex.Entities.Community.Marketplace;
-using AlneDex.Entities.Community.Extensions;
-using AlneDex.Entities.Community.Interfaces;
-using AlneDex.Entities.Community.Repositories;
 
 namespace AlneDex.Entities.Community.Tendering
 {

@@ -5,23 +5,12 @@ using System.Data;
 using System.Data.Common;
 using System.Runtime.CompilerServices;
 using System.CodeDom.Compiler;
-using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MetaModel.Entities.Contracts;
-using Fenlalio.CommonLibrary.MetaModel.Entities;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Entities.Community.Base;
-using AlneDex.Entities.Community.Enums;
-using AlneDex.Entities.Community.Interfaces;
-using AlneDex.Entities.Community.Marketplace;
 using AlneDex.Entities.Community.Tendering;
-using Fenlalio.CommonLibrary.DataAccess;
-using Vortal.ReferenceData.Entities;
-using Fenlalio.CommonLibrary.EntitiesServices.Contracts;
-using Fenlalio.CommonLibrary.EntitiesServices;
-using Fenlalio.CommonLibrary.Dapper;
+using Fenlalio.ReferenceData.Entities;
 
 namespace AlneDex.Entities.Community.Tendering
 {

@@ -1,15 +1,7 @@
 using System.Data.Common;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Diagnostics;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Integration;
-using Fenlalio.CommonLibrary.Middle;
-using Fenlalio.CommonLibrary.Net;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Util;
-using Fenlalio.CommonLibrary.Fenlalio;
 using Microsoft.SqlServer.Server;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Tendering;

@@ -1,14 +1,11 @@
 using Fenlalio.CommonLibrary.Entities;
 using System;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Entities.ReferenceData;
-using Fenlalio.CommonLibrary.Entities.Base;
 using Fenlalio.CommonLibrary.Entities.Common;
 using System.Data.SqlTypes;
 using Fenlalio.CommonLibrary.MetaModels;
 using System.Xml;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Services.Contracts.MdaDataRefs;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Community.ReferenceData;
 using Fenlalio.CommonLibrary.Services.Implementation;
@@ -19,12 +16,8 @@ using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.Helpers.Model;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Entities.Security;
 using CommonMdaData = Fenlalio.CommonLibrary.Services.Implementation.CommonMdaData;
-using Fenlalio.CommonLibrary.DataContext.DataContextManager;
-using MdaStudio.Framework.Data;
 
 
 namespace AlneDex.Entities.Community.Tendering

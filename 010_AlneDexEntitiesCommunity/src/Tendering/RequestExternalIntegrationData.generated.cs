@@ -6,27 +6,16 @@ using System.Data.Common;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.ReferenceData;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Error;
-using Fenlalio.CommonLibrary.Audit;
-using Fenlalio.CommonLibrary.WebUi;
-using Fenlalio.CommonLibrary.Cache;
-using Fenlalio.CommonLibrary.Notification;
 using Fenlalio.CommonLibrary.MetaModels;
 
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.ReferenceData;
 using AlneDex.Entities.Community.Tendering;
-using AlneDex.Entities.Community.Event;
-using AlneDex.Entities.Community.Outreach;
-using AlneDex.Entities.Community.Contracting;
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.PaymentGateway.Entities;
-using AlneDex.Entities.Community.AtlasOTR;
 using AlneDex.Entities.Community.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.Receiver.Entities;
 
 
 namespace AlneDex.Entities.Community.Tendering

@@ -7,13 +7,9 @@ using System.Globalization;
 using System.Runtime.Serialization;
 using System.Xml.Schema;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Attributes;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Serialization.Serializers;
 using Fenlalio.ReferenceData.Entities;
 using System.Xml;
 

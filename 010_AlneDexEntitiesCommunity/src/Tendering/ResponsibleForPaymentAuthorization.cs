@@ -2,7 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.Entities.Community.Tendering.Enums;
 
 namespace AlneDex.Entities.Community.Tendering
 {

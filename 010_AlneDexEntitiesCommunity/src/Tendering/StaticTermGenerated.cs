@@ -6,7 +6,6 @@ using System.Transactions;
 using System.Xml;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.FaultExceptions;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Common;
 using System.Collections.ObjectModel;

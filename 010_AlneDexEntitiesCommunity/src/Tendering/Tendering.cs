@@ -8,11 +8,9 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Filters;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.Communication.Library.DispatcherAgent.Configuration;
 using System.ComponentModel.DataAnnotations;
 
 namespace AlneDex.Entities.Community.Tendering

@@ -6,7 +6,6 @@ namespace AlneDex.Entities.Community.Tendering
 	using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Serialization;
 
-	using AlneDex.Entities.Community.Base;
 	
 	/// <summary>
 	/// Concrete entity; generated members live in WarrantyModificationGenerated, so custom logic

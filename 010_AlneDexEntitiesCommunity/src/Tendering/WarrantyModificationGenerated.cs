@@ -21,7 +21,6 @@ namespace AlneDex.Entities.Community.Tendering
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Serialization;
 
-	using AlneDex.Entities.Community.Base;
 
 	using AlneDex.Entities.Community.Tendering;
 	

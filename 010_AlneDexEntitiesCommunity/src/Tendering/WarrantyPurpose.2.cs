@@ -3,11 +3,8 @@ namespace AlneDex.Entities.Community.Tendering
   using System;
   using Fenlalio.CommonLibrary.Entities;
   using Fenlalio.CommonLibrary.EntitiesBase;
-  using AlneDex.Entities.CommonBusiness;
   using AlneDex.Entities.Community;
-  using AlneDex.Entities.Community.Enums.Notifications;
   using AlneDex.Entities.Marketplace;
-  using AlneDex.Entities.ReferenceData;
   using Fenlalio.ReferenceData.Entities;
 
   /// <summary>

@@ -5,11 +5,8 @@ namespace AlneDex.Entities.Community.Tendering
   using System.Data;
   using Fenlalio.CommonLibrary.Entities;
   using Microsoft.SqlServer.Server;
-  using AlneDex.Entities.CommonBusiness;
   using AlneDex.Entities.Community;
-  using AlneDex.Entities.Community.Enums.Notifications;
   using AlneDex.Entities.Marketplace;
-  using AlneDex.Entities.ReferenceData;
   using Fenlalio.ReferenceData.Entities;
 
   /// <summary>

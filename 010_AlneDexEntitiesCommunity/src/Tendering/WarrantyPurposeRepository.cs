@@ -7,12 +7,8 @@ namespace AlneDex.Entities.Community.Tendering
   using System.Xml.Serialization;
   using Fenlalio.CommonLibrary.Common;
   using Fenlalio.CommonLibrary.Entities;
-  using ReferenceData.Entities.Service;
-  using AlneDex.Entities.CommonBusiness;
   using AlneDex.Entities.Community;
-  using AlneDex.Entities.Community.Enums.Notifications;
   using AlneDex.Entities.Marketplace;
-  using AlneDex.Entities.ReferenceData;
   using Fenlalio.ReferenceData.Entities;
 
   /// <summary>

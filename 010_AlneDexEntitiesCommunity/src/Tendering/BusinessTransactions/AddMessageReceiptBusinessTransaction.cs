@@ -1,13 +1,8 @@
-using AlneDex.Entities.CommonBusiness;
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Community.Enums.Notifications;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.ReferenceData;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.CommonModify;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
-using Fenlalio.CommonLibrary.TimeService;
 using Fenlalio.CommonLibrary.Entities;
 using System.Transactions;
 

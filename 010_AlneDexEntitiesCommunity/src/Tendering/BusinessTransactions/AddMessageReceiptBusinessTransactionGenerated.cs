@@ -8,14 +8,9 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.Entities.CommonBusiness;
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Community.Enums.Notifications;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.ReferenceData;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.CommonLibrary.TimeService;
-using Fenlalio.CommonLibrary.EntitiesBase.CommonModify;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

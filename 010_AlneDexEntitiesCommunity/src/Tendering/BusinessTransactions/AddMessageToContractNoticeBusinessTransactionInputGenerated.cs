@@ -1,16 +1,10 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.DataAccess;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.SecurityManagement;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Communities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.SecurityManagement;
-using Fenlalio.CommonLibrary.Entities.SecurityManagement.BusinessTransactions;
 using System.Xml.Serialization;
 using System.Net.Sockets;
 using System.Security;

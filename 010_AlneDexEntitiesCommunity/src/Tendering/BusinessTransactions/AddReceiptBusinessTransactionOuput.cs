@@ -1,12 +1,8 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.DataAccess;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.SecurityManagement;
-using Fenlalio.CommonLibrary.Entities.SecurityManagement;
-using Fenlalio.CommonLibrary.Entities.SecurityManagement.BusinessTransactions;
 
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions

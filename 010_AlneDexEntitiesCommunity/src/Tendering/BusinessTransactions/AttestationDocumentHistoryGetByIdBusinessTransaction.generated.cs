@@ -6,12 +6,7 @@ using System.Web;
 using System.Web.Security;
 using System.Xml;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Entities.ReferenceData;
-using AlneDex.Entities.IAM;
-using AlneDex.Entities.ReferenceData;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Tendering;
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.IO.Input;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

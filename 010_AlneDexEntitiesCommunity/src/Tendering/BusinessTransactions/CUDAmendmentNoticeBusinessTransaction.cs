@@ -1,4 +1,3 @@
-using AlneDex.Entities.Community.Core;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;

@@ -4,15 +4,10 @@ using System.Collections.Generic;
 using AlneDex.CommonBusiness.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Enums;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.CategorizationSystem.MetaModel;
 using AlneDex.Entities.Community;
 
 

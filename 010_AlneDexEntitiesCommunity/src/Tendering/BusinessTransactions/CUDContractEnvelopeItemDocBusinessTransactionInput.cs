@@ -1,7 +1,4 @@
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Entities.Searches;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Entities.Searches;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions

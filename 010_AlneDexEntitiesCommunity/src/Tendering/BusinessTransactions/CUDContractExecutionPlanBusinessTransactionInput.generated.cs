@@ -1,18 +1,9 @@
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Searches;
-using AlneDex.CommonAggregations.LocalizedEntities.Model;
-using AlneDex.CommonBusiness.BusinessLogic.Localization;
-using AlneDex.CommonBusiness.BusinessLogic.SignConfiguration;
-using AlneDex.CommonBusiness.BusinessLogic.ConfigurationManagement;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.Entities.Community.Tendering.Repositories;
-using AlneDex.CommonLibrary;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

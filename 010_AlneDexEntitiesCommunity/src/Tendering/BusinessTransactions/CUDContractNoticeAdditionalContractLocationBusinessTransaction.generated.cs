@@ -5,13 +5,9 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Services.Contracts.Rest;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using AlneDex.CommonBusiness.Rest.ImplementationClasses;
-using AlneDex.Repository;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Plugins;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Entities.Community.Tendering;
-using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.CommonLibrary.MetaModels;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions

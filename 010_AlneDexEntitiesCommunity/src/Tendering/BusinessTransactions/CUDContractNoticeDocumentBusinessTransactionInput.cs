@@ -2,19 +2,11 @@ using System;
 using AlneDex.Entities.Community.Tendering;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.IO.Interfaces;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MetaModels.MetaData.AttributeDataTypes;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.BusinessRules;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
-using Fenlalio.CommonLibrary.EntitiesBase.RepositoryInterfaces;
-using Fenlalio.CommonLibrary.MetaModels.MetaData;
-using Fenlalio.Translator.Services.Contracts.EntityProviders;
-using Fenlalio.Translator.Entities;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.ServiceContracts;
 using AlneDex.Entities.Community.Tendering;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Tendering.BusinessTransactions;

@@ -1,7 +1,6 @@
 #region Usings
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.Generic;
 using Fenlalio.CommonLibrary.Collections;
 #endregion
 

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Lists;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

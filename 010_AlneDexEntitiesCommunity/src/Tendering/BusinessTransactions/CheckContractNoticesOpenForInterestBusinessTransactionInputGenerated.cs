@@ -1,9 +1,6 @@
-using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
-using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Community;
 
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Collections;
 

@@ -1,9 +1,6 @@
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Diagnostics;
-using Fenlalio.CommonLibrary.DesignByContract;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.RBSecurity;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions

@@ -2,8 +2,6 @@ using System.Transactions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Diagnostics;
-using Fenlalio.CommonLibrary.DesignByContract;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 

@@ -5,17 +5,14 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 	using System.Data.Common;
 
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.BusinessTransactions;
 
-    using Fenlalio.CommonLibrary.ExceptionHandling;
     using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 	using Config = Fenlalio.CommonLibrary.Configuration;
 	using Fenlalio.ReferenceData.Entities;
 	using AlneDex.Entities.Community.Tendering;
-	using AlneDex.Entities.Community.Tendering.Repository;
 
 	 
 

@@ -3,11 +3,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 	using System.Data.Common;
 
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.Services;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 
-	using Fenlalio.CommonLibrary.ExceptionHandling;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections; 
 using Fenlalio.CommonLibrary.EntitiesBase; 

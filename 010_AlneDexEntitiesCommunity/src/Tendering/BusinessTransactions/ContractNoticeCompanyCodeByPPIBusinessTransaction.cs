@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EventQueue;
 using Fenlalio.CommonLibrary.MetaModels;
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

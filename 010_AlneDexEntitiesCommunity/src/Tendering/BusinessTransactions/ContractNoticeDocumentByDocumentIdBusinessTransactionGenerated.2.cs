@@ -1,17 +1,7 @@
-using AlneDex.Contracts.Community.Services.Tendering;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Entities.Audit;
-using Fenlalio.CommonLibrary.Entities.AuditLog;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Organization;
-using Fenlalio.CommonLibrary.EntitiesBase.User;
-using Fenlalio.CommonLibrary.EntitiesBase.WorkQueue;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Services.Contracts.Query;
-using Fenlalio.CommonLibrary.Services.Implementation.Query;
-using Fenlalio.CommonLibrary.Translations;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

@@ -1,7 +1,6 @@
 using AlneDex.Entities.Community.Tendering;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Interfaces;
 using Fenlalio.CommonLibrary.Common;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions

@@ -1,7 +1,6 @@
 using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.ReferenceData.Entities.Client.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase;
 

@@ -1,7 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.Entities.Community.Tendering.Repositories;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Entities.ElasticSearch;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions {
     /// <summary>

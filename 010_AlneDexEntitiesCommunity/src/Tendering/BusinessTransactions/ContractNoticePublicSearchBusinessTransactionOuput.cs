@@ -1,4 +1,3 @@
-using Fenlalio.Entities;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

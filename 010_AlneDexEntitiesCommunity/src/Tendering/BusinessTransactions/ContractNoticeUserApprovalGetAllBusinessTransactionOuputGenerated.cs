@@ -1,4 +1,3 @@
-using Fenlalio.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 

@@ -1,15 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.Entities.Community.Tendering.Repositories;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
-using Fenlalio.CommonLibrary.Common.Attributes;
-using Fenlalio.CommonLibrary.Services.Contracts.Metadata.Reference;
-using Fenlalio.CommonLibrary.Common.Constants;
 using AlneDex.Services.Community.Contracts.Categories;
-using AlneDex.ReferenceData.Entities.Client.Helpers;
-using AlneDex.ReferenceData.Services.Contracts.Repositories;
-using Fenlalio.CommonLibrary.MetaModels.Entities;
-using Fenlalio.CommonLibrary.MetaModels.Interfaces;
 using AlneDex.Entities.Community.Categories.BusinessTransactions;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions {

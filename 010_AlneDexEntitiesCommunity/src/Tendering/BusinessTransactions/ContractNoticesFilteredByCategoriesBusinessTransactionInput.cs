@@ -1,4 +1,3 @@
-using AlneDex.ReferenceData.Entities.Client.Helpers;
 using Fenlalio.ReferenceData.Entities.Core;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions

@@ -1,5 +1,3 @@
-using Fenlalio.Entities;
-using Fenlalio.Entities.Contracts;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.CommonLibrary.Collections;
 

@@ -1,6 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.Entities;
-using Fenlalio.Entities.Contracts;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

@@ -1,5 +1,3 @@
-using Fenlalio.Entities;
-using Fenlalio.Entities.Contracts;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 

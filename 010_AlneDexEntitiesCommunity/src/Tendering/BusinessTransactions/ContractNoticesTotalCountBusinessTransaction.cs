@@ -1,9 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.Entities.Community.Tendering.Repositories;
-using Fenlalio.CommonLibrary.Entities.Repositories;
-using Fenlalio.CommonLibrary.Entities.ElasticSearch;
-using Fenlalio.CommonLibrary.Entities.Contracts.DataRecords;
-using AlneDex.Services.Marketplace.Contracts.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions {

@@ -6,16 +6,12 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.MetaModels;
 
-using Fenlalio.CommonLibrary.QueryBuilders;
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Utils.QueryOptimization;
-using Fenlalio.CommonLibrary.MetaModels.QueryBuilders;
 
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions

@@ -5,15 +5,12 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
-using Fenlalio.CommonLibrary.BusinessRules;
 using Fenlalio.CommonLibrary.Entities;
 
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.InversionOfControl.Unity;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataHandling;
 using System.Linq;
 using AlneDex.Communication.Dispatcher.Client;
 using System.Configuration;

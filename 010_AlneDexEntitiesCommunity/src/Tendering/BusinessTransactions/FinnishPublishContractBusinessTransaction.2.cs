@@ -1,18 +1,9 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.SOB;
-using Fenlalio.CommonLibrary.Services.Contracts.DocProxy.Core;
-using Fenlalio.CommonLibrary.Services.Contracts.DocProxy.Core.Faults;
-using AlneDex.CommonBusiness.Services.Contracts.Core;
-using AlneDex.CommonBusiness.Services.Contracts.Core.Faults;
-using Fenlalio.Receiver.Services.Contracts.Core;
-using Fenlalio.Receiver.Services.Contracts.Core.Faults;
-using Fenlalio.Receiver.Services.Contracts.Core.Generated;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

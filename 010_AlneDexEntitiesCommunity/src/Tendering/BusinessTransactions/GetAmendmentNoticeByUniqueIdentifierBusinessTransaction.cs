@@ -1,9 +1,7 @@
 using System.Xml.Serialization;
 
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Strings;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

@@ -12,7 +12,6 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.ReferenceData.Entities;
     using AlneDex.CommonBusiness.Entities;
-    using AlneDex.Entities.Community.Tendering.QueryResultSets;
     using AlneDex.Entities.Community;
     
     /// <summary>

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Collections;
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.VersionControl;
 using AlneDex.Communication.Dispatcher.Client;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions 

@@ -3,9 +3,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Helpers.Interface;
-using AlneDex.Entities.Common.BusinessTransactions;
-using AlneDex.Entities.Common.SecuredAccess;
 using AlneDex.Entities.Community.Tendering;
 #endregion
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions {

@@ -2,8 +2,6 @@
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ExceptionManager;
-using Fenlalio.CommonLibrary.Helpers.Interface;
 
 #endregion
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions {

@@ -1,10 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Logging;
-using Fenlalio.CommonLibrary.EntitiesBase.Security;
-using Fenlalio.CommonLibrary.EntitiesBase.Audit;
-using Fenlalio.CommonLibrary.Persistence;
 using System.Runtime.Serialization;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions

@@ -4,10 +4,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.DataAccessObject;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessLogic;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Persistence;
 
 using AlneDex.Entities.Community.Tendering;
 

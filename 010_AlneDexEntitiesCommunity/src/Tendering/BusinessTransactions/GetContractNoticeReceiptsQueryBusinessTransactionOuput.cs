@@ -3,7 +3,6 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System.Web;
     
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.EntitiesBase.QueryParameters;
 	using Fenlalio.CommonLibrary.BusinessTransactions ;
 
     /// <summary>

@@ -1,10 +1,8 @@
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {
 	using Fenlalio.CommonLibrary.BusinessTransactions;
-	using Fenlalio.CommonLibrary.BusinessTransactions.Implementations;
     using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.EntitiesBase.QueryParameters;
 
 	/// <summary>
 	/// BusinessTransaction GetContractNoticeRefByRequestUniqueIdentifierBusinessTransaction.

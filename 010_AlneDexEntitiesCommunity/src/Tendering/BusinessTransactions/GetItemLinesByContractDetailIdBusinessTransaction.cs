@@ -2,7 +2,6 @@ using System.Data.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Queries;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

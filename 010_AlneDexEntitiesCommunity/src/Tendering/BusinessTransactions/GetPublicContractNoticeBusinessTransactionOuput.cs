@@ -1,4 +1,3 @@
-using AlneDex.Entities.Community.Tendering.Documents;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

@@ -1,13 +1,6 @@
-using AlneDex.Entities.Community.Tendering.InformationRegisters;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.DataTypes;
-using Fenlalio.CommonLibrary.DatabaseMapping;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.SharedStructures;
-using Fenlalio.CommonLibrary.ValidationRules;
-using Fenlalio.CommonLibrary.ValidationRules.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions

@@ -1,4 +1,3 @@
-using AlneDex.Entities.Community.Tendering.InformationRegisters;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

@@ -1,11 +1,8 @@
 using System.ComponentModel.DataAnnotations;
 
-using Fenlalio.CommonLibrary.Mvc.Attributes;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Enumerations;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Entities.Community.Tendering;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions

@@ -2,11 +2,8 @@ using System;
 using System.Linq;
 using System.ComponentModel.DataAnnotations;
 
-using Fenlalio.CommonLibrary.Mvc.Attributes;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Enumerations;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Entities.Community.Tendering;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions

@@ -1,12 +1,8 @@
 using System.ComponentModel.DataAnnotations;
 
-using Fenlalio.CommonLibrary.Mvc.Attributes;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Enumerations;
 using Fenlalio.CommonLibrary.Collections;
-using HtmlAgilityPack;
-using Fenlalio.CommonLibrary.Exceptions;
 using System.Resources;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Community.Tendering;

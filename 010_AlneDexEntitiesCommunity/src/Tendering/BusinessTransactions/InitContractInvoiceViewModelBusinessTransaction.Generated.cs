@@ -4,25 +4,14 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Services;
 using System.Web;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Criteria;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Criteria;
-using Fenlalio.CommonLibrary.EntitiesBase.DataProvider;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.LOV;
-using Fenlalio.CommonLibrary.Entities.Notifications;
-using Fenlalio.CommonLibrary.Entities.Security;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.Common.Customization;
 using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
-using Fenlalio.CommonLibrary.Entities.ExportImport;
-using Fenlalio.CommonLibrary.Helpers.Criteria;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Security.Collections;
-using Fenlalio.Communication.Library.IDispatcherAgent;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

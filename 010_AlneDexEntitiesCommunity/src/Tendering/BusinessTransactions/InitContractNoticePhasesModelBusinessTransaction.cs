@@ -6,7 +6,6 @@ using System.Data;
 
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Validations;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 
@@ -17,20 +16,14 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.SqlClient;
 
 using AlneDex.Entities.Community.SupportData;
-using AlneDex.Entities.Community.BusinessTransactions;
 using AlneDex.Entities.Community.Tendering;
 using AlneDex.Entities.Community.Common;
 using System.Net.Mail;
-using AlneDex.Entities.Community.Messaging;
 using AlneDex.Entities.Community.Companies;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Helpers.EmailObjects;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.Helpers.ServiceProxies;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using Fenlalio.ReferenceData.Configuration;
-using Fenlalio.CommonLibrary.Services.Contracts.Parameters;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

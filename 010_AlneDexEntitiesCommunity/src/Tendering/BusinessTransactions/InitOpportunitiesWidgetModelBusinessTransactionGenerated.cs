@@ -2,8 +2,6 @@ using System;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.CommonBusiness.Helpers;
-using AlneDex.CommonBusiness.Wrappers;
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Helpers;

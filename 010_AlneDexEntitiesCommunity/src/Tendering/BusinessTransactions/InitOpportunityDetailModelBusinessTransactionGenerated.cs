@@ -1,8 +1,5 @@
 using System.Xml;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.OpenSimpleGenericForce;
-using Fenlalio.CommonLibrary.OpenSimpleGenericForce.ExpressionTree;
-using Fenlalio.CategorizationSystem;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.Communication.Library;

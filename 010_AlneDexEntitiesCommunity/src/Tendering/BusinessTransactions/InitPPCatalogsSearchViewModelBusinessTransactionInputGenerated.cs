@@ -2,9 +2,7 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.MetaModels;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Querying;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

@@ -1,10 +1,7 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.Enums;
 using Fenlalio.CommonLibrary.Entities.Messages;
-using Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Messages.Enums;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions

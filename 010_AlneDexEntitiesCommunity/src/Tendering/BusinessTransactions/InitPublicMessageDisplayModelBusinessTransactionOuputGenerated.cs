@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Messages;
-using Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions

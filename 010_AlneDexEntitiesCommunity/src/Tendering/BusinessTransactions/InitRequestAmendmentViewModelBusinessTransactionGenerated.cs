@@ -1,11 +1,8 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Entities.Users;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Configuration;
-using Fenlalio.CommonLibrary.Services.Implementation.Configuration;
-using Fenlalio.CommonLibrary.Entities.Communication;
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {
 	/// <summary>

@@ -2,9 +2,7 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Community.Tendering.Repositories;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.EntitiesBase.MetaModel;
 
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions

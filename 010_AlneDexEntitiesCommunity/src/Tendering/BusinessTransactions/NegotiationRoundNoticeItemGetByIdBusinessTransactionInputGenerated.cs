@@ -2,10 +2,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
-using Fenlalio.CommonLibrary.EntitiesBase.MetaModel;
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Community.Tendering.Repositories;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

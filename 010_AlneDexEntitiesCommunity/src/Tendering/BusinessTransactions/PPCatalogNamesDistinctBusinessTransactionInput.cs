@@ -1,7 +1,5 @@
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {
-	using Entities;
-	using Services.Contracts.DataContracts;
 
 
 	using Fenlalio.CommonLibrary;

@@ -1,6 +1,4 @@
 namespace  AlneDex.Entities.Community.Tendering.BusinessTransactions {
-    using Entities;
-    using Services.Contracts.DataContracts;
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

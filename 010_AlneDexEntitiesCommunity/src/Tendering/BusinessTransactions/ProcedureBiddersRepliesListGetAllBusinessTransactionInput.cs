@@ -1,8 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.EntitiesCommunity.Tendering.BussinesTransactions;
 using System.Data.SqlClient;
-using AlneDex.EntitiesCommunity.Tendering;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions

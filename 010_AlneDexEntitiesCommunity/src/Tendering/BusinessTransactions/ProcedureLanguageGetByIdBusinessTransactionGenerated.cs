@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.RepositoriesBase;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

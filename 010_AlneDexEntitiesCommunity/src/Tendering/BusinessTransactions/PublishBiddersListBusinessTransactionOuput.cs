@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using AlneDex.Entities.Community.Common.BusinessTransactions;
-using AlneDex.CategorizationSystem.MetaModel.Entities;
 using System.Transactions;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Community.Companies;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Entities.Community.Procurement;
 using Fenlalio.CommonLibrary.Entities.Messages;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions

@@ -8,18 +8,11 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions {
     using System.Collections.Generic;
     using AlneDex.Communication.Dispatcher.Client;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Diagnostics;
-    using Fenlalio.CommonLibrary.Security.Cryptography;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.Mapping;
-    using Fenlalio.CommonLibrary.Mapping.Entities;
-    using Fenlalio.CommonLibrary.MetaModels.ActionManager;
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.StatusProvider;
     using AlneDex.Entities.Community.Companies;
     using AlneDex.Entities.Community.Tendering;
-    using AlneDex.Entities.Community.Configurations;
     using AlneDex.Entities.Community;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     

@@ -4,15 +4,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions {
     using AlneDex.Communication.Dispatcher.Client;
     using AlneDex.Communication.Dispatcher;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Diagnostics;
-    using Fenlalio.CommonLibrary.Security.Cryptography;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.Mapping;
-    using Fenlalio.CommonLibrary.Mapping.Entities;
-    using Fenlalio.CommonLibrary.MetaModels.ActionManager;
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.StatusProvider;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Collections;
     

@@ -1,19 +1,12 @@
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Threading;
 
 using AlneDex.Entities.Community.Tendering;
 using AlneDex.Entities.Community.Tendering.BusinessTransactions;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Security.Cryptography;
-using Fenlalio.CommonLibrary.MetaModels.ActionManager;
-using Fenlalio.CommonLibrary.Mapping;
-using Fenlalio.CommonLibrary.Mapping.Entities;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Diagnostics;
-using Fenlalio.CommonLibrary.StatusProvider;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;

@@ -1,12 +1,10 @@
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Threading;
 
 using AlneDex.Entities.Community.Tendering;
 using AlneDex.Entities.Community.Tendering.BusinessTransactions;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Security.Cryptography;
 
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions

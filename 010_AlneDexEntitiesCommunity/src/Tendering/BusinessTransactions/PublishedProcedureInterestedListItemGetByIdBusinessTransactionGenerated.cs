@@ -3,14 +3,10 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Threading;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.ActionManager;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Mapping;
-using Fenlalio.CommonLibrary.Mapping.Columns;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Community.Tendering;

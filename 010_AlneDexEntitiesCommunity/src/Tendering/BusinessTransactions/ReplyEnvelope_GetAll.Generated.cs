@@ -4,7 +4,6 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System.Transactions;
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.CustomExceptions;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Collections;

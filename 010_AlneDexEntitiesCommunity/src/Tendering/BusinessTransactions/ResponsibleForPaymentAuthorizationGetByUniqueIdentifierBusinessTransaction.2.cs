@@ -1,19 +1,11 @@
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Search;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.CodedConditions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.DataAccess;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.ErrorList;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Helpers;
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Community.DataAccess;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Helpers;
 using Fenlalio.CommonLibrary.Entities.Communications;
-using AlneDex.Services.CommonBusiness.Contracts.Configurations;
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {
     /// <summary>

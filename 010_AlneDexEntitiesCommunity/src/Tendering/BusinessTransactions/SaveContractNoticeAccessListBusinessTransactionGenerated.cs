@@ -1,40 +1,17 @@
 using System;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Configuration.Properties;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Companies;
-using AlneDex.Entities.Community.Communications;
-using AlneDex.Entities.Community.Marketplace;
 using AlneDex.Entities.Community.Tendering;
-using AlneDex.Entities.Community.DisputeResolveClaims;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.CommonLibrary.Entities.Processes;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.SearchObjects;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Entities.DataExchange;
-using Fenlalio.CommonLibrary.Entities.Packages;
-using Fenlalio.CommonLibrary.Entities.Users;
-using Fenlalio.CommonLibrary.Entities.ChangeManagement;
-using Fenlalio.CommonLibrary.Entities.Utils;
-using Fenlalio.CommonLibrary.Entities.Notifications;
-using Fenlalio.CommonLibrary.Entities.Payments;
 using Fenlalio.CommonLibrary.Entities.Configuration;
-using Fenlalio.CommonLibrary.Entities.Contracts;
-using Fenlalio.CommonLibrary.Entities.Authentication;
 using Fenlalio.CommonLibrary.Entities.Messages;
-using Fenlalio.CommonLibrary.Entities.Validation;
-using Fenlalio.CommonLibrary.Entities.FormManagement;
-using Fenlalio.CommonLibrary.Entities.Reports;
-using Fenlalio.CommonLibrary.Entities.Specifications;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using AlneDex.Entities.Community.DisputeResolveClaims.BusinessTransactions;
-using AlneDex.Entities.Community.Providers.BusinessTransactions;
 using AlneDex.Entities.Community.Tendering.BusinessTransactions;
-using AlneDex.Services.Community.Contracts.ServiceContracts.Tendering;
-using AlneDex.Entities.Community.Notifications.Messages;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

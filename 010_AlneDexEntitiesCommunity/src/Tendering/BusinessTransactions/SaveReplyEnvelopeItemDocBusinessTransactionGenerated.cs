@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 

@@ -1,10 +1,8 @@
 using System.Xml.Serialization;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.ServiceContracts.Errors;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.PageBuilder.DataBinding.DataHolders;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions{
 	/// <summary>

@@ -18,7 +18,7 @@ using AlneDex.Entities.Community.Helpers;
 using servR = Vortal.ReferenceData.Entities.Communication;
 using Vortal.Communication.Library.TimestampServicesDispatcherAgent;
 using Vortal.Communication.Library.IDispatcherAgent;
-using Vortal.Translator.Services.Contracts.Core;
+using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {	

@@ -1,10 +1,7 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.EntityOperationLogs;
-using Fenlalio.CommonLibrary.Entities.DigitalSignature;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {	

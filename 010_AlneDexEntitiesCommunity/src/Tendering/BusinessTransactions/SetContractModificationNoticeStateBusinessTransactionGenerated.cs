@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.BusinessTransactions.Services.BusinessTransactions.ServiceContracts;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

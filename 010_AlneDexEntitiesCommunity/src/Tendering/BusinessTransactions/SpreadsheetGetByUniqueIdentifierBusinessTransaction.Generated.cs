@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Exceptions;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.BusinessTransactions.CompressedInformation;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using System.Transactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Factories;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions

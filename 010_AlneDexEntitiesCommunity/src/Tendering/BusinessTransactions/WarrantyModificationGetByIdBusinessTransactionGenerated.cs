@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.Entities;
 using System.Transactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Factories;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

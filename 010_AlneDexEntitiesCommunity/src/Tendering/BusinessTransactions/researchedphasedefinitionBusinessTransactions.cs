@@ -3,13 +3,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System;
     using System.Linq;
     using System.Xml;
-    using Fenlalio.CommonLibrary.Excel;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.MetaModels.MetaModelAttributes;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Connector;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Sender;
     public class GetNegotiationRoundNoticeByCodeInMarketplaceBusinessTransactionOuput : GetNegotiationRoundNoticeByCodeInMarketplaceBusinessTransactionOuputGenerated
     {
         public GetNegotiationRoundNoticeByCodeInMarketplaceBusinessTransactionOuput()
@@ -23,13 +19,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System;
     using System.Linq;
     using System.Xml;
-    using Fenlalio.CommonLibrary.Excel;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.MetaModels.MetaModelAttributes;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Connector;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Sender;
     /// <classDiagramEntry>{C90F81E0-E78F-4096-B09F-ABC66FA16A06}</classDiagramEntry>
     public class GetNegotiationRoundNoticeByNegotiationRequestUniqueIdentifierBusinessTransaction : GetNegotiationRoundNoticeByNegotiationRequestUniqueIdentifierBusinessTransactionGenerated
     {
@@ -61,13 +53,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System;
     using System.Linq;
     using System.Xml;
-    using Fenlalio.CommonLibrary.Excel;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.MetaModels.MetaModelAttributes;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Connector;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Sender;
     /// <classDiagramEntry>{BED6F61F-E6FF-492C-B83E-D31F1A391092}</classDiagramEntry>
     public abstract class GetNegotiationRoundNoticeByNegotiationRequestUniqueIdentifierBusinessTransactionGenerated : BusinessTransaction
     {
@@ -112,13 +100,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System;
     using System.Linq;
     using System.Xml;
-    using Fenlalio.CommonLibrary.Excel;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.MetaModels.MetaModelAttributes;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Connector;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Sender;
     public class GetNegotiationRoundNoticeByNegotiationRequestUniqueIdentifierBusinessTransactionInputGenerated
     {
         public string NegotiationRequestUniqueIdentifier { get; set; }
@@ -134,13 +118,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System;
     using System.Linq;
     using System.Xml;
-    using Fenlalio.CommonLibrary.Excel;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.MetaModels.MetaModelAttributes;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Connector;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Sender;
     /// <classDiagramEntry>{17BC1F2A-FBE3-4022-A704-034E0F81E05E}</classDiagramEntry>
     public class GetNegotiationRoundNoticeByNegotiationRequestUniqueIdentifierBusinessTransactionInput : GetNegotiationRoundNoticeByNegotiationRequestUniqueIdentifierBusinessTransactionInputGenerated
     {
@@ -155,13 +135,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System;
     using System.Linq;
     using System.Xml;
-    using Fenlalio.CommonLibrary.Excel;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.MetaModels.MetaModelAttributes;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Connector;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Sender;
     public class GetNegotiationRoundNoticeByNegotiationRequestUniqueIdentifierBusinessTransactionOuputGenerated : BusinessTransactionOutput
     {
         public NegotiationRoundNotice QueryResult { get; set; }
@@ -176,13 +152,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System;
     using System.Linq;
     using System.Xml;
-    using Fenlalio.CommonLibrary.Excel;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.MetaModels.MetaModelAttributes;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Connector;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Sender;
     public class GetNegotiationRoundNoticeByNegotiationRequestUniqueIdentifierBusinessTransactionOuput : GetNegotiationRoundNoticeByNegotiationRequestUniqueIdentifierBusinessTransactionOuputGenerated
     {
         public GetNegotiationRoundNoticeByNegotiationRequestUniqueIdentifierBusinessTransactionOuput()
@@ -196,13 +168,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System;
     using System.Linq;
     using System.Xml;
-    using Fenlalio.CommonLibrary.Excel;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.MetaModels.MetaModelAttributes;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Connector;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Sender;
     /// <classDiagramEntry>{EDFAD2C3-5753-425A-805A-446D18374F74}</classDiagramEntry>
     public class GetNegotiationRoundNoticeByUniqueIdentifierBusinessTransaction : GetNegotiationRoundNoticeByUniqueIdentifierBusinessTransactionGenerated
     {
@@ -229,13 +197,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System;
     using System.Linq;
     using System.Xml;
-    using Fenlalio.CommonLibrary.Excel;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.MetaModels.MetaModelAttributes;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Connector;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Sender;
     public abstract class GetNegotiationRoundNoticeByUniqueIdentifierBusinessTransactionGenerated : BusinessTransaction
     {
         /// <summary>
@@ -272,13 +236,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System;
     using System.Linq;
     using System.Xml;
-    using Fenlalio.CommonLibrary.Excel;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.MetaModels.MetaModelAttributes;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Connector;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Sender;
     public class GetNegotiationRoundNoticeByUniqueIdentifierBusinessTransactionInputGenerated
     {
         public string UniqueIdentifier { get; set; }
@@ -294,13 +254,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System;
     using System.Linq;
     using System.Xml;
-    using Fenlalio.CommonLibrary.Excel;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.MetaModels.MetaModelAttributes;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Connector;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Sender;
     /// <classDiagramEntry>{8404E888-642F-4347-B5DC-C742704AB0D6}</classDiagramEntry>
     public class GetNegotiationRoundNoticeByUniqueIdentifierBusinessTransactionInput : GetNegotiationRoundNoticeByUniqueIdentifierBusinessTransactionInputGenerated
     {
@@ -315,13 +271,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System;
     using System.Linq;
     using System.Xml;
-    using Fenlalio.CommonLibrary.Excel;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.MetaModels.MetaModelAttributes;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Connector;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Sender;
     /// <classDiagramEntry>{26F75F0D-664C-43A3-8D6A-23AE237F105B}</classDiagramEntry>
     public class GetNegotiationRoundNoticeByUniqueIdentifierBusinessTransactionOuputGenerated : BusinessTransactionOutput
     {
@@ -337,13 +289,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System;
     using System.Linq;
     using System.Xml;
-    using Fenlalio.CommonLibrary.Excel;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.MetaModels.MetaModelAttributes;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Connector;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Sender;
     /// <classDiagramEntry>{40B84D09-8A04-4585-BE21-7C1182F784A3}</classDiagramEntry>
     public class GetNegotiationRoundNoticeByUniqueIdentifierBusinessTransactionOuput : GetNegotiationRoundNoticeByUniqueIdentifierBusinessTransactionOuputGenerated
     {
@@ -358,13 +306,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System;
     using System.Linq;
     using System.Xml;
-    using Fenlalio.CommonLibrary.Excel;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.MetaModels.MetaModelAttributes;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Connector;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Sender;
     /// <classDiagramEntry>{5ED86A35-05A6-454F-AD47-4D7E9F12D040}</classDiagramEntry>
     public class GetNegotiationRoundNoticeDataForNegotiationReplySubmissionBusinessTransaction : GetNegotiationRoundNoticeDataForNegotiationReplySubmissionBusinessTransactionGenerated
     {
@@ -453,13 +397,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System;
     using System.Linq;
     using System.Xml;
-    using Fenlalio.CommonLibrary.Excel;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.MetaModels.MetaModelAttributes;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Connector;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Sender;
     /// <classDiagramEntry>{91181970-90FA-4D8B-A7DC-011A8EF01AB6}</classDiagramEntry>
     public abstract class GetNegotiationRoundNoticeDataForNegotiationReplySubmissionBusinessTransactionGenerated : BusinessTransaction
     {
@@ -496,13 +436,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System;
     using System.Linq;
     using System.Xml;
-    using Fenlalio.CommonLibrary.Excel;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.MetaModels.MetaModelAttributes;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Connector;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Sender;
     /// <classDiagramEntry>{4D0890EF-A8A7-4B5B-8819-D36229299634}</classDiagramEntry>
     public class GetNegotiationRoundNoticeDataForNegotiationReplySubmissionBusinessTransactionInput : GetNegotiationRoundNoticeDataForNegotiationReplySubmissionBusinessTransactionInputGenerated
     {
@@ -517,13 +453,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System;
     using System.Linq;
     using System.Xml;
-    using Fenlalio.CommonLibrary.Excel;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.MetaModels.MetaModelAttributes;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Connector;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Sender;
     public class GetNegotiationRoundNoticeDataForNegotiationReplySubmissionBusinessTransactionInputGenerated
     {
         /// <summary>
@@ -546,13 +478,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System;
     using System.Linq;
     using System.Xml;
-    using Fenlalio.CommonLibrary.Excel;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.MetaModels.MetaModelAttributes;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Connector;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Sender;
     /// <classDiagramEntry>{486EE110-BBDC-4EB8-951F-4C7077661B05}</classDiagramEntry>
     public class GetNegotiationRoundNoticeDataForNegotiationReplySubmissionBusinessTransactionOuputGenerated : BusinessTransactionOutput
     {
@@ -576,14 +504,10 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System;
     using System.Linq;
     using System.Xml;
-    using Fenlalio.CommonLibrary.Excel;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.MetaModels.MetaModelAttributes;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Connector;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Sender;
     /// <classDiagramEntry>{6E4E9E82-6BB8-4F2C-B9F4-3504E2ABB754}</classDiagramEntry>
     public class GetNegotiationRoundNoticeDataForNegotiationReplySubmissionBusinessTransactionOuput : GetNegotiationRoundNoticeDataForNegotiationReplySubmissionBusinessTransactionOuputGenerated
     {
@@ -598,13 +522,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System;
     using System.Linq;
     using System.Xml;
-    using Fenlalio.CommonLibrary.Excel;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.MetaModels.MetaModelAttributes;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Connector;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Sender;
     /// <classDiagramEntry>{591AF9AC-146C-463C-82A5-5A11105523AD}</classDiagramEntry>
     public class GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierBusinessTransaction : GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierBusinessTransactionGenerated
     {
@@ -644,13 +564,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System;
     using System.Linq;
     using System.Xml;
-    using Fenlalio.CommonLibrary.Excel;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.MetaModels.MetaModelAttributes;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Connector;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Sender;
     /// <classDiagramEntry>{87E91CB3-993D-4CB4-B2AC-5BE9670AA84A}</classDiagramEntry>
     public abstract class GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierBusinessTransactionGenerated : BusinessTransaction
     {
@@ -688,13 +604,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System;
     using System.Linq;
     using System.Xml;
-    using Fenlalio.CommonLibrary.Excel;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.MetaModels.MetaModelAttributes;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Connector;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Sender;
     /// <classDiagramEntry>{71D50EC8-9A45-4C7A-A1BC-560C4BB38DD5}</classDiagramEntry>
     public class GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierBusinessTransactionInput : GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierBusinessTransactionInputGenerated
     {
@@ -709,13 +621,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System;
     using System.Linq;
     using System.Xml;
-    using Fenlalio.CommonLibrary.Excel;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.MetaModels.MetaModelAttributes;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Connector;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Sender;
     public class GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierBusinessTransactionInputGenerated
     {
         public string BuyerDossierUniqueIdentifier { get; set; }
@@ -731,14 +639,10 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System;
     using System.Linq;
     using System.Xml;
-    using Fenlalio.CommonLibrary.Excel;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.MetaModels.MetaModelAttributes;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Connector;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Sender;
     /// <classDiagramEntry>{A4E5153F-AB8E-47B6-93DF-25A2E3E7FD95}</classDiagramEntry>
     public class GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierBusinessTransactionOuputGenerated : BusinessTransactionOutput
     {
@@ -758,14 +662,10 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System;
     using System.Linq;
     using System.Xml;
-    using Fenlalio.CommonLibrary.Excel;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.MetaModels.MetaModelAttributes;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Connector;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Sender;
     /// <classDiagramEntry>{09BB4907-DAC0-4E3B-8FE1-A43A31B2B7D3}</classDiagramEntry>
     public class GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierBusinessTransactionOuput : GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierBusinessTransactionOuputGenerated
     {
@@ -780,13 +680,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System;
     using System.Linq;
     using System.Xml;
-    using Fenlalio.CommonLibrary.Excel;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.MetaModels.MetaModelAttributes;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Connector;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Sender;
     /// <classDiagramEntry>{785E26FD-165C-411D-9B98-F06A29503387}</classDiagramEntry>
     public class GetNonCompliancesByProcedureBiddersRepliesListItemIdBusinessTransaction : GetNonCompliancesByProcedureBiddersRepliesListItemIdBusinessTransactionGenerated
     {
@@ -834,13 +730,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System;
     using System.Linq;
     using System.Xml;
-    using Fenlalio.CommonLibrary.Excel;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.MetaModels.MetaModelAttributes;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Connector;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Sender;
     /// <classDiagramEntry>{420F6429-4404-445A-9472-285D2A167D76}</classDiagramEntry>
     public abstract class GetNonCompliancesByProcedureBiddersRepliesListItemIdBusinessTransactionGenerated : BusinessTransaction
     {
@@ -872,13 +764,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System;
     using System.Linq;
     using System.Xml;
-    using Fenlalio.CommonLibrary.Excel;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.MetaModels.MetaModelAttributes;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Connector;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Sender;
     /// <classDiagramEntry>{B83B68C8-D6E1-4AB9-87A3-99C839AEEDC4}</classDiagramEntry>
     public class GetNonCompliancesByProcedureBiddersRepliesListItemIdBusinessTransactionInput : GetNonCompliancesByProcedureBiddersRepliesListItemIdBusinessTransactionInputGenerated
     {
@@ -893,13 +781,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System;
     using System.Linq;
     using System.Xml;
-    using Fenlalio.CommonLibrary.Excel;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.MetaModels.MetaModelAttributes;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Connector;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Sender;
     public class GetNonCompliancesByProcedureBiddersRepliesListItemIdBusinessTransactionInputGenerated
     {
         /// <summary>
@@ -917,14 +801,10 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System;
     using System.Linq;
     using System.Xml;
-    using Fenlalio.CommonLibrary.Excel;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.MetaModels.MetaModelAttributes;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Connector;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Sender;
     /// <classDiagramEntry>{4D847C7A-9079-40FB-92DC-9B8044DE350A}</classDiagramEntry>
     public class GetNonCompliancesByProcedureBiddersRepliesListItemIdBusinessTransactionOuputGenerated : BusinessTransactionOutput
     {
@@ -940,13 +820,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System;
     using System.Linq;
     using System.Xml;
-    using Fenlalio.CommonLibrary.Excel;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.MetaModels.MetaModelAttributes;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Connector;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Sender;
     /// <classDiagramEntry>{CBB6D47C-B394-46FA-8860-4E85F8C31D8B}</classDiagramEntry>
     public class GetNonCompliancesByProcedureBiddersRepliesListItemIdBusinessTransactionOuput : GetNonCompliancesByProcedureBiddersRepliesListItemIdBusinessTransactionOuputGenerated
     {
@@ -961,13 +837,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System;
     using System.Linq;
     using System.Xml;
-    using Fenlalio.CommonLibrary.Excel;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.MetaModels.MetaModelAttributes;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Connector;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Sender;
     /// <classDiagramEntry>{BFCCAD1F-E7A6-4DB1-ACB6-A83E32F7A72E}</classDiagramEntry>
     public class GetOpportunitiesWidgetConfigByGuidBusinessTransaction : GetOpportunitiesWidgetConfigByGuidBusinessTransactionGenerated
     {
@@ -994,13 +866,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System;
     using System.Linq;
     using System.Xml;
-    using Fenlalio.CommonLibrary.Excel;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Entities.MetaModels.MetaModelAttributes;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Connector;
-    using Fenlalio.CommonLibrary.Communication.AsyncCommunication.Sender;
     /// <classDiagramEntry>{F99CE6AC-4213-49F8-B5B5-04BCB43B3F57}</classDiagramEntry>
     public abstract class GetOpportunitiesWidgetConfigByGuidBusinessTransactionGenerated : BusinessTransaction
     {
