@@ -14,7 +14,7 @@ namespace AlneDex.Entities.Community.Tendering
   /// must stay serializable.
   /// </summary>
   [Serializable]
-  public class AuctionDescription : AuctionDescriptionGenerated
+  public partial class AuctionDescription : AuctionDescriptionGenerated
   {
     /// <summary>
     /// Parameterless constructor keeps the entity creatable by the generated repository and

@@ -29,7 +29,7 @@ namespace AlneDex.Entities.Community.Tendering {
 	[Serializable]
     [BaseEntityMetaData(TypeCode=-1158718018,XmlElementName="AlneDex.Entities.Community.Tendering.ContractDetail")]
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	public abstract class ContractDetailGenerated : UniqueIdentifiedBaseEntity {
+	public abstract partial class ContractDetailGenerated : UniqueIdentifiedBaseEntity {
 		/// <summary>
 		/// Compares this record with another field by field and returns true only when every field
 		/// that is checked matches. compareOptionsList can narrow which fields are checked, and

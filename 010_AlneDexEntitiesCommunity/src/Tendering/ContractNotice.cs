@@ -55,7 +55,7 @@ namespace AlneDex.Entities.Community.Tendering
 {
 
     [Serializable]
-    public class ContractNotice : ContractNoticeGenerated, IPrintableObject
+    public partial class ContractNotice : ContractNoticeGenerated, IPrintableObject
     {
         #region Custom Properties to print
 

@@ -15,7 +15,7 @@ namespace AlneDex.Entities.Community.Tendering {
     [Serializable()]
     [GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
     [BaseEntityMetaDataAttribute(TypeCode=-863183803, XmlElementName="AlneDex.Entities.Community.Tendering.ContractNotice")]
-    public abstract class ContractNoticeGenerated : BaseEntity {
+    public abstract partial class ContractNoticeGenerated : BaseEntity {
         
         protected override void SerializeFieldAsXmlAttribute(XmlWriter writer, AttributeXmlSerializationConfig config, string fieldName, string attributeName) {
             if ((string.Equals(fieldName, "APPId") 

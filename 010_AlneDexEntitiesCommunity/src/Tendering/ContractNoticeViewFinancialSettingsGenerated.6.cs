@@ -18,7 +18,7 @@ namespace AlneDex.Entities.Community.Tendering
 	[Serializable()]
 	[BaseEntityMetaData(TypeCode=1956685922, XmlElementName="AlneDex.Entities.Community.Tendering.ContractNoticeViewFinancialSettings")]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	public abstract class ContractNoticeViewFinancialSettingsGenerated : Fenlalio.CommonLibrary.Entities.BaseEntity
+	public abstract partial class ContractNoticeViewFinancialSettingsGenerated : Fenlalio.CommonLibrary.Entities.BaseEntity
 	{
 		
 		/// <summary>

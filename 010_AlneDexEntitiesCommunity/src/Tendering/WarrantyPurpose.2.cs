@@ -12,7 +12,7 @@ namespace AlneDex.Entities.Community.Tendering
   /// behaviour come from the base type.
   /// </summary>
   [Serializable]
-  public class WarrantyPurpose : WarrantyPurposeGenerated
+  public partial class WarrantyPurpose : WarrantyPurposeGenerated
   {
       public WarrantyPurpose()
       {

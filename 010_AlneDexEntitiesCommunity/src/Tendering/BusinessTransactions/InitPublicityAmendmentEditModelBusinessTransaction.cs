@@ -1,8 +1,12 @@
 using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.MetaModels;
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Querying;
 using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Community.Companies;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

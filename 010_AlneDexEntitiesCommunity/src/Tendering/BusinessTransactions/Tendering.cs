@@ -917,7 +917,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     /// <summary>
     /// This class is the base class for the specialized business transaction when executing Create/Update/Delete logic over 'AwardContractDetail' entity instances.
     /// </summary>
-	public abstract class CUDAwardContractDetailBusinessTransactionGenerated : BusinessTransaction
+	public abstract partial class CUDAwardContractDetailBusinessTransactionGenerated : BusinessTransaction
 	{
 	
 		#region Constructor
