@@ -6,7 +6,6 @@ namespace AlneDex.Entities.Community.Tendering
     /// <summary>
     /// A contract notice for a given purchase
     /// </summary>
-    [Serializable]
     public partial class ContractNotice : ContractNoticeGenerated
     {
         #pragma warning disable

@@ -11,9 +11,6 @@ namespace AlneDex.Entities.Community.Tendering
 {
     #region Request External Integration Data
 
-    [Serializable]
-    [BaseEntityMetaData(TypeCode = 953888895, XmlElementName = "AlneDex.Entities.Community.Tendering.RequestExternalIntegrationData")]
-    [GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
     public abstract partial class RequestExternalIntegrationDataGenerated : BaseEntity
     {
         protected override void SerializeFieldAsXmlElementExtended(Dictionary<string, BaseEntityToSerialize> aggregatedEntities, string currentPath, XmlWriter writer, ElementXmlSerializationConfig elemConfig, string fieldName, string elementName)

@@ -26,9 +26,6 @@ namespace AlneDex.Entities.Community.Tendering {
 	/// <summary>
 	/// An entity for ContractDetail
 	/// </summary>
-	[Serializable]
-    [BaseEntityMetaData(TypeCode=-1158718018,XmlElementName="AlneDex.Entities.Community.Tendering.ContractDetail")]
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
 	public abstract partial class ContractDetailGenerated : UniqueIdentifiedBaseEntity {
 		/// <summary>
 		/// Compares this record with another field by field and returns true only when every field

@@ -8,9 +8,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 
 namespace AlneDex.Entities.Community.Tendering
 {
-	[global::System.Serializable]
-	[BaseEntityMetaData(XmlElementName = @"AlneDex.Entities.Community.Tendering.ContractDetail", TypeCode = (int)-1158718018)]
-	[global::System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
 	public abstract partial class ContractDetailGenerated : UniqueIdentifiedBaseEntity
 	{
 		// Indexability is defined in this class and as read only

@@ -15,9 +15,6 @@ namespace AlneDex.Entities.Community.Tendering
 	/// <summary>
 	/// Entity metadata for ContractDetail
 	/// </summary>
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	[BaseEntityMetaDataAttribute(TypeCode = -1158718018, XmlElementName = "AlneDex.Entities.Community.Tendering.ContractDetail")]
-	[System.SerializableAttribute()]
 	public abstract partial class ContractDetailGenerated : Fenlalio.CommonLibrary.Entities.UniqueIdentifiedBaseEntity
 	{
 		public virtual System.String PaymentTerm

@@ -4,9 +4,6 @@ namespace AlneDex.Entities.Community.Tendering {
     /// <summary>
     /// There are no comments for AlneDex.Entities.Community.Tendering.ContractDetail, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null.
     /// </summary>
-    [global::Fenlalio.CommonLibrary.Entities.BaseEntityMetaDataAttribute(TypeCode=-1158718018, XmlElementName="AlneDex.Entities.Community.Tendering.ContractDetail")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-    [global::System.SerializableAttribute()]
     public abstract partial class ContractDetailGenerated : global::Fenlalio.CommonLibrary.Entities.UniqueIdentifiedBaseEntity {
         
         /// <summary>

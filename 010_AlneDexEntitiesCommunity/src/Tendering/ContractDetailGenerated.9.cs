@@ -35,9 +35,6 @@ namespace AlneDex.Entities.Community.Tendering
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 
-	[GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-    [BaseEntityMetaDataAttribute(TypeCode = -1158718018, XmlElementName = @"AlneDex.Entities.Community.Tendering.ContractDetail")]
-    [Serializable()]
     public abstract partial class ContractDetailGenerated : UniqueIdentifiedBaseEntity
     {
         protected override void SerializeFieldAsXmlElementExtended(Dictionary<string, BaseEntityToSerialize> aggregatedEntities, string currentPath, XmlWriter writer, ElementXmlSerializationConfig elemConfig, string fieldName, string elementName)

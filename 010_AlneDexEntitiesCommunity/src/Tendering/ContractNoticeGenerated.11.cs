@@ -12,9 +12,6 @@ namespace AlneDex.Entities.Community.Tendering {
     using Fenlalio.CommonLibrary.Collections;
     
     
-    [Serializable()]
-    [GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-    [BaseEntityMetaDataAttribute(TypeCode=-863183803, XmlElementName="AlneDex.Entities.Community.Tendering.ContractNotice")]
     public abstract partial class ContractNoticeGenerated : BaseEntity {
         
         protected override void SerializeFieldAsXmlAttribute(XmlWriter writer, AttributeXmlSerializationConfig config, string fieldName, string attributeName) {

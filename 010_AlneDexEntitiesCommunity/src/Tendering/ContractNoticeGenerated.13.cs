@@ -11,9 +11,6 @@ using System.CodeDom.Compiler;
 
 namespace AlneDex.Entities.Community.Tendering
 {
-	[GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	[Serializable()]
-	[BaseEntityMetaDataAttribute(TypeCode = -863183803, XmlElementName = "AlneDex.Entities.Community.Tendering.ContractNotice")]
 	public abstract partial class ContractNoticeGenerated: Fenlalio.CommonLibrary.Entities.BaseEntity
 	{
 		protected override void SerializeFieldAsXmlElement(System.Xml.XmlWriter writer, Fenlalio.CommonLibrary.Serialization.ElementXmlSerializationConfig elemConfig, string fieldName, string elementName)

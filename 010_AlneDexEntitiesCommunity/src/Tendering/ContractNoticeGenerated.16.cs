@@ -1,8 +1,5 @@
 namespace AlneDex.Entities.Community.Tendering
 {
-    [System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-    [System.SerializableAttribute()]
-    [Fenlalio.CommonLibrary.Entities.BaseEntityMetaDataAttribute(XmlElementName = @"AlneDex.Entities.Community.Tendering.ContractNotice", TypeCode = -863183803)]
     public abstract partial class ContractNoticeGenerated : Fenlalio.CommonLibrary.Entities.BaseEntity
     {
         #region Aggregation Handling Methods

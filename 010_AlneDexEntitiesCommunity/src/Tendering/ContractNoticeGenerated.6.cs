@@ -17,9 +17,6 @@ namespace AlneDex.Entities.Community.Tendering
 {
     /// <summary>Generated EntityGeneratedBase for ContractNotice.
     /// </summary>
-    [Serializable]
-    [GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-    [BaseEntityMetaData(TypeCode = -863183803, XmlElementName="AlneDex.Entities.Community.Tendering.ContractNotice")]
     public abstract partial class ContractNoticeGenerated: BaseEntity
     {
 		#region Fields

@@ -8,8 +8,6 @@ using Fenlalio.CommonLibrary.Common;
 namespace AlneDex.Entities.Community.Tendering
 {
 	[Serializable]										//from EntityCodeGenerator template
-	[Fenlalio.CommonLibrary.Entities.BaseEntityMetaData(TypeCode = -863183803, XmlElementName = "AlneDex.Entities.Community.Tendering.ContractNotice")]
-	[System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
 	public abstract partial class ContractNoticeGenerated : Fenlalio.CommonLibrary.Entities.BaseEntity
 	{
 

@@ -52,7 +52,6 @@ namespace AlneDex.Entities.Community.Tendering
     /// <summary>
     /// Entity repository that controls access to entities of type <see cref="ContractNotice"/> in the data store.
     /// </summary>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
     public abstract partial class ContractNoticeRepositoryGenerated : EntityRepository<ContractNotice>
         {
         

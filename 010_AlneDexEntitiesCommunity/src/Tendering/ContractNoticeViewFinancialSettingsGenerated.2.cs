@@ -10,9 +10,6 @@ namespace AlneDex.Entities.Community.Tendering
 	/// <summary>
 	///  ContractNoticeViewFinancialSettingsGenerated
 	/// </summary>
-	[BaseEntityMetaData(TypeCode = 1956685922, XmlElementName = "AlneDex.Entities.Community.Tendering.ContractNoticeViewFinancialSettings")]
-	[GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	[Serializable()]
 	public abstract partial class ContractNoticeViewFinancialSettingsGenerated : BaseEntity
 	{
 		

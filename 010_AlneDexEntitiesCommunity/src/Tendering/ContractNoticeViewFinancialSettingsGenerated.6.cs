@@ -15,9 +15,6 @@ namespace AlneDex.Entities.Community.Tendering
 	/// <summary>
 	/// Entity that defines ContractNoticeViewFinancialSettings
 	/// </summary>
-	[Serializable()]
-	[BaseEntityMetaData(TypeCode=1956685922, XmlElementName="AlneDex.Entities.Community.Tendering.ContractNoticeViewFinancialSettings")]
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
 	public abstract partial class ContractNoticeViewFinancialSettingsGenerated : Fenlalio.CommonLibrary.Entities.BaseEntity
 	{
 		

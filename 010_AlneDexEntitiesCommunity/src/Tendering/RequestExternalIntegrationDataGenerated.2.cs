@@ -74,9 +74,6 @@ namespace AlneDex.Entities.Community.Tendering
     /// <summary>
     /// Represents a RequestExternalIntegrationData Entity Generated Base
     /// </summary>    
-    [Serializable]
-    [System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator","1.0.0.0")]
-    [BaseEntityMetaData(TypeCode = 953888895, XmlElementName = "AlneDex.Entities.Community.Tendering.RequestExternalIntegrationData" )]    
     public abstract partial class RequestExternalIntegrationDataGenerated: BaseEntity
     {
         #region Properties

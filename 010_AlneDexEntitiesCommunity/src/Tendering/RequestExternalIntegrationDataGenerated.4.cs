@@ -4,9 +4,6 @@ namespace AlneDex.Entities.Community.Tendering
 {
 	using System;
 
-	[global::System.Serializable]
-	[global::Fenlalio.CommonLibrary.Entities.BaseEntityMetaDataAttribute(TypeCode = 953888895, XmlElementName = "AlneDex.Entities.Community.Tendering.RequestExternalIntegrationData")]
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
 	public abstract partial class RequestExternalIntegrationDataGenerated : Fenlalio.CommonLibrary.Entities.BaseEntity 
 	{
 			/// <summary>

@@ -16,9 +16,6 @@ using System.Xml;
     #endregion
 
     // ReSharper disable once InconsistentNaming
-    [Serializable]
-    [BaseEntityMetaDataAttribute(TypeCode = 953888895, XmlElementName = "AlneDex.Entities.Community.Tendering.RequestExternalIntegrationData")]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
     public abstract partial class RequestExternalIntegrationDataGenerated : BaseEntity
     {
         /// <summary>

@@ -13,9 +13,6 @@ namespace AlneDex.Entities.Community.Tendering
     /// <summary>
 	/// Entity class that represents the Entity Request External Integration Data.
     /// </summary>
-	[BaseEntityMetaData(XmlElementName = "AlneDex.Entities.Community.Tendering.RequestExternalIntegrationData", TypeCode = 953888895)]
-	[System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	[Serializable]
 	public abstract partial class RequestExternalIntegrationDataGenerated : BaseEntity
 	{
 

@@ -36,9 +36,6 @@ namespace AlneDex.Entities.Community.Tendering
 	/// <summary>
 	/// Represents entity object.
 	/// </summary>
-	[Serializable]
-	[BaseEntityMetaData(XmlElementName = "AlneDex.Entities.Community.Tendering.RequestExternalIntegrationData", TypeCode = 953888895)]
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
 	public abstract partial class RequestExternalIntegrationDataGenerated : Fenlalio.CommonLibrary.Entities.BaseEntity
 	{
 		/// <summary>

@@ -2,7 +2,6 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using System.Web;
 using System.Web.Security;
 using System.Xml;
 using Fenlalio.CommonLibrary.Common;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Transactions;
 using System.Security.Cryptography;
-using System.Web;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;

@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using System.Transactions;
-using System.Web;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Entities.Community.Common;
 using System.ServiceModel;

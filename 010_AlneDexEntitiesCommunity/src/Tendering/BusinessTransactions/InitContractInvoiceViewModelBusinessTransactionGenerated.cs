@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Data.SqlClient;
 using System.Transactions;
-using System.Web;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Entities.Community.Common;
 using System.ServiceModel;

@@ -3,7 +3,6 @@ using System.Configuration;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Services;
-using System.Web;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Criteria;
 using Fenlalio.CommonLibrary.Entities.Common;
