@@ -104,7 +104,6 @@ namespace AlneDex.Entities.Community.Tendering
         #region Static Fields
 
         private static ContractNoticeRepository repository;
-        private static string dataBaseName = null;
 
         #endregion
 

@@ -255,50 +255,10 @@ namespace AlneDex.Entities.Community.Tendering
 		private Nullable<System.DateTime> _Deadline2SubmitClarificationsAboutFinalSpecs = null;
 		private Nullable<System.DateTime> _Deadline2ReplyClarificationsAboutFinalSpecs = null;
 		private Nullable<System.DateTime> _FinalSpecificationsPublishingDateEstimate = null;
-		private Nullable<System.DateTime> _DueDateForReceivingObservations = null;
-		private Nullable<System.DateTime> _DueDateForReplyObservations = null;
-		private Nullable<System.DateTime> _DeadlineToPublicateSMELimitationNotice = null;
-		private string _BudgetSettingsId;
-		private string _BudgetSettingsKeyLocation;
-		private string _BudgetSettingsHTMLHash;
-		private Nullable<bool> _ClosedForClarifications = null;
-		private Nullable<bool> _DisplayPublicMessageinPublicSearch = null;
-		private Nullable<bool> _DisplayOnPrivateContractNotice = null;
-		private Nullable<bool> _DisplayOnPublicContractNotice = null;
-		private Nullable<Fenlalio.CommonLibrary.Entities.Common.SpecialProceduralInstrumentTypeEnum> _SpecialProceduralInstrumentType = null;
-		private ContractNoticeViewFinancialSettings _FinancialSettings;
-		private Nullable<System.DateTime> _PublishingPlan = null;
-		private Nullable<System.DateTime> _AwardDecisionPublishingDate = null;
-		private Nullable<bool> _DefineAdvancedSettings = null;
-        private Nullable<long> _APPIdId = null;
-        private AlneDex.Entities.Community.App.AnnualPurchasingPlanSupplier _APPId;
-		private Nullable<bool> _UsePriceListValues = null;
-		private Nullable<bool> _AcquisitionFromAnnualPurchasingPlan = null;
-        private EntityList<AlneDex.Entities.Community.Common.CustomSetting> _CustomSettings;
-		private Nullable<Fenlalio.CommonLibrary.Entities.Common.ClarificationTypeEnum> _ClarificationFormat = null;
-        private Nullable<bool> _AdvancedContractManagementActive = null;
-		private EntityList<CommercialAgreement> _CommercialAgreements;
-		private Nullable<System.DateTime> _ContractEndDate = null;
-		private Nullable<bool> _HasDocumentsTypeClass = null;
-		private string _DocumentsTypeClass;
-		private Nullable<bool> _ComplyWithMinimalPurchaseFromSmallProducers = null;
-		private Nullable<bool> _HasItemsNotRelatedToTheArticle = null;
-		private Nullable<bool> _ProcessAssociatedWithSentenceT302 = null;
-		private Nullable<bool> _PublicFilesIsOnExternalStorage = null;
-		private Nullable<bool> _OnlyPublicity = null;
-		private string _AwardedCompanyCode;
-		private string _AwardedCompanyName;
-		private Nullable<bool> _LimitRepliesToSmallCompaniesByLot = null;
-		private string _ProcedureCurrencyCode;
-		private string _ProcedureCountryCode;
-		private string _ProcedureCountryVersion;
-		private string _ProcedureCountryNorm;
-		private string _Code;
 
 		/// <summary>
 		/// Defines the proper entity repository
 		/// </summary>
-		private static ContractNoticeRepository repository;
 
 		/// <summary>
 		/// Gets the name of the current class including namespace.

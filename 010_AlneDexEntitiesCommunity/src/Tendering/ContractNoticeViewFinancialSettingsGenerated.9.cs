@@ -558,7 +558,6 @@ namespace AlneDex.Entities.Community.Tendering
 		/// This lock object and the cached configuration are static, so they are shared by every
 		/// instance of this entity.
 		/// </summary>
-		private static object _xmlConfigLockObj = new object();
 		private static global::Fenlalio.CommonLibrary.Serialization.XmlSerializationConfig _defaultXmlConfig = null;
 
 		#endregion

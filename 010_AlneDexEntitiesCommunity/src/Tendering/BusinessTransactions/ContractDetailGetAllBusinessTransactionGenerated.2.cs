@@ -17,7 +17,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 	 
 
 /// <summary>Contract Detail_GetAll Business Transaction.</summary>
-    public abstract partial class ContractDetailGetAllBusinessTransactionGenerated : BusinessTransaction
+    public abstract class ContractDetailGetAllBusinessTransactionGenerated : BusinessTransaction
     {
 	    #region Constructors
 

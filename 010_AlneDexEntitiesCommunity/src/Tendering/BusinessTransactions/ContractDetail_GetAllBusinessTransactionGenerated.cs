@@ -11,7 +11,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     
     
 /// <summary>Contract Detail_GetAllBusinessTransactionOuput.</summary>
-   		  public  partial class ContractDetailGetAllBusinessTransactionOuputGenerated : BusinessTransactionOutput
+   		  public  class ContractDetailGetAllBusinessTransactionOuputGenerated : BusinessTransactionOutput
 	{
 				/// <summary> Gets or sets Contract Detail_GetAll Query Result  </summary>
 		public CustomList<ContractDetail> QueryResult { get; set; }		

@@ -11,7 +11,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     
     
 /// <summary>Contract Detail_GetAllBusinessTransactionInput.</summary>
-   		  public  partial class ContractDetailGetAllBusinessTransactionInputGenerated
+   		  public  class ContractDetailGetAllBusinessTransactionInputGenerated
 	{
 				/// <summary> Gets or sets Parameter for indicating if the query ought to return fields related to the source of information about the register creation and update.  </summary>
 		public bool? GetAuditFields { get; set; }
