@@ -32,7 +32,6 @@ namespace AlneDex.Entities.Community.Tendering
     using CIIndicator = AlneDex.Entities.Community.CIIndicator;
     using Company = AlneDex.Entities.Community.KnownEntities.Company;
     using CompanyPartnership = AlneDex.Entities.Community.KnownEntities.CompanyPartnership;
-    using ContractNotice = AlneDex.Entities.Community.Tendering.ContractNotice;
     using FormSection = AlneDex.Entities.Community.Tendering.FormSection;
     using FoundationsForExclusion = AlneDex.Entities.Community.FoundationsForExclusion;
     using GroundReasonsForExclusion = AlneDex.Entities.Community.GroundReasonsForExclusion;
