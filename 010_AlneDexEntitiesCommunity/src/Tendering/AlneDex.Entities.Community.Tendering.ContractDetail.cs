@@ -4,9 +4,7 @@ namespace AlneDex.Entities.Community.Tendering {
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Documents;
-    using Fenlalio.CommonLibrary.ExceptionHandling;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Common.Attributes;
     
     
     public abstract partial class ContractDetailGenerated : UniqueIdentifiedBaseEntity {

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using AlneDex.Entities.Community.Tendering;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.DataHelpers;
 using Microsoft.SqlServer.Server;
 
 namespace AlneDex.Entities.Community.Tendering

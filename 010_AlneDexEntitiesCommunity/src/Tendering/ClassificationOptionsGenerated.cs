@@ -11,18 +11,8 @@ namespace AlneDex.Entities.Community.Tendering
 	using System.CodeDom.Compiler;
 	using System.IO;
 
-	using Fenlalio.CommonLibrary.Tools;
 	using Fenlalio.CommonLibrary.Serialization;
-	using Fenlalio.CommonLibrary.Entities.Diff;
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Entities.Sqlwrapper;
-	using Fenlalio.CommonLibrary.Meta;
-	using Fenlalio.CommonLibrary.Cache;
-	using Fenlalio.CommonLibrary.Entities.SearchUtilities;
-	using Fenlalio.CommonLibrary.Logging;
-	using Fenlalio.CommonLibrary.Entities.Enums;
-	using Fenlalio.CommonLibrary.Configuration;
-	using Fenlalio.CommonLibrary.Common.Utilities;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	
 	using AlneDex.Entities.Community.Tendering;

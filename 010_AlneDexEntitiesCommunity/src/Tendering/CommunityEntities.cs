@@ -7,17 +7,9 @@ using System.Text;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using Fenlalio.CommonLibrary.Entities;
-using GlobalIndex.Entities.Search;
-using AlneDex.Entity.Company.Registration;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.Translator.Entities;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.Entities.Community.Common;
-using AlneDex.Entities.Community.Platform;
-using AlneDex.Entities.Marketplace.RuleEngine;
-using AlneDex.Entity.Community.CategorizationSystem;
-using AlneDex.Entity.Community.Common.Fenlalio.ReceiptError;
-using AlneDex.Entities.Marketplace.Platform;
 
 namespace AlneDex.Entities.Community.Tendering
 {

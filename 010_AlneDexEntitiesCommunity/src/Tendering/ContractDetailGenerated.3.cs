@@ -5,10 +5,7 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Controls;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.Settings;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Services.Implementation;
 
 namespace AlneDex.Entities.Community.Tendering

@@ -1,18 +1,11 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Service;
 using Fenlalio.CommonLibrary.Exceptions;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.ReferenceData.Entities.Client;
-using AlneDex.CommonBusiness.Entities.Employees;
-using AlneDex.CommonBusiness.Entities.Organisations;
 using AlneDex.CommonBusiness.Entities.Resources;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.CommonBusiness.Entities.Documents;
-using AlneDex.CommonBusiness.Entities.Components;
-using AlneDex.CommonBusiness.Entities.Messages;
 
 namespace AlneDex.Entities.Community.Tendering
 {

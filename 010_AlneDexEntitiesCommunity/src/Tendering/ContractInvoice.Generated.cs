@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.ReferenceData.Entities.Core;
-using Fenlalio.CommonLibrary.Entities.Localization;
 
 namespace AlneDex.Entities.Community.Tendering
 {

@@ -4,12 +4,10 @@ using System.CodeDom.Compiler;
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Services;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.Communication.Dispatcher.Client;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.DB;
 
 namespace AlneDex.Entities.Community.Tendering
 {

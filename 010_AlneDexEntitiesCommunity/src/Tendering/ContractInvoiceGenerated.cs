@@ -9,23 +9,11 @@ namespace AlneDex.Entities.Community.Tendering
     using System.Transactions;
     using System.Xml.Serialization;
     using Microsoft.Practices.EnterpriseLibrary.Data;
-    using AlneDex.Archive.Client;
     using AlneDex.ReferenceData.Entities.Client.Helpers;
     using Fenlalio.CommonLibrary.Caching;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Common.Extensions;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Entities.ActivityServices;
-    using Fenlalio.CommonLibrary.Entities.AuditTrail;
-    using Fenlalio.CommonLibrary.Entities.AutocompleteServices;
     using Fenlalio.CommonLibrary.Entities.Documents;
-    using Fenlalio.CommonLibrary.Entities.FormDesigner;
-    using Fenlalio.CommonLibrary.Entities.Notifications;
-    using Fenlalio.CommonLibrary.Entities.Notifications.Agents;
-    using Fenlalio.CommonLibrary.Entities.Visit;
-    using Fenlalio.CommonLibrary.Filter;
-    using Fenlalio.CommonLibrary.FinancialCubeEntities;
-    using Fenlalio.CommonLibrary.FinancialCubeEntities.Reception;
     using Fenlalio.CommonLibrary.Services.Implementation;
 
     #endregion

@@ -3,7 +3,6 @@ namespace AlneDex.Entities.Community.Tendering
 	using System;
     using AlneDex.Entities.Community.Common;
     using AlneDex.Entities.Community.Tendering;
-    using AlneDex.Entities.Community.VendorSource;
 	using System.Transactions;
     using System.Transactions;
 	using System.Runtime.Serialization;
@@ -13,8 +12,6 @@ namespace AlneDex.Entities.Community.Tendering
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Entities.Common;
-	using Fenlalio.CommonLibrary.Entities.MetaModels;
-	using Fenlalio.CommonLibrary.Attachments;
 	using Fenlalio.CommonLibrary.MetaModels;
 
 	public abstract partial class ContractNoticeGenerated : Fenlalio.CommonLibrary.Entities.BaseEntity

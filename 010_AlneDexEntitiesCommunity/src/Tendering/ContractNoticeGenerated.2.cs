@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Repository;
-using Fenlalio.CommonLibrary.I18n;
 using Fenlalio.CommonLibrary.Entities;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.ReferenceData.Entities.Client.Helpers;

@@ -1,8 +1,6 @@
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Sql;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ExpressionParser;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System;
 using System.CodeDom.Compiler;

@@ -5,15 +5,8 @@ namespace AlneDex.Entities.Community.Tendering
 	using System.Xml.Serialization;
 	using System.Diagnostics.CodeAnalysis;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.ComponentModel;
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Entities.Attributes;
-	using Fenlalio.CommonLibrary.Entities.Referenceables;
-	using Fenlalio.CommonLibrary.FrameworkCore;
-	using Fenlalio.CommonLibrary.FrameworkCore.Messaging;
-	using Fenlalio.CommonLibrary.MetaModel;
 	using Fenlalio.CommonLibrary.Entities.Common;
-	using Fenlalio.CommonLibrary.Entities.Receiver;
 	using Fenlalio.CommonLibrary.Entities.Messages;
 	using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 

@@ -4,7 +4,6 @@ namespace AlneDex.Entities.Community.Tendering
     using System;
     using System.Data;
     using System.Linq;
-    using Fenlalio.CommonLibrary.Entities.PaymentGateway;
     using AlneDex.Entities.Community;
     using Fenlalio.CommonLibrary.Entities.Common;
     using BusinessTransactions = Fenlalio.CommonLibrary.BusinessTransactions;

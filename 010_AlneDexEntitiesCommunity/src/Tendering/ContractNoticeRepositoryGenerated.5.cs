@@ -7,8 +7,6 @@ namespace AlneDex.Entities.Community.Tendering
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Query;
-    using Fenlalio.CommonLibrary.Query.DataSetMapping;
     
     public abstract partial class ContractNoticeRepositoryGenerated : EntityRepository<ContractNotice>
     {

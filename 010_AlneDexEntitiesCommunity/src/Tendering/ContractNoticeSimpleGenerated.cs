@@ -3,13 +3,8 @@ using System;
 using System.Data;
 using System.Security.Principal;
 using AlneDex.Entities.Community.Tendering;
-using Fenlalio.CommonLibrary.Business.Criteria;
-using Fenlalio.CommonLibrary.Business.Factory;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Common.Mapping;
-using Fenlalio.CommonLibrary.Localization;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities;
 
 namespace AlneDex.Entities.Community.Tendering
 {

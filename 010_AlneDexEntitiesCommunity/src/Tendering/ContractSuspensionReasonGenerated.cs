@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.Serialization;
 
 using Fenlalio.CommonLibrary.Common;
 
-using Fenlalio.CommonLibrary.ExceptionHandling;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 using System.Transactions;using Microsoft.Practices.EnterpriseLibrary.Data;

@@ -7,12 +7,10 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.DataBase;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Serialization;
@@ -21,14 +19,7 @@ using Fenlalio.CommonLibrary.Validation;
 
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Core.ClientMessages;
-using Fenlalio.ReferenceData.Services.Contracts.Core.RequestMessages;
-using Fenlalio.ReferenceData.Services.Contracts.Core.ResponseMessages;
-using AlneDex.ReferenceData.Entities.Client.Helpers;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.ClientMessages;
-using AlneDex.Services.Community.Contracts.RequestMessages;
-using AlneDex.Services.Community.Contracts.ResponseMessages;
 
 namespace AlneDex.Entities.Community.Tendering {
 	// ENTITY: Holiday 

@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.ReferenceData.Entities.Core;
-using AlneDex.ReferenceData.Entities.Client.Helpers;
 
 namespace AlneDex.Entities.Community.Tendering
 {

@@ -19,54 +19,8 @@ using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Services.Contracts;
 
 
-using AlneDex.Entities.Community.Objects;
-using AlneDex.Entities.Community.Criterias;
-using AlneDex.Entities.Community.DocumentFormalization;
-using AlneDex.Entities.Community.Marketplace;
-using AlneDex.Entities.Community.MeetingManagement;
-using AlneDex.Entities.Community.Plans;
-using AlneDex.Entities.Community.PreInfo;
-using AlneDex.Entities.Community.Projects;
-using AlneDex.Entities.Community.Receivers;
-using AlneDex.Services.Community.Contracts.Objects;
-using AlneDex.Services.Community.Contracts.Criterias;
-using AlneDex.Services.Community.Contracts.DocumentFormalization;
-using AlneDex.Services.Community.Contracts.Marketplace;
-using AlneDex.Services.Community.Contracts.MeetingManagement;
-using AlneDex.Services.Community.Contracts.Plans;
-using AlneDex.Services.Community.Contracts.PreInfo;
-using AlneDex.Services.Community.Contracts.Projects;
-using AlneDex.Services.Community.Contracts.Receivers;
-using AlneDex.Entities.Community.Assessments;
-using AlneDex.Entities.Community.Contracts;
-using AlneDex.Entities.Community.Logging;
-using AlneDex.Services.Community.Contracts.Assessments;
-using AlneDex.Services.Community.Contracts.Contracts;
-using AlneDex.Services.Community.Contracts.Logging;
-using AlneDex.Entities.Community.Analytics;
-using AlneDex.Entities.Community.Procurement;
-using AlneDex.Entities.Community.Supply;
-using AlneDex.Services.Community.Contracts.Analytics;
-using AlneDex.Services.Community.Contracts.Procurement;
-using AlneDex.Services.Community.Contracts.Supply;
-using AlneDex.Entities.Community.Specialized;
-using AlneDex.Services.Community.Contracts.Specialized;
-using AlneDex.Entities.Community.Communication;
-using AlneDex.Entities.Community.FrameworkAgreement;
-using AlneDex.Services.Community.Contracts.Communication;
-using AlneDex.Services.Community.Contracts.FrameworkAgreement;
-using AlneDex.Entities.Community.Criteria;
-using AlneDex.Services.Community.Contracts.Criteria;
 using AlneDex.Entities.Community.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Entities.Community.Mailing;
-using AlneDex.Services.Community.Contracts.Mailing;
-using AlneDex.Entities.Community.Indicators;
-using AlneDex.Services.Community.Contracts.Indicators;
-using AlneDex.Entities.Community.Awards;
-using AlneDex.Services.Community.Contracts.Awards;
-using AlneDex.Entities.Community.Workflow;
-using AlneDex.Services.Community.Contracts.Workflow;
 #endregion
 
 namespace AlneDex.Entities.Community.Tendering

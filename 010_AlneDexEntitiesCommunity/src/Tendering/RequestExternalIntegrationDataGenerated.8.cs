@@ -1,4 +1,3 @@
-using MdaStudio;
 using System;
 using System.Linq;
 using System.Runtime.Serialization.Formatters.Binary;
@@ -10,16 +9,10 @@ using System.Xml.Serialization;
 using System.Xml.Serialization.Advanced;
 using System.Xml.Serialization.Configuration;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.CommonMetaModel;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Constants;
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Fenlalio.CommonLibrary.Core;
-using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
@@ -27,9 +20,6 @@ using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using Fenlalio.Receiver.Services.Contracts;
-using AlneDex.PaymentGateway.Services.Contracts;
-using AlneDex.ReferenceData.Entities.Client;
 
 namespace AlneDex.Entities.Community.Tendering
 {

@@ -5,24 +5,13 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
 
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Diagnostics;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Messaging;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.Runtime;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Compression;
-using Fenlalio.CommonLibrary.Encryption;
-using Fenlalio.CommonLibrary.Wcf;				
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.RuleValidation;
-using Fenlalio.CommonLibrary.Communication;
-using Fenlalio.CommonLibrary.Reporting;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Extensions;
 
 using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

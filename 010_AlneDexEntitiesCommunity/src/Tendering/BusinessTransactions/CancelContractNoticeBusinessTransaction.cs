@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.Entities.Community.Tendering.CoreTendering;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

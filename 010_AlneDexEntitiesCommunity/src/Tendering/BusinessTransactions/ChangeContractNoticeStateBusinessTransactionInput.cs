@@ -5,8 +5,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Utils;
-using AlneDex.Entities.Community.Tendering.CoreTendering;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

@@ -1,12 +1,9 @@
-using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
-using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Community;
 
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Entities.CommonBusiness;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions

@@ -3,13 +3,10 @@ using System.Transactions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Diagnostics;
-using Fenlalio.CommonLibrary.DesignByContract;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.Entities.Common;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

@@ -1,11 +1,7 @@
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Diagnostics;
-using Fenlalio.CommonLibrary.DesignByContract;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.RBSecurity;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Entities.Common;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

@@ -1,7 +1,4 @@
-using Fenlalio.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.Entities.Core;
-using Fenlalio.Entities.Core.DataRecords;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions

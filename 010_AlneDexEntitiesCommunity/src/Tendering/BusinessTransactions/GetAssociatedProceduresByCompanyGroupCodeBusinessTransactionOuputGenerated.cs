@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Strings;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;

@@ -7,17 +7,11 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceEntities;
-using Fenlalio.CommonLibrary.Helpers.SearchHelpers;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Interrogations;
-using Fenlalio.CommonLibrary.MetaModels.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Community.Tendering.BusinessTransactions;
 using AlneDex.Entities.Community.Helpers;
 using servR = Vortal.ReferenceData.Entities.Communication;
-using Vortal.Communication.Library.TimestampServicesDispatcherAgent;
-using Vortal.Communication.Library.IDispatcherAgent;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions

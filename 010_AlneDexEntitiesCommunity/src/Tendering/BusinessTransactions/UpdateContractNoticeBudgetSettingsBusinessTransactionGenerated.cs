@@ -2,16 +2,10 @@ using System;
 using System.Data;
 using System.Text;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Cache;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
-using Fenlalio.CommonLibrary.EntitiesBase.DataAccess;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Implementation;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.ServiceConfiguration;
-using Fenlalio.CommonLibrary.BusinessTransactions.CompressedInformation;
 
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
