@@ -3,21 +3,14 @@ using System.Collections.Generic;
 using System.Xml;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Serialization.BinarySerializer;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Interfaces;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.ReferenceData.Entities;
-using AlneDex.ReferenceData.Entities.Enums;
  
 namespace AlneDex.Entities.Community.Tendering
 {
     #region Request External Integration Data
 
-    [Serializable]
-    [BaseEntityMetaData(TypeCode = 953888895, XmlElementName = "AlneDex.Entities.Community.Tendering.RequestExternalIntegrationData")]
-    [GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
     public abstract partial class RequestExternalIntegrationDataGenerated : BaseEntity
     {
         protected override void SerializeFieldAsXmlElementExtended(Dictionary<string, BaseEntityToSerialize> aggregatedEntities, string currentPath, XmlWriter writer, ElementXmlSerializationConfig elemConfig, string fieldName, string elementName)

@@ -4,8 +4,6 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Utils;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
@@ -16,7 +14,7 @@ namespace AlneDex.Entities.Community.Tendering
   /// must stay serializable.
   /// </summary>
   [Serializable]
-  public class AuctionDescription : AuctionDescriptionGenerated
+  public partial class AuctionDescription : AuctionDescriptionGenerated
   {
     /// <summary>
     /// Parameterless constructor keeps the entity creatable by the generated repository and

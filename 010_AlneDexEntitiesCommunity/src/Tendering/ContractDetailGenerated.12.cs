@@ -9,35 +9,24 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.ServicesFramework;
-using Fenlalio.CommonLibrary.CommandFramework;
 
 
-using AlneDex.Entities.Community.Notifications;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Tendering;
-using AlneDex.Entities.Community.GeneralSettings;
-using AlneDex.Entities.Community.Auxiliary;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Community.Contracts.ContractRequestManager;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Entities.ReferenceData;
 
 namespace AlneDex.Entities.Community.Tendering {
 	/// <summary>
 	/// An entity for ContractDetail
 	/// </summary>
-	[Serializable]
-    [BaseEntityMetaData(TypeCode=-1158718018,XmlElementName="AlneDex.Entities.Community.Tendering.ContractDetail")]
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	public abstract class ContractDetailGenerated : UniqueIdentifiedBaseEntity {
+	public abstract partial class ContractDetailGenerated : UniqueIdentifiedBaseEntity {
 		/// <summary>
 		/// Compares this record with another field by field and returns true only when every field
 		/// that is checked matches. compareOptionsList can narrow which fields are checked, and

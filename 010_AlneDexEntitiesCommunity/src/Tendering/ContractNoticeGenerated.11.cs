@@ -8,16 +8,11 @@ namespace AlneDex.Entities.Community.Tendering {
     using System.Xml.Serialization;
     using System.Runtime.CompilerServices;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Security.Entities;
     using Fenlalio.CommonLibrary.Serialization;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Utils.Encryption;
     
     
-    [Serializable()]
-    [GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-    [BaseEntityMetaDataAttribute(TypeCode=-863183803, XmlElementName="AlneDex.Entities.Community.Tendering.ContractNotice")]
-    public abstract class ContractNoticeGenerated : BaseEntity {
+    public abstract partial class ContractNoticeGenerated : BaseEntity {
         
         protected override void SerializeFieldAsXmlAttribute(XmlWriter writer, AttributeXmlSerializationConfig config, string fieldName, string attributeName) {
             if ((string.Equals(fieldName, "APPId") 

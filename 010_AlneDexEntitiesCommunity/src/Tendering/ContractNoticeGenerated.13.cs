@@ -3,35 +3,14 @@ using System.Xml;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Services.Implementation.DataBinding;
 using Fenlalio.CommonLibrary.Entities.Messages;
-using Fenlalio.CommonLibrary.Entities.ReferenceData;
 using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.Entities.Community.Common;
-using AlneDex.Entities.Community.BPM;
-using AlneDex.Entities.Community.Receipt;
-using AlneDex.Entities.Community.Offers;
-using AlneDex.Entities.Community.Contracts;
-using AlneDex.Entities.Community.Invoice;
-using AlneDex.Entities.Community.Bail;
-using AlneDex.Entities.Community.Awards;
-using AlneDex.Entities.Community.ETL;
-using AlneDex.Entities.Community.Report;
-using AlneDex.Entities.Community.ContractManagement;
-using AlneDex.Entities.Community.Thread;
-using AlneDex.Entities.Community.Evaluation;
-using AlneDex.Entities.Community.Payment;
-using AlneDex.Entities.Community.SpecialEvaluation;
-using AlneDex.Entities.Community.Questionnaire;
-using AlneDex.Entities.Community.FileBrowser.Entities;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using System.CodeDom.Compiler;
 
 namespace AlneDex.Entities.Community.Tendering
 {
-	[GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	[Serializable()]
-	[BaseEntityMetaDataAttribute(TypeCode = -863183803, XmlElementName = "AlneDex.Entities.Community.Tendering.ContractNotice")]
 	public abstract partial class ContractNoticeGenerated: Fenlalio.CommonLibrary.Entities.BaseEntity
 	{
 		protected override void SerializeFieldAsXmlElement(System.Xml.XmlWriter writer, Fenlalio.CommonLibrary.Serialization.ElementXmlSerializationConfig elemConfig, string fieldName, string elementName)

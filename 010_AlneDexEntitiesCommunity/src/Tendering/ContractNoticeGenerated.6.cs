@@ -1,8 +1,6 @@
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Sql;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ExpressionParser;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System;
 using System.CodeDom.Compiler;
@@ -17,9 +15,6 @@ namespace AlneDex.Entities.Community.Tendering
 {
     /// <summary>Generated EntityGeneratedBase for ContractNotice.
     /// </summary>
-    [Serializable]
-    [GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-    [BaseEntityMetaData(TypeCode = -863183803, XmlElementName="AlneDex.Entities.Community.Tendering.ContractNotice")]
     public abstract partial class ContractNoticeGenerated: BaseEntity
     {
 		#region Fields
@@ -107,7 +102,6 @@ namespace AlneDex.Entities.Community.Tendering
         #region Static Fields
 
         private static ContractNoticeRepository repository;
-        private static string dataBaseName = null;
 
         #endregion
 

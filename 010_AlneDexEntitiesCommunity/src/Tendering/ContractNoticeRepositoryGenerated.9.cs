@@ -32,7 +32,6 @@ namespace AlneDex.Entities.Community.Tendering
     using CIIndicator = AlneDex.Entities.Community.CIIndicator;
     using Company = AlneDex.Entities.Community.KnownEntities.Company;
     using CompanyPartnership = AlneDex.Entities.Community.KnownEntities.CompanyPartnership;
-    using ContractNotice = AlneDex.Entities.Community.Tendering.ContractNotice;
     using FormSection = AlneDex.Entities.Community.Tendering.FormSection;
     using FoundationsForExclusion = AlneDex.Entities.Community.FoundationsForExclusion;
     using GroundReasonsForExclusion = AlneDex.Entities.Community.GroundReasonsForExclusion;
@@ -52,7 +51,6 @@ namespace AlneDex.Entities.Community.Tendering
     /// <summary>
     /// Entity repository that controls access to entities of type <see cref="ContractNotice"/> in the data store.
     /// </summary>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
     public abstract partial class ContractNoticeRepositoryGenerated : EntityRepository<ContractNotice>
         {
         

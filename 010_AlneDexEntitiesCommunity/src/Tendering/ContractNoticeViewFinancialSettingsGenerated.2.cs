@@ -4,16 +4,12 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.Reporting;
 
 namespace AlneDex.Entities.Community.Tendering
 {
 	/// <summary>
 	///  ContractNoticeViewFinancialSettingsGenerated
 	/// </summary>
-	[BaseEntityMetaData(TypeCode = 1956685922, XmlElementName = "AlneDex.Entities.Community.Tendering.ContractNoticeViewFinancialSettings")]
-	[GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	[Serializable()]
 	public abstract partial class ContractNoticeViewFinancialSettingsGenerated : BaseEntity
 	{
 		

@@ -11,8 +11,7 @@ using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
-using Vortal.ReferenceData.Entities.Core;
-using AlneDex.ReferenceData.Entities.Client.Helpers;
+using Fenlalio.ReferenceData.Entities.Core;
 
 namespace AlneDex.Entities.Community.Tendering
 {

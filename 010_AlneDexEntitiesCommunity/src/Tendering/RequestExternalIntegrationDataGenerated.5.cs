@@ -7,22 +7,15 @@ using System.Globalization;
 using System.Runtime.Serialization;
 using System.Xml.Schema;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Attributes;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Serialization.Serializers;
 using Fenlalio.ReferenceData.Entities;
 using System.Xml;
 
     #endregion
 
     // ReSharper disable once InconsistentNaming
-    [Serializable]
-    [BaseEntityMetaDataAttribute(TypeCode = 953888895, XmlElementName = "AlneDex.Entities.Community.Tendering.RequestExternalIntegrationData")]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
     public abstract partial class RequestExternalIntegrationDataGenerated : BaseEntity
     {
         /// <summary>

@@ -3,11 +3,8 @@ namespace AlneDex.Entities.Community.Tendering
   using System;
   using Fenlalio.CommonLibrary.Entities;
   using Fenlalio.CommonLibrary.EntitiesBase;
-  using AlneDex.Entities.CommonBusiness;
   using AlneDex.Entities.Community;
-  using AlneDex.Entities.Community.Enums.Notifications;
   using AlneDex.Entities.Marketplace;
-  using AlneDex.Entities.ReferenceData;
   using Fenlalio.ReferenceData.Entities;
 
   /// <summary>
@@ -15,7 +12,7 @@ namespace AlneDex.Entities.Community.Tendering
   /// behaviour come from the base type.
   /// </summary>
   [Serializable]
-  public class WarrantyPurpose : WarrantyPurposeGenerated
+  public partial class WarrantyPurpose : WarrantyPurposeGenerated
   {
       public WarrantyPurpose()
       {
