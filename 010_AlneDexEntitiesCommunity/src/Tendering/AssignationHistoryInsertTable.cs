@@ -8,7 +8,7 @@ using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Community.Tendering
 {
-	public class AssignationHistoryInsertTable : InsertTable<AssignationHistory>
+	public class AssignationHistoryInsertTable : InsertTable<AssignationHistory>, IEnumerable<SqlDataRecord>
 	{
 		public AssignationHistoryInsertTable()
 		{

@@ -8,7 +8,7 @@ using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Community.Tendering
 {
-	public class AssignationHistoryUpdateTable : UpdateTable<AssignationHistory>
+	public class AssignationHistoryUpdateTable : UpdateTable<AssignationHistory>, IEnumerable<SqlDataRecord>
 	{
         /// <summary>
         /// Instance field, so RowIdx keeps counting if the same table is enumerated again instead

@@ -440,7 +440,7 @@ namespace AlneDex.Entities.Community.Tendering
 
 		#endregion Constructors
 	}
-	public class AuctionRoundInsertTable : InsertTable<AuctionRound>
+	public class AuctionRoundInsertTable : InsertTable<AuctionRound>, IEnumerable<SqlDataRecord>
 	{
 		public AuctionRoundInsertTable() : base() {}
 		public AuctionRoundInsertTable(IEnumerable<AuctionRound> list) : base(list) {}
@@ -480,7 +480,7 @@ namespace AlneDex.Entities.Community.Tendering
 		}
 		#endregion
 	}
-	public class AuctionRoundUpdateTable : UpdateTable<AuctionRound>
+	public class AuctionRoundUpdateTable : UpdateTable<AuctionRound>, IEnumerable<SqlDataRecord>
 	{
 		public AuctionRoundUpdateTable() : base() {}
 

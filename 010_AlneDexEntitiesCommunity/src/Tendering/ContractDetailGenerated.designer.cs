@@ -348,18 +348,6 @@ namespace AlneDex.Entities.Community.Tendering
 		
 		private static ContractDetailRepository repository;
 		
-		public static ContractDetailRepository Repository
-		{
-			get
-			{
-				return repository;
-			}
-			set
-			{
-				repository = value;
-			}
-		}
-		
 		/// <summary>
 		/// Returns the name of the class of this instance.
 		/// </summary>

@@ -10,7 +10,7 @@ namespace AlneDex.Entities.Community.Tendering
     /// Streams ContractEnvelopeItemDoc rows as SqlDataRecords for a table-valued parameter; column
     /// order and types must match the SQL table type exactly.
     /// </summary>
-    public class ContractEnvelopeItemDocUpdateTable : UpdateTable<ContractEnvelopeItemDoc>
+    public class ContractEnvelopeItemDocUpdateTable : UpdateTable<ContractEnvelopeItemDoc>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
         /// Row index source; it is a field, so a second enumeration of the same instance continues

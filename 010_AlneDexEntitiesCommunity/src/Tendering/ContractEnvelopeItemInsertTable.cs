@@ -7,7 +7,7 @@ namespace AlneDex.Entities.Community.Tendering
     /// <summary>
     /// Streams ContractEnvelopeItem rows for the bulk insert table parameter; no Id column is sent.
     /// </summary>
-    public class ContractEnvelopeItemInsertTable : InsertTable<ContractEnvelopeItem>
+    public class ContractEnvelopeItemInsertTable : InsertTable<ContractEnvelopeItem>, IEnumerable<SqlDataRecord>
     {
         public ContractEnvelopeItemInsertTable()
         {

@@ -7,7 +7,7 @@ using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Entities.Community.Tendering
 {
-    public class ContractNoticeAdditionalContractLocationInsertTable : InsertTable<ContractNoticeAdditionalContractLocation>
+    public class ContractNoticeAdditionalContractLocationInsertTable : InsertTable<ContractNoticeAdditionalContractLocation>, IEnumerable<SqlDataRecord>
     {
         public ContractNoticeAdditionalContractLocationInsertTable()
             : base()

@@ -7,7 +7,7 @@ using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Entities.Community.Tendering
 {
-    public class ContractNoticeAdditionalContractLocationUpdateTable : UpdateTable<ContractNoticeAdditionalContractLocation>
+    public class ContractNoticeAdditionalContractLocationUpdateTable : UpdateTable<ContractNoticeAdditionalContractLocation>, IEnumerable<SqlDataRecord>
     {
         public ContractNoticeAdditionalContractLocationUpdateTable()
             : base()

@@ -361,7 +361,7 @@ namespace AlneDex.Entities.Community.Tendering
     /// <summary>
     /// Insert collection for ContractNoticeDocList
     /// </summary>
-    public class ContractNoticeDocListInsertTable : InsertTable<ContractNoticeDocList>
+    public class ContractNoticeDocListInsertTable : InsertTable<ContractNoticeDocList>, IEnumerable<SqlDataRecord>
     {
         #region Constructors
         public ContractNoticeDocListInsertTable()
@@ -424,7 +424,7 @@ namespace AlneDex.Entities.Community.Tendering
     /// <summary>
     /// Update collection for ContractNoticeDocList
     /// </summary>
-    public class ContractNoticeDocListUpdateTable : UpdateTable<ContractNoticeDocList>
+    public class ContractNoticeDocListUpdateTable : UpdateTable<ContractNoticeDocList>, IEnumerable<SqlDataRecord>
     {
         private int counter = 0;
 

@@ -6,7 +6,6 @@ namespace AlneDex.Entities.Community.Tendering
     using System.Linq;
     using AlneDex.Entities.Community;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using BusinessTransactions = Fenlalio.CommonLibrary.BusinessTransactions;
     
     
     public abstract partial class ContractNoticeRepositoryGenerated : EntityRepository<ContractNotice>
@@ -184,17 +183,17 @@ return returnValue;
 			// from the current business transaction context, so this overload needs an active
 			// context. It also always marks the audit entry visible.
 			repoParams.AddInParameter("AuditIsVisible", DbType.Boolean, this.GetDbValue(true ));
-			repoParams.AddInParameter("VersionAuthor", DbType.String, this.GetDbValue(BusinessTransactions.BusinessTransaction.CurrentContext.ResponsibleUser ));                                       
-			repoParams.AddInParameter("VersionCompanyCode", DbType.String, this.GetDbValue(BusinessTransactions.BusinessTransaction.CurrentContext.LoginCompanyCode ));                                       
+			repoParams.AddInParameter("VersionAuthor", DbType.String, this.GetDbValue(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.ResponsibleUser ));                                       
+			repoParams.AddInParameter("VersionCompanyCode", DbType.String, this.GetDbValue(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.LoginCompanyCode ));                                       
 			// The version date is the client application's time from the context, not the database
 			// server's time.
-			repoParams.AddInParameter("VersionDate", DbType.DateTime2, this.GetDbValue(BusinessTransactions.BusinessTransaction.CurrentContext.ClientApplicationDateTime ));
-			repoParams.AddInParameter("VersionSubstitute", DbType.String, this.GetDbValue(BusinessTransactions.BusinessTransaction.CurrentContext.RepresentativeUser ));                                                                     
+			repoParams.AddInParameter("VersionDate", DbType.DateTime2, this.GetDbValue(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.ClientApplicationDateTime ));
+			repoParams.AddInParameter("VersionSubstitute", DbType.String, this.GetDbValue(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.RepresentativeUser ));                                                                     
 			// A role equal to null is passed on as a typed null, so the audit column stays empty
 			// rather than holding a default role value.
-			repoParams.AddInParameter("VersionSubstituteRole", DbType.Int16, this.GetDbValue(BusinessTransactions.BusinessTransaction.CurrentContext.LoginUserRole.Equals(null) ? (BusinessTransactions.LoginUserRoleEnum?)null : BusinessTransactions.BusinessTransaction.CurrentContext.LoginUserRole ));
-		    repoParams.AddInParameter("VersionAppName", DbType.String, this.GetDbValue(BusinessTransactions.BusinessTransaction.CurrentContext.ClientApplicationName ));
-		    repoParams.AddInParameter("VersionTransactionId", DbType.Guid, this.GetDbValue(BusinessTransactions.BusinessTransaction.CurrentContext.UniqueId));
+			repoParams.AddInParameter("VersionSubstituteRole", DbType.Int16, this.GetDbValue(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.LoginUserRole.Equals(null) ? (BusinessTransactions.LoginUserRoleEnum?)null : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.LoginUserRole ));
+		    repoParams.AddInParameter("VersionAppName", DbType.String, this.GetDbValue(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.ClientApplicationName ));
+		    repoParams.AddInParameter("VersionTransactionId", DbType.Guid, this.GetDbValue(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.UniqueId));
 			
 			// Audit fields come back on the returned entities only when GetAuditFields is true.
 			// Both null and false leave them out.
@@ -281,7 +280,7 @@ if (args.ContractNoticeUniqueIdentifiers == null || args.ContractNoticeUniqueIde
         /// </summary>
         private ContractIndexedSearchQueryOrderParamEnum? GetOrderParameterByLanguage(ContractIndexedSearchQueryOrderParamEnum? orderParameter)
         {
-            if (orderParameter.HasValue && BusinessTransactions.BusinessTransaction.CurrentContext != null && BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode() != null && BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode().Equals("CS", StringComparison.InvariantCultureIgnoreCase))
+            if (orderParameter.HasValue && Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext != null && Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode() != null && Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode().Equals("CS", StringComparison.InvariantCultureIgnoreCase))
             {
                 switch (orderParameter.Value)
                 {

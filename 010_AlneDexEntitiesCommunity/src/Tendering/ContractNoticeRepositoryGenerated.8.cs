@@ -480,23 +480,6 @@ namespace AlneDex.Entities.Community.Tendering
 			entityListResult= this.GetCustomList<Top6GetContractNoticeDirectInvitationsByCompanyCodeQueryResultSet>(parameters, "[dbo].[ContractNoticeTop6GetContractNoticeDirectInvitationsByCompanyCode]", ignoreCaches);
 			return entityListResult;
 		}
-		
-		/// <summary>
-		/// Audit fields are not requested and the cache is used. This forwards to the four-argument
-		/// overload.
-		/// </summary>
-		public virtual EntityList<ContractNotice> UpdateContractNoticeAcquisitionFromAPP(string PPI, bool AcquisitionFromAPP)
-		{
-			return this.UpdateContractNoticeAcquisitionFromAPP(PPI, AcquisitionFromAPP, null, false);
-		}
-		
-		/// <summary>
-		/// A null GetAuditFields is forwarded unchanged, along with ignoreCaches set to false.
-		/// </summary>
-		public virtual EntityList<ContractNotice> UpdateContractNoticeAcquisitionFromAPP(string PPI, bool AcquisitionFromAPP, bool? GetAuditFields)
-		{
-			return this.UpdateContractNoticeAcquisitionFromAPP(PPI, AcquisitionFromAPP, GetAuditFields, false);
-		}
 		#endregion // Custom Methods
 	}
 	#region Nested Classes

@@ -8,7 +8,7 @@ using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Entities.Community.Tendering
 {
-    public class ContractSuspensionReasonInsertTable: InsertTable<ContractSuspensionReason>
+    public class ContractSuspensionReasonInsertTable: InsertTable<ContractSuspensionReason>, IEnumerable<SqlDataRecord>
     {
 
         public ContractSuspensionReasonInsertTable() { }

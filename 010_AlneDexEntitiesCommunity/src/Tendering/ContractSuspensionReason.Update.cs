@@ -8,7 +8,7 @@ using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Entities.Community.Tendering
 {
-    public class ContractSuspensionReasonUpdateTable: UpdateTable<ContractSuspensionReason>
+    public class ContractSuspensionReasonUpdateTable: UpdateTable<ContractSuspensionReason>, IEnumerable<SqlDataRecord>
     {
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace AlneDex.Entities.Community.Tendering {
     /// Streams holidays as SqlDataRecord rows for a table-valued insert; column order and sizes
     /// must match the table type on the server.
     /// </summary>
-    public class HolidayInsertTable: InsertTable<Holiday> {
+    public class HolidayInsertTable: InsertTable<Holiday>, IEnumerable<SqlDataRecord> {
         public HolidayInsertTable() { }
         public HolidayInsertTable(IEnumerable<Holiday> list): base(list) { }
 
@@ -67,7 +67,7 @@ namespace AlneDex.Entities.Community.Tendering {
     /// Streams holidays for a table-valued update; it carries Id and VersionNumber and numbers each
     /// row in RowIdx.
     /// </summary>
-    public class HolidayUpdateTable: UpdateTable<Holiday> {
+    public class HolidayUpdateTable: UpdateTable<Holiday>, IEnumerable<SqlDataRecord> {
         /// <summary>
         /// Never reset, so a second enumeration of the same table continues numbering where the
         /// first stopped instead of starting at zero.

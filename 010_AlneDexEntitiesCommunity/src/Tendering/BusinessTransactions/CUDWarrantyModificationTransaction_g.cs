@@ -7,32 +7,6 @@ using Fenlalio.CommonLibrary.Collections;
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {
     /// <summary>
-    /// CUDWarrantyModificationInput.
-    /// </summary>
-    public class CUDWarrantyModificationBusinessTransactionInputGenerated
-    {
-        #region Properties
-
-        /// <summary>
-        /// EntitiesToCreate.
-        /// </summary>
-        public CustomList<WarrantyModification> EntitiesToCreate { get; set; }
-        
-        /// <summary>
-        /// EntitiesToUpdate.
-        /// </summary>
-        public CustomList<WarrantyModification> EntitiesToUpdate { get; set; }
-        
-        /// <summary>
-        /// EntitiesToDelete.
-        /// </summary>
-        public CustomList<long> EntitiesToDelete { get; set; }
-        
-        #endregion
-
-    }
-
-    /// <summary>
     /// CUDWarrantyModificationBT.
     /// </summary>
     public abstract class CUDWarrantyModificationBusinessTransactionGenerated : BusinessTransaction
@@ -136,23 +110,4 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
         #endregion
     }
 
-    /// <summary>
-    /// CUDWarrantyModificationOutput.
-    /// </summary>
-    public class CUDWarrantyModificationBusinessTransactionOuputGenerated : BusinessTransactionOutput
-    {
-        #region Properties
-
-        /// <summary>
-        /// CreatedEntities.
-        /// </summary>
-        public CustomList<WarrantyModification> CreatedEntities { get; set; }
-
-        /// <summary>
-        /// UpdatedEntities.
-        /// </summary>
-        public CustomList<WarrantyModification> UpdatedEntities { get; set; }
-
-        #endregion
-    }
 }

@@ -140,42 +140,4 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 	{
 	}
 	#endregion
-
-	#region InitContractInvoiceViewModelBusinessTransactionGenerated
-	/// <summary>
-	/// Generated base that fixes the transaction name and a non-billable default; derived classes
-	/// supply ExecuteInternal.
-	/// </summary>
-	public abstract class InitContractInvoiceViewModelBusinessTransactionGenerated : BusinessTransaction
-	{
-		#region Constructors
-		/// <summary>
-		/// The name string identifies this transaction and must stay as it is for anything keyed on
-		/// it.
-		/// </summary>
-		public InitContractInvoiceViewModelBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base("Community.Tendering.InitContractInvoiceViewModel", applicationInfo, sessionInfo, processInfo, false)
-		{
-			SetEventInfo();
-		}
-
-		public InitContractInvoiceViewModelBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
-		{
-			SetEventInfo();
-		}
-		#endregion
-
-		#region Properties
-		public InitContractInvoiceViewModelBusinessTransactionInput Input
-		{
-			get;
-			set;
-		}
-		public InitContractInvoiceViewModelBusinessTransactionOuput Output
-		{
-			get;
-			set;
-		}
-		#endregion
-	}
-	#endregion
 }

@@ -9,6 +9,7 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Helpers;
+using LovHelper = AlneDex.Entities.Community.Helpers.LovHelper;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using Fenlalio.CommonLibrary.BusinessTransactions;

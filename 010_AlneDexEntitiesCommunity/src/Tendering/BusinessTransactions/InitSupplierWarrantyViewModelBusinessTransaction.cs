@@ -44,6 +44,7 @@ using AlneDex.CommonBusiness.Resource.Controller;
 using AlneDex.CommonBusiness.Services.Contracts;
 
 using AlneDex.Entities.Community.Helpers;
+using LovHelper = AlneDex.Entities.Community.Helpers.LovHelper;
 using AlneDex.CategorizationSystem.MetaModel.Helpers;
 using AlneDex.Services.Community.Contracts.Helpers;
 using AlneDex.Services.Community.Contracts.SupportData;
