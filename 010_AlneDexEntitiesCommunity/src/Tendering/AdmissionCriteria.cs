@@ -10,11 +10,9 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Serialization.NonXml;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.ServiceContracts;
 
 
 namespace AlneDex.Entities.Community.Tendering

@@ -10,13 +10,8 @@ using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 
 using Fenlalio.CommonLibrary.Attributes;
-using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.CommonUtils;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Factory;
-using Fenlalio.CommonLibrary.Sorting;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.Entities.Community.Tendering;

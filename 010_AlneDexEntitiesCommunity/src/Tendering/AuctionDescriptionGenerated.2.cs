@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Utils;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 

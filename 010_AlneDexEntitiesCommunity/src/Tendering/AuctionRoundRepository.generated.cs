@@ -440,7 +440,7 @@ namespace AlneDex.Entities.Community.Tendering
 
 		#endregion Constructors
 	}
-	public class AuctionRoundInsertTable : InsertTable<AuctionRound>, IEnumerable<SqlDataRecord>
+	public class AuctionRoundInsertTable : InsertTable<AuctionRound>, IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
 	{
 		public AuctionRoundInsertTable() : base() {}
 		public AuctionRoundInsertTable(IEnumerable<AuctionRound> list) : base(list) {}
@@ -480,7 +480,7 @@ namespace AlneDex.Entities.Community.Tendering
 		}
 		#endregion
 	}
-	public class AuctionRoundUpdateTable : UpdateTable<AuctionRound>, IEnumerable<SqlDataRecord>
+	public class AuctionRoundUpdateTable : UpdateTable<AuctionRound>, IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
 	{
 		public AuctionRoundUpdateTable() : base() {}
 

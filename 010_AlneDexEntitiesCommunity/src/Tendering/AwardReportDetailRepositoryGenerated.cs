@@ -6,12 +6,9 @@ using System.Data.SqlTypes;
 using System.Linq;
 using Microsoft.SqlServer.Server;
 using AlneDex.Entities.Community.Tendering;
-using Fenlalio.CommonLibrary.Auditing;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataHelpers;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.EntityStatusPersistence;
 using System.Data.Common;
 using System.CodeDom.Compiler;
 namespace AlneDex.Entities.Community.Tendering

@@ -6,7 +6,6 @@ using System.Data.Common;
 using Microsoft.SqlServer.Server;
 
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 

@@ -1,4 +1,3 @@
-using AlneDex.Entities.Community.Authentication;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Entities;
 using System;

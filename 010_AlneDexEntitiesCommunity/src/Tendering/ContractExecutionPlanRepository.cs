@@ -15,7 +15,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Services.Proxy;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 #endregion
 #region AlneDexGenericEntitiesJewel

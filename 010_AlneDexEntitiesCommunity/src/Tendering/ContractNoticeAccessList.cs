@@ -8,12 +8,10 @@ using System.Data;
 using System.Transactions;
 
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.QueryFactory;
 using Fenlalio.CommonLibrary.Serialization;
 
 #region Related Entities
 using AlneDex.Entities.Community.Administration;
-using AlneDex.Entities.Community.Bids;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Tendering;
 #endregion

@@ -7,7 +7,6 @@ using Microsoft.SqlServer.Server;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Utilities;
 
 namespace AlneDex.Entities.Community.Tendering
 {

@@ -8,11 +8,8 @@ namespace AlneDex.Entities.Community.Tendering
 	using System.Collections.Generic;
 	using System.Linq;
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Enumerations;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Logging;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.XmlSerialization;
 	using Microsoft.SqlServer.Server;
 
 

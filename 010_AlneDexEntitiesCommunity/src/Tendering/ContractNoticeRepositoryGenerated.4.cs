@@ -7,15 +7,11 @@ using System.Data.SqlTypes;
 
 
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Cache;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
-using Fenlalio.CommonLibrary.Mapping;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.SecurityManagement;
 
 
 using System.CodeDom.Compiler;

@@ -6,10 +6,7 @@ using System.Data.Common;
 using System.Transactions;
 using System.CodeDom.Compiler;
 
-using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.Interfaces;
 using Fenlalio.CommonLibrary.Collections;
 
 using AlneDex.Entities.Community.Tendering;

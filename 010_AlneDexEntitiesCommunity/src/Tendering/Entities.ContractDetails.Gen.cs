@@ -4,7 +4,6 @@ using System.ServiceModel;
 using System.Xml.Serialization;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.DBUtils;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Services;

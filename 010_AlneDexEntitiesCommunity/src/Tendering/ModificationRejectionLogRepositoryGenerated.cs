@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Caching;
 using AlneDex.Entities.Community;
 

@@ -12,7 +12,6 @@ using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Companies;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Serialization;
 

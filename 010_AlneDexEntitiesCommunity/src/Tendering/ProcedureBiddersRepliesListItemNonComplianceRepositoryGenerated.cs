@@ -3,17 +3,11 @@ using System.Data;
 using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Interfaces;
-using Fenlalio.CommonLibrary.Interfaces.Attributes;
-using Fenlalio.CommonLibrary.Interfaces.RepositoryAttributes;
 using Microsoft.SqlServer.Server;
 using System.Data.Common;
 
-using AlneDex.Entities.Community.Tendering.Enums;
-using Fenlalio.CommonLibrary.Common.Enums;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Interfaces.Partial;
 using System.CodeDom.Compiler;
 
 namespace AlneDex.Entities.Community.Tendering

@@ -8,7 +8,6 @@ namespace AlneDex.Entities.Community.Tendering
 	using System.Data.Common;
 	using System.Linq;
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.TypeInfo;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
 

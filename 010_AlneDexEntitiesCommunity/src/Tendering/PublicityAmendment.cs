@@ -9,8 +9,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Microsoft.SqlServer.Server;
-using Fenlalio.CommonLibrary.Interfaces;
-using Fenlalio.ReferenceData.Entities.Geography;
 using Fenlalio.CommonLibrary.Entities.Common; 
 
 namespace AlneDex.Entities.Community.Tendering

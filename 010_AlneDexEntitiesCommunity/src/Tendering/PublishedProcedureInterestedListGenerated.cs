@@ -5,13 +5,8 @@ using System.Data.Common;
 using System.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Serialization.Advanced;
 using System.Xml.Serialization;
 using Microsoft.SqlServer.Server;
-using Fenlalio.CommonLibrary.Metadata.MetadataService.BusinessEntities.Conventions;
-using Fenlalio.CommonLibrary.SSIM;
-using Fenlalio.CommonLibrary.DBLogging;
 
 namespace AlneDex.Entities.Community.Tendering
 {

@@ -7,11 +7,8 @@ using System.Transactions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.ExceptionHandling;
-using Fenlalio.CommonLibrary.Log;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.CommonLibrary.Geographical.Entities;
 
 namespace AlneDex.Entities.Community.Tendering
 {

@@ -5,10 +5,8 @@ using System.Text;
 using System.Data;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.AggregationView;
 using Fenlalio.CommonLibrary.Serialization;
 using System.IO;
-using AlneDex.CategorizationSystem.MetaModel;
 using System.Transactions;
 
 namespace AlneDex.Entities.Community.Tendering

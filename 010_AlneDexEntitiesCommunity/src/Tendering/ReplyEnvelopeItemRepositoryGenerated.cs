@@ -14,8 +14,6 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Entities.CommonBusiness;
-using AlneDex.Entities.CommonBusiness.ReferenceData;
 using Fenlalio.CommonLibrary.EntitiesBase;
  
 namespace AlneDex.Entities.Community.Tendering

@@ -1,36 +1,13 @@
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Data;
-using AlneDex.Entities.Community.Tendering.FenlalioEforms;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.CasLog;
 using Fenlalio.CommonLibrary.Entities.Common;
-using AlneDex.CommonBusiness.Entities.Sourcing;
-using Fenlalio.CommonLibrary.Entities.eForms;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Integration;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.Entities.Community.Tendering.BsuiteTendering;
 using AlneDex.Entities.Community.Users;
 using Microsoft.SqlServer.Server;
-using AlneDex.Entities.Transversal;
-using AlneDex.Entities.Transversal.MarketPlace;
-using Translator.Entities.Services;
-using AlneDex.CommonBusiness.Entities.Analytics;
-using AlneDex.CommonBusiness.Entities.Catalogue.Ordering;
-using AlneDex.CommonBusiness.Entities.Catalogue.Ordering.OrderSupplierModel;
-using GlobalIndex.ApplicationServices.V2_5;
-using AlneDex.CategorizationSystem;
-using AlneDex.Entities.Community.User;
-using AlneDex.EntitiesBase;
-using AlneDex.CommonBusiness.Entities.Community.ProcurementInitiatives;
-using AlneDex.CommonBusiness.Entities.Data.EndorchidCor;
-using AlneDex.CommonLibrary.Controller;
-using AlneDex.CommonLibrary.Entities.Common;
-using AlneDex.CommonLibrary.Entities.Lov;
-using AlneDex.PaymentGateway.Entities;
-using Fenlalio.CommonLibrary.Entities.Common.ExchangeReporting;
 
 namespace AlneDex.Entities.Community.Tendering
 {

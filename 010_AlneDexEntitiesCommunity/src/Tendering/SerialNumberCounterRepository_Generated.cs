@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Exceptions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 

@@ -13,15 +13,11 @@ namespace AlneDex.Entities.Community.Tendering
   using Fenlalio.CommonLibrary.Entities;
   using Fenlalio.CommonLibrary.EntitiesBase;
   using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-  using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
   using Microsoft.Practices.EnterpriseLibrary.Data;
   using Fenlalio.CommonLibrary.Collections;
   using Microsoft.SqlServer.Server;
-  using AlneDex.Entities.CommonBusiness;
   using AlneDex.Entities.Community;
-  using AlneDex.Entities.Community.Enums.Notifications;
   using AlneDex.Entities.Marketplace;
-  using AlneDex.Entities.ReferenceData;
   using Fenlalio.ReferenceData.Entities;
 
   [System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]

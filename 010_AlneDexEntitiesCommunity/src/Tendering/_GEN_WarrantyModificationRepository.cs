@@ -14,7 +14,6 @@ namespace AlneDex.Entities.Community.Tendering
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Entities;
 
-	using AlneDex.Entities.Community.Base;
 
 	using AlneDex.Entities.Community.Tendering;
 				

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Activities;
 using System.Data.SqlClient;
 using System.Xml;
 using System.ServiceModel;

@@ -1,4 +1,3 @@
-using System.Activities;
 using System.Data.SqlClient;
 using System.Xml;
 using System.ServiceModel;

@@ -12,7 +12,6 @@ using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Administration;
 using AlneDex.Entities.Community.Administration;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Documents;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
