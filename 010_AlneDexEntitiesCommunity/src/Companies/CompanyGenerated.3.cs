@@ -332,123 +332,123 @@ namespace AlneDex.Entities.Community.Companies {
 		
 
 		/// <summary>
-		/// Gets or sets the value for the VortalTrust property.
+		/// Gets or sets the value for the FenlalioTrust property.
 		/// </summary>
-		public virtual Boolean VortalTrust {
+		public virtual Boolean FenlalioTrust {
 			get {
-				return _VortalTrust;
+				return _FenlalioTrust;
 			}
 			set {
-				if (!CompareProperty(_VortalTrust, value)) {
-					AddPersistenceValue("VortalTrust", _VortalTrust);
-					_VortalTrust = value;
+				if (!CompareProperty(_FenlalioTrust, value)) {
+					AddPersistenceValue("FenlalioTrust", _FenlalioTrust);
+					_FenlalioTrust = value;
 				}
 			}
 		}
 		
 
 		/// <summary>
-		/// Gets or sets the value for the VortalTrustStartDate property.
+		/// Gets or sets the value for the FenlalioTrustStartDate property.
 		/// </summary>
-		public virtual DateTime? VortalTrustStartDate {
+		public virtual DateTime? FenlalioTrustStartDate {
 			get {
-				return _VortalTrustStartDate;
+				return _FenlalioTrustStartDate;
 			}
 			set {
-				if (!CompareProperty(_VortalTrustStartDate, value)) {
-					AddPersistenceValue("VortalTrustStartDate", _VortalTrustStartDate);
-					_VortalTrustStartDate = value;
+				if (!CompareProperty(_FenlalioTrustStartDate, value)) {
+					AddPersistenceValue("FenlalioTrustStartDate", _FenlalioTrustStartDate);
+					_FenlalioTrustStartDate = value;
 				}
 			}
 		}
 		
 
 		/// <summary>
-		/// Gets or sets the value for the VortalTrustEndDate property.
+		/// Gets or sets the value for the FenlalioTrustEndDate property.
 		/// </summary>
-		public virtual DateTime? VortalTrustEndDate {
+		public virtual DateTime? FenlalioTrustEndDate {
 			get {
-				return _VortalTrustEndDate;
+				return _FenlalioTrustEndDate;
 			}
 			set {
-				if (!CompareProperty(_VortalTrustEndDate, value)) {
-					AddPersistenceValue("VortalTrustEndDate", _VortalTrustEndDate);
-					_VortalTrustEndDate = value;
+				if (!CompareProperty(_FenlalioTrustEndDate, value)) {
+					AddPersistenceValue("FenlalioTrustEndDate", _FenlalioTrustEndDate);
+					_FenlalioTrustEndDate = value;
 				}
 			}
 		}
 		
 
 		/// <summary>
-		/// Gets or sets the value for the VortalTrustDocument property.
+		/// Gets or sets the value for the FenlalioTrustDocument property.
 		/// </summary>
 		[XmlIgnore()]
-		public virtual Fenlalio.CommonLibrary.Entities.Documents.Document VortalTrustDocument {
+		public virtual Fenlalio.CommonLibrary.Entities.Documents.Document FenlalioTrustDocument {
 			get {
 								
 				// No load for XML-built entities; a null Id or an Id of zero or less leaves the
 				// document unloaded.
 				if (RuntimeState != BaseEntityStateEnum.Xml
-					&& _VortalTrustDocument == null && _VortalTrustDocumentId > 0) {
+					&& _FenlalioTrustDocument == null && _FenlalioTrustDocumentId > 0) {
 					// The Id is nullable here, so the cast is needed for the repository lookup.
-					_VortalTrustDocument = Fenlalio.CommonLibrary.Entities.Documents.Document.Repository.GetById((long)_VortalTrustDocumentId);
+					_FenlalioTrustDocument = Fenlalio.CommonLibrary.Entities.Documents.Document.Repository.GetById((long)_FenlalioTrustDocumentId);
 				}
 
-				return _VortalTrustDocument;
+				return _FenlalioTrustDocument;
 			}
 			set {
-				// The Id is always routed through VortalTrustDocumentId so the change is recorded
+				// The Id is always routed through FenlalioTrustDocumentId so the change is recorded
 				// for saving.
-				if (_VortalTrustDocument != value) {
-					_VortalTrustDocument = value;
+				if (_FenlalioTrustDocument != value) {
+					_FenlalioTrustDocument = value;
 				}
 				
 				if (value == null) {
 					// Null, not zero, is the "no document" value for this relationship.
-					VortalTrustDocumentId = null;
+					FenlalioTrustDocumentId = null;
 				} else {
-					VortalTrustDocumentId = ((BaseEntity)value).Id;
+					FenlalioTrustDocumentId = ((BaseEntity)value).Id;
 				}
 			}
 		}
 
 		/// <summary>
-		/// Gets or sets the value for the VortalTrustDocumentId property.
+		/// Gets or sets the value for the FenlalioTrustDocumentId property.
 		/// </summary>
 		/// <remarks>
-		/// This property is backing to the field that represents the relationship of VortalTrustDocument.
+		/// This property is backing to the field that represents the relationship of FenlalioTrustDocument.
 		/// </remarks>
-		public virtual long? VortalTrustDocumentId {
+		public virtual long? FenlalioTrustDocumentId {
 			get {
 				// The Id of a loaded document wins over the stored one; this write is not recorded
 				// as a change.
-				if (_VortalTrustDocument != null && ((BaseEntity)_VortalTrustDocument).Id != _VortalTrustDocumentId) {
-					_VortalTrustDocumentId = ((BaseEntity)_VortalTrustDocument).Id;
+				if (_FenlalioTrustDocument != null && ((BaseEntity)_FenlalioTrustDocument).Id != _FenlalioTrustDocumentId) {
+					_FenlalioTrustDocumentId = ((BaseEntity)_FenlalioTrustDocument).Id;
 				}
-				return _VortalTrustDocumentId;
+				return _FenlalioTrustDocumentId;
 			}
 			set {
 			
-				if (!CompareProperty(_VortalTrustDocumentId, value)) {					
+				if (!CompareProperty(_FenlalioTrustDocumentId, value)) {					
 
 					// A cached document whose Id differs from the new value is dropped so the next
 					// get reloads it.
-					if (_VortalTrustDocument != null && ((BaseEntity)_VortalTrustDocument).Id != value) {
-						_VortalTrustDocument = null;
+					if (_FenlalioTrustDocument != null && ((BaseEntity)_FenlalioTrustDocument).Id != value) {
+						_FenlalioTrustDocument = null;
 					}
 					// The old value is recorded before the field changes.
-					AddPersistenceValue("VortalTrustDocumentId", _VortalTrustDocumentId);
-					_VortalTrustDocumentId = value;
+					AddPersistenceValue("FenlalioTrustDocumentId", _FenlalioTrustDocumentId);
+					_FenlalioTrustDocumentId = value;
 				}
 
 			}
 		}
 
-		public virtual Boolean VortalTrustDocumentFilled {
+		public virtual Boolean FenlalioTrustDocumentFilled {
 			get {
 				// Only null counts as empty here, unlike CompanyTypeFilled, which tests for a
 				// positive Id.
-				return (_VortalTrustDocumentId != null);
+				return (_FenlalioTrustDocumentId != null);
 			}
 		}
 
@@ -679,16 +679,16 @@ namespace AlneDex.Entities.Community.Companies {
 			}
 		}
 		/// <summary>
-		/// Gets or sets the value for the AllowVortalConnect property.
+		/// Gets or sets the value for the AllowFenlalioConnect property.
 		/// </summary>
-		public virtual Boolean AllowVortalConnect {
+		public virtual Boolean AllowFenlalioConnect {
 			get {
-				return _AllowVortalConnect;
+				return _AllowFenlalioConnect;
 			}
 			set {
-				if (!CompareProperty(_AllowVortalConnect, value)) {
-					AddPersistenceValue("AllowVortalConnect", _AllowVortalConnect);
-					_AllowVortalConnect = value;
+				if (!CompareProperty(_AllowFenlalioConnect, value)) {
+					AddPersistenceValue("AllowFenlalioConnect", _AllowFenlalioConnect);
+					_AllowFenlalioConnect = value;
 				}
 			}
 		}

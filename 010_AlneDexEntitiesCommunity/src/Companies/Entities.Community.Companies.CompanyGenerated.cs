@@ -38,7 +38,7 @@ namespace AlneDex.Entities.Community.Companies
 				item_AdditionalContacts.MarkNew(deep);	
 			}
 			
-			// Contact, Disabilities and VortalConnectSettings are single owned references and may
+			// Contact, Disabilities and FenlalioConnectSettings are single owned references and may
 			// be null. Only these three are null-checked.
 			if (Contact!=null) Contact.MarkNew(deep);
 			
@@ -97,7 +97,7 @@ namespace AlneDex.Entities.Community.Companies
 			
 			// Marking happens per composition in this order. An exception from any MarkNew call
 			// leaves the later compositions unmarked.
-			if (VortalConnectSettings!=null) VortalConnectSettings.MarkNew(deep);
+			if (FenlalioConnectSettings!=null) FenlalioConnectSettings.MarkNew(deep);
 		}
 		
         
@@ -154,7 +154,7 @@ namespace AlneDex.Entities.Community.Companies
 						ret.AddFieldSerialization("ActivationStateName", attributeSerialization );
 						// AdditionalContacts is a collection, so it is written as an element.
 						ret.AddFieldSerialization("AdditionalContacts", elementSerialization );
-						ret.AddFieldSerialization("AllowVortalConnect", attributeSerialization );
+						ret.AddFieldSerialization("AllowFenlalioConnect", attributeSerialization );
 						ret.AddFieldSerialization("BannerImageKey", attributeSerialization );
 						ret.AddFieldSerialization("BannerImageName", attributeSerialization );
 						ret.AddFieldSerialization("BannerIsActive", attributeSerialization );
@@ -284,11 +284,11 @@ namespace AlneDex.Entities.Community.Companies
 						ret.AddFieldSerialization("VAT", attributeSerialization );
 						ret.AddFieldSerialization("VKZType", attributeSerialization );
 						ret.AddFieldSerialization("CALVALIOMainCategory", elementSerialization );
-						ret.AddFieldSerialization("VortalConnectSettings", elementSerialization );
-						ret.AddFieldSerialization("VortalTrust", attributeSerialization );
-						ret.AddFieldSerialization("VortalTrustDocument", attributeSerialization );
-						ret.AddFieldSerialization("VortalTrustEndDate", attributeSerialization );
-						ret.AddFieldSerialization("VortalTrustStartDate", attributeSerialization );
+						ret.AddFieldSerialization("FenlalioConnectSettings", elementSerialization );
+						ret.AddFieldSerialization("FenlalioTrust", attributeSerialization );
+						ret.AddFieldSerialization("FenlalioTrustDocument", attributeSerialization );
+						ret.AddFieldSerialization("FenlalioTrustEndDate", attributeSerialization );
+						ret.AddFieldSerialization("FenlalioTrustStartDate", attributeSerialization );
 						ret.AddFieldSerialization("WantToDO", attributeSerialization );
 						ret.AddFieldSerialization("WebAddress", attributeSerialization );
 						ret.AddFieldSerialization("YouTubeUrl", attributeSerialization );

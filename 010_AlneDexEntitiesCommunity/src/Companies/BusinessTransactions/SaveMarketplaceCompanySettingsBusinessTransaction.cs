@@ -66,16 +66,16 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
                 // record is linked to it.
                 Input.Company.Persist();
 
-                if (Input.VortalConnectSettings != null)
+                if (Input.FenlalioConnectSettings != null)
                 {
-                    if (Input.VortalConnectSettings.IsNew)
+                    if (Input.FenlalioConnectSettings.IsNew)
                     {
                         // Only new settings records get their key from the company Id. Existing
                         // ones keep their key.
-                        Input.VortalConnectSettings.CompanyVortalConnectSettingsId = Input.Company.Id;
+                        Input.FenlalioConnectSettings.CompanyFenlalioConnectSettingsId = Input.Company.Id;
                     }
 
-                    Input.VortalConnectSettings.Persist();
+                    Input.FenlalioConnectSettings.Persist();
                 }
 
                 // Without Complete, disposing the scope rolls back both saves.

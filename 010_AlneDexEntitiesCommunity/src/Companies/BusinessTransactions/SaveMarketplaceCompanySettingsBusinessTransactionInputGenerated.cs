@@ -30,7 +30,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
         /// <summary>
         /// This is optional. When null, only the company is saved.
         /// </summary>
-        public VortalConnectCompanySettings VortalConnectSettings
+        public FenlalioConnectCompanySettings FenlalioConnectSettings
         {
             get;
             set;
