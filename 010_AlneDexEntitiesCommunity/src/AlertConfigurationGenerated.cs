@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.SearchProvider;
 
 using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.BusinessTransactions;

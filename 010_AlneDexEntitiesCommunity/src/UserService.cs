@@ -8,7 +8,6 @@ using AlneDex.Entities.Community.Companies.BusinessTransactions;
 using System.Configuration;
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Services.Invokers;
 using Fenlalio.CommonLibrary.ResourceConfiguration;
 
 namespace AlneDex.Entities.Community

@@ -1,16 +1,8 @@
    using Aspose.Cells;
    using Fenlalio.CommonLibrary.MetaModels;
    using Fenlalio.CommonLibrary.Exceptions;
-   using Fenlalio.CommonLibrary.Permissions;
-   using Fenlalio.CommonLibrary.Querying;
    using Fenlalio.CommonLibrary.AOP;
-   using Fenlalio.CommonLibrary.CQRS;
-   using Fenlalio.CommonLibrary.Cryptography;
    using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
-   using AlneDex.Services.Community.Contracts.Querying;
-   using AlneDex.Services.Community.Contracts.ImportConfiguration;
-   using AlneDex.Services.Community.Contracts.Transformations;
-   using AlneDex.Services.Community.Contracts.Aggregates;
 namespace AlneDex.Entities.Community.Common {
    using System;
    using System.Collections.Generic;

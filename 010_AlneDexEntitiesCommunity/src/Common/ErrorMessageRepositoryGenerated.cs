@@ -6,7 +6,6 @@
 //     the code is regenerated.
 // </auto-generated>
 //------------------------------------------------------------------------------
-    using Fenlalio.CommonLibrary.MetaData;
 namespace AlneDex.Entities.Community.Common
 {
     using System;

@@ -15,9 +15,6 @@ using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.ChangeAudit;
-using Fenlalio.CommonLibrary.Permissions;
-using Fenlalio.CommonLibrary.QueryExecution;
 
 namespace AlneDex.Entities.Community.Common
 {

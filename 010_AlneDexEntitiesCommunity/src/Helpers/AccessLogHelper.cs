@@ -59,7 +59,7 @@ namespace AlneDex.Entities.Community.Helpers
                                                 applicationName,
                                                 loginGUID);
             }
-            else if (accessType == AccessTypesEnum.Password)
+            else if (accessType == AccessTypesEnum.Username)
             {
                 return string.Format("Username: {0}, Responsible User Code: {1}, AccessType: {2}, Is user's manual login? {3}, Application Name: {4}, Login GUID: {5}",
                                                 userName,
@@ -104,7 +104,7 @@ namespace AlneDex.Entities.Community.Helpers
                                             loginGUID,
                                             isManualLogout);
             }
-            else if (accessType == AccessTypesEnum.Password)
+            else if (accessType == AccessTypesEnum.Username)
             {
                 return string.Format("Username: {0}, Responsible User Code: {1}, AccessType: {2}, Application Name: {3}, Login GUID: {4}, Is user's manual logout? {5}",
                                             userName,

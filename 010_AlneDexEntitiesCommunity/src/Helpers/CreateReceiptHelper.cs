@@ -9,8 +9,6 @@ using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Tendering;
 using AlneDex.Entities.Community.Tendering.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Events.BusinessTransactions;
-using Fenlalio.CommonLibrary.Repository;
 
 namespace AlneDex.Entities.Community.Helpers
 {

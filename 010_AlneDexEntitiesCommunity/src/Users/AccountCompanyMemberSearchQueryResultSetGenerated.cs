@@ -4,13 +4,8 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.ReferenceData.Services;
 using System.Data;
 using Fenlalio.CommonLibrary.Collections;          
-using AllInOneClientDB.Entities;
-using Fenlalio.CommonLibrary.Entities.BusinessOperationsDescriptors;
 using Fenlalio.CommonLibrary.MetaModels.Attributes;
-using Fenlalio.CommonLibrary.Entities.BusinessOperationsDescriptors.Attributes;
-using Fenlalio.CommonLibrary.Services.MetaModel;
 using Fenlalio.CommonLibrary.MetaModels.Attributes;
-using Fenlalio.CommonLibrary.Entities.BusinessOperationsDescriptors.Attributes;
 namespace AlneDex.Entities.Community.Users
 {
     #region Generated Parcial Entity

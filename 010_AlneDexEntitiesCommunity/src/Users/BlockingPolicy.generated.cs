@@ -27,21 +27,11 @@ using Fenlalio.CommonLibrary.Services.Implementation;
 using System.ServiceModel.Dispatcher;
 using AlneDex.Entities.Community.Companies;
 using Fenlalio.CommonLibrary.Serialization.Exceptions;
-using Fenlalio.CommonLibrary.Settings;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.CommonTypes;
-using Fenlalio.CommonLibrary.TypeRules;
-using Fenlalio.CommonLibrary.MetadataEnums;
-using Fenlalio.CommonLibrary.Sorter;
-using Fenlalio.CommonLibrary.IndexHelpers;
-using Fenlalio.CommonLibrary.ExtendedConfiguration;
-using Fenlalio.CommonLibrary.Xsd;
 using Fenlalio.CommonLibrary.Helpers.Comparers;
 using Fenlalio.CommonLibrary.Helpers.Objects;
-using Fenlalio.Phantom.SupportPortal.Entities;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Services.BpmOperations;
 
 namespace AlneDex.Entities.Community.Users
 {

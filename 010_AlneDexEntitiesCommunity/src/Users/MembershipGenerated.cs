@@ -22,27 +22,10 @@ using Fenlalio.ReferenceData.Entities;
 using AlneDex.Entities.Community.Administration;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Users;
-using AlneDexServices = AlneDex.Services.Community.Contract;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Promoters.PromotionEvents;
-using Fenlalio.CommonLibrary.Promoters.PromotionEvents.MetaModels;
 using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
 using Aspose.Cells;
 using Fenlalio.CommonLibrary.MetaModels.Services.Contracts;
-using AlneDex.Entities.Community.AreasAndCompetences;
-using AlneDex.Entities.Community.Attachments;
-using AlneDex.Entities.Community.BusinessOpportunities;
-using AlneDex.Entities.Community.Categorization;
-using AlneDex.Entities.Community.Communication;
-using AlneDex.Entities.Community.Financing;
-using AlneDex.Entities.Community.ProjectLists;
-using AlneDex.Entities.Community.Publication;
-using AlneDex.Entities.Community.ATE;
-using AlneDex.Entities.Community.Agile;
-using AlneDex.Entities.Community.TemplatesGestao;
-using AlneDex.Entities.Community.ATE.Finance;
-using AlneDex.Entities.Community.Agile.Entities;
-using AlneDex.Entities.Community.BusinessMatching;
 
 
 namespace AlneDex.Entities.Community.Users

@@ -16,15 +16,8 @@ using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Community.Administration;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Users;
-using Fenlalio.CommonLibrary.Serializers;
 using Fenlalio.CommonLibrary.Exceptions;
-using AlneDex.Entities.Community.Regulations;
-using AlneDex.Entities.Community.ShoppingProcess;
-using AlneDex.Entities.Communication.IdentityCommunicationProcess;
 using AlneDex.Entities.ReferenceData.SupplyChainManagement;
-using AlneDex.Entities.Community.Companies.Exceptions;
-using Fenlalio.CommonLibrary.Entities.Serializers;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
 namespace AlneDex.Entities.Community.Users
 {
 	/// <summary> 

@@ -22,7 +22,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Administration;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Mappings;
 using Fenlalio.CommonLibrary.Exceptions;
 
 

@@ -23,10 +23,8 @@ using AlneDex.Entities.Community.Users;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Collections.Serialization;
 using Fenlalio.CommonLibrary.Security.Permissions;
 using Fenlalio.CommonLibrary.AOP;
-using Fenlalio.CommonLibrary.Services.DataContracts;
 
 namespace AlneDex.Entities.Community.Users
 {

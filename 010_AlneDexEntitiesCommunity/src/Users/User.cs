@@ -8,13 +8,10 @@ using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.AOP;
-using Fenlalio.CommonLibrary.DatastoreProviders;
-using Fenlalio.CommonLibrary.Errors;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.CommonLibrary.Utils.Validation;
-using Fenlalio.CommonLibrary.Cryptographie;
 using PropertyHelper = Fenlalio.CommonLibrary.Utils.Validation.NonCriticalValidationHelper<Fenlalio.CommonLibrary.Utils.Validation.ConditionedRequiredResult, Fenlalio.CommonLibrary.Utils.Validation.SingleConditionedRequiredValidationResultItem>;
 using ConditionedRequiredValidationHelper = Fenlalio.CommonLibrary.Utils.Validation.ConditionedRequiredBaseValidation<Fenlalio.CommonLibrary.Utils.Validation.BaseConditionedRequiredValidationResult, Fenlalio.CommonLibrary.Utils.Validation.BaseConditionedRequiredValidationResultItem>;
 namespace AlneDex.Entities.Community.Users

@@ -1,6 +1,3 @@
-    using Fenlalio.CommonLibrary.Filtering;
-    using Fenlalio.CommonLibrary.Tools.Configuration;
-    using Fenlalio.CommonLibrary.Entities.Certificatekb;
 namespace AlneDex.Entities.Community.Users
 { 
     using System;

@@ -17,20 +17,8 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Enumeration;
-using Fenlalio.CommonLibrary.Entities.Expressions;
-using Fenlalio.CommonLibrary.Entities.Misc;
-using Fenlalio.CommonLibrary.Entities.Alerts;
 using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
-using AlneDex.Entities.Community.Membership;
-using AlneDex.Entities.Community.Permissions;
-using AlneDex.Entities.Community.UsersAccess;
-using AlneDex.Entities.Community.ListToMigration;
-using AlneDex.Entities.Community.UserIDCard;
-using AlneDex.Entities.Community.UserContact;
 using Fenlalio.Translator.Entities.Standard.Label;
-using AlneDex.Entities.Community.Marketplace;
-using AlneDex.Entities.Community.Disabilities;
 
 #region Migration dependencies
 
@@ -221,12 +209,12 @@ namespace AlneDex.Entities.Community.Users
 
             if (entity.UsersAccessFilled)
             {
-                UsersAccess.UserAccessGenerated.Repository.Save(entity.UsersAccess);
+                UserAccessGenerated.Repository.Save(entity.UsersAccess);
             }
 
             if (entity.ListToMigrationFilled)
             {
-                ListToMigration.ListToMigrationGenerated.Repository.Save(entity.ListToMigration);
+                ListToMigrationGenerated.Repository.Save(entity.ListToMigration);
             }
 
             if (entity.DisabilitiesFilled)
@@ -252,7 +240,7 @@ namespace AlneDex.Entities.Community.Users
 
             if (entity.MembershipsFilled)
             {
-                foreach (Membership.Membership attr in entity.Memberships)
+                foreach (Membership attr in entity.Memberships)
                 {
                     attr.UserId = entity.Id;
                 }
@@ -260,7 +248,7 @@ namespace AlneDex.Entities.Community.Users
 
             if (entity.UsersAccessFilled)
             {
-                foreach (UsersAccess.UserAccess attr in entity.UsersAccess)
+                foreach (UserAccess attr in entity.UsersAccess)
                 {
                     attr.UserId = entity.Id;
                 }
@@ -268,7 +256,7 @@ namespace AlneDex.Entities.Community.Users
 
             if (entity.ListToMigrationFilled)
             {
-                foreach (ListToMigration.ListToMigration attr in entity.ListToMigration)
+                foreach (ListToMigration attr in entity.ListToMigration)
                 {
                     attr.UserListToMigrationId = entity.Id;
                 }
@@ -295,12 +283,12 @@ namespace AlneDex.Entities.Community.Users
 
             if (entity.UsersAccessFilled || entity.UsersAccessRemovedIdsFilled)
             {
-                UsersAccess.UserAccessGenerated.Repository.Save(entity.UsersAccess);
+                UserAccessGenerated.Repository.Save(entity.UsersAccess);
             }
 
             if (entity.ListToMigrationFilled || entity.ListToMigrationRemovedIdsFilled)
             {
-                ListToMigration.ListToMigrationGenerated.Repository.Save(entity.ListToMigration);
+                ListToMigrationGenerated.Repository.Save(entity.ListToMigration);
             }
 
             if (entity.DisabilitiesFilled)
@@ -331,7 +319,7 @@ namespace AlneDex.Entities.Community.Users
                 entity.Memberships.Clear();
 
                 // Update database - children collection
-                Membership.MembershipGenerated.Repository.Save(entity.Memberships);
+                MembershipGenerated.Repository.Save(entity.Memberships);
             }
 
             if (entity != null && entity.UsersAccess != null && entity.UsersAccess.Count > 0)
@@ -339,7 +327,7 @@ namespace AlneDex.Entities.Community.Users
                 entity.UsersAccess.Clear();
 
                 // Update database - children collection
-                UsersAccess.UserAccessGenerated.Repository.Save(entity.UsersAccess);
+                UserAccessGenerated.Repository.Save(entity.UsersAccess);
             }
 
             if (entity != null && entity.ListToMigration != null && entity.ListToMigration.Count > 0)
@@ -347,7 +335,7 @@ namespace AlneDex.Entities.Community.Users
                 entity.ListToMigration.Clear();
 
                 // Update database - children collection
-                ListToMigration.ListToMigrationGenerated.Repository.Save(entity.ListToMigration);
+                ListToMigrationGenerated.Repository.Save(entity.ListToMigration);
             }
 
             if (entity.Disabilities != null)

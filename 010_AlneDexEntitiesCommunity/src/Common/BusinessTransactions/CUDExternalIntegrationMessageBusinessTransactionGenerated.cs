@@ -73,7 +73,7 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
 				entitiesToSave.RemovedIds.AddRange(Input.EntitiesToDelete);
 			}
 			// Everything is saved in this one call. A failure here throws before Output is built.
-			AlneDex.Entities.Community.ExternalIntegrationMessageGenerated.Repository.Save(entitiesToSave);
+			AlneDex.Entities.Community.Common.ExternalIntegrationMessageGenerated.Repository.Save(entitiesToSave);
 			
 			Output = new CUDExternalIntegrationMessageBusinessTransactionOuput();
 			// CreatedEntities and UpdatedEntities remain null when the matching input list was

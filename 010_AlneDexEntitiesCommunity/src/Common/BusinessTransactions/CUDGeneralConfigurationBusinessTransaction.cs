@@ -2,15 +2,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Department = AlneDex.Marketplace.B2GCLibrary.Generated.B2GCLibrary.BTCoordinator.Department;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Model.Common;
-using AlneDex.Entities.Community.Processes;
-using Fenlalio.CommonLibrary.BusinessServicesImplementation;
 using Fenlalio.CommonLibrary.Exceptions;
-using Vortal.ReferenceData.Services.Contracts.ReferenceDataBTCoordinator;
-using Fenlalio.CommonLibrary.Model.MasterData;
-using Fenlalio.CommonLibrary.Types;
-using Fenlalio.CommonLibrary.SVO;
-using Fenlalio.CommonLibrary.BusinessTransactions.Helpers.Validation;
 
 namespace AlneDex.Entities.Community.Common.BusinessTransactions
 {

@@ -4,12 +4,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Department = AlneDex.Marketplace.B2GCLibrary.Generated.B2GCLibrary.BTCoordinator.Department;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Model.Common;
-using AlneDex.Entities.Community.Processes;
-using Fenlalio.CommonLibrary.BusinessServicesImplementation;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Helpers.Validation;
-using Fenlalio.CommonLibrary.Model.MasterData;
 
 namespace AlneDex.Entities.Community.Common.BusinessTransactions
 {

@@ -1,13 +1,7 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
-using Fenlalio.CommonLibrary.Communication.Interfaces;
-using Fenlalio.CommonLibrary.Communication.Utilities.Interfaces;
-using Fenlalio.CommonLibrary.Entities.Store.Base;
-using Fenlalio.CommonLibrary.Entities.Store.Interfaces;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Exceptions.BusinessRules;
-using Fenlalio.CommonLibrary.Services.Interfaces;
-using Fenlalio.CommonLibrary.StringHelper;
 
 
 namespace AlneDex.Entities.Community.Common.BusinessTransactions

@@ -21,28 +21,6 @@ using AlneDex.Entities.Community.Vortalreceiver;
 using AlneDex.Entities.Community.ReferenceData;
 using AlneDex.Entities.Community.Companies;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Entities.DataMapper;
-using AlneDex.Entities.Community.AppProfiles;
-using Fenlalio.CommonLibrary.Entities.Translator;
-using AlneDex.Entities.Community.Translator;
-using Fenlalio.CommonLibrary.Entities.PPIDataStore;
-using AlneDex.Entities.Community.PPIDataStore;
-using Fenlalio.CommonLibrary.Entities.Alert;
-using AlneDex.Entities.Community.Alert;
-using Fenlalio.CommonLibrary.Entities.ReferenceData;
-using Fenlalio.CommonLibrary.Entities.ReferenceData.Metadata;
-using AlneDex.Entities.Community.ReferenceData.Metadata;
-using Fenlalio.CommonLibrary.Entities.GeoLocation;
-using AlneDex.Entities.Community.GeoLocation;
-using Fenlalio.CommonLibrary.Entities.Cpv;
-using AlneDex.Entities.Community.Cpv;
-using Fenlalio.CommonLibrary.Entities.Unspsc;
-using AlneDex.Entities.Community.Unspsc;
-using Fenlalio.CommonLibrary.Entities.Moneys;
-using AlneDex.Entities.Community.Moneys;
-using Fenlalio.CommonLibrary.Entities.FileStore;
-using AlneDex.Entities.Community.FileStore;
-using AlneDex.Entities.Community.Contacts;
 // PROTECTED REGION ID(UsingRegion) ENABLED START
 // PROTECTED REGION END
 

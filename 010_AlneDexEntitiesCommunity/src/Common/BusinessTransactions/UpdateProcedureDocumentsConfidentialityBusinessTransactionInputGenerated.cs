@@ -24,10 +24,8 @@ using CommunicationFlag = Fenlalio.CommonLibrary.Entities.Communication.Communic
 using MessageTemplate = Fenlalio.CommonLibrary.Entities.Templates.MessageTemplate;
 
 
-using AttachedDocument = Fenlalio.CommonLibrary.Entities.Communication.MessageAttachDocument;
 using Fenlalio.CommonLibrary.Helpers.Conversion;
 using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Entities.Noticeboard;
 
 
 

@@ -7,12 +7,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Operations;
 using Fenlalio.ReferenceData.Entities.Core;
-using AlneDex.Entities.Community.AddressManagement;
-using AlneDex.Entities.Community.Categorization;
-using AlneDex.Entities.Community.Review;
-using AlneDex.Entities.Community.GlobalMonitoring;
-using AlneDex.Entities.Community.ProfileManagement;
-using AlneDex.Entities.Community.Caching;
 
 //NLayering Domain Dependencies Include Resolver â€” namespaces section
 

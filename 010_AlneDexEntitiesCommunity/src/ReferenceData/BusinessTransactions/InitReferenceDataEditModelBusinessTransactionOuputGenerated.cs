@@ -9,12 +9,6 @@ using AlneDex.Entities.Community.Operations;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
 using Fenlalio.ReferenceData.Entities.Core;
-using AlneDex.Entities.Community.AddressManagement;
-using AlneDex.Entities.Community.Categorization;
-using AlneDex.Entities.Community.Review;
-using AlneDex.Entities.Community.GlobalMonitoring;
-using AlneDex.Entities.Community.ProfileManagement;
-using AlneDex.Entities.Community.Caching;
 
 //NLayering Domain Dependencies Include Resolver â€” namespaces section
 

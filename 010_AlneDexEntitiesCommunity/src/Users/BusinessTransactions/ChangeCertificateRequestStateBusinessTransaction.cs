@@ -7,7 +7,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Archive.Client;
-using AlneDex.EldeDex.Client;
 using Fenlalio.Communication.Library.IDispatcherAgent;
 using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 

@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Certificatekb;
 
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions

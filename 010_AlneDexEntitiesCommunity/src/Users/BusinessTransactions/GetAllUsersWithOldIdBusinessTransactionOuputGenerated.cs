@@ -1,4 +1,3 @@
-    using Fenlalio.CommonLibrary.DataTransferObjects;
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {
     using Fenlalio.CommonLibrary;

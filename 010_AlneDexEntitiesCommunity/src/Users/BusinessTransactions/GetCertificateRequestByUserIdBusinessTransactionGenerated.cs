@@ -6,7 +6,6 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using System.Linq.Expressions;
-    using VCM = Fenlalio.CommonLibrary.Common.FenlalioConstantsManager;
 
     #endregion
 

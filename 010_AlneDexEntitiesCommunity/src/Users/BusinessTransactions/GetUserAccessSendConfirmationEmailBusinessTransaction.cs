@@ -11,9 +11,7 @@ using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.Exceptions;
-using AlneDex.Services.Community.Contracts.Helpers.Core;
 using Fenlalio.CommonLibrary.DataAccess;
-using Fenlalio.CommonLibrary.Enumerators;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {
@@ -138,7 +136,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
                     // matches a stored record.
                     UserAccess.Persist();
                     //Envio el correo
-                    if (Input.RecoveryType != null && Input.RecoveryType == PasswordRecoveryTypeEnum.SIMPLE)
+                    if (Input.RecoveryType != null && Input.RecoveryType == PasswordRecoveryTypeEnum.Simple)
                     {
                         // Built on the current context, so it runs within this transaction's
                         // application, session and process.

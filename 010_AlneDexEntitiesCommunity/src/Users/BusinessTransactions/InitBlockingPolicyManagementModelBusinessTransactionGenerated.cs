@@ -15,9 +15,7 @@ using Fenlalio.CommonLibrary.Entities.Common;
 
 
 using Fenlalio.CommonLibrary.Collections;
-using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MetaModels.CoreApiMetaModel;
-using Fenlalio.CommonLibrary.Bootstrap;
 using Fenlalio.CommonLibrary.Web.Mvc.Model;
 using Fenlalio.CommonLibrary.Web.UI.DataSource;
 using Fenlalio.CommonLibrary.Web.UI.DTO;

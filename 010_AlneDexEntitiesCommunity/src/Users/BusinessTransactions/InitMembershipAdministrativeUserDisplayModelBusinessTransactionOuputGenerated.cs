@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
-using Fenlalio.CommonLibrary.Helpers.FileManagement;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

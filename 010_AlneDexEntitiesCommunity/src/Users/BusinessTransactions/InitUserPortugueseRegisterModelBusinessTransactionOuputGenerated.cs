@@ -1,4 +1,3 @@
-    using Fenlalio.CommonLibrary.Entities.Certificatekb;
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {
     using System;

@@ -81,10 +81,10 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
             Output = new InitUserRegisterModelBusinessTransactionOuput();
 
             // Initialize titles and placeholders ...
-            Output.TitleImageUploader = TranslatorManager.GetSentenceValue(TenderingMessages.TitleUserImageUploader, SentenceTypeDataContract.Title, TenderingMessages.TitleUserImageUploader_DefaultValue);
-            Output.AddPhotoToolTip = TranslatorManager.GetSentenceValue(UsersMessages.AddPhotoToolTipMessage,
+            Output.TitleImageUploader = TranslatorManager.GetSentenceValue(CommunitySentences.TenderingMessages.TitleUserImageUploader, SentenceTypeDataContract.Title, CommunitySentences.TenderingMessages.TitleUserImageUploader_DefaultValue);
+            Output.AddPhotoToolTip = TranslatorManager.GetSentenceValue(CommunitySentences.UsersMessages.AddPhotoToolTipMessage,
                                                                         SentenceTypeDataContract.Title,
-                                                                        UsersMessages.AddPhotoToolTipMessage_DefaultValue);
+                                                                        CommunitySentences.UsersMessages.AddPhotoToolTipMessage_DefaultValue);
             // First initialize the user ...
             Output.UserToRegister = new User();
             // Contact and Disabilities are created up front so the form can bind to their members

@@ -8,7 +8,6 @@ using AlneDex.Entities.Community.Users;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.ReferenceData.Entities.Core;
-using AlneDex.Entities.Community.Entities;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

@@ -81,7 +81,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
             // instance carries over.
             Output = new InitUserSpanishRegisterModelBusinessTransactionOuput();
 
-            Output.TitleImageUploader = TranslatorManager.GetSentenceValue(TenderingMessages.TitleUserImageUploader, SentenceTypeDataContract.Title, TenderingMessages.TitleUserImageUploader_DefaultValue);
+            Output.TitleImageUploader = TranslatorManager.GetSentenceValue(CommunitySentences.TenderingMessages.TitleUserImageUploader, SentenceTypeDataContract.Title, CommunitySentences.TenderingMessages.TitleUserImageUploader_DefaultValue);
             Output.UserToRegister = new User();
             Output.UserToRegister.Contact = new AlneDex.Entities.Community.Common.Contact();
             Output.UserAccess = new UserAccess();

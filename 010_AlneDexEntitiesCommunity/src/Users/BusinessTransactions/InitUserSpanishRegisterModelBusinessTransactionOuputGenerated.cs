@@ -11,8 +11,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 
 
 using Fenlalio.ReferenceData.Entities.Core;
-using AlneDex.Entities.Community.Entities;
-using Fenlalio.CommonLibrary.Entities.Certificatekb;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

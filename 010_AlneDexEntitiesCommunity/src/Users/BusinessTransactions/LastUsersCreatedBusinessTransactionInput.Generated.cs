@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Entities.Community.StoredProceduresHelpers;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
  {

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Entities.Community.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.Entities.Community.Administration;
-using AlneDex.Entities.Community.StoredProceduresHelpers;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
  {

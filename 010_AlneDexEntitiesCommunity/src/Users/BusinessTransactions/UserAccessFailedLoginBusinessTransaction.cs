@@ -10,30 +10,15 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Indexing;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Entities.Messages;
-using Fenlalio.CommonLibrary.Orm.QueryModel;
 using Fenlalio.CommonLibrary.Entities.Queries;
-using Fenlalio.CommonLibrary.Entities.Base;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.EntitiesBase.Base;
 using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
-using Fenlalio.CommonLibrary.Entities.Base;
-using Fenlalio.CommonLibrary.Entities.ClientServices;
-using Fenlalio.CommonLibrary.Entities.DataExchange;
-using Fenlalio.CommonLibrary.Entities.Export;
 using Fenlalio.CommonLibrary.Entities.Queries;
-using Fenlalio.CommonLibrary.Entities.Restrictions;
-using Fenlalio.CommonLibrary.Entities.Servers;
-using Fenlalio.CommonLibrary.Entities.Sessions;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Orm.Context;
-using Fenlalio.CommonLibrary.Orm.Criterions;
-using Fenlalio.CommonLibrary.Orm.Projections;
-using Fenlalio.CommonLibrary.Orm.QueryModel;
-using Fenlalio.CommonLibrary.Services.Exceptions;
 using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.Translator.Utils;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Services.Exceptions.CommonLibrary.Entities;
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {
 	public partial class UserAccessFailedLoginBusinessTransaction : UserAccessFailedLoginBusinessTransactionGenerated

@@ -14,36 +14,12 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities.Events;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using WebLibraryHelpers = Fenlalio.CommonLibrary.Entities.Common.Helpers;
 using AlneDex.Entities;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Helpers;
 using AlneDex.CommonBusiness.Entities;
-using System.Data.Entity;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Entities.FormulaEngine;
-using Fenlalio.CommonLibrary.Entities.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Entities.Attachments;
-using Fenlalio.CommonLibrary.Entities.AdvancedQueries;
-using Fenlalio.CommonLibrary.Entities.MetadataVersioning;
-using Fenlalio.CommonLibrary.Entities.Encryption;
-using AlneDex.Entities.Common;
-using AlneDex.Entities.ExternalServiceProvider;
-using AlneDex.Entities.ExternalServiceProvider.BusinessTransactions;
-using AlneDex.Entities.ExternalServiceProvider.BusinessTransactions.Events;
-using AlneDex.Entities.ExternalServiceProvider.Helpers;
-using AlneDex.Entities.ExternalServiceProvider.Settings;
-using AlneDex.Entities.Community.BusinessTransactions;
-using AlneDex.Entities.Community.BusinessTransactions.Events;
-using AlneDex.Entities.Community.Configuration;
-using AlneDex.Entities.Community.Configuration.Version1;
-using AlneDex.Entities.Community.Exceptions;
-using AlneDex.Entities.Community.Helpers.FulltextSearch;
-using AlneDex.Entities.Community.Settings;
-using AlneDex.Entities.Community.Version1;
-using AlneDex.Entities.CommonReferences;
-using AlneDex.Entities.Customer;
 
 #endregion
 

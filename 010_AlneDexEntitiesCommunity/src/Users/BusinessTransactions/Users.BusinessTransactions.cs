@@ -1,8 +1,6 @@
     using Fenlalio.CommonLibrary.EntitiesBase.Generic;
     using Fenlalio.CommonLibrary.Enums;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Services.Communication;
-    using Fenlalio.CommonLibrary.Validations;
 namespace AlneDex.Entities.Community.Users.BusinessTransactions {
     using System;
     using Fenlalio.CommonLibrary.BusinessTransactions;

@@ -105,7 +105,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions.Events
         /// <returns>The time stamping document reference.</returns>
         protected override string GetTimeStampDocReference()
         {
-            return CertificateRequest.UniqueId;
+            return CertificateRequest.UniqueIdentifier;
         }
 
         /// <summary>Get the document description for the time stamping.</summary>
@@ -114,7 +114,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions.Events
         {
             // Example: the display name "Ana Silva" with the UniqueId "X1" gives the description
             // "Ana Silva - X1". A missing display name gives " - X1".
-            return string.Format("{0} - {1}", getUserName(), CertificateRequest.UniqueId);
+            return string.Format("{0} - {1}", getUserName(), CertificateRequest.UniqueIdentifier);
         }
 
         /// <summary>Get the provider name for the time stamping.</summary>
