@@ -73,7 +73,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
 			using (TransactionScope scope = new TransactionScope(TransactionScopeOption.Required, BaseEntity.DefaultTransactionOptions))
 			{
 				Password.Repository.DeletePassword(userAccessIdsToDelete);
-			    AlneDex.Entities.Community.UserAccess.Repository.Save(guidList);
+			    AlneDex.Entities.Community.Users.UserAccess.Repository.Save(guidList);
 
 				// If either call throws, this is skipped and disposing the scope undoes both
 				// deletions.

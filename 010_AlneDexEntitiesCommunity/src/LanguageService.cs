@@ -31,7 +31,7 @@ namespace AlneDex.Entities.Community
         /// </summary>
         public string GetCategoryRefDataDescriptionByCode(string code, string language)
         {
-            var category = ReferenceData.Entities.Client.Helpers.CategoryRefDataCache.Instance.GetCategory(code);
+            var category = AlneDex.ReferenceData.Entities.Client.Helpers.CategoryRefDataCache.Instance.GetCategory(code);
             return category.Description.GetValueFromCulture(language);
         }
 
@@ -41,7 +41,7 @@ namespace AlneDex.Entities.Community
         /// </summary>
         public string GetCategoryRefDataDescriptionByCode(IRequestCaller ctx, string categoryCode, string categoryVersion, string categoryTypeCode)
         {
-            return ReferenceData.Entities.Client.Helpers.CategoryRefDataCache.Instance.Get(categoryCode, categoryVersion, categoryTypeCode).Description.GetValueFromCulture(ctx.GetLanguageCode());
+            return AlneDex.ReferenceData.Entities.Client.Helpers.CategoryRefDataCache.Instance.Get(categoryCode, categoryVersion, categoryTypeCode).Description.GetValueFromCulture(ctx.GetLanguageCode());
         }
 
         public string GetTimeZoneRefDataDescriptionByCode(string timeZoneCode, string languageCode)

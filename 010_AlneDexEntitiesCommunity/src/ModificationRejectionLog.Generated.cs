@@ -17,7 +17,7 @@ using Fenlalio .CommonLibrary .Serialization .Json .Converters ;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex .Entities .Community .Tendering ;
 using AlneDex .CommonBusiness .Entities ;
-using AlneDex .Entities .Community .SupplierComposition ;
+
 namespace AlneDex.Entities .Community.Tendering
 {
     /// <summary>

@@ -60,7 +60,7 @@ namespace AlneDex.Entities.Community.Common
                 new SqlMetaData("PersistOrder", SqlDbType.Int));
                     
             // Iterates the entities the table wraps, in list order.
-            foreach (AlneDex.Entities.Community.ErrorMessage err in (List<AlneDex.Entities.Community.ErrorMessage>)this)
+            foreach (AlneDex.Entities.Community.Common.ErrorMessage err in (List<AlneDex.Entities.Community.Common.ErrorMessage>)this)
             {
                 if (err.MarketplaceName != null)
                 {

@@ -229,7 +229,7 @@ namespace AlneDex.Entities.Community.Common
     
         public override AlneDex.Entities.Community.Common.ErrorMessage GetById(Int64 Id, Boolean? GetAuditFields, bool ignoreCaches)
         {
-            AlneDex.Entities.Community.ErrorMessage result;
+            AlneDex.Entities.Community.Common.ErrorMessage result;
             RepositoryParameterCollection parameters = new RepositoryParameterCollection();
             parameters.AddInParameter("Id", DbType.Int64, GetDbValue(Id));
             if (GetAuditFields==true)

@@ -57,7 +57,7 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
         protected override void ExecuteInternal()
         {
 			//Entities create / Update / Delete
-			var entitiesToSave = new EntityList<AlneDex.Entities.Community.ErrorMessage>();
+			var entitiesToSave = new EntityList<AlneDex.Entities.Community.Common.ErrorMessage>();
 			// Null and empty lists are both skipped. Creates and updates go into one list in that
 			// order, and deletes travel as ids in RemovedIds. An entity placed in both create and
 			// update lists is added twice.
@@ -75,7 +75,7 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
 			}
 			// One Save call covers all three operations. Output is built only after it returns, so
 			// a failed save leaves Output unassigned by this run.
-			AlneDex.Entities.Community.ErrorMessageGenerated.Repository.Save(entitiesToSave);
+			AlneDex.Entities.Community.Common.ErrorMessageGenerated.Repository.Save(entitiesToSave);
 			
 			Output = new CUDErrorMessageBusinessTransactionOuput();
 			// CreatedEntities and UpdatedEntities stay null when the matching input list is null

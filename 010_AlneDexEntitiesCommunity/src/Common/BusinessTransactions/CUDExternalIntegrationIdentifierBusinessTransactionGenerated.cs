@@ -57,7 +57,7 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
         protected override void ExecuteInternal()
         {
 			//Entities create / Update / Delete
-			var entitiesToSave = new EntityList<AlneDex.Entities.Community.ExternalIntegrationIdentifier>();
+			var entitiesToSave = new EntityList<AlneDex.Entities.Community.Common.ExternalIntegrationIdentifier>();
 			// Null or empty lists are skipped. Creates are added before updates in the same list,
 			// and deleted ids go to RemovedIds.
 			if (Input.EntitiesToCreate != null && Input.EntitiesToCreate.Count > 0)
@@ -74,7 +74,7 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
 			}
 			// A single Save carries creates, updates and deletes together. Output is assigned only
 			// after this returns.
-			AlneDex.Entities.Community.ExternalIntegrationIdentifierGenerated.Repository.Save(entitiesToSave);
+			AlneDex.Entities.Community.Common.ExternalIntegrationIdentifierGenerated.Repository.Save(entitiesToSave);
 			
 			Output = new CUDExternalIntegrationIdentifierBusinessTransactionOuput();
 			// Output lists are left null, not empty, when the matching input list is null or

@@ -57,7 +57,7 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
         protected override void ExecuteInternal()
         {
 			//Entities create / Update / Delete
-			var entitiesToSave = new EntityList<AlneDex.Entities.Community.ExternalIntegrationMessage>();
+			var entitiesToSave = new EntityList<AlneDex.Entities.Community.Common.ExternalIntegrationMessage>();
 			// Each list is used only when non-null and non-empty. Creates then updates fill one
 			// list, and deletes are passed as ids through RemovedIds.
 			if (Input.EntitiesToCreate != null && Input.EntitiesToCreate.Count > 0)

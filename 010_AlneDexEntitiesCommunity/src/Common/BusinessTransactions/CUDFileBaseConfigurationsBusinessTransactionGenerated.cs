@@ -58,7 +58,7 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
         protected override void ExecuteInternal()
         {
 			//Entities create / Update / Delete
-			var entitiesToSave = new EntityList<AlneDex.Entities.Community.FileBaseConfigurations>();
+			var entitiesToSave = new EntityList<AlneDex.Entities.Community.Common.FileBaseConfigurations>();
 			// Null and empty lists are skipped alike. Creates precede updates in one shared list,
 			// and deletes are ids in RemovedIds.
 			if (Input.EntitiesToCreate != null && Input.EntitiesToCreate.Count > 0)
@@ -74,7 +74,7 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
 				entitiesToSave.RemovedIds.AddRange(Input.EntitiesToDelete);
 			}
 			// One Save handles all three operations. Output is only assigned after it succeeds.
-			AlneDex.Entities.Community.FileBaseConfigurationsGenerated.Repository.Save(entitiesToSave);
+			AlneDex.Entities.Community.Common.FileBaseConfigurationsGenerated.Repository.Save(entitiesToSave);
 			
 			Output = new CUDFileBaseConfigurationsBusinessTransactionOuput();
 			// An input list that is null or empty leaves the matching output list null rather than

@@ -57,7 +57,7 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
         protected override void ExecuteInternal()
         {
 			//Entities create / Update / Delete
-			var entitiesToSave = new EntityList<AlneDex.Entities.Community.GeneralConfiguration>();
+			var entitiesToSave = new EntityList<AlneDex.Entities.Community.Common.GeneralConfiguration>();
 			// Only non-null, non-empty lists are used. Creates and then updates share one list,
 			// deletions go in as ids via RemovedIds, and an entity in both lists is added twice.
 			if (Input.EntitiesToCreate != null && Input.EntitiesToCreate.Count > 0)
@@ -74,7 +74,7 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
 			}
 			// A single Save covers creates, updates and deletes. If it throws, this run never
 			// assigns Output.
-			AlneDex.Entities.Community.GeneralConfigurationGenerated.Repository.Save(entitiesToSave);
+			AlneDex.Entities.Community.Common.GeneralConfigurationGenerated.Repository.Save(entitiesToSave);
 			
 			Output = new CUDGeneralConfigurationBusinessTransactionOuput();
 			// Output lists are null, not empty, whenever the matching input list was null or

@@ -62,7 +62,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
         /// </summary>
         protected override System.Collections.IEnumerable LoadEntitiesByIds(CustomList<long> customList)
         {
-            return AlneDex.Entities.Community.BlockingPolicyGenerated.Repository.GetByIds(new EntityIdListDataRecord(this.Input.Ids), true);
+            return AlneDex.Entities.Community.Users.BlockingPolicyGenerated.Repository.GetByIds(new EntityIdListDataRecord(this.Input.Ids), true);
         }
 
         /// <summary>

@@ -45,7 +45,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
 
             // The loaded certificate is dereferenced below without a null check, so the id must
             // exist in the repository.
-            AlneDex.Entities.Community.Certificate cert = CertificateGenerated.Repository.GetById(certificateId);
+            AlneDex.Entities.Community.Users.Certificate cert = CertificateGenerated.Repository.GetById(certificateId);
 
             // The pre-validation transaction runs under this transaction's context and is disposed
             // once the issuers XML has been read from it.

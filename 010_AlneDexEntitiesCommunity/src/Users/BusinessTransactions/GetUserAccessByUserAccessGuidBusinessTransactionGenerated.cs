@@ -67,7 +67,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
             // execution.
             Output = new GetUserAccessByUserAccessGuidBusinessTransactionOuput();
             // Input must be set before Execute; a null Input throws here.
-            Output.QueryResult = AlneDex.Entities.Community.Users.BusinessTransactions.UserAccess.Repository.GetUserAccessByUserAccessGuid(Input.Guid, Input.GetAuditFields);
+            Output.QueryResult = AlneDex.Entities.Community.Users.UserAccess.Repository.GetUserAccessByUserAccessGuid(Input.Guid, Input.GetAuditFields);
         }
 
         /// <summary>

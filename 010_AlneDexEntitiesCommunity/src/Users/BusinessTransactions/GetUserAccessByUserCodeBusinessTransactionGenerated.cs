@@ -66,7 +66,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
             // execution.
             Output = new GetUserAccessByUserCodeBusinessTransactionOuput();
             // Input must be set before Execute; a null Input throws here.
-            Output.QueryResult = AlneDex.Entities.Community.Users.BusinessTransactions.UserAccess.Repository.GetUserAccessByUserCode(Input.UserCode, Input.GetAuditFields);
+            Output.QueryResult = AlneDex.Entities.Community.Users.UserAccess.Repository.GetUserAccessByUserCode(Input.UserCode, Input.GetAuditFields);
         }
 
         /// <summary>

@@ -71,7 +71,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
                 string message;
                 // Only the first match is used when the repository returns several rows for one
                 // name.
-                AlneDex.Entities.Community.Users.BusinessTransactions.GetUserByUserNameQueryResultSet user = AlneDex.Entities.Community.Users.BusinessTransactions.User.Repository.GetUserByUserName(Input.Username)
+                AlneDex.Entities.Community.Users.GetUserByUserNameQueryResultSet user = AlneDex.Entities.Community.Users.User.Repository.GetUserByUserName(Input.Username)
                     .FirstOrDefault();
 
                 //Si no existe
@@ -95,7 +95,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
                     return;
                 }
                 //Encuentro el User
-                var myUser = AlneDex.Entities.Community.Users.BusinessTransactions.User.Repository.GetById(user.UserId);
+                var myUser = AlneDex.Entities.Community.Users.User.Repository.GetById(user.UserId);
                 //Le pongo el ida del usuario para la siguiente query
                 languageCode = myUser.LanguageCode;
 
@@ -120,7 +120,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
                 }
                 
                 //Obtengo el UserAccess
-                var UserAccess = AlneDex.Entities.Community.Users.BusinessTransactions.UserAccess.Repository.GetUserAccessByUserName(Input.Username).FirstOrDefault();
+                var UserAccess = AlneDex.Entities.Community.Users.UserAccess.Repository.GetUserAccessByUserName(Input.Username).FirstOrDefault();
                 //Solo cuando lo confirme mando el cambio de contraseña
                 //Pruebo si IsConfirmed para poder cambiar la contraseña
                 if (UserAccess.IsConfirmed)

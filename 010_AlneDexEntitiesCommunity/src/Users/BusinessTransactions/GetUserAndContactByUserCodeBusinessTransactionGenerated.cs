@@ -66,7 +66,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
             // execution.
             Output = new GetUserAndContactByUserCodeBusinessTransactionOuput();
             // Takes no audit-fields flag, unlike the UserAccess lookups; a null Input throws here.
-            Output.QueryResult = AlneDex.Entities.Community.Users.BusinessTransactions.User.Repository.GetUserAndContactByUserCode(Input.UserCode);
+            Output.QueryResult = AlneDex.Entities.Community.Users.User.Repository.GetUserAndContactByUserCode(Input.UserCode);
         }
 
         /// <summary>

@@ -42,7 +42,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
         Input.Email != null && Input.Email.CompareTo("") != 0 &&
         Input.TelephoneNumber != null && Input.TelephoneNumber.CompareTo("") != 0)
       {
-        var repositorieResult = AlneDex.Entities.Community.Users.Entities.UserGenerated.Repository.GetStatusOfUser(Input.IDNumber, Input.TelephoneNumber, Input.Email); ;
+        var repositorieResult = AlneDex.Entities.Community.Users.UserGenerated.Repository.GetStatusOfUser(Input.IDNumber, Input.TelephoneNumber, Input.Email); ;
         if (repositorieResult != null)
         {
           if (repositorieResult != null && !string.IsNullOrWhiteSpace(repositorieResult.LanguageCode))

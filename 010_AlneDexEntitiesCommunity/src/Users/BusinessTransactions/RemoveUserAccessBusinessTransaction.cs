@@ -32,13 +32,13 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
 
       Output.Success = false;
 
-      AlneDex.Entities.Community.Users.Entities.GetUserAccessByCertificateThumbprintWithoutValidationQueryResultSet userAccesRes = null;
+      AlneDex.Entities.Community.Users.GetUserAccessByCertificateThumbprintWithoutValidationQueryResultSet userAccesRes = null;
 
       using (TransactionScope ts = new TransactionScope(TransactionScopeOption.Required, Fenlalio.CommonLibrary.Entities.BaseEntity.DefaultTransactionOptions))
       {
         if (Input.Username != null)
         {
-          var userAccess = AlneDex.Entities.Community.Users.Entities.UserAccessGenerated.Repository.GetUserAccessByUserName(Input.Username);
+          var userAccess = AlneDex.Entities.Community.Users.UserAccessGenerated.Repository.GetUserAccessByUserName(Input.Username);
 
           foreach (var ua in userAccess)
           {
@@ -47,12 +47,12 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
         }
         else
         {
-          userAccesRes = AlneDex.Entities.Community.Users.Entities.UserAccessGenerated.Repository.GetUserAccessByCertificateThumbprintWithoutValidation(Input.Thumbprint);
+          userAccesRes = AlneDex.Entities.Community.Users.UserAccessGenerated.Repository.GetUserAccessByCertificateThumbprintWithoutValidation(Input.Thumbprint);
 
           if (userAccesRes != null) 
           {
-            var userAccess = AlneDex.Entities.Community.Users.Entities.UserAccessGenerated.Repository.GetById(userAccesRes.Id);
-            AlneDex.Entities.Community.Users.Entities.UserAccessGenerated.Repository.Delete(userAccess);
+            var userAccess = AlneDex.Entities.Community.Users.UserAccessGenerated.Repository.GetById(userAccesRes.Id);
+            AlneDex.Entities.Community.Users.UserAccessGenerated.Repository.Delete(userAccess);
             Fenlalio.CommonLibrary.Entities.Certificatekb.BusinessCertificateGenerated.Repository.Delete(userAccess.Certificate);
             Output.Success = true;
           }
