@@ -47,7 +47,7 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions
             // GetAuditFields is passed to the repository as given, and that includes null.
             // Whatever the repository returns for a missing id becomes QueryResult without any
             // check here.
-            this.Output.QueryResult = AlneDex.Entities.Community.AnnualPurchasingPlanSupplierGenerated.Repository.GetById(this.Input.Id, this.Input.GetAuditFields);
+            this.Output.QueryResult = AlneDex.Entities.Community.App.AnnualPurchasingPlanSupplierGenerated.Repository.GetById(this.Input.Id, this.Input.GetAuditFields);
 
         }
 

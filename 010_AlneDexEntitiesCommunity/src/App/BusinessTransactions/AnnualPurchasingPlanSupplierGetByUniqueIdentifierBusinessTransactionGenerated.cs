@@ -47,7 +47,7 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions
             
             // GetAuditFields, which may be null, is forwarded unchanged. A lookup that finds
             // nothing leaves QueryResult holding whatever the repository returned.
-            this.Output.QueryResult = AlneDex.Entities.Community.AnnualPurchasingPlanSupplierGenerated.Repository.GetByUniqueIdentifier(this.Input.UniqueIdentifier, this.Input.GetAuditFields);
+            this.Output.QueryResult = AlneDex.Entities.Community.App.AnnualPurchasingPlanSupplierGenerated.Repository.GetByUniqueIdentifier(this.Input.UniqueIdentifier, this.Input.GetAuditFields);
 
         }
 

@@ -1,11 +1,7 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Transactions;
-using AttributeFilters = AlneDex.Entities.Community.App.AttributeFilters;
-using CustomParameterization = AlneDex.Entities.Community.Tendering.CustomParameterization;
 using AlneDex.Services.Community.Contracts;
-using ReferenceData = Fenlalio.ReferenceData.Entities.Common;
-using TenderingServices = Fenlalio.Services.Tendering.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
@@ -14,19 +10,9 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.Communication.Library.IDispatcherAgent;
-using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Entities.Manager;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Enumerations;
-using Fenlalio.ReferenceData.Services.Contracts.Exceptions;
-using Fenlalio.ReferenceData.Services.Implementation;
-using Fenlalio.Translator.Services.Contracts.Enumerations;
-using Fenlalio.Translator.Services.MetaModels;
-using Fenlalio.CommonLibrary.Security;
 
-using InitialsAttributeFilters = AlneDex.Entities.Community.Initials.AttributeFilters;
 
 namespace AlneDex.Entities.Community.App.BusinessTransactions
 {

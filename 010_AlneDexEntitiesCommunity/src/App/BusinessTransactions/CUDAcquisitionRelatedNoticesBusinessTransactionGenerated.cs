@@ -42,7 +42,7 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions
         /// </summary>
         protected override void ExecuteInternal()
         {
-            EntityList<AlneDex.Entities.Community.AcquisitionRelatedNotices> cudList = new EntityList<AlneDex.Entities.Community.AcquisitionRelatedNotices>();
+            EntityList<AlneDex.Entities.Community.App.AcquisitionRelatedNotices> cudList = new EntityList<AlneDex.Entities.Community.App.AcquisitionRelatedNotices>();
             
             // Null and empty lists are both skipped, so each of the three inputs is optional.
             if(this.Input.EntitiesToCreate != null && this.Input.EntitiesToCreate.Count > 0){
@@ -61,7 +61,7 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions
             
             // All three operations go to the repository together, and the outputs below are built
             // only if this call returns.
-            AlneDex.Entities.Community.AcquisitionRelatedNoticesGenerated.Repository.Save(cudList);
+            AlneDex.Entities.Community.App.AcquisitionRelatedNoticesGenerated.Repository.Save(cudList);
             
             this.Output = new CUDAcquisitionRelatedNoticesBusinessTransactionOuput();
             
@@ -69,14 +69,14 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions
             // Save sets on them are visible to the caller. CreatedEntities stays null when nothing
             // was created.
             if(this.Input.EntitiesToCreate != null && this.Input.EntitiesToCreate.Count > 0){
-                this.Output.CreatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.AcquisitionRelatedNotices>();
+                this.Output.CreatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.App.AcquisitionRelatedNotices>();
                 this.Output.CreatedEntities.AddRange(this.Input.EntitiesToCreate);
             }
             
             if(this.Input.EntitiesToUpdate != null && this.Input.EntitiesToUpdate.Count > 0){
                 // UpdatedEntities stays null when no updates were requested. Deleted ids are not
                 // echoed back.
-                this.Output.UpdatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.AcquisitionRelatedNotices>();
+                this.Output.UpdatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.App.AcquisitionRelatedNotices>();
                 this.Output.UpdatedEntities.AddRange(this.Input.EntitiesToUpdate);
             }
         }

@@ -12,8 +12,8 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions
         /// <summary>
         /// New notices to add. Null or empty means nothing is created.
         /// </summary>
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.AcquisitionRelatedNotices> EntitiesToCreate { get; set; }
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.AcquisitionRelatedNotices> EntitiesToUpdate { get; set; }
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.App.AcquisitionRelatedNotices> EntitiesToCreate { get; set; }
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.App.AcquisitionRelatedNotices> EntitiesToUpdate { get; set; }
         /// <summary>
         /// Ids of notices to remove. Null or empty means nothing is deleted.
         /// </summary>

@@ -12,11 +12,11 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions
         /// <summary>
         /// The input entities after saving, or null when none were created.
         /// </summary>
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.AcquisitionRelatedNotices> CreatedEntities { get; set; }
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.App.AcquisitionRelatedNotices> CreatedEntities { get; set; }
         /// <summary>
         /// The input entities after saving, or null when none were updated.
         /// </summary>
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.AcquisitionRelatedNotices> UpdatedEntities { get; set; }}
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.App.AcquisitionRelatedNotices> UpdatedEntities { get; set; }}
 
     /// <summary>
     /// BT Output.

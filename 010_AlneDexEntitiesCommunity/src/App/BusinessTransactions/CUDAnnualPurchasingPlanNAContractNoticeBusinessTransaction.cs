@@ -57,7 +57,7 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions {
 
             // Creates, updates and deletes all go into this one list so that a single repository
             // Save call covers every change in the batch.
-            EntityList<Entities.Community.AnnualPurchasingPlanNAContractNotice> entitiesForSave = new EntityList<Entities.Community.AnnualPurchasingPlanNAContractNotice>();
+            EntityList<Entities.Community.App.AnnualPurchasingPlanNAContractNotice> entitiesForSave = new EntityList<Entities.Community.App.AnnualPurchasingPlanNAContractNotice>();
 
             // A null or empty list is skipped, so a caller may send any one of the three lists on
             // its own.
@@ -79,7 +79,7 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions {
 
             // This is the only write to the database. If it throws, Output is never assigned and
             // keeps any value it already had.
-            Entities.Community.AnnualPurchasingPlanNAContractNotice.Repository.Save(entitiesForSave);
+            Entities.Community.App.AnnualPurchasingPlanNAContractNotice.Repository.Save(entitiesForSave);
 
 
             // Output is built only after Save returns, so a caller that sees Output knows the save
@@ -89,14 +89,14 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions {
             // wrote back to them are visible here. It stays null, not empty, when nothing was
             // created.
             if (this.Input.EntitiesToCreate != null && this.Input.EntitiesToCreate.Count > 0) {
-                this.Output.CreatedEntities = new CustomList<Entities.Community.AnnualPurchasingPlanNAContractNotice>();
+                this.Output.CreatedEntities = new CustomList<Entities.Community.App.AnnualPurchasingPlanNAContractNotice>();
                 this.Output.CreatedEntities.AddRange(this.Input.EntitiesToCreate);
             }
 
             // UpdatedEntities stays null when there was nothing to update. Deleted ids are not
             // echoed back in Output.
             if (this.Input.EntitiesToUpdate != null && this.Input.EntitiesToUpdate.Count > 0) {
-                this.Output.UpdatedEntities = new CustomList<Entities.Community.AnnualPurchasingPlanNAContractNotice>();
+                this.Output.UpdatedEntities = new CustomList<Entities.Community.App.AnnualPurchasingPlanNAContractNotice>();
                 this.Output.UpdatedEntities.AddRange(this.Input.EntitiesToUpdate);
             }
         }
@@ -172,13 +172,13 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions {
         /// Gets or sets the AnnualPurchasingPlanNAContractNotice Entities to Create.
         /// </summary>
         /// <value>AnnualPurchasingPlanNAContractNotice Entities</value>
-        public CustomList<Entities.Community.AnnualPurchasingPlanNAContractNotice> EntitiesToCreate { get; set; }
+        public CustomList<Entities.Community.App.AnnualPurchasingPlanNAContractNotice> EntitiesToCreate { get; set; }
 
         /// <summary>
         /// Gets or sets the AnnualPurchasingPlanNAContractNotice Entities to Update.
         /// </summary>
         /// <value>AnnualPurchasingPlanNAContractNotice Entities</value>
-        public CustomList<Entities.Community.AnnualPurchasingPlanNAContractNotice> EntitiesToUpdate { get; set; }
+        public CustomList<Entities.Community.App.AnnualPurchasingPlanNAContractNotice> EntitiesToUpdate { get; set; }
 
         /// <summary>
         /// Gets or sets the AnnualPurchasingPlanNAContractNotice Ids to Delete.
@@ -205,13 +205,13 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions {
         /// Gets or sets the created AnnualPurchasingPlanNAContractNotice Entities.
         /// </summary>
         /// <value>AnnualPurchasingPlanNAContractNotice Entities</value>
-        public CustomList<Entities.Community.AnnualPurchasingPlanNAContractNotice> CreatedEntities { get; set; }
+        public CustomList<Entities.Community.App.AnnualPurchasingPlanNAContractNotice> CreatedEntities { get; set; }
 
         /// <summary>
         /// Gets or sets the updated AnnualPurchasingPlanNAContractNotice Entities.
         /// </summary>
         /// <value>AnnualPurchasingPlanNAContractNotice Entities</value>
-        public CustomList<Entities.Community.AnnualPurchasingPlanNAContractNotice> UpdatedEntities { get; set; }
+        public CustomList<Entities.Community.App.AnnualPurchasingPlanNAContractNotice> UpdatedEntities { get; set; }
 
     }
 

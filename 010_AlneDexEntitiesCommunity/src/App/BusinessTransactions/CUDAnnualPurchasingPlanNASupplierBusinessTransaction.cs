@@ -57,7 +57,7 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions {
 
             // Creates, updates and deletes go into one list so that a single Save call applies the
             // whole batch.
-            EntityList<Entities.Community.AnnualPurchasingPlanNASupplier> entitiesForSave = new EntityList<Entities.Community.AnnualPurchasingPlanNASupplier>();
+            EntityList<Entities.Community.App.AnnualPurchasingPlanNASupplier> entitiesForSave = new EntityList<Entities.Community.App.AnnualPurchasingPlanNASupplier>();
 
             // A null or empty create list is skipped, so it is valid to send only updates or only
             // deletions.
@@ -79,7 +79,7 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions {
 
             // This is the only database write. If it throws, Output is left as it was before the
             // call.
-            Entities.Community.AnnualPurchasingPlanNASupplier.Repository.Save(entitiesForSave);
+            Entities.Community.App.AnnualPurchasingPlanNASupplier.Repository.Save(entitiesForSave);
 
 
             // Output is built only after a Save call that did not throw.
@@ -87,14 +87,14 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions {
             // CreatedEntities points at the caller's own instances, so any changes Save made to
             // them can be seen here. It is null when there were no creates.
             if (this.Input.EntitiesToCreate != null && this.Input.EntitiesToCreate.Count > 0) {
-                this.Output.CreatedEntities = new CustomList<Entities.Community.AnnualPurchasingPlanNASupplier>();
+                this.Output.CreatedEntities = new CustomList<Entities.Community.App.AnnualPurchasingPlanNASupplier>();
                 this.Output.CreatedEntities.AddRange(this.Input.EntitiesToCreate);
             }
 
             // UpdatedEntities is null when there were no updates. Deleted ids are not reported
             // back.
             if (this.Input.EntitiesToUpdate != null && this.Input.EntitiesToUpdate.Count > 0) {
-                this.Output.UpdatedEntities = new CustomList<Entities.Community.AnnualPurchasingPlanNASupplier>();
+                this.Output.UpdatedEntities = new CustomList<Entities.Community.App.AnnualPurchasingPlanNASupplier>();
                 this.Output.UpdatedEntities.AddRange(this.Input.EntitiesToUpdate);
             }
         }
@@ -170,13 +170,13 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions {
         /// Gets or sets the AnnualPurchasingPlanNASupplier Entities to Create.
         /// </summary>
         /// <value>AnnualPurchasingPlanNASupplier Entities</value>
-        public CustomList<Entities.Community.AnnualPurchasingPlanNASupplier> EntitiesToCreate { get; set; }
+        public CustomList<Entities.Community.App.AnnualPurchasingPlanNASupplier> EntitiesToCreate { get; set; }
 
         /// <summary>
         /// Gets or sets the AnnualPurchasingPlanNASupplier Entities to Update.
         /// </summary>
         /// <value>AnnualPurchasingPlanNASupplier Entities</value>
-        public CustomList<Entities.Community.AnnualPurchasingPlanNASupplier> EntitiesToUpdate { get; set; }
+        public CustomList<Entities.Community.App.AnnualPurchasingPlanNASupplier> EntitiesToUpdate { get; set; }
 
         /// <summary>
         /// Gets or sets the AnnualPurchasingPlanNASupplier Ids to Delete.
@@ -203,13 +203,13 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions {
         /// Gets or sets the created AnnualPurchasingPlanNASupplier Entities.
         /// </summary>
         /// <value>AnnualPurchasingPlanNASupplier Entities</value>
-        public CustomList<Entities.Community.AnnualPurchasingPlanNASupplier> CreatedEntities { get; set; }
+        public CustomList<Entities.Community.App.AnnualPurchasingPlanNASupplier> CreatedEntities { get; set; }
 
         /// <summary>
         /// Gets or sets the updated AnnualPurchasingPlanNASupplier Entities.
         /// </summary>
         /// <value>AnnualPurchasingPlanNASupplier Entities</value>
-        public CustomList<Entities.Community.AnnualPurchasingPlanNASupplier> UpdatedEntities { get; set; }
+        public CustomList<Entities.Community.App.AnnualPurchasingPlanNASupplier> UpdatedEntities { get; set; }
 
     }
 

@@ -57,7 +57,7 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions {
 
             // All three kinds of change are gathered in one list so that one repository Save call
             // processes them together.
-            EntityList<Entities.Community.AnnualPurchasingPlanRelationSupplier> entitiesForSave = new EntityList<Entities.Community.AnnualPurchasingPlanRelationSupplier>();
+            EntityList<Entities.Community.App.AnnualPurchasingPlanRelationSupplier> entitiesForSave = new EntityList<Entities.Community.App.AnnualPurchasingPlanRelationSupplier>();
 
             // A null or empty list is ignored, so any mix of the three lists, or none of them, is
             // accepted.
@@ -79,7 +79,7 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions {
 
             // This is the only database write in the method. If it throws, no new Output is
             // assigned.
-            Entities.Community.AnnualPurchasingPlanRelationSupplier.Repository.Save(entitiesForSave);
+            Entities.Community.App.AnnualPurchasingPlanRelationSupplier.Repository.Save(entitiesForSave);
 
 
             // Output is set only after Save returns normally.
@@ -87,14 +87,14 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions {
             // CreatedEntities shares the instances from Input, so whatever Save changed on them
             // shows up here. It remains null when nothing was created.
             if (this.Input.EntitiesToCreate != null && this.Input.EntitiesToCreate.Count > 0) {
-                this.Output.CreatedEntities = new CustomList<Entities.Community.AnnualPurchasingPlanRelationSupplier>();
+                this.Output.CreatedEntities = new CustomList<Entities.Community.App.AnnualPurchasingPlanRelationSupplier>();
                 this.Output.CreatedEntities.AddRange(this.Input.EntitiesToCreate);
             }
 
             // UpdatedEntities remains null when nothing was updated. Deleted ids are not part of
             // the output.
             if (this.Input.EntitiesToUpdate != null && this.Input.EntitiesToUpdate.Count > 0) {
-                this.Output.UpdatedEntities = new CustomList<Entities.Community.AnnualPurchasingPlanRelationSupplier>();
+                this.Output.UpdatedEntities = new CustomList<Entities.Community.App.AnnualPurchasingPlanRelationSupplier>();
                 this.Output.UpdatedEntities.AddRange(this.Input.EntitiesToUpdate);
             }
         }
@@ -169,13 +169,13 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions {
         /// Gets or sets the AnnualPurchasingPlanRelationSupplier Entities to Create.
         /// </summary>
         /// <value>AnnualPurchasingPlanRelationSupplier Entities</value>
-        public CustomList<Entities.Community.AnnualPurchasingPlanRelationSupplier> EntitiesToCreate { get; set; }
+        public CustomList<Entities.Community.App.AnnualPurchasingPlanRelationSupplier> EntitiesToCreate { get; set; }
 
         /// <summary>
         /// Gets or sets the AnnualPurchasingPlanRelationSupplier Entities to Update.
         /// </summary>
         /// <value>AnnualPurchasingPlanRelationSupplier Entities</value>
-        public CustomList<Entities.Community.AnnualPurchasingPlanRelationSupplier> EntitiesToUpdate { get; set; }
+        public CustomList<Entities.Community.App.AnnualPurchasingPlanRelationSupplier> EntitiesToUpdate { get; set; }
 
         /// <summary>
         /// Gets or sets the AnnualPurchasingPlanRelationSupplier Ids to Delete.
@@ -202,13 +202,13 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions {
         /// Gets or sets the created AnnualPurchasingPlanRelationSupplier Entities.
         /// </summary>
         /// <value>AnnualPurchasingPlanRelationSupplier Entities</value>
-        public CustomList<Entities.Community.AnnualPurchasingPlanRelationSupplier> CreatedEntities { get; set; }
+        public CustomList<Entities.Community.App.AnnualPurchasingPlanRelationSupplier> CreatedEntities { get; set; }
 
         /// <summary>
         /// Gets or sets the updated AnnualPurchasingPlanRelationSupplier Entities.
         /// </summary>
         /// <value>AnnualPurchasingPlanRelationSupplier Entities</value>
-        public CustomList<Entities.Community.AnnualPurchasingPlanRelationSupplier> UpdatedEntities { get; set; }
+        public CustomList<Entities.Community.App.AnnualPurchasingPlanRelationSupplier> UpdatedEntities { get; set; }
 
     }
 

@@ -57,7 +57,7 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions {
 
             // Creates, updates and deletes are merged into one list so that one Save call persists
             // the whole batch.
-            EntityList<Entities.Community.AnnualPurchasingPlanSupplier> entitiesForSave = new EntityList<Entities.Community.AnnualPurchasingPlanSupplier>();
+            EntityList<Entities.Community.App.AnnualPurchasingPlanSupplier> entitiesForSave = new EntityList<Entities.Community.App.AnnualPurchasingPlanSupplier>();
 
             // A null or empty create list is skipped, so each of the three lists is optional.
             if (this.Input.EntitiesToCreate != null && this.Input.EntitiesToCreate.Count > 0) {
@@ -76,7 +76,7 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions {
             }
 
             // This is the single database write. If it throws, Output is not replaced.
-            Entities.Community.AnnualPurchasingPlanSupplier.Repository.Save(entitiesForSave);
+            Entities.Community.App.AnnualPurchasingPlanSupplier.Repository.Save(entitiesForSave);
 
 
             // Output is created only when Save did not throw.
@@ -84,13 +84,13 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions {
             // CreatedEntities reuses the caller's instances, so anything Save wrote to them is
             // visible here. It is null if nothing was created.
             if (this.Input.EntitiesToCreate != null && this.Input.EntitiesToCreate.Count > 0) {
-                this.Output.CreatedEntities = new CustomList<Entities.Community.AnnualPurchasingPlanSupplier>();
+                this.Output.CreatedEntities = new CustomList<Entities.Community.App.AnnualPurchasingPlanSupplier>();
                 this.Output.CreatedEntities.AddRange(this.Input.EntitiesToCreate);
             }
 
             // UpdatedEntities is null if nothing was updated. Deletions are not reported back.
             if (this.Input.EntitiesToUpdate != null && this.Input.EntitiesToUpdate.Count > 0) {
-                this.Output.UpdatedEntities = new CustomList<Entities.Community.AnnualPurchasingPlanSupplier>();
+                this.Output.UpdatedEntities = new CustomList<Entities.Community.App.AnnualPurchasingPlanSupplier>();
                 this.Output.UpdatedEntities.AddRange(this.Input.EntitiesToUpdate);
             }
         }
@@ -165,13 +165,13 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions {
         /// Gets or sets the AnnualPurchasingPlanSupplier Entities to Create.
         /// </summary>
         /// <value>AnnualPurchasingPlanSupplier Entities</value>
-        public CustomList<Entities.Community.AnnualPurchasingPlanSupplier> EntitiesToCreate { get; set; }
+        public CustomList<Entities.Community.App.AnnualPurchasingPlanSupplier> EntitiesToCreate { get; set; }
 
         /// <summary>
         /// Gets or sets the AnnualPurchasingPlanSupplier Entities to Update.
         /// </summary>
         /// <value>AnnualPurchasingPlanSupplier Entities</value>
-        public CustomList<Entities.Community.AnnualPurchasingPlanSupplier> EntitiesToUpdate { get; set; }
+        public CustomList<Entities.Community.App.AnnualPurchasingPlanSupplier> EntitiesToUpdate { get; set; }
 
         /// <summary>
         /// Gets or sets the AnnualPurchasingPlanSupplier Ids to Delete.
@@ -198,13 +198,13 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions {
         /// Gets or sets the created AnnualPurchasingPlanSupplier Entities.
         /// </summary>
         /// <value>AnnualPurchasingPlanSupplier Entities</value>
-        public CustomList<Entities.Community.AnnualPurchasingPlanSupplier> CreatedEntities { get; set; }
+        public CustomList<Entities.Community.App.AnnualPurchasingPlanSupplier> CreatedEntities { get; set; }
 
         /// <summary>
         /// Gets or sets the updated AnnualPurchasingPlanSupplier Entities.
         /// </summary>
         /// <value>AnnualPurchasingPlanSupplier Entities</value>
-        public CustomList<Entities.Community.AnnualPurchasingPlanSupplier> UpdatedEntities { get; set; }
+        public CustomList<Entities.Community.App.AnnualPurchasingPlanSupplier> UpdatedEntities { get; set; }
 
     }
 

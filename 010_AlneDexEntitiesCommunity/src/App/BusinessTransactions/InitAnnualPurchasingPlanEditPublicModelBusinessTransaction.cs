@@ -56,7 +56,7 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions
                 // The plan is read first because the version checks, the previous-version query
                 // and the author lookup below all read its fields.
                 this.Output.CurrentAnnualPurchasingPlan = AnnualPurchasingPlanSupplierGenerated.Repository.GetById(this.Input.Id.Value);
-                AlneDex.Entities.Community.Tendering.SupplierAcquisitionsSearchTotalRowsQueryParameters supplierAcquisitionsSearchTotalRowsQueryParameters = new AlneDex.Entities.Community.Tendering.SupplierAcquisitionsSearchTotalRowsQueryParameters();
+                AlneDex.Entities.Community.App.SupplierAcquisitionsSearchTotalRowsQueryParameters supplierAcquisitionsSearchTotalRowsQueryParameters = new AlneDex.Entities.Community.App.SupplierAcquisitionsSearchTotalRowsQueryParameters();
                 supplierAcquisitionsSearchTotalRowsQueryParameters.APPId = this.Input.Id.Value;
                 // The count is taken from the first row's TotalRows. A null or empty result gives
                 // zero, so the page always gets a number.
@@ -70,11 +70,11 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions
                     this.Output.PlanedAcquisitionCurrentCount = 0;
                 }
 
-                AlneDex.Entities.Community.Tendering.SupplierNeedsSearchTotalRowsQueryParameters supplierNeedsSearchTotalRowsQueryParameters = new AlneDex.Entities.Community.Tendering.SupplierNeedsSearchTotalRowsQueryParameters();
+                AlneDex.Entities.Community.App.SupplierNeedsSearchTotalRowsQueryParameters supplierNeedsSearchTotalRowsQueryParameters = new AlneDex.Entities.Community.App.SupplierNeedsSearchTotalRowsQueryParameters();
                 supplierNeedsSearchTotalRowsQueryParameters.APPId = this.Input.Id.Value;
                 // The needs count comes back as one result set rather than a list. A null result
                 // also gives zero.
-                AlneDex.Entities.Community.Tendering.SupplierNeedsSearchTotalRowsQueryResultSet searchNeedsTotalRowSearchResult = AnnualPurchasingPlanNASupplierGenerated.Repository.SupplierNeedsSearchTotalRows(supplierNeedsSearchTotalRowsQueryParameters);
+                AlneDex.Entities.Community.App.SupplierNeedsSearchTotalRowsQueryResultSet searchNeedsTotalRowSearchResult = AnnualPurchasingPlanNASupplierGenerated.Repository.SupplierNeedsSearchTotalRows(supplierNeedsSearchTotalRowsQueryParameters);
                 if (searchNeedsTotalRowSearchResult != null)
                 {
                     this.Output.AdditionalNeedsCurrentCount = searchNeedsTotalRowSearchResult.TotalRows;
@@ -93,7 +93,7 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions
                 // ascending version number.
                 if (this.Output.CurrentAnnualPurchasingPlan.APPVersionNumber > 1)
                 {
-                    Fenlalio.CommonLibrary.Entities.PagedList<AlneDex.Entities.Community.Tendering.GetSupplierAPPPreviousVersionListQueryResultSet> getSupplierAPPPreviousVersionListQueryResult =
+                    Fenlalio.CommonLibrary.Entities.PagedList<AlneDex.Entities.Community.App.GetSupplierAPPPreviousVersionListQueryResultSet> getSupplierAPPPreviousVersionListQueryResult =
                         AnnualPurchasingPlanSupplierGenerated.Repository.GetSupplierAPPPreviousVersionList(
                             this.Output.CurrentAnnualPurchasingPlan.Id, this.Output.CurrentAnnualPurchasingPlan.Year, this.Output.CurrentAnnualPurchasingPlan.APPCreateCompanyCode);
                     this.Output.PreviousVersionsList.AddRange(getSupplierAPPPreviousVersionListQueryResult.OrderBy(i => i.APPVersionNumber));
@@ -175,7 +175,7 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions
             {
                 // With no id, the filter and procedure profile lists are left unset. Only the
                 // plan, the versions list and the counts are given values.
-                this.Output.CurrentAnnualPurchasingPlan = new AlneDex.Entities.Community.Tendering.AnnualPurchasingPlanSupplier();
+                this.Output.CurrentAnnualPurchasingPlan = new AlneDex.Entities.Community.App.AnnualPurchasingPlanSupplier();
                 this.Output.PreviousVersionsList = new Fenlalio.CommonLibrary.Collections.CustomList<GetSupplierAPPPreviousVersionListQueryResultSet>();
                 this.Output.PlanedAcquisitionCurrentCount = 0;
                 this.Output.AdditionalNeedsCurrentCount = 0;

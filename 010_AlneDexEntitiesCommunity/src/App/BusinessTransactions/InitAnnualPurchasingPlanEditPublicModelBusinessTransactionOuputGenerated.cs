@@ -12,7 +12,7 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions
     {
 		public int? ActionTypeActive { get; set; }
 		
-		public AlneDex.Entities.Community.Tendering.AnnualPurchasingPlanSupplier CurrentAnnualPurchasingPlan { get; set; }
+		public AlneDex.Entities.Community.App.AnnualPurchasingPlanSupplier CurrentAnnualPurchasingPlan { get; set; }
 		
 		public int? SelAcquisitionExcelOption { get; set; }
 		
@@ -38,7 +38,7 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions
 		
 		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Services.Community.Contracts.App.NeedsSupplierSearchQueryResultSetDataContract> NeedsSearchResult { get; set; }
 		
-		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Tendering.GetSupplierAPPPreviousVersionListQueryResultSet> PreviousVersionsList { get; set; }
+		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.App.GetSupplierAPPPreviousVersionListQueryResultSet> PreviousVersionsList { get; set; }
 		
 		/// <summary>
 		/// True only when the loaded plan is version 1.
@@ -87,7 +87,7 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions
 		/// </summary>
 		public string APPCreateAuthorName { get; set; }
 		
-		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Tendering.AcquisitionRelatedNotices> ListRelatedNotices { get; set; }
+		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.App.AcquisitionRelatedNotices> ListRelatedNotices { get; set; }
 		
 		/// <summary>
 		/// Set to zero on load, meaning no page of the grid has been loaded yet.

@@ -10,7 +10,7 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions
 		/// <summary>
 		/// Holds exactly what the repository search returned.
 		/// </summary>
-		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Tendering.NeedsSupplierSearchQueryResultSet> QueryResult { get; set; }
+		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.App.NeedsSupplierSearchQueryResultSet> QueryResult { get; set; }
 		
     }
 }

@@ -59,7 +59,7 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions
         	Output = new SupplierAcquisitionsSearchTotalRowsBusinessTransactionOuput();
         	
 			// Input must be set before execution; a null Input fails here on the member access.
-			this.Output.QueryResult = AlneDex.Entities.Community.AnnualPurchasingPlanNASupplierGenerated.Repository.SupplierAcquisitionsSearchTotalRows(this.Input.QueryParameters);
+			this.Output.QueryResult = AlneDex.Entities.Community.App.AnnualPurchasingPlanNASupplierGenerated.Repository.SupplierAcquisitionsSearchTotalRows(this.Input.QueryParameters);
 		}
 		
 		#region Credit Queue management methods

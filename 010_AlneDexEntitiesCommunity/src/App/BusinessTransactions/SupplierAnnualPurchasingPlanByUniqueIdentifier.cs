@@ -59,7 +59,7 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions
         	
 			// The identifier, company code and audit flag are passed through unchecked, so their
 			// null handling is up to the repository.
-			this.Output.QueryResult = AlneDex.Entities.Community.AnnualPurchasingPlanSupplierGenerated.Repository.SupplierAnnualPurchasingPlanByUniqueIdentifier(this.Input.UniqueIdentifier, this.Input.CompanyCode, this.Input.GetAuditFields);
+			this.Output.QueryResult = AlneDex.Entities.Community.App.AnnualPurchasingPlanSupplierGenerated.Repository.SupplierAnnualPurchasingPlanByUniqueIdentifier(this.Input.UniqueIdentifier, this.Input.CompanyCode, this.Input.GetAuditFields);
 		}
 		
 		#region Credit Queue management methods

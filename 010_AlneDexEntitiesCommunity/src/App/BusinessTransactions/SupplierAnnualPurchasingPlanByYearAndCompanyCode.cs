@@ -57,7 +57,7 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions
         	
 			// Year stays nullable all the way to the repository; no range check on it happens
 			// here.
-			this.Output.QueryResult = AlneDex.Entities.Community.AnnualPurchasingPlanSupplierGenerated.Repository.SupplierAnnualPurchasingPlanByYearAndCompanyCode(this.Input.Year, this.Input.CompanyCode, this.Input.GetAuditFields);
+			this.Output.QueryResult = AlneDex.Entities.Community.App.AnnualPurchasingPlanSupplierGenerated.Repository.SupplierAnnualPurchasingPlanByYearAndCompanyCode(this.Input.Year, this.Input.CompanyCode, this.Input.GetAuditFields);
 		}
 		
 		#region Credit Queue management methods

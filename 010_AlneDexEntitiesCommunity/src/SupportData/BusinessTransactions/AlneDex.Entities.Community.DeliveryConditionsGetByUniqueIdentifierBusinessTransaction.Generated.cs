@@ -50,7 +50,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions {
             this.Output = new DeliveryConditionsGetByUniqueIdentifierBusinessTransactionOuput();
             // The identifier and the nullable audit flag are handed to the repository exactly as
             // given.
-            this.Output.QueryResult = AlneDex.Entities.Community.DeliveryConditionsGenerated.Repository.GetByUniqueIdentifier(this.Input.UniqueIdentifier, this.Input.GetAuditFields);
+            this.Output.QueryResult = AlneDex.Entities.Community.SupportData.DeliveryConditionsGenerated.Repository.GetByUniqueIdentifier(this.Input.UniqueIdentifier, this.Input.GetAuditFields);
         }
         
         protected override void CreditQueueManagement() {

@@ -47,16 +47,16 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions {
                 // as it was before activation. Moving the read below the update would log rows
                 // already marked active.
                 if (DocClassificationGenerated.Repository.CreateNIELog()) {
-                    Fenlalio.CommonLibrary.Collections.CustomList<DocClassification> NIEData = AlneDex.Entities.Community.DocClassificationGenerated.Repository.GetByIds(this.Input.DocClassificationsToActivate);
+                    Fenlalio.CommonLibrary.Collections.CustomList<DocClassification> NIEData = AlneDex.Entities.Community.SupportData.DocClassificationGenerated.Repository.GetByIds(this.Input.DocClassificationsToActivate);
                     // GetByIds may return null; in that case nothing is logged, but the update
                     // below still runs.
                     if ((NIEData != null)) {
-                        this.AddEntityToProcessedList(NIEData, (NIEActionEnum.UPDATE), AlneDex.Entities.Community.DocClassificationGenerated.Repository.IndexNIEData());
+                        this.AddEntityToProcessedList(NIEData, (NIEActionEnum.UPDATE), AlneDex.Entities.Community.SupportData.DocClassificationGenerated.Repository.IndexNIEData());
                     }
                 }
                 // Sets every listed id to Active in a single call, whether or not change logging
                 // is enabled.
-                AlneDex.Entities.Community.DocClassificationGenerated.Repository.BulkUpdateActivationState(this.Input.DocClassificationsToActivate, (BaseStateEnum.Active));
+                AlneDex.Entities.Community.SupportData.DocClassificationGenerated.Repository.BulkUpdateActivationState(this.Input.DocClassificationsToActivate, (BaseStateEnum.Active));
             }
         }
         

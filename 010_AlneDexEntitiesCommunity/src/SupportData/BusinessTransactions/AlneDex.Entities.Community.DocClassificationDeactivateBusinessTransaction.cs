@@ -46,15 +46,15 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions {
                 // The entities are logged before the update, so the change log records the state
                 // each row had before deactivation. The read must stay ahead of the update.
                 if (DocClassificationGenerated.Repository.CreateNIELog()) {
-                    Fenlalio.CommonLibrary.Collections.CustomList<DocClassification> NIEData = AlneDex.Entities.Community.DocClassificationGenerated.Repository.GetByIds(this.Input.DocClassificationsToDeactivate);
+                    Fenlalio.CommonLibrary.Collections.CustomList<DocClassification> NIEData = AlneDex.Entities.Community.SupportData.DocClassificationGenerated.Repository.GetByIds(this.Input.DocClassificationsToDeactivate);
                     // If GetByIds returns null, logging is skipped but the update still runs.
                     if ((NIEData != null)) {
-                        this.AddEntityToProcessedList(NIEData, (NIEActionEnum.UPDATE), AlneDex.Entities.Community.DocClassificationGenerated.Repository.IndexNIEData());
+                        this.AddEntityToProcessedList(NIEData, (NIEActionEnum.UPDATE), AlneDex.Entities.Community.SupportData.DocClassificationGenerated.Repository.IndexNIEData());
                     }
                 }
                 // Sets every listed id to Inactive in a single call, independent of change
                 // logging.
-                AlneDex.Entities.Community.DocClassificationGenerated.Repository.BulkUpdateActivationState(this.Input.DocClassificationsToDeactivate, (BaseStateEnum.Inactive));
+                AlneDex.Entities.Community.SupportData.DocClassificationGenerated.Repository.BulkUpdateActivationState(this.Input.DocClassificationsToDeactivate, (BaseStateEnum.Inactive));
             }
         }
         

@@ -43,7 +43,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions {
         protected override void ExecuteInternal() {
             this.Output = new DocClassificationGetAllBusinessTransactionOuput();
             // The nullable audit flag goes to the repository unchanged.
-            this.Output.QueryResult = AlneDex.Entities.Community.DocClassificationGenerated.Repository.GetAll(this.Input.GetAuditFields);
+            this.Output.QueryResult = AlneDex.Entities.Community.SupportData.DocClassificationGenerated.Repository.GetAll(this.Input.GetAuditFields);
         }
         
         protected override void CreditQueueManagement() {

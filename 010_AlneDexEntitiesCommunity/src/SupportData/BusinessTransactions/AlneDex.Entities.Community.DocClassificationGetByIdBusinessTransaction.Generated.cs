@@ -43,7 +43,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions {
             this.Output = new DocClassificationGetByIdBusinessTransactionOuput();
             // The result holds whatever the repository returns for this id, including when no row
             // matches.
-            this.Output.QueryResult = AlneDex.Entities.Community.DocClassificationGenerated.Repository.GetById(this.Input.Id, this.Input.GetAuditFields);
+            this.Output.QueryResult = AlneDex.Entities.Community.SupportData.DocClassificationGenerated.Repository.GetById(this.Input.Id, this.Input.GetAuditFields);
         }
         
         protected override void CreditQueueManagement() {

@@ -43,7 +43,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions {
             this.Output = new DocClassificationGetByUniqueIdentifierBusinessTransactionOuput();
             // The identifier goes through untrimmed and unchecked, so null or empty values reach
             // the repository.
-            this.Output.QueryResult = AlneDex.Entities.Community.DocClassificationGenerated.Repository.GetByUniqueIdentifier(this.Input.UniqueIdentifier, this.Input.GetAuditFields);
+            this.Output.QueryResult = AlneDex.Entities.Community.SupportData.DocClassificationGenerated.Repository.GetByUniqueIdentifier(this.Input.UniqueIdentifier, this.Input.GetAuditFields);
         }
         
         protected override void CreditQueueManagement() {

@@ -43,7 +43,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions {
         protected override void ExecuteInternal() {
             this.Output = new DocClassificationListGetAllBusinessTransactionOuput();
             // Reads through the DocClassificationList repository, not the DocClassification one.
-            this.Output.QueryResult = AlneDex.Entities.Community.DocClassificationListGenerated.Repository.GetAll(this.Input.GetAuditFields);
+            this.Output.QueryResult = AlneDex.Entities.Community.SupportData.DocClassificationListGenerated.Repository.GetAll(this.Input.GetAuditFields);
         }
         
         protected override void CreditQueueManagement() {

@@ -63,7 +63,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
         /// </summary>
         protected override void ExecuteInternal()
         {   
-			EntityList<AlneDex.Entities.Community.CompanySectorItem> entityList = new EntityList<AlneDex.Entities.Community.CompanySectorItem>();
+			EntityList<AlneDex.Entities.Community.SupportData.CompanySectorItem> entityList = new EntityList<AlneDex.Entities.Community.SupportData.CompanySectorItem>();
 			// A null list and an empty list are treated the same and skipped.
 			if (Input.EntitiesToCreate != null && Input.EntitiesToCreate.Count > 0)
 			{
@@ -79,7 +79,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 				entityList.RemovedIds.AddRange(Input.EntitiesToDelete);  
 			}
 			// If Save throws, Output is never assigned and keeps its earlier value.
-			AlneDex.Entities.Community.CompanySectorItem.Repository.Save(entityList);
+			AlneDex.Entities.Community.SupportData.CompanySectorItem.Repository.Save(entityList);
             
 			// A new Output on every run, so a repeated run never carries over lists from an
 			// earlier one.
@@ -88,7 +88,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 			// for null.
 			if (Input.EntitiesToCreate != null && Input.EntitiesToCreate.Count > 0)
 			{
-				Output.CreatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.CompanySectorItem>();
+				Output.CreatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.SupportData.CompanySectorItem>();
 				// Returns the same input objects that were passed to Save, not copies loaded
 				// again.
 				Output.CreatedEntities.AddRange(Input.EntitiesToCreate);
@@ -96,7 +96,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 			// UpdatedEntities is null when there were no updates.
 			if (Input.EntitiesToUpdate != null && Input.EntitiesToUpdate.Count > 0)
 			{
-				Output.UpdatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.CompanySectorItem>();
+				Output.UpdatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.SupportData.CompanySectorItem>();
 				Output.UpdatedEntities.AddRange(Input.EntitiesToUpdate);
 			}
 		}

@@ -53,7 +53,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
         /// </summary>
         protected override void ExecuteInternal()
         {   
-			EntityList<AlneDex.Entities.Community.CompanySectorList> entityList = new EntityList<AlneDex.Entities.Community.CompanySectorList>();
+			EntityList<AlneDex.Entities.Community.SupportData.CompanySectorList> entityList = new EntityList<AlneDex.Entities.Community.SupportData.CompanySectorList>();
 			// Null and empty lists are skipped the same way.
 			if (Input.EntitiesToCreate != null && Input.EntitiesToCreate.Count > 0)
 			{
@@ -68,19 +68,19 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 				entityList.RemovedIds.AddRange(Input.EntitiesToDelete);  
 			}
 			// If Save throws, Output is left unassigned.
-			AlneDex.Entities.Community.CompanySectorList.Repository.Save(entityList);
+			AlneDex.Entities.Community.SupportData.CompanySectorList.Repository.Save(entityList);
             
 			Output = new CUDCompanySectorListBusinessTransactionOuput(); 
 			// CreatedEntities stays null when there is nothing to create.
 			if (Input.EntitiesToCreate != null && Input.EntitiesToCreate.Count > 0)
 			{
-				Output.CreatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.CompanySectorList>();
+				Output.CreatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.SupportData.CompanySectorList>();
 				Output.CreatedEntities.AddRange(Input.EntitiesToCreate);
 			}
 			// UpdatedEntities holds the same objects that were passed in for update.
 			if (Input.EntitiesToUpdate != null && Input.EntitiesToUpdate.Count > 0)
 			{
-				Output.UpdatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.CompanySectorList>();
+				Output.UpdatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.SupportData.CompanySectorList>();
 				Output.UpdatedEntities.AddRange(Input.EntitiesToUpdate);
 			}
 		}

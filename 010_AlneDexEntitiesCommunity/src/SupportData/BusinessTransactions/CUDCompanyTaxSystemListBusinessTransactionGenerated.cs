@@ -54,7 +54,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
         /// </summary>
         protected override void ExecuteInternal()
         {   
-			EntityList<AlneDex.Entities.Community.CompanyTaxSystemList> entityList = new EntityList<AlneDex.Entities.Community.CompanyTaxSystemList>();
+			EntityList<AlneDex.Entities.Community.SupportData.CompanyTaxSystemList> entityList = new EntityList<AlneDex.Entities.Community.SupportData.CompanyTaxSystemList>();
 			// Null and empty lists are skipped the same way.
 			if (Input.EntitiesToCreate != null && Input.EntitiesToCreate.Count > 0)
 			{
@@ -69,19 +69,19 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 				entityList.RemovedIds.AddRange(Input.EntitiesToDelete);  
 			}
 			// If Save throws, Output is left unassigned.
-			AlneDex.Entities.Community.CompanyTaxSystemList.Repository.Save(entityList);
+			AlneDex.Entities.Community.SupportData.CompanyTaxSystemList.Repository.Save(entityList);
             
 			Output = new CUDCompanyTaxSystemListBusinessTransactionOuput(); 
 			// CreatedEntities stays null when there is nothing to create.
 			if (Input.EntitiesToCreate != null && Input.EntitiesToCreate.Count > 0)
 			{
-				Output.CreatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.CompanyTaxSystemList>();
+				Output.CreatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.SupportData.CompanyTaxSystemList>();
 				Output.CreatedEntities.AddRange(Input.EntitiesToCreate);
 			}
 			// UpdatedEntities is null when there were no updates.
 			if (Input.EntitiesToUpdate != null && Input.EntitiesToUpdate.Count > 0)
 			{
-				Output.UpdatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.CompanyTaxSystemList>();
+				Output.UpdatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.SupportData.CompanyTaxSystemList>();
 				Output.UpdatedEntities.AddRange(Input.EntitiesToUpdate);
 			}
 		}

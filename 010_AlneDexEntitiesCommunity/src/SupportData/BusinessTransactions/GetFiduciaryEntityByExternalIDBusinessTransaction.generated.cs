@@ -64,7 +64,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions {
             // Output is made new on every run, so a reused instance never returns the last call's
             // result. Input must be set before execution, or reading ExternalID fails on a null
             // Input. GetAuditFields goes through unchanged, null included.
-            this.Output.QueryResult = AlneDex.Entities.Community.FiduciaryEntity.Repository.GetFiduciaryEntityByExternalID(this.Input.ExternalID, this.Input.GetAuditFields);
+            this.Output.QueryResult = AlneDex.Entities.Community.SupportData.FiduciaryEntity.Repository.GetFiduciaryEntityByExternalID(this.Input.ExternalID, this.Input.GetAuditFields);
         }
         
         /// <summary>

@@ -60,7 +60,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions {
             this.Output = new GetFilteredUnitOfMeasurementItemsByUniqueIdentifierBusinessTransactionOuput();
             // Unlike the single-item lookups, this passes one QueryParameters object and no audit
             // flag. Input and QueryParameters are read as they stand, with no null check here.
-            this.Output.QueryResult = AlneDex.Entities.Community.UnitOfMeasurement.Repository.GetFilteredUnitOfMeasurementItemsByUniqueIdentifier(this.Input.QueryParameters);
+            this.Output.QueryResult = AlneDex.Entities.Community.SupportData.UnitOfMeasurement.Repository.GetFilteredUnitOfMeasurementItemsByUniqueIdentifier(this.Input.QueryParameters);
         }
         
         /// <summary>

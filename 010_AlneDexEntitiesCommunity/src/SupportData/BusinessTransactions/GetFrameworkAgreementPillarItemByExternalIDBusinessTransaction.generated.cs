@@ -60,7 +60,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions {
             this.Output = new GetFrameworkAgreementPillarItemByExternalIDBusinessTransactionOuput();
             // Output is rebuilt on each run before the lookup. A null Input fails here, before
             // anything is assigned to QueryResult.
-            this.Output.QueryResult = AlneDex.Entities.Community.FrameworkAgreementPillarItem.Repository.GetFrameworkAgreementPillarItemByExternalID(this.Input.ExternalID, this.Input.GetAuditFields);
+            this.Output.QueryResult = AlneDex.Entities.Community.SupportData.FrameworkAgreementPillarItem.Repository.GetFrameworkAgreementPillarItemByExternalID(this.Input.ExternalID, this.Input.GetAuditFields);
         }
         
         /// <summary>

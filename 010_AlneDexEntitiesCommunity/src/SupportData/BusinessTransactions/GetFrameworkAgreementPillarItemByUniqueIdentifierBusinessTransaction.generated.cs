@@ -60,7 +60,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions {
             this.Output = new GetFrameworkAgreementPillarItemByUniqueIdentifierBusinessTransactionOuput();
             // Same flow as the external-ID lookup, but keyed by UniqueIdentifier. A fresh Output
             // is created on every run.
-            this.Output.QueryResult = AlneDex.Entities.Community.FrameworkAgreementPillarItem.Repository.GetFrameworkAgreementPillarItemByUniqueIdentifier(this.Input.UniqueIdentifier, this.Input.GetAuditFields);
+            this.Output.QueryResult = AlneDex.Entities.Community.SupportData.FrameworkAgreementPillarItem.Repository.GetFrameworkAgreementPillarItemByUniqueIdentifier(this.Input.UniqueIdentifier, this.Input.GetAuditFields);
         }
         
         /// <summary>

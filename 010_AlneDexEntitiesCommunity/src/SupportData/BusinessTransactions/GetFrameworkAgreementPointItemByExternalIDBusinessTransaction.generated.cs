@@ -58,7 +58,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions {
         protected override void ExecuteInternal() {
             this.Output = new GetFrameworkAgreementPointItemByExternalIDBusinessTransactionOuput();
             // Output is replaced on each run; Input must be assigned before execution.
-            this.Output.QueryResult = AlneDex.Entities.Community.FrameworkAgreementPointItem.Repository.GetFrameworkAgreementPointItemByExternalID(this.Input.ExternalID, this.Input.GetAuditFields);
+            this.Output.QueryResult = AlneDex.Entities.Community.SupportData.FrameworkAgreementPointItem.Repository.GetFrameworkAgreementPointItemByExternalID(this.Input.ExternalID, this.Input.GetAuditFields);
         }
         
         /// <summary>

@@ -59,7 +59,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions {
         protected override void ExecuteInternal() {
             this.Output = new GetFrameworkAgreementPointItemByUniqueIdentifierBusinessTransactionOuput();
             // A fresh Output on each run, keyed by UniqueIdentifier and the audit flag as given.
-            this.Output.QueryResult = AlneDex.Entities.Community.FrameworkAgreementPointItem.Repository.GetFrameworkAgreementPointItemByUniqueIdentifier(this.Input.UniqueIdentifier, this.Input.GetAuditFields);
+            this.Output.QueryResult = AlneDex.Entities.Community.SupportData.FrameworkAgreementPointItem.Repository.GetFrameworkAgreementPointItemByUniqueIdentifier(this.Input.UniqueIdentifier, this.Input.GetAuditFields);
         }
         
         /// <summary>

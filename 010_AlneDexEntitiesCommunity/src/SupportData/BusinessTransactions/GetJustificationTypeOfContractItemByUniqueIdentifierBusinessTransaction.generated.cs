@@ -60,7 +60,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions {
             this.Output = new GetJustificationTypeOfContractItemByUniqueIdentifierBusinessTransactionOuput();
             // Output is rebuilt each run. A null Input fails before QueryResult is set, so Output
             // is then left empty.
-            this.Output.QueryResult = AlneDex.Entities.Community.JustificationTypeOfContractItem.Repository.GetJustificationTypeOfContractItemByUniqueIdentifier(this.Input.UniqueIdentifier, this.Input.GetAuditFields);
+            this.Output.QueryResult = AlneDex.Entities.Community.SupportData.JustificationTypeOfContractItem.Repository.GetJustificationTypeOfContractItemByUniqueIdentifier(this.Input.UniqueIdentifier, this.Input.GetAuditFields);
         }
         
         /// <summary>

@@ -35,7 +35,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 		protected override void ExecuteInternal()
 		{
 	Output = new GetUnitOfMeasurementItemBySymbolBusinessTransactionOuput();
-	Output.QueryResult = AlneDex.Entities.Community.UnitOfMeasurementGenerated.Repository.GetUnitOfMeasurementItemBySymbol(Input.QueryParameters) ;
+	Output.QueryResult = AlneDex.Entities.Community.SupportData.UnitOfMeasurementGenerated.Repository.GetUnitOfMeasurementItemBySymbol(Input.QueryParameters) ;
 }
 
         #region Credit Services

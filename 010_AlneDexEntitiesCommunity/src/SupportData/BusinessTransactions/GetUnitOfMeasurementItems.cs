@@ -116,7 +116,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 						UniqueIdentifier = uniqueIdentifier, 
 						UnitsList = Input.UnitsList
 					};
-					treeResult = AlneDex.Entities.Community.UnitOfMeasurementGenerated.Repository.GetFilteredUnitOfMeasurementItemsByUniqueIdentifier(parameters);
+					treeResult = AlneDex.Entities.Community.SupportData.UnitOfMeasurementGenerated.Repository.GetFilteredUnitOfMeasurementItemsByUniqueIdentifier(parameters);
 				}
 				else
 				{ 	// get all
@@ -124,7 +124,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 					{
 						UniqueIdentifier = uniqueIdentifier
 					};
-					treeResult = AlneDex.Entities.Community.UnitOfMeasurementGenerated.Repository.GetUnitOfMeasurementItemsByUniqueIdentifier(parameters);
+					treeResult = AlneDex.Entities.Community.SupportData.UnitOfMeasurementGenerated.Repository.GetUnitOfMeasurementItemsByUniqueIdentifier(parameters);
 				}
 				// Assigns an EntityList to a CustomList property, so the repository result type
 				// must stay compatible with CustomList.

@@ -33,7 +33,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 		protected override void ExecuteInternal()
 		{
 	Output = new GetUnitOfMeasurementItemsByUIDListBusinessTransactionOuput();
-	Output.QueryResult = AlneDex.Entities.Community.UnitOfMeasurementGenerated.Repository.GetUnitOfMeasurementItemsByUIDList(Input.QueryParameters) ;
+	Output.QueryResult = AlneDex.Entities.Community.SupportData.UnitOfMeasurementGenerated.Repository.GetUnitOfMeasurementItemsByUIDList(Input.QueryParameters) ;
 }
 
         #region Credit Services

@@ -33,7 +33,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 		protected override void ExecuteInternal()
 		{
 	Output = new GetUnitOfMeasurementItemsByUniqueIdentifierBusinessTransactionOuput();
-	Output.QueryResult = AlneDex.Entities.Community.UnitOfMeasurementGenerated.Repository.GetUnitOfMeasurementItemsByUniqueIdentifier(Input.QueryParameters) ;
+	Output.QueryResult = AlneDex.Entities.Community.SupportData.UnitOfMeasurementGenerated.Repository.GetUnitOfMeasurementItemsByUniqueIdentifier(Input.QueryParameters) ;
 }
 
         #region Credit Services

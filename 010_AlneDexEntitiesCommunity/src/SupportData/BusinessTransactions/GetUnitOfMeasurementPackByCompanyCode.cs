@@ -34,7 +34,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 		protected override void ExecuteInternal()
 		{
 	Output = new GetUnitOfMeasurementPackByCompanyCodeBusinessTransactionOuput();
-	Output.QueryResult = AlneDex.Entities.Community.UnitOfMeasurementPackGenerated.Repository.GetUnitOfMeasurementPackByCompanyCode(Input.CompanyCode, Input.GetAuditFields) ;
+	Output.QueryResult = AlneDex.Entities.Community.SupportData.UnitOfMeasurementPackGenerated.Repository.GetUnitOfMeasurementPackByCompanyCode(Input.CompanyCode, Input.GetAuditFields) ;
 }
 
         #region Credit Services

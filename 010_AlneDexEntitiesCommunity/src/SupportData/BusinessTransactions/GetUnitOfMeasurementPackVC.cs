@@ -32,7 +32,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 		protected override void ExecuteInternal()
 		{
 	Output = new GetUnitOfMeasurementPackVCBusinessTransactionOuput();
-	Output.QueryResult = AlneDex.Entities.Community.UnitOfMeasurementPackGenerated.Repository.GetUnitOfMeasurementPackVC(Input.QueryParameters) ;
+	Output.QueryResult = AlneDex.Entities.Community.SupportData.UnitOfMeasurementPackGenerated.Repository.GetUnitOfMeasurementPackVC(Input.QueryParameters) ;
 }
 
         #region Credit Services

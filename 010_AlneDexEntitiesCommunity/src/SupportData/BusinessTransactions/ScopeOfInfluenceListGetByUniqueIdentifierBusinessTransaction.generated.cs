@@ -58,7 +58,7 @@ namespace   AlneDex.Entities.Community.SupportData.BusinessTransactions {
 			Output = new @ScopeOfInfluenceListGetByUniqueIdentifierBusinessTransactionOuput();					
 			// QueryResult holds whatever the repository returns for the unique identifier,
 			// including null when nothing matches.
-			Output.@QueryResult = @AlneDex.Entities.Community.@ScopeOfInfluenceListGenerated.Repository.GetByUniqueIdentifier(Input.@UniqueIdentifier,Input.@GetAuditFields);						
+			Output.@QueryResult = AlneDex.Entities.Community.SupportData.@ScopeOfInfluenceListGenerated.Repository.GetByUniqueIdentifier(Input.@UniqueIdentifier,Input.@GetAuditFields);						
         }
         
    		/// <summary>

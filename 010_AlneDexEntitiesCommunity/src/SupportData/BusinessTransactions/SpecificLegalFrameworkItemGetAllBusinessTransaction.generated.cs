@@ -53,7 +53,7 @@ namespace   AlneDex.Entities.Community.SupportData.BusinessTransactions {
         {
         
 			Output = new @SpecificLegalFrameworkItemGetAllBusinessTransactionOuput();					
-			Output.@QueryResult = @AlneDex.Entities.Community.@SpecificLegalFrameworkItemGenerated.Repository.GetAll(Input.@GetAuditFields);						
+			Output.@QueryResult = AlneDex.Entities.Community.SupportData.@SpecificLegalFrameworkItemGenerated.Repository.GetAll(Input.@GetAuditFields);						
         }
         
    		/// <summary>

@@ -53,7 +53,7 @@ namespace   AlneDex.Entities.Community.SupportData.BusinessTransactions {
         {
         
 			Output = new @SpecificLegalFrameworkItemGetByIdBusinessTransactionOuput();					
-			Output.@QueryResult = @AlneDex.Entities.Community.@SpecificLegalFrameworkItemGenerated.Repository.GetById(Input.@Id,Input.@GetAuditFields);						
+			Output.@QueryResult = AlneDex.Entities.Community.SupportData.@SpecificLegalFrameworkItemGenerated.Repository.GetById(Input.@Id,Input.@GetAuditFields);						
         }
         
    		/// <summary>

@@ -52,7 +52,7 @@ namespace   AlneDex.Entities.Community.SupportData.BusinessTransactions {
         {
         
 			Output = new @SpecificLegalFrameworkItemGetByUniqueIdentifierBusinessTransactionOuput();					
-			Output.@QueryResult = @AlneDex.Entities.Community.@SpecificLegalFrameworkItemGenerated.Repository.GetByUniqueIdentifier(Input.@UniqueIdentifier,Input.@GetAuditFields);						
+			Output.@QueryResult = AlneDex.Entities.Community.SupportData.@SpecificLegalFrameworkItemGenerated.Repository.GetByUniqueIdentifier(Input.@UniqueIdentifier,Input.@GetAuditFields);						
         }
         
    		/// <summary>

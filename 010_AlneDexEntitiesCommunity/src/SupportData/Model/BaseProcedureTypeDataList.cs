@@ -34,7 +34,7 @@ namespace AlneDex.Entities.Community.SupportData.Model
 
                 foreach (SupportDataList dataList in this.Data)
                 {
-                    var accessType = (AlneDex.Entities.Community.SupportData.Model.SupportDataAccessTypeEnum)Enum.Parse(typeof(AlneDex.Entities.Community.SupportData.Model.SupportDataAccessTypeEnum), dataList.AccessType.ToString());
+                    var accessType = (AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum)Enum.Parse(typeof(AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum), dataList.AccessType.ToString());
                     var entity = BaseProcedureTypeList.Repository.GetActiveBaseProcedureTypeList(new GetActiveBaseProcedureTypeListQueryParameters() { AccessType = accessType, OwnerCompanyCode = string.IsNullOrEmpty(dataList.OwnerCompanyCode) ? null : dataList.OwnerCompanyCode, OwnerPortalCode = string.IsNullOrEmpty(dataList.OwnerPortalCode) ? null : dataList.OwnerPortalCode });
 
                     if (entity == null)
@@ -62,7 +62,7 @@ namespace AlneDex.Entities.Community.SupportData.Model
             entity.DefaultLanguage = "en";
             entity.UniqueIdentifier = null;
             entity.Description = dataList.Description.CreateAttribute();
-            entity.Type = AlneDex.Entities.Community.SupportData.Model.SupportDataTypeEnum.BaseProcedureType;
+            entity.Type = AlneDex.Entities.Community.SupportData.SupportDataTypeEnum.BaseProcedureType;
             entity.BaseProcedureTypes = new Fenlalio.CommonLibrary.Entities.EntityList<BaseProcedureTypeItem>();
             entity.OwnerCompanyCode = string.IsNullOrEmpty(dataList.OwnerCompanyCode) ? null : dataList.OwnerCompanyCode;
             entity.OwnerPortalCode = string.IsNullOrEmpty(dataList.OwnerPortalCode) ? null : dataList.OwnerPortalCode;

@@ -29,7 +29,7 @@ namespace AlneDex.Entities.Community.SupportData.Model
 
                 foreach (SupportDataList dataList in this.Data)
                 {
-                    var accessType = (AlneDex.Entities.Community.SupportData.Model.SupportDataAccessTypeEnum)Enum.Parse(typeof(AlneDex.Entities.Community.SupportData.Model.SupportDataAccessTypeEnum), dataList.AccessType.ToString());
+                    var accessType = (AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum)Enum.Parse(typeof(AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum), dataList.AccessType.ToString());
                     var entity = ClarificationQuestionTypeList.Repository.GetActiveClarificationQuestionTypeList(new GetActiveClarificationQuestionTypeListQueryParameters() 
                                                                                                                                                 { AccessType = accessType, 
                                                                                                                                                   OwnerCompanyCode = string.IsNullOrEmpty(dataList.OwnerCompanyCode) ? null : dataList.OwnerCompanyCode, 
@@ -37,7 +37,7 @@ namespace AlneDex.Entities.Community.SupportData.Model
 
                     if (entity == null || entity.Count == 0)
                     {
-                        entity = new Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.Entities.Community.SupportData.Model.ClarificationQuestionTypeList>();
+                        entity = new Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.Entities.Community.SupportData.ClarificationQuestionTypeList>();
                         entity.Add(Load(accessType, dataList));
                         businessTransaction.Input.EntitiesToCreate.Add(entity[0]);
                     }
@@ -64,7 +64,7 @@ namespace AlneDex.Entities.Community.SupportData.Model
             entity.DefaultLanguage = "en";
             entity.UniqueIdentifier = null;
             entity.Description = dataList.Description.CreateAttribute();
-            entity.Type = AlneDex.Entities.Community.SupportData.Model.SupportDataTypeEnum.ClarificationQuestionType;
+            entity.Type = AlneDex.Entities.Community.SupportData.SupportDataTypeEnum.ClarificationQuestionType;
             entity.ClarificationQuestionTypes = new Fenlalio.CommonLibrary.Entities.EntityList<ClarificationQuestionType>();
             entity.OwnerCompanyCode = string.IsNullOrEmpty(dataList.OwnerCompanyCode) ? null : dataList.OwnerCompanyCode;
             entity.OwnerPortalCode = string.IsNullOrEmpty(dataList.OwnerPortalCode) ? null : dataList.OwnerPortalCode;

@@ -68,7 +68,7 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
         protected override void ExecuteInternal() {
             // Null or empty input lists are skipped, so a fully empty input still reaches Save
             // with an empty list.
-            EntityList<AlneDex.Entities.Community.RFC3161TSA> entities = new EntityList<AlneDex.Entities.Community.RFC3161TSA>();
+            EntityList<AlneDex.Entities.Community.Tsaproxy.RFC3161TSA> entities = new EntityList<AlneDex.Entities.Community.Tsaproxy.RFC3161TSA>();
             if ((this.Input.EntitiesToCreate != null)) {
                 if ((this.Input.EntitiesToCreate.Count > 0)) {
                     entities.AddRange(this.Input.EntitiesToCreate);
@@ -87,19 +87,19 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
                 }
             }
             // If Save throws, Output is never assigned and stays as it was before this run.
-            AlneDex.Entities.Community.RFC3161TSAGenerated.Repository.Save(entities);
+            AlneDex.Entities.Community.Tsaproxy.RFC3161TSAGenerated.Repository.Save(entities);
             // Output refers to the input records themselves, not copies, so it reflects whatever
             // state Save left on them.
             this.Output = new CUDRFC3161TSABusinessTransactionOuput();
             if ((this.Input.EntitiesToCreate != null)) {
                 if ((this.Input.EntitiesToCreate.Count > 0)) {
-                    this.Output.CreatedEntities = new CustomList<AlneDex.Entities.Community.RFC3161TSA>();
+                    this.Output.CreatedEntities = new CustomList<AlneDex.Entities.Community.Tsaproxy.RFC3161TSA>();
                     this.Output.CreatedEntities.AddRange(this.Input.EntitiesToCreate);
                 }
             }
             if ((this.Input.EntitiesToUpdate != null)) {
                 if ((this.Input.EntitiesToUpdate.Count > 0)) {
-                    this.Output.UpdatedEntities = new CustomList<AlneDex.Entities.Community.RFC3161TSA>();
+                    this.Output.UpdatedEntities = new CustomList<AlneDex.Entities.Community.Tsaproxy.RFC3161TSA>();
                     this.Output.UpdatedEntities.AddRange(this.Input.EntitiesToUpdate);
                 }
             }

@@ -14,16 +14,16 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
     /// </summary>
     public class CUDRFC3161TSABusinessTransactionInputGenerated {
         
-        private CustomList<AlneDex.Entities.Community.RFC3161TSA> entitiesToCreate;
+        private CustomList<AlneDex.Entities.Community.Tsaproxy.RFC3161TSA> entitiesToCreate;
         
-        private CustomList<AlneDex.Entities.Community.RFC3161TSA> entitiesToUpdate;
+        private CustomList<AlneDex.Entities.Community.Tsaproxy.RFC3161TSA> entitiesToUpdate;
         
         /// <summary>
         /// Ids of RFC3161TSA records to delete.
         /// </summary>
         private CustomList<long> entitiesToDelete;
         
-        public CustomList<AlneDex.Entities.Community.RFC3161TSA> EntitiesToCreate {
+        public CustomList<AlneDex.Entities.Community.Tsaproxy.RFC3161TSA> EntitiesToCreate {
             get {
                 return this.entitiesToCreate;
             }
@@ -32,7 +32,7 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
             }
         }
         
-        public CustomList<AlneDex.Entities.Community.RFC3161TSA> EntitiesToUpdate {
+        public CustomList<AlneDex.Entities.Community.Tsaproxy.RFC3161TSA> EntitiesToUpdate {
             get {
                 return this.entitiesToUpdate;
             }

@@ -14,11 +14,11 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
     /// </summary>
     public class CUDRFC3161TSABusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput {
         
-        private CustomList<AlneDex.Entities.Community.RFC3161TSA> createdEntities;
+        private CustomList<AlneDex.Entities.Community.Tsaproxy.RFC3161TSA> createdEntities;
         
-        private CustomList<AlneDex.Entities.Community.RFC3161TSA> updatedEntities;
+        private CustomList<AlneDex.Entities.Community.Tsaproxy.RFC3161TSA> updatedEntities;
         
-        public CustomList<AlneDex.Entities.Community.RFC3161TSA> CreatedEntities {
+        public CustomList<AlneDex.Entities.Community.Tsaproxy.RFC3161TSA> CreatedEntities {
             get {
                 return this.createdEntities;
             }
@@ -27,7 +27,7 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
             }
         }
         
-        public CustomList<AlneDex.Entities.Community.RFC3161TSA> UpdatedEntities {
+        public CustomList<AlneDex.Entities.Community.Tsaproxy.RFC3161TSA> UpdatedEntities {
             get {
                 return this.updatedEntities;
             }

@@ -18,19 +18,19 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
         /// <summary>
         /// Records to insert.
         /// </summary>
-        private CustomList<AlneDex.Entities.Community.ReceiptTimestampBalanceObject> entitiesToCreate;
+        private CustomList<AlneDex.Entities.Community.Tsaproxy.ReceiptTimestampBalanceObject> entitiesToCreate;
         
         /// <summary>
         /// Records to change in place.
         /// </summary>
-        private CustomList<AlneDex.Entities.Community.ReceiptTimestampBalanceObject> entitiesToUpdate;
+        private CustomList<AlneDex.Entities.Community.Tsaproxy.ReceiptTimestampBalanceObject> entitiesToUpdate;
         
         /// <summary>
         /// Record ids to delete, as long values; no entity objects are needed to delete.
         /// </summary>
         private CustomList<long> entitiesToDelete;
         
-        public CustomList<AlneDex.Entities.Community.ReceiptTimestampBalanceObject> EntitiesToCreate {
+        public CustomList<AlneDex.Entities.Community.Tsaproxy.ReceiptTimestampBalanceObject> EntitiesToCreate {
             get {
                 return this.entitiesToCreate;
             }
@@ -39,7 +39,7 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
             }
         }
         
-        public CustomList<AlneDex.Entities.Community.ReceiptTimestampBalanceObject> EntitiesToUpdate {
+        public CustomList<AlneDex.Entities.Community.Tsaproxy.ReceiptTimestampBalanceObject> EntitiesToUpdate {
             get {
                 return this.entitiesToUpdate;
             }

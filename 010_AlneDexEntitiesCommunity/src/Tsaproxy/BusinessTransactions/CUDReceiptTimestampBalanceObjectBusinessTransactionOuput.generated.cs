@@ -18,14 +18,14 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
         /// <summary>
         /// Holds the same record objects that were passed in for create.
         /// </summary>
-        private CustomList<AlneDex.Entities.Community.ReceiptTimestampBalanceObject> createdEntities;
+        private CustomList<AlneDex.Entities.Community.Tsaproxy.ReceiptTimestampBalanceObject> createdEntities;
         
         /// <summary>
         /// Holds the same record objects that were passed in for update.
         /// </summary>
-        private CustomList<AlneDex.Entities.Community.ReceiptTimestampBalanceObject> updatedEntities;
+        private CustomList<AlneDex.Entities.Community.Tsaproxy.ReceiptTimestampBalanceObject> updatedEntities;
         
-        public CustomList<AlneDex.Entities.Community.ReceiptTimestampBalanceObject> CreatedEntities {
+        public CustomList<AlneDex.Entities.Community.Tsaproxy.ReceiptTimestampBalanceObject> CreatedEntities {
             get {
                 return this.createdEntities;
             }
@@ -34,7 +34,7 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
             }
         }
         
-        public CustomList<AlneDex.Entities.Community.ReceiptTimestampBalanceObject> UpdatedEntities {
+        public CustomList<AlneDex.Entities.Community.Tsaproxy.ReceiptTimestampBalanceObject> UpdatedEntities {
             get {
                 return this.updatedEntities;
             }

@@ -57,7 +57,7 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
         /// call handles them.
         /// </summary>
         protected override void ExecuteInternal() {
-            EntityList<AlneDex.Entities.Community.TSACertificates> entities = new EntityList<AlneDex.Entities.Community.TSACertificates>();
+            EntityList<AlneDex.Entities.Community.Tsaproxy.TSACertificates> entities = new EntityList<AlneDex.Entities.Community.Tsaproxy.TSACertificates>();
             if ((this.Input.EntitiesToCreate != null)) {
                 if ((this.Input.EntitiesToCreate.Count > 0)) {
                     entities.AddRange(this.Input.EntitiesToCreate);
@@ -74,18 +74,18 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
                 }
             }
             // If Save throws, no Output is built.
-            AlneDex.Entities.Community.TSACertificatesGenerated.Repository.Save(entities);
+            AlneDex.Entities.Community.Tsaproxy.TSACertificatesGenerated.Repository.Save(entities);
             // Only non-empty create and update lists are copied into Output; the others stay null.
             this.Output = new CUDTSACertificatesBusinessTransactionOuput();
             if ((this.Input.EntitiesToCreate != null)) {
                 if ((this.Input.EntitiesToCreate.Count > 0)) {
-                    this.Output.CreatedEntities = new CustomList<AlneDex.Entities.Community.TSACertificates>();
+                    this.Output.CreatedEntities = new CustomList<AlneDex.Entities.Community.Tsaproxy.TSACertificates>();
                     this.Output.CreatedEntities.AddRange(this.Input.EntitiesToCreate);
                 }
             }
             if ((this.Input.EntitiesToUpdate != null)) {
                 if ((this.Input.EntitiesToUpdate.Count > 0)) {
-                    this.Output.UpdatedEntities = new CustomList<AlneDex.Entities.Community.TSACertificates>();
+                    this.Output.UpdatedEntities = new CustomList<AlneDex.Entities.Community.Tsaproxy.TSACertificates>();
                     this.Output.UpdatedEntities.AddRange(this.Input.EntitiesToUpdate);
                 }
             }

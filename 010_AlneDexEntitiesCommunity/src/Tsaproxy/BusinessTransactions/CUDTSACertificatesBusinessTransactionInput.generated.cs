@@ -14,16 +14,16 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
     /// </summary>
     public class CUDTSACertificatesBusinessTransactionInputGenerated {
         
-        private CustomList<AlneDex.Entities.Community.TSACertificates> entitiesToCreate;
+        private CustomList<AlneDex.Entities.Community.Tsaproxy.TSACertificates> entitiesToCreate;
         
-        private CustomList<AlneDex.Entities.Community.TSACertificates> entitiesToUpdate;
+        private CustomList<AlneDex.Entities.Community.Tsaproxy.TSACertificates> entitiesToUpdate;
         
         /// <summary>
         /// Ids of TSACertificates records to delete.
         /// </summary>
         private CustomList<long> entitiesToDelete;
         
-        public CustomList<AlneDex.Entities.Community.TSACertificates> EntitiesToCreate {
+        public CustomList<AlneDex.Entities.Community.Tsaproxy.TSACertificates> EntitiesToCreate {
             get {
                 return this.entitiesToCreate;
             }
@@ -32,7 +32,7 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
             }
         }
         
-        public CustomList<AlneDex.Entities.Community.TSACertificates> EntitiesToUpdate {
+        public CustomList<AlneDex.Entities.Community.Tsaproxy.TSACertificates> EntitiesToUpdate {
             get {
                 return this.entitiesToUpdate;
             }

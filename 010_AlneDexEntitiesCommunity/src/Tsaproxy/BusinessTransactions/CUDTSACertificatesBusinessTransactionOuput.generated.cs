@@ -14,11 +14,11 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
     /// </summary>
     public class CUDTSACertificatesBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput {
         
-        private CustomList<AlneDex.Entities.Community.TSACertificates> createdEntities;
+        private CustomList<AlneDex.Entities.Community.Tsaproxy.TSACertificates> createdEntities;
         
-        private CustomList<AlneDex.Entities.Community.TSACertificates> updatedEntities;
+        private CustomList<AlneDex.Entities.Community.Tsaproxy.TSACertificates> updatedEntities;
         
-        public CustomList<AlneDex.Entities.Community.TSACertificates> CreatedEntities {
+        public CustomList<AlneDex.Entities.Community.Tsaproxy.TSACertificates> CreatedEntities {
             get {
                 return this.createdEntities;
             }
@@ -27,7 +27,7 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
             }
         }
         
-        public CustomList<AlneDex.Entities.Community.TSACertificates> UpdatedEntities {
+        public CustomList<AlneDex.Entities.Community.Tsaproxy.TSACertificates> UpdatedEntities {
             get {
                 return this.updatedEntities;
             }

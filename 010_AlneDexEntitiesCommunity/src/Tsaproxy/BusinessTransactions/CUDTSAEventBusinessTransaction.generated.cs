@@ -57,7 +57,7 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
         /// single Save call.
         /// </summary>
         protected override void ExecuteInternal() {
-            EntityList<AlneDex.Entities.Community.TSAEvent> entities = new EntityList<AlneDex.Entities.Community.TSAEvent>();
+            EntityList<AlneDex.Entities.Community.Tsaproxy.TSAEvent> entities = new EntityList<AlneDex.Entities.Community.Tsaproxy.TSAEvent>();
             if ((this.Input.EntitiesToCreate != null)) {
                 if ((this.Input.EntitiesToCreate.Count > 0)) {
                     entities.AddRange(this.Input.EntitiesToCreate);
@@ -74,18 +74,18 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
                 }
             }
             // If Save throws, Output is left as it was.
-            AlneDex.Entities.Community.TSAEventGenerated.Repository.Save(entities);
+            AlneDex.Entities.Community.Tsaproxy.TSAEventGenerated.Repository.Save(entities);
             // Output holds the input record objects, not copies.
             this.Output = new CUDTSAEventBusinessTransactionOuput();
             if ((this.Input.EntitiesToCreate != null)) {
                 if ((this.Input.EntitiesToCreate.Count > 0)) {
-                    this.Output.CreatedEntities = new CustomList<AlneDex.Entities.Community.TSAEvent>();
+                    this.Output.CreatedEntities = new CustomList<AlneDex.Entities.Community.Tsaproxy.TSAEvent>();
                     this.Output.CreatedEntities.AddRange(this.Input.EntitiesToCreate);
                 }
             }
             if ((this.Input.EntitiesToUpdate != null)) {
                 if ((this.Input.EntitiesToUpdate.Count > 0)) {
-                    this.Output.UpdatedEntities = new CustomList<AlneDex.Entities.Community.TSAEvent>();
+                    this.Output.UpdatedEntities = new CustomList<AlneDex.Entities.Community.Tsaproxy.TSAEvent>();
                     this.Output.UpdatedEntities.AddRange(this.Input.EntitiesToUpdate);
                 }
             }

@@ -14,16 +14,16 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
     /// </summary>
     public class CUDTSAEventBusinessTransactionInputGenerated {
         
-        private CustomList<AlneDex.Entities.Community.TSAEvent> entitiesToCreate;
+        private CustomList<AlneDex.Entities.Community.Tsaproxy.TSAEvent> entitiesToCreate;
         
-        private CustomList<AlneDex.Entities.Community.TSAEvent> entitiesToUpdate;
+        private CustomList<AlneDex.Entities.Community.Tsaproxy.TSAEvent> entitiesToUpdate;
         
         /// <summary>
         /// Ids of TSAEvent records to delete.
         /// </summary>
         private CustomList<long> entitiesToDelete;
         
-        public CustomList<AlneDex.Entities.Community.TSAEvent> EntitiesToCreate {
+        public CustomList<AlneDex.Entities.Community.Tsaproxy.TSAEvent> EntitiesToCreate {
             get {
                 return this.entitiesToCreate;
             }
@@ -32,7 +32,7 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
             }
         }
         
-        public CustomList<AlneDex.Entities.Community.TSAEvent> EntitiesToUpdate {
+        public CustomList<AlneDex.Entities.Community.Tsaproxy.TSAEvent> EntitiesToUpdate {
             get {
                 return this.entitiesToUpdate;
             }

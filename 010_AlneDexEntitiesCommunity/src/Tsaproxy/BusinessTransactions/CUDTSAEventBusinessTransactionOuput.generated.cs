@@ -14,11 +14,11 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
     /// </summary>
     public class CUDTSAEventBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput {
         
-        private CustomList<AlneDex.Entities.Community.TSAEvent> createdEntities;
+        private CustomList<AlneDex.Entities.Community.Tsaproxy.TSAEvent> createdEntities;
         
-        private CustomList<AlneDex.Entities.Community.TSAEvent> updatedEntities;
+        private CustomList<AlneDex.Entities.Community.Tsaproxy.TSAEvent> updatedEntities;
         
-        public CustomList<AlneDex.Entities.Community.TSAEvent> CreatedEntities {
+        public CustomList<AlneDex.Entities.Community.Tsaproxy.TSAEvent> CreatedEntities {
             get {
                 return this.createdEntities;
             }
@@ -27,7 +27,7 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
             }
         }
         
-        public CustomList<AlneDex.Entities.Community.TSAEvent> UpdatedEntities {
+        public CustomList<AlneDex.Entities.Community.Tsaproxy.TSAEvent> UpdatedEntities {
             get {
                 return this.updatedEntities;
             }

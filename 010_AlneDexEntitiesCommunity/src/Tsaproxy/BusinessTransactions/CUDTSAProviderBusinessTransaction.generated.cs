@@ -59,7 +59,7 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
         /// them together.
         /// </summary>
         protected override void ExecuteInternal() {
-            EntityList<AlneDex.Entities.Community.TSAProvider> entities = new EntityList<AlneDex.Entities.Community.TSAProvider>();
+            EntityList<AlneDex.Entities.Community.Tsaproxy.TSAProvider> entities = new EntityList<AlneDex.Entities.Community.Tsaproxy.TSAProvider>();
             if ((this.Input.EntitiesToCreate != null)) {
                 if ((this.Input.EntitiesToCreate.Count > 0)) {
                     entities.AddRange(this.Input.EntitiesToCreate);
@@ -77,19 +77,19 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
                 }
             }
             // An exception here leaves Output unassigned for this run.
-            AlneDex.Entities.Community.TSAProviderGenerated.Repository.Save(entities);
+            AlneDex.Entities.Community.Tsaproxy.TSAProviderGenerated.Repository.Save(entities);
             // The returned lists refer to the input objects, so they carry whatever state Save
             // left on them.
             this.Output = new CUDTSAProviderBusinessTransactionOuput();
             if ((this.Input.EntitiesToCreate != null)) {
                 if ((this.Input.EntitiesToCreate.Count > 0)) {
-                    this.Output.CreatedEntities = new CustomList<AlneDex.Entities.Community.TSAProvider>();
+                    this.Output.CreatedEntities = new CustomList<AlneDex.Entities.Community.Tsaproxy.TSAProvider>();
                     this.Output.CreatedEntities.AddRange(this.Input.EntitiesToCreate);
                 }
             }
             if ((this.Input.EntitiesToUpdate != null)) {
                 if ((this.Input.EntitiesToUpdate.Count > 0)) {
-                    this.Output.UpdatedEntities = new CustomList<AlneDex.Entities.Community.TSAProvider>();
+                    this.Output.UpdatedEntities = new CustomList<AlneDex.Entities.Community.Tsaproxy.TSAProvider>();
                     this.Output.UpdatedEntities.AddRange(this.Input.EntitiesToUpdate);
                 }
             }

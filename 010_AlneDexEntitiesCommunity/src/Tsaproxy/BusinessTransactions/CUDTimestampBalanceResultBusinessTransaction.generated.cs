@@ -64,7 +64,7 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
         /// everything is saved in one Save call.
         /// </summary>
         protected override void ExecuteInternal() {
-            EntityList<AlneDex.Entities.Community.TimestampBalanceResult> entities = new EntityList<AlneDex.Entities.Community.TimestampBalanceResult>();
+            EntityList<AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResult> entities = new EntityList<AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResult>();
             if ((this.Input.EntitiesToCreate != null)) {
                 if ((this.Input.EntitiesToCreate.Count > 0)) {
                     entities.AddRange(this.Input.EntitiesToCreate);
@@ -82,18 +82,18 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
                 }
             }
             // An exception here leaves Output as it was, unset or from an earlier run.
-            AlneDex.Entities.Community.TimestampBalanceResultGenerated.Repository.Save(entities);
+            AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultGenerated.Repository.Save(entities);
             // The returned lists hold the input record objects, not copies.
             this.Output = new CUDTimestampBalanceResultBusinessTransactionOuput();
             if ((this.Input.EntitiesToCreate != null)) {
                 if ((this.Input.EntitiesToCreate.Count > 0)) {
-                    this.Output.CreatedEntities = new CustomList<AlneDex.Entities.Community.TimestampBalanceResult>();
+                    this.Output.CreatedEntities = new CustomList<AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResult>();
                     this.Output.CreatedEntities.AddRange(this.Input.EntitiesToCreate);
                 }
             }
             if ((this.Input.EntitiesToUpdate != null)) {
                 if ((this.Input.EntitiesToUpdate.Count > 0)) {
-                    this.Output.UpdatedEntities = new CustomList<AlneDex.Entities.Community.TimestampBalanceResult>();
+                    this.Output.UpdatedEntities = new CustomList<AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResult>();
                     this.Output.UpdatedEntities.AddRange(this.Input.EntitiesToUpdate);
                 }
             }

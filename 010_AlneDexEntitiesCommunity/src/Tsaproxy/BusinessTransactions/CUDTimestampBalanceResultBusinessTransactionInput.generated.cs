@@ -14,16 +14,16 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
     /// </summary>
     public class CUDTimestampBalanceResultBusinessTransactionInputGenerated {
         
-        private CustomList<AlneDex.Entities.Community.TimestampBalanceResult> entitiesToCreate;
+        private CustomList<AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResult> entitiesToCreate;
         
-        private CustomList<AlneDex.Entities.Community.TimestampBalanceResult> entitiesToUpdate;
+        private CustomList<AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResult> entitiesToUpdate;
         
         /// <summary>
         /// Ids of TimestampBalanceResult records to delete.
         /// </summary>
         private CustomList<long> entitiesToDelete;
         
-        public CustomList<AlneDex.Entities.Community.TimestampBalanceResult> EntitiesToCreate {
+        public CustomList<AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResult> EntitiesToCreate {
             get {
                 return this.entitiesToCreate;
             }
@@ -32,7 +32,7 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
             }
         }
         
-        public CustomList<AlneDex.Entities.Community.TimestampBalanceResult> EntitiesToUpdate {
+        public CustomList<AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResult> EntitiesToUpdate {
             get {
                 return this.entitiesToUpdate;
             }

@@ -14,11 +14,11 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
     /// </summary>
     public class CUDTimestampBalanceResultBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput {
         
-        private CustomList<AlneDex.Entities.Community.TimestampBalanceResult> createdEntities;
+        private CustomList<AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResult> createdEntities;
         
-        private CustomList<AlneDex.Entities.Community.TimestampBalanceResult> updatedEntities;
+        private CustomList<AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResult> updatedEntities;
         
-        public CustomList<AlneDex.Entities.Community.TimestampBalanceResult> CreatedEntities {
+        public CustomList<AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResult> CreatedEntities {
             get {
                 return this.createdEntities;
             }
@@ -27,7 +27,7 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
             }
         }
         
-        public CustomList<AlneDex.Entities.Community.TimestampBalanceResult> UpdatedEntities {
+        public CustomList<AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResult> UpdatedEntities {
             get {
                 return this.updatedEntities;
             }

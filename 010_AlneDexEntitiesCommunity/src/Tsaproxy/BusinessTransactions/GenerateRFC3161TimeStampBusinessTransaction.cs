@@ -140,7 +140,7 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
             }
             else
             {
-                tsaProviderInfo = AlneDex.Entities.Community.TSAProviderGenerated.Repository.TSAProviderGetByName(providerName)[0];
+                tsaProviderInfo = AlneDex.Entities.Community.Tsaproxy.TSAProviderGenerated.Repository.TSAProviderGetByName(providerName)[0];
                 if (tsaProviderInfo.ActivationState == BaseStateEnum.Inactive)
                 {
                     providerName = GetDefaultProvider(providerName);
@@ -149,7 +149,7 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
             }
             if(tsaProviderInfo == null)
             {
-                tsaProviderInfo = AlneDex.Entities.Community.TSAProviderGenerated.Repository.TSAProviderGetByName(providerName)[0];
+                tsaProviderInfo = AlneDex.Entities.Community.Tsaproxy.TSAProviderGenerated.Repository.TSAProviderGetByName(providerName)[0];
             }
             EntityList<TSAProvider> backupProvider = null;
             RFC3161TSA result = null;
@@ -177,7 +177,7 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
 
             if (result == null && tsaProviderInfo.UseBackupProviders)
             {
-                backupProvider = AlneDex.Entities.Community.TSAProviderGenerated.Repository.TSAProviderGetByName(tsaProviderInfo.BackupProviderName1);
+                backupProvider = AlneDex.Entities.Community.Tsaproxy.TSAProviderGenerated.Repository.TSAProviderGetByName(tsaProviderInfo.BackupProviderName1);
                 if (backupProvider == null || backupProvider.Count == 0)
                 {
                     return null;
@@ -202,7 +202,7 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
 
             if (result == null && tsaProviderInfo.UseBackupProviders)
             {
-                backupProvider = AlneDex.Entities.Community.TSAProviderGenerated.Repository.TSAProviderGetByName(tsaProviderInfo.BackupProviderName2);
+                backupProvider = AlneDex.Entities.Community.Tsaproxy.TSAProviderGenerated.Repository.TSAProviderGetByName(tsaProviderInfo.BackupProviderName2);
                 if (backupProvider == null || backupProvider.Count == 0)
                 {
                     return null;

@@ -30,7 +30,7 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
     
     public class GenerateRFC3161TimeStampBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
     {
-        public AlneDex.Entities.Community.RFC3161TSA Result { get; set; }
+        public AlneDex.Entities.Community.Tsaproxy.RFC3161TSA Result { get; set; }
         public string ProviderName { get; set; }
     }
 

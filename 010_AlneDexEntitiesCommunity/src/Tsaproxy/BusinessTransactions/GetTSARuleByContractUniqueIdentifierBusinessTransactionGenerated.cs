@@ -44,7 +44,7 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
 		protected override void ExecuteInternal()
 		{
 			Output = new GetTSARuleByContractUniqueIdentifierBusinessTransactionOuput();
-			Output.QueryResult = AlneDex.Entities.Community.ContractNoticeTSAProviderGenerated.Repository.GetTSARuleByContractUniqueIdentifier(Input.UniqueIdentifier, Input.GetAuditFields);
+			Output.QueryResult = AlneDex.Entities.Community.Tsaproxy.ContractNoticeTSAProviderGenerated.Repository.GetTSARuleByContractUniqueIdentifier(Input.UniqueIdentifier, Input.GetAuditFields);
 		}
 
 		protected override void CreditQueueManagement()

@@ -33,7 +33,7 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
         {
             Output = new InitTSAProviderDisplayModelBusinessTransactionOuput();
             // Input.Id is required. Calling .Value on a null Id throws InvalidOperationException.
-            Output.CurrentTSAProvider = AlneDex.Entities.Community.TSAProviderGenerated.Repository.GetById(Input.Id.Value);
+            Output.CurrentTSAProvider = AlneDex.Entities.Community.Tsaproxy.TSAProviderGenerated.Repository.GetById(Input.Id.Value);
             // The two checks are independent. If the mode is neither Internal nor External, both
             // flags stay null.
             if (Output.CurrentTSAProvider.TimeStampMode == TimeStampModesEnum.Internal)

@@ -55,7 +55,7 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
 			Output.TimeStampModess = Fenlalio.CommonLibrary.Helpers.LovHelper.LoadLov<TimeStampModesEnum>();
 			// Ordering is always forced to newest version first, overriding any order the caller
 			// sent.
-			Input.InitialSearchParameters.OrderParam = AlneDex.Entities.Community.TSAProviderIndexedSearchOrderParamEnum.VersionDateDESC;
+			Input.InitialSearchParameters.OrderParam = AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.VersionDateDESC;
 			// The perspective name picks the state filter: "Activate" lists Active providers,
 			// while "Deactivate" and "Delete" list Inactive ones. The match is exact and
 			// case-sensitive. Any other name keeps the caller's State.
@@ -73,7 +73,7 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
             }
             // The search runs on Input's parameters, which this step has just changed, so the
             // caller sees the defaults and filters afterwards.
-            Output.MatchingResult = AlneDex.Entities.Community.TSAProviderGenerated.Repository.TSAProviderIndexedSearch(Input.InitialSearchParameters);
+            Output.MatchingResult = AlneDex.Entities.Community.Tsaproxy.TSAProviderGenerated.Repository.TSAProviderIndexedSearch(Input.InitialSearchParameters);
 		}
 
 		protected override void CreditQueueManagement()
