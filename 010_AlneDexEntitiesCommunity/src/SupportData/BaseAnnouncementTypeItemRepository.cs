@@ -48,9 +48,9 @@ namespace AlneDex.Entities.Community.SupportData
             
             foreach (BaseAnnouncementTypeItem d in this)
             {
-                if(d.VortalId != null)
+                if(d.FenlalioId != null)
                 {
-                    current.SetString(0, d.VortalId);
+                    current.SetString(0, d.FenlalioId);
                 }
                 else
                 {

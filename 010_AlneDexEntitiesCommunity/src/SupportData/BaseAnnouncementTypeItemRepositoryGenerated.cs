@@ -37,7 +37,7 @@ namespace AlneDex.Entities.Community.SupportData
             {
                 Database.AddInParameter(command, "Id", DbType.Int64, GetDbValue(entity.Id));
             }
-            Database.AddInParameter(command, "VortalId", DbType.String, GetDbValue(entity.VortalId));
+            Database.AddInParameter(command, "VortalId", DbType.String, GetDbValue(entity.FenlalioId));
             Database.AddInParameter(command, "BaseId", DbType.String, GetDbValue(entity.BaseId));
             Database.AddInParameter(command, "BaseDescription", DbType.String, GetDbValue(entity.BaseDescription));
             Database.AddInParameter(command, "IsFallback", DbType.Boolean, GetDbValue(entity.IsFallback));

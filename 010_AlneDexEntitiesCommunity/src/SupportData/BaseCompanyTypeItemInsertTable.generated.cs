@@ -47,9 +47,9 @@ namespace AlneDex.Entities.Community.SupportData
 
             foreach (BaseCompanyTypeItem obj in this)
             {
-                if (obj.VortalId != null)
+                if (obj.FenlalioId != null)
                 {
-                    graph.SetString(0, obj.VortalId);
+                    graph.SetString(0, obj.FenlalioId);
                 }
                 else
                 {

@@ -51,7 +51,7 @@ namespace AlneDex.Entities.Community.SupportData
 
 		#region Private members
 
-		private string _VortalId;
+		private string _FenlalioId;
         private string _BaseId;
         private string _BaseDescription;
         private bool? _IsFallback;
@@ -68,20 +68,20 @@ namespace AlneDex.Entities.Community.SupportData
 		#region Public properties
 
 		/// <summary>
-		/// Gets or sets the value of VortalId
+		/// Gets or sets the value of FenlalioId
 		///</summary>
-        public virtual string VortalId
+        public virtual string FenlalioId
         {
             get
             {
-                return _VortalId;
+                return _FenlalioId;
             }
             set
             {
-                if(!CompareProperty(_VortalId, value))
+                if(!CompareProperty(_FenlalioId, value))
                 {
-                    AddPersistenceValue("VortalId", _VortalId);
-                    _VortalId = value;
+                    AddPersistenceValue("VortalId", _FenlalioId);
+                    _FenlalioId = value;
                 }
             }
         }
@@ -435,7 +435,7 @@ namespace AlneDex.Entities.Community.SupportData
             clone.IsFallback = IsFallback;
             clone.MappingID = MappingID;
             clone.VersionNumber = VersionNumber;
-            clone.VortalId = VortalId;
+            clone.FenlalioId = FenlalioId;
             if(configuration.MarkAsNew)
             {
             	clone.MarkNew();
@@ -523,10 +523,10 @@ namespace AlneDex.Entities.Community.SupportData
                 bw.Write((short)20);
                 bw.Write(UniqueIdentifier);
             }
-            if(VortalId != null)
+            if(FenlalioId != null)
             {
                 bw.Write((short)29);
-                bw.Write(VortalId);
+                bw.Write(FenlalioId);
             }
 
 
@@ -608,7 +608,7 @@ namespace AlneDex.Entities.Community.SupportData
 
                 if(token == 0x1D)
                 {
-                    VortalId = br.ReadString();
+                    FenlalioId = br.ReadString();
                     continue;
                 }
 
@@ -692,9 +692,9 @@ namespace AlneDex.Entities.Community.SupportData
            }
            if(string.Equals(fieldName,"VortalId"))
            {
-		        if(VortalId != null)
+		        if(FenlalioId != null)
 		        {
-            		writer.WriteAttributeString(attributeName, VortalId.ToString());
+            		writer.WriteAttributeString(attributeName, FenlalioId.ToString());
 		        }
                 return;
            }
@@ -777,9 +777,9 @@ namespace AlneDex.Entities.Community.SupportData
            }
            if(string.Equals(fieldName,"VortalId"))
            {
-		        if(VortalId != null)
+		        if(FenlalioId != null)
 		        {
-            		writer.WriteAttributeString(attributeName, VortalId.ToString());
+            		writer.WriteAttributeString(attributeName, FenlalioId.ToString());
 		        }
                 return;
            }
@@ -862,9 +862,9 @@ namespace AlneDex.Entities.Community.SupportData
            }
            if(string.Equals(fieldName,"VortalId"))
            {
-		        if(VortalId != null)
+		        if(FenlalioId != null)
 		        {
-            		writer.WriteElementString(elementName, VortalId.ToString());
+            		writer.WriteElementString(elementName, FenlalioId.ToString());
 		        }
                 return;
            }
@@ -948,9 +948,9 @@ namespace AlneDex.Entities.Community.SupportData
            }
            if(string.Equals(fieldName,"VortalId"))
            {
-		        if(VortalId != null)
+		        if(FenlalioId != null)
 		        {
-            		writer.WriteElementString(elementName, VortalId.ToString());
+            		writer.WriteElementString(elementName, FenlalioId.ToString());
 		        }
                 return;
            }
@@ -1028,7 +1028,7 @@ namespace AlneDex.Entities.Community.SupportData
            if(string.Equals(fieldName,"VortalId"))
            {
                 reader.Read();
-                VortalId= reader.Value;
+                FenlalioId= reader.Value;
                 reader.Read();
                 return;
            }
@@ -1075,7 +1075,7 @@ namespace AlneDex.Entities.Community.SupportData
                 return;
             }
             if(string.Equals(fieldName, "VortalId")) {
-			    _VortalId = fieldValue;
+			    _FenlalioId = fieldValue;
                 return;
             }
             
@@ -1347,14 +1347,14 @@ namespace AlneDex.Entities.Community.SupportData
 
 					if(result && (thisTypeOptions == null || thisTypeOptions.ShouldCompare("VortalId")))
 					{
-						if(other.VortalId==null && VortalId==null)
+						if(other.FenlalioId==null && FenlalioId==null)
 						{
 							result=true;
 						}
 						else
-						if(VortalId!=null && other.VortalId!=null)
+						if(FenlalioId!=null && other.FenlalioId!=null)
 						{
-							result= VortalId.Equals(other.VortalId);
+							result= FenlalioId.Equals(other.FenlalioId);
 						}
 						else result=false;
 					}
@@ -1439,7 +1439,7 @@ namespace AlneDex.Entities.Community.SupportData
                         }
                         break;
 					case "VortalId":
-                        if(!GetPersistenceValue("VortalId").Equals(newest.VortalId))
+                        if(!GetPersistenceValue("VortalId").Equals(newest.FenlalioId))
                         {
                             return false;
                         }
@@ -1461,7 +1461,7 @@ namespace AlneDex.Entities.Community.SupportData
 			IsFallback = newest.IsFallback;
 			MappingID = newest.MappingID;
 			UniqueIdentifier = newest.UniqueIdentifier;
-			VortalId = newest.VortalId;
+			FenlalioId = newest.FenlalioId;
 	        VersionNumber = newest.VersionNumber;
         }
 
@@ -1525,7 +1525,7 @@ namespace AlneDex.Entities.Community.SupportData
 
             if(!dr.IsDBNull(dr.GetOrdinal("VortalId")))
             {
-                _VortalId = BaseEntity.GetString(dr, "VortalId");
+                _FenlalioId = BaseEntity.GetString(dr, "VortalId");
             }
 
         }

@@ -32,7 +32,7 @@ namespace AlneDex.Entities.Community.Tsaproxy
 	/// </summary>
 	[GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0"), Serializable]
 	[Fenlalio.CommonLibrary.Entities.BaseEntityMetaData(TypeCode=497071795, XmlElementName=CLASS_NAME)]
-	public abstract class TSARuleGenerated: BaseEntity
+	public abstract partial class TSARuleGenerated: BaseEntity
 	{
 	    public const string CLASS_NAME = "AlneDex.Entities.Community.Tsaproxy.TSARule";
 		public const string ENTITY_NAME = "TSARule";
