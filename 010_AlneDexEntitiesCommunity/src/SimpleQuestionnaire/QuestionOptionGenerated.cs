@@ -59,7 +59,7 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire {
                             && (_Value.HasValues == false)))) {
                     // This runs on every read while the loaded set stays empty, so an option with
                     // no stored translations queries the repository each time.
-                    _Value.Values = this.Repository.LoadResources(((QuestionOption)(this)), "Value");
+                    _Value.Values = Repository.LoadResources(((QuestionOption)(this)), "Value");
                     _Value.BecameDirty += ((System.EventHandler)((o,  e)=> {
                         this.AddPersistenceValue("Value", _Value);
                     }));

@@ -172,7 +172,7 @@ namespace AlneDex.Entities.Community.SupportData {
                     // The values come from the repository's resource store under the column name
                     // "Description". A new entity never reaches this call, so its Description
                     // holds only what was assigned to it.
-                    this._Description.Values = this.Repository.LoadResources(((BaseCompanyTypeItem)(this)), "Description");
+                    this._Description.Values = Repository.LoadResources(((BaseCompanyTypeItem)(this)), "Description");
                     // Runs only on the lazy-load path. Later edits to the loaded translations are
                     // then recorded as a change of "Description", because editing a value inside
                     // the holder does not go through this property's setter.

@@ -161,7 +161,7 @@ namespace AlneDex.Entities.Community.SupportData
 			{
 				if (!IsNew && _Description != null && !_Description.HasValues)
                 {
-                    _Description.Values = Repository.LoadResources(this, "Description");
+                    _Description.Values = Repository.LoadResources((BaseContractTypeList)this, "Description");
                     _Description.BecameDirty += delegate (object o, EventArgs e) { AddPersistenceValue("Description", _Description); };
                 }
 				return _Description;

@@ -161,7 +161,7 @@ namespace AlneDex.Entities.Community.SupportData
 			{
 				if (IsNew == false && _Description != null && !_Description.HasValues)
 				{
-					_Description.Values = Repository.LoadResources(this, "Description");
+					_Description.Values = Repository.LoadResources((CompanyTaxSystemList)this, "Description");
 
 					_Description.BecameDirty += (o, e) => AddPersistenceValue("Description", _Description);
 				}

@@ -175,7 +175,7 @@ namespace AlneDex.Entities.Community.SupportData
             {
                 if (!IsNew && _Description != null && !_Description.HasValues)
                 {
-                    _Description.Values = Repository.LoadResources(this, "Description");
+                    _Description.Values = Repository.LoadResources((FiduciaryEntityList)this, "Description");
                     _Description.BecameDirty += delegate(object o, EventArgs e)
                     {
                         AddPersistenceValue("Description", _Description);
