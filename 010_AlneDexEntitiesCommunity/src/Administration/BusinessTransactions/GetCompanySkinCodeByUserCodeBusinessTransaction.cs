@@ -67,7 +67,7 @@ namespace AlneDex.Entities.Community.Administration.BusinessTransactions
             Output = new GetCompanySkinCodeByUserCodeBusinessTransactionOuput();
             // Both user code and company code go to the repository in this order; Input must be
             // set before execution or this throws.
-            Output.QueryResult = AlneDex.Entities.Community.SkinGenerated.Repository.GetCompanySkinCodeByUserCode(
+            Output.QueryResult = AlneDex.Entities.Community.Administration.SkinGenerated.Repository.GetCompanySkinCodeByUserCode(
                 Input.UserCode,
                  Input.CompanyCode 
             );

@@ -69,7 +69,7 @@ namespace AlneDex.Entities.Community.Administration.BusinessTransactions
             Output = new GetConfigurationsByCodesBusinessTransactionOuput();
             // Codes is a list record of configuration codes; GetAuditFields is nullable and passed
             // through unchanged, so null is left to the repository to interpret.
-            Output.QueryResult = AlneDex.Entities.Community.MarketplaceConfigurationGenerated.Repository.GetConfigurationsByCodes(
+            Output.QueryResult = AlneDex.Entities.Community.Administration.MarketplaceConfigurationGenerated.Repository.GetConfigurationsByCodes(
                 Input.Codes,
                 Input.GetAuditFields 
             );

@@ -69,7 +69,7 @@ namespace AlneDex.Entities.Community.Administration.BusinessTransactions
             Output = new GetConfigurationsByRealmBusinessTransactionOuput();
             // Realm and the nullable GetAuditFields flag go straight to the repository; unlike the
             // by-codes transaction, logging is not turned off here.
-            Output.QueryResult = AlneDex.Entities.Community.MarketplaceConfigurationGenerated.Repository.GetConfigurationsByRealm(
+            Output.QueryResult = AlneDex.Entities.Community.Administration.MarketplaceConfigurationGenerated.Repository.GetConfigurationsByRealm(
                 Input.Realm,
                  Input.GetAuditFields 
             );

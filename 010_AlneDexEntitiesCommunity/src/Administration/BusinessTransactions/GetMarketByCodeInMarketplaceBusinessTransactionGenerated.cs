@@ -69,7 +69,7 @@ namespace AlneDex.Entities.Community.Administration.BusinessTransactions
             Output = new GetMarketByCodeInMarketplaceBusinessTransactionOuput();
             // The whole QueryParameters object goes to the repository as is; Input must be set
             // before execution or this throws.
-            Output.QueryResult = AlneDex.Entities.Community.MarketGenerated.Repository.GetMarketByCodeInMarketplace(
+            Output.QueryResult = AlneDex.Entities.Community.Administration.MarketGenerated.Repository.GetMarketByCodeInMarketplace(
                 Input.QueryParameters
             );
         }

@@ -46,13 +46,13 @@ public class GetSkinDataByCodeBusinessTransaction : GetSkinDataByCodeBusinessTra
         Output = new GetSkinDataByCodeBusinessTransactionOuput();
         // The skin is dereferenced below without a null check, so a code that matches no skin
         // fails on the next line rather than returning an empty output.
-        Output.Skin = AlneDex.Entities.Community.SkinGenerated.Repository.GetSkinByCode(Input.SkinCode);
+        Output.Skin = AlneDex.Entities.Community.Administration.SkinGenerated.Repository.GetSkinByCode(Input.SkinCode);
 
         // Contacts are read only when the skin points at a contacts record; otherwise SkinContacts
         // stays null in the output.
         if (Output.Skin.SkinContactsSkinId.HasValue)
         {
-            Output.SkinContacts = AlneDex.Entities.Community.SkinContactsGenerated.Repository.GetById(Output.Skin.SkinContactsSkinId.Value);
+            Output.SkinContacts = AlneDex.Entities.Community.Administration.SkinContactsGenerated.Repository.GetById(Output.Skin.SkinContactsSkinId.Value);
 
         }
 
@@ -65,7 +65,7 @@ public class GetSkinDataByCodeBusinessTransaction : GetSkinDataByCodeBusinessTra
             // fetched by skin code.
             if (!Output.Skin.StandardMenu.Value)
             {
-                Output.MenuItems = AlneDex.Entities.Community.SkinMenuGenerated.Repository.GetSkinMenuItems(Input.SkinCode);
+                Output.MenuItems = AlneDex.Entities.Community.Administration.SkinMenuGenerated.Repository.GetSkinMenuItems(Input.SkinCode);
             }
         }
 
@@ -78,7 +78,7 @@ public class GetSkinDataByCodeBusinessTransaction : GetSkinDataByCodeBusinessTra
             {
                 // This call passes no audit flag, unlike the footer query transaction, so whatever
                 // the repository does by default applies here.
-                Output.FooterItems = AlneDex.Entities.Community.SkinFooterGenerated.Repository.GetSkinFooterItems(Input.SkinCode);
+                Output.FooterItems = AlneDex.Entities.Community.Administration.SkinFooterGenerated.Repository.GetSkinFooterItems(Input.SkinCode);
             }
         }
 

@@ -53,7 +53,7 @@ public abstract class GetSkinFooterItemsBusinessTransactionGenerated : BusinessT
 
         // GetAuditFields is nullable and passed through unchanged, so unset means whatever the
         // repository chooses for null.
-        Output.QueryResult = AlneDex.Entities.Community.SkinFooterGenerated.Repository.GetSkinFooterItems(Input.SkinCode, Input.GetAuditFields);
+        Output.QueryResult = AlneDex.Entities.Community.Administration.SkinFooterGenerated.Repository.GetSkinFooterItems(Input.SkinCode, Input.GetAuditFields);
 		// InsertCustomExecuteInternalLogicEnd
    	}
 

@@ -54,7 +54,7 @@ public abstract class GetSkinIdByCodeBusinessTransactionGenerated : BusinessTran
         Output = new GetSkinIdByCodeBusinessTransactionOuput();
 
         // Code is passed through as given; empty or null input is not rejected at this level.
-        Output.QueryResult = AlneDex.Entities.Community.SkinGenerated.Repository.GetSkinIdByCode(Input.Code);
+        Output.QueryResult = AlneDex.Entities.Community.Administration.SkinGenerated.Repository.GetSkinIdByCode(Input.Code);
 		// InsertCustomExecuteInternalLogicEnd
    	}
 

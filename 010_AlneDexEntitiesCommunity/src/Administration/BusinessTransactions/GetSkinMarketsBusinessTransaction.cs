@@ -52,7 +52,7 @@ public abstract class GetSkinMarketsBusinessTransactionGenerated : BusinessTrans
         Output = new GetSkinMarketsBusinessTransactionOuput();
 
         // SkinId is a non-nullable Int64, so an unset input arrives as 0 and is queried as is.
-        Output.QueryResult = AlneDex.Entities.Community.MarketGenerated.Repository.GetSkinMarkets(Input.SkinId, Input.GetAuditFields);
+        Output.QueryResult = AlneDex.Entities.Community.Administration.MarketGenerated.Repository.GetSkinMarkets(Input.SkinId, Input.GetAuditFields);
 		// InsertCustomExecuteInternalLogicEnd
    	}
 

@@ -54,7 +54,7 @@ public abstract class GetSkinMenuItemsBusinessTransactionGenerated : BusinessTra
 
         // Here the audit flag is forwarded, whereas the full skin query calls the repository
         // without it.
-        Output.QueryResult = AlneDex.Entities.Community.SkinMenuGenerated.Repository.GetSkinMenuItems(Input.SkinCode, Input.GetAuditFields);
+        Output.QueryResult = AlneDex.Entities.Community.Administration.SkinMenuGenerated.Repository.GetSkinMenuItems(Input.SkinCode, Input.GetAuditFields);
 		// InsertCustomExecuteInternalLogicEnd
    	}
 

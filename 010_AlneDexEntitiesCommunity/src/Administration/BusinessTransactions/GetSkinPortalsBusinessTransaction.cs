@@ -52,7 +52,7 @@ public abstract class GetSkinPortalsBusinessTransactionGenerated : BusinessTrans
         Output = new GetSkinPortalsBusinessTransactionOuput();
 
         // An unset SkinId reaches the repository as 0, since Int64 cannot be null.
-        Output.QueryResult = AlneDex.Entities.Community.PortalGenerated.Repository.GetSkinPortals(Input.SkinId, Input.GetAuditFields);
+        Output.QueryResult = AlneDex.Entities.Community.Administration.PortalGenerated.Repository.GetSkinPortals(Input.SkinId, Input.GetAuditFields);
 		// InsertCustomExecuteInternalLogicEnd
    	}
 

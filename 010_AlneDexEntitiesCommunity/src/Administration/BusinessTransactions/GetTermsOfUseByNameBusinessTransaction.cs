@@ -52,7 +52,7 @@ public abstract class GetTermsOfUseByNameBusinessTransactionGenerated : Business
         Output = new GetTermsOfUseByNameBusinessTransactionOuput();
 
         // Name is passed unchecked, so null or empty values go straight to the repository.
-        Output.QueryResult = AlneDex.Entities.Community.TermsOfUseGenerated.Repository.GetTermsOfUseByName(Input.Name);
+        Output.QueryResult = AlneDex.Entities.Community.Administration.TermsOfUseGenerated.Repository.GetTermsOfUseByName(Input.Name);
 		// InsertCustomExecuteInternalLogicEnd
    	}
 

@@ -54,7 +54,7 @@ public abstract class GetUrlForApplicationInMarketplaceConfigurationBusinessTran
 
         // All three keys are forwarded together; none are checked here, so any missing key goes to
         // the repository as is.
-        Output.QueryResult = AlneDex.Entities.Community.MarketplaceConfigurationGenerated.Repository.GetUrlForApplicationInMarketplaceConfiguration(Input.CompanyCode, Input.PortalCode, Input.Realm);
+        Output.QueryResult = AlneDex.Entities.Community.Administration.MarketplaceConfigurationGenerated.Repository.GetUrlForApplicationInMarketplaceConfiguration(Input.CompanyCode, Input.PortalCode, Input.Realm);
 		// InsertCustomExecuteInternalLogicEnd
    	}
 

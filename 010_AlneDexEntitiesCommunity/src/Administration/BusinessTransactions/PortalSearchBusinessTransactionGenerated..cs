@@ -50,7 +50,7 @@ namespace AlneDex.Entities.Community.Administration.BusinessTransactions {
 
             // The search is passed straight to the repository with the caller's parameters, and
             // its result list becomes the output.
-            this.Output.QueryResult = AlneDex.Entities.Community.PortalGenerated.Repository.PortalSearch(Input.QueryParameters);
+            this.Output.QueryResult = AlneDex.Entities.Community.Administration.PortalGenerated.Repository.PortalSearch(Input.QueryParameters);
             #endregion 
 		}
 

@@ -50,7 +50,7 @@ namespace AlneDex.Entities.Community.Administration.BusinessTransactions {
 
             // The nullable audit flag is passed on unchanged, so a null value is left to the
             // repository to interpret.
-            this.Output.QueryResult = AlneDex.Entities.Community.RelyingPartyGenerated.Repository.GetAll(Input.GetAuditFields);
+            this.Output.QueryResult = AlneDex.Entities.Community.Administration.RelyingPartyGenerated.Repository.GetAll(Input.GetAuditFields);
             #endregion 
 		}
 

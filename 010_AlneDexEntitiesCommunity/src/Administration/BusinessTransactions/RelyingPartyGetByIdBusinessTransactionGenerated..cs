@@ -50,7 +50,7 @@ namespace AlneDex.Entities.Community.Administration.BusinessTransactions {
 
             // The result is whatever the repository returns for this id; no not-found check is
             // made here.
-            this.Output.QueryResult = AlneDex.Entities.Community.RelyingPartyGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
+            this.Output.QueryResult = AlneDex.Entities.Community.Administration.RelyingPartyGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
             #endregion 
 		}
 

@@ -50,7 +50,7 @@ namespace AlneDex.Entities.Community.Administration.BusinessTransactions {
 
             // Returns criteria for every scope, not only one language scope, as the repository's
             // GetAll provides.
-            this.Output.QueryResult = AlneDex.Entities.Community.ScopeCriteriaGenerated.Repository.GetAll(Input.GetAuditFields);
+            this.Output.QueryResult = AlneDex.Entities.Community.Administration.ScopeCriteriaGenerated.Repository.GetAll(Input.GetAuditFields);
             #endregion 
 		}
 

@@ -72,7 +72,7 @@ namespace AlneDex.Entities.Community.BiSupport.BusinessTransactions
 		{
 			Output = new GetUsualSupplierListByBuyerCompanyCodeBusinessTransactionOuput();			
 			// Input must be set before execution; a null Input throws here.
-			Output.QueryResult = AlneDex.Entities.Community.CompanyUsualSuppliersListGenerated.Repository.GetUsualSupplierListByBuyerCompanyCode(Input.QueryParameters);
+			Output.QueryResult = AlneDex.Entities.Community.BiSupport.CompanyUsualSuppliersListGenerated.Repository.GetUsualSupplierListByBuyerCompanyCode(Input.QueryParameters);
 		}
 	
 		/// <summary>

@@ -69,7 +69,7 @@ namespace AlneDex.Entities.Community.BiSupport.BusinessTransactions
 			Output = new ResourceDefinitionGetAllBusinessTransactionOuput();			
 			// GetAuditFields is passed through as given, null included, and the repository decides
 			// what null means.
-			Output.QueryResult = AlneDex.Entities.Community.ResourceDefinitionGenerated.Repository.GetAll(Input.GetAuditFields);
+			Output.QueryResult = AlneDex.Entities.Community.BiSupport.ResourceDefinitionGenerated.Repository.GetAll(Input.GetAuditFields);
 		}
 	
 		/// <summary>

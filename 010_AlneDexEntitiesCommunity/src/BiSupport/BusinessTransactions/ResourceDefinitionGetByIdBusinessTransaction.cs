@@ -70,7 +70,7 @@ namespace AlneDex.Entities.Community.BiSupport.BusinessTransactions
 			Output = new ResourceDefinitionGetByIdBusinessTransactionOuput();			
 			// Id is a plain long, so an unset Input.Id is sent as 0; GetAuditFields is passed
 			// through unchanged, null included.
-			Output.QueryResult = AlneDex.Entities.Community.ResourceDefinitionGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
+			Output.QueryResult = AlneDex.Entities.Community.BiSupport.ResourceDefinitionGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
 		}
 	
 		/// <summary>

@@ -27,7 +27,7 @@ namespace AlneDex.Entities.Community.Credits.BusinessTransactions
 
             // Input and its InitialSearchCriteria go straight to the repository search, so the
             // caller must set Input.
-            Output.MatchingResults = AlneDex.Entities.Community.CreditPackGenerated.Repository.CreditPackSearch(Input.InitialSearchCriteria);
+            Output.MatchingResults = AlneDex.Entities.Community.Credits.CreditPackGenerated.Repository.CreditPackSearch(Input.InitialSearchCriteria);
             
 
             //Populate dropdown with LOV lists

@@ -29,7 +29,7 @@ namespace AlneDex.Entities.Community.Credits.BusinessTransactions
             // load, inside this branch.
             if (Input.CreditsTransactionsRuleId != null)
             {
-                Output.CreditsTransactionsRuleToEdit = AlneDex.Entities.Community.CreditsTransactionsRuleGenerated.Repository.GetById(Input.CreditsTransactionsRuleId.Value);
+                Output.CreditsTransactionsRuleToEdit = AlneDex.Entities.Community.Credits.CreditsTransactionsRuleGenerated.Repository.GetById(Input.CreditsTransactionsRuleId.Value);
                 Output.BTMs = AlneDex.Entities.Community.Common.BTMGenerated.Repository.GetById(Output.CreditsTransactionsRuleToEdit.EventId);
             }
 

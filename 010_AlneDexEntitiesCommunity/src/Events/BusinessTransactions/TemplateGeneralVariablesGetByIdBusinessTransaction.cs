@@ -39,7 +39,7 @@ namespace AlneDex.Entities.Community.Events.BusinessTransactions
 			this.Output = new TemplateGeneralVariablesGetByIdBusinessTransactionOuput();
 			// Whatever the repository returns for an unknown id is placed in QueryResult as is; no
 			// not-found check is made here.
-			this.Output.QueryResult = AlneDex.Entities.Community.TemplateGeneralVariablesGenerated.Repository.GetById(this.Input.Id, this.Input.GetAuditFields);
+			this.Output.QueryResult = AlneDex.Entities.Community.Events.TemplateGeneralVariablesGenerated.Repository.GetById(this.Input.Id, this.Input.GetAuditFields);
 		}
 
 		protected override void CreditQueueManagement()
