@@ -75,7 +75,7 @@ namespace AlneDex.Entities.Community.Operations
 			{
 				if(!this.IsNew && this._Name != null && !(this._Name.HasValues))
 				{
-					this._Name.Values = this.Repository.LoadResources((OperationType)this, "Name");
+					this._Name.Values = Repository.LoadResources((OperationType)this, "Name");
 					this._Name.BecameDirty += delegate(object o, EventArgs e)
 					{
 						this.AddPersistenceValue("Name", this._Name);

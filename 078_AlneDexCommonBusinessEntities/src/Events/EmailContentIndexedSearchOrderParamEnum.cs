@@ -14,6 +14,9 @@ namespace AlneDex.CommonBusiness.Entities.Events
 		CreateDateASC,
 		CreateDateDESC,
 		VersionDateASC,
-		VersionDateDESC
+		VersionDateDESC,
+		// orders of the indexed search views (010 Events: InitEmailContentManagementModel)
+		ID_CREATED,
+		ID_MODIFIED
 	}
 }

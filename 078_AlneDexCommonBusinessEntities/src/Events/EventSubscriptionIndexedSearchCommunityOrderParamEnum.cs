@@ -18,6 +18,9 @@ namespace AlneDex.CommonBusiness.Entities.Events
 		ActivationStateASC,
 		ActivationStateDESC,
 		VersionDateASC,
-		VersionDateDESC
+		VersionDateDESC,
+		// orders of the indexed search views (010 Events: InitEventSubscriptionCommunityManagementModel)
+		LastModifiedDesc,
+		IdAsc
 	}
 }

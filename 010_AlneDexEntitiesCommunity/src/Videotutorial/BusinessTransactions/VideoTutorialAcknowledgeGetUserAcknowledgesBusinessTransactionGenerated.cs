@@ -103,7 +103,7 @@ namespace AlneDex.Entities.Community.Videotutorial.BusinessTransactions
             // Input and its QueryParameters must be set before execution; a null Input throws here
             // before the repository is reached.
             this.Output.QueryResult = 
-                    Fenlalio.Toolbox.Community.Repository.VideoTutorialAcknowledgeGenerated.Repository.VideoTutorialAcknowledgeGetUserAcknowledges(
+                    AlneDex.Entities.Community.Videotutorial.VideoTutorialAcknowledgeGenerated.Repository.VideoTutorialAcknowledgeGetUserAcknowledges(
                         this.Input.QueryParameters
                     );
 

@@ -99,7 +99,7 @@ namespace AlneDex.Entities.Community.Videotutorial.BusinessTransactions
                                         
             // Input.QueryParameters must be set beforehand; a null Input throws here.
             this.Output.QueryResult = 
-                    Fenlalio.Toolbox.Community.Repository.VideoTutorialAcknowledgeGenerated.Repository.VideoTutorialAcknowledgeSearch(
+                    AlneDex.Entities.Community.Videotutorial.VideoTutorialAcknowledgeGenerated.Repository.VideoTutorialAcknowledgeSearch(
                         this.Input.QueryParameters
                     );
 

@@ -103,11 +103,11 @@ namespace AlneDex.Entities.Community.Videotutorial.BusinessTransactions
         {
             // Entities are logged for reindexing only when the repository reports that logging is
             // on.
-            if (Fenlalio.Toolbox.Community.Repository.VideoTutorialGenerated.Repository.CreateNIELog())
+            if (AlneDex.Entities.Community.Videotutorial.VideoTutorialGenerated.Repository.CreateNIELog())
             {
                 // Entities are loaded before the state update, so the logged records are taken
                 // before activation.
-                var nonIndexedEntities = Fenlalio.Toolbox.Community.Repository.VideoTutorialGenerated.Repository.GetByIds(
+                var nonIndexedEntities = AlneDex.Entities.Community.Videotutorial.VideoTutorialGenerated.Repository.GetByIds(
                         this.Input.VideoTutorialsToActivate
                     );
                 // A null load result skips logging, but the state update below still runs.
@@ -118,12 +118,12 @@ namespace AlneDex.Entities.Community.Videotutorial.BusinessTransactions
                     this.AddEntityToProcessedList(
                         nonIndexedEntities,
                         NIEActionEnum.Update,
-                       Fenlalio.Toolbox.Community.Repository.VideoTutorialGenerated.Repository.IndexNIEData()
+                       AlneDex.Entities.Community.Videotutorial.VideoTutorialGenerated.Repository.IndexNIEData()
                     );
                 }
             }
             // Sets every listed id to Active in one bulk call, even when logging was skipped.
-            Fenlalio.Toolbox.Community.Repository.VideoTutorialGenerated.Repository.BulkUpdateActivationState(
+            AlneDex.Entities.Community.Videotutorial.VideoTutorialGenerated.Repository.BulkUpdateActivationState(
                 this.Input.VideoTutorialsToActivate, 
                 BaseStateEnum.Active
             );

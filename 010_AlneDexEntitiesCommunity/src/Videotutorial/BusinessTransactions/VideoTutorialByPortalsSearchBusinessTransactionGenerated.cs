@@ -100,7 +100,7 @@ namespace AlneDex.Entities.Community.Videotutorial.BusinessTransactions
                                         
             // Input.QueryParameters must be set beforehand; a null Input throws here.
             this.Output.QueryResult = 
-                    Fenlalio.Toolbox.Community.Repository.VideoTutorialGenerated.Repository.VideoTutorialByPortalsSearch(
+                    AlneDex.Entities.Community.Videotutorial.VideoTutorialGenerated.Repository.VideoTutorialByPortalsSearch(
                         this.Input.QueryParameters
                     );
 

@@ -103,11 +103,11 @@ namespace AlneDex.Entities.Community.Videotutorial.BusinessTransactions
         {
             // Entities are logged for reindexing only when the repository reports that logging is
             // on.
-            if (Fenlalio.Toolbox.Community.Repository.VideoTutorialGenerated.Repository.CreateNIELog())
+            if (AlneDex.Entities.Community.Videotutorial.VideoTutorialGenerated.Repository.CreateNIELog())
             {
                 // Entities are loaded before the update, so the logged records are taken before
                 // deactivation.
-                var nonIndexedEntities = Fenlalio.Toolbox.Community.Repository.VideoTutorialGenerated.Repository.GetByIds(
+                var nonIndexedEntities = AlneDex.Entities.Community.Videotutorial.VideoTutorialGenerated.Repository.GetByIds(
                         this.Input.VideoTutorialsToDeactivate
                     );
                 // A null load result skips logging, but deactivation below still runs.
@@ -117,12 +117,12 @@ namespace AlneDex.Entities.Community.Videotutorial.BusinessTransactions
                     this.AddEntityToProcessedList(
                         nonIndexedEntities,
                         NIEActionEnum.Update,
-                       Fenlalio.Toolbox.Community.Repository.VideoTutorialGenerated.Repository.IndexNIEData()
+                       AlneDex.Entities.Community.Videotutorial.VideoTutorialGenerated.Repository.IndexNIEData()
                     );
                 }
             }
             // Sets every listed id to Inactive in one bulk call, even when logging was skipped.
-            Fenlalio.Toolbox.Community.Repository.VideoTutorialGenerated.Repository.BulkUpdateActivationState(
+            AlneDex.Entities.Community.Videotutorial.VideoTutorialGenerated.Repository.BulkUpdateActivationState(
                 this.Input.VideoTutorialsToDeactivate, 
                 BaseStateEnum.Inactive
             );

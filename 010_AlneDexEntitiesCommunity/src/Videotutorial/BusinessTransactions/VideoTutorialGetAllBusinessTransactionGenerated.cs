@@ -100,7 +100,7 @@ namespace AlneDex.Entities.Community.Videotutorial.BusinessTransactions
                                         
             // GetAuditFields is passed as is, including null, so the repository decides the
             // default.
-            this.Output.QueryResult = Fenlalio.Toolbox.Community.Repository.VideoTutorialGenerated.Repository.GetAll(this.Input.GetAuditFields);
+            this.Output.QueryResult = AlneDex.Entities.Community.Videotutorial.VideoTutorialGenerated.Repository.GetAll(this.Input.GetAuditFields);
 
 
         }

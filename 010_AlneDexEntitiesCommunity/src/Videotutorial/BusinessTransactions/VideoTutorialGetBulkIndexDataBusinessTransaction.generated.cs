@@ -89,7 +89,7 @@ namespace AlneDex.Entities.Community.Videotutorial.BusinessTransactions
         {
             // The second argument is true here, while the activate and deactivate loads call
             // GetByIds without it.
-            return Repository.GetByIds(
+            return VideoTutorial.Repository.GetByIds(
                 new EntityIdListDataRecord(Input.Ids),
                 true
             );
