@@ -900,6 +900,189 @@ namespace AlneDex.Entities.Community.Administration
             _HTMLLoginCode = new MultiLanguageAttribute<string>();
         }
 
+        /// <summary>
+        /// Comparing 2 Skin instances considers every stored field; the Id only when all values
+        /// are compared.
+        /// </summary>
+        public override bool Equals(object other)
+        {
+            Skin skin = other as Skin;
+            return skin != null && Equals(skin, null);
+        }
+
+        public override int GetHashCode()
+        {
+            return base.GetHashCode();
+        }
+
+        public bool Equals(Skin other, BaseEntityComparisonOptionsCollection compareOptionsList)
+        {
+            return Equals(other, compareOptionsList, null);
+        }
+
+        public bool Equals(Skin other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
+        {
+            if (compareHandler != null && !compareHandler(this, other))
+            {
+                return true;
+            }
+            if (other == null)
+            {
+                return false;
+            }
+            BaseEntityComparisonOptions options = compareOptionsList != null ? compareOptionsList.GetOptionsForType(GetType()) : null;
+            bool compareAllValues = options == null || options.CompareAllValues;
+            if (compareAllValues && (options == null || options.ShouldCompare("Id")) && !Id.Equals(other.Id))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("Code")) && !object.Equals(Code, other.Code))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("Name")) && !object.Equals(Name, other.Name))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("Description")) && !object.Equals(Description, other.Description))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("LogoFileId")) && !object.Equals(LogoFileId, other.LogoFileId))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("LogoImage")) && !object.Equals(LogoImage, other.LogoImage))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("LogoCropData")) && !object.Equals(LogoCropData, other.LogoCropData))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("HCLogoFileId")) && !object.Equals(HCLogoFileId, other.HCLogoFileId))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("HCLogoImage")) && !object.Equals(HCLogoImage, other.HCLogoImage))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("HCLogoCropData")) && !object.Equals(HCLogoCropData, other.HCLogoCropData))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("HTMLLoginCode")) && !object.Equals(HTMLLoginCode, other.HTMLLoginCode))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("StandardMenu")) && !object.Equals(StandardMenu, other.StandardMenu))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("StandardFooter")) && !object.Equals(StandardFooter, other.StandardFooter))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("HeaderStyle")) && !object.Equals(HeaderStyle, other.HeaderStyle))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("HeaderLabelsStyle")) && !object.Equals(HeaderLabelsStyle, other.HeaderLabelsStyle))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("MenuStyle")) && !object.Equals(MenuStyle, other.MenuStyle))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("IWantToStyle")) && !object.Equals(IWantToStyle, other.IWantToStyle))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("IsDeleted")) && !object.Equals(IsDeleted, other.IsDeleted))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("IsToHideFieldsetClientCertificate")) && !object.Equals(IsToHideFieldsetClientCertificate, other.IsToHideFieldsetClientCertificate))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("IsToShowRegisterButton")) && !object.Equals(IsToShowRegisterButton, other.IsToShowRegisterButton))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("HeaderBackgroundColor")) && !object.Equals(HeaderBackgroundColor, other.HeaderBackgroundColor))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("HeaderLabelsColor")) && !object.Equals(HeaderLabelsColor, other.HeaderLabelsColor))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("MenuBackgroundColor")) && !object.Equals(MenuBackgroundColor, other.MenuBackgroundColor))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("MenuItemsColor")) && !object.Equals(MenuItemsColor, other.MenuItemsColor))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("IWantToBackgroundColor")) && !object.Equals(IWantToBackgroundColor, other.IWantToBackgroundColor))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("IWantToColor")) && !object.Equals(IWantToColor, other.IWantToColor))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("HeaderClockUTCColor")) && !object.Equals(HeaderClockUTCColor, other.HeaderClockUTCColor))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("HeaderClockHoursColor")) && !object.Equals(HeaderClockHoursColor, other.HeaderClockHoursColor))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("HeaderDetailBottomColor")) && !object.Equals(HeaderDetailBottomColor, other.HeaderDetailBottomColor))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("DataLoaded")) && !object.Equals(DataLoaded, other.DataLoaded))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("ShouldIgnoreWaterfallSteps")) && !object.Equals(ShouldIgnoreWaterfallSteps, other.ShouldIgnoreWaterfallSteps))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("ExtraQueryParams")) && !object.Equals(ExtraQueryParams, other.ExtraQueryParams))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("PreOrPostLogin")) && !object.Equals(PreOrPostLogin, other.PreOrPostLogin))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("IsLocked")) && !object.Equals(IsLocked, other.IsLocked))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("ActivationState")) && !object.Equals(ActivationState, other.ActivationState))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("DefaultLanguage")) && !object.Equals(DefaultLanguage, other.DefaultLanguage))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("SkinContactsSkin")) && !object.Equals(SkinContactsSkinId, other.SkinContactsSkinId))
+            {
+                return false;
+            }
+            return true;
+        }
+
         public virtual void Validate()
         {
         }

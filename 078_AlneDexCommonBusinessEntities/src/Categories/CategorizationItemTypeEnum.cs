@@ -6,6 +6,9 @@ namespace AlneDex.CommonBusiness.Entities.Categories
 		/// Implicit values start at zero; reordering changes stored numbers.
 		/// </summary>
 		Simple,
-		Complex
+		Complex,
+		// the item kinds of a categories group (010 Categories: SaveCategoriesGroupBusinessTransaction)
+		Node,
+		Reference
 	}
 }

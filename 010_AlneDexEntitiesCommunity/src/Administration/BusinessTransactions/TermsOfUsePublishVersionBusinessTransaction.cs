@@ -80,7 +80,7 @@ namespace AlneDex.Entities.Community.Administration.BusinessTransactions
                 {
                     // Publish time is stored in UTC.
                     version.PublishDate = DateTime.UtcNow;
-                    version.Status = global::Fenlalio.CommonLibrary.Common.VersionStatusEnum.Published;
+                    version.Status = global::AlneDex.Entities.Community.Administration.VersionStatusEnum.Published;
                     version.Persist();
                 }
                 else
@@ -89,7 +89,7 @@ namespace AlneDex.Entities.Community.Administration.BusinessTransactions
                     // are left untouched.
                     if (version.Status == VersionStatusEnum.Published)
                     {
-                        version.Status = global::Fenlalio.CommonLibrary.Common.VersionStatusEnum.Obsolete;
+                        version.Status = global::AlneDex.Entities.Community.Administration.VersionStatusEnum.Obsolete;
                         version.Persist();
                     }
                 }
