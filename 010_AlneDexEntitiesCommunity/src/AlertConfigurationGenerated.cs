@@ -23,7 +23,7 @@ using System.Linq.Expressions;
 using System.Xml;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.AOP;using AlneDex.Services.Community.Contracts;using AlneDex.Entities.Community.Events;namespace AlneDex.Entities.Community.Events {
+using AlneDex.Services.Community.Contracts;using AlneDex.Entities.Community.Events;namespace AlneDex.Entities.Community.Events {
 	/// <summary>
 	/// Generated base calls for the "AlertConfiguration" entity. 
 	/// Inherits from BaseEntity since its not used standalone.

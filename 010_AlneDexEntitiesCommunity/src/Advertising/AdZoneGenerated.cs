@@ -1240,7 +1240,7 @@ namespace AlneDex.Entities.Community.Advertising
                 {
                    if (Width > 32333)
                    {
-                       var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<ILanguageService>();
+                       var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<ILanguageService>();
                        string width_maxWidth = languageService.GetValidationMessageTranslatated("Community.Advertising.AdZone.ValidationMessages.Width.maxWidth", BusinessTransaction.CurrentContext.GetLanguageCode());
                        BaseValidationContext.Current.AddValidationMessage("Width", new ValidationMessage { Text = width_maxWidth, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error });
                    }
@@ -1250,7 +1250,7 @@ namespace AlneDex.Entities.Community.Advertising
                 {
                    if (Width <= 0)
                    {
-                       var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<ILanguageService>();
+                       var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<ILanguageService>();
                        string width_minWidth = languageService.GetValidationMessageTranslatated("Community.Advertising.AdZone.ValidationMessages.Width.minWidth", BusinessTransaction.CurrentContext.GetLanguageCode());
                        BaseValidationContext.Current.AddValidationMessage("Width", new ValidationMessage { Text = width_minWidth, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error });
                    }
@@ -1260,7 +1260,7 @@ namespace AlneDex.Entities.Community.Advertising
                 {
                    if (Height > 32333)
                    {
-                       var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<ILanguageService>();
+                       var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<ILanguageService>();
                        string height_maxHeight = languageService.GetValidationMessageTranslatated("Community.Advertising.AdZone.ValidationMessages.Height.maxHeight", BusinessTransaction.CurrentContext.GetLanguageCode());
                        BaseValidationContext.Current.AddValidationMessage("Height", new ValidationMessage { Text = height_maxHeight, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error });
                    }
@@ -1270,7 +1270,7 @@ namespace AlneDex.Entities.Community.Advertising
                 {
                    if (Height <= 0)
                    {
-                       var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<ILanguageService>();
+                       var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<ILanguageService>();
                        string height_minHeight = languageService.GetValidationMessageTranslatated("Community.Advertising.AdZone.ValidationMessages.Height.minHeight", BusinessTransaction.CurrentContext.GetLanguageCode());
                        BaseValidationContext.Current.AddValidationMessage("Height", new ValidationMessage { Text = height_minHeight, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error });
                    }

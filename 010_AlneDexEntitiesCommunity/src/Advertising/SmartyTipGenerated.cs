@@ -619,7 +619,7 @@ namespace AlneDex.Entities.Community.Advertising
             {
                 if ((TipDescription == null))
                 {
-                    Fenlalio.CommonLibrary.Common.ILanguageService languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+                    Fenlalio.CommonLibrary.Common.ILanguageService languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
                     string msgCodeTipDescription = languageService.GetValidationMessageTranslatated("Community.Advertising.SmartyTip.ValidationMessages.TipDescription.requiredTipDescription", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());
                     Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("TipDescription", new Fenlalio.CommonLibrary.Messages.ValidationMessage
                     {

@@ -3,7 +3,7 @@
    using Fenlalio.CommonLibrary.Exceptions;
    using Fenlalio.CommonLibrary.Permissions;
    using Fenlalio.CommonLibrary.Querying;
-   using Fenlalio.CommonLibrary.AOP;
+   
    using Fenlalio.CommonLibrary.CQRS;
    using Fenlalio.CommonLibrary.Cryptography;
    using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;

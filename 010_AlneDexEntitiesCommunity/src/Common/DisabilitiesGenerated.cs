@@ -19,7 +19,6 @@ using AlneDex.Entities.Community.Common;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Users;
 using Fenlalio.CommonLibrary.Entities.Repositories;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.BusinessRuleService;

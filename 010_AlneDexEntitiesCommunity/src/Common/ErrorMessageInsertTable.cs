@@ -20,7 +20,6 @@ using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Common;
 using Fenlalio.CommonLibrary.MetaData;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Reports;
 using Fenlalio.CommonLibrary.Entities.AlneDex;
 using Fenlalio.CommonLibrary.Common.Messaging;

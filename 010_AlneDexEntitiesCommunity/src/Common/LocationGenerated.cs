@@ -1544,7 +1544,7 @@ namespace AlneDex.Entities.Community.Common
                 BaseValidationContext.Current.AddValidationMessage("StreetAddress", new ValidationMessage { Text = "StreetAddress is required.", MessageType = MessageType.ErrorMessage });
             if (BaseValidationContext.Current.Nodes.Contains("SelectedLocationCode") && SelectedLocationCode == null)
             {
-                ILanguageService languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<ILanguageService>();
+                ILanguageService languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<ILanguageService>();
                 string requiredLocation = languageService.GetValidationMessageTranslatated("Community.Common.Location.ValidationMessages.SelectedLocationCode.requiredLocation", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());
                 BaseValidationContext.Current.AddValidationMessage("SelectedLocationCode", new ValidationMessage { Text = requiredLocation, MessageType = MessageType.ErrorMessage });
             }

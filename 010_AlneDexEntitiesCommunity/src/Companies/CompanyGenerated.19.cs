@@ -29,7 +29,7 @@ namespace AlneDex.Entities.Community.Companies
 			{
 				// The language service is resolved again inside every failing rule, so a passing
 				// rule never touches the service locator.
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				// The message key follows the pattern
 				// Community.Companies.Company.ValidationMessages.<Node>.<rule>, and the text is
 				// translated into the language code of the current business transaction.
@@ -44,7 +44,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("LegalName")
 			  && LegalName == null)
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.LegalName.requiredLegalName", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("LegalName", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -52,7 +52,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("CommercialName")
 			  && CommercialName == null)
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.CommercialName.requiredCommercialName", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("CommercialName", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -63,7 +63,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("MainMarketId")
 			  && (MainMarketId.GetValueOrDefault() <= 0 || MainMarketId == null))
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.MainMarketId.requiredMainMarket", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("MainMarketId", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -71,7 +71,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("DefaultCurrencyCode")
 			  && DefaultCurrencyCode == null)
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.DefaultCurrencyCode.requiredDefaultCurrency", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("DefaultCurrencyCode", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -79,7 +79,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("CountryOriginCode")
 			  && CountryOriginCode == null)
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.CountryOriginCode.requiredCountryOriginCode", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("CountryOriginCode", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -87,7 +87,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("DefaultLanguageCode")
 			  && DefaultLanguageCode == null)
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.DefaultLanguageCode.requiredDefaultLanguage", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("DefaultLanguageCode", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -95,7 +95,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("CultureCode")
 			  && CultureCode == null)
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.CultureCode.requiredDefaultCulture", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("CultureCode", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -103,7 +103,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("WebAddress")
 			  && WebAddress == null)
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.WebAddress.requiredWebAddress", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("WebAddress", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -117,7 +117,7 @@ namespace AlneDex.Entities.Community.Companies
 				// required.
 				if (IsGroup == null || (IsGroup != null && object.Equals(IsGroup,false)))
 				{
-					var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+					var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 					var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.VAT.requiredVAT", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 					Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("VAT", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
 				}
@@ -126,7 +126,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("LogoImageKey")
 			  && LogoImageKey == null)
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.LogoImageKey.requiredLogo", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("LogoImageKey", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -134,7 +134,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("DUNS")
 			  && DUNS == null)
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.DUNS.requiredDUNS", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("DUNS", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -142,7 +142,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("FacebookUrl")
 			  && FacebookUrl == null)
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.FacebookUrl.requiredFacebookUrl", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("FacebookUrl", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -150,7 +150,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("LinkedinUrl")
 			  && LinkedinUrl == null)
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.LinkedinUrl.requiredLinkedinUrl", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("LinkedinUrl", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -158,7 +158,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("YouTubeUrl")
 			  && YouTubeUrl == null)
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.YouTubeUrl.requiredYouTubeUrl", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("YouTubeUrl", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -166,7 +166,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("TwitterUrl")
 			  && TwitterUrl == null)
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.TwitterUrl.requiredTwitterUrl", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("TwitterUrl", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -174,7 +174,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("NotificationsEmailAddress")
 			  && NotificationsEmailAddress == null)
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.NotificationsEmailAddress.requiredNotificationsEmailAddress", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("NotificationsEmailAddress", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -182,7 +182,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("MainCategoryCode")
 			  && MainCategoryCode == null)
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.MainCategoryCode.requiredMainCategory", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("MainCategoryCode", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -190,7 +190,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("IBAN")
 			  && IBAN == null)
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.IBAN.requiredIBAN", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("IBAN", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -199,7 +199,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("TypeOfDocumentId")
 			  && (TypeOfDocumentId.GetValueOrDefault() <= 0 || TypeOfDocumentId == null))
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.TypeOfDocumentId.requiredTypeOfDocument", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("TypeOfDocumentId", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -209,7 +209,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("CompanyTypeId")
 			  && CompanyTypeId <= 0)
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.CompanyTypeId.requiredCompanyType", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("CompanyTypeId", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -217,7 +217,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("TimeZoneRefDataCode")
 			  && TimeZoneRefDataCode == null)
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.TimeZoneRefDataCode.requiredTimeZone", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("TimeZoneRefDataCode", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -225,7 +225,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("SocialSecurityNumber")
 			  && SocialSecurityNumber == null)
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.SocialSecurityNumber.requiredSocialSecurityNumber", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("SocialSecurityNumber", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -233,7 +233,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("RegisterNumber")
 			  && RegisterNumber == null)
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.RegisterNumber.requiredRegisterNumber", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("RegisterNumber", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -241,7 +241,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("MainCategorizationSystem")
 			  && MainCategorizationSystem == null)
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.MainCategorizationSystem.requiredCategorizationSystem", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("MainCategorizationSystem", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -249,7 +249,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("Code")
 			  && Code == null)
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.Code.requiredCompanyCode", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("Code", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -260,7 +260,7 @@ namespace AlneDex.Entities.Community.Companies
 			{
 				if (!Incorporation.HasValue)
 				{
-					var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+					var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 					var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.Incorporation.requiredIncorporation", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 					Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("Incorporation", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
 				}
@@ -269,7 +269,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("AccountName")
 			  && AccountName == null)
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.AccountName.requiredAccountName", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("AccountName", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -277,7 +277,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("AccountBankName")
 			  && AccountBankName == null)
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.AccountBankName.requiredAccountBankName", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("AccountBankName", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -285,7 +285,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("AccountBankCode")
 			  && AccountBankCode == null)
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.AccountBankCode.requiredAccountBankCode", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("AccountBankCode", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -293,7 +293,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("AccountNumberPrefix")
 			  && AccountNumberPrefix == null)
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.AccountNumberPrefix.requiredAccountNumberPrefix", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("AccountNumberPrefix", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -301,7 +301,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("AccountSWIFT")
 			  && AccountSWIFT == null)
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.AccountSWIFT.requiredAccountSWIFT", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("AccountSWIFT", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -309,7 +309,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("AccountNumber")
 			  && AccountNumber == null)
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.AccountNumber.requiredAccountNumber", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("AccountNumber", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -319,7 +319,7 @@ namespace AlneDex.Entities.Community.Companies
 			{
 				if (!IsSmallCompany.HasValue)
 				{
-					var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+					var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 					var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.IsSmallCompany.requiredIsSmallCompany", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 					Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("IsSmallCompany", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
 				}
@@ -328,7 +328,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("CompanySectorCode")
 			  && CompanySectorCode == null)
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.CompanySectorCode.requiredCompanySector", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("CompanySectorCode", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -336,7 +336,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("CompanyBranchCode")
 			  && CompanyBranchCode == null)
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.CompanyBranchCode.requiredCompanyBranch", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("CompanyBranchCode", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -344,7 +344,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("ScopeOfInfluenceCode")
 			  && ScopeOfInfluenceCode == null)
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.ScopeOfInfluenceCode.requiredScopeOfInfluence", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("ScopeOfInfluenceCode", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -352,7 +352,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("TaxSystemCode")
 			  && TaxSystemCode == null)
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.TaxSystemCode.requiredTaxSystem", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("TaxSystemCode", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -361,7 +361,7 @@ namespace AlneDex.Entities.Community.Companies
 		    if(Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("ParentCompanyId")
 			  && (ParentCompanyId.GetValueOrDefault() <= 0 || ParentCompanyId == null))
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.ParentCompanyId.requiredParentCompany", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("ParentCompanyId", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -377,7 +377,7 @@ namespace AlneDex.Entities.Community.Companies
 				// RegexExpressions.
 				if (!System.Text.RegularExpressions.Regex.IsMatch(WebAddress ?? string.Empty, Fenlalio.CommonLibrary.Helpers.RegexExpressions.Url))
 				{
-					var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+					var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 					var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.WebAddress.ValidUrl", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());
 					Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("WebAddress", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
 				}						    
@@ -390,7 +390,7 @@ namespace AlneDex.Entities.Community.Companies
 			{
 				if (!System.Text.RegularExpressions.Regex.IsMatch(FacebookUrl ?? string.Empty, Fenlalio.CommonLibrary.Helpers.RegexExpressions.Url))
 				{
-					var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+					var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 					var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.FacebookUrl.ValidUrl", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());
 					Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("FacebookUrl", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
 				}						    
@@ -402,7 +402,7 @@ namespace AlneDex.Entities.Community.Companies
 			{
 				if (!System.Text.RegularExpressions.Regex.IsMatch(LinkedinUrl ?? string.Empty, Fenlalio.CommonLibrary.Helpers.RegexExpressions.Url))
 				{
-					var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+					var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 					var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.LinkedinUrl.ValidUrl", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());
 					Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("LinkedinUrl", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
 				}						    
@@ -414,7 +414,7 @@ namespace AlneDex.Entities.Community.Companies
 			{
 				if (!System.Text.RegularExpressions.Regex.IsMatch(YouTubeUrl ?? string.Empty, Fenlalio.CommonLibrary.Helpers.RegexExpressions.Url))
 				{
-					var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+					var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 					var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.YouTubeUrl.ValidUrl", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());
 					Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("YouTubeUrl", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
 				}						    
@@ -426,7 +426,7 @@ namespace AlneDex.Entities.Community.Companies
 			{
 				if (!System.Text.RegularExpressions.Regex.IsMatch(TwitterUrl ?? string.Empty, Fenlalio.CommonLibrary.Helpers.RegexExpressions.Url))
 				{
-					var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+					var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 					var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.TwitterUrl.ValidUrl", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());
 					Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("TwitterUrl", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
 				}						    
@@ -439,7 +439,7 @@ namespace AlneDex.Entities.Community.Companies
 			{
 				if (!System.Text.RegularExpressions.Regex.IsMatch(NotificationsEmailAddress ?? string.Empty, Fenlalio.CommonLibrary.Helpers.RegexExpressions.Email))
 				{
-					var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+					var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 					var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.NotificationsEmailAddress.ValidateEmail", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());
 					Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("NotificationsEmailAddress", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
 				}						    
@@ -462,7 +462,7 @@ namespace AlneDex.Entities.Community.Companies
 			  && NotificationsEmailAddress != null
 			  && !object.Equals(NotificationsEmailAddressConfirmation, NotificationsEmailAddress))
 			{
-				var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.NotificationsEmailAddressConfirmation.equalsEmails", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("NotificationsEmailAddressConfirmation", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
            }
@@ -473,7 +473,7 @@ namespace AlneDex.Entities.Community.Companies
 			{
 				if (!BelongsToEthnicGroup.HasValue)
 				{
-					var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+					var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 					var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.BelongsToEthnicGroup.requiredBelongsToEthnicGroup", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 					Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("BelongsToEthnicGroup", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
 				}
@@ -484,7 +484,7 @@ namespace AlneDex.Entities.Community.Companies
 			{
 				if (!SpecialConditions.HasValue)
 				{
-					var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+					var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 					var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.SpecialConditions.requiredSpecialConditions", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 					Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("SpecialConditions", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
 				}
@@ -496,7 +496,7 @@ namespace AlneDex.Entities.Community.Companies
 			{
 				if (!HasDisabilities.HasValue)
 				{
-					var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+					var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 					var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.HasDisabilities.requiredHasDisabilities", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 					Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("HasDisabilities", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
 				}
@@ -535,7 +535,7 @@ namespace AlneDex.Entities.Community.Companies
 											if(!Disabilities.Visual.HasValue
 											  || !object.Equals(Disabilities.Visual, true))
 											{
-												var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+												var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 												var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.HasDisabilities.CompanyHasNoDisabilities", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 												Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("HasDisabilities", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
 											}
@@ -558,7 +558,7 @@ namespace AlneDex.Entities.Community.Companies
 				{
 					if (!Disabilities.Auditory.HasValue)
 					{
-						var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+						var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 						var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.Disabilities.Auditory.requiredAuditory", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 						Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("Disabilities.Auditory", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
 					}
@@ -573,7 +573,7 @@ namespace AlneDex.Entities.Community.Companies
 				{
 					if (!Disabilities.Physical.HasValue)
 					{
-						var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+						var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 						var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.Disabilities.Physical.requiredPhysical", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 						Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("Disabilities.Physical", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
 					}
@@ -588,7 +588,7 @@ namespace AlneDex.Entities.Community.Companies
 				{
 					if (!Disabilities.Intellectual.HasValue)
 					{
-						var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+						var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 						var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.Disabilities.Intellectual.requiredIntellectual", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 						Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("Disabilities.Intellectual", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
 					}
@@ -603,7 +603,7 @@ namespace AlneDex.Entities.Community.Companies
 				{
 					if (!Disabilities.Multiple.HasValue)
 					{
-						var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+						var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 						var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.Disabilities.Multiple.requiredMultiple", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 						Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("Disabilities.Multiple", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
 					}
@@ -618,7 +618,7 @@ namespace AlneDex.Entities.Community.Companies
 				{
 					if (!Disabilities.Psychosocial.HasValue)
 					{
-						var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+						var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 						var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.Disabilities.Psychosocial.requiredPsychosocial", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 						Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("Disabilities.Psychosocial", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
 					}
@@ -633,7 +633,7 @@ namespace AlneDex.Entities.Community.Companies
 				{
 					if (!Disabilities.Deafblindness.HasValue)
 					{
-						var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+						var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 						var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.Disabilities.Deafblindness.requiredDeafblindness", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 						Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("Disabilities.Deafblindness", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
 					}
@@ -648,7 +648,7 @@ namespace AlneDex.Entities.Community.Companies
 				{
 					if (!Disabilities.Visual.HasValue)
 					{
-						var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+						var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 						var message = languageService.GetValidationMessageTranslatated("Community.Companies.Company.ValidationMessages.Disabilities.Visual.requiredVisual", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());			  
 						Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("Disabilities.Visual", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
 					}

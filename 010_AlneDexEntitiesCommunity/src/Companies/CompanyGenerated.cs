@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Security;

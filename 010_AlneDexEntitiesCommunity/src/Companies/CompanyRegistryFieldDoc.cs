@@ -7,7 +7,6 @@ using System.Web.Security;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities;
-using CommonConstants = Fenlalio.CommonLibrary.Constants;
 namespace AlneDex.Entities.Community.Companies
 {
     [System.Serializable]

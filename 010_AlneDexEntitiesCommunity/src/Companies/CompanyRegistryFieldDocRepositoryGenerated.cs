@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities;
-using CommonConstants = Fenlalio.CommonLibrary.Constants;
 using AlneDex.Entities.Community.Companies;
 
 namespace AlneDex.Entities.Community.Companies

@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Resources;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.ReferenceData.Services.Contracts;

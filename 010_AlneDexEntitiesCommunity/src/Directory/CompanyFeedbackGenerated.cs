@@ -3764,7 +3764,7 @@ namespace AlneDex.Entities.Community.Directory
 					{
 						if (!(((DateTime)this.EndDate) >= ((DateTime)this.IssueDate)))
 						{
-							var languageService = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+							var languageService = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 							var endDate_EndDateGreaterThanOrEqualText = languageService.GetValidationMessageTranslatated(@"Community.Directory.CompanyFeedback.ValidationMessages.EndDate.EndDateGreaterThanOrEqual", BusinessTransaction.CurrentContext.GetLanguageCode());
 							BaseValidationContext.Current.AddValidationMessage(
 								@"EndDate",

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Entities.Queries;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Community.Directory

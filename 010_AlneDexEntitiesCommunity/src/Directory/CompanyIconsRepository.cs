@@ -8,7 +8,6 @@ namespace AlneDex.Entities.Community.Directory
     using System.Linq;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Entities.Audit;
     using Fenlalio.CommonLibrary.Entities.Common;
 	using AlneDex.Entities.Community.Directory;
 

@@ -14,7 +14,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.SqlServer.Server;
 using System.Transactions;
 using System.Data.SqlTypes;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 #pragma warning restore
 
 namespace AlneDex.Entities.Community.Directory

@@ -6,7 +6,6 @@ using System.Data;
 
 
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.ExceptionHandling;
 
 
 namespace AlneDex.Entities.Community.Directory

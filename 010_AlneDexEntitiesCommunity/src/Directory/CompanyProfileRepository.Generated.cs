@@ -1,6 +1,5 @@
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Services.Contracts;

@@ -2,7 +2,6 @@ using System;
 using System.Data.Common;
 
 
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Entities;
 using Microsoft.SqlServer.Server;
 using System.CodeDom.Compiler;

@@ -7,7 +7,6 @@ using System.ServiceModel;
 
 
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Microsoft.SqlServer.Server;

@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ExceptionHandling;
 using Fenlalio.ReferenceData.Services.Contracts;
 using System.ServiceModel;
 using System.Data.Common;

@@ -5,7 +5,6 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 	using Fenlalio.CommonLibrary.Entities;
 	using System.Data.Common;
 	using Fenlalio.CommonLibrary.Services;
-	using Fenlalio.CommonLibrary.Common.Exceptions;
 	using Fenlalio.CommonLibrary.Collections;
 
     /// <summary>

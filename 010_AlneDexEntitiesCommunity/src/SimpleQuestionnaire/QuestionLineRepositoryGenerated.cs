@@ -11,7 +11,6 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
     using System.Globalization;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Services;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
 
     [System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
 	public abstract class QuestionLineRepositoryGenerated : Fenlalio.CommonLibrary.Entities.EntityRepository<QuestionLine>

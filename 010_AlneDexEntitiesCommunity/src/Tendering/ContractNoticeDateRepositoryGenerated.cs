@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Common;
 using System.Transactions;
-using Fenlalio.CommonLibrary.DataAccess.CachingLayer;
 using System.Linq.Expressions;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Collections;

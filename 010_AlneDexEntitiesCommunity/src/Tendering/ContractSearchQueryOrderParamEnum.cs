@@ -2,7 +2,6 @@ using AlneDex.CommonBusiness.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.MetaModels;
-using LetterCase=Fenlalio.CommonLibrary.Constants.LetterCase;
 
 namespace AlneDex.Entities.Community.Tendering
 {

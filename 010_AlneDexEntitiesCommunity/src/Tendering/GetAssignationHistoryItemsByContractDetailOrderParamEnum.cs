@@ -1,12 +1,9 @@
 using AlneDex.CommonBusiness.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Resources;
 using Fenlalio.CommonLibrary.Utils;
-using LetterCase=Fenlalio.CommonLibrary.Constants.LetterCase;
 
 namespace AlneDex.Entities.Community.Tendering
 {

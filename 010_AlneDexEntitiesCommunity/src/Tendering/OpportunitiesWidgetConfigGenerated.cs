@@ -16,7 +16,7 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Description;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.AOP;
+
 using Fenlalio.CommonLibrary.Collections;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Entities;

@@ -772,7 +772,7 @@ namespace AlneDex.Entities.Community.Tendering
 			if (Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("ActiveUntil")
 			&& this.ActiveUntil < this.ActiveFrom)
 			{
-				Fenlalio.CommonLibrary.Common.ILanguageService service = Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
+				Fenlalio.CommonLibrary.Common.ILanguageService service = Fenlalio.CommonLibrary.Common.ServiceLocator.GetService<Fenlalio.CommonLibrary.Common.ILanguageService>();
 				string message = service.GetValidationMessageTranslatated("Community.Tendering.PageRedirection.ValidationMessages.ActiveUntil.ActiveUntilGreaterThanOrEqual", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetLanguageCode());
 				Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("ActiveUntil", new Fenlalio.CommonLibrary.Messages.ValidationMessage(){ Text = message, MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error});
 			}

@@ -22,7 +22,6 @@ namespace AlneDex.Entities.Community.Tendering {
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Images;
     using Fenlalio.CommonLibrary.Common.Images.Extensions;
-    using Fenlalio.CommonLibrary.Common.Exceptions;
     using Fenlalio.CommonLibrary.Common.Abstractions;
     using Fenlalio.CommonLibrary.Common.Abstractions.Contracts;
     using Fenlalio.CommonLibrary.Common.Localization;
@@ -45,7 +44,6 @@ namespace AlneDex.Entities.Community.Tendering {
     using Fenlalio.CommonLibrary.Common.Patterns.Discovery;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.EntitiesBase.Contracts;
-    using Fenlalio.CommonLibrary.DataAccess;
     using Fenlalio.CommonLibrary.DataAccessBase;
     using Fenlalio.CommonLibrary.DataAccessBase.Contracts;
     using Fenlalio.CommonLibrary.EntitiesBase.Persistence;

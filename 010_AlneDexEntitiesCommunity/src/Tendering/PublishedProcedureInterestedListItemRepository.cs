@@ -7,7 +7,6 @@ using System.Transactions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.ExceptionHandling;
 using Fenlalio.CommonLibrary.Log;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.ReferenceData.Entities;

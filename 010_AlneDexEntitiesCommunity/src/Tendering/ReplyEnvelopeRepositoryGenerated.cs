@@ -6,7 +6,6 @@ using System.Data.Common;
 using System.Linq;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Diagnostics;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Integration;

@@ -13,7 +13,6 @@ namespace AlneDex.Entities.Community.Tsaproxy
 	using System.Collections.Generic;
 
 	using Fenlalio.CommonLibrary.Serialization;
-	using Fenlalio.CommonLibrary.DataAccess;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using Fenlalio.CommonLibrary.Exceptions;

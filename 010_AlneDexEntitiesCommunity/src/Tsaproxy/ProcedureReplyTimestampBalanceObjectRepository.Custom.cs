@@ -3,7 +3,6 @@ namespace AlneDex.Entities.Community.Tsaproxy
 	using System.Data.Common;
 
 	using Fenlalio.CommonLibrary.Serialization;
-	using Fenlalio.CommonLibrary.DataAccess;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Exceptions;
 

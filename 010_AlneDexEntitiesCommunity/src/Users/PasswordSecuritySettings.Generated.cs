@@ -25,7 +25,7 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Collections.Serialization;
 using Fenlalio.CommonLibrary.Security.Permissions;
-using Fenlalio.CommonLibrary.AOP;
+
 using Fenlalio.CommonLibrary.Services.DataContracts;
 
 namespace AlneDex.Entities.Community.Users

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.DatastoreProviders;
 using Fenlalio.CommonLibrary.Errors;
 using Fenlalio.CommonLibrary.Exceptions;

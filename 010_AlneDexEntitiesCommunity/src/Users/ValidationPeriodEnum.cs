@@ -1,11 +1,8 @@
 using AlneDex.CommonBusiness.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using LetterCase=Fenlalio.CommonLibrary.Constants.LetterCase;
-using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Resources;
 using Fenlalio.CommonLibrary.Utils;
 
 namespace AlneDex.Entities.Community.Users

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Audit;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Configuration;
 using Fenlalio.CommonLibrary.Entities.Logging;

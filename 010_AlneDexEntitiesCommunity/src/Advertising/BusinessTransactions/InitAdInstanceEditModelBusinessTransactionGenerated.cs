@@ -6,7 +6,6 @@ using Fenlalio.ReferenceData.Entities.Core;
 using System.Xml;
 using Fenlalio.ReferenceData.Entities.Core.MetaModels;
 
-using Fenlalio.CommonLibrary.ExceptionHandling;
 
 using Fenlalio.CommonLibrary.Collections;
 

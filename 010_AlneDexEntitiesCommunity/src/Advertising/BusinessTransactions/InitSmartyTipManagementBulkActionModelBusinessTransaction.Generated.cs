@@ -11,7 +11,6 @@ namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using log = Fenlalio.CommonLibrary.EntitiesBase.FenlalioMessageListener;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Configuration;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Entities.Common;

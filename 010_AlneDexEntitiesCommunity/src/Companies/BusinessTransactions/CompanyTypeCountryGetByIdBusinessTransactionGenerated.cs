@@ -29,7 +29,6 @@ using Fenlalio.ReferenceData.Services.Contracts;
 
 using System.Transactions;
 
-using Fenlalio.CommonLibrary.Configuration;
 
 
 

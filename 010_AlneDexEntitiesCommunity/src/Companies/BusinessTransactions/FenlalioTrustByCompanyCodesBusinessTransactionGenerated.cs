@@ -3,7 +3,6 @@ using System.Xml;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Attributes;
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

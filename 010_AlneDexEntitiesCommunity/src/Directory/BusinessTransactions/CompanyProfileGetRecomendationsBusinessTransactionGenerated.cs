@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 namespace AlneDex.Entities.Community.Directory.BusinessTransactions
 {
     /// <summary>

@@ -3,7 +3,6 @@ namespace AlneDex.Entities.Community.Directory.BusinessTransactions
 using System.Web.UI;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

@@ -5,7 +5,6 @@ using System.Xml;
 using System.Web.UI;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

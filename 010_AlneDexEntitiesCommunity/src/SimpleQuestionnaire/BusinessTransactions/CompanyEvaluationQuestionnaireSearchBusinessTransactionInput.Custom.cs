@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Validation;
 
 namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions

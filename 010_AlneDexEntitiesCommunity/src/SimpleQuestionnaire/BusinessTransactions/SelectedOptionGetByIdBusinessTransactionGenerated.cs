@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 
 using Fenlalio.CommonLibrary.Entities.Events;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Utils;
 
 using Fenlalio.ReferenceData.Entities;
@@ -15,7 +14,6 @@ using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Entities.Events;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.CommonBusiness.Entities;

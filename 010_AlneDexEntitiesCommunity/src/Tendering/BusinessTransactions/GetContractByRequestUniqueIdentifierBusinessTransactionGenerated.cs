@@ -12,7 +12,6 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Services.Implementation;
     using Fenlalio.CommonLibrary.Services;
     
-    using AppConstants = Fenlalio.CommonLibrary.MessageConstants;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.ReferenceData.Entities;

@@ -8,7 +8,6 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Collections;
-    using AppConstants = Fenlalio.CommonLibrary.MessageConstants;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.ReferenceData.Entities;
     using AlneDex.CommonBusiness.Entities;

@@ -2,8 +2,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Entities;
-using LocalResources=AlneDex.Services.Community.Resources;
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.CommonLibrary.EntitiesBase;

@@ -17,7 +17,6 @@ using Fenlalio.ReferenceData.Entities;
 using Fenlalio.Translator;
 using Fenlalio.Communication;
 using AlneDex.Services.Community.Contracts.Users;
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Entities.Common.Base;
 using Fenlalio.CommonLibrary.Entities.Queryobject;
 using Fenlalio.CommonLibrary.Querybuilder;

@@ -5,7 +5,8 @@ namespace Fenlalio.CommonLibrary.Collections
 {
     /// <summary>
     /// A list that tells listeners of each item added (AddedItem) and removed (RemovedItem), so an
-    /// owner can link items to itself. The events fire for the changes made through this type.
+    /// owner can link items to itself, and of each item replaced through the indexer (ReplacedItem).
+    /// The events fire for the changes made through this type.
     /// </summary>
     [Serializable]
     public class CustomList<T> : List<T>
@@ -30,6 +31,21 @@ namespace Fenlalio.CommonLibrary.Collections
 
         [field: NonSerialized]
         public event CustomListEventHandler<T> RemovedItem;
+
+        [field: NonSerialized]
+        public event CustomListReplaceItemEventHandler<T> ReplacedItem;
+
+        /// <summary>Setting an item replaces the one at the index and tells ReplacedItem.</summary>
+        public new T this[int index]
+        {
+            get { return base[index]; }
+            set
+            {
+                T replaced = base[index];
+                base[index] = value;
+                OnReplacedItem(replaced, value, index);
+            }
+        }
 
         public new CustomList<T> FindAll(Predicate<T> match)
         {
@@ -97,6 +113,13 @@ namespace Fenlalio.CommonLibrary.Collections
             CustomListEventHandler<T> handler = AddedItem;
             if (handler != null)
                 handler(new CustomListEventArgs<T>(item, index));
+        }
+
+        protected virtual void OnReplacedItem(T replacedItem, T replacingItem, int index)
+        {
+            CustomListReplaceItemEventHandler<T> handler = ReplacedItem;
+            if (handler != null)
+                handler(new CustomListReplaceItemEventArgs<T>(replacedItem, replacingItem, index));
         }
 
         protected virtual void OnRemovedItem(T item, int index)

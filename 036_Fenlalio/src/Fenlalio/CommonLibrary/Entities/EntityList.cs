@@ -66,6 +66,15 @@ namespace Fenlalio.CommonLibrary.Entities
             base.OnRemovedItem(item, index);
         }
 
+        /// <summary>An entity replaced by another is taken out of the list as a removed one is.</summary>
+        protected override void OnReplacedItem(T replacedItem, T replacingItem, int index)
+        {
+            BaseEntity entity = replacedItem as BaseEntity;
+            if (entity != null && !ReferenceEquals(replacedItem, replacingItem) && !entity.IsNew && entity.Id > 0 && !_removedIds.Contains(entity.Id))
+                _removedIds.Add(entity.Id);
+            base.OnReplacedItem(replacedItem, replacingItem, index);
+        }
+
         /// <summary>Writes each entity as a child element of the current element.</summary>
         public void ToXml(XmlWriter writer, ElementXmlSerializationConfig elemConfig)
         {

@@ -148,6 +148,29 @@ namespace Fenlalio.CommonLibrary.Entities
             return rows.Count > 0 ? rows[0] : default(TResult);
         }
 
+        /// <summary>
+        /// Writes an aggregation (a many-to-many link) of an owner entity through its BulkCUD
+        /// procedure: OwnerId and the ids the owner links to now (Ids, comma separated) replace
+        /// the stored links; AddedIds and RemovedIds tell the changes an AggregationList kept.
+        /// The list's changes count as saved afterwards.
+        /// </summary>
+        public virtual void SaveAggregationList(long ownerId, IEnumerable<long> ids, string procedureName)
+        {
+            if (ids == null)
+                return;
+            AggregationList aggregation = ids as AggregationList;
+            using (DbCommand command = Database.GetStoredProcCommand(procedureName))
+            {
+                Database.AddInParameter(command, "OwnerId", DbType.Int64, ownerId);
+                Database.AddInParameter(command, "Ids", DbType.String, string.Join(",", ids));
+                Database.AddInParameter(command, "AddedIds", DbType.String, aggregation == null ? (object)DBNull.Value : string.Join(",", aggregation.AddedIds));
+                Database.AddInParameter(command, "RemovedIds", DbType.String, aggregation == null ? (object)DBNull.Value : string.Join(",", aggregation.RemovedIds));
+                Database.ExecuteNonQuery(command);
+            }
+            if (aggregation != null)
+                aggregation.MarkAsSaved();
+        }
+
         /// <summary>Runs a stored procedure that returns no rows.</summary>
         public int ExecuteNonQuery(RepositoryParameterCollection parameters, string procedureName)
         {

@@ -6,6 +6,17 @@ namespace Fenlalio.CommonLibrary.Messages
     public enum MessageType
     {
         Error = 0,
-        Validation = 1
+        Validation = 1,
+        Warning = 2,
+        Info = 3,
+        /// <summary>A message that blocks going on.</summary>
+        BlockingError = 4,
+        Requirement = 5,
+        CustomError = 6,
+        // Other spellings the callers use.
+        ErrorMessage = Error,
+        ERR = Error,
+        ERROR = Error,
+        Blocker = BlockingError
     }
 }
