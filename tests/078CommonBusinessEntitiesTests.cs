@@ -158,14 +158,14 @@ namespace AlneDex.Tests
             {
             }
 
-            protected override void Insert(RecipientOwner entity)
+            public override void Insert(RecipientOwner entity)
             {
                 Writes.Add("insert " + entity.Code + " at " + entity.PersistOrder);
                 entity.Id = 100;
                 entity.MarkPersisted();
             }
 
-            protected override void Update(RecipientOwner entity)
+            public override void Update(RecipientOwner entity)
             {
                 Writes.Add("update " + entity.Code);
                 entity.IsDirty = false;

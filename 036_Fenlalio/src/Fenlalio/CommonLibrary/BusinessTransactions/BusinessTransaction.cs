@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
@@ -9,7 +11,9 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
     /// <summary>
     /// One unit of business work. Execute makes the transaction the thread's CurrentContext, runs
     /// ExecuteInternal and, for a billable transaction, its credit management; the previous context
-    /// comes back afterwards, so nested transactions see their own context.
+    /// comes back afterwards, so nested transactions see their own context. After a run that ended
+    /// without an exception the transaction raises its event (RaiseEvent): the transactions that
+    /// notify others override it; the base logs the event with its description and result.
     /// </summary>
     public class BusinessTransaction : IDisposable, Fenlalio.CommonLibrary.SOA.IRequestCaller
     {
@@ -55,7 +59,14 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
 
         public ApplicationInfo ApplicationInfo { get; private set; }
 
-        public SessionInfo SessionInfo { get; private set; }
+        /// <summary>The session the transaction runs in (the field behind SessionInfo).</summary>
+        protected SessionInfo _sessionInfo;
+
+        public SessionInfo SessionInfo
+        {
+            get { return _sessionInfo; }
+            private set { _sessionInfo = value; }
+        }
 
         public ProcessInfo ProcessInfo { get; private set; }
 
@@ -87,7 +98,28 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
         public DateTime ClientApplicationDateTime { get { return ApplicationInfo.ClientApplicationDateTime; } }
 
         /// <summary>Whether the execution of this transaction is logged.</summary>
-        public bool ShouldCreateLog { get; set; }
+        public virtual bool ShouldCreateLog { get; set; }
+
+        /// <summary>Whether the audit rows this transaction writes are kept as visible ones only.</summary>
+        public bool IsPersistAuditVisibleOnly { get; set; }
+
+        /// <summary>The time zone of the session, e.g. for the dates this transaction shows.</summary>
+        public string TimeZoneCode { get { return SessionInfo.TimeZoneCode; } }
+
+        /// <summary>The description of the event this transaction raises (SetEventDescription).</summary>
+        public string EventDescription { get; private set; }
+
+        /// <summary>How the transaction ended, as its event tells (SetEventResult); Success unless set.</summary>
+        public BTResultEnum EventResult { get; private set; }
+
+        /// <summary>Why the transaction failed, as its event tells (SetFailureReason).</summary>
+        public string FailureReason { get; private set; }
+
+        /// <summary>The document the event is about; the process's document when not set.</summary>
+        public string DocumentIdentifier { get; private set; }
+
+        /// <summary>Receives each log record the transactions create (CreateBTLogEntry), e.g. to queue it for storing.</summary>
+        public static event Action<BTLog> BTLogCreated;
 
         /// <summary>The entities this transaction has worked on, in order, with what it did.</summary>
         public IList<ProcessedEntity> ProcessedEntities { get { return _processedEntities; } }
@@ -99,6 +131,7 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
             try
             {
                 ExecuteInternal();
+                RaiseEvent();
                 if (IsBillable)
                     CreditQueueManagement();
             }
@@ -123,6 +156,100 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
         protected virtual void SetEventInfo()
         {
             EventName = Name + "Event";
+        }
+
+        /// <summary>
+        /// Raises the event of this transaction: logs it (when ShouldCreateLog) with its
+        /// description, result, failure reason and document. Transactions that notify others
+        /// override it and call the base.
+        /// </summary>
+        protected virtual void RaiseEvent()
+        {
+            if (!ShouldCreateLog)
+                return;
+            BTLog log = CreateBTLog(EventName ?? Name, EventDescription, DocumentIdentifier ?? ProcessInfo.DocumentIdentifier, ProcessInfo.DocumentType, null);
+            log.Result = EventResult;
+            log.FailureReason = FailureReason;
+            CreateBTLogEntry(log);
+        }
+
+        protected void SetEventDescription(string description)
+        {
+            EventDescription = description;
+        }
+
+        protected void SetEventResult(BTResultEnum result)
+        {
+            EventResult = result;
+        }
+
+        protected void SetFailureReason(string reason)
+        {
+            FailureReason = reason;
+        }
+
+        /// <summary>The exception's messages (with the inner ones) and stack trace as the failure reason.</summary>
+        protected void SetFailureReason(Exception exception)
+        {
+            FailureReason = exception == null ? null : exception.GetAllMessagesAndStackTrace();
+        }
+
+        protected void SetDocumentIdentifier(string documentIdentifier)
+        {
+            DocumentIdentifier = documentIdentifier;
+        }
+
+        public string GetTimeZoneCode()
+        {
+            return SessionInfo.TimeZoneCode;
+        }
+
+        /// <summary>A log record of a step of this transaction, with its session and process.</summary>
+        protected BTLog CreateBTLog(string name, string description, string documentIdentifier, string documentType, string additionalInfo = null)
+        {
+            return CreateBTLog(name, ApplicationInfo, SessionInfo, ProcessInfo, description, documentIdentifier, documentType, additionalInfo);
+        }
+
+        protected BTLog CreateBTLog(string name, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+        {
+            return CreateBTLog(name, applicationInfo, sessionInfo, processInfo, null, processInfo == null ? null : processInfo.DocumentIdentifier, processInfo == null ? null : processInfo.DocumentType, null);
+        }
+
+        /// <summary>A log record of a step run with the given infos; the result is Success until set.</summary>
+        protected BTLog CreateBTLog(string name, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, string description, string documentIdentifier, string documentType, string additionalInfo)
+        {
+            applicationInfo = applicationInfo ?? ApplicationInfo;
+            sessionInfo = sessionInfo ?? SessionInfo;
+            processInfo = processInfo ?? ProcessInfo;
+            return new BTLog
+            {
+                Name = name,
+                Description = description,
+                DocumentIdentifier = documentIdentifier,
+                DocumentType = documentType,
+                AdditionalInfo = additionalInfo,
+                Result = BTResultEnum.Success,
+                CompanyCode = sessionInfo.LoggedCompanyCode,
+                UserCode = sessionInfo.ResponsibleUser,
+                RepresentativeUser = sessionInfo.RepresentativeUser,
+                ApplicationName = applicationInfo.ClientApplicationName.ToString(),
+                ProcessCodeBuyerSide = processInfo.ProcessCodeBuyerSide,
+                ProcessCodeSupplierSide = processInfo.ProcessCodeSupplierSide,
+                TransactionUniqueId = UniqueId,
+                Date = DateTime.UtcNow
+            };
+        }
+
+        /// <summary>Writes the log record: to the trace, and to the BTLogCreated listeners.</summary>
+        protected void CreateBTLogEntry(BTLog log)
+        {
+            if (log == null)
+                return;
+            Trace.TraceInformation("BT log {0}: {1} {2} [{3} {4}] company {5}, user {6}{7}", log.Name, log.Result, log.Description,
+                log.DocumentType, log.DocumentIdentifier, log.CompanyCode, log.UserCode, string.IsNullOrEmpty(log.FailureReason) ? string.Empty : ": " + log.FailureReason);
+            Action<BTLog> handler = BTLogCreated;
+            if (handler != null)
+                handler(log);
         }
 
         public virtual string GetUserCode()

@@ -24,6 +24,13 @@ namespace Fenlalio.CommonLibrary.Entities
         public const short END_OF_OBJECT_SERIALIZATION_TOKEN = -1;
         public const short END_OF_SERIALIZATION_STREAM_TOKEN = -2;
 
+        /// <summary>The mode numbers that generated repositories pass when adding save parameters.</summary>
+        public const int INSERT_MODE = (int)OperationModeEnum.Insert;
+        public const int UPDATE_MODE = (int)OperationModeEnum.Update;
+
+        /// <summary>The length of a Guid written as bytes.</summary>
+        public const int GUID_BYTES_COUNT = 16;
+
         private static long _lastRandomId;
 
         private DirtyPropertyCollection _persistenceValues = new DirtyPropertyCollection();
@@ -122,6 +129,12 @@ namespace Fenlalio.CommonLibrary.Entities
         {
             object value = GetPersistenceValue(propertyName);
             return value == null ? default(T) : (T)value;
+        }
+
+        /// <summary>A short name of the entity for users (its title, name ...); the unique code by default.</summary>
+        public virtual string GetNickName()
+        {
+            return GetEntityUniqueCode;
         }
 
         /// <summary>A key unique among all entities: class name and id.</summary>
@@ -267,6 +280,15 @@ namespace Fenlalio.CommonLibrary.Entities
         public static double GetDouble(IDataRecord dr, string column) { return DataRecordValues.GetDouble(dr, column); }
         public static DateTime GetDateTime(IDataRecord dr, string column) { return DataRecordValues.GetDateTime(dr, column); }
         public static Guid GetGuid(IDataRecord dr, string column) { return DataRecordValues.GetGuid(dr, column); }
+
+        /// <summary>
+        /// Reads bytes of a binary column from fieldOffset into buffer at bufferOffset; with a null
+        /// buffer it gives the length of the column's value.
+        /// </summary>
+        public static long GetBytes(IDataRecord dr, string column, long fieldOffset, byte[] buffer, int bufferOffset, int length)
+        {
+            return dr.GetBytes(dr.GetOrdinal(column), fieldOffset, buffer, bufferOffset, length);
+        }
 
         #endregion
 

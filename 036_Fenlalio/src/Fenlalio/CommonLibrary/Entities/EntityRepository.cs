@@ -16,6 +16,26 @@ namespace Fenlalio.CommonLibrary.Entities
         {
         }
 
+        /// <summary>
+        /// Whether the common parameters of a save are added for an insert or for an update
+        /// (the update adds the Id too): as values, or as the numbers INSERT_MODE and UPDATE_MODE.
+        /// </summary>
+        public sealed class OperationMode
+        {
+            public const int INSERT_MODE = (int)OperationModeEnum.Insert;
+            public const int UPDATE_MODE = (int)OperationModeEnum.Update;
+
+            public static readonly OperationMode Insert = new OperationMode(INSERT_MODE);
+            public static readonly OperationMode Update = new OperationMode(UPDATE_MODE);
+
+            private OperationMode(int value)
+            {
+                Value = value;
+            }
+
+            public int Value { get; private set; }
+        }
+
         protected abstract string InsertProc { get; }
 
         protected abstract string UpdateProc { get; }
@@ -42,6 +62,16 @@ namespace Fenlalio.CommonLibrary.Entities
         }
 
         protected virtual void OnBeforeUpdate(T entity)
+        {
+        }
+
+        /// <summary>After an entity and its children are inserted.</summary>
+        protected virtual void OnEntityInserted(T entity)
+        {
+        }
+
+        /// <summary>After an entity and its children are updated.</summary>
+        protected virtual void OnEntityUpdated(T entity)
         {
         }
 
@@ -128,7 +158,7 @@ namespace Fenlalio.CommonLibrary.Entities
             Delete((T)entity);
         }
 
-        public void Save(EntityList<T> entities)
+        public virtual void Save(EntityList<T> entities)
         {
             Save(entities, false);
         }
@@ -166,7 +196,7 @@ namespace Fenlalio.CommonLibrary.Entities
             SaveChildren(entities);
         }
 
-        protected virtual void Insert(T entity)
+        public virtual void Insert(T entity)
         {
             OnBeforeInsert(entity);
             using (DbCommand command = Database.GetStoredProcCommand(InsertProc))
@@ -183,9 +213,10 @@ namespace Fenlalio.CommonLibrary.Entities
             UpdateChildrenReference(entity);
             InsertChildren(entity);
             entity.IsDirty = false;
+            OnEntityInserted(entity);
         }
 
-        protected virtual void Update(T entity)
+        public virtual void Update(T entity)
         {
             OnBeforeUpdate(entity);
             using (DbCommand command = Database.GetStoredProcCommand(UpdateProc))
@@ -199,6 +230,7 @@ namespace Fenlalio.CommonLibrary.Entities
             UpdateChildrenReference(entity);
             UpdateChildren(entity);
             entity.IsDirty = false;
+            OnEntityUpdated(entity);
         }
 
         /// <summary>Deletes the children, then the entity, which is marked deleted.</summary>

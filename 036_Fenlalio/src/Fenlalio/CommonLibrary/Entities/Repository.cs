@@ -171,6 +171,24 @@ namespace Fenlalio.CommonLibrary.Entities
                 aggregation.MarkAsSaved();
         }
 
+        /// <summary>
+        /// Adds the audit fields of the running business transaction to the parameters: whether
+        /// the audit row is visible, the author, its company, the date, the substitute and the
+        /// substitute's role (nulls when no transaction runs).
+        /// </summary>
+        public RepositoryParameterCollection MergeWithAuditFieldsParameters(RepositoryParameterCollection parameters, bool auditIsVisible)
+        {
+            parameters = parameters ?? new RepositoryParameterCollection();
+            Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction context = Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext;
+            parameters.AddInParameter("AuditIsVisible", DbType.Boolean, auditIsVisible);
+            parameters.AddInParameter("VersionAuthor", DbType.String, context == null ? null : context.ResponsibleUser);
+            parameters.AddInParameter("VersionCompanyCode", DbType.String, context == null ? null : context.LoginCompanyCode);
+            parameters.AddInParameter("VersionDate", DbType.DateTime2, context == null ? (object)null : context.ClientApplicationDateTime);
+            parameters.AddInParameter("VersionSubstitute", DbType.String, context == null ? null : context.RepresentativeUser);
+            parameters.AddInParameter("VersionSubstituteRole", DbType.Int32, context == null || context.LoginUserRole == null ? (object)null : (int)context.LoginUserRole.Value);
+            return parameters;
+        }
+
         /// <summary>Runs a stored procedure that returns no rows.</summary>
         public int ExecuteNonQuery(RepositoryParameterCollection parameters, string procedureName)
         {

@@ -1,0 +1,17 @@
+using System;
+
+namespace Fenlalio.CommonLibrary.ResourceConfiguration
+{
+    /// <summary>
+    /// The company features a resource grants.
+    /// </summary>
+    [Serializable]
+    public class ResourceFeatures
+    {
+        /// <summary>The company is shown among the suggested companies.</summary>
+        public ResourceFeature SuggestedCompany { get; set; }
+
+        /// <summary>The company's banner is shown.</summary>
+        public ResourceFeature CompanyBanner { get; set; }
+    }
+}
