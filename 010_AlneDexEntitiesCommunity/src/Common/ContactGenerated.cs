@@ -1,7 +1,7 @@
    using Aspose.Cells;
    using Fenlalio.CommonLibrary.MetaModels;
    using Fenlalio.CommonLibrary.Exceptions;
-   using Fenlalio.CommonLibrary.AOP;
+   
    using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
 namespace AlneDex.Entities.Community.Common {
    using System;

@@ -19,7 +19,6 @@ using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Common;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 
 namespace AlneDex.Entities.Community.Common
 {

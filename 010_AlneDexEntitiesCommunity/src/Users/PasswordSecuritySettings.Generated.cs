@@ -24,7 +24,7 @@ using AlneDex.Entities.Community.Users;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Security.Permissions;
-using Fenlalio.CommonLibrary.AOP;
+
 
 namespace AlneDex.Entities.Community.Users
 {
