@@ -64,5 +64,78 @@ namespace Fenlalio.CommonLibrary.Common
                 return mapping;
             }
         }
+
+        /// <summary>appSetting "MasterTimeZoneCode": the platform's time zone.</summary>
+        public static string MasterTimeZoneCode
+        {
+            get { return ConfigurationManager.AppSettings["MasterTimeZoneCode"]; }
+        }
+
+        /// <summary>
+        /// appSetting "AllowTranslatorDisabling": true when a user context may run without a
+        /// language (translation off); false when absent.
+        /// </summary>
+        public static bool AllowTranslatorDisabling
+        {
+            get { return GetBool("AllowTranslatorDisabling"); }
+        }
+
+        /// <summary>appSetting "RunTranslator": true when texts go through the translator; false when absent.</summary>
+        public static bool RunTranslator
+        {
+            get { return GetBool("RunTranslator"); }
+        }
+
+        /// <summary>appSetting "DefaultGridPageSize": rows per page of a list; 20 when absent.</summary>
+        public static int DefaultGridPageSize
+        {
+            get
+            {
+                int size;
+                return int.TryParse(ConfigurationManager.AppSettings["DefaultGridPageSize"], out size) ? size : 20;
+            }
+        }
+
+        /// <summary>appSetting "DefaultMarketPlaceName": the marketplace configuration new companies get.</summary>
+        public static string DefaultMarketPlaceName
+        {
+            get { return ConfigurationManager.AppSettings["DefaultMarketPlaceName"]; }
+        }
+
+        /// <summary>appSetting "MarketPlaceName": the marketplace configuration of this installation.</summary>
+        public static string MarketPlaceName
+        {
+            get { return ConfigurationManager.AppSettings["MarketPlaceName"]; }
+        }
+
+        /// <summary>appSetting "MarketPlaceDefault": the default marketplace's base URL (realm).</summary>
+        public static string MarketPlaceDefault
+        {
+            get { return ConfigurationManager.AppSettings["MarketPlaceDefault"]; }
+        }
+
+        /// <summary>appSetting "SignType": the signature format of timestamped documents (e.g. XAdES-X).</summary>
+        public static string SignType
+        {
+            get { return ConfigurationManager.AppSettings["SignType"]; }
+        }
+
+        /// <summary>appSetting "SystemAdminUserCode": the system administrator's user code.</summary>
+        public static string SystemAdminUserCode
+        {
+            get { return ConfigurationManager.AppSettings["SystemAdminUserCode"]; }
+        }
+
+        /// <summary>appSetting "Environment": the installation's name (production, test ...).</summary>
+        public static string Environment
+        {
+            get { return ConfigurationManager.AppSettings["Environment"]; }
+        }
+
+        private static bool GetBool(string key)
+        {
+            bool value;
+            return bool.TryParse(ConfigurationManager.AppSettings[key], out value) && value;
+        }
     }
 }

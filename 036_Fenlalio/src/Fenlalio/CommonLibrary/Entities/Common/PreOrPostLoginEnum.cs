@@ -1,0 +1,13 @@
+namespace Fenlalio.CommonLibrary.Entities.Common
+{
+    /// <summary>
+    /// Where a skin applies: before login, after login, or both.
+    /// </summary>
+    public enum PreOrPostLoginEnum
+    {
+        Preloginskin,
+        Postloginskin,
+        Preandpostloginskin,
+        Both
+    }
+}

@@ -1,0 +1,13 @@
+namespace Fenlalio.CommonLibrary.Entities.Common
+{
+    /// <summary>
+    /// How a style is defined: the default, one of the skin colours, or a custom CSS class.
+    /// </summary>
+    public enum StyleDefinitionEnum
+    {
+        Default,
+        Color1,
+        Color2,
+        CustomClass
+    }
+}

@@ -1,0 +1,39 @@
+using System.Configuration;
+using System.Globalization;
+
+namespace Fenlalio.CommonLibrary.Helpers
+{
+    /// <summary>
+    /// The platform's master culture and language (appSettings "MasterCultureCode" and
+    /// "MasterLanguageCode") and culture conversions.
+    /// </summary>
+    public static class CommonCultureHelper
+    {
+        public static CultureInfo Invariant
+        {
+            get { return CultureInfo.InvariantCulture; }
+        }
+
+        public static string MasterCultureCode
+        {
+            get { return ConfigurationManager.AppSettings["MasterCultureCode"]; }
+        }
+
+        public static string MasterLanguageCode
+        {
+            get { return ConfigurationManager.AppSettings["MasterLanguageCode"]; }
+        }
+
+        /// <summary>
+        /// The language of a culture code: the code itself for a neutral culture ("pt"), its parent
+        /// for a specific one ("pt-PT" gives "pt"). Null or empty stays as it is.
+        /// </summary>
+        public static string LanguageOrParentIfNonNeutral(string cultureCode)
+        {
+            if (string.IsNullOrEmpty(cultureCode))
+                return cultureCode;
+            CultureInfo culture = CultureInfo.GetCultureInfo(cultureCode);
+            return culture.IsNeutralCulture || culture.Parent == CultureInfo.InvariantCulture ? culture.Name : culture.Parent.Name;
+        }
+    }
+}
