@@ -74,6 +74,18 @@ namespace Fenlalio.CommonLibrary.Entities
             return default(T);
         }
 
+        /// <summary>The value in the culture (see GetValue).</summary>
+        public T GetValueFromCulture(CultureInfo culture)
+        {
+            return GetValue(culture);
+        }
+
+        /// <summary>The value in the culture of this code (see GetValue); null or empty gives the default culture's.</summary>
+        public T GetValueFromCulture(string cultureCode)
+        {
+            return GetValue(string.IsNullOrEmpty(cultureCode) ? null : CultureInfo.GetCultureInfo(cultureCode));
+        }
+
         /// <summary>The value in the current UI culture (see GetValue).</summary>
         public T Value
         {

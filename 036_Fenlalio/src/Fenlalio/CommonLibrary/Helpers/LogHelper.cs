@@ -26,6 +26,26 @@ namespace Fenlalio.CommonLibrary.Helpers
             Write("ERROR", exception.ToString());
         }
 
+        public void Warn(string message)
+        {
+            Write("WARN", message);
+        }
+
+        public void Warn(Exception exception)
+        {
+            Write("WARN", exception.ToString());
+        }
+
+        public void Info(string message)
+        {
+            Write("INFO", message);
+        }
+
+        public void Debug(string message)
+        {
+            Write("DEBUG", message);
+        }
+
         private static void Write(string level, string message)
         {
             Trace.WriteLine(string.Format("{0:yyyy-MM-dd HH:mm:ss} {1} {2}", DateTime.Now, level, message));

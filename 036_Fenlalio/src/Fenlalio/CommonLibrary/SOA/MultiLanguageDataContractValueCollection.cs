@@ -39,5 +39,11 @@ namespace Fenlalio.CommonLibrary.SOA
                 return default(T);
             }
         }
+
+        /// <summary>The text in the current UI language (see Value).</summary>
+        public T CurrentValue
+        {
+            get { return Value; }
+        }
     }
 }

@@ -5,9 +5,12 @@ namespace Fenlalio.CommonLibrary.Entities.Common
     /// </summary>
     public enum PreOrPostLoginEnum
     {
+        None,
+        Pre,
+        Post,
+        Both,
         Preloginskin,
         Postloginskin,
-        Preandpostloginskin,
-        Both
+        Preandpostloginskin
     }
 }

@@ -6,6 +6,7 @@ namespace Fenlalio.CommonLibrary.Entities.Common
     public enum StyleDefinitionEnum
     {
         Default,
+        Color,
         Color1,
         Color2,
         CustomClass
