@@ -8,5 +8,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
     [Serializable]
     public class GetVerticalLanguagesQueryResultSetDataContract : EntityDataContract
     {
+        /// <summary>The language (variant) code, e.g. "pt" or "pt-BR".</summary>
+        [DataMember]
+        public string Code { get; set; }
     }
 }

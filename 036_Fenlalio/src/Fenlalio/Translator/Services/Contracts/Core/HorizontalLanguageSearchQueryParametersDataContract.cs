@@ -8,5 +8,15 @@ namespace Fenlalio.Translator.Services.Contracts.Core
     [Serializable]
     public class HorizontalLanguageSearchQueryParametersDataContract : EntityDataContract
     {
+        /// <summary>First row of the page (from 1).</summary>
+        [DataMember]
+        public int StartIdx { get; set; }
+
+        /// <summary>Last row of the page.</summary>
+        [DataMember]
+        public int EndIdx { get; set; }
+
+        [DataMember]
+        public HorizontalLanguageSearchOrderParamDataContract OrderParam { get; set; }
     }
 }

@@ -20,5 +20,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
             : base(reqInfo)
         {
         }
+
+        [MessageBodyMember]
+        public HorizontalLanguageSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

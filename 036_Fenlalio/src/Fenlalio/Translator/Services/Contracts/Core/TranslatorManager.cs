@@ -47,6 +47,21 @@ namespace Fenlalio.Translator.Services.Contracts.Core
             Sentences[SentenceKey(key, languageCode, type)] = value;
         }
 
+        /// <summary>
+        /// The language to use for a language code: the code itself when the translator has it, else
+        /// its neutral language ("pt" for "pt-BR") when it has that, else the master language.
+        /// </summary>
+        public static string GetFallBackLanguage(string languageCode)
+        {
+            VerticalLanguageCache languages = VerticalLanguageCache.Instance;
+            if (languages.ContainsKey(languageCode))
+                return languageCode;
+            int dash = languageCode == null ? -1 : languageCode.IndexOf('-');
+            if (dash > 0 && languages.ContainsKey(languageCode.Substring(0, dash)))
+                return languageCode.Substring(0, dash);
+            return Fenlalio.CommonLibrary.Helpers.CommonCultureHelper.MasterLanguageCode;
+        }
+
         private static string SentenceKey(string key, string languageCode, SentenceTypeDataContract type)
         {
             return string.Concat((languageCode ?? string.Empty).ToLowerInvariant(), "|", type.ToString(), "|", key);
