@@ -23,6 +23,7 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Xml.Linq;
+using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
 
 namespace AlneDex.Entities.Community.Companies
 {

@@ -9,6 +9,7 @@ namespace AlneDex.Entities.Community.Companies
     using Fenlalio.CommonLibrary.Helpers;
     using Aspose.Cells;
     using System.Text;
+    using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
     
     
     public abstract partial class CompanyGenerated : BaseEntity

@@ -10,6 +10,7 @@ using Fenlalio.ReferenceData.Entities.Core;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.Entities.Community.Common;
+using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
 
 namespace AlneDex.Entities.Community.Companies
 {

@@ -15,6 +15,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Aspose.Cells;
 using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
 
 namespace AlneDex.Entities.Community.Companies
 {

@@ -13,6 +13,7 @@ using Aspose.Cells;
 using System.IO;
 using System.Linq;
 using System.Collections.Generic;
+using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
 
 #endregion
 

@@ -23,6 +23,7 @@ using SettingsEntity = Fenlalio.CommonLibrary.Settings.Settings;
 using System.Data.SqlClient;
 using System.CodeDom.Compiler;
 using Microsoft.Practices.EnterpriseLibrary.Data;
+using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
 
 namespace AlneDex.Entities.Community.Companies {
     /// <summary>

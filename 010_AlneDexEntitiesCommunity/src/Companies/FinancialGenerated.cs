@@ -22,6 +22,7 @@ using System.Xml.Schema;
 using System.CodeDom.Compiler;
 using System.Xml;
 using System.Linq;
+using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
 
 namespace AlneDex.Entities.Community.Companies
 {

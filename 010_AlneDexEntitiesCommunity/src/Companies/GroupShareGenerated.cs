@@ -16,6 +16,7 @@ using Fenlalio.CommonLibrary.Helpers;
 
 using Aspose.Cells;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
 
 namespace AlneDex.Entities.Community.Companies
 {

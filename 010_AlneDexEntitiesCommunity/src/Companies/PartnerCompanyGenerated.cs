@@ -19,6 +19,7 @@ using Aspose.Cells;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Community.Companies;
 using System.Text;
+using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
 
 
 

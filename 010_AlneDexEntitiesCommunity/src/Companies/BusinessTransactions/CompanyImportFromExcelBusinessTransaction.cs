@@ -15,6 +15,7 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Linq;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
 
 
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions
