@@ -18,7 +18,6 @@ using Fenlalio.ReferenceData.Entities;
 using AlneDex .Entities .Community .Tendering ;
 using AlneDex .CommonBusiness .Entities ;
 using AlneDex .Entities .Community .SupplierComposition ;
-using Fenlalio.CommonLibrary.Entities.ErrorHandling;
 namespace AlneDex.Entities .Community.Tendering
 {
     /// <summary>

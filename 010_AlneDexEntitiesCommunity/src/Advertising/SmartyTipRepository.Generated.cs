@@ -7,7 +7,6 @@ using System.Data;
 using System.Xml;
 using System.Data.Common;
 
-using AlneDex.CategorizationSystem.MetaModel;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;

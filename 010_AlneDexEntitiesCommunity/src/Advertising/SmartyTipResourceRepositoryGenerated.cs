@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.ReferenceData.Entities.ReferenceData;
 using System;
 using System.Xml.Serialization;
 using Fenlalio.ReferenceData.Entities;
@@ -20,9 +19,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using System.Data.SqlTypes;
 using SGEntities = AlneDex.ResultGeneratorEngine.Core.Entities;
 using AlneDex.CommonBusiness.Services.Contracts;
-using Fenlalio.Communication.Library.IDispatcherAgent;
-using Fenlalio.ReferenceData.Entities.Client;
-using AlneDex.ReferenceData.Entities.Client;
 using Fenlalio.CommonLibrary.Common;
 
 namespace AlneDex.Entities.Community.Advertising

@@ -12,7 +12,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.ReferenceData.Entities.Service;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.CommonBusiness.Entities;
 

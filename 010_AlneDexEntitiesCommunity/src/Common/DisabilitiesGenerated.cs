@@ -18,7 +18,6 @@ using System.Linq.Expressions;
 using AlneDex.Entities.Community.Common;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Users;
-using Fenlalio.CommonLibrary.Entities.Repositories;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Extensions;

@@ -22,7 +22,6 @@ using AlneDex.Entities.Community.Common;
 using Fenlalio.CommonLibrary.MetaData;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Reports;
-using Fenlalio.CommonLibrary.Entities.AlneDex;
 using Fenlalio.CommonLibrary.Common.Messaging;
 
 namespace AlneDex.Entities.Community.Common

@@ -3,11 +3,6 @@ namespace AlneDex.Entities.Community.Companies {
     using AlneDex.Entities.Community.Users;
     using AlneDex.Entities.Community.Common;
     using AlneDex.Entities.Community.Tendering;
-    using AlneDex.ReferenceData.Entities.Client.CommonRef;
-    using AlneDex.ReferenceData.Entities.Client.Country;
-    using AlneDex.ReferenceData.Entities.Client;
-    using Fenlalio.ReferenceData.Entities.General;
-    using Fenlalio.ReferenceData.Entities.Languages;
     using Fenlalio.ReferenceData.Entities;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.MetaModels;

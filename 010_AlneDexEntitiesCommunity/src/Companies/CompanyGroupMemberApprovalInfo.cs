@@ -16,13 +16,10 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.ReferenceData.Entities;
 
-using Fenlalio.Communication.Library.IDispatcherAgent.Datacontracts;
 using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.ReferenceData.Entities.Client;
 using AlneDex.CommonBusiness.Services.Contracts.Translator;
-using Fenlalio.Receiver.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using Fenlalio.CommonLibrary.Exceptions;
 

@@ -19,9 +19,6 @@ namespace AlneDex.Entities.Community.Companies
     using System.Security;
     using Microsoft.Practices.EnterpriseLibrary.Data;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.Receiver.Services.Contracts;
-    using Fenlalio.Communication.Library.IDispatcherAgent;
-    using AlneDex.ReferenceData.Entities.Client;
     
     public abstract partial class CompanyRepositoryGenerated : EntityRepository<Company>
     {

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 
 using AlneDex.Entities.Community.Companies;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Entities.Query;
 
 namespace AlneDex.Entities.Community.Companies
 {

@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Query;
 using Fenlalio.ReferenceData.Entities;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities.Common;

@@ -3,18 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
-using Fenlalio.Communication.Library.OneOffActions2;
-using Fenlalio.Communication.Library.DispatcherContracts;
-using Fenlalio.Communication.Library.TimestampServicesContracts;
-using Fenlalio.Communication.Library.OneOffActionsCommons;
-using Fenlalio.Communication.Library.Ordering2;
-using Fenlalio.Communication.Library.TimestampServicesClient;
-using Fenlalio.Communication.Library.OneOffActionsClient2;
-using Fenlalio.Communication.Library.OneOffActions;
-using Fenlalio.Communication.Library.Ordering;
-using Fenlalio.Communication.Library.MessageCommons;
-using Fenlalio.Communication.Library.TimestampServices;
-using Fenlalio.Communication.Library.DispatcherAddins;
 using System.Diagnostics.CodeAnalysis;
 using System.CodeDom.Compiler;
 

@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 
 using AlneDex.Entities.Community.SimpleQuestionnaire;
 
-using AlneDex.ReferenceData.Entities;
 using Fenlalio.TranslatorServices.Common;
 
 namespace AlneDex.Entities.Community.SimpleQuestionnaire

@@ -12,9 +12,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Attributes;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Repositories.MsSql2008Server.Generic;
-using Fenlalio.CommonLibrary.Entities.Repositories.MsSql2008Server;
-using Fenlalio.CommonLibrary.Entities.Repositories;
 using Fenlalio.CommonLibrary.Serialization;
 
 using AlneDex.CommonBusiness.Entities.Repositories;

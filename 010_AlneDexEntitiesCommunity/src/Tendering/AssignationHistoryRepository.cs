@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.MetaModels;
 
-using AlneDex.CategorizationSystem.MetaModel;
 
 namespace AlneDex.Entities.Community.Tendering
 {

@@ -15,7 +15,6 @@ using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.CommonUtils;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Factory;
 using Fenlalio.CommonLibrary.Sorting;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.CommonBusiness.Entities;

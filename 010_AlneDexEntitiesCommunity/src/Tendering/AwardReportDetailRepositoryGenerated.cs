@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DataHelpers;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.EntityStatusPersistence;
 using System.Data.Common;
 using System.CodeDom.Compiler;
 namespace AlneDex.Entities.Community.Tendering

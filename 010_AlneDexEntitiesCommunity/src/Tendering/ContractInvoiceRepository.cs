@@ -7,19 +7,9 @@ using System.Transactions;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Communication;
-using Fenlalio.CommonLibrary.Entities.Communication.ActiveMq;
 using Fenlalio.CommonLibrary.Entities.Configuration;
-using Fenlalio.CommonLibrary.Entities.Configuration.DistributedApplications;
-using Fenlalio.CommonLibrary.Entities.DistributedApplications.WorkingProcess;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.Indexation.Processing;
-using Fenlalio.CommonLibrary.Entities.Indexation.Queries;
-using Fenlalio.CommonLibrary.Entities.Indexation.Submission;
-using Fenlalio.CommonLibrary.Entities.Indexation.Submission.MetaData;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.Entities.MetaModels;
-using Fenlalio.CommonLibrary.Entities.Notifications;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Settings;
 using Fenlalio.Translator.Entities;
@@ -30,7 +20,6 @@ using AlneDex.Services.Community.Contracts;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.Entities.Community.Marketplace;
 using AlneDex.Entities.Archive;
-using Fenlalio.CommonLibrary.Entities.Documents.Processing;
 
 namespace AlneDex.Entities.Community.Tendering
 {

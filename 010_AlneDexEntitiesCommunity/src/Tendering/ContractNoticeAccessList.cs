@@ -8,7 +8,6 @@ using System.Data;
 using System.Transactions;
 
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.QueryFactory;
 using Fenlalio.CommonLibrary.Serialization;
 
 #region Related Entities

@@ -12,7 +12,6 @@ using System.Linq.Expressions;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.QueryPowerTools;
 
 namespace AlneDex.Entities.Community.Tendering
 {

@@ -5,14 +5,8 @@ using System.Data.Common;
 using System.Linq;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Implementation;
-using Fenlalio.CommonLibrary.MetaModels.Entities;
-using Fenlalio.CommonLibrary.MetaModels.Community;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.Implementation.Documents;
-using Fenlalio.Receiver.Services.Validation;
-using Fenlalio.ReferenceData.BusinessLogic;
 
 namespace AlneDex.Entities.Community.Tendering
 {

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Cache;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
 using Fenlalio.CommonLibrary.Mapping;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.MetaModels;

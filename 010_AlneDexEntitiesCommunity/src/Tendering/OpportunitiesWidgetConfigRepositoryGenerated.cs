@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DAL;
 using Fenlalio.CommonLibrary.DynamicQuery;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Metaquery;
 using AlneDex.Entities.Community.Administration;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Tendering;

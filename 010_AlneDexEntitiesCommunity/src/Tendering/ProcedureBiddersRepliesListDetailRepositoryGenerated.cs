@@ -14,9 +14,6 @@ namespace AlneDex.Entities.Community.Tendering {
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Security.Contracts.Abstractions;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.MetaModels.Contract;
-    using Fenlalio.CommonLibrary.MetaModels.Contract.Structures;
-    using Fenlalio.CommonLibrary.MetaModels.Contract.DataModels;
     using Fenlalio.CommonLibrary.Common.Candidates;
     using Fenlalio.CommonLibrary.Common.Candidates.Contracts;
     using Fenlalio.CommonLibrary.Common;
@@ -70,11 +67,7 @@ namespace AlneDex.Entities.Community.Tendering {
     using Fenlalio.CommonLibrary.Common.Currency.Contracts;
     using Fenlalio.CommonLibrary.Common.Retrievals.ForEach;
     using Fenlalio.CommonLibrary.Common.Retrievals.ForEach.Contracts;
-    using Fenlalio.CommonLibrary.Entities.Geographical;
-    using Fenlalio.CommonLibrary.Entities.ValueLists;
-    using Fenlalio.CommonLibrary.Entities.OtherIdentityDocuments;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.MetaModels.ModelDiscoverys;
     using Fenlalio.CommonLibrary.Services.Contracts.Abstractions;
     using Fenlalio.CommonLibrary.Services.Contracts.Security.Sessions.Authentication;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Interfaces;
-using Fenlalio.ReferenceData.Entities.Geography;
 using Fenlalio.CommonLibrary.Entities.Common; 
 
 namespace AlneDex.Entities.Community.Tendering

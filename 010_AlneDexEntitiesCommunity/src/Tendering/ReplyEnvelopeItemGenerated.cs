@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.AggregationView;
 using Fenlalio.CommonLibrary.Serialization;
 using System.IO;
-using AlneDex.CategorizationSystem.MetaModel;
 using System.Transactions;
 
 namespace AlneDex.Entities.Community.Tendering

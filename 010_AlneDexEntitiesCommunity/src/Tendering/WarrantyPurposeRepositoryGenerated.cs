@@ -21,7 +21,6 @@ namespace AlneDex.Entities.Community.Tendering
   using AlneDex.Entities.Community;
   using AlneDex.Entities.Community.Enums.Notifications;
   using AlneDex.Entities.Marketplace;
-  using AlneDex.Entities.ReferenceData;
   using Fenlalio.ReferenceData.Entities;
 
   [System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]

@@ -13,8 +13,6 @@ using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Validation;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.Security.BusinessTransactions;
-using AlneDex.ReferenceData.Entities.Client;
-using AlneDex.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.Entities;
 using System.Data;
 using System.Collections.Generic;

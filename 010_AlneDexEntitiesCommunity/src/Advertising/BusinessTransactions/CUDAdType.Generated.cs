@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services;
-using AlneDex.ReferenceData.Entities;
 using ReferenceDataServicesContracts = Fenlalio.ReferenceData.Services;
 
 using AlneDex.Entities.Community;

@@ -4,7 +4,6 @@ using AlneDex.Entities.Community.Companies;
 
 using Fenlalio.ReferenceData.Entities.Core;
 using System.Xml;
-using Fenlalio.ReferenceData.Entities.Core.MetaModels;
 
 using Fenlalio.CommonLibrary.ExceptionHandling;
 

@@ -4,7 +4,6 @@ using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.ReferenceData.Entities;
 using AlneDex.CommonBusiness.Entities;
 
 namespace AlneDex.Entities.Community.Advertising.BusinessTransactions

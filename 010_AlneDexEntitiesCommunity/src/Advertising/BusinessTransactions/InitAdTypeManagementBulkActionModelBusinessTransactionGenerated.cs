@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Configuration;
-using AlneDex.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using System.Transactions;
 using AlneDex.CommonBusiness.Entities;

@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 using IDispatcherAgent = Fenlalio.Communication.Library.IDispatcherAgent;
-using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 
 namespace AlneDex.Entities.Community.App.BusinessTransactions {
     /// <summary>

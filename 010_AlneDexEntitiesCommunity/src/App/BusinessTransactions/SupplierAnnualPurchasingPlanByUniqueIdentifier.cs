@@ -10,11 +10,8 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.ReferenceData.Entities.Generated;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Entities.Search;
-using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 namespace AlneDex.Entities.Community.App.BusinessTransactions            

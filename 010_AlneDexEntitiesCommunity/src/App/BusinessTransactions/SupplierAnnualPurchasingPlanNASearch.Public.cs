@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.ReferenceData.Entities.Manager;
 using System.Transactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Services.Community.Contracts;

@@ -1,5 +1,3 @@
-	using AlneDex.ReferenceData.Entities;
-	using AlneDex.ReferenceData.Entities.Client;
 	using Fenlalio.CommonLibrary.Common.Attributes;
 	using Fenlalio.CommonLibrary.Exceptions;
 namespace AlneDex.Entities.Community.Common.BusinessTransactions

@@ -37,14 +37,11 @@ using AlneDex.Entities.Community.Common.BusinessTransactions;
 using AlneDex.Entities.Community.Common;
 using AlneDex.Services.Community.Contracts.Common;
 using Fenlalio.CommonLibrary.CommonBusiness;
-using Fenlalio.CommonLibrary.Entities.Classification;
 using Fenlalio.CommonLibrary.SearchSuggestions;
 using Fenlalio.CommonLibrary.EntitiesBase.Enums;
 using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase.Consts;
-using Fenlalio.CommonLibrary.Entities.CompanyProfile;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.Receiver.Services.Contracts;
 using AlneDex.Entities.Community.Common.Proxies;
 
 namespace AlneDex.Entities.Community.Common.BusinessTransactions

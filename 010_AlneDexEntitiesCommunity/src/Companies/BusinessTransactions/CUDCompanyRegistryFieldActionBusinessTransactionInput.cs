@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.ReferenceData.Entities.Client;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using System.Web;
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions

@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Community;
-using AlneDex.ReferenceData.Entities;
 using AlneDex.CommonBusiness.Entities;
 
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions

@@ -3,7 +3,6 @@ using System;
     using AlneDex.Services.Community.Contracts;
     using System.Collections.Generic;
     using System.Linq;
-    using AlneDex.ReferenceData.Entities.Client.Languages;
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;

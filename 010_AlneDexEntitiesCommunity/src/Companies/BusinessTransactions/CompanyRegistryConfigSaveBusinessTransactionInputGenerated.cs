@@ -2,7 +2,6 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 {
     using AlneDex.Services.Community.Contracts;
     using System.Collections.Generic;
-    using AlneDex.ReferenceData.Entities.Client.Languages;
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;

@@ -1,7 +1,6 @@
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 {
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.ReferenceData.Entities.Client.Languages;
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;

@@ -1,6 +1,5 @@
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions{using System;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.ReferenceData.Entities.Client.Languages;
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;

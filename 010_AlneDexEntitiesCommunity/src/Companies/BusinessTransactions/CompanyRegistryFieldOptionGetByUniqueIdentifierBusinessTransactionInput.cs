@@ -1,4 +1,3 @@
-using AlneDex.Entities.ReferenceData;
 using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;

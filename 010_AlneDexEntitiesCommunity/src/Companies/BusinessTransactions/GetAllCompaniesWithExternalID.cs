@@ -8,8 +8,6 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.Services.Implementation.Logging;
-using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent.Messages;
-using Fenlalio.Communication.Library.IDispatcherAgent.Messages;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System;
 using System.Security.Cryptography.X509Certificates;

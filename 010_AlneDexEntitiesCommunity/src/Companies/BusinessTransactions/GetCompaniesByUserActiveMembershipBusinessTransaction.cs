@@ -2,17 +2,6 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 {
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	
-	using AlneDex.Communication.DispatcherServicesConsumers.Entities.Community.Companies;
-	using AlneDex.Communication.DispatcherServicesConsumers.EntitiesReferenceData.Community.Companies;
-	using AlneDex.Communication.DispatcherServicesConsumers.Entities.Community;
-	using AlneDex.Communication.DispatcherServicesConsumers.EntitiesReferenceData.Community;
-	using AlneDex.Communication.DispatcherServicesConsumers.EntitiesReferenceData.Community.Companies.Products;
-	using AlneDex.Communication.DispatcherServicesConsumers.Entities.Companies;
-	using AlneDex.Communication.DispatcherServicesConsumers.Entities.Community.Companies.Products;
-	using AlneDex.Communication.DispatcherServicesConsumers.Entities.Community.Companies.TimestampMessages;
-	using AlneDex.Communication.DispatcherServicesConsumers.Entities.Community.Companies.CompanyRegistryFields;
-	using AlneDex.Communication.DispatcherServicesConsumers.Entities.Community.Companies.Packing;
-	using AlneDex.Communication.DispatcherServicesConsumers.Entities.Community.Companies.Job;
 	using Fenlalio.CommonLibrary;
 	using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.Collections;

@@ -1,7 +1,6 @@
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 {
     using System.Transactions;
-    using AlneDex.Entities.ReferenceData;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

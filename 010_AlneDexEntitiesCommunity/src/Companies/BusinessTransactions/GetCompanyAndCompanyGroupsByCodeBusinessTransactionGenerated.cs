@@ -2,7 +2,6 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 {
   using System;
   using System.Transactions;
-  using AlneDex.Entities.ReferenceData;
   using Fenlalio.CommonLibrary.Collections;
   using Fenlalio.CommonLibrary.BusinessTransactions;
   using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

@@ -29,7 +29,6 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 	#endregion
 
 	#region AlneDex
-    using AlneDex.Entities.ReferenceData;
     using AlneDex.Entities.Community;
 	#endregion
 

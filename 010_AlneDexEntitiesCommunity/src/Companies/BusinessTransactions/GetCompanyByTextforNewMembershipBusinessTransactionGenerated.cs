@@ -28,7 +28,6 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 	#endregion
 
 	#region AlneDex
-    using AlneDex.Entities.ReferenceData;
     using AlneDex.Entities.Community;
 	#endregion
 

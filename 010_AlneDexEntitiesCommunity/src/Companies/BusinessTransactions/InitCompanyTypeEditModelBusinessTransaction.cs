@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.ReferenceData.Interceptors;
 using Fenlalio.Translator.Entities;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
@@ -15,7 +14,6 @@ using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using Fenlalio.ReferenceData.Entities.Core;
 
 using AlneDex.Entities.Community.Administration;
-using Fenlalio.ReferenceData.Lov.AllEntities.Core;
 
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 {

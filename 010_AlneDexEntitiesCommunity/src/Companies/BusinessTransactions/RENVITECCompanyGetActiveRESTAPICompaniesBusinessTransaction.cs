@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Attributes;
 
 using AlneDex.Entities.Community.Companies;
 using Fenlalio.ReferenceData.Entities;
-using AlneDex.ReferenceData.Entities.Client;
 
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 {

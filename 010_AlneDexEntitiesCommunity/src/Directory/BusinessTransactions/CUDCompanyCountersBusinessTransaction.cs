@@ -1,6 +1,5 @@
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.CommonBusiness.Entities.Common;
-using AlneDex.Entities.ReferenceData;
 using System.Data.SqlClient;
 using System.Xml.Linq;
 using System.Xml.Serialization;

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Entities.Documents;
 using AlneDex.Entities.Community.Tendering;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
-using AlneDex.CategorizationSystem.MetaModel;
 namespace AlneDex.Entities.Community.Directory.BusinessTransactions
 {
 	/// <summary>

@@ -16,7 +16,6 @@ using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using System.IO;
 using Fenlalio.CommonLibrary.Entities.Indexing;
-using Fenlalio.Receiver.Services.Contracts;
 using AlneDex.Entities.Community.Directory.BusinessTransactions;
 
 namespace AlneDex.Entities.Community.Directory.BusinessTransactions

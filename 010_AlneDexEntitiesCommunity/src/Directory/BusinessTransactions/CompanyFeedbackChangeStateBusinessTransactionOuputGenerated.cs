@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.CategorizationSystem.MetaModel;
 
 namespace AlneDex.Entities.Community.Directory.BusinessTransactions
 {

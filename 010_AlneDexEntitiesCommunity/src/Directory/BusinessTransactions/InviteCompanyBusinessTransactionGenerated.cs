@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Backoffice;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.Entities.Community.Directory.BusinessTransactions

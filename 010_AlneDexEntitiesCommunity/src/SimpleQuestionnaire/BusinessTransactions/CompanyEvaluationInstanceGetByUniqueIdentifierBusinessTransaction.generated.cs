@@ -8,14 +8,9 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Indexing;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.Communication.Library.IDispatcherAgent.IDispatcherAgentClientBusinessProcesses.PersistCompanyRepository;
-using Fenlalio.Communication.Library.IDispatcherAgent.IDispatcherAgentClientBusinessProcesses.SendMail;
-using Fenlalio.Communication.Library.IDispatcherAgent.IDispatcherAgentClientBusinessProcesses.SendMailUsingTemplate;
-using Fenlalio.Communication.Library.IDispatcherAgent.IDispatcherAgentClientBusinessProcesses.SendMailWithLogging;
 using Aspose.Cells;
 using Fenlalio.ReferenceData.Entities;
 using System.Xml;
-using AlneDex.ReferenceData.Entities.Client;
 
 namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions
 {

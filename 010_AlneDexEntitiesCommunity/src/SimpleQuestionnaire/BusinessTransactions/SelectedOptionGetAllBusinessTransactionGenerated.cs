@@ -11,7 +11,6 @@ using Fenlalio.ReferenceData.Entities;
 
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Services.Community.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.MetaData;
 
 using ATML = AlneDex.Entities.Community.Tendering;
 
@@ -40,7 +39,6 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Services.Community.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.MetaData;
 
 using ATML = AlneDex.Entities.Community.Tendering;
 
@@ -134,7 +132,6 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Services.Community.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.MetaData;
 
 using ATML = AlneDex.Entities.Community.Tendering;
 
@@ -210,7 +207,6 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Services.Community.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.MetaData;
 
 using ATML = AlneDex.Entities.Community.Tendering;
 
@@ -285,7 +281,6 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Services.Community.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.MetaData;
 
 using ATML = AlneDex.Entities.Community.Tendering;
 
@@ -399,7 +394,6 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Services.Community.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.MetaData;
 
 using ATML = AlneDex.Entities.Community.Tendering;
 
@@ -474,7 +468,6 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Services.Community.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.MetaData;
 
 using ATML = AlneDex.Entities.Community.Tendering;
 
@@ -555,7 +548,6 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Services.Community.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.MetaData;
 
 using ATML = AlneDex.Entities.Community.Tendering;
 

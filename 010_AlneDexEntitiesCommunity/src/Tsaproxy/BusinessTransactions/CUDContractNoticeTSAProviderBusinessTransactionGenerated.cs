@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.ReferenceData.Entities.References;
 
 namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
 {

@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.CategorizationSystem.MetaModel;
 using AlneDex.Entities.Community.Helpers;
 using Fenlalio.CommonLibrary.Entities;
 

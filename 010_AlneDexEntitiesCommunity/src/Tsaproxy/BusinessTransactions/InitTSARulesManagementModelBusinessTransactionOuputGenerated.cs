@@ -1,5 +1,4 @@
 using System.Linq;
-using AlneDex.ReferenceData.Entities.Client;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;

@@ -1,4 +1,3 @@
-using AlneDex.ReferenceData.Entities.Client;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;

@@ -19,13 +19,10 @@ using Fenlalio.Communication;
 using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Entities.Common.Base;
-using Fenlalio.CommonLibrary.Entities.Queryobject;
 using Fenlalio.CommonLibrary.Querybuilder;
 using Fenlalio.CommonLibrary.Dispatcher;
 using Fenlalio.CommonLibrary.Common.ReferenceData;
 using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
-using Fenlalio.CategorizationSystem.Entities;
-using Fenlalio.CategorizationSystem.Entities.Common;
 using AlneDex.Services.Community.Contracts.Pages;
 using AlneDex.Services.Community.Contracts.Notices;
 

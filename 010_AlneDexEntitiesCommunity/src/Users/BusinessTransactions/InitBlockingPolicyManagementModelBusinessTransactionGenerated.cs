@@ -16,17 +16,13 @@ using Fenlalio.CommonLibrary.Entities.Common;
 
 using Fenlalio.CommonLibrary.Collections;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MetaModels.CoreApiMetaModel;
 using Fenlalio.CommonLibrary.Bootstrap;
 using Fenlalio.CommonLibrary.Web.Mvc.Model;
 using Fenlalio.CommonLibrary.Web.UI.DataSource;
 using Fenlalio.CommonLibrary.Web.UI.DTO;
 using Fenlalio.CommonLibrary.EntitiesBase.Cache;
-using AlneDex.CategorizationSystem.MetaModel;
-using Fenlalio.Communication.Library.IDispatcherAgent;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.EntitiesBase.EntityConstructor;
-using AlneDex.ReferenceData.Entities.Client;
 
 
 
