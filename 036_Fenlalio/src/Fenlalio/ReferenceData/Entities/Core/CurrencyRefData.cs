@@ -1,4 +1,5 @@
 using System;
+using Fenlalio.CommonLibrary.Entities;
 
 namespace Fenlalio.ReferenceData.Entities.Core
 {
@@ -6,7 +7,14 @@ namespace Fenlalio.ReferenceData.Entities.Core
     /// A currency of the reference data.
     /// </summary>
     [Serializable]
-    public class CurrencyRefData
+    public class CurrencyRefData : IRefData
     {
+        public string Code { get; set; }
+
+        public string Version { get; set; }
+
+        public string Norm { get; set; }
+
+        public MultiLanguageAttribute<string> Description { get; set; }
     }
 }

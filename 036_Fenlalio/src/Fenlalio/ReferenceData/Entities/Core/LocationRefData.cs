@@ -1,4 +1,5 @@
 using System;
+using Fenlalio.CommonLibrary.Entities;
 
 namespace Fenlalio.ReferenceData.Entities.Core
 {
@@ -7,12 +8,24 @@ namespace Fenlalio.ReferenceData.Entities.Core
     /// of a norm (for example ISO 3166).
     /// </summary>
     [Serializable]
-    public class LocationRefData
+    public class LocationRefData : IRefData
     {
         public string Code { get; set; }
 
         public string Version { get; set; }
 
         public string Norm { get; set; }
+
+        public MultiLanguageAttribute<string> Description { get; set; }
+
+        /// <summary>
+        /// The code of the location this one lies in (a region's country); empty for a country.
+        /// </summary>
+        public string ParentCode { get; set; }
+
+        /// <summary>
+        /// Depth in the location tree: 0 for a country, 1 for its regions, and so on.
+        /// </summary>
+        public int Level { get; set; }
     }
 }

@@ -1,0 +1,60 @@
+using System;
+using System.Data;
+using System.Data.Common;
+
+namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
+{
+    /// <summary>
+    /// What a receipt covers: a document, a file or a dynamic attachment, known by its unique
+    /// identifier (a document's FileId) and, once stored, by the Id of the stored item.
+    /// </summary>
+    [Serializable]
+    public class FenlalioReceiptAttachment : BaseEntity
+    {
+        [NonSerialized]
+        private static FenlalioReceiptAttachmentRepository repository;
+
+        public long FenlalioReceiptId { get; set; }
+
+        public AttachmentTypeEnum AttachmentType { get; set; }
+
+        public string ItemUniqueIdentifier { get; set; }
+
+        public long? ItemId { get; set; }
+
+        public string Name { get; set; }
+
+        public static FenlalioReceiptAttachmentRepository Repository
+        {
+            get
+            {
+                if (repository == null)
+                {
+                    repository = new FenlalioReceiptAttachmentRepository(FenlalioReceiptGenerated.dataBaseName);
+                }
+                return repository;
+            }
+            set { repository = value; }
+        }
+
+        public override void Persist()
+        {
+            Repository.Save(this);
+        }
+
+        protected override void FillInternal(IDataReader dr)
+        {
+            base.FillInternal(dr);
+            if (DataRecordValues.HasColumn(dr, "FenlalioReceiptId") && !dr.IsDBNull(dr.GetOrdinal("FenlalioReceiptId")))
+                FenlalioReceiptId = GetInt64(dr, "FenlalioReceiptId");
+            if (DataRecordValues.HasColumn(dr, "AttachmentType") && !dr.IsDBNull(dr.GetOrdinal("AttachmentType")))
+                AttachmentType = (AttachmentTypeEnum)GetInt32(dr, "AttachmentType");
+            if (DataRecordValues.HasColumn(dr, "ItemUniqueIdentifier") && !dr.IsDBNull(dr.GetOrdinal("ItemUniqueIdentifier")))
+                ItemUniqueIdentifier = GetString(dr, "ItemUniqueIdentifier");
+            if (DataRecordValues.HasColumn(dr, "ItemId") && !dr.IsDBNull(dr.GetOrdinal("ItemId")))
+                ItemId = GetInt64(dr, "ItemId");
+            if (DataRecordValues.HasColumn(dr, "Name") && !dr.IsDBNull(dr.GetOrdinal("Name")))
+                Name = GetString(dr, "Name");
+        }
+    }
+}

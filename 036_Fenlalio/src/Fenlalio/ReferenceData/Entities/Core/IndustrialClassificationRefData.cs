@@ -1,0 +1,30 @@
+using System;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace Fenlalio.ReferenceData.Entities.Core
+{
+    /// <summary>
+    /// An industrial classification (activity code) of the reference data.
+    /// </summary>
+    [Serializable]
+    public class IndustrialClassificationRefData : IRefData
+    {
+        public string Code { get; set; }
+
+        public string Version { get; set; }
+
+        public string Norm { get; set; }
+
+        public MultiLanguageAttribute<string> Description { get; set; }
+
+        /// <summary>
+        /// The code of the category this one belongs to; empty at the top of the catalogue.
+        /// </summary>
+        public string ParentCode { get; set; }
+
+        /// <summary>
+        /// Depth in the catalogue tree: 0 at the top.
+        /// </summary>
+        public int Level { get; set; }
+    }
+}

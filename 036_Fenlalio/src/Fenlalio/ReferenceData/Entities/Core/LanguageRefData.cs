@@ -1,0 +1,20 @@
+using System;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace Fenlalio.ReferenceData.Entities.Core
+{
+    /// <summary>
+    /// A language of the reference data.
+    /// </summary>
+    [Serializable]
+    public class LanguageRefData : IRefData
+    {
+        public string Code { get; set; }
+
+        public string Version { get; set; }
+
+        public string Norm { get; set; }
+
+        public MultiLanguageAttribute<string> Description { get; set; }
+    }
+}
