@@ -3,7 +3,8 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
     /// <summary>
     /// A stored document: its file in the archive and its name.
     /// </summary>
-    public class Document : BaseEntity
+    [System.Serializable]
+    public class Document : DocumentGenerated
     {
         public string FileId { get; set; }
 

@@ -1,0 +1,16 @@
+using System;
+
+namespace Fenlalio.CommonLibrary.Entities.Common
+{
+    /// <summary>
+    /// Who a document belongs to: a code (a user's, a company's, a contract notice's unique
+    /// identifier ...) and the kind of owner it names ("User", "ContractNotice", "ProcedureRequest" ...).
+    /// </summary>
+    [Serializable]
+    public class Owner : BaseEntity
+    {
+        public string Code { get; set; }
+
+        public string OwnerType { get; set; }
+    }
+}

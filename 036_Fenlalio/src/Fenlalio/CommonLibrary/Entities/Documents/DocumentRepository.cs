@@ -1,0 +1,45 @@
+using System.Data;
+using System.Data.Common;
+
+namespace Fenlalio.CommonLibrary.Entities.Documents
+{
+    /// <summary>
+    /// Stores the documents through the [dbo].[Document...] procedures.
+    /// </summary>
+    public class DocumentRepository : EntityRepository<Document>
+    {
+        public DocumentRepository(string databaseName) : base(databaseName)
+        {
+        }
+
+        protected override string InsertProc { get { return "[dbo].[DocumentInsert]"; } }
+
+        protected override string UpdateProc { get { return "[dbo].[DocumentUpdate]"; } }
+
+        protected override string DeleteProc { get { return "[dbo].[DocumentDelete]"; } }
+
+        protected override void AddInsertParameters(DbCommand command, Document entity)
+        {
+            entity.AddParameters(Database, command, this);
+        }
+
+        protected override void AddUpdateParameters(DbCommand command, Document entity)
+        {
+            Database.AddInParameter(command, "Id", DbType.Int64, entity.Id);
+            entity.AddParameters(Database, command, this);
+        }
+
+        protected override void AddDeleteParameters(DbCommand command, Document entity)
+        {
+            Database.AddInParameter(command, "Id", DbType.Int64, entity.Id);
+        }
+
+        public virtual PagedList<GetAllDocumentIdsQueryResultSet> GetAllDocumentIds(long? StartIdx, long? EndIdx)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("StartIdx", DbType.Int64, StartIdx ?? 1L);
+            parameters.AddInParameter("EndIdx", DbType.Int64, EndIdx ?? long.MaxValue);
+            return GetCustomList<GetAllDocumentIdsQueryResultSet>(parameters, "[dbo].[DocumentGetAllDocumentIds]", false);
+        }
+    }
+}

@@ -1,0 +1,67 @@
+using System;
+using System.Data;
+using System.Data.Common;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+
+namespace Fenlalio.CommonLibrary.Entities.Documents
+{
+    /// <summary>
+    /// A label put on a document (for example who uploaded it).
+    /// </summary>
+    [Serializable]
+    public abstract class TagGenerated : BaseEntity
+    {
+        public const string dataBaseName = "FenlalioCommunity";
+
+        [NonSerialized]
+        private static TagRepository repository;
+
+        public string Name { get; set; }
+
+        public long? DocumentTagsId { get; set; }
+
+        public static TagRepository Repository
+        {
+            get
+            {
+                if (repository == null)
+                {
+                    repository = new TagRepository(dataBaseName);
+                }
+                return repository;
+            }
+            set { repository = value; }
+        }
+
+        public override void Persist()
+        {
+            Repository.Save((Tag)this);
+        }
+
+        public override void Delete()
+        {
+            Repository.Delete((Tag)this);
+        }
+
+        public override Repository GetRepository()
+        {
+            return Repository;
+        }
+
+        internal void AddParameters(Database database, DbCommand command, Repository repository)
+        {
+            database.AddInParameter(command, "Name", DbType.String, repository.GetDbValue(Name));
+            database.AddInParameter(command, "DocumentTagsId", DbType.Int64, repository.GetDbValue(DocumentTagsId));
+            database.AddInParameter(command, "PersistOrder", DbType.Int32, PersistOrder);
+        }
+
+        protected override void FillInternal(IDataReader dr)
+        {
+            base.FillInternal(dr);
+            if (DataRecordValues.HasColumn(dr, "Name") && !dr.IsDBNull(dr.GetOrdinal("Name")))
+                Name = GetString(dr, "Name");
+            if (DataRecordValues.HasColumn(dr, "DocumentTagsId") && !dr.IsDBNull(dr.GetOrdinal("DocumentTagsId")))
+                DocumentTagsId = GetInt64(dr, "DocumentTagsId");
+        }
+    }
+}
