@@ -1,0 +1,204 @@
+using System;
+using System.Data;
+using System.Transactions;
+
+using Fenlalio.CommonLibrary.Entities;
+namespace AlneDex.Entities.Community.Tendering
+{
+    /// <summary>
+    /// The generated base of the AuctionRoundUserAttribute entity (added: the first commit holds the concrete class,
+    /// its repository and its tables, but not this base). The fields are the columns its repository and tables write: one user-defined attribute of an auction round.
+    /// </summary>
+    [Serializable]
+    public abstract class AuctionRoundUserAttributeGenerated : BaseEntity
+    {
+        public const string CLASS_NAME = "AlneDex.Entities.Community.Tendering.AuctionRoundUserAttribute";
+        public const string ENTITY_NAME = "AuctionRoundUserAttribute";
+
+        string _Name;
+        string _Key;
+        string _Value;
+        string _Text;
+        long _MetaUserAttributeId;
+
+        public override string ClassName { get { return CLASS_NAME; } }
+
+        public override string EntityName { get { return ENTITY_NAME; } }
+
+        public virtual string Name
+        {
+            get { return _Name; }
+            set
+            {
+                if (!CompareProperty(_Name, value))
+                {
+                    AddPersistenceValue("Name", _Name);
+                    _Name = value;
+                }
+            }
+        }
+
+        public virtual string Key
+        {
+            get { return _Key; }
+            set
+            {
+                if (!CompareProperty(_Key, value))
+                {
+                    AddPersistenceValue("Key", _Key);
+                    _Key = value;
+                }
+            }
+        }
+
+        public virtual string Value
+        {
+            get { return _Value; }
+            set
+            {
+                if (!CompareProperty(_Value, value))
+                {
+                    AddPersistenceValue("Value", _Value);
+                    _Value = value;
+                }
+            }
+        }
+
+        public virtual string Text
+        {
+            get { return _Text; }
+            set
+            {
+                if (!CompareProperty(_Text, value))
+                {
+                    AddPersistenceValue("Text", _Text);
+                    _Text = value;
+                }
+            }
+        }
+
+        public virtual long MetaUserAttributeId
+        {
+            get { return _MetaUserAttributeId; }
+            set
+            {
+                if (!CompareProperty(_MetaUserAttributeId, value))
+                {
+                    AddPersistenceValue("MetaUserAttributeId", _MetaUserAttributeId);
+                    _MetaUserAttributeId = value;
+                }
+            }
+        }
+
+        AuctionRound _AuctionRoundId;
+        long? _AuctionRoundIdId;
+
+        /// <summary>The owning AuctionRound, loaded by its id on first read.</summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public virtual AuctionRound AuctionRoundId
+        {
+            get
+            {
+                if (RuntimeState != BaseEntityStateEnum.IdentityKeyOnly && _AuctionRoundId == null && _AuctionRoundIdId > 0)
+                    _AuctionRoundId = AuctionRoundGenerated.Repository.GetById((long)_AuctionRoundIdId);
+                return _AuctionRoundId;
+            }
+            set
+            {
+                _AuctionRoundId = value;
+                AuctionRoundIdId = value == null ? (long?)null : value.Id;
+            }
+        }
+
+        public virtual long? AuctionRoundIdId
+        {
+            get
+            {
+                if (_AuctionRoundId != null && _AuctionRoundId.Id != (_AuctionRoundIdId ?? 0))
+                    _AuctionRoundIdId = _AuctionRoundId.Id;
+                return _AuctionRoundIdId;
+            }
+            set
+            {
+                if (!CompareProperty(_AuctionRoundIdId, value))
+                {
+                    if (_AuctionRoundId != null && _AuctionRoundId.Id != (value ?? 0))
+                        _AuctionRoundId = null;
+                    AddPersistenceValue("AuctionRoundIdId", _AuctionRoundIdId);
+                    _AuctionRoundIdId = value;
+                }
+            }
+        }
+
+        public virtual bool AuctionRoundIdFilled
+        {
+            get { return _AuctionRoundIdId != null; }
+        }
+
+        public override string GetEntityUniqueCode
+        {
+            get { return Id.ToString(); }
+        }
+
+        private static AuctionRoundUserAttributeRepository repository;
+        private static string dataBaseName = "FenlalioCommunity";
+
+        /// <summary>The repository of the default database, created on first use.</summary>
+        public static AuctionRoundUserAttributeRepository Repository
+        {
+            get
+            {
+                if (repository == null)
+                {
+                    lock (typeof(AuctionRoundUserAttribute))
+                    {
+                        if (repository == null)
+                        {
+                            AuctionRoundUserAttributeRepository created = new AuctionRoundUserAttributeRepository(dataBaseName);
+                            created.Initialize();
+                            repository = created;
+                        }
+                    }
+                }
+                return repository;
+            }
+            set { repository = value; }
+        }
+
+        public override Repository GetRepository()
+        {
+            return Repository;
+        }
+
+        public override void Persist()
+        {
+            using (TransactionScope scope = new TransactionScope(TransactionScopeOption.Required, DefaultTransactionOptions))
+            {
+                Repository.Save((AuctionRoundUserAttribute)this);
+                OnAfterPersist();
+                scope.Complete();
+            }
+        }
+
+        public override void Delete()
+        {
+            using (TransactionScope scope = new TransactionScope(TransactionScopeOption.Required, DefaultTransactionOptions))
+            {
+                Repository.Delete((AuctionRoundUserAttribute)this);
+                OnAfterPersist();
+                scope.Complete();
+            }
+        }
+
+        protected override void FillInternal(IDataReader dr)
+        {
+            base.FillInternal(dr);
+            if (DataRecordValues.HasColumn(dr, "Name") && !dr.IsDBNull(dr.GetOrdinal("Name"))) { _Name = GetString(dr, "Name"); }
+            if (DataRecordValues.HasColumn(dr, "Key") && !dr.IsDBNull(dr.GetOrdinal("Key"))) { _Key = GetString(dr, "Key"); }
+            if (DataRecordValues.HasColumn(dr, "Value") && !dr.IsDBNull(dr.GetOrdinal("Value"))) { _Value = GetString(dr, "Value"); }
+            if (DataRecordValues.HasColumn(dr, "Text") && !dr.IsDBNull(dr.GetOrdinal("Text"))) { _Text = GetString(dr, "Text"); }
+            if (DataRecordValues.HasColumn(dr, "AuctionRoundId") && !dr.IsDBNull(dr.GetOrdinal("AuctionRoundId"))) { _AuctionRoundIdId = GetInt64(dr, "AuctionRoundId"); }
+            if (DataRecordValues.HasColumn(dr, "MetaUserAttribute") && !dr.IsDBNull(dr.GetOrdinal("MetaUserAttribute"))) { _MetaUserAttributeId = GetInt64(dr, "MetaUserAttribute"); }
+        }
+    }
+}
