@@ -120,7 +120,7 @@ namespace AlneDex.Entities.Community.Tendering
 		}		
 		
 		[XmlIgnoreAttribute]
-		public virtual AlneDex.Entities.Community.Marketplace.ReplyEnvelope ContractReplyEnvelopes
+		public virtual AlneDex.Entities.Community.Tendering.ReplyEnvelope ContractReplyEnvelopes
 		{
 			get
 			{
@@ -577,7 +577,7 @@ namespace AlneDex.Entities.Community.Tendering
 			}
 		}		
 		
-		public virtual Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.Entities.Community.Shared.ContractSupplierBankInformation> ContractSupplierBankInformation
+		public virtual Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.Entities.Community.Tendering.ContractSupplierBankInformation> ContractSupplierBankInformation
 		{
 			get
 			{
@@ -627,12 +627,12 @@ namespace AlneDex.Entities.Community.Tendering
 			}
 		}
 		
-		protected virtual void OnContractSupplierBankInformationAddedToContractSupplierBankInformation(Fenlalio.CommonLibrary.Collections.CustomListEventArgs<AlneDex.Entities.Community.Shared.ContractSupplierBankInformation> args)
+		protected virtual void OnContractSupplierBankInformationAddedToContractSupplierBankInformation(Fenlalio.CommonLibrary.Collections.CustomListEventArgs<AlneDex.Entities.Community.Tendering.ContractSupplierBankInformation> args)
 		{
 			args.Item.ContractDetailContractSupplierBankInformation = (AlneDex.Entities.Community.Tendering.ContractDetail)this;
 		}
 		
-		protected virtual void OnContractSupplierBankInformationRemovedFromContractSupplierBankInformation(Fenlalio.CommonLibrary.Collections.CustomListEventArgs<AlneDex.Entities.Community.Shared.ContractSupplierBankInformation> args)
+		protected virtual void OnContractSupplierBankInformationRemovedFromContractSupplierBankInformation(Fenlalio.CommonLibrary.Collections.CustomListEventArgs<AlneDex.Entities.Community.Tendering.ContractSupplierBankInformation> args)
 		{
 			args.Item.ContractDetailContractSupplierBankInformation = null;
 		}
@@ -717,7 +717,7 @@ namespace AlneDex.Entities.Community.Tendering
 			get => this._LiquidationMinuteId.HasValue;
 		}
 		[XmlIgnoreAttribute]
-		public virtual AlneDex.Entities.Community.Marketplace.ContractNoticeViewFinancialSettings FinancialSettings
+		public virtual AlneDex.Entities.Community.Tendering.ContractNoticeViewFinancialSettings FinancialSettings
 		{
 			get
 			{

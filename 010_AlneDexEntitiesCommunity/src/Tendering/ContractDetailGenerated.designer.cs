@@ -15,7 +15,6 @@ using AlneDex.Communication.Library.Dispatcher;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Common;
 using AlneDex.Entities.Community.Companies;
-using AlneDex.Entities.Community.Filters;
 using AlneDex.Entities.Community.Users;
 using AlneDex.ReferenceData.Entities.Client;
 using AlneDex.ReferenceData.Entities.Client.Helpers;

@@ -18,7 +18,6 @@ using System.Net.Mail;
 using AlneDex.Entities.Community.Tendering;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.ReferenceData.Entities;
-using AlneDex.Entities.Community.Marketplace;
 using AlneDex.Entities.Archive;
 
 namespace AlneDex.Entities.Community.Tendering

@@ -3,8 +3,6 @@ namespace AlneDex.Entities.Community.Tendering
     using System.CodeDom.Compiler;
     using AlneDex.Entities.Archivezip;
     using AlneDex.Entities.Community.Common;
-    using AlneDex.Entities.Community.Organization;
-    using AlneDex.Entities.Community.PublicProcurements;
     using AlneDex.Entities.CountryEntities;
     using AlneDex.Entities.CurrencyEntities;
     using AlneDex.Entities.CVManager;

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Common;
 
 namespace AlneDex.Entities.Community.Tendering
 {
-	[Serializable]										//from EntityCodeGenerator template
 	public abstract partial class ContractNoticeGenerated : Fenlalio.CommonLibrary.Entities.BaseEntity
 	{
 

@@ -15,39 +15,8 @@ namespace AlneDex.Entities.Community.Tendering
     using Fenlalio.ReferenceData.Entities;
     using AlneDex.CategorizationSystem.MetaModel;
     using AlneDex.Entities.Community;
-    using AlneDex.Entities.Community.KnownEntities;
     using AlneDex.Entities.Community.Common;
-    using AlneDex.Entities.Community.Common.Reporting;
-    using AlneDex.Entities.Community.Messaging;
     using AlneDex.Entities.Community.Tendering;
-    using AlneDex.Entities.Community.Marketplace;
-    using AlneDex.Entities.Community.OnlineData;
-    using AlneDex.Entities.Community.OnlineData.CfcReportItemEntities.Common;
-    using AlneDex.Entities.Community.OnlineData.CfcReportItemEntities.Items;
-    using BenchmarkResult = AlneDex.Entities.Community.BenchmarkResult;
-    using Buyer = AlneDex.Entities.Community.Buyer;
-    using BuyerAuditor = AlneDex.Entities.Community.BuyerAuditor;
-    using BuyFor = AlneDex.Entities.Community.BuyFor;
-    using CfcInstance = AlneDex.Entities.Community.CfcInstance;
-    using CIIndicator = AlneDex.Entities.Community.CIIndicator;
-    using Company = AlneDex.Entities.Community.KnownEntities.Company;
-    using CompanyPartnership = AlneDex.Entities.Community.KnownEntities.CompanyPartnership;
-    using FormSection = AlneDex.Entities.Community.Tendering.FormSection;
-    using FoundationsForExclusion = AlneDex.Entities.Community.FoundationsForExclusion;
-    using GroundReasonsForExclusion = AlneDex.Entities.Community.GroundReasonsForExclusion;
-    using GroundsForExclusion = AlneDex.Entities.Community.GroundsForExclusion;
-    using GroundsForReducingCriteria = AlneDex.Entities.Community.GroundsForReducingCriteria;
-    using LocalContractNotice = AlneDex.Entities.Community.Tendering.LocalContractNotice;
-    using PartnershipCriteria = AlneDex.Entities.Community.PartnershipCriteria;
-    using Procedure = AlneDex.Entities.Community.KnownEntities.Procedure;
-    using ProcedureForm = AlneDex.Entities.Community.Tendering.ProcedureForm;
-    using SelectionCriteria = AlneDex.Entities.Community.SelectionCriteria;
-    using SourceOfFinancing = AlneDex.Entities.Community.SourceOfFinancing;
-    using ProcedureType = AlneDex.Entities.Community.ProcedureType;
-    using ScoreCard = AlneDex.Entities.Community.ScoreCard;
-    using TenderingState = AlneDex.Entities.Community.TenderingState;
-    using TenderType = AlneDex.Entities.Community.TenderType;
-    using FenlalioIntegrationConfiguration = AlneDex.Entities.Community.FenlalioIntegrationConfiguration;
     /// <summary>
     /// Entity repository that controls access to entities of type <see cref="ContractNotice"/> in the data store.
     /// </summary>

@@ -157,7 +157,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
         /// <summary>
         /// ContractNoticeByUniqueIdentifierBusinessTransaction.ContractNoticeByUniqueIdentifier - [] 
         /// </summary>
-        public AlneDex.Entities.Community.Tendering.BusinessTransactions.ContractNoticeByUniqueIdentifierQueryParameters QueryParameters { get; set; }
+        public AlneDex.Entities.Community.Tendering.ContractNoticeByUniqueIdentifierQueryParameters QueryParameters { get; set; }
     }
 
 
@@ -176,7 +176,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
         /// <summary>
         /// ContractNoticeByUniqueIdentifierBusinessTransaction.ContractNoticeByUniqueIdentifier - [] AlneDex.Entities.Community.Tendering.BusinessTransactions.ContractNoticeByUniqueIdentifierQueryResultSet
         /// </summary>
-        public AlneDex.Entities.Community.Tendering.BusinessTransactions.ContractNoticeByUniqueIdentifierQueryResultSet QueryResult { get; set; }
+        public AlneDex.Entities.Community.Tendering.ContractNoticeByUniqueIdentifierQueryResultSet QueryResult { get; set; }
     }
 
     /// <summary>

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.Entities.Community.Tendering.Repositories;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 using Fenlalio.ReferenceData.Entities.Core;
 using AlneDex.CommonBusiness.Services.Contracts.Categories;

@@ -11,7 +11,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
         /// <summary>
         /// Holds the full list from the repository. It stays null until ExecuteInternal runs.
         /// </summary>
-        public CustomList<AlneDex.Entities.Community.ContractNoticeViewAmortizationPlan> QueryResult { get; set; }
+        public CustomList<AlneDex.Entities.Community.Tendering.ContractNoticeViewAmortizationPlan> QueryResult { get; set; }
         public ContractNoticeViewAmortizationPlanGetAllBusinessTransactionOuputGenerated()
         {
         }

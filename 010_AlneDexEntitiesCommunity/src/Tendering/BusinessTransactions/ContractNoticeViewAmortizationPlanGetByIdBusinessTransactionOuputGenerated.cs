@@ -11,7 +11,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
         /// <summary>
         /// A single entity from GetById. It is null until ExecuteInternal runs.
         /// </summary>
-        public AlneDex.Entities.Community.ContractNoticeViewAmortizationPlan QueryResult { get; set; }
+        public AlneDex.Entities.Community.Tendering.ContractNoticeViewAmortizationPlan QueryResult { get; set; }
         public ContractNoticeViewAmortizationPlanGetByIdBusinessTransactionOuputGenerated()
         {
         }

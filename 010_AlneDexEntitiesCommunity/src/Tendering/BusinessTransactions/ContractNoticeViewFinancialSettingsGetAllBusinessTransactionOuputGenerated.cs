@@ -11,7 +11,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
         /// <summary>
         /// The full list from the repository. It is null before execution.
         /// </summary>
-        public CustomList<AlneDex.Entities.Community.ContractNoticeViewFinancialSettings> QueryResult { get; set; }
+        public CustomList<AlneDex.Entities.Community.Tendering.ContractNoticeViewFinancialSettings> QueryResult { get; set; }
         public ContractNoticeViewFinancialSettingsGetAllBusinessTransactionOuputGenerated()
         {
         }

@@ -11,7 +11,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
         /// <summary>
         /// A single entity. It is null until execution.
         /// </summary>
-        public AlneDex.Entities.Community.ContractNoticeViewFinancialSettings QueryResult { get; set; }
+        public AlneDex.Entities.Community.Tendering.ContractNoticeViewFinancialSettings QueryResult { get; set; }
         public ContractNoticeViewFinancialSettingsGetByIdBusinessTransactionOuputGenerated()
         {
         }

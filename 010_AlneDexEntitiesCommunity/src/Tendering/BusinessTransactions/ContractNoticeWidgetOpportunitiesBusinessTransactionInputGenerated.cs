@@ -11,7 +11,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
         /// <summary>
         /// Passed to the repository unchanged. It may be null if the caller does not set it.
         /// </summary>
-        public AlneDex.Entities.Community.ContractNoticeWidgetOpportunitiesQueryParameters QueryParameters { get; set; }
+        public AlneDex.Entities.Community.Tendering.ContractNoticeWidgetOpportunitiesQueryParameters QueryParameters { get; set; }
         public ContractNoticeWidgetOpportunitiesBusinessTransactionInputGenerated()
         {
         }

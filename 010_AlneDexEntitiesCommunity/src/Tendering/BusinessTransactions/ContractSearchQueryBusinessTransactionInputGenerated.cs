@@ -11,7 +11,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
         /// <summary>
         /// Passed to the repository unchanged. It may be null.
         /// </summary>
-        public AlneDex.Entities.Community.ContractSearchQueryQueryParameters QueryParameters { get; set; }
+        public AlneDex.Entities.Community.Tendering.ContractSearchQueryQueryParameters QueryParameters { get; set; }
         public ContractSearchQueryBusinessTransactionInputGenerated()
         {
         }

@@ -10,6 +10,6 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions {
 	/// Holds one ContractNoticeUserApproval.
 	/// </summary>
 	public class GetByUniqueIdentifierBusinessTransactionOuputGenerated: BusinessTransactionOutput {
-		public AlneDex.Entities.Community.Tendering.Entities.ContractNoticeUserApproval QueryResult {get; set;}
+		public AlneDex.Entities.Community.Tendering.ContractNoticeUserApproval QueryResult {get; set;}
 	}
 }

@@ -12,9 +12,6 @@ using Fenlalio.CommonLibrary.EntitiesBase.ResultSetRows;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
 using Fenlalio.CommonLibrary.Utils;
-using AlneDex.Entities.Community.Tendering.BusinessTransactions.BTEvents;
-using AlneDex.Entities.Community.Tendering.Entities;
-using AlneDex.Entities.Community.Tendering.ResultSetRows;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

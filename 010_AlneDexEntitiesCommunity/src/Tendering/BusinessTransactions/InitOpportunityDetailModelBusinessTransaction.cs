@@ -3,7 +3,6 @@ using System.Linq;
 using System.Text;
 using AlneDex.Entities.Community.Common;
 using AlneDex.Entities.Community.App;
-using AlneDex.Entities.Community.Common.Enumerations;
 using System.Collections.Generic;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.CommonBusiness.Entities.Categories;

@@ -38,7 +38,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 		/// <summary>
 		/// Set only when the lookup finds a notice; otherwise it is null.
 		/// </summary>
-		public AlneDex.Entities.Community.Tendering.BusinessTransactions.AmendmentNotice RequestAmendment
+		public AlneDex.Entities.Community.Tendering.AmendmentNotice RequestAmendment
 		{
 			get;
 			set;

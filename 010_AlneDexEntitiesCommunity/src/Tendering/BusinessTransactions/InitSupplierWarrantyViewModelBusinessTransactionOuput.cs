@@ -32,7 +32,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 			set;
 		}
 
-		public AlneDex.Entities.Community.Tendering.BusinessTransactions.SupplierWarranties CurrentWarranty
+		public AlneDex.Entities.Community.Tendering.SupplierWarranties CurrentWarranty
 		{
 			get;
 			set;
@@ -109,7 +109,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 			set;
 		}
 
-		public AlneDex.Entities.Community.Tendering.BusinessTransactions.WarrantyPurpose WarrantyPurposeInEdition
+		public AlneDex.Entities.Community.Tendering.WarrantyPurpose WarrantyPurposeInEdition
 		{
 			get;
 			set;

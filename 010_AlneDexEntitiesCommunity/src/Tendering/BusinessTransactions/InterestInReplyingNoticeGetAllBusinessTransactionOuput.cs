@@ -27,7 +27,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 		/// <summary>
 		/// The list exactly as returned by the repository.
 		/// </summary>
-		public CustomList<AlneDex.Entities.Community.Tendering.BusinessTransactions.InterestInReplyingNotice> QueryResult
+		public CustomList<AlneDex.Entities.Community.Tendering.InterestInReplyingNotice> QueryResult
 		{
 			get;
 			set;

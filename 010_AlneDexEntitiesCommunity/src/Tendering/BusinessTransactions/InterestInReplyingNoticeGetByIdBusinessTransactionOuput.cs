@@ -27,7 +27,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 		/// <summary>
 		/// The repository's result for the Id, passed through unchanged.
 		/// </summary>
-		public AlneDex.Entities.Community.Tendering.BusinessTransactions.InterestInReplyingNotice QueryResult
+		public AlneDex.Entities.Community.Tendering.InterestInReplyingNotice QueryResult
 		{
 			get;
 			set;

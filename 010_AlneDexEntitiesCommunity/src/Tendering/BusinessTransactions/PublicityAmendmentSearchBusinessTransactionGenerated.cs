@@ -1,5 +1,4 @@
 using AlneDex.Entities.Community; 
-using AlneDex.Entities.Community.Tendering.Facades; 
 using Fenlalio.CommonLibrary.Collections; 
 using Fenlalio.CommonLibrary.Common.Exceptions; 
 using Fenlalio.CommonLibrary.Common.Helpers; 

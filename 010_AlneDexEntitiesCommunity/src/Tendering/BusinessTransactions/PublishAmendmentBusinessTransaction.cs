@@ -20,7 +20,6 @@ using Fenlalio.CommonLibrary.Helpers.PropertyDependenciesManagement;
 
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Community.BusinessTransactions;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

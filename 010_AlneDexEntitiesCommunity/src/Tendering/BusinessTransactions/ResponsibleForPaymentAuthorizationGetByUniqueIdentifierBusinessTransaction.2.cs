@@ -18,7 +18,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
         /// carries it; nothing in this class fills it, so callers must handle it being left null
         /// when no record matches.
         /// </summary>
-        public AlneDex.Entities.Community.ResponsibleForPaymentAuthorization QueryResult { get; set; }
+        public AlneDex.Entities.Community.Tendering.ResponsibleForPaymentAuthorization QueryResult { get; set; }
 
     }
     /// <summary>
