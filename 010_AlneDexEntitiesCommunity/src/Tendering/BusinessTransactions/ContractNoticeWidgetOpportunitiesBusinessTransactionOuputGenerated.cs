@@ -11,7 +11,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
         /// <summary>
         /// Result rows from the widget query. The list is null before execution.
         /// </summary>
-        public CustomList<AlneDex.Entities.Community.ContractNoticeWidgetOpportunitiesQueryResultSet> QueryResult { get; set; }
+        public CustomList<AlneDex.Entities.Community.Tendering.ContractNoticeWidgetOpportunitiesQueryResultSet> QueryResult { get; set; }
         public ContractNoticeWidgetOpportunitiesBusinessTransactionOuputGenerated()
         {
         }

@@ -11,7 +11,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
         /// <summary>
         /// Search result rows. The list is null before execution.
         /// </summary>
-        public CustomList<AlneDex.Entities.Community.ContractSearchQueryQueryResultSet> QueryResult { get; set; }
+        public CustomList<AlneDex.Entities.Community.Tendering.ContractSearchQueryQueryResultSet> QueryResult { get; set; }
         public ContractSearchQueryBusinessTransactionOuputGenerated()
         {
         }

@@ -10,6 +10,6 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions {
 	/// Returns a list of GetCategoriesByCodeNormVersionQueryResultSet rows.
 	/// </summary>
 	public class GetCategoriesByCodeNormVersionBusinessTransactionOuputGenerated: BusinessTransactionOutput {
-		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Tendering.BusinessTransactions.GetCategoriesByCodeNormVersionQueryResultSet> QueryResult {get; set;}
+		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Tendering.GetCategoriesByCodeNormVersionQueryResultSet> QueryResult {get; set;}
 	}
 }

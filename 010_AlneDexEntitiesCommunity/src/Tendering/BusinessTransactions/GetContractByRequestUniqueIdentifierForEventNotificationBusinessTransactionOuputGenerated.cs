@@ -22,6 +22,6 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
         /// <summary>
         /// The business transaction Query Result property
         /// </summary>
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Tendering.QueryResultSets.GetContractByRequestUniqueIdentifierForEventNotificationQueryResultSet> QueryResult { get; set; }
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Tendering.GetContractByRequestUniqueIdentifierForEventNotificationQueryResultSet> QueryResult { get; set; }
 	}
 }
