@@ -374,12 +374,12 @@ namespace AlneDex.Entities.Community.Tendering {
             get {return (this._SerializedEnvelopes != null && this._SerializedEnvelopes.RemovedIds.Count > 0); }
         }
         #region SubmissionReceipt
-        VortalReceipt _SubmissionReceipt;
+        FenlalioReceipt _SubmissionReceipt;
         /// <summary>
         /// Gets or sets the value of the SubmissionReceipt property.
         /// </summary>
         [XmlIgnore()]
-        public virtual VortalReceipt SubmissionReceipt
+        public virtual FenlalioReceipt SubmissionReceipt
         {
             get
             {
@@ -390,7 +390,7 @@ namespace AlneDex.Entities.Community.Tendering {
                     {
                         if (_SubmissionReceiptId > 0)
                         {
-                            _SubmissionReceipt = VortalReceiptGenerated.Repository.GetById(_SubmissionReceiptId.Value);
+                            _SubmissionReceipt = FenlalioReceiptGenerated.Repository.GetById(_SubmissionReceiptId.Value);
                         }
                     }
                 }
@@ -1966,7 +1966,7 @@ namespace AlneDex.Entities.Community.Tendering {
             {
                 if (string.Equals(fieldName, "SubmissionReceipt"))
                 {
-                    this.SubmissionReceipt = (VortalReceipt)value;
+                    this.SubmissionReceipt = (FenlalioReceipt)value;
                 }
                 else
                 {
