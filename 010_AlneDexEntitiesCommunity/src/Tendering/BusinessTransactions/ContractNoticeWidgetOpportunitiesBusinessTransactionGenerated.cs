@@ -50,7 +50,7 @@ public ContractNoticeWidgetOpportunitiesBusinessTransactionGenerated(String btNa
             Output = new ContractNoticeWidgetOpportunitiesBusinessTransactionOuput();
             // QueryParameters is passed through unchecked. Filtering is up to the repository
             // query.
-            Output.QueryResult = AlneDex.Entities.Community.ContractNoticeGenerated.Repository.ContractNoticeWidgetOpportunities(Input.QueryParameters);
+            Output.QueryResult = AlneDex.Entities.Community.Tendering.ContractNoticeGenerated.Repository.ContractNoticeWidgetOpportunities(Input.QueryParameters);
         }
 /// <summary>
 /// Records the usage event named after the transaction. The detail falls back to UniqueId when

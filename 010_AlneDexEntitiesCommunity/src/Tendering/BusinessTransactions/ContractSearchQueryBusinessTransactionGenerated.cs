@@ -49,7 +49,7 @@ public ContractSearchQueryBusinessTransactionGenerated(String btName, Applicatio
         {
             Output = new ContractSearchQueryBusinessTransactionOuput();
             // Uses the ContractNotice repository. QueryParameters is not validated here.
-            Output.QueryResult = AlneDex.Entities.Community.ContractNoticeGenerated.Repository.ContractSearchQuery(Input.QueryParameters);
+            Output.QueryResult = AlneDex.Entities.Community.Tendering.ContractNoticeGenerated.Repository.ContractSearchQuery(Input.QueryParameters);
         }
 /// <summary>
 /// Records the usage event. A blank CreditInfoDetail falls back to UniqueId.

@@ -110,8 +110,8 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 		private void InitializeOutputFields()
 		{
 			// Option lists for the two enums, used for display on the detail screen.
-			Output.RecurrenceTypeEnumList = AlneDex.Entities.Community.Helpers.LovHelper.LoadLov<AlneDex.Entities.Community.RecurrenceTypeEnum>();
-			Output.RedirectionScopeTypeEnumList = AlneDex.Entities.Community.Helpers.LovHelper.LoadLov<AlneDex.Entities.Community.RedirectionScopeTypeEnum>();
+			Output.RecurrenceTypeEnumList = AlneDex.Entities.Community.Helpers.LovHelper.LoadLov<AlneDex.Entities.Community.Tendering.RecurrenceTypeEnum>();
+			Output.RedirectionScopeTypeEnumList = AlneDex.Entities.Community.Helpers.LovHelper.LoadLov<AlneDex.Entities.Community.Tendering.RedirectionScopeTypeEnum>();
 		}
 	}
 }

@@ -37,8 +37,8 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
         protected override void ExecuteInternal()
         {
             Output = new PublishAmendmentBusinessTransactionOuput() { Success = false };
-            var contract = AlneDex.Entities.Community.ContractNoticeGenerated.Repository.GetContractByRequestUniqueIdentifier(Input.ProcedureRequestUniqueIdentifier);
-            var amendment = AlneDex.Entities.Community.AmendmentNoticeGenerated.Repository.GetAmendmentNoticeChangesByUniqueIdentifier(Input.RequestAmendmentUniqueIdentifier);
+            var contract = AlneDex.Entities.Community.Tendering.ContractNoticeGenerated.Repository.GetContractByRequestUniqueIdentifier(Input.ProcedureRequestUniqueIdentifier);
+            var amendment = AlneDex.Entities.Community.Tendering.AmendmentNoticeGenerated.Repository.GetAmendmentNoticeChangesByUniqueIdentifier(Input.RequestAmendmentUniqueIdentifier);
 
             if (amendment != null && !string.IsNullOrEmpty(amendment.ChangesFileId))
             {
