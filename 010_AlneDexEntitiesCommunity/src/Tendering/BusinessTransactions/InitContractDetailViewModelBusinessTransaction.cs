@@ -619,7 +619,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
                     warranty.IsSeriousnessOfTheOffer = false;
                     if (warranty != null && warranty.Purposes != null && warranty.Purposes.Any())
                     {
-                        warranty.IsSeriousnessOfTheOffer = warranty.Purposes.Exists(purpose => purpose != null && purpose.WarrantyPurposeType == WarrantyPurposeTypeEnum.SeriousnessOfTheOffer);
+                        warranty.IsSeriousnessOfTheOffer = warranty.Purposes.Exists(purpose => purpose != null && purpose.WarrantyPurposeType == WarrantyPurposeTypeEnum.Seriousness);
 
                         // The purpose with the latest EndDate supplies FurtherEndDate. For
                         // example, end dates in March and June give June.

@@ -163,7 +163,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
         private bool IsSeriousnessOfTheOffer()
         {
             if(Output.CurrentWarranty != null && Output.CurrentWarranty.Purposes != null && Output.CurrentWarranty.Purposes.Count > 0)
-                return Output.CurrentWarranty.Purposes.Exists(o => o.WarrantyPurposeType == WarrantyPurposeTypeEnum.BidBond);
+                return Output.CurrentWarranty.Purposes.Exists(o => o.WarrantyPurposeType == WarrantyPurposeTypeEnum.Seriousness);
 
             return false;
         }
