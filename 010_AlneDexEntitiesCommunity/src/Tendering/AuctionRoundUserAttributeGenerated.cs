@@ -190,6 +190,35 @@ namespace AlneDex.Entities.Community.Tendering
             }
         }
 
+        /// <summary>
+        /// Compares the attribute with another field by field: the fields the options name (all,
+        /// with no options; Id only when all values are compared), after the handler agrees.
+        /// </summary>
+        public bool Equals(AuctionRoundUserAttribute other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
+        {
+            if (compareHandler != null && !compareHandler(this, other))
+                return true;
+            if (other == null)
+                return false;
+            BaseEntityComparisonOptions compareOptions = compareOptionsList != null ? compareOptionsList.GetOptionsForType(GetType()) : null;
+            bool compareAll = compareOptions == null || compareOptions.CompareAllValues;
+            if (compareAll && (compareOptions == null || compareOptions.ShouldCompare("Id")) && Id != other.Id)
+                return false;
+            if ((compareOptions == null || compareOptions.ShouldCompare("Name")) && Name != other.Name)
+                return false;
+            if ((compareOptions == null || compareOptions.ShouldCompare("Key")) && Key != other.Key)
+                return false;
+            if ((compareOptions == null || compareOptions.ShouldCompare("Value")) && Value != other.Value)
+                return false;
+            if ((compareOptions == null || compareOptions.ShouldCompare("Text")) && Text != other.Text)
+                return false;
+            if ((compareOptions == null || compareOptions.ShouldCompare("MetaUserAttribute")) && MetaUserAttributeId != other.MetaUserAttributeId)
+                return false;
+            if ((compareOptions == null || compareOptions.ShouldCompare("AuctionRoundId")) && AuctionRoundIdId != other.AuctionRoundIdId)
+                return false;
+            return true;
+        }
+
         protected override void FillInternal(IDataReader dr)
         {
             base.FillInternal(dr);
