@@ -19,7 +19,7 @@ namespace AlneDex.Entities.Community.Tendering
     [Serializable]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
     [BaseEntityMetaData(TypeCode = -166119039, XmlElementName = CLASS_NAME)]
-    public abstract class ContractModificationNoticeGenerated : BaseEntity
+    public abstract partial class ContractModificationNoticeGenerated : BaseEntity
 	{
 		#region Constants
 		public const string CLASS_NAME = "AlneDex.Entities.Community.Tendering.ContractModificationNotice";

@@ -28,7 +28,7 @@ namespace AlneDex.Entities.Community.Tendering
 	[Serializable]
 	[BaseEntityMetaData(TypeCode=-1268909762, XmlElementName="AlneDex.Entities.Community.Tendering.NumericTerm")]
     [GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-    public abstract class NumericTermGenerated : BaseEntity
+    public abstract partial class NumericTermGenerated : BaseEntity
 	{
 		public const string CLASS_NAME = "AlneDex.Entities.Community.Tendering.NumericTerm"; 
 		public const string ENTITY_NAME = "NumericTerm"; 
