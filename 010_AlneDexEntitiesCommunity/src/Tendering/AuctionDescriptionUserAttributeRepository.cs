@@ -11,7 +11,7 @@ namespace AlneDex.Entities.Community.Tendering
 
 
 	[System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	public abstract class AuctionDescriptionUserAttributeRepositoryGenerated : EntityRepository<AuctionDescriptionUserAttribute>
+	public abstract partial class AuctionDescriptionUserAttributeRepositoryGenerated : EntityRepository<AuctionDescriptionUserAttribute>
 	{
       
         public const string PROC_INSERT = "dbo.AuctionDescriptionUserAttributeInsert";

@@ -16,7 +16,7 @@ using Fenlalio.CommonLibrary.Converter;
 namespace AlneDex.Entities.Community.Tendering
 {
     [GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-    public abstract class ContractDetailModificationDetailRepositoryGenerated : EntityRepository<ContractDetailModificationDetail>
+    public abstract partial class ContractDetailModificationDetailRepositoryGenerated : EntityRepository<ContractDetailModificationDetail>
     {
  
          

@@ -25,7 +25,7 @@ namespace AlneDex.Entities.Community.Tendering
     }
 
     [GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	public abstract class ContractNoticeUserApprovalRepositoryGenerated : EntityRepository<ContractNoticeUserApproval>
+	public abstract partial class ContractNoticeUserApprovalRepositoryGenerated : EntityRepository<ContractNoticeUserApproval>
 	{
 		public ContractNoticeUserApprovalRepositoryGenerated(string databaseName) : base(databaseName) { }
 

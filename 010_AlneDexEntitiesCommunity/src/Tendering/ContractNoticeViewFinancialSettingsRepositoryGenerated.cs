@@ -8,7 +8,7 @@ namespace AlneDex.Entities.Community.Tendering {
 	/// This class is a repository for <see cref="AlneDex.Entities.Community.Tendering.ContractNoticeViewFinancialSettings"/>.
 	/// </remarks>
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	public abstract class ContractNoticeViewFinancialSettingsRepositoryGenerated : Fenlalio.CommonLibrary.Entities.EntityRepository<ContractNoticeViewFinancialSettings> {
+	public abstract partial class ContractNoticeViewFinancialSettingsRepositoryGenerated : Fenlalio.CommonLibrary.Entities.EntityRepository<ContractNoticeViewFinancialSettings> {
 		
 		/// <summary>
 		/// The name of the store procedure that performs inserts.

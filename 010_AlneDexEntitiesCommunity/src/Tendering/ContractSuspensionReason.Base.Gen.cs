@@ -12,7 +12,7 @@ namespace AlneDex.Entities.Community.Tendering
 {
 
     [System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-    public abstract class ContractSuspensionReasonRepositoryGenerated : EntityRepository<ContractSuspensionReason>
+    public abstract partial class ContractSuspensionReasonRepositoryGenerated : EntityRepository<ContractSuspensionReason>
     {
         public const string PROC_INSERT = "dbo.ContractSuspensionReasonInsert";
         public const string PROC_UPDATE = "dbo.ContractSuspensionReasonUpdate";

@@ -11,7 +11,7 @@ using Fenlalio.CommonLibrary.Collections;
 namespace AlneDex.Entities.Community.Tendering
 {
     [GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-    public abstract class HolidayRepositoryGenerated : EntityRepository<Holiday>
+    public abstract partial class HolidayRepositoryGenerated : EntityRepository<Holiday>
     {
         public const string PROC_INSERT = "dbo.HolidayInsert";
         public const string PROC_UPDATE = "dbo.HolidayUpdate";

@@ -1,0 +1,19 @@
+namespace AlneDex.Entities.Community.Tendering
+{
+    /// <summary>
+    /// The insert/update mode that AuctionDescriptionUserAttributeRepositoryGenerated passes to its AddCommonParameters (added: the first
+    /// commit's piece uses it but does not declare it); the values are those of
+    /// Fenlalio.CommonLibrary.Entities.OperationModeEnum.
+    /// </summary>
+    public abstract partial class AuctionDescriptionUserAttributeRepositoryGenerated
+    {
+        private static class DBConstants
+        {
+            public enum AddParameterMode
+            {
+                Insert = 0,
+                Update = 1
+            }
+        }
+    }
+}
