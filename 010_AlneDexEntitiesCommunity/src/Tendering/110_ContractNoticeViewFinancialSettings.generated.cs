@@ -9,17 +9,14 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Configuration;
 using Fenlalio.CommonLibrary.Serialization;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Events;
 using AlneDex.Entities.Community.Tendering;
-using Fenlalio.CommonLibrary.MultithreadExecutions;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Services.Marketplace.Contracts;
-using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using System.Linq.Expressions;
 using Fenlalio.ReferenceData.Services.Contracts;
@@ -27,10 +24,6 @@ using AlneDex.CommonBusiness.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using Aspose.Cells;
-using GlobalIndex.Services.SearchService.Contracts;
-using AlneDex.CategorizationSystem.MetaModel;
-using AlneDex.CommonBusiness.Entities.Mail;
-using AlneDex.PaymentGateway.Services.Contracts;
 namespace AlneDex.Entities.Community.Tendering
 {
     public abstract partial class ContractNoticeViewFinancialSettingsGenerated : Fenlalio.CommonLibrary.Entities.BaseEntity

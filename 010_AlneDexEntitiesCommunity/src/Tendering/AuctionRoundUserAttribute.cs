@@ -8,8 +8,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.CommonBusiness.Entities.DotNet_Common;
-using AlneDex.ReferenceData.Entities.DotNet_Common;
 using System.CodeDom.Compiler;
 
 namespace AlneDex.Entities.Community.Tendering {

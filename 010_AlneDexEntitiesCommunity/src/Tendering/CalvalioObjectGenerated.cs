@@ -22,9 +22,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Cryptography;
-using Fenlalio.CommonLibrary.BigFile;
-using Fenlalio.CommonLibrary.BigFile.MetaData;
 
 using Aspose.Cells;
 using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;

@@ -1,5 +1,4 @@
 using System;
-using System.Data.Linq;
 using System.Xml;
 using System.Xml.Serialization;
 

@@ -5,13 +5,10 @@ using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.Query;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Utils.Request;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.Communication.Library.Dispatcher;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Common;
 using AlneDex.Entities.Community.Companies;
@@ -20,11 +17,6 @@ using AlneDex.ReferenceData.Entities.Client;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 using Fenlalio.ReferenceData.Entities.Core;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.FilterModel;
-using AlneDex.Services.Community.Contracts.Responses;
-using AlneDex.Services.Community.Contracts.ToListRequests;
-using AlneDex.Services.Community.Contracts.UserInterface;
-using AlneDex.Services.Community.Proxies;
 using System.Transactions;
 
 namespace AlneDex.Entities.Community.Tendering

@@ -3,14 +3,12 @@ using System.Data;
 using System.Data.Common;
 using System.Collections.Generic;
 using System.Linq;
-using MdaStudio.Helpers;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Microsoft.SqlServer.Server;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Profiling;
 
 namespace AlneDex.Entities.Community.Tendering
 {

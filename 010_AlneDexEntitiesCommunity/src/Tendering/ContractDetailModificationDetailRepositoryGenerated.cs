@@ -1,13 +1,11 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.Entities;
 using System;
 using System.Data.Common;
 using System.Linq;
 using System.CodeDom.Compiler;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Fenlalio.CommonLibrary.Converter;
 //generated code
 
 

@@ -11,14 +11,11 @@ using Fenlalio.CommonLibrary.Entities.Configuration;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Settings;
-using Fenlalio.Translator.Entities;
 using System.Data.SqlClient;
 using System.Net.Mail;
 using AlneDex.Entities.Community.Tendering;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.ReferenceData.Entities;
-using AlneDex.Entities.Archive;
 
 namespace AlneDex.Entities.Community.Tendering
 {

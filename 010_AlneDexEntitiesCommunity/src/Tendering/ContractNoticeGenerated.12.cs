@@ -1,4 +1,3 @@
-using AlneDex.CategorizationSystem.MetaModel;
 using AlneDex.Entities.Community.Common;
 using System;
 using System.Collections.Generic;
@@ -16,34 +15,20 @@ using System.Xml;
 using System.Collections.Generic;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Common;
-using Fenlalio.CommonLibrary.Common.JSON;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Interfaces;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Entities.Messages;
-using Fenlalio.CommonLibrary.Entities.Referencing;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Entities.Events;
 using AlneDex.Entities.Community.Tendering;
-using Fenlalio.CommonLibrary.Entities.Geography;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
-using Fenlalio.CommonLibrary.Entities.P2P;
-using AlneDex.CategorizationSystem.MetaModel;
-using Fenlalio.CommonLibrary.Entities.Email;
-using Fenlalio.CommonLibrary.Entities.NotificationCenter;
-using Fenlalio.CommonLibrary.Entities.Banking;
-using Fenlalio.CommonLibrary.Entities.Directory;
-using AlneDex.Entities.BiddingProcess;
-using Fenlalio.CommonLibrary.Entities.Cms;
 
 namespace AlneDex.Entities.Community.Tendering
 {

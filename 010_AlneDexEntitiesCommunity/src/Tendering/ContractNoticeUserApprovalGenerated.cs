@@ -7,9 +7,6 @@ using System.CodeDom.Compiler;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.MethodExtensions;
-using Fenlalio.CommonLibrary.Patterns;
 
 using Microsoft.SqlServer.Server;
 using System.Data.SqlClient;

@@ -6,7 +6,6 @@ using System.IO;
 using System.Xml;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Entities.QueryLanguage;
 using AlneDex.Entities.Community;
 using System.Xml.Serialization;
 using System.Transactions;
@@ -14,12 +13,8 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using System.IO.Compression;
 using Fenlalio.Communication.Library;
-using Fenlalio.Communication.Library.Collections;
 using Fenlalio.ReferenceData.Entities;
-using AlneDex.EldeDex.Client;
 using AlneDex.Archive.Client;
-using AlneDex.PaymentGateway.Services.Contracts;
-using Fenlalio.CommonLibrary.EntitiesBase.Repository;
 using Fenlalio.CommonLibrary.Exceptions;
 
 

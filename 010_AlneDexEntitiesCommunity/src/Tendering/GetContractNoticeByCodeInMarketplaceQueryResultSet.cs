@@ -1,7 +1,5 @@
 using AlneDex.Entities.Community.Tendering;
-using Fenlalio.CommonBusiness.Entities;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.Entities.CategorizationSystem;
 using System;
 
 namespace AlneDex.Entities.Community.Tendering

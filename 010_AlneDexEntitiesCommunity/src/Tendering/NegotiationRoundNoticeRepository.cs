@@ -4,7 +4,6 @@ namespace AlneDex.Entities.Community.Tendering
 	using System.Collections.Generic;
 	using System.Linq;
 	
-	using Fenlalio.CommonLibrary.Core;
 	using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.EntitiesBase;
 	using System.Data.Common;

@@ -8,15 +8,9 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Common.ExceptionHandling;
 using System.Linq;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MetaModels.AuthorizationModel;
-using Fenlalio.CommonLibrary.MetaModels.EntityTracking;
-using Fenlalio.Communication.Library.Common.Communication;
-using Fenlalio.Communication.Library.Common.EntityTracking;
 using Fenlalio.ReferenceData.Entities;
-using AlneDex.CommonBusiness.Entities.Comparison;
 using System.Transactions;
 
 namespace AlneDex.Entities.Community.Tendering

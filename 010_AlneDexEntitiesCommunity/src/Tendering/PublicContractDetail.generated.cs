@@ -4,7 +4,6 @@ using System;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Base;
 using System.Globalization;
 using System.IO;
 using System.Xml;

@@ -13,7 +13,6 @@ using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.ReferenceData;
 using AlneDex.Entities.Community.Tendering;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.PaymentGateway.Entities;
 using AlneDex.Entities.Community.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
 

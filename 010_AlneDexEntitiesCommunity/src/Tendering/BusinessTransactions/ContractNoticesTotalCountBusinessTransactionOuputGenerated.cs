@@ -1,9 +1,4 @@
-using Fenlalio.Entities;
-using Fenlalio.Entities.Aggregations;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.Entities.Core;
-using Fenlalio.CommonLibrary.Entities.Repositories;
-using Fenlalio.CommonLibrary.Entities.Contracts.DataRecords;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

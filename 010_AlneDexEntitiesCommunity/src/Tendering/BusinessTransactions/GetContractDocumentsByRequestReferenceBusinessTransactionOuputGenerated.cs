@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Collections;
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.VersionControl;
 using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.Entities.Community.Tendering;
 

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Services.Community.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.MetaModels;
 
 using ATML = AlneDex.Entities.Community.Tendering;
@@ -37,7 +36,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Services.Community.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.MetaModels;
 
 using ATML = AlneDex.Entities.Community.Tendering;
@@ -130,7 +128,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Services.Community.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.MetaModels;
 
 using ATML = AlneDex.Entities.Community.Tendering;
@@ -205,7 +202,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Services.Community.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.MetaModels;
 
 using ATML = AlneDex.Entities.Community.Tendering;
@@ -279,7 +275,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Services.Community.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.MetaModels;
 
 using ATML = AlneDex.Entities.Community.Tendering;
@@ -392,7 +387,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Services.Community.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.MetaModels;
 
 using ATML = AlneDex.Entities.Community.Tendering;
@@ -466,7 +460,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Services.Community.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.MetaModels;
 
 using ATML = AlneDex.Entities.Community.Tendering;
@@ -546,7 +539,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Services.Community.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.MetaModels;
 
 using ATML = AlneDex.Entities.Community.Tendering;

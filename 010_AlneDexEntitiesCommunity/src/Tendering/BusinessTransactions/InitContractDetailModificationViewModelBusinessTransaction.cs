@@ -1,4 +1,3 @@
-using AlneDex.CommonBusiness.Entities.DataContracts.Tendering;
 using AlneDex.Entities.Community.Helpers;
 using AlneDex.Entities.Community.Users;
 using AlneDex.ReferenceData.Entities.Client.Helpers;

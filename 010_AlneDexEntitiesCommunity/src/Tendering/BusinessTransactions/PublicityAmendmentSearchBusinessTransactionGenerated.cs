@@ -1,8 +1,5 @@
 using AlneDex.Entities.Community; 
 using Fenlalio.CommonLibrary.Collections; 
-using Fenlalio.CommonLibrary.Common.Exceptions; 
-using Fenlalio.CommonLibrary.Common.Helpers; 
-using Fenlalio.CommonLibrary.Entities.Notification.Repositories; 
 using Fenlalio.CommonLibrary.Entities.Common; 
 using Fenlalio.CommonLibrary.BusinessTransactions; 
 /* Custom using */

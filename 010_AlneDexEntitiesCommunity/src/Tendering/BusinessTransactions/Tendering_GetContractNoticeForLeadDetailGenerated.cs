@@ -5,22 +5,12 @@ using Fenlalio.CommonLibrary.Collections;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Messages;
-using Fenlalio.CommonLibrary.Errors;
-using Fenlalio.CommonLibrary.Globals;
-using Fenlalio.CommonLibrary.Queue.QueueProcesses;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Contracts;
-using Fenlalio.CommonLibrary.FTS;
 
 using AlneDex.Entities.Community.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities.Rules;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities.Filters;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities.Contracts;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities.Formatters;
 
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
