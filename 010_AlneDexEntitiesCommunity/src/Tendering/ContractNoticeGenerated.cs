@@ -167,7 +167,7 @@ namespace AlneDex.Entities.Community.Tendering
 		private string _PaymentTerm;
 		private bool _AllowNewInteresteds;
 		private string _RequestType;
-		private Nullable<AlneDex.CommonBusiness.Entities.Categories.InvitationScopeTypeEnum> _InvitationScope = null;
+		private Nullable<AlneDex.Entities.Community.Tendering.InvitationScopeTypeEnum> _InvitationScope = null;
 		private EntityList<CalvalioObject> _CategoriesSelection;
 		private string _QuestionnaireHTMLHash;
 		private string _EvaluationHTMLHash;
