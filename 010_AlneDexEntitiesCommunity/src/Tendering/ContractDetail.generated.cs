@@ -624,12 +624,12 @@ using AlneDex.Services.Community.Contracts;
             // clone.
             if ((this.ContractSupplierBankInformation != null) && !configuration.WithoutChilds && this.ContractSupplierBankInformation.Count > 0)
             {
-                cClone.ContractSupplierBankInformation = new EntityList<AlneDex.Entities.Community.Common.Fiscal.ContractSupplierBankInformation>(new List<AlneDex.Entities.Community.Common.Fiscal.ContractSupplierBankInformation>(), 0, int.MaxValue);
-                foreach(AlneDex.Entities.Community.Common.Fiscal.ContractSupplierBankInformation contractsupplierbankinformation in this.ContractSupplierBankInformation) 
+                cClone.ContractSupplierBankInformation = new EntityList<AlneDex.Entities.Community.Tendering.ContractSupplierBankInformation>(new List<AlneDex.Entities.Community.Tendering.ContractSupplierBankInformation>(), 0, int.MaxValue);
+                foreach(AlneDex.Entities.Community.Tendering.ContractSupplierBankInformation contractsupplierbankinformation in this.ContractSupplierBankInformation) 
                 {                                                             
-                    AlneDex.Entities.Community.Common.Fiscal.ContractSupplierBankInformation contractsupplierbankinformationClone = (AlneDex.Entities.Community.Common.Fiscal.ContractSupplierBankInformation)contractsupplierbankinformation.Clone(configuration);
+                    AlneDex.Entities.Community.Tendering.ContractSupplierBankInformation contractsupplierbankinformationClone = (AlneDex.Entities.Community.Tendering.ContractSupplierBankInformation)contractsupplierbankinformation.Clone(configuration);
                     contractsupplierbankinformationClone.ContractDetailContractSupplierBankInformation = cClone;                    
-					cClone.ContractSupplierBankInformation.Add((AlneDex.Entities.Community.Common.Fiscal.ContractSupplierBankInformation)contractsupplierbankinformationClone);
+					cClone.ContractSupplierBankInformation.Add((AlneDex.Entities.Community.Tendering.ContractSupplierBankInformation)contractsupplierbankinformationClone);
 
                 }
             }

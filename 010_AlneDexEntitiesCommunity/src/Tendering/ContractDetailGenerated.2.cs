@@ -585,12 +585,12 @@ namespace AlneDex.Entities.Community.Tendering
 				{
                     if (IsNew || Id <= 0 || RuntimeState == Fenlalio.CommonLibrary.Entities.BaseEntityStateEnum.Deleted)
 					{
-						_ContractSupplierBankInformation = new Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.Entities.Community.Shared.ContractSupplierBankInformation>(new List<AlneDex.Entities.Community.Shared.ContractSupplierBankInformation>(), 0, int.MaxValue);
+						_ContractSupplierBankInformation = new Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.Entities.Community.Tendering.ContractSupplierBankInformation>(new List<AlneDex.Entities.Community.Tendering.ContractSupplierBankInformation>(), 0, int.MaxValue);
 					}
 					else if (Id > 0)
 					{
 						_ContractSupplierBankInformation = Shared.ContractSupplierBankInformationGenerated.Repository.ByContractDetailContractSupplierBankInformation(Id);
-						foreach(AlneDex.Entities.Community.Shared.ContractSupplierBankInformation obj in _ContractSupplierBankInformation)
+						foreach(AlneDex.Entities.Community.Tendering.ContractSupplierBankInformation obj in _ContractSupplierBankInformation)
 						{
     					    obj.ContractDetailContractSupplierBankInformation = (AlneDex.Entities.Community.Tendering.ContractDetail)this;
 						}
@@ -608,7 +608,7 @@ namespace AlneDex.Entities.Community.Tendering
 					{
 						_ContractSupplierBankInformation.AddedItem -= OnContractSupplierBankInformationAddedToContractSupplierBankInformation;
 						_ContractSupplierBankInformation.RemovedItem -= OnContractSupplierBankInformationRemovedFromContractSupplierBankInformation;
-						foreach(AlneDex.Entities.Community.Shared.ContractSupplierBankInformation obj in _ContractSupplierBankInformation)
+						foreach(AlneDex.Entities.Community.Tendering.ContractSupplierBankInformation obj in _ContractSupplierBankInformation)
 						{
     					    obj.ContractDetailContractSupplierBankInformation = null;
 						}
@@ -618,7 +618,7 @@ namespace AlneDex.Entities.Community.Tendering
 					{
     					_ContractSupplierBankInformation.AddedItem += OnContractSupplierBankInformationAddedToContractSupplierBankInformation;
     					_ContractSupplierBankInformation.RemovedItem += OnContractSupplierBankInformationRemovedFromContractSupplierBankInformation;
-						foreach(AlneDex.Entities.Community.Shared.ContractSupplierBankInformation obj in _ContractSupplierBankInformation)
+						foreach(AlneDex.Entities.Community.Tendering.ContractSupplierBankInformation obj in _ContractSupplierBankInformation)
 						{
     					    obj.ContractDetailContractSupplierBankInformation = (AlneDex.Entities.Community.Tendering.ContractDetail)this;
 						}

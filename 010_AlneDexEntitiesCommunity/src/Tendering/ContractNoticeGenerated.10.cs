@@ -223,10 +223,10 @@ namespace AlneDex.Entities.Community.Tendering
                     case 48: 
                         int CategoriesSelectionListCount = br.ReadInt32();
                         int CategoriesSelectionListDeletedIdsCount = br.ReadInt32();
-                        this.CategoriesSelection = new global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.Entities.Community.Archive.CalvalioObject>(CategoriesSelectionListCount);
+                        this.CategoriesSelection = new global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.Entities.Community.Tendering.CalvalioObject>(CategoriesSelectionListCount);
                         for (int i = 0; i < CategoriesSelectionListCount; ++i)
                         {
-                            this.CategoriesSelection.Add(global::Fenlalio.CommonLibrary.Entities.BaseEntityDeserializer.DeserializeFromBinary<global::AlneDex.Entities.Community.Archive.CalvalioObject>(br));
+                            this.CategoriesSelection.Add(global::Fenlalio.CommonLibrary.Entities.BaseEntityDeserializer.DeserializeFromBinary<global::AlneDex.Entities.Community.Tendering.CalvalioObject>(br));
                         }
 
                         for (int i = 0; i < CategoriesSelectionListDeletedIdsCount; ++i)

@@ -118,7 +118,7 @@ namespace AlneDex.Entities.Community.Tendering
 			{
 				// The list reads its own items from the reader, so this branch does no Read before
 				// or after. Any positioning rules belong to the list constructor.
-				this.AdditionalContractLocations = new EntityList<AlneDex.Entities.Community.Common.ContractNoticeAdditionalContractLocation>(reader, elemConfig);
+				this.AdditionalContractLocations = new EntityList<AlneDex.Entities.Community.Tendering.ContractNoticeAdditionalContractLocation>(reader, elemConfig);
 				return;
 			}
 			if (string.Equals(fieldName, "AdditionalInformation"))
@@ -196,7 +196,7 @@ namespace AlneDex.Entities.Community.Tendering
 			}
 			if (string.Equals(fieldName, "Amendments"))
 			{
-				this.Amendments = new EntityList<AlneDex.Entities.Community.Common.AmendmentNotice>(reader, elemConfig);
+				this.Amendments = new EntityList<AlneDex.Entities.Community.Tendering.AmendmentNotice>(reader, elemConfig);
 				return;
 			}
 			if (string.Equals(fieldName, "AuctionEndDateTime"))
@@ -373,7 +373,7 @@ namespace AlneDex.Entities.Community.Tendering
 			}
 			if (string.Equals(fieldName, "CategoriesSelection"))
 			{
-				this.CategoriesSelection = new EntityList<AlneDex.Entities.Community.Categories.CalvalioObject>(reader, elemConfig);
+				this.CategoriesSelection = new EntityList<AlneDex.Entities.Community.Tendering.CalvalioObject>(reader, elemConfig);
 				return;
 			}
 			if (string.Equals(fieldName, "Category"))
@@ -719,7 +719,7 @@ namespace AlneDex.Entities.Community.Tendering
 			}
 			if (string.Equals(fieldName, "DocumentConfidentialityChanges"))
 			{
-				this.DocumentConfidentialityChanges = new EntityList<AlneDex.Entities.Community.Common.DocumentConfidentialityStatusChange>(reader, elemConfig);
+				this.DocumentConfidentialityChanges = new EntityList<AlneDex.Entities.Community.Tendering.DocumentConfidentialityStatusChange>(reader, elemConfig);
 				return;
 			}
 			if (string.Equals(fieldName, "DocumentsTypeClass"))
@@ -997,7 +997,7 @@ namespace AlneDex.Entities.Community.Tendering
 			}
 			if (string.Equals(fieldName, "Lots"))
 			{
-				this.Lots = new EntityList<AlneDex.Entities.Community.Common.ContractNoticeLot>(reader, elemConfig);
+				this.Lots = new EntityList<AlneDex.Entities.Community.Tendering.ContractNoticeLot>(reader, elemConfig);
 				return;
 			}
 			if (string.Equals(fieldName, "LotteryDate"))
@@ -1159,7 +1159,7 @@ namespace AlneDex.Entities.Community.Tendering
 			}
 			if (string.Equals(fieldName, "OpeningPhasesConfiguration"))
 			{
-				this.OpeningPhasesConfiguration = new EntityList<AlneDex.Entities.Community.Common.ContractNoticeOpeningPhaseConfig>(reader, elemConfig);
+				this.OpeningPhasesConfiguration = new EntityList<AlneDex.Entities.Community.Tendering.ContractNoticeOpeningPhaseConfig>(reader, elemConfig);
 				return;
 			}
 			if (string.Equals(fieldName, "OpeningProposalsEventNotes"))
@@ -1561,7 +1561,7 @@ namespace AlneDex.Entities.Community.Tendering
 			}
 			if (string.Equals(fieldName, "Schedule"))
 			{
-				this.Schedule = new EntityList<AlneDex.Entities.Community.Common.ContractNoticeDate>(reader, elemConfig);
+				this.Schedule = new EntityList<AlneDex.Entities.Community.Tendering.ContractNoticeDate>(reader, elemConfig);
 				return;
 			}
 			if (string.Equals(fieldName, "ShortlistApprovalDate"))

@@ -51,7 +51,7 @@ public ContractNoticeViewAmortizationPlanGetByIdBusinessTransactionGenerated(Str
             Output = new ContractNoticeViewAmortizationPlanGetByIdBusinessTransactionOuput();
             // Input is not null-checked, so it must be set before Execute. A missing id depends on
             // what the repository's GetById returns.
-            Output.QueryResult = Entities.Community.ContractNoticeViewAmortizationPlanGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
+            Output.QueryResult = Entities.Community.Tendering.ContractNoticeViewAmortizationPlanGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
         }
 /// <summary>
 /// Records a usage event named after the transaction. For example, with Name "X" the event is

@@ -51,7 +51,7 @@ public ContractNoticeViewFinancialSettingsGetAllBusinessTransactionGenerated(Str
         {
             Output = new ContractNoticeViewFinancialSettingsGetAllBusinessTransactionOuput();
             // Input must be set before Execute. Only GetAuditFields is read from it.
-            Output.QueryResult = Entities.Community.ContractNoticeViewFinancialSettingsGenerated.Repository.GetAll(Input.GetAuditFields);
+            Output.QueryResult = Entities.Community.Tendering.ContractNoticeViewFinancialSettingsGenerated.Repository.GetAll(Input.GetAuditFields);
         }
 /// <summary>
 /// Usage event is the Name plus "Event". The detail falls back to UniqueId when CreditInfoDetail is

@@ -48,7 +48,7 @@ public ContractNoticeViewFinancialSettingsGetByIdBusinessTransactionGenerated(St
         {
             Output = new ContractNoticeViewFinancialSettingsGetByIdBusinessTransactionOuput();
             // Input must not be null. An unset Id is sent as 0.
-            Output.QueryResult = Entities.Community.ContractNoticeViewFinancialSettingsGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
+            Output.QueryResult = Entities.Community.Tendering.ContractNoticeViewFinancialSettingsGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
         }
 /// <summary>
 /// Records the usage event. A blank CreditInfoDetail is replaced by UniqueId, so the detail is

@@ -48,7 +48,7 @@ public ContractSupplierBankInformationGetAllBusinessTransactionGenerated(String 
         {
             Output = new ContractSupplierBankInformationGetAllBusinessTransactionOuput();
             // Returns every supplier bank record. Only GetAuditFields is read from Input.
-            Output.QueryResult = Entities.Community.ContractSupplierBankInformationGenerated.Repository.GetAll(Input.GetAuditFields);
+            Output.QueryResult = Entities.Community.Tendering.ContractSupplierBankInformationGenerated.Repository.GetAll(Input.GetAuditFields);
         }
 /// <summary>
 /// Records the usage event. A blank CreditInfoDetail falls back to UniqueId.

@@ -48,7 +48,7 @@ public ContractSupplierBankInformationGetByIdBusinessTransactionGenerated(String
         {
             Output = new ContractSupplierBankInformationGetByIdBusinessTransactionOuput();
             // Input must not be null. An unset Id is sent as 0.
-            Output.QueryResult = Entities.Community.ContractSupplierBankInformationGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
+            Output.QueryResult = Entities.Community.Tendering.ContractSupplierBankInformationGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
         }
 /// <summary>
 /// Records the usage event. A blank CreditInfoDetail falls back to UniqueId.

@@ -32,7 +32,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions {
 			Output = new GetBiddersRepliesListByContractNoticeBusinessTransactionOuput();
 			// Input must be set before execution. A null Input throws here. The identifier and the
 			// nullable audit flag go to the repository unchanged.
-			Output.QueryResult = AlneDex.Entities.Community.Tendering.Entities.ProcedureBiddersRepliesListGenerated.Repository.GetBiddersRepliesListByContractNotice(Input.ContractNoticeUniqueIdentifier, 
+			Output.QueryResult = AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListGenerated.Repository.GetBiddersRepliesListByContractNotice(Input.ContractNoticeUniqueIdentifier, 
 				Input.GetAuditFields);
 		}
 

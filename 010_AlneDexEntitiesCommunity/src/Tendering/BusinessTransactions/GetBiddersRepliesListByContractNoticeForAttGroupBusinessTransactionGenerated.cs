@@ -31,7 +31,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions {
 			Output = new GetBiddersRepliesListByContractNoticeForAttGroupBusinessTransactionOuput();
 			// Only the contract notice identifier is sent. This variant takes no audit-fields
 			// flag, unlike the plain query.
-			Output.QueryResult = AlneDex.Entities.Community.Tendering.Entities.ProcedureBiddersRepliesListGenerated.Repository.GetBiddersRepliesListByContractNoticeForAttGroup(Input.ContractNoticeUniqueIdentifier);
+			Output.QueryResult = AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListGenerated.Repository.GetBiddersRepliesListByContractNoticeForAttGroup(Input.ContractNoticeUniqueIdentifier);
 		}
 
 		/// <summary>

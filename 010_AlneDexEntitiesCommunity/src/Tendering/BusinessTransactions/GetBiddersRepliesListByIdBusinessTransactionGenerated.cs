@@ -30,7 +30,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions {
 			Output = new GetBiddersRepliesListByIdBusinessTransactionOuput();
 			// The Int64 id and the nullable audit flag are forwarded as given. An unset id reaches
 			// the repository as 0.
-			Output.QueryResult = AlneDex.Entities.Community.Tendering.Entities.ProcedureBiddersRepliesListGenerated.Repository.GetBiddersRepliesListById(Input.ProcedureBiddersRepliesListId, 
+			Output.QueryResult = AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListGenerated.Repository.GetBiddersRepliesListById(Input.ProcedureBiddersRepliesListId, 
 				Input.GetAuditFields);
 		}
 

@@ -30,7 +30,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions {
 			Output = new GetByUniqueIdentifierBusinessTransactionOuput();
 			// Queries ContractNoticeUserApproval with the identifier and the nullable audit flag,
 			// both unchanged.
-			Output.QueryResult = AlneDex.Entities.Community.Tendering.Entities.ContractNoticeUserApprovalGenerated.Repository.GetByUniqueIdentifier(Input.UniqueIdentifier, 
+			Output.QueryResult = AlneDex.Entities.Community.Tendering.ContractNoticeUserApprovalGenerated.Repository.GetByUniqueIdentifier(Input.UniqueIdentifier, 
 				Input.GetAuditFields);
 		}
 

@@ -30,7 +30,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions {
 			Output = new GetCategoriesByCodeNormVersionBusinessTransactionOuput();
 			// The repository takes code, version, norm, in that order, which differs from the
 			// input's declaration order. Keep this order if the call is edited.
-			Output.QueryResult = AlneDex.Entities.Community.Tendering.Entities.ContractNoticeGenerated.Repository.GetCategoriesByCodeNormVersion(Input.CategoryRefDataCode, 
+			Output.QueryResult = AlneDex.Entities.Community.Tendering.ContractNoticeGenerated.Repository.GetCategoriesByCodeNormVersion(Input.CategoryRefDataCode, 
 				Input.CategoryRefDataVersion, 
 				Input.CategoryRefDataNorm);
 		}

@@ -54,7 +54,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
             Output = new GetPublicContractInvoiceByPaymentIdAndContractUniqueIdentifierBusinessTransactionOuput();
             // Both the payment id and the contract identifier go to the repository, so an invoice
             // is only returned when it matches both; a miss is left to the repository.
-            Output.QueryResult = AlneDex.Entities.Community.Tendering.Documents.ContractInvoiceGenerated.Repository.GetPublicContractInvoiceByPaymentIdAndContractUniqueIdentifier(Input.PaymentId, Input.ContractUniqueIdentifier, Input.IsBuyerSide, Input.GetAuditFields);
+            Output.QueryResult = AlneDex.Entities.Community.Tendering.ContractInvoiceGenerated.Repository.GetPublicContractInvoiceByPaymentIdAndContractUniqueIdentifier(Input.PaymentId, Input.ContractUniqueIdentifier, Input.IsBuyerSide, Input.GetAuditFields);
         }
 
         /// <summary>

@@ -52,7 +52,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
             // Output is replaced on every run, so results from an earlier execution never carry
             // over.
             Output = new GetPublicContractNoticeBusinessTransactionOuput();
-            Output.QueryResult = AlneDex.Entities.Community.Tendering.Documents.ContractNoticeGenerated.Repository.GetPublicContractNotice(Input.QueryParameters);
+            Output.QueryResult = AlneDex.Entities.Community.Tendering.ContractNoticeGenerated.Repository.GetPublicContractNotice(Input.QueryParameters);
         }
 
         /// <summary>

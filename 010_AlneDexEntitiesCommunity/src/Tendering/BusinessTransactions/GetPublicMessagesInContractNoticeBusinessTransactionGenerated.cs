@@ -49,7 +49,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
             Output = new GetPublicMessagesInContractNoticeBusinessTransactionOuput();
             // The list comes from the contract notice repository; whether a miss gives an empty
             // list or null is left to that repository.
-            Output.QueryResult = AlneDex.Entities.Community.Tendering.Documents.ContractNoticeGenerated.Repository.GetPublicMessagesInContractNotice(Input.QueryParameters);
+            Output.QueryResult = AlneDex.Entities.Community.Tendering.ContractNoticeGenerated.Repository.GetPublicMessagesInContractNotice(Input.QueryParameters);
         }
 
         /// <summary>

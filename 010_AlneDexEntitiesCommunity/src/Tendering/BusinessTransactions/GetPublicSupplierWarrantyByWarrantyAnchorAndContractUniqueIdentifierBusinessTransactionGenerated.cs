@@ -53,7 +53,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 	        // The warranty must match both the anchor id and the contract identifier; the
 	        // buyer-side flag and audit flag are passed through unchanged.
 	        Output.QueryResult =
-		        AlneDex.Entities.Community.Tendering.Supplier.SupplierWarrantiesGenerated.Repository
+		        AlneDex.Entities.Community.Tendering.SupplierWarrantiesGenerated.Repository
 			        .GetPublicSupplierWarrantyByWarrantyAnchorAndContractUniqueIdentifier(Input.WarrantyAnchorId,
 				        Input.ContractUniqueIdentifier, Input.IsBuyerSide, Input.GetAuditFields);
         }

@@ -364,8 +364,8 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
             {
                 using (var acquisitionsBT = new AlneDex.Entities.Community.App.BusinessTransactions.PlanedAcquisitionsSupplierBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext))
                 {
-                    acquisitionsBT.Input = new AlneDex.Entities.Community.App.BusinessTransactions.PlanedAcquisitionsSupplierBusinessTransactionInput();
-                    acquisitionsBT.Input.QueryParameters = new AlneDex.Entities.Community.App.PlanedAcquisitionsSupplierQueryParameters();
+                    acquisitionsBT.Input = new AlneDex.Entities.Community.Tendering.BusinessTransactions.PlanedAcquisitionsSupplierBusinessTransactionInput();
+                    acquisitionsBT.Input.QueryParameters = new AlneDex.Entities.Community.Tendering.PlanedAcquisitionsSupplierQueryParameters();
                     acquisitionsBT.Input.QueryParameters.PPI = Output.CurrentNotice.PPI;
                     acquisitionsBT.Input.QueryParameters.APPId = Output.CurrentNotice.APPId.Id;
 
@@ -387,8 +387,8 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
                 // PlannedAcquisitionsCount then stay unset, and the page still renders.
                 try
                 {
-                    calculateTotals.Input = new AlneDex.Entities.Community.App.BusinessTransactions.PlannedAcquisitionsSupplierExpectedTotalValueBusinessTransactionInput();
-                    calculateTotals.Input.QueryParameters = new AlneDex.Entities.Community.App.PlannedAcquisitionsSupplierExpectedTotalValueQueryParameters();
+                    calculateTotals.Input = new AlneDex.Entities.Community.Tendering.BusinessTransactions.PlannedAcquisitionsSupplierExpectedTotalValueBusinessTransactionInput();
+                    calculateTotals.Input.QueryParameters = new AlneDex.Entities.Community.Tendering.PlannedAcquisitionsSupplierExpectedTotalValueQueryParameters();
                     calculateTotals.Input.QueryParameters.PPI = Output.CurrentNotice.PPI;
                     calculateTotals.Input.QueryParameters.APPID = Output.CurrentNotice.APPIdId;
                     calculateTotals.Execute();

@@ -46,7 +46,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 			Output = new NegotiationRoundNoticeItemGetByIdBusinessTransactionOuput();
 			// Looks up one item by Id; GetAuditFields is passed unchanged, so null leaves the
 			// choice to the repository.
-			Output.QueryResult = AlneDex.Entities.Community.Tendering.Repositories.NegotiationRoundNoticeItemGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
+			Output.QueryResult = AlneDex.Entities.Community.Tendering.NegotiationRoundNoticeItemGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
 		}
 
 		/// <summary>

@@ -40,7 +40,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 		{
 			Output = new NumericTermGetAllBusinessTransactionOuput();
 			// Returns every numeric term with no filter or paging.
-			Output.QueryResult = AlneDex.Entities.Community.Tendering.Repositories.NumericTermGenerated.Repository.GetAll(Input.GetAuditFields);
+			Output.QueryResult = AlneDex.Entities.Community.Tendering.NumericTermGenerated.Repository.GetAll(Input.GetAuditFields);
 		}
 
 		/// <summary>

@@ -40,7 +40,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 		{
 			Output = new NumericTermGetByIdBusinessTransactionOuput();
 			// Looks up one numeric term by Id; audit field loading follows GetAuditFields.
-			Output.QueryResult = AlneDex.Entities.Community.Tendering.Repositories.NumericTermGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
+			Output.QueryResult = AlneDex.Entities.Community.Tendering.NumericTermGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
 		}
 
 		/// <summary>

@@ -40,7 +40,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 		{
 			Output = new OpportunitiesWidgetConfigGetAllBusinessTransactionOuput();
 			// Returns every widget config with no filter.
-			Output.QueryResult = AlneDex.Entities.Community.Tendering.Repositories.OpportunitiesWidgetConfigGenerated.Repository.GetAll(Input.GetAuditFields);
+			Output.QueryResult = AlneDex.Entities.Community.Tendering.OpportunitiesWidgetConfigGenerated.Repository.GetAll(Input.GetAuditFields);
 		}
 
 		/// <summary>

@@ -68,7 +68,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
         /// </summary>
         protected override IEnumerable LoadEntitiesByIds(CustomList<long> customList)
         {
-            return AlneDex.Entities.Community.Tendering.Repositories.OpportunitiesWidgetConfigGenerated.Repository.GetByIds(new EntityIdListDataRecord(Input.Ids), true);
+            return AlneDex.Entities.Community.Tendering.OpportunitiesWidgetConfigGenerated.Repository.GetByIds(new EntityIdListDataRecord(Input.Ids), true);
         }
         
         /// <summary>

@@ -40,7 +40,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 		{
 			Output = new OpportunitiesWidgetConfigGetByIdBusinessTransactionOuput();
 			// Looks up one widget config by Id; audit field loading follows GetAuditFields.
-			Output.QueryResult = AlneDex.Entities.Community.Tendering.Repositories.OpportunitiesWidgetConfigGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
+			Output.QueryResult = AlneDex.Entities.Community.Tendering.OpportunitiesWidgetConfigGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
 		}
 
 		/// <summary>
