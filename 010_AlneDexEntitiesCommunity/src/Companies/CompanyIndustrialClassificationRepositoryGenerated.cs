@@ -16,7 +16,7 @@ namespace AlneDex.Entities.Community.Companies
 	#region Entity Class
 
     [Serializable]
-	public class CompanyIndustrialClassification : CompanyIndustrialClassificationGenerated
+	public partial class CompanyIndustrialClassification : CompanyIndustrialClassificationGenerated
     {
         public CompanyIndustrialClassification() : base(){}
     }

@@ -26,6 +26,12 @@ namespace AlneDex.Services.Community.Contracts.Directory
 		
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		Other = 20,
+		
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		ApplyFine = 25,
+		
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		ApplyFineAndWarranty = 30,
 	}
 	
 	/// <summary>
@@ -115,6 +121,9 @@ namespace AlneDex.Services.Community.Contracts.Directory
 		
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		Inability = 5,
+		
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Warning = 10,
 	}
 	
 	[System.Serializable()]
@@ -175,6 +184,9 @@ namespace AlneDex.Services.Community.Contracts.Directory
 		
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		PressRelease = 1,
+		
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Article = 2,
 	}
 	
 	/// <summary>

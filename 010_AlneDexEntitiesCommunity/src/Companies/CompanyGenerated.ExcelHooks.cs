@@ -1,0 +1,36 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.ReferenceData.Entities.Core;
+using AlneDex.Entities.Community.SupportData;
+
+namespace AlneDex.Entities.Community.Companies
+{
+	// s2: the lookups that FillFromExcelRow (CompanyGenerated.15.cs) calls for each cell and that
+	// Company (Company.cs) implements.
+	public abstract partial class CompanyGenerated
+	{
+		protected abstract CategoryRefData GetCategoryByCode(string categoryCode);
+
+		protected abstract CompanyType GetComanyType(string cellValue);
+
+		protected abstract TypeOfDocumentItem GetTypeOfDocument(string cellValue);
+
+		protected abstract Company GetParentCompanyByVAT(string cellValue);
+
+		protected abstract string ValidateVATCompany(string cellValue);
+
+		protected abstract string GetCultureCode(string cellValue);
+
+		protected abstract CompanyAttribute GetCompanyAttribute(string cellValue, FieldMapElement element);
+
+		protected abstract string GetScopeOfInfluence(string cellValue);
+
+		protected abstract string GetCompanySector(string cellValue);
+
+		protected abstract string GetCompanyBranch(string cellValue);
+	}
+}

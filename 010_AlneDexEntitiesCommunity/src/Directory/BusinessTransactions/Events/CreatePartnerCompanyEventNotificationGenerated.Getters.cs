@@ -1,0 +1,36 @@
+namespace AlneDex.Entities.Community.Directory.BusinessTransactions.Events
+{
+    // s2: the parameter getters that RaiseEvent calls, as the other generated notifications declare
+    // them (ModifyNonComplianceEventNotificationGenerated): null unless the manual subclass overrides.
+    public partial class CreatePartnerCompanyEventNotificationGenerated
+    {
+        protected virtual string getLanguage()
+        {
+            return null;
+        }
+        protected virtual string getInvitorCompanyName()
+        {
+            return null;
+        }
+        protected virtual string getInviteeCompanyEmail()
+        {
+            return null;
+        }
+        protected virtual string getInviteeCompanyName()
+        {
+            return null;
+        }
+        protected virtual string getInviteeContactPerson()
+        {
+            return null;
+        }
+        protected virtual string getInviteeCompanyCode()
+        {
+            return null;
+        }
+        protected virtual string getRegisterLink()
+        {
+            return null;
+        }
+    }
+}
