@@ -10,11 +10,8 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.ReferenceData.Entities.Generated;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Entities.Search;
-using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 namespace AlneDex.Entities.Community.App.BusinessTransactions            
@@ -59,7 +56,7 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions
         	
 			// The identifier, company code and audit flag are passed through unchecked, so their
 			// null handling is up to the repository.
-			this.Output.QueryResult = AlneDex.Entities.Community.AnnualPurchasingPlanSupplierGenerated.Repository.SupplierAnnualPurchasingPlanByUniqueIdentifier(this.Input.UniqueIdentifier, this.Input.CompanyCode, this.Input.GetAuditFields);
+			this.Output.QueryResult = AlneDex.Entities.Community.App.AnnualPurchasingPlanSupplierGenerated.Repository.SupplierAnnualPurchasingPlanByUniqueIdentifier(this.Input.UniqueIdentifier, this.Input.CompanyCode, this.Input.GetAuditFields);
 		}
 		
 		#region Credit Queue management methods

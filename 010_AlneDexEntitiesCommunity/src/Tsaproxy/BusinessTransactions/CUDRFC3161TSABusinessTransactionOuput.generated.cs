@@ -2,8 +2,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Entities;
-using LocalResources=AlneDex.Services.Community.Resources;
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.CommonLibrary.EntitiesBase;
@@ -14,11 +12,11 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
     /// </summary>
     public class CUDRFC3161TSABusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput {
         
-        private CustomList<AlneDex.Entities.Community.RFC3161TSA> createdEntities;
+        private CustomList<AlneDex.Entities.Community.Tsaproxy.RFC3161TSA> createdEntities;
         
-        private CustomList<AlneDex.Entities.Community.RFC3161TSA> updatedEntities;
+        private CustomList<AlneDex.Entities.Community.Tsaproxy.RFC3161TSA> updatedEntities;
         
-        public CustomList<AlneDex.Entities.Community.RFC3161TSA> CreatedEntities {
+        public CustomList<AlneDex.Entities.Community.Tsaproxy.RFC3161TSA> CreatedEntities {
             get {
                 return this.createdEntities;
             }
@@ -27,7 +25,7 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
             }
         }
         
-        public CustomList<AlneDex.Entities.Community.RFC3161TSA> UpdatedEntities {
+        public CustomList<AlneDex.Entities.Community.Tsaproxy.RFC3161TSA> UpdatedEntities {
             get {
                 return this.updatedEntities;
             }

@@ -148,6 +148,47 @@ namespace Fenlalio.CommonLibrary.Entities
             return rows.Count > 0 ? rows[0] : default(TResult);
         }
 
+        /// <summary>
+        /// Writes an aggregation (a many-to-many link) of an owner entity through its BulkCUD
+        /// procedure: OwnerId and the ids the owner links to now (Ids, comma separated) replace
+        /// the stored links; AddedIds and RemovedIds tell the changes an AggregationList kept.
+        /// The list's changes count as saved afterwards.
+        /// </summary>
+        public virtual void SaveAggregationList(long ownerId, IEnumerable<long> ids, string procedureName)
+        {
+            if (ids == null)
+                return;
+            AggregationList aggregation = ids as AggregationList;
+            using (DbCommand command = Database.GetStoredProcCommand(procedureName))
+            {
+                Database.AddInParameter(command, "OwnerId", DbType.Int64, ownerId);
+                Database.AddInParameter(command, "Ids", DbType.String, string.Join(",", ids));
+                Database.AddInParameter(command, "AddedIds", DbType.String, aggregation == null ? (object)DBNull.Value : string.Join(",", aggregation.AddedIds));
+                Database.AddInParameter(command, "RemovedIds", DbType.String, aggregation == null ? (object)DBNull.Value : string.Join(",", aggregation.RemovedIds));
+                Database.ExecuteNonQuery(command);
+            }
+            if (aggregation != null)
+                aggregation.MarkAsSaved();
+        }
+
+        /// <summary>
+        /// Adds the audit fields of the running business transaction to the parameters: whether
+        /// the audit row is visible, the author, its company, the date, the substitute and the
+        /// substitute's role (nulls when no transaction runs).
+        /// </summary>
+        public RepositoryParameterCollection MergeWithAuditFieldsParameters(RepositoryParameterCollection parameters, bool auditIsVisible)
+        {
+            parameters = parameters ?? new RepositoryParameterCollection();
+            Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction context = Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext;
+            parameters.AddInParameter("AuditIsVisible", DbType.Boolean, auditIsVisible);
+            parameters.AddInParameter("VersionAuthor", DbType.String, context == null ? null : context.ResponsibleUser);
+            parameters.AddInParameter("VersionCompanyCode", DbType.String, context == null ? null : context.LoginCompanyCode);
+            parameters.AddInParameter("VersionDate", DbType.DateTime2, context == null ? (object)null : context.ClientApplicationDateTime);
+            parameters.AddInParameter("VersionSubstitute", DbType.String, context == null ? null : context.RepresentativeUser);
+            parameters.AddInParameter("VersionSubstituteRole", DbType.Int32, context == null || context.LoginUserRole == null ? (object)null : (int)context.LoginUserRole.Value);
+            return parameters;
+        }
+
         /// <summary>Runs a stored procedure that returns no rows.</summary>
         public int ExecuteNonQuery(RepositoryParameterCollection parameters, string procedureName)
         {
