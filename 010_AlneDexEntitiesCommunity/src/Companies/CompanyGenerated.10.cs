@@ -12,7 +12,7 @@ using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.Entities.Community.Common;
 using AlneDex.Entities.Community.Administration;
-using Party = AlneDex.Entities.Community.Common.Party;
+using Party = AlneDex.Entities.Community.Tendering.Party;
 using AlneDex.Entities.Community.Users;
 using AlneDex.Entities.Community;
 

@@ -760,7 +760,7 @@ namespace AlneDex.Entities.Community.Companies
         /// </summary>
         /// <param name="CompanyRegistrationConfirmationId">CompanyRegistrationConfirmationId</param>
         /// <returns>returns IList<CompanyTypeCountry></returns>
-        public virtual EntityList<AlneDex.Entities.Community.CompanyTypeCountry> ByCompanyRegistrationConfirmationAllowedCountries(long CompanyRegistrationConfirmationId)
+        public virtual EntityList<AlneDex.Entities.Community.Companies.CompanyTypeCountry> ByCompanyRegistrationConfirmationAllowedCountries(long CompanyRegistrationConfirmationId)
         {
             return ByCompanyRegistrationConfirmationAllowedCountries(CompanyRegistrationConfirmationId, null, false);
         }
@@ -770,7 +770,7 @@ namespace AlneDex.Entities.Community.Companies
         /// </summary>
         /// <param name="CompanyRegistrationConfirmationId">CompanyRegistrationConfirmationId</param>
         /// <returns>returns IList<CompanyTypeCountry></returns>
-        public virtual EntityList<AlneDex.Entities.Community.CompanyTypeCountry> ByCompanyRegistrationConfirmationAllowedCountries(long CompanyRegistrationConfirmationId, System.Nullable<bool> GetAuditFields)
+        public virtual EntityList<AlneDex.Entities.Community.Companies.CompanyTypeCountry> ByCompanyRegistrationConfirmationAllowedCountries(long CompanyRegistrationConfirmationId, System.Nullable<bool> GetAuditFields)
         {
             return ByCompanyRegistrationConfirmationAllowedCountries(CompanyRegistrationConfirmationId, GetAuditFields, false);
         }
@@ -781,9 +781,9 @@ namespace AlneDex.Entities.Community.Companies
         /// <param name="CompanyRegistrationConfirmationId">CompanyRegistrationConfirmationId</param> 
         /// <param name="ignoreCaches">if true data would be explicit loaded from database</param>
         /// <returns>returns IList<CompanyTypeCountry></returns> 
-        public virtual EntityList<AlneDex.Entities.Community.CompanyTypeCountry> ByCompanyRegistrationConfirmationAllowedCountries(long CompanyRegistrationConfirmationId, System.Nullable<bool> GetAuditFields, bool ignoreCaches)
+        public virtual EntityList<AlneDex.Entities.Community.Companies.CompanyTypeCountry> ByCompanyRegistrationConfirmationAllowedCountries(long CompanyRegistrationConfirmationId, System.Nullable<bool> GetAuditFields, bool ignoreCaches)
         {
-            EntityList<AlneDex.Entities.Community.CompanyTypeCountry> rplByCompanyRegistrationConfirmationAllowedCountries;
+            EntityList<AlneDex.Entities.Community.Companies.CompanyTypeCountry> rplByCompanyRegistrationConfirmationAllowedCountries;
             RepositoryParameterCollection parameters = new RepositoryParameterCollection();
             parameters.AddInParameter("CompanyRegistrationConfirmationId", DbType.Int64, GetDbValue(CompanyRegistrationConfirmationId));
             if((null != GetAuditFields) && (GetAuditFields == true))

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using ApplicationConfigurationManagerGeneratedNS = AlneDex.Entities.Community.ApplicationConfigurationManager;
 
 #endregion
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions

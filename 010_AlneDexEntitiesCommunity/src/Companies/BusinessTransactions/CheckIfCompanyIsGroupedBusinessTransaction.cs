@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using ApplicationConfigurationManagerGeneratedNS = AlneDex.Entities.Community.ApplicationConfigurationManager;
 
 
 

@@ -4,16 +4,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using ApplicationConfigurationManagerGeneratedNS = AlneDex.Entities.Community.ApplicationConfigurationManager;
 
-using CompanyStatusMembers = AlneDex.Entities.Community.CompanyStatus.CompanyStatusMembers;
-using MailTemplateTypeMembers = AlneDex.Entities.Community.MailTemplateType.MailTemplateTypeMembers;
-using MessageThreadStatusMembers = AlneDex.Entities.Community.MessageThreadStatus.MessageThreadStatusMembers;
-using AssetStatusMembers = AlneDex.Entities.Community.AssetStatus.AssetStatusMembers;
-using AssetMovementStatusMembers = AlneDex.Entities.Community.AssetMovementStatus.AssetMovementStatusMembers;
-using AssetMovementTypeMembers = AlneDex.Entities.Community.AssetMovementType.AssetMovementTypeMembers;
-using UserBoostPlanStatusMembers = AlneDex.Entities.Community.UserBoostPlanStatus.UserBoostPlanStatusMembers;
-using AdPageTypeMembers = AlneDex.Entities.Community.AdPageType.AdPageTypeMembers;
 #endregion
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 {

@@ -40,7 +40,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 {
     public class GetCompanyByVATOrNameAndCountryBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput //GENERATED CODE - DO NOT EDIT
     {
-		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Company> QueryResult
+		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Companies.Company> QueryResult
 		{
 			get;set;
 		}

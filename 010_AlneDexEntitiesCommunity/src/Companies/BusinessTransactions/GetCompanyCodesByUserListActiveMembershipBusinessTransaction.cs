@@ -36,7 +36,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 {
     public class GetCompanyCodesByUserListActiveMembershipBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput //GENERATED CODE - DO NOT EDIT
     {
-		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.GetCompanyCodesByUserListActiveMembershipQueryResultSet> QueryResult
+		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Companies.GetCompanyCodesByUserListActiveMembershipQueryResultSet> QueryResult
 		{
 			get;set;
 		}

@@ -36,7 +36,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 {
     public class GetCompanyComparativeAnalsysisFenlalioConnectSettingsBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput //GENERATED CODE - DO NOT EDIT
     {
-		public AlneDex.Entities.Community.FenlalioConnectCompanySettingsMapInfo QueryResult
+		public AlneDex.Entities.Community.Companies.FenlalioConnectCompanySettingsMapInfo QueryResult
 		{
 			get;set;
 		}

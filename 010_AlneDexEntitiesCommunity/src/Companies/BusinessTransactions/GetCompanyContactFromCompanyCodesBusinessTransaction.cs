@@ -36,7 +36,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 {
     public class GetCompanyContactFromCompanyCodesBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput //GENERATED CODE - DO NOT EDIT
     {
-		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.GetCompanyContactFromCompanyCodesQueryResultSet> QueryResult
+		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Companies.GetCompanyContactFromCompanyCodesQueryResultSet> QueryResult
 		{
 			get;set;
 		}

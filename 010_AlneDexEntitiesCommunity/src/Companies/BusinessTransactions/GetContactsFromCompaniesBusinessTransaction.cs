@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using INT_ = AlneDex.Entities.CommonBusiness.Entities.Localization.LanguageGenerated;
 using System.Runtime.Serialization;
 using System.Web.Security;
 using Microsoft.Practices.EnterpriseLibrary.Data;

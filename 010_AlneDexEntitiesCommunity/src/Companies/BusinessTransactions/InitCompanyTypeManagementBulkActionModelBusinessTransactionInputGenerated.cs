@@ -36,7 +36,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
         /// May be null, in which case a first-page default is built. Otherwise it is changed in
         /// place.
         /// </summary>
-        public AlneDex.Entities.Community.Companies.BusinessTransactions.CompanyTypeSearchQueryParameters InitialSearchParameters { get; set; }
+        public AlneDex.Entities.Community.Companies.CompanyTypeSearchQueryParameters InitialSearchParameters { get; set; }
         #endregion
 
         #region "'PerpectiveName' public property declaration"

@@ -36,14 +36,14 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
         /// <summary>
         /// The search result in the order the perspective chose.
         /// </summary>
-        public CustomList<AlneDex.Entities.Community.Companies.BusinessTransactions.CompanyTypeSearchQueryResultSet> MatchingResult { get; set; }
+        public CustomList<AlneDex.Entities.Community.Companies.CompanyTypeSearchQueryResultSet> MatchingResult { get; set; }
         #endregion
 
         #region "'SearchCriteria' public property declaration"
         /// <summary>
         /// Not set by the management transaction.
         /// </summary>
-        public AlneDex.Entities.Community.Companies.BusinessTransactions.CompanyTypeSearchQueryParameters SearchCriteria { get; set; }
+        public AlneDex.Entities.Community.Companies.CompanyTypeSearchQueryParameters SearchCriteria { get; set; }
         #endregion
 
         #region "'DisplayAdvancedParams' public property declaration"

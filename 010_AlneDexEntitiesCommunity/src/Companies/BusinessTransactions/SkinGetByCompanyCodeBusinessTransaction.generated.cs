@@ -37,7 +37,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions {
         /// </summary>
         protected override void ExecuteInternal() {
             this.Output = new AlneDex.Entities.Community.Companies.BusinessTransactions.SkinGetByCompanyCodeBusinessTransactionOuput();
-            this.Output.QueryResult = AlneDex.Community.Entities.BusinessObjects.CompanyGenerated.Repository.SkinGetByCompanyCode(this.Input.QueryParameters);
+            this.Output.QueryResult = AlneDex.Entities.Community.Companies.CompanyGenerated.Repository.SkinGetByCompanyCode(this.Input.QueryParameters);
         }
         
         /// <summary>

@@ -10,7 +10,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions {
     /// </summary>
     public class SkinGetByCompanyCodeBusinessTransactionInputGenerated {
         
-        public AlneDex.Community.Entities.BusinessObjects.SkinGetByCompanyCodeQueryParameters QueryParameters {
+        public AlneDex.Entities.Community.Companies.SkinGetByCompanyCodeQueryParameters QueryParameters {
             get;
             set;
         }

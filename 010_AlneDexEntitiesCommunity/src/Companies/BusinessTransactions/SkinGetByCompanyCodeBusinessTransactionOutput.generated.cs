@@ -10,7 +10,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions {
     /// </summary>
     public class SkinGetByCompanyCodeBusinessTransactionOuputGenerated : BusinessTransactionOutput {
         
-        public AlneDex.Community.Entities.BusinessObjects.SkinGetByCompanyCodeQueryResultSet QueryResult {
+        public AlneDex.Entities.Community.Companies.SkinGetByCompanyCodeQueryResultSet QueryResult {
             get;
             set;
         }

@@ -24,12 +24,12 @@ namespace AlneDex.Entities.Community.Directory.BusinessTransactions
         /// <summary>
         /// List of items to create.
         /// </summary>
-        public CustomList<AlneDex.Entities.Community.CompanyNetworkLink> EntitiesToCreate { get; set; }
+        public CustomList<AlneDex.Entities.Community.Directory.CompanyNetworkLink> EntitiesToCreate { get; set; }
 
         /// <summary>
         /// List of items to update.
         /// </summary>
-        public CustomList<AlneDex.Entities.Community.CompanyNetworkLink> EntitiesToUpdate { get; set; }
+        public CustomList<AlneDex.Entities.Community.Directory.CompanyNetworkLink> EntitiesToUpdate { get; set; }
 
         /// <summary>
         /// List of items to remove.
@@ -52,12 +52,12 @@ namespace AlneDex.Entities.Community.Directory.BusinessTransactions
         /// <summary>
         /// List of created items.
         /// </summary>
-        public CustomList<AlneDex.Entities.Community.CompanyNetworkLink> CreatedEntities { get; set; }
+        public CustomList<AlneDex.Entities.Community.Directory.CompanyNetworkLink> CreatedEntities { get; set; }
 
         /// <summary>
         /// List of updated items.
         /// </summary>
-        public CustomList<AlneDex.Entities.Community.CompanyNetworkLink> UpdatedEntities { get; set; }
+        public CustomList<AlneDex.Entities.Community.Directory.CompanyNetworkLink> UpdatedEntities { get; set; }
 	}
 
 	/// <summary>

@@ -24,11 +24,11 @@ namespace AlneDex.Entities.Community.Directory.BusinessTransactions
         /// <summary>
         /// List of created items.
         /// </summary>
-        public CustomList<AlneDex.Entities.Community.CompanyProfile> CreatedEntities { get; set; }
+        public CustomList<AlneDex.Entities.Community.Directory.CompanyProfile> CreatedEntities { get; set; }
 
         /// <summary>
         /// List of updated items.
         /// </summary>
-        public CustomList<AlneDex.Entities.Community.CompanyProfile> UpdatedEntities { get; set; }
+        public CustomList<AlneDex.Entities.Community.Directory.CompanyProfile> UpdatedEntities { get; set; }
 	}
 }

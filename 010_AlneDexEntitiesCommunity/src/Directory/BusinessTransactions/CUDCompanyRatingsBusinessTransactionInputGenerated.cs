@@ -24,12 +24,12 @@ namespace AlneDex.Entities.Community.Directory.BusinessTransactions
         /// <summary>
         /// List of items to create.
         /// </summary>
-        public CustomList<AlneDex.Entities.Community.CompanyRatings> EntitiesToCreate { get; set; }
+        public CustomList<AlneDex.Entities.Community.Directory.CompanyRatings> EntitiesToCreate { get; set; }
 
         /// <summary>
         /// List of items to update.
         /// </summary>
-        public CustomList<AlneDex.Entities.Community.CompanyRatings> EntitiesToUpdate { get; set; }
+        public CustomList<AlneDex.Entities.Community.Directory.CompanyRatings> EntitiesToUpdate { get; set; }
 
         /// <summary>
         /// List of items to remove.

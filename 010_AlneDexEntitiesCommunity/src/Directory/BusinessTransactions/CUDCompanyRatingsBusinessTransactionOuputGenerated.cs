@@ -24,11 +24,11 @@ namespace AlneDex.Entities.Community.Directory.BusinessTransactions
         /// <summary>
         /// List of created items.
         /// </summary>
-        public CustomList<AlneDex.Entities.Community.CompanyRatings> CreatedEntities { get; set; }
+        public CustomList<AlneDex.Entities.Community.Directory.CompanyRatings> CreatedEntities { get; set; }
 
         /// <summary>
         /// List of updated items.
         /// </summary>
-        public CustomList<AlneDex.Entities.Community.CompanyRatings> UpdatedEntities { get; set; }
+        public CustomList<AlneDex.Entities.Community.Directory.CompanyRatings> UpdatedEntities { get; set; }
 	}
 }

@@ -24,11 +24,11 @@ namespace AlneDex.Entities.Community.Directory.BusinessTransactions
         /// <summary>
         /// List of created items.
         /// </summary>
-        public CustomList<AlneDex.Entities.Community.DismissedLastUpdates> CreatedEntities { get; set; }
+        public CustomList<AlneDex.Entities.Community.Directory.DismissedLastUpdates> CreatedEntities { get; set; }
 
         /// <summary>
         /// List of updated items.
         /// </summary>
-        public CustomList<AlneDex.Entities.Community.DismissedLastUpdates> UpdatedEntities { get; set; }
+        public CustomList<AlneDex.Entities.Community.Directory.DismissedLastUpdates> UpdatedEntities { get; set; }
 	}
 }

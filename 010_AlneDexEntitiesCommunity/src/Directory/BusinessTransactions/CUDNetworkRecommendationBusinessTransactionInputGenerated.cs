@@ -24,12 +24,12 @@ namespace AlneDex.Entities.Community.Directory.BusinessTransactions
         /// <summary>
         /// List of items to create.
         /// </summary>
-        public CustomList<AlneDex.Entities.Community.NetworkRecommendation> EntitiesToCreate { get; set; }
+        public CustomList<AlneDex.Entities.Community.Directory.NetworkRecommendation> EntitiesToCreate { get; set; }
 
         /// <summary>
         /// List of items to update.
         /// </summary>
-        public CustomList<AlneDex.Entities.Community.NetworkRecommendation> EntitiesToUpdate { get; set; }
+        public CustomList<AlneDex.Entities.Community.Directory.NetworkRecommendation> EntitiesToUpdate { get; set; }
 
         /// <summary>
         /// List of items to remove.

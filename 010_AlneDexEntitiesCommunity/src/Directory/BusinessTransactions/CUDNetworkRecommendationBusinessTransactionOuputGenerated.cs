@@ -24,11 +24,11 @@ namespace AlneDex.Entities.Community.Directory.BusinessTransactions
         /// <summary>
         /// List of created items.
         /// </summary>
-        public CustomList<AlneDex.Entities.Community.NetworkRecommendation> CreatedEntities { get; set; }
+        public CustomList<AlneDex.Entities.Community.Directory.NetworkRecommendation> CreatedEntities { get; set; }
 
         /// <summary>
         /// List of updated items.
         /// </summary>
-        public CustomList<AlneDex.Entities.Community.NetworkRecommendation> UpdatedEntities { get; set; }
+        public CustomList<AlneDex.Entities.Community.Directory.NetworkRecommendation> UpdatedEntities { get; set; }
 	}
 }

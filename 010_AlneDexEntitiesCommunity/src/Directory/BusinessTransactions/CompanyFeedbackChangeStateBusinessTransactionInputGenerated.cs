@@ -14,7 +14,7 @@ namespace AlneDex.Entities.Community.Directory.BusinessTransactions
         /// <summary>
         /// Gets or sets the Feedback
         /// </summary>
-        public AlneDex.Entities.Community.Companies.CompanyFeedback Feedback{get;set;}
+        public AlneDex.Entities.Community.Directory.CompanyFeedback Feedback{get;set;}
         /// <summary>
         /// Gets or sets the Documents
         /// </summary>

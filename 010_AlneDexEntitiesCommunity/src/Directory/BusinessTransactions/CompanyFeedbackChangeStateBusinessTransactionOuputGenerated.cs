@@ -21,7 +21,7 @@ namespace AlneDex.Entities.Community.Directory.BusinessTransactions
         /// <summary>
         /// Gets or sets the SavedFeedback
         /// </summary>
-        public AlneDex.Entities.Community.Companies.CompanyFeedback SavedFeedback { get; set; }
+        public AlneDex.Entities.Community.Directory.CompanyFeedback SavedFeedback { get; set; }
         /// <summary>
         /// Gets or sets the SavedDocuments
         /// </summary>
@@ -37,7 +37,7 @@ namespace AlneDex.Entities.Community.Directory.BusinessTransactions
         /// <summary>
         /// Gets or sets the Logs
         /// </summary>
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Companies.CompanyFeedbackLog> Logs { get; set; }
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Directory.CompanyFeedbackLog> Logs { get; set; }
     }
 
 	/// <summary>

@@ -126,7 +126,7 @@ namespace AlneDex.Entities.Community.Directory.BusinessTransactions
     public class GetLastUpdatesBusinessTransactionOuputGenerated
         : BusinessTransactionOutput
     {
-        public CustomList<AlneDex.Entities.Community.Common.GetLastUpdatesQueryResultSet> QueryResult { get; set; }
+        public CustomList<AlneDex.Entities.Community.Directory.GetLastUpdatesQueryResultSet> QueryResult { get; set; }
     }
 
     public class GetLastUpdatesBusinessTransactionOuput

@@ -114,7 +114,7 @@ namespace AlneDex.Entities.Community.Directory.BusinessTransactions
     public class GetNetworkRecommendationsBusinessTransactionOuputGenerated
         : BusinessTransactionOutput
     {
-        public CustomList<AlneDex.Entities.Community.Common.GetNetworkRecommendationsQueryResultSet> QueryResult { get; set; }
+        public CustomList<AlneDex.Entities.Community.Directory.GetNetworkRecommendationsQueryResultSet> QueryResult { get; set; }
     }
 
     public class GetNetworkRecommendationsBusinessTransactionOuput

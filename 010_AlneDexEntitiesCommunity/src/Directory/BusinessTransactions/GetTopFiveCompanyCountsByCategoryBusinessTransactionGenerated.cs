@@ -124,7 +124,7 @@ namespace AlneDex.Entities.Community.Directory.BusinessTransactions
     public class GetTopFiveCompanyCountsByCategoryBusinessTransactionOuputGenerated
         : BusinessTransactionOutput
     {
-        public CustomList<AlneDex.Entities.Community.Common.GetTopFiveCompanyCountsByCategoryQueryResultSet> QueryResult { get; set; }
+        public CustomList<AlneDex.Entities.Community.Directory.GetTopFiveCompanyCountsByCategoryQueryResultSet> QueryResult { get; set; }
     }
 
     public class GetTopFiveCompanyCountsByCategoryBusinessTransactionOuput

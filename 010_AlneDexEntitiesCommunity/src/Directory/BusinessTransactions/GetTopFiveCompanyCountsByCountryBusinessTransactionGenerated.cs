@@ -117,7 +117,7 @@ namespace AlneDex.Entities.Community.Directory.BusinessTransactions
     public class GetTopFiveCompanyCountsByCountryBusinessTransactionOuputGenerated
         : BusinessTransactionOutput
     {
-        public CustomList<AlneDex.Entities.Community.Common.GetTopFiveCompanyCountsByCountryQueryResultSet> QueryResult { get; set; }
+        public CustomList<AlneDex.Entities.Community.Directory.GetTopFiveCompanyCountsByCountryQueryResultSet> QueryResult { get; set; }
     }
 
     public class GetTopFiveCompanyCountsByCountryBusinessTransactionOuput
