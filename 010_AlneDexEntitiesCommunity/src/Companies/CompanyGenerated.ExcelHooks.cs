@@ -4,6 +4,7 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
 using Fenlalio.ReferenceData.Entities.Core;
 using AlneDex.Entities.Community.SupportData;
 

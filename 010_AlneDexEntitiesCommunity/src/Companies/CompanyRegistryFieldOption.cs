@@ -47,8 +47,6 @@ using System.Data.SqlClient;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
-using crypto = Fenlalio.AuthServicesLibrary.ECDSA.ECDSA;
-using crypto_ns = crypto.STORK2;
 using Fenlalio.Receiver.Services.Contracts;
 using System.Web;
 using System.Net.NetworkInformation;

@@ -11,6 +11,7 @@ namespace AlneDex.Entities.Community.Companies
 
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Serialization;
+	using Fenlalio.CommonLibrary.Entities.Common;
 	using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.BusinessTransactions;

@@ -131,6 +131,9 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 #region Auto-Generated Code
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 {
+    using System;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Collections;
 #pragma warning disable 1591
     /// <summary>
     /// These are the count query filters. The three boolean flags are passed to the query as they

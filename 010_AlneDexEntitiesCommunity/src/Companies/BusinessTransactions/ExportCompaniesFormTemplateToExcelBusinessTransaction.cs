@@ -284,6 +284,9 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 #region Auto-Generated Code
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 {
+    using System;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Collections;
 #pragma warning disable 1591
     public class ExportCompaniesFormTemplateToExcelBusinessTransactionInputGenerated
     {
