@@ -12,7 +12,7 @@ namespace AlneDex.Entities.Community.Helpers
 	/// label or an attribute argument. Any code in the process can assign them, and every later
 	/// reader sees the assigned value.
 	/// </summary>
-	public static class CommunitySentences
+	public static partial class CommunitySentences
 	{
 		public static class AdministrationMessages
 		{

@@ -2,7 +2,6 @@ using System;
 using AlneDex.CommonBusiness.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using LetterCase=Fenlalio.CommonLibrary.Constants.LetterCase;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MetaModels;
 

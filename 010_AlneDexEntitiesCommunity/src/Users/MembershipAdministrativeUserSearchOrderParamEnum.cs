@@ -1,7 +1,6 @@
 using AlneDex.CommonBusiness.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using LetterCase=Fenlalio.CommonLibrary.Constants.LetterCase;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MetaModels;
 

@@ -5,6 +5,7 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Entities.Community.Common.BusinessTransactions
 {

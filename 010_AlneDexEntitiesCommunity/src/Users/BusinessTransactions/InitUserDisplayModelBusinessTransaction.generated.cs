@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Collections;
 using SOA=Fenlalio.CommonLibrary.SOA;
 using Entities=Fenlalio.CommonLibrary.Entities;
 using CommonBusiness=AlneDex.CommonBusiness.Entities;
-using Archive=AlneDex.Archive;
 using Fenlalio.Communication.Library;
 using AlneDex.Communication.Dispatcher.Client;
 
