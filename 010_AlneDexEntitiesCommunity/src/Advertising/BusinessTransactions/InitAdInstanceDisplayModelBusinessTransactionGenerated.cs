@@ -4,9 +4,7 @@ using AlneDex.Entities.Community.Companies;
 
 using Fenlalio.ReferenceData.Entities.Core;
 using System.Xml;
-using Fenlalio.ReferenceData.Entities.Core.MetaModels;
 
-using Fenlalio.CommonLibrary.ExceptionHandling;
 
 using Fenlalio.CommonLibrary.Collections;
 

@@ -10,11 +10,8 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.ReferenceData.Entities.Generated;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Entities.Search;
-using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 namespace AlneDex.Entities.Community.App.BusinessTransactions            
@@ -59,7 +56,7 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions
         	Output = new SupplierAcquisitionsSearchTotalRowsBusinessTransactionOuput();
         	
 			// Input must be set before execution; a null Input fails here on the member access.
-			this.Output.QueryResult = AlneDex.Entities.Community.AnnualPurchasingPlanNASupplierGenerated.Repository.SupplierAcquisitionsSearchTotalRows(this.Input.QueryParameters);
+			this.Output.QueryResult = AlneDex.Entities.Community.App.AnnualPurchasingPlanNASupplierGenerated.Repository.SupplierAcquisitionsSearchTotalRows(this.Input.QueryParameters);
 		}
 		
 		#region Credit Queue management methods

@@ -10,11 +10,8 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.ReferenceData.Entities.Generated;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Entities.Search;
-using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 namespace AlneDex.Entities.Community.App.BusinessTransactions            
@@ -57,7 +54,7 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions
         	
 			// Year stays nullable all the way to the repository; no range check on it happens
 			// here.
-			this.Output.QueryResult = AlneDex.Entities.Community.AnnualPurchasingPlanSupplierGenerated.Repository.SupplierAnnualPurchasingPlanByYearAndCompanyCode(this.Input.Year, this.Input.CompanyCode, this.Input.GetAuditFields);
+			this.Output.QueryResult = AlneDex.Entities.Community.App.AnnualPurchasingPlanSupplierGenerated.Repository.SupplierAnnualPurchasingPlanByYearAndCompanyCode(this.Input.Year, this.Input.CompanyCode, this.Input.GetAuditFields);
 		}
 		
 		#region Credit Queue management methods

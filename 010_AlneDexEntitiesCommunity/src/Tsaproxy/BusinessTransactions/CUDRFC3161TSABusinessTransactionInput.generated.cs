@@ -2,8 +2,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Entities;
-using LocalResources=AlneDex.Services.Community.Resources;
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.CommonLibrary.EntitiesBase;
@@ -14,16 +12,16 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
     /// </summary>
     public class CUDRFC3161TSABusinessTransactionInputGenerated {
         
-        private CustomList<AlneDex.Entities.Community.RFC3161TSA> entitiesToCreate;
+        private CustomList<AlneDex.Entities.Community.Tsaproxy.RFC3161TSA> entitiesToCreate;
         
-        private CustomList<AlneDex.Entities.Community.RFC3161TSA> entitiesToUpdate;
+        private CustomList<AlneDex.Entities.Community.Tsaproxy.RFC3161TSA> entitiesToUpdate;
         
         /// <summary>
         /// Ids of RFC3161TSA records to delete.
         /// </summary>
         private CustomList<long> entitiesToDelete;
         
-        public CustomList<AlneDex.Entities.Community.RFC3161TSA> EntitiesToCreate {
+        public CustomList<AlneDex.Entities.Community.Tsaproxy.RFC3161TSA> EntitiesToCreate {
             get {
                 return this.entitiesToCreate;
             }
@@ -32,7 +30,7 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {
             }
         }
         
-        public CustomList<AlneDex.Entities.Community.RFC3161TSA> EntitiesToUpdate {
+        public CustomList<AlneDex.Entities.Community.Tsaproxy.RFC3161TSA> EntitiesToUpdate {
             get {
                 return this.entitiesToUpdate;
             }
