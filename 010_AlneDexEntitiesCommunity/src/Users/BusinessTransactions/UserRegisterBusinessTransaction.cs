@@ -76,7 +76,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
                             // entries have none.
                             foreach (UserAccess userAccess in Input.UserToRegister.UsersAccess)
                             {
-                                if (userAccess.AccessType == UserAccessEnum.ClassicUser)
+                                if (userAccess.AccessType == AccessTypesEnum.Username)
                                 {
                                     // UserAccessId relies on the access entries having been given
                                     // ids by the user insert.

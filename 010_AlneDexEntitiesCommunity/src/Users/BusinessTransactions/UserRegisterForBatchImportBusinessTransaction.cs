@@ -74,7 +74,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
 
                 foreach (UserAccess userAccess in Input.UserToRegister.UsersAccess)
                 {
-                    if (userAccess.AccessType == UserAccessEnum.ClassicUser)
+                    if (userAccess.AccessType == AccessTypesEnum.Username)
                     {
                         new Password { PasswordValue = userAccess.Password, UserAccessId = userAccess.Id }.Persist();
                     }
