@@ -30,7 +30,7 @@ namespace AlneDex.Entities.Community.Common
 	/// <summary>
 	/// Represents a table valued parameter for running INSERT operations in bulk mode agains StringKeyValuePair table.
 	/// </summary>
-	public class StringKeyValuePairInsertTable: InsertTable<StringKeyValuePair>
+	public class StringKeyValuePairInsertTable: InsertTable<StringKeyValuePair>, IEnumerable<SqlDataRecord>
 	{
 		/// <summary>
 		/// Builds empty instance of InsertTable
@@ -86,7 +86,7 @@ namespace AlneDex.Entities.Community.Common
 	/// <summary>
 	/// Represents a table valued parameter for running UPDATE operations in bulk mode agains StringKeyValuePair table.
 	/// </summary>
-	public class StringKeyValuePairUpdateTable: UpdateTable<StringKeyValuePair>
+	public class StringKeyValuePairUpdateTable: UpdateTable<StringKeyValuePair>, IEnumerable<SqlDataRecord>
 	{
         /// <summary>
         /// Supplies the RowIdx column. It starts at 0, so the first enumeration numbers rows 0, 1,

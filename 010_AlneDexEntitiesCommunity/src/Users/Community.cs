@@ -262,7 +262,7 @@ namespace AlneDex.Entities.Community.Users
         }
     }
     public class GetIDCardByNumberAndDocumentTypeQueryResultSet : GetIDCardByNumberAndDocumentTypeQueryResultSetGenerated { }
-    public class IDCardInsertTable : InsertTable<IDCard>
+    public class IDCardInsertTable : InsertTable<IDCard>, IEnumerable<SqlDataRecord>
     {
         public IDCardInsertTable() : base() { }
         public IDCardInsertTable(IEnumerable<IDCard> list) : base(list) { }
@@ -293,7 +293,7 @@ namespace AlneDex.Entities.Community.Users
             }
         }
     }
-    public class IDCardUpdateTable : UpdateTable<IDCard>
+    public class IDCardUpdateTable : UpdateTable<IDCard>, IEnumerable<SqlDataRecord>
     {
         private int counter = 0;
         public IDCardUpdateTable() : base() { }

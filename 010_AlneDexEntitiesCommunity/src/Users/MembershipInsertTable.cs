@@ -9,7 +9,7 @@ namespace AlneDex.Entities.Community.Users
     /// <summary>
     /// Insert Table Type implemented for the set of Membership items
     /// </summary>
-    public class MembershipInsertTable : InsertTable<Membership>
+    public class MembershipInsertTable : InsertTable<Membership>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
         /// Class MembershipInsertTable Constructor

@@ -9,7 +9,7 @@ namespace AlneDex.Entities.Community.Users
     /// <summary>
     /// Update Table Type implemented for the set of Membership items
     /// </summary>
-    public class MembershipUpdateTable : UpdateTable<Membership>
+    public class MembershipUpdateTable : UpdateTable<Membership>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
         /// Lives on the instance and is never reset, so a second enumeration continues numbering

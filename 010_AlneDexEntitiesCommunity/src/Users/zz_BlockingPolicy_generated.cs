@@ -160,7 +160,7 @@ namespace AlneDex.Entities.Community.Users
     }
 
 #region SqlTableParameters
-    public class BlockingPolicyInsertTable : InsertTable<BlockingPolicy>
+    public class BlockingPolicyInsertTable : InsertTable<BlockingPolicy>, IEnumerable<SqlDataRecord>
     {
         public BlockingPolicyInsertTable() : base()
         {
@@ -216,7 +216,7 @@ namespace AlneDex.Entities.Community.Users
         }
     }
 
-    public class BlockingPolicyUpdateTable : UpdateTable<BlockingPolicy>
+    public class BlockingPolicyUpdateTable : UpdateTable<BlockingPolicy>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
         /// Starts at zero and is only ever incremented; it gives each update row its position as

@@ -492,7 +492,7 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions {
             var companyEntity = AlneDex.Entities.Community.Companies.CompanyGenerated.Repository.GetCompanyByCode(companyCode);
             var companyPlatformResources = Fenlalio.CommonLibrary.Entities.AppProfiles.CompanyPlatformResource.Repository.GetByCompanyCode(companyCode, companyEntity?.MainMarket != null ? ConfigurationManager.AppSettings[companyEntity.MainMarket.Code] : null, true);
             var resourceFolder = ConfigurationManager.AppSettings["ResourcesFolder"];
-            var resourceFiles = Directory.EnumerateFiles(resourceFolder, "*.resource", SearchOption.TopDirectoryOnly);
+            var resourceFiles = System.IO.Directory.EnumerateFiles(resourceFolder, "*.resource", SearchOption.TopDirectoryOnly);
 
             // Adding company resources
             Fenlalio.CommonLibrary.ResourceConfiguration.CompanySessionResourceProvider companySessionResourceProvider = new Fenlalio.CommonLibrary.ResourceConfiguration.CompanySessionResourceProvider();
