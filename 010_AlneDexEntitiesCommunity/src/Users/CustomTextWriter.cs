@@ -17,7 +17,7 @@ namespace AlneDex.Entities.Community.Users
         /// The first writer supplies Encoding. A null array fails at Length with
         /// NullReferenceException; an empty array throws Exception.
         /// </summary>
-        public CustomTextWriter(TextWriter[] writers)
+        public CustomTextWriter(params TextWriter[] writers)
         {
             if (writers.Length < 1)
             {
