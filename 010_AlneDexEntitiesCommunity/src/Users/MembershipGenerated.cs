@@ -22,7 +22,6 @@ using AlneDex.Entities.Community.Users;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
 using Aspose.Cells;
-using Fenlalio.CommonLibrary.MetaModels.Services.Contracts;
 
 
 namespace AlneDex.Entities.Community.Users

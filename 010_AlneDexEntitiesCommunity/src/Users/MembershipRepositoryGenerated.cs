@@ -17,7 +17,6 @@ using AlneDex.Entities.Community.Administration;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Users;
 using Fenlalio.CommonLibrary.Exceptions;
-using AlneDex.Entities.ReferenceData.SupplyChainManagement;
 namespace AlneDex.Entities.Community.Users
 {
 	/// <summary> 

@@ -30,5 +30,6 @@ namespace AlneDex.Entities.Community.Users
 		public string Province { get; set; }
 		public string Country { get; set; }
 		public UserSearchAllUsersOrderParamEnum? OrderParam { get; set; }
+		public string AllWords2Search { get; set; }
 	}
 }

@@ -53,7 +53,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
 			
 				// StartIdx, EndIdx and OrderParam are nullable and passed as they are; how a null
 				// bound or order is handled is left to the repository query.
-				this.Output.QueryResult = Entities.Community.UserGenerated.Repository.GetActiveMembersByCompanyCode(this.Input.CompanyCode, this.Input.AllWords2Search, this.Input.StartIdx, this.Input.EndIdx, this.Input.OrderParam);
+				this.Output.QueryResult = Entities.Community.Users.UserGenerated.Repository.GetActiveMembersByCompanyCode(this.Input.CompanyCode, this.Input.AllWords2Search, this.Input.StartIdx, this.Input.EndIdx, this.Input.OrderParam);
 			        }
 
         /// <summary>

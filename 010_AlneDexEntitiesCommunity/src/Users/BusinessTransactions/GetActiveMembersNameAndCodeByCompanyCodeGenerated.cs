@@ -47,7 +47,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
 			
 				// CompanyCode is the only filter; unlike GetActiveMembersByCompanyCode there is no
 				// search text, paging or ordering here.
-				this.Output.QueryResult = Entities.Community.UserGenerated.Repository.GetActiveMembersNameAndCodeByCompanyCode(this.Input.CompanyCode);
+				this.Output.QueryResult = Entities.Community.Users.UserGenerated.Repository.GetActiveMembersNameAndCodeByCompanyCode(this.Input.CompanyCode);
 			        }
 
         /// <summary>

@@ -49,7 +49,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
 				// Unlike the members query, this passes UsersToExclude between the search text and
 				// the paging bounds; keep this argument order in step with the repository
 				// signature.
-				this.Output.QueryResult = Entities.Community.UserGenerated.Repository.GetActiveUsersByCompanyCode(this.Input.CompanyCode, this.Input.AllWords2Search, this.Input.UsersToExclude, this.Input.StartIdx, this.Input.EndIdx, this.Input.OrderParam);
+				this.Output.QueryResult = Entities.Community.Users.UserGenerated.Repository.GetActiveUsersByCompanyCode(this.Input.CompanyCode, this.Input.AllWords2Search, this.Input.UsersToExclude, this.Input.StartIdx, this.Input.EndIdx, this.Input.OrderParam);
 			        }
 
         /// <summary>

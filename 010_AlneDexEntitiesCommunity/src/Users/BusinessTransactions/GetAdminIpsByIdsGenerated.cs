@@ -47,7 +47,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
 			
 				// The id list goes to the repository as it is; handling of null, empty or
 				// duplicate ids is left to the query.
-				this.Output.QueryResult = Entities.Community.AdminIpGenerated.Repository.GetAdminIpsByIds(this.Input.AdminIPIds);
+				this.Output.QueryResult = Entities.Community.Users.AdminIpGenerated.Repository.GetAdminIpsByIds(this.Input.AdminIPIds);
 			        }
 
         /// <summary>

@@ -46,7 +46,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
             this.Output = new GetAdminIpsBusinessTransactionOuput();
 			
 				// Returns a single result set rather than a list, unlike GetAdminIpsByIds.
-				this.Output.QueryResult = Entities.Community.AdminIpGenerated.Repository.GetAdminIps(this.Input.IP);
+				this.Output.QueryResult = Entities.Community.Users.AdminIpGenerated.Repository.GetAdminIps(this.Input.IP);
 			        }
 
         /// <summary>

@@ -48,7 +48,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
 			
 				// This query has no filter or paging, so it returns every matching row in one
 				// list.
-				this.Output.QueryResult = Entities.Community.MembershipGenerated.Repository.GetAllCompaniesAndUsersByMembershipWithExternalID();
+				this.Output.QueryResult = Entities.Community.Users.MembershipGenerated.Repository.GetAllCompaniesAndUsersByMembershipWithExternalID();
 			        }
 
         /// <summary>

@@ -46,7 +46,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
             this.Output = new GetAllMarketResponsiblesBusinessTransactionOuput();
 			
 				// Takes no arguments, so the full set of market responsibles is returned at once.
-				this.Output.QueryResult = Entities.Community.UserGenerated.Repository.GetAllMarketResponsibles();
+				this.Output.QueryResult = Entities.Community.Users.UserGenerated.Repository.GetAllMarketResponsibles();
 			        }
 
         /// <summary>

@@ -47,7 +47,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
 			
 				// Filters by CompanyCode, InputText and UserCodeList, and takes no paging or order
 				// arguments.
-				this.Output.QueryResult = Entities.Community.UserGenerated.Repository.GetAllUsersByCompanyCode(this.Input.CompanyCode, this.Input.InputText, this.Input.UserCodeList);
+				this.Output.QueryResult = Entities.Community.Users.UserGenerated.Repository.GetAllUsersByCompanyCode(this.Input.CompanyCode, this.Input.InputText, this.Input.UserCodeList);
 			        }
 
         /// <summary>

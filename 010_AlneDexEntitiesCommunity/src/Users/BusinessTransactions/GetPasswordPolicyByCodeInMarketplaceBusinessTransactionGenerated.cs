@@ -55,7 +55,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
 
             // Input and its QueryParameters must be set before Execute; a null Input throws here
             // before any query runs.
-            Output.QueryResult = Entities.Community.PasswordPolicyGenerated.Repository.GetPasswordPolicyByCodeInMarketplace(Input.QueryParameters);
+            Output.QueryResult = Entities.Community.Users.PasswordPolicyGenerated.Repository.GetPasswordPolicyByCodeInMarketplace(Input.QueryParameters);
         }
 
         #endregion EXECUTION

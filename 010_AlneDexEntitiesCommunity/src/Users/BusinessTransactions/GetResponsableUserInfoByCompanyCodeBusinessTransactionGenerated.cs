@@ -46,7 +46,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
 
             // The result is a single result set, not a list, so a company yields at most one
             // responsible user record here.
-            Output.QueryResult = Entities.Community.UserGenerated.Repository.GetResponsableUserInfoByCompanyCode(Input.CompanyCode);
+            Output.QueryResult = Entities.Community.Users.UserGenerated.Repository.GetResponsableUserInfoByCompanyCode(Input.CompanyCode);
         }
 
         #endregion EXECUTION

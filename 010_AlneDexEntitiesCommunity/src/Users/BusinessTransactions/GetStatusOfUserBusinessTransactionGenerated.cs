@@ -49,7 +49,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
 
             // All three identifiers are handed to the repository as given, including null ones;
             // how empty values are matched is decided there.
-            Output.QueryResult = Entities.Community.UserGenerated.Repository.GetStatusOfUser(Input.UserIdCard, Input.PhoneNumber, Input.EmailAddress);
+            Output.QueryResult = Entities.Community.Users.UserGenerated.Repository.GetStatusOfUser(Input.UserIdCard, Input.PhoneNumber, Input.EmailAddress);
         }
 
         #endregion EXECUTION

@@ -46,7 +46,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
 
             // Both the thumbprint and the certificate bytes go to the repository; the extra
             // recognition check lives in the derived class.
-            Output.QueryResult = Entities.Community.UserAccessGenerated.Repository.GetUserAccessByCertificateThumbprint(Input.Thumbprint, Input.Certificate);
+            Output.QueryResult = Entities.Community.Users.UserAccessGenerated.Repository.GetUserAccessByCertificateThumbprint(Input.Thumbprint, Input.Certificate);
         }
 
         #endregion EXECUTION

@@ -45,7 +45,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
 
 
             // Only the thumbprint is passed, so the result depends on no certificate data at all.
-            Output.QueryResult = Entities.Community.UserAccessGenerated.Repository.GetUserAccessByCertificateThumbprintWithoutValidation(Input.Thumbprint);
+            Output.QueryResult = Entities.Community.Users.UserAccessGenerated.Repository.GetUserAccessByCertificateThumbprintWithoutValidation(Input.Thumbprint);
         }
 
         #endregion EXECUTION

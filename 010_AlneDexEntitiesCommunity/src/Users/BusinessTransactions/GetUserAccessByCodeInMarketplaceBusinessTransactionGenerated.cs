@@ -45,7 +45,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
 
             // QueryParameters is passed through unchanged; a null Input throws before the
             // repository is reached.
-            Output.QueryResult = Entities.Community.UserAccessGenerated.Repository.GetUserAccessByCodeInMarketplace(Input.QueryParameters);
+            Output.QueryResult = Entities.Community.Users.UserAccessGenerated.Repository.GetUserAccessByCodeInMarketplace(Input.QueryParameters);
         }
 
         #endregion EXECUTION
