@@ -13,7 +13,7 @@ namespace AlneDex.Entities.Community.Users
     ///  
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-    public abstract class UserAccessRepositoryGenerated : Fenlalio.CommonLibrary.Entities.EntityRepository<UserAccess>
+    public abstract partial class UserAccessRepositoryGenerated : Fenlalio.CommonLibrary.Entities.EntityRepository<UserAccess>
     {
 
         #region Constructor
