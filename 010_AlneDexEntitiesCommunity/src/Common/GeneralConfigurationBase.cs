@@ -40,7 +40,7 @@ namespace AlneDex.Entities.Community.Common
 	///               lead to loss of data</para>
 	///</remarks>
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	public abstract class GeneralConfigurationRepositoryGenerated: 
+	public abstract partial class GeneralConfigurationRepositoryGenerated: 
 			EntityRepository<GeneralConfiguration> {
 	    
 	    public const string PROC_INSERT = "dbo.GeneralConfigurationInsert";

@@ -468,7 +468,7 @@ namespace AlneDex.Entities.Community.Helpers
             // its final state.
             if (companyCodesWithoutAccessList != null && companyCodesWithoutAccessList.Count > 0)
             {
-                SaveContractNoticeAccessListBusinessTransaction gatherInfoTrans = new SaveContractNoticeAccessListBusinessTransaction(context: Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext);
+                SaveContractNoticeAccessListBusinessTransaction gatherInfoTrans = new SaveContractNoticeAccessListBusinessTransaction(parent: Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext);
 
                 gatherInfoTrans.Input = new SaveContractNoticeAccessListBusinessTransactionInput();
                 gatherInfoTrans.Input.CompanyCodeList = companyCodesWithoutAccessList;
@@ -481,7 +481,7 @@ namespace AlneDex.Entities.Community.Helpers
 
             if (companyCodesWithAccessList != null && companyCodesWithAccessList.Count > 0)
             {
-                SaveContractNoticeAccessListBusinessTransaction gatherInfoTrans = new SaveContractNoticeAccessListBusinessTransaction(context: Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext);
+                SaveContractNoticeAccessListBusinessTransaction gatherInfoTrans = new SaveContractNoticeAccessListBusinessTransaction(parent: Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext);
                 gatherInfoTrans.Input = new SaveContractNoticeAccessListBusinessTransactionInput();
                 gatherInfoTrans.Input.CompanyCodeList = companyCodesWithAccessList;
                 gatherInfoTrans.Input.CNUniqueIdentifier = contractNotice.UniqueIdentifier;
