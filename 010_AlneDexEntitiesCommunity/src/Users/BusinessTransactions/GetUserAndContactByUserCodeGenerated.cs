@@ -36,10 +36,9 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
     {
         #region Method
         /// <summary>
-        /// A list of User entities, unlike the other lookups in this namespace, which return
-        /// UserAccess.
+        /// The user and contact row of the given user code, as the repository reads it.
         /// </summary>
-        public Fenlalio.CommonLibrary.Collections.CustomList<User> QueryResult { get; set; }
+        public GetUserAndContactByUserCodeQueryResultSet QueryResult { get; set; }
 		#endregion
     }
 

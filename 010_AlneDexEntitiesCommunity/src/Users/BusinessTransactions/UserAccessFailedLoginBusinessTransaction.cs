@@ -3,6 +3,7 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Community.Users.BusinessTransactions.Events;
 using Fenlalio.CommonLibrary.Entities.Logging;
+using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
