@@ -23,7 +23,7 @@ namespace AlneDex.Entities.Community.Users
 	/// MembershipRepositoryGenerated contains all database commands to retrieve and modify an entity of type Membership.
 	/// </summary>
 	[GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	public abstract class MembershipRepositoryGenerated : EntityRepository<Membership>
+	public abstract partial class MembershipRepositoryGenerated : EntityRepository<Membership>
 	{
 	    #region Constructors & Procedure Names
 

@@ -34,7 +34,7 @@ namespace AlneDex.Entities.Community.Users
 	/// This object represents the properties and methods of a Repository of User.
 	/// </summary>
     [System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-    public abstract class UserRepositoryGenerated : Fenlalio.CommonLibrary.Entities.EntityRepository<User>
+    public abstract partial class UserRepositoryGenerated : Fenlalio.CommonLibrary.Entities.EntityRepository<User>
     {
         public const string PROC_INSERT = "dbo.UserInsert";
         public const string PROC_UPDATE = "dbo.UserUpdate";
