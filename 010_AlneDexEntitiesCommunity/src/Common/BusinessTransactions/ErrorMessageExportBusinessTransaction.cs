@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using Aspose.Cells;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
