@@ -14,9 +14,6 @@ using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using System.Transactions;
 using System.Diagnostics;
-using CommunityAmbassador = AlneDex.Services.Community.Contract.PublicationServices.CommunityAmbassador;
-using InformationQuality = AlneDex.Services.Community.Contract.PublicationServices.InformationQuality;
-using Wave = AlneDex.Services.Community.Contract.PublicationServices.Wave;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.Entities.Community.Administration;
@@ -25,7 +22,6 @@ using AlneDex.Entities.Community.Users;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
 using Aspose.Cells;
-using Fenlalio.CommonLibrary.MetaModels.Services.Contracts;
 
 
 namespace AlneDex.Entities.Community.Users

@@ -17,14 +17,13 @@ using AlneDex.Entities.Community.Administration;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Users;
 using Fenlalio.CommonLibrary.Exceptions;
-using AlneDex.Entities.ReferenceData.SupplyChainManagement;
 namespace AlneDex.Entities.Community.Users
 {
 	/// <summary> 
 	/// MembershipRepositoryGenerated contains all database commands to retrieve and modify an entity of type Membership.
 	/// </summary>
 	[GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	public abstract class MembershipRepositoryGenerated : EntityRepository<Membership>
+	public abstract partial class MembershipRepositoryGenerated : EntityRepository<Membership>
 	{
 	    #region Constructors & Procedure Names
 
