@@ -14,7 +14,7 @@ using AlneDex.Entities.Community.Certificatekb;
 namespace AlneDex.Entities.Community.Certificatekb
 {
    [System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-   public abstract class CertificateValidationRulesRepositoryGenerated : EntityRepository<CertificateValidationRules>
+   public abstract partial class CertificateValidationRulesRepositoryGenerated : EntityRepository<CertificateValidationRules>
    {
         public const string PROC_INSERT = "dbo.CertificateValidationRulesInsert";
         public const string PROC_UPDATE = "dbo.CertificateValidationRulesUpdate";

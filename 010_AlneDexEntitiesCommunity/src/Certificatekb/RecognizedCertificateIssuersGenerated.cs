@@ -273,19 +273,54 @@ namespace AlneDex.Entities.Community.Certificatekb
 
         public override bool Equals(object other)
         {
-            var o = other as RecognizedCertificateIssuers;
-            if (o == null)
-            {
-                return false;
-            }
-            if (ReferenceEquals(this, o))
+            return other is RecognizedCertificateIssuers && Equals((RecognizedCertificateIssuers)other, null);
+        }
+
+        public bool Equals(RecognizedCertificateIssuers other, BaseEntityComparisonOptionsCollection compareOptionsList)
+        {
+            return Equals(other, compareOptionsList, null);
+        }
+
+        /// <summary>
+        /// Compares the fields the options allow (all when there are none): Code, Issuer,
+        /// IssuerCertificate (byte by byte) and the master RecognizedCertificate's id.
+        /// </summary>
+        public bool Equals(RecognizedCertificateIssuers other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
+        {
+            if (compareHandler != null && !compareHandler(this, other))
             {
                 return true;
             }
-            return this.Id == o.Id && string.Equals(this.Code, o.Code) && string.Equals(this.Issuer, o.Issuer)
-                && this.RecognizedCertificateCertificateIssuersId == o.RecognizedCertificateCertificateIssuersId
-                && (this.IssuerCertificate == o.IssuerCertificate
-                    || (this.IssuerCertificate != null && o.IssuerCertificate != null && System.Linq.Enumerable.SequenceEqual(this.IssuerCertificate, o.IssuerCertificate)));
+            if (other == null)
+            {
+                return false;
+            }
+            BaseEntityComparisonOptions options = compareOptionsList != null ? compareOptionsList.GetOptionsForType(this.GetType()) : null;
+            if ((options == null || options.ShouldCompare("Code")) && !string.Equals(this.Code, other.Code))
+            {
+                return false;
+            }
+            if ((options == null || options.ShouldCompare("Issuer")) && !string.Equals(this.Issuer, other.Issuer))
+            {
+                return false;
+            }
+            if (options == null || options.ShouldCompare("IssuerCertificate"))
+            {
+                if ((this.IssuerCertificate == null) != (other.IssuerCertificate == null))
+                {
+                    return false;
+                }
+                if (this.IssuerCertificate != null && !System.Linq.Enumerable.SequenceEqual(this.IssuerCertificate, other.IssuerCertificate))
+                {
+                    return false;
+                }
+            }
+            if ((options == null || options.ShouldCompare("RecognizedCertificateCertificateIssuers"))
+                && this.RecognizedCertificateCertificateIssuersId != other.RecognizedCertificateCertificateIssuersId)
+            {
+                return false;
+            }
+            return true;
         }
 
         public override int GetHashCode()
