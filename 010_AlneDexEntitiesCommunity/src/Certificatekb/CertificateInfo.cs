@@ -3,6 +3,8 @@ using System.Data;
 using System.Data.SqlTypes;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.MetaModels.Attributes;
+using Fenlalio.CommonLibrary.MetaModels;
 
 namespace AlneDex.Entities.Community.Certificatekb
 {

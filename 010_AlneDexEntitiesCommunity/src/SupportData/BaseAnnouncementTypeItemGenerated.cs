@@ -11,6 +11,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Messages;

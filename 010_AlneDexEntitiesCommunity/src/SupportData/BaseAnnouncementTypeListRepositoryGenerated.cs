@@ -12,6 +12,7 @@ using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.SupportData;
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Exceptions;
 
 
 namespace AlneDex.Entities.Community.SupportData

@@ -1,6 +1,7 @@
 using System;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Entities.Community.Common;
 
 namespace AlneDex.Entities.Community.SupportData

@@ -1,6 +1,7 @@
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.Communication.Dispatcher.Client;

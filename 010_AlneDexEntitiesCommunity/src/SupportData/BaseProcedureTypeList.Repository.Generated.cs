@@ -15,6 +15,7 @@ namespace AlneDex.Entities.Community.SupportData
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Entities.Common;
 	using Fenlalio.CommonLibrary.Common;
+	using Fenlalio.CommonLibrary.Exceptions;
 	using AlneDex.Entities.Community.SupportData;
 	using CM = AlneDex.Entities.Community;
 	using PM = AlneDex.Entities.Community.SupportData;

@@ -4,6 +4,7 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Exceptions;
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.Entities.Common;
 

@@ -19,6 +19,7 @@ using Fenlalio.CommonLibrary.Services.Implementation;
 using System.Globalization;
 using AlneDex.Entities.Community.Common;
 using AlneDex.Entities.Community.SupportData;
+using Fenlalio.CommonLibrary.MetaModels;
 
 
 

@@ -14,6 +14,7 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Common;
 
 using AlneDex.Entities;
+using Fenlalio.CommonLibrary.Attributes;
 
 namespace AlneDex.Entities.Community.SupportData
 {

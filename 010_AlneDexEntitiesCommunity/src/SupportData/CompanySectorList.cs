@@ -8,6 +8,7 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary;
 using AlneDex.Services.Community;
 

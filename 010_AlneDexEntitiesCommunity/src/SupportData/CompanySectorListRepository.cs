@@ -1,5 +1,6 @@
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
 
 namespace AlneDex.Entities.Community.SupportData
 {

@@ -8,6 +8,7 @@ using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using System.Globalization;
+using Fenlalio.CommonLibrary.Exceptions;
 using System.Linq;
 using Fenlalio.CommonLibrary.Serialization;
 using Microsoft.SqlServer.Server;

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.MetaModels;
 
 namespace AlneDex.Entities.Community.SupportData
 {

@@ -10,6 +10,8 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 using AlneDex.Entities.Community.SupportData;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Enums;
 
 namespace AlneDex.Entities.Community.SupportData
 {

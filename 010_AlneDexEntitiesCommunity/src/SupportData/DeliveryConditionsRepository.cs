@@ -2,6 +2,7 @@ using System.Data.Common;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Entities.Common;
 
 namespace AlneDex.Entities.Community.SupportData

@@ -5,11 +5,13 @@ using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.CommonBusiness.Entities;
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Entities.Common;
 using System.Web.UI;
 using System.ServiceModel;
 using AlneDex.Services.Marketplace.Contracts;
 using System.Web.UI.WebControls;
+using Fenlalio.CommonLibrary.Exceptions;
 
 
 namespace AlneDex.Entities.Community.SupportData

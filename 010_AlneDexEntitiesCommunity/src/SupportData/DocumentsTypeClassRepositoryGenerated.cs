@@ -10,6 +10,7 @@ using Fenlalio.CommonLibrary.Entities;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Exceptions;
 #endregion
 
 namespace AlneDex.Entities.Community.SupportData

@@ -1,6 +1,7 @@
 using System;
 using System.Security.Cryptography;
 using System.Runtime.CompilerServices;
+using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;

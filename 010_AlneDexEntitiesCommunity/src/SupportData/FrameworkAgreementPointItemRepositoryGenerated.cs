@@ -10,6 +10,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Exceptions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Globalization;
 using System.Linq;

@@ -11,6 +11,7 @@ using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.MetaModels;
 
 #endregion
 

@@ -1,6 +1,8 @@
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Enums;
 
 namespace AlneDex.Entities.Community.SupportData
 {

@@ -3,6 +3,7 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Entities.Community.SupportData;
 
 namespace AlneDex.Entities.Community.SupportData

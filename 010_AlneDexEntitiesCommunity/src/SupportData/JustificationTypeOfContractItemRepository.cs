@@ -13,6 +13,7 @@ namespace AlneDex.Entities.Community.SupportData
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Entities.Common;
+	using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.Helpers;
 	using System.Transactions;
 

@@ -11,6 +11,7 @@ namespace AlneDex.Entities.Community.SupportData
 	using System.Xml;
 	using System.Xml.Serialization;
 	using Fenlalio.CommonLibrary.Entities;
+	using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.Messages;
 	using Fenlalio.CommonLibrary.Serialization;
 	using Fenlalio.CommonLibrary.Services;

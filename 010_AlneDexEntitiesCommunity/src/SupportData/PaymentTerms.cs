@@ -2,6 +2,7 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using System;
 using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Serialization;
 
 namespace AlneDex.Entities.Community.SupportData

@@ -5,6 +5,7 @@ using Microsoft.SqlServer.Server;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
+using Aspose.Cells;
 
 
 namespace AlneDex.Entities.Community.SupportData

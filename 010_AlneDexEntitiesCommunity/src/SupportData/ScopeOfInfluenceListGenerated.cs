@@ -13,11 +13,13 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.Services.Community.Contracts.SupportData;
+using Fenlalio.CommonLibrary.MetaModels;
 
 namespace AlneDex.Entities.Community.SupportData
 {

@@ -7,6 +7,7 @@ using Microsoft.SqlServer.Server;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Enums;
 using System.Linq;
 
 namespace AlneDex.Entities.Community.SupportData

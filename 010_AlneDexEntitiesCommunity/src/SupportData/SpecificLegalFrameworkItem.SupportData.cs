@@ -10,6 +10,7 @@ using System.Xml.Serialization;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.ReferenceData.Entities;
 
 

@@ -34,6 +34,8 @@ using System.ServiceModel;
 using System.Xml.Schema;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Syndication;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Exceptions;
 
 
 namespace AlneDex.Entities.Community.SupportData

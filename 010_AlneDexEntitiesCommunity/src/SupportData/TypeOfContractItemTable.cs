@@ -5,6 +5,7 @@ using Microsoft.SqlServer.Server;
 using System.Data;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
  

@@ -11,6 +11,7 @@ namespace AlneDex.Entities.Community.SupportData
     using Microsoft.Practices.EnterpriseLibrary.Data;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Serialization;
+    using Fenlalio.CommonLibrary.MetaModels;
     #endregion
     [Serializable]
     [GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]

@@ -12,6 +12,7 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using System.Globalization;
 using System.Data.SqlClient;
+using Fenlalio.CommonLibrary.MetaModels;
 
 namespace AlneDex.Entities.Community.SupportData
 {

@@ -5,6 +5,7 @@ using AlneDex.Services.Community.Contracts;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.SupportData;
 using AlneDex.CommonBusiness.Entities;
+using Fenlalio.CommonLibrary.MetaModels;
 
 namespace AlneDex.Entities.Community.SupportData
 {

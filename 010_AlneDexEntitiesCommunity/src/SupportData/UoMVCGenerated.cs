@@ -8,6 +8,7 @@ using System.CodeDom.Compiler;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Serialization;
 #pragma warning disable 1591
 

@@ -5,6 +5,7 @@ using System.Text;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities.Certificatekb;
 using System.Security.Cryptography.X509Certificates;
 using Fenlalio.CommonLibrary.Entities;
 using System.Text.RegularExpressions;

@@ -7,6 +7,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using System.ServiceModel;
+using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Entities.Community.Certificatekb;
 

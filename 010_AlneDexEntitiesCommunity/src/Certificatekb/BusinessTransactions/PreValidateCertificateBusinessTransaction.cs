@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Entities.Certificatekb;
 
 using System.Xml;
 using Org.BouncyCastle.X509;

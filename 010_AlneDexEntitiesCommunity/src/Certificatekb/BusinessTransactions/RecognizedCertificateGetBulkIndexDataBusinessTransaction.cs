@@ -8,6 +8,7 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Entities.Indexing;
 using AlneDex.Entities.Community.Indexing.BusinessTransactions;
 

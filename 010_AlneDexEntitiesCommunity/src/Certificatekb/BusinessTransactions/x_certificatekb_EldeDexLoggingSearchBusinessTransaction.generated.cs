@@ -5,6 +5,7 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using System.ServiceModel;
+using Fenlalio.CommonLibrary.Exceptions;
 
 namespace AlneDex.Entities.Community.Certificatekb.BusinessTransactions {
 	public class EldeDexLoggingSearchBusinessTransactionInputGenerated {

@@ -3,6 +3,7 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.Entities.Community.SupportData;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Resources;
 
 using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;

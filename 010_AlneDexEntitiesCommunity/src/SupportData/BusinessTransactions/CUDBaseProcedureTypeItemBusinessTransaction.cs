@@ -4,11 +4,13 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.Entities.Marketplace;
 using Microsoft.Practices.EnterpriseLibrary.Data;
+using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Entities.Community.SupportData.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Attributes;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 { 

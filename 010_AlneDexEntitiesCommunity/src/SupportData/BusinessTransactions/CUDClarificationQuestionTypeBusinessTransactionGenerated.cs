@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Transactions;
+using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
@@ -13,6 +14,7 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Entities.Community.SupportData.BusinessTransactions;
+using Fenlalio.CommonLibrary.MetaModels;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

@@ -1,6 +1,7 @@
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Community.SupportData.BusinessTransactions;
 using AlneDex.Services.Community.Contracts;

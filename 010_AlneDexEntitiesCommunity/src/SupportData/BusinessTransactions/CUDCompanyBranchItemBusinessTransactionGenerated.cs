@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions

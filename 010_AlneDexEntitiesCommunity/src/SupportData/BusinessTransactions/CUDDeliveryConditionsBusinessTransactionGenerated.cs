@@ -4,6 +4,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.BusinessTransactions;
 	using Fenlalio.CommonLibrary.Common;
 	using System.ServiceModel;

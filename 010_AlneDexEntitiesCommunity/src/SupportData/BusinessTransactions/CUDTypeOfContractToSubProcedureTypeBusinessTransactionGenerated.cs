@@ -9,6 +9,8 @@ using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Community;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MetaModels.Attributes;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

@@ -7,6 +7,7 @@ using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.MetaModels.Attributes;
+using Fenlalio.CommonLibrary.Exceptions;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

@@ -5,6 +5,7 @@ using AlneDex.Entities.Community.SupportData;
 using AlneDex.Entities.Community;
 using System.Collections;
 using Fenlalio.CommonLibrary.Entities.Logging;
+using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Community.Indexing.BusinessTransactions;

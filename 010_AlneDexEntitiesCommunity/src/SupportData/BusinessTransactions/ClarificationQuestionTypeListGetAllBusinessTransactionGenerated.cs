@@ -4,6 +4,7 @@ using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Community.SupportData;
 using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.Entities.Logging;
+using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 

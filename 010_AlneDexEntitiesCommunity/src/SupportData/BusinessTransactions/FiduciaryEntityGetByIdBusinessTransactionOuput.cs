@@ -2,7 +2,9 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MetaModels;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

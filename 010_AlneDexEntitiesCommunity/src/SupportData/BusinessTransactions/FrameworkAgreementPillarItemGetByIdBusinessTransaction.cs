@@ -1,4 +1,5 @@
 using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 

@@ -1,8 +1,10 @@
 using System.Transactions;
 
 using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Exceptions;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

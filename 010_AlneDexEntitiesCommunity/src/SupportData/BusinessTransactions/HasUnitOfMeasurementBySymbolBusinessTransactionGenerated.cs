@@ -12,6 +12,8 @@ using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 using Fenlalio.ReferenceData.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MetaModels;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

@@ -1,5 +1,6 @@
 using AlneDex.Entities.Community.SupportData;
 using System;
+using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

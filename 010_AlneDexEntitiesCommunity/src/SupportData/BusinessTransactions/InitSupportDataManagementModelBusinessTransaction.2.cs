@@ -6,6 +6,7 @@ using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Exceptions;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

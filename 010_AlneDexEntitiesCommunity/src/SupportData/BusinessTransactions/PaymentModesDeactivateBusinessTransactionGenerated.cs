@@ -4,6 +4,7 @@ using System.Data.Common;
 using AlneDex.Entities.Community.SupportData;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.Translator.Services.Contracts;
 
 using Fenlalio.CommonLibrary.Collections;

@@ -5,6 +5,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
     using System;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.EntitiesBase;
+    using Fenlalio.CommonLibrary.MetaModels;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 

@@ -24,11 +24,26 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
     using AlneDex.Entities.Community;
     using AlneDex.Entities.Community.Common;
     using AlneDex.Entities.Community.Helpers;
+    using Org.BouncyCastle.Utilities.Encoders;
     using X509Certificate = Org.BouncyCastle.X509.X509Certificate;
 
 
     // internals
     using AlneDex.Entities.Community;
+    using Org.BouncyCastle.X509.Store;
+    using Org.BouncyCastle.X509;
+    using Org.BouncyCastle.Tsp;
+    using Org.BouncyCastle.Math;
+    using Org.BouncyCastle.Crypto;
+    using Org.BouncyCastle.Pkcs;
+    using Org.BouncyCastle.Asn1.X509;
+    using Org.BouncyCastle.Asn1.X500;
+    using Org.BouncyCastle.Asn1.Iana;
+    using Org.BouncyCastle.Asn1;
+    using Org.BouncyCastle.Asn1.Pkcs;
+    using Org.BouncyCastle.OpenSsl;
+    using Org.BouncyCastle.Security;
+    using Org.BouncyCastle.Asn1.Cmp;
 
 
     /// <summary>
