@@ -1,9 +1,7 @@
 using AlneDex.Entities.Community.Companies;
 
 using Fenlalio.ReferenceData.Entities.Core;
-using Fenlalio.ReferenceData.Entities.Core.MetaModels;
 
-using Fenlalio.CommonLibrary.ExceptionHandling;
 
 using Fenlalio.CommonLibrary.Collections;
 

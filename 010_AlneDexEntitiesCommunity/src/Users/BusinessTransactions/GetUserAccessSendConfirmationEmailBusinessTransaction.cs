@@ -11,9 +11,7 @@ using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.Exceptions;
-using AlneDex.Services.Community.Contracts.Helpers.Core;
 using Fenlalio.CommonLibrary.DataAccess;
-using Fenlalio.CommonLibrary.Enumerators;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {
@@ -73,7 +71,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
                 string message;
                 // Only the first match is used when the repository returns several rows for one
                 // name.
-                AlneDex.Entities.Community.Users.BusinessTransactions.GetUserByUserNameQueryResultSet user = AlneDex.Entities.Community.Users.BusinessTransactions.User.Repository.GetUserByUserName(Input.Username)
+                AlneDex.Entities.Community.Users.GetUserByUserNameQueryResultSet user = AlneDex.Entities.Community.Users.User.Repository.GetUserByUserName(Input.Username)
                     .FirstOrDefault();
 
                 //Si no existe
@@ -97,7 +95,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
                     return;
                 }
                 //Encuentro el User
-                var myUser = AlneDex.Entities.Community.Users.BusinessTransactions.User.Repository.GetById(user.UserId);
+                var myUser = AlneDex.Entities.Community.Users.User.Repository.GetById(user.UserId);
                 //Le pongo el ida del usuario para la siguiente query
                 languageCode = myUser.LanguageCode;
 
@@ -122,7 +120,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
                 }
                 
                 //Obtengo el UserAccess
-                var UserAccess = AlneDex.Entities.Community.Users.BusinessTransactions.UserAccess.Repository.GetUserAccessByUserName(Input.Username).FirstOrDefault();
+                var UserAccess = AlneDex.Entities.Community.Users.UserAccess.Repository.GetUserAccessByUserName(Input.Username).FirstOrDefault();
                 //Solo cuando lo confirme mando el cambio de contraseña
                 //Pruebo si IsConfirmed para poder cambiar la contraseña
                 if (UserAccess.IsConfirmed)
@@ -138,7 +136,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
                     // matches a stored record.
                     UserAccess.Persist();
                     //Envio el correo
-                    if (Input.RecoveryType != null && Input.RecoveryType == PasswordRecoveryTypeEnum.SIMPLE)
+                    if (Input.RecoveryType != null && Input.RecoveryType == PasswordRecoveryTypeEnum.Simple)
                     {
                         // Built on the current context, so it runs within this transaction's
                         // application, session and process.
