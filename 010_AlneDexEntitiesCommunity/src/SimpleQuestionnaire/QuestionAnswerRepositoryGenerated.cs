@@ -12,7 +12,7 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 {
     #region Repository
     [GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-    public abstract class QuestionAnswerRepositoryGenerated : EntityRepository<QuestionAnswer>
+    public abstract partial class QuestionAnswerRepositoryGenerated : EntityRepository<QuestionAnswer>
     {
         #region "Constructors"
         public QuestionAnswerRepositoryGenerated(string databaseName) : base(databaseName) {}

@@ -32,7 +32,7 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 		
 	}
 	[GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	public abstract class QuestionGroupRepositoryGenerated : EntityRepository<QuestionGroup>
+	public abstract partial class QuestionGroupRepositoryGenerated : EntityRepository<QuestionGroup>
 	{
 		public const string PROC_INSERT = "dbo.QuestionGroupInsert";
 		public const string PROC_UPDATE = "dbo.QuestionGroupUpdate";

@@ -25,7 +25,7 @@ namespace AlneDex.Entities.Community.SupportData
 	///  <see cref="BaseAnnouncementTypeListRepository"/> class.
 	/// </summary>
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	public abstract class BaseAnnouncementTypeListRepositoryGenerated : EntityRepository<BaseAnnouncementTypeList>
+	public abstract partial class BaseAnnouncementTypeListRepositoryGenerated : EntityRepository<BaseAnnouncementTypeList>
 	{
 		/// <summary>
 		/// The stored procedures for the BaseAnnouncementTypeList entity.

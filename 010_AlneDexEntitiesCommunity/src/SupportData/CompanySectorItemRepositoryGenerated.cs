@@ -17,7 +17,7 @@ namespace AlneDex.Entities.Community.SupportData
 	/// The base repository class of <see cref="AlneDex.Entities.Community.SupportData.CompanySectorItem"/> providing Retrieval and Persist methods for the class's instances.
 	/// </summary>
 	[System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-    public abstract class CompanySectorItemRepositoryGenerated : EntityRepository<CompanySectorItem>
+    public abstract partial class CompanySectorItemRepositoryGenerated : EntityRepository<CompanySectorItem>
     {
         #region Stored procedure constants
 

@@ -177,7 +177,7 @@ namespace AlneDex.Entities.Community.SupportData
 				if(!this.IsNew && _Description != null && !_Description.HasValues)
 				{
 					// lazy load on demand
-					this._Description.Values = Repository.LoadResources(this, "Description");
+					this._Description.Values = Repository.LoadResources((FrameworkAgreementPillarList)this, "Description");
 					this._Description.BecameDirty += delegate
 					{
 						AddPersistenceValue("Description", _Description);

@@ -21,7 +21,7 @@ namespace AlneDex.Entities.Community.SupportData
 	using Microsoft.SqlServer.Server;
 
     [System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	public abstract class JustificationTypeOfContractItemRepositoryGenerated : EntityRepository<JustificationTypeOfContractItem>
+	public abstract partial class JustificationTypeOfContractItemRepositoryGenerated : EntityRepository<JustificationTypeOfContractItem>
     {
         #region Procedure Name Constants
 

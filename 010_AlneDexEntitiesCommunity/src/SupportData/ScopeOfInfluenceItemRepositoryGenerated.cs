@@ -12,7 +12,7 @@ using Fenlalio.CommonLibrary.Collections;
 namespace AlneDex.Entities.Community.SupportData
 {
 	[GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	public abstract class ScopeOfInfluenceItemRepositoryGenerated : EntityRepository<ScopeOfInfluenceItem>
+	public abstract partial class ScopeOfInfluenceItemRepositoryGenerated : EntityRepository<ScopeOfInfluenceItem>
 	{
 		#region Constructors
 		public ScopeOfInfluenceItemRepositoryGenerated(string databaseName) : base(databaseName) { }

@@ -19,7 +19,7 @@ namespace AlneDex.Entities.Community.SupportData
 	/// Provides simple access to SubProcedureTypeItemRepositoryGenerated entity Repository class
 	/// </summary>
 	[GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	public abstract class SubProcedureTypeItemRepositoryGenerated : EntityRepository<SubProcedureTypeItem>
+	public abstract partial class SubProcedureTypeItemRepositoryGenerated : EntityRepository<SubProcedureTypeItem>
 	{
         /// <summary>
         /// Name of the stored procedure used for inserting

@@ -179,7 +179,7 @@ namespace AlneDex.Entities.Community.SupportData {
 				// loaded.
 				if(!IsNew) {
 					if(_Description != null && !_Description.HasValues) {
-						_Description.Values = Repository.LoadResources(this,"Description");
+						_Description.Values = Repository.LoadResources((TypeOfDocumentsList)this,"Description");
 						// Dirtiness is hooked only after the stored values are in place, so
 						// loading them does not itself count as a change.
 						_Description.BecameDirty+= delegate(object o, EventArgs e) {

@@ -17,7 +17,7 @@ namespace AlneDex.Entities.Community.Tsaproxy
 		///Base class for the data repository that loads and saves all ContractNoticeTSAProvider instances
 		///</summary>
 		[GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	public abstract class ContractNoticeTSAProviderRepositoryGenerated : EntityRepository<ContractNoticeTSAProvider>
+	public abstract partial class ContractNoticeTSAProviderRepositoryGenerated : EntityRepository<ContractNoticeTSAProvider>
 	{
 		public const string PROC_INSERT = "dbo.ContractNoticeTSAProviderInsert";
 		public const string PROC_UPDATE = "dbo.ContractNoticeTSAProviderUpdate";

@@ -17,7 +17,7 @@ using Fenlalio.CommonLibrary.Common;
 	/// Represents a data repository for TSAEvent entity
 	/// </summary>
     [GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-    public abstract class TSAEventRepositoryGenerated : EntityRepository<TSAEvent>
+    public abstract partial class TSAEventRepositoryGenerated : EntityRepository<TSAEvent>
 	{
 
         /// <summary>

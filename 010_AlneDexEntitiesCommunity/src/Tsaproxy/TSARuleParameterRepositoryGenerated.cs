@@ -21,7 +21,7 @@ namespace AlneDex.Entities.Community.Tsaproxy
 	/// This type supports the Fenlalio MdaStudio infrastructure and is not intended to be used directly from your code.
 	/// </summary>
 	[GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	public abstract class TSARuleParameterRepositoryGenerated : EntityRepository<TSARuleParameter>
+	public abstract partial class TSARuleParameterRepositoryGenerated : EntityRepository<TSARuleParameter>
 	{
 		public const string PROC_INSERT = "dbo.TSARuleParameterInsert";
 		public const string PROC_UPDATE = "dbo.TSARuleParameterUpdate";
