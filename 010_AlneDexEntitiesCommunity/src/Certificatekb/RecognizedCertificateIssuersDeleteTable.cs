@@ -2,6 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Extensions;
 
 namespace AlneDex.Entities.Community.Certificatekb
 {

@@ -3,6 +3,7 @@ using System.Linq;
 using Microsoft.SqlServer.Server;
 using System.Data;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Extensions;
 
 namespace AlneDex.Entities.Community.Certificatekb
 {

@@ -15,6 +15,7 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.Entities.Community.SimpleQuestionnaire;
 
 using Fenlalio.TranslatorServices.Common;
+using AlneDex.ReferenceData.Entities;
 
 namespace AlneDex.Entities.Community.SimpleQuestionnaire
 {

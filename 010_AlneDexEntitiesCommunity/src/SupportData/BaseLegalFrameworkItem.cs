@@ -4,8 +4,10 @@ using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.CommonBusiness.Entities;
+using AlneDex.Archive.Client;
 using AlneDex.Communication.Dispatcher.Client;
 using System.Diagnostics.CodeAnalysis;
+using AlneDex.ReferenceData.Entities.Client;
 
 namespace AlneDex.Entities.Community.SupportData
 {

@@ -16,6 +16,8 @@ using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.ReferenceData.Entities;
+using AlneDex.Archive.Client;
+using AlneDex.ReferenceData.Entities.Client;
 
 
     /// <summary>

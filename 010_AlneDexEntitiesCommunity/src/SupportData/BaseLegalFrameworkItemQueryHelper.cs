@@ -1,4 +1,5 @@
 using  AlneDex.CommonBusiness.Entities;
+using  AlneDex.ReferenceData.Entities;
 using  Fenlalio.CommonLibrary.Entities;
 using  Fenlalio.CommonLibrary.Messages;
 using  Fenlalio.CommonLibrary.Serialization;

@@ -8,6 +8,7 @@ using System.Data;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Microsoft.Practices.EnterpriseLibrary.Data;
+using AlneDex.Archive.Azure.Storage;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;

@@ -27,6 +27,7 @@ namespace AlneDex.Entities.Community.SupportData
     using Fenlalio.CommonLibrary.Validation;
     using Fenlalio.ReferenceData.Entities;
     using AlneDex.CommonBusiness;
+    using AlneDex.Archive.Azure.Storage;
 
     /// <summary>
     /// A class representing PaymentModeOption

@@ -4,6 +4,7 @@ using System;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Serialization;
+using AlneDex.Archive.Client;
 
 namespace AlneDex.Entities.Community.SupportData
 {

@@ -20,6 +20,7 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Messages;
+using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
@@ -36,6 +37,7 @@ using System.ServiceModel.Channels;
 using System.ServiceModel.Syndication;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Exceptions;
+using AlneDex.Archive.Client;
 
 
 namespace AlneDex.Entities.Community.SupportData

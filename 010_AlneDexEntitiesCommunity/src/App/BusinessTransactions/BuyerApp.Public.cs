@@ -12,6 +12,7 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Services.Contracts;
+using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 
 
 namespace AlneDex.Entities.Community.App.BusinessTransactions

@@ -9,6 +9,7 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities.Common;
 
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 
 using IDispatcherAgent = Fenlalio.Communication.Library.IDispatcherAgent;
 

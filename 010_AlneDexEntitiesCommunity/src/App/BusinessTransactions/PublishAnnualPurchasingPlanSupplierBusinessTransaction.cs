@@ -8,6 +8,7 @@ using Fenlalio.CommonLibrary.Collections;
 
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.CommonBusiness.Entities.Categories;
+using AlneDex.Archive.Client;
 using AlneDex.Communication.Dispatcher.Client;
 
 namespace AlneDex.Entities.Community.App.BusinessTransactions

@@ -14,6 +14,7 @@ using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Services.Contracts;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
+using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 namespace AlneDex.Entities.Community.App.BusinessTransactions            
 {
 	/// <summary>

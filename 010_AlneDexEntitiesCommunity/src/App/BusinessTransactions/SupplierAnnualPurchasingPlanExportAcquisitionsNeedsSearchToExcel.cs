@@ -21,6 +21,7 @@ using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.IO;
+using AlneDex.Archive.Client;
 using System.Linq.Expressions;
 namespace AlneDex.Entities.Community.App.BusinessTransactions            
 {

@@ -20,6 +20,7 @@ using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.IO;
+using AlneDex.Archive.Client;
 namespace AlneDex.Entities.Community.App.BusinessTransactions            
 {
 	/// <summary>

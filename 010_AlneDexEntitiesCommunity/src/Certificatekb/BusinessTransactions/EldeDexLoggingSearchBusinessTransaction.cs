@@ -10,6 +10,7 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Entities.Community.Certificatekb;
+using Fenlalio.CommonLibrary.Extensions;
 
 namespace AlneDex.Entities.Community.Certificatekb.BusinessTransactions
 {

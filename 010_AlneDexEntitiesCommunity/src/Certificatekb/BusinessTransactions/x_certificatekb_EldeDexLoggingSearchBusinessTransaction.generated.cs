@@ -6,6 +6,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Extensions;
 
 namespace AlneDex.Entities.Community.Certificatekb.BusinessTransactions {
 	public class EldeDexLoggingSearchBusinessTransactionInputGenerated {

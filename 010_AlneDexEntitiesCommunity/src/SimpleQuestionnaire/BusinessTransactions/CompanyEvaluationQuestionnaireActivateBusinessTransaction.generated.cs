@@ -12,6 +12,7 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Aspose.Cells;
 using Fenlalio.ReferenceData.Entities;
 using System.Xml;
+using AlneDex.ReferenceData.Entities.Client;
 
 namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions
 {

@@ -14,6 +14,7 @@ using Aspose.Cells;
 using Fenlalio.ReferenceData.Entities;
 using System.Xml;
 using Fenlalio.Translator.Services.Contracts.Core;
+using AlneDex.ReferenceData.Entities.Client;
 
 namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions
 {

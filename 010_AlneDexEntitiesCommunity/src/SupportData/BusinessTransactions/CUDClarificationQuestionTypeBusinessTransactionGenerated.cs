@@ -15,6 +15,7 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Entities.Community.SupportData.BusinessTransactions;
 using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Transactions;
+using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Data;
@@ -17,6 +18,7 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.CommonBusiness.Services.Contracts;
+using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

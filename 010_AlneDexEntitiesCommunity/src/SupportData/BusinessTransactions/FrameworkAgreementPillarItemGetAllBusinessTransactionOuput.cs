@@ -1,4 +1,5 @@
 using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;

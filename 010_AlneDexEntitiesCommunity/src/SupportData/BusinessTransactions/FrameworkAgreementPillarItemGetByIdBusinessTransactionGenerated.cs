@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 
 using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;

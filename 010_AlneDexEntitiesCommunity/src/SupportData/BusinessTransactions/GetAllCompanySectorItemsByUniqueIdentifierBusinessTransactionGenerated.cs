@@ -7,6 +7,7 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 
 
 using AlneDex.Services.Community.Contracts;

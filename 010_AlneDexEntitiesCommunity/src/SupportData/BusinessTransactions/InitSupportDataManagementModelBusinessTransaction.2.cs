@@ -7,6 +7,7 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Extensions;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

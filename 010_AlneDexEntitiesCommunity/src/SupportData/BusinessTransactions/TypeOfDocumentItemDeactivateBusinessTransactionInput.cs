@@ -3,6 +3,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Attributes;
+using Fenlalio.CommonLibrary.Extensions;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

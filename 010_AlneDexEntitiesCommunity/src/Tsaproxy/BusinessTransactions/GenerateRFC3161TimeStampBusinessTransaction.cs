@@ -23,6 +23,7 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
     // external dependencies
     using AlneDex.Entities.Community;
     using AlneDex.Entities.Community.Common;
+    using AlneDex.Archive.Client;
     using AlneDex.Entities.Community.Helpers;
     using Org.BouncyCastle.Utilities.Encoders;
     using X509Certificate = Org.BouncyCastle.X509.X509Certificate;

@@ -1,6 +1,7 @@
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;
+using AlneDex.ReferenceData.Entities.Client;
 namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
 {
 	/// <summary>

@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Xml;
+using AlneDex.ReferenceData.Entities.Client;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;

@@ -2,6 +2,7 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using AlneDex.ReferenceData.Entities.Client;
 namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
 {
     /// <summary>

@@ -1,4 +1,5 @@
 using System.Linq;
+using AlneDex.ReferenceData.Entities.Client;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;
