@@ -199,7 +199,7 @@ namespace AlneDex.Entities.Community.SupportData
 			/// <summary>
 			/// Auto-generated
 			/// Name: AccessType
-			/// DataType: AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeEnum
+			/// DataType: AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum
 			/// DbType: System.Int32
 			/// IsReadOnly: False
 			/// 
@@ -245,7 +245,7 @@ namespace AlneDex.Entities.Community.SupportData
 			/// <summary>
 			/// Auto-generated
 			/// Name: Type
-			/// DataType: AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeEnum
+			/// DataType: AlneDex.Entities.Community.SupportData.SupportDataTypeEnum
 			/// DbType: System.Int32
 			/// IsReadOnly: False
 			/// 
