@@ -2,6 +2,7 @@ using System.Data.Common;
 using System.Security.Cryptography;
 
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Exceptions;
 
 

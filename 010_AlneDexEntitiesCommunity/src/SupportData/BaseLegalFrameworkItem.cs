@@ -5,6 +5,7 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.Archive.Client;
+using AlneDex.EldeDex.Client;
 using AlneDex.Communication.Dispatcher.Client;
 using System.Diagnostics.CodeAnalysis;
 using AlneDex.ReferenceData.Entities.Client;

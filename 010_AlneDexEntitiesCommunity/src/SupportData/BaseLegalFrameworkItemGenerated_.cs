@@ -17,6 +17,7 @@ using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.Archive.Client;
+using AlneDex.EldeDex.Client;
 using AlneDex.ReferenceData.Entities.Client;
 
 

@@ -5,6 +5,7 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Caching;
 using System.Transactions;
+using Fenlalio.CommonLibrary.Logging;
 
 namespace AlneDex.Entities.Community.SupportData
 {

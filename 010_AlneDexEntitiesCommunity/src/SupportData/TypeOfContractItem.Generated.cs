@@ -38,6 +38,7 @@ using System.ServiceModel.Syndication;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Archive.Client;
+using AlneDex.EldeDex.Client;
 
 
 namespace AlneDex.Entities.Community.SupportData

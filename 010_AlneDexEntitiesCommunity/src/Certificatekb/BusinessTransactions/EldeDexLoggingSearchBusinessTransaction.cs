@@ -11,6 +11,7 @@ using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Entities.Community.Certificatekb;
 using Fenlalio.CommonLibrary.Extensions;
+using AlneDex.EldeDex.Client;
 
 namespace AlneDex.Entities.Community.Certificatekb.BusinessTransactions
 {

@@ -7,6 +7,7 @@ using Fenlalio.CommonLibrary.Entities;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Extensions;
+using AlneDex.EldeDex.Client;
 
 namespace AlneDex.Entities.Community.Certificatekb.BusinessTransactions {
 	public class EldeDexLoggingSearchBusinessTransactionInputGenerated {

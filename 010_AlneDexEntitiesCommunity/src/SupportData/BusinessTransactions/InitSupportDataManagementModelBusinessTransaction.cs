@@ -1,4 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Exceptions;
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {
