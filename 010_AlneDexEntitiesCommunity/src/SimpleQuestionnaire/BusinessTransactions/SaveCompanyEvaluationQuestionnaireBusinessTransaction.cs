@@ -3,6 +3,7 @@ using System.Transactions;
 
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Events;
 
 namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions
