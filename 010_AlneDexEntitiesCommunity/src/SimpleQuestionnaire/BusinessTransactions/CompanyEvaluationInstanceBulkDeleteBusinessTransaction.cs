@@ -59,7 +59,7 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions {
                         // Only Draft evaluations can be deleted; a missing id is reported the same
                         // way as a started one.
                         if (((itemToBeDeleted != null) 
-                                    && (itemToBeDeleted.State == CompanyEvaluationInstanceState.Draft))) {
+                                    && (itemToBeDeleted.State == CompanyEvaluationInstanceStateEnum.Draft))) {
                             AlneDex.Entities.Community.SimpleQuestionnaire.CompanyEvaluationInstanceGenerated.Repository.Delete(itemToBeDeleted);
                         }
                         else {

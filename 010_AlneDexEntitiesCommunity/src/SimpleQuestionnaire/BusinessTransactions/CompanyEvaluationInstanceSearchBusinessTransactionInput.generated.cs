@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.DataContracts.SendMail;
 
 namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions
 {	

@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.DataContracts.SendMail;
 
 namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions
 {	
