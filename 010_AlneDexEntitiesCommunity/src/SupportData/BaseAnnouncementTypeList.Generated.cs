@@ -1374,7 +1374,7 @@ public const string CLASS_NAME = "AlneDex.Entities.Community.SupportData.BaseAnn
                 message.MessageType = MessageType.Error;
                 BaseValidationContext.Current.AddValidationMessage("Description", message);
             }
-            if (BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode") && AccessType.Equals(SupportDataAccessTypeEnum.PortalAccess) && OwnerPortalCode == null)
+            if (BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode") && AccessType.Equals(SupportDataAccessTypeEnum.Portal) && OwnerPortalCode == null)
             {
                 // OwnerPortalCode is required when access is limited to a portal.
                 message = new ValidationMessage();
@@ -1382,9 +1382,9 @@ public const string CLASS_NAME = "AlneDex.Entities.Community.SupportData.BaseAnn
                 message.MessageType = MessageType.Error;
                 BaseValidationContext.Current.AddValidationMessage("OwnerPortalCode", message);
             }
-            if (BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode") && Type.Equals(SupportDataTypeEnum.Company) && OwnerCompanyCode == null)
+            if (BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode") && AccessType.Equals(SupportDataAccessTypeEnum.Company) && OwnerCompanyCode == null)
             {
-                // OwnerCompanyCode is required when the type is company.
+                // OwnerCompanyCode is required when access is limited to a company.
                 message = new ValidationMessage();
                 message.Text = "OwnerCompanyCode is required.";
                 message.MessageType = MessageType.Error;

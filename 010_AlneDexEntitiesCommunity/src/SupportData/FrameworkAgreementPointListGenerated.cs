@@ -1495,7 +1495,7 @@ namespace AlneDex.Entities.Community.SupportData
             }
             if (BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode"))
             {
-                if (object.Equals(AccessType, SupportDataAccessTypeEnum.ContextPortal))
+                if (object.Equals(AccessType, SupportDataAccessTypeEnum.Portal))
                 {
                     if (OwnerPortalCode == null)
                     {
@@ -1505,7 +1505,7 @@ namespace AlneDex.Entities.Community.SupportData
             }
             if (BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode"))
             {
-                if (object.Equals(Type, SupportDataTypeEnum.CompanyDefined))
+                if (object.Equals(AccessType, SupportDataAccessTypeEnum.Company))
                 {
                     if (OwnerCompanyCode == null)
                     {
