@@ -16,6 +16,9 @@ using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.ReferenceData.Entities;
+using AlneDex.Archive.Client;
+using AlneDex.EldeDex.Client;
+using AlneDex.ReferenceData.Entities.Client;
 
 
     /// <summary>

@@ -13,6 +13,8 @@ namespace AlneDex.Entities.Community.SupportData
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Entities.Common;
+	using Fenlalio.CommonLibrary.Exceptions;
+	using Fenlalio.CommonLibrary.Logging;
 	using Fenlalio.CommonLibrary.Helpers;
 	using System.Transactions;
 
@@ -20,7 +22,7 @@ namespace AlneDex.Entities.Community.SupportData
 	using Microsoft.SqlServer.Server;
 
     [System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	public abstract class JustificationTypeOfContractItemRepositoryGenerated : EntityRepository<JustificationTypeOfContractItem>
+	public abstract partial class JustificationTypeOfContractItemRepositoryGenerated : EntityRepository<JustificationTypeOfContractItem>
     {
         #region Procedure Name Constants
 

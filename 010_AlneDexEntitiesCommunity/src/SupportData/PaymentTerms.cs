@@ -2,7 +2,9 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using System;
 using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Serialization;
+using AlneDex.Archive.Client;
 
 namespace AlneDex.Entities.Community.SupportData
 {
