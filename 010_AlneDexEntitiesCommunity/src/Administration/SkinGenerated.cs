@@ -56,7 +56,7 @@ namespace AlneDex.Entities.Community.Administration
         private string _DefaultLanguage;
         private MultiLanguageAttribute<string> _HTMLLoginCode;
         private long? _SkinContactsSkinId;
-        private Skin _SkinContactsSkin;
+        private SkinContacts _SkinContactsSkin;
 
         protected SkinGenerated()
         {
@@ -571,14 +571,14 @@ namespace AlneDex.Entities.Community.Administration
             return entries;
         }
 
-        /// <summary>The skin whose contacts this skin shows.</summary>
-        public virtual Skin SkinContactsSkin
+        /// <summary>The contacts shown by this skin (their row is referenced by the SkinContactsSkin column).</summary>
+        public virtual SkinContacts SkinContactsSkin
         {
             get
             {
                 if (RuntimeState != BaseEntityStateEnum.Deleted && _SkinContactsSkin == null && _SkinContactsSkinId != null && _SkinContactsSkinId > 0)
                 {
-                    _SkinContactsSkin = Repository.GetById(_SkinContactsSkinId.Value);
+                    _SkinContactsSkin = SkinContactsGenerated.Repository.GetById(_SkinContactsSkinId.Value);
                 }
                 return _SkinContactsSkin;
             }
@@ -736,7 +736,7 @@ namespace AlneDex.Entities.Community.Administration
         {
             if (string.Equals(fieldName, "SkinContactsSkin"))
             {
-                SkinContactsSkin = (Skin)value;
+                SkinContactsSkin = (SkinContacts)value;
                 return;
             }
             throw new NotSupportedException(String.Format("Unknown Aggregation field: {0}!", fieldName));
@@ -747,7 +747,7 @@ namespace AlneDex.Entities.Community.Administration
             List<AggregationPropertyInformation> aggregations = new List<AggregationPropertyInformation>();
             if (SkinContactsSkinId != null && SkinContactsSkinId > 0)
             {
-                aggregations.Add(new AggregationPropertyInformation { EntityId = SkinContactsSkinId.Value, PropertyName = "SkinContactsSkin", Namespace = CLASS_NAME });
+                aggregations.Add(new AggregationPropertyInformation { EntityId = SkinContactsSkinId.Value, PropertyName = "SkinContactsSkin", Namespace = "AlneDex.Entities.Community.Administration.SkinContacts" });
             }
             return aggregations;
         }

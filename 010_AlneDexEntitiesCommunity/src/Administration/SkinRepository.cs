@@ -20,5 +20,13 @@ namespace AlneDex.Entities.Community.Administration
     public SkinRepository(String databaseName)
       : base(databaseName)
     { }
+
+    /// <summary>
+    /// The skin, by its code, as the waterfall evaluation reads it.
+    /// </summary>
+    public virtual SkinDecisionMaking GetSkinForWaterfall(string Code)
+    {
+      return this.GetSkinForWaterfall(Code, null, false);
+    }
   }
 }
