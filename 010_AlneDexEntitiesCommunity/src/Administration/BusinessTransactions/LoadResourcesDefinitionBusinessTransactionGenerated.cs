@@ -2,7 +2,7 @@ namespace AlneDex.Entities.Community.Administration.BusinessTransactions
 {
     using AlneDex.Entities.Community.BiSupport;
     using System;
-    using Fenlalio.CommonLibrary;
+    using Fenlalio.CommonLibrary.ResourceConfiguration;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
