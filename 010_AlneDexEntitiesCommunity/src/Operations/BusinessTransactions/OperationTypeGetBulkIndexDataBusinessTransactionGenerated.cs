@@ -17,7 +17,7 @@ namespace AlneDex.Entities.Community.Operations.BusinessTransactions {
 		/// Runs under the fixed name "Community.Operations.OperationTypeGetBulkIndexData" and is
 		/// not billable. The strings below identify this entity to the index base class.
 		/// </summary>
-		public OperationTypeGetBulkIndexDataBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base("Community.Operations.OperationTypeGetBulkIndexData", applicationInfo, sessionInfo, processInfo, isBillable: false) {
+		public OperationTypeGetBulkIndexDataBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base("Community.Operations.OperationTypeGetBulkIndexData", applicationInfo, sessionInfo, processInfo, p_isBillable: false) {
 			this.SetEventInfo();
 		}
 
