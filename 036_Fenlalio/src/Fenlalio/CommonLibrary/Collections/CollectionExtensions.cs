@@ -30,6 +30,12 @@ namespace Fenlalio.CommonLibrary.Collections
             return new CustomList<T>(items);
         }
 
+        /// <summary>The items' texts joined by the delimiter (an empty text for no items).</summary>
+        public static string ToDelimitedString<T>(this IEnumerable<T> items, string delimiter)
+        {
+            return items == null ? string.Empty : string.Join(delimiter, items);
+        }
+
         /// <summary>The ids as a table parameter of one column, Id.</summary>
         public static EntityIdListDataRecord ToEntityIdListDataRecord(this IEnumerable<long> ids)
         {

@@ -400,6 +400,13 @@ namespace Fenlalio.CommonLibrary.Entities
             return text.ToString();
         }
 
+        /// <summary>Writes the entity's XML (default configuration) to the stream as UTF-8, without a byte order mark.</summary>
+        public void SerializeToXml(Stream stream)
+        {
+            using (XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { Encoding = new UTF8Encoding(false), CloseOutput = false }))
+                SerializeToXml(writer, null);
+        }
+
         /// <summary>
         /// Writes one element named GetXmlSerializationElementName: the configured attribute fields,
         /// then the element fields (the default configuration when none is given).
@@ -523,6 +530,44 @@ namespace Fenlalio.CommonLibrary.Entities
         public override bool Equals(object obj)
         {
             return base.Equals(obj);
+        }
+
+        /// <summary>
+        /// Compares with another entity of the same type by value: the Id (unless the options of
+        /// the type leave identity values or the Id out) and the simple values (numbers, texts,
+        /// dates, enums ...) of the public properties the entity's own classes declare, those the
+        /// options allow. Related entities and lists are not loaded nor compared here; the
+        /// generated Equals of each entity compares them.
+        /// </summary>
+        public virtual bool Equals(object other, BaseEntityComparisonOptionsCollection compareOptionsList)
+        {
+            if (ReferenceEquals(this, other))
+                return true;
+            BaseEntity entity = other as BaseEntity;
+            if (entity == null || entity.GetType() != GetType())
+                return false;
+            BaseEntityComparisonOptions options = compareOptionsList == null ? null : compareOptionsList.GetOptionsForType(GetType());
+            if ((options == null || (options.CompareAllValues && options.ShouldCompare("Id"))) && Id != entity.Id)
+                return false;
+            for (Type type = GetType(); type != typeof(BaseEntity); type = type.BaseType)
+            {
+                foreach (PropertyInfo property in type.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+                {
+                    if (!property.CanRead || property.GetIndexParameters().Length > 0 || !IsSimpleValueType(property.PropertyType))
+                        continue;
+                    if (options != null && !options.ShouldCompare(property.Name))
+                        continue;
+                    if (!Equals(property.GetValue(this, null), property.GetValue(entity, null)))
+                        return false;
+                }
+            }
+            return true;
+        }
+
+        private static bool IsSimpleValueType(Type type)
+        {
+            type = Nullable.GetUnderlyingType(type) ?? type;
+            return type.IsPrimitive || type.IsEnum || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime) || type == typeof(Guid) || type == typeof(TimeSpan);
         }
 
         public override int GetHashCode()

@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.Entities
     /// procedures whose rows fill entities (FillInternal). Children are saved by the hooks the
     /// generated repository overrides.
     /// </summary>
-    public abstract class EntityRepository<T> : Repository where T : BaseEntity, new()
+    public abstract class EntityRepository<T> : Repository<T> where T : BaseEntity, new()
     {
         protected EntityRepository(string databaseName) : base(databaseName)
         {
@@ -94,11 +94,6 @@ namespace Fenlalio.CommonLibrary.Entities
 
         /// <summary>Stores the values of the entity's multi-language fields, after it is saved.</summary>
         protected virtual void RefreshResources(T entity)
-        {
-        }
-
-        /// <summary>Lets a repository read more of a row after a read procedure filled the entity.</summary>
-        protected virtual void OnAfterExecuteUpdateCustom(string procName, ref T entity, IDataReader dr, bool ignoreCaches, bool getAuditFields)
         {
         }
 
@@ -277,65 +272,6 @@ namespace Fenlalio.CommonLibrary.Entities
             parameters.AddInParameter("Id", DbType.Int64, id);
             bool audit = getAuditFields.HasValue && getAuditFields.Value;
             return GetCustom(parameters, "[dbo].[" + typeof(T).Name + (audit ? "GetById]" : "GetByIdWithoutAuditFields]"), ignoreCaches, audit);
-        }
-
-        /// <summary>The first entity the procedure returns, or null.</summary>
-        public T GetCustom(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches, bool withAuditFields)
-        {
-            EntityList<T> list = GetCustomList(parameters, procedureName, ignoreCaches, withAuditFields);
-            return list.Count > 0 ? list[0] : null;
-        }
-
-        public T GetCustom(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches)
-        {
-            return GetCustom(parameters, procedureName, ignoreCaches, false);
-        }
-
-        public EntityList<T> GetCustomList(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches)
-        {
-            return GetCustomList(parameters, procedureName, ignoreCaches, false);
-        }
-
-        public EntityList<T> GetCustomList(string procedureName, bool ignoreCaches)
-        {
-            return GetCustomList(null, procedureName, ignoreCaches, false);
-        }
-
-        public EntityList<T> GetCustomList(string procedureName, bool ignoreCaches, bool withAuditFields)
-        {
-            return GetCustomList(null, procedureName, ignoreCaches, withAuditFields);
-        }
-
-        /// <summary>One stored, clean entity per row the procedure returns.</summary>
-        public EntityList<T> GetCustomList(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches, bool withAuditFields)
-        {
-            EntityList<T> result = new EntityList<T>();
-            using (DbCommand command = CreateCommand(procedureName, parameters))
-            using (IDataReader dr = Database.ExecuteReader(command))
-            {
-                while (dr.Read())
-                {
-                    T entity = new T();
-                    entity.Fill(dr);
-                    OnAfterExecuteUpdateCustom(procedureName, ref entity, dr, ignoreCaches, withAuditFields);
-                    result.Add(entity);
-                }
-            }
-            result.TotalCount = result.Count;
-            return result;
-        }
-
-        /// <summary>As GetCustomList; maxRows, when given, keeps only the first rows.</summary>
-        public EntityList<T> GetCustomList(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches, bool withAuditFields, int? maxRows)
-        {
-            EntityList<T> result = GetCustomList(parameters, procedureName, ignoreCaches, withAuditFields);
-            if (maxRows.HasValue && result.Count > maxRows.Value)
-            {
-                EntityList<T> limited = new EntityList<T>(result.GetRange(0, maxRows.Value));
-                limited.TotalCount = result.Count;
-                return limited;
-            }
-            return result;
         }
 
         #endregion

@@ -99,6 +99,12 @@ namespace Fenlalio.CommonLibrary.Entities
             return condition.ToString();
         }
 
+        /// <summary>As GetDbValueForFullTextSearch(text, false).</summary>
+        public object GetDbValueForFullTextSearch(string text)
+        {
+            return GetDbValueForFullTextSearch(text, false);
+        }
+
         protected static string GetString(IDataRecord dr, string column) { return DataRecordValues.GetString(dr, column); }
         protected static int GetInt32(IDataRecord dr, string column) { return DataRecordValues.GetInt32(dr, column); }
         protected static long GetInt64(IDataRecord dr, string column) { return DataRecordValues.GetInt64(dr, column); }

@@ -8,9 +8,12 @@ namespace Fenlalio.CommonLibrary.Entities
     /// </summary>
     public class RepositoryParameterCollection : List<RepositoryParameter>
     {
-        public void AddInParameter(string name, DbType dbType, object value)
+        /// <summary>Adds an input parameter and gives it back.</summary>
+        public RepositoryParameter AddInParameter(string name, DbType dbType, object value)
         {
-            Add(new RepositoryParameter { ParameterName = name, DbType = dbType, Value = value });
+            RepositoryParameter parameter = new RepositoryParameter { ParameterName = name, DbType = dbType, Value = value };
+            Add(parameter);
+            return parameter;
         }
     }
 }

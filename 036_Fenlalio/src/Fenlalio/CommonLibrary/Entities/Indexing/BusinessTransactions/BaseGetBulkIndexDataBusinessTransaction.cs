@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
@@ -43,6 +44,15 @@ namespace Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions
         protected virtual string GetReference(T p_entity)
         {
             return null;
+        }
+
+        /// <summary>
+        /// The display names of the given users by user code, for the descriptions of the index
+        /// items; the framework knows no users (empty), the applications' bases look them up.
+        /// </summary>
+        protected virtual Dictionary<string, string> GetUserNames(IEnumerable<string> p_userCodes)
+        {
+            return new Dictionary<string, string>();
         }
 
         protected virtual string GetSystemId(T p_entity)

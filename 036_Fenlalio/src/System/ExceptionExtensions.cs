@@ -1,10 +1,10 @@
-using System;
 using System.Text;
 
-namespace Fenlalio.CommonLibrary.Common
+namespace System
 {
     /// <summary>
-    /// Text of an exception for logs and error reports.
+    /// Text of an exception for logs and error reports. In namespace System, as its callers find
+    /// it through their using System alone.
     /// </summary>
     public static class ExceptionExtensions
     {
