@@ -19,10 +19,6 @@ using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Common;
-using Fenlalio.CommonLibrary.MetaData;
-using Fenlalio.CommonLibrary.Common.Reports;
-using Fenlalio.CommonLibrary.Entities.AlneDex;
-using Fenlalio.CommonLibrary.Common.Messaging;
 
 namespace AlneDex.Entities.Community.Common
 {
@@ -63,7 +59,7 @@ namespace AlneDex.Entities.Community.Common
                 new SqlMetaData("PersistOrder", SqlDbType.Int));
                     
             // Iterates the entities the table wraps, in list order.
-            foreach (AlneDex.Entities.Community.ErrorMessage err in (List<AlneDex.Entities.Community.ErrorMessage>)this)
+            foreach (AlneDex.Entities.Community.Common.ErrorMessage err in (List<AlneDex.Entities.Community.Common.ErrorMessage>)this)
             {
                 if (err.MarketplaceName != null)
                 {

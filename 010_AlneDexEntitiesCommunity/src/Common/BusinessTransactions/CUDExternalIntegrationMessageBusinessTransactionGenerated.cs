@@ -57,7 +57,7 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
         protected override void ExecuteInternal()
         {
 			//Entities create / Update / Delete
-			var entitiesToSave = new EntityList<AlneDex.Entities.Community.ExternalIntegrationMessage>();
+			var entitiesToSave = new EntityList<AlneDex.Entities.Community.Common.ExternalIntegrationMessage>();
 			// Each list is used only when non-null and non-empty. Creates then updates fill one
 			// list, and deletes are passed as ids through RemovedIds.
 			if (Input.EntitiesToCreate != null && Input.EntitiesToCreate.Count > 0)
@@ -73,7 +73,7 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
 				entitiesToSave.RemovedIds.AddRange(Input.EntitiesToDelete);
 			}
 			// Everything is saved in this one call. A failure here throws before Output is built.
-			AlneDex.Entities.Community.ExternalIntegrationMessageGenerated.Repository.Save(entitiesToSave);
+			AlneDex.Entities.Community.Common.ExternalIntegrationMessageGenerated.Repository.Save(entitiesToSave);
 			
 			Output = new CUDExternalIntegrationMessageBusinessTransactionOuput();
 			// CreatedEntities and UpdatedEntities remain null when the matching input list was
