@@ -22,7 +22,12 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
 
         private readonly List<ProcessedEntity> _processedEntities = new List<ProcessedEntity>();
 
-        protected BusinessTransaction(string name, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+        /// <summary>
+        /// A transaction with its infos. A plain BusinessTransaction (not a derived one) is opened
+        /// around work done in place (using ... Dispose): it is the thread's current context until
+        /// it is disposed.
+        /// </summary>
+        public BusinessTransaction(string name, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
         {
             Name = name;
             ApplicationInfo = applicationInfo ?? ApplicationInfo.DefaultInstance;
@@ -31,6 +36,8 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
             IsBillable = isBillable;
             UniqueId = Guid.NewGuid();
             ShouldCreateLog = true;
+            if (GetType() == typeof(BusinessTransaction))
+                _currentContext = this;
         }
 
         /// <summary>
@@ -41,6 +48,12 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
             : this(name, applicationInfo, sessionInfo, processInfo, false)
         {
             _currentContext = this;
+        }
+
+        /// <summary>A transaction running inside another one, sharing its infos (not billable).</summary>
+        public BusinessTransaction(string name, BusinessTransaction parent)
+            : this(name, parent, false)
+        {
         }
 
         /// <summary>A transaction running inside another one, sharing its infos.</summary>
@@ -83,9 +96,19 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
         /// <summary>The timestamp reference that the events this transaction raises carry.</summary>
         public string TSReference { get; set; }
 
-        public string LoginCompanyCode { get { return SessionInfo.LoggedCompanyCode; } }
+        /// <summary>The company the session acts for; setting it changes the session's.</summary>
+        public string LoginCompanyCode
+        {
+            get { return SessionInfo.LoggedCompanyCode; }
+            set { SessionInfo.LoggedCompanyCode = value; }
+        }
 
-        public string ResponsibleUser { get { return SessionInfo.ResponsibleUser; } }
+        /// <summary>The user the session acts for; setting it changes the session's.</summary>
+        public string ResponsibleUser
+        {
+            get { return SessionInfo.ResponsibleUser; }
+            set { SessionInfo.ResponsibleUser = value; }
+        }
 
         public string RepresentativeUser { get { return SessionInfo.RepresentativeUser; } }
 

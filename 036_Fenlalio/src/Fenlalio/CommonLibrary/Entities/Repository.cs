@@ -120,10 +120,13 @@ namespace Fenlalio.CommonLibrary.Entities
             return command;
         }
 
-        /// <summary>Runs a stored procedure and fills one object per row.</summary>
-        public PagedList<TResult> GetCustomList<TResult>(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches) where TResult : IFillable, new()
+        /// <summary>
+        /// Runs a stored procedure and fills one object per row (a result row or an entity); the
+        /// total count comes from a TotalRows column when the procedure returns one.
+        /// </summary>
+        public EntityList<TResult> GetCustomList<TResult>(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches) where TResult : IFillable, new()
         {
-            PagedList<TResult> result = new PagedList<TResult>();
+            EntityList<TResult> result = new EntityList<TResult>();
             long? totalRows = null;
             using (DbCommand command = CreateCommand(procedureName, parameters))
             using (IDataReader dr = Database.ExecuteReader(command))
@@ -142,15 +145,41 @@ namespace Fenlalio.CommonLibrary.Entities
             return result;
         }
 
-        public PagedList<TResult> GetCustomList<TResult>(string procedureName, bool ignoreCaches) where TResult : IFillable, new()
+        public EntityList<TResult> GetCustomList<TResult>(string procedureName, bool ignoreCaches) where TResult : IFillable, new()
         {
             return GetCustomList<TResult>(null, procedureName, ignoreCaches);
+        }
+
+        /// <summary>
+        /// As GetCustomList; withAuditFields tells that the procedure returns the audit columns
+        /// too (the procedure named decides the columns), maxRows keeps only the first rows.
+        /// </summary>
+        public EntityList<TResult> GetCustomList<TResult>(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches, bool withAuditFields, int? maxRows = null) where TResult : IFillable, new()
+        {
+            EntityList<TResult> result = GetCustomList<TResult>(parameters, procedureName, ignoreCaches);
+            if (maxRows.HasValue && result.Count > maxRows.Value)
+            {
+                EntityList<TResult> limited = new EntityList<TResult>(result.GetRange(0, maxRows.Value));
+                limited.TotalCount = result.TotalCount;
+                return limited;
+            }
+            return result;
+        }
+
+        public EntityList<TResult> GetCustomList<TResult>(string procedureName, bool ignoreCaches, bool withAuditFields) where TResult : IFillable, new()
+        {
+            return GetCustomList<TResult>(null, procedureName, ignoreCaches, withAuditFields);
+        }
+
+        public TResult GetCustom<TResult>(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches, bool withAuditFields) where TResult : IFillable, new()
+        {
+            return GetCustom<TResult>(parameters, procedureName, ignoreCaches);
         }
 
         /// <summary>Runs a stored procedure and fills one object from its first row (default when none).</summary>
         public TResult GetCustom<TResult>(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches) where TResult : IFillable, new()
         {
-            PagedList<TResult> rows = GetCustomList<TResult>(parameters, procedureName, ignoreCaches);
+            EntityList<TResult> rows = GetCustomList<TResult>(parameters, procedureName, ignoreCaches);
             return rows.Count > 0 ? rows[0] : default(TResult);
         }
 

@@ -46,6 +46,12 @@ namespace Fenlalio.CommonLibrary.Entities
             return GetCustomList(null, procedureName, ignoreCaches, withAuditFields);
         }
 
+        /// <summary>As GetCustomList(procedureName, ignoreCaches, withAuditFields); callers name the flag getAuditFields.</summary>
+        public EntityList<T> GetCustomList(string procedureName, bool ignoreCaches, bool getAuditFields, int? maxRows = null)
+        {
+            return GetCustomList(null, procedureName, ignoreCaches, getAuditFields, maxRows);
+        }
+
         /// <summary>One stored, clean entity per row the procedure returns.</summary>
         public EntityList<T> GetCustomList(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches, bool withAuditFields)
         {
