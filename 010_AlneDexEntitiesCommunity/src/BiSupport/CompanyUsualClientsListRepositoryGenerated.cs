@@ -231,11 +231,11 @@ namespace AlneDex.Entities.Community.BiSupport
             
             if (GetAuditFields != null && GetAuditFields.Value)
             {
-                result = this.GetCustom(hParams, "[dbo].[CompanyUsualClientsListGetById]", ingoreCaches: ignoreCaches, withAuditData: true);
+                result = this.GetCustom(hParams, "[dbo].[CompanyUsualClientsListGetById]", ignoreCaches: ignoreCaches, withAuditFields: true);
             }
             else
             {
-                result = this.GetCustom(hParams, "[dbo].[CompanyUsualClientsListGetByIdWithoutAuditFields]", ingoreCaches: ignoreCaches, withAuditData: false);
+                result = this.GetCustom(hParams, "[dbo].[CompanyUsualClientsListGetByIdWithoutAuditFields]", ignoreCaches: ignoreCaches, withAuditFields: false);
             }
 
             return result;
@@ -271,11 +271,11 @@ namespace AlneDex.Entities.Community.BiSupport
 
             if (GetAuditFields != null && GetAuditFields.Value)
             {
-                result = this.GetCustomList("[dbo].[CompanyUsualClientsListGetAll]", ingoreCaches: ignoreCaches, withAuditData: true);
+                result = this.GetCustomList("[dbo].[CompanyUsualClientsListGetAll]", ignoreCaches: ignoreCaches, withAuditFields: true);
             }
             else
             {
-                result = this.GetCustomList("[dbo].[CompanyUsualClientsListGetAllWithoutAuditFields]", ingoreCaches: ignoreCaches, withAuditData: false);
+                result = this.GetCustomList("[dbo].[CompanyUsualClientsListGetAllWithoutAuditFields]", ignoreCaches: ignoreCaches, withAuditFields: false);
             }
 
             return result;
@@ -327,11 +327,11 @@ namespace AlneDex.Entities.Community.BiSupport
 
             if (GetAuditFields != null && GetAuditFields.Value)
             {
-                result = this.GetCustomList(filterParams, "[dbo].[CompanyUsualClientsListBulkLoad]", ingoreCaches: ignoreCaches, withAuditData: true);
+                result = this.GetCustomList(filterParams, "[dbo].[CompanyUsualClientsListBulkLoad]", ignoreCaches: ignoreCaches, withAuditFields: true);
             }
             else
             {
-                result = this.GetCustomList(filterParams, "[dbo].[CompanyUsualClientsListBulkLoadWithoutAuditFields]", ingoreCaches: ignoreCaches, withAuditData: false);
+                result = this.GetCustomList(filterParams, "[dbo].[CompanyUsualClientsListBulkLoadWithoutAuditFields]", ignoreCaches: ignoreCaches, withAuditFields: false);
             }
 
             return result;

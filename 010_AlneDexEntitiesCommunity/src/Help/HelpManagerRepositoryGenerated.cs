@@ -234,11 +234,11 @@ namespace AlneDex.Entities.Community.Help
            
 			if (GetAuditFields != null && GetAuditFields.Value)
 			{
-            	result = GetCustomList(parameters, "[dbo].[HelpManagerGetByIds]", ignoreCaches, true, resultSetCapacity: null);
+            	result = GetCustomList(parameters, "[dbo].[HelpManagerGetByIds]", ignoreCaches, true, maxRows: null);
 			}
 			else 
 			{
-            	result = GetCustomList(parameters, "[dbo].[HelpManagerGetByIdsWithoutAuditFields]", ignoreCaches, false, resultSetCapacity: null);
+            	result = GetCustomList(parameters, "[dbo].[HelpManagerGetByIdsWithoutAuditFields]", ignoreCaches, false, maxRows: null);
 			}
             return result;
         }
@@ -313,11 +313,11 @@ namespace AlneDex.Entities.Community.Help
            
 			if (GetAuditFields != null && GetAuditFields.Value)
 			{
-            	result = GetCustomList(parameters, "[dbo].[HelpManagerBulkLoad]", ignoreCaches, true, resultSetCapacity: null);
+            	result = GetCustomList(parameters, "[dbo].[HelpManagerBulkLoad]", ignoreCaches, true, maxRows: null);
 			}
 			else 
 			{
-            	result = GetCustomList(parameters, "[dbo].[HelpManagerBulkLoadWithoutAuditFields]", ignoreCaches, false, resultSetCapacity: null);
+            	result = GetCustomList(parameters, "[dbo].[HelpManagerBulkLoadWithoutAuditFields]", ignoreCaches, false, maxRows: null);
 			}
             return result;
         }

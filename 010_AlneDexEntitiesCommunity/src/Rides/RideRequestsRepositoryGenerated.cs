@@ -222,11 +222,11 @@ namespace AlneDex.Entities.Community.Rides
             parameters.AddInParameter("Id", DbType.Int64, GetDbValue(Id));
 		    if (GetAuditFields != null && (bool)GetAuditFields)
 		    {
-		        returnEntity = GetCustom(parameters, "[dbo].[RideRequestsGetById]", ignoreCaches, GetAuditFieldsNeeded:true);
+		        returnEntity = GetCustom(parameters, "[dbo].[RideRequestsGetById]", ignoreCaches, withAuditFields:true);
 		    }
 		    else
 		    { 
-		        returnEntity = GetCustom(parameters, "[dbo].[RideRequestsGetByIdWithoutAuditFields]", ignoreCaches, GetAuditFieldsNeeded:false);
+		        returnEntity = GetCustom(parameters, "[dbo].[RideRequestsGetByIdWithoutAuditFields]", ignoreCaches, withAuditFields:false);
 		    }
 
 		    return returnEntity;
@@ -262,11 +262,11 @@ namespace AlneDex.Entities.Community.Rides
             parameters.AddInParameter("RideId", DbType.Int64, GetDbValue(RideId));
 		    if (GetAuditFields != null && (bool)GetAuditFields)
 		    {
-		        returnList = GetCustomList(parameters, "[dbo].[RideRequestsByRideRideRequests]", ignoreCaches, GetAuditFieldsNeeded:true);
+		        returnList = GetCustomList(parameters, "[dbo].[RideRequestsByRideRideRequests]", ignoreCaches, getAuditFields:true);
 		    }
 		    else
 		    { 
-		        returnList = GetCustomList(parameters, "[dbo].[RideRequestsByRideRideRequestsWithoutAuditFields]", ignoreCaches, GetAuditFieldsNeeded:false);
+		        returnList = GetCustomList(parameters, "[dbo].[RideRequestsByRideRideRequestsWithoutAuditFields]", ignoreCaches, getAuditFields:false);
 		    }
 
             return returnList;
@@ -300,11 +300,11 @@ namespace AlneDex.Entities.Community.Rides
             
 		    if (GetAuditFields != null && (bool)GetAuditFields)
 		    {
-		        returnList = GetCustomList("[dbo].[RideRequestsGetAll]", ignoreCaches, GetAuditFieldsNeeded:true);
+		        returnList = GetCustomList("[dbo].[RideRequestsGetAll]", ignoreCaches, getAuditFields:true);
 		    }
 		    else
 		    { 
-		        returnList = GetCustomList("[dbo].[RideRequestsGetAllWithoutAuditFields]", ignoreCaches, GetAuditFieldsNeeded:false);
+		        returnList = GetCustomList("[dbo].[RideRequestsGetAllWithoutAuditFields]", ignoreCaches, getAuditFields:false);
 		    }
 
             return returnList;
@@ -340,11 +340,11 @@ namespace AlneDex.Entities.Community.Rides
             parameters.AddInParameter("UniqueIdentifier", DbType.String, GetDbValue(UniqueIdentifier));
 		    if (GetAuditFields != null && (bool)GetAuditFields)
 		    {
-		        returnEntity = GetCustom(parameters, "[dbo].[RideRequestsGetByUniqueIdentifier]", ignoreCaches, GetAuditFieldsNeeded:true);
+		        returnEntity = GetCustom(parameters, "[dbo].[RideRequestsGetByUniqueIdentifier]", ignoreCaches, withAuditFields:true);
 		    }
 		    else
 		    { 
-		        returnEntity = GetCustom(parameters, "[dbo].[RideRequestsGetByUniqueIdentifierWithoutAuditFields]", ignoreCaches, GetAuditFieldsNeeded:false);
+		        returnEntity = GetCustom(parameters, "[dbo].[RideRequestsGetByUniqueIdentifierWithoutAuditFields]", ignoreCaches, withAuditFields:false);
 		    }
 
 		    return returnEntity;
@@ -387,11 +387,11 @@ namespace AlneDex.Entities.Community.Rides
 		    parameters.AddInParameter("EndIdx", DbType.Int64, GetDbValue(EndIdx ?? Int64.MaxValue));
 		    if (GetAuditFields != null && (bool)GetAuditFields)
 		    {
-		        returnList = GetCustomList(parameters, "[dbo].[RideRequestsBulkLoad]", ignoreCaches, GetAuditFieldsNeeded:true);
+		        returnList = GetCustomList(parameters, "[dbo].[RideRequestsBulkLoad]", ignoreCaches, getAuditFields:true);
 		    }
 		    else
 		    { 
-		        returnList = GetCustomList(parameters, "[dbo].[RideRequestsBulkLoadWithoutAuditFields]", ignoreCaches, GetAuditFieldsNeeded:false);
+		        returnList = GetCustomList(parameters, "[dbo].[RideRequestsBulkLoadWithoutAuditFields]", ignoreCaches, getAuditFields:false);
 		    }
 
             return returnList;
