@@ -23,6 +23,12 @@ namespace Fenlalio.CommonLibrary.Collections
         {
         }
 
+        /// <summary>The items, as a plain list.</summary>
+        public List<T> Elements
+        {
+            get { return this; }
+        }
+
         /// <summary>Set on a page of a longer result when more items follow.</summary>
         public bool HasMoreEntities { get; set; }
 

@@ -28,6 +28,13 @@ namespace Fenlalio.CommonLibrary.Entities
         public const int INSERT_MODE = (int)OperationModeEnum.Insert;
         public const int UPDATE_MODE = (int)OperationModeEnum.Update;
 
+        /// <summary>The field names of the identity and version, as serialization configurations name them.</summary>
+        public const string FN_Id = "Id";
+        public const string FN_VersionNumber = "VersionNumber";
+
+        /// <summary>The EndIdx of a paged read that wants all rows from StartIdx on.</summary>
+        public const long NO_END_INDEX_SPECIFIED_MARKER = long.MaxValue;
+
         /// <summary>The length of a Guid written as bytes.</summary>
         public const int GUID_BYTES_COUNT = 16;
 
@@ -45,6 +52,12 @@ namespace Fenlalio.CommonLibrary.Entities
         public static TransactionOptions DefaultTransactionOptions
         {
             get { return new TransactionOptions { IsolationLevel = System.Transactions.IsolationLevel.ReadCommitted, Timeout = TimeSpan.FromMinutes(1) }; }
+        }
+
+        /// <summary>Transactions of long work (many entities at once): read committed, ten minutes.</summary>
+        public static TransactionOptions HighTransactionOptions
+        {
+            get { return new TransactionOptions { IsolationLevel = System.Transactions.IsolationLevel.ReadCommitted, Timeout = TimeSpan.FromMinutes(10) }; }
         }
 
         public virtual long Id { get; set; }

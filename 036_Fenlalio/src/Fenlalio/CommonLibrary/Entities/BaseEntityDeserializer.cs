@@ -47,6 +47,39 @@ namespace Fenlalio.CommonLibrary.Entities
             }
         }
 
+        /// <summary>
+        /// Reads a list of entities from an XML text whose root element holds one element per
+        /// entity (as EntityList.ToXml writes them): each as the registered type its element names
+        /// when that type is a T, else as a T. A null or empty text gives an empty list.
+        /// </summary>
+        public static EntityList<T> DeserializeListFromXml<T>(string xml) where T : BaseEntity, new()
+        {
+            EntityList<T> result = new EntityList<T>();
+            if (string.IsNullOrEmpty(xml))
+                return result;
+            using (XmlReader reader = XmlReader.Create(new StringReader(xml)))
+            {
+                reader.MoveToContent();
+                if (reader.IsEmptyElement)
+                    return result;
+                reader.Read();
+                while (reader.NodeType != XmlNodeType.EndElement && !reader.EOF)
+                {
+                    if (reader.NodeType == XmlNodeType.Element)
+                    {
+                        Type type;
+                        T entity = registeredTypes.TryGetValue(reader.LocalName, out type) && typeof(T).IsAssignableFrom(type)
+                            ? (T)Activator.CreateInstance(type)
+                            : new T();
+                        entity.DeserializeFromXml(reader, null);
+                        result.Add(entity);
+                    }
+                    reader.Read();
+                }
+            }
+            return result;
+        }
+
         /// <summary>The entity as an XML text.</summary>
         public static string SerializeEntity(BaseEntity entity)
         {
