@@ -50,6 +50,12 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
             _currentContext = this;
         }
 
+        /// <summary>A plain transaction opened in place without process information.</summary>
+        public BusinessTransaction(string name, ApplicationInfo applicationInfo, SessionInfo sessionInfo)
+            : this(name, applicationInfo, sessionInfo, null, false)
+        {
+        }
+
         /// <summary>A transaction running inside another one, sharing its infos (not billable).</summary>
         public BusinessTransaction(string name, BusinessTransaction parent)
             : this(name, parent, false)

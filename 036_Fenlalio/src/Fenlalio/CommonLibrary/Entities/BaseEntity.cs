@@ -144,6 +144,12 @@ namespace Fenlalio.CommonLibrary.Entities
             return value == null ? default(T) : (T)value;
         }
 
+        /// <summary>The codes of the companies the entity is indexed under; null when it is not tied to companies.</summary>
+        public virtual string GetCompanyCodes()
+        {
+            return null;
+        }
+
         /// <summary>A short name of the entity for users (its title, name ...); the unique code by default.</summary>
         public virtual string GetNickName()
         {

@@ -36,6 +36,19 @@ namespace Fenlalio.CommonLibrary.Entities
             public int Value { get; private set; }
         }
 
+        /// <summary>The same two modes, as other generated repositories name them.</summary>
+        public enum ModeEnum
+        {
+            Insert = OperationModeEnum.Insert,
+            Update = OperationModeEnum.Update
+        }
+
+        public enum COMMON_MODE
+        {
+            INSERT = OperationModeEnum.Insert,
+            UPDATE = OperationModeEnum.Update
+        }
+
         protected abstract string InsertProc { get; }
 
         protected abstract string UpdateProc { get; }
@@ -172,6 +185,13 @@ namespace Fenlalio.CommonLibrary.Entities
                 entity.PersistOrder = order++;
                 Save(entity, false);
             }
+        }
+
+        /// <summary>Saves the entities of a plain list (e.g. a chunk of a longer list), in its order.</summary>
+        public void Save(System.Collections.Generic.List<T> entities)
+        {
+            if (entities != null)
+                Save(new EntityList<T>(entities), false);
         }
 
         /// <summary>Saves each entity of a plain list (ids removed from an entity list are deleted first).</summary>
