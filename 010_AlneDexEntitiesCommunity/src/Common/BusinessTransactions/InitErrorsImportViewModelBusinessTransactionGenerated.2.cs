@@ -39,7 +39,6 @@ using Fenlalio.CommonLibrary.EntitiesBase.Enums;
 using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase.Consts;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.Receiver.Services.Contracts;
 
 namespace AlneDex.Entities.Community.Common.BusinessTransactions
 {
