@@ -64,6 +64,9 @@ namespace Fenlalio.CommonLibrary.Entities
 
         public virtual int VersionNumber { get; set; }
 
+        /// <summary>Who created and last changed the entity, and when (read with the audit fields).</summary>
+        public AuditFields AuditFields { get; set; }
+
         /// <summary>Position of the entity in its list when saved.</summary>
         public virtual int PersistOrder { get; set; }
 
@@ -288,6 +291,14 @@ namespace Fenlalio.CommonLibrary.Entities
                 VersionNumber = GetInt32(dr, "VersionNumber");
             if (DataRecordValues.HasColumn(dr, "PersistOrder") && !dr.IsDBNull(dr.GetOrdinal("PersistOrder")))
                 PersistOrder = GetInt32(dr, "PersistOrder");
+            if (DataRecordValues.HasColumn(dr, "CreateDate") && !dr.IsDBNull(dr.GetOrdinal("CreateDate")))
+            {
+                AuditFields = new AuditFields { CreateDate = GetDateTime(dr, "CreateDate") };
+                if (DataRecordValues.HasColumn(dr, "VersionAuthor") && !dr.IsDBNull(dr.GetOrdinal("VersionAuthor")))
+                    AuditFields.VersionAuthor = GetString(dr, "VersionAuthor");
+                if (DataRecordValues.HasColumn(dr, "VersionDate") && !dr.IsDBNull(dr.GetOrdinal("VersionDate")))
+                    AuditFields.VersionDate = GetDateTime(dr, "VersionDate");
+            }
         }
 
         public static string GetString(IDataRecord dr, string column) { return DataRecordValues.GetString(dr, column); }
@@ -299,6 +310,7 @@ namespace Fenlalio.CommonLibrary.Entities
         public static double GetDouble(IDataRecord dr, string column) { return DataRecordValues.GetDouble(dr, column); }
         public static DateTime GetDateTime(IDataRecord dr, string column) { return DataRecordValues.GetDateTime(dr, column); }
         public static Guid GetGuid(IDataRecord dr, string column) { return DataRecordValues.GetGuid(dr, column); }
+        protected static float GetFloat(IDataRecord dr, string column) { return Convert.ToSingle(dr[column], System.Globalization.CultureInfo.InvariantCulture); }
 
         /// <summary>
         /// Reads bytes of a binary column from fieldOffset into buffer at bufferOffset; with a null

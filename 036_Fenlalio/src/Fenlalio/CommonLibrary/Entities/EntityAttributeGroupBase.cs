@@ -12,8 +12,13 @@ namespace Fenlalio.CommonLibrary.Entities
         /// <summary>The class of the entity whose attributes the view shows.</summary>
         public abstract string ClassName { get; }
 
+        /// <summary>The id of the entity whose attribute group this is (the row's Id column).</summary>
+        public virtual long Id { get; set; }
+
         public void Fill(IDataReader dr)
         {
+            if (DataRecordValues.HasColumn(dr, "Id") && !dr.IsDBNull(dr.GetOrdinal("Id")))
+                Id = DataRecordValues.GetInt64(dr, "Id");
             FillInternal(dr);
         }
 

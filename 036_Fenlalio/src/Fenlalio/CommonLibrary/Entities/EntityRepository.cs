@@ -49,6 +49,12 @@ namespace Fenlalio.CommonLibrary.Entities
             UPDATE = OperationModeEnum.Update
         }
 
+        public enum sqlCommandMode
+        {
+            Insert = OperationModeEnum.Insert,
+            Update = OperationModeEnum.Update
+        }
+
         protected abstract string InsertProc { get; }
 
         protected abstract string UpdateProc { get; }

@@ -10,6 +10,12 @@ namespace Fenlalio.CommonLibrary.Entities
     /// </summary>
     public abstract class InsertTable<T> : List<T>, IEnumerable<SqlDataRecord> where T : BaseEntity
     {
+        /// <summary>The entities whose rows the table holds (as List).</summary>
+        protected List<T> _list
+        {
+            get { return this; }
+        }
+
         /// <summary>The entities whose rows the table holds.</summary>
         protected List<T> List
         {

@@ -34,6 +34,19 @@ namespace Fenlalio.CommonLibrary.Entities
             set { _database = value; }
         }
 
+        /// <summary>
+        /// The rows a search shows at first (its EndIdx): appSetting "DefaultSearchPageSize", 50
+        /// when not set. (Spelled as the callers name it.)
+        /// </summary>
+        public long DefaltSearchPageSize
+        {
+            get
+            {
+                long value;
+                return long.TryParse(System.Configuration.ConfigurationManager.AppSettings["DefaultSearchPageSize"], out value) ? value : 50;
+            }
+        }
+
         public virtual void Initialize()
         {
         }
