@@ -7,11 +7,8 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Configuration;
 
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.DataAccess.Configuration;
 
 using System.Data;
 using System.Data.SqlClient;

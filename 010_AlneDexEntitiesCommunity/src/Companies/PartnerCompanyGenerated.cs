@@ -7,7 +7,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Validation;

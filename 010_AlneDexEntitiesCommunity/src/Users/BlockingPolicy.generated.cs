@@ -31,7 +31,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers.Comparers;
 using Fenlalio.CommonLibrary.Helpers.Objects;
 using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Configuration;
 
 namespace AlneDex.Entities.Community.Users
 {

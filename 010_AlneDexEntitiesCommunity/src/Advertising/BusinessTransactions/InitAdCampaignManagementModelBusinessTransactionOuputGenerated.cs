@@ -3,7 +3,6 @@ using AlneDex.Entities.Community.Companies;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.ReferenceData.Entities.Core.MetaModels;
 
-using Fenlalio.CommonLibrary.ExceptionHandling;
 
 using Fenlalio.CommonLibrary.Collections;
 

@@ -10,7 +10,6 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
-	using Config = Fenlalio.CommonLibrary.Configuration;
 	using Fenlalio.ReferenceData.Entities;
 	using AlneDex.Entities.Community.Tendering;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.PersistenceServices;
-using Fenlalio.CommonLibrary.PersistenceServices.PersistenceProviders;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase.Search;

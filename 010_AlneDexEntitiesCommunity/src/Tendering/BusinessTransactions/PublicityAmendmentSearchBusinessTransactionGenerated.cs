@@ -1,7 +1,6 @@
 using AlneDex.Entities.Community; 
 using AlneDex.Entities.Community.Tendering.Facades; 
 using Fenlalio.CommonLibrary.Collections; 
-using Fenlalio.CommonLibrary.Common.Exceptions; 
 using Fenlalio.CommonLibrary.Common.Helpers; 
 using Fenlalio.CommonLibrary.Entities.Notification.Repositories; 
 using Fenlalio.CommonLibrary.Entities.Common; 

@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Configuration;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using System.Transactions;
 using Microsoft.Practices.EnterpriseLibrary.Data;

@@ -17,7 +17,6 @@ using Fenlalio.Communication.Library.DispatcherAgent;
 using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 using Fenlalio.Receiver.Services.Contracts;
 using AlneDex.CategorizationSystem.MetaModel;
-using Fenlalio.CommonLibrary.ExceptionHandling;
 using AlneDex.CommonBusiness.Entities;
 
 

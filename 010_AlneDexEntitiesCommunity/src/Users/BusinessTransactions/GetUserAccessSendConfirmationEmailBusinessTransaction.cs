@@ -11,7 +11,6 @@ using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.DataAccess;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

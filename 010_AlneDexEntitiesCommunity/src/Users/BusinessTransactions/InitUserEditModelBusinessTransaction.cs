@@ -29,7 +29,6 @@ using Fenlalio.Receiver.Services.Contracts.Notifications;
 using Fenlalio.Communication.Library.IDispatcherAgent;
 using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Exceptions.Security;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 using Fenlalio.ReferenceData.Entities.Generated.Core;
 

@@ -24,7 +24,6 @@ using Fenlalio.Receiver.Services.Contracts.Notifications;
 using Fenlalio.Communication.Library.IDispatcherAgent;
 using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Exceptions.Security;
 
 #endregion
 #region Auto generated code
