@@ -43,15 +43,14 @@ namespace Fenlalio.CommonLibrary.Helpers
         }
 
         /// <summary>
-        /// Result of a chain validation. Other: the chain could not be trusted; OtherWithProblems:
-        /// the same where the recognized certificate allows other validations.
+        /// Result of a chain validation (the names of ValidityEnum). Other: the certificate could
+        /// not be validated (expired, revoked, untrusted chain); OtherWithProblems: the same where
+        /// the recognized certificate allows other validations.
         /// </summary>
         public enum Validation
         {
             None,
             Valid,
-            Expired,
-            Revoked,
             Other,
             OtherWithProblems
         }
@@ -80,8 +79,8 @@ namespace Fenlalio.CommonLibrary.Helpers
         /// <summary>The first value of a part of the certificate's subject; empty when it has none.</summary>
         public static string GetSubjectDN(X509Certificate2 certificate, DomainNames name)
         {
-            IList<string> values = Read(certificate).SubjectDN.GetValueList(Attributes[name]);
-            return values.Count > 0 ? values[0] : string.Empty;
+            System.Collections.IList values = Read(certificate).SubjectDN.GetValueList(Attributes[name]);
+            return values.Count > 0 ? (string)values[0] : string.Empty;
         }
 
         /// <summary>The first OCSP responder address of the Authority Information Access; empty when none.</summary>
@@ -108,7 +107,7 @@ namespace Fenlalio.CommonLibrary.Helpers
                 foreach (DistributionPoint point in CrlDistPoint.GetInstance(value).GetDistributionPoints())
                 {
                     DistributionPointName pointName = point.DistributionPointName;
-                    if (pointName == null || pointName.Type != DistributionPointName.FullName)
+                    if (pointName == null || pointName.PointType != DistributionPointName.FullName)
                         continue;
                     foreach (GeneralName name in GeneralNames.GetInstance(pointName.Name).GetNames())
                     {
@@ -189,9 +188,9 @@ namespace Fenlalio.CommonLibrary.Helpers
         }
 
         /// <summary>
-        /// Validates a built chain: Expired outside the certificate's dates, Revoked when the OCSP
-        /// response given (ocspResponseData) says so, Other (OtherWithProblems when allowOther)
-        /// when the chain has errors, else Valid. validationXML tells what was found.
+        /// Validates a built chain: Other (OtherWithProblems when allowOther) when the certificate
+        /// is outside its dates, revoked by the OCSP response given (ocspResponseData), or its
+        /// chain has errors; else Valid. validationXML tells what was found.
         /// </summary>
         public static Validation ValidateChain(X509Chain chain, byte[] ocspResponseData, string ocspLocation, bool allowOther, string otherMessage, out string validationXML)
         {
@@ -204,32 +203,26 @@ namespace Fenlalio.CommonLibrary.Helpers
             if (!string.IsNullOrEmpty(otherMessage))
                 AddElement(root, "message", otherMessage);
 
-            Validation result;
+            bool problems = false;
             DateTime now = DateTime.Now;
             if (now < certificate.NotBefore || now > certificate.NotAfter)
             {
                 AddElement(root, "status", "The certificate is not within its validity dates.");
-                result = Validation.Expired;
+                problems = true;
             }
-            else if (ocspResponseData != null && ocspResponseData.Length > 0 && IsRevoked(certificate, ocspResponseData, root))
+            if (ocspResponseData != null && ocspResponseData.Length > 0 && IsRevoked(certificate, ocspResponseData, root))
+                problems = true;
+            foreach (X509ChainElement element in chain.ChainElements)
             {
-                result = Validation.Revoked;
-            }
-            else
-            {
-                bool problems = false;
-                foreach (X509ChainElement element in chain.ChainElements)
+                foreach (X509ChainStatus status in element.ChainElementStatus)
                 {
-                    foreach (X509ChainStatus status in element.ChainElementStatus)
-                    {
-                        if (status.Status == X509ChainStatusFlags.NoError || status.Status == X509ChainStatusFlags.RevocationStatusUnknown || status.Status == X509ChainStatusFlags.OfflineRevocation)
-                            continue;
-                        AddElement(root, "status", element.Certificate.Subject + ": " + status.Status + " " + status.StatusInformation.Trim());
-                        problems = true;
-                    }
+                    if (status.Status == X509ChainStatusFlags.NoError || status.Status == X509ChainStatusFlags.RevocationStatusUnknown || status.Status == X509ChainStatusFlags.OfflineRevocation)
+                        continue;
+                    AddElement(root, "status", element.Certificate.Subject + ": " + status.Status + " " + status.StatusInformation.Trim());
+                    problems = true;
                 }
-                result = !problems ? Validation.Valid : allowOther ? Validation.OtherWithProblems : Validation.Other;
             }
+            Validation result = !problems ? Validation.Valid : allowOther ? Validation.OtherWithProblems : Validation.Other;
             root.SetAttribute("result", result.ToString());
             validationXML = doc.OuterXml;
             return result;
