@@ -6,7 +6,6 @@
 //     the code is regenerated.
 // </auto-generated>
 //------------------------------------------------------------------------------
-    using Fenlalio.CommonLibrary.MetaData;
 namespace AlneDex.Entities.Community.Common
 {
     using System;
@@ -230,7 +229,7 @@ namespace AlneDex.Entities.Community.Common
     
         public override AlneDex.Entities.Community.Common.ErrorMessage GetById(Int64 Id, Boolean? GetAuditFields, bool ignoreCaches)
         {
-            AlneDex.Entities.Community.ErrorMessage result;
+            AlneDex.Entities.Community.Common.ErrorMessage result;
             RepositoryParameterCollection parameters = new RepositoryParameterCollection();
             parameters.AddInParameter("Id", DbType.Int64, GetDbValue(Id));
             if (GetAuditFields==true)
