@@ -24,7 +24,6 @@ using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.DataAccess;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Messages;

@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Utilities;
 
 using System.CodeDom.Compiler;
 namespace AlneDex.Entities.Community.Advertising

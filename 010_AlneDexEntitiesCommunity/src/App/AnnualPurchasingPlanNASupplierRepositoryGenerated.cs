@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Security;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.SupportData;
 

@@ -4,7 +4,6 @@ using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Utils;
 using Aspose.Cells;
 using System.Drawing;
 using Fenlalio.Translator.Services.Contracts.Core;

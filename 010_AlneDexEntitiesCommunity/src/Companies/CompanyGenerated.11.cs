@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.Communication.Library;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.Translator.Entities;
 using Fenlalio.Translator.Services.Contracts;
 
 namespace AlneDex.Entities.Community.Companies

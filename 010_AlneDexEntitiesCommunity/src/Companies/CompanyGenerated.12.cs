@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Community.Companies

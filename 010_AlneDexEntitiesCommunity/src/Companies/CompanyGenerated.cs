@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Security;
 
 
 namespace AlneDex.Entities.Community.Companies

@@ -14,7 +14,6 @@ namespace AlneDex.Entities.Community.Companies
     using System.Data;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Utils;
     using Fenlalio.CommonLibrary.Attributes;
     using System.Security;
     using Microsoft.Practices.EnterpriseLibrary.Data;

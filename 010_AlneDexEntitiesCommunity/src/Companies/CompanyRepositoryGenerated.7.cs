@@ -4,7 +4,6 @@ using System.Linq;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.Translator.Entities;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Collections;
 

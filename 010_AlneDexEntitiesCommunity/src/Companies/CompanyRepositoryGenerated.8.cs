@@ -4,7 +4,6 @@ using System.Data;
 using System.CodeDom.Compiler;
 using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 

@@ -11,7 +11,6 @@ namespace AlneDex.Entities.Community.Companies
     using Fenlalio.CommonLibrary.Serialization;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Security;
     using Fenlalio.ReferenceData.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.BusinessTransactions;

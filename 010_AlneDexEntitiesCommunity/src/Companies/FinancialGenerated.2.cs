@@ -17,7 +17,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.TranslatorService;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.Entities.Community;

@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Common;

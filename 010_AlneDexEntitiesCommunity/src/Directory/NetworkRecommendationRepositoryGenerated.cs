@@ -8,7 +8,6 @@ using System.Data.Common;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Utils;
 
 namespace AlneDex.Entities.Community.Directory
 {

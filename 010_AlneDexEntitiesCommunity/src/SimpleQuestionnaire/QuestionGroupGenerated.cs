@@ -17,7 +17,6 @@ using Fenlalio.CommonLibrary.MetaModels;
 using PU = Fenlalio.CommonLibrary.Entities.BaseEntityPropertiesUsageHelper;
 using EC = Fenlalio.CommonLibrary.Collections.ExpressionConstants;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Caching;
 using System.Data.Common;
 

@@ -9,7 +9,6 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Configuration;
 using Fenlalio.CommonLibrary.Serialization;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.ReferenceData.Entities;

@@ -10,7 +10,6 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Utils;
 
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Tendering;

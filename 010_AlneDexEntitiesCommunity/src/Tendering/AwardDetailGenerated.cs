@@ -17,7 +17,6 @@ namespace AlneDex.Entities.Community.Tendering
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Serialization;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-	using Fenlalio.CommonLibrary.EntitiesBase.ValidationRules;
 
 	using AlneDex.CommonBusiness.Entities;
 

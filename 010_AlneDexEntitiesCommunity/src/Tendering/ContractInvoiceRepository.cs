@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Settings;
-using Fenlalio.Translator.Entities;
 using System.Data.SqlClient;
 using System.Net.Mail;
 using AlneDex.Entities.Community.Tendering;

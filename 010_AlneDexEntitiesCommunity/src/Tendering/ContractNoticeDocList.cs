@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.GlobalData;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.DynamicIDSystem.DynamicIDService.Contracts;
 using Fenlalio.CommonLibrary.DynamicIDSystem.DynamicIDService;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.TechnicalServices.Contracts.Rule.Processor;
 using Fenlalio.CommonLibrary.TechnicalServices.Contracts.Rule;
 using Fenlalio.CommonLibrary.TechnicalServices.Rule.Processor;

@@ -19,7 +19,6 @@ using Fenlalio.ReferenceData.Entities;
 using AlneDex.EldeDex.Client;
 using AlneDex.Archive.Client;
 using AlneDex.PaymentGateway.Services.Contracts;
-using Fenlalio.CommonLibrary.EntitiesBase.Repository;
 using Fenlalio.CommonLibrary.Exceptions;
 
 

@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.Translator.Services.Implementation;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 using AlneDex.Entities.Community.Tendering;

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Security;
 
 namespace AlneDex.Entities.Community.Tsaproxy
 {

@@ -12,7 +12,6 @@ using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Security;
 
 
 namespace AlneDex.Entities.Community.Tsaproxy

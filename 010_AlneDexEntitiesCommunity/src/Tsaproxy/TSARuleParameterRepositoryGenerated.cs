@@ -9,7 +9,6 @@ using System.Transactions;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Common;
 
 

@@ -10,7 +10,6 @@ namespace AlneDex.Entities.Community.Tsaproxy
 	using System.Runtime.Remoting;
 	using System.Xml.Serialization;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
-	using Fenlalio.CommonLibrary.Security;
 	using Fenlalio.CommonLibrary.Caching;
 	using AlneDex.Entities.Community.ReferenceData;
 

@@ -26,11 +26,7 @@ using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using System.ServiceModel.Dispatcher;
 using AlneDex.Entities.Community.Companies;
-using Fenlalio.CommonLibrary.Serialization.Exceptions;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Helpers.Comparers;
-using Fenlalio.CommonLibrary.Helpers.Objects;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Configuration;
 
 namespace AlneDex.Entities.Community.Users

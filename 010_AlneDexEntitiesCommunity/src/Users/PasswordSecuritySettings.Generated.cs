@@ -23,7 +23,6 @@ using AlneDex.Entities.Community.Users;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Security.Permissions;
 
 
 namespace AlneDex.Entities.Community.Users

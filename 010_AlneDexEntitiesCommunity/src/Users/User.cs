@@ -9,10 +9,6 @@ using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.CommonLibrary.Utils.Validation;
-using PropertyHelper = Fenlalio.CommonLibrary.Utils.Validation.NonCriticalValidationHelper<Fenlalio.CommonLibrary.Utils.Validation.ConditionedRequiredResult, Fenlalio.CommonLibrary.Utils.Validation.SingleConditionedRequiredValidationResultItem>;
-using ConditionedRequiredValidationHelper = Fenlalio.CommonLibrary.Utils.Validation.ConditionedRequiredBaseValidation<Fenlalio.CommonLibrary.Utils.Validation.BaseConditionedRequiredValidationResult, Fenlalio.CommonLibrary.Utils.Validation.BaseConditionedRequiredValidationResultItem>;
 namespace AlneDex.Entities.Community.Users
 {
     /// <summary>

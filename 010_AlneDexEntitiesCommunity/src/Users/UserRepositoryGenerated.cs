@@ -18,7 +18,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
-using Fenlalio.Translator.Entities.Standard.Label;
 
 #region Migration dependencies
 

@@ -5,7 +5,6 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions
 
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Security;
 
     /// <summary>
     /// Runs the supplier search over plan needs. The work is done in the generated base.

@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.ReferenceData.Entities.Core;
 using BusinessTransactions = Fenlalio.CommonLibrary.BusinessTransactions;

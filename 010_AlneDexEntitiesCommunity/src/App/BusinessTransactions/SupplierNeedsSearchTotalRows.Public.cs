@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Security;
 
 namespace AlneDex.Entities.Community.App.BusinessTransactions
 {

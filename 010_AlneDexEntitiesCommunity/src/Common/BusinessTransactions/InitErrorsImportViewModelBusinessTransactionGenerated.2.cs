@@ -35,9 +35,7 @@ using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.Entities.Community.Common.BusinessTransactions;
 using AlneDex.Entities.Community.Common;
 using AlneDex.Services.Community.Contracts.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Enums;
 using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
-using Fenlalio.CommonLibrary.EntitiesBase.Consts;
 using Fenlalio.CommonLibrary.MetaModels;
 
 namespace AlneDex.Entities.Community.Common.BusinessTransactions

@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using AlneDex.Entities.Community.Tendering;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.Services.Contracts.Logging;
-using Fenlalio.CommonLibrary.EntitiesBase.Constants;
 
 namespace AlneDex.Entities.Community.Common.BusinessTransactions
 { 

@@ -24,7 +24,6 @@ using CommunicationFlag = Fenlalio.CommonLibrary.Entities.Communication.Communic
 using MessageTemplate = Fenlalio.CommonLibrary.Entities.Templates.MessageTemplate;
 
 
-using Fenlalio.CommonLibrary.Helpers.Conversion;
 using Fenlalio.CommonLibrary.Logging;
 
 

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using System.Web;

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Enums;
-using Fenlalio.CommonLibrary.Utils;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 

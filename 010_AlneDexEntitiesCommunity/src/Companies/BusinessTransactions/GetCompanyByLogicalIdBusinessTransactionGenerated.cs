@@ -20,7 +20,6 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Security;
 
 
     #endregion

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Enums;
-using Fenlalio.CommonLibrary.Utils;
 
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 {    

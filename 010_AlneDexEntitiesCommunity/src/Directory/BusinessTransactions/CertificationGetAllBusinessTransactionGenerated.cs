@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Entities.Community.Directory;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using AlneDex.Entities.Community.Tendering;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace AlneDex.Entities.Community.Directory.BusinessTransactions

@@ -13,7 +13,6 @@ using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using System.Collections;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.MetaModels;
 using AlneDex.Entities.Community.Directory.BusinessTransactions;

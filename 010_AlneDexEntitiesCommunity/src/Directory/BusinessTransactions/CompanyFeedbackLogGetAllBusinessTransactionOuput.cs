@@ -8,7 +8,6 @@ using Fenlalio.ReferenceData.Entities;
 using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.MetaModels;

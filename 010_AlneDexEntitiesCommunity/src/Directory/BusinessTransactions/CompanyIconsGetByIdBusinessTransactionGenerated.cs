@@ -11,7 +11,6 @@ using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.Exceptions;
 using System.Xml;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.MetaModels;
 using AlneDex.Entities.Community.Directory.BusinessTransactions;

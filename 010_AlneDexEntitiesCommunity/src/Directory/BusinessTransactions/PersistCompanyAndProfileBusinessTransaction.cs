@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Events;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.ReferenceData.Entities.Core;
-using Fenlalio.Translator.Entities.Common;
 
 
 

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.Collections;
 using System.Transactions;
 using System.Web;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Security;
 
 namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions
 {

@@ -4,7 +4,6 @@ using System.Transactions;
 using System.Web;
 using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Security;
 
 namespace AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions
 {

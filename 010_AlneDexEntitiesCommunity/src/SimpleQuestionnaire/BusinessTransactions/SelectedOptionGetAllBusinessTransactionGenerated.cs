@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 
 using Fenlalio.CommonLibrary.Entities.Events;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Utils;
 
 using Fenlalio.ReferenceData.Entities;
 

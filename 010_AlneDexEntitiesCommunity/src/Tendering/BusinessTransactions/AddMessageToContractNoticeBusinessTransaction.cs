@@ -6,11 +6,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.EntitiesBase.DataAccess;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.EntitiesBase.SecurityManagement;
     using Fenlalio.CommonLibrary.Entities.SecurityManagement;
     using Fenlalio.CommonLibrary.Entities.SecurityManagement.BusinessTransactions;
     using BusinessTransactionInput = Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionInput;
@@ -21,7 +19,6 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Entities;
     using System.Linq.Expressions;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Fenlalio.CommonLibrary.Entities.Common.BusinessTransactions;
     using Fenlalio.CommonLibrary.Entities.Documents;
     using Miscellaneous = Fenlalio.CommonLibrary.Miscellaneous;
     using Fenlalio.CommonLibrary.Entities.Communications;

@@ -6,11 +6,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.EntitiesBase.DataAccess;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.EntitiesBase.SecurityManagement;
     using Fenlalio.CommonLibrary.Entities.SecurityManagement;
     using Fenlalio.CommonLibrary.Entities.SecurityManagement.BusinessTransactions;
     using BusinessTransactionInput = Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionInput;

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Exceptions.DataExceptions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.Query;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
 

@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Resource.Controller;
 using Fenlalio.CommonLibrary.Resource.Mapping;
-using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.Communication.Library.IDispatcherAgent;
 using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 using Fenlalio.Archive.Services.Contracts;

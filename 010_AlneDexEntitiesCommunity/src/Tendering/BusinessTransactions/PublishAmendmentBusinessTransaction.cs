@@ -16,7 +16,6 @@ using Fenlalio.CommonLibrary.Entities.Security;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Helpers.PropertyDependenciesManagement;
 
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.Entities.Community;

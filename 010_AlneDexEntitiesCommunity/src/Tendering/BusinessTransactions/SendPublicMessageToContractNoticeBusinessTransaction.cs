@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.ServiceEntities;
-using Fenlalio.CommonLibrary.Helpers.SearchHelpers;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Interrogations;
 using Fenlalio.CommonLibrary.MetaModels.Common;

@@ -15,12 +15,7 @@ using Fenlalio.CommonLibrary.FTS;
 
 using AlneDex.Entities.Community.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities.Rules;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities.Filters;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities.Contracts;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities.Formatters;
 
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Enums;
-using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
 namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions {

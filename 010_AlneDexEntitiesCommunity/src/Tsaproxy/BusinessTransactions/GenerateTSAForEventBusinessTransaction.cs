@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Configuration;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;

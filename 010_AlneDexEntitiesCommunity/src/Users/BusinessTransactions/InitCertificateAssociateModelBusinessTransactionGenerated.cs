@@ -14,12 +14,7 @@ using Fenlalio.CommonLibrary.Entities.Common;
 
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Web.Mvc.Model;
-using Fenlalio.CommonLibrary.Web.UI.DataSource;
-using Fenlalio.CommonLibrary.Web.UI.DTO;
-using Fenlalio.CommonLibrary.EntitiesBase.Cache;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.EntitiesBase.EntityConstructor;
 
 
 

@@ -12,12 +12,8 @@ using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.Entities.Queries;
 using Fenlalio.CommonLibrary.Attributes;
-using Fenlalio.CommonLibrary.EntitiesBase.Base;
-using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
 using Fenlalio.CommonLibrary.Entities.Queries;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.Translator.Utils;
 using Fenlalio.CommonLibrary.MetaModels;
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

@@ -1,4 +1,3 @@
-    using Fenlalio.CommonLibrary.EntitiesBase.Generic;
     using Fenlalio.CommonLibrary.Enums;
     using Fenlalio.CommonLibrary.Exceptions;
 namespace AlneDex.Entities.Community.Users.BusinessTransactions {

@@ -14,7 +14,6 @@ using Entity = Fenlalio.CommonLibrary.EntitiesBase.EntityBase;
 using AlneDex.Entities.Community.Indexing.BusinessTransactions;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Common;
 
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
