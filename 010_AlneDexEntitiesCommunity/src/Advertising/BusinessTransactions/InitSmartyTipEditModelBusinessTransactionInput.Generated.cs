@@ -3,7 +3,6 @@ namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
 	using System;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using Fenlalio.CommonLibrary.EntitiesBase;
-	using log = Fenlalio.CommonLibrary.EntitiesBase.FenlalioMessageListener;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Entities;

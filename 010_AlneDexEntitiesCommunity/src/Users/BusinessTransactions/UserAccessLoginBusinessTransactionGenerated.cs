@@ -15,7 +15,6 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities.Events;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using WebLibraryHelpers = Fenlalio.CommonLibrary.Entities.Common.Helpers;
 using AlneDex.Entities;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Helpers;

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Entities.Indexing;
-using Entity = Fenlalio.CommonLibrary.EntitiesBase.EntityBase;
 
 using AlneDex.Entities.Community.Indexing.BusinessTransactions;
 using AlneDex.Services.Community.Contracts;

@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Events;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Entities.Indexing;
-using Entity = Fenlalio.CommonLibrary.EntitiesBase.EntityBase;
 
 using AlneDex.Entities.Community.Indexing.BusinessTransactions;
 using AlneDex.Services.Community.Contracts;
