@@ -34,6 +34,15 @@ namespace Aspose.Cells
             return sheet;
         }
 
+        /// <summary>Removes the sheet of that name (nothing when there is none).</summary>
+        public void RemoveAt(string name)
+        {
+            Worksheet sheet = this[name];
+            if (sheet == null) return;
+            workbook.Book.RemoveSheetAt(workbook.Book.GetSheetIndex(name));
+            sheets.Remove(sheet);
+        }
+
         public IEnumerator<Worksheet> GetEnumerator() { return sheets.GetEnumerator(); }
 
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }

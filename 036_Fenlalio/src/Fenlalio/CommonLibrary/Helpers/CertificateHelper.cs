@@ -79,8 +79,8 @@ namespace Fenlalio.CommonLibrary.Helpers
         /// <summary>The first value of a part of the certificate's subject; empty when it has none.</summary>
         public static string GetSubjectDN(X509Certificate2 certificate, DomainNames name)
         {
-            System.Collections.IList values = Read(certificate).SubjectDN.GetValueList(Attributes[name]);
-            return values.Count > 0 ? (string)values[0] : string.Empty;
+            IList<string> values = Read(certificate).SubjectDN.GetValueList(Attributes[name]);
+            return values.Count > 0 ? values[0] : string.Empty;
         }
 
         /// <summary>The first OCSP responder address of the Authority Information Access; empty when none.</summary>
@@ -107,7 +107,7 @@ namespace Fenlalio.CommonLibrary.Helpers
                 foreach (DistributionPoint point in CrlDistPoint.GetInstance(value).GetDistributionPoints())
                 {
                     DistributionPointName pointName = point.DistributionPointName;
-                    if (pointName == null || pointName.PointType != DistributionPointName.FullName)
+                    if (pointName == null || pointName.Type != DistributionPointName.FullName)
                         continue;
                     foreach (GeneralName name in GeneralNames.GetInstance(pointName.Name).GetNames())
                     {
