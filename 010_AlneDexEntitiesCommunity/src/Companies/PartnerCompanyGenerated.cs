@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Common;
