@@ -11,6 +11,7 @@ using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.ReferenceData.Entities.Core;
+using AlneDex.ReferenceData.Entities.Client.Helpers;
 
 namespace AlneDex.Entities.Community.Administration
 {

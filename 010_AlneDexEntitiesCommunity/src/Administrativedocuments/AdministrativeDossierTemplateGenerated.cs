@@ -12,6 +12,7 @@ using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Messages;
+using AlneDex.ReferenceData.Entities.Client.Helpers;
 
 namespace AlneDex.Entities.Community.Administrativedocuments
 {

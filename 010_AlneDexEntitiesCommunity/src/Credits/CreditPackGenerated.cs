@@ -18,6 +18,7 @@ using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.ReferenceData.Entities.Core;
+using AlneDex.ReferenceData.Entities.Client.Helpers;
 namespace AlneDex.Entities.Community.Credits
 {
 	/// <summary>

@@ -17,6 +17,7 @@ namespace AlneDex.Entities.Community.SupportData
 	using Fenlalio.CommonLibrary.Validation;
 	using System.Transactions;
 	using Fenlalio.ReferenceData.Entities.Core;
+	using AlneDex.ReferenceData.Entities.Client.Helpers;
 
 
 [Serializable()]

@@ -15,6 +15,7 @@ using System.CodeDom.Compiler;
 using System.Xml;
 using System;
 using Fenlalio.CommonLibrary;
+using AlneDex.ReferenceData.Entities.Client.Helpers;
 
 namespace AlneDex.Entities.Community.SupportData 
 {

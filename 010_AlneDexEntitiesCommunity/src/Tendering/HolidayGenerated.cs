@@ -20,6 +20,7 @@ using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
+using AlneDex.ReferenceData.Entities.Client.Helpers;
 
 namespace AlneDex.Entities.Community.Tendering {
 	// ENTITY: Holiday 

@@ -10,6 +10,7 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.ReferenceData.Entities.Core;
+using AlneDex.ReferenceData.Entities.Client.Helpers;
 
 namespace AlneDex.Entities.Community.Tendering
 {

@@ -12,6 +12,7 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Org.BouncyCastle.X509;
 using System.Xml;
+using Fenlalio.CommonLibrary.Entities.Certificatekb;
 
 namespace AlneDex.Entities.Community.Certificatekb.BusinessTransactions
 {

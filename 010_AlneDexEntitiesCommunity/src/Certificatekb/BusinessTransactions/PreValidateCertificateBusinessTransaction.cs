@@ -9,6 +9,7 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using System.Xml;
 using Org.BouncyCastle.X509;
 using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Certificatekb;
 
 
 namespace AlneDex.Entities.Community.Certificatekb.BusinessTransactions

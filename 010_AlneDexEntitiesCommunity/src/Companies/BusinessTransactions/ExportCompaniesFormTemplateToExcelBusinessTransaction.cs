@@ -19,6 +19,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
     using AlneDex.Entities.Community.Companies;
 
     using System.IO;
+    using AlneDex.Archive.Client.Exceptions;
 
     #endregion
 

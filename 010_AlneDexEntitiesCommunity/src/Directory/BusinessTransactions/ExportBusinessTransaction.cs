@@ -10,6 +10,7 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.ReferenceData.Entities.Client;
+using AlneDex.Archive.Client.Exceptions;
 
 
 namespace AlneDex.Entities.Community.Directory.BusinessTransactions

@@ -1,5 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Community.Certificatekb.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities.Certificatekb;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

@@ -2,6 +2,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using AlneDex.Entities.Community.MarketplaceConnection;
+using AlneDex.Archive.Client.Exceptions;
 
 namespace AlneDex.Entities.Community.Vortalreceiver.BusinessTransactions
 {

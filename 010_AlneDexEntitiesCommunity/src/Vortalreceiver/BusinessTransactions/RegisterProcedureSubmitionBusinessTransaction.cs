@@ -3,6 +3,7 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Entities.Community.MarketplaceConnection;
+using AlneDex.Archive.Client.Exceptions;
 
 
 
