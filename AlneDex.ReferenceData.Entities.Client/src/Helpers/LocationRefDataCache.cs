@@ -13,6 +13,19 @@ namespace AlneDex.ReferenceData.Entities.Client.Helpers
         public static readonly LocationRefDataCache Instance = new LocationRefDataCache();
 
         /// <summary>
+        /// Links each location to its parent (the latest version of the ParentCode location).
+        /// </summary>
+        protected override void OnLoaded(List<LocationRefData> loaded)
+        {
+            foreach (var location in loaded)
+            {
+                location.ParentLocation = string.IsNullOrEmpty(location.ParentCode)
+                    ? null
+                    : Latest(loaded.Where(x => string.Equals(x.Code, location.ParentCode, StringComparison.OrdinalIgnoreCase)));
+            }
+        }
+
+        /// <summary>
         /// The location that the one of that code lies in; null for a country or an unknown code.
         /// </summary>
         public LocationRefData GetParentLocation(string code)

@@ -27,7 +27,15 @@ namespace AlneDex.ReferenceData.Entities.Client.Helpers
             lock (sync)
             {
                 items = values.Where(x => x != null).ToList();
+                OnLoaded(items);
             }
+        }
+
+        /// <summary>
+        /// Called once the items are read, to link them to each other.
+        /// </summary>
+        protected virtual void OnLoaded(List<T> loaded)
+        {
         }
 
         /// <summary>
@@ -51,6 +59,7 @@ namespace AlneDex.ReferenceData.Entities.Client.Helpers
                     {
                         var loader = Loader;
                         items = loader == null ? new List<T>() : loader().Where(x => x != null).ToList();
+                        OnLoaded(items);
                     }
                     return items;
                 }

@@ -54,7 +54,7 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
 			Output = new AlneDex.Entities.Community.Common.BusinessTransactions.GetExternalIntegrationIdentifiersBusinessTransactionOuput();
 			// All three input strings go to the repository unchanged; no trimming or validation
 			// happens here.
-			Output.QueryResult = AlneDex.ReferenceData.Entities.ExternalIntegrationIdentifierGenerated.Repository.GetExternalIntegrationIdentifiers(Input.UniqueIdentifier, Input.Type, Input.MarketplaceName);
+			Output.QueryResult = AlneDex.Entities.Community.Common.ExternalIntegrationIdentifierGenerated.Repository.GetExternalIntegrationIdentifiers(Input.UniqueIdentifier, Input.Type, Input.MarketplaceName);
 		}
 		
 		protected override void CreditQueueManagement()

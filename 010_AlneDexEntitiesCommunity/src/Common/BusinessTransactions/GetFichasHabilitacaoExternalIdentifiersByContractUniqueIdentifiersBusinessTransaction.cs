@@ -48,7 +48,7 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
 			Output = new AlneDex.Entities.Community.Common.BusinessTransactions.GetFichasHabilitacaoExternalIdentifiersByContractUniqueIdentifiersBusinessTransactionOuput();
 			// The contract id list and the three type strings are handed to the repository as
 			// given, in this argument order.
-			Output.QueryResult = AlneDex.ReferenceData.Entities.ExternalIntegrationIdentifierGenerated.Repository.GetFichasHabilitacaoExternalIdentifiersByContractUniqueIdentifiers(Input.ProcurementContractUniqueIdentifiers, Input.InternalIdentifierType, Input.IntegrationType, Input.OperationType);
+			Output.QueryResult = AlneDex.Entities.Community.Common.ExternalIntegrationIdentifierGenerated.Repository.GetFichasHabilitacaoExternalIdentifiersByContractUniqueIdentifiers(Input.ProcurementContractUniqueIdentifiers, Input.InternalIdentifierType, Input.IntegrationType, Input.OperationType);
 		}
 		
 		protected override void CreditQueueManagement()

@@ -45,7 +45,7 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
 		{
 			Output = new AlneDex.Entities.Community.Common.BusinessTransactions.GetLocationModelByUniqueIdentifierBusinessTransactionOuput();
 			// Only Input.UniqueIdentifier is used; it is passed through without validation.
-			Output.QueryResult = AlneDex.ReferenceData.Entities.LocationGenerated.Repository.GetLocationModelByUniqueIdentifier(Input.UniqueIdentifier);
+			Output.QueryResult = AlneDex.Entities.Community.Common.LocationGenerated.Repository.GetLocationModelByUniqueIdentifier(Input.UniqueIdentifier);
 		}
 		
 		protected override void CreditQueueManagement()

@@ -43,7 +43,7 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
 			Output = new AlneDex.Entities.Community.Common.BusinessTransactions.GetLocationsByUniqueIdentifiersBusinessTransactionOuput();
 			// GetAuditFields is nullable and is passed through as is, so null reaches the
 			// repository rather than defaulting here.
-			Output.QueryResult = AlneDex.ReferenceData.Entities.LocationGenerated.Repository.GetLocationsByUniqueIdentifiers(Input.Ids, Input.GetAuditFields);
+			Output.QueryResult = AlneDex.Entities.Community.Common.LocationGenerated.Repository.GetLocationsByUniqueIdentifiers(Input.Ids, Input.GetAuditFields);
 		}
 		
 		protected override void CreditQueueManagement()

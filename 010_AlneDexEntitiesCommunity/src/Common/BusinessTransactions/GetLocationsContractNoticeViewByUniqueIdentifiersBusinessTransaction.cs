@@ -44,7 +44,7 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
 			Output = new AlneDex.Entities.Community.Common.BusinessTransactions.GetLocationsContractNoticeViewByUniqueIdentifiersBusinessTransactionOuput();
 			// Only Ids is passed, with no audit flag; the result type is
 			// LocationContractNoticeView, not Location.
-			Output.QueryResult = AlneDex.ReferenceData.Entities.LocationGenerated.Repository.GetLocationsContractNoticeViewByUniqueIdentifiers(Input.Ids);
+			Output.QueryResult = AlneDex.Entities.Community.Common.LocationGenerated.Repository.GetLocationsContractNoticeViewByUniqueIdentifiers(Input.Ids);
 		}
 		
 		protected override void CreditQueueManagement()

@@ -15,7 +15,7 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
 		/// <summary>
 		/// Gets or sets the location list.
 		/// </summary>
-		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.ReferenceData.Entities.LocationContractNoticeView> QueryResult
+		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Common.LocationContractNoticeView> QueryResult
 		{
 			get;
 			set;

@@ -27,5 +27,11 @@ namespace Fenlalio.ReferenceData.Entities.Core
         /// Depth in the location tree: 0 for a country, 1 for its regions, and so on.
         /// </summary>
         public int Level { get; set; }
+
+        /// <summary>
+        /// The location this one lies in (ParentCode), linked when the locations are loaded;
+        /// null for a country.
+        /// </summary>
+        public LocationRefData ParentLocation { get; set; }
     }
 }
