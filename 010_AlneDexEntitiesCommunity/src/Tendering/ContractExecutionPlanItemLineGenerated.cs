@@ -26,13 +26,9 @@ namespace AlneDex.Entities.Community.Tendering
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using CoreStringBuilder = System.Text.StringBuilder;
     using CoreDataParser = Fenlalio.CommonLibrary.Entities.DataParser;
-    using CoreDataParserHelper = Fenlalio.CommonLibrary.Entities.Helpers.DataParserHelper;
     using CoreDataValidator = Fenlalio.CommonLibrary.Entities.DataValidator;
     using CollectionWriterHelper = Fenlalio.CommonLibrary.Entities.CollectionReaderWriterHelper;
     using DataReaderHelperLists = Fenlalio.CommonLibrary.Entities.DataReaderHelper;
-    using IEntitiesLocalizer = Fenlalio.CommonLibrary.Entities.Localization.IEntitiesLocalizer;
-    using HostingEntitiesLocalizer = Fenlalio.CommonLibrary.Entities.Localization.HostingEntitiesLocalizer;
-    using ResourceType = Fenlalio.CommonLibrary.Entities.Localization.Resources.ResourceType;
 
     /// <summary>
     /// Represents a ContractExecutionPlanItemLine entity.

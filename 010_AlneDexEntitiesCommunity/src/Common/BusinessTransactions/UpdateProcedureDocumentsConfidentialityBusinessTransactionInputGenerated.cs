@@ -16,15 +16,8 @@ using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using AlneDex.Entities.Community.Tendering;
 
 
-using Message = Fenlalio.CommonLibrary.Entities.Communication.Message;
-using Recipient = Fenlalio.CommonLibrary.Entities.Communication.Recipient;
-using MessagePart = Fenlalio.CommonLibrary.Entities.Communication.MessagePart;
-using MessagePriorityEnum = Fenlalio.CommonLibrary.Entities.Communication.MessagePriorityEnum;
-using CommunicationFlag = Fenlalio.CommonLibrary.Entities.Communication.CommunicationFlag;
-using MessageTemplate = Fenlalio.CommonLibrary.Entities.Templates.MessageTemplate;
 
 
-using AttachedDocument = Fenlalio.CommonLibrary.Entities.Communication.MessageAttachDocument;
 using Fenlalio.CommonLibrary.Helpers.Conversion;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Entities.Noticeboard;

@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Crypto = Fenlalio.ReferenceData.Services.Contracts.ApplicationDataHelper.Crypto;
 
 
 
