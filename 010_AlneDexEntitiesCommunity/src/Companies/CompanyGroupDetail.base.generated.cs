@@ -9,8 +9,6 @@ using System.Transactions;
 using System.Data;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.ReferenceData.Entities.Client.PublicEnumerations;
-using AlneDex.ReferenceData.Entities.Client.PublicEnumerations.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Aspose.Cells;

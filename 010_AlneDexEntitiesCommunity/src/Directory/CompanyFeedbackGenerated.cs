@@ -28,7 +28,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Validation;
 
 
-using Fenlalio.ReferenceData.Services.Contracts.Setup;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.ReferenceData.Entities;
 

@@ -9,10 +9,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using AlneDex.Entities.Community.Tendering;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Reporting;
-using Fenlalio.CommonLibrary.Entities.Security;
-using Fenlalio.CommonLibrary.Entities.Blobs;
-using Fenlalio.CommonLibrary.Entities.Translator;
 
 
 namespace AlneDex.Entities.Community.Tendering

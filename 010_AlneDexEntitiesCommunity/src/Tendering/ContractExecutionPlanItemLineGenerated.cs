@@ -13,7 +13,6 @@ namespace AlneDex.Entities.Community.Tendering
     using System.Xml.Serialization;
     using System.Xml;
     using Microsoft.Practices.EnterpriseLibrary.Data;
-    using AlneDex.CategorizationSystem.MetaModel;
     using System.CodeDom.Compiler;
 
     using Fenlalio.CommonLibrary.Common;

@@ -13,9 +13,7 @@ namespace AlneDex.Entities.Community.Tendering
 
 	using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Entities.Filters;
 	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.CommonLibrary.Entities.ChangeTracking;
 
 	
 	[Serializable]

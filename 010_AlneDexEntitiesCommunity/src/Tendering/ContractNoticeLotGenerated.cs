@@ -13,10 +13,8 @@ namespace AlneDex.Entities.Community.Tendering
   using Fenlalio.CommonLibrary.MetaModels;
   using Fenlalio.CommonLibrary.Serialization;
   using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-  using AlneDex.CategorizationSystem.MetaModel;
   using AlneDex.CommonBusiness.Entities.Categories;
   using AlneDex.Entities.Community;
-  using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
   
   
 [Serializable()]

@@ -13,7 +13,6 @@ namespace AlneDex.Entities.Community.Tendering
     using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.ReferenceData.Entities;
-    using AlneDex.CategorizationSystem.MetaModel;
     using AlneDex.Entities.Community;
     using AlneDex.Entities.Community.KnownEntities;
     using AlneDex.Entities.Community.Common;

@@ -7,11 +7,9 @@ using System.Transactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.IndexableModifiers;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Xpath;
 
-using AlneDex.CategorizationSystem.MetaModel;
 
 using FileInfo = Fenlalio.CommonLibrary.Entities.FileInfo;
 using Fenlalio.CommonLibrary.Collections;

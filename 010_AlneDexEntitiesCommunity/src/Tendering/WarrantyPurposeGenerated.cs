@@ -13,7 +13,6 @@ namespace AlneDex.Entities.Community.Tendering
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Serialization;
-	using Fenlalio.CommonLibrary.MetaModels.BusinessOperationModel;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 
 

@@ -28,7 +28,6 @@ using Fenlalio.CommonLibrary.Promoters.PromotionEvents;
 using Fenlalio.CommonLibrary.Promoters.PromotionEvents.MetaModels;
 using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
 using Aspose.Cells;
-using Fenlalio.CommonLibrary.MetaModels.Services.Contracts;
 using AlneDex.Entities.Community.AreasAndCompetences;
 using AlneDex.Entities.Community.Attachments;
 using AlneDex.Entities.Community.BusinessOpportunities;

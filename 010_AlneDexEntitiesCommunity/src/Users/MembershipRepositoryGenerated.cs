@@ -21,10 +21,7 @@ using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Entities.Community.Regulations;
 using AlneDex.Entities.Community.ShoppingProcess;
 using AlneDex.Entities.Communication.IdentityCommunicationProcess;
-using AlneDex.Entities.ReferenceData.SupplyChainManagement;
 using AlneDex.Entities.Community.Companies.Exceptions;
-using Fenlalio.CommonLibrary.Entities.Serializers;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
 namespace AlneDex.Entities.Community.Users
 {
 	/// <summary> 

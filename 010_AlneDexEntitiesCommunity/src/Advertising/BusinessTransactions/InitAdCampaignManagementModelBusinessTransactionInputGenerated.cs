@@ -1,7 +1,6 @@
 using AlneDex.Entities.Community.Companies;
 
 using Fenlalio.ReferenceData.Entities.Core;
-using Fenlalio.ReferenceData.Entities.Core.MetaModels;
 
 using Fenlalio.CommonLibrary.ExceptionHandling;
 

@@ -2,8 +2,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.Communication.Interfaces;
 using Fenlalio.CommonLibrary.Communication.Utilities.Interfaces;
-using Fenlalio.CommonLibrary.Entities.Store.Base;
-using Fenlalio.CommonLibrary.Entities.Store.Interfaces;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Exceptions.BusinessRules;
 using Fenlalio.CommonLibrary.Services.Interfaces;

@@ -20,7 +20,6 @@ using AlneDex.Entities.Community.Tendering;
 
 using Fenlalio.CommonLibrary.Helpers.Conversion;
 using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Entities.Noticeboard;
 
 
 

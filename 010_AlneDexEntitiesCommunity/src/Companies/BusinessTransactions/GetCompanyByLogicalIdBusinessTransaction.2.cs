@@ -20,7 +20,6 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 
 
     using AlneDex.Entities.Community;
-    using AlneDex.Entities.ReferenceData;
     using AlneDex.Entities;
     using AlneDex.CommonBusiness.Entities;
 

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.ReferenceData.Entities.Core;
-using Fenlalio.ReferenceData.Interceptors;
 using Fenlalio.Translator.Entities;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;

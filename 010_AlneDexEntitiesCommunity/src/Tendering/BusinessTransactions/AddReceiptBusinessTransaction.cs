@@ -11,12 +11,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.EntitiesBase.SecurityManagement;
-    using Fenlalio.CommonLibrary.Entities.SecurityManagement;
-    using Fenlalio.CommonLibrary.Entities.SecurityManagement.BusinessTransactions;
     using BusinessTransactionInput = Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionInput;
     using BusinessTransactionOutput = Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput;
     using System.Transactions;
-    using Fenlalio.CommonLibrary.Entities.Communities;
     using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Documents;

@@ -14,22 +14,12 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Resource.Controller;
 using Fenlalio.CommonLibrary.Resource.Mapping;
 using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.Communication.Library.IDispatcherAgent;
-using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
-using Fenlalio.Archive.Services.Contracts;
-using Fenlalio.CommonLibrary.Entities.Query;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Content;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.File;
-using Fenlalio.CommonLibrary.Entities.Folder;
 using Fenlalio.CommonLibrary.Entities.Messages;
-using Fenlalio.CommonLibrary.Entities.Pagination;
-using Fenlalio.CommonLibrary.Entities.Identity;
 using Fenlalio.CommonLibrary.Resource.Security;
 using Fenlalio.CommonLibrary.Services.Contracts.Core;
 using Fenlalio.ReferenceData.Entities.Core;
-using Fenlalio.ReferenceData.Entities.Security;
 
 using AlneDex.CommonBusiness.Entities.BackOffice;
 using AlneDex.CommonBusiness.Entities.Budget;
@@ -44,12 +34,10 @@ using AlneDex.CommonBusiness.Resource.Controller;
 using AlneDex.CommonBusiness.Services.Contracts;
 
 using AlneDex.Entities.Community.Helpers;
-using AlneDex.CategorizationSystem.MetaModel.Helpers;
 using AlneDex.Services.Community.Contracts.Helpers;
 using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.CommonBusiness.Entities.ViewModels.Filter;
 using AlneDex.PaymentGateway.Services.Contracts.Helpers;
-using AlneDex.ReferenceData.Entities.Client.Cacheables;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 using AlneDex.Entities.Community.Tendering.BusinessTransactions;
 

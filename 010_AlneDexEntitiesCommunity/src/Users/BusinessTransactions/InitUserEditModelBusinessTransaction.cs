@@ -24,25 +24,10 @@ using Fenlalio.CommonLibrary.Caching;
 using AlneDex.Entities.Community.Common;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.Entities.Community.Helpers;
-using Fenlalio.Receiver.Services.Contracts.SupportData;
-using Fenlalio.Receiver.Services.Contracts.Notifications;
-using Fenlalio.CommonLibrary.Entities.Accounting;
-using Fenlalio.Communication.Library.IDispatcherAgent;
-using Fenlalio.CommonLibrary.Entities.TakeAction;
-using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
-using Fenlalio.CommonLibrary.Entities.Administration;
-using Fenlalio.CommonLibrary.Entities.Comments;
-using Fenlalio.CommonLibrary.Entities.DataManagement;
-using Fenlalio.CommonLibrary.Entities.MailBox;
-using Fenlalio.CommonLibrary.Entities.Statistics;
-using Fenlalio.CommonLibrary.Entities.SysConfig;
-using Fenlalio.CommonLibrary.Entities.SysLog;
-using Fenlalio.CommonLibrary.Entities.Tracking;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Exceptions.Security;
 using AlneDex.Entities.Community.Users.Access;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
-using Fenlalio.ReferenceData.Entities.Generated.Core;
 
 
 #endregion

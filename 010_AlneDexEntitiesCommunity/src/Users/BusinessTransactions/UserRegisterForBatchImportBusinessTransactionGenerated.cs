@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.Entities.Certificatekb;
 using Fenlalio.CommonLibrary.EntitiesFile;
 using Fenlalio.CommonLibrary.EntitiesFile.BusinessTransactions;
 using Fenlalio.CommonLibrary.Repository.SearchableRepositories;
-using Fenlalio.CommonLibrary.Entities.Interfaces;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {
