@@ -10,11 +10,9 @@ using System.Runtime.CompilerServices;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Attributes;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 
-using AlneDex.CommonBusiness.Entities.Repositories;
 
 namespace AlneDex.Entities.Community.Tendering {
 	/// <summary>

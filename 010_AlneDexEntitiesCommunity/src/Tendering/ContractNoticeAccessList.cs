@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.Serialization;
 
 #region Related Entities
 using AlneDex.Entities.Community.Administration;
-using AlneDex.Entities.Community.Bids;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Tendering;
 #endregion

@@ -9,8 +9,6 @@ using System.Transactions;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DAL;
-using Fenlalio.CommonLibrary.DynamicQuery;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Community.Administration;
 using AlneDex.Entities.Community.Companies;

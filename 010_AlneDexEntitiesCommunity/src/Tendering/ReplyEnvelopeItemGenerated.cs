@@ -5,7 +5,6 @@ using System.Text;
 using System.Data;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.AggregationView;
 using Fenlalio.CommonLibrary.Serialization;
 using System.IO;
 using System.Transactions;

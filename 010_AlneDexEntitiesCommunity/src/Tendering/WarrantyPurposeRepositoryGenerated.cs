@@ -13,13 +13,10 @@ namespace AlneDex.Entities.Community.Tendering
   using Fenlalio.CommonLibrary.Entities;
   using Fenlalio.CommonLibrary.EntitiesBase;
   using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-  using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
   using Microsoft.Practices.EnterpriseLibrary.Data;
   using Fenlalio.CommonLibrary.Collections;
   using Microsoft.SqlServer.Server;
-  using AlneDex.Entities.CommonBusiness;
   using AlneDex.Entities.Community;
-  using AlneDex.Entities.Community.Enums.Notifications;
   using AlneDex.Entities.Marketplace;
   using Fenlalio.ReferenceData.Entities;
 

@@ -22,12 +22,10 @@ using Fenlalio.ReferenceData.Entities;
 using AlneDex.Entities.Community.Administration;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Users;
-using AlneDexServices = AlneDex.Services.Community.Contract;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Promoters.PromotionEvents;
-using Fenlalio.CommonLibrary.Promoters.PromotionEvents.MetaModels;
 using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
 using Aspose.Cells;
+<<<<<<< HEAD
 using AlneDex.Entities.Community.AreasAndCompetences;
 using AlneDex.Entities.Community.Attachments;
 using AlneDex.Entities.Community.BusinessOpportunities;
@@ -42,6 +40,9 @@ using AlneDex.Entities.Community.TemplatesGestao;
 using AlneDex.Entities.Community.ATE.Finance;
 using AlneDex.Entities.Community.Agile.Entities;
 using AlneDex.Entities.Community.BusinessMatching;
+=======
+using Fenlalio.CommonLibrary.MetaModels.Services.Contracts;
+>>>>>>> main
 
 
 namespace AlneDex.Entities.Community.Users

@@ -16,12 +16,7 @@ using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Community.Administration;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Users;
-using Fenlalio.CommonLibrary.Serializers;
 using Fenlalio.CommonLibrary.Exceptions;
-using AlneDex.Entities.Community.Regulations;
-using AlneDex.Entities.Community.ShoppingProcess;
-using AlneDex.Entities.Communication.IdentityCommunicationProcess;
-using AlneDex.Entities.Community.Companies.Exceptions;
 namespace AlneDex.Entities.Community.Users
 {
 	/// <summary> 

@@ -2,7 +2,6 @@ using AlneDex.Entities.Community.Companies;
 
 using Fenlalio.ReferenceData.Entities.Core;
 
-using Fenlalio.CommonLibrary.ExceptionHandling;
 
 using Fenlalio.CommonLibrary.Collections;
 

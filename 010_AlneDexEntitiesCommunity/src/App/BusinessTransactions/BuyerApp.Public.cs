@@ -1,11 +1,7 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Transactions;
-using AttributeFilters = AlneDex.Entities.Community.App.AttributeFilters;
-using CustomParameterization = AlneDex.Entities.Community.Tendering.CustomParameterization;
 using AlneDex.Services.Community.Contracts;
-using ReferenceData = Fenlalio.ReferenceData.Entities.Common;
-using TenderingServices = Fenlalio.Services.Tendering.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
@@ -16,11 +12,7 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.Enumerations;
-using Fenlalio.Translator.Services.MetaModels;
-using Fenlalio.CommonLibrary.Security;
 
-using InitialsAttributeFilters = AlneDex.Entities.Community.Initials.AttributeFilters;
 
 namespace AlneDex.Entities.Community.App.BusinessTransactions
 {

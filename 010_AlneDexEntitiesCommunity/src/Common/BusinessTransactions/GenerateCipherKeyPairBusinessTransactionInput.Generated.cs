@@ -1,11 +1,12 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
+<<<<<<< HEAD
 using Fenlalio.CommonLibrary.Communication.Interfaces;
 using Fenlalio.CommonLibrary.Communication.Utilities.Interfaces;
+=======
+>>>>>>> main
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Exceptions.BusinessRules;
-using Fenlalio.CommonLibrary.Services.Interfaces;
-using Fenlalio.CommonLibrary.StringHelper;
 
 
 namespace AlneDex.Entities.Community.Common.BusinessTransactions

@@ -1,4 +1,3 @@
-	using Fenlalio.CommonLibrary.Common.Attributes;
 	using Fenlalio.CommonLibrary.Exceptions;
 namespace AlneDex.Entities.Community.Common.BusinessTransactions
 {

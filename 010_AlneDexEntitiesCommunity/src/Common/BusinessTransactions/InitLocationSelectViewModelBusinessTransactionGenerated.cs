@@ -36,13 +36,8 @@ using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.Entities.Community.Common.BusinessTransactions;
 using AlneDex.Entities.Community.Common;
 using AlneDex.Services.Community.Contracts.Common;
-using Fenlalio.CommonLibrary.CommonBusiness;
-using Fenlalio.CommonLibrary.SearchSuggestions;
-using Fenlalio.CommonLibrary.EntitiesBase.Enums;
 using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
-using Fenlalio.CommonLibrary.EntitiesBase.Consts;
 using Fenlalio.CommonLibrary.MetaModels;
-using AlneDex.Entities.Community.Common.Proxies;
 
 namespace AlneDex.Entities.Community.Common.BusinessTransactions
 {
