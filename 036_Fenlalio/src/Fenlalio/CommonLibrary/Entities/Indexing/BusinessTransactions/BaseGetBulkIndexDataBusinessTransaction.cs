@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Collections.Generic;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 
@@ -11,8 +12,16 @@ namespace Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions
     /// </summary>
     public abstract class BaseGetBulkIndexDataBusinessTransaction<T> : BusinessTransaction where T : BaseEntity
     {
-        protected BaseGetBulkIndexDataBusinessTransaction(string name, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+        protected BaseGetBulkIndexDataBusinessTransaction(string name, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable = false)
             : base(name, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+        }
+
+        /// <summary>
+        /// A step of another transaction: runs under the parent's application, session and process.
+        /// </summary>
+        protected BaseGetBulkIndexDataBusinessTransaction(string name, BusinessTransaction parent)
+            : base(name, parent, false)
         {
         }
 
@@ -43,6 +52,15 @@ namespace Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions
         protected virtual string GetReference(T p_entity)
         {
             return null;
+        }
+
+        /// <summary>
+        /// The display names of those users, by user code; the base knows no users (an empty
+        /// dictionary), the products that hold them override it.
+        /// </summary>
+        protected virtual Dictionary<string, string> GetUserNames(IEnumerable<string> userCodes)
+        {
+            return new Dictionary<string, string>();
         }
 
         protected virtual string GetSystemId(T p_entity)
