@@ -52,6 +52,52 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
             }
         }
 
+        /// <summary>
+        /// The stored item of that id (sender and recipients read back from their XML); null when
+        /// there is none.
+        /// </summary>
+        public virtual OutboxItem GetById(long id)
+        {
+            var parameters = new Dictionary<string, object> { { "Id", id } };
+            var items = new ProcedureDatabase(databaseName).ExecuteList("OutboxItemGetById", parameters,
+                record => new OutboxItem
+                {
+                    Id = Convert.ToInt64(record["Id"]),
+                    State = (OutboxStateEnum)Convert.ToInt32(record["State"]),
+                    Timestamp = Convert.ToDateTime(record["Timestamp"]),
+                    AcknowledgeType = (AcknowledgeTypeEnum)Convert.ToInt32(record["AcknowledgeType"]),
+                    CompanyCode = record["CompanyCode"] as string,
+                    UserCode = record["UserCode"] as string,
+                    Sender = FromXml<CommunicationAddress>(record["Sender"] as string),
+                    Recipients = FromXml<EntityList<CommunicationAddress>>(record["Recipients"] as string),
+                    GlobalIdentifier = (Guid)record["GlobalIdentifier"],
+                    ContentType = (ContentTypeEnum)Convert.ToInt32(record["ContentType"]),
+                    OriginalContentType = record["OriginalContentType"] is DBNull ? (ContentTypeEnum?)null : (ContentTypeEnum)Convert.ToInt32(record["OriginalContentType"]),
+                    ContentClassName = record["ContentClassName"] as string,
+                    ContentData = record["ContentData"] as string,
+                    IsExternalTransaction = Convert.ToBoolean(record["IsExternalTransaction"]),
+                    Priority = (OutboxPriorityEnum)Convert.ToInt32(record["Priority"]),
+                    FailureReason = record["FailureReason"] as string
+                });
+            foreach (var item in items)
+            {
+                return item;
+            }
+            return null;
+        }
+
+        private static T FromXml<T>(string xml) where T : class
+        {
+            if (string.IsNullOrEmpty(xml))
+            {
+                return null;
+            }
+            using (var reader = new StringReader(xml))
+            {
+                return (T)new XmlSerializer(typeof(T)).Deserialize(reader);
+            }
+        }
+
         private static string ToXml(object value)
         {
             if (value == null)
