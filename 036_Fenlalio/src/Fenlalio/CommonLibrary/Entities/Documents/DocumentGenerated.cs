@@ -33,7 +33,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 
         public DateTime UploadedDateTime { get; set; }
 
-        public bool IsConfidential { get; set; }
+        public bool? IsConfidential { get; set; }
 
         public DocumentStateEnum State { get; set; }
 
