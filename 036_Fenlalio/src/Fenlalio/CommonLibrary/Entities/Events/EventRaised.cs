@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace Fenlalio.CommonLibrary.Entities.Events
 {
@@ -11,5 +12,31 @@ namespace Fenlalio.CommonLibrary.Entities.Events
         public string EventCatalogUID { get; set; }
 
         public string Owner { get; set; }
+
+        /// <summary>The event's name in the catalog, e.g. "Community.Companies.CompanyEmailChanged".</summary>
+        public string EventName { get; set; }
+
+        public bool Notify { get; set; }
+
+        public string ApplicationName { get; set; }
+
+        public string ClassName { get; set; }
+
+        public string UserCode { get; set; }
+
+        public string CompanyCode { get; set; }
+
+        public string EventInfo { get; set; }
+
+        public string TimeStampReference { get; set; }
+
+        public string ProductCode { get; set; }
+
+        public string Result { get; set; }
+
+        public DateTime RaisedOn { get; set; }
+
+        /// <summary>The event's parameters by name, as text.</summary>
+        public Dictionary<string, string> Parameters { get; set; }
     }
 }
