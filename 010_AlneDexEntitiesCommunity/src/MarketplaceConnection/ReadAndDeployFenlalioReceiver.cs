@@ -4,6 +4,7 @@ using AlneDex.Entities.Community.Tendering;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.Helpers;
+using AlneDex.Archive.Client;
 
 namespace AlneDex.Entities.Community.MarketplaceConnection
 {

@@ -1,5 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using System;
+using AlneDex.Archive.Client;
 
 namespace AlneDex.Entities.Community.Administration.BusinessTransactions
 {

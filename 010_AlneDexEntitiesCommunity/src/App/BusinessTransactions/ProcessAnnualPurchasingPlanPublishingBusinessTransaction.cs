@@ -24,6 +24,7 @@ using AlneDex.ReferenceData.Entities.Client.Helpers;
 using System.Xml.Linq;
 using System.Xml.XPath;
 using System.Text;
+using AlneDex.Archive.Client;
 
 namespace AlneDex.Entities.Community.App.BusinessTransactions
 {

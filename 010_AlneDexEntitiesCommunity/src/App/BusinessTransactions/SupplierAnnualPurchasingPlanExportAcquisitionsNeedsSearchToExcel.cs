@@ -19,6 +19,7 @@ using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.IO;
 using System.Linq.Expressions;
+using AlneDex.Archive.Client;
 namespace AlneDex.Entities.Community.App.BusinessTransactions            
 {
 	/// <summary>

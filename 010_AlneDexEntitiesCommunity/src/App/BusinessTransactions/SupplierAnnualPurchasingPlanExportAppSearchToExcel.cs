@@ -17,6 +17,7 @@ using Fenlalio.ReferenceData.Services.Contracts;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.IO;
+using AlneDex.Archive.Client;
 namespace AlneDex.Entities.Community.App.BusinessTransactions            
 {
 	/// <summary>

@@ -16,6 +16,7 @@ using System.Configuration;
 using System.Linq;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
+using AlneDex.Archive.Client;
 
 
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions

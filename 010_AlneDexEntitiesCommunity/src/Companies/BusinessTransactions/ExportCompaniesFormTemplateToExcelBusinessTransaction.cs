@@ -20,6 +20,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 
     using System.IO;
     using AlneDex.Archive.Client.Exceptions;
+    using AlneDex.Archive.Client;
 
     #endregion
 

@@ -14,6 +14,7 @@ using Fenlalio.ReferenceData.Entities.Core;
 using AlneDex.Entities.Community.Common;
 using AlneDex.Entities.Community.Users;
 using Fenlalio.CommonLibrary.Entities.Common;
+using AlneDex.Archive.Client;
 
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 {

@@ -3,6 +3,7 @@ using System.IO;
 using AlneDex.Entities.Community.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Helpers;
+using AlneDex.Archive.Client;
 
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 {

@@ -11,6 +11,7 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.ReferenceData.Entities.Client;
 using AlneDex.Archive.Client.Exceptions;
+using AlneDex.Archive.Client;
 
 
 namespace AlneDex.Entities.Community.Directory.BusinessTransactions

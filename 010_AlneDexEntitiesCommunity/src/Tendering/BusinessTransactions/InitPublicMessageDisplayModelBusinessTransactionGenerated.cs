@@ -2,6 +2,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions;
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {
 	/// <summary>

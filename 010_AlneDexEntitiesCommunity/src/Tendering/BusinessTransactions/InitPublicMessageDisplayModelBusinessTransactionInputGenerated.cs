@@ -3,6 +3,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
+using Fenlalio.CommonLibrary.Entities.Messages.BusinessTransactions;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

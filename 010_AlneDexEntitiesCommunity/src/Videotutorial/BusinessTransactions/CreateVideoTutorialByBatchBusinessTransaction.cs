@@ -16,6 +16,7 @@ using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Community.Videotutorial;
+using AlneDex.Archive.Client;
 
 #region Additional namespaces
 
