@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
+using Fenlalio.CommonLibrary.Entities.Common;
 
 namespace Fenlalio.CommonLibrary.Entities.Certificatekb
 {
