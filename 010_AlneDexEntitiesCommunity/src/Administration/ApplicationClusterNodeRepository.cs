@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 
-using Proxy = Fenlalio.CommonLibrary.Entities.Proxies;
 
 namespace AlneDex.Entities.Community.Administration
 {

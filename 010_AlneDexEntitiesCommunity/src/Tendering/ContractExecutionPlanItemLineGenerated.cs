@@ -24,10 +24,6 @@ namespace AlneDex.Entities.Community.Tendering
     using Fenlalio.CommonLibrary.Services.Implementation;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using CoreStringBuilder = System.Text.StringBuilder;
-    using CoreDataParser = Fenlalio.CommonLibrary.Entities.DataParser;
-    using CoreDataValidator = Fenlalio.CommonLibrary.Entities.DataValidator;
-    using CollectionWriterHelper = Fenlalio.CommonLibrary.Entities.CollectionReaderWriterHelper;
-    using DataReaderHelperLists = Fenlalio.CommonLibrary.Entities.DataReaderHelper;
 
     /// <summary>
     /// Represents a ContractExecutionPlanItemLine entity.

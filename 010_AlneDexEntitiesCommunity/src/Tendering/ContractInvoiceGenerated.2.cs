@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Services;
 using System.Xml;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using System.Globalization;
-using FenlalioApplication = Fenlalio.CommonLibrary.Entities.Application;
 
 
 namespace AlneDex.Entities.Community.Tendering

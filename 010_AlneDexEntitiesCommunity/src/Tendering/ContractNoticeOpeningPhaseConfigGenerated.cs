@@ -3,7 +3,6 @@ using System.Globalization;
 using System.Data;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
-using mda = Fenlalio.CommonLibrary.MetaModels.DatabaseAccess;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Entities;
 using System.Security.Principal;

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 
-using FileInfo = Fenlalio.CommonLibrary.Entities.FileInfo;
 
 namespace AlneDex.Entities.Community.Tendering
 {

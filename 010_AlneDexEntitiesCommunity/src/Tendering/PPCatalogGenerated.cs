@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Xpath;
 
 
-using FileInfo = Fenlalio.CommonLibrary.Entities.FileInfo;
 using Fenlalio.CommonLibrary.Collections;
 using System.Xml;
 using System.IO;

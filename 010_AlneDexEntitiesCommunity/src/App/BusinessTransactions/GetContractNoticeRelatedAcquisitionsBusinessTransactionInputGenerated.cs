@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
-using IDispatcherAgent = Fenlalio.Communication.Library.IDispatcherAgent;
 
 namespace AlneDex.Entities.Community.App.BusinessTransactions {
     /// <summary>

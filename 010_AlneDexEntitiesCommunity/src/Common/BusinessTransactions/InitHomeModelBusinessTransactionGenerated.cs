@@ -19,7 +19,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.ReferenceData.Entities;
 
 //Architecture
-using EntitiesMetaModel = Fenlalio.CommonLibrary.MetaModels.EntitiesMetaModel;
 
 
 //Contracts (Services)

@@ -20,7 +20,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.ReferenceData.Entities;
 
 //Architecture
-using EntitiesMetaModel = Fenlalio.CommonLibrary.MetaModels.EntitiesMetaModel;
 
 
 //Contracts (Services)

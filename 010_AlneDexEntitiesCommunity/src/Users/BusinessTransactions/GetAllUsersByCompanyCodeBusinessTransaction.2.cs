@@ -7,8 +7,6 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
     using System.Transactions;
     using Fenlalio.CommonLibrary;
     using CM = Fenlalio.CommonLibrary.Common.FenlalioConstantsManager;
-    using GDR = Fenlalio.ReferenceData.Entities.GenericDataRecord;
-    using RDT = Fenlalio.ReferenceData.Entities.ReferenceDataTranslations;
 
     #endregion
 
