@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 
-using IDispatcherAgent = Fenlalio.Communication.Library.IDispatcherAgent;
 
 namespace AlneDex.Entities.Community.App.BusinessTransactions {
     /// <summary>

@@ -13,16 +13,14 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.ReferenceData.Entities.Generated;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Entities.Search;
-using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.IO;
 using AlneDex.Archive.Client;
 using System.Linq.Expressions;
+using AlneDex.Archive.Client;
 namespace AlneDex.Entities.Community.App.BusinessTransactions            
 {
 	/// <summary>

@@ -10,6 +10,7 @@ using Fenlalio.CommonLibrary.Entities.Certificatekb;
 using System.Xml;
 using Org.BouncyCastle.X509;
 using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Certificatekb;
 
 
 namespace AlneDex.Entities.Community.Certificatekb.BusinessTransactions

@@ -1,5 +1,10 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
+<<<<<<< HEAD
+using Fenlalio.CommonLibrary.Communication.Interfaces;
+using Fenlalio.CommonLibrary.Communication.Utilities.Interfaces;
+=======
+>>>>>>> main
 using Fenlalio.CommonLibrary.Exceptions;
 
 

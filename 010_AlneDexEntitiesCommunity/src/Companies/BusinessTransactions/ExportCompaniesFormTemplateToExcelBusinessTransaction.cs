@@ -19,6 +19,8 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
     using AlneDex.Entities.Community.Companies;
 
     using System.IO;
+    using AlneDex.Archive.Client.Exceptions;
+    using AlneDex.Archive.Client;
 
     #endregion
 
