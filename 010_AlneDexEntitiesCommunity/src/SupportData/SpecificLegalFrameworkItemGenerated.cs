@@ -5,6 +5,7 @@ using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.ReferenceData.Entities.Core;
+using AlneDex.ReferenceData.Entities.Client.Helpers;
 
 using System.Collections.Generic;
 using System.Data;
@@ -15,6 +16,7 @@ using System.CodeDom.Compiler;
 using System.Xml;
 using System;
 using Fenlalio.CommonLibrary;
+using AlneDex.ReferenceData.Entities.Client.Helpers;
 
 namespace AlneDex.Entities.Community.SupportData 
 {

@@ -9,8 +9,8 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities.Common;
 
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 
-using IDispatcherAgent = Fenlalio.Communication.Library.IDispatcherAgent;
 
 namespace AlneDex.Entities.Community.App.BusinessTransactions {
     /// <summary>

@@ -7,8 +7,11 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using System.ServiceModel;
+using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Entities.Community.Certificatekb;
+using Fenlalio.CommonLibrary.Extensions;
+using AlneDex.EldeDex.Client;
 
 namespace AlneDex.Entities.Community.Certificatekb.BusinessTransactions
 {

@@ -5,6 +5,9 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using System.ServiceModel;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Extensions;
+using AlneDex.EldeDex.Client;
 
 namespace AlneDex.Entities.Community.Certificatekb.BusinessTransactions {
 	public class EldeDexLoggingSearchBusinessTransactionInputGenerated {

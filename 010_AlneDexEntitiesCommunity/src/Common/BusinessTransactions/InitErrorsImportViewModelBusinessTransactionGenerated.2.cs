@@ -19,7 +19,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.ReferenceData.Entities;
 
 //Architecture
-using EntitiesMetaModel = Fenlalio.CommonLibrary.MetaModels.EntitiesMetaModel;
 
 
 //Contracts (Services)
@@ -35,9 +34,7 @@ using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.Entities.Community.Common.BusinessTransactions;
 using AlneDex.Entities.Community.Common;
 using AlneDex.Services.Community.Contracts.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Enums;
 using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
-using Fenlalio.CommonLibrary.EntitiesBase.Consts;
 using Fenlalio.CommonLibrary.MetaModels;
 
 namespace AlneDex.Entities.Community.Common.BusinessTransactions

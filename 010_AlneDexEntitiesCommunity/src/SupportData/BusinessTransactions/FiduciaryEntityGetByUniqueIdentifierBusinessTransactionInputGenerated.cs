@@ -1,8 +1,11 @@
 using System.Transactions;
 
 using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Logging;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

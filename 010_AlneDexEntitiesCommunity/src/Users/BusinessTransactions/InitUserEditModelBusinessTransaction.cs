@@ -24,14 +24,9 @@ using Fenlalio.CommonLibrary.Caching;
 using AlneDex.Entities.Community.Common;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.Entities.Community.Helpers;
-using Fenlalio.Receiver.Services.Contracts.SupportData;
-using Fenlalio.Receiver.Services.Contracts.Notifications;
-using Fenlalio.Communication.Library.IDispatcherAgent;
 using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Exceptions.Security;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
-using Fenlalio.ReferenceData.Entities.Generated.Core;
 
 
 #endregion

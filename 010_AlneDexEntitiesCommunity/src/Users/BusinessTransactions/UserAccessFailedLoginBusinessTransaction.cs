@@ -3,6 +3,7 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Community.Users.BusinessTransactions.Events;
 using Fenlalio.CommonLibrary.Entities.Logging;
+using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
@@ -10,14 +11,8 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Indexing;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Entities.Messages;
-using Fenlalio.CommonLibrary.Entities.Queries;
 using Fenlalio.CommonLibrary.Attributes;
-using Fenlalio.CommonLibrary.EntitiesBase.Base;
-using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
-using Fenlalio.CommonLibrary.Entities.Queries;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.Translator.Utils;
 using Fenlalio.CommonLibrary.MetaModels;
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {
