@@ -119,12 +119,12 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 
                             foreach (var field in fieldGroup.Fields)
                             {
-                                // The buyer check covers None and BuySell; the supplier check
+                                // The buyer check covers Buy and BuySell; the supplier check
                                 // covers Sell and BuySell. BuySell can therefore match through
                                 // either check.
                                 if (field.AvailableToBuyers)
                                 {
-                                    if (Input.WantToDO == WantToDOEnum.None || Input.WantToDO == WantToDOEnum.BuySell)
+                                    if (Input.WantToDO == WantToDOEnum.Buy || Input.WantToDO == WantToDOEnum.BuySell)
                                     {
                                         // Registry uses DisplayInRegistry, DirectoryPage uses
                                         // DisplayInDirectoryProfile or CanViewAllFields, and
@@ -185,7 +185,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
                     {
                         if (document.AvailableToBuyers)
                         {
-                            if (Input.WantToDO == WantToDOEnum.None || Input.WantToDO == WantToDOEnum.BuySell)
+                            if (Input.WantToDO == WantToDOEnum.Buy || Input.WantToDO == WantToDOEnum.BuySell)
                             {                               
                                 // Unlike fields, documents ignore CanViewAllFields, and in
                                 // EditProfile every document that passes the role check is shown.
