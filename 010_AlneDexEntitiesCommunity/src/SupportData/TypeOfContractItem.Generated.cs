@@ -20,6 +20,7 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Messages;
+using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
@@ -34,6 +35,10 @@ using System.ServiceModel;
 using System.Xml.Schema;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Syndication;
+using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Exceptions;
+using AlneDex.Archive.Client;
+using AlneDex.EldeDex.Client;
 
 
 namespace AlneDex.Entities.Community.SupportData

@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.ReferenceData.Entities.Core;
 using BusinessTransactions = Fenlalio.CommonLibrary.BusinessTransactions;
@@ -24,6 +23,7 @@ using AlneDex.ReferenceData.Entities.Client.Helpers;
 using System.Xml.Linq;
 using System.Xml.XPath;
 using System.Text;
+using AlneDex.Archive.Client;
 
 namespace AlneDex.Entities.Community.App.BusinessTransactions
 {

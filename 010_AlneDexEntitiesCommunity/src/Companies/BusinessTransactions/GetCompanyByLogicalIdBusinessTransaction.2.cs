@@ -15,12 +15,10 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Security;
     using Fenlalio.CommonLibrary.Services.Contracts;
 
 
     using AlneDex.Entities.Community;
-    using AlneDex.Entities.ReferenceData;
     using AlneDex.Entities;
     using AlneDex.CommonBusiness.Entities;
 

@@ -6,6 +6,7 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Community.Administration;
+using Fenlalio.CommonLibrary.Entities.Certificatekb;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {
@@ -74,7 +75,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
 
                 foreach (UserAccess userAccess in Input.UserToRegister.UsersAccess)
                 {
-                    if (userAccess.AccessType == UserAccessEnum.ClassicUser)
+                    if (userAccess.AccessType == AccessTypesEnum.Username)
                     {
                         new Password { PasswordValue = userAccess.Password, UserAccessId = userAccess.Id }.Persist();
                     }

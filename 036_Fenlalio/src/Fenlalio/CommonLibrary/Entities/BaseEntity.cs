@@ -28,6 +28,13 @@ namespace Fenlalio.CommonLibrary.Entities
         public const int INSERT_MODE = (int)OperationModeEnum.Insert;
         public const int UPDATE_MODE = (int)OperationModeEnum.Update;
 
+        /// <summary>The field names of the identity and version, as serialization configurations name them.</summary>
+        public const string FN_Id = "Id";
+        public const string FN_VersionNumber = "VersionNumber";
+
+        /// <summary>The EndIdx of a paged read that wants all rows from StartIdx on.</summary>
+        public const long NO_END_INDEX_SPECIFIED_MARKER = long.MaxValue;
+
         /// <summary>The length of a Guid written as bytes.</summary>
         public const int GUID_BYTES_COUNT = 16;
 
@@ -47,9 +54,18 @@ namespace Fenlalio.CommonLibrary.Entities
             get { return new TransactionOptions { IsolationLevel = System.Transactions.IsolationLevel.ReadCommitted, Timeout = TimeSpan.FromMinutes(1) }; }
         }
 
+        /// <summary>Transactions of long work (many entities at once): read committed, ten minutes.</summary>
+        public static TransactionOptions HighTransactionOptions
+        {
+            get { return new TransactionOptions { IsolationLevel = System.Transactions.IsolationLevel.ReadCommitted, Timeout = TimeSpan.FromMinutes(10) }; }
+        }
+
         public virtual long Id { get; set; }
 
         public virtual int VersionNumber { get; set; }
+
+        /// <summary>Who created and last changed the entity, and when (read with the audit fields).</summary>
+        public AuditFields AuditFields { get; set; }
 
         /// <summary>Position of the entity in its list when saved.</summary>
         public virtual int PersistOrder { get; set; }
@@ -129,6 +145,12 @@ namespace Fenlalio.CommonLibrary.Entities
         {
             object value = GetPersistenceValue(propertyName);
             return value == null ? default(T) : (T)value;
+        }
+
+        /// <summary>The codes of the companies the entity is indexed under; null when it is not tied to companies.</summary>
+        public virtual string GetCompanyCodes()
+        {
+            return null;
         }
 
         /// <summary>A short name of the entity for users (its title, name ...); the unique code by default.</summary>
@@ -269,6 +291,14 @@ namespace Fenlalio.CommonLibrary.Entities
                 VersionNumber = GetInt32(dr, "VersionNumber");
             if (DataRecordValues.HasColumn(dr, "PersistOrder") && !dr.IsDBNull(dr.GetOrdinal("PersistOrder")))
                 PersistOrder = GetInt32(dr, "PersistOrder");
+            if (DataRecordValues.HasColumn(dr, "CreateDate") && !dr.IsDBNull(dr.GetOrdinal("CreateDate")))
+            {
+                AuditFields = new AuditFields { CreateDate = GetDateTime(dr, "CreateDate") };
+                if (DataRecordValues.HasColumn(dr, "VersionAuthor") && !dr.IsDBNull(dr.GetOrdinal("VersionAuthor")))
+                    AuditFields.VersionAuthor = GetString(dr, "VersionAuthor");
+                if (DataRecordValues.HasColumn(dr, "VersionDate") && !dr.IsDBNull(dr.GetOrdinal("VersionDate")))
+                    AuditFields.VersionDate = GetDateTime(dr, "VersionDate");
+            }
         }
 
         public static string GetString(IDataRecord dr, string column) { return DataRecordValues.GetString(dr, column); }
@@ -280,6 +310,7 @@ namespace Fenlalio.CommonLibrary.Entities
         public static double GetDouble(IDataRecord dr, string column) { return DataRecordValues.GetDouble(dr, column); }
         public static DateTime GetDateTime(IDataRecord dr, string column) { return DataRecordValues.GetDateTime(dr, column); }
         public static Guid GetGuid(IDataRecord dr, string column) { return DataRecordValues.GetGuid(dr, column); }
+        protected static float GetFloat(IDataRecord dr, string column) { return Convert.ToSingle(dr[column], System.Globalization.CultureInfo.InvariantCulture); }
 
         /// <summary>
         /// Reads bytes of a binary column from fieldOffset into buffer at bufferOffset; with a null
@@ -398,6 +429,13 @@ namespace Fenlalio.CommonLibrary.Entities
             using (XmlWriter writer = XmlWriter.Create(text, new XmlWriterSettings { OmitXmlDeclaration = true }))
                 SerializeToXml(writer, null);
             return text.ToString();
+        }
+
+        /// <summary>Writes the entity's XML (default configuration) to the stream as UTF-8, without a byte order mark.</summary>
+        public void SerializeToXml(Stream stream)
+        {
+            using (XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { Encoding = new UTF8Encoding(false), CloseOutput = false }))
+                SerializeToXml(writer, null);
         }
 
         /// <summary>
@@ -523,6 +561,44 @@ namespace Fenlalio.CommonLibrary.Entities
         public override bool Equals(object obj)
         {
             return base.Equals(obj);
+        }
+
+        /// <summary>
+        /// Compares with another entity of the same type by value: the Id (unless the options of
+        /// the type leave identity values or the Id out) and the simple values (numbers, texts,
+        /// dates, enums ...) of the public properties the entity's own classes declare, those the
+        /// options allow. Related entities and lists are not loaded nor compared here; the
+        /// generated Equals of each entity compares them.
+        /// </summary>
+        public virtual bool Equals(object other, BaseEntityComparisonOptionsCollection compareOptionsList)
+        {
+            if (ReferenceEquals(this, other))
+                return true;
+            BaseEntity entity = other as BaseEntity;
+            if (entity == null || entity.GetType() != GetType())
+                return false;
+            BaseEntityComparisonOptions options = compareOptionsList == null ? null : compareOptionsList.GetOptionsForType(GetType());
+            if ((options == null || (options.CompareAllValues && options.ShouldCompare("Id"))) && Id != entity.Id)
+                return false;
+            for (Type type = GetType(); type != typeof(BaseEntity); type = type.BaseType)
+            {
+                foreach (PropertyInfo property in type.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+                {
+                    if (!property.CanRead || property.GetIndexParameters().Length > 0 || !IsSimpleValueType(property.PropertyType))
+                        continue;
+                    if (options != null && !options.ShouldCompare(property.Name))
+                        continue;
+                    if (!Equals(property.GetValue(this, null), property.GetValue(entity, null)))
+                        return false;
+                }
+            }
+            return true;
+        }
+
+        private static bool IsSimpleValueType(Type type)
+        {
+            type = Nullable.GetUnderlyingType(type) ?? type;
+            return type.IsPrimitive || type.IsEnum || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime) || type == typeof(Guid) || type == typeof(TimeSpan);
         }
 
         public override int GetHashCode()
