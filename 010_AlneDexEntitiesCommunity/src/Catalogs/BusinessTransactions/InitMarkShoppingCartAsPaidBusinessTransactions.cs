@@ -5,6 +5,8 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Configuration;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.SOA;
+using AlneDex.Services.Marketplace.Contracts.Catalogs;
+using AlneDex.PaymentGateway.Services.Contracts.Core;
 using System.ServiceModel;
 
 namespace AlneDex.Entities.Community.Catalogs.BusinessTransactions

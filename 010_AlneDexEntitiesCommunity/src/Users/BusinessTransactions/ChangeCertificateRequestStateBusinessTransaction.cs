@@ -1,4 +1,5 @@
 using AlneDex.Communication.Dispatcher.Client;
+using AlneDex.EldeDex.Client;
 using AlneDex.Entities.Community.Users.BusinessTransactions.Events;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,5 @@
 using System;
+using Fenlalio.CommonLibrary.Entities.Certificatekb;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;

@@ -1,4 +1,5 @@
 using AlneDex.Entities.Community.Users.BusinessTransactions.Events;
+using Fenlalio.CommonLibrary.Entities.Certificatekb;
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
