@@ -13,7 +13,6 @@ namespace AlneDex.Entities.Community.Tendering
     using System.Xml.Serialization;
     using System.Xml;
     using Microsoft.Practices.EnterpriseLibrary.Data;
-    using AlneDex.CategorizationSystem.MetaModel;
     using System.CodeDom.Compiler;
 
     using Fenlalio.CommonLibrary.Common;
@@ -25,14 +24,6 @@ namespace AlneDex.Entities.Community.Tendering
     using Fenlalio.CommonLibrary.Services.Implementation;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using CoreStringBuilder = System.Text.StringBuilder;
-    using CoreDataParser = Fenlalio.CommonLibrary.Entities.DataParser;
-    using CoreDataParserHelper = Fenlalio.CommonLibrary.Entities.Helpers.DataParserHelper;
-    using CoreDataValidator = Fenlalio.CommonLibrary.Entities.DataValidator;
-    using CollectionWriterHelper = Fenlalio.CommonLibrary.Entities.CollectionReaderWriterHelper;
-    using DataReaderHelperLists = Fenlalio.CommonLibrary.Entities.DataReaderHelper;
-    using IEntitiesLocalizer = Fenlalio.CommonLibrary.Entities.Localization.IEntitiesLocalizer;
-    using HostingEntitiesLocalizer = Fenlalio.CommonLibrary.Entities.Localization.HostingEntitiesLocalizer;
-    using ResourceType = Fenlalio.CommonLibrary.Entities.Localization.Resources.ResourceType;
 
     /// <summary>
     /// Represents a ContractExecutionPlanItemLine entity.

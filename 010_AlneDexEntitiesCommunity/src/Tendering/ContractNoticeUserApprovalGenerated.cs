@@ -7,9 +7,6 @@ using System.CodeDom.Compiler;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.MethodExtensions;
-using Fenlalio.CommonLibrary.Patterns;
 
 using Microsoft.SqlServer.Server;
 using System.Data.SqlClient;
@@ -25,7 +22,7 @@ namespace AlneDex.Entities.Community.Tendering
     }
 
     [GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	public abstract class ContractNoticeUserApprovalRepositoryGenerated : EntityRepository<ContractNoticeUserApproval>
+	public abstract partial class ContractNoticeUserApprovalRepositoryGenerated : EntityRepository<ContractNoticeUserApproval>
 	{
 		public ContractNoticeUserApprovalRepositoryGenerated(string databaseName) : base(databaseName) { }
 

@@ -5,10 +5,12 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Entities.Certificatekb;
 
 using System.Xml;
 using Org.BouncyCastle.X509;
 using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Certificatekb;
 
 
 namespace AlneDex.Entities.Community.Certificatekb.BusinessTransactions

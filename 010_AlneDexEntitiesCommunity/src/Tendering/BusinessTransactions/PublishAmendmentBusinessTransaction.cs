@@ -16,11 +16,9 @@ using Fenlalio.CommonLibrary.Entities.Security;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Helpers.PropertyDependenciesManagement;
 
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Community.BusinessTransactions;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {
@@ -38,8 +36,8 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
         protected override void ExecuteInternal()
         {
             Output = new PublishAmendmentBusinessTransactionOuput() { Success = false };
-            var contract = AlneDex.Entities.Community.ContractNoticeGenerated.Repository.GetContractByRequestUniqueIdentifier(Input.ProcedureRequestUniqueIdentifier);
-            var amendment = AlneDex.Entities.Community.AmendmentNoticeGenerated.Repository.GetAmendmentNoticeChangesByUniqueIdentifier(Input.RequestAmendmentUniqueIdentifier);
+            var contract = AlneDex.Entities.Community.Tendering.ContractNoticeGenerated.Repository.GetContractByRequestUniqueIdentifier(Input.ProcedureRequestUniqueIdentifier);
+            var amendment = AlneDex.Entities.Community.Tendering.AmendmentNoticeGenerated.Repository.GetAmendmentNoticeChangesByUniqueIdentifier(Input.RequestAmendmentUniqueIdentifier);
 
             if (amendment != null && !string.IsNullOrEmpty(amendment.ChangesFileId))
             {

@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.Entities.Indexing;
 using AlneDex.Entities.Community.Indexing.BusinessTransactions;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Common;
 
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
