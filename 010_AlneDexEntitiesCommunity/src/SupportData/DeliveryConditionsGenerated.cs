@@ -515,7 +515,7 @@ namespace AlneDex.Entities.Community.SupportData
 						break;
 					case 1:
 						{
-							AccessType = (Services.Community.Contracts.SupportData.SupportDataAccessTypeEnum) br.ReadInt32();
+							AccessType = (Entities.Community.SupportData.SupportDataAccessTypeEnum) br.ReadInt32();
 						}
 						break;
 					case 2:
@@ -560,7 +560,7 @@ namespace AlneDex.Entities.Community.SupportData
 						break;
 					case 19:
 						{
-							Type = (Services.Community.Contracts.SupportData.SupportDataTypeEnum) br.ReadInt32();
+							Type = (Entities.Community.SupportData.SupportDataTypeEnum) br.ReadInt32();
 						}
 						break;
 					case 20:
@@ -628,14 +628,14 @@ namespace AlneDex.Entities.Community.SupportData
 
 		protected override void DeserializeFieldFromXmlElement(XmlReader reader, string fieldName, ElementXmlSerializationConfig elemConfig)
 		{
-			if(String.Equals(fieldName, "AccessType")) { reader.Read(); AccessType = (Services.Community.Contracts.SupportData.SupportDataAccessTypeEnum) Enum.Parse(typeof(Services.Community.Contracts.SupportData.SupportDataAccessTypeEnum), reader.Value); reader.Read(); return; }
+			if(String.Equals(fieldName, "AccessType")) { reader.Read(); AccessType = (Entities.Community.SupportData.SupportDataAccessTypeEnum) Enum.Parse(typeof(Entities.Community.SupportData.SupportDataAccessTypeEnum), reader.Value); reader.Read(); return; }
 			if(String.Equals(fieldName, "ActivationState")) { reader.Read(); ActivationState = (Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum) Enum.Parse(typeof(Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum), reader.Value); reader.Read(); return; }
 			if(String.Equals(fieldName, "DefaultLanguage")) { reader.Read(); DefaultLanguage = reader.Value; reader.Read(); return; }
 			if(String.Equals(fieldName, "Description")) { reader.Read(); Description = (MultiLanguageAttribute<string>)reader.Value; reader.Read(); return; }
 			if(String.Equals(fieldName, "Options")) { Options = new EntityList<DeliveryConditionItem>( reader, elemConfig); return; }
 			if(String.Equals(fieldName, "OwnerCompanyCode")) { reader.Read(); OwnerCompanyCode = reader.Value; reader.Read(); return; }
 			if(String.Equals(fieldName, "OwnerPortalCode")) { reader.Read(); OwnerPortalCode = reader.Value; reader.Read(); return; }
-			if(String.Equals(fieldName, "Type")) { reader.Read(); Type = (Services.Community.Contracts.SupportData.SupportDataTypeEnum) Enum.Parse(typeof(Services.Community.Contracts.SupportData.SupportDataTypeEnum), reader.Value); reader.Read(); return; }
+			if(String.Equals(fieldName, "Type")) { reader.Read(); Type = (Entities.Community.SupportData.SupportDataTypeEnum) Enum.Parse(typeof(Entities.Community.SupportData.SupportDataTypeEnum), reader.Value); reader.Read(); return; }
 			if(String.Equals(fieldName, "UniqueIdentifier")) { reader.Read(); UniqueIdentifier = reader.Value; reader.Read(); return; }
 		}
 
@@ -646,14 +646,14 @@ namespace AlneDex.Entities.Community.SupportData
 		/// <param name="fieldValue">String value of the property.</param>
 		public override void SetFieldValue(string fieldName, string fieldValue)
 		{
-			if(String.Equals(fieldName, "AccessType")) { _AccessType = (Services.Community.Contracts.SupportData.SupportDataAccessTypeEnum) Enum.Parse(typeof(Services.Community.Contracts.SupportData.SupportDataAccessTypeEnum), fieldValue); return; }
+			if(String.Equals(fieldName, "AccessType")) { _AccessType = (Entities.Community.SupportData.SupportDataAccessTypeEnum) Enum.Parse(typeof(Entities.Community.SupportData.SupportDataAccessTypeEnum), fieldValue); return; }
 			if(String.Equals(fieldName, "ActivationState")) { _ActivationState = (Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum) Enum.Parse(typeof(Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum), fieldValue); return; }
 			if(String.Equals(fieldName, "DefaultLanguage")) { _DefaultLanguage = fieldValue; return; }
 			if(String.Equals(fieldName, "Description")) { _Description = (MultiLanguageAttribute<string>)fieldValue; return; }
 			if(String.Equals(fieldName, "Options")) { throw new NotSupportedException("Cannot set the value of the composition field named \"Options\" from a String because its not supported!"); }
 			if(String.Equals(fieldName, "OwnerCompanyCode")) { _OwnerCompanyCode = fieldValue; return; }
 			if(String.Equals(fieldName, "OwnerPortalCode")) { _OwnerPortalCode = fieldValue; return; }
-			if(String.Equals(fieldName, "Type")) { _Type = (Services.Community.Contracts.SupportData.SupportDataTypeEnum) Enum.Parse(typeof(Services.Community.Contracts.SupportData.SupportDataTypeEnum), fieldValue); return; }
+			if(String.Equals(fieldName, "Type")) { _Type = (Entities.Community.SupportData.SupportDataTypeEnum) Enum.Parse(typeof(Entities.Community.SupportData.SupportDataTypeEnum), fieldValue); return; }
 			if(String.Equals(fieldName, "UniqueIdentifier")) { UniqueIdentifier = fieldValue; return; }
 		}
 
@@ -977,13 +977,13 @@ namespace AlneDex.Entities.Community.SupportData
 		protected override void FillInternal(IDataReader dr)
 		{
 			base.FillInternal(dr);
-			if (!dr.IsDBNull(dr.GetOrdinal("AccessType"))) _AccessType = (Services.Community.Contracts.SupportData.SupportDataAccessTypeEnum) DeliveryConditions.GetInt32(dr, "AccessType");
+			if (!dr.IsDBNull(dr.GetOrdinal("AccessType"))) _AccessType = (Entities.Community.SupportData.SupportDataAccessTypeEnum) DeliveryConditions.GetInt32(dr, "AccessType");
 			if (!dr.IsDBNull(dr.GetOrdinal("ActivationState"))) _ActivationState = (Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum) DeliveryConditions.GetInt32(dr, "ActivationState");
 			if (!dr.IsDBNull(dr.GetOrdinal("DefaultLanguage"))) _DefaultLanguage = DeliveryConditions.GetString(dr, "DefaultLanguage");
 			if (!dr.IsDBNull(dr.GetOrdinal("Description"))) _Description = new MultiLanguageAttribute<string>( CultureInfo.GetCultureInfo(DeliveryConditions.GetString(dr, "DefaultLanguage")) );
 			if (!dr.IsDBNull(dr.GetOrdinal("OwnerCompanyCode"))) _OwnerCompanyCode = DeliveryConditions.GetString(dr, "OwnerCompanyCode");
 			if (!dr.IsDBNull(dr.GetOrdinal("OwnerPortalCode"))) _OwnerPortalCode = DeliveryConditions.GetString(dr, "OwnerPortalCode");
-			if (!dr.IsDBNull(dr.GetOrdinal("Type"))) _Type = (Services.Community.Contracts.SupportData.SupportDataTypeEnum) DeliveryConditions.GetInt32(dr, "Type");
+			if (!dr.IsDBNull(dr.GetOrdinal("Type"))) _Type = (Entities.Community.SupportData.SupportDataTypeEnum) DeliveryConditions.GetInt32(dr, "Type");
 		}
 
 		public static bool IsIndexable
