@@ -3,13 +3,14 @@ using System;
 namespace Fenlalio.CommonLibrary.Entities.Common
 {
     /// <summary>
-    /// A key with a long value.
+    /// An id (Key) with a value in text (Value), e.g. a record's id and its new amount written with
+    /// the invariant culture.
     /// </summary>
     [Serializable]
     public class LongValuePair
     {
-        public string Key { get; set; }
+        public long Key { get; set; }
 
-        public long Value { get; set; }
+        public string Value { get; set; }
     }
 }

@@ -12,16 +12,17 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
         public static event Action<string, string, string, string, string> CreditRecorded;
 
         /// <summary>
-        /// Credits the event when the parameterization names it; other events cost nothing.
+        /// Credits the event (destino: the event's name) when the parameterization names it; other
+        /// events cost nothing. elementCode tells which element the event was about.
         /// </summary>
-        public static void CreditEventAction(CreditParameterization parameterization, string companyCode, string userCode, string eventName, string businessTransactionName, string detail)
+        public static void CreditEventAction(CreditParameterization parameterization, string companyCode, string userCode, string destino, string businessTransactionName, string elementCode)
         {
-            if (parameterization == null || !parameterization.IsCredited(eventName))
+            if (parameterization == null || !parameterization.IsCredited(destino))
                 return;
-            Trace.TraceInformation("Credit event {0} ({1}) for company {2}, user {3}: {4}", eventName, businessTransactionName, companyCode, userCode, detail);
+            Trace.TraceInformation("Credit event {0} ({1}) for company {2}, user {3}: {4}", destino, businessTransactionName, companyCode, userCode, elementCode);
             Action<string, string, string, string, string> handler = CreditRecorded;
             if (handler != null)
-                handler(companyCode, userCode, eventName, businessTransactionName, detail);
+                handler(companyCode, userCode, destino, businessTransactionName, elementCode);
         }
     }
 }

@@ -1,0 +1,12 @@
+namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers.CommonLibrarySentences
+{
+    /// <summary>
+    /// Sentence codes of the framework's common messages (read with TranslatorManager), each with
+    /// the text used when the translator has none.
+    /// </summary>
+    public static class CommonMessages
+    {
+        public static string ArchiveStoringFileError = "CommonLibrary.CommonMessages.ArchiveStoringFileError";
+        public static string ArchiveStoringFileError_DefaultValue = "The file could not be stored in the archive.";
+    }
+}
