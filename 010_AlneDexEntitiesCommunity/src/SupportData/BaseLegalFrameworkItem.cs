@@ -1,10 +1,14 @@
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.CommonBusiness.Entities;
+using AlneDex.Archive.Client;
+using AlneDex.EldeDex.Client;
 using AlneDex.Communication.Dispatcher.Client;
 using System.Diagnostics.CodeAnalysis;
+using AlneDex.ReferenceData.Entities.Client;
 
 namespace AlneDex.Entities.Community.SupportData
 {

@@ -8,15 +8,9 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Common.ExceptionHandling;
 using System.Linq;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MetaModels.AuthorizationModel;
-using Fenlalio.CommonLibrary.MetaModels.EntityTracking;
-using Fenlalio.Communication.Library.Common.Communication;
-using Fenlalio.Communication.Library.Common.EntityTracking;
 using Fenlalio.ReferenceData.Entities;
-using AlneDex.CommonBusiness.Entities.Comparison;
 using System.Transactions;
 
 namespace AlneDex.Entities.Community.Tendering
@@ -28,7 +22,7 @@ namespace AlneDex.Entities.Community.Tendering
 	[Serializable]
 	[BaseEntityMetaData(TypeCode=-1268909762, XmlElementName="AlneDex.Entities.Community.Tendering.NumericTerm")]
     [GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-    public abstract class NumericTermGenerated : BaseEntity
+    public abstract partial class NumericTermGenerated : BaseEntity
 	{
 		public const string CLASS_NAME = "AlneDex.Entities.Community.Tendering.NumericTerm"; 
 		public const string ENTITY_NAME = "NumericTerm"; 

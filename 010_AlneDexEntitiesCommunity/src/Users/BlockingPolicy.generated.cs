@@ -27,7 +27,6 @@ using Fenlalio.CommonLibrary.Services.Implementation;
 using System.ServiceModel.Dispatcher;
 using AlneDex.Entities.Community.Companies;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Configuration;
 
 namespace AlneDex.Entities.Community.Users
 {

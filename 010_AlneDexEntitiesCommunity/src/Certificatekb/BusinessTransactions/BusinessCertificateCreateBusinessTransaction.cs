@@ -5,6 +5,7 @@ using System.Text;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities.Certificatekb;
 using System.Security.Cryptography.X509Certificates;
 using Fenlalio.CommonLibrary.Entities;
 using System.Text.RegularExpressions;
@@ -12,6 +13,7 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Org.BouncyCastle.X509;
 using System.Xml;
+using Fenlalio.CommonLibrary.Entities.Certificatekb;
 
 namespace AlneDex.Entities.Community.Certificatekb.BusinessTransactions
 {

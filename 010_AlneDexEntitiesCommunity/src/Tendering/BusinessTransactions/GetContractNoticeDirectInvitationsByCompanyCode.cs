@@ -1,14 +1,9 @@
 using System;
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.PersistenceServices;
-using Fenlalio.CommonLibrary.PersistenceServices.PersistenceProviders;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Entities.Community.Tendering.BusinessTransactions.BTEvents;
-using AlneDex.Entities.Community.Tendering.Entities;
-using AlneDex.Entities.Community.Tendering.ResultSetRows;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

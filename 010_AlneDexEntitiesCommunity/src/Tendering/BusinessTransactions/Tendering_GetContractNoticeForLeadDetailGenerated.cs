@@ -5,13 +5,8 @@ using Fenlalio.CommonLibrary.Collections;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Messages;
-using Fenlalio.CommonLibrary.Errors;
-using Fenlalio.CommonLibrary.Globals;
-using Fenlalio.CommonLibrary.Queue.QueueProcesses;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Contracts;
-using Fenlalio.CommonLibrary.FTS;
 
 using AlneDex.Entities.Community.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

@@ -6,6 +6,7 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Entities.Community.Administration;
+using Fenlalio.CommonLibrary.Entities.Certificatekb;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {
@@ -76,7 +77,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
                             // entries have none.
                             foreach (UserAccess userAccess in Input.UserToRegister.UsersAccess)
                             {
-                                if (userAccess.AccessType == UserAccessEnum.ClassicUser)
+                                if (userAccess.AccessType == AccessTypesEnum.Username)
                                 {
                                     // UserAccessId relies on the access entries having been given
                                     // ids by the user insert.
