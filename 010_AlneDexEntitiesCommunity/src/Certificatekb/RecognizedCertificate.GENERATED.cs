@@ -16,7 +16,6 @@ namespace AlneDex.Entities.Community.Certificatekb
     using System.IO;
     using System.Globalization;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Logging;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Serialization;

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Logging;
 
 
 namespace AlneDex.Entities.Community.Companies

@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MetaModels;
 using m = Fenlalio.CommonLibrary.MetaModels;
 using Microsoft.SqlServer.Server;

@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Extensions;
 using System.Linq;
 using Fenlalio.CommonLibrary.Collections;

@@ -11,7 +11,6 @@ using AlneDex.Entities.Community.SimpleQuestionnaire;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Collections;
 
 

@@ -2,7 +2,6 @@ using System.Data.Common;
 using System.Security.Cryptography;
 
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Exceptions;
 
 

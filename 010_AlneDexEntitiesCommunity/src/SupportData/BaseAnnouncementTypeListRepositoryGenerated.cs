@@ -8,7 +8,6 @@ using System.Security.Cryptography;
 using System.Globalization;
 
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Logging;
 
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.SupportData;

@@ -14,7 +14,6 @@ namespace AlneDex.Entities.Community.SupportData
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Entities.Common;
-	using Fenlalio.CommonLibrary.Logging;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Exceptions;
 	using AlneDex.Entities.Community.SupportData;

@@ -14,7 +14,6 @@ using System.Globalization;
 using System.Collections.Generic;
 
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;

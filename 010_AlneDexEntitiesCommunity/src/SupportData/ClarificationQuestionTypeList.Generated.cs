@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Messages;
 using NS = AlneDex.Services.Community.Contracts.SupportData;
 using Fenlalio.CommonLibrary.Collections;

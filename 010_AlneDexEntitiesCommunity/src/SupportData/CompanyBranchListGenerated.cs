@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Logging;
 using AlneDex.Entities.Community.SupportData;
 
 using AlneDex.Services.Community.Contracts.SupportData;

@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Validation;
 using System.Data;
-using Fenlalio.CommonLibrary.Logging;
 
 namespace AlneDex.Entities.Community.SupportData
 {

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Caching;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Logging;
 
 namespace AlneDex.Entities.Community.SupportData
 {

@@ -14,7 +14,6 @@ namespace AlneDex.Entities.Community.SupportData
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Entities.Common;
 	using Fenlalio.CommonLibrary.Exceptions;
-	using Fenlalio.CommonLibrary.Logging;
 	using Fenlalio.CommonLibrary.Helpers;
 	using System.Transactions;
 

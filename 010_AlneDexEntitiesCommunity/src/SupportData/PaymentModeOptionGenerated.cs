@@ -28,7 +28,6 @@ namespace AlneDex.Entities.Community.SupportData
     using Fenlalio.ReferenceData.Entities;
     using AlneDex.CommonBusiness;
     using AlneDex.Archive.Azure.Storage;
-    using Fenlalio.CommonLibrary.Logging;
 
     /// <summary>
     /// A class representing PaymentModeOption

@@ -4,7 +4,6 @@ namespace AlneDex.Entities.Community.SupportData
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Entities.Common;
 	using Fenlalio.CommonLibrary.Validation;
-	using Fenlalio.CommonLibrary.Logging;
 	using Fenlalio.CommonLibrary.Messages;
 
 

@@ -18,7 +18,6 @@ namespace AlneDex.Entities.Community.SupportData
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Entities.Common;
-	using Fenlalio.CommonLibrary.Logging;
 	using Fenlalio.CommonLibrary.Messages;
 	using Fenlalio.CommonLibrary.Serialization;
 	using Fenlalio.CommonLibrary.Validation;

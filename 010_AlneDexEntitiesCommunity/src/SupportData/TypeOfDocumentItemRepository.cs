@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using System.Globalization;
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Logging;
 
 namespace AlneDex.Entities.Community.SupportData
 {

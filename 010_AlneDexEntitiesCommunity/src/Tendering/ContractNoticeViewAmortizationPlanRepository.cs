@@ -10,7 +10,6 @@ namespace AlneDex.Entities.Community.Tendering
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Logging;
     using Microsoft.SqlServer.Server;
     using Fenlalio.CommonLibrary.Common.Utilities;
     

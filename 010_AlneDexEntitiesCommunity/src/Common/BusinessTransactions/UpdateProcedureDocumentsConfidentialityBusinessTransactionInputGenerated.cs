@@ -18,7 +18,6 @@ using AlneDex.Entities.Community.Tendering;
 
 
 
-using Fenlalio.CommonLibrary.Logging;
 
 
 

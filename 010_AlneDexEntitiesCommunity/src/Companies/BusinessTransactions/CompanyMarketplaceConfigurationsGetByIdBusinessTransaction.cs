@@ -1,7 +1,6 @@
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 {
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Logging;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Collections;

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 
-using Fenlalio.CommonLibrary.Logging;
 
 using Fenlalio.CommonLibrary.MetaModels;
 

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 
 using Fenlalio.CommonLibrary.Exceptions;
 
-using Fenlalio.CommonLibrary.Logging;
 
 using Fenlalio.CommonLibrary.MetaModels;
 

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 
 
-using Fenlalio.CommonLibrary.Logging;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 

@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Logging;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

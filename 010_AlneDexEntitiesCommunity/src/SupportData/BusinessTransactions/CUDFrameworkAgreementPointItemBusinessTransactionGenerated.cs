@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using System.Xml.Serialization;

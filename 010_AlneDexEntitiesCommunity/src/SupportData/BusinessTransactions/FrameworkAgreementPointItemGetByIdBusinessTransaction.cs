@@ -3,7 +3,6 @@ using System;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Logging;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions {
     /// <summary>

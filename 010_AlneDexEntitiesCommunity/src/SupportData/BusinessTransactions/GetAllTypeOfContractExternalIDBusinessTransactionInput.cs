@@ -4,7 +4,6 @@ using AlneDex.Entities.Community;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Logging;
 
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {

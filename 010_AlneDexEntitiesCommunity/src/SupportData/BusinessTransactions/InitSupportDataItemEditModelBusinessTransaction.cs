@@ -2,7 +2,6 @@ using AlneDex.Entities.Community.SupportData;
 using System;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Logging;
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {
    /// <summary>

@@ -3,7 +3,6 @@ using AlneDex.Entities.Community.SupportData;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Exceptions;
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {
