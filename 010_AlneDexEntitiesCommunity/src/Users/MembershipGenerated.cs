@@ -25,24 +25,6 @@ using AlneDex.Entities.Community.Users;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
 using Aspose.Cells;
-<<<<<<< HEAD
-using AlneDex.Entities.Community.AreasAndCompetences;
-using AlneDex.Entities.Community.Attachments;
-using AlneDex.Entities.Community.BusinessOpportunities;
-using AlneDex.Entities.Community.Categorization;
-using AlneDex.Entities.Community.Communication;
-using AlneDex.Entities.Community.Financing;
-using AlneDex.Entities.Community.ProjectLists;
-using AlneDex.Entities.Community.Publication;
-using AlneDex.Entities.Community.ATE;
-using AlneDex.Entities.Community.Agile;
-using AlneDex.Entities.Community.TemplatesGestao;
-using AlneDex.Entities.Community.ATE.Finance;
-using AlneDex.Entities.Community.Agile.Entities;
-using AlneDex.Entities.Community.BusinessMatching;
-=======
-using Fenlalio.CommonLibrary.MetaModels.Services.Contracts;
->>>>>>> main
 
 
 namespace AlneDex.Entities.Community.Users

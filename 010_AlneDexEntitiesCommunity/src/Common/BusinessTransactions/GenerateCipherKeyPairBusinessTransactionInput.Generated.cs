@@ -1,10 +1,5 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
-<<<<<<< HEAD
-using Fenlalio.CommonLibrary.Communication.Interfaces;
-using Fenlalio.CommonLibrary.Communication.Utilities.Interfaces;
-=======
->>>>>>> main
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Exceptions.BusinessRules;
 

@@ -34,11 +34,7 @@ using AlneDex.CommonBusiness.Resource.Controller;
 using AlneDex.CommonBusiness.Services.Contracts;
 
 using AlneDex.Entities.Community.Helpers;
-<<<<<<< HEAD
-=======
 using LovHelper = AlneDex.Entities.Community.Helpers.LovHelper;
-using AlneDex.CategorizationSystem.MetaModel.Helpers;
->>>>>>> main
 using AlneDex.Services.Community.Contracts.Helpers;
 using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.CommonBusiness.Entities.ViewModels.Filter;

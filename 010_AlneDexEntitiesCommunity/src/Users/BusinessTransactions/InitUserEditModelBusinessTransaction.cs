@@ -24,13 +24,6 @@ using Fenlalio.CommonLibrary.Caching;
 using AlneDex.Entities.Community.Common;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.Entities.Community.Helpers;
-<<<<<<< HEAD
-=======
-using Fenlalio.Receiver.Services.Contracts.SupportData;
-using Fenlalio.Receiver.Services.Contracts.Notifications;
-using Fenlalio.Communication.Library.IDispatcherAgent;
-using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
->>>>>>> main
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Exceptions.Security;
 using AlneDex.ReferenceData.Entities.Client.Helpers;

@@ -5,13 +5,7 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Entities.Common;
-<<<<<<< HEAD
 using Fenlalio.CommonLibrary.Entities.Certificatekb;
-using Fenlalio.CommonLibrary.EntitiesFile;
-using Fenlalio.CommonLibrary.EntitiesFile.BusinessTransactions;
-using Fenlalio.CommonLibrary.Repository.SearchableRepositories;
-=======
->>>>>>> main
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {
