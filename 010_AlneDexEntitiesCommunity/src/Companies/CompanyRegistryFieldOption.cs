@@ -44,8 +44,6 @@ using AlneDex.Services.Marketplace.Contracts;
 using System.Data.SqlClient;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.MetaModels;
-using crypto = Fenlalio.AuthServicesLibrary.ECDSA.ECDSA;
-using crypto_ns = crypto.STORK2;
 using System.Web;
 using System.Net.NetworkInformation;
 using HtmlAgilityPack;

@@ -16,7 +16,6 @@ using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.MetaModels;
 using EC = Fenlalio.CommonLibrary.Collections.ExpressionConstants;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Caching;
 using System.Data.Common;
 

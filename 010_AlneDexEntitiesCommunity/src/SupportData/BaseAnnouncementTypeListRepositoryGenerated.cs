@@ -8,10 +8,12 @@ using System.Security.Cryptography;
 using System.Globalization;
 
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Logging;
 
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.SupportData;
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Exceptions;
 
 
 namespace AlneDex.Entities.Community.SupportData
@@ -24,7 +26,7 @@ namespace AlneDex.Entities.Community.SupportData
 	///  <see cref="BaseAnnouncementTypeListRepository"/> class.
 	/// </summary>
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	public abstract class BaseAnnouncementTypeListRepositoryGenerated : EntityRepository<BaseAnnouncementTypeList>
+	public abstract partial class BaseAnnouncementTypeListRepositoryGenerated : EntityRepository<BaseAnnouncementTypeList>
 	{
 		/// <summary>
 		/// The stored procedures for the BaseAnnouncementTypeList entity.

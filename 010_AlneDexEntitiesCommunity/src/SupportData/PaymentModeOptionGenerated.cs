@@ -27,6 +27,8 @@ namespace AlneDex.Entities.Community.SupportData
     using Fenlalio.CommonLibrary.Validation;
     using Fenlalio.ReferenceData.Entities;
     using AlneDex.CommonBusiness;
+    using AlneDex.Archive.Azure.Storage;
+    using Fenlalio.CommonLibrary.Logging;
 
     /// <summary>
     /// A class representing PaymentModeOption

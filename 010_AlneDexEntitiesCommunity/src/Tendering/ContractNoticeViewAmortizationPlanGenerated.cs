@@ -14,10 +14,7 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using System.IO.Compression;
 using Fenlalio.Communication.Library;
 using Fenlalio.ReferenceData.Entities;
-using AlneDex.EldeDex.Client;
 using AlneDex.Archive.Client;
-using AlneDex.PaymentGateway.Services.Contracts;
-using Fenlalio.CommonLibrary.EntitiesBase.Repository;
 using Fenlalio.CommonLibrary.Exceptions;
 
 

@@ -18,6 +18,7 @@ using Fenlalio.ReferenceData.Services.Contracts;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.IO;
+using AlneDex.Archive.Client;
 using System.Linq.Expressions;
 using AlneDex.Archive.Client;
 namespace AlneDex.Entities.Community.App.BusinessTransactions            

@@ -1,4 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.Exceptions;
 namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
 {
    /// <summary>

@@ -24,8 +24,8 @@ using Fenlalio.CommonLibrary.Caching;
 using AlneDex.Entities.Community.Common;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.Entities.Community.Helpers;
+using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Exceptions.Security;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 
 

@@ -1,5 +1,5 @@
-using System.Collections;
 using System.Collections.Generic;
+using System.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 
@@ -12,16 +12,8 @@ namespace Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions
     /// </summary>
     public abstract class BaseGetBulkIndexDataBusinessTransaction<T> : BusinessTransaction where T : BaseEntity
     {
-        protected BaseGetBulkIndexDataBusinessTransaction(string name, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable = false)
+        protected BaseGetBulkIndexDataBusinessTransaction(string name, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
             : base(name, applicationInfo, sessionInfo, processInfo, isBillable)
-        {
-        }
-
-        /// <summary>
-        /// A step of another transaction: runs under the parent's application, session and process.
-        /// </summary>
-        protected BaseGetBulkIndexDataBusinessTransaction(string name, BusinessTransaction parent)
-            : base(name, parent, false)
         {
         }
 
@@ -55,10 +47,10 @@ namespace Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions
         }
 
         /// <summary>
-        /// The display names of those users, by user code; the base knows no users (an empty
-        /// dictionary), the products that hold them override it.
+        /// The display names of the given users by user code, for the descriptions of the index
+        /// items; the framework knows no users (empty), the applications' bases look them up.
         /// </summary>
-        protected virtual Dictionary<string, string> GetUserNames(IEnumerable<string> userCodes)
+        protected virtual Dictionary<string, string> GetUserNames(IEnumerable<string> p_userCodes)
         {
             return new Dictionary<string, string>();
         }
