@@ -3,7 +3,8 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
     /// <summary>
     /// A message published to other parties.
     /// </summary>
-    public class Message : BaseEntity
+    [System.Serializable]
+    public class Message : MessageGenerated
     {
         private EntityList<Documents.Document> attachments;
         private EntityList<MessageRecipient> recipients;

@@ -1,0 +1,54 @@
+using System.Data;
+using System.Data.Common;
+
+namespace Fenlalio.CommonLibrary.Entities.Messages
+{
+    /// <summary>
+    /// Stores the messages through the [dbo].[Message...] procedures.
+    /// </summary>
+    public class MessageRepository : EntityRepository<Message>
+    {
+        public MessageRepository(string databaseName) : base(databaseName)
+        {
+        }
+
+        protected override string InsertProc { get { return "[dbo].[MessageInsert]"; } }
+
+        protected override string UpdateProc { get { return "[dbo].[MessageUpdate]"; } }
+
+        protected override string DeleteProc { get { return "[dbo].[MessageDelete]"; } }
+
+        private void AddCommonParameters(DbCommand command, Message entity)
+        {
+            Database.AddInParameter(command, "BuyerPPI", DbType.String, GetDbValue(entity.BuyerPPI));
+            Database.AddInParameter(command, "SentByCompanyCode", DbType.String, GetDbValue(entity.SentByCompanyCode));
+            Database.AddInParameter(command, "AddQuestions", DbType.Boolean, GetDbValue(entity.AddQuestions));
+        }
+
+        protected override void AddInsertParameters(DbCommand command, Message entity)
+        {
+            AddCommonParameters(command, entity);
+        }
+
+        protected override void AddUpdateParameters(DbCommand command, Message entity)
+        {
+            Database.AddInParameter(command, "Id", DbType.Int64, entity.Id);
+            AddCommonParameters(command, entity);
+        }
+
+        protected override void AddDeleteParameters(DbCommand command, Message entity)
+        {
+            Database.AddInParameter(command, "Id", DbType.Int64, entity.Id);
+        }
+
+        /// <summary>
+        /// The message of that id when it is a public one (published to every party); null otherwise.
+        /// </summary>
+        public virtual Message GetPublicMessageById(long id)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Id", DbType.Int64, id);
+            return GetCustom(parameters, "[dbo].[MessageGetPublicMessageById]", false, true);
+        }
+    }
+}
