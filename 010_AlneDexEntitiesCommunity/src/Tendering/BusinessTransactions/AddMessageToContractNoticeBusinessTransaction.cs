@@ -9,18 +9,13 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Entities.SecurityManagement;
-    using Fenlalio.CommonLibrary.Entities.SecurityManagement.BusinessTransactions;
-    using BusinessTransactionInput = Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionInput;
     using BusinessTransactionOutput = Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput;
     using System.Transactions;
-    using Fenlalio.CommonLibrary.Entities.Communities;
     using Fenlalio.CommonLibrary.Entities.Messages;
     using Fenlalio.CommonLibrary.Entities;
     using System.Linq.Expressions;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.Entities.Documents;
-    using Miscellaneous = Fenlalio.CommonLibrary.Miscellaneous;
     using Fenlalio.CommonLibrary.Entities.Communications;
     using System.IO;
     using System.Text;

@@ -9,18 +9,13 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using BusinessTransactionInput = Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionInput;
     using BusinessTransactionOutput = Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput;
     using System.Transactions;
     using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Documents;
-    using AlneDex.Entities.Common.Integration.ExternalCall.BusinessTransactions;
-    using AlneDex.Entities.Common.Integration.ExternalOrganization;
-    using AlneDex.Entities.Common.Agenda;
     using System.Linq.Expressions;
     using Fenlalio.Communication.Library;
-    using Fenlalio.CommonLibrary.Common.ClassExtension___Object___CastObject;
     using Fenlalio.CommonLibrary.Entities.Common;
 
     /// <summary>

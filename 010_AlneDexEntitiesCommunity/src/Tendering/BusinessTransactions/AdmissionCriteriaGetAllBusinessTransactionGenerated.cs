@@ -8,7 +8,6 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using BusinessTransactionInput = Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionInput;
     using BusinessTransactionOutput = Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput;
 
     /// <summary>

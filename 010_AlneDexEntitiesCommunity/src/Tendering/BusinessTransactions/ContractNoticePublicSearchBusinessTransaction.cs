@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Configuration;
 using Fenlalio.CommonLibrary.Entities.ElasticSearch;
-using Fenlalio.Entities;
 using System;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase;

@@ -2,13 +2,9 @@ using System.ComponentModel.DataAnnotations;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.MetaModels.Enums;
-using Fenlalio.CommonLibrary.MetaModels.MetaClasses;
-using Fenlalio.CommonLibrary.VersionControl;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.DataRepresentation.StaticResources;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 { 

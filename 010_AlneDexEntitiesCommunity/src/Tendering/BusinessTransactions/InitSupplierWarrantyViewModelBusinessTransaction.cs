@@ -20,7 +20,6 @@ using AlneDex.CommonBusiness.Services.Contracts;
 
 using AlneDex.Entities.Community.Helpers;
 using LovHelper = AlneDex.Entities.Community.Helpers.LovHelper;
-using AlneDex.Services.Community.Contracts.Helpers;
 using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 using AlneDex.Entities.Community.Tendering.BusinessTransactions;

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.EntitiesHelpers;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions{
 	/// <summary>

@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Community.Tendering.BusinessTransactions;
 using AlneDex.Entities.Community.Helpers;
-using servR = Fenlalio.ReferenceData.Entities.Communication;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions

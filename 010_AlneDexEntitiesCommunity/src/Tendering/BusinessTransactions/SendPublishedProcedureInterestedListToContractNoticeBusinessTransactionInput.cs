@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Collections;
-using servR=Fenlalio.ReferenceData.Entities.Communication;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {	
