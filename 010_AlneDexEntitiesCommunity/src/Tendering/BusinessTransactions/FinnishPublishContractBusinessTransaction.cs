@@ -16,6 +16,7 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
+using Fenlalio.Receiver.Services.Contracts.Core;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

@@ -42,5 +42,18 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         {
             Repository.Save(this);
         }
+
+        /// <summary>What happened, for items that record an exchange with an outside system.</summary>
+        public string EventDescription { get; set; }
+
+        public string ErrorMessage { get; set; }
+
+        public PETEventTypeEnum? EventType { get; set; }
+
+        /// <summary>Our side's name in the exchange, e.g. "FENLALIO".</summary>
+        public string InternalId { get; set; }
+
+        /// <summary>The outside system's name in the exchange, e.g. "BPIN".</summary>
+        public string ExternalId { get; set; }
     }
 }

@@ -8,6 +8,9 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         Pending,
         Processing,
         Processed,
-        Failed
+        Failed,
+        Error,
+        APPROVED,
+        REJECTED
     }
 }

@@ -9,5 +9,21 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
         public string FileId { get; set; }
 
         public string Name { get; set; }
+
+        /// <summary>
+        /// A copy of the document (file, owners and signatures go with it); as new, it gets a fresh
+        /// id and no unique identifier, so it is stored as another document.
+        /// </summary>
+        public Document Clone(bool markAsNew)
+        {
+            Document copy = (Document)CloneMembers();
+            if (markAsNew)
+            {
+                copy.MarkNew(true);
+                copy.Id = GenerateRandomId();
+                copy.UniqueIdentifier = null;
+            }
+            return copy;
+        }
     }
 }

@@ -28,5 +28,59 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
             get { return recipients ?? (recipients = new EntityList<MessageRecipient>()); }
             set { recipients = value; }
         }
+
+        public System.Guid UniqueIdentifier { get; set; }
+
+        public MessageTypeEnum MessageType { get; set; }
+
+        public MessageStateEnum MessageState { get; set; }
+
+        /// <summary>The sender's communication address.</summary>
+        public string From { get; set; }
+
+        public System.DateTime? MessageDate { get; set; }
+
+        public bool isPublic { get; set; }
+
+        public bool isSent { get; set; }
+
+        public bool isRead { get; set; }
+
+        /// <summary>Set on the copies a contract notice's general messages make for each box.</summary>
+        public bool CopiedFromContractNotice { get; set; }
+
+        /// <summary>The unique identifier of the procedure (request) the message belongs to.</summary>
+        public string ProcedureUniqueIdentifier { get; set; }
+
+        public string SentByUserCode { get; set; }
+
+        public string SupplierPPI { get; set; }
+
+        public System.DateTime? FirstViewerDate { get; set; }
+
+        public string FirstViewerUserCode { get; set; }
+
+        public long? MessageBoxMessagesId { get; set; }
+
+        /// <summary>The message this one answers or was copied from.</summary>
+        public long? OriginalMessageId { get; set; }
+
+        /// <summary>The signed document of the message, when it was sent signed.</summary>
+        public Documents.Document SignedMessage { get; set; }
+
+        /// <summary>
+        /// A copy of the message with its attachments and recipients; as new, it gets a fresh id and
+        /// is stored as another message (the unique identifier stays, so copies can be matched).
+        /// </summary>
+        public Message Clone(bool markAsNew)
+        {
+            Message copy = (Message)CloneMembers();
+            if (markAsNew)
+            {
+                copy.MarkNew(true);
+                copy.Id = GenerateRandomId();
+            }
+            return copy;
+        }
     }
 }

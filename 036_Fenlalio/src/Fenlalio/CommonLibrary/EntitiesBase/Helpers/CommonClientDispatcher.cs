@@ -32,5 +32,30 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
             contentData = key;
             contentType = ContentTypeEnum.ArchiveReference;
         }
+
+        /// <summary>
+        /// Puts an archive operation (its integer code and its DataFields xml) in the outbox for
+        /// the "Archive" agent, the company as sender; top priority items go first in the queue.
+        /// </summary>
+        public static void SendToArchive(string companyCode, CommunicationsHelper.ArchiveOperationEnum operation, string dataFields, bool topPriority)
+        {
+            string contentData = "<ArchiveRequest><Operation>" + (int)operation + "</Operation>" + dataFields + "</ArchiveRequest>";
+            ContentTypeEnum contentType = ContentTypeEnum.DataFields;
+            ValidateAndStoreContentData(ref contentData, ref contentType);
+            OutboxItem item = new OutboxItem
+            {
+                State = OutboxStateEnum.Pending,
+                Timestamp = DateTime.UtcNow,
+                AcknowledgeType = AcknowledgeTypeEnum.NoAck,
+                CompanyCode = companyCode,
+                GlobalIdentifier = Guid.NewGuid(),
+                ContentType = contentType,
+                ContentClassName = "Archive",
+                ContentData = contentData,
+                Priority = topPriority ? OutboxPriorityEnum.High : OutboxPriorityEnum.Normal
+            };
+            OutboxItemGenerated.Repository.Save(item);
+            OutboxItemQueueHelper.SendToQueue(item.ContentClassName, item.ContentData, item.Id, (int)item.Priority);
+        }
     }
 }
