@@ -1565,5 +1565,11 @@ namespace AlneDex.Entities.Community.Tendering
 
         #endregion
 
+        /// <summary>
+        /// Set before a save that must write the notice's children (receipts, documents ...) too;
+        /// the repository's save writes them in every case.
+        /// </summary>
+        public bool UpdateChildren { get; set; }
+
     }
 }

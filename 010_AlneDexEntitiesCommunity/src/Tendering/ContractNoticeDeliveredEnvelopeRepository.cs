@@ -22,6 +22,12 @@ namespace AlneDex.Entities.Community.Tendering
 		
 		#region Implement custom methods
 
+		/// <summary>The envelopes delivered to the notice, for every reply (no reply filter).</summary>
+		public virtual EntityList<ContractNoticeDeliveredEnvelope> GetContractNoticeDeliveredEnvelope(string ContractNoticeUniqueIdentifier)
+		{
+			return GetContractNoticeDeliveredEnvelope(ContractNoticeUniqueIdentifier, null, null, false);
+		}
+
 		#endregion Implement custom methods		
 	}
 	

@@ -716,6 +716,12 @@ namespace AlneDex.Entities.Community.Tendering
 	public class NegotiationRoundNoticeRepository : NegotiationRoundNoticeRepositoryGenerated
 	{
 		public NegotiationRoundNoticeRepository(string databaseName): base(databaseName){}
+
+		/// <summary>The notices of the buyer dossier for every invited party (no party filter).</summary>
+		public virtual PagedList<GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierQueryResultSet> GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifier(string BuyerDossierUniqueIdentifier)
+		{
+			return GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifier(BuyerDossierUniqueIdentifier, null, false);
+		}
 	}
 
 

@@ -149,7 +149,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
                     // is ordinal, so "true" leaves it off.
                     foreach (var customSetting in Output.CurrentNotice.CustomSettings)
                     {
-                        if (customSetting.Property == CustomSettingPropertyEnum.AppEstimatedTotalValue && customSetting.Type == CustomSettingCategoryTypeEnum.Field)
+                        if (customSetting.Property == CustomSettingPropertyEnum.ShowAppEstimatedTotalValue && customSetting.Type == CustomSettingCategoryTypeEnum.Field)
                         {
                             Output.ShowAppEstimatedTotalValue = customSetting.Value == Boolean.TrueString;
                         }

@@ -2,6 +2,7 @@ using System;
 using System.Text;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using System.Transactions;
+using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {

@@ -102,5 +102,23 @@ namespace Fenlalio.CommonLibrary.Entities
             entity.DeserializeFromXml(reader, config);
             return entity;
         }
+
+        /// <summary>
+        /// Reads an entity from the stored bytes of its XML (an archived file): the XML reader
+        /// takes the encoding from the bytes themselves.
+        /// </summary>
+        public static T DeserializeFromXml<T>(byte[] xml) where T : BaseEntity, new()
+        {
+            using (XmlReader reader = XmlReader.Create(new MemoryStream(xml)))
+            {
+                reader.MoveToContent();
+                Type type;
+                T entity = registeredTypes.TryGetValue(reader.LocalName, out type) && typeof(T).IsAssignableFrom(type)
+                    ? (T)Activator.CreateInstance(type)
+                    : new T();
+                entity.DeserializeFromXml(reader, null);
+                return entity;
+            }
+        }
     }
 }

@@ -8,5 +8,11 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
     [Serializable]
     public class File : FileGenerated
     {
+        /// <summary>The file's SHA-1 hash, stored as HashSha.</summary>
+        public string HashSha1
+        {
+            get { return HashSha; }
+            set { HashSha = value; }
+        }
     }
 }

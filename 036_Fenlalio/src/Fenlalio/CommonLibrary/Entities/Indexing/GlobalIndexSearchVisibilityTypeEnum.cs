@@ -8,6 +8,8 @@ namespace Fenlalio.CommonLibrary.Entities.Indexing
         None = 0,
         Collective = 1,
         Publicly_Available = 2,
-        VisibleInSearchUI = 3
+        VisibleInSearchUI = 3,
+        Public = 4,
+        PublicSearch = 5
     }
 }
