@@ -1,6 +1,5 @@
 namespace AlneDex.Entities.Community.Tendering
 {
-    using AlneDex.Communication.Dispatcher.Client.Runtime.Configuration;
     using AlneDex.Communication.Dispatcher.Client;
     using System;
     using System.Collections.Generic;
@@ -19,8 +18,6 @@ namespace AlneDex.Entities.Community.Tendering
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Serialization;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.SecureCode;
-    using Fenlalio.CommonLibrary.Statistics;
     using Fenlalio.CommonLibrary.Services.Implementation;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using CoreStringBuilder = System.Text.StringBuilder;

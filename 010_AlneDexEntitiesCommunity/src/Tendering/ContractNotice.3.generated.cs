@@ -1,48 +1,11 @@
 namespace AlneDex.Entities.Community.Tendering
 {
     using System.CodeDom.Compiler;
-    using AlneDex.Entities.Archivezip;
     using AlneDex.Entities.Community.Common;
-    using AlneDex.Entities.CountryEntities;
-    using AlneDex.Entities.CurrencyEntities;
-    using AlneDex.Entities.CVManager;
-    using AlneDex.Entities.DocumentsLibraryAgreement;
-    using AlneDex.Entities.EventProcess;
-    using AlneDex.Entities.EventProcessServices;
-    using AlneDex.Entities.FAQ;
-    using AlneDex.Entities.Generic;
-    using AlneDex.Entities.GlobalIndex;
-    using AlneDex.Entities.InvoiceProc;
-    using AlneDex.Entities.Lists;
-    using AlneDex.Entities.LocationEntities;
-    using AlneDex.Entities.LocationEntities.ClientAPIEntities;
-    using AlneDex.Entities.LocationEntities.Reference;
     using AlneDex.Entities.Marketplace;
-    using AlneDex.Entities.Marketplace.Documentsprocess;
-    using AlneDex.Entities.Marketplace.Quote;
-    using AlneDex.Entities.MarketPlace.Reference;
-    using AlneDex.Entities.MarketPlace.Requisition;
-    using AlneDex.Entities.MarketPlace.Task;
     using Fenlalio.CommonLibrary.Entities.Messages;
-    using AlneDex.Entities.Notifications;
-    using AlneDex.Entities.OrganizationOrgStructure;
-    using AlneDex.Entities.OrgStructure;
-    using AlneDex.Entities.OrgStructureModels;
-    using AlneDex.Entities.PaymentTransactionManagement;
-    using AlneDex.Entities.PaymentTransactionModels;
-    using AlneDex.Entities.PersonEntities;
-    using AlneDex.Entities.ProcedureResult;
-    using AlneDex.Entities.RemacEntities;
-    using AlneDex.Entities.Reports.Entities;
-    using AlneDex.Entities.ResultCombinator;
-    using AlneDex.Entities.RulesManager;
-    using AlneDex.Entities.Solution;
-    using AlneDex.Entities.UserSettings;
-    using AlneDex.Entities.CalvalioFeature;
     using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
-    using Fenlalio.CommonLibrary.Common.DataTypes;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Entities.Bookmarks;
     
     
     /// <summary>

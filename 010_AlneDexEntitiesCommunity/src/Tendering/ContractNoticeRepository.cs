@@ -13,13 +13,8 @@ namespace AlneDex.Entities.Community.Tendering
     using System.Data;
     using System.Data.Common;
     using System.Linq;
-    using Fenlalio.CommonLibrary.Cache;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Cryptography;
-    using Fenlalio.CommonLibrary.DataBaseHelper;
-    using Fenlalio.CommonLibrary.Deduplication;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Localization;
 
     #region EntityGenerated
     

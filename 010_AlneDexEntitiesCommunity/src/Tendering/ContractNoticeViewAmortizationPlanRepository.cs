@@ -11,7 +11,6 @@ namespace AlneDex.Entities.Community.Tendering
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
     using Microsoft.SqlServer.Server;
-    using Fenlalio.CommonLibrary.Common.Utilities;
     
     /// <summary>
     /// The ContractNoticeViewAmortizationPlan domain entity's generated repository class.</summary>

@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Description;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Serialization;
 

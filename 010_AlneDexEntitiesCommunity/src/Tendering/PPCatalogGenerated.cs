@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Xpath;
 
 
 using Fenlalio.CommonLibrary.Collections;
@@ -17,8 +16,6 @@ using System.IO;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Serialization;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.Collections.PropertyInvalidationSystem;
-using Fenlalio.CommonLibrary.Xpath.Indexing;
 using AlneDex.Entities.Community.Administration;
 
 

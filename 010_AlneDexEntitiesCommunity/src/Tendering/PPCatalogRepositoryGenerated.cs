@@ -5,7 +5,6 @@ using System.Data.Common;
 using System.Linq;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.ReferenceData;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;

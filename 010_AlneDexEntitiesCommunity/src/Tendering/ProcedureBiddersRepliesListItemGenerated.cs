@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.Serialization;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 using System.Xml.Linq;
-using Fenlalio.CommonLibrary.Entities.Quanotec;
 namespace AlneDex.Entities.Community.Tendering {
     /// <summary>
     /// The Generated Class for the AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListItem class.

@@ -8,12 +8,8 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Community.Tendering;
 using AlneDex.Entities.Community;
-using Fenlalio.ReferenceData.Entities.Tendering;
-using Fenlalio.ReferenceData.Entities.Global;
-using Fenlalio.ReferenceData.Entities.Language;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
-using Fenlalio.CommonLibrary.Entities.Global;
 
 namespace AlneDex.Entities.Community.Tendering
 {

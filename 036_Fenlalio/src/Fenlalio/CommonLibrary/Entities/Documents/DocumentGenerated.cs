@@ -140,5 +140,40 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
             if (DataRecordValues.HasColumn(dr, "EnvelopeDocumentsId") && !dr.IsDBNull(dr.GetOrdinal("EnvelopeDocumentsId")))
                 EnvelopeDocumentsId = GetInt64(dr, "EnvelopeDocumentsId");
         }
+
+        /// <summary>A copy of the document; its owners, signatures and tags go with it unless WithoutChilds.</summary>
+        public virtual Document Clone(EntityCloneConfiguration configuration)
+        {
+            Document copy = (Document)CloneMembers();
+            if (configuration.CleanParents)
+            {
+                configuration.CleanParents = false;
+                copy.MessageAttachmentsId = null;
+                copy.EnvelopeDocumentsId = null;
+            }
+            if (configuration.WithoutChilds)
+            {
+                copy.owners = null;
+                copy.signatures = null;
+                copy.tags = null;
+            }
+            if (configuration.MarkAsNew)
+            {
+                copy.MarkNew();
+                copy.Id = GenerateRandomId();
+                copy.UniqueIdentifier = null;
+            }
+            if (configuration.RefreshUniqueIdentifiers)
+                copy.UniqueIdentifier = Guid.NewGuid().ToString();
+            return copy;
+        }
+
+        /// <summary>Compares by value, unless the handler says these two are not to be compared (then equal).</summary>
+        public bool Equals(Document other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
+        {
+            if (compareHandler != null && !compareHandler(this, other))
+                return true;
+            return Equals(other, compareOptionsList);
+        }
     }
 }
