@@ -67,7 +67,7 @@ namespace AlneDex.Entities.Community.Tendering
         private void AddCommonParameters(DbCommand command, ClassificationOptions entity, int mode)
         {
             // Primary key includes database generated fields
-            if (mode == (int)StoreProcedureParameterType.Update)
+            if (mode == (int)InsertUpdateDeleteMode.Update)
                 Database.AddInParameter(command, "Id", System.Data.DbType.Int64, GetDbValue(entity.Id));
 
             // common properties
@@ -82,7 +82,7 @@ namespace AlneDex.Entities.Community.Tendering
         /// </summary>
         protected override void AddInsertParameters(DbCommand command, ClassificationOptions entity)
         {
-            AddCommonParameters(command, entity, (int)StoreProcedureParameterType.Insert);
+            AddCommonParameters(command, entity, (int)InsertUpdateDeleteMode.Insert);
         }
 
         /// <summary>
@@ -90,7 +90,7 @@ namespace AlneDex.Entities.Community.Tendering
         /// </summary>
         protected override void AddUpdateParameters(DbCommand command, ClassificationOptions entity)
         {
-            AddCommonParameters(command, entity, (int)StoreProcedureParameterType.Update);
+            AddCommonParameters(command, entity, (int)InsertUpdateDeleteMode.Update);
         }
 
         /// <summary>

@@ -784,7 +784,7 @@ namespace AlneDex.Entities.Community.Tendering
 		/// <param name="mode">The persistence mode.</param>
         private void AddCommonParameters(DbCommand command, ContractModificationNotice entity, int mode)
         {
-            if (mode == (int)EntityPersistenceMode.Update)
+            if (mode == (int)InsertUpdateDeleteMode.Update)
             {
                 Database.AddInParameter(command, "Id", DbType.Int64, GetDbValue(entity.Id));
             }
@@ -801,7 +801,7 @@ namespace AlneDex.Entities.Community.Tendering
 		/// <param name="entity">The entity with the initializing values.</param>
 		protected override void AddInsertParameters(DbCommand command, ContractModificationNotice entity)
 		{
-            AddCommonParameters(command, entity, (int)EntityPersistenceMode.Insert);
+            AddCommonParameters(command, entity, (int)InsertUpdateDeleteMode.Insert);
 		}
 
 		/// <summary>
@@ -811,7 +811,7 @@ namespace AlneDex.Entities.Community.Tendering
 		/// <param name="entity">The entity with the initializing values.</param>
 		protected override void AddUpdateParameters(DbCommand command, ContractModificationNotice entity)
 		{
-            AddCommonParameters(command, entity, (int)EntityPersistenceMode.Update);
+            AddCommonParameters(command, entity, (int)InsertUpdateDeleteMode.Update);
 		}
 
 		/// <summary>

@@ -63,7 +63,7 @@ namespace AlneDex.Entities.Community.Tendering
 		{
 			// Only an update sends Id; an insert leaves it out, so the row's key is not supplied
 			// by the caller on insert.
-			if (mode == (int)RepositoryActionType.Update)
+			if (mode == (int)InsertUpdateDeleteMode.Update)
 			{
 				Database.AddInParameter(command, "Id", DbType.Int64, GetDbValue(entity.Id));
 			}
@@ -78,12 +78,12 @@ namespace AlneDex.Entities.Community.Tendering
 
 		protected override void AddInsertParameters(DbCommand command, ContractNoticeAdditionalContractLocation entity)
 		{
-			AddCommonParameters(command, entity, (int)RepositoryActionType.Insert);
+			AddCommonParameters(command, entity, (int)InsertUpdateDeleteMode.Insert);
 		}
 
 		protected override void AddUpdateParameters(DbCommand command, ContractNoticeAdditionalContractLocation entity)
 		{
-			AddCommonParameters(command, entity, (int)RepositoryActionType.Update);
+			AddCommonParameters(command, entity, (int)InsertUpdateDeleteMode.Update);
 		}
 
 		protected override void AddDeleteParameters(DbCommand command, ContractNoticeAdditionalContractLocation entity)

@@ -72,7 +72,7 @@ namespace AlneDex.Entities.Community.Tendering
         private void AddCommonParameters(DbCommand command, ContractNoticeDocList entity, int mode)
         {
 
-            if (mode == (int)AddFieldsMode.Update)
+            if (mode == (int)InsertUpdateDeleteMode.Update)
             {
                 Database.AddInParameter(command, "Id", DbType.Int64, GetDbValue(entity.Id));
             }
@@ -95,12 +95,12 @@ namespace AlneDex.Entities.Community.Tendering
 
         protected override void AddInsertParameters(DbCommand command, ContractNoticeDocList entity)
         {
-            AddCommonParameters(command, entity, (int)AddFieldsMode.Insert);
+            AddCommonParameters(command, entity, (int)InsertUpdateDeleteMode.Insert);
         }
 
         protected override void AddUpdateParameters(DbCommand command, ContractNoticeDocList entity)
         {
-            AddCommonParameters(command, entity, (int)AddFieldsMode.Update);
+            AddCommonParameters(command, entity, (int)InsertUpdateDeleteMode.Update);
         }
 
         protected override void AddDeleteParameters(DbCommand command, ContractNoticeDocList entity)

@@ -74,7 +74,7 @@ namespace AlneDex.Entities.Community.Tendering
         
         private void AddCommonParameters(System.Data.Common.DbCommand command, ContractNoticeViewAmortizationPlan entity, int mode)
         {
-            if (mode == (int)SQLAgent.InsertUpdateDelete.UPDATE)
+            if (mode == (int)InsertUpdateDeleteMode.Update)
             {
                 this.Database.AddInParameter(command, "Id", DbType.Int64, GetDbValue(entity.Id));
             }
@@ -89,12 +89,12 @@ namespace AlneDex.Entities.Community.Tendering
         
         protected override void AddInsertParameters(System.Data.Common.DbCommand command, ContractNoticeViewAmortizationPlan entity)
         {
-            AddCommonParameters(command, entity, (int)SQLAgent.InsertUpdateDelete.INSERT);
+            AddCommonParameters(command, entity, (int)InsertUpdateDeleteMode.Insert);
         }
         
         protected override void AddUpdateParameters(System.Data.Common.DbCommand command, ContractNoticeViewAmortizationPlan entity)
         {
-            AddCommonParameters(command, entity, (int)SQLAgent.InsertUpdateDelete.UPDATE);
+            AddCommonParameters(command, entity, (int)InsertUpdateDeleteMode.Update);
         }
         
         protected override void AddDeleteParameters(System.Data.Common.DbCommand command, ContractNoticeViewAmortizationPlan entity)

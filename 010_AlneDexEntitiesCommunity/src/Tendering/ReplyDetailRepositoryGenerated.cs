@@ -53,7 +53,7 @@ namespace AlneDex.Entities.Community.Tendering
         private void AddCommonParameters(DbCommand command, ReplyDetail entity, int mode)
         {
 			//For Updates
-			if (mode == (int)EntityCommandMode.Update)
+			if (mode == (int)InsertUpdateDeleteMode.Update)
 			{
 				Database.AddInParameter(command, "Id", DbType.Int64, GetDbValue(entity.Id));
 			}
@@ -69,12 +69,12 @@ namespace AlneDex.Entities.Community.Tendering
 
         protected override void AddInsertParameters(DbCommand command, ReplyDetail entity)
         {			
-            AddCommonParameters(command, entity, (int)EntityCommandMode.Insert);								
+            AddCommonParameters(command, entity, (int)InsertUpdateDeleteMode.Insert);								
         }
 
         protected override void AddUpdateParameters(DbCommand command, ReplyDetail entity)
         {			
-            AddCommonParameters(command, entity, (int)EntityCommandMode.Update);		
+            AddCommonParameters(command, entity, (int)InsertUpdateDeleteMode.Update);		
         }
 
         protected override void AddDeleteParameters(DbCommand command, ReplyDetail entity)

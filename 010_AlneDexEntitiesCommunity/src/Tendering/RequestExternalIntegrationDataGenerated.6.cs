@@ -170,7 +170,7 @@ namespace AlneDex.Entities.Community.Tendering
 				// Enum.Parse is case sensitive here and accepts either a member name or a numeric
 				// string. A numeric string that matches no member still parses and becomes an
 				// undefined enum value, while an unknown name throws ArgumentException.
-				EnvisagedOperators = (global::AlneDex.Entities.EnvisagedOperatorsLovEnum)Enum.Parse(typeof(global::AlneDex.Entities.EnvisagedOperatorsLovEnum), reader.Value);
+				EnvisagedOperators = (global::AlneDex.Entities.Community.Tendering.EnvisagedOperatorsLovEnum)Enum.Parse(typeof(global::AlneDex.Entities.Community.Tendering.EnvisagedOperatorsLovEnum), reader.Value);
 				reader.Read();
 			}
 			else
@@ -710,7 +710,7 @@ namespace AlneDex.Entities.Community.Tendering
 			    reader.Read();
 				// Parsed in the same way as the other enum fields. This is the last branch, so any
 				// name after it falls through and nothing is read.
-				WhatToPrint = (global::AlneDex.Entities.WhatToPrintLovEnum)Enum.Parse(typeof(global::AlneDex.Entities.WhatToPrintLovEnum), reader.Value);
+				WhatToPrint = (global::AlneDex.Entities.Community.Tendering.WhatToPrintLovEnum)Enum.Parse(typeof(global::AlneDex.Entities.Community.Tendering.WhatToPrintLovEnum), reader.Value);
 				reader.Read();
 			}
 		}

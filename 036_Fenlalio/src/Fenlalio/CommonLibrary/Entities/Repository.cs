@@ -243,5 +243,11 @@ namespace Fenlalio.CommonLibrary.Entities
             using (DbCommand command = CreateCommand(procedureName, parameters))
                 return Database.ExecuteNonQuery(command);
         }
+
+        /// <summary>The mode a repository's shared parameter helper is given on insert (as InsertUpdateDeleteMode.Insert).</summary>
+        protected const int DML_MODE_INSERT = (int)InsertUpdateDeleteMode.Insert;
+
+        /// <summary>The mode a repository's shared parameter helper is given on update (as InsertUpdateDeleteMode.Update).</summary>
+        protected const int DML_MODE_UPDATE = (int)InsertUpdateDeleteMode.Update;
     }
 }

@@ -15,5 +15,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         TimeMarker,
         ProcedureProfile,
         System,
+        CL_Misc,
+        CL_Procedure,
+        CL_Vocabulary,
+        ConfiguredDates,
     }
 }
