@@ -204,7 +204,7 @@ namespace AlneDex.Entities.Community.Tendering
 					break;
 				case "ContractDurationType":
 					reader.Read(); // go to the value
-					this.ContractDurationType = (Fenlalio.CommonLibrary.Entities.DurationTypeEnum) Enum.Parse( typeof(Fenlalio.CommonLibrary.Entities.DurationTypeEnum), reader.Value);
+					this.ContractDurationType = (DurationTypeEnum) Enum.Parse( typeof(DurationTypeEnum), reader.Value);
 					reader.Read(); // EndElement
 					break;
 				case "ContractExecutionIsVisible":

@@ -126,7 +126,7 @@ namespace AlneDex.Entities.Community.Tendering
 			{
 				if ((_ContractReplyEnvelopes == null) && (Id > 0) && (RuntimeState != Fenlalio.CommonLibrary.Entities.BaseEntityStateEnum.Deleted))
 				{
-					_ContractReplyEnvelopes = Marketplace.ReplyEnvelopeGenerated.Repository.ByContractDetailContractReplyEnvelopes(Id);
+					_ContractReplyEnvelopes = ReplyEnvelopeGenerated.Repository.ByContractDetailContractReplyEnvelopes(Id);
 					if (_ContractReplyEnvelopes != null)
 					{
     					_ContractReplyEnvelopes.ContractDetailContractReplyEnvelopes = (AlneDex.Entities.Community.Tendering.ContractDetail)this;
@@ -589,7 +589,7 @@ namespace AlneDex.Entities.Community.Tendering
 					}
 					else if (Id > 0)
 					{
-						_ContractSupplierBankInformation = Shared.ContractSupplierBankInformationGenerated.Repository.ByContractDetailContractSupplierBankInformation(Id);
+						_ContractSupplierBankInformation = ContractSupplierBankInformationGenerated.Repository.ByContractDetailContractSupplierBankInformation(Id);
 						foreach(AlneDex.Entities.Community.Tendering.ContractSupplierBankInformation obj in _ContractSupplierBankInformation)
 						{
     					    obj.ContractDetailContractSupplierBankInformation = (AlneDex.Entities.Community.Tendering.ContractDetail)this;
@@ -723,7 +723,7 @@ namespace AlneDex.Entities.Community.Tendering
 			{
 				if ((_FinancialSettings == null) && (Id > 0) && (RuntimeState != Fenlalio.CommonLibrary.Entities.BaseEntityStateEnum.Deleted))
 				{
-					_FinancialSettings = Marketplace.ContractNoticeViewFinancialSettingsGenerated.Repository.ByContractDetailFinancialSettings(Id);
+					_FinancialSettings = ContractNoticeViewFinancialSettingsGenerated.Repository.ByContractDetailFinancialSettings(Id);
 					if (_FinancialSettings != null)
 					{
     					_FinancialSettings.ContractDetailFinancialSettings = (AlneDex.Entities.Community.Tendering.ContractDetail)this;

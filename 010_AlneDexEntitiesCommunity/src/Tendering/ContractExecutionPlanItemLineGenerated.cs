@@ -142,7 +142,7 @@ namespace AlneDex.Entities.Community.Tendering
             }
             set
             {
-                if (!BaseEntity.CompareProperty(_BusinessItemLineId, value))
+                if (!CompareProperty(_BusinessItemLineId, value))
                 {
                     AddPersistenceValue("BusinessItemLineId", _BusinessItemLineId);
                     this._BusinessItemLineId = value;
@@ -161,7 +161,7 @@ namespace AlneDex.Entities.Community.Tendering
             }
             set
             {
-                if (!BaseEntity.CompareProperty(_BusinessItemLineIdentifier, value))
+                if (!CompareProperty(_BusinessItemLineIdentifier, value))
                 {
                     AddPersistenceValue("BusinessItemLineIdentifier", _BusinessItemLineIdentifier);
                     this._BusinessItemLineIdentifier = value;
@@ -180,7 +180,7 @@ namespace AlneDex.Entities.Community.Tendering
             }
             set
             {
-                if (!BaseEntity.CompareProperty(_BusinessItemLineItemCode, value))
+                if (!CompareProperty(_BusinessItemLineItemCode, value))
                 {
                     AddPersistenceValue("BusinessItemLineItemCode", _BusinessItemLineItemCode);
                     this._BusinessItemLineItemCode = value;
@@ -199,7 +199,7 @@ namespace AlneDex.Entities.Community.Tendering
             }
             set
             {
-                if (!BaseEntity.CompareProperty(_BusinessItemLineDescription, value))
+                if (!CompareProperty(_BusinessItemLineDescription, value))
                 {
                     AddPersistenceValue("BusinessItemLineDescription", _BusinessItemLineDescription);
                     this._BusinessItemLineDescription = value;
@@ -218,7 +218,7 @@ namespace AlneDex.Entities.Community.Tendering
             }
             set
             {
-                if (!BaseEntity.CompareProperty(_BusinessItemLineUnit, value))
+                if (!CompareProperty(_BusinessItemLineUnit, value))
                 {
                     AddPersistenceValue("BusinessItemLineUnit", _BusinessItemLineUnit);
                     this._BusinessItemLineUnit = value;
@@ -237,7 +237,7 @@ namespace AlneDex.Entities.Community.Tendering
             }
             set
             {
-                if (!BaseEntity.CompareProperty(_BusinessItemLineQuantity, value))
+                if (!CompareProperty(_BusinessItemLineQuantity, value))
                 {
                     AddPersistenceValue("BusinessItemLineQuantity", _BusinessItemLineQuantity);
                     this._BusinessItemLineQuantity = value;
@@ -256,7 +256,7 @@ namespace AlneDex.Entities.Community.Tendering
             }
             set
             {
-                if (!BaseEntity.CompareProperty(_ReceivedQuanity, value))
+                if (!CompareProperty(_ReceivedQuanity, value))
                 {
                     AddPersistenceValue("ReceivedQuanity", _ReceivedQuanity);
                     this._ReceivedQuanity = value;
@@ -275,7 +275,7 @@ namespace AlneDex.Entities.Community.Tendering
             }
             set
             {
-                if (!BaseEntity.CompareProperty(_QuantityToReceive, value))
+                if (!CompareProperty(_QuantityToReceive, value))
                 {
                     AddPersistenceValue("QuantityToReceive", _QuantityToReceive);
                     this._QuantityToReceive = value;
@@ -335,7 +335,7 @@ namespace AlneDex.Entities.Community.Tendering
             }
             set
             {
-                if (!BaseEntity.CompareProperty(_ContractExecutionPlanItemLinesId, value))
+                if (!CompareProperty(_ContractExecutionPlanItemLinesId, value))
                 {
                     if (_ContractExecutionPlanItemLines != null)
                     {

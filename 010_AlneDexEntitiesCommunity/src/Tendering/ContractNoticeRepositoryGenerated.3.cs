@@ -191,7 +191,7 @@ return returnValue;
 			repoParams.AddInParameter("VersionSubstitute", DbType.String, this.GetDbValue(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.RepresentativeUser ));                                                                     
 			// A role equal to null is passed on as a typed null, so the audit column stays empty
 			// rather than holding a default role value.
-			repoParams.AddInParameter("VersionSubstituteRole", DbType.Int16, this.GetDbValue(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.LoginUserRole.Equals(null) ? (BusinessTransactions.LoginUserRoleEnum?)null : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.LoginUserRole ));
+			repoParams.AddInParameter("VersionSubstituteRole", DbType.Int16, this.GetDbValue(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.LoginUserRole.Equals(null) ? (Fenlalio.CommonLibrary.BusinessTransactions.LoginUserRoleEnum?)null : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.LoginUserRole ));
 		    repoParams.AddInParameter("VersionAppName", DbType.String, this.GetDbValue(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.ClientApplicationName ));
 		    repoParams.AddInParameter("VersionTransactionId", DbType.Guid, this.GetDbValue(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.UniqueId));
 			

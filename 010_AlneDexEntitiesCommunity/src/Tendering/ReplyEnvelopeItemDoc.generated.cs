@@ -687,7 +687,7 @@ namespace AlneDex.Entities.Community.Tendering {
 		public override void Persist() {
 			// Required joins an ambient transaction if one exists. The save and the after-persist
 			// hook then commit or roll back together with the caller's work.
-			using (global::System.Transactions.TransactionScope scope = new global::System.Transactions.TransactionScope(global::System.Transactions.TransactionScopeOption.Required, BaseEntity.DefaultTransactionOptions)) {
+			using (global::System.Transactions.TransactionScope scope = new global::System.Transactions.TransactionScope(global::System.Transactions.TransactionScopeOption.Required, global::Fenlalio.CommonLibrary.Entities.BaseEntity.DefaultTransactionOptions)) {
 				Repository.Save(((global::AlneDex.Entities.Community.Tendering.ReplyEnvelopeItemDoc)(this)));
 				// The hook runs inside the scope. An exception here leaves the scope without
 				// Complete, so the save is rolled back.
@@ -699,7 +699,7 @@ namespace AlneDex.Entities.Community.Tendering {
 		}
 		
 		public override void Delete() {
-			using (global::System.Transactions.TransactionScope scope = new global::System.Transactions.TransactionScope(global::System.Transactions.TransactionScopeOption.Required, BaseEntity.DefaultTransactionOptions)) {
+			using (global::System.Transactions.TransactionScope scope = new global::System.Transactions.TransactionScope(global::System.Transactions.TransactionScopeOption.Required, global::Fenlalio.CommonLibrary.Entities.BaseEntity.DefaultTransactionOptions)) {
 				// Delete uses the same transaction pattern as Persist and also runs OnAfterPersist
 				// before completing.
 				Repository.Delete(((global::AlneDex.Entities.Community.Tendering.ReplyEnvelopeItemDoc)(this)));
