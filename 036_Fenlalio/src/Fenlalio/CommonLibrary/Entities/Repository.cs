@@ -249,5 +249,23 @@ namespace Fenlalio.CommonLibrary.Entities
 
         /// <summary>The mode a repository's shared parameter helper is given on update (as InsertUpdateDeleteMode.Update).</summary>
         protected const int DML_MODE_UPDATE = (int)InsertUpdateDeleteMode.Update;
+
+        /// <summary>As GetCustom without parameters: one object from the procedure's first row.</summary>
+        public TResult GetCustom<TResult>(string procedureName, bool ignoreCaches) where TResult : IFillable, new()
+        {
+            return GetCustom<TResult>(null, procedureName, ignoreCaches);
+        }
+
+        /// <summary>Runs a stored procedure and gives its first column of the first row, converted to T.</summary>
+        public T ExecuteScalar<T>(RepositoryParameterCollection parameters, string procedureName)
+        {
+            using (DbCommand command = CreateCommand(procedureName, parameters))
+            {
+                object value = Database.ExecuteScalar(command);
+                if (value == null || value == DBNull.Value)
+                    return default(T);
+                return (T)Convert.ChangeType(value, Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T));
+            }
+        }
     }
 }

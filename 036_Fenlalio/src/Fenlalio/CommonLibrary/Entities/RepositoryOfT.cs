@@ -83,5 +83,14 @@ namespace Fenlalio.CommonLibrary.Entities
             }
             return result;
         }
+
+        /// <summary>
+        /// Runs a procedure that changes a stored entity and returns its row; the entity is read
+        /// from that row like GetCustom (null when none comes back).
+        /// </summary>
+        public T ExecuteUpdateCustom(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches, bool getAuditFields)
+        {
+            return GetCustom(parameters, procedureName, ignoreCaches, getAuditFields);
+        }
     }
 }
