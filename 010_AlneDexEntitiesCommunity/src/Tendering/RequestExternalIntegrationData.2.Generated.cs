@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Community.ReferenceData;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using MdaData = Fenlalio.CommonLibrary.Services.Implementation.MdaData;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.CommonBusiness.Entities;
 using Fenlalio.ReferenceData.Services.Contracts;
@@ -17,7 +16,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Helpers;
-using CommonMdaData = Fenlalio.CommonLibrary.Services.Implementation.CommonMdaData;
 
 
 namespace AlneDex.Entities.Community.Tendering

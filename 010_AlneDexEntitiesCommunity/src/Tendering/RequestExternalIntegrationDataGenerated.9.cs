@@ -9,7 +9,7 @@ namespace AlneDex.Entities.Community.Tendering {
         /// repository.
         /// </summary>
         public override Fenlalio.CommonLibrary.Entities.Repository GetRepository() {
-            return this.Repository;
+            return Repository;
         }
         
         /// <summary>

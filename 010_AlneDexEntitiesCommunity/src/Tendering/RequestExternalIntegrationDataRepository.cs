@@ -6,7 +6,7 @@ namespace AlneDex.Entities.Community.Tendering {
     /// Adds no members; all stored-procedure calls and parameter mapping come from the generated
     /// base.
     /// </summary>
-    public class RequestExternalIntegrationDataRepository : RequestExternalIntegrationDataRepositoryGenerated {
+    public partial class RequestExternalIntegrationDataRepository : RequestExternalIntegrationDataRepositoryGenerated {
 		public RequestExternalIntegrationDataRepository(string databaseName) : base(databaseName){}
     }   
 }

@@ -46,6 +46,11 @@ namespace Fenlalio.CommonLibrary.Helpers
             Write("DEBUG", message);
         }
 
+        public void InfoFormat(string format, params object[] args)
+        {
+            Write("INFO", string.Format(format, args));
+        }
+
         private static void Write(string level, string message)
         {
             Trace.WriteLine(string.Format("{0:yyyy-MM-dd HH:mm:ss} {1} {2}", DateTime.Now, level, message));
