@@ -6,6 +6,7 @@ namespace AlneDex.Entities.Community.Administration.BusinessTransactions
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+    using Fenlalio.CommonLibrary.MetaModels.Helpers;
 
     //LoadResourcesDefinitionQueryParameters=>LoadResourcesDefinitionBusinessTransactionInput
     public class LoadResourcesDefinitionBusinessTransactionInputGenerated
@@ -114,8 +115,8 @@ namespace AlneDex.Entities.Community.Administration.BusinessTransactions
                     // buyer nor supplier ends up with both flags false.
                     obj.IsBuyer = res.Type == ProcedureProfileRoleType.Buyer;
                     obj.IsSupplier = res.Type == ProcedureProfileRoleType.Supplier;
-                    obj.IsPrivateService = res.ServiceType == ServiceType.PrivateService;
-                    obj.IsPublicService = res.ServiceType == ServiceType.PublicService;
+                    obj.IsPrivateService = res.ServiceType == ServiceType.Private;
+                    obj.IsPublicService = res.ServiceType == ServiceType.Public;
                     // New definitions join the loaded list so the single Save below writes them,
                     // and a repeated name in the input then updates this entry instead of adding a
                     // duplicate.
@@ -127,8 +128,8 @@ namespace AlneDex.Entities.Community.Administration.BusinessTransactions
                     obj.ResourceName = res.Name;
                     obj.IsBuyer = res.Type == ProcedureProfileRoleType.Buyer;
                     obj.IsSupplier = res.Type == ProcedureProfileRoleType.Supplier;
-                    obj.IsPrivateService = res.ServiceType == ServiceType.PrivateService;
-                    obj.IsPublicService = res.ServiceType == ServiceType.PublicService;
+                    obj.IsPrivateService = res.ServiceType == ServiceType.Private;
+                    obj.IsPublicService = res.ServiceType == ServiceType.Public;
                     // Existing entries are marked for persistence, otherwise the bulk Save would
                     // not write the changed flags.
                     obj.Persist();

@@ -1,5 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.ReferenceData.Entities;
+using Fenlalio.CommonLibrary.MetaModels.Helpers;
 using System;
 
 namespace AlneDex.Entities.Community.Administration.BusinessTransactions

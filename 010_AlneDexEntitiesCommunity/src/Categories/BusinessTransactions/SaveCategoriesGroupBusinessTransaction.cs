@@ -194,7 +194,7 @@ namespace AlneDex.Entities.Community.Categories.BusinessTransactions
                 {
                     if (trans.Output.QueryResult.FirstOrDefault() != null && trans.Output.QueryResult.FirstOrDefault().Count != 0)
                     {
-                        this.Output.ErrorMessages.Add(TranslatorManager.GetSentenceValue(CommunitySentences.CategoriesMessages.CategoriesGroupNotUniqueCategory, SentenceTypeDataContract.MediumText, CommunitySentences.CategoriesMessages.CategoriesGroupNotUniqueCategory_DefaultValue));
+                        this.Output.ErrorMessages.Add(TranslatorManager.GetSentenceValue(CommunitySentences.CategoriesMessages.CategoriesGroupNotUniqueCategory, SentenceTypeDataContract.Message, CommunitySentences.CategoriesMessages.CategoriesGroupNotUniqueCategory_DefaultValue));
                         return false;
                     }
                     return true;
@@ -233,7 +233,7 @@ namespace AlneDex.Entities.Community.Categories.BusinessTransactions
                 {
                     if (trans.Output.QueryResult != null && trans.Output.QueryResult.Count > 0)
                     {
-                        this.Output.ErrorMessages.Add(TranslatorManager.GetSentenceValue(CommunitySentences.CategoriesMessages.CategoriesGroupNotUniqueName, SentenceTypeDataContract.MediumText, CommunitySentences.CategoriesMessages.CategoriesGroupNotUniqueName_DefaultValue));
+                        this.Output.ErrorMessages.Add(TranslatorManager.GetSentenceValue(CommunitySentences.CategoriesMessages.CategoriesGroupNotUniqueName, SentenceTypeDataContract.Message, CommunitySentences.CategoriesMessages.CategoriesGroupNotUniqueName_DefaultValue));
                         return false;
                     }
                     return true;

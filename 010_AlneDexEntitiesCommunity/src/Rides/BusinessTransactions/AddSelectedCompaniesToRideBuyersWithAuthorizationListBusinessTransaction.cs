@@ -3,6 +3,7 @@ using System.Linq;
 using AlneDex.Entities.Community.Companies;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Community.Rides.BusinessTransactions
 {

@@ -28,5 +28,11 @@ namespace Fenlalio.CommonLibrary.Entities
         {
             throw new NotSupportedException(GetType().FullName + " does not define its table rows.");
         }
+
+        /// <summary>The rows of the table (the list itself).</summary>
+        protected List<T> Items
+        {
+            get { return this; }
+        }
     }
 }

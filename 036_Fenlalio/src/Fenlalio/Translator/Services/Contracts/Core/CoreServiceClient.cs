@@ -99,5 +99,24 @@ namespace Fenlalio.Translator.Services.Contracts.Core
                 Channel.AfterRequest(operationName, request);
             }
         }
+
+        public virtual ResourceSentencesImportResponseMessage ResourceSentencesImport(ResourceSentencesImportRequestMessage request)
+        {
+            const string operationName = "Translator.Core.ResourceSentencesImport";
+            try
+            {
+                Channel.BeforeRequest(operationName, request);
+                return Channel.Service.ResourceSentencesImport(request);
+            }
+            catch (Exception ex)
+            {
+                Channel.OnError(operationName, request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest(operationName, request);
+            }
+        }
     }
 }

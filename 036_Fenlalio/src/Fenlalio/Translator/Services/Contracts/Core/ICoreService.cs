@@ -17,5 +17,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
 
         [OperationContract]
         GetVerticalLanguagesResponseMessage GetVerticalLanguages(GetVerticalLanguagesRequestMessage request);
+
+        [OperationContract]
+        ResourceSentencesImportResponseMessage ResourceSentencesImport(ResourceSentencesImportRequestMessage request);
     }
 }

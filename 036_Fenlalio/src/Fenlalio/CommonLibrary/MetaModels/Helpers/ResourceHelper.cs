@@ -1,0 +1,20 @@
+using System.Configuration;
+using System.IO;
+using Fenlalio.CommonLibrary.ResourceConfiguration;
+
+namespace Fenlalio.CommonLibrary.MetaModels.Helpers
+{
+    /// <summary>
+    /// Reads the platform resources, one "&lt;Name&gt;.resource" file each in the folder of the
+    /// ResourcesFolder setting (which ends with a path separator).
+    /// </summary>
+    public static class ResourceHelper
+    {
+        /// <summary>The resource of the given name; throws FileNotFoundException when its file is missing.</summary>
+        public static Resource GetResource(string resourceName)
+        {
+            string path = string.Format("{0}{1}.resource", ConfigurationManager.AppSettings["ResourcesFolder"], resourceName);
+            return Resource.Deserialize(path);
+        }
+    }
+}
