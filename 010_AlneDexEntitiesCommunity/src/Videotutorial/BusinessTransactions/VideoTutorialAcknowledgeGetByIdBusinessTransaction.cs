@@ -3,6 +3,7 @@ using System.Linq;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using Fenlalio.CommonLibrary.Helpers;

@@ -1,0 +1,80 @@
+using System;
+using System.Data;
+
+namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
+{
+    [Serializable]
+    public abstract class FenlalioPackageGenerated : BaseEntity
+    {
+        public const string dataBaseName = "FenlalioCommunity";
+
+        [NonSerialized]
+        private static FenlalioPackageRepository repository;
+
+        private FenlalioPackageParty from;
+        private FenlalioPackageParty deliverTo;
+
+        public string UniqueIdentifier { get; set; }
+
+        public string RideUniqueIdentifier { get; set; }
+
+        public FenlalioPackageParty From
+        {
+            get { return from ?? (from = new FenlalioPackageParty()); }
+            set { from = value; }
+        }
+
+        public FenlalioPackageParty DeliverTo
+        {
+            get { return deliverTo ?? (deliverTo = new FenlalioPackageParty()); }
+            set { deliverTo = value; }
+        }
+
+        public static FenlalioPackageRepository Repository
+        {
+            get
+            {
+                if (repository == null)
+                {
+                    repository = new FenlalioPackageRepository(dataBaseName);
+                }
+                return repository;
+            }
+            set { repository = value; }
+        }
+
+        public override void Persist()
+        {
+            Repository.Save((FenlalioPackage)this);
+        }
+
+        public override void Delete()
+        {
+            Repository.Delete((FenlalioPackage)this);
+        }
+
+        public override Repository GetRepository()
+        {
+            return Repository;
+        }
+
+        protected override void FillInternal(IDataReader dr)
+        {
+            base.FillInternal(dr);
+            if (DataRecordValues.HasColumn(dr, "UniqueIdentifier") && !dr.IsDBNull(dr.GetOrdinal("UniqueIdentifier")))
+                UniqueIdentifier = GetString(dr, "UniqueIdentifier");
+            if (DataRecordValues.HasColumn(dr, "RideUniqueIdentifier") && !dr.IsDBNull(dr.GetOrdinal("RideUniqueIdentifier")))
+                RideUniqueIdentifier = GetString(dr, "RideUniqueIdentifier");
+            if (DataRecordValues.HasColumn(dr, "FromPartyUniqueIdentifier") && !dr.IsDBNull(dr.GetOrdinal("FromPartyUniqueIdentifier")))
+                From.PartyUniqueIdentifier = GetString(dr, "FromPartyUniqueIdentifier");
+            if (DataRecordValues.HasColumn(dr, "FromPartyExternalId") && !dr.IsDBNull(dr.GetOrdinal("FromPartyExternalId")))
+                From.PartyExternalId = GetString(dr, "FromPartyExternalId");
+            if (DataRecordValues.HasColumn(dr, "DeliverToPartyUniqueIdentifier") && !dr.IsDBNull(dr.GetOrdinal("DeliverToPartyUniqueIdentifier")))
+                DeliverTo.PartyUniqueIdentifier = GetString(dr, "DeliverToPartyUniqueIdentifier");
+            if (DataRecordValues.HasColumn(dr, "DeliverToPartyExternalId") && !dr.IsDBNull(dr.GetOrdinal("DeliverToPartyExternalId")))
+                DeliverTo.PartyExternalId = GetString(dr, "DeliverToPartyExternalId");
+            if (DataRecordValues.HasColumn(dr, "DeliverToProcedureDocumentId") && !dr.IsDBNull(dr.GetOrdinal("DeliverToProcedureDocumentId")))
+                DeliverTo.ProcedureDocumentId = GetInt64(dr, "DeliverToProcedureDocumentId");
+        }
+    }
+}
