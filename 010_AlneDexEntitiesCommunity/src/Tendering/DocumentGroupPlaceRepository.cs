@@ -210,7 +210,7 @@ namespace AlneDex.Entities.Community.Tendering {
 
     }
     
-    public class DocumentGroupPlaceRepository : DocumentGroupPlaceRepositoryGenerated
+    public class DocumentGroupPlaceRepository : DocumentGroupPlaceRepositoryGenerated, IDocumentGroupPlaceRepository
     {
         public DocumentGroupPlaceRepository(string databaseName) : base(databaseName) { }
     }

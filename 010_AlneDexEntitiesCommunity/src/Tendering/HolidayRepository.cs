@@ -8,7 +8,7 @@ namespace AlneDex.Entities.Community.Tendering
     /// <summary>
     /// Empty subclass of the generated repository; custom queries or overrides for Holiday go here.
     /// </summary>
-    public class HolidayRepository : HolidayRepositoryGenerated
+    public class HolidayRepository : HolidayRepositoryGenerated, IHolidayRepository
     {
         public HolidayRepository(string databaseName) : base(databaseName)
         {

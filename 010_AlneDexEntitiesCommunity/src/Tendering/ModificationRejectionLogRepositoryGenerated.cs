@@ -266,7 +266,7 @@ namespace AlneDex.Entities.Community.Tendering
 	/// <summary>
     /// Provides data support logic for <see cref="ModificationRejectionLog"/> entity
     /// </summary>
-	public class ModificationRejectionLogRepository : ModificationRejectionLogRepositoryGenerated
+	public class ModificationRejectionLogRepository : ModificationRejectionLogRepositoryGenerated, IModificationRejectionLogRepository
 	{
 		#region Constructor
 

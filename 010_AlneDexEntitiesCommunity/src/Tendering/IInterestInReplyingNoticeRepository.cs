@@ -1,0 +1,13 @@
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Community.Tendering
+{
+    /// <summary>
+    /// What the CUD business transaction of InterestInReplyingNotice calls on its repository: one save of a list
+    /// that carries the creates, the updates and the ids to delete.
+    /// </summary>
+    public interface IInterestInReplyingNoticeRepository
+    {
+        void Save(EntityList<InterestInReplyingNotice> entities);
+    }
+}
