@@ -232,9 +232,9 @@ namespace AlneDex.Entities.Community.Tendering
             if (DeadlineToShowInterest != null) DeadlineToShowInterest = GetDateTimeOnTimeZone((DateTime)DeadlineToShowInterest, this.TimeZone, cultureCode);
             if (ContractEndDate != null) ContractEndDate = GetDateTimeOnTimeZone((DateTime)ContractEndDate, this.TimeZone, cultureCode);
 
-            string cpvMainIdentifierCode = Categorization.TranslateIdentifier(CategorizationIdentifier.BuyerCombinedCPVCodeID);
-            string cpvMainCode = Categorization.TranslateIdentifier(CategorizationIdentifier.EUDefinedMainCombinedCPVCode);
-            string additionalCPVCode = Categorization.TranslateIdentifier(CategorizationIdentifier.EUDefinedAdditionalCPVCode);
+            string cpvMainIdentifierCode = Categorization.TranslateIdentifier(CategorizationIdentifier.CPV_SUPPLEMENTARY_OBJECT);
+            string cpvMainCode = Categorization.TranslateIdentifier(CategorizationIdentifier.CPV_MAIN_OBJECT);
+            string additionalCPVCode = Categorization.TranslateIdentifier(CategorizationIdentifier.CPV_ADDITIONAL_OBJECT);
 
             // Rebuilt on every call so that additional CPV items from an earlier print do not pile
             // up.
@@ -286,8 +286,8 @@ namespace AlneDex.Entities.Community.Tendering
                 CpvSup = "N/A";
             }
             
-            string suplementaryCpvCode = Categorization.TranslateIdentifier(CategorizationIdentifier.BuyerSupplementaryAdditionalCPVCode);
-            string mainCpvCode = Categorization.TranslateIdentifier(CategorizationIdentifier.BuyerSupplementaryMainCPVCode);
+            string suplementaryCpvCode = Categorization.TranslateIdentifier(CategorizationIdentifier.CPV_ADDITIONAL_SUPPLEMENTAY_ITEM);
+            string mainCpvCode = Categorization.TranslateIdentifier(CategorizationIdentifier.CPV_ADDITIONAL_MAIN_ITEM);
 
             // The labels are prefixed after the "code - description" text is built, giving for
             // example "Main : 123 - Description".
