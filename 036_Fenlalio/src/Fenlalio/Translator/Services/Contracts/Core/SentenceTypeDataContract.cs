@@ -19,5 +19,17 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         CL_Procedure,
         CL_Vocabulary,
         ConfiguredDates,
+        Vote,
+        UserText,
+        TenderRequestPhaseConfiguration,
+        Log,
+        LabelName,
+        ErrorMessage,
+        SentenceMessageOutput,
+        ErrorMessageOutput,
+        TOOLTIP,
+        General,
+        Labels,
+        Displayable,
     }
 }
