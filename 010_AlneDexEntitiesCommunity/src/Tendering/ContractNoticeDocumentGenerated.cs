@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.ReferenceData.Entities;
-using Namespace = Fenlalio.CommonLibrary.Entities.Namespace;
 
 namespace AlneDex.Entities.Community.Tendering
 {

@@ -307,7 +307,7 @@ namespace AlneDex.Entities.Community.Tendering
                         this.ContractWarrantyDeliveryDate = new System.DateTime(br.ReadInt64());
                         break;
                     case 68: 
-                        this.ContractingAuthority = global::Fenlalio.CommonLibrary.Entities.BaseEntityDeserializer.DeserializeFromBinary<global::AlneDex.CommonBusiness.Entities.Common.Party>(br);
+                        this.ContractingAuthority = global::Fenlalio.CommonLibrary.Entities.BaseEntityDeserializer.DeserializeFromBinary<global::AlneDex.Entities.Community.Tendering.Party>(br);
                         break;
                     case 69: 
                         this.ContractingAuthorityCompanyCode = br.ReadString();
@@ -510,10 +510,10 @@ namespace AlneDex.Entities.Community.Tendering
                     case 131: 
                         int InvitedPartiesListCount = br.ReadInt32();
                         int InvitedPartiesListDeletedIdsCount = br.ReadInt32();
-                        this.InvitedParties = new global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.CommonBusiness.Entities.Common.Party>(InvitedPartiesListCount);
+                        this.InvitedParties = new global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.Entities.Community.Tendering.Party>(InvitedPartiesListCount);
                         for (int i = 0; i < InvitedPartiesListCount; ++i)
                         {
-                            this.InvitedParties.Add(global::Fenlalio.CommonLibrary.Entities.BaseEntityDeserializer.DeserializeFromBinary<global::AlneDex.CommonBusiness.Entities.Common.Party>(br));
+                            this.InvitedParties.Add(global::Fenlalio.CommonLibrary.Entities.BaseEntityDeserializer.DeserializeFromBinary<global::AlneDex.Entities.Community.Tendering.Party>(br));
                         }
 
                         for (int i = 0; i < InvitedPartiesListDeletedIdsCount; ++i)
@@ -589,7 +589,7 @@ namespace AlneDex.Entities.Community.Tendering
                         this.LotteryPublication = new System.DateTime(br.ReadInt64());
                         break;
                     case 147: 
-                        this.ManagingAuthority = global::Fenlalio.CommonLibrary.Entities.BaseEntityDeserializer.DeserializeFromBinary<global::AlneDex.CommonBusiness.Entities.Common.Party>(br);
+                        this.ManagingAuthority = global::Fenlalio.CommonLibrary.Entities.BaseEntityDeserializer.DeserializeFromBinary<global::AlneDex.Entities.Community.Tendering.Party>(br);
                         break;
                     case 148: 
                         this.ManagingAuthorityCompanyCode = br.ReadString();

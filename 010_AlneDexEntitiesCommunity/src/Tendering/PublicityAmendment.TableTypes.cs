@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using GenericEnvelope = Fenlalio.CommonLibrary.Common.GenericEnvelope;
 using Fenlalio.ReferenceData.Entities;
 
 namespace AlneDex.Entities.Community.Tendering
