@@ -10,7 +10,7 @@ namespace AlneDex.Entities.Community.Tendering
     /// its repository and its tables, but not this base). The fields are the columns its repository and tables write: one user-defined attribute of an auction round.
     /// </summary>
     [Serializable]
-    public abstract class AuctionRoundUserAttributeGenerated : BaseEntity
+    public abstract partial class AuctionRoundUserAttributeGenerated : BaseEntity
     {
         public const string CLASS_NAME = "AlneDex.Entities.Community.Tendering.AuctionRoundUserAttribute";
         public const string ENTITY_NAME = "AuctionRoundUserAttribute";

@@ -10,7 +10,7 @@ namespace AlneDex.Entities.Community.Tendering
     /// its repository and its tables, but not this base). The fields are the columns its repository and tables write; the envelope belongs to a contract notice or a negotiation round notice and holds its items.
     /// </summary>
     [Serializable]
-    public abstract class ContractEnvelopeGenerated : BaseEntity
+    public abstract partial class ContractEnvelopeGenerated : BaseEntity
     {
         public const string CLASS_NAME = "AlneDex.Entities.Community.Tendering.ContractEnvelope";
         public const string ENTITY_NAME = "ContractEnvelope";
