@@ -324,5 +324,11 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
             if (ReferenceEquals(_currentContext, this))
                 _currentContext = null;
         }
+    
+        /// <summary>Sets the event description from outside the transaction (EventHelper).</summary>
+        internal void FillEventDescription(string description)
+        {
+            EventDescription = description;
+        }
     }
 }

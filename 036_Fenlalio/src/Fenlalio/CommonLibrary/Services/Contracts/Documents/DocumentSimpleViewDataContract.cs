@@ -8,5 +8,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
     [Serializable]
     public class DocumentSimpleViewDataContract : EntityDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public bool IsConfidential { get; set; }
     }
 }

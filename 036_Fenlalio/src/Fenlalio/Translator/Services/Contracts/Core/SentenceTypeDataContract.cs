@@ -15,5 +15,18 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         TimeMarker,
         ProcedureProfile,
         System,
+        User,
+        Msg,
+        TemplateText,
+        StringWithException,
+        Title,
+        Labels,
+        MessageText,
+        InternalServiceMessage,
+        Form,
+        Other,
+        Core,
+        Template,
+        BusinessLabel,
     }
 }

@@ -1,0 +1,62 @@
+using System;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
+
+namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
+{
+    /// <summary>
+    /// Fills the process and event data of the running business transaction, and registers the
+    /// receipts (time stamp references) that events carry.
+    /// </summary>
+    public static class EventHelper
+    {
+        /// <summary>
+        /// Tags the transaction with the process it works on (buyer/supplier process codes, the
+        /// document and its type) and, when given, the description of its event.
+        /// </summary>
+        public static void FillBusinessTransactionProcessInfo(BusinessTransaction context, string processCodeBuyerSide, string processCodeSupplierSide, string documentIdentifier, string documentType, string eventDescription)
+        {
+            if (context == null)
+                return;
+            context.ProcessInfo.ProcessCodeBuyerSide = processCodeBuyerSide;
+            context.ProcessInfo.ProcessCodeSupplierSide = processCodeSupplierSide;
+            context.ProcessInfo.DocumentIdentifier = documentIdentifier;
+            context.ProcessInfo.DocumentType = documentType;
+            if (eventDescription != null)
+                context.FillEventDescription(eventDescription);
+        }
+
+        /// <summary>Sets the description the transaction's event is logged with.</summary>
+        public static void FillBusinessTransactionEventDescription(BusinessTransaction context, string eventDescription)
+        {
+            if (context != null)
+                context.FillEventDescription(eventDescription);
+        }
+
+        /// <summary>
+        /// Registers a receipt for the document an event is about and returns its reference (the
+        /// receipt's unique identifier), which the raised event carries. The receipt is stored only
+        /// when saveTSA is set; the reference is returned either way.
+        /// </summary>
+        public static string GetTimeStampReference(ApplicationInfo appInfo, SessionInfo sessionInfo, ProcessInfo processInfo,
+            string summaryDocumentId, string docReference, string docDescription, string docAttachmentReference,
+            DocumentTypeEnum? documentType, string signature, bool? isSigned, bool isTimeStamped, long? timeStamp,
+            string document, string providerName, ReceiptEventEnum? receiptEvent, object scope, bool saveTSA,
+            string salesChannel = null)
+        {
+            var receipt = new FenlalioReceipt
+            {
+                UniqueIdentifier = Guid.NewGuid().ToString(),
+                ProcedureUniqueIdentifier = processInfo != null ? processInfo.DocumentIdentifier : null,
+                ReceiptEvent = receiptEvent ?? ReceiptEventEnum.Event,
+                DocumentType = documentType,
+                Description = docDescription ?? docReference,
+                GeneratedTime = timeStamp.HasValue ? new DateTime(timeStamp.Value, DateTimeKind.Utc) : DateTime.UtcNow,
+                CompanyCode = sessionInfo != null ? sessionInfo.LoggedCompanyCode : null
+            };
+            if (saveTSA)
+                receipt.Persist();
+            return receipt.UniqueIdentifier;
+        }
+    }
+}
