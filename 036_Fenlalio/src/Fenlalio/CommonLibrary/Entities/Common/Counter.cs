@@ -24,5 +24,16 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                 return Convert.ToString(value);
             }
         }
+    
+
+        /// <summary>The counter's next value with its leading non-digit prefix (if any) cut off.</summary>
+        public static string NextValueWithoutPrefix(CounterName name)
+        {
+            string value = NextValue(name);
+            int start = 0;
+            while (start < value.Length && !char.IsDigit(value[start]))
+                start++;
+            return value.Substring(start);
+        }
     }
 }
