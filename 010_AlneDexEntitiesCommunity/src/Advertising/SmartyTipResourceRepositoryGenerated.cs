@@ -17,7 +17,6 @@ using System.Xml.Serialization;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using System.Data.SqlTypes;
-using SGEntities = AlneDex.ResultGeneratorEngine.Core.Entities;
 using AlneDex.CommonBusiness.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
 

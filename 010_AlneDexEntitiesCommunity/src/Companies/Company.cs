@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.Communication.Library.DTOs.ClientInfo;
 using Fenlalio.ReferenceData.Entities.Core;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System;

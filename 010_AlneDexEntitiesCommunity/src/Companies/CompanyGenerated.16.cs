@@ -734,7 +734,7 @@ namespace AlneDex.Entities.Community.Companies
                             // This compares the stored TimeZoneRefData object with the other
                             // entity's one through that type's own Equals, so the result depends
                             // on how TimeZoneRefData defines equality.
-                            if (!GetPersistenceValue<AlneDex.Entities.Community.SupportData.TimeZoneRefData>("TimeZoneRefData").Equals(cmpEntity.TimeZoneRefData))
+                            if (!GetPersistenceValue<Fenlalio.ReferenceData.Entities.Core.TimeZoneRefData>("TimeZoneRefData").Equals(cmpEntity.TimeZoneRefData))
                             {
                                 return false;
                             }

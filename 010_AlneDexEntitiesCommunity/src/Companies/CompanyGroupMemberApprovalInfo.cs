@@ -19,7 +19,6 @@ using Fenlalio.ReferenceData.Entities;
 using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Translator;
 using AlneDex.CommonBusiness.Services.Contracts;
 using Fenlalio.CommonLibrary.Exceptions;
 

@@ -152,7 +152,7 @@ namespace AlneDex.Entities.Community.Companies
             //AllowedCountries Aggregation
             if (entity.AllowedCountriesFilled || entity.AllowedCountriesAddedIdsFilled)
             {
-                AlneDex.Entities.Community.CompanyTypeCountryGenerated.Repository.SaveAggregationList(entity.Id, entity.AllowedCountriesIds, "[dbo].[CompanyRegistrationConfirmationAllowedCountriesBulkCUD]");
+                AlneDex.Entities.Community.Companies.CompanyTypeCountryGenerated.Repository.SaveAggregationList(entity.Id, entity.AllowedCountriesIds, "[dbo].[CompanyRegistrationConfirmationAllowedCountriesBulkCUD]");
             }       
         }
 
@@ -183,7 +183,7 @@ namespace AlneDex.Entities.Community.Companies
             //AllowedCountries Aggregation
             if (entity.AllowedCountriesFilled || entity.AllowedCountriesRemovedIdsFilled)
             {
-                AlneDex.Entities.Community.CompanyTypeCountryGenerated.Repository.SaveAggregationList(entity.Id, entity.AllowedCountriesIds, "[dbo].[CompanyRegistrationConfirmationAllowedCountriesBulkCUD]");
+                AlneDex.Entities.Community.Companies.CompanyTypeCountryGenerated.Repository.SaveAggregationList(entity.Id, entity.AllowedCountriesIds, "[dbo].[CompanyRegistrationConfirmationAllowedCountriesBulkCUD]");
             }       
         }
 
@@ -208,7 +208,7 @@ namespace AlneDex.Entities.Community.Companies
             if (entity.AllowedCountriesIds.Count > 0 || entity.AllowedCountriesRemovedIdsFilled)
             {
                 entity.AllowedCountriesIds.Clear();
-                AlneDex.Entities.Community.CompanyTypeCountryGenerated.Repository.SaveAggregationList(entity.Id, entity.AllowedCountriesIds, "[dbo].[CompanyRegistrationConfirmationAllowedCountriesBulkCUD]");
+                AlneDex.Entities.Community.Companies.CompanyTypeCountryGenerated.Repository.SaveAggregationList(entity.Id, entity.AllowedCountriesIds, "[dbo].[CompanyRegistrationConfirmationAllowedCountriesBulkCUD]");
             }
         }
 
@@ -788,11 +788,11 @@ namespace AlneDex.Entities.Community.Companies
             parameters.AddInParameter("CompanyRegistrationConfirmationId", DbType.Int64, GetDbValue(CompanyRegistrationConfirmationId));
             if((null != GetAuditFields) && (GetAuditFields == true))
             {
-                rplByCompanyRegistrationConfirmationAllowedCountries = AlneDex.Entities.Community.CompanyTypeCountryGenerated.Repository.GetCustomList(parameters, "[dbo].[CompanyRegistrationConfirmationByCompanyRegistrationConfirmationAllowedCountries]", ignoreCaches, true, null);
+                rplByCompanyRegistrationConfirmationAllowedCountries = AlneDex.Entities.Community.Companies.CompanyTypeCountryGenerated.Repository.GetCustomList(parameters, "[dbo].[CompanyRegistrationConfirmationByCompanyRegistrationConfirmationAllowedCountries]", ignoreCaches, true, null);
             }
             else
             {
-                rplByCompanyRegistrationConfirmationAllowedCountries = AlneDex.Entities.Community.CompanyTypeCountryGenerated.Repository.GetCustomList(parameters, "[dbo].[CompanyRegistrationConfirmationByCompanyRegistrationConfirmationAllowedCountriesWithoutAuditFields]", ignoreCaches, false, null);
+                rplByCompanyRegistrationConfirmationAllowedCountries = AlneDex.Entities.Community.Companies.CompanyTypeCountryGenerated.Repository.GetCustomList(parameters, "[dbo].[CompanyRegistrationConfirmationByCompanyRegistrationConfirmationAllowedCountriesWithoutAuditFields]", ignoreCaches, false, null);
             }
             
             return  rplByCompanyRegistrationConfirmationAllowedCountries;

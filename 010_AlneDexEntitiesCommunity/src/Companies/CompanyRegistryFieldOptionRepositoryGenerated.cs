@@ -145,7 +145,7 @@ namespace AlneDex.Entities.Community.Companies
                     {
                         do
                         {
-                            var language = BaseEntity.GetString(rdr, "ColumnLanguage")
+                            string language = BaseEntity.GetString(rdr, "ColumnLanguage")
                                 , translation = BaseEntity.GetString(rdr, "ColumnValue");
 
                             retVal.Add(CultureInfo.GetCultureInfo(language), translation);

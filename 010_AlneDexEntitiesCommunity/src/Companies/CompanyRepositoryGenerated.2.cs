@@ -8,7 +8,6 @@ namespace AlneDex.Entities.Community.Companies
     using System.Runtime.CompilerServices;
     using System.Runtime.Versioning;
     using System.Runtime.InteropServices;
-    using Fenlalio.CommonLibrary.Diagnostics;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Exceptions;
     using System.Data;

@@ -18,7 +18,6 @@ using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Entities;
 using Aspose.Cells;
 using AlneDex.Entities.Community.Companies;
-using SettingsEntity = Fenlalio.CommonLibrary.Settings.Settings;
 using System.Data.SqlClient;
 using System.CodeDom.Compiler;
 using Microsoft.Practices.EnterpriseLibrary.Data;

@@ -31,7 +31,7 @@ namespace AlneDex.Entities.Community.Directory
 		private String _UserCode;
 		private String _CompanyCode;
 		private Int64 _BusinessEventId;
-		private CommonBusiness.BusinessEvent _BusinessEvent;
+		private CommonBusiness.Entities.Events.BusinessEvent _BusinessEvent;
         private static DismissedLastUpdatesRepository repository;
 
         /// <summary>
@@ -77,7 +77,7 @@ namespace AlneDex.Entities.Community.Directory
 		}
 
 		[XmlIgnore]
-		public virtual CommonBusiness.BusinessEvent BusinessEvent 
+		public virtual CommonBusiness.Entities.Events.BusinessEvent BusinessEvent 
 		{
 			get 
             { 
@@ -85,7 +85,7 @@ namespace AlneDex.Entities.Community.Directory
                 {
 			        if (this._BusinessEvent == null && this._BusinessEventId > 0)
                     {
-                        this._BusinessEvent = CommonBusiness.BusinessEventGenerated.Repository.GetById(this._BusinessEventId);
+                        this._BusinessEvent = CommonBusiness.Entities.Events.BusinessEventGenerated.Repository.GetById(this._BusinessEventId);
                     }
                 }
 		        return this._BusinessEvent;
@@ -471,7 +471,7 @@ namespace AlneDex.Entities.Community.Directory
 			
             if (string.Equals(fieldName, "BusinessEvent"))
             {
-                BusinessEvent = (CommonBusiness.BusinessEvent) value;
+                BusinessEvent = (CommonBusiness.Entities.Events.BusinessEvent) value;
                 return;
             }
             throw new NotSupportedException(string.Format("Unknown Aggregation field: {0}!", fieldName));

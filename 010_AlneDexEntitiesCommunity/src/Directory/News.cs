@@ -11,7 +11,6 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
 using System.Transactions;
 using System.IO;
-using CommonConstants = AlneDex.Services.Community.Contracts.Constants;
 using System.Globalization;
 
 

@@ -6,6 +6,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
 		/// Awaiting is zero, the default for an unset field.
 		/// </summary>
 		Awaiting,
-		Finished
+		Finished,
+		Confirmed
 	}
 }

@@ -6,6 +6,8 @@ namespace AlneDex.CommonBusiness.Entities.Resources
 		/// Supplier is zero, the default value.
 		/// </summary>
 		Supplier,
-		Buyer
+		Buyer,
+		Link,
+		Command
 	}
 }

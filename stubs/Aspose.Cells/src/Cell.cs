@@ -134,5 +134,7 @@ namespace Aspose.Cells
             cells.Worksheet.SetStyleAt(Row, Column, style.Clone());
             Create().CellStyle = cells.Worksheet.Workbook.ToNpoi(style);
         }
+
+        public double DoubleValue { get { return Convert.ToDouble(Value, CultureInfo.InvariantCulture); } }
     }
 }

@@ -104,5 +104,8 @@ namespace Aspose.Cells
         {
             Book.Close();
         }
+
+        /// <summary>A copy of the workbook's default style; changing it changes no cell until it is set on one.</summary>
+        public Style DefaultStyle { get { return new Style(); } }
     }
 }

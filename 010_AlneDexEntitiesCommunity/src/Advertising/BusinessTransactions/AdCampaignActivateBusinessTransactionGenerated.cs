@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using System.Data.SqlTypes;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using SGEntities = AlneDex.ResultGeneratorEngine.Core.Entities;
 using System.CodeDom.Compiler;
 
 namespace AlneDex.Entities.Community.Advertising.BusinessTransactions

@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using System.Data.SqlTypes;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using SGEntities = AlneDex.ResultGeneratorEngine.Core.Entities;
 
 namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
 {

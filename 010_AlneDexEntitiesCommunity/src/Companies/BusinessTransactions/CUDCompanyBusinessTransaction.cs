@@ -46,7 +46,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
                     // Creates and updates raise the same event name; only the "Create" or "Update"
                     // action set just above tells them apart.
                     EventEngine.RaiseEvent("Community.Companies.CUDCompany.IndividualCompanyUpdate", true, CommonSettings.ApplicationName.ToString(), this.GetType().Name,
-                        CurrentContext.ResponsibleUser, CurrentContext.LoginCompanyCode, parentBussinessTransaction: this);
+                        CurrentContext.ResponsibleUser, CurrentContext.LoginCompanyCode, sourceBT: this);
                 }
 
             }
@@ -59,7 +59,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
                         companyInput.Code, companyInput.ClassName, "Update");
 
                     EventEngine.RaiseEvent("Community.Companies.CUDCompany.IndividualCompanyUpdate", true, CommonSettings.ApplicationName.ToString(), this.GetType().Name,
-                       CurrentContext.ResponsibleUser, CurrentContext.LoginCompanyCode, parentBussinessTransaction: this);
+                       CurrentContext.ResponsibleUser, CurrentContext.LoginCompanyCode, sourceBT: this);
                 }
             }
         }

@@ -7,6 +7,7 @@ using AlneDex.Services.Community.Contracts.Directory;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Businesscards;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Helpers;

@@ -1,4 +1,5 @@
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Businesscards;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Entities.Community.Companies.BusinessTransactions;
 

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
 using System;
 using System.Web;
-using SystemEnum = Fenlalio.CommonLibrary.Enum;
 
 
 namespace AlneDex.Entities.Community.Directory.BusinessTransactions

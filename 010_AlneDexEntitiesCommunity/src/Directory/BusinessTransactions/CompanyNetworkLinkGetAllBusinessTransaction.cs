@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 using System;
 using System.Web;
 using System.Xml;
-using SystemEnum = Fenlalio.CommonLibrary.Enum;
 
 
 namespace AlneDex.Entities.Community.Directory.BusinessTransactions

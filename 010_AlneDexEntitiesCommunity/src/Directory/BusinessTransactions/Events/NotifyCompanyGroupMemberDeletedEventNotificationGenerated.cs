@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Events;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.Receiver.Services.Contracts;
 
 namespace AlneDex.Entities.Community.Directory.BusinessTransactions.Events
 {

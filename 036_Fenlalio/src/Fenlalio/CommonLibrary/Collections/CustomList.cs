@@ -134,5 +134,18 @@ namespace Fenlalio.CommonLibrary.Collections
             if (handler != null)
                 handler(new CustomListEventArgs<T>(item, index));
         }
+
+        /// <summary>
+        /// Converts every item into a new CustomList (List.ConvertAll, keeping the list type).
+        /// </summary>
+        public new CustomList<TOutput> ConvertAll<TOutput>(Converter<T, TOutput> converter)
+        {
+            CustomList<TOutput> result = new CustomList<TOutput>();
+            foreach (T item in this)
+            {
+                result.Add(converter(item));
+            }
+            return result;
+        }
     }
 }

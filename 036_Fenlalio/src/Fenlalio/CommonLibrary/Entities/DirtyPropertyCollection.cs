@@ -50,5 +50,14 @@ namespace Fenlalio.CommonLibrary.Entities
         {
             return GetEnumerator();
         }
+
+        /// <summary>
+        /// The names of the dirty properties as the key collection of the original values (the
+        /// shape older generated entities cast DirtyProperties to).
+        /// </summary>
+        public static explicit operator Dictionary<string, object>.KeyCollection(DirtyPropertyCollection collection)
+        {
+            return collection == null ? null : collection._originalValues.Keys;
+        }
     }
 }

@@ -301,5 +301,19 @@ namespace Fenlalio.CommonLibrary.Entities
         }
 
         #endregion
+
+        /// <summary>The two save modes as numbers, as other generated repositories name them.</summary>
+        public static class DBCommandType
+        {
+            public const int Insert = (int)OperationModeEnum.Insert;
+            public const int Update = (int)OperationModeEnum.Update;
+        }
+
+        /// <summary>The two save modes as numbers, as other generated repositories name them.</summary>
+        public static class SqlQueryMode
+        {
+            public const int INSERT = (int)OperationModeEnum.Insert;
+            public const int UPDATE = (int)OperationModeEnum.Update;
+        }
     }
 }
