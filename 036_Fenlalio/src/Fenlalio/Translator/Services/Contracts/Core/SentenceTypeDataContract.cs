@@ -31,5 +31,17 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         DynamicMessage,
         DictionaryEntry,
         CompanyTranslate,
+        Vote,
+        UserText,
+        TenderRequestPhaseConfiguration,
+        Log,
+        LabelName,
+        ErrorMessage,
+        SentenceMessageOutput,
+        ErrorMessageOutput,
+        TOOLTIP,
+        General,
+        Labels,
+        Displayable,
     }
 }
