@@ -13,5 +13,14 @@ namespace AlneDex.Entities.Community.Common
         {
             return GetByDescription(Description, null, null, null);
         }
+
+        /// <summary>
+        /// One page (StartIdx to EndIdx, from 1) of the configurations with the given description,
+        /// in the procedure's default order.
+        /// </summary>
+        public virtual PagedList<GetByDescriptionQueryResultSet> GetByDescription(string Description, long? StartIdx, long? EndIdx)
+        {
+            return GetByDescription(Description, StartIdx, EndIdx, null);
+        }
     }
 }

@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 
 using AlneDex.Entities.Community.SimpleQuestionnaire;
 
-using Fenlalio.TranslatorServices.Common;
 using AlneDex.ReferenceData.Entities;
 
 namespace AlneDex.Entities.Community.SimpleQuestionnaire
@@ -134,7 +133,7 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 		{
             if (entity.QuestionAnswersFilled || entity.QuestionAnswersRemovedIdsFilled)
             {                
-                 AlneDex.CategorizationSystem.MetaModel.Entities.QuestionAnswerGenerated.Repository.Save(entity.QuestionAnswers); 
+                 QuestionAnswerGenerated.Repository.Save(entity.QuestionAnswers); 
             }
         }
 

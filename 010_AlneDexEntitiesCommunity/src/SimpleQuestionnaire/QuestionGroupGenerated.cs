@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.MetaModels;
-using EC = Fenlalio.CommonLibrary.Collections.ExpressionConstants;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Caching;
 using System.Data.Common;

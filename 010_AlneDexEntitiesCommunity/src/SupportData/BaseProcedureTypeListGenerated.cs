@@ -1494,7 +1494,7 @@ public abstract class BaseProcedureTypeListGenerated : Fenlalio.CommonLibrary.En
                                                                              });
             }
 		}
-        if (BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode") && object.Equals(AccessType, SupportDataAccessTypeDataContract.GLOBAL))
+        if (BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode") && object.Equals(AccessType, SupportDataAccessTypeEnum.Portal))
 		{
 			if(OwnerPortalCode == null)
 			{
@@ -1505,7 +1505,7 @@ public abstract class BaseProcedureTypeListGenerated : Fenlalio.CommonLibrary.En
                                                                              });
 			}
 		}
-        if (BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode") && object.Equals(Type, SupportDataAccessTypeDataContract.COMPANY))
+        if (BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode") && object.Equals(AccessType, SupportDataAccessTypeEnum.Company))
 		{
 			if(OwnerCompanyCode == null)
 			{

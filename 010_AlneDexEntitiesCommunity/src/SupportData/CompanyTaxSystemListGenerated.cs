@@ -1401,12 +1401,12 @@ namespace AlneDex.Entities.Community.SupportData
 				BaseValidationContext.Current.AddValidationMessage("Description", new ValidationMessage() { Text = "Description is required.", MessageType = MessageType.Error });
 			}
 
-			if (BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode") && object.Equals(AccessType, SupportDataAccessTypeDataContract.Shared) && OwnerPortalCode == null) 
+			if (BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode") && object.Equals(AccessType, SupportDataAccessTypeEnum.Portal) && OwnerPortalCode == null) 
 			{
 				BaseValidationContext.Current.AddValidationMessage("OwnerPortalCode", new ValidationMessage() { Text = "OwnerPortalCode is required.", MessageType = MessageType.Error });
 			}
 
-			if (BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode") && object.Equals(Type, SupportDataTypeDataContract.Private) && OwnerCompanyCode == null) 
+			if (BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode") && object.Equals(AccessType, SupportDataAccessTypeEnum.Company) && OwnerCompanyCode == null) 
 			{
 				BaseValidationContext.Current.AddValidationMessage("OwnerCompanyCode", new ValidationMessage() { Text = "OwnerCompanyCode is required.", MessageType = MessageType.Error });
 			}

@@ -1022,9 +1022,9 @@ namespace AlneDex.Entities.Community.SupportData
 		{
 			if (BaseValidationContext.Current.Nodes.Contains("Description") && Description == null)
 				BaseValidationContext.Current.AddValidationMessage("Description", new ValidationMessage() { Text = "Description is required.", MessageType = MessageType.Error });
-			if (BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode") && AccessType == AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum.Specific && OwnerPortalCode == null)
+			if (BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode") && AccessType == AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum.Portal && OwnerPortalCode == null)
 				BaseValidationContext.Current.AddValidationMessage("OwnerPortalCode", new ValidationMessage() { Text = "OwnerPortalCode is required.", MessageType = MessageType.Error });
-			if (BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode") && Type == AlneDex.Entities.Community.SupportData.SupportDataTypeEnum.Supplier && OwnerCompanyCode == null)
+			if (BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode") && AccessType == AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum.Company && OwnerCompanyCode == null)
 				BaseValidationContext.Current.AddValidationMessage("OwnerCompanyCode", new ValidationMessage() { Text = "OwnerCompanyCode is required.", MessageType = MessageType.Error });
 		}
 

@@ -1226,12 +1226,12 @@ namespace AlneDex.Entities.Community.SupportData
 			#endregion
 
 			#region Dependent Required property validation
-			if (BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode") && object.Equals(this.AccessType, SupportDataAccessTypeDataContract.RestrictedTsysaRix) && this.OwnerPortalCode == null)
+			if (BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode") && object.Equals(this.AccessType, SupportDataAccessTypeEnum.Portal) && this.OwnerPortalCode == null)
 			{
 				BaseValidationContext.Current.AddValidationMessage("OwnerPortalCode", new ValidationMessage { Text = "OwnerPortalCode is required.", MessageType = MessageType.Error });
 			}
 
-			if (BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode") && object.Equals(this.Type, SupportDataAccessTypeDataContract.RestrictedToCompany) && this.OwnerCompanyCode == null)
+			if (BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode") && object.Equals(this.AccessType, SupportDataAccessTypeEnum.Company) && this.OwnerCompanyCode == null)
 			{
 				BaseValidationContext.Current.AddValidationMessage("OwnerCompanyCode", new ValidationMessage { Text = "OwnerCompanyCode is required.", MessageType = MessageType.Error });
 			}

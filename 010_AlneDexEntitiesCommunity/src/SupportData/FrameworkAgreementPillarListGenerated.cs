@@ -1424,14 +1424,14 @@ namespace AlneDex.Entities.Community.SupportData
 			}
 			if(BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode")) 
 			{
-				if(object.Equals(AccessType, SupportDataAccessTypeDataContract.Public) && this.OwnerPortalCode == null) 
+				if(object.Equals(AccessType, SupportDataAccessTypeEnum.Portal) && this.OwnerPortalCode == null) 
 				{
 					BaseValidationContext.Current.AddValidationMessage("OwnerPortalCode", new Fenlalio.CommonLibrary.Messages.ValidationMessage{Text="OwnerPortalCode is required.", MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error });
 				}
 			}
 			if(BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode")) 
 			{
-				if(object.Equals(Type, SupportDataAccessTypeDataContract.Private) && this.OwnerCompanyCode == null) 
+				if(object.Equals(AccessType, SupportDataAccessTypeEnum.Company) && this.OwnerCompanyCode == null) 
 				{
 					BaseValidationContext.Current.AddValidationMessage("OwnerCompanyCode", new Fenlalio.CommonLibrary.Messages.ValidationMessage{Text="OwnerCompanyCode is required.", MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error });
 				}

@@ -1758,7 +1758,7 @@ namespace AlneDex.Entities.Community.SupportData
             {
                 // OwnerPortalCode is required only when AccessType matches the Fenlalio access
                 // value. It may be null under any other access type.
-                if (object.Equals(AccessType, SupportDataAccessTypeDataContract.Fenlalio) && OwnerPortalCode == null)
+                if (object.Equals(AccessType, SupportDataAccessTypeEnum.Portal) && OwnerPortalCode == null)
                 {
                     BaseValidationContext.Current.AddValidationMessage("OwnerPortalCode", new ValidationMessage() { Text = "OwnerPortalCode is required.", MessageType = MessageType.Error });
                 }

@@ -1437,11 +1437,11 @@ namespace AlneDex.Entities.Community.SupportData
             {
                 BaseValidationContext.Current.AddValidationMessage("Description", new ValidationMessage() { Text = "Description is required.", MessageType = MessageType.Error });
             }
-            if (BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode") &&  this.AccessType.Equals(SupportDataAccessTypeDataContract.Export) && this.OwnerPortalCode == null)
+            if (BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode") &&  this.AccessType.Equals(SupportDataAccessTypeEnum.Portal) && this.OwnerPortalCode == null)
             {
                 BaseValidationContext.Current.AddValidationMessage("OwnerPortalCode", new ValidationMessage() { Text = "OwnerPortalCode is required.", MessageType = MessageType.Error });
             }
-            if (BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode") &&  this.Type.Equals(SupportDataAccessTypeDataContract.import) && this.OwnerCompanyCode == null)
+            if (BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode") &&  this.AccessType.Equals(SupportDataAccessTypeEnum.Company) && this.OwnerCompanyCode == null)
             {
                 BaseValidationContext.Current.AddValidationMessage("OwnerCompanyCode", new ValidationMessage() { Text = "OwnerCompanyCode is required.", MessageType = MessageType.Error });
             }

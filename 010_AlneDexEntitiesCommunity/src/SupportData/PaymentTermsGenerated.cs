@@ -1579,7 +1579,7 @@ namespace AlneDex.Entities.Community.SupportData
 			}
 			
 			if (BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode") 
-				&& SupportDataAccessTypeDataContract.Domain.Equals(AccessType)
+				&& SupportDataAccessTypeEnum.Portal.Equals(AccessType)
 				&& OwnerPortalCode == null)
 			{
 				BaseValidationContext.Current.AddValidationMessage("OwnerPortalCode", new ValidationMessage { Text = "OwnerPortalCode is required.", MessageType = MessageType.Error});

@@ -1449,11 +1449,11 @@ namespace AlneDex.Entities.Community.SupportData
 				{
 					BaseValidationContext.Current.AddValidationMessage("Description", new ValidationMessage { Text = "Description is required.", MessageType = MessageType.Error });
 				}
-				if (BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode") && object.Equals(this.AccessType, SupportDataAccessTypeDataContract.GlobalSupportDataAccessType) && OwnerPortalCode == null)
+				if (BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode") && object.Equals(this.AccessType, SupportDataAccessTypeEnum.Portal) && OwnerPortalCode == null)
 				{
 					BaseValidationContext.Current.AddValidationMessage("OwnerPortalCode", new ValidationMessage { Text = "OwnerPortalCode is required.", MessageType = MessageType.Error });
 				}
-				if (BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode") && object.Equals(this.Type, SupportDataAccessTypeDataContract.LocalSupportDataAccessType) && OwnerCompanyCode == null)
+				if (BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode") && object.Equals(this.AccessType, SupportDataAccessTypeEnum.Company) && OwnerCompanyCode == null)
 				{
 					BaseValidationContext.Current.AddValidationMessage("OwnerCompanyCode", new ValidationMessage { Text = "OwnerCompanyCode is required.", MessageType = MessageType.Error });
 				}

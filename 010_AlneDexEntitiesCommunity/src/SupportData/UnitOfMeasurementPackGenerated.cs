@@ -1493,11 +1493,11 @@ namespace AlneDex.Entities.Community.SupportData
             {
                 BaseValidationContext.Current.AddValidationMessage("Description", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = "Description is required.", MessageType = Fenlalio.CommonLibrary.Messages.MessageType.ERROR });
             }
-            if (BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode") && AccessType.Equals(SupportDataAccessTypeDataContract.PORTAL) && OwnerPortalCode == null)
+            if (BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode") && AccessType.Equals(SupportDataAccessTypeEnum.Portal) && OwnerPortalCode == null)
             {
                 BaseValidationContext.Current.AddValidationMessage("OwnerPortalCode", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = "OwnerPortalCode is required.", MessageType = Fenlalio.CommonLibrary.Messages.MessageType.ERROR });
             }
-            if (BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode") && Type.Equals(SupportDataAccessTypeDataContract.COMPANY) && OwnerCompanyCode == null)
+            if (BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode") && AccessType.Equals(SupportDataAccessTypeEnum.Company) && OwnerCompanyCode == null)
             {
                 BaseValidationContext.Current.AddValidationMessage("OwnerCompanyCode", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = "OwnerCompanyCode is required.", MessageType = Fenlalio.CommonLibrary.Messages.MessageType.ERROR });
             }

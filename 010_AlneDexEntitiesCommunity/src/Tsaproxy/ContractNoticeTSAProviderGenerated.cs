@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Validation;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Security.BusinessTransactions;
 using AlneDex.Archive.Client;
 using AlneDex.ReferenceData.Entities.Client;
 using AlneDex.ReferenceData.Entities;

@@ -5,7 +5,6 @@ using System.Data.Common;
 using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using CodeTimer = Fenlalio.CommonLibrary.Utility.CodeTimer;
 using System.CodeDom.Compiler;
 
 namespace AlneDex.Entities.Community.Tsaproxy

@@ -54,7 +54,7 @@ namespace AlneDex.Entities.Community.Tsaproxy
        #region Parameters
       private void AddCommonParameters(DbCommand command, TSACertificates entity, int mode )
       {
-      if(mode == (int)GlobalConsts.InsertUpdateDeleteMode.UPDATE) 
+      if(mode == (int)InsertUpdateDeleteMode.Update) 
        Database.AddInParameter(command, "Id", DbType.Int64, base.GetDbValue(entity.Id));
        Database.AddInParameter(command, "Value", DbType.String, base.GetDbValue(entity.Value));
        Database.AddInParameter(command, "RFC3161TSACertificates", DbType.Int64, base.GetDbValue(entity.RFC3161TSACertificatesId));
@@ -63,12 +63,12 @@ namespace AlneDex.Entities.Community.Tsaproxy
 	
 	protected override void AddInsertParameters(DbCommand command, TSACertificates entity)
       {
-        AddCommonParameters(command, entity, (int)GlobalConsts.InsertUpdateDeleteMode.INSERT);
+        AddCommonParameters(command, entity, (int)InsertUpdateDeleteMode.Insert);
       }
         
       protected override void AddUpdateParameters(DbCommand command, TSACertificates entity)
       {
-        AddCommonParameters(command, entity, (int)GlobalConsts.InsertUpdateDeleteMode.UPDATE);
+        AddCommonParameters(command, entity, (int)InsertUpdateDeleteMode.Update);
       }
 
       protected override void AddDeleteParameters(DbCommand command, TSACertificates entity)

@@ -616,7 +616,7 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions
                         // the input.
                         t.IsMain = true;
                         t.Identifier = Input.CategorizationMainIdentifier;
-                        t.Type = CategorizationItemTypeEnum.Commodities;
+                        t.Type = CategorizationItemTypeEnum.Simple;
                         cat.Items.Add(t);
                     }
                 }

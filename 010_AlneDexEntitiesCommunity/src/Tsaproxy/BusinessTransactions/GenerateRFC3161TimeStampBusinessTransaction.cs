@@ -356,7 +356,7 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
             try
             {
 
-                Pkcs12Store store = new Pkcs12Store();
+                Pkcs12Store store = new Pkcs12StoreBuilder().Build();
                 FileStream fs = new FileStream(certificatePath, FileMode.Open, FileAccess.Read, FileShare.Read);
                 store.Load(fs, certificatePassword.ToCharArray());
                 fs.Close();
@@ -384,14 +384,13 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
                     tsCertGen.SetNotBefore(certificateWithKey.NotBefore);
                     tsCertGen.SetPublicKey(certificateWithKey.GetPublicKey());
                     tsCertGen.SetSerialNumber(certificateWithKey.SerialNumber);
-                    tsCertGen.SetSignatureAlgorithm("SHA1WITHRSA");
                     tsCertGen.SetSubjectDN(certificateWithKey.SubjectDN);
 
 
                     AsymmetricKeyParameter privatePair = store.GetKey(keyAlias).Key;
 
                     //important to initialize!!!! its the owner of the key
-                    X509Certificate newCertWithKey = tsCertGen.Generate(privatePair);
+                    X509Certificate newCertWithKey = tsCertGen.Generate(new Org.BouncyCastle.Crypto.Operators.Asn1SignatureFactory("SHA1WITHRSA", privatePair));
 
                     TimeStampRequest request = new TimeStampRequest(timestampRequest);
 
@@ -401,13 +400,7 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
                             TspAlgorithms.Sha1,
                             "1.2"); //tsa policy oid
 
-                    X509CollectionStoreParameters parameters = new X509CollectionStoreParameters(new X509Certificate[] { newCertWithKey });
-
-                    IX509Store x509CertStore = X509StoreFactory.Create(
-
-                            "CERTIFICATE/COLLECTION",
-                            parameters
-                    );
+                    var x509CertStore = Org.BouncyCastle.Utilities.Collections.CollectionUtilities.CreateStore(new X509Certificate[] { newCertWithKey });
 
                     timeStampTokenGenerator.SetCertificates(x509CertStore);
 
@@ -639,14 +632,14 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
                         generatedTime = token.TimeStampInfo.GenTime;
                         base64TSA = Convert.ToBase64String(response.TimeStampToken.GetEncoded());
 
-                        IX509Store certs = token.GetCertificates("Collection");
+                        var certs = new System.Collections.Generic.List<X509Certificate>(token.GetCertificates().EnumerateMatches(null));
                     
-                        if (certs.GetMatches(null).Count > 0)
+                        if (certs.Count > 0)
                         {
-                            externalCerts = new string[certs.GetMatches(null).Count];
+                            externalCerts = new string[certs.Count];
                             int z = 0;
 
-                            foreach (X509Certificate cert in certs.GetMatches(null))
+                            foreach (X509Certificate cert in certs)
                             {
                                 externalCerts[z] = Convert.ToBase64String(cert.GetEncoded());
 

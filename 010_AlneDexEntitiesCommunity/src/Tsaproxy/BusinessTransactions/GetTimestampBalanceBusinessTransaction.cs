@@ -13,10 +13,9 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.MetaModels;
+using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.Communication.Library.DispatcherAgent;
 using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
-using Fenlalio.Receiver.Services.Contracts;
-using AlneDex.CategorizationSystem.MetaModel;
 using AlneDex.CommonBusiness.Entities;
 
 

@@ -77,9 +77,9 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
 
             var tst = response.TimeStampToken;
 
-            var certificates = tst.GetCertificates("Collection");
+            var certificates = tst.GetCertificates();
 
-            var certcoll = certificates.GetMatches(null);
+            var certcoll = new System.Collections.Generic.List<Org.BouncyCastle.X509.X509Certificate>(certificates.EnumerateMatches(null));
             if (certcoll.Count > 0)
             {
                 foreach (Org.BouncyCastle.X509.X509Certificate variable in certcoll)

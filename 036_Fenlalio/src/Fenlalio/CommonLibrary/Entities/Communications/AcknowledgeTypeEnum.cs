@@ -22,6 +22,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         Security,
         Sync,
         Task,
-        Transport
+        Transport,
+        From10to12
     }
 }

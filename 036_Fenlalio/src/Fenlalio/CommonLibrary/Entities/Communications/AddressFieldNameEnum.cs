@@ -39,6 +39,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         SenderCompanyCode,
         UID,
         UserCode,
-        MailAddress
+        MailAddress,
+        ActorId
     }
 }

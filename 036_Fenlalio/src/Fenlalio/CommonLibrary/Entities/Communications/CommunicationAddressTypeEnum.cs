@@ -33,6 +33,8 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         Service,
         User,
         UserCode,
-        Mail
+        Mail,
+        Technical,
+        NationalTsaProvider
     }
 }

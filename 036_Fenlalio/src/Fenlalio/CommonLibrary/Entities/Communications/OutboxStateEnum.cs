@@ -8,6 +8,10 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         Pending,
         Processing,
         Processed,
-        Failed
+        Failed,
+        Error,
+        APPROVED,
+        REJECTED,
+        Ready
     }
 }

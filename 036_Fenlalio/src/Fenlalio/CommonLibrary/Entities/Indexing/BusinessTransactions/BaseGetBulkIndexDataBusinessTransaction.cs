@@ -83,5 +83,11 @@ namespace Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions
                 });
             }
         }
+
+        /// <summary>Runs inside a parent transaction, on its context.</summary>
+        protected BaseGetBulkIndexDataBusinessTransaction(string name, BusinessTransaction parent)
+            : base(name, parent)
+        {
+        }
     }
 }

@@ -8,5 +8,15 @@ namespace Fenlalio.ReferenceData.Services.Contracts.Core
     [Serializable]
     public class ReferenceDataSearchQueryParametersDataContract : EntityDataContract
     {
+        /// <summary>First row of the page (from 1).</summary>
+        [DataMember]
+        public int StartIdx { get; set; }
+
+        /// <summary>Last row of the page.</summary>
+        [DataMember]
+        public int EndIdx { get; set; }
+
+        [DataMember]
+        public ReferenceDataSearchOrderParamDataContract OrderParam { get; set; }
     }
 }

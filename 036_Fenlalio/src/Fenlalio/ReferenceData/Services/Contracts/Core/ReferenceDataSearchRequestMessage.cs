@@ -20,5 +20,8 @@ namespace Fenlalio.ReferenceData.Services.Contracts.Core
             : base(reqInfo)
         {
         }
+
+        [MessageBodyMember]
+        public ReferenceDataSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

@@ -1,0 +1,13 @@
+namespace Fenlalio.ReferenceData.Entities.Core
+{
+    /// <summary>
+    /// The reference-data lists that the management screens edit.
+    /// </summary>
+    public enum ReferenceDataTypeEnum
+    {
+        Currency,
+        TimeZone,
+        CommercialTerm,
+        Culture
+    }
+}
