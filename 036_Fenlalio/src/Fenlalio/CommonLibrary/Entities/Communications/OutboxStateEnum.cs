@@ -12,6 +12,6 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         Error,
         APPROVED,
         REJECTED,
-        Ready
+        Ready,
     }
 }
