@@ -521,7 +521,7 @@ namespace AlneDex.Entities.Community.SupportData
         {
             TypeOfContractToSubProcedureType newEntity = (TypeOfContractToSubProcedureType)entity;
 
-            if (DirtyProperties != default(Dictionary<string, object>.KeyCollection) && DirtyProperties.Count > 0)
+            if (DirtyProperties != null && DirtyProperties.Count > 0)
             {
                 foreach (string property in DirtyProperties)
                 {
