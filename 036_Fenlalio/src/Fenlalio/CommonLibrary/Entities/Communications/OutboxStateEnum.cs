@@ -11,6 +11,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         Failed,
         Error,
         APPROVED,
-        REJECTED
+        REJECTED,
+        Ready,
     }
 }
