@@ -1,6 +1,7 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
 
 namespace AlneDex.Entities.Community.Vortalreceiver.BusinessTransactions
 {

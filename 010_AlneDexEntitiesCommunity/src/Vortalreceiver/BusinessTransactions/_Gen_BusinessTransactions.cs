@@ -546,7 +546,7 @@ namespace AlneDex.Entities.Community.Vortalreceiver.BusinessTransactions
         /// <summary>
         /// Holds whatever GetById returned for the id, possibly null.
         /// </summary>
-        public AlneDex.Community.Document.Client.Document.Client.Signature Signature
+        public Fenlalio.CommonLibrary.Entities.Documents.Signature Signature
         {
             get;
             set;

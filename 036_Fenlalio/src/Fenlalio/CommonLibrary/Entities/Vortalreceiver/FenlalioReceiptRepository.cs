@@ -82,5 +82,15 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
             parameters.AddInParameter("EndIdx", DbType.Int64, EndIdx ?? long.MaxValue);
             return GetCustomList<GetAllFenlalioReceiptIdsQueryResultSet>(parameters, "[dbo].[FenlalioReceiptGetAllFenlalioReceiptIds]", false);
         }
+
+        /// <summary>The receipt of the document with the given description, reference and hash; null when there is none.</summary>
+        public virtual FenlalioReceiptByDocumentSearchQueryResultSet FenlalioReceiptByDocumentSearch(string documentDescription, string documentReference, string hashData)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("DocumentDescription", DbType.String, documentDescription);
+            parameters.AddInParameter("DocumentReference", DbType.String, documentReference);
+            parameters.AddInParameter("HashData", DbType.String, hashData);
+            return GetCustom<FenlalioReceiptByDocumentSearchQueryResultSet>(parameters, "[dbo].[FenlalioReceiptByDocumentSearch]", false);
+        }
     }
 }

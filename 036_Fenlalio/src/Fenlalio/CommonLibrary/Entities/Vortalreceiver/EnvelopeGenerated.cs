@@ -1,0 +1,64 @@
+using System;
+using System.Data;
+using Fenlalio.CommonLibrary.Entities.Documents;
+
+namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
+{
+    [Serializable]
+    public abstract class EnvelopeGenerated : BaseEntity
+    {
+        public const string dataBaseName = "FenlalioCommunity";
+
+        [NonSerialized]
+        private static EnvelopeRepository repository;
+
+        private EntityList<Document> documents;
+
+        public string Name { get; set; }
+
+        public string Description { get; set; }
+
+        public EntityList<Document> Documents
+        {
+            get { return documents ?? (documents = new EntityList<Document>()); }
+            set { documents = value; }
+        }
+
+        public static EnvelopeRepository Repository
+        {
+            get
+            {
+                if (repository == null)
+                {
+                    repository = new EnvelopeRepository(dataBaseName);
+                }
+                return repository;
+            }
+            set { repository = value; }
+        }
+
+        public override void Persist()
+        {
+            Repository.Save((Envelope)this);
+        }
+
+        public override void Delete()
+        {
+            Repository.Delete((Envelope)this);
+        }
+
+        public override Repository GetRepository()
+        {
+            return Repository;
+        }
+
+        protected override void FillInternal(IDataReader dr)
+        {
+            base.FillInternal(dr);
+            if (DataRecordValues.HasColumn(dr, "Name") && !dr.IsDBNull(dr.GetOrdinal("Name")))
+                Name = GetString(dr, "Name");
+            if (DataRecordValues.HasColumn(dr, "Description") && !dr.IsDBNull(dr.GetOrdinal("Description")))
+                Description = GetString(dr, "Description");
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System.Data;
+using System.Data.Common;
+
+namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
+{
+    public class EnvelopeRepository : EntityRepository<Envelope>
+    {
+        public EnvelopeRepository(string databaseName) : base(databaseName)
+        {
+        }
+
+        protected override string InsertProc { get { return "[dbo].[EnvelopeInsert]"; } }
+
+        protected override string UpdateProc { get { return "[dbo].[EnvelopeUpdate]"; } }
+
+        protected override string DeleteProc { get { return "[dbo].[EnvelopeDelete]"; } }
+
+        private void AddCommonParameters(DbCommand command, Envelope entity)
+        {
+            Database.AddInParameter(command, "Name", DbType.String, GetDbValue(entity.Name));
+            Database.AddInParameter(command, "Description", DbType.String, GetDbValue(entity.Description));
+            Database.AddInParameter(command, "PersistOrder", DbType.Int32, entity.PersistOrder);
+        }
+
+        protected override void AddInsertParameters(DbCommand command, Envelope entity)
+        {
+            AddCommonParameters(command, entity);
+        }
+
+        protected override void AddUpdateParameters(DbCommand command, Envelope entity)
+        {
+            Database.AddInParameter(command, "Id", DbType.Int64, entity.Id);
+            AddCommonParameters(command, entity);
+        }
+
+        protected override void AddDeleteParameters(DbCommand command, Envelope entity)
+        {
+            Database.AddInParameter(command, "Id", DbType.Int64, entity.Id);
+        }
+    }
+}
