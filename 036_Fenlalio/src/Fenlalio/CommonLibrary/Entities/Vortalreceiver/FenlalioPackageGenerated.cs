@@ -76,5 +76,20 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
             if (DataRecordValues.HasColumn(dr, "DeliverToProcedureDocumentId") && !dr.IsDBNull(dr.GetOrdinal("DeliverToProcedureDocumentId")))
                 DeliverTo.ProcedureDocumentId = GetInt64(dr, "DeliverToProcedureDocumentId");
         }
+
+        /// <summary>
+        /// A copy of the package, detached from the tracked instance; a deep copy gets its own
+        /// parties, a shallow one shares them.
+        /// </summary>
+        public virtual FenlalioPackage Clone(bool deep)
+        {
+            FenlalioPackage copy = (FenlalioPackage)CloneMembers();
+            if (deep)
+            {
+                copy.From = new FenlalioPackageParty { PartyUniqueIdentifier = From.PartyUniqueIdentifier, PartyExternalId = From.PartyExternalId, ProcedureDocumentId = From.ProcedureDocumentId };
+                copy.DeliverTo = new FenlalioPackageParty { PartyUniqueIdentifier = DeliverTo.PartyUniqueIdentifier, PartyExternalId = DeliverTo.PartyExternalId, ProcedureDocumentId = DeliverTo.ProcedureDocumentId };
+            }
+            return copy;
+        }
     }
 }
