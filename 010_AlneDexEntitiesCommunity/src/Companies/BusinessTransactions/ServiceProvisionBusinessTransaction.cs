@@ -50,7 +50,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
                 Fenlalio.CommonLibrary.Entities.EntityList<Fenlalio.CommonLibrary.Entities.AppProfiles.CompanyPlatformResource> existingResources  = Fenlalio.CommonLibrary.Entities.AppProfiles.CompanyPlatformResource.Repository.GetByCompanyCode(Input.ServiceProvisionItem.CompanyCode, null, false);
 
                 Dictionary<string, string> marketplaceConfigurations = new Dictionary<string, string>();
-                var marketplaces = AlneDex.Community.Entities.BusinessObjects.CompanyMarketplaceConfigurations.Repository.CompanyGetMarketplaceConfigurationByCompanyCode(Input.ServiceProvisionItem.CompanyCode);
+                var marketplaces = AlneDex.Entities.Community.Companies.CompanyMarketplaceConfigurations.Repository.CompanyGetMarketplaceConfigurationByCompanyCode(Input.ServiceProvisionItem.CompanyCode);
 
                 // Only the first configuration per portal code is kept, and entries with an empty
                 // portal code are skipped, so each portal maps to exactly one marketplace
@@ -71,7 +71,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
                     // DefaultMarketplaceConfiguration and PortalCode app settings. These writes
                     // happen before and outside the transaction below, so they remain even if the
                     // later save fails.
-                    AlneDex.Community.Entities.BusinessObjects.Company company = AlneDex.Community.Entities.BusinessObjects.Company.Repository.GetCompanyByCode(Input.ServiceProvisionItem.CompanyCode);
+                    AlneDex.Entities.Community.Companies.Company company = AlneDex.Entities.Community.Companies.Company.Repository.GetCompanyByCode(Input.ServiceProvisionItem.CompanyCode);
 
                     // The company default is filled only when empty; an existing default is left
                     // unchanged, but the new link still uses the app setting.
@@ -81,7 +81,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
                         company.Persist();
                     }
 
-                    AlneDex.Community.Entities.BusinessObjects.CompanyMarketplaceConfigurations companyMarketplaceConfiguration = new AlneDex.Community.Entities.BusinessObjects.CompanyMarketplaceConfigurations();
+                    AlneDex.Entities.Community.Companies.CompanyMarketplaceConfigurations companyMarketplaceConfiguration = new AlneDex.Entities.Community.Companies.CompanyMarketplaceConfigurations();
                     companyMarketplaceConfiguration.Company = company.Code;
                     companyMarketplaceConfiguration.Portal = System.Configuration.ConfigurationManager.AppSettings["PortalCode"];
                     companyMarketplaceConfiguration.MarketplaceConfiguration = System.Configuration.ConfigurationManager.AppSettings["DefaultMarketplaceConfiguration"];

@@ -1,0 +1,37 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.Companies
+{
+    /// <summary>
+    /// Calls the marketplace companies service at the given endpoint (or the configured one).
+    /// </summary>
+    public class CompaniesServiceClient : ServiceClientBase<ICompaniesService>, ICompaniesService
+    {
+        public CompaniesServiceClient()
+        {
+        }
+
+        public CompaniesServiceClient(EndpointAddress address) : base(address)
+        {
+        }
+
+        public RecommendationRequestResponseMessage RecommendationRequest(RecommendationRequestRequestMessage request)
+        {
+            Channel.BeforeRequest("RecommendationRequest", request);
+            try
+            {
+                return Channel.Service.RecommendationRequest(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("RecommendationRequest", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("RecommendationRequest", request);
+            }
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System.ServiceModel;
+
+namespace AlneDex.Services.Marketplace.Contracts.Companies
+{
+    /// <summary>
+    /// The companies service of the marketplace: only the operations its callers use.
+    /// </summary>
+    [ServiceContract]
+    public interface ICompaniesService
+    {
+        [OperationContract]
+        RecommendationRequestResponseMessage RecommendationRequest(RecommendationRequestRequestMessage request);
+    }
+}
