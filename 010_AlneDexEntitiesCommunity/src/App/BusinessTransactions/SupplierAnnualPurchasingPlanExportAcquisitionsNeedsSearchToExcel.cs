@@ -143,7 +143,7 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions
                 Output.FileId = null;
                 Output.FileName = null;
                 // The failure is logged and turned into a translated message rather than thrown.
-                errorList.Add(TranslatorManager.GetSentenceValue(CommonLibrarySentences.CommonMessages.ArchiveStoringFileError, SentenceTypeDataContract.Message, CommonLibrarySentences.CommonMessages.ArchiveStoringFileError_DefaultValue));
+                errorList.Add(TranslatorManager.GetSentenceValue(Fenlalio.CommonLibrary.EntitiesBase.Helpers.CommonLibrarySentences.CommonMessages.ArchiveStoringFileError, SentenceTypeDataContract.Message, Fenlalio.CommonLibrary.EntitiesBase.Helpers.CommonLibrarySentences.CommonMessages.ArchiveStoringFileError_DefaultValue));
             }
 
             // Always assigned, so ErrorList is never null after execution.

@@ -124,7 +124,7 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions
                 LogHelper.Instance.Error(ace);
                 Output.FileId = null;
                 Output.FileName = null;
-                errorList.Add(TranslatorManager.GetSentenceValue(CommonLibrarySentences.CommonMessages.ArchiveStoringFileError, SentenceTypeDataContract.Message, CommonLibrarySentences.CommonMessages.ArchiveStoringFileError_DefaultValue));
+                errorList.Add(TranslatorManager.GetSentenceValue(Fenlalio.CommonLibrary.EntitiesBase.Helpers.CommonLibrarySentences.CommonMessages.ArchiveStoringFileError, SentenceTypeDataContract.Message, Fenlalio.CommonLibrary.EntitiesBase.Helpers.CommonLibrarySentences.CommonMessages.ArchiveStoringFileError_DefaultValue));
             }
 
             // Assigned on both paths, so callers can always read ErrorList.
