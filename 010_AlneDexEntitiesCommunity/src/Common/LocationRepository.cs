@@ -1,5 +1,5 @@
 using System;
-using System.Data; using System.CodeDom.Compiler; using System.Collections.Generic; using System.Data.SqlClient; using System.Linq; using System.Text; using Fenlalio.CommonLibrary.Caching; using Fenlalio.CommonLibrary.Collections; using Fenlalio.CommonLibrary.Common; using Fenlalio.CommonLibrary.CustomExceptions; using Fenlalio.CommonLibrary.Entities;  using Fenlalio.CommonLibrary.Entities.Common; using Fenlalio.CommonLibrary.Entities.Relationships; using Fenlalio.CommonLibrary.Entities.Workflow; using Fenlalio.CommonLibrary.ErrorHandling; using Fenlalio.CommonLibrary.Extensions; using Fenlalio.CommonLibrary.Integration; using Fenlalio.CommonLibrary.Utilities; using Fenlalio.CommonLibrary.Validation;
+using System.Data; using System.CodeDom.Compiler; using System.Collections.Generic; using System.Data.SqlClient; using System.Linq; using System.Text; using Fenlalio.CommonLibrary.Caching; using Fenlalio.CommonLibrary.Collections; using Fenlalio.CommonLibrary.Common; using Fenlalio.CommonLibrary.Entities;  using Fenlalio.CommonLibrary.Entities.Common; using Fenlalio.CommonLibrary.Extensions; using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.ReferenceData.Entities.Core; using System.Data.Common;
 namespace AlneDex.Entities.Community.Common
 {

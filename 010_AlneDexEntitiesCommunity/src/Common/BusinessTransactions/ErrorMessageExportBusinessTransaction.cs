@@ -10,6 +10,7 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.ReferenceData.Services.Contracts;
+using CommonLibrarySentences = Fenlalio.CommonLibrary.EntitiesBase.Helpers.CommonLibrarySentences;
 
 namespace AlneDex.Entities.Community.Common.BusinessTransactions
 {

@@ -12,6 +12,7 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
     using Fenlalio.CommonLibrary.Entities.Communications;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.Translator.Services.Contracts.Core;
+    using CommonLibrarySentences = Fenlalio.CommonLibrary.EntitiesBase.Helpers.CommonLibrarySentences;
 
     public class SendSampleEmailToBusinessTransaction : SendSampleEmailToBusinessTransactionGenerated
     {

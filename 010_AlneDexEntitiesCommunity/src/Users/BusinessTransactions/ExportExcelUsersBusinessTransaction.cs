@@ -9,6 +9,7 @@ using Fenlalio.CommonLibrary.Collections;
 
 using System.IO;
 using Fenlalio.CommonLibrary.Entities.Documents;
+using CommonLibrarySentences = Fenlalio.CommonLibrary.EntitiesBase.Helpers.CommonLibrarySentences;
 
 namespace AlneDex.Entities.Community.Users.BusinessTransactions
 {

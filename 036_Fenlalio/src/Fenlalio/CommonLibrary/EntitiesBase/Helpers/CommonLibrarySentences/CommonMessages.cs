@@ -8,5 +8,7 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers.CommonLibrarySentences
     {
         public static string ArchiveStoringFileError = "CommonLibrary.CommonMessages.ArchiveStoringFileError";
         public static string ArchiveStoringFileError_DefaultValue = "The file could not be stored in the archive.";
+        public static string SendEmailSubject = "CommonLibrary.CommonMessages.SendEmailSubject";
+        public static string SendEmailSubject_DefaultValue = "Sample e-mail";
     }
 }
