@@ -267,5 +267,12 @@ namespace Fenlalio.CommonLibrary.Entities
                 return (T)Convert.ChangeType(value, Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T));
             }
         }
+    
+
+        /// <summary>As GetDbValue; a null value is sent as defaultValue (e.g. paging bounds).</summary>
+        public object GetDbValue(object value, long defaultValue)
+        {
+            return GetDbValue(value ?? defaultValue);
+        }
     }
 }

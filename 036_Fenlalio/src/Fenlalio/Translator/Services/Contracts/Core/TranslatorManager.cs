@@ -66,5 +66,15 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         {
             return string.Concat((languageCode ?? string.Empty).ToLowerInvariant(), "|", type.ToString(), "|", key);
         }
+
+        /// <summary>
+        /// The sentence in the given language, or defaultValue when there is none; with args, the
+        /// text is a format whose placeholders they fill.
+        /// </summary>
+        public static string GetSpecificSentenceValue(string key, string languageCode, SentenceTypeDataContract type, object[] args, string defaultValue)
+        {
+            string text = GetSpecificSentenceValue(key, languageCode, type, defaultValue);
+            return args == null || text == null ? text : string.Format(text, args);
+        }
     }
 }
