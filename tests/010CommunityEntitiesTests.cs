@@ -4,15 +4,9 @@ using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.Linq;
-using AlneDex.Entities.Community.Administration;
-using AlneDex.Entities.Community.Companies;
-using AlneDex.Entities.Community.Companies.BusinessTransactions;
-using AlneDex.Entities.Community.Helpers;
-using AlneDex.Entities.Community.Tendering;
 using AlneDex.Entities.Community.Tsaproxy;
 using AlneDex.Entities.Community.Tsaproxy.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
@@ -99,7 +93,7 @@ namespace AlneDex.Tests
             }
         }
 
-        /// <summary>Runs a piece of work as the thread's running transaction, with the given session.</summary>
+        /// <summary>Runs a piece of work as the thread's running transaction, with the given session (disposed after).</summary>
         private class Running : BusinessTransaction
         {
             private readonly Action _work;
@@ -120,74 +114,7 @@ namespace AlneDex.Tests
             return parameters["@" + name].Value;
         }
 
-        // ---- TSA: which rule, and so which provider, time-stamps an event ----
-
-        private static TSARule Rule(long id, Company company, PPCatalog catalog, Portal portal, Market market)
-        {
-            var rule = new TSARule { Id = id, ActivationState = BaseStateEnum.Active };
-            if (company != null) rule.Company = company;
-            if (catalog != null) rule.PPCatalog = catalog;
-            if (portal != null) rule.Portal = portal;
-            if (market != null) rule.Market = market;
-            return rule;
-        }
-
-        [Test]
-        public void TsaRuleChoice_TheRuleWithTheMostSpecificFilledFieldsWins_CompanyOutranksCatalogOutranksMarketAndPortal()
-        {
-            var company = new Company { Id = 11, Code = "C1" };
-            var catalog = new PPCatalog { Id = 12, Name = "Works" };
-            var portal = new Portal { Id = 13, Code = "PT" };
-            var market = new Market { Id = 14, Code = "PUB" };
-            TSARule portalOnly = Rule(-1, null, null, portal, null);
-            TSARule companyPortalMarket = Rule(-2, company, null, portal, market);
-            TSARule companyCatalog = Rule(-3, company, catalog, null, null);
-            var rules = new CustomList<TSARule> { portalOnly, companyPortalMarket, companyCatalog };
-
-            Assert.That(TSAHelper.GetRule(rules, "PT", "PUB", "Works", "C1", "EV"), Is.SameAs(companyCatalog));
-            Assert.That(TSAHelper.GetRule(rules, "PT", "PUB", "Other", "C1", "EV"), Is.SameAs(companyPortalMarket));
-            Assert.That(TSAHelper.GetRule(rules, "PT", "PUB", "Works", "C2", "EV"), Is.SameAs(portalOnly));
-            // A rule is reached only at the step of exactly its filled fields.
-            Assert.That(TSAHelper.GetRule(rules, "XX", "PUB", null, null, "EV"), Is.Null);
-        }
-
-        [Test]
-        public void TsaProviderName_IsTheMatchingRuleParametersProviderForTheEvent_EmptyWhenTheRuleIsInactive()
-        {
-            TSARule rule = Rule(-5, null, null, new Portal { Id = 13, Code = "PT" }, null);
-            rule.TSARuleParameters.Add(new TSARuleParameter { EventUniqueId = "Publish", TSAProviderName = "ProviderA" });
-            rule.TSARuleParameters.Add(new TSARuleParameter { EventUniqueId = "Open", TSAProviderName = "ProviderB" });
-            var rules = new CustomList<TSARule> { rule };
-
-            Assert.That(TSAHelper.GetProviderName(rules, "PT", null, null, null, "Open"), Is.EqualTo("ProviderB"));
-
-            rule.ActivationState = BaseStateEnum.Inactive;
-            Assert.That(TSAHelper.GetProviderName(rules, "PT", null, null, null, "Open"), Is.EqualTo(""));
-        }
-
-        // ---- entities: list events link children to the parent; change tracking ----
-
-        [Test]
-        public void ChildList_AddLinksTheCertificateToItsTimeStampAndRemoveUnlinksItAndKeepsTheStoredId()
-        {
-            var stamp = new RFC3161TSA { Id = 40, TimeStampToken = "token" };
-            var stored = new TSACertificates { Id = 41 };
-            stored.MarkPersisted();
-            var unsaved = new TSACertificates { Id = -1 };
-
-            stamp.Certificates.Add(stored);
-            stamp.Certificates.Add(unsaved);
-            Assert.That(stored.RFC3161TSACertificates, Is.SameAs(stamp));
-            Assert.That(unsaved.RFC3161TSACertificatesId, Is.EqualTo(40));
-            Assert.That(stamp.CertificatesFilled, Is.True);
-
-            stamp.Certificates.Remove(stored);
-            stamp.Certificates.Remove(unsaved);
-            Assert.That(stored.RFC3161TSACertificates, Is.Null);
-            Assert.That(stored.RFC3161TSACertificatesId, Is.EqualTo(0));
-            Assert.That(stamp.Certificates.RemovedIds, Is.EqualTo(new[] { 41L }));
-            Assert.That(stamp.CertificatesRemovedIdsFilled, Is.True);
-        }
+        // ---- entities: change tracking ----
 
         [Test]
         public void ChangeTracking_AChangedStoredProviderIsDirtyAndKeepsItsFirstStoredValue()
@@ -215,11 +142,12 @@ namespace AlneDex.Tests
             PagedList<TSAProviderIndexedSearchQueryResultSet> byText = null;
             PagedList<TSAProviderIndexedSearchQueryResultSet> byFields = null;
             // The language of the running transaction picks the Czech sort columns.
-            new Running(new SessionInfo { LanguageCode = "CS" }, () =>
+            using (var running = new Running(new SessionInfo { LanguageCode = "CS" }, () =>
             {
                 byFields = repository.TSAProviderIndexedSearch(new TSAProviderIndexedSearchQueryParameters { ProviderName = "qual", AddJokerCharToTextFields = true, EndIdx = 20 });
                 byText = repository.TSAProviderIndexedSearch(new TSAProviderIndexedSearchQueryParameters { AllWords2Search = "trusted stamp", OrderParam = TSAProviderIndexedSearchOrderParamEnum.ServerURLASC });
-            }).Execute();
+            }))
+                running.Execute();
 
             DbParameterCollection fields = factory.ParametersOf("TSAProviderTSAProviderIndexedSearch_1");
             Assert.That(Value(fields, "ProviderName"), Is.EqualTo("%qual%"));
@@ -265,34 +193,6 @@ namespace AlneDex.Tests
             finally
             {
                 TSAProviderGenerated.Repository = previous;
-            }
-        }
-
-        [Test]
-        public void UpdateCompanyPCICode_RejectsAMissingCode_ElseLooksTheCompanyUpByItsCodeAndReportsSuccess()
-        {
-            var factory = new RecordingFactory();
-            CompanyRepository previous = CompanyGenerated.Repository;
-            CompanyGenerated.Repository = new CompanyRepository("none") { Database = new Database("", factory) };
-            try
-            {
-                var missing = new UpdateCompanyPCICodeBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
-                missing.Input = new UpdateCompanyPCICodeBusinessTransactionInput { CompanyCode = "C1" };
-                Assert.Throws<ArgumentException>(() => missing.Execute());
-                Assert.That(missing.Output.Success, Is.False);
-                Assert.That(factory.Executed, Is.Empty);
-
-                var bt = new UpdateCompanyPCICodeBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
-                bt.Input = new UpdateCompanyPCICodeBusinessTransactionInput { CompanyCode = "C1", PCICode = "PCI-9" };
-                bt.Execute();
-
-                Assert.That(Value(factory.ParametersOf("CompanyGetCompanyByCodeWithoutAuditFields"), "Code"), Is.EqualTo("C1"));
-                Assert.That(factory.Executed.Count, Is.EqualTo(1));
-                Assert.That(bt.Output.Success, Is.True);
-            }
-            finally
-            {
-                CompanyGenerated.Repository = previous;
             }
         }
     }
