@@ -10,23 +10,16 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.ORM;
-using Fenlalio.ReferenceData.Entities.Client;
 using Fenlalio.ReferenceData.Entities.Core;
-using Fenlalio.CommonLibrary.Services.Client;
 using AlneDex.Services.Community.Contracts.SupportData;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesGeneratorAttributes;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Messages;
-using AlneDex.ReferenceData.Entities.Client.Generated;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Entities.Queries;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
-using Fenlalio.ReferenceData.Entities.Generated;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.Synchronization;
 using System.Text;
@@ -37,11 +30,9 @@ using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Entities.Community.Helpers;
 using AlneDex.Services.Community.Contracts.Common.Generated;
 using AlneDex.CommonBusiness.Entities.Categories;
-using AlneDex.CommonBusiness.Entities.Documents;
 using AlneDex.Archive.Client;
 using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Archive.Azure.Storage;
-using AlneDex.CommonBusiness.Entities.Documents.Generated;
 using HtmlAgilityPack;
 using System.Configuration;
 using AlneDex.Services.Community.Contracts.Companies.Generated;
@@ -241,9 +232,9 @@ namespace AlneDex.Entities.Community.Tendering
             if (DeadlineToShowInterest != null) DeadlineToShowInterest = GetDateTimeOnTimeZone((DateTime)DeadlineToShowInterest, this.TimeZone, cultureCode);
             if (ContractEndDate != null) ContractEndDate = GetDateTimeOnTimeZone((DateTime)ContractEndDate, this.TimeZone, cultureCode);
 
-            string cpvMainIdentifierCode = Categorization.TranslateIdentifier(CategorizationIdentifier.BuyerCombinedCPVCodeID);
-            string cpvMainCode = Categorization.TranslateIdentifier(CategorizationIdentifier.EUDefinedMainCombinedCPVCode);
-            string additionalCPVCode = Categorization.TranslateIdentifier(CategorizationIdentifier.EUDefinedAdditionalCPVCode);
+            string cpvMainIdentifierCode = Categorization.TranslateIdentifier(CategorizationIdentifier.CPV_SUPPLEMENTARY_OBJECT);
+            string cpvMainCode = Categorization.TranslateIdentifier(CategorizationIdentifier.CPV_MAIN_OBJECT);
+            string additionalCPVCode = Categorization.TranslateIdentifier(CategorizationIdentifier.CPV_ADDITIONAL_OBJECT);
 
             // Rebuilt on every call so that additional CPV items from an earlier print do not pile
             // up.
@@ -295,8 +286,8 @@ namespace AlneDex.Entities.Community.Tendering
                 CpvSup = "N/A";
             }
             
-            string suplementaryCpvCode = Categorization.TranslateIdentifier(CategorizationIdentifier.BuyerSupplementaryAdditionalCPVCode);
-            string mainCpvCode = Categorization.TranslateIdentifier(CategorizationIdentifier.BuyerSupplementaryMainCPVCode);
+            string suplementaryCpvCode = Categorization.TranslateIdentifier(CategorizationIdentifier.CPV_ADDITIONAL_SUPPLEMENTAY_ITEM);
+            string mainCpvCode = Categorization.TranslateIdentifier(CategorizationIdentifier.CPV_ADDITIONAL_MAIN_ITEM);
 
             // The labels are prefixed after the "code - description" text is built, giving for
             // example "Main : 123 - Description".
@@ -1564,6 +1555,12 @@ namespace AlneDex.Entities.Community.Tendering
 
 
         #endregion
+
+        /// <summary>
+        /// Set before a save that must write the notice's children (receipts, documents ...) too;
+        /// the repository's save writes them in every case.
+        /// </summary>
+        public bool UpdateChildren { get; set; }
 
     }
 }

@@ -7,24 +7,10 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Services.Contracts.RepositoryService;
-using Fenlalio.CommonLibrary.Services.Contracts.GlobalData;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.DynamicIDSystem.DynamicIDService.Contracts;
-using Fenlalio.CommonLibrary.DynamicIDSystem.DynamicIDService;
-using Fenlalio.CommonLibrary.TechnicalServices.Contracts.Rule.Processor;
-using Fenlalio.CommonLibrary.TechnicalServices.Contracts.Rule;
-using Fenlalio.CommonLibrary.TechnicalServices.Rule.Processor;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Entities.Client;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceDataService;
-using Fenlalio.CommonLibrary.ExceptionManagement;
 using System.Data.Common;
-using Fenlalio.CommonLibrary.MetaModel.Attributes;
-using Fenlalio.CommonLibrary.DataBindings;
-using Fenlalio.CommonLibrary.MetaModel;
-using Fenlalio.CommonLibrary.MetaModel.Integrations;
 using System.Xml.Serialization;
 
 using AlneDex.Communication.Dispatcher.Client;
@@ -86,7 +72,7 @@ namespace AlneDex.Entities.Community.Tendering
         private void AddCommonParameters(DbCommand command, ContractNoticeDocList entity, int mode)
         {
 
-            if (mode == (int)AddFieldsMode.Update)
+            if (mode == (int)InsertUpdateDeleteMode.Update)
             {
                 Database.AddInParameter(command, "Id", DbType.Int64, GetDbValue(entity.Id));
             }
@@ -109,12 +95,12 @@ namespace AlneDex.Entities.Community.Tendering
 
         protected override void AddInsertParameters(DbCommand command, ContractNoticeDocList entity)
         {
-            AddCommonParameters(command, entity, (int)AddFieldsMode.Insert);
+            AddCommonParameters(command, entity, (int)InsertUpdateDeleteMode.Insert);
         }
 
         protected override void AddUpdateParameters(DbCommand command, ContractNoticeDocList entity)
         {
-            AddCommonParameters(command, entity, (int)AddFieldsMode.Update);
+            AddCommonParameters(command, entity, (int)InsertUpdateDeleteMode.Update);
         }
 
         protected override void AddDeleteParameters(DbCommand command, ContractNoticeDocList entity)
