@@ -1,0 +1,199 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.Common;
+using System.Data.SqlClient;
+using System.Linq;
+using AlneDex.Entities.Community.Tsaproxy;
+using AlneDex.Entities.Community.Tsaproxy.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using NUnit.Framework;
+
+namespace AlneDex.Tests
+{
+    /// <summary>
+    /// Rules of AlneDex.Entities.Community (part 010) that its jobs rest on, through the part's own
+    /// entities, repositories, business transactions and helpers. Repositories run over the
+    /// Enterprise Library stand-in with a provider that records each command and answers with an
+    /// empty result, so the procedure and its parameters are checked without a database.
+    /// </summary>
+    [TestFixture]
+    public class CommunityEntities010Tests
+    {
+        /// <summary>A provider whose commands record what they would run and return no rows.</summary>
+        private class RecordingFactory : DbProviderFactory
+        {
+            public readonly List<DbCommand> Executed = new List<DbCommand>();
+
+            public override DbConnection CreateConnection() { return new NoConnection(); }
+
+            public override DbCommand CreateCommand() { return new RecordingCommand(this); }
+
+            public override DbParameter CreateParameter() { return new SqlParameter(); }
+
+            public DbParameterCollection ParametersOf(string procedure)
+            {
+                return Executed.Single(c => c.CommandText == procedure).Parameters;
+            }
+        }
+
+        private class NoConnection : DbConnection
+        {
+            private ConnectionState _state = ConnectionState.Closed;
+            public override string ConnectionString { get; set; }
+            public override string Database { get { return "none"; } }
+            public override string DataSource { get { return "none"; } }
+            public override string ServerVersion { get { return "0"; } }
+            public override ConnectionState State { get { return _state; } }
+            public override void Open() { _state = ConnectionState.Open; }
+            public override void Close() { _state = ConnectionState.Closed; }
+            public override void ChangeDatabase(string databaseName) { }
+            protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) { throw new NotSupportedException(); }
+            protected override DbCommand CreateDbCommand() { throw new NotSupportedException(); }
+        }
+
+        private class RecordingCommand : DbCommand
+        {
+            private readonly RecordingFactory _factory;
+            private readonly DbParameterCollection _parameters = new SqlCommand().Parameters;
+
+            public RecordingCommand(RecordingFactory factory) { _factory = factory; }
+
+            public override string CommandText { get; set; }
+            public override int CommandTimeout { get; set; }
+            public override CommandType CommandType { get; set; }
+            public override bool DesignTimeVisible { get; set; }
+            public override UpdateRowSource UpdatedRowSource { get; set; }
+            protected override DbConnection DbConnection { get; set; }
+            protected override DbParameterCollection DbParameterCollection { get { return _parameters; } }
+            protected override DbTransaction DbTransaction { get; set; }
+            public override void Cancel() { }
+            public override void Prepare() { }
+            protected override DbParameter CreateDbParameter() { return new SqlParameter(); }
+
+            protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
+            {
+                _factory.Executed.Add(this);
+                return new DataTable().CreateDataReader();
+            }
+
+            public override int ExecuteNonQuery()
+            {
+                _factory.Executed.Add(this);
+                return 0;
+            }
+
+            public override object ExecuteScalar()
+            {
+                _factory.Executed.Add(this);
+                return null;
+            }
+        }
+
+        /// <summary>Runs a piece of work as the thread's running transaction, with the given session (disposed after).</summary>
+        private class Running : BusinessTransaction
+        {
+            private readonly Action _work;
+
+            public Running(SessionInfo session, Action work) : base("Tests.Running", new ApplicationInfo(), session, new ProcessInfo())
+            {
+                _work = work;
+            }
+
+            protected override void ExecuteInternal()
+            {
+                _work();
+            }
+        }
+
+        private static object Value(DbParameterCollection parameters, string name)
+        {
+            return parameters["@" + name].Value;
+        }
+
+        // ---- entities: change tracking ----
+
+        [Test]
+        public void ChangeTracking_AChangedStoredProviderIsDirtyAndKeepsItsFirstStoredValue()
+        {
+            var provider = new TSAProvider { Id = 50, ProviderName = "Old", NumberOfTries = 3 };
+            provider.MarkPersisted();
+            provider.IsDirty = false;
+
+            provider.NumberOfTries = 3;
+            Assert.That(provider.IsDirty, Is.False);
+
+            provider.ProviderName = "Middle";
+            provider.ProviderName = "New";
+            Assert.That(provider.IsDirty, Is.True);
+            Assert.That(provider.GetPersistenceValue("ProviderName"), Is.EqualTo("Old"));
+        }
+
+        // ---- repositories: the procedure and the parameter list of a query ----
+
+        [Test]
+        public void IndexedSearch_FreeTextGoesToTheFullTextProcedureWithJokersDefaultPageAndTheCzechOrder()
+        {
+            var factory = new RecordingFactory();
+            var repository = new TSAProviderRepository("none") { Database = new Database("", factory) };
+            PagedList<TSAProviderIndexedSearchQueryResultSet> byText = null;
+            PagedList<TSAProviderIndexedSearchQueryResultSet> byFields = null;
+            // The language of the running transaction picks the Czech sort columns.
+            using (var running = new Running(new SessionInfo { LanguageCode = "CS" }, () =>
+            {
+                byFields = repository.TSAProviderIndexedSearch(new TSAProviderIndexedSearchQueryParameters { ProviderName = "qual", AddJokerCharToTextFields = true, EndIdx = 20 });
+                byText = repository.TSAProviderIndexedSearch(new TSAProviderIndexedSearchQueryParameters { AllWords2Search = "trusted stamp", OrderParam = TSAProviderIndexedSearchOrderParamEnum.ServerURLASC });
+            }))
+                running.Execute();
+
+            DbParameterCollection fields = factory.ParametersOf("TSAProviderTSAProviderIndexedSearch_1");
+            Assert.That(Value(fields, "ProviderName"), Is.EqualTo("%qual%"));
+            Assert.That(Value(fields, "ServerURL"), Is.EqualTo(DBNull.Value));
+            Assert.That(Value(fields, "StartIdx"), Is.EqualTo(1L));
+            Assert.That(Value(fields, "EndIdx"), Is.EqualTo(20L));
+            Assert.That(Value(fields, "AllWords2Search"), Is.EqualTo(DBNull.Value));
+
+            DbParameterCollection text = factory.ParametersOf("TSAProviderTSAProviderIndexedSearch_2");
+            Assert.That(Value(text, "AllWords2Search"), Is.EqualTo("\"trusted*\" AND \"stamp*\""));
+            Assert.That(Value(text, "EndIdx"), Is.EqualTo(long.MaxValue));
+            Assert.That(Value(text, "OrderParam"), Is.EqualTo((int)TSAProviderIndexedSearchOrderParamEnum.ServerURL_CZ_ASC));
+            Assert.That(byFields, Is.Empty);
+            Assert.That(byText, Is.Empty);
+        }
+
+        // ---- business transactions: input in, output set ----
+
+        [Test]
+        public void SetDefaultProvider_CallsItsProcedureWithTheNameAndTheAuditFieldsOfTheSessionAndSetsTheOutput()
+        {
+            var factory = new RecordingFactory();
+            TSAProviderRepository previous = TSAProviderGenerated.Repository;
+            TSAProviderGenerated.Repository = new TSAProviderRepository("none") { Database = new Database("", factory) };
+            try
+            {
+                var session = new SessionInfo { ResponsibleUser = "user1", LoggedCompanyCode = "COMP1", RepresentativeUser = "rep1" };
+                var bt = new TSAProviderSetDefaultBusinessTransaction(new ApplicationInfo(), session, new ProcessInfo());
+                bt.Input = new TSAProviderSetDefaultBusinessTransactionInput { TSAProviderName = "ProviderA" };
+
+                bt.Execute();
+
+                DbParameterCollection parameters = factory.ParametersOf("TSAProviderTSAProviderSetDefault");
+                Assert.That(Value(parameters, "TSAProviderName"), Is.EqualTo("ProviderA"));
+                Assert.That(Value(parameters, "AuditIsVisible"), Is.EqualTo(true));
+                Assert.That(Value(parameters, "VersionAuthor"), Is.EqualTo("user1"));
+                Assert.That(Value(parameters, "VersionCompanyCode"), Is.EqualTo("COMP1"));
+                Assert.That(Value(parameters, "VersionSubstitute"), Is.EqualTo("rep1"));
+                Assert.That(Value(parameters, "VersionTransactionId"), Is.EqualTo(bt.UniqueId));
+                Assert.That(bt.Output.QueryResult, Is.Not.Null.And.Empty);
+                Assert.That(BusinessTransaction.CurrentContext, Is.Null);
+            }
+            finally
+            {
+                TSAProviderGenerated.Repository = previous;
+            }
+        }
+    }
+}
