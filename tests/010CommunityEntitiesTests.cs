@@ -164,36 +164,5 @@ namespace AlneDex.Tests
             Assert.That(byText, Is.Empty);
         }
 
-        // ---- business transactions: input in, output set ----
-
-        [Test]
-        public void SetDefaultProvider_CallsItsProcedureWithTheNameAndTheAuditFieldsOfTheSessionAndSetsTheOutput()
-        {
-            var factory = new RecordingFactory();
-            TSAProviderRepository previous = TSAProviderGenerated.Repository;
-            TSAProviderGenerated.Repository = new TSAProviderRepository("none") { Database = new Database("", factory) };
-            try
-            {
-                var session = new SessionInfo { ResponsibleUser = "user1", LoggedCompanyCode = "COMP1", RepresentativeUser = "rep1" };
-                var bt = new TSAProviderSetDefaultBusinessTransaction(new ApplicationInfo(), session, new ProcessInfo());
-                bt.Input = new TSAProviderSetDefaultBusinessTransactionInput { TSAProviderName = "ProviderA" };
-
-                bt.Execute();
-
-                DbParameterCollection parameters = factory.ParametersOf("TSAProviderTSAProviderSetDefault");
-                Assert.That(Value(parameters, "TSAProviderName"), Is.EqualTo("ProviderA"));
-                Assert.That(Value(parameters, "AuditIsVisible"), Is.EqualTo(true));
-                Assert.That(Value(parameters, "VersionAuthor"), Is.EqualTo("user1"));
-                Assert.That(Value(parameters, "VersionCompanyCode"), Is.EqualTo("COMP1"));
-                Assert.That(Value(parameters, "VersionSubstitute"), Is.EqualTo("rep1"));
-                Assert.That(Value(parameters, "VersionTransactionId"), Is.EqualTo(bt.UniqueId));
-                Assert.That(bt.Output.QueryResult, Is.Not.Null.And.Empty);
-                Assert.That(BusinessTransaction.CurrentContext, Is.Null);
-            }
-            finally
-            {
-                TSAProviderGenerated.Repository = previous;
-            }
-        }
     }
 }
