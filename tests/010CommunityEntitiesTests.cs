@@ -117,6 +117,28 @@ namespace AlneDex.Tests
         // ---- entities: change tracking ----
 
         [Test]
+        public void ChildList_AddLinksTheCertificateToItsTimeStampAndRemoveUnlinksItAndKeepsTheStoredId()
+        {
+            var stamp = new RFC3161TSA { Id = 40, TimeStampToken = "token" };
+            var stored = new TSACertificates { Id = 41 };
+            stored.MarkPersisted();
+            var unsaved = new TSACertificates { Id = -1 };
+
+            stamp.Certificates.Add(stored);
+            stamp.Certificates.Add(unsaved);
+            Assert.That(stored.RFC3161TSACertificates, Is.SameAs(stamp));
+            Assert.That(unsaved.RFC3161TSACertificatesId, Is.EqualTo(40));
+            Assert.That(stamp.CertificatesFilled, Is.True);
+
+            stamp.Certificates.Remove(stored);
+            stamp.Certificates.Remove(unsaved);
+            Assert.That(stored.RFC3161TSACertificates, Is.Null);
+            Assert.That(stored.RFC3161TSACertificatesId, Is.EqualTo(0));
+            Assert.That(stamp.Certificates.RemovedIds, Is.EqualTo(new[] { 41L }));
+            Assert.That(stamp.CertificatesRemovedIdsFilled, Is.True);
+        }
+
+        [Test]
         public void ChangeTracking_AChangedStoredProviderIsDirtyAndKeepsItsFirstStoredValue()
         {
             var provider = new TSAProvider { Id = 50, ProviderName = "Old", NumberOfTries = 3 };
