@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using AlneDex.CommonBusiness.Services.Contracts.Categories;
 using Fenlalio.ReferenceData.Entities.Core;
 
 namespace AlneDex.ReferenceData.Entities.Client.Helpers
@@ -31,6 +33,55 @@ namespace AlneDex.ReferenceData.Entities.Client.Helpers
             }
             return Latest(Items.Where(x => string.Equals(x.Code, code.Trim(), StringComparison.OrdinalIgnoreCase)
                 && string.Equals(x.Norm, norm, StringComparison.OrdinalIgnoreCase)));
+        }
+
+        /// <summary>
+        /// The categories of the current (latest) version of each catalogue whose code starts with
+        /// text or whose description, in any language, holds it.
+        /// </summary>
+        public List<CategoryRefData> SearchTreeNodesCurrentCatalogVersion(string text)
+        {
+            return SearchTreeNodesCurrentCatalogVersion(text, null, CategorizationRulesDataContract.Any);
+        }
+
+        /// <summary>
+        /// As SearchTreeNodesCurrentCatalogVersion(text), within the catalogue (norm) of the
+        /// categorization system when one is given. The reference data carries no marks of the
+        /// categorization rules, so every rule searches the whole catalogue.
+        /// </summary>
+        public List<CategoryRefData> SearchTreeNodesCurrentCatalogVersion(string text, string categorizationSystemCode, CategorizationRulesDataContract rules)
+        {
+            var result = new List<CategoryRefData>();
+            if (string.IsNullOrWhiteSpace(text))
+            {
+                return result;
+            }
+            string term = text.Trim();
+            var catalogues = Items.Where(x => string.IsNullOrEmpty(categorizationSystemCode) || string.Equals(x.Norm, categorizationSystemCode, StringComparison.OrdinalIgnoreCase))
+                .GroupBy(x => x.Norm ?? string.Empty, StringComparer.OrdinalIgnoreCase);
+            foreach (var catalogue in catalogues)
+            {
+                string current = null;
+                foreach (var item in catalogue)
+                {
+                    if (current == null || CompareVersions(item.Version, current) > 0)
+                    {
+                        current = item.Version;
+                    }
+                }
+                result.AddRange(catalogue.Where(x => string.Equals(x.Version, current, StringComparison.OrdinalIgnoreCase) && Matches(x, term)));
+            }
+            return result;
+        }
+
+        private static bool Matches(CategoryRefData category, string term)
+        {
+            if (category.Code != null && category.Code.StartsWith(term, StringComparison.OrdinalIgnoreCase))
+            {
+                return true;
+            }
+            return category.Description != null && category.Description.Values.Values
+                .Any(x => x != null && x.IndexOf(term, StringComparison.OrdinalIgnoreCase) >= 0);
         }
     }
 }

@@ -34,9 +34,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
         protected override void ExecuteInternal()
         {
             this.Output = new GetContractNoticesByUniqueIdentifiersBusinessTransactionOuput();
-            // Copies the input identifiers into a StringListDataRecord for the query parameters.
+            // Copies the input identifiers into a CustomList for the query parameters.
             // Duplicates and empty entries are passed on as given.
-            this.Output.ContractNotices = ContractNoticeGenerated.Repository.GetContractNoticesByUniqueIdentifiers(new GetContractNoticesByUniqueIdentifiersQueryParameters { UniqueIdentifiers = new StringListDataRecord(this.Input.ContractNoticeUniqueIdentifiers) });
+            this.Output.ContractNotices = ContractNoticeGenerated.Repository.GetContractNoticesByUniqueIdentifiers(new GetContractNoticesByUniqueIdentifiersQueryParameters { UniqueIdentifiers = new CustomList<string>(this.Input.ContractNoticeUniqueIdentifiers) });
         }
     }
 }

@@ -69,7 +69,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
             // up again each time.
             foreach (var address in Input.Addresses)
             {                             
-                string companyCode = MessageBoxHelper.GetMessageBoxCompanyCodeFromMessageBoxAddress(address);                
+                string companyCode = AlneDex.Entities.Community.Helpers.MessageBoxHelper.GetMessageBoxCompanyCodeFromMessageBoxAddress(address);                
 
                 // Keeps CompanyCodes free of duplicates and empty codes, in first-seen order. For
                 // example, addresses resolving to A, A and "" give [A].

@@ -149,15 +149,15 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
                     // is ordinal, so "true" leaves it off.
                     foreach (var customSetting in Output.CurrentNotice.CustomSettings)
                     {
-                        if (customSetting.Property == CustomSettingPropertyEnum.ShowAppEstimatedTotalValue && customSetting.Type == CustomSettingCategoryTypeEnum.Field)
+                        if (customSetting.Property == CustomSettingPropertyEnum.ShowAppEstimatedTotalValue && customSetting.Type == CustomSettingTypeEnum.Bool)
                         {
                             Output.ShowAppEstimatedTotalValue = customSetting.Value == Boolean.TrueString;
                         }
-                        if (customSetting.Property == CustomSettingPropertyEnum.ShowAppMenorCuantiaField && customSetting.Type == CustomSettingCategoryTypeEnum.Field)
+                        if (customSetting.Property == CustomSettingPropertyEnum.ShowAppMenorCuantiaField && customSetting.Type == CustomSettingTypeEnum.Bool)
                         {
                             Output.ShowAppMenorCuantia = customSetting.Value == Boolean.TrueString;
                         }
-                        if (customSetting.Property == CustomSettingPropertyEnum.ShowAppMinimaCuantiaField && customSetting.Type == CustomSettingCategoryTypeEnum.Field)
+                        if (customSetting.Property == CustomSettingPropertyEnum.ShowAppMinimaCuantiaField && customSetting.Type == CustomSettingTypeEnum.Bool)
                         {
                             Output.ShowAppMinimaCuantia = customSetting.Value == Boolean.TrueString;
                         }
@@ -362,7 +362,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
         {
             if (!string.IsNullOrEmpty(Output.CurrentNotice.PPI))
             {
-                using (var acquisitionsBT = new AlneDex.Entities.Community.App.BusinessTransactions.PlanedAcquisitionsSupplierBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext))
+                using (var acquisitionsBT = new AlneDex.Entities.Community.Tendering.BusinessTransactions.PlanedAcquisitionsSupplierBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext))
                 {
                     acquisitionsBT.Input = new AlneDex.Entities.Community.Tendering.BusinessTransactions.PlanedAcquisitionsSupplierBusinessTransactionInput();
                     acquisitionsBT.Input.QueryParameters = new AlneDex.Entities.Community.Tendering.PlanedAcquisitionsSupplierQueryParameters();
@@ -381,7 +381,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 
         private void CalculateAnnualPurchasingPlanAcquisitionsEstimatedTotalRowsAndValue()
         {
-            using (var calculateTotals = new AlneDex.Entities.Community.App.BusinessTransactions.PlannedAcquisitionsSupplierExpectedTotalValueBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext))
+            using (var calculateTotals = new AlneDex.Entities.Community.Tendering.BusinessTransactions.PlannedAcquisitionsSupplierExpectedTotalValueBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext))
             {
                 // Any failure is swallowed. AcquisitionsEstimatedTotalValue and
                 // PlannedAcquisitionsCount then stay unset, and the page still renders.

@@ -11,9 +11,7 @@ using Fenlalio.CommonLibrary.Services.Implementation.Documents;
 using Fenlalio.CommonLibrary.Services.Implementation.Messages;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.Documents.Generated;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities;
 

@@ -50,7 +50,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 			string errorMessage;
 			bool success;
 
-			CustomList<AlneDex.Entities.Community.Providers.ParameterizationSystemExternal> parameterizationErpSystems;
+			Fenlalio.CommonLibrary.Entities.PagedList<AlneDex.Entities.Community.Interests.InterestGetByFiltersQueryResultSet> parameterizationErpSystems;
 			// Also yields the external system parameterization, which the save step needs, so the
 			// two calls must stay in this order.
 			InvitedSuppliersHelper.CalculateNotifyInvitedSuppliers(ref contractNotice,
@@ -65,7 +65,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 				InvitedSuppliersHelper.SaveAndPerformOperations(contractNotice,
 				Input.RemovedInvitationCompanyCodes,
 				Input.AddedParties, Input.NotifyMarketplacesWithNewRequest, 
-				parameterizationErpSystems, null, out errorMessage, out success, Input.LegalFrameworkCountryCode);
+				parameterizationErpSystems, null, out errorMessage, out success);
 			}
 
 			// Holds the last step's result: the calculation's, or the save's when it ran.

@@ -140,8 +140,8 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions {
             }
 
             // The notice and the auction description commit together or not at all, using the
-            // transaction options defined on BidGenerated.
-            using (System.Transactions.TransactionScope scope = new System.Transactions.TransactionScope(System.Transactions.TransactionScopeOption.Required, AlneDex.Entities.Community.Tendering.BidGenerated.DefaultTransactionOptions)) {
+            // default transaction options of the entities.
+            using (System.Transactions.TransactionScope scope = new System.Transactions.TransactionScope(System.Transactions.TransactionScopeOption.Required, Fenlalio.CommonLibrary.Entities.BaseEntity.DefaultTransactionOptions)) {
                 notice.Persist();
                 // The auction description is optional; when present, it is linked to the notice
                 // only after Persist has given the notice its Id.

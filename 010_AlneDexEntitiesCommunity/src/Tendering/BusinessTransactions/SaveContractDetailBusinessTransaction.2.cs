@@ -156,7 +156,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
                     , String.Empty
                     , String.Empty);
 
-                Helpers.CommonClientDispatcher.SendToArchive(BusinessTransaction.CurrentContext.GetCompanyCode(), command, commandValue, true);
+                Fenlalio.CommonLibrary.EntitiesBase.Helpers.CommonClientDispatcher.SendToArchive(BusinessTransaction.CurrentContext.GetCompanyCode(), command, commandValue, true);
                 if(doc.Signatures != null)
                 {
                     foreach (Signature signature in doc.Signatures)
@@ -181,7 +181,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
                                     , String.Empty
                                     , String.Empty
                                     , String.Empty);
-                            Helpers.CommonClientDispatcher.SendToArchive(BusinessTransaction.CurrentContext.GetCompanyCode(), command, commandValue, true);
+                            Fenlalio.CommonLibrary.EntitiesBase.Helpers.CommonClientDispatcher.SendToArchive(BusinessTransaction.CurrentContext.GetCompanyCode(), command, commandValue, true);
                         }
                     }
                 }

@@ -72,7 +72,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
                     {
                         string keyLocation = null;
 
-                        dooClient.CopyToLocation(ref keyLocation, doc.File.Id, doc.FileId, doc.KeyLocation, @"Public", publicDocuments.Uri.AbsoluteUri, false);
+                        dooClient.CopyToLocation(out keyLocation, doc.File.Id, doc.FileId, doc.KeyLocation, @"Public", publicDocuments.Uri.AbsoluteUri, false);
                         // The location is changed in memory only after the copy call returns. The
                         // message saved below then refers to the public copy.
                         doc.KeyLocation = @"Public";

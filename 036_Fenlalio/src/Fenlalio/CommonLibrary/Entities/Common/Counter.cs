@@ -35,5 +35,26 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                 start++;
             return value.Substring(start);
         }
+
+        private static readonly System.Collections.Generic.Dictionary<CounterName, string> types = BuildTypes();
+
+        /// <summary>
+        /// The type code each counter's values carry in the identifiers they number (the middle
+        /// part of "COM.&lt;type&gt;.&lt;value&gt;"): the counter's name.
+        /// </summary>
+        public static System.Collections.Generic.IDictionary<CounterName, string> Types
+        {
+            get { return types; }
+        }
+
+        private static System.Collections.Generic.Dictionary<CounterName, string> BuildTypes()
+        {
+            var result = new System.Collections.Generic.Dictionary<CounterName, string>();
+            foreach (CounterName name in Enum.GetValues(typeof(CounterName)))
+            {
+                result[name] = name.ToString();
+            }
+            return result;
+        }
     }
 }

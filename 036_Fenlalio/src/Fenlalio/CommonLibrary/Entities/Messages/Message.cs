@@ -82,5 +82,25 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
             }
             return copy;
         }
+
+        private MessageBox messageBoxMessages;
+
+        /// <summary>The box the message is kept in, loaded by MessageBoxMessagesId on first use.</summary>
+        public MessageBox MessageBoxMessages
+        {
+            get
+            {
+                if (messageBoxMessages == null && MessageBoxMessagesId.HasValue && MessageBoxMessagesId.Value > 0)
+                {
+                    messageBoxMessages = MessageBox.Repository.GetById(MessageBoxMessagesId.Value);
+                }
+                return messageBoxMessages;
+            }
+            set
+            {
+                messageBoxMessages = value;
+                MessageBoxMessagesId = value == null ? (long?)null : value.Id;
+            }
+        }
     }
 }

@@ -50,5 +50,13 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
             parameters.AddInParameter("Id", DbType.Int64, id);
             return GetCustom(parameters, "[dbo].[MessageGetPublicMessageById]", false, true);
         }
+
+        /// <summary>The identifying fields of the message of that id; null when there is none.</summary>
+        public virtual GetMessageInfoByIdQueryResultSet GetMessageInfoById(long messageId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("MessageId", DbType.Int64, messageId);
+            return GetCustom<GetMessageInfoByIdQueryResultSet>(parameters, "[dbo].[MessageGetMessageInfoById]", false);
+        }
     }
 }

@@ -2,7 +2,10 @@ using System;
 using System.Configuration;
 using System.IO;
 using System.Text;
+using System.Xml;
+using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Communications;
+using Fenlalio.CommonLibrary.Entities.Messages;
 
 namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
 {
@@ -53,6 +56,50 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
                 ContentClassName = "Archive",
                 ContentData = contentData,
                 Priority = topPriority ? OutboxPriorityEnum.High : OutboxPriorityEnum.Normal
+            };
+            OutboxItemGenerated.Repository.Save(item);
+            OutboxItemQueueHelper.SendToQueue(item.ContentClassName, item.ContentData, item.Id, (int)item.Priority);
+        }
+
+        /// <summary>
+        /// Puts a message in the outbox for the "Message" agent, to be delivered from the sender's
+        /// box to the boxes of the recipients, ahead of the normal items of the queue.
+        /// </summary>
+        public static void SendTopPriorityMessage(string from, EntityList<MessageRecipient> recipients, Message message)
+        {
+            StringBuilder request = new StringBuilder();
+            using (XmlWriter writer = XmlWriter.Create(request, new XmlWriterSettings { OmitXmlDeclaration = true }))
+            {
+                writer.WriteStartElement("MessageRequest");
+                writer.WriteElementString("From", from);
+                writer.WriteStartElement("Recipients");
+                if (recipients != null)
+                {
+                    foreach (MessageRecipient recipient in recipients)
+                    {
+                        writer.WriteElementString("Recipient", recipient.MessageBoxUniqueIdentifier);
+                    }
+                }
+                writer.WriteEndElement();
+                writer.WriteStartElement("Message");
+                message.SerializeToXml(writer);
+                writer.WriteEndElement();
+                writer.WriteEndElement();
+            }
+            string contentData = request.ToString();
+            ContentTypeEnum contentType = ContentTypeEnum.DataFields;
+            ValidateAndStoreContentData(ref contentData, ref contentType);
+            OutboxItem item = new OutboxItem
+            {
+                State = OutboxStateEnum.Pending,
+                Timestamp = DateTime.UtcNow,
+                AcknowledgeType = AcknowledgeTypeEnum.NoAck,
+                CompanyCode = message.SentByCompanyCode,
+                GlobalIdentifier = Guid.NewGuid(),
+                ContentType = contentType,
+                ContentClassName = "Message",
+                ContentData = contentData,
+                Priority = OutboxPriorityEnum.High
             };
             OutboxItemGenerated.Repository.Save(item);
             OutboxItemQueueHelper.SendToQueue(item.ContentClassName, item.ContentData, item.Id, (int)item.Priority);

@@ -10,5 +10,7 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers.CommonLibrarySentences
         public static string ArchiveStoringFileError_DefaultValue = "The file could not be stored in the archive.";
         public static string SendEmailSubject = "CommonLibrary.CommonMessages.SendEmailSubject";
         public static string SendEmailSubject_DefaultValue = "Sample e-mail";
+        public static string ContentErrorMessage = "CommonLibrary.CommonMessages.ContentErrorMessage";
+        public static string ContentErrorMessage_DefaultValue = "The content could not be shown.";
     }
 }

@@ -8,5 +8,34 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
     [Serializable]
     public class DocumentDataContract : EntityDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
+
+        [DataMember]
+        public string FileId { get; set; }
+
+        [DataMember]
+        public string KeyLocation { get; set; }
+
+        [DataMember]
+        public string Type { get; set; }
+
+        [DataMember]
+        public long Size { get; set; }
+
+        [DataMember]
+        public DateTime UploadedDateTime { get; set; }
+
+        [DataMember]
+        public bool? IsConfidential { get; set; }
     }
 }

@@ -8,5 +8,19 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
     [Serializable]
     public class MessageDataContract : EntityDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public Guid UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string SentByCompanyCode { get; set; }
+
+        [DataMember]
+        public DateTime? MessageDate { get; set; }
+
+        [DataMember]
+        public CustomListDataContract<MessageRecipientDataContract> Recipients { get; set; }
     }
 }

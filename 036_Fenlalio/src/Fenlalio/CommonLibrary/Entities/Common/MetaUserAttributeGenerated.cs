@@ -1,0 +1,40 @@
+using System;
+using System.Configuration;
+
+namespace Fenlalio.CommonLibrary.Entities.Common
+{
+    /// <summary>
+    /// An attribute that users define for an entity, loaded by its id through MetaUserAttributeRepository.
+    /// </summary>
+    [Serializable]
+    public abstract class MetaUserAttributeGenerated : BaseEntity
+    {
+        private static MetaUserAttributeRepository repository;
+        private static readonly string dataBaseName = ConfigurationManager.AppSettings["CommonDataBaseName"];
+
+        public static MetaUserAttributeRepository Repository
+        {
+            get
+            {
+                if (repository == null)
+                {
+                    lock (typeof(MetaUserAttribute))
+                    {
+                        if (repository == null)
+                        {
+                            repository = new MetaUserAttributeRepository(dataBaseName);
+                            repository.Initialize();
+                        }
+                    }
+                }
+                return repository;
+            }
+            set { repository = value; }
+        }
+
+        public override Fenlalio.CommonLibrary.Entities.Repository GetRepository()
+        {
+            return Repository;
+        }
+    }
+}

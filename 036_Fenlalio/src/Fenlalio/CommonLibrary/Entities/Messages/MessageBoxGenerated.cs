@@ -1,0 +1,54 @@
+using System;
+
+namespace Fenlalio.CommonLibrary.Entities.Messages
+{
+    /// <summary>
+    /// The stored part of a message box: its address and its repository.
+    /// </summary>
+    [Serializable]
+    public abstract class MessageBoxGenerated : BaseEntity
+    {
+        [NonSerialized]
+        private static MessageBoxRepository repository;
+
+        private string _Address;
+
+        /// <summary>The communication address of the box.</summary>
+        public virtual string Address { get { return _Address; } set { if (!CompareProperty(_Address, value)) { AddPersistenceValue("Address", _Address); _Address = value; } } }
+
+        public static MessageBoxRepository Repository
+        {
+            get
+            {
+                if (repository == null)
+                {
+                    repository = new MessageBoxRepository(MessageGenerated.dataBaseName);
+                }
+                return repository;
+            }
+            set { repository = value; }
+        }
+
+        public override void Persist()
+        {
+            Repository.Save((MessageBox)this);
+        }
+
+        public override void Delete()
+        {
+            Repository.Delete((MessageBox)this);
+        }
+
+        public override Repository GetRepository()
+        {
+            return Repository;
+        }
+
+        protected override void FillInternal(System.Data.IDataReader dr)
+        {
+            base.FillInternal(dr);
+            if (DataRecordValues.HasColumn(dr, "Address") && !dr.IsDBNull(dr.GetOrdinal("Address")))
+                _Address = GetString(dr, "Address");
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System.Data;
+using System.Data.Common;
+
+namespace Fenlalio.CommonLibrary.Entities.Messages
+{
+    /// <summary>
+    /// Stores the message boxes through the [dbo].[MessageBox...] procedures.
+    /// </summary>
+    public class MessageBoxRepository : EntityRepository<MessageBox>
+    {
+        public MessageBoxRepository(string databaseName) : base(databaseName)
+        {
+        }
+
+        protected override string InsertProc { get { return "[dbo].[MessageBoxInsert]"; } }
+
+        protected override string UpdateProc { get { return "[dbo].[MessageBoxUpdate]"; } }
+
+        protected override string DeleteProc { get { return "[dbo].[MessageBoxDelete]"; } }
+
+        protected override void AddInsertParameters(DbCommand command, MessageBox entity)
+        {
+            Database.AddInParameter(command, "Address", DbType.String, GetDbValue(entity.Address));
+        }
+
+        protected override void AddUpdateParameters(DbCommand command, MessageBox entity)
+        {
+            Database.AddInParameter(command, "Id", DbType.Int64, entity.Id);
+            Database.AddInParameter(command, "Address", DbType.String, GetDbValue(entity.Address));
+        }
+
+        protected override void AddDeleteParameters(DbCommand command, MessageBox entity)
+        {
+            Database.AddInParameter(command, "Id", DbType.Int64, entity.Id);
+        }
+    }
+}

@@ -1,0 +1,68 @@
+using System.Linq;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Documents;
+using Fenlalio.CommonLibrary.Services.Contracts.Documents;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
+{
+    /// <summary>
+    /// Converts between the document entities and their service contracts.
+    /// </summary>
+    public static class DocumentsServiceAdapter
+    {
+        /// <summary>The contract of a document; null for null.</summary>
+        public static DocumentDataContract Transform(Document document)
+        {
+            if (document == null)
+            {
+                return null;
+            }
+            return new DocumentDataContract
+            {
+                Id = document.Id,
+                UniqueIdentifier = document.UniqueIdentifier,
+                Name = document.Name,
+                Description = document.Description,
+                FileId = document.FileId,
+                KeyLocation = document.KeyLocation,
+                Type = document.Type,
+                Size = document.Size,
+                UploadedDateTime = document.UploadedDateTime,
+                IsConfidential = document.IsConfidential
+            };
+        }
+
+        /// <summary>The document of a contract; null for null.</summary>
+        public static Document Transform(DocumentDataContract contract)
+        {
+            if (contract == null)
+            {
+                return null;
+            }
+            return new Document
+            {
+                Id = contract.Id,
+                UniqueIdentifier = contract.UniqueIdentifier,
+                Name = contract.Name,
+                Description = contract.Description,
+                FileId = contract.FileId,
+                KeyLocation = contract.KeyLocation,
+                Type = contract.Type,
+                Size = contract.Size,
+                UploadedDateTime = contract.UploadedDateTime,
+                IsConfidential = contract.IsConfidential
+            };
+        }
+
+        /// <summary>The documents of a list of contracts (null entries dropped); null for null.</summary>
+        public static CustomList<Document> Transform(CustomListDataContract<DocumentDataContract> contracts)
+        {
+            if (contracts == null)
+            {
+                return null;
+            }
+            return new CustomList<Document>(contracts.Select(Transform).Where(document => document != null));
+        }
+    }
+}

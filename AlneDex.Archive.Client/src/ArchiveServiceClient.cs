@@ -1,0 +1,23 @@
+using System.ServiceModel;
+
+namespace AlneDex.Archive.Client
+{
+    /// <summary>
+    /// Calls the archive's service at the configured endpoint.
+    /// </summary>
+    public class ArchiveServiceClient : ClientBase<IArchiveService>, IArchiveService
+    {
+        public ArchiveServiceClient()
+        {
+        }
+
+        public ArchiveServiceClient(string endpointConfigurationName) : base(endpointConfigurationName)
+        {
+        }
+
+        public bool CopyToLocation(out string message, long fileObjectId, string fileHashName, string originalKeyLocation, string newKeyLocation, string endpointAddress, bool validateWithDB)
+        {
+            return Channel.CopyToLocation(out message, fileObjectId, fileHashName, originalKeyLocation, newKeyLocation, endpointAddress, validateWithDB);
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System.ServiceModel;
+
+namespace AlneDex.Archive.Client
+{
+    /// <summary>
+    /// The archive's service: only the operations its callers use.
+    /// </summary>
+    [ServiceContract]
+    public interface IArchiveService
+    {
+        /// <summary>
+        /// Copies a stored file (by its object id and hash name, from its key location) to another
+        /// key location of the documents service at endpointAddress; false, with the reason in
+        /// message, when it can't.
+        /// </summary>
+        [OperationContract]
+        bool CopyToLocation(out string message, long fileObjectId, string fileHashName, string originalKeyLocation, string newKeyLocation, string endpointAddress, bool validateWithDB);
+    }
+}
