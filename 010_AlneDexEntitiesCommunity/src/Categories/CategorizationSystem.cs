@@ -6,6 +6,7 @@ using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
+using AlneDex.CategorizationSystem.MetaModel;
 
 namespace AlneDex.Entities.Community.Categories
 {

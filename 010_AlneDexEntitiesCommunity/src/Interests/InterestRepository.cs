@@ -6,6 +6,7 @@ using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Community.Companies;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using AlneDex.Services.Community.Contracts.Categories;
+using AlneDex.ReferenceData.Entities.Client.Helpers;
 
 namespace AlneDex.Entities.Community.Interests
 {

@@ -334,5 +334,13 @@ namespace AlneDex.Entities.Community.Rides
         }
 
         #endregion
+
+        public virtual PagedList<GetAllRideIdsQueryResultSet> GetAllRideIds(long? StartIdx, long? EndIdx)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("StartIdx", DbType.Int64, GetDbValue(StartIdx == null ? 1 : StartIdx));
+            parameters.AddInParameter("EndIdx", DbType.Int64, GetDbValue(EndIdx == null ? long.MaxValue : EndIdx));
+            return GetCustomList<GetAllRideIdsQueryResultSet>(parameters, "[dbo].[RideGetAllRideIds]", false);
+        }
     }
 }

@@ -5,6 +5,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Community.Categories.BusinessTransactions;
 using AlneDex.Services.Community.Contracts.Categories;
+using AlneDex.ReferenceData.Entities.Client.Helpers;
 using Fenlalio.ReferenceData.Entities.Core;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts.Core;

@@ -6,6 +6,7 @@ namespace AlneDex.Entities.Community.Categories.BusinessTransactions
     using Fenlalio.CommonLibrary.Caching;
     using Fenlalio.CommonLibrary.Entities.Documents;
     using AlneDex.Archive.Client;
+    using AlneDex.CategorizationSystem.MetaModel;
 
     /// <summary>
     /// Saves a categorization system, taking its selectable flag and unique name from its stored

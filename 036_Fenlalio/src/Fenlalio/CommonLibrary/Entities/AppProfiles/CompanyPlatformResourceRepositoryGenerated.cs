@@ -88,5 +88,14 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
             parameters.AddInParameter("EndDate", DbType.DateTime, endDate);
             ExecuteNonQuery(parameters, "[dbo].[CompanyPlatformResourceUpdateByResourceNames]");
         }
+
+        /// <summary>The ids from StartIdx to EndIdx (1 and the last one when not given).</summary>
+        public virtual PagedList<GetAllCompanyPlatformResourceIdsQueryResultSet> GetAllCompanyPlatformResourceIds(long? StartIdx, long? EndIdx)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("StartIdx", DbType.Int64, StartIdx ?? 1L);
+            parameters.AddInParameter("EndIdx", DbType.Int64, EndIdx ?? long.MaxValue);
+            return GetCustomList<GetAllCompanyPlatformResourceIdsQueryResultSet>(parameters, "[dbo].[CompanyPlatformResourceGetAllCompanyPlatformResourceIds]", false);
+        }
     }
 }

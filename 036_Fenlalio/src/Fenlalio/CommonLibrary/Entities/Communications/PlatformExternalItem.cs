@@ -4,7 +4,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
     /// One exchange with an outside party (a mail sent, an integration call) as platform operation
     /// tracking (POT) records it: what, from whom to whom, the data and the outcome.
     /// </summary>
-    public class PlatformExternalItem : BaseEntity
+    public class PlatformExternalItem : PlatformExternalItemGenerated
     {
         public string IntegrationName { get; set; }
 

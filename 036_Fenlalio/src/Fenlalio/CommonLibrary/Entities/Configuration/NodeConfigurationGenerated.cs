@@ -22,5 +22,8 @@ namespace Fenlalio.CommonLibrary.Entities.Configuration
             }
             set { repository = value; }
         }
+
+        /// <summary>The base URL of the node's services (ends with "/"; the service path is appended).</summary>
+        public string BaseServiceURL { get; set; }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Fenlalio.CommonLibrary.Data;
 
 namespace Fenlalio.CommonLibrary.Entities.Configuration
@@ -21,6 +22,20 @@ namespace Fenlalio.CommonLibrary.Entities.Configuration
                     NodeUniqueId = Convert.ToString(record["NodeUniqueId"]),
                     NodeType = (NodeTypeEnum)Convert.ToInt32(record["NodeType"])
                 }));
+        }
+
+        /// <summary>The node of that name (e.g. a marketplace's); null when there is none.</summary>
+        public virtual NodeConfiguration GetByNodeName(string nodeName)
+        {
+            var parameters = new System.Collections.Generic.Dictionary<string, object> { { "NodeName", nodeName } };
+            return new ProcedureDatabase(databaseName).ExecuteList("NodeConfigurationGetByNodeName", parameters,
+                record => new NodeConfiguration
+                {
+                    Id = Convert.ToInt64(record["Id"]),
+                    NodeUniqueId = Convert.ToString(record["NodeUniqueId"]),
+                    NodeType = (NodeTypeEnum)Convert.ToInt32(record["NodeType"]),
+                    BaseServiceURL = record["BaseServiceURL"] == DBNull.Value ? null : Convert.ToString(record["BaseServiceURL"])
+                }).FirstOrDefault();
         }
     }
 }

@@ -50,5 +50,14 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
             parameters.AddInParameter("Id", DbType.Int64, id);
             return GetCustom(parameters, "[dbo].[MessageGetPublicMessageById]", false, true);
         }
+
+        /// <summary>The ids from StartIdx to EndIdx (1 and the last one when not given).</summary>
+        public virtual PagedList<GetAllMessageIdsQueryResultSet> GetAllMessageIds(long? StartIdx, long? EndIdx)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("StartIdx", DbType.Int64, StartIdx ?? 1L);
+            parameters.AddInParameter("EndIdx", DbType.Int64, EndIdx ?? long.MaxValue);
+            return GetCustomList<GetAllMessageIdsQueryResultSet>(parameters, "[dbo].[MessageGetAllMessageIds]", false);
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
 using Fenlalio.CommonLibrary.ResourceConfiguration;
@@ -15,6 +16,18 @@ namespace Fenlalio.CommonLibrary.MetaModels.Helpers
         {
             string path = string.Format("{0}{1}.resource", ConfigurationManager.AppSettings["ResourcesFolder"], resourceName);
             return Resource.Deserialize(path);
+        }
+
+        /// <summary>All the resources: every .resource file of the folder, by file name.</summary>
+        public static List<Resource> Search()
+        {
+            var resources = new List<Resource>();
+            string folder = ConfigurationManager.AppSettings["ResourcesFolder"];
+            string[] files = Directory.GetFiles(folder, "*.resource");
+            System.Array.Sort(files, System.StringComparer.OrdinalIgnoreCase);
+            foreach (string path in files)
+                resources.Add(Resource.Deserialize(path));
+            return resources;
         }
     }
 }
