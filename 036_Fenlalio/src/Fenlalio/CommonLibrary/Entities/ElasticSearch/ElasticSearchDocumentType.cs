@@ -11,6 +11,10 @@ namespace Fenlalio.CommonLibrary.Entities.ElasticSearch
         /// <summary>The companies searched by the contract notice search.</summary>
         Companies,
         /// <summary>The tenders (contract notices), each with its id and the code of its company.</summary>
-        Tenders
+        Tenders,
+        /// <summary>The accounts (companies) searched by the public notice search.</summary>
+        Account,
+        /// <summary>A contract notice as it indexes itself on save (Code, Id, RequestReference ..., companyCodes).</summary>
+        ContractNotice
     }
 }

@@ -18,7 +18,7 @@ namespace Fenlalio.CommonLibrary.Entities.ElasticSearch
 
         public string[] DocumentFields { get; set; }
 
-        /// <summary>When set, only documents whose company code is one of these.</summary>
+        /// <summary>When set, only documents whose companyCodes field holds one of these.</summary>
         public string[] CompanyCodes { get; set; }
     }
 }
