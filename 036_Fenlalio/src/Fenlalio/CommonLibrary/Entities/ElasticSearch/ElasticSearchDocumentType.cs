@@ -12,9 +12,9 @@ namespace Fenlalio.CommonLibrary.Entities.ElasticSearch
         Companies,
         /// <summary>The tenders (contract notices), each with its id and the code of its company.</summary>
         Tenders,
-        /// <summary>The accounts (companies) searched by name and vat by the public contract notice search.</summary>
+        /// <summary>The accounts (companies) searched by the public notice search.</summary>
         Account,
-        /// <summary>A contract notice as it indexes itself on save, with its id and the code of its company.</summary>
+        /// <summary>A contract notice as it indexes itself on save (Code, Id, RequestReference ..., companyCodes).</summary>
         ContractNotice
     }
 }
