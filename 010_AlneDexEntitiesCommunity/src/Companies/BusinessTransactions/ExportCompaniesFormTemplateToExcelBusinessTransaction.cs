@@ -6,6 +6,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Entities.Common;
+    using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
     using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using Fenlalio.CommonLibrary;
@@ -15,6 +16,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.Translator.Services.Contracts.Core;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+    using CommonLibrarySentences = Fenlalio.CommonLibrary.EntitiesBase.Helpers.CommonLibrarySentences;
     using System.Linq;
     using AlneDex.Entities.Community.Companies;
 

@@ -36,18 +36,18 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
     #endregion
 
     /// <summary>
-    /// VAT and Name are lists, so one call covers several values. Country stays a single value.
+    /// The tax number, name and country a company is looked up by.
     /// </summary>
     public class GetCompanyByVATNamesAndCountryBusinessTransactionInputGenerated
     {
 		public System.String CountryCode { get; set; }
 
 		/// <summary>
-		/// The list is passed to the repository as given, whether null or empty.
+		/// Passed to the repository as given, whether null or empty.
 		/// </summary>
-		public System.Collections.Generic.List<System.String> VAT { get; set; }
+		public System.String VAT { get; set; }
 
-		public System.Collections.Generic.List<System.String> Name { get; set; }
+		public System.String Name { get; set; }
 
 		public System.Nullable<System.Boolean> GetAuditFields { get; set; }
     }
@@ -68,8 +68,8 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 	}
 
     /// <summary>
-    /// Generated base for the multi-value lookup. The result is a list of companies matching any of
-    /// the given values, as decided by the repository.
+    /// Generated base for the lookup. The result is the list of companies matching the given
+    /// values, as decided by the repository.
     /// </summary>
     public abstract class GetCompanyByVATNamesAndCountryBusinessTransactionGenerated : BusinessTransaction
     {

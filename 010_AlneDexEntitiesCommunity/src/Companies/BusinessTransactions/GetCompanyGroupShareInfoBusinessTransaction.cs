@@ -55,7 +55,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
             if (this.Input.BusinessUnitCompanyCodeOwner != null
                 && this.Input.CurrentCompanyCode != null)
             {
-                this.Output.MatchingResults = AlneDex.Services.Community.Contracts.Repositories.CompanyGenerated.Repository.GetCompanyGroupShare(this.Input.BusinessUnitCompanyCodeOwner, Input.CurrentCompanyCode);
+                this.Output.MatchingResults = AlneDex.Entities.Community.Companies.CompanyGenerated.Repository.GetCompanyGroupShare(this.Input.BusinessUnitCompanyCodeOwner, Input.CurrentCompanyCode);
 
             }
             else

@@ -111,7 +111,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 			this.Output = new GetCompanyInfoForAutocompleteBusinessTransactionOuput();
 			// QueryParameters goes to the repository unchecked; how null is handled is up to the
 			// repository.
-			this.Output.QueryResult = AlneDex.Services.Community.Contracts.Repositories.CompanyGenerated.Repository.GetCompanyInfoForAutocomplete(this.Input.QueryParameters);
+			this.Output.QueryResult = AlneDex.Entities.Community.Companies.CompanyGenerated.Repository.GetCompanyInfoForAutocomplete(this.Input.QueryParameters);
 		}
 
         /// <summary>

@@ -108,7 +108,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 		{
 			this.Output = new GetCompanyLabelsBusinessTransactionOuput();
 			// CompanyCodes is passed as given; an empty or null list is left to the repository.
-			this.Output.QueryResult = AlneDex.Services.Community.Contracts.Repositories.CompanyGenerated.Repository.GetCompanyLabels(this.Input.CompanyCodes);
+			this.Output.QueryResult = AlneDex.Entities.Community.Companies.CompanyGenerated.Repository.GetCompanyLabels(this.Input.CompanyCodes);
 		}
 
         /// <summary>

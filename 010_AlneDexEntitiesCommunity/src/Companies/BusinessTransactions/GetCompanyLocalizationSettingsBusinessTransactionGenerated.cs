@@ -110,7 +110,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 			this.Output = new GetCompanyLocalizationSettingsBusinessTransactionOuput();
 			// CompanyCode is not checked here; null or unknown codes are handled by the
 			// repository.
-			this.Output.QueryResult = AlneDex.Services.Community.Contracts.Repositories.CompanyGenerated.Repository.GetCompanyLocalizationSettings(this.Input.CompanyCode);
+			this.Output.QueryResult = AlneDex.Entities.Community.Companies.CompanyGenerated.Repository.GetCompanyLocalizationSettings(this.Input.CompanyCode);
 		}
 
         /// <summary>

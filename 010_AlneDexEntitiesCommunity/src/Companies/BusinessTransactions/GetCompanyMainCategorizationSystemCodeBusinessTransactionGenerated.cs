@@ -110,7 +110,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 			this.Output = new GetCompanyMainCategorizationSystemCodeBusinessTransactionOuput();
 
             // CompanyCode goes to the repository unchecked.
-            Output.QueryResult = AlneDex.Services.Community.Contracts.Repositories.CompanyGenerated.Repository.GetCompanyMainCategorizationSystemCode(Input.CompanyCode);
+            Output.QueryResult = AlneDex.Entities.Community.Companies.CompanyGenerated.Repository.GetCompanyMainCategorizationSystemCode(Input.CompanyCode);
 
 		}
 

@@ -116,7 +116,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 			
 			// Unlike the other lookups, this uses the CompanyMarketplaceConfigurations repository
 			// and passes both company and portal codes, unchecked.
-			Output.QueryResult = AlneDex.Services.Community.Contracts.Repositories.CompanyMarketplaceConfigurationsGenerated.Repository.GetCompanyMarketplaceConfigurationCode(Input.CompanyCode,Input.PortalCode);
+			Output.QueryResult = AlneDex.Entities.Community.Companies.CompanyMarketplaceConfigurationsGenerated.Repository.GetCompanyMarketplaceConfigurationCode(Input.CompanyCode,Input.PortalCode);
 
 		}
 

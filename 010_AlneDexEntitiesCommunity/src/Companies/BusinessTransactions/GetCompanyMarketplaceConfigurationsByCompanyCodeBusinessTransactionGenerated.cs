@@ -59,7 +59,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 			this.Output = new GetCompanyMarketplaceConfigurationsByCompanyCodeBusinessTransactionOuput();
 			// Queries by company code alone, through the Company repository, with no portal
 			// filter.
-			this.Output.QueryResult = AlneDex.Services.Community.Contracts.Repositories.CompanyGenerated.Repository.GetCompanyMarketplaceConfigurationsByCompanyCode(this.Input.CompanyCode);
+			this.Output.QueryResult = AlneDex.Entities.Community.Companies.CompanyGenerated.Repository.GetCompanyMarketplaceConfigurationsByCompanyCode(this.Input.CompanyCode);
 		}
 
         /// <summary>

@@ -5,7 +5,7 @@ using System.IO;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 using AlneDex.Services.Community.Contracts.Directory;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Caching;
+using Fenlalio.CommonLibrary.Entities.Caching;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Businesscards;
 using Fenlalio.CommonLibrary.Common;

@@ -13,6 +13,7 @@ using AlneDex.Entities.Community.Interests;
 
 
 using Fenlalio.CommonLibrary.Entities.AppProfiles;
+using Fenlalio.CommonLibrary.ResourceConfiguration;
 
 namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 {

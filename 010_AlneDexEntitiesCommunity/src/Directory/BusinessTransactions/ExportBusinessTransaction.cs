@@ -7,6 +7,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.ReferenceData.Entities.Client;

@@ -15,6 +15,7 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration
         {
             InterestMapping = new List<MappingObject>();
             NoticeMapping = new List<MappingObject>();
+            CompanyServices = new List<string>();
         }
 
         public IList<Resource> Resources
@@ -35,6 +36,8 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration
             if (resource == null)
                 return;
             _resources.Add(resource);
+            if (!CompanyServices.Contains(resource.Name))
+                CompanyServices.Add(resource.Name);
             if (resource.Type == ProcedureProfileRoleType.Buyer || resource.Type == ProcedureProfileRoleType.ProcedureOwner)
                 BuyerSide = true;
             if (resource.Type == ProcedureProfileRoleType.Supplier)
@@ -52,6 +55,55 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration
             foreach (MappingObject mapping in mappings)
                 if (!target.Contains(mapping))
                     target.Add(mapping);
+        }
+
+        /// <summary>The names of the company's resources (services), each once.</summary>
+        public List<string> CompanyServices { get; private set; }
+
+        /// <summary>The markets of the interest mappings, each once, in the order they came.</summary>
+        public List<string> InterestMarkets
+        {
+            get
+            {
+                List<string> markets = new List<string>();
+                foreach (MappingObject mapping in InterestMapping)
+                    if (!string.IsNullOrEmpty(mapping.MarketCode) && !markets.Contains(mapping.MarketCode))
+                        markets.Add(mapping.MarketCode);
+                return markets;
+            }
+        }
+
+        /// <summary>
+        /// The value of the ShowAllNonCompliances feature ("true": the non-compliances of every
+        /// company are shown, not only the own ones), from the first resource that sets it; null
+        /// when none does.
+        /// </summary>
+        public string ShowAllNonCompliancesValue
+        {
+            get
+            {
+                foreach (Resource resource in _resources)
+                {
+                    ResourceFeatures features = resource.ResourceItems == null ? null : resource.ResourceItems.Features;
+                    if (features != null && features.ShowAllNonCompliances != null && features.ShowAllNonCompliances.Active)
+                        return features.ShowAllNonCompliances.Value;
+                }
+                return null;
+            }
+        }
+
+        /// <summary>Whether one of the resources opens the application of this name.</summary>
+        public bool HasAccessToApplication(string applicationName)
+        {
+            foreach (Resource resource in _resources)
+            {
+                if (resource.ResourceItems == null || resource.ResourceItems.Applications == null)
+                    continue;
+                foreach (string application in resource.ResourceItems.Applications)
+                    if (string.Equals(application, applicationName, System.StringComparison.OrdinalIgnoreCase))
+                        return true;
+            }
+            return false;
         }
     }
 }

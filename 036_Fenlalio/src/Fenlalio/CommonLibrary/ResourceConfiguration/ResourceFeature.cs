@@ -11,5 +11,9 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration
     {
         [XmlAttribute]
         public bool Active { get; set; }
+
+        /// <summary>The setting's value, for features that carry one.</summary>
+        [XmlAttribute]
+        public string Value { get; set; }
     }
 }

@@ -13,5 +13,8 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration
 
         /// <summary>The company's banner is shown.</summary>
         public ResourceFeature CompanyBanner { get; set; }
+
+        /// <summary>The non-compliances of all companies are shown (Value "true"), not only the company's own.</summary>
+        public ResourceFeature ShowAllNonCompliances { get; set; }
     }
 }

@@ -18,5 +18,9 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration
 
         [XmlArrayItem("Mapping")]
         public List<MappingObject> NoticeMapping { get; set; }
+
+        /// <summary>The names of the applications the resource opens.</summary>
+        [XmlArrayItem("Application")]
+        public List<string> Applications { get; set; }
     }
 }

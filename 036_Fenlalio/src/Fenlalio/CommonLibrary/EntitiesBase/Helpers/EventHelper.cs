@@ -58,5 +58,27 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
                 receipt.Persist();
             return receipt.UniqueIdentifier;
         }
+
+        /// <summary>As FillBusinessTransactionProcessInfo with no event description.</summary>
+        public static void FillBusinessTransactionProcessInfo(BusinessTransaction context, string processCodeBuyerSide, string processCodeSupplierSide, string documentIdentifier, string documentType)
+        {
+            FillBusinessTransactionProcessInfo(context, processCodeBuyerSide, processCodeSupplierSide, documentIdentifier, documentType, null);
+        }
+
+        /// <summary>
+        /// Tags the transaction with the source its event is about: the source reference (code and
+        /// description) or, with no code, the free-text reference becomes the process's document.
+        /// The icon and the registering IP are shown by the event viewers only and are not kept in
+        /// the transaction's log.
+        /// </summary>
+        public static void FillBusinessTransactionProcessInfo(BusinessTransaction context, string iconCSS, string sourceReferenceCode, string sourceReferenceDescription, string registredIP, string referencia, string eventDescription = null)
+        {
+            if (context == null)
+                return;
+            context.ProcessInfo.DocumentIdentifier = sourceReferenceCode ?? referencia;
+            context.ProcessInfo.DocumentType = sourceReferenceDescription;
+            if (eventDescription != null)
+                context.FillEventDescription(eventDescription);
+        }
     }
 }
