@@ -31,6 +31,27 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration
 
         public List<MappingObject> NoticeMapping { get; private set; }
 
+        /// <summary>
+        /// The alert groups set up by the company's resources, by alert group code; the first
+        /// resource that sets up a group decides it.
+        /// </summary>
+        public Dictionary<string, AlertGroupParameterization> AlertGroupsParameterization
+        {
+            get
+            {
+                var groups = new Dictionary<string, AlertGroupParameterization>();
+                foreach (Resource resource in _resources)
+                {
+                    if (resource.ResourceItems == null || resource.ResourceItems.AlertGroupsParameterization == null)
+                        continue;
+                    foreach (AlertGroupParameterization group in resource.ResourceItems.AlertGroupsParameterization)
+                        if (group != null && group.Code != null && !groups.ContainsKey(group.Code))
+                            groups.Add(group.Code, group);
+                }
+                return groups;
+            }
+        }
+
         public void Add(Resource resource)
         {
             if (resource == null)

@@ -19,6 +19,10 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration
         [XmlArrayItem("Mapping")]
         public List<MappingObject> NoticeMapping { get; set; }
 
+        /// <summary>The alert groups the resource sets up.</summary>
+        [XmlArrayItem("AlertGroup")]
+        public List<AlertGroupParameterization> AlertGroupsParameterization { get; set; }
+
         /// <summary>The names of the applications the resource opens.</summary>
         [XmlArrayItem("Application")]
         public List<string> Applications { get; set; }

@@ -1,0 +1,39 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.Catalogs
+{
+    /// <summary>
+    /// Calls the marketplace catalogs service, at the endpoint of the configuration or the given
+    /// address (the store provider's marketplace).
+    /// </summary>
+    public class CatalogsServiceClient : ServiceClientBase<ICatalogsService>, ICatalogsService
+    {
+        public CatalogsServiceClient()
+        {
+        }
+
+        public CatalogsServiceClient(EndpointAddress address)
+            : base(address)
+        {
+        }
+
+        public ShoppingCartMarkAsPaidInProviderMarketplaceResponseMessage ShoppingCartMarkAsPaidInProviderMarketplace(ShoppingCartMarkAsPaidInProviderMarketplaceRequestMessage request)
+        {
+            Channel.BeforeRequest("ShoppingCartMarkAsPaidInProviderMarketplace", request);
+            try
+            {
+                return Channel.Service.ShoppingCartMarkAsPaidInProviderMarketplace(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("ShoppingCartMarkAsPaidInProviderMarketplace", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("ShoppingCartMarkAsPaidInProviderMarketplace", request);
+            }
+        }
+    }
+}

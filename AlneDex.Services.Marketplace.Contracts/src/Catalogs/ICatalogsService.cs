@@ -1,0 +1,12 @@
+using System.ServiceModel;
+
+namespace AlneDex.Services.Marketplace.Contracts.Catalogs
+{
+    /// <summary>The marketplace's catalogs service (shopping carts of the stores).</summary>
+    [ServiceContract(Namespace = "http://www.alnedex.pt/marketplace/services/contracts/catalogs")]
+    public interface ICatalogsService
+    {
+        [OperationContract]
+        ShoppingCartMarkAsPaidInProviderMarketplaceResponseMessage ShoppingCartMarkAsPaidInProviderMarketplace(ShoppingCartMarkAsPaidInProviderMarketplaceRequestMessage request);
+    }
+}

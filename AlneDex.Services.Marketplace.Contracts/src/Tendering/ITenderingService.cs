@@ -1,0 +1,17 @@
+using System.ServiceModel;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    /// <summary>
+    /// The tendering service of the marketplace: only the operations its callers use.
+    /// </summary>
+    [ServiceContract]
+    public interface ITenderingService
+    {
+        [OperationContract]
+        GetAwardSupplierReportsResponseMessage GetAwardSupplierReports(GetAwardSupplierReportsRequestMessage request);
+
+        [OperationContract]
+        GetAwardsDocumentListResponseMessage GetAwardsDocumentList(GetAwardsDocumentListRequestMessage request);
+    }
+}

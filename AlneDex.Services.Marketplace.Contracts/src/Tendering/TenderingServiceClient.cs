@@ -1,0 +1,55 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    /// <summary>
+    /// Calls the marketplace tendering service at the given endpoint (or the configured one).
+    /// </summary>
+    public class TenderingServiceClient : ServiceClientBase<ITenderingService>, ITenderingService
+    {
+        public TenderingServiceClient()
+        {
+        }
+
+        public TenderingServiceClient(EndpointAddress address) : base(address)
+        {
+        }
+
+        public GetAwardSupplierReportsResponseMessage GetAwardSupplierReports(GetAwardSupplierReportsRequestMessage request)
+        {
+            Channel.BeforeRequest("GetAwardSupplierReports", request);
+            try
+            {
+                return Channel.Service.GetAwardSupplierReports(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("GetAwardSupplierReports", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("GetAwardSupplierReports", request);
+            }
+        }
+
+        public GetAwardsDocumentListResponseMessage GetAwardsDocumentList(GetAwardsDocumentListRequestMessage request)
+        {
+            Channel.BeforeRequest("GetAwardsDocumentList", request);
+            try
+            {
+                return Channel.Service.GetAwardsDocumentList(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("GetAwardsDocumentList", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("GetAwardsDocumentList", request);
+            }
+        }
+    }
+}
