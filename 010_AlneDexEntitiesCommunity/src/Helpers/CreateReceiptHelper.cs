@@ -73,7 +73,7 @@ namespace AlneDex.Entities.Community.Helpers
 
                 createReceiptBT.Input.DocumentReference = p_contractNotice.UniqueIdentifier;
                 createReceiptBT.Input.DocumentDescription = p_contractNotice.Description;
-                createReceiptBT.Input.Scope = ScopeEnum.Procedure;
+                createReceiptBT.Input.Scope = Fenlalio.CommonLibrary.Entities.Vortalreceiver.ScopeEnum.Procedure;
 
                 createReceiptBT.Input.BuyerEntity = p_contractNotice.ManagingAuthorityCompanyCode;
                 // This overwrites the legal name set from the logged-in company above. The

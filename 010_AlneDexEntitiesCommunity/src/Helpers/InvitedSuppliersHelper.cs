@@ -132,7 +132,7 @@ namespace AlneDex.Entities.Community.Helpers
                 {
                     // The marketplaces get a dossier update only for private notices; other scopes
                     // are skipped even when the flag is set.
-                    if (contractNotice.InvitationScope.HasValue && contractNotice.InvitationScope.Value == InvitationScopeTypeEnum.Private)
+                    if (contractNotice.InvitationScope.HasValue && contractNotice.InvitationScope.Value == InvitationScopeTypeEnum.Restricted)
                     {
                         SendUpdateOpportunityDossiersToMarketplaces(contractNotice.PPI, contractNotice.UniqueIdentifier, contractNotice.ManagingAuthority.Company.Code);
                     }
@@ -376,7 +376,7 @@ namespace AlneDex.Entities.Community.Helpers
             if (interests != null && interests.Count > 0)
             {
                 //check if is to send only for category matched suppliers or all suppliers interested in the CN Profile
-                if (matchParties.Count > 0 || contractNotice.InvitationScope.Value == InvitationScopeTypeEnum.Private)
+                if (matchParties.Count > 0 || contractNotice.InvitationScope.Value == InvitationScopeTypeEnum.Restricted)
                 {
                     if (contractNotice.CategoriesSelection != null && contractNotice.CategoriesSelection.Count > 0)
                     {
@@ -424,7 +424,7 @@ namespace AlneDex.Entities.Community.Helpers
                                 }
                             }
                         }
-                        else if (contractNotice.InvitationScope.Value == InvitationScopeTypeEnum.Private)
+                        else if (contractNotice.InvitationScope.Value == InvitationScopeTypeEnum.Restricted)
                         {
                             // In a private notice with no match-invited parties, every matching
                             // interest is notified. Only visible commercial interests get access

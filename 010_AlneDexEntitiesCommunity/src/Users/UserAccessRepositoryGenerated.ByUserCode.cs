@@ -30,5 +30,25 @@ namespace AlneDex.Entities.Community.Users
             }
             return entities;
         }
+
+        /// <summary>
+        /// The login of that id (a list of at most one), through [dbo].[UserAccessUserAccessGetById]
+        /// (UserAccessGetByIdBusinessTransaction): with the audit fields only when asked.
+        /// </summary>
+        public virtual EntityList<UserAccess> UserAccessGetById(UserAccessGetByIdQueryParameters args)
+        {
+            return UserAccessGetById(args, false);
+        }
+
+        public virtual EntityList<UserAccess> UserAccessGetById(UserAccessGetByIdQueryParameters args, bool ignoreCaches)
+        {
+            var resultCollection = new RepositoryParameterCollection();
+            resultCollection.AddInParameter("Id", DbType.Int64, GetDbValue(args.Id, args.AddJokerCharToTextFields));
+            if (args.GetAuditFields.HasValue && args.GetAuditFields.Value)
+            {
+                return GetCustomList(resultCollection, "[dbo].[UserAccessUserAccessGetById]", ignoreCaches, true);
+            }
+            return GetCustomList(resultCollection, "[dbo].[UserAccessUserAccessGetByIdWithoutAuditFields]", ignoreCaches, false);
+        }
     }
 }

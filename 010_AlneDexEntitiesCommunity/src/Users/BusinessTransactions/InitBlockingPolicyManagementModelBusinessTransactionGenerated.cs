@@ -159,7 +159,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
     public class InitBlockingPolicyManagementModelBusinessTransactionInputGenerated
     {
 
-        public Fenlalio.CommonLibrary.MetaModels.CoreApiMetaModel.BlockingPolicySearchQueryParameters InitialSearchParameters { get; set; }
+        public AlneDex.Entities.Community.Users.BlockingPolicySearchQueryParameters InitialSearchParameters { get; set; }
 
         public string PerpectiveName { get; set; }
 
@@ -178,8 +178,8 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
     public class InitBlockingPolicyManagementModelBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
     {
 
-        public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.CoreAPIMetaModel.BlockingPolicySearchQueryResultSet> MatchingResult { get; set; }
-        public Fenlalio.CommonLibrary.MetaModels.CoreApiMetaModel.BlockingPolicySearchQueryParameters SearchCriteria { get; set; }
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Users.BlockingPolicySearchQueryResultSet> MatchingResult { get; set; }
+        public AlneDex.Entities.Community.Users.BlockingPolicySearchQueryParameters SearchCriteria { get; set; }
         public bool? DisplayAdvancedParams { get; set; }
 
         public bool? SearchExecuted { get; set; }

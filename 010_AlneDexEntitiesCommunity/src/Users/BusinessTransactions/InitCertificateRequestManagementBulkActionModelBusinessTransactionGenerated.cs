@@ -114,7 +114,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
     public class InitCertificateRequestManagementBulkActionModelBusinessTransactionInputGenerated
     {
 
-        public Fenlalio.CommonLibrary.MetaModels.CoreApiMetaModel.CertificateRequestSearchQueryParameters InitialSearchParameters { get; set; }
+        public AlneDex.Entities.Community.Users.CertificateRequestSearchQueryParameters InitialSearchParameters { get; set; }
 
         public string PerpectiveName { get; set; }
 
@@ -133,8 +133,8 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
     public class InitCertificateRequestManagementBulkActionModelBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
     {
 
-        public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.CoreAPIMetaModel.CertificateRequestSearchQueryResultSet> MatchingResult { get; set; }
-        public Fenlalio.CommonLibrary.MetaModels.CoreApiMetaModel.CertificateRequestSearchQueryParameters SearchCriteria { get; set; }
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Users.CertificateRequestSearchQueryResultSet> MatchingResult { get; set; }
+        public AlneDex.Entities.Community.Users.CertificateRequestSearchQueryParameters SearchCriteria { get; set; }
         public bool? DisplayAdvancedParams { get; set; }
 
         public bool? SearchExecuted { get; set; }

@@ -19,9 +19,6 @@ using AlneDex.Entities.Community.Common;
 using System.Configuration;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.Receiver.Services.Contracts.SupportData;
-using Fenlalio.Receiver.Services.Contracts.Notifications;
-using Fenlalio.Communication.Library.IDispatcherAgent;
 using Fenlalio.Communication.Library.TimestampServicesDispatcherAgent;
 using Fenlalio.CommonLibrary.Exceptions;
 

@@ -12,6 +12,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
     using AlneDex.Entities.Community.Applications;
 using AlneDex.Entities.Community.Helpers;
 using Fenlalio.Translator.Services.Contracts.Core;
+using AlneDex.CertificateValidator.Client;
 
     /// <summary>
     /// Builds an empty registration form with certificate signing data, the active user terms

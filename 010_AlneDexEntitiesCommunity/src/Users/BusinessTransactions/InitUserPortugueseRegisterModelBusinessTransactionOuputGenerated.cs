@@ -6,6 +6,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.Helpers;
+    using Fenlalio.CommonLibrary.Entities.Certificatekb;
 
     /// <summary>
     /// Form model for self-registration; most fields start empty and are filled by the user.

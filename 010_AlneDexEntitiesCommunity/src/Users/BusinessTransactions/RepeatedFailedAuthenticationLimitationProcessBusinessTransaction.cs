@@ -122,7 +122,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
         {
           UserCode = userCode,
           IsBlocked = blockUser,
-          BlockReason = AlneDex.Services.Community.Contracts.Users.UserBlockReasonDataContract.FailedLogin
+          BlockReason = AlneDex.Services.Community.Contracts.Users.UserBlockReasonDataContract.NumberOfAttempts
         });
 
         Output.IsBlocked = blockUser;

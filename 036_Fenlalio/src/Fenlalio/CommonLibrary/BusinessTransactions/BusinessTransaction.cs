@@ -223,7 +223,7 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
             FailureReason = exception == null ? null : exception.GetAllMessagesAndStackTrace();
         }
 
-        protected void SetDocumentIdentifier(string documentIdentifier)
+        public void SetDocumentIdentifier(string documentIdentifier)
         {
             DocumentIdentifier = documentIdentifier;
         }

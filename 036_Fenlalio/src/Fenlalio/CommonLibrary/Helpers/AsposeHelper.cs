@@ -1,3 +1,4 @@
+using System.Configuration;
 using System.IO;
 using AlneDex.Archive.Client;
 using Aspose.Cells;
@@ -26,6 +27,29 @@ namespace Fenlalio.CommonLibrary.Helpers
         {
             byte[] data = new ClientArchive().RetrieveTempFileData(fileId, userCode, companyCode);
             return new Workbook(new MemoryStream(data), options);
+        }
+
+        /// <summary>The Aspose products a licence file is applied for.</summary>
+        public enum AsposeLicenseFor
+        {
+            Cells
+        }
+
+        /// <summary>
+        /// Applies the Aspose licence file named by the setting "AsposeLicenseFile" to the product;
+        /// without the setting the product runs unlicensed.
+        /// </summary>
+        public static void SetLicenseFile(AsposeLicenseFor product)
+        {
+            string file = ConfigurationManager.AppSettings["AsposeLicenseFile"];
+            if (string.IsNullOrEmpty(file))
+                return;
+            switch (product)
+            {
+                case AsposeLicenseFor.Cells:
+                    new License().SetLicense(file);
+                    break;
+            }
         }
     }
 }

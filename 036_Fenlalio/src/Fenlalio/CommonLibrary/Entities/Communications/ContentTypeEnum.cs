@@ -27,6 +27,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         XmlDefinitionClass,
         XmlWithoutConfirmationFile,
         objectXML,
-        ArchiveReference
+        ArchiveReference,
+        ApplicationXML
     }
 }

@@ -23,5 +23,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         /// reports it and does not send it again.
         /// </summary>
         public bool OnlyProcessPETEvent { get; set; }
+
+        public MailPriorityEnum Priority { get; set; }
     }
 }

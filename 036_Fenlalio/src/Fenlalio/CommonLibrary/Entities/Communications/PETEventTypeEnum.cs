@@ -8,6 +8,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
     {
         NW_CreateUser,
         UnblockUser,
-        EntityValidationUpdateRequest
+        EntityValidationUpdateRequest,
+        RecoveryUser
     }
 }

@@ -50,5 +50,15 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
             parameters.AddInParameter("Id", DbType.Int64, id);
             return GetCustom(parameters, "[dbo].[MessageGetPublicMessageById]", false, true);
         }
+
+        /// <summary>
+        /// The messages of that unique identifier (normally one).
+        /// </summary>
+        public virtual EntityList<Message> GetMessageByGuid(System.Guid guid)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Guid", DbType.Guid, guid);
+            return GetCustomList(parameters, "[dbo].[MessageGetMessageByGuid]", false);
+        }
     }
 }

@@ -12,6 +12,6 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
         public long Id { get; set; }
 
         [DataMember]
-        public bool IsConfidential { get; set; }
+        public bool? IsConfidential { get; set; }
     }
 }

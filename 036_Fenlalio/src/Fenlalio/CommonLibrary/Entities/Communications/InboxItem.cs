@@ -1,0 +1,66 @@
+using System;
+
+namespace Fenlalio.CommonLibrary.Entities.Communications
+{
+    /// <summary>
+    /// A communication received in the inbox, or the record of an exchange with an outside system
+    /// (what happened, with which event type, and its outcome).
+    /// </summary>
+    public class InboxItem : BaseEntity
+    {
+        public const string dataBaseName = "FenlalioCommunity";
+
+        private static InboxItemRepository repository;
+
+        public InboxStateEnum State { get; set; }
+
+        public DateTime Timestamp { get; set; }
+
+        public string CompanyCode { get; set; }
+
+        public string UserCode { get; set; }
+
+        public CommunicationAddress Sender { get; set; }
+
+        public EntityList<CommunicationAddress> Recipients { get; set; }
+
+        public Guid GlobalIdentifier { get; set; }
+
+        public ContentTypeEnum ContentType { get; set; }
+
+        public string ContentData { get; set; }
+
+        public bool IsExternalTransaction { get; set; }
+
+        /// <summary>What happened, for items that record an exchange with an outside system.</summary>
+        public string EventDescription { get; set; }
+
+        public string ErrorMessage { get; set; }
+
+        public PETEventTypeEnum? EventType { get; set; }
+
+        /// <summary>Our side's name in the exchange, e.g. "FENLALIO".</summary>
+        public string InternalId { get; set; }
+
+        /// <summary>The outside system's name in the exchange.</summary>
+        public string ExternalId { get; set; }
+
+        public static InboxItemRepository Repository
+        {
+            get
+            {
+                if (repository == null)
+                {
+                    repository = new InboxItemRepository(dataBaseName);
+                }
+                return repository;
+            }
+            set { repository = value; }
+        }
+
+        public override void Persist()
+        {
+            Repository.Save(this);
+        }
+    }
+}

@@ -1,0 +1,68 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.Data;
+
+namespace Fenlalio.CommonLibrary.Entities.Communications
+{
+    public class InboxItemRepository
+    {
+        private readonly string databaseName;
+
+        public InboxItemRepository(string databaseName)
+        {
+            this.databaseName = databaseName;
+        }
+
+        /// <summary>
+        /// Inserts a new item (Id 0), taking the Id the database gives it, or updates a stored one.
+        /// Sender and recipients are stored as XML.
+        /// </summary>
+        public virtual void Save(InboxItem item)
+        {
+            var parameters = new Dictionary<string, object>
+            {
+                { "State", (int)item.State },
+                { "Timestamp", item.Timestamp },
+                { "CompanyCode", item.CompanyCode },
+                { "UserCode", item.UserCode },
+                { "Sender", ToXml(item.Sender) },
+                { "Recipients", ToXml(item.Recipients) },
+                { "GlobalIdentifier", item.GlobalIdentifier },
+                { "ContentType", (int)item.ContentType },
+                { "ContentData", item.ContentData },
+                { "IsExternalTransaction", item.IsExternalTransaction },
+                { "EventDescription", item.EventDescription },
+                { "ErrorMessage", item.ErrorMessage },
+                { "EventType", item.EventType.HasValue ? item.EventType.Value.ToString() : null },
+                { "InternalId", item.InternalId },
+                { "ExternalId", item.ExternalId }
+            };
+
+            var database = new ProcedureDatabase(databaseName);
+            if (item.Id == 0)
+            {
+                item.Id = Convert.ToInt64(database.ExecuteScalar("InboxItemInsert", parameters));
+            }
+            else
+            {
+                parameters.Add("Id", item.Id);
+                database.ExecuteNonQuery("InboxItemUpdate", parameters);
+            }
+        }
+
+        private static string ToXml(object value)
+        {
+            if (value == null)
+            {
+                return null;
+            }
+            using (var writer = new StringWriter())
+            {
+                new XmlSerializer(value.GetType()).Serialize(writer, value);
+                return writer.ToString();
+            }
+        }
+    }
+}

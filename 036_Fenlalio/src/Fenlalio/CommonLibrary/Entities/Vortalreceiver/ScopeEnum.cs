@@ -1,0 +1,11 @@
+namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
+{
+    /// <summary>
+    /// What a receipt is issued within.
+    /// </summary>
+    public enum ScopeEnum
+    {
+        /// <summary>A procedure (its notice, its documents).</summary>
+        Procedure = 0
+    }
+}

@@ -1,0 +1,50 @@
+using System;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Common;
+using AlneDex.Community.TSA.Client;
+
+namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
+{
+    /// <summary>
+    /// Issues the receiver's receipt for an event of a procedure: the hash of the document the
+    /// event is about is timestamped by the TSA provider its rules choose for the event (market,
+    /// portal, catalog, TSA event), and the receipt carries that timestamp. The receipt is stored
+    /// only when PersistReceipt is set. (Kept here, beside the other TSA events, as it calls the
+    /// TSA client.)
+    /// </summary>
+    public class ProcessReceiptEventBusinessTransaction : BusinessTransaction
+    {
+        public ProcessReceiptEventBusinessTransaction(BusinessTransaction parent)
+            : base("CommonBusiness.Events.ProcessReceiptEvent", parent)
+        {
+        }
+
+        public ProcessReceiptEventBusinessTransactionInput Input { get; set; }
+
+        public ProcessReceiptEventBusinessTransactionOuput Output { get; set; }
+
+        protected override void ExecuteInternal()
+        {
+            Output = new ProcessReceiptEventBusinessTransactionOuput();
+
+            AlneDex.Community.TSA.ApplicationNamesEnum applicationName = (AlneDex.Community.TSA.ApplicationNamesEnum)Enum.ToObject(typeof(AlneDex.Community.TSA.ApplicationNamesEnum), CommonSettings.ApplicationName);
+            string providerName = TSAClient.GetProviderNameFromEvent(Input.CompanyCode, Input.ProcedureUniqueIdentifier, Input.Market, Input.Portal, Input.CatalogName, Input.TSAEvent, applicationName, LoginCompanyCode, ResponsibleUser);
+            TimestampResult timestamp = TSAClient.GenerateTSA(providerName, Input.CompanyCode, Input.DocumentReference, Input.ProcedureUniqueIdentifier, Input.Hash, Input.Market, Input.Portal, Input.CatalogName, Input.TSAEvent, applicationName, LoginCompanyCode, ResponsibleUser, GetCurrentProcessCodeBuyerSide(), GetCurrentProcessCodeSupplierSide(), Input.DocumentType.ToString(), null);
+
+            FenlalioReceipt receipt = new FenlalioReceipt();
+            receipt.UniqueIdentifier = Guid.NewGuid().ToString();
+            receipt.ProcedureUniqueIdentifier = Input.ProcedureUniqueIdentifier;
+            receipt.ReceiptEvent = Input.ReceiptEvent;
+            receipt.DocumentType = Input.DocumentType;
+            receipt.Description = Input.DocumentDescription;
+            receipt.CompanyCode = Input.CompanyCode;
+            receipt.GeneratedTime = timestamp.Timestamp.GeneratedTime;
+            receipt.TimeStampToken = timestamp.Timestamp.TimeStampToken;
+            if (Input.PersistReceipt)
+            {
+                receipt.Persist();
+            }
+            Output.Receipt = receipt;
+        }
+    }
+}
