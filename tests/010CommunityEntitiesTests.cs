@@ -6,6 +6,11 @@ using System.Data.SqlClient;
 using System.Linq;
 using AlneDex.Entities.Community.Tsaproxy;
 using AlneDex.Entities.Community.Tsaproxy.BusinessTransactions;
+using Location = AlneDex.Entities.Community.Common.Location;
+using LocationGenerated = AlneDex.Entities.Community.Common.LocationGenerated;
+using LocationRepository = AlneDex.Entities.Community.Common.LocationRepository;
+using InitLocationEditModelBusinessTransaction = AlneDex.Entities.Community.Common.BusinessTransactions.InitLocationEditModelBusinessTransaction;
+using InitLocationEditModelBusinessTransactionInput = AlneDex.Entities.Community.Common.BusinessTransactions.InitLocationEditModelBusinessTransactionInput;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
@@ -186,5 +191,34 @@ namespace AlneDex.Tests
             Assert.That(byText, Is.Empty);
         }
 
+        // ---- business transactions: input checked, output set ----
+
+        [Test]
+        public void InitLocationEditModel_ABlankIdentifierGivesANewLocationWithoutLookupAndAnUnknownOneGivesNone()
+        {
+            var factory = new RecordingFactory();
+            LocationGenerated.Repository = new LocationRepository("none") { Database = new Database("", factory) };
+            try
+            {
+                var blank = new InitLocationEditModelBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                blank.Input = new InitLocationEditModelBusinessTransactionInput { LocationUniqueIdentifier = "" };
+                blank.Execute();
+                Assert.That(blank.Output.CurrentLocation, Is.Not.Null);
+                Assert.That(blank.Output.CurrentLocation.IsNew, Is.True);
+                Assert.That(blank.Output.SelectedCountryName, Is.Null);
+                Assert.That(factory.Executed, Is.Empty);
+
+                var unknown = new InitLocationEditModelBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                unknown.Input = new InitLocationEditModelBusinessTransactionInput { LocationUniqueIdentifier = "LOC-404" };
+                unknown.Execute();
+                Assert.That(Value(factory.ParametersOf("LocationGetByUniqueIdentifierWithoutAuditFields"), "UniqueIdentifier"), Is.EqualTo("LOC-404"));
+                Assert.That(unknown.Output.CurrentLocation, Is.Null);
+                Assert.That(unknown.Output.SelectedCountryName, Is.Null);
+            }
+            finally
+            {
+                LocationGenerated.Repository = null;
+            }
+        }
     }
 }
