@@ -67,5 +67,15 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
             parameters.AddInParameter("EndIdx", DbType.Int64, EndIdx ?? long.MaxValue);
             return GetCustomList<GetAllMessageIdsQueryResultSet>(parameters, "[dbo].[MessageGetAllMessageIds]", false);
         }
+
+        /// <summary>
+        /// The messages of that unique identifier (normally one).
+        /// </summary>
+        public virtual EntityList<Message> GetMessageByGuid(System.Guid guid)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Guid", DbType.Guid, guid);
+            return GetCustomList(parameters, "[dbo].[MessageGetMessageByGuid]", false);
+        }
     }
 }
