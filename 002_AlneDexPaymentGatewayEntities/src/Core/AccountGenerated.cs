@@ -15,9 +15,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Serialization;
 using AlneDex.PaymentGateway.Entities;
 using AlneDex.PaymentGateway.Entities.Core;
-using AlneDex.PaymentGateway.Entities.Currencydata;
 using AlneDex.PaymentGateway.Entities.Partydata;
-using AlneDex.PaymentGateway.Entities.Payment;
 using AlneDex.PaymentGateway.Entities.Receiverdata;
 using AlneDex.PaymentGateway.Entities.Userdata;
 namespace AlneDex.PaymentGateway.Entities.Core

@@ -11,12 +11,8 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Audit;
-using Fenlalio.CommonLibrary.Entities.Triggers;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Plugins;
-using Vortal.ReferenceData.Entities;
 
 namespace AlneDex.PaymentGateway.Entities.Core 
 {

@@ -1,4 +1,3 @@
-using Fenlalio.SharedLibrary.Common;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;

@@ -8,7 +8,6 @@ using System.Transactions;
 using System.Linq;
 using System.ComponentModel; 
 
-using Fenlalio.SharedLibrary.Common;
 using Fenlalio.CommonLibrary.Common; 
 using Fenlalio.CommonLibrary.Entities; 
 using Fenlalio.CommonLibrary.Collections; 

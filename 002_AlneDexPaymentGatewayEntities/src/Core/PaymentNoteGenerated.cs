@@ -14,20 +14,14 @@ using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.Workflows;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.MetaData.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.ReferenceData.Entities.Client.Helpers;
 using AlneDex.ReferenceData.Entities.Client;
 using Fenlalio.ReferenceData.Entities.Core;
-using AlneDex.Entities.Community.Client;
-using Alnedex.ValmeVan.Client;
-using AlneDex.PaymentGateway.Entities.Core.Client;
 using System.IO;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Entities.History;
 
 namespace AlneDex.PaymentGateway.Entities.Core
 {

@@ -7,7 +7,6 @@ using System.Text;
 
 using AlneDex.PaymentGateway.Entities.Core;
 
-using AlneDex.Entities.Community.Lov;
 
 using Fenlalio.CommonLibrary.Entities.Common;
 

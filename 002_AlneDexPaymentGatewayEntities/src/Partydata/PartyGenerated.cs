@@ -4,15 +4,12 @@ using System.IO;
 using System.Data;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Repositories;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Threading.Tasks;
 using Fenlalio.CommonLibrary.Serialization;
 using AlneDex.PaymentGateway.Entities.Partydata;
 using AlneDex.PaymentGateway.Entities.Core;
 using AlneDex.PaymentGateway.Entities;
 using Fenlalio.CommonLibrary.Entities.Indexing;
-using Fenlalio.CommonLibrary.Encryption;
 
 namespace AlneDex.PaymentGateway.Entities.Partydata
 {

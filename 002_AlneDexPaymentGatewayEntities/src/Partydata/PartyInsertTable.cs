@@ -10,7 +10,7 @@ namespace AlneDex.PaymentGateway.Entities.Partydata
     /// <summary>
     /// Implementation of user defined type
     /// </summary>
-    public class PartyInsertTable : InsertTable<Party>
+    public class PartyInsertTable : InsertTable<Party>, IEnumerable<SqlDataRecord>
     {
         #region *** Constructors ***
         /// <summary>

@@ -1,15 +1,9 @@
 using System.Transactions;
-using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Common.Helpers.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Business;
-using Fenlalio.CommonLibrary.EntitiesBase.Business.EntityBaseClasses;
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Configuration;
 using AlneDex.PaymentGateway.Entities.Partydata.BusinessTransactions;
-using AlneDex.PaymentGateway.Core;
 
 namespace AlneDex.PaymentGateway.Entities.Partydata
 {

@@ -10,7 +10,7 @@ namespace AlneDex.PaymentGateway.Entities.Partydata
     /// <summary>
     /// Implementation of user defined type
     /// </summary>
-    public class PartyUpdateTable: UpdateTable<Party>
+    public class PartyUpdateTable: UpdateTable<Party>, IEnumerable<SqlDataRecord>
     {
         #region *** Fields ***
         /// <summary>

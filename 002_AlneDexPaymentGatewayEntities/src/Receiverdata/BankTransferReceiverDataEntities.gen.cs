@@ -8,7 +8,6 @@ using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Xml;
 namespace AlneDex.PaymentGateway.Entities.Receiverdata {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
     public abstract class BankTransferReceiverDataRepositoryGenerated : EntityRepository<BankTransferReceiverData> {

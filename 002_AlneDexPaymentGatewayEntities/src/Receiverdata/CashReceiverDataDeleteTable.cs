@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Interfaces;
-using Fenlalio.CommonLibrary.Entities.Reflection;
 using Fenlalio.CommonLibrary.Exceptions;
 using Microsoft.SqlServer.Server;
 using System.CodeDom.Compiler;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Contracts;
 
 namespace AlneDex.PaymentGateway.Entities.Receiverdata
 {

@@ -1,7 +1,5 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Interfaces;
-using Fenlalio.CommonLibrary.Entities.Reflection;
 using Fenlalio.CommonLibrary.Exceptions;
 using Microsoft.SqlServer.Server;
 using System;
@@ -11,8 +9,6 @@ using System.Security.Cryptography;
 using System.Transactions;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Serialization;
-using AlneDex.PaymentGateway.Entities.Cash;
-using AlneDex.PaymentGateway.Entities.PaymentGateway;
 
 
 namespace AlneDex.PaymentGateway.Entities.Receiverdata

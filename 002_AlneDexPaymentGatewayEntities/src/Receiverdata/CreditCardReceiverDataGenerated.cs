@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Interfaces;
-using Fenlalio.CommonLibrary.Entities.Reflection;
 using Fenlalio.CommonLibrary.Exceptions;
 using Microsoft.SqlServer.Server;
 using System;
@@ -16,8 +14,6 @@ using System.Transactions;
 using System.Xml;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Serialization;
-using AlneDex.PaymentGateway.Entities.Cash;
-using AlneDex.PaymentGateway.Entities.PaymentGateway;
 
 
 namespace AlneDex.PaymentGateway.Entities.Receiverdata

@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Interfaces;
-using Fenlalio.CommonLibrary.Entities.Reflection;
 using Fenlalio.CommonLibrary.Exceptions;
 using Microsoft.SqlServer.Server;
 using System;
@@ -13,8 +11,6 @@ using System.Data.Common;
 using System.Security.Cryptography;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Serialization;
-using AlneDex.PaymentGateway.Entities.Cash;
-using AlneDex.PaymentGateway.Entities.PaymentGateway;
 
 
 namespace AlneDex.PaymentGateway.Entities.Receiverdata

@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Serialization;
 using System.Collections.Generic;
 using System.IO;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
 
 using AlneDex.PaymentGateway.Entities;
 namespace AlneDex.PaymentGateway.Entities.Receiverdata

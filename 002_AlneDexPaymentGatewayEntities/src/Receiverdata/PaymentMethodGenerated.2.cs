@@ -9,14 +9,10 @@ namespace AlneDex.PaymentGateway.Entities.Receiverdata {
     using System.Data.Common;
     using System.Linq;
     using System.Xml.Serialization;
-    using Fenlalio.CommonLibrary.Base;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.ExportUtils;
-    using Fenlalio.CommonLibrary.Nwebsec;
-    using Fenlalio.CommonLibrary.Transactions;
     using Fenlalio.ReferenceData.Entities;
 
     #endregion

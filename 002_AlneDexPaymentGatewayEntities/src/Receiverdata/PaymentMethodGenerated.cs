@@ -7,16 +7,13 @@ using System.Transactions;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
-using Fenlalio.CommonLibrary.Cache;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.ReferenceData.Entities.Core;
-using Fenlalio.ReferenceData.Entities.Localization;
 using AlneDex.PaymentGateway.Entities.Core;
 using AlneDex.PaymentGateway.Entities.Receiverdata;
-using Fenlalio.CommonLibrary.Entities.Interfaces;
 
 namespace AlneDex.PaymentGateway.Entities.Receiverdata
 {

@@ -12,19 +12,10 @@ using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DataContainers;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.ExceptionHandling;
-using Fenlalio.CommonLibrary.IO;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Security;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Services.Diagnostics;
-using AlneDex.PaymentGateway.Entities.Help;
 using AlneDex.PaymentGateway.Entities.Userdata;
-using AlneDex.PaymentGateway.Services.Contracts.Help;
-using AlneDex.PaymentGateway.Services.Contracts.Userdata;
 
 #endregion
 

@@ -19,7 +19,7 @@ namespace AlneDex.PaymentGateway.Entities.Userdata
     /// <summary>
     /// Rows carry no Id; the database assigns it on insert.
     /// </summary>
-    public class PayPalUserDataInsertTable : InsertTable<PayPalUserData>
+    public class PayPalUserDataInsertTable : InsertTable<PayPalUserData>, IEnumerable<SqlDataRecord>
     {
         public PayPalUserDataInsertTable()
         {
@@ -53,7 +53,7 @@ namespace AlneDex.PaymentGateway.Entities.Userdata
         }
     }
 
-    public class PayPalUserDataUpdateTable : UpdateTable<PayPalUserData>
+    public class PayPalUserDataUpdateTable : UpdateTable<PayPalUserData>, IEnumerable<SqlDataRecord>
     {
         private int counter;
 

@@ -29,6 +29,17 @@ namespace AlneDex.PaymentGateway.Entities.Userdata
         public const string CLASS_NAME = "AlneDex.PaymentGateway.Entities.Userdata.UserPaymentData";
         public const string ENTITY_NAME = "UserPaymentData";
 
+        /// <summary>The tokens that mark each field in the binary serialization.</summary>
+        public enum Fields : short
+        {
+            BankTransfer = 1,
+            CreditCards = 2,
+            MB = 3,
+            PayPal = 4,
+            PaymentChannelId = 5,
+            User = 6
+        }
+
         public override string ClassName
         {
             get { return CLASS_NAME; }

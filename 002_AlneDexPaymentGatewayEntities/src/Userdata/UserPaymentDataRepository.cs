@@ -9,9 +9,6 @@ using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Constants;
-using DataConstants = Fenlalio.CommonLibrary.Entities.Constants;
-using TypeConstants = Fenlalio.CommonLibrary.Common.Constants;
 
 namespace AlneDex.PaymentGateway.Entities.Userdata
 {

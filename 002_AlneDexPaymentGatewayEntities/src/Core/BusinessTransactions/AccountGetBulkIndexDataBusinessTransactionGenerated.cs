@@ -4,17 +4,8 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.EventObserving.Events;
-using Fenlalio.CommonLibrary.Entities.Communications.Alert;
-using Fenlalio.CommonLibrary.Entities.Communications.Notification;
-using Fenlalio.CommonLibrary.Entities.Communications.CommunicationTemplate;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Managers.CacheManagement;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
-using Fenlalio.CommonLibrary.EntitiesBase.Utils;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Indexing;
 using Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions;
 

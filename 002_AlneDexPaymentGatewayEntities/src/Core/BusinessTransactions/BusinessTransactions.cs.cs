@@ -6,15 +6,11 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Transactions;
 using Fenlalio.CommonLibrary.Entities.Indexing;
 using Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.SearchQueries;
 using Fenlalio.CommonLibrary.Entities.Configuration;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.ReferenceData.Entities.Core.Common;
-using AlneDex.ReferenceData.Entities.Core.Entities;
 
 namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 {

@@ -1,4 +1,3 @@
-using AlneDex.ValmeVan.Client;
 using AlneDex.PaymentGateway.Entities.Helpers;
 using AlneDex.PaymentGateway.Entities.Receiverdata;
 using AlneDex.PaymentGateway.Entities.Userdata;
@@ -7,7 +6,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.SearchParameters;
 using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions

@@ -1,13 +1,9 @@
 using AlneDex.Entities.Community.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.CommonData;
-using Fenlalio.CommonLibrary.CommonData.Entities;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.SearchParameters;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.SearchParameters;
 
 namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions {
     /// <summary>

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.PaymentGateway.Entities.Core.BusinessTransactions;
 using AlneDex.PaymentGateway.Entities.Helpers;
-using Fenlalio.CommonLibrary.DAL;
 
 namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 {

@@ -179,7 +179,7 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
             //get contacts info
             using (CompaniesServiceClient client = new CompaniesServiceClient())
             {
-                AlneDex.Services.Community.Contracts.Companies.GetCompanyContactFromCompanyCodeRequestMessage requestMessage = new Services.Community.Contracts.Companies.GetCompanyContactFromCompanyCodeRequestMessage(CurrentContext);
+                AlneDex.Services.Community.Contracts.Companies.GetCompanyContactFromCompanyCodeRequestMessage requestMessage = new AlneDex.Services.Community.Contracts.Companies.GetCompanyContactFromCompanyCodeRequestMessage(CurrentContext);
                 requestMessage.CompanyCode = companyCode;
 
                 GetCompanyContactFromCompanyCodeResponseMessage responseMessage = client.GetCompanyContactFromCompanyCode(requestMessage);

@@ -40,7 +40,7 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
         {
             Output = new GetPaymentNoteByReferenceBusinessTransactionOuput();
 
-    Output.QueryResult = AlneDex.PaymentGateway.Entities.PaymentNote.Repository.GetPaymentNoteByReference(Input.QueryParameters);
+    Output.QueryResult = AlneDex.PaymentGateway.Entities.Core.PaymentNote.Repository.GetPaymentNoteByReference(Input.QueryParameters);
         }
 
         protected override void CreditQueueManagement()

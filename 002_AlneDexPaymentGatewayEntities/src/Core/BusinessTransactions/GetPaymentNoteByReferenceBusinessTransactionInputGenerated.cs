@@ -5,6 +5,6 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
     /// </summary>
     public class GetPaymentNoteByReferenceBusinessTransactionInputGenerated
     {
-        public AlneDex.PaymentGateway.Entities.GetPaymentNoteByReferenceQueryParameters QueryParameters { get; set; }
+        public AlneDex.PaymentGateway.Entities.Core.GetPaymentNoteByReferenceQueryParameters QueryParameters { get; set; }
     }
 }

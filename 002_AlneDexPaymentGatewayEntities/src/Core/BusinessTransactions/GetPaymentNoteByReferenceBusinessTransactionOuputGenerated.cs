@@ -8,6 +8,6 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
     /// </summary>
     public class GetPaymentNoteByReferenceBusinessTransactionOuputGenerated : BusinessTransactionOutput
     {
-        public CustomList<AlneDex.PaymentGateway.Entities.PaymentNote> QueryResult { get; set; }
+        public CustomList<AlneDex.PaymentGateway.Entities.Core.PaymentNote> QueryResult { get; set; }
     }
 }

@@ -14,7 +14,7 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
     /// </summary>
     public class InitAccountDetailModelBusinessTransactionOuputGenerated : BusinessTransactionOutput
     {
-        public AlneDex.PaymentGateway.Entities.Account Account { get; set; }
+        public AlneDex.PaymentGateway.Entities.Core.Account Account { get; set; }
 
         public CustomList<AlneDex.Entities.Community.Companies.Company> OwnerCompanies { get; set; }
 

@@ -244,9 +244,9 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 
         public CustomList<Channel> ActiveChannels { get; set; }
 
-        public CustomList<Entities.PaymentChannelsEnum> AvailableChannels { get; set; }
+        public CustomList<Entities.Core.PaymentChannelsEnum> AvailableChannels { get; set; }
 
-        public Entities.PaymentChannelsEnum? SelectedChannel { get; set; }
+        public Entities.Core.PaymentChannelsEnum? SelectedChannel { get; set; }
 
         public bool? SelBankTransfer { get; set; }
 

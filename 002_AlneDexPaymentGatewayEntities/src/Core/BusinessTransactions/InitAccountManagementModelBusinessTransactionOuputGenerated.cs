@@ -5,8 +5,8 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
         /// <summary>
         /// Rows found by the account search. StartIndex and EndIndex give the page range shown.
         /// </summary>
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.PaymentGateway.Entities.AccountSearchQueryResultSet> MatchingResult { get; set; }
-        public AlneDex.PaymentGateway.Entities.AccountSearchQueryParameters SearchCriteria { get; set; }
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.PaymentGateway.Entities.Core.AccountSearchQueryResultSet> MatchingResult { get; set; }
+        public AlneDex.PaymentGateway.Entities.Core.AccountSearchQueryParameters SearchCriteria { get; set; }
         public bool? DisplayAdvancedParams { get; set; }
         public bool? SearchExecuted { get; set; }
         public int? PageNumber { get; set; }
@@ -19,7 +19,7 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
         /// Scope and state pick-lists for the account screen, in the same shape as the channel
         /// screen's lists.
         /// </summary>
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.PaymentGateway.Entities.AccountScopesEnum> AccountScopess { get; set; }
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.PaymentGateway.Entities.Core.AccountScopesEnum> AccountScopess { get; set; }
         public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum> BaseStates { get; set; }
 
 		public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Common.Folder> ExtraFolders { get; set; }

@@ -32,19 +32,19 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
             // below always has a range to run on.
             if (Input.InitialSearchParameters == null)
             {
-                Input.InitialSearchParameters = new AlneDex.PaymentGateway.Entities.ChannelSearchQueryParameters();
+                Input.InitialSearchParameters = new AlneDex.PaymentGateway.Entities.Core.ChannelSearchQueryParameters();
                 Input.InitialSearchParameters.StartIdx = 1;
                 // Throws if the DefaultGridPageSize setting is missing or not an integer. With a
                 // value of 20 the first search covers rows 1 to 20.
                 Input.InitialSearchParameters.EndIdx = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
             }
 
-            Output.PaymentChannelss = LovHelper.LoadLov<AlneDex.PaymentGateway.Entities.PaymentChannelsEnum>();
+            Output.PaymentChannelss = LovHelper.LoadLov<AlneDex.PaymentGateway.Entities.Core.PaymentChannelsEnum>();
             Output.BaseStates = LovHelper.LoadLov<Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>();
 
             // The order is always reset to newest version first, even when the caller supplied
             // parameters with another order.
-            Input.InitialSearchParameters.OrderParam = AlneDex.PaymentGateway.Entities.ChannelSearchOrderParamEnum.VersionDateDESC;
+            Input.InitialSearchParameters.OrderParam = AlneDex.PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.VersionDateDESC;
 			// Activate narrows the search to Approved channels and Deactivate to Changed ones. Any
 			// other perspective keeps the state the caller gave, or none.
 			if (Equals(Input.PerpectiveName, "Activate"))

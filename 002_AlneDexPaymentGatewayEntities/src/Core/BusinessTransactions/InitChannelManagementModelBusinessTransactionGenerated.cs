@@ -31,24 +31,24 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
             // DefaultGridPageSize app setting.
             if (Input.InitialSearchParameters == null)
             {
-                Input.InitialSearchParameters = new AlneDex.PaymentGateway.Entities.ChannelSearchQueryParameters();
+                Input.InitialSearchParameters = new AlneDex.PaymentGateway.Entities.Core.ChannelSearchQueryParameters();
                 Input.InitialSearchParameters.StartIdx = 1;
                 Input.InitialSearchParameters.EndIdx = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
             }
 
-            Output.PaymentChannelss = LovHelper.LoadLov<AlneDex.PaymentGateway.Entities.PaymentChannelsEnum>();
+            Output.PaymentChannelss = LovHelper.LoadLov<AlneDex.PaymentGateway.Entities.Core.PaymentChannelsEnum>();
             Output.BaseStates = LovHelper.LoadLov<Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>();
 
 			// With no perspective, the list is ordered by newest version and no folder is
 			// selected.
-			if(Input.PerpectiveName == null) Input.InitialSearchParameters.OrderParam = AlneDex.PaymentGateway.Entities.ChannelSearchOrderParamEnum.VersionDateDESC;
+			if(Input.PerpectiveName == null) Input.InitialSearchParameters.OrderParam = AlneDex.PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.VersionDateDESC;
 			else
             {
 				// Each known perspective sets both the sort order and a folder whose Name, Label
 				// and FolderCode all equal the perspective name. An unknown name leaves OrderParam
 				// as the caller set it and SelectedFolder null.
 				if(Equals(Input.PerpectiveName,"LastModified")){
-					Input.InitialSearchParameters.OrderParam = AlneDex.PaymentGateway.Entities.ChannelSearchOrderParamEnum.VersionDateDESC;
+					Input.InitialSearchParameters.OrderParam = AlneDex.PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.VersionDateDESC;
 						Output.SelectedFolder = new Fenlalio.CommonLibrary.Entities.Common.Folder();
 						Output.SelectedFolder.Name = "LastModified";
 						Output.SelectedFolder.Label= "LastModified";
@@ -57,21 +57,21 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 			// All, Active and Inactive only change the order and folder here; none of them sets a
 			// state filter.
 			if(Equals(Input.PerpectiveName,"All")){
-					Input.InitialSearchParameters.OrderParam = AlneDex.PaymentGateway.Entities.ChannelSearchOrderParamEnum.PaymentChannelASC;
+					Input.InitialSearchParameters.OrderParam = AlneDex.PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.PaymentChannelASC;
 						Output.SelectedFolder = new Fenlalio.CommonLibrary.Entities.Common.Folder();
 						Output.SelectedFolder.Name = "All";
 						Output.SelectedFolder.Label= "All";
 						Output.SelectedFolder.FolderCode = "All";
 				}
 			if(Equals(Input.PerpectiveName,"Active")){
-					Input.InitialSearchParameters.OrderParam = AlneDex.PaymentGateway.Entities.ChannelSearchOrderParamEnum.PaymentChannelASC;
+					Input.InitialSearchParameters.OrderParam = AlneDex.PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.PaymentChannelASC;
 						Output.SelectedFolder = new Fenlalio.CommonLibrary.Entities.Common.Folder();
 						Output.SelectedFolder.Name = "Active";
 						Output.SelectedFolder.Label= "Active";
 						Output.SelectedFolder.FolderCode = "Active";
 				}
 			if(Equals(Input.PerpectiveName,"Inactive")){
-					Input.InitialSearchParameters.OrderParam = AlneDex.PaymentGateway.Entities.ChannelSearchOrderParamEnum.PaymentChannelASC;
+					Input.InitialSearchParameters.OrderParam = AlneDex.PaymentGateway.Entities.Core.ChannelSearchOrderParamEnum.PaymentChannelASC;
 						Output.SelectedFolder = new Fenlalio.CommonLibrary.Entities.Common.Folder();
 						Output.SelectedFolder.Name = "Inactive";
 						Output.SelectedFolder.Label= "Inactive";

@@ -2,7 +2,7 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 {
     public class InitChannelManagementModelBusinessTransactionInputGenerated
     {
-        public AlneDex.PaymentGateway.Entities.ChannelSearchQueryParameters InitialSearchParameters { get; set; }
+        public AlneDex.PaymentGateway.Entities.Core.ChannelSearchQueryParameters InitialSearchParameters { get; set; }
         public string PerpectiveName { get; set; }
 
 		public string LoggedUserCode { get; set; }

@@ -2,8 +2,8 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 {
     public class InitChannelManagementModelBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
     {
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.PaymentGateway.Entities.ChannelSearchQueryResultSet> MatchingResult { get; set; }
-        public AlneDex.PaymentGateway.Entities.ChannelSearchQueryParameters SearchCriteria { get; set; }
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.PaymentGateway.Entities.Core.ChannelSearchQueryResultSet> MatchingResult { get; set; }
+        public AlneDex.PaymentGateway.Entities.Core.ChannelSearchQueryParameters SearchCriteria { get; set; }
         public bool? DisplayAdvancedParams { get; set; }
         public bool? SearchExecuted { get; set; }
         public int? PageNumber { get; set; }
@@ -12,7 +12,7 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
         public int? CurrentPagingStyle { get; set; }
         public bool? CustomSearchMode { get; set; }
         public Fenlalio.CommonLibrary.Entities.Common.Folder SelectedFolder { get; set; }
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.PaymentGateway.Entities.PaymentChannelsEnum> PaymentChannelss { get; set; }
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.PaymentGateway.Entities.Core.PaymentChannelsEnum> PaymentChannelss { get; set; }
         public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum> BaseStates { get; set; }
 
 		public Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Common.Folder> ExtraFolders { get; set; }

@@ -6,11 +6,8 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessRules;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.ReferenceData.Entities;
-using AlneDex.PaymentGateway.Services.Contracts.Receiver;
-using AlneDex.PaymentGateway.Services.Contracts.UserPaymentData;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Users;
 using AlneDex.Services.Community.Contracts.Users;
@@ -18,14 +15,8 @@ using AlneDex.Entities.Community.Companies;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.ReferenceData.Entities.Client;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using AlneDex.Entities.Community.Enumerations;
-using AlneDex.Services.Community.Contracts.External;
-using AlneDex.Entities.Client;
-using Alnedex.ValmeVan.Client;
-using AlneDex.PaymentGateway.Services.Contracts.Parties;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
-using AlneDex.PaymentGateway.Entities.Checkout;
 
 namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 {

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.DatabaseCommon;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.Entities.Community.Users;
 using AlneDex.Entities.Community.Companies;

@@ -3,10 +3,7 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessRules;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Rendering;
-using Fenlalio.CommonLibrary.Rendering.Models;
 
 namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 {

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.DatabaseCommon;
 using Fenlalio.ReferenceData.Entities;
 
 namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions

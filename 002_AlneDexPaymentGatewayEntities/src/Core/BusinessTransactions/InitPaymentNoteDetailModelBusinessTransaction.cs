@@ -11,7 +11,6 @@ using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.Entities.Community.Users;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Entities.Community.Companies;
-using AlneDex.Entities.Community.Companies.Repositories;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions

@@ -51,11 +51,11 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 			
             if (Input.InitialSearchParameters == null)
             {
-                Input.InitialSearchParameters = new AlneDex.PaymentGateway.Entities.ReceivedPaymentNotesSearchQueryParameters();
+                Input.InitialSearchParameters = new AlneDex.PaymentGateway.Entities.Core.ReceivedPaymentNotesSearchQueryParameters();
                 Input.InitialSearchParameters.StartIdx = 1;
                 Input.InitialSearchParameters.EndIdx = int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
             }
-			Output.PaymentNoteStatuss = Fenlalio.CommonLibrary.Helpers.LovHelper.LoadLov<AlneDex.PaymentGateway.Entities.PaymentNoteStatusEnum>();
+			Output.PaymentNoteStatuss = Fenlalio.CommonLibrary.Helpers.LovHelper.LoadLov<AlneDex.PaymentGateway.Entities.Core.PaymentNoteStatusEnum>();
 
 			Input.InitialSearchParameters.OrderParam = ReceivedPaymentNotesSearchOrderParamEnum.VersionDateDESC;
 

@@ -1,23 +1,13 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Diagnostics.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Services.Contracts.GenericQueryContracts;
-using Fenlalio.CommonLibrary.Exceptions.Data;
-using Fenlalio.CommonLibrary.Exceptions.Validation;
-using Fenlalio.CommonLibrary.Exceptions.BusinessLogic;
-using Fenlalio.CommonLibrary.Entities.Querybuilder.Helpers;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Data.Core;
-using Fenlalio.CommonLibrary.Configs;
-using AlneDex.PaymentGateway.Entities.Paymentnotes.EntityKeys;
-using AlneDex.PaymentGateway.Entities.Paymentnotes.QueryManager;
 namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 {
 	/// <summary>

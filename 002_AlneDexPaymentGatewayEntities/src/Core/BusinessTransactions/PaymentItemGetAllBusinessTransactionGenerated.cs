@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Utils.DataAccessLayer;
 
 namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 {
@@ -44,7 +43,7 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 			Output = new PaymentItemGetAllBusinessTransactionOuput();
 			// Input must be set before Execute; a null Input throws here. A null GetAuditFields is
 			// passed through as is to the repository.
-			Output.QueryResult = AlneDex.PaymentGateway.Entities.Core.BusinessTransactions.PaymentItemGenerated.Repository.GetAll(Input.GetAuditFields);
+			Output.QueryResult = AlneDex.PaymentGateway.Entities.Core.PaymentItemGenerated.Repository.GetAll(Input.GetAuditFields);
 		}
 
 		protected override void CreditQueueManagement()
@@ -101,7 +100,7 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 		/// <summary>
 		/// QueryResult Property
 		/// </summary>
-		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.PaymentGateway.Entities.Core.BusinessTransactions.PaymentItem> QueryResult { get; set; }
+		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.PaymentGateway.Entities.Core.PaymentItem> QueryResult { get; set; }
 	}
 
 	public class PaymentItemGetAllBusinessTransactionOuput : PaymentItemGetAllBusinessTransactionOuputGenerated

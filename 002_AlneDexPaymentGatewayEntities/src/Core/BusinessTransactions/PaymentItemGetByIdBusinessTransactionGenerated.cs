@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Utils.DataAccessLayer;
 
 namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 {
@@ -41,7 +40,7 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 			// row.
 			Output = new PaymentItemGetByIdBusinessTransactionOuput();
 			// Input must be assigned before Execute, or this line throws on a null Input.
-			Output.QueryResult = AlneDex.PaymentGateway.Entities.Core.BusinessTransactions.PaymentItemGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
+			Output.QueryResult = AlneDex.PaymentGateway.Entities.Core.PaymentItemGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
 		}
 
 		protected override void CreditQueueManagement()
@@ -101,7 +100,7 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 		/// <summary>
 		/// QueryResult Property
 		/// </summary>
-		public AlneDex.PaymentGateway.Entities.Core.BusinessTransactions.PaymentItem QueryResult { get; set; }
+		public AlneDex.PaymentGateway.Entities.Core.PaymentItem QueryResult { get; set; }
 	}
 
 	public class PaymentItemGetByIdBusinessTransactionOuput : PaymentItemGetByIdBusinessTransactionOuputGenerated

@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Utils.DataAccessLayer;
 
 namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 {
@@ -40,7 +39,7 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 			// A new Output on every run, so an earlier result is never kept.
 			Output = new PaymentNoteGetAllBusinessTransactionOuput();
 			// Input must be set before Execute; GetAuditFields is passed as given, null included.
-			Output.QueryResult = AlneDex.PaymentGateway.Entities.Core.BusinessTransactions.PaymentNoteGenerated.Repository.GetAll(Input.GetAuditFields);
+			Output.QueryResult = AlneDex.PaymentGateway.Entities.Core.PaymentNoteGenerated.Repository.GetAll(Input.GetAuditFields);
 		}
 
 		protected override void CreditQueueManagement()
@@ -96,7 +95,7 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 		/// <summary>
 		/// QueryResult Property
 		/// </summary>
-		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.PaymentGateway.Entities.Core.BusinessTransactions.PaymentNote> QueryResult { get; set; }
+		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.PaymentGateway.Entities.Core.PaymentNote> QueryResult { get; set; }
 	}
 
 	public class PaymentNoteGetAllBusinessTransactionOuput : PaymentNoteGetAllBusinessTransactionOuputGenerated

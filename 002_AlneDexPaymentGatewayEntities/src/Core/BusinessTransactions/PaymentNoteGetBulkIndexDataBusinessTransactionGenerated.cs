@@ -7,10 +7,7 @@ using Fenlalio.CommonLibrary.Entities.Indexing;
 using Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Indexng;
-using Fenlalio.CommonLibrary.Utils.DataAccessLayer;
 using AlneDex.PaymentGateway.Entities.Core.BusinessTransactions;
-using Fenlalio.CommonLibrary.Contracts.Indexing;
 
 namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 {
@@ -20,7 +17,7 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 	/// Supplies payment notes to bulk search indexing; the base class drives the run and calls
 	/// these overrides.
 	/// </summary>
-	public class PaymentNoteGetBulkIndexDataBusinessTransactionGenerated : BaseGetBulkIndexDataBusinessTransaction<AlneDex.PaymentGateway.Entities.Core.BusinessTransactions.PaymentNote>
+	public class PaymentNoteGetBulkIndexDataBusinessTransactionGenerated : BaseGetBulkIndexDataBusinessTransaction<AlneDex.PaymentGateway.Entities.Core.PaymentNote>
 	{
 		// Constructor
 		public PaymentNoteGetBulkIndexDataBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base("PaymentGateway.Core.PaymentNoteGetBulkIndexData", applicationInfo, sessionInfo, processInfo, false)

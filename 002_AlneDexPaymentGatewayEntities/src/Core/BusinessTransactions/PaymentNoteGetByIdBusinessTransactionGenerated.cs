@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Utils.DataAccessLayer;
 
 namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 {
@@ -41,7 +40,7 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 			Output = new PaymentNoteGetByIdBusinessTransactionOuput();
 			// Throws on a null Input; otherwise QueryResult is whatever GetById returns, which may
 			// be nothing for an unknown id.
-			Output.QueryResult = AlneDex.PaymentGateway.Entities.Core.BusinessTransactions.PaymentNoteGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
+			Output.QueryResult = AlneDex.PaymentGateway.Entities.Core.PaymentNoteGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
 		}
 
 		protected override void CreditQueueManagement()
@@ -101,7 +100,7 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 		/// <summary>
 		/// QueryResult Property
 		/// </summary>
-		public AlneDex.PaymentGateway.Entities.Core.BusinessTransactions.PaymentNote QueryResult { get; set; }
+		public AlneDex.PaymentGateway.Entities.Core.PaymentNote QueryResult { get; set; }
 	}
 
 	public class PaymentNoteGetByIdBusinessTransactionOuput : PaymentNoteGetByIdBusinessTransactionOuputGenerated

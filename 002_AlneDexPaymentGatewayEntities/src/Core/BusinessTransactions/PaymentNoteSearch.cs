@@ -88,7 +88,7 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 
 	public class PaymentNoteSearchBusinessTransactionInputGenerated
 	{
-        public AlneDex.PaymentGateway.Entities.Core.BusinessTransactions.PaymentNoteSearchQueryParameters QueryParameters
+        public AlneDex.PaymentGateway.Entities.Core.PaymentNoteSearchQueryParameters QueryParameters
         {
             get;
             set;
@@ -106,7 +106,7 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 		/// Holds whatever the repository returns; a search that matches nothing is not treated as
 		/// an error here.
 		/// </summary>
-		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.PaymentGateway.Entities.Core.BusinessTransactions.PaymentNoteSearchQueryResultSet> QueryResult
+		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.PaymentGateway.Entities.Core.PaymentNoteSearchQueryResultSet> QueryResult
         {
             get;
             set;

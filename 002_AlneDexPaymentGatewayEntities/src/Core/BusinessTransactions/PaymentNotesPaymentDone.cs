@@ -81,7 +81,7 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
                 {
                     // Status is set before the hook runs, so the hook sees the note as already
                     // paid.
-                    AlneDex.PaymentGateway.Entities.PaymentNote item = PaymentNoteGenerated.Repository.GetById(id); item.Status = PaymentNoteStatusEnum.PaymentDone;
+                    AlneDex.PaymentGateway.Entities.Core.PaymentNote item = PaymentNoteGenerated.Repository.GetById(id); item.Status = PaymentNoteStatusEnum.PaymentDone;
 
                     // A hook that returns false turns the note into a failure, and the failure
                     // status is what gets persisted.

@@ -85,7 +85,7 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 
 	public class ReceivedPaymentNotesSearchBusinessTransactionInputGenerated
 	{
-        public AlneDex.PaymentGateway.Entities.Core.BusinessTransactions.ReceivedPaymentNotesSearchQueryParameters QueryParameters
+        public AlneDex.PaymentGateway.Entities.Core.ReceivedPaymentNotesSearchQueryParameters QueryParameters
         {
             get;
             set;
@@ -102,7 +102,7 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 		/// <summary>
 		/// Rows of the received-notes result set, exactly as the repository returns them.
 		/// </summary>
-		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.PaymentGateway.Entities.Core.BusinessTransactions.ReceivedPaymentNotesSearchQueryResultSet> QueryResult
+		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.PaymentGateway.Entities.Core.ReceivedPaymentNotesSearchQueryResultSet> QueryResult
         {
             get;
             set;

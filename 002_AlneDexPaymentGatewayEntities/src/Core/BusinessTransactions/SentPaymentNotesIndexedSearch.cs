@@ -85,7 +85,7 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 
 	public class SentPaymentNotesIndexedSearchBusinessTransactionInputGenerated
 	{
-        public AlneDex.PaymentGateway.Entities.Core.BusinessTransactions.SentPaymentNotesIndexedSearchQueryParameters QueryParameters
+        public AlneDex.PaymentGateway.Entities.Core.SentPaymentNotesIndexedSearchQueryParameters QueryParameters
         {
             get;
             set;
@@ -102,7 +102,7 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 		/// <summary>
 		/// Result rows for the indexed sent-notes query, held unchanged.
 		/// </summary>
-		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.PaymentGateway.Entities.Core.BusinessTransactions.SentPaymentNotesIndexedSearchQueryResultSet> QueryResult
+		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.PaymentGateway.Entities.Core.SentPaymentNotesIndexedSearchQueryResultSet> QueryResult
         {
             get;
             set;

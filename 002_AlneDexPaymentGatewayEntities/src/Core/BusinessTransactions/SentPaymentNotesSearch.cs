@@ -82,7 +82,7 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 
 	public class SentPaymentNotesSearchBusinessTransactionInputGenerated
 	{
-        public AlneDex.PaymentGateway.Entities.Core.BusinessTransactions.SentPaymentNotesSearchQueryParameters QueryParameters
+        public AlneDex.PaymentGateway.Entities.Core.SentPaymentNotesSearchQueryParameters QueryParameters
         {
             get;
             set;
@@ -99,7 +99,7 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 		/// <summary>
 		/// Sent-notes rows from the repository; an empty list means no matches.
 		/// </summary>
-		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.PaymentGateway.Entities.Core.BusinessTransactions.SentPaymentNotesSearchQueryResultSet> QueryResult
+		public Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.PaymentGateway.Entities.Core.SentPaymentNotesSearchQueryResultSet> QueryResult
         {
             get;
             set;

@@ -71,7 +71,7 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
             GetPaymentNoteByReferenceQueryParameters qp = new GetPaymentNoteByReferenceQueryParameters();
             qp.Reference = Input.Reference;
 
-            Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.PaymentGateway.Entities.PaymentNote> result = PaymentNoteGenerated.Repository.GetPaymentNoteByReference(qp);
+            Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.PaymentGateway.Entities.Core.PaymentNote> result = PaymentNoteGenerated.Repository.GetPaymentNoteByReference(qp);
 
             // Fails before Output is created, so a missing note leaves Output null.
             if (result.Count == 0)
@@ -101,7 +101,7 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
                     {
                         GetChannelQueryParameters qp2 = new GetChannelQueryParameters();
                         qp2.PaymentChannel = (PaymentChannelsEnum)Input.PaymentChannel;
-                        Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.PaymentGateway.Entities.Channel> result2 = ChannelGenerated.Repository.GetChannel(qp2);
+                        Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.PaymentGateway.Entities.Core.Channel> result2 = ChannelGenerated.Repository.GetChannel(qp2);
                         if (result2.Count > 0)
                         {
                             result[0].PaymentChannel = result2[0];
@@ -173,7 +173,7 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
             set;
         }
 
-        public AlneDex.PaymentGateway.Entities.PaymentNoteStatusEnum Status
+        public AlneDex.PaymentGateway.Entities.Core.PaymentNoteStatusEnum Status
         {
             get;
             set;

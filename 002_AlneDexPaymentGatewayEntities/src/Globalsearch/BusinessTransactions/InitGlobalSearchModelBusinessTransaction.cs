@@ -4,13 +4,10 @@ using System.Linq;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Dao;
 using Fenlalio.CommonLibrary.Entities.Events;
-using Fenlalio.CommonLibrary.Entities.Grid;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 using AlneDex.PaymentGateway.Entities.Helpers;
-using AlneDex.PaymentGateway.Entities.Core.Lov;
 
 namespace AlneDex.PaymentGateway.Entities.Globalsearch.BusinessTransactions
 {

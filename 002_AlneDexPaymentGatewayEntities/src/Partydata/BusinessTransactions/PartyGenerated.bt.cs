@@ -91,7 +91,7 @@ namespace AlneDex.PaymentGateway.Entities.Partydata.BusinessTransactions
 
     public class PartyGetAllBusinessTransactionOuputGenerated : BusinessTransactionOutput
     {
-        public CustomList<AlneDex.PaymentGateway.Entities.Party> QueryResult { get; set; }
+        public CustomList<AlneDex.PaymentGateway.Entities.Partydata.Party> QueryResult { get; set; }
     }
 
     public class PartyGetAllBusinessTransactionOuput : PartyGetAllBusinessTransactionOuputGenerated
@@ -174,7 +174,7 @@ namespace AlneDex.PaymentGateway.Entities.Partydata.BusinessTransactions
 
     public class PartyGetByIdBusinessTransactionOuputGenerated : BusinessTransactionOutput
     {
-        public AlneDex.PaymentGateway.Entities.Party QueryResult { get; set; }
+        public AlneDex.PaymentGateway.Entities.Partydata.Party QueryResult { get; set; }
     }
 
     public class PartyGetByIdBusinessTransactionOuput : PartyGetByIdBusinessTransactionOuputGenerated

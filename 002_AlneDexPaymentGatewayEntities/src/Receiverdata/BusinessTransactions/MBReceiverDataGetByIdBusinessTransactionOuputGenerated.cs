@@ -2,7 +2,6 @@ using System.Security.Principal;
 using System.Transactions;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Logger;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

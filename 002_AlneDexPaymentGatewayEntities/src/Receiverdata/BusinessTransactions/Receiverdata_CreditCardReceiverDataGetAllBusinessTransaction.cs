@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.PagedList;
 
 namespace AlneDex.PaymentGateway.Entities.Receiverdata.BusinessTransactions
 {

@@ -4,8 +4,6 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using TypeConstants = Fenlalio.CommonLibrary.Common.Constants;
-using DataConstants = Fenlalio.CommonLibrary.Entities.Constants;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlneDex.PaymentGateway.Entities.Userdata.BusinessTransactions

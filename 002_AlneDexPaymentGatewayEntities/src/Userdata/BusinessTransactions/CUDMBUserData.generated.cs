@@ -6,23 +6,13 @@ namespace AlneDex.PaymentGateway.Entities.Userdata.BusinessTransactions{
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Serialization;
-    using Fenlalio.CommonLibrary.HistoricalStaging;
-    using Fenlalio.CommonLibrary.RepositoryUtil;
-    using Fenlalio.CommonLibrary.EntityAudit;
-    using Fenlalio.CommonLibrary.CacheIntegration;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.EntitiesBase.ICO;
-    using Fenlalio.CommonLibrary.EntitiesBase.Common;
-    using Fenlalio.CommonLibrary.EntitiesBase.Billing;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.InboundDataProcessing;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.MessagingFramework;    
     using Fenlalio.ReferenceData.Entities;
     using AlneDex.Entities.Community;
     using Microsoft.Practices.EnterpriseLibrary.Data;
     using AlneDex.ReferenceData.Entities.Client;
-    using Alnedex.ValmeVan.Client;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.PaymentGateway.Services.Contracts;
     

@@ -1,12 +1,7 @@
 using System.Transactions;
-using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Common.Helpers.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Business;
-using Fenlalio.CommonLibrary.EntitiesBase.Business.EntityBaseClasses;
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Configuration;
 namespace AlneDex.PaymentGateway.Entities.Userdata.BusinessTransactions
 {
 	/// <summary>

@@ -1,9 +1,7 @@
 using System.Data.SqlClient;
 using System;
-using Fenlalio.CommonLibrary.EntitiesBase.Business.EntityBaseClasses;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Configuration;
 namespace AlneDex.PaymentGateway.Entities.Userdata.BusinessTransactions
 {
 	/// <summary>

@@ -1,7 +1,5 @@
 using System.Data.SqlClient;
-using Fenlalio.CommonLibrary.EntitiesBase.Business.EntityBaseClasses;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 namespace AlneDex.PaymentGateway.Entities.Userdata.BusinessTransactions
 {

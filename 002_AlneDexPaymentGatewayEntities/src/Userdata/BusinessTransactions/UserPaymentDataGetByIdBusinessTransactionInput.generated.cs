@@ -1,9 +1,7 @@
 using Fenlalio.CommonLibrary.Common;
 using System.Data.SqlClient;
-using Fenlalio.CommonLibrary.Common.Helpers;
 using System;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Common.Helpers.BusinessTransactions;
 namespace AlneDex.PaymentGateway.Entities.Userdata.BusinessTransactions
 {
 	public  class UserPaymentDataGetByIdBusinessTransactionInputGenerated

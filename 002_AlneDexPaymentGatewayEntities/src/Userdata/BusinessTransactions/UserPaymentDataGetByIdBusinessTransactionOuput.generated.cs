@@ -1,8 +1,6 @@
 using Fenlalio.CommonLibrary.Common;
 using System.Data.SqlClient;
-using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Common.Helpers.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 namespace AlneDex.PaymentGateway.Entities.Userdata.BusinessTransactions
 {

@@ -93,13 +93,13 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions.Events
             {
                 if (_userCompany == null)
                 {
-                    using (Services.Community.Contracts.Companies.CompaniesServiceClient companiesServiceClient = new Services.Community.Contracts.Companies.CompaniesServiceClient())
+                    using (AlneDex.Services.Community.Contracts.Companies.CompaniesServiceClient companiesServiceClient = new AlneDex.Services.Community.Contracts.Companies.CompaniesServiceClient())
                     {
-                        Services.Community.Contracts.Companies.GetCompanyEventDataByCodeRequestMessage _GetCompanyEventDataByCodeRequestMessage =
-                            new Services.Community.Contracts.Companies.GetCompanyEventDataByCodeRequestMessage(BT);
+                        AlneDex.Services.Community.Contracts.Companies.GetCompanyEventDataByCodeRequestMessage _GetCompanyEventDataByCodeRequestMessage =
+                            new AlneDex.Services.Community.Contracts.Companies.GetCompanyEventDataByCodeRequestMessage(BT);
                         _GetCompanyEventDataByCodeRequestMessage.CompanyCode = BT.GetCompanyCode();
 
-                        Services.Community.Contracts.Companies.GetCompanyEventDataByCodeResponseMessage _GetCompanyEventDataByCodeResponseMessage = companiesServiceClient.GetCompanyEventDataByCode(_GetCompanyEventDataByCodeRequestMessage);
+                        AlneDex.Services.Community.Contracts.Companies.GetCompanyEventDataByCodeResponseMessage _GetCompanyEventDataByCodeResponseMessage = companiesServiceClient.GetCompanyEventDataByCode(_GetCompanyEventDataByCodeRequestMessage);
                         this._userCompany = _GetCompanyEventDataByCodeResponseMessage.QueryResult;
                     }
 

@@ -139,6 +139,10 @@ namespace Fenlalio.CommonLibrary.Entities
         AggregatesFill = 109,
         AfterInitialize = 110,
         ReadOnly = 111,
-        MarkedForDeletion = 112
+        MarkedForDeletion = 112,
+        NoDataFullyUnloaded = 113,
+        PreDeleted = 114,
+        PendingNew = 115,
+        Residue = 116
     }
 }

@@ -89,5 +89,8 @@ namespace Fenlalio.CommonLibrary.Entities
                 entity.SerializeToXml(writer, config);
             }
         }
+
+        /// <summary>Whether the entities were read with their audit fields (set by the repository that read them).</summary>
+        public bool AuditIsVisible { get; set; }
     }
 }

@@ -315,5 +315,19 @@ namespace Fenlalio.CommonLibrary.Entities
             public const int INSERT = (int)OperationModeEnum.Insert;
             public const int UPDATE = (int)OperationModeEnum.Update;
         }
+
+        /// <summary>The two save modes, as other generated repositories name them.</summary>
+        public enum ConcurrenceModeEnum
+        {
+            Insert = OperationModeEnum.Insert,
+            Update = OperationModeEnum.Update
+        }
+
+        /// <summary>The two save modes, as other generated repositories name them.</summary>
+        public enum ParameterMode
+        {
+            MODE_INSERT = OperationModeEnum.Insert,
+            MODE_UPDATE = OperationModeEnum.Update
+        }
     }
 }

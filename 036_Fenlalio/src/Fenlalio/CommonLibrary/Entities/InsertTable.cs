@@ -34,5 +34,11 @@ namespace Fenlalio.CommonLibrary.Entities
         {
             throw new NotSupportedException(GetType().FullName + " does not define its table rows.");
         }
+
+        /// <summary>The entities whose rows the table holds (as the generated tables name it).</summary>
+        protected List<T> list
+        {
+            get { return this; }
+        }
     }
 }

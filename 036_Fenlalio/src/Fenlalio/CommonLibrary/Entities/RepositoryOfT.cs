@@ -92,5 +92,33 @@ namespace Fenlalio.CommonLibrary.Entities
         {
             return GetCustom(parameters, procedureName, ignoreCaches, getAuditFields);
         }
+
+        /// <summary>
+        /// As GetCustomList, each row filling a new TResult kept in a list of TEntity. The callers
+        /// always pass false as the fourth argument (ignored here).
+        /// </summary>
+        public EntityList<TEntity> GetCustomList<TEntity, TResult>(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches, bool flag, bool getAuditFields)
+            where TEntity : BaseEntity
+            where TResult : TEntity, new()
+        {
+            EntityList<TEntity> result = new EntityList<TEntity>();
+            using (DbCommand command = CreateCommand(procedureName, parameters))
+            using (IDataReader dr = Database.ExecuteReader(command))
+            {
+                while (dr.Read())
+                {
+                    TResult entity = new TResult();
+                    entity.Fill(dr);
+                    if (entity is T)
+                    {
+                        T own = (T)(object)entity;
+                        OnAfterExecuteUpdateCustom(procedureName, ref own, dr, ignoreCaches, getAuditFields);
+                    }
+                    result.Add(entity);
+                }
+            }
+            result.TotalCount = result.Count;
+            return result;
+        }
     }
 }

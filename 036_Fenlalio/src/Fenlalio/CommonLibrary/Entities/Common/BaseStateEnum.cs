@@ -33,6 +33,8 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         New = 12,
         LifeCycle = 13,
         FullEdit = 14,
-        Archived = 15
+        Archived = 15,
+        Approved = 16,
+        Changed = 17
     }
 }

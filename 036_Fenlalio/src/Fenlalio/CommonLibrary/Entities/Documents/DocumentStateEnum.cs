@@ -8,6 +8,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
         Unprocessed = 0,
         Active = 1,
         Complete = 2,
-        Archived = 3
+        Archived = 3,
+        Temp = 4
     }
 }

@@ -31,6 +31,7 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
         Activated = Activate,
         Activation = Activate,
         ActivateRecord = Activate,
-        ToBeActivated = Activate
+        ToBeActivated = Activate,
+        RemoteStateUpdate = UpdatedVersion
     }
 }

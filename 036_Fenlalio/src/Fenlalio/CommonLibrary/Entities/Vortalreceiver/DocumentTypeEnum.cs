@@ -11,6 +11,8 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
         THIRD = 3,
         Contract = 4,
         ContractNotice = 5,
-        PurchasingDocument = 6
+        PurchasingDocument = 6,
+        THIRD_PARTY_DOCUMENT_IDENTIFIER = 7,
+        SignedXML = 8
     }
 }

@@ -10,6 +10,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
         Dispatch = 2,
         VISIBLE = 3,
         ContractNoticePublished = 4,
-        TimestampCompleted = 5
+        TimestampCompleted = 5,
+        Confirmed = 6
     }
 }

@@ -16,5 +16,8 @@ namespace Fenlalio.ReferenceData.Entities.Core
         public string Norm { get; set; }
 
         public MultiLanguageAttribute<string> Description { get; set; }
+
+        /// <summary>The currency's symbol as HTML (for example &amp;euro;), shown beside amounts.</summary>
+        public MultiLanguageAttribute<string> HtmlCode { get; set; }
     }
 }

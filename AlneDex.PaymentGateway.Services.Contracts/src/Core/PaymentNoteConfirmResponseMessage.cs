@@ -1,0 +1,14 @@
+using System;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.PaymentGateway.Services.Contracts.Core
+{
+    /// <summary>The outcome of a confirmation, as the gateway words it.</summary>
+    [MessageContract]
+    public class PaymentNoteConfirmResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public string ResultMessage { get; set; }
+    }
+}

@@ -1,0 +1,24 @@
+using System.Runtime.Serialization;
+
+namespace AlneDex.PaymentGateway.Services.Contracts.Core
+{
+    /// <summary>The states of a payment note as the gateway's contracts carry them.</summary>
+    [DataContract]
+    public enum PaymentNoteStatusDataContract
+    {
+        [EnumMember]
+        AwaitingPayment,
+        [EnumMember]
+        Approved,
+        [EnumMember]
+        Rejected,
+        [EnumMember]
+        RequestCancellation,
+        [EnumMember]
+        RequestModification,
+        [EnumMember]
+        TimedOut,
+        [EnumMember]
+        Confirmed
+    }
+}
