@@ -1,3 +1,4 @@
+using AlneDex.ValmeVan.Client;
 using AlneDex.PaymentGateway.Entities.Helpers;
 using AlneDex.PaymentGateway.Entities.Receiverdata;
 using AlneDex.PaymentGateway.Entities.Userdata;
