@@ -80,5 +80,24 @@ namespace AlneDex.PaymentGateway.Services.Contracts.Core
                 Channel.AfterRequest(operationName, request);
             }
         }
+
+        public virtual CheckMBStatusResponseMessage CheckMBStatus(CheckMBStatusRequestMessage request)
+        {
+            const string operationName = "PaymentGateway.Core.CheckMBStatus";
+            try
+            {
+                Channel.BeforeRequest(operationName, request);
+                return Channel.Service.CheckMBStatus(request);
+            }
+            catch (Exception ex)
+            {
+                Channel.OnError(operationName, request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest(operationName, request);
+            }
+        }
     }
 }

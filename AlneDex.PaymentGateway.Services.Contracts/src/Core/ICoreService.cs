@@ -14,5 +14,8 @@ namespace AlneDex.PaymentGateway.Services.Contracts.Core
 
         [OperationContract]
         PaymentNoteCancelResponseMessage PaymentNoteCancel(PaymentNoteCancelRequestMessage request);
+
+        [OperationContract]
+        CheckMBStatusResponseMessage CheckMBStatus(CheckMBStatusRequestMessage request);
     }
 }

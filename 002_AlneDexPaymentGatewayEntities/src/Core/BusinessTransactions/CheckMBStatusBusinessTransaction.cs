@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.SearchParameters;
 using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions

@@ -12,6 +12,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
         Contract = 4,
         ContractNotice = 5,
         PurchasingDocument = 6,
-        THIRD_PARTY_DOCUMENT_IDENTIFIER = 7
+        THIRD_PARTY_DOCUMENT_IDENTIFIER = 7,
+        SignedXML = 8
     }
 }
