@@ -1,4 +1,3 @@
-using AlneDex.Services.Community.Contracts.Cryptography;
 using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 

@@ -1,4 +1,3 @@
-using AlneDex.Services.Community.Contracts.Cryptography;
 using AlneDex.Services.Community.Contracts.Users;
 
 namespace AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions

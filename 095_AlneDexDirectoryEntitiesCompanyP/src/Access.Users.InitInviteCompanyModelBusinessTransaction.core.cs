@@ -3,7 +3,6 @@ using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Users;
 using AlneDex.Entities.Community.Users.BusinessTransactions;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Access;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.BusinessTransactions;

@@ -1,7 +1,6 @@
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Users.BusinessTransactions;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Access;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Users;
 

@@ -9,10 +9,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.ReferenceData.Entities.Client;
-using Fenlalio.ReferenceData.Entities.Client.Core;
-using Fenlalio.ReferenceData.Services.Contracts.Client;
-using Fenlalio.ReferenceData.Services.Contracts.Client.Exceptions;
 
 namespace AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions
 {

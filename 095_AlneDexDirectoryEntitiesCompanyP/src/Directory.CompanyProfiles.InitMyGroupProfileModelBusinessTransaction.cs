@@ -1,5 +1,4 @@
 using AlneDex.Entities.Community.Directory.BusinessTransactions;
-using AlneDex.Services.Community.Contracts.Directory.CompanyProfiles;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 

@@ -1,5 +1,4 @@
 using AlneDex.Entities.Community.Directory.BusinessTransactions;
-using AlneDex.Services.Community.Contracts.Directory.CompanyProfiles;
 
 namespace AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions
 {

@@ -6,8 +6,6 @@ using Fenlalio.ReferenceData.Entities;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Directory;
 using AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions;
-using AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModel;
-using AlneDex.Entities.Community.BusinessTransactions.Common;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -2,7 +2,6 @@ using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Directory;
 using AlneDex.Services.Community.Contracts.SupportData;
 using Fenlalio.CommonLibrary.Entities.Documents;
-using Fenlalio.CommonLibrary.EntitiesBase.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 
 namespace AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions

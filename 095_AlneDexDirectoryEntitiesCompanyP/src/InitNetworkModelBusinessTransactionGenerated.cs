@@ -5,14 +5,6 @@ namespace AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Logging;
-    using Fenlalio.CommonLibrary.Security;
-    using Fenlalio.CommonLibrary.Workflow;
-    using Fenlalio.CommonLibrary.Workflow.Actions;
-    using Fenlalio.CommonLibrary.Workflow.Definitions;
-    using Fenlalio.CommonLibrary.Workflow.Engine;
-    using Fenlalio.CommonLibrary.Workflow.Exceptions;
-    using Fenlalio.CommonLibrary.BusinessTransactions.ClusterComponents;
 
     using AlneDex.Entities.Community.Directory;
 

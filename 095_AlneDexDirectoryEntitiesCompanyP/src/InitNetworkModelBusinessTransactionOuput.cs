@@ -4,7 +4,6 @@ namespace AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Logging;
 
     using AlneDex.Entities.Community.Directory;
     using AlneDex.Entities.Community.Companies;

@@ -5,21 +5,12 @@ namespace AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Logging;
-    using Fenlalio.CommonLibrary.Security;
-    using Fenlalio.CommonLibrary.Workflow;
-    using Fenlalio.CommonLibrary.Workflow.Actions;
-    using Fenlalio.CommonLibrary.Workflow.Definitions;
-    using Fenlalio.CommonLibrary.Workflow.Engine;
-    using Fenlalio.CommonLibrary.Workflow.Exceptions;
-    using Fenlalio.CommonLibrary.BusinessTransactions.ClusterComponents;
     using Fenlalio.ReferenceData.Entities.Core;
 
     using AlneDex.Entities.Community.Common;
     using AlneDex.Entities.Community.Companies;
     using AlneDex.Entities.Community.Directory;
     using AlneDex.Services.Community.Contracts.Companies;
-    using AlneDex.Services.Community.Contracts.Catalogue;
 
     /// <summary>
     /// Rating detail screen. The output is left empty on purpose and reads no input.

@@ -61,5 +61,17 @@ namespace AlneDex.Services.Community.Contracts.Operations
 		
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		VersionDateDESC,
+
+		/// <summary>
+		/// Orders of the directory's public operation screens (095): last update, description, name (added at the end, as above).
+		/// </summary>
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		DateUpdated,
+
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		DescStr,
+
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		OrderByIcdNameAsc,
 	}
 }

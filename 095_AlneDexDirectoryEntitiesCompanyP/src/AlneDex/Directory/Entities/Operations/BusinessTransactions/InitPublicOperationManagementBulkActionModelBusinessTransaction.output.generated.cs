@@ -4,7 +4,6 @@ namespace AlneDex.Directory.Entities.Operations.BusinessTransactions
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Fenlalio.CommonLibrary.Entities.Entities;
     using Fenlalio.CommonLibrary.Entities.Querybuilder;
     
     using AlneDex.Services.Community.Contracts.Operations;
