@@ -156,7 +156,7 @@ namespace AlneDex.Tests
         private static string WriteMap(string code, params MapInfo[] entries)
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory + "bin/SIIF/MapsFiles/";
-            Directory.CreateDirectory(dir);
+            System.IO.Directory.CreateDirectory(dir);
             string path = dir + code + ".map";
             using (var stream = File.Create(path))
             {
@@ -249,7 +249,7 @@ namespace AlneDex.Tests
         {
             X509Certificate2 wse = NewCertificate("wse"), user = NewCertificate("user");
             const string dir = "/tmp/alnedex-siif-tests/";
-            Directory.CreateDirectory(dir);
+            System.IO.Directory.CreateDirectory(dir);
             File.WriteAllBytes(dir + "siif.cer", NewCertificate("siif").Export(X509ContentType.Cert));
             File.WriteAllBytes(dir + "wse.pfx", wse.Export(X509ContentType.Pkcs12, "pw"));
             File.WriteAllBytes(dir + "user.pfx", user.Export(X509ContentType.Pkcs12, "pw"));
@@ -294,7 +294,7 @@ namespace AlneDex.Tests
             XmlDocument userSignature = Load(request.GetElementsByTagName("firmaDigitalUsuarioExterno", CoreNs)[0].InnerText);
             Assert.That(Verifies(userSignature, userSignature.DocumentElement, user), Is.True);
             Assert.That(userSignature.GetElementsByTagName("codAVF", "*")[0].InnerText, Is.EqualTo("123"));
-            Directory.Delete(dir, true);
+            System.IO.Directory.Delete(dir, true);
         }
     }
 }

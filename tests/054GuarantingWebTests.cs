@@ -55,7 +55,7 @@ namespace AlneDex.Tests
             // probe and the application in its bin.
             string webRoot = Path.Combine(Path.GetTempPath(), "alnedex-054-session");
             string bin = Path.Combine(webRoot, "bin");
-            Directory.CreateDirectory(bin);
+            System.IO.Directory.CreateDirectory(bin);
             foreach (Type type in new[] { typeof(SessionProbe), typeof(MvcApplication), typeof(UserContext) })
             {
                 File.Copy(type.Assembly.Location, Path.Combine(bin, Path.GetFileName(type.Assembly.Location)), true);
