@@ -2,7 +2,6 @@ namespace AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions
 {
     using global::Fenlalio.CommonLibrary.BusinessTransactions;
     using global::Fenlalio.CommonLibrary.Common;
-    using global::Fenlalio.CommonLibrary.DataFramework;
     using global::Fenlalio.CommonLibrary.Entities.Common;
     using global::Fenlalio.CommonLibrary.Entities.Documents;
     using global::Fenlalio.CommonLibrary.Collections;

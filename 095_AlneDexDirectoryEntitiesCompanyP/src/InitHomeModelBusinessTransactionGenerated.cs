@@ -45,7 +45,7 @@ namespace AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions
         protected override void CreditQueueManagement()
         {
             // Get Credit Parameterization
-            Fenlalio.CommonLibrary.Collections.CreditParameterizationCustomList creditParameterization = GetCreditParameterization();
+            CreditParameterization creditParameterization = GetCreditParameterization();
 
             // With the default name the event is "Directory.CompanyProfiles.InitHomeModelEvent".
             // UniqueId is used when CreditInfoDetail is blank.
