@@ -7,6 +7,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
 		/// </summary>
 		Awaiting,
 		Finished,
-		Confirmed
+		Confirmed,
+		Active
 	}
 }

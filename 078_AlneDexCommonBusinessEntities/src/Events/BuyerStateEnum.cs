@@ -26,6 +26,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
 		NegotiationCancelled,
 		Expired,
 		Inactive,
-		Canceled
+		Canceled,
+		Excluded
 	}
 }
