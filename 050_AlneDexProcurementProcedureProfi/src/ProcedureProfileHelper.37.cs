@@ -3,8 +3,6 @@ using System.Linq;
 using AlneDex.Entities.Marketplace.Eauctions;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Workflow;
-using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
@@ -56,7 +54,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
 
                 switch (requestMetaModel.AmendmentLimit.AmendmentUntilStep.AmendmentStep)
                 {
-                    case AmendmentStepEnum.AMENDMENTTOOPENING:
+                    case AmendmentStepEnum.ENVELOPE:
 
                         // Without both a current instance and a selected request, miniAditamento
                         // stays null and the action stays enabled.
@@ -145,7 +143,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                         break;
 
                     // The amendment is minor only once an award is confirmed.
-                    case AmendmentStepEnum.AMENDMENTTOAWARD:
+                    case AmendmentStepEnum.AWARD:
 
                         // A null CurrentPPI leaves miniAditamento null while the action stays
                         // enabled.
@@ -177,7 +175,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
 
                     // This branch does not check CurrentPPI. It depends only on the comparative
                     // analysis list.
-                    case AmendmentStepEnum.AMENDMENTTONEGOTIATION:
+                    case AmendmentStepEnum.COMPARATIVEMAP:
 
                         if (ComparativeAnalysisList != null && ComparativeAnalysisList.Count > 0)
                         {

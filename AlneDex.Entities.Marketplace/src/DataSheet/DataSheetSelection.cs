@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+
+namespace AlneDex.Entities.Marketplace.DataSheet
+{
+    /// <summary>
+    /// A selection of data sheet items (lots, items) of a procedure.
+    /// </summary>
+    [Serializable]
+    public class DataSheetSelection
+    {
+        public List<DataSheetSelectionItem> Items { get; set; }
+    }
+}

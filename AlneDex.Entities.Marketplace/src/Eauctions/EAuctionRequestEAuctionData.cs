@@ -1,0 +1,14 @@
+using System;
+using AlneDex.Entities.Marketplace.DataSheet;
+
+namespace AlneDex.Entities.Marketplace.Eauctions
+{
+    /// <summary>
+    /// The data of an e-auction: the selection of the data sheet items it covers.
+    /// </summary>
+    [Serializable]
+    public class EAuctionRequestEAuctionData
+    {
+        public DataSheetSelection DataSheetSelection { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+
+namespace AlneDex.Entities.Marketplace.Eauctions
+{
+    /// <summary>
+    /// The invitation of an e-auction: the codes of the invited companies.
+    /// </summary>
+    [Serializable]
+    public class EAuctionRequestInvitation
+    {
+        public List<string> InvitedParties { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    /// <summary>
+    /// The base states of an award.
+    /// </summary>
+    public enum AwardStateEnum
+    {
+        Active,
+        Confirmed,
+        Cancelled
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    [Serializable]
+    public abstract class OpeningPhaseGenerated : MarketplaceEntity<OpeningPhase, OpeningPhaseRepository>
+    {
+        private string _RequestUniqueIdentifier;
+        public virtual string RequestUniqueIdentifier { get { return _RequestUniqueIdentifier; } set { SetValue(ref _RequestUniqueIdentifier, value); } }
+
+        private OpeningPhaseStateEnum? _BaseState;
+        public virtual OpeningPhaseStateEnum? BaseState { get { return _BaseState; } set { SetValue(ref _BaseState, value); } }
+
+        private int? _NumberOfEnvelopes;
+        public virtual int? NumberOfEnvelopes { get { return _NumberOfEnvelopes; } set { SetValue(ref _NumberOfEnvelopes, value); } }
+    }
+}

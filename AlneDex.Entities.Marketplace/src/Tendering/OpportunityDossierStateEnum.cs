@@ -1,0 +1,17 @@
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    /// <summary>
+    /// The base states of a supplier's opportunity dossier (the supplier-side copy of a procedure).
+    /// </summary>
+    public enum OpportunityDossierStateEnum
+    {
+        Active,
+        DossierActive,
+        DossierReplied,
+        DossierUnderAnalysis,
+        DossierAwarded,
+        DossierLost,
+        DossierExpired,
+        DossierCanceled
+    }
+}
