@@ -1,6 +1,5 @@
 using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Services.Community.Contracts.Invoker.Outbound;
 using Fenlalio.CommonLibrary.SOA;
 using System;
 using System.Collections.Generic;

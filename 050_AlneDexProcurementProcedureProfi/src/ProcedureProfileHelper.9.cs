@@ -239,7 +239,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
             // back to that method.
             string docType = doc?.GetType().FullName;
 
-            if (side == ProcedureOriginSideEnum.BUYER_SIDE)
+            if (side == ProcedureOriginSideEnum.Buyer)
             {
                 procCodeBuyerSide = doc?.PPI;
             }

@@ -1,14 +1,20 @@
-using Fenlalio.CommonLibrary.Entities;
+using AlneDex.Entities.Marketplace.ProcedureProfile;
 
 namespace AlneDex.Entities.Marketplace.Eauctions
 {
     /// <summary>
-    /// Stores and loads the e-auction requests by the naming conventions.
+    /// Stores and loads the EAuctionRequest documents by the naming conventions.
     /// </summary>
-    public class EAuctionRequestRepository : ConventionRepository<EAuctionRequest>
+    public class EAuctionRequestRepository : ProcedureDocumentRepository<EAuctionRequest>
     {
         public EAuctionRequestRepository(string databaseName) : base(databaseName)
         {
+        }
+
+        /// <summary>The document with this unique identifier, or null.</summary>
+        public EAuctionRequest GetEAuctionRequestByUniqueIdentifier(string uniqueIdentifier)
+        {
+            return GetByUniqueIdentifier(uniqueIdentifier);
         }
     }
 }

@@ -1,14 +1,34 @@
+using System.Data;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.ProcedureProfile
 {
     /// <summary>
-    /// Stores and loads the ProcedureProfileInstance entities by the naming conventions.
+    /// Stores and loads the procedure profile instances by the naming conventions, and finds the
+    /// documents of an instance.
     /// </summary>
-    public class ProcedureProfileInstanceRepository : ConventionRepository<ProcedureProfileInstance>
+    public class ProcedureProfileInstanceRepository : ProcedureDocumentRepository<ProcedureProfileInstance>
     {
         public ProcedureProfileInstanceRepository(string databaseName) : base(databaseName)
         {
+        }
+
+        /// <summary>The instance with this unique identifier (its PPI), or null.</summary>
+        public ProcedureProfileInstance GetProcedureProfileInstanceByUniqueIdentifier(string uniqueIdentifier)
+        {
+            return GetByUniqueIdentifier(uniqueIdentifier);
+        }
+
+        /// <summary>
+        /// The documents of the instance whose profile document unique name is the given one
+        /// ([dbo].[GetDocUniqueIdentifierByNameAndPPI]).
+        /// </summary>
+        public PagedList<GetDocUniqueIdentifierByNameAndPPIQueryResultSet> GetDocUniqueIdentifierByNameAndPPI(GetDocUniqueIdentifierByNameAndPPIQueryParameters parameters)
+        {
+            RepositoryParameterCollection procedureParameters = new RepositoryParameterCollection();
+            procedureParameters.AddInParameter("PPI", DbType.String, parameters.PPI);
+            procedureParameters.AddInParameter("ProfileDocUniqueName", DbType.String, parameters.ProfileDocUniqueName);
+            return GetCustomList<GetDocUniqueIdentifierByNameAndPPIQueryResultSet>(procedureParameters, "[dbo].[GetDocUniqueIdentifierByNameAndPPI]", false);
         }
     }
 }

@@ -1,11 +1,16 @@
 using System;
+using AlneDex.Entities.Marketplace.ProcedureProfile;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     [Serializable]
-    public abstract class ReplyAnalysisGenerated : MarketplaceEntity<ReplyAnalysis, ReplyAnalysisRepository>
+    public abstract class ReplyAnalysisGenerated : MarketplaceEntity<ReplyAnalysis, ReplyAnalysisRepository>, IProcedureDocument
     {
+        private string _PPI;
+        /// <summary>The unique identifier of the procedure profile instance the document belongs to.</summary>
+        public virtual string PPI { get { return _PPI; } set { SetValue(ref _PPI, value); } }
+
         private string _RequestUniqueIdentifier;
         public virtual string RequestUniqueIdentifier { get { return _RequestUniqueIdentifier; } set { SetValue(ref _RequestUniqueIdentifier, value); } }
 

@@ -1,15 +1,22 @@
 using System.Data;
+using AlneDex.Entities.Marketplace.ProcedureProfile;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     /// <summary>
-    /// Stores and loads the reply analyses by the naming conventions.
+    /// Stores and loads the ReplyAnalysis documents by the naming conventions.
     /// </summary>
-    public class ReplyAnalysisRepository : ConventionRepository<ReplyAnalysis>
+    public class ReplyAnalysisRepository : ProcedureDocumentRepository<ReplyAnalysis>
     {
         public ReplyAnalysisRepository(string databaseName) : base(databaseName)
         {
+        }
+
+        /// <summary>The document with this unique identifier, or null.</summary>
+        public ReplyAnalysis GetReplyAnalysisByUniqueIdentifier(string uniqueIdentifier)
+        {
+            return GetByUniqueIdentifier(uniqueIdentifier);
         }
 
         /// <summary>

@@ -202,7 +202,7 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
             CreateBTLogEntry(log);
         }
 
-        protected void SetEventDescription(string description)
+        public void SetEventDescription(string description)
         {
             EventDescription = description;
         }
@@ -223,7 +223,7 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
             FailureReason = exception == null ? null : exception.GetAllMessagesAndStackTrace();
         }
 
-        protected void SetDocumentIdentifier(string documentIdentifier)
+        public void SetDocumentIdentifier(string documentIdentifier)
         {
             DocumentIdentifier = documentIdentifier;
         }
@@ -329,6 +329,30 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
         internal void FillEventDescription(string description)
         {
             EventDescription = description;
+        }
+
+        /// <summary>The description of the event this transaction raises, as set so far.</summary>
+        public string GetEventDescription()
+        {
+            return EventDescription;
+        }
+
+        /// <summary>The buyer side's process code (PPI) this transaction works on.</summary>
+        public void SetProcessCodeBuyerSide(string processCode)
+        {
+            ProcessInfo.ProcessCodeBuyerSide = processCode;
+        }
+
+        /// <summary>The supplier side's process code (PPI) this transaction works on.</summary>
+        public void SetProcessCodeSupplierSide(string processCode)
+        {
+            ProcessInfo.ProcessCodeSupplierSide = processCode;
+        }
+
+        /// <summary>The type of the document this transaction works on (logged with its event).</summary>
+        public void SetDocumentType(string documentType)
+        {
+            ProcessInfo.DocumentType = documentType;
         }
     }
 }

@@ -1,0 +1,24 @@
+using System.Data;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Marketplace.ProcedureProfile
+{
+    /// <summary>
+    /// The repository of a procedure document type: the naming conventions, and the document read
+    /// by its unique identifier through [dbo].[TypeGetByUniqueIdentifier].
+    /// </summary>
+    public class ProcedureDocumentRepository<T> : ConventionRepository<T> where T : BaseEntity, new()
+    {
+        public ProcedureDocumentRepository(string databaseName) : base(databaseName)
+        {
+        }
+
+        /// <summary>The document with this unique identifier, or null.</summary>
+        public T GetByUniqueIdentifier(string uniqueIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("UniqueIdentifier", DbType.String, uniqueIdentifier);
+            return GetCustom(parameters, "[dbo].[" + typeof(T).Name + "GetByUniqueIdentifier]", false);
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace AlneDex.Entities.Marketplace.ProcedureProfile
+{
+    /// <summary>
+    /// The side a procedure profile instance runs on: the buyer's procedure or a supplier's copy.
+    /// </summary>
+    public enum ProcedureOriginSideEnum
+    {
+        Buyer,
+        Supplier
+    }
+}

@@ -1,0 +1,14 @@
+using AlneDex.Entities.Marketplace.ProcedureProfile;
+
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    /// <summary>
+    /// Stores and loads the ComparativeEvaluation documents by the naming conventions.
+    /// </summary>
+    public class ComparativeEvaluationRepository : ProcedureDocumentRepository<ComparativeEvaluation>
+    {
+        public ComparativeEvaluationRepository(string databaseName) : base(databaseName)
+        {
+        }
+    }
+}

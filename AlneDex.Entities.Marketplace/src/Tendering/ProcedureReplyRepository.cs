@@ -1,0 +1,14 @@
+using AlneDex.Entities.Marketplace.ProcedureProfile;
+
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    /// <summary>
+    /// Stores and loads the ProcedureReply documents by the naming conventions.
+    /// </summary>
+    public class ProcedureReplyRepository : ProcedureDocumentRepository<ProcedureReply>
+    {
+        public ProcedureReplyRepository(string databaseName) : base(databaseName)
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    /// <summary>
+    /// The contract of a procurement procedure.
+    /// </summary>
+    [Serializable]
+    public class ProcurementContract : ProcurementContractGenerated
+    {
+    }
+}
