@@ -1,0 +1,18 @@
+using System;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Marketplace.ProcedureProfile
+{
+    /// <summary>
+    /// What the screen of a procedure step shows of a document: the document and, per property, how
+    /// it is shown and checked in the document's current state.
+    /// </summary>
+    [Serializable]
+    public class StepMetaData
+    {
+        /// <summary>The unique name of the document in the procedure profile.</summary>
+        public string DocUniqueName { get; set; }
+
+        public EntityList<StepMetaDataRegionProperty> Properties { get; set; }
+    }
+}

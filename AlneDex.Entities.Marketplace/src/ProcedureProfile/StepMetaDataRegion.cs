@@ -1,0 +1,20 @@
+using System;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Marketplace.ProcedureProfile
+{
+    /// <summary>
+    /// A region (part of the screen) of a step: whether its fields are all disabled, when it is
+    /// visible and which grid columns it hides.
+    /// </summary>
+    [Serializable]
+    public class StepMetaDataRegion
+    {
+        public bool DisableAllFields { get; set; }
+
+        /// <summary>The region is visible when all these conditions hold.</summary>
+        public EntityList<StepMetaDataCondition> VisibleConditions { get; set; }
+
+        public EntityList<StepMetaDataRegionGridColumn> NotVisibleGridColumns { get; set; }
+    }
+}
