@@ -6,22 +6,19 @@ using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Criterias;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.MetaModels;
 using AlneDex.CommonBusiness.Entities.Common;
 using AlneDex.CommonBusiness.Entities.Events;
 using AlneDex.CommonBusiness.Entities.Helpers;
-using AlneDex.CommonBusiness.Entities.Profiles.References;
-using AlneDex.CommonBusiness.Entities.Profiles.Repositories;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.Entities.Marketplace.DomainValueTypes;
-using AlneDex.Entities.Marketplace.Requests;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
+
+using Message = Fenlalio.CommonLibrary.Entities.Messages.Message;
+using OpportunityDossier = AlneDex.Entities.Marketplace.Tendering.OpportunityDossier;
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
 {

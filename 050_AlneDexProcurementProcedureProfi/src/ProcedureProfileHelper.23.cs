@@ -14,6 +14,8 @@ using EventBoxHelper = AlneDex.Communication.Dispatcher.Client.EventBoxHelper;
 using EventBoxAddressHelper = AlneDex.CommonBusiness.Entities.Helpers.EventBoxHelper;
 using ProcedureProfile = AlneDex.ProcurementProcedureProfile.MetaModel.ProcedureProfile;
 
+using Message = Fenlalio.CommonLibrary.Entities.Messages.Message;
+
 namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
 {
     /// <summary>

@@ -8,6 +8,9 @@ namespace AlneDex.CommonBusiness.Entities.Events
 		Awaiting,
 		Finished,
 		Confirmed,
-		Active
+		Active,
+		Accepted,
+		Unread,
+		Publish
 	}
 }

@@ -6,6 +6,37 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
     [Serializable]
     public abstract class ProcedureProfileInstanceGenerated : MarketplaceEntity<ProcedureProfileInstance, ProcedureProfileInstanceRepository>
     {
+        private ProcedureOriginSideEnum _OriginSide;
+        /// <summary>The side the instance runs on: the buyer's procedure or a supplier's copy.</summary>
+        public virtual ProcedureOriginSideEnum OriginSide { get { return _OriginSide; } set { SetValue(ref _OriginSide, value); } }
 
+        private string _CatalogUniqueName;
+        /// <summary>The unique name of the procedure profile the instance runs.</summary>
+        public virtual string CatalogUniqueName { get { return _CatalogUniqueName; } set { SetValue(ref _CatalogUniqueName, value); _catalog = null; } }
+
+        private string _CatalogVersion;
+        public virtual string CatalogVersion { get { return _CatalogVersion; } set { SetValue(ref _CatalogVersion, value); _catalog = null; } }
+
+        [NonSerialized]
+        private ProcedureProfileCatalog _catalog;
+        /// <summary>The catalog (profile version) the instance runs on, read once.</summary>
+        public virtual ProcedureProfileCatalog Catalog
+        {
+            get
+            {
+                if (_catalog == null && CatalogUniqueName != null)
+                    _catalog = ProcedureProfileCatalog.Repository.GetByUniqueNameAndVersion(CatalogUniqueName, CatalogVersion);
+                return _catalog;
+            }
+            set { _catalog = value; }
+        }
+
+        private EntityList<RelatedPPI> _RelatedPPIs;
+        /// <summary>The instances related to this one (the other side's procedures).</summary>
+        public virtual EntityList<RelatedPPI> RelatedPPIs
+        {
+            get { return Children(ref _RelatedPPIs, () => RelatedPPI.Repository.GetByRelation("ProcedureProfileInstance", Id)); }
+            set { _RelatedPPIs = value; }
+        }
     }
 }

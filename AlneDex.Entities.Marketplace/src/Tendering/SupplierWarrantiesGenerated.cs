@@ -10,5 +10,16 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private string _PPI;
         /// <summary>The unique identifier of the procedure profile instance the document belongs to.</summary>
         public virtual string PPI { get { return _PPI; } set { SetValue(ref _PPI, value); } }
+
+        private string _ProfileDocUniqueName;
+        public virtual string ProfileDocUniqueName { get { return _ProfileDocUniqueName; } set { SetValue(ref _ProfileDocUniqueName, value); } }
+
+        private string _State;
+        public virtual string State { get { return _State; } set { SetValue(ref _State, value); } }
+
+        private string _Reference;
+        public virtual string Reference { get { return _Reference; } set { SetValue(ref _Reference, value); } }
+
+        public virtual string ClassName { get { return GetType().FullName; } }
     }
 }

@@ -24,5 +24,14 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
             if (handler != null)
                 handler(companyCode, userCode, destino, businessTransactionName, elementCode);
         }
+
+        /// <summary>
+        /// Credits an event of a procedure: as CreditEventAction, the procedure (its PPI) being the
+        /// element the event was about.
+        /// </summary>
+        public static void CreditProcedureEventAction(CreditParameterization parameterization, string companyCode, string userCode, string destino, string businessTransactionName, string ppi)
+        {
+            CreditEventAction(parameterization, companyCode, userCode, destino, businessTransactionName, ppi);
+        }
     }
 }

@@ -1,0 +1,13 @@
+using System;
+
+namespace AlneDex.Entities.Marketplace.ProcedureProfile
+{
+    /// <summary>
+    /// A published version of a procedure profile: the profile's configuration (its metamodel) that
+    /// the procedure profile instances of this version run on.
+    /// </summary>
+    [Serializable]
+    public class ProcedureProfileCatalog : ProcedureProfileCatalogGenerated
+    {
+    }
+}

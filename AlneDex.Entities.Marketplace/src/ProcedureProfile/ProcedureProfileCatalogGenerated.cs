@@ -1,0 +1,50 @@
+using System;
+using System.IO;
+using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.Entities;
+using MetaModelProfile = AlneDex.ProcurementProcedureProfile.MetaModel.ProcedureProfile;
+
+namespace AlneDex.Entities.Marketplace.ProcedureProfile
+{
+    [Serializable]
+    public abstract class ProcedureProfileCatalogGenerated : MarketplaceEntity<ProcedureProfileCatalog, ProcedureProfileCatalogRepository>
+    {
+        private static readonly XmlSerializer MetaModelSerializer = new XmlSerializer(typeof(MetaModelProfile));
+
+        [NonSerialized]
+        private MetaModelProfile _metaModel;
+
+        private string _UniqueName;
+        /// <summary>The unique name of the procedure profile.</summary>
+        public virtual string UniqueName { get { return _UniqueName; } set { SetValue(ref _UniqueName, value); } }
+
+        private string _CatalogVersion;
+        public virtual string CatalogVersion { get { return _CatalogVersion; } set { SetValue(ref _CatalogVersion, value); } }
+
+        private string _MarketCode;
+        /// <summary>The market the profile is published in.</summary>
+        public virtual string MarketCode { get { return _MarketCode; } set { SetValue(ref _MarketCode, value); } }
+
+        private string _MetaModelXml;
+        /// <summary>The profile's configuration, as the XML of its metamodel.</summary>
+        public virtual string MetaModelXml
+        {
+            get { return _MetaModelXml; }
+            set { SetValue(ref _MetaModelXml, value); _metaModel = null; }
+        }
+
+        /// <summary>The profile's configuration (read from MetaModelXml once); null without XML.</summary>
+        public virtual MetaModelProfile MetaModel
+        {
+            get
+            {
+                if (_metaModel == null && !string.IsNullOrEmpty(_MetaModelXml))
+                {
+                    using (StringReader reader = new StringReader(_MetaModelXml))
+                        _metaModel = (MetaModelProfile)MetaModelSerializer.Deserialize(reader);
+                }
+                return _metaModel;
+            }
+        }
+    }
+}

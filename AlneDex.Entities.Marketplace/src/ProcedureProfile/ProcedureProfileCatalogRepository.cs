@@ -1,0 +1,24 @@
+using System.Data;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Marketplace.ProcedureProfile
+{
+    /// <summary>
+    /// Stores and loads the procedure profile catalogs by the naming conventions.
+    /// </summary>
+    public class ProcedureProfileCatalogRepository : ProcedureDocumentRepository<ProcedureProfileCatalog>
+    {
+        public ProcedureProfileCatalogRepository(string databaseName) : base(databaseName)
+        {
+        }
+
+        /// <summary>The catalog of this profile and version, or null.</summary>
+        public ProcedureProfileCatalog GetByUniqueNameAndVersion(string uniqueName, string catalogVersion)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("UniqueName", DbType.String, uniqueName);
+            parameters.AddInParameter("CatalogVersion", DbType.String, catalogVersion);
+            return GetCustom(parameters, "[dbo].[ProcedureProfileCatalogGetByUniqueNameAndVersion]", false);
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Marketplace.ProcedureProfile
+{
+    [Serializable]
+    public abstract class RelatedPPIGenerated : MarketplaceEntity<RelatedPPI, RelatedPPIRepository>
+    {
+        private string _PPI;
+        /// <summary>The unique identifier of the related procedure profile instance.</summary>
+        public virtual string PPI { get { return _PPI; } set { SetValue(ref _PPI, value); } }
+
+        private ProcedureOriginSideEnum _OriginSide;
+        /// <summary>The side the related instance runs on.</summary>
+        public virtual ProcedureOriginSideEnum OriginSide { get { return _OriginSide; } set { SetValue(ref _OriginSide, value); } }
+
+        private RelatedPPIStateEnum? _State;
+        public virtual RelatedPPIStateEnum? State { get { return _State; } set { SetValue(ref _State, value); } }
+    }
+}
