@@ -9,5 +9,10 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
     [Serializable]
     public class ProcedureProfileCatalog : ProcedureProfileCatalogGenerated
     {
+        /// <summary>The catalog of this profile and version, or null.</summary>
+        public static ProcedureProfileCatalog GetCatalog(string catalogName, int catalogVersion)
+        {
+            return Repository.GetByUniqueNameAndVersion(catalogName, catalogVersion);
+        }
     }
 }

@@ -18,8 +18,8 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
         /// <summary>The unique name of the procedure profile.</summary>
         public virtual string UniqueName { get { return _UniqueName; } set { SetValue(ref _UniqueName, value); } }
 
-        private string _CatalogVersion;
-        public virtual string CatalogVersion { get { return _CatalogVersion; } set { SetValue(ref _CatalogVersion, value); } }
+        private int _CatalogVersion;
+        public virtual int CatalogVersion { get { return _CatalogVersion; } set { SetValue(ref _CatalogVersion, value); } }
 
         private string _MarketCode;
         /// <summary>The market the profile is published in.</summary>

@@ -13,11 +13,11 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
         }
 
         /// <summary>The catalog of this profile and version, or null.</summary>
-        public ProcedureProfileCatalog GetByUniqueNameAndVersion(string uniqueName, string catalogVersion)
+        public ProcedureProfileCatalog GetByUniqueNameAndVersion(string uniqueName, int catalogVersion)
         {
             RepositoryParameterCollection parameters = new RepositoryParameterCollection();
             parameters.AddInParameter("UniqueName", DbType.String, uniqueName);
-            parameters.AddInParameter("CatalogVersion", DbType.String, catalogVersion);
+            parameters.AddInParameter("CatalogVersion", DbType.Int32, catalogVersion);
             return GetCustom(parameters, "[dbo].[ProcedureProfileCatalogGetByUniqueNameAndVersion]", false);
         }
     }

@@ -10,12 +10,13 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
         /// <summary>The side the instance runs on: the buyer's procedure or a supplier's copy.</summary>
         public virtual ProcedureOriginSideEnum OriginSide { get { return _OriginSide; } set { SetValue(ref _OriginSide, value); } }
 
-        private string _CatalogUniqueName;
+        private string _CatalogName;
         /// <summary>The unique name of the procedure profile the instance runs.</summary>
-        public virtual string CatalogUniqueName { get { return _CatalogUniqueName; } set { SetValue(ref _CatalogUniqueName, value); _catalog = null; } }
+        public virtual string CatalogName { get { return _CatalogName; } set { SetValue(ref _CatalogName, value); _catalog = null; } }
 
-        private string _CatalogVersion;
-        public virtual string CatalogVersion { get { return _CatalogVersion; } set { SetValue(ref _CatalogVersion, value); _catalog = null; } }
+        private int _CatalogVersion;
+        /// <summary>The version of the procedure profile the instance runs.</summary>
+        public virtual int CatalogVersion { get { return _CatalogVersion; } set { SetValue(ref _CatalogVersion, value); _catalog = null; } }
 
         [NonSerialized]
         private ProcedureProfileCatalog _catalog;
@@ -24,8 +25,8 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
         {
             get
             {
-                if (_catalog == null && CatalogUniqueName != null)
-                    _catalog = ProcedureProfileCatalog.Repository.GetByUniqueNameAndVersion(CatalogUniqueName, CatalogVersion);
+                if (_catalog == null && CatalogName != null)
+                    _catalog = ProcedureProfileCatalog.GetCatalog(CatalogName, CatalogVersion);
                 return _catalog;
             }
             set { _catalog = value; }
