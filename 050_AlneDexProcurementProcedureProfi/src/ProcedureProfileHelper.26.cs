@@ -7,27 +7,17 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.CommonBusiness.Entities.Helpers;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.Entities.Marketplace.Enums;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Helpers;
-using AlneDex.CommonBusiness.Services.Contracts.Imp;
 using AlneDex.CommonBusiness.Entities.Events;
 using AlneDex.CommonBusiness.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
-using AlneDex.Entities.Marketplace.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Comunication;
-using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Communication;
-using AlneDex.CommonBusiness.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.ProcurementProcedureProfile.Engine.Entities.Escalations;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Communication.Dispatcher.Client;
-using AlneDex.Entities.Marketplace.CommunitiesMarketplaces;
-using AlneDex.Entities.Marketplace.ProcedureProfile.Enums;
+
+using OpportunityDossier = AlneDex.Entities.Marketplace.Tendering.OpportunityDossier;
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
 {
@@ -50,12 +40,12 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                 throw new Exception(string.Format("Document named '{0}' not found in configuration!", doc.ProfileDocUniqueName));
 
             //RAISE MESSAGE TO EVENT BOX
-            if (docConfDoc.Events.Find(o => o.EventName == EventNameEnum.INCORRECT_DOCUMENT_ADDED) != null)
+            if (docConfDoc.Events.Find(o => o.EventName == EventNameEnum.Request_IncorrectDocumentAdded) != null)
             {
                 List<string> destinationEventBoxes = new List<string>();
                 string publicationDocState = docConfDoc.States.Find(o => o.UniqueName == doc.State).GetLabel(ppi.Catalog.MetaModel, docConfDoc, Fenlalio.CommonLibrary.Common.Utils.GetCurrentUserContext());
 
-                IList<IDocumentEvent> eventList = docConfDoc.Events.FindAll(o => o.EventName == EventNameEnum.INCORRECT_DOCUMENT_ADDED);
+                IList<IDocumentEvent> eventList = docConfDoc.Events.FindAll(o => o.EventName == EventNameEnum.Request_IncorrectDocumentAdded);
                 if (eventList.Count > 0)
                 {
                     foreach (IDocumentEvent docEvent in eventList)
@@ -72,9 +62,9 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                         // is replaced by the raw name passed by the caller. A null TranslatorKey
                         // means the value is used as given, not translated.
                         bEvent.LabelTranslatorKeyValues.Add(new TranslatorKeyValue { TranslatorKey = null, DefaultValue = incorrectDocumentNameAdded, ReplacementKey = "[incorrectDocumentNameAdded]" });
-                        bEvent.EventTypeName = EventNameEnum.INCORRECT_DOCUMENT_ADDED.ToString();
+                        bEvent.EventTypeName = EventNameEnum.Request_IncorrectDocumentAdded.ToString();
                         bEvent.EventTypeNameTranslatorKey = "BusinessLine.Tendering.TenderingMessages.RaiseIncorrectDocumentAddedEventDescription";
-                        bEvent.State = BusinessEventStateEnum.ACTIVE;
+                        bEvent.State = BusinessEventStateEnum.Active;
                         bEvent.EffectiveDate = eventDate;
                         bEvent.AuthorCompanyCode = currentContext.LoginCompanyCode;
                         bEvent.AuthorLoginName = currentContext.ResponsibleUser;
@@ -90,7 +80,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                     // Credit usage is recorded once per call, after all events are registered,
                     // however many INCORRECT_DOCUMENT_ADDED events are configured. It is reached
                     // only when the document configuration declares at least one such event.
-                    EventCreditManagementHelper.CreditProcedureEventAction(currentContext.GetCreditParameterization(), currentContext.GetCompanyCode(), currentContext.GetUserCode(), EventNameEnum.INCORRECT_DOCUMENT_ADDED.ToString(), currentContext.Name, ppi.UniqueIdentifier);
+                    EventCreditManagementHelper.CreditProcedureEventAction(currentContext.GetCreditParameterization(), currentContext.GetCompanyCode(), currentContext.GetUserCode(), EventNameEnum.Request_IncorrectDocumentAdded.ToString(), currentContext.Name, ppi.UniqueIdentifier);
                 }
             }
         }
@@ -106,7 +96,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
 
             // Only a related PPI whose origin side is BUYER is addressed, and only the first one
             // found.
-            RelatedPPI rPPI = ppi.RelatedPPIs.FirstOrDefault(obj => obj.OriginSide == ProcedureOriginSideEnum.BUYER);
+            RelatedPPI rPPI = ppi.RelatedPPIs.FirstOrDefault(obj => obj.OriginSide == ProcedureOriginSideEnum.Buyer);
             destinationEventBoxes.Add(AlneDex.CommonBusiness.Entities.Helpers.EventBoxHelper.GetEventBoxAddress(rPPI.PPI));
 
             bEvent.LabelTranslatorKey = "BusinessLine.Tendering.TenderingMessages.RaiseOpportunityDossierReplyingAuthorityChanged";
@@ -117,7 +107,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
             bEvent.LabelTranslatorKeyValues.Add(new TranslatorKeyValue { TranslatorKey = null, DefaultValue = newReplyingCompany.Name });
             bEvent.EventTypeName = "OPPORTUNITY_REPLYINGAUTHORITY_CHANGED";
             bEvent.EventTypeNameTranslatorKey = "BusinessLine.Tendering.TenderingMessages.RaiseOpportunityDossierReplyingAuthorityChangedDescription";
-            bEvent.State = BusinessEventStateEnum.ACTIVE;
+            bEvent.State = BusinessEventStateEnum.Active;
             // The event date is the current UTC time, not a caller-supplied date as in
             // RaiseIncorrectDocumentAddedEvent.
             bEvent.EffectiveDate = DateTime.UtcNow;
