@@ -7,6 +7,10 @@ namespace AlneDex.CommonBusiness.Entities.Events
 		/// </summary>
 		Awaiting,
 		Finished,
-		Confirmed
+		Confirmed,
+		Active,
+		Accepted,
+		Unread,
+		Publish
 	}
 }

@@ -1,0 +1,43 @@
+using System;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Marketplace.ProcedureProfile
+{
+    [Serializable]
+    public abstract class ProcedureProfileInstanceGenerated : MarketplaceEntity<ProcedureProfileInstance, ProcedureProfileInstanceRepository>
+    {
+        private ProcedureOriginSideEnum _OriginSide;
+        /// <summary>The side the instance runs on: the buyer's procedure or a supplier's copy.</summary>
+        public virtual ProcedureOriginSideEnum OriginSide { get { return _OriginSide; } set { SetValue(ref _OriginSide, value); } }
+
+        private string _CatalogName;
+        /// <summary>The unique name of the procedure profile the instance runs.</summary>
+        public virtual string CatalogName { get { return _CatalogName; } set { SetValue(ref _CatalogName, value); _catalog = null; } }
+
+        private int _CatalogVersion;
+        /// <summary>The version of the procedure profile the instance runs.</summary>
+        public virtual int CatalogVersion { get { return _CatalogVersion; } set { SetValue(ref _CatalogVersion, value); _catalog = null; } }
+
+        [NonSerialized]
+        private ProcedureProfileCatalog _catalog;
+        /// <summary>The catalog (profile version) the instance runs on, read once.</summary>
+        public virtual ProcedureProfileCatalog Catalog
+        {
+            get
+            {
+                if (_catalog == null && CatalogName != null)
+                    _catalog = ProcedureProfileCatalog.GetCatalog(CatalogName, CatalogVersion);
+                return _catalog;
+            }
+            set { _catalog = value; }
+        }
+
+        private EntityList<RelatedPPI> _RelatedPPIs;
+        /// <summary>The instances related to this one (the other side's procedures).</summary>
+        public virtual EntityList<RelatedPPI> RelatedPPIs
+        {
+            get { return Children(ref _RelatedPPIs, () => RelatedPPI.Repository.GetByRelation("ProcedureProfileInstance", Id)); }
+            set { _RelatedPPIs = value; }
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using AlneDex.Entities.Marketplace.ProcedureProfile;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    [Serializable]
+    public abstract class ReplyAnalysisGenerated : MarketplaceEntity<ReplyAnalysis, ReplyAnalysisRepository>, IProcedureDocument
+    {
+        private string _PPI;
+        /// <summary>The unique identifier of the procedure profile instance the document belongs to.</summary>
+        public virtual string PPI { get { return _PPI; } set { SetValue(ref _PPI, value); } }
+
+        private string _ProfileDocUniqueName;
+        public virtual string ProfileDocUniqueName { get { return _ProfileDocUniqueName; } set { SetValue(ref _ProfileDocUniqueName, value); } }
+
+        private string _State;
+        public virtual string State { get { return _State; } set { SetValue(ref _State, value); } }
+
+        private string _Reference;
+        public virtual string Reference { get { return _Reference; } set { SetValue(ref _Reference, value); } }
+
+        public virtual string ClassName { get { return GetType().FullName; } }
+
+        private string _RequestUniqueIdentifier;
+        public virtual string RequestUniqueIdentifier { get { return _RequestUniqueIdentifier; } set { SetValue(ref _RequestUniqueIdentifier, value); } }
+
+        private string _OriginatorPartyCompanyCode;
+        public virtual string OriginatorPartyCompanyCode { get { return _OriginatorPartyCompanyCode; } set { SetValue(ref _OriginatorPartyCompanyCode, value); } }
+
+        /// <summary>The company that sent the analysed reply (stored as OriginatorPartyCompanyCode).</summary>
+        public virtual ReplyAnalysisParty OriginatorParty
+        {
+            get { return OriginatorPartyCompanyCode == null ? null : new ReplyAnalysisParty { CompanyCode = OriginatorPartyCompanyCode }; }
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System.Data;
+using AlneDex.Entities.Marketplace.ProcedureProfile;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    /// <summary>
+    /// Stores and loads the ReplyAnalysis documents by the naming conventions.
+    /// </summary>
+    public class ReplyAnalysisRepository : ProcedureDocumentRepository<ReplyAnalysis>
+    {
+        public ReplyAnalysisRepository(string databaseName) : base(databaseName)
+        {
+        }
+
+        /// <summary>The document with this unique identifier, or null.</summary>
+        public ReplyAnalysis GetReplyAnalysisByUniqueIdentifier(string uniqueIdentifier)
+        {
+            return GetByUniqueIdentifier(uniqueIdentifier);
+        }
+
+        /// <summary>
+        /// The analyses of the replies to a request that replied to the lot with the given code.
+        /// </summary>
+        public EntityList<ReplyAnalysis> GetReplyAnalysisByRequestUniqueIdentifierWithLotReplied(string requestUniqueIdentifier, string lotCode)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("RequestUniqueIdentifier", DbType.String, requestUniqueIdentifier);
+            parameters.AddInParameter("LotCode", DbType.String, lotCode);
+            return GetCustomList(parameters, "[dbo].[ReplyAnalysisGetByRequestUniqueIdentifierWithLotReplied]", false);
+        }
+    }
+}
