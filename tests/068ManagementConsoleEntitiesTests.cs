@@ -1,14 +1,19 @@
 using System.Collections.Generic;
 using System.Linq;
 using System;
+using System.Data;
+using System.Data.Common;
+using System.Data.SqlClient;
 using AlneDex.ManagementConsole.Entities.Communication;
 using AlneDex.ManagementConsole.Entities.Communication.BusinessTransactions;
 using AlneDex.ManagementConsole.Entities.EventReporting;
 using AlneDex.ManagementConsole.Entities.EventReporting.BusinessTransactions;
+using AlneDex.ManagementConsole.Entities.Jobs.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Configuration;
+using Microsoft.Practices.EnterpriseLibrary.Data;
 using NUnit.Framework;
 
 namespace AlneDex.Tests
@@ -76,6 +81,65 @@ namespace AlneDex.Tests
                 }
                 Saved.Add(entity);
             }
+        }
+
+
+        /// <summary>A provider whose commands record what they run and answer with the given rows.</summary>
+        private class RowsFactory : DbProviderFactory
+        {
+            public readonly List<DbCommand> Executed = new List<DbCommand>();
+            public DataTable Rows = new DataTable();
+
+            public override DbConnection CreateConnection() { return new NoConnection(); }
+
+            public override DbCommand CreateCommand() { return new RowsCommand(this); }
+
+            public override DbParameter CreateParameter() { return new SqlParameter(); }
+        }
+
+        private class NoConnection : DbConnection
+        {
+            private ConnectionState _state = ConnectionState.Closed;
+            public override string ConnectionString { get; set; }
+            public override string Database { get { return "none"; } }
+            public override string DataSource { get { return "none"; } }
+            public override string ServerVersion { get { return "0"; } }
+            public override ConnectionState State { get { return _state; } }
+            public override void Open() { _state = ConnectionState.Open; }
+            public override void Close() { _state = ConnectionState.Closed; }
+            public override void ChangeDatabase(string databaseName) { }
+            protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) { throw new NotSupportedException(); }
+            protected override DbCommand CreateDbCommand() { throw new NotSupportedException(); }
+        }
+
+        private class RowsCommand : DbCommand
+        {
+            private readonly RowsFactory _factory;
+            private readonly DbParameterCollection _parameters = new SqlCommand().Parameters;
+
+            public RowsCommand(RowsFactory factory) { _factory = factory; }
+
+            public override string CommandText { get; set; }
+            public override int CommandTimeout { get; set; }
+            public override CommandType CommandType { get; set; }
+            public override bool DesignTimeVisible { get; set; }
+            public override UpdateRowSource UpdatedRowSource { get; set; }
+            protected override DbConnection DbConnection { get; set; }
+            protected override DbParameterCollection DbParameterCollection { get { return _parameters; } }
+            protected override DbTransaction DbTransaction { get; set; }
+            public override void Cancel() { }
+            public override void Prepare() { }
+            protected override DbParameter CreateDbParameter() { return new SqlParameter(); }
+
+            protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
+            {
+                _factory.Executed.Add(this);
+                return _factory.Rows.CreateDataReader();
+            }
+
+            public override int ExecuteNonQuery() { throw new NotSupportedException(); }
+
+            public override object ExecuteScalar() { throw new NotSupportedException(); }
         }
 
         [Test]
@@ -182,6 +246,43 @@ namespace AlneDex.Tests
             {
                 EventReport.Repository = previousReports;
                 NodeConfiguration.Repository = previousNodes;
+            }
+        }
+            [Test]
+        public void GetNodeConfiguration_ReadsTheNodeOfTheGivenIdWithItsUniqueIdAndType()
+        {
+            NodeConfigurationRepository previous = NodeConfiguration.Repository;
+            var factory = new RowsFactory();
+            factory.Rows.Columns.Add("Id", typeof(long));
+            factory.Rows.Columns.Add("NodeUniqueId", typeof(string));
+            factory.Rows.Columns.Add("NodeType", typeof(int));
+            factory.Rows.Rows.Add(2L, "MARKET-2", (int)NodeTypeEnum.MarketPlace);
+            NodeConfiguration.Repository = new NodeConfigurationRepository("none") { Database = new Database("", factory) };
+            try
+            {
+                var bt = new GetNodeConfigurationBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                bt.Input = new GetNodeConfigurationBusinessTransactionInput { NodeId = 2 };
+
+                bt.Execute();
+
+                DbCommand command = factory.Executed.Single();
+                Assert.That(command.CommandText, Does.Contain("NodeConfigurationGetById"));
+                Assert.That(command.Parameters.Cast<DbParameter>().Single().Value, Is.EqualTo(2L));
+                Assert.That(bt.Output.NodeConfiguration.Id, Is.EqualTo(2));
+                Assert.That(bt.Output.NodeConfiguration.NodeUniqueId, Is.EqualTo("MARKET-2"));
+                Assert.That(bt.Output.NodeConfiguration.NodeType, Is.EqualTo(NodeTypeEnum.MarketPlace));
+                Assert.That(bt.Output.NodeConfiguration.IsDirty, Is.False);
+
+                // An unknown id gives no node.
+                factory.Rows.Clear();
+                bt = new GetNodeConfigurationBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                bt.Input = new GetNodeConfigurationBusinessTransactionInput { NodeId = 5 };
+                bt.Execute();
+                Assert.That(bt.Output.NodeConfiguration, Is.Null);
+            }
+            finally
+            {
+                NodeConfiguration.Repository = previous;
             }
         }
     }

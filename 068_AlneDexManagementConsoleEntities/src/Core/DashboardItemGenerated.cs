@@ -10,7 +10,6 @@ namespace AlneDex.ManagementConsole.Entities.Core
         using Fenlalio.CommonLibrary;
         using Fenlalio.CommonLibrary.Collections;
         using Fenlalio.CommonLibrary.Entities;
-        using Fenlalio.CommonLibrary.Entities.Collections;
         using Fenlalio.CommonLibrary.Entities.Configuration;
         using Fenlalio.CommonLibrary.Entities.Communications;
         using Fenlalio.CommonLibrary.Entities.Selfmonitoring;
@@ -20,7 +19,6 @@ namespace AlneDex.ManagementConsole.Entities.Core
         using System.ComponentModel.Design;
         using System.Runtime.Serialization;
         using System.Globalization;
-        using Fenlalio.CommonLibrary.Workflows;
         using System.Transactions;
      #endregion
     [Serializable()]

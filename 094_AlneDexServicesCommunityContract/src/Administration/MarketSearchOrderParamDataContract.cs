@@ -52,6 +52,15 @@ namespace AlneDex.Services.Community.Contracts.Administration
         VersionDateASC,
 
         [EnumMember]
-        VersionDateDESC
+        VersionDateDESC,
+
+        /// <summary>
+        /// Combined orders of the management console's market screens: id, last update and state (added at the end, as above).
+        /// </summary>
+        [EnumMember]
+        IdDescUpdatedDescState,
+
+        [EnumMember]
+        UpdatedDescStateIdDesc
     }
 }

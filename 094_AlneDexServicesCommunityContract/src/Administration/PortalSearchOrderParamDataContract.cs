@@ -50,6 +50,15 @@ namespace AlneDex.Services.Community.Contracts.Administration
         VersionDateASC,
 
         [EnumMember]
-        VersionDateDESC
+        VersionDateDESC,
+
+        /// <summary>
+        /// Orders of the management console's portal screens, spelled as those callers name them (added at the end, as above).
+        /// </summary>
+        [EnumMember]
+        NAME_DESC,
+
+        [EnumMember]
+        CREATEION_DATE_DESC
     }
 }

@@ -1,10 +1,8 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.ExceptionManagement;
 using AlneDex.ManagementConsole.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Services.Community.Contracts.Administration;
-using Fenlalio.CommonLibrary.Services.Contracts.Administration;
 
 
 

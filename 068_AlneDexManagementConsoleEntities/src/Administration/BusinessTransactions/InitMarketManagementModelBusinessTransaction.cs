@@ -1,11 +1,9 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ExceptionManagement;
 using AlneDex.ManagementConsole.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.Services.Community.Contracts.Administration;
-using Fenlalio.CommonLibrary.Services.Contracts.Administration;
 
 
 

@@ -4,18 +4,9 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Structures.Querybuilder;
-using Fenlalio.CommonLibrary.InternationalStrings.Providers;
-using Fenlalio.CommonLibrary.Collections.Presentation;
-using Fenlalio.CommonLibrary.PresentationLayer.Timeline;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Structures;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.SOA.Hydra.Contracts;
 using System.Configuration;
-using Fenlalio.CommonLibrary.Services.Communication.Local;
-using Fenlalio.CommonLibrary.Services.Contracts.Administration;
 using Fenlalio.CommonLibrary.Extensions;
 using AlneDex.Services.Community.Contracts.Administration;
 

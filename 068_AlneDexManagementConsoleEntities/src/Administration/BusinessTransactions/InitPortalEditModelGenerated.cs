@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Services.Community.Contracts.Administration;
-using AlneDex.ManagementConsole.Entities.Administration.Helpers;
 using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

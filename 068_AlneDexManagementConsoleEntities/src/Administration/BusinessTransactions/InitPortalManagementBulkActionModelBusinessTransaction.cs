@@ -1,19 +1,13 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.ManagementConsole.Entities.Administration.Helpers;
 using AlneDex.Services.Community.Contracts.Administration;
 using System.Linq;
 
-using Fenlalio.CommonLibrary.Common.ResourceHelpers;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 
 
-using Fenlalio.CommonLibrary.BO.Core.BIModel.Querybuilder;
-using Fenlalio.CommonLibrary.BO.Core.BO.Querybuilder;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.ManagementConsole.Libraries;
 
 
 namespace AlneDex.ManagementConsole.Entities.Administration.BusinessTransactions

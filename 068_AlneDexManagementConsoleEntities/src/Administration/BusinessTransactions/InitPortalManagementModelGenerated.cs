@@ -1,18 +1,12 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.ManagementConsole.Entities.Administration.Helpers;
 using AlneDex.Services.Community.Contracts.Administration;
 using System;
 using System.Linq;
 using System.Configuration;
-using Fenlalio.CommonLibrary.BO.Core.BIModel.Querybuilder;
-using Fenlalio.CommonLibrary.BO.Core.BO.Querybuilder;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.ResourceHelpers;
-using AlneDex.ManagementConsole.Libraries;
 
 namespace AlneDex.ManagementConsole.Entities.Administration.BusinessTransactions
 {

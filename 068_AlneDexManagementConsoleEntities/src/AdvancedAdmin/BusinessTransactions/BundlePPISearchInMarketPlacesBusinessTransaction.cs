@@ -2,8 +2,6 @@ namespace AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions
 {
     using System;
 
-    using AlneDex.ManagementConsole.Core.BLL.Integration;
-    using AlneDex.PPICommon.Marketplace;
 
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

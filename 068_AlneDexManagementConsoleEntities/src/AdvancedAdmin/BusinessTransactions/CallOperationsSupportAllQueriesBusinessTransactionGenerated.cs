@@ -2,11 +2,6 @@ using AlneDex.ManagementConsole.Entities.AdvancedAdmin;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Services.API;
-using Fenlalio.CommonLibrary.Services.Events;
-using Fenlalio.CommonLibrary.Services.Helpers;
-using Fenlalio.PolyFramework.Environment;
-using Fenlalio.CommonLibrary.Entities.Performance;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions

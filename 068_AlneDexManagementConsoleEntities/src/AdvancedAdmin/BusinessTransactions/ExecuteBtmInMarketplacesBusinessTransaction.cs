@@ -1,7 +1,6 @@
 using System;
 using AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Services.Implementation.SerializedDistributed.MessagesAndContracts;
 using Fenlalio.CommonLibrary.Entities.Configuration;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;

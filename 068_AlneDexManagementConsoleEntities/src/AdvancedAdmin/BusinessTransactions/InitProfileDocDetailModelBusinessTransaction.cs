@@ -1,12 +1,10 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities.Configuration;
-using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile;
 using System.ServiceModel;
 
 namespace AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions

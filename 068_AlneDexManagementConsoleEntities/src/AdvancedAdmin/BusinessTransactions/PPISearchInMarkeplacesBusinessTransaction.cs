@@ -1,14 +1,12 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 using Fenlalio.CommonLibrary.Entities.Configuration;
-using AlneDex.Communication.Dispatcher.Common.Contracts;
 using System.ServiceModel;
 using AlneDex.Services.Marketplace.Contracts;
 using System.ServiceModel.Channels;

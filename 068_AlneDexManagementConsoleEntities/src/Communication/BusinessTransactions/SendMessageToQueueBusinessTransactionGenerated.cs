@@ -1,4 +1,3 @@
-using AlneDex.ManagementConsole.Entities.Communication.Entities;
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.BusinessTransactions;

@@ -5,18 +5,11 @@ using System.Transactions;
 using System.Configuration;
 using System.Xml;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Templates;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Communication;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Authorization;
-using Fenlalio.CommonLibrary.Common.Enums;
 using Fenlalio.CommonLibrary.Entities.Selfmonitoring;
-using Fenlalio.CommonLibrary.Queries;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Localization;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.Serialization;
 

@@ -3,22 +3,17 @@ using System.CodeDom.Compiler;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.SelfMonitoring;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Configuration;
 using Fenlalio.CommonLibrary.Entities.Selfmonitoring;
-using Fenlalio.CommonLibrary.EventReporting;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
-using Fenlalio.CommonLibrary.Services.Contracts.Security;
 using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
 using Fenlalio.CommonLibrary.Services.Implementation.Communications;
 using Fenlalio.CommonLibrary.Services.Implementation.Selfmonitoring;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.ManagementConsole.Entities.Communication;
-using AlneDex.ManagementConsole.Entities.Configuration;
 using AlneDex.ManagementConsole.Entities.EventReporting;
 using Fenlalio.CommonLibrary.Entities.Communications;
-using AlneDex.ManagementConsole.Entities.Mailing;
 using System.Security.Cryptography;
 
 

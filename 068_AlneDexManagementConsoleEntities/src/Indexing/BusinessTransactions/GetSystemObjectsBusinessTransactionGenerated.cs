@@ -3,7 +3,6 @@ using AlneDex.Services.Community.Contracts.Globalsearch;
 using AlneDex.Services.Marketplace.Contracts.Globalsearch;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Data.Entities;
 using AlneDex.ManagementConsole.Entities.Indexing;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 

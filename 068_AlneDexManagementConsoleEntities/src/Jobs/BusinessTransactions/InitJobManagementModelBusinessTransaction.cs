@@ -2,9 +2,7 @@ using System;
 using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Entities.Communication;
 using Fenlalio.CommonLibrary.Entities.Configuration;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
 
 namespace AlneDex.ManagementConsole.Entities.Jobs.BusinessTransactions
 {

@@ -7,10 +7,6 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Querybuilder;
 using Fenlalio.CommonLibrary.Entities;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Entities.Communication;
-using Fenlalio.CommonLibrary.Contracts.DataAccess;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Entities.Configuration;
 
 namespace AlneDex.ManagementConsole.Entities.Jobs.BusinessTransactions

@@ -5,8 +5,6 @@ using Fenlalio.CommonLibrary.Entities.Selfmonitoring;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Entities.Communication;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
 using Fenlalio.CommonLibrary.Entities.Configuration;
 
 namespace AlneDex.ManagementConsole.Entities.Jobs.BusinessTransactions

@@ -3,11 +3,15 @@ using Fenlalio.CommonLibrary.Data;
 
 namespace Fenlalio.CommonLibrary.Entities.Configuration
 {
-    public class NodeConfigurationRepository
+    /// <summary>
+    /// The platform's nodes; a convention repository, so a node is read by id through
+    /// [dbo].[NodeConfigurationGetById] and stored through [dbo].[NodeConfigurationInsert/Update/Delete].
+    /// </summary>
+    public class NodeConfigurationRepository : ConventionRepository<NodeConfiguration>
     {
         private readonly string databaseName;
 
-        public NodeConfigurationRepository(string databaseName)
+        public NodeConfigurationRepository(string databaseName) : base(databaseName)
         {
             this.databaseName = databaseName;
         }
