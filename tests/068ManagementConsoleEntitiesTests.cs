@@ -4,6 +4,7 @@ using System;
 using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
+using System.IO;
 using AlneDex.ManagementConsole.Entities.Communication;
 using AlneDex.ManagementConsole.Entities.Communication.BusinessTransactions;
 using AlneDex.ManagementConsole.Entities.EventReporting;
@@ -13,6 +14,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Configuration;
+using Fenlalio.CommonLibrary.Entities.Selfmonitoring;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using NUnit.Framework;
 
@@ -140,6 +142,40 @@ namespace AlneDex.Tests
             public override int ExecuteNonQuery() { throw new NotSupportedException(); }
 
             public override object ExecuteScalar() { throw new NotSupportedException(); }
+        }
+
+
+        private class RecordingJobReports : JobReportRepository
+        {
+            public JobReportSearch4MVCMANQueryParameters SearchedWith;
+
+            public RecordingJobReports() : base("none")
+            {
+            }
+
+            public override PagedList<JobReportSearch4MVCMANQueryResultSet> JobReportSearch4MVCMAN(JobReportSearch4MVCMANQueryParameters args)
+            {
+                SearchedWith = args;
+                return new PagedList<JobReportSearch4MVCMANQueryResultSet> { new JobReportSearch4MVCMANQueryResultSet { Id = 3, JobName = "Indexer" } };
+            }
+        }
+
+        /// <summary>Runs JobPerformAction in a domain whose configuration holds the self-monitoring client endpoint.</summary>
+        public class JobActionRunner : MarshalByRefObject
+        {
+            public bool Perform(string nodeBaseUrl, string hostName, string jobName)
+            {
+                var bt = new JobPerformActionBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                bt.Input = new JobPerformActionBusinessTransactionInput
+                {
+                    TargetNode = new NodeConfiguration { Id = 2, CommonServiceBaseURL = nodeBaseUrl },
+                    HostName = hostName,
+                    JobName = jobName,
+                    ActionToPerfom = JobActionEnum.PauseExecution
+                };
+                bt.Execute();
+                return bt.Output.ActionResult;
+            }
         }
 
         [Test]
@@ -283,6 +319,61 @@ namespace AlneDex.Tests
             finally
             {
                 NodeConfiguration.Repository = previous;
+            }
+        }
+            [Test]
+        public void InitJobManagementBulkActionModel_SearchesTheCallersPageAlwaysOrderedByName()
+        {
+            JobReportRepository previous = JobReport.Repository;
+            var reports = new RecordingJobReports();
+            JobReport.Repository = reports;
+            try
+            {
+                var parameters = new JobReportSearch4MVCMANQueryParameters { StartIdx = 21, EndIdx = 40 };
+                var bt = new InitJobManagementBulkActionModelBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                bt.Input = new InitJobManagementBulkActionModelBusinessTransactionInput { InitialSearchParameters = parameters };
+
+                bt.Execute();
+
+                Assert.That(reports.SearchedWith, Is.SameAs(parameters));
+                Assert.That(parameters.OrderParam, Is.EqualTo(JobReportSearch4MVCMANOrderParamEnum.Name_asc));
+                Assert.That(parameters.StartIdx, Is.EqualTo(21));
+                Assert.That(bt.Output.MatchingResult.Single().JobName, Is.EqualTo("Indexer"));
+            }
+            finally
+            {
+                JobReport.Repository = previous;
+            }
+        }
+
+        [Test]
+        public void JobPerformAction_AsksTheNodesSelfMonitoringServiceAndGivesBackItsAnswer()
+        {
+            string reply = "<JobControllerPerformActionResponseMessage xmlns=\"http://tempuri.org/\"><ActionResult>true</ActionResult></JobControllerPerformActionResponseMessage>";
+            using (var server = new OneCallSoapServer(reply))
+            {
+                string config = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "068selfmonitoring.config");
+                File.WriteAllText(config,
+                    "<?xml version=\"1.0\"?><configuration><system.serviceModel><client>" +
+                    "<endpoint name=\"selfmonitoring\" binding=\"basicHttpBinding\" contract=\"Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring.ISelfmonitoringService\" />" +
+                    "</client></system.serviceModel></configuration>");
+                var domain = AppDomain.CreateDomain("068 JobPerformAction", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
+                bool result;
+                try
+                {
+                    var runner = (JobActionRunner)domain.CreateInstanceAndUnwrap(typeof(JobActionRunner).Assembly.FullName, typeof(JobActionRunner).FullName);
+                    result = runner.Perform(server.Url, "HOST-7", "Indexer");
+                }
+                finally
+                {
+                    AppDomain.Unload(domain);
+                }
+
+                Assert.That(result, Is.True);
+                StringAssert.Contains("ISelfmonitoringService/JobControllerPerformAction", server.SoapAction);
+                StringAssert.Contains("PauseExecution</ActionToPerfom>", server.RequestBody);
+                StringAssert.Contains("HOST-7</HostName>", server.RequestBody);
+                StringAssert.Contains("Indexer</JobName>", server.RequestBody);
             }
         }
     }

@@ -10,6 +10,9 @@ namespace Fenlalio.CommonLibrary.Entities.Configuration
 
         public NodeTypeEnum NodeType { get; set; }
 
+        /// <summary>The base address of the node's common services (ends with "/"; service paths are appended).</summary>
+        public string CommonServiceBaseURL { get; set; }
+
         public static NodeConfigurationRepository Repository
         {
             get

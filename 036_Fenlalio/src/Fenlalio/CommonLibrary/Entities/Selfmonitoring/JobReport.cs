@@ -1,0 +1,12 @@
+using System;
+
+namespace Fenlalio.CommonLibrary.Entities.Selfmonitoring
+{
+    /// <summary>
+    /// The report a job of the platform's self monitoring leaves; all behaviour comes from JobReportGenerated.
+    /// </summary>
+    [Serializable]
+    public class JobReport : JobReportGenerated
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using System.ServiceModel;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring
+{
+    /// <summary>
+    /// The self-monitoring service of a node: it controls the node's jobs.
+    /// </summary>
+    [ServiceContract]
+    public interface ISelfmonitoringService
+    {
+        [OperationContract]
+        JobControllerPerformActionResponseMessage JobControllerPerformAction(JobControllerPerformActionRequestMessage request);
+    }
+}

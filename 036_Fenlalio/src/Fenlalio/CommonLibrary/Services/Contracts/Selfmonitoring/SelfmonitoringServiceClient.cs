@@ -1,0 +1,43 @@
+using System;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring
+{
+    /// <summary>
+    /// Client of a node's self-monitoring service (the address is the node's; the binding comes
+    /// from the endpoint configuration).
+    /// </summary>
+    public class SelfmonitoringServiceClient : ServiceClientBase<ISelfmonitoringService>, ISelfmonitoringService
+    {
+        public SelfmonitoringServiceClient(EndpointAddress address)
+            : base(address)
+        {
+        }
+
+        public SelfmonitoringServiceClient(EndpointAddress address, Binding binding)
+            : base(address, binding)
+        {
+        }
+
+        public virtual JobControllerPerformActionResponseMessage JobControllerPerformAction(JobControllerPerformActionRequestMessage request)
+        {
+            const string operationName = "Selfmonitoring.JobControllerPerformAction";
+            try
+            {
+                Channel.BeforeRequest(operationName, request);
+                return Channel.Service.JobControllerPerformAction(request);
+            }
+            catch (Exception ex)
+            {
+                Channel.OnError(operationName, request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest(operationName, request);
+            }
+        }
+    }
+}

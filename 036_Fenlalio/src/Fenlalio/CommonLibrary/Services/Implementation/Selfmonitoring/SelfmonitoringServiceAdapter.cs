@@ -1,0 +1,18 @@
+using System;
+using Fenlalio.CommonLibrary.Entities.Selfmonitoring;
+using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
+
+namespace Fenlalio.CommonLibrary.Services.Implementation.Selfmonitoring
+{
+    /// <summary>
+    /// Turns the self-monitoring entities into the data contracts the service takes.
+    /// </summary>
+    public static class SelfmonitoringServiceAdapter
+    {
+        /// <summary>The contract value of the same name.</summary>
+        public static JobActionDataContract Transform(JobActionEnum value)
+        {
+            return (JobActionDataContract)Enum.Parse(typeof(JobActionDataContract), value.ToString());
+        }
+    }
+}
