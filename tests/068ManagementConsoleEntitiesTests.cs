@@ -9,6 +9,7 @@ using AlneDex.ManagementConsole.Entities.Communication;
 using AlneDex.ManagementConsole.Entities.Communication.BusinessTransactions;
 using AlneDex.ManagementConsole.Entities.EventReporting;
 using AlneDex.ManagementConsole.Entities.EventReporting.BusinessTransactions;
+using AlneDex.ManagementConsole.Entities.Indexing.BusinessTransactions;
 using AlneDex.ManagementConsole.Entities.Jobs.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
@@ -175,6 +176,47 @@ namespace AlneDex.Tests
                 };
                 bt.Execute();
                 return bt.Output.ActionResult;
+            }
+        }
+
+
+        /// <summary>Runs the indexing jobs in a domain whose configuration holds the given client endpoints.</summary>
+        public class IndexingRunner : MarshalByRefObject
+        {
+            public string[] SystemObjectsOf(string database)
+            {
+                var bt = new GetSystemObjectsBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                bt.Input = new GetSystemObjectsBusinessTransactionInput { DatabaseName = database };
+                bt.Execute();
+                return new[] { bt.Output.NodeType.ToString(), bt.Output.GlobalSearchServiceEndpointName }.Concat(bt.Output.SystemObjects).ToArray();
+            }
+
+            public long[] IndexFirstBatch(string endpointName, string systemObject)
+            {
+                var bt = new IndexItemsBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                bt.Input = new IndexItemsBusinessTransactionInput
+                {
+                    NodeType = Fenlalio.CommonLibrary.Services.Contracts.Configuration.NodeTypeDataContract.Community,
+                    GlobalSearchServiceEndpointName = endpointName,
+                    SystemObject = systemObject
+                };
+                bt.Execute();
+                return new[] { bt.Output.Success ? 1L : 0L, bt.Output.ItemsCount, bt.Output.StartIndex, bt.Output.EndIndex.Value };
+            }
+        }
+
+        private static T InDomain<T>(string name, string clientEndpoints, Func<IndexingRunner, T> run)
+        {
+            string config = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name + ".config");
+            File.WriteAllText(config, "<?xml version=\"1.0\"?><configuration><system.serviceModel><client>" + clientEndpoints + "</client></system.serviceModel></configuration>");
+            var domain = AppDomain.CreateDomain(name, null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
+            try
+            {
+                return run((IndexingRunner)domain.CreateInstanceAndUnwrap(typeof(IndexingRunner).Assembly.FullName, typeof(IndexingRunner).FullName));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
             }
         }
 
@@ -374,6 +416,48 @@ namespace AlneDex.Tests
                 StringAssert.Contains("PauseExecution</ActionToPerfom>", server.RequestBody);
                 StringAssert.Contains("HOST-7</HostName>", server.RequestBody);
                 StringAssert.Contains("Indexer</JobName>", server.RequestBody);
+            }
+        }
+            [Test]
+        public void GetSystemObjects_AsksTheSearchServiceThatTheConfigurationNamesForAMarketplaceNode()
+        {
+            string node = "<GetByUniqueIdResponseMessage xmlns=\"http://tempuri.org/\"><QueryResult xmlns:a=\"http://www.alnedex.pt/commonlibrary/services/contracts/configuration\">" +
+                "<a:GlobalSearchServiceEndpointName>market-search</a:GlobalSearchServiceEndpointName><a:NodeType>Marketplace</a:NodeType><a:NodeUniqueId>MARKET-2</a:NodeUniqueId>" +
+                "</QueryResult></GetByUniqueIdResponseMessage>";
+            string objects = "<GetSystemObjectsResponseMessage xmlns=\"http://www.alnedex.example/marketplace/Globalsearch\">" +
+                "<SystemObjects xmlns:a=\"http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA\" xmlns:b=\"http://schemas.microsoft.com/2003/10/Serialization/Arrays\">" +
+                "<a:HasMoreEntities>false</a:HasMoreEntities><a:Items><b:string>Tender</b:string><b:string>Contract</b:string></a:Items></SystemObjects></GetSystemObjectsResponseMessage>";
+            using (var configuration = new OneCallSoapServer(node))
+            using (var search = new OneCallSoapServer(objects))
+            {
+                string[] result = InDomain("068indexing",
+                    "<endpoint name=\"configuration\" address=\"" + configuration.Url + "\" binding=\"basicHttpBinding\" contract=\"Fenlalio.CommonLibrary.Services.Contracts.Configuration.IConfigurationService\" />" +
+                    "<endpoint name=\"market-search\" address=\"" + search.Url + "\" binding=\"basicHttpBinding\" contract=\"AlneDex.Services.Marketplace.Contracts.Globalsearch.IGlobalsearchService\" />",
+                    runner => runner.SystemObjectsOf("MARKET-2"));
+
+                Assert.That(result, Is.EqualTo(new[] { "Marketplace", "market-search", "Tender", "Contract" }));
+                StringAssert.Contains("IConfigurationService/GetByUniqueId", configuration.SoapAction);
+                StringAssert.Contains("MARKET-2</NodeUniqueId>", configuration.RequestBody);
+                StringAssert.Contains("IGlobalsearchService/GetSystemObjects", search.SoapAction);
+            }
+        }
+
+        [Test]
+        public void IndexItems_AsksForTheFirstBatchAndGivesTheNextBatchRightAfterIt()
+        {
+            string reply = "<IndexItemsResponseMessage xmlns=\"http://www.alnedex.example/community/Globalsearch\">" +
+                "<HasMoreEntities>true</HasMoreEntities><ItemsCount>100000</ItemsCount><Success>true</Success></IndexItemsResponseMessage>";
+            using (var search = new OneCallSoapServer(reply))
+            {
+                long[] result = InDomain("068indexitems",
+                    "<endpoint name=\"community-search\" address=\"" + search.Url + "\" binding=\"basicHttpBinding\" contract=\"AlneDex.Services.Community.Contracts.Globalsearch.IGlobalsearchService\" />",
+                    runner => runner.IndexFirstBatch("community-search", "Company"));
+
+                StringAssert.Contains("<StartIndex>1</StartIndex>", search.RequestBody);
+                StringAssert.Contains("<EndIndex>100000</EndIndex>", search.RequestBody);
+                StringAssert.Contains("Company</SystemObject>", search.RequestBody);
+                // Success, the items indexed, and the next batch: 100001 to 200000, no item skipped.
+                Assert.That(result, Is.EqualTo(new[] { 1L, 100000L, 100001L, 200000L }));
             }
         }
     }

@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Services.ServiceBase;
 using System.ServiceModel;
 
 using AlneDex.Services.Community.Contracts.Globalsearch;
@@ -161,7 +160,7 @@ namespace AlneDex.ManagementConsole.Entities.Indexing.BusinessTransactions
 					// entities remain.
 					if (this.Output.HasMoreEntities)
 					{
-						this.Output.StartIndex = this.Input.StartIndex.Value + indexCount + 1;
+						this.Output.StartIndex = this.Input.StartIndex.Value + indexCount;
 						this.Output.EndIndex = this.Output.StartIndex + indexCount - 1;
 					}
 				}
@@ -191,7 +190,7 @@ namespace AlneDex.ManagementConsole.Entities.Indexing.BusinessTransactions
 
 					if (this.Output.HasMoreEntities)
 					{
-						this.Output.StartIndex = this.Input.StartIndex.Value + indexCount + 1;
+						this.Output.StartIndex = this.Input.StartIndex.Value + indexCount;
 						this.Output.EndIndex = this.Output.StartIndex + indexCount - 1;
 					}
 				}

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Services.ServiceBase;
 using System.ServiceModel;
 
 namespace AlneDex.ManagementConsole.Entities.Indexing.BusinessTransactions
