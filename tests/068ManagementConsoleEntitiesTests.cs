@@ -5,6 +5,7 @@ using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.IO;
+using AlneDex.ManagementConsole.Entities.Administration.BusinessTransactions;
 using AlneDex.ManagementConsole.Entities.Communication;
 using AlneDex.ManagementConsole.Entities.Communication.BusinessTransactions;
 using AlneDex.ManagementConsole.Entities.EventReporting;
@@ -14,9 +15,11 @@ using AlneDex.ManagementConsole.Entities.Jobs.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Configuration;
 using Fenlalio.CommonLibrary.Entities.Selfmonitoring;
 using Microsoft.Practices.EnterpriseLibrary.Data;
+using AlneDex.Services.Community.Contracts.Administration;
 using NUnit.Framework;
 
 namespace AlneDex.Tests
@@ -217,6 +220,36 @@ namespace AlneDex.Tests
             finally
             {
                 AppDomain.Unload(domain);
+            }
+        }
+
+
+        /// <summary>Runs the portal management model where the administration client endpoint is configured; folders come from a recording store.</summary>
+        public class PortalScreenRunner : MarshalByRefObject
+        {
+            public string[] Open(string perspective)
+            {
+                var factory = new RowsFactory();
+                FolderRepository previous = Folder.Repository;
+                Folder.Repository = new FolderRepository("none") { Database = new Microsoft.Practices.EnterpriseLibrary.Data.Database("", factory) };
+                try
+                {
+                    var bt = new InitPortalManagementModelBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                    bt.Input = new InitPortalManagementModelBusinessTransactionInput
+                    {
+                        PerpectiveName = perspective,
+                        InitialSearchParameters = new PortalSearchQueryParametersDataContract { StartIdx = 1, EndIdx = 10 },
+                        LoggedUserCode = "U1",
+                        ControllerScreenCode = "PORTALS"
+                    };
+                    bt.Execute();
+                    DbCommand folders = factory.Executed.Single();
+                    return new[] { bt.Output.SelectedFolder.FolderCode, folders.CommandText, Convert.ToString(folders.Parameters.Cast<DbParameter>().Last().Value) };
+                }
+                finally
+                {
+                    Folder.Repository = previous;
+                }
             }
         }
 
@@ -458,6 +491,35 @@ namespace AlneDex.Tests
                 StringAssert.Contains("Company</SystemObject>", search.RequestBody);
                 // Success, the items indexed, and the next batch: 100001 to 200000, no item skipped.
                 Assert.That(result, Is.EqualTo(new[] { 1L, 100000L, 100001L, 200000L }));
+            }
+        }
+            [Test]
+        public void InitPortalManagementModel_AllPortalsSearchesByCreationDateAndSelectsItsFolder()
+        {
+            using (var server = new OneCallSoapServer("<PortalSearchResponseMessage xmlns=\"http://www.procurement.example/community/Administration\" />"))
+            {
+                string config = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "068portals.config");
+                File.WriteAllText(config,
+                    "<?xml version=\"1.0\"?><configuration><system.serviceModel><client>" +
+                    "<endpoint name=\"administration\" address=\"" + server.Url + "\" binding=\"basicHttpBinding\" contract=\"AlneDex.Services.Community.Contracts.Administration.IAdministrationService\" />" +
+                    "</client></system.serviceModel></configuration>");
+                var domain = AppDomain.CreateDomain("068 portals", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
+                string[] result;
+                try
+                {
+                    var runner = (PortalScreenRunner)domain.CreateInstanceAndUnwrap(typeof(PortalScreenRunner).Assembly.FullName, typeof(PortalScreenRunner).FullName);
+                    result = runner.Open("AllPortals");
+                }
+                finally
+                {
+                    AppDomain.Unload(domain);
+                }
+
+                StringAssert.Contains("IAdministrationService/PortalSearch", server.SoapAction);
+                StringAssert.Contains("CREATEION_DATE_DESC</", server.RequestBody);
+                Assert.That(result[0], Is.EqualTo("AllPortals"));
+                StringAssert.Contains("FolderGetFoldersByUserCode", result[1]);
+                Assert.That(result[2], Is.EqualTo("PORTALS"));
             }
         }
     }
