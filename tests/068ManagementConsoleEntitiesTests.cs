@@ -1,14 +1,25 @@
 using System.Collections.Generic;
 using System.Linq;
 using System;
+using System.Data;
+using System.Data.Common;
+using System.Data.SqlClient;
+using System.IO;
+using AlneDex.ManagementConsole.Entities.Administration.BusinessTransactions;
 using AlneDex.ManagementConsole.Entities.Communication;
 using AlneDex.ManagementConsole.Entities.Communication.BusinessTransactions;
 using AlneDex.ManagementConsole.Entities.EventReporting;
 using AlneDex.ManagementConsole.Entities.EventReporting.BusinessTransactions;
+using AlneDex.ManagementConsole.Entities.Indexing.BusinessTransactions;
+using AlneDex.ManagementConsole.Entities.Jobs.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Configuration;
+using Fenlalio.CommonLibrary.Entities.Selfmonitoring;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using AlneDex.Services.Community.Contracts.Administration;
 using NUnit.Framework;
 
 namespace AlneDex.Tests
@@ -75,6 +86,170 @@ namespace AlneDex.Tests
                     throw new InvalidOperationException("store down");
                 }
                 Saved.Add(entity);
+            }
+        }
+
+
+        /// <summary>A provider whose commands record what they run and answer with the given rows.</summary>
+        private class RowsFactory : DbProviderFactory
+        {
+            public readonly List<DbCommand> Executed = new List<DbCommand>();
+            public DataTable Rows = new DataTable();
+
+            public override DbConnection CreateConnection() { return new NoConnection(); }
+
+            public override DbCommand CreateCommand() { return new RowsCommand(this); }
+
+            public override DbParameter CreateParameter() { return new SqlParameter(); }
+        }
+
+        private class NoConnection : DbConnection
+        {
+            private ConnectionState _state = ConnectionState.Closed;
+            public override string ConnectionString { get; set; }
+            public override string Database { get { return "none"; } }
+            public override string DataSource { get { return "none"; } }
+            public override string ServerVersion { get { return "0"; } }
+            public override ConnectionState State { get { return _state; } }
+            public override void Open() { _state = ConnectionState.Open; }
+            public override void Close() { _state = ConnectionState.Closed; }
+            public override void ChangeDatabase(string databaseName) { }
+            protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) { throw new NotSupportedException(); }
+            protected override DbCommand CreateDbCommand() { throw new NotSupportedException(); }
+        }
+
+        private class RowsCommand : DbCommand
+        {
+            private readonly RowsFactory _factory;
+            private readonly DbParameterCollection _parameters = new SqlCommand().Parameters;
+
+            public RowsCommand(RowsFactory factory) { _factory = factory; }
+
+            public override string CommandText { get; set; }
+            public override int CommandTimeout { get; set; }
+            public override CommandType CommandType { get; set; }
+            public override bool DesignTimeVisible { get; set; }
+            public override UpdateRowSource UpdatedRowSource { get; set; }
+            protected override DbConnection DbConnection { get; set; }
+            protected override DbParameterCollection DbParameterCollection { get { return _parameters; } }
+            protected override DbTransaction DbTransaction { get; set; }
+            public override void Cancel() { }
+            public override void Prepare() { }
+            protected override DbParameter CreateDbParameter() { return new SqlParameter(); }
+
+            protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
+            {
+                _factory.Executed.Add(this);
+                return _factory.Rows.CreateDataReader();
+            }
+
+            public override int ExecuteNonQuery() { throw new NotSupportedException(); }
+
+            public override object ExecuteScalar() { throw new NotSupportedException(); }
+        }
+
+
+        private class RecordingJobReports : JobReportRepository
+        {
+            public JobReportSearch4MVCMANQueryParameters SearchedWith;
+
+            public RecordingJobReports() : base("none")
+            {
+            }
+
+            public override PagedList<JobReportSearch4MVCMANQueryResultSet> JobReportSearch4MVCMAN(JobReportSearch4MVCMANQueryParameters args)
+            {
+                SearchedWith = args;
+                return new PagedList<JobReportSearch4MVCMANQueryResultSet> { new JobReportSearch4MVCMANQueryResultSet { Id = 3, JobName = "Indexer" } };
+            }
+        }
+
+        /// <summary>Runs JobPerformAction in a domain whose configuration holds the self-monitoring client endpoint.</summary>
+        public class JobActionRunner : MarshalByRefObject
+        {
+            public bool Perform(string nodeBaseUrl, string hostName, string jobName)
+            {
+                var bt = new JobPerformActionBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                bt.Input = new JobPerformActionBusinessTransactionInput
+                {
+                    TargetNode = new NodeConfiguration { Id = 2, CommonServiceBaseURL = nodeBaseUrl },
+                    HostName = hostName,
+                    JobName = jobName,
+                    ActionToPerfom = JobActionEnum.PauseExecution
+                };
+                bt.Execute();
+                return bt.Output.ActionResult;
+            }
+        }
+
+
+        /// <summary>Runs the indexing jobs in a domain whose configuration holds the given client endpoints.</summary>
+        public class IndexingRunner : MarshalByRefObject
+        {
+            public string[] SystemObjectsOf(string database)
+            {
+                var bt = new GetSystemObjectsBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                bt.Input = new GetSystemObjectsBusinessTransactionInput { DatabaseName = database };
+                bt.Execute();
+                return new[] { bt.Output.NodeType.ToString(), bt.Output.GlobalSearchServiceEndpointName }.Concat(bt.Output.SystemObjects).ToArray();
+            }
+
+            public long[] IndexFirstBatch(string endpointName, string systemObject)
+            {
+                var bt = new IndexItemsBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                bt.Input = new IndexItemsBusinessTransactionInput
+                {
+                    NodeType = Fenlalio.CommonLibrary.Services.Contracts.Configuration.NodeTypeDataContract.Community,
+                    GlobalSearchServiceEndpointName = endpointName,
+                    SystemObject = systemObject
+                };
+                bt.Execute();
+                return new[] { bt.Output.Success ? 1L : 0L, bt.Output.ItemsCount, bt.Output.StartIndex, bt.Output.EndIndex.Value };
+            }
+        }
+
+        private static T InDomain<T>(string name, string clientEndpoints, Func<IndexingRunner, T> run)
+        {
+            string config = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name + ".config");
+            File.WriteAllText(config, "<?xml version=\"1.0\"?><configuration><system.serviceModel><client>" + clientEndpoints + "</client></system.serviceModel></configuration>");
+            var domain = AppDomain.CreateDomain(name, null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
+            try
+            {
+                return run((IndexingRunner)domain.CreateInstanceAndUnwrap(typeof(IndexingRunner).Assembly.FullName, typeof(IndexingRunner).FullName));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+
+        /// <summary>Runs the portal management model where the administration client endpoint is configured; folders come from a recording store.</summary>
+        public class PortalScreenRunner : MarshalByRefObject
+        {
+            public string[] Open(string perspective)
+            {
+                var factory = new RowsFactory();
+                FolderRepository previous = Folder.Repository;
+                Folder.Repository = new FolderRepository("none") { Database = new Microsoft.Practices.EnterpriseLibrary.Data.Database("", factory) };
+                try
+                {
+                    var bt = new InitPortalManagementModelBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                    bt.Input = new InitPortalManagementModelBusinessTransactionInput
+                    {
+                        PerpectiveName = perspective,
+                        InitialSearchParameters = new PortalSearchQueryParametersDataContract { StartIdx = 1, EndIdx = 10 },
+                        LoggedUserCode = "U1",
+                        ControllerScreenCode = "PORTALS"
+                    };
+                    bt.Execute();
+                    DbCommand folders = factory.Executed.Single();
+                    return new[] { bt.Output.SelectedFolder.FolderCode, folders.CommandText, Convert.ToString(folders.Parameters.Cast<DbParameter>().Last().Value) };
+                }
+                finally
+                {
+                    Folder.Repository = previous;
+                }
             }
         }
 
@@ -182,6 +357,169 @@ namespace AlneDex.Tests
             {
                 EventReport.Repository = previousReports;
                 NodeConfiguration.Repository = previousNodes;
+            }
+        }
+            [Test]
+        public void GetNodeConfiguration_ReadsTheNodeOfTheGivenIdWithItsUniqueIdAndType()
+        {
+            NodeConfigurationRepository previous = NodeConfiguration.Repository;
+            var factory = new RowsFactory();
+            factory.Rows.Columns.Add("Id", typeof(long));
+            factory.Rows.Columns.Add("NodeUniqueId", typeof(string));
+            factory.Rows.Columns.Add("NodeType", typeof(int));
+            factory.Rows.Rows.Add(2L, "MARKET-2", (int)NodeTypeEnum.MarketPlace);
+            NodeConfiguration.Repository = new NodeConfigurationRepository("none") { Database = new Database("", factory) };
+            try
+            {
+                var bt = new GetNodeConfigurationBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                bt.Input = new GetNodeConfigurationBusinessTransactionInput { NodeId = 2 };
+
+                bt.Execute();
+
+                DbCommand command = factory.Executed.Single();
+                Assert.That(command.CommandText, Does.Contain("NodeConfigurationGetById"));
+                Assert.That(command.Parameters.Cast<DbParameter>().Single().Value, Is.EqualTo(2L));
+                Assert.That(bt.Output.NodeConfiguration.Id, Is.EqualTo(2));
+                Assert.That(bt.Output.NodeConfiguration.NodeUniqueId, Is.EqualTo("MARKET-2"));
+                Assert.That(bt.Output.NodeConfiguration.NodeType, Is.EqualTo(NodeTypeEnum.MarketPlace));
+                Assert.That(bt.Output.NodeConfiguration.IsDirty, Is.False);
+
+                // An unknown id gives no node.
+                factory.Rows.Clear();
+                bt = new GetNodeConfigurationBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                bt.Input = new GetNodeConfigurationBusinessTransactionInput { NodeId = 5 };
+                bt.Execute();
+                Assert.That(bt.Output.NodeConfiguration, Is.Null);
+            }
+            finally
+            {
+                NodeConfiguration.Repository = previous;
+            }
+        }
+            [Test]
+        public void InitJobManagementBulkActionModel_SearchesTheCallersPageAlwaysOrderedByName()
+        {
+            JobReportRepository previous = JobReport.Repository;
+            var reports = new RecordingJobReports();
+            JobReport.Repository = reports;
+            try
+            {
+                var parameters = new JobReportSearch4MVCMANQueryParameters { StartIdx = 21, EndIdx = 40 };
+                var bt = new InitJobManagementBulkActionModelBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                bt.Input = new InitJobManagementBulkActionModelBusinessTransactionInput { InitialSearchParameters = parameters };
+
+                bt.Execute();
+
+                Assert.That(reports.SearchedWith, Is.SameAs(parameters));
+                Assert.That(parameters.OrderParam, Is.EqualTo(JobReportSearch4MVCMANOrderParamEnum.Name_asc));
+                Assert.That(parameters.StartIdx, Is.EqualTo(21));
+                Assert.That(bt.Output.MatchingResult.Single().JobName, Is.EqualTo("Indexer"));
+            }
+            finally
+            {
+                JobReport.Repository = previous;
+            }
+        }
+
+        [Test]
+        public void JobPerformAction_AsksTheNodesSelfMonitoringServiceAndGivesBackItsAnswer()
+        {
+            string reply = "<JobControllerPerformActionResponseMessage xmlns=\"http://tempuri.org/\"><ActionResult>true</ActionResult></JobControllerPerformActionResponseMessage>";
+            using (var server = new OneCallSoapServer(reply))
+            {
+                string config = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "068selfmonitoring.config");
+                File.WriteAllText(config,
+                    "<?xml version=\"1.0\"?><configuration><system.serviceModel><client>" +
+                    "<endpoint name=\"selfmonitoring\" binding=\"basicHttpBinding\" contract=\"Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring.ISelfmonitoringService\" />" +
+                    "</client></system.serviceModel></configuration>");
+                var domain = AppDomain.CreateDomain("068 JobPerformAction", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
+                bool result;
+                try
+                {
+                    var runner = (JobActionRunner)domain.CreateInstanceAndUnwrap(typeof(JobActionRunner).Assembly.FullName, typeof(JobActionRunner).FullName);
+                    result = runner.Perform(server.Url, "HOST-7", "Indexer");
+                }
+                finally
+                {
+                    AppDomain.Unload(domain);
+                }
+
+                Assert.That(result, Is.True);
+                StringAssert.Contains("ISelfmonitoringService/JobControllerPerformAction", server.SoapAction);
+                StringAssert.Contains("PauseExecution</ActionToPerfom>", server.RequestBody);
+                StringAssert.Contains("HOST-7</HostName>", server.RequestBody);
+                StringAssert.Contains("Indexer</JobName>", server.RequestBody);
+            }
+        }
+            [Test]
+        public void GetSystemObjects_AsksTheSearchServiceThatTheConfigurationNamesForAMarketplaceNode()
+        {
+            string node = "<GetByUniqueIdResponseMessage xmlns=\"http://tempuri.org/\"><QueryResult xmlns:a=\"http://www.alnedex.pt/commonlibrary/services/contracts/configuration\">" +
+                "<a:GlobalSearchServiceEndpointName>market-search</a:GlobalSearchServiceEndpointName><a:NodeType>Marketplace</a:NodeType><a:NodeUniqueId>MARKET-2</a:NodeUniqueId>" +
+                "</QueryResult></GetByUniqueIdResponseMessage>";
+            string objects = "<GetSystemObjectsResponseMessage xmlns=\"http://www.alnedex.example/marketplace/Globalsearch\">" +
+                "<SystemObjects xmlns:a=\"http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA\" xmlns:b=\"http://schemas.microsoft.com/2003/10/Serialization/Arrays\">" +
+                "<a:HasMoreEntities>false</a:HasMoreEntities><a:Items><b:string>Tender</b:string><b:string>Contract</b:string></a:Items></SystemObjects></GetSystemObjectsResponseMessage>";
+            using (var configuration = new OneCallSoapServer(node))
+            using (var search = new OneCallSoapServer(objects))
+            {
+                string[] result = InDomain("068indexing",
+                    "<endpoint name=\"configuration\" address=\"" + configuration.Url + "\" binding=\"basicHttpBinding\" contract=\"Fenlalio.CommonLibrary.Services.Contracts.Configuration.IConfigurationService\" />" +
+                    "<endpoint name=\"market-search\" address=\"" + search.Url + "\" binding=\"basicHttpBinding\" contract=\"AlneDex.Services.Marketplace.Contracts.Globalsearch.IGlobalsearchService\" />",
+                    runner => runner.SystemObjectsOf("MARKET-2"));
+
+                Assert.That(result, Is.EqualTo(new[] { "Marketplace", "market-search", "Tender", "Contract" }));
+                StringAssert.Contains("IConfigurationService/GetByUniqueId", configuration.SoapAction);
+                StringAssert.Contains("MARKET-2</NodeUniqueId>", configuration.RequestBody);
+                StringAssert.Contains("IGlobalsearchService/GetSystemObjects", search.SoapAction);
+            }
+        }
+
+        [Test]
+        public void IndexItems_AsksForTheFirstBatchAndGivesTheNextBatchRightAfterIt()
+        {
+            string reply = "<IndexItemsResponseMessage xmlns=\"http://www.alnedex.example/community/Globalsearch\">" +
+                "<HasMoreEntities>true</HasMoreEntities><ItemsCount>100000</ItemsCount><Success>true</Success></IndexItemsResponseMessage>";
+            using (var search = new OneCallSoapServer(reply))
+            {
+                long[] result = InDomain("068indexitems",
+                    "<endpoint name=\"community-search\" address=\"" + search.Url + "\" binding=\"basicHttpBinding\" contract=\"AlneDex.Services.Community.Contracts.Globalsearch.IGlobalsearchService\" />",
+                    runner => runner.IndexFirstBatch("community-search", "Company"));
+
+                StringAssert.Contains("<StartIndex>1</StartIndex>", search.RequestBody);
+                StringAssert.Contains("<EndIndex>100000</EndIndex>", search.RequestBody);
+                StringAssert.Contains("Company</SystemObject>", search.RequestBody);
+                // Success, the items indexed, and the next batch: 100001 to 200000, no item skipped.
+                Assert.That(result, Is.EqualTo(new[] { 1L, 100000L, 100001L, 200000L }));
+            }
+        }
+            [Test]
+        public void InitPortalManagementModel_AllPortalsSearchesByCreationDateAndSelectsItsFolder()
+        {
+            using (var server = new OneCallSoapServer("<PortalSearchResponseMessage xmlns=\"http://www.procurement.example/community/Administration\" />"))
+            {
+                string config = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "068portals.config");
+                File.WriteAllText(config,
+                    "<?xml version=\"1.0\"?><configuration><system.serviceModel><client>" +
+                    "<endpoint name=\"administration\" address=\"" + server.Url + "\" binding=\"basicHttpBinding\" contract=\"AlneDex.Services.Community.Contracts.Administration.IAdministrationService\" />" +
+                    "</client></system.serviceModel></configuration>");
+                var domain = AppDomain.CreateDomain("068 portals", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
+                string[] result;
+                try
+                {
+                    var runner = (PortalScreenRunner)domain.CreateInstanceAndUnwrap(typeof(PortalScreenRunner).Assembly.FullName, typeof(PortalScreenRunner).FullName);
+                    result = runner.Open("AllPortals");
+                }
+                finally
+                {
+                    AppDomain.Unload(domain);
+                }
+
+                StringAssert.Contains("IAdministrationService/PortalSearch", server.SoapAction);
+                StringAssert.Contains("CREATEION_DATE_DESC</", server.RequestBody);
+                Assert.That(result[0], Is.EqualTo("AllPortals"));
+                StringAssert.Contains("FolderGetFoldersByUserCode", result[1]);
+                Assert.That(result[2], Is.EqualTo("PORTALS"));
             }
         }
     }
