@@ -135,7 +135,11 @@ namespace AlneDex.Tests
             _service = new OperationsService();
             _host = new ServiceHost(_service, new Uri("http://127.0.0.1:18791/operations"));
             _host.AddServiceEndpoint(typeof(IOperationsService), new BasicHttpBinding(), "");
-            _host.Open();
+            // Mono's ServiceHost.Open leaves an open ambient transaction on the thread that opens
+            // it, so it is opened on a thread of its own.
+            var opener = new System.Threading.Thread(() => _host.Open());
+            opener.Start();
+            opener.Join();
         }
 
         [OneTimeTearDown]
