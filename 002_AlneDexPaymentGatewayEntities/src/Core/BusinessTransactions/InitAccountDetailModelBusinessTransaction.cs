@@ -42,7 +42,7 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
             // The account is loaded only when AccountId has a value.
             if (Input.AccountId != null)
             {
-                Output.Account = AlneDex.PaymentGateway.Entities.Account.Repository.GetById(Input.AccountId.Value);
+                Output.Account = AlneDex.PaymentGateway.Entities.Core.Account.Repository.GetById(Input.AccountId.Value);
             }
 
             Output.OwnerCompanies = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Companies.Company>();
@@ -111,15 +111,15 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
             // Both sets both flags true, Receive sets only IsReceive, and Pay sets only IsPayment.
             // Any other scope value leaves both false rather than null.
             switch (Output.Account.AccountScope){
-              case AlneDex.PaymentGateway.Entities.AccountScopesEnum.Both:
+              case AlneDex.PaymentGateway.Entities.Core.AccountScopesEnum.Both:
               Output.IsPayment =  true;
               Output.IsReceive = true;
               break;
-              case AlneDex.PaymentGateway.Entities.AccountScopesEnum.Receive:
+              case AlneDex.PaymentGateway.Entities.Core.AccountScopesEnum.Receive:
               Output.IsPayment = false;
               Output.IsReceive = true;
               break;
-              case AlneDex.PaymentGateway.Entities.AccountScopesEnum.Pay:
+              case AlneDex.PaymentGateway.Entities.Core.AccountScopesEnum.Pay:
               Output.IsPayment = true;
               Output.IsReceive = false;
               break;

@@ -129,13 +129,13 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
             Output.ShowRef = false;
 
             #region ActiveChannels
-            Output.AvailableChannels = new Fenlalio.CommonLibrary.Collections.CustomList<Entities.PaymentChannelsEnum>();
+            Output.AvailableChannels = new Fenlalio.CommonLibrary.Collections.CustomList<Entities.Core.PaymentChannelsEnum>();
             Output.ActiveChannels = ChannelGenerated.Repository.GetActiveChannels();
             // A channel counts as available only if none of the account's accepted receiver
             // methods already uses it. For example, with active channels A, B and C and accepted
             // methods on A and C, only B is listed.
             bool involved;
-            foreach (AlneDex.PaymentGateway.Entities.Channel channel in Output.ActiveChannels)
+            foreach (AlneDex.PaymentGateway.Entities.Core.Channel channel in Output.ActiveChannels)
             {
                 involved = false;
                 // Relies on AcceptedReceiverMethods being non-null, including on a newly built

@@ -56,8 +56,8 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 
 			if(Input.PaymentNoteId != null){
 				Output.PaymentNote = PaymentNote.Repository.GetById((long) Input.PaymentNoteId); 		
-				Output.PayingAccount = AlneDex.PaymentGateway.Entities.Account.Repository.GetById(Output.PaymentNote.PayingAccountId); 		
-				Output.ReceiverAccount = AlneDex.PaymentGateway.Entities.Account.Repository.GetById(Output.PaymentNote.ReceiverAccountId);
+				Output.PayingAccount = AlneDex.PaymentGateway.Entities.Core.Account.Repository.GetById(Output.PaymentNote.PayingAccountId); 		
+				Output.ReceiverAccount = AlneDex.PaymentGateway.Entities.Core.Account.Repository.GetById(Output.PaymentNote.ReceiverAccountId);
 				Output.StorageType = "File";			
 				Output.MBData = new AlneDex.PaymentGateway.Entities.Userdata.MBUserData(); 
 				Output.CashInstructions = "";
