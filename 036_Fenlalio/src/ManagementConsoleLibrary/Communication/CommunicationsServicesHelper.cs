@@ -1,0 +1,42 @@
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities.Communications;
+using Fenlalio.CommonLibrary.Entities.Configuration;
+using Fenlalio.CommonLibrary.Services.Contracts.Communications;
+
+namespace ManagementConsoleLibrary.Communication
+{
+    /// <summary>
+    /// The management console's calls to a node's communications service; the service lives at
+    /// the node's CommonServiceBaseURL (which ends with a slash).
+    /// </summary>
+    public static class CommunicationsServicesHelper
+    {
+        private const string CommunicationsService = "Communications/CommunicationsService.svc";
+
+        /// <summary>The node's outbox item with the given id.</summary>
+        public static OutboxItem OutboxItemGetById(NodeConfiguration node, long outboxItemId)
+        {
+            using (var client = CreateClient(node))
+            {
+                var request = new OutboxItemGetByIdRequestMessage(BusinessTransaction.CurrentContext) { Id = outboxItemId };
+                return client.OutboxItemGetById(request).Item;
+            }
+        }
+
+        /// <summary>The node's inbox item with the given id.</summary>
+        public static InboxItem InboxItemGetById(NodeConfiguration node, long inboxItemId)
+        {
+            using (var client = CreateClient(node))
+            {
+                var request = new InboxItemGetByIdRequestMessage(BusinessTransaction.CurrentContext) { Id = inboxItemId };
+                return client.InboxItemGetById(request).Item;
+            }
+        }
+
+        private static CommunicationsServiceClient CreateClient(NodeConfiguration node)
+        {
+            return new CommunicationsServiceClient(new EndpointAddress(node.CommonServiceBaseURL + CommunicationsService));
+        }
+    }
+}
