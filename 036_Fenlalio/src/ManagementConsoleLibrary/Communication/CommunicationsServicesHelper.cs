@@ -1,5 +1,6 @@
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.Entities.Configuration;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
@@ -31,6 +32,21 @@ namespace ManagementConsoleLibrary.Communication
             {
                 var request = new InboxItemGetByIdRequestMessage(BusinessTransaction.CurrentContext) { Id = inboxItemId };
                 return client.InboxItemGetById(request).Item;
+            }
+        }
+
+        /// <summary>
+        /// The node's inbox and outbox items found by the two searches (one channel for both).
+        /// </summary>
+        public static void RetrieveNodeCommunications(NodeConfiguration node, InboxItemSearchQueryParametersDataContract inboxQueryParameters,
+            OutboxItemSearchQueryParametersDataContract outboxQueryParameters, out CustomList<InboxItem> inboxItems, out CustomList<OutboxItem> outboxItems)
+        {
+            using (var client = CreateClient(node))
+            {
+                var inboxRequest = new InboxItemSearchRequestMessage(BusinessTransaction.CurrentContext) { QueryParameters = inboxQueryParameters };
+                inboxItems = client.InboxItemSearch(inboxRequest).QueryResult;
+                var outboxRequest = new OutboxItemSearchRequestMessage(BusinessTransaction.CurrentContext) { QueryParameters = outboxQueryParameters };
+                outboxItems = client.OutboxItemSearch(outboxRequest).QueryResult;
             }
         }
 

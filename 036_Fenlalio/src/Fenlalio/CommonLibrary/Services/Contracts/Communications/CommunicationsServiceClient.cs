@@ -31,6 +31,16 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Communications
             return Call("Communications.InboxItemGetById", request, () => Channel.Service.InboxItemGetById(request));
         }
 
+        public virtual InboxItemSearchResponseMessage InboxItemSearch(InboxItemSearchRequestMessage request)
+        {
+            return Call("Communications.InboxItemSearch", request, () => Channel.Service.InboxItemSearch(request));
+        }
+
+        public virtual OutboxItemSearchResponseMessage OutboxItemSearch(OutboxItemSearchRequestMessage request)
+        {
+            return Call("Communications.OutboxItemSearch", request, () => Channel.Service.OutboxItemSearch(request));
+        }
+
         private TResponse Call<TResponse>(string operationName, RequestMessageDataContract request, Func<TResponse> call)
         {
             try

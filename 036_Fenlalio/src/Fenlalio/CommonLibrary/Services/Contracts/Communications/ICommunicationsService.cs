@@ -13,5 +13,11 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Communications
 
         [OperationContract]
         InboxItemGetByIdResponseMessage InboxItemGetById(InboxItemGetByIdRequestMessage request);
+
+        [OperationContract]
+        InboxItemSearchResponseMessage InboxItemSearch(InboxItemSearchRequestMessage request);
+
+        [OperationContract]
+        OutboxItemSearchResponseMessage OutboxItemSearch(OutboxItemSearchRequestMessage request);
     }
 }

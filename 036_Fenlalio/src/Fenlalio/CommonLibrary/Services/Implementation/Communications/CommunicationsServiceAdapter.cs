@@ -55,5 +55,33 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
                 ErrorMessage = item.ErrorMessage
             }));
         }
+
+        public static InboxItemSearchQueryParametersDataContract Transform(InboxItemSearchQueryParameters parameters)
+        {
+            if (parameters == null)
+            {
+                return null;
+            }
+            return new InboxItemSearchQueryParametersDataContract
+            {
+                StartIdx = parameters.StartIdx,
+                EndIdx = parameters.EndIdx,
+                OrderParam = parameters.OrderParam == null ? (InboxItemSearchOrderParamDataContract?)null : (InboxItemSearchOrderParamDataContract)Enum.Parse(typeof(InboxItemSearchOrderParamDataContract), parameters.OrderParam.Value.ToString())
+            };
+        }
+
+        public static OutboxItemSearchQueryParametersDataContract Transform(OutboxItemSearchQueryParameters parameters)
+        {
+            if (parameters == null)
+            {
+                return null;
+            }
+            return new OutboxItemSearchQueryParametersDataContract
+            {
+                StartIdx = parameters.StartIdx,
+                EndIdx = parameters.EndIdx,
+                OrderParam = parameters.OrderParam == null ? (OutboxItemSearchOrderParamDataContract?)null : (OutboxItemSearchOrderParamDataContract)Enum.Parse(typeof(OutboxItemSearchOrderParamDataContract), parameters.OrderParam.Value.ToString())
+            };
+        }
     }
 }
