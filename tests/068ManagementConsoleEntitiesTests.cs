@@ -324,6 +324,29 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void InitCommunicationManagementModel_WithoutANodeListsTheNodesAndSearchesNothing()
+        {
+            NodeConfigurationRepository previousNodes = NodeConfiguration.Repository;
+            NodeConfiguration.Repository = new FixedNodes();
+            try
+            {
+                var bt = new InitCommunicationManagementModelBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                bt.Input = new InitCommunicationManagementModelBusinessTransactionInput();
+
+                bt.Execute();
+
+                Assert.That(bt.Output.NodesList.Count, Is.EqualTo(2));
+                Assert.That(bt.Output.InboxItems, Is.Null);
+                Assert.That(bt.Output.OutboxItems, Is.Null);
+                Assert.That(bt.Output.QueueMessageItems, Is.Null);
+            }
+            finally
+            {
+                NodeConfiguration.Repository = previousNodes;
+            }
+        }
+
+        [Test]
         public void InitEventReportManagementModel_LimitsTheSearchToTheChosenNodeAndSearchesOnlyWithANode()
         {
             EventReportRepository previousReports = EventReport.Repository;
