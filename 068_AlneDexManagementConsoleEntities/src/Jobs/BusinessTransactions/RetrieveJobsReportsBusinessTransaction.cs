@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Entities.Selfmonitoring;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Configuration;
 using ManagementConsoleLibrary.AlneDexJobs;
-using ManagementConsoleLibrary.Resources;
 
 namespace AlneDex.ManagementConsole.Entities.Jobs.BusinessTransactions
 {

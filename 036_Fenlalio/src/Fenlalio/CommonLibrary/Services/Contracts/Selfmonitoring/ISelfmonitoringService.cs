@@ -10,5 +10,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring
     {
         [OperationContract]
         JobControllerPerformActionResponseMessage JobControllerPerformAction(JobControllerPerformActionRequestMessage request);
+
+        [OperationContract]
+        JobReportSearchQueryResponseMessage JobReportSearchQuery(JobReportSearchQueryRequestMessage request);
     }
 }

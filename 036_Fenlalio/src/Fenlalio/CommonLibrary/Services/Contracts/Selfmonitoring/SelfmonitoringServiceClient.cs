@@ -39,5 +39,24 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring
                 Channel.AfterRequest(operationName, request);
             }
         }
+
+        public virtual JobReportSearchQueryResponseMessage JobReportSearchQuery(JobReportSearchQueryRequestMessage request)
+        {
+            const string operationName = "Selfmonitoring.JobReportSearchQuery";
+            try
+            {
+                Channel.BeforeRequest(operationName, request);
+                return Channel.Service.JobReportSearchQuery(request);
+            }
+            catch (Exception ex)
+            {
+                Channel.OnError(operationName, request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest(operationName, request);
+            }
+        }
     }
 }

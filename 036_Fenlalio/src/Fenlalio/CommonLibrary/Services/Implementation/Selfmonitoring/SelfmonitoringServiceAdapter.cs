@@ -14,5 +14,20 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Selfmonitoring
         {
             return (JobActionDataContract)Enum.Parse(typeof(JobActionDataContract), value.ToString());
         }
+
+        /// <summary>The job report search as the service takes it (null stays null).</summary>
+        public static JobReportSearchQueryQueryParametersDataContract Transform(JobReportSearchQueryQueryParameters parameters)
+        {
+            if (parameters == null)
+            {
+                return null;
+            }
+            return new JobReportSearchQueryQueryParametersDataContract
+            {
+                StartIdx = parameters.StartIdx,
+                EndIdx = parameters.EndIdx,
+                LogEventStatus = parameters.LogEventStatus == null ? (JobEventDataContract?)null : (JobEventDataContract)Enum.Parse(typeof(JobEventDataContract), parameters.LogEventStatus.Value.ToString())
+            };
+        }
     }
 }
