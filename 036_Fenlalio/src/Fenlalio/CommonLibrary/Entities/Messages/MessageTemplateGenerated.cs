@@ -30,5 +30,8 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
         {
             return Repository;
         }
+
+        /// <summary>The template's text, in each language it is written in.</summary>
+        public MultiLanguageAttribute<string> Body { get; set; } = new MultiLanguageAttribute<string>();
     }
 }
