@@ -343,10 +343,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         Invoice_BuyerInformation,
         Warranty_GeneralInformation,
         Warranty_ApprovalArea,
-        /// <summary>
-        /// This is the last member and has no trailing comma, so appending a member means adding a
-        /// comma here first.
-        /// </summary>
-        Warranty_ApprovalWithoutWorkflow
+        Warranty_ApprovalWithoutWorkflow,
+        RequestSchedule
     }
 }

@@ -11,6 +11,9 @@ using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Collections;
+using RequestAmendment = AlneDex.ProcurementProcedureProfile.MetaModel.RequestAmendment;
+using ProcurementContractModification = AlneDex.ProcurementProcedureProfile.MetaModel.ProcurementContractModification;
+using AlneDex.Entities.Community.Categories;
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
 {

@@ -8,5 +8,14 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Categories
     [Serializable]
     public class CategorizationDataContract : EntityDataContract
     {
+        private CUDListDataContract<CategorizationItemDataContract, CategorizationItemDataContract> _items = new CUDListDataContract<CategorizationItemDataContract, CategorizationItemDataContract>();
+
+        /// <summary>The items of the categorization; a new one holds them all in NewEntities.</summary>
+        [DataMember]
+        public CUDListDataContract<CategorizationItemDataContract, CategorizationItemDataContract> Items
+        {
+            get { return _items; }
+            set { _items = value; }
+        }
     }
 }

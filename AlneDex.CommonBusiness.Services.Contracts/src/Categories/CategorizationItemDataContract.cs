@@ -8,5 +8,16 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Categories
     [Serializable]
     public class CategorizationItemDataContract : EntityDataContract
     {
+        [DataMember]
+        public string Identifier { get; set; }
+
+        [DataMember]
+        public CategorizationItemTypeDataContract Type { get; set; }
+
+        [DataMember]
+        public string CategoryTypeRefDataCode { get; set; }
+
+        [DataMember]
+        public bool IsMain { get; set; }
     }
 }

@@ -29,5 +29,13 @@ namespace AlneDex.Entities.Marketplace.Tendering
             get { return Children(ref _ContractNotices, () => ContractNotice.Repository.GetByRelation("OpportunityDossier", Id)); }
             set { _ContractNotices = value; }
         }
+
+        private string _StateOverride;
+        /// <summary>A state name set in place of the one the workflow would give (retro migrations).</summary>
+        public virtual string StateOverride { get { return _StateOverride; } set { SetValue(ref _StateOverride, value); } }
+
+        private OpportunityDossierStateEnum? _BaseStateOverride;
+        /// <summary>The base state that goes with StateOverride.</summary>
+        public virtual OpportunityDossierStateEnum? BaseStateOverride { get { return _BaseStateOverride; } set { SetValue(ref _BaseStateOverride, value); } }
     }
 }

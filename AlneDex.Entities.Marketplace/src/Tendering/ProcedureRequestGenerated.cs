@@ -23,5 +23,9 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual string ClassName { get { return GetType().FullName; } }
 
 
+
+        private ProcedureRequestStateEnum? _BaseState;
+        /// <summary>The base state behind State (the configured state name); null when not set.</summary>
+        public virtual ProcedureRequestStateEnum? BaseState { get { return _BaseState; } set { SetValue(ref _BaseState, value); } }
     }
 }

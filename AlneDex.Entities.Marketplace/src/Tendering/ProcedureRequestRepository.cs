@@ -1,3 +1,5 @@
+using System.Data;
+using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 
 namespace AlneDex.Entities.Marketplace.Tendering
@@ -15,6 +17,14 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public ProcedureRequest GetProcedureRequestByUniqueIdentifier(string uniqueIdentifier)
         {
             return GetByUniqueIdentifier(uniqueIdentifier);
+        }
+
+        /// <summary>The requests of one procedure profile instance: [dbo].[ProcedureRequestGetByPPI] with @PPI.</summary>
+        public EntityList<ProcedureRequest> GetProcedureRequestsByPPI(string ppi)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("PPI", DbType.String, ppi);
+            return GetCustomList(parameters, "[dbo].[ProcedureRequestGetByPPI]", false, false);
         }
     }
 }

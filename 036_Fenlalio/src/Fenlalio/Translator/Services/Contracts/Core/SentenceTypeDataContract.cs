@@ -63,5 +63,6 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         ServerMessage,
         UserMessage,
         preloaded,
+        SentenceValue,
     }
 }
