@@ -9,6 +9,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using NUnit.Framework;
+using OpportunityDossier = AlneDex.Entities.Marketplace.Tendering.OpportunityDossier;
 
 namespace AlneDex.Tests
 {
@@ -200,6 +201,36 @@ namespace AlneDex.Tests
                 Assert.Throws<ArgumentNullException>(() => ProcedureProfileHelper.RaiseTotalFeedbackInfoStateChangeEvent("PPI", "", "ref", null, null, BuyerStateEnum.Awarded, transaction));
                 Assert.Throws<ArgumentNullException>(() => ProcedureProfileHelper.RaiseTotalFeedbackInfoStateChangeEvent("PPI", "R1", "ref", null, null, BuyerStateEnum.Awarded, null));
             }
+        }
+
+        /// <summary>
+        /// A reply published to the buyer marks the opportunity replied; two-phase catalogs name the
+        /// phase by the request document (only the qualification consultation is phase 1).
+        /// </summary>
+        [Test]
+        public void RetroReplyPublished_TwoPhaseCatalog_NamesThePhaseByTheRequestDocument()
+        {
+            var first = new OpportunityDossier();
+            var second = new OpportunityDossier();
+
+            ProcedureProfileHelper.RetroCompatibilityChangeOpportunityStateOnReplyPublishtoBuyer(first, "Restringido", "ConsultaQualificacao");
+            ProcedureProfileHelper.RetroCompatibilityChangeOpportunityStateOnReplyPublishtoBuyer(second, "Restringido", "ConvitePropostas");
+
+            Assert.That(first.StateOverride, Is.EqualTo("DossierRepliedPhase1"));
+            Assert.That(second.StateOverride, Is.EqualTo("DossierRepliedPhase2"));
+            Assert.That(second.BaseStateOverride, Is.EqualTo(OpportunityDossierStateEnum.DossierReplied));
+        }
+
+        /// <summary>A catalog the rule does not list leaves the opportunity as it was.</summary>
+        [Test]
+        public void RetroReplyPublished_UnlistedCatalog_LeavesTheOpportunityAlone()
+        {
+            var opportunity = new OpportunityDossier();
+
+            ProcedureProfileHelper.RetroCompatibilityChangeOpportunityStateOnReplyPublishtoBuyer(opportunity, "abierto", "ConsultaQualificacao");
+
+            Assert.That(opportunity.StateOverride, Is.Null);
+            Assert.That(opportunity.BaseStateOverride, Is.Null);
         }
     }
 }
