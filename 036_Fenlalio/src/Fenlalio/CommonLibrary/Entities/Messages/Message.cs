@@ -102,5 +102,34 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
                 MessageBoxMessagesId = value == null ? (long?)null : value.Id;
             }
         }
+
+        /// <summary>The subject line of the message.</summary>
+        public string Subject { get; set; }
+
+        /// <summary>The reference of the object (procedure, document) the message is about.</summary>
+        public string ObjectReference { get; set; }
+
+        /// <summary>The sender's name as shown to the recipients.</summary>
+        public string FromFriendlyname { get; set; }
+
+        private Message originalMessage;
+
+        /// <summary>The message this one answers, loaded by OriginalMessageId on first use; null for a new message.</summary>
+        public Message OriginalMessage
+        {
+            get
+            {
+                if (originalMessage == null && OriginalMessageId.HasValue && OriginalMessageId.Value > 0)
+                {
+                    originalMessage = Repository.GetById(OriginalMessageId.Value);
+                }
+                return originalMessage;
+            }
+            set
+            {
+                originalMessage = value;
+                OriginalMessageId = value == null ? (long?)null : value.Id;
+            }
+        }
     }
 }
