@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
     [Serializable]
     public class MessageQueueItem
     {
-        public MessageQueueTypeEnum Type { get; set; }
+        public MessageQueueTypeEnum? Type { get; set; }
 
         public string Data { get; set; }
 
