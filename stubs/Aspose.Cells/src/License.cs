@@ -1,21 +1,17 @@
 // Stand-in for Aspose.Cells.License: applies a licence file. The stand-in has no evaluation
-// limits, so it only checks that the licence file is there (as Aspose does) and keeps its name.
+// limits, so it only checks that the licence file is there (as Aspose does).
 using System.IO;
 
 namespace Aspose.Cells
 {
     public class License
     {
-        /// <summary>The licence file applied last, or null.</summary>
-        public static string AppliedLicenseFile { get; private set; }
-
         public void SetLicense(string licenseName)
         {
             if (!File.Exists(licenseName))
             {
                 throw new FileNotFoundException("The licence file was not found.", licenseName);
             }
-            AppliedLicenseFile = licenseName;
         }
     }
 }
