@@ -31,8 +31,7 @@ namespace AlneDex.Services.Community.Contracts.Common
     }
 
     /// <summary>
-    /// Only ordering by Id is offered. A new sort key needs both an ASC and a DESC member to follow
-    /// the pattern.
+    /// Ordering by Id, or most recently modified first.
     /// </summary>
     [Serializable]
     [DataContract]
@@ -41,7 +40,9 @@ namespace AlneDex.Services.Community.Contracts.Common
         [EnumMember]
         IdASC,
         [EnumMember]
-        IdDESC
+        IdDESC,
+        [EnumMember]
+        LastModifiedDesc
     }
 
     [Serializable]

@@ -6,6 +6,7 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Entities.Configuration;
 using System.ServiceModel;
+using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile;
 
 namespace AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions
 {

@@ -11,7 +11,6 @@ using System.ServiceModel;
 using AlneDex.Services.Marketplace.Contracts;
 using System.ServiceModel.Channels;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-using AlneDex.Services.Marketplace.Contracts.Search.SearchIndex;
 
 namespace AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions
 {
@@ -64,7 +63,7 @@ namespace AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions
             }
             else
             {
-                lstMkp = NodeConfigurationGenerated.Repository.GetAll().FindAll(o => o.NodeType == NodeTypeEnum.Marketplace);
+                lstMkp = NodeConfigurationGenerated.Repository.GetAll().FindAll(o => o.NodeType == NodeTypeEnum.MarketPlace);
             }
 
             // One request is built once and reused for every marketplace. The filters are the PPI

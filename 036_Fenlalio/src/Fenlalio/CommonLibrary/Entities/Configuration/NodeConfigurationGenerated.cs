@@ -28,5 +28,17 @@ namespace Fenlalio.CommonLibrary.Entities.Configuration
 
         /// <summary>The base URL of the node's services (ends with "/"; the service path is appended).</summary>
         public string BaseServiceURL { get; set; }
+
+        /// <summary>The node's name (a marketplace's name, as the consoles list and look nodes up by).</summary>
+        public string Name { get; set; }
+
+        /// <summary>The name of the client endpoint configuration of the node's common communications service.</summary>
+        public string CommonCommunicationsServiceEndpointName { get; set; }
+
+        /// <summary>The name of the client endpoint configuration of the node's common service.</summary>
+        public string CommonCommonServiceEndpointName { get; set; }
+
+        /// <summary>The base URL of the node's business line services (ends with "/"; the service path is appended).</summary>
+        public string BusinessLineBaseServiceURL { get; set; }
     }
 }

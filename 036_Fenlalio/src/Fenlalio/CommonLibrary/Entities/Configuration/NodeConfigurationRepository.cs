@@ -20,12 +20,12 @@ namespace Fenlalio.CommonLibrary.Entities.Configuration
         public virtual EntityList<NodeConfiguration> GetAll()
         {
             return new EntityList<NodeConfiguration>(new ProcedureDatabase(databaseName).ExecuteList("NodeConfigurationGetAll", null,
-                record => new NodeConfiguration
+                record => ReadNames(record, new NodeConfiguration
                 {
                     Id = Convert.ToInt64(record["Id"]),
                     NodeUniqueId = Convert.ToString(record["NodeUniqueId"]),
                     NodeType = (NodeTypeEnum)Convert.ToInt32(record["NodeType"])
-                }));
+                })));
         }
 
         /// <summary>The node of that name (e.g. a marketplace's); null when there is none.</summary>
@@ -33,13 +33,36 @@ namespace Fenlalio.CommonLibrary.Entities.Configuration
         {
             var parameters = new System.Collections.Generic.Dictionary<string, object> { { "NodeName", nodeName } };
             return new ProcedureDatabase(databaseName).ExecuteList("NodeConfigurationGetByNodeName", parameters,
-                record => new NodeConfiguration
+                record => ReadNames(record, new NodeConfiguration
                 {
                     Id = Convert.ToInt64(record["Id"]),
                     NodeUniqueId = Convert.ToString(record["NodeUniqueId"]),
                     NodeType = (NodeTypeEnum)Convert.ToInt32(record["NodeType"]),
                     BaseServiceURL = record["BaseServiceURL"] == DBNull.Value ? null : Convert.ToString(record["BaseServiceURL"])
-                }).FirstOrDefault();
+                })).FirstOrDefault();
+        }
+
+        /// <summary>Fills the node's name, endpoint names and business line URL from the columns the procedure returns.</summary>
+        private static NodeConfiguration ReadNames(System.Data.IDataRecord record, NodeConfiguration node)
+        {
+            node.Name = OptionalString(record, "Name");
+            node.CommonCommunicationsServiceEndpointName = OptionalString(record, "CommonCommunicationsServiceEndpointName");
+            node.CommonCommonServiceEndpointName = OptionalString(record, "CommonCommonServiceEndpointName");
+            node.BusinessLineBaseServiceURL = OptionalString(record, "BusinessLineBaseServiceURL");
+            if (node.BaseServiceURL == null)
+            {
+                node.BaseServiceURL = OptionalString(record, "BaseServiceURL");
+            }
+            return node;
+        }
+
+        private static string OptionalString(System.Data.IDataRecord record, string column)
+        {
+            if (!DataRecordValues.HasColumn(record, column) || record.IsDBNull(record.GetOrdinal(column)))
+            {
+                return null;
+            }
+            return Convert.ToString(record[column]);
         }
     }
 }

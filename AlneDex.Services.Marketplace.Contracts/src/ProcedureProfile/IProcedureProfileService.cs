@@ -1,0 +1,17 @@
+using System.ServiceModel;
+
+namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
+{
+    /// <summary>
+    /// The procedure profile service of the marketplace: only the operations its callers use.
+    /// </summary>
+    [ServiceContract]
+    public interface IProcedureProfileService
+    {
+        [OperationContract]
+        CallOperationsSupportQueriesOnMarketplaceByRequestUniqueIdentifierResponseMessage CallOperationsSupportQueriesOnMarketplaceByRequestUniqueIdentifier(CallOperationsSupportQueriesOnMarketplaceByRequestUniqueIdentifierRequestMessage request);
+
+        [OperationContract]
+        ProcedureProfileInstanceIndexedSearchResponseMessage ProcedureProfileInstanceIndexedSearch(ProcedureProfileInstanceIndexedSearchRequestMessage request);
+    }
+}

@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    /// <summary>One row of the operations support query on a procedure request (by its unique identifier): a procurement contract. The
+    /// management console only passes the rows on; their columns come as the screens that show them come in.</summary>
+    [DataContract]
+    public class GetOperationsSupportProcurementContractInfoByRequestUniqueIdentifierQueryResultSetDataContract
+    {
+    }
+}
