@@ -545,5 +545,110 @@ namespace AlneDex.Tests
                 Assert.That(result[2], Is.EqualTo("PORTALS"));
             }
         }
+
+        /// <summary>Runs the PPI search where the marketplace procedure profile client endpoint is configured; the nodes are a community and one marketplace.</summary>
+        public class PPISearchRunner : MarshalByRefObject
+        {
+            private class TwoNodes : NodeConfigurationRepository
+            {
+                private readonly string _marketplaceUrl;
+
+                public TwoNodes(string marketplaceUrl) : base("none")
+                {
+                    _marketplaceUrl = marketplaceUrl;
+                }
+
+                public override EntityList<NodeConfiguration> GetAll()
+                {
+                    return new EntityList<NodeConfiguration>
+                    {
+                        new NodeConfiguration { Id = 1, Name = "Community", NodeType = NodeTypeEnum.Community, BaseServiceURL = "http://127.0.0.1:1/none/" },
+                        new NodeConfiguration { Id = 2, Name = "Market North", NodeType = NodeTypeEnum.MarketPlace, BaseServiceURL = _marketplaceUrl }
+                    };
+                }
+            }
+
+            public string[] SearchAllMarketplaces(string marketplaceUrl, string ppiNumber)
+            {
+                NodeConfigurationRepository previous = NodeConfiguration.Repository;
+                NodeConfiguration.Repository = new TwoNodes(marketplaceUrl);
+                try
+                {
+                    var bt = new AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions.PPISearchInMarkeplacesBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                    bt.Input = new AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions.PPISearchInMarkeplacesBusinessTransactionInput { PPINumber = ppiNumber };
+                    bt.Execute();
+                    return bt.Output.Result.Select(r => r.Marketplace + "|" + r.PPINumber + "|" + r.CompanyCode + "|" + r.ProcedureProfile).ToArray();
+                }
+                finally
+                {
+                    NodeConfiguration.Repository = previous;
+                }
+            }
+        }
+
+        [Test]
+        public void PPISearchInMarkeplaces_WithoutAMarketplaceSearchesEveryMarketplaceNodeAndTagsEachHitWithItsName()
+        {
+            string reply = "<ProcedureProfileInstanceIndexedSearchResponseMessage xmlns=\"http://tempuri.org/\"><QueryResult xmlns:a=\"http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA\" xmlns:b=\"http://schemas.datacontract.org/2004/07/AlneDex.Services.Marketplace.Contracts.ProcedureProfile\">" +
+                "<a:Items><b:ProcedureProfileInstanceIndexedSearchQueryResultSetDataContract><b:CatalogName>OpenTender</b:CatalogName><b:CompanyCode>C-9</b:CompanyCode><b:UniqueIdentifier>PPI-42</b:UniqueIdentifier></b:ProcedureProfileInstanceIndexedSearchQueryResultSetDataContract></a:Items>" +
+                "</QueryResult></ProcedureProfileInstanceIndexedSearchResponseMessage>";
+            using (var marketplace = new OneCallSoapServer(reply))
+            {
+                string config = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "068ppisearch.config");
+                File.WriteAllText(config,
+                    "<?xml version=\"1.0\"?><configuration><system.serviceModel><client>" +
+                    "<endpoint name=\"procedureprofile\" address=\"http://127.0.0.1:1/unused/\" binding=\"basicHttpBinding\" contract=\"AlneDex.Services.Marketplace.Contracts.ProcedureProfile.IProcedureProfileService\" />" +
+                    "</client></system.serviceModel></configuration>");
+                var domain = AppDomain.CreateDomain("068 ppi search", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
+                string[] result;
+                try
+                {
+                    var runner = (PPISearchRunner)domain.CreateInstanceAndUnwrap(typeof(PPISearchRunner).Assembly.FullName, typeof(PPISearchRunner).FullName);
+                    result = runner.SearchAllMarketplaces(marketplace.Url, "PPI-42");
+                }
+                finally
+                {
+                    AppDomain.Unload(domain);
+                }
+
+                // Only the marketplace node is asked (the community node's address answers nothing), at its
+                // procedure profile service, with the PPI number as the filter.
+                StringAssert.Contains("IProcedureProfileService/ProcedureProfileInstanceIndexedSearch", marketplace.SoapAction);
+                StringAssert.Contains("PPI-42</", marketplace.RequestBody);
+                Assert.That(result, Is.EqualTo(new[] { "Market North|PPI-42|C-9|OpenTender" }));
+            }
+        }
+
+        [Test]
+        public void GetAllDeployedApplicationInfoByCache_ReadsTheApplicationsAndTheCacheOfTheSameId()
+        {
+            DeployedApplicationInfoRepository previousApplications = DeployedApplicationInfo.Repository;
+            CacheInstanceRepository previousCaches = CacheInstance.Repository;
+            var factory = new RowsFactory();
+            factory.Rows.Columns.Add("Id", typeof(long));
+            factory.Rows.Columns.Add("FullName", typeof(string));
+            factory.Rows.Rows.Add(7L, "Fenlalio.Caches.CountryCache");
+            DeployedApplicationInfo.Repository = new DeployedApplicationInfoRepository("none") { Database = new Database("", factory) };
+            CacheInstance.Repository = new CacheInstanceRepository("none") { Database = new Database("", factory) };
+            try
+            {
+                var bt = new AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions.GetAllDeployedApplicationInfoByCacheBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                bt.Input = new AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions.GetAllDeployedApplicationInfoByCacheBusinessTransactionInput { CacheInstanceId = 7 };
+
+                bt.Execute();
+
+                Assert.That(factory.Executed.Count, Is.EqualTo(2));
+                StringAssert.Contains("DeployedApplicationInfoGetAllByCache", factory.Executed[0].CommandText);
+                StringAssert.Contains("CacheInstanceGetById", factory.Executed[1].CommandText);
+                Assert.That(factory.Executed.Select(c => c.Parameters.Cast<DbParameter>().Single().Value), Is.EqualTo(new object[] { 7L, 7L }));
+                Assert.That(bt.Output.DeployedApplicationInfos.Single().Id, Is.EqualTo(7));
+                Assert.That(bt.Output.CacheInstance.FullName, Is.EqualTo("Fenlalio.Caches.CountryCache"));
+            }
+            finally
+            {
+                DeployedApplicationInfo.Repository = previousApplications;
+                CacheInstance.Repository = previousCaches;
+            }
+        }
     }
 }
