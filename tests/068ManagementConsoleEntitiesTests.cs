@@ -546,16 +546,16 @@ namespace AlneDex.Tests
             }
         }
 
-        /// <summary>Runs the PPI search where the marketplace procedure profile client endpoint is configured; the nodes are a community and one marketplace.</summary>
-        public class PPISearchRunner : MarshalByRefObject
+        /// <summary>Runs the marketplace jobs of the advanced admin where the given client endpoints are configured; the nodes are a community and marketplace "Market North".</summary>
+        public class MarketplaceJobsRunner : MarshalByRefObject
         {
-            private class TwoNodes : NodeConfigurationRepository
+            private class OneMarketplace : NodeConfigurationRepository
             {
-                private readonly string _marketplaceUrl;
+                private readonly NodeConfiguration _node;
 
-                public TwoNodes(string marketplaceUrl) : base("none")
+                public OneMarketplace(NodeConfiguration node) : base("none")
                 {
-                    _marketplaceUrl = marketplaceUrl;
+                    _node = node;
                 }
 
                 public override EntityList<NodeConfiguration> GetAll()
@@ -563,59 +563,131 @@ namespace AlneDex.Tests
                     return new EntityList<NodeConfiguration>
                     {
                         new NodeConfiguration { Id = 1, Name = "Community", NodeType = NodeTypeEnum.Community, BaseServiceURL = "http://127.0.0.1:1/none/" },
-                        new NodeConfiguration { Id = 2, Name = "Market North", NodeType = NodeTypeEnum.MarketPlace, BaseServiceURL = _marketplaceUrl }
+                        _node
                     };
+                }
+
+                public override NodeConfiguration GetByNodeName(string nodeName)
+                {
+                    return nodeName == _node.Name ? _node : null;
                 }
             }
 
-            public string[] SearchAllMarketplaces(string marketplaceUrl, string ppiNumber)
+            private static T WithMarketplace<T>(string baseServiceUrl, Func<T> run)
             {
                 NodeConfigurationRepository previous = NodeConfiguration.Repository;
-                NodeConfiguration.Repository = new TwoNodes(marketplaceUrl);
+                NodeConfiguration.Repository = new OneMarketplace(new NodeConfiguration
+                {
+                    Id = 2,
+                    Name = "Market North",
+                    NodeType = NodeTypeEnum.MarketPlace,
+                    BaseServiceURL = baseServiceUrl,
+                    CommonCommunicationsServiceEndpointName = "market-communications",
+                    CommonCommonServiceEndpointName = "market-common"
+                });
                 try
                 {
-                    var bt = new AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions.PPISearchInMarkeplacesBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
-                    bt.Input = new AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions.PPISearchInMarkeplacesBusinessTransactionInput { PPINumber = ppiNumber };
-                    bt.Execute();
-                    return bt.Output.Result.Select(r => r.Marketplace + "|" + r.PPINumber + "|" + r.CompanyCode + "|" + r.ProcedureProfile).ToArray();
+                    return run();
                 }
                 finally
                 {
                     NodeConfiguration.Repository = previous;
                 }
             }
+
+            public int[] OperationsSupportCounts(string baseServiceUrl, string requestUniqueIdentifier)
+            {
+                return WithMarketplace(baseServiceUrl, () =>
+                {
+                    var bt = new AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions.CallOperationsSupportAllQueriesBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                    bt.Input = new AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions.CallOperationsSupportAllQueriesBusinessTransactionInput { NodeConfiguration = "market-communications", ProcedureRequestUniqueIdentifier = requestUniqueIdentifier };
+                    bt.Execute();
+                    return new[] { bt.Output.ResultPPI.Count, bt.Output.ResultCNR.Count, bt.Output.ResultPR.Count, bt.Output.ResultP.Count };
+                });
+            }
+
+            public string[] SearchAllMarketplaces(string baseServiceUrl, string ppiNumber)
+            {
+                return WithMarketplace(baseServiceUrl, () =>
+                {
+                    var bt = new AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions.PPISearchInMarkeplacesBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                    bt.Input = new AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions.PPISearchInMarkeplacesBusinessTransactionInput { PPINumber = ppiNumber };
+                    bt.Execute();
+                    return bt.Output.Result.Select(r => r.Marketplace + "|" + r.PPINumber + "|" + r.CompanyCode + "|" + r.ProcedureProfile).ToArray();
+                });
+            }
+
+            public string ExecuteBtm(string btmName, string arguments)
+            {
+                return WithMarketplace("http://127.0.0.1:1/none/", () =>
+                {
+                    var bt = new AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions.ExecuteBtmInMarketplacesBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                    bt.Input = new AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions.ExecuteBtmInMarketplacesBusinessTransactionInput { Marketplace = "Market North", BtmName = btmName, BtmArguments = arguments };
+                    bt.Execute();
+                    return bt.Output.FileHashName;
+                });
+            }
+        }
+
+        private static T InMarketplaceDomain<T>(string name, string clientEndpoints, Func<MarketplaceJobsRunner, T> run)
+        {
+            string config = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name + ".config");
+            File.WriteAllText(config, "<?xml version=\"1.0\"?><configuration><system.serviceModel><client>" + clientEndpoints + "</client></system.serviceModel></configuration>");
+            var domain = AppDomain.CreateDomain(name, null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
+            try
+            {
+                return run((MarketplaceJobsRunner)domain.CreateInstanceAndUnwrap(typeof(MarketplaceJobsRunner).Assembly.FullName, typeof(MarketplaceJobsRunner).FullName));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        /// <summary>Both jobs call the marketplace's procedure profile service, so they run in one domain (Mono crashes creating the same client in a second domain after the first is unloaded).</summary>
+        [Test]
+        public void MarketplaceProcedureProfileJobs_OperationsSupportFindsTheNodeByEndpointNameAndPPISearchAsksEveryMarketplaceNode()
+        {
+            string queries = "<CallOperationsSupportQueriesOnMarketplaceByRequestUniqueIdentifierResponseMessage xmlns=\"http://tempuri.org/\">" +
+                "<ResultPPI xmlns:a=\"http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA\" xmlns:b=\"http://schemas.datacontract.org/2004/07/AlneDex.Services.Marketplace.Contracts.ProcedureProfile\">" +
+                "<a:Items><b:GetOperationsSupportProcedureProfileInstanceInfoByRequestUniqueIdentifierQueryResultSetDataContract /><b:GetOperationsSupportProcedureProfileInstanceInfoByRequestUniqueIdentifierQueryResultSetDataContract /></a:Items></ResultPPI>" +
+                "</CallOperationsSupportQueriesOnMarketplaceByRequestUniqueIdentifierResponseMessage>";
+            string found = "<ProcedureProfileInstanceIndexedSearchResponseMessage xmlns=\"http://tempuri.org/\"><QueryResult xmlns:a=\"http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA\" xmlns:b=\"http://schemas.datacontract.org/2004/07/AlneDex.Services.Marketplace.Contracts.ProcedureProfile\">" +
+                "<a:Items><b:ProcedureProfileInstanceIndexedSearchQueryResultSetDataContract><b:CatalogName>OpenTender</b:CatalogName><b:CompanyCode>C-9</b:CompanyCode><b:UniqueIdentifier>PPI-42</b:UniqueIdentifier></b:ProcedureProfileInstanceIndexedSearchQueryResultSetDataContract></a:Items>" +
+                "</QueryResult></ProcedureProfileInstanceIndexedSearchResponseMessage>";
+            using (var queriesServer = new OneCallSoapServer(queries))
+            using (var searchServer = new OneCallSoapServer(found))
+            {
+                object[] result = InMarketplaceDomain("068procedureprofile",
+                    "<endpoint name=\"procedureprofile\" address=\"http://127.0.0.1:1/unused/\" binding=\"basicHttpBinding\" contract=\"AlneDex.Services.Marketplace.Contracts.ProcedureProfile.IProcedureProfileService\" />",
+                    runner => new object[] { runner.OperationsSupportCounts(queriesServer.Url, "REQ-77"), runner.SearchAllMarketplaces(searchServer.Url, "PPI-42") });
+
+                // The sets the marketplace leaves out come back as empty lists.
+                StringAssert.Contains("IProcedureProfileService/CallOperationsSupportQueriesOnMarketplaceByRequestUniqueIdentifier", queriesServer.SoapAction);
+                StringAssert.Contains("REQ-77</ProcedureRequestUniqueIdentifier>", queriesServer.RequestBody);
+                Assert.That(result[0], Is.EqualTo(new[] { 2, 0, 0, 0 }));
+                // Only the marketplace node is searched (the community node's address answers nothing),
+                // with the PPI number as the filter; each hit carries the node's name.
+                StringAssert.Contains("IProcedureProfileService/ProcedureProfileInstanceIndexedSearch", searchServer.SoapAction);
+                StringAssert.Contains("PPI-42</", searchServer.RequestBody);
+                Assert.That(result[1], Is.EqualTo(new[] { "Market North|PPI-42|C-9|OpenTender" }));
+            }
         }
 
         [Test]
-        public void PPISearchInMarkeplaces_WithoutAMarketplaceSearchesEveryMarketplaceNodeAndTagsEachHitWithItsName()
+        public void ExecuteBtmInMarketplaces_RunsTheTransactionThroughTheNodesCommonServiceAndGivesItsFile()
         {
-            string reply = "<ProcedureProfileInstanceIndexedSearchResponseMessage xmlns=\"http://tempuri.org/\"><QueryResult xmlns:a=\"http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA\" xmlns:b=\"http://schemas.datacontract.org/2004/07/AlneDex.Services.Marketplace.Contracts.ProcedureProfile\">" +
-                "<a:Items><b:ProcedureProfileInstanceIndexedSearchQueryResultSetDataContract><b:CatalogName>OpenTender</b:CatalogName><b:CompanyCode>C-9</b:CompanyCode><b:UniqueIdentifier>PPI-42</b:UniqueIdentifier></b:ProcedureProfileInstanceIndexedSearchQueryResultSetDataContract></a:Items>" +
-                "</QueryResult></ProcedureProfileInstanceIndexedSearchResponseMessage>";
-            using (var marketplace = new OneCallSoapServer(reply))
+            string reply = "<ExecuteOtherBtmResponseMessage xmlns=\"http://tempuri.org/\"><FileHashName>f3a9.zip</FileHashName></ExecuteOtherBtmResponseMessage>";
+            using (var common = new OneCallSoapServer(reply))
             {
-                string config = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "068ppisearch.config");
-                File.WriteAllText(config,
-                    "<?xml version=\"1.0\"?><configuration><system.serviceModel><client>" +
-                    "<endpoint name=\"procedureprofile\" address=\"http://127.0.0.1:1/unused/\" binding=\"basicHttpBinding\" contract=\"AlneDex.Services.Marketplace.Contracts.ProcedureProfile.IProcedureProfileService\" />" +
-                    "</client></system.serviceModel></configuration>");
-                var domain = AppDomain.CreateDomain("068 ppi search", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
-                string[] result;
-                try
-                {
-                    var runner = (PPISearchRunner)domain.CreateInstanceAndUnwrap(typeof(PPISearchRunner).Assembly.FullName, typeof(PPISearchRunner).FullName);
-                    result = runner.SearchAllMarketplaces(marketplace.Url, "PPI-42");
-                }
-                finally
-                {
-                    AppDomain.Unload(domain);
-                }
+                string file = InMarketplaceDomain("068executebtm",
+                    "<endpoint name=\"market-common\" address=\"" + common.Url + "\" binding=\"basicHttpBinding\" contract=\"Fenlalio.CommonLibrary.Services.Contracts.Common.ICommonService\" />",
+                    runner => runner.ExecuteBtm("ExportSuppliers", "2026;PT"));
 
-                // Only the marketplace node is asked (the community node's address answers nothing), at its
-                // procedure profile service, with the PPI number as the filter.
-                StringAssert.Contains("IProcedureProfileService/ProcedureProfileInstanceIndexedSearch", marketplace.SoapAction);
-                StringAssert.Contains("PPI-42</", marketplace.RequestBody);
-                Assert.That(result, Is.EqualTo(new[] { "Market North|PPI-42|C-9|OpenTender" }));
+                StringAssert.Contains("ICommonService/ExecuteOtherBtm", common.SoapAction);
+                StringAssert.Contains("ExportSuppliers</BtmName>", common.RequestBody);
+                StringAssert.Contains("2026;PT</BtmArguments>", common.RequestBody);
+                Assert.That(file, Is.EqualTo("f3a9.zip"));
             }
         }
 
