@@ -583,7 +583,8 @@ namespace AlneDex.Tests
                     NodeType = NodeTypeEnum.MarketPlace,
                     BaseServiceURL = baseServiceUrl,
                     CommonCommunicationsServiceEndpointName = "market-communications",
-                    CommonCommonServiceEndpointName = "market-common"
+                    CommonCommonServiceEndpointName = "market-common",
+                    BusinessLineBaseServiceURL = baseServiceUrl
                 });
                 try
                 {
@@ -614,6 +615,17 @@ namespace AlneDex.Tests
                     bt.Input = new AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions.PPISearchInMarkeplacesBusinessTransactionInput { PPINumber = ppiNumber };
                     bt.Execute();
                     return bt.Output.Result.Select(r => r.Marketplace + "|" + r.PPINumber + "|" + r.CompanyCode + "|" + r.ProcedureProfile).ToArray();
+                });
+            }
+
+            public string[] DocumentDetail(string businessLineUrl, string className)
+            {
+                return WithMarketplace(businessLineUrl, () =>
+                {
+                    var bt = new AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions.InitProfileDocDetailModelBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                    bt.Input = new AlneDex.ManagementConsole.Entities.AdvancedAdmin.BusinessTransactions.InitProfileDocDetailModelBusinessTransactionInput { Marketplace = "Market North", UniqueIdentifier = "DOC-5", ClassName = className };
+                    bt.Execute();
+                    return new[] { bt.Output.DocFileId, bt.Output.DocFileName, bt.Output.CurrentStep == null ? "no step" : "step" };
                 });
             }
 
@@ -688,6 +700,26 @@ namespace AlneDex.Tests
                 StringAssert.Contains("ExportSuppliers</BtmName>", common.RequestBody);
                 StringAssert.Contains("2026;PT</BtmArguments>", common.RequestBody);
                 Assert.That(file, Is.EqualTo("f3a9.zip"));
+            }
+        }
+
+        [Test]
+        public void InitProfileDocDetailModel_AsksTheBusinessLineOfTheMarketplaceOnlyWhenTheDocumentIsNamed()
+        {
+            string reply = "<ManagementConsoleGetDocumentDetailResponseMessage xmlns=\"http://tempuri.org/\"><CurrentStep xmlns:b=\"http://schemas.datacontract.org/2004/07/AlneDex.Services.Marketplace.Contracts.ProcedureProfile\" />" +
+                "<DocFileId>F-11</DocFileId><DocFileName>notice.pdf</DocFileName></ManagementConsoleGetDocumentDetailResponseMessage>";
+            using (var businessLine = new OneCallSoapServer(reply))
+            {
+                string[][] result = InMarketplaceDomain("068docdetail",
+                    "<endpoint name=\"blprocedureprofile\" address=\"http://127.0.0.1:1/unused/\" binding=\"basicHttpBinding\" contract=\"AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.IProcedureProfileService\" />",
+                    runner => new[] { runner.DocumentDetail("http://127.0.0.1:1/none/", ""), runner.DocumentDetail(businessLine.Url, "ContractNotice") });
+
+                // Without a class name nothing is asked and the output stays empty.
+                Assert.That(result[0], Is.EqualTo(new[] { null, null, "no step" }));
+                StringAssert.Contains("IProcedureProfileService/ManagementConsoleGetDocumentDetail", businessLine.SoapAction);
+                StringAssert.Contains("ContractNotice</DocumentClassName>", businessLine.RequestBody);
+                StringAssert.Contains("DOC-5</DocumentUniqueIdentifier>", businessLine.RequestBody);
+                Assert.That(result[1], Is.EqualTo(new[] { "F-11", "notice.pdf", "step" }));
             }
         }
 
