@@ -5,9 +5,14 @@ using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
 using AlneDex.ManagementConsole.Entities.Administration.BusinessTransactions;
 using AlneDex.ManagementConsole.Entities.Communication;
 using AlneDex.ManagementConsole.Entities.Communication.BusinessTransactions;
+using AlneDex.ManagementConsole.Entities.Core.BusinessTransactions;
 using AlneDex.ManagementConsole.Entities.EventReporting;
 using AlneDex.ManagementConsole.Entities.EventReporting.BusinessTransactions;
 using AlneDex.ManagementConsole.Entities.Indexing.BusinessTransactions;
@@ -17,6 +22,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Configuration;
+using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Entities.Selfmonitoring;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using AlneDex.Services.Community.Contracts.Administration;
@@ -161,6 +167,145 @@ namespace AlneDex.Tests
             {
                 SearchedWith = args;
                 return new PagedList<JobReportSearch4MVCMANQueryResultSet> { new JobReportSearch4MVCMANQueryResultSet { Id = 3, JobName = "Indexer" } };
+            }
+        }
+
+        /// <summary>The real index log reads over the given rows; saves are only recorded.</summary>
+        private class RecordingNIELogs : NIELogRepository
+        {
+            public readonly List<NIELog> Saved = new List<NIELog>();
+
+            public RecordingNIELogs(RowsFactory factory) : base("none")
+            {
+                Database = new Database("", factory);
+            }
+
+            public override void Save(NIELog entity, bool forceUpSert)
+            {
+                Saved.Add(entity);
+            }
+        }
+
+        /// <summary>
+        /// Serves the given number of SOAP calls on 127.0.0.1, any path: keeps each call's path,
+        /// SOAPAction and body, and answers each with an empty response of the called operation.
+        /// </summary>
+        private sealed class NodeSoapServer : IDisposable
+        {
+            private readonly HttpListener _listener = new HttpListener();
+            private readonly Task _serving;
+            public readonly List<string[]> Calls = new List<string[]>();
+
+            public string Url { get; private set; }
+
+            public NodeSoapServer(int calls)
+            {
+                var probe = new TcpListener(IPAddress.Loopback, 0);
+                probe.Start();
+                int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+                probe.Stop();
+                Url = "http://127.0.0.1:" + port + "/";
+                _listener.Prefixes.Add(Url);
+                _listener.Start();
+                _serving = Task.Run(() =>
+                {
+                    for (int i = 0; i < calls; i++)
+                    {
+                        HttpListenerContext ctx = _listener.GetContext();
+                        string action = ctx.Request.Headers["SOAPAction"].Trim('"');
+                        using (var reader = new StreamReader(ctx.Request.InputStream, Encoding.UTF8))
+                        {
+                            Calls.Add(new[] { ctx.Request.Url.AbsolutePath, action, reader.ReadToEnd() });
+                        }
+                        string operation = action.Substring(action.LastIndexOf('/') + 1);
+                        byte[] reply = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body><" + operation + "ResponseMessage xmlns=\"http://tempuri.org/\" /></s:Body></s:Envelope>");
+                        ctx.Response.ContentType = "text/xml; charset=utf-8";
+                        ctx.Response.ContentLength64 = reply.Length;
+                        ctx.Response.OutputStream.Write(reply, 0, reply.Length);
+                        ctx.Response.OutputStream.Close();
+                    }
+                });
+            }
+
+            public void Dispose()
+            {
+                _serving.Wait(TimeSpan.FromSeconds(10));
+                _listener.Close();
+            }
+        }
+
+        private class OneNode : NodeConfigurationRepository
+        {
+            private readonly NodeConfiguration _node;
+
+            public OneNode(NodeConfiguration node) : base("none")
+            {
+                _node = node;
+            }
+
+            public override NodeConfiguration GetById(long id)
+            {
+                return id == _node.Id ? _node : null;
+            }
+        }
+
+        private class CountedEventReports : EventReportRepository
+        {
+            public CountedEventReports() : base("none")
+            {
+            }
+
+            public override EventReportGetNewEventsQueryResultSet EventReportGetNewEvents(EventReportGetNewEventsQueryParameters args)
+            {
+                return args.Type == EventTypeEnum.Error
+                    ? new EventReportGetNewEventsQueryResultSet { NewEventReports = 2, TotalEventReports = 30 }
+                    : new EventReportGetNewEventsQueryResultSet { NewEventReports = 1, TotalEventReports = 4 };
+            }
+        }
+
+        private class QueueMessagesPage : QueueMessageToProcessRepository
+        {
+            public QueueMessagesPage() : base("none")
+            {
+            }
+
+            public override EntityList<QueueMessageToProcess> QueueMessageDashboardSearch(QueueMessageDashboardSearchQueryParameters args)
+            {
+                return new EntityList<QueueMessageToProcess> { new QueueMessageToProcess { Id = args.StartIdx.Value }, new QueueMessageToProcess { Id = args.EndIdx.Value } };
+            }
+        }
+
+        /// <summary>Builds one node's dashboard item where the node's service contracts are configured; the stores are stand-ins.</summary>
+        public class DashboardRunner : MarshalByRefObject
+        {
+            public string[] Retrieve(string nodeBaseUrl)
+            {
+                var node = new NodeConfiguration { Id = 2, NodeUniqueId = "MARKET-2", CommonServiceBaseURL = nodeBaseUrl };
+                NodeConfiguration.Repository = new OneNode(node);
+                EventReport.Repository = new CountedEventReports();
+                QueueMessageToProcess.Repository = new QueueMessagesPage();
+                var queueParameters = new QueueMessageDashboardSearchQueryParameters { StartIdx = 40, EndIdx = 60 };
+                var bt = new RetrieveDashboardInformationBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                bt.Input = new RetrieveDashboardInformationBusinessTransactionInput
+                {
+                    NodeConfigurationId = 2,
+                    JobReportQueryParameters = new JobReportSearchQueryQueryParameters { StartIdx = 11, EndIdx = 20 },
+                    InboxQueryParameters = new Fenlalio.CommonLibrary.Entities.Communications.InboxItemDashboardSearchQueryParameters { State = Fenlalio.CommonLibrary.Entities.Communications.InboxStateEnum.Failed },
+                    OutboxQueryParameters = new Fenlalio.CommonLibrary.Entities.Communications.OutboxItemDashboardSearchQueryParameters(),
+                    ErrorsCountParameters = new EventReportGetNewEventsQueryParameters { Type = EventTypeEnum.Error },
+                    WarningsCountParameters = new EventReportGetNewEventsQueryParameters { Type = EventTypeEnum.Warning },
+                    QueueMessageQueryParameters = queueParameters
+                };
+                bt.Execute();
+                var item = bt.Output.DashboardItem;
+                return new[]
+                {
+                    item.Node.NodeUniqueId,
+                    string.Join(",", item.QueueMessageItem.Select(m => m.Id)),
+                    item.EventReportErrors + "/" + item.TotalEventReportErrors,
+                    item.EventReportWarnings + "/" + item.TotalEventReportWarnings,
+                    bt.Input.JobReportQueryParameters.StartIdx + "-" + bt.Input.JobReportQueryParameters.EndIdx
+                };
             }
         }
 
@@ -543,6 +688,89 @@ namespace AlneDex.Tests
                 Assert.That(result[0], Is.EqualTo("AllPortals"));
                 StringAssert.Contains("FolderGetFoldersByUserCode", result[1]);
                 Assert.That(result[2], Is.EqualTo("PORTALS"));
+            }
+        }
+
+        [Test]
+        public void MarkLogEntry2Index_ClaimsTheFirstWaitingEntryAsRunningFromNowAndGivesItsId()
+        {
+            NIELogRepository previous = NIELog.Repository;
+            var factory = new RowsFactory();
+            foreach (string column in new[] { "Id", "NIEClassName", "NIEId", "Action", "IndexState", "ActionResult" })
+                factory.Rows.Columns.Add(column, column == "NIEClassName" ? typeof(string) : typeof(long));
+            factory.Rows.Rows.Add(12L, "Company", 40L, 0L, (long)NIELogIndexStateEnum.NOT_INDEXED, 0L);
+            var logs = new RecordingNIELogs(factory);
+            NIELog.Repository = logs;
+            try
+            {
+                DateTime before = DateTime.UtcNow;
+                var bt = new MarkLogEntry2IndexBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                bt.Input = new MarkLogEntry2IndexBusinessTransactionInput();
+
+                bt.Execute();
+
+                DbCommand query = factory.Executed.Single();
+                StringAssert.Contains("NIELogGetFirstIndexStateWaiting", query.CommandText);
+                Assert.That(query.Parameters.Cast<DbParameter>().Single().Value, Is.EqualTo((int)NIELogIndexStateEnum.NOT_INDEXED));
+                NIELog claimed = logs.Saved.Single();
+                Assert.That(claimed.Id, Is.EqualTo(12));
+                Assert.That(claimed.NIEClassName, Is.EqualTo("Company"));
+                Assert.That(claimed.IndexState, Is.EqualTo(NIELogIndexStateEnum.Running));
+                Assert.That(claimed.IndexStartTime.Value, Is.InRange(before, DateTime.UtcNow));
+                Assert.That(claimed.IndexStartTime.Value.Kind, Is.EqualTo(DateTimeKind.Utc));
+                Assert.That(bt.Output.NIELogId, Is.EqualTo(12));
+
+                // With no entry waiting nothing is stored and no id is given.
+                factory.Rows.Clear();
+                bt = new MarkLogEntry2IndexBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                bt.Input = new MarkLogEntry2IndexBusinessTransactionInput();
+                bt.Execute();
+                Assert.That(logs.Saved.Count, Is.EqualTo(1));
+                Assert.That(bt.Output.NIELogId, Is.Null);
+            }
+            finally
+            {
+                NIELog.Repository = previous;
+            }
+        }
+
+        [Test]
+        public void RetrieveDashboardInformation_AsksTheNodesServicesForTheirFirstFiveAndCountsTheNewEvents()
+        {
+            using (var server = new NodeSoapServer(3))
+            {
+                string config = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "068dashboard.config");
+                File.WriteAllText(config,
+                    "<?xml version=\"1.0\"?><configuration><system.serviceModel><client>" +
+                    "<endpoint name=\"selfmonitoring\" binding=\"basicHttpBinding\" contract=\"Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring.ISelfmonitoringService\" />" +
+                    "<endpoint name=\"communications\" binding=\"basicHttpBinding\" contract=\"Fenlalio.CommonLibrary.Services.Contracts.Communications.ICommunicationsService\" />" +
+                    "</client></system.serviceModel></configuration>");
+                var domain = AppDomain.CreateDomain("068 dashboard", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
+                string[] result;
+                try
+                {
+                    var runner = (DashboardRunner)domain.CreateInstanceAndUnwrap(typeof(DashboardRunner).Assembly.FullName, typeof(DashboardRunner).FullName);
+                    result = runner.Retrieve(server.Url);
+                }
+                finally
+                {
+                    AppDomain.Unload(domain);
+                }
+
+                // The job reports, then the outbox and the inbox on one communications channel.
+                Assert.That(server.Calls.Select(c => c[0]), Is.EqualTo(new[] { "/Selfmonitoring/SelfmonitoringService.svc", "/Communications/CommunicationsService.svc", "/Communications/CommunicationsService.svc" }));
+                StringAssert.EndsWith("/JobReportSearchQuery", server.Calls[0][1]);
+                StringAssert.EndsWith("/OutboxItemDashboardSearch", server.Calls[1][1]);
+                StringAssert.EndsWith("/InboxItemDashboardSearch", server.Calls[2][1]);
+                // Every service list is the first five, whatever page the caller asked for.
+                foreach (string[] call in server.Calls)
+                {
+                    StringAssert.Contains("StartIdx>1</", call[2]);
+                    StringAssert.Contains("EndIdx>5</", call[2]);
+                }
+                StringAssert.Contains("Failed</", server.Calls[2][2]);
+                // The queue messages too, on the caller's own parameters; the totals stand beside the new counts.
+                Assert.That(result, Is.EqualTo(new[] { "MARKET-2", "1,5", "2/30", "1/4", "11-20" }));
             }
         }
     }

@@ -91,7 +91,7 @@ namespace AlneDex.ManagementConsole.Entities.Core.BusinessTransactions
                 list.RemovedIds.AddRange(Input.EntitiesToDelete); 
             }
 
-            AlneDex.ManagementConsole.Entities.DashboardItem.Repository.Save(list);
+            AlneDex.ManagementConsole.Entities.Core.DashboardItem.Repository.Save(list);
 
             // Output is filled after Save, so if Save throws, no Output is set. The returned lists
             // contain the same input entities that Save received, so any values Save writes onto
@@ -205,7 +205,7 @@ namespace AlneDex.ManagementConsole.Entities.Core.BusinessTransactions
             Output = new DashboardItemGetAllBusinessTransactionOuput();
             // Input must be set. A null GetAuditFields is passed through as it stands, and the
             // repository decides what null means.
-            Output.QueryResult = AlneDex.ManagementConsole.Entities.DashboardItem.Repository.GetAll(Input.GetAuditFields);
+            Output.QueryResult = AlneDex.ManagementConsole.Entities.Core.DashboardItem.Repository.GetAll(Input.GetAuditFields);
 
         }
 
@@ -294,7 +294,7 @@ namespace AlneDex.ManagementConsole.Entities.Core.BusinessTransactions
             Output = new DashboardItemGetByIdBusinessTransactionOuput();
             // Id is a non-nullable Int64, so an Input that was never filled in asks for id 0. The
             // result is whatever GetById returns for that id.
-            Output.QueryResult = AlneDex.ManagementConsole.Entities.DashboardItem.Repository.GetById(Input.Id, Input.GetAuditFields);
+            Output.QueryResult = AlneDex.ManagementConsole.Entities.Core.DashboardItem.Repository.GetById(Input.Id, Input.GetAuditFields);
 
         }
 
@@ -590,7 +590,7 @@ namespace AlneDex.ManagementConsole.Entities.Core.BusinessTransactions
         }
 
         public CustomList<Fenlalio.CommonLibrary.Entities.Configuration.NodeConfiguration> Nodes { get; set; }
-        public CustomList<AlneDex.ManagementConsole.Entities.DashboardItem> NodesInformation {get; set;}
+        public CustomList<AlneDex.ManagementConsole.Entities.Core.DashboardItem> NodesInformation {get; set;}
         public CustomList<Fenlalio.CommonLibrary.Entities.Selfmonitoring.JobEventEnum> JobStates { get; set; }
         public CustomList<Fenlalio.CommonLibrary.Entities.Communications.InboxStateEnum> CommunicationInboxStates { get; set; }
         public CustomList<Fenlalio.CommonLibrary.Entities.Communications.OutboxStateEnum> CommunicationOutboxStates { get; set; }

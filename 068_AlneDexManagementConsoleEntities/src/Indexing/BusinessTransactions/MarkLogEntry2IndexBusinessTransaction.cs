@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Services.ServiceBase;
 using System.ServiceModel;
 
 using Fenlalio.CommonLibrary.Entities.Logging;

@@ -605,5 +605,34 @@ namespace Fenlalio.CommonLibrary.Entities
         {
             return base.GetHashCode();
         }
+
+        /// <summary>
+        /// Compares by value (Equals(other, compareOptionsList)), unless the handler says these two
+        /// are not to be compared (then they count as equal).
+        /// </summary>
+        public virtual bool Equals(object other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
+        {
+            if (compareHandler != null && !compareHandler(this, other as BaseEntity))
+                return true;
+            return Equals(other, compareOptionsList);
+        }
+
+        /// <summary>
+        /// A field by field copy as the configuration asks: only the entity that starts the clone
+        /// drops its parents (CleanParents is cleared); with MarkAsNew the copy is a new entity
+        /// with a new id. The entity's own Clone(configuration) copies its children.
+        /// </summary>
+        protected BaseEntity CloneMembers(EntityCloneConfiguration configuration)
+        {
+            BaseEntity copy = CloneMembers();
+            if (configuration.CleanParents)
+                configuration.CleanParents = false;
+            if (configuration.MarkAsNew)
+            {
+                copy.MarkNew();
+                copy.Id = GenerateRandomId();
+            }
+            return copy;
+        }
     }
 }

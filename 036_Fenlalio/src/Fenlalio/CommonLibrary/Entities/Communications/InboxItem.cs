@@ -62,5 +62,28 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         {
             Repository.Save(this);
         }
+
+        /// <summary>A copy of the item; its sender and recipients are copied too unless WithoutChilds.</summary>
+        public virtual InboxItem Clone(EntityCloneConfiguration configuration)
+        {
+            InboxItem copy = (InboxItem)CloneMembers(configuration);
+            if (configuration.WithoutChilds)
+            {
+                copy.Sender = null;
+                copy.Recipients = null;
+            }
+            else
+            {
+                if (Sender != null)
+                    copy.Sender = (CommunicationAddress)Sender.Clone();
+                if (Recipients != null)
+                {
+                    copy.Recipients = new EntityList<CommunicationAddress>();
+                    foreach (CommunicationAddress recipient in Recipients)
+                        copy.Recipients.Add(recipient == null ? null : (CommunicationAddress)recipient.Clone());
+                }
+            }
+            return copy;
+        }
     }
 }

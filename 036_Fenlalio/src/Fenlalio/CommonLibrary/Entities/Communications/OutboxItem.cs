@@ -55,5 +55,28 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 
         /// <summary>The outside system's name in the exchange, e.g. "BPIN".</summary>
         public string ExternalId { get; set; }
+
+        /// <summary>A copy of the item; its sender and recipients are copied too unless WithoutChilds.</summary>
+        public virtual OutboxItem Clone(EntityCloneConfiguration configuration)
+        {
+            OutboxItem copy = (OutboxItem)CloneMembers(configuration);
+            if (configuration.WithoutChilds)
+            {
+                copy.Sender = null;
+                copy.Recipients = null;
+            }
+            else
+            {
+                if (Sender != null)
+                    copy.Sender = (CommunicationAddress)Sender.Clone();
+                if (Recipients != null)
+                {
+                    copy.Recipients = new EntityList<CommunicationAddress>();
+                    foreach (CommunicationAddress recipient in Recipients)
+                        copy.Recipients.Add(recipient == null ? null : (CommunicationAddress)recipient.Clone());
+                }
+            }
+            return copy;
+        }
     }
 }

@@ -5,5 +5,10 @@ namespace Fenlalio.CommonLibrary.Entities.Configuration
     /// </summary>
     public class NodeConfiguration : NodeConfigurationGenerated
     {
+        /// <summary>A copy of the node (it has no children).</summary>
+        public virtual NodeConfiguration Clone(EntityCloneConfiguration configuration)
+        {
+            return (NodeConfiguration)CloneMembers(configuration);
+        }
     }
 }

@@ -57,6 +57,17 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
             Action = (NIEActionEnum)GetInt32(dr, "Action");
             IndexState = (NIELogIndexStateEnum)GetInt32(dr, "IndexState");
             ActionResult = (NIEActionResultEnum)GetInt32(dr, "ActionResult");
+            if (DataRecordValues.HasColumn(dr, "IndexStartTime") && !dr.IsDBNull(dr.GetOrdinal("IndexStartTime")))
+                IndexStartTime = GetDateTime(dr, "IndexStartTime");
+        }
+
+        /// <summary>When the indexing of the record started (UTC); null while it waits.</summary>
+        public DateTime? IndexStartTime { get; set; }
+
+        /// <summary>Stores the record; its fields do not track changes, so a stored one is always written.</summary>
+        public override void Persist()
+        {
+            Repository.Save(this, true);
         }
     }
 }

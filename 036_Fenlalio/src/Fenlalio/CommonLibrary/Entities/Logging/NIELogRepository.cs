@@ -25,6 +25,7 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
             Database.AddInParameter(command, "Action", DbType.Int32, GetDbValue(entity.Action));
             Database.AddInParameter(command, "IndexState", DbType.Int32, GetDbValue(entity.IndexState));
             Database.AddInParameter(command, "ActionResult", DbType.Int32, GetDbValue(entity.ActionResult));
+            Database.AddInParameter(command, "IndexStartTime", DbType.DateTime, GetDbValue(entity.IndexStartTime));
         }
 
         protected override void AddInsertParameters(DbCommand command, NIELog entity)
@@ -36,6 +37,17 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
         {
             Database.AddInParameter(command, "Id", DbType.Int64, entity.Id);
             AddCommonParameters(command, entity);
+        }
+
+        /// <summary>
+        /// The oldest record still waiting to be indexed (state NOT_INDEXED), read fresh; null
+        /// when none waits.
+        /// </summary>
+        public virtual NIELog NIELogGetFirstIndexStateWaiting()
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("IndexState", DbType.Int32, (int)NIELogIndexStateEnum.NOT_INDEXED);
+            return GetCustom<NIELog>(parameters, "[dbo].[NIELogGetFirstIndexStateWaiting]", true);
         }
     }
 }

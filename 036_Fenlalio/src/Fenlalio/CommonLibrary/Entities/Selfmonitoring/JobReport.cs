@@ -8,5 +8,10 @@ namespace Fenlalio.CommonLibrary.Entities.Selfmonitoring
     [Serializable]
     public class JobReport : JobReportGenerated
     {
+        /// <summary>A copy of the report (it has no children).</summary>
+        public virtual JobReport Clone(EntityCloneConfiguration configuration)
+        {
+            return (JobReport)CloneMembers(configuration);
+        }
     }
 }

@@ -58,5 +58,15 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Communications
                 Channel.AfterRequest(operationName, request);
             }
         }
+
+        public virtual OutboxItemDashboardSearchResponseMessage OutboxItemDashboardSearch(OutboxItemDashboardSearchRequestMessage request)
+        {
+            return Call("Communications.OutboxItemDashboardSearch", request, () => Channel.Service.OutboxItemDashboardSearch(request));
+        }
+
+        public virtual InboxItemDashboardSearchResponseMessage InboxItemDashboardSearch(InboxItemDashboardSearchRequestMessage request)
+        {
+            return Call("Communications.InboxItemDashboardSearch", request, () => Channel.Service.InboxItemDashboardSearch(request));
+        }
     }
 }

@@ -19,5 +19,11 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Communications
 
         [OperationContract]
         OutboxItemSearchResponseMessage OutboxItemSearch(OutboxItemSearchRequestMessage request);
+
+        [OperationContract]
+        OutboxItemDashboardSearchResponseMessage OutboxItemDashboardSearch(OutboxItemDashboardSearchRequestMessage request);
+
+        [OperationContract]
+        InboxItemDashboardSearchResponseMessage InboxItemDashboardSearch(InboxItemDashboardSearchRequestMessage request);
     }
 }

@@ -83,5 +83,61 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
                 OrderParam = parameters.OrderParam == null ? (OutboxItemSearchOrderParamDataContract?)null : (OutboxItemSearchOrderParamDataContract)Enum.Parse(typeof(OutboxItemSearchOrderParamDataContract), parameters.OrderParam.Value.ToString())
             };
         }
+
+        /// <summary>The dashboard's inbox search as the service takes it (null stays null).</summary>
+        public static InboxItemDashboardSearchQueryParametersDataContract Transform(InboxItemDashboardSearchQueryParameters parameters)
+        {
+            if (parameters == null)
+            {
+                return null;
+            }
+            return new InboxItemDashboardSearchQueryParametersDataContract
+            {
+                StartIdx = parameters.StartIdx,
+                EndIdx = parameters.EndIdx,
+                State = parameters.State
+            };
+        }
+
+        /// <summary>The dashboard's outbox search as the service takes it (null stays null).</summary>
+        public static OutboxItemDashboardSearchQueryParametersDataContract Transform(OutboxItemDashboardSearchQueryParameters parameters)
+        {
+            if (parameters == null)
+            {
+                return null;
+            }
+            return new OutboxItemDashboardSearchQueryParametersDataContract
+            {
+                StartIdx = parameters.StartIdx,
+                EndIdx = parameters.EndIdx
+            };
+        }
+
+        /// <summary>The inbox items a node sent, as an entity list (null stays null).</summary>
+        public static EntityList<InboxItem> Transform(CustomList<InboxItem> items)
+        {
+            return ToEntityList(items);
+        }
+
+        /// <summary>The outbox items a node sent, as an entity list (null stays null).</summary>
+        public static EntityList<OutboxItem> Transform(CustomList<OutboxItem> items)
+        {
+            return ToEntityList(items);
+        }
+
+        private static EntityList<T> ToEntityList<T>(CustomList<T> items)
+        {
+            if (items == null)
+            {
+                return null;
+            }
+            EntityList<T> list = items as EntityList<T>;
+            if (list == null)
+            {
+                list = new EntityList<T>(items);
+                list.HasMoreEntities = items.HasMoreEntities;
+            }
+            return list;
+        }
     }
 }

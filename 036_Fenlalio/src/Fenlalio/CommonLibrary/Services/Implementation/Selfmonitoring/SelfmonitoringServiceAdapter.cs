@@ -1,4 +1,6 @@
 using System;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Selfmonitoring;
 using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
 
@@ -28,6 +30,22 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Selfmonitoring
                 EndIdx = parameters.EndIdx,
                 LogEventStatus = parameters.LogEventStatus == null ? (JobEventDataContract?)null : (JobEventDataContract)Enum.Parse(typeof(JobEventDataContract), parameters.LogEventStatus.Value.ToString())
             };
+        }
+
+        /// <summary>The job reports a node sent, as an entity list (null stays null).</summary>
+        public static EntityList<JobReport> Transform(CustomList<JobReport> reports)
+        {
+            if (reports == null)
+            {
+                return null;
+            }
+            EntityList<JobReport> list = reports as EntityList<JobReport>;
+            if (list == null)
+            {
+                list = new EntityList<JobReport>(reports);
+                list.HasMoreEntities = reports.HasMoreEntities;
+            }
+            return list;
         }
     }
 }
