@@ -275,41 +275,7 @@ namespace AlneDex.Tests
             }
         }
 
-        /// <summary>Builds one node's dashboard item where the node's service contracts are configured; the stores are stand-ins.</summary>
-        public class DashboardRunner : MarshalByRefObject
-        {
-            public string[] Retrieve(string nodeBaseUrl)
-            {
-                var node = new NodeConfiguration { Id = 2, NodeUniqueId = "MARKET-2", CommonServiceBaseURL = nodeBaseUrl };
-                NodeConfiguration.Repository = new OneNode(node);
-                EventReport.Repository = new CountedEventReports();
-                QueueMessageToProcess.Repository = new QueueMessagesPage();
-                var queueParameters = new QueueMessageDashboardSearchQueryParameters { StartIdx = 40, EndIdx = 60 };
-                var bt = new RetrieveDashboardInformationBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
-                bt.Input = new RetrieveDashboardInformationBusinessTransactionInput
-                {
-                    NodeConfigurationId = 2,
-                    JobReportQueryParameters = new JobReportSearchQueryQueryParameters { StartIdx = 11, EndIdx = 20 },
-                    InboxQueryParameters = new Fenlalio.CommonLibrary.Entities.Communications.InboxItemDashboardSearchQueryParameters { State = Fenlalio.CommonLibrary.Entities.Communications.InboxStateEnum.Failed },
-                    OutboxQueryParameters = new Fenlalio.CommonLibrary.Entities.Communications.OutboxItemDashboardSearchQueryParameters(),
-                    ErrorsCountParameters = new EventReportGetNewEventsQueryParameters { Type = EventTypeEnum.Error },
-                    WarningsCountParameters = new EventReportGetNewEventsQueryParameters { Type = EventTypeEnum.Warning },
-                    QueueMessageQueryParameters = queueParameters
-                };
-                bt.Execute();
-                var item = bt.Output.DashboardItem;
-                return new[]
-                {
-                    item.Node.NodeUniqueId,
-                    string.Join(",", item.QueueMessageItem.Select(m => m.Id)),
-                    item.EventReportErrors + "/" + item.TotalEventReportErrors,
-                    item.EventReportWarnings + "/" + item.TotalEventReportWarnings,
-                    bt.Input.JobReportQueryParameters.StartIdx + "-" + bt.Input.JobReportQueryParameters.EndIdx
-                };
-            }
-        }
-
-        /// <summary>Runs JobPerformAction in a domain whose configuration holds the self-monitoring client endpoint.</summary>
+        /// <summary>Runs JobPerformAction against the given node.</summary>
         public class JobActionRunner : MarshalByRefObject
         {
             public bool Perform(string nodeBaseUrl, string hostName, string jobName)
@@ -595,22 +561,8 @@ namespace AlneDex.Tests
             string reply = "<JobControllerPerformActionResponseMessage xmlns=\"http://tempuri.org/\"><ActionResult>true</ActionResult></JobControllerPerformActionResponseMessage>";
             using (var server = new OneCallSoapServer(reply))
             {
-                string config = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "068selfmonitoring.config");
-                File.WriteAllText(config,
-                    "<?xml version=\"1.0\"?><configuration><system.serviceModel><client>" +
-                    "<endpoint name=\"selfmonitoring\" binding=\"basicHttpBinding\" contract=\"Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring.ISelfmonitoringService\" />" +
-                    "</client></system.serviceModel></configuration>");
-                var domain = AppDomain.CreateDomain("068 JobPerformAction", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
-                bool result;
-                try
-                {
-                    var runner = (JobActionRunner)domain.CreateInstanceAndUnwrap(typeof(JobActionRunner).Assembly.FullName, typeof(JobActionRunner).FullName);
-                    result = runner.Perform(server.Url, "HOST-7", "Indexer");
-                }
-                finally
-                {
-                    AppDomain.Unload(domain);
-                }
+                // The self-monitoring client endpoint is in the tests' App.config.
+                bool result = new JobActionRunner().Perform(server.Url, "HOST-7", "Indexer");
 
                 Assert.That(result, Is.True);
                 StringAssert.Contains("ISelfmonitoringService/JobControllerPerformAction", server.SoapAction);
@@ -737,25 +689,29 @@ namespace AlneDex.Tests
         [Test]
         public void RetrieveDashboardInformation_AsksTheNodesServicesForTheirFirstFiveAndCountsTheNewEvents()
         {
+            NodeConfigurationRepository previousNodes = NodeConfiguration.Repository;
+            EventReportRepository previousReports = EventReport.Repository;
+            QueueMessageToProcessRepository previousMessages = QueueMessageToProcess.Repository;
             using (var server = new NodeSoapServer(3))
+            try
             {
-                string config = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "068dashboard.config");
-                File.WriteAllText(config,
-                    "<?xml version=\"1.0\"?><configuration><system.serviceModel><client>" +
-                    "<endpoint name=\"selfmonitoring\" binding=\"basicHttpBinding\" contract=\"Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring.ISelfmonitoringService\" />" +
-                    "<endpoint name=\"communications\" binding=\"basicHttpBinding\" contract=\"Fenlalio.CommonLibrary.Services.Contracts.Communications.ICommunicationsService\" />" +
-                    "</client></system.serviceModel></configuration>");
-                var domain = AppDomain.CreateDomain("068 dashboard", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
-                string[] result;
-                try
+                NodeConfiguration.Repository = new OneNode(new NodeConfiguration { Id = 2, NodeUniqueId = "MARKET-2", CommonServiceBaseURL = server.Url });
+                EventReport.Repository = new CountedEventReports();
+                QueueMessageToProcess.Repository = new QueueMessagesPage();
+                var jobReportParameters = new JobReportSearchQueryQueryParameters { StartIdx = 11, EndIdx = 20 };
+                var bt = new RetrieveDashboardInformationBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                bt.Input = new RetrieveDashboardInformationBusinessTransactionInput
                 {
-                    var runner = (DashboardRunner)domain.CreateInstanceAndUnwrap(typeof(DashboardRunner).Assembly.FullName, typeof(DashboardRunner).FullName);
-                    result = runner.Retrieve(server.Url);
-                }
-                finally
-                {
-                    AppDomain.Unload(domain);
-                }
+                    NodeConfigurationId = 2,
+                    JobReportQueryParameters = jobReportParameters,
+                    InboxQueryParameters = new Fenlalio.CommonLibrary.Entities.Communications.InboxItemDashboardSearchQueryParameters { State = Fenlalio.CommonLibrary.Entities.Communications.InboxStateEnum.Failed },
+                    OutboxQueryParameters = new Fenlalio.CommonLibrary.Entities.Communications.OutboxItemDashboardSearchQueryParameters(),
+                    ErrorsCountParameters = new EventReportGetNewEventsQueryParameters { Type = EventTypeEnum.Error },
+                    WarningsCountParameters = new EventReportGetNewEventsQueryParameters { Type = EventTypeEnum.Warning },
+                    QueueMessageQueryParameters = new QueueMessageDashboardSearchQueryParameters { StartIdx = 40, EndIdx = 60 }
+                };
+
+                bt.Execute();
 
                 // The job reports, then the outbox and the inbox on one communications channel.
                 Assert.That(server.Calls.Select(c => c[0]), Is.EqualTo(new[] { "/Selfmonitoring/SelfmonitoringService.svc", "/Communications/CommunicationsService.svc", "/Communications/CommunicationsService.svc" }));
@@ -769,8 +725,20 @@ namespace AlneDex.Tests
                     StringAssert.Contains("EndIdx>5</", call[2]);
                 }
                 StringAssert.Contains("Failed</", server.Calls[2][2]);
-                // The queue messages too, on the caller's own parameters; the totals stand beside the new counts.
-                Assert.That(result, Is.EqualTo(new[] { "MARKET-2", "1,5", "2/30", "1/4", "11-20" }));
+                // The caller's job report page is left as it was; the queue messages are paged on
+                // the caller's own parameters.
+                Assert.That(jobReportParameters.StartIdx, Is.EqualTo(11));
+                var item = bt.Output.DashboardItem;
+                Assert.That(item.QueueMessageItem.Select(m => m.Id), Is.EqualTo(new[] { 1L, 5L }));
+                // The totals stand beside the new counts; the node is the one loaded.
+                Assert.That(new[] { item.EventReportErrors, item.TotalEventReportErrors, item.EventReportWarnings, item.TotalEventReportWarnings }, Is.EqualTo(new int?[] { 2, 30, 1, 4 }));
+                Assert.That(item.Node.NodeUniqueId, Is.EqualTo("MARKET-2"));
+            }
+            finally
+            {
+                NodeConfiguration.Repository = previousNodes;
+                EventReport.Repository = previousReports;
+                QueueMessageToProcess.Repository = previousMessages;
             }
         }
     }
