@@ -1,5 +1,6 @@
 using System.Linq;
 using AlneDex.PaymentGateway.Entities.Receiverdata;
+using AlneDex.ValmeVan.Client;
 
 namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
 {
