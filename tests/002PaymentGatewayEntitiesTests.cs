@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Net;
@@ -6,12 +7,16 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using AlneDex.PaymentGateway.Entities.Core;
+using AlneDex.PaymentGateway.Entities.Core.BusinessTransactions;
+using AlneDex.PaymentGateway.Entities.Receiverdata;
 using AlneDex.PaymentGateway.Entities.Helpers;
 using AlneDex.PaymentGateway.Entities.Partydata;
 using AlneDex.PaymentGateway.Entities.Receiverdata.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
+using Documents = Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.ReferenceData.Entities.Core;
+using Moq;
 using NUnit.Framework;
 
 namespace AlneDex.Tests
@@ -177,6 +182,119 @@ namespace AlneDex.Tests
                 StringAssert.Contains(" " + word, raw);
 
             Assert.IsNull(new PaymentNote { ReceiverAccount = new Account() }.GetCompanyCodes());
+        }
+
+        /// <summary>
+        /// Runs the ValmeVan connectivity test in an application domain whose configuration names
+        /// the provider's endpoint and the payment callback setting; the MB payment method comes
+        /// from a stand-in repository.
+        /// </summary>
+        public sealed class ConnectivityTestRunner : MarshalByRefObject
+        {
+            public string[] Run(string userName, string password)
+            {
+                var methods = new Mock<PaymentMethodRepository>("FenlalioPaymentGateway");
+                var mb = new PaymentMethod { MB = new MBReceiverData { UserName = userName, Password = password } };
+                methods.Setup(r => r.GetByPaymentChannel((long)(int)PaymentChannelsEnum.MB))
+                    .Returns(new EntityList<PaymentMethod>(new List<PaymentMethod> { mb }));
+                PaymentMethod.Repository = methods.Object;
+
+                var bt = new ValmeVanConnectivityTestBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                bt.Execute();
+                return new[] { bt.Output.MBEntity, bt.Output.MBReference, bt.Output.ErrorMessage };
+            }
+        }
+
+        private static string[] ConnectivityTestWithProviderAt(string url)
+        {
+            string config = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "002valmevan.config");
+            File.WriteAllText(config,
+                "<?xml version=\"1.0\"?><configuration><appSettings><add key=\"ValmeVanPaymentCallback\" value=\"http://pg/cb\" /></appSettings>" +
+                "<system.serviceModel><client>" +
+                "<endpoint name=\"valmevan\" address=\"" + url + "\" binding=\"basicHttpBinding\" contract=\"AlneDex.ValmeVan.Client.clicksmsV4Soap\" />" +
+                "</client></system.serviceModel></configuration>");
+            var setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config };
+            AppDomain domain = AppDomain.CreateDomain("002 ValmeVan", null, setup);
+            var runner = (ConnectivityTestRunner)domain.CreateInstanceAndUnwrap(typeof(ConnectivityTestRunner).Assembly.FullName, typeof(ConnectivityTestRunner).FullName);
+            return runner.Run("mb-user", "mb-pass");
+        }
+
+        [Test]
+        public void ValmeVanConnectivityTest_GivesTheProvidersEntityAndReference_OrOnlyItsError()
+        {
+            const string ok =
+                "<SaveCompraToBDValor2Response xmlns=\"http://tempuri.org/\"><referencia>123456789</referencia>" +
+                "<entidade>11604</entidade><valorComIva>1.23</valorComIva><erro></erro></SaveCompraToBDValor2Response>";
+            using (var server = new OneCallSoapServer(ok))
+            {
+                Assert.AreEqual(new[] { "11604", "123456789", null }, ConnectivityTestWithProviderAt(server.Url));
+                StringAssert.Contains("SaveCompraToBDValor2", server.SoapAction);
+                foreach (string sent in new[] { ">http://pg/cb-1<", ">mb-user<", ">mb-pass<", ">-1<" })
+                    StringAssert.Contains(sent, server.RequestBody);
+            }
+
+            const string refused =
+                "<SaveCompraToBDValor2Response xmlns=\"http://tempuri.org/\"><referencia>0</referencia>" +
+                "<entidade>0</entidade><valorComIva>0</valorComIva><erro>Invalid login</erro></SaveCompraToBDValor2Response>";
+            using (var server = new OneCallSoapServer(refused))
+            {
+                Assert.AreEqual(new[] { null, null, "Invalid login" }, ConnectivityTestWithProviderAt(server.Url));
+            }
+        }
+
+        [Test]
+        public void PaymentProof_StoresACopyOnTheNote_AndATemporaryProofsFileIsMadePermanent()
+        {
+            var documents = new Mock<Documents.DocumentRepository>("FenlalioCommunity");
+            var files = new Mock<Documents.FileRepository>("FenlalioCommunity");
+            var notes = new Mock<PaymentNoteRepository>("FenlalioPaymentGateway");
+            try
+            {
+                Documents.Document.Repository = documents.Object;
+                Documents.File.Repository = files.Object;
+                PaymentNote.Repository = notes.Object;
+
+                var storedFile = new Documents.File { Id = 77, State = Documents.FileStateEnum.Active };
+                var uploaded = new Documents.Document { Name = "proof.pdf", State = Documents.DocumentStateEnum.Temp, File = storedFile, FileRefId = 77 };
+                var stored = new Documents.Document { Id = 500, Name = "proof.pdf", State = Documents.DocumentStateEnum.Temp, FileRefId = 77 };
+                var note = new PaymentNote { Id = 42 };
+                notes.Setup(r => r.GetById(42)).Returns(note);
+                files.Setup(r => r.GetById(77)).Returns(storedFile);
+                documents.Setup(r => r.GetByFileRefId(77)).Returns(new EntityList<Documents.Document>(new List<Documents.Document> { stored }));
+                documents.Setup(r => r.GetById(It.IsAny<long>())).Returns(stored);
+
+                var bt = new AddPaymentProofToPaymentNoteBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                bt.Input = new AddPaymentProofToPaymentNoteBusinessTransactionInput { DocumentToAdd = uploaded, PaymentNoteId = 42 };
+                bt.Execute();
+
+                Assert.AreSame(note, bt.Output.PaymentNote);
+                Assert.AreEqual(1, note.ProofDocumentIds.Count);
+                Assert.AreNotEqual(uploaded.Id, note.ProofDocumentIds[0], "the note gets the stored copy, not the caller's document");
+                Assert.AreEqual(Documents.FileStateEnum.Complete, storedFile.State);
+                Assert.AreEqual(Documents.DocumentStateEnum.Active, stored.State);
+                Assert.AreEqual(Documents.DocumentStateEnum.Temp, uploaded.State);
+                Assert.AreSame(stored, bt.Output.DocumentAdded, "the output is the document read back after the file change");
+                files.Verify(r => r.Save(storedFile, false), Times.Once());
+                documents.Verify(r => r.Save(stored, false), Times.Once());
+                documents.Verify(r => r.GetById(note.ProofDocumentIds[0]), Times.Once());
+
+                // A proof already active is stored and linked, but its file is left as it is.
+                var active = new Documents.Document { Name = "proof2.pdf", State = Documents.DocumentStateEnum.Active, File = storedFile };
+                storedFile.State = Documents.FileStateEnum.Active;
+                bt = new AddPaymentProofToPaymentNoteBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                bt.Input = new AddPaymentProofToPaymentNoteBusinessTransactionInput { DocumentToAdd = active, PaymentNoteId = 42 };
+                bt.Execute();
+                Assert.AreEqual(2, note.ProofDocumentIds.Count);
+                Assert.AreEqual(Documents.FileStateEnum.Active, storedFile.State);
+                Assert.AreEqual(Documents.DocumentStateEnum.Active, bt.Output.DocumentAdded.State);
+                Assert.AreNotSame(stored, bt.Output.DocumentAdded);
+            }
+            finally
+            {
+                Documents.Document.Repository = null;
+                Documents.File.Repository = null;
+                PaymentNote.Repository = null;
+            }
         }
     }
 }

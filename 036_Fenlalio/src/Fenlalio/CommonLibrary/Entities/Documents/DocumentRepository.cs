@@ -41,5 +41,13 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
             parameters.AddInParameter("EndIdx", DbType.Int64, EndIdx ?? long.MaxValue);
             return GetCustomList<GetAllDocumentIdsQueryResultSet>(parameters, "[dbo].[DocumentGetAllDocumentIds]", false);
         }
+
+        /// <summary>The documents on a stored file (by the file record's id).</summary>
+        public virtual EntityList<Document> GetByFileRefId(long fileRefId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("FileRefId", DbType.Int64, fileRefId);
+            return GetCustomList(parameters, "[dbo].[DocumentGetByFileRefId]", true);
+        }
     }
 }

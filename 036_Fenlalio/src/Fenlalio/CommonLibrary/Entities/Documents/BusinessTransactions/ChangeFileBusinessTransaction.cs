@@ -1,4 +1,3 @@
-using System.Data;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
@@ -30,9 +29,7 @@ namespace Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions
             file.State = FileStateEnum.Complete;
             file.Persist();
 
-            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
-            parameters.AddInParameter("FileRefId", DbType.Int64, file.Id);
-            foreach (Document document in Document.Repository.GetCustomList(parameters, "[dbo].[DocumentGetByFileRefId]", true))
+            foreach (Document document in Document.Repository.GetByFileRefId(file.Id))
             {
                 if (document.State == DocumentStateEnum.Temp)
                 {
