@@ -70,7 +70,7 @@ namespace AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions
             getRegRequest.PortalCode = global::Fenlalio.CommonLibrary.Common.CommonSettings.PortalCode;
             getRegRequest.Scope = CompanyRegistryConfigScopeDataContract.Company;
             if (this.Output.CurrentCompany.WantToDO != null) {
-                getRegRequest.WantToDO = this.Output.CurrentCompany.WantToDO.Value;
+                getRegRequest.WantToDO = (WantToDODataContract)this.Output.CurrentCompany.WantToDO.Value;
             }
             else {
                 // A company with no WantToDO is asked for the JoinGroup layout, so the request

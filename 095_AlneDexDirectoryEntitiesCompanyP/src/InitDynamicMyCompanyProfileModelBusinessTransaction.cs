@@ -179,7 +179,7 @@ namespace AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions
             {
                 GetReferenceDataItemsRequestMessage requestMessage = new GetReferenceDataItemsRequestMessage(Context)
                 {
-                    Type = ReferenceDataTypeDataContract.Currency
+                    Type = Fenlalio.ReferenceData.Entities.Core.ReferenceDataTypeEnum.Currency
                 };
 
                 response = client.GetReferenceDataItems(requestMessage);

@@ -324,6 +324,7 @@ namespace AlneDex.Entities.Community.Companies
         HabitualDESC = 9,
         RecommendationsCountASC = 10,
         RecommendationsCountDESC = 11,
+        Random = 12,
     }
 
     public enum GetCompaniesByVersionDateOrderParamEnum

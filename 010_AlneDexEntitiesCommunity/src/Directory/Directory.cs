@@ -122,6 +122,8 @@ namespace AlneDex.Entities.Community.Directory
         Category = 2,
         FiscalId = 3,
         DUNS = 4,
+        Address = 5,
+        CompanyCode = 6,
     }
 
     /// <summary>

@@ -264,5 +264,11 @@ namespace AlneDex.Services.Community.Contracts.Companies
 		
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		BuySell = 2,
+		
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		JoinGroup = 3,
+		
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Seller = 4,
 	}
 }

@@ -22,6 +22,12 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
     [EnumMember()]
     DirectoryPage = 2,
+
+    [EnumMember()]
+    Company = 3,
+
+    [EnumMember()]
+    Internal = 4,
   }
   #endregion
 }

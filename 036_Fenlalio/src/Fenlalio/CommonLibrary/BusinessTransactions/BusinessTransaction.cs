@@ -354,5 +354,14 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
         {
             ProcessInfo.DocumentType = documentType;
         }
+
+        /// <summary>
+        /// The context the calls made from this transaction carry (its session, application and
+        /// process infos): the transaction itself.
+        /// </summary>
+        protected BusinessTransaction Context
+        {
+            get { return this; }
+        }
     }
 }

@@ -126,5 +126,24 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration
             }
             return false;
         }
+
+        /// <summary>
+        /// The value of the BusinessIndicators feature (the mode of the business indicators shown,
+        /// e.g. "CCEBuyers" or "CCESuppliers"), from the first resource that sets it; null when
+        /// none does.
+        /// </summary>
+        public string BusinessIndicatorsValue
+        {
+            get
+            {
+                foreach (Resource resource in _resources)
+                {
+                    ResourceFeatures features = resource.ResourceItems == null ? null : resource.ResourceItems.Features;
+                    if (features != null && features.BusinessIndicators != null && features.BusinessIndicators.Active)
+                        return features.BusinessIndicators.Value;
+                }
+                return null;
+            }
+        }
     }
 }

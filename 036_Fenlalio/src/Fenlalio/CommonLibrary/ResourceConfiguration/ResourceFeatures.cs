@@ -16,5 +16,8 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration
 
         /// <summary>The non-compliances of all companies are shown (Value "true"), not only the company's own.</summary>
         public ResourceFeature ShowAllNonCompliances { get; set; }
+
+        /// <summary>The business indicators shown on the company profile (Value: the indicators' mode, e.g. "CCEBuyers" or "CCESuppliers").</summary>
+        public ResourceFeature BusinessIndicators { get; set; }
     }
 }

@@ -33,5 +33,23 @@ namespace Fenlalio.CommonLibrary.EntitiesBase.Helpers
         {
             CreditEventAction(parameterization, companyCode, userCode, destino, businessTransactionName, ppi);
         }
+
+        /// <summary>
+        /// Credits the event once when one of the parameterizations names it, as CreditEventAction
+        /// with that parameterization.
+        /// </summary>
+        public static void CreditEventAction(Fenlalio.CommonLibrary.Collections.CreditParameterizationCustomList parameterizations, string companyCode, string userCode, string destino, string businessTransactionName, string elementCode)
+        {
+            if (parameterizations == null)
+                return;
+            foreach (CreditParameterization parameterization in parameterizations)
+            {
+                if (parameterization != null && parameterization.IsCredited(destino))
+                {
+                    CreditEventAction(parameterization, companyCode, userCode, destino, businessTransactionName, elementCode);
+                    return;
+                }
+            }
+        }
     }
 }

@@ -8,5 +8,8 @@ namespace Fenlalio.ReferenceData.Services.Contracts.Core
     [Serializable]
     public class CurrencyRefDataDataContract : EntityDataContract
     {
+        /// <summary>How many decimal digits amounts in this currency show; null when not set.</summary>
+        [DataMember]
+        public short? NumberOfDecimalDigits { get; set; }
     }
 }

@@ -11,5 +11,13 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         /// <summary>The language (variant) code, e.g. "pt" or "pt-BR".</summary>
         [DataMember]
         public string Code { get; set; }
+
+        /// <summary>The language's name as offered for choosing it.</summary>
+        [DataMember]
+        public string Name { get; set; }
+
+        /// <summary>Whether the language is active (offered) or not.</summary>
+        [DataMember]
+        public Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract BaseState { get; set; }
     }
 }

@@ -64,5 +64,6 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         UserMessage,
         preloaded,
         SentenceValue,
+        Script,
     }
 }
