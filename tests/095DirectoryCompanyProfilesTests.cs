@@ -240,5 +240,61 @@ namespace AlneDex.Tests
             Assert.That(bt.Output.Companies, Is.Empty);
             Assert.That(bt.Output.SelectedItems, Is.Empty);
         }
+
+        [Test]
+        public void NetworkModel_ACompanyCodeOrAddressSearchIsANameSearchInRandomOrderAndAtMostFourRecommendationsAreOffered()
+        {
+            var companies = new Moq.Mock<AlneDex.Entities.Community.Companies.CompanyRepository>("none");
+            var searched = new List<AlneDex.Entities.Community.Companies.DirectoryCompanySearchQueryQueryParameters>();
+            var counted = new List<string>();
+            companies.Setup(r => r.DirectoryCompanySearchCountQuery(Moq.It.IsAny<string>(), null, null, null, false, false, false, true))
+                .Callback((string quick, StringListDataRecord c1, StringListDataRecord c2, EntityIdListDataRecord m, bool b, bool s, bool o, bool f) => counted.Add(quick))
+                .Returns(new AlneDex.Entities.Community.Companies.DirectoryCompanySearchCountQueryQueryResultSet { Count = 3 });
+            companies.Setup(r => r.DirectoryCompanySearchQuery(Moq.It.IsAny<AlneDex.Entities.Community.Companies.DirectoryCompanySearchQueryQueryParameters>()))
+                .Callback<AlneDex.Entities.Community.Companies.DirectoryCompanySearchQueryQueryParameters>(searched.Add)
+                .Returns(new Fenlalio.CommonLibrary.Entities.PagedList<AlneDex.Entities.Community.Companies.DirectoryCompanySearchQueryQueryResultSet>());
+            var profiles = new Moq.Mock<AlneDex.Entities.Community.Directory.CompanyProfileRepository>("none");
+            profiles.Setup(r => r.GetCompanyCountsByMarket()).Returns(new Fenlalio.CommonLibrary.Entities.PagedList<AlneDex.Entities.Community.Directory.GetCompanyCountsByMarketQueryResultSet>());
+            profiles.Setup(r => r.GetNetworkRecommendations("C1")).Returns(() => new Fenlalio.CommonLibrary.Entities.PagedList<AlneDex.Entities.Community.Directory.GetNetworkRecommendationsQueryResultSet>(
+                Enumerable.Range(0, 6).Select(i => new AlneDex.Entities.Community.Directory.GetNetworkRecommendationsQueryResultSet())));
+            profiles.Setup(r => r.GetCompaniesMayInterestYou("C1")).Returns(new Fenlalio.CommonLibrary.Entities.PagedList<AlneDex.Entities.Community.Directory.GetCompaniesMayInterestYouQueryResultSet>());
+            profiles.Setup(r => r.GetTopFiveCompanyCountsByCountry(Moq.It.IsAny<string>(), null, null)).Returns(new Fenlalio.CommonLibrary.Entities.PagedList<AlneDex.Entities.Community.Directory.GetTopFiveCompanyCountsByCountryQueryResultSet>());
+            profiles.Setup(r => r.GetTopFiveCompanyCountsByCategory(Moq.It.IsAny<string>(), null, null)).Returns(new Fenlalio.CommonLibrary.Entities.PagedList<AlneDex.Entities.Community.Directory.GetTopFiveCompanyCountsByCategoryQueryResultSet>());
+            profiles.Setup(r => r.GetCompanyCountsByProfile()).Returns(new Fenlalio.CommonLibrary.Entities.PagedList<AlneDex.Entities.Community.Directory.GetCompanyCountsByProfileQueryResultSet>());
+            AlneDex.Entities.Community.Companies.Company.Repository = companies.Object;
+            AlneDex.Entities.Community.Directory.CompanyProfile.Repository = profiles.Object;
+            try
+            {
+                Func<AlneDex.Entities.Community.Directory.DirectorySearchOptionsEnum, string, InitNetworkModelBusinessTransaction> run = (by, find) =>
+                {
+                    var bt = new InitNetworkModelBusinessTransaction(new ApplicationInfo(), new SessionInfo { LoggedCompanyCode = "C1" }, new ProcessInfo());
+                    bt.Input = new InitNetworkModelBusinessTransactionInput { By = by, Find = find, UserIsInAdministratorMode = false };
+                    bt.Execute();
+                    return bt;
+                };
+
+                var byCode = run(AlneDex.Entities.Community.Directory.DirectorySearchOptionsEnum.CompanyCode, "12345");
+                var byAddress = run(AlneDex.Entities.Community.Directory.DirectorySearchOptionsEnum.Address, "Main Street");
+
+                // Digits only go as typed, other text between wildcards; both as the company name.
+                Assert.That(counted, Is.EqualTo(new[] { "12345", "%Main Street%" }));
+                Assert.That(searched.Select(p => p.QuickSearch), Is.EqualTo(new[] { "12345", "%Main Street%" }));
+                Assert.That(byCode.Output.CompanyName, Is.EqualTo("12345"));
+                Assert.That(byAddress.Output.CompanyName, Is.EqualTo("Main Street"));
+                Assert.That(byCode.Output.ResultsCount, Is.EqualTo(3));
+                Assert.That(searched[0].OrderParam, Is.EqualTo(AlneDex.Entities.Community.Companies.DirectoryCompanySearchQueryOrderParamEnum.Random));
+                Assert.That(searched[0].StartIdx, Is.EqualTo(1));
+                Assert.That(searched[0].EndIdx, Is.EqualTo(5));
+                Assert.That(searched[0].CurrentCompanyCode, Is.EqualTo("C1"));
+                Assert.That(searched[0].FilterByActivationState, Is.True);
+                Assert.That(byCode.Output.AskForARecommendationList.Count, Is.EqualTo(4));
+                Assert.That(byCode.Output.AskForARecommendationList.Distinct().Count(), Is.EqualTo(4));
+            }
+            finally
+            {
+                AlneDex.Entities.Community.Companies.Company.Repository = null;
+                AlneDex.Entities.Community.Directory.CompanyProfile.Repository = null;
+            }
+        }
     }
 }
