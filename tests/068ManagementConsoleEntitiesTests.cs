@@ -5,9 +5,14 @@ using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
 using AlneDex.ManagementConsole.Entities.Administration.BusinessTransactions;
 using AlneDex.ManagementConsole.Entities.Communication;
 using AlneDex.ManagementConsole.Entities.Communication.BusinessTransactions;
+using AlneDex.ManagementConsole.Entities.Core.BusinessTransactions;
 using AlneDex.ManagementConsole.Entities.EventReporting;
 using AlneDex.ManagementConsole.Entities.EventReporting.BusinessTransactions;
 using AlneDex.ManagementConsole.Entities.Indexing.BusinessTransactions;
@@ -17,6 +22,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Configuration;
+using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Entities.Selfmonitoring;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using AlneDex.Services.Community.Contracts.Administration;
@@ -164,7 +170,112 @@ namespace AlneDex.Tests
             }
         }
 
-        /// <summary>Runs JobPerformAction in a domain whose configuration holds the self-monitoring client endpoint.</summary>
+        /// <summary>The real index log reads over the given rows; saves are only recorded.</summary>
+        private class RecordingNIELogs : NIELogRepository
+        {
+            public readonly List<NIELog> Saved = new List<NIELog>();
+
+            public RecordingNIELogs(RowsFactory factory) : base("none")
+            {
+                Database = new Database("", factory);
+            }
+
+            public override void Save(NIELog entity, bool forceUpSert)
+            {
+                Saved.Add(entity);
+            }
+        }
+
+        /// <summary>
+        /// Serves the given number of SOAP calls on 127.0.0.1, any path: keeps each call's path,
+        /// SOAPAction and body, and answers each with an empty response of the called operation.
+        /// </summary>
+        private sealed class NodeSoapServer : IDisposable
+        {
+            private readonly HttpListener _listener = new HttpListener();
+            private readonly Task _serving;
+            public readonly List<string[]> Calls = new List<string[]>();
+
+            public string Url { get; private set; }
+
+            public NodeSoapServer(int calls)
+            {
+                var probe = new TcpListener(IPAddress.Loopback, 0);
+                probe.Start();
+                int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+                probe.Stop();
+                Url = "http://127.0.0.1:" + port + "/";
+                _listener.Prefixes.Add(Url);
+                _listener.Start();
+                _serving = Task.Run(() =>
+                {
+                    for (int i = 0; i < calls; i++)
+                    {
+                        HttpListenerContext ctx = _listener.GetContext();
+                        string action = ctx.Request.Headers["SOAPAction"].Trim('"');
+                        using (var reader = new StreamReader(ctx.Request.InputStream, Encoding.UTF8))
+                        {
+                            Calls.Add(new[] { ctx.Request.Url.AbsolutePath, action, reader.ReadToEnd() });
+                        }
+                        string operation = action.Substring(action.LastIndexOf('/') + 1);
+                        byte[] reply = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body><" + operation + "ResponseMessage xmlns=\"http://tempuri.org/\" /></s:Body></s:Envelope>");
+                        ctx.Response.ContentType = "text/xml; charset=utf-8";
+                        ctx.Response.ContentLength64 = reply.Length;
+                        ctx.Response.OutputStream.Write(reply, 0, reply.Length);
+                        ctx.Response.OutputStream.Close();
+                    }
+                });
+            }
+
+            public void Dispose()
+            {
+                _serving.Wait(TimeSpan.FromSeconds(10));
+                _listener.Close();
+            }
+        }
+
+        private class OneNode : NodeConfigurationRepository
+        {
+            private readonly NodeConfiguration _node;
+
+            public OneNode(NodeConfiguration node) : base("none")
+            {
+                _node = node;
+            }
+
+            public override NodeConfiguration GetById(long id)
+            {
+                return id == _node.Id ? _node : null;
+            }
+        }
+
+        private class CountedEventReports : EventReportRepository
+        {
+            public CountedEventReports() : base("none")
+            {
+            }
+
+            public override EventReportGetNewEventsQueryResultSet EventReportGetNewEvents(EventReportGetNewEventsQueryParameters args)
+            {
+                return args.Type == EventTypeEnum.Error
+                    ? new EventReportGetNewEventsQueryResultSet { NewEventReports = 2, TotalEventReports = 30 }
+                    : new EventReportGetNewEventsQueryResultSet { NewEventReports = 1, TotalEventReports = 4 };
+            }
+        }
+
+        private class QueueMessagesPage : QueueMessageToProcessRepository
+        {
+            public QueueMessagesPage() : base("none")
+            {
+            }
+
+            public override EntityList<QueueMessageToProcess> QueueMessageDashboardSearch(QueueMessageDashboardSearchQueryParameters args)
+            {
+                return new EntityList<QueueMessageToProcess> { new QueueMessageToProcess { Id = args.StartIdx.Value }, new QueueMessageToProcess { Id = args.EndIdx.Value } };
+            }
+        }
+
+        /// <summary>Runs JobPerformAction against the given node.</summary>
         public class JobActionRunner : MarshalByRefObject
         {
             public bool Perform(string nodeBaseUrl, string hostName, string jobName)
@@ -450,22 +561,8 @@ namespace AlneDex.Tests
             string reply = "<JobControllerPerformActionResponseMessage xmlns=\"http://tempuri.org/\"><ActionResult>true</ActionResult></JobControllerPerformActionResponseMessage>";
             using (var server = new OneCallSoapServer(reply))
             {
-                string config = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "068selfmonitoring.config");
-                File.WriteAllText(config,
-                    "<?xml version=\"1.0\"?><configuration><system.serviceModel><client>" +
-                    "<endpoint name=\"selfmonitoring\" binding=\"basicHttpBinding\" contract=\"Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring.ISelfmonitoringService\" />" +
-                    "</client></system.serviceModel></configuration>");
-                var domain = AppDomain.CreateDomain("068 JobPerformAction", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
-                bool result;
-                try
-                {
-                    var runner = (JobActionRunner)domain.CreateInstanceAndUnwrap(typeof(JobActionRunner).Assembly.FullName, typeof(JobActionRunner).FullName);
-                    result = runner.Perform(server.Url, "HOST-7", "Indexer");
-                }
-                finally
-                {
-                    AppDomain.Unload(domain);
-                }
+                // The self-monitoring client endpoint is in the tests' App.config.
+                bool result = new JobActionRunner().Perform(server.Url, "HOST-7", "Indexer");
 
                 Assert.That(result, Is.True);
                 StringAssert.Contains("ISelfmonitoringService/JobControllerPerformAction", server.SoapAction);
@@ -752,6 +849,105 @@ namespace AlneDex.Tests
             {
                 DeployedApplicationInfo.Repository = previousApplications;
                 CacheInstance.Repository = previousCaches;
+            }
+        }
+
+        [Test]
+        public void MarkLogEntry2Index_ClaimsTheFirstWaitingEntryAsRunningFromNowAndGivesItsId()
+        {
+            NIELogRepository previous = NIELog.Repository;
+            var factory = new RowsFactory();
+            foreach (string column in new[] { "Id", "NIEClassName", "NIEId", "Action", "IndexState", "ActionResult" })
+                factory.Rows.Columns.Add(column, column == "NIEClassName" ? typeof(string) : typeof(long));
+            factory.Rows.Rows.Add(12L, "Company", 40L, 0L, (long)NIELogIndexStateEnum.NOT_INDEXED, 0L);
+            var logs = new RecordingNIELogs(factory);
+            NIELog.Repository = logs;
+            try
+            {
+                DateTime before = DateTime.UtcNow;
+                var bt = new MarkLogEntry2IndexBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                bt.Input = new MarkLogEntry2IndexBusinessTransactionInput();
+
+                bt.Execute();
+
+                DbCommand query = factory.Executed.Single();
+                StringAssert.Contains("NIELogGetFirstIndexStateWaiting", query.CommandText);
+                Assert.That(query.Parameters.Cast<DbParameter>().Single().Value, Is.EqualTo((int)NIELogIndexStateEnum.NOT_INDEXED));
+                NIELog claimed = logs.Saved.Single();
+                Assert.That(claimed.Id, Is.EqualTo(12));
+                Assert.That(claimed.NIEClassName, Is.EqualTo("Company"));
+                Assert.That(claimed.IndexState, Is.EqualTo(NIELogIndexStateEnum.Running));
+                Assert.That(claimed.IndexStartTime.Value, Is.InRange(before, DateTime.UtcNow));
+                Assert.That(claimed.IndexStartTime.Value.Kind, Is.EqualTo(DateTimeKind.Utc));
+                Assert.That(bt.Output.NIELogId, Is.EqualTo(12));
+
+                // With no entry waiting nothing is stored and no id is given.
+                factory.Rows.Clear();
+                bt = new MarkLogEntry2IndexBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                bt.Input = new MarkLogEntry2IndexBusinessTransactionInput();
+                bt.Execute();
+                Assert.That(logs.Saved.Count, Is.EqualTo(1));
+                Assert.That(bt.Output.NIELogId, Is.Null);
+            }
+            finally
+            {
+                NIELog.Repository = previous;
+            }
+        }
+
+        [Test]
+        public void RetrieveDashboardInformation_AsksTheNodesServicesForTheirFirstFiveAndCountsTheNewEvents()
+        {
+            NodeConfigurationRepository previousNodes = NodeConfiguration.Repository;
+            EventReportRepository previousReports = EventReport.Repository;
+            QueueMessageToProcessRepository previousMessages = QueueMessageToProcess.Repository;
+            using (var server = new NodeSoapServer(3))
+            try
+            {
+                NodeConfiguration.Repository = new OneNode(new NodeConfiguration { Id = 2, NodeUniqueId = "MARKET-2", CommonServiceBaseURL = server.Url });
+                EventReport.Repository = new CountedEventReports();
+                QueueMessageToProcess.Repository = new QueueMessagesPage();
+                var jobReportParameters = new JobReportSearchQueryQueryParameters { StartIdx = 11, EndIdx = 20 };
+                var bt = new RetrieveDashboardInformationBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                bt.Input = new RetrieveDashboardInformationBusinessTransactionInput
+                {
+                    NodeConfigurationId = 2,
+                    JobReportQueryParameters = jobReportParameters,
+                    InboxQueryParameters = new Fenlalio.CommonLibrary.Entities.Communications.InboxItemDashboardSearchQueryParameters { State = Fenlalio.CommonLibrary.Entities.Communications.InboxStateEnum.Failed },
+                    OutboxQueryParameters = new Fenlalio.CommonLibrary.Entities.Communications.OutboxItemDashboardSearchQueryParameters(),
+                    ErrorsCountParameters = new EventReportGetNewEventsQueryParameters { Type = EventTypeEnum.Error },
+                    WarningsCountParameters = new EventReportGetNewEventsQueryParameters { Type = EventTypeEnum.Warning },
+                    QueueMessageQueryParameters = new QueueMessageDashboardSearchQueryParameters { StartIdx = 40, EndIdx = 60 }
+                };
+
+                bt.Execute();
+
+                // The job reports, then the outbox and the inbox on one communications channel.
+                Assert.That(server.Calls.Select(c => c[0]), Is.EqualTo(new[] { "/Selfmonitoring/SelfmonitoringService.svc", "/Communications/CommunicationsService.svc", "/Communications/CommunicationsService.svc" }));
+                StringAssert.EndsWith("/JobReportSearchQuery", server.Calls[0][1]);
+                StringAssert.EndsWith("/OutboxItemDashboardSearch", server.Calls[1][1]);
+                StringAssert.EndsWith("/InboxItemDashboardSearch", server.Calls[2][1]);
+                // Every service list is the first five, whatever page the caller asked for.
+                foreach (string[] call in server.Calls)
+                {
+                    StringAssert.Contains("StartIdx>1</", call[2]);
+                    StringAssert.Contains("EndIdx>5</", call[2]);
+                }
+                StringAssert.Contains("Failed</", server.Calls[2][2]);
+                // The caller's job report page is left as it was; the queue messages are paged on
+                // the caller's own parameters.
+                Assert.That(jobReportParameters.StartIdx, Is.EqualTo(11));
+                var item = bt.Output.DashboardItem;
+                Assert.That(item.QueueMessageItem.Select(m => m.Id), Is.EqualTo(new[] { 1L, 5L }));
+                // The totals stand beside the new counts; the node is the one loaded.
+                Assert.That(new[] { item.EventReportErrors, item.TotalEventReportErrors, item.EventReportWarnings, item.TotalEventReportWarnings }, Is.EqualTo(new int?[] { 2, 30, 1, 4 }));
+                Assert.That(item.Node.NodeUniqueId, Is.EqualTo("MARKET-2"));
+            }
+            finally
+            {
+                NodeConfiguration.Repository = previousNodes;
+                EventReport.Repository = previousReports;
+                QueueMessageToProcess.Repository = previousMessages;
             }
         }
     }
