@@ -643,7 +643,7 @@ namespace AlneDex.Tests
             }
         }
 
-        /// <summary>Runs the marketplace jobs of the advanced admin where the given client endpoints are configured; the nodes are a community and marketplace "Market North".</summary>
+        /// <summary>Runs the marketplace jobs of the advanced admin (in a domain of its own where a client endpoint must be configured by name); the nodes are a community and marketplace "Market North".</summary>
         public class MarketplaceJobsRunner : MarshalByRefObject
         {
             private class OneMarketplace : NodeConfigurationRepository
@@ -753,7 +753,7 @@ namespace AlneDex.Tests
             }
         }
 
-        /// <summary>Both jobs call the marketplace's procedure profile service, so they run in one domain (Mono crashes creating the same client in a second domain after the first is unloaded).</summary>
+        /// <summary>Both jobs call the marketplace's procedure profile service (its endpoint is in the tests' App.config; the address is the node's).</summary>
         [Test]
         public void MarketplaceProcedureProfileJobs_OperationsSupportFindsTheNodeByEndpointNameAndPPISearchAsksEveryMarketplaceNode()
         {
@@ -767,9 +767,8 @@ namespace AlneDex.Tests
             using (var queriesServer = new OneCallSoapServer(queries))
             using (var searchServer = new OneCallSoapServer(found))
             {
-                object[] result = InMarketplaceDomain("068procedureprofile",
-                    "<endpoint name=\"procedureprofile\" address=\"http://127.0.0.1:1/unused/\" binding=\"basicHttpBinding\" contract=\"AlneDex.Services.Marketplace.Contracts.ProcedureProfile.IProcedureProfileService\" />",
-                    runner => new object[] { runner.OperationsSupportCounts(queriesServer.Url, "REQ-77"), runner.SearchAllMarketplaces(searchServer.Url, "PPI-42") });
+                var runner = new MarketplaceJobsRunner();
+                object[] result = { runner.OperationsSupportCounts(queriesServer.Url, "REQ-77"), runner.SearchAllMarketplaces(searchServer.Url, "PPI-42") };
 
                 // The sets the marketplace leaves out come back as empty lists.
                 StringAssert.Contains("IProcedureProfileService/CallOperationsSupportQueriesOnMarketplaceByRequestUniqueIdentifier", queriesServer.SoapAction);
@@ -807,9 +806,8 @@ namespace AlneDex.Tests
                 "<DocFileId>F-11</DocFileId><DocFileName>notice.pdf</DocFileName></ManagementConsoleGetDocumentDetailResponseMessage>";
             using (var businessLine = new OneCallSoapServer(reply))
             {
-                string[][] result = InMarketplaceDomain("068docdetail",
-                    "<endpoint name=\"blprocedureprofile\" address=\"http://127.0.0.1:1/unused/\" binding=\"basicHttpBinding\" contract=\"AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.IProcedureProfileService\" />",
-                    runner => new[] { runner.DocumentDetail("http://127.0.0.1:1/none/", ""), runner.DocumentDetail(businessLine.Url, "ContractNotice") });
+                var runner = new MarketplaceJobsRunner();
+                string[][] result = { runner.DocumentDetail("http://127.0.0.1:1/none/", ""), runner.DocumentDetail(businessLine.Url, "ContractNotice") };
 
                 // Without a class name nothing is asked and the output stays empty.
                 Assert.That(result[0], Is.EqualTo(new[] { null, null, "no step" }));
