@@ -105,6 +105,21 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
             set { this.labelField = value; }
         }
 
+        /// <summary>
+        /// The action's label in the user's language: the translation stored for the action in this
+        /// profile and document, or the configured label when there is none.
+        /// </summary>
+        public virtual string GetLabel(ProcedureProfile profile, Document doc, string label, Fenlalio.CommonLibrary.SOA.IRequestCaller ctx)
+        {
+            string key = string.Format("{0}_{1}_{2}_ActionLabel_{3}", "ProcedureProfile", profile.Name, doc.UniqueName, this.Name);
+            string value = Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue(key, Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.ProcedureProfile);
+            if (string.IsNullOrEmpty(value))
+            {
+                return label;
+            }
+            return value;
+        }
+
         [XmlAttribute]
         public virtual string ChangeDocStateTo
         {

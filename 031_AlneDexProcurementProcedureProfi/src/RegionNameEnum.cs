@@ -344,6 +344,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         Warranty_GeneralInformation,
         Warranty_ApprovalArea,
         Warranty_ApprovalWithoutWorkflow,
-        RequestSchedule
+        RequestSchedule,
+        RequestScheduleRegion
     }
 }

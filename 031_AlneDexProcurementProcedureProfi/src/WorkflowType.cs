@@ -14,5 +14,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         
         /// <remarks/>
         Open,
+
+        /// <remarks/>
+        ROLE_BASED,
     }
 }

@@ -11,6 +11,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.Translator.Services.Contracts.Core;
+using NegotiationRequest = AlneDex.Entities.Marketplace.Tendering.NegotiationRequest;
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
 {
@@ -29,7 +30,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
         {
             // Neither stepMetaData nor document is read below; the checks use the step and doc
             // arguments directly.
-            StepMetaData stepMetaData = metaModel.GetStepByUniqueName(step.StepUniqueName);
+            Step stepMetaData = metaModel.GetStepByUniqueName(step.StepUniqueName);
             Document document = metaModel.Documents.Find(o => o.UniqueName == doc.ProfileDocUniqueName);
             if (metaModel.Workflows != null && metaModel.Workflows.Count > 0)
             {

@@ -14,6 +14,9 @@ using Fenlalio.Translator.Services.Contracts.ConductDictionaryItem;
 using AlneDex.CommonBusiness.Services.Contracts.Translator;
 using Fenlalio.CommonLibrary.Extensions;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
+using ProcedureAssessment = AlneDex.Entities.Marketplace.Tendering.ProcedureAssessment;
+using ProcedureAssessmentGenerated = AlneDex.Entities.Marketplace.Tendering.ProcedureAssessmentGenerated;
+using NegotiationRequestGenerated = AlneDex.Entities.Marketplace.Tendering.NegotiationRequestGenerated;
 
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Entities

@@ -25,6 +25,7 @@ using Fenlalio.CommonLibrary.Common;
 using System.Threading.Tasks;
 using System.Collections.Concurrent;
 using AlneDex.Entities.Marketplace.Buyer;
+using Document = Fenlalio.CommonLibrary.Entities.Documents.Document;
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
 {

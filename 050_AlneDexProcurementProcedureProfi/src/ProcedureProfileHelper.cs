@@ -43,6 +43,7 @@ using Fenlalio.CommonLibrary.Framework;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Translator.Services.Contracts;
+using BuyerDossier = AlneDex.ProcurementProcedureProfile.MetaModel.BuyerDossier;
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
 {

@@ -10,9 +10,18 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
     [Serializable]
     public class StepMetaData
     {
+        /// <summary>The unique name of the step in the procedure profile.</summary>
+        public string StepUniqueName { get; set; }
+
         /// <summary>The unique name of the document in the procedure profile.</summary>
         public string DocUniqueName { get; set; }
 
         public EntityList<StepMetaDataRegionProperty> Properties { get; set; }
+
+        public EntityList<StepMetaDataRegion> Regions { get; set; }
+
+        public EntityList<StepMetaDataAction> Actions { get; set; }
+
+        public EntityList<StepMetaDataOption> Options { get; set; }
     }
 }

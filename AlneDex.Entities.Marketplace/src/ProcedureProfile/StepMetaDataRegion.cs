@@ -8,8 +8,18 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
     /// visible and which grid columns it hides.
     /// </summary>
     [Serializable]
-    public class StepMetaDataRegion
+    public class StepMetaDataRegion : BaseEntity
     {
+        /// <summary>The region's name, "&lt;document type&gt;_&lt;region&gt;".</summary>
+        public string Name { get; set; }
+
+        public bool Visible { get; set; }
+
+        public bool Sortable { get; set; }
+
+        /// <summary>True for the document's approval area.</summary>
+        public bool IsApprovalRegion { get; set; }
+
         public bool DisableAllFields { get; set; }
 
         /// <summary>The region is visible when all these conditions hold.</summary>

@@ -13,7 +13,7 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
         /// <summary>The property's path in the document.</summary>
         public string Name { get; set; }
 
-        public bool Editable { get; set; }
+        public bool? Editable { get; set; }
 
         public bool? Required { get; set; }
 

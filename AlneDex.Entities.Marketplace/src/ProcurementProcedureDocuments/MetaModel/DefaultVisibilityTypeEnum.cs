@@ -1,0 +1,10 @@
+using System;
+
+namespace AlneDex.ProcurementProcedureDocuments.MetaModel
+{
+    [Serializable]
+    public enum DefaultVisibilityTypeEnum
+    {
+        visible,
+    }
+}

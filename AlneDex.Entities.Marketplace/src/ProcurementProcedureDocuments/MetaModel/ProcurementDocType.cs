@@ -1,0 +1,9 @@
+using System;
+
+namespace AlneDex.ProcurementProcedureDocuments.MetaModel
+{
+    [Serializable]
+    public class ProcurementDocType : ProcurementDocTypeGenerated
+    {
+    }
+}
