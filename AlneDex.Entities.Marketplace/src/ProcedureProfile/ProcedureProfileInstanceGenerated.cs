@@ -10,6 +10,18 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
         /// <summary>The side the instance runs on: the buyer's procedure or a supplier's copy.</summary>
         public virtual ProcedureOriginSideEnum OriginSide { get { return _OriginSide; } set { SetValue(ref _OriginSide, value); } }
 
+        private string _OriginatorDossierUniqueIdentifier;
+        /// <summary>The unique identifier of the opportunity dossier the instance originated from.</summary>
+        public virtual string OriginatorDossierUniqueIdentifier { get { return _OriginatorDossierUniqueIdentifier; } set { SetValue(ref _OriginatorDossierUniqueIdentifier, value); } }
+
+        private EntityList<TimeMarker> _TimeMarkers;
+        /// <summary>The milestones of the instance, one per time marker profile of its catalog.</summary>
+        public virtual EntityList<TimeMarker> TimeMarkers
+        {
+            get { return Children(ref _TimeMarkers, () => TimeMarker.Repository.GetByRelation("ProcedureProfileInstance", Id)); }
+            set { _TimeMarkers = value; }
+        }
+
         private string _CatalogName;
         /// <summary>The unique name of the procedure profile the instance runs.</summary>
         public virtual string CatalogName { get { return _CatalogName; } set { SetValue(ref _CatalogName, value); _catalog = null; } }
