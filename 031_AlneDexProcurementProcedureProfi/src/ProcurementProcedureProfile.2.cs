@@ -616,6 +616,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
         
         Before,
         After,
+        Forward,
+        Back,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
@@ -637,6 +639,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
         
         BUYER,
         SUPPLIER,
+        Contracting,
+        Contracted,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

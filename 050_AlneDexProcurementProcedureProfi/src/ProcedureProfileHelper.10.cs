@@ -8,6 +8,7 @@ using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Entities.Marketplace.Tendering;
+using OpportunityDossier = AlneDex.Entities.Marketplace.Tendering.OpportunityDossier;
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
 {

@@ -12,23 +12,16 @@ using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.ConnectionRouting;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.ComponentCWM;
-using Fenlalio.CommonLibrary.Entities.QueryResultSet;
-using Fenlalio.CommonLibrary.Entities.Tenant;
-using Fenlalio.CommonLibrary.Entities.UserManagement;
-using Fenlalio.CommonLibrary.ExceptionResources;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Query;
-using Fenlalio.CommonLibrary.Services.Contracts.ComponentCWM;
-using Fenlalio.CommonLibrary.Utilities.DataContracts.Runtime.Json;
 using Fenlalio.Translator.Services.Contracts;
 using System;
 using System.Linq;
 using System.Reflection;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
+using TimeMarker = AlneDex.Entities.Marketplace.ProcedureProfile.TimeMarker;
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
 {
@@ -92,8 +85,8 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                     // cancelled does it fall back to the last cancelled one, so a replaced request
                     // does not hide its active successor. Last throws if no element is cancelled,
                     // but that fallback is reached only when every element is cancelled.
-                    var resultElement = resultSetElements.FirstOrDefault(item => item.BaseState != AlneDex.CommonBusiness.Entities.BaseState.Cancelled) ??
-                        resultSetElements.Last(item => item.BaseState == AlneDex.CommonBusiness.Entities.BaseState.Cancelled);
+                    var resultElement = resultSetElements.FirstOrDefault(item => item.BaseState != BaseProcessStateEnum.Voided) ??
+                        resultSetElements.Last(item => item.BaseState == BaseProcessStateEnum.Voided);
                     var procedureRequest = ((IProcedureRequestRepository)AlneDex.Entities.Marketplace.Tendering.ProcedureRequest.Repository).GetProcedureRequestByUniqueIdentifierWithNoLock(resultElement.UniqueIdentifier);
 
 
@@ -381,7 +374,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
 
                             // Unlike the request branch, the envelope index and request name come
                             // from the time-marker definition itself, not from request amendments.
-                            contractNoticeRequestProperty = GetContractNoticePropertyDateTime(getContractNoticeByUniqueIdentifierResponseMessage.QueryResult, datetypeEnumConvert, contractNotice4TM.Property.OpeningEnvelopeIndex, contractNotice4TM.Property.RequestUniqueName);
+                            contractNoticeRequestProperty = (DateTime?)GetContractNoticePropertyDateTime(getContractNoticeByUniqueIdentifierResponseMessage.QueryResult, datetypeEnumConvert, contractNotice4TM.Property.OpeningEnvelopeIndex, contractNotice4TM.Property.RequestUniqueName);
                         }
 
                         // Unlike the request branch, a missing contract-notice date does not clear

@@ -15,8 +15,9 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.Translator.Services.Contracts.EditLabel;
-using Fenlalio.Translator.Services.Contracts.TranslatorForm4Entity;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
+using EAuctionInvitation = AlneDex.Entities.Marketplace.Eauctions.EAuctionInvitation;
+using ProcedureInbox = AlneDex.Entities.Marketplace.Tendering.ProcedureInbox;
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
 {

@@ -4,8 +4,6 @@ using AlneDex.ProcurementProcedureProfile.MetaModel;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Log;
-using Fenlalio.CommonLibrary.Utils;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.Organization;
 using AlneDex.ProcurementProcedureProfile.MetaModel.Workflow;
@@ -13,10 +11,10 @@ using System;
 using Fenlalio.Translator.Services.Contracts.Core;
 using System.Text;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.BusinessTransactions.TransactionContext;
 using System.Linq;
 using AlneDex.Entities.Marketplace.Workflow;
 using AlneDex.Entities.Marketplace.TenderingProcess;
+using ApprovalWorkflow = AlneDex.Entities.Marketplace.Workflow.ApprovalWorkflow;
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
 {

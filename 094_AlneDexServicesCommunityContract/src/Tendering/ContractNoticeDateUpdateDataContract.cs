@@ -15,7 +15,10 @@ namespace AlneDex.Services.Community.Contracts.Tendering
     [Serializable]
     [DataContractAttribute(Name="ContractNoticeDateUpdate", Namespace = "http://www.tendering.example/community/Tendering")]
     public class ContractNoticeDateUpdateDataContract : ContractNoticeDateUpdateDataContractGenerated{
-        
+
+        /// <summary>The name of the date (a DateTypeEnum member name).</summary>
+        [DataMemberAttribute(IsRequired = false)]
+        public String Name { get; set; }
 
     }
 }

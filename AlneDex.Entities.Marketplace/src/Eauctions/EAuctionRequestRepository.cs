@@ -1,3 +1,4 @@
+using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 
 namespace AlneDex.Entities.Marketplace.Eauctions
@@ -5,7 +6,7 @@ namespace AlneDex.Entities.Marketplace.Eauctions
     /// <summary>
     /// Stores and loads the EAuctionRequest documents by the naming conventions.
     /// </summary>
-    public class EAuctionRequestRepository : ProcedureDocumentRepository<EAuctionRequest>
+    public class EAuctionRequestRepository : ProcedureDocumentRepository<EAuctionRequest>, IEAuctionRequestRepository
     {
         public EAuctionRequestRepository(string databaseName) : base(databaseName)
         {

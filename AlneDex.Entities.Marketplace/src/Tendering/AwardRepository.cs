@@ -5,7 +5,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
     /// <summary>
     /// Stores and loads the Award documents by the naming conventions.
     /// </summary>
-    public class AwardRepository : ProcedureDocumentRepository<Award>
+    public class AwardRepository : ProcedureDocumentRepository<Award>, IAwardRepository
     {
         public AwardRepository(string databaseName) : base(databaseName)
         {

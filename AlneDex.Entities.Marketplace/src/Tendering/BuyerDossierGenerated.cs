@@ -7,6 +7,10 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public abstract class BuyerDossierGenerated : MarketplaceEntity<BuyerDossier, BuyerDossierRepository>, IProcedureDocument
     {
+        private bool? _DismissWorkflow;
+        /// <summary>Whether external proposals are left out when the approval workflow of an opening counts the bids.</summary>
+        public virtual bool? DismissWorkflow { get { return _DismissWorkflow; } set { SetValue(ref _DismissWorkflow, value); } }
+
         private string _PPI;
         /// <summary>The unique identifier of the procedure profile instance the document belongs to.</summary>
         public virtual string PPI { get { return _PPI; } set { SetValue(ref _PPI, value); } }

@@ -5,7 +5,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
     /// <summary>
     /// Stores and loads the ComparativeEvaluation documents by the naming conventions.
     /// </summary>
-    public class ComparativeEvaluationRepository : ProcedureDocumentRepository<ComparativeEvaluation>
+    public class ComparativeEvaluationRepository : ProcedureDocumentRepository<ComparativeEvaluation>, IComparativeEvaluationRepository
     {
         public ComparativeEvaluationRepository(string databaseName) : base(databaseName)
         {

@@ -5,7 +5,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
     /// <summary>
     /// Stores and loads the EvaluationSheet documents by the naming conventions.
     /// </summary>
-    public class EvaluationSheetRepository : ProcedureDocumentRepository<EvaluationSheet>
+    public class EvaluationSheetRepository : ProcedureDocumentRepository<EvaluationSheet>, IEvaluationSheetRepository
     {
         public EvaluationSheetRepository(string databaseName) : base(databaseName)
         {

@@ -5,7 +5,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
     /// <summary>
     /// Stores and loads the NegotiationReply documents by the naming conventions.
     /// </summary>
-    public class NegotiationReplyRepository : ProcedureDocumentRepository<NegotiationReply>
+    public class NegotiationReplyRepository : ProcedureDocumentRepository<NegotiationReply>, INegotiationReplyRepository
     {
         public NegotiationReplyRepository(string databaseName) : base(databaseName)
         {

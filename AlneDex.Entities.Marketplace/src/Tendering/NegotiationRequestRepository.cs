@@ -5,7 +5,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
     /// <summary>
     /// Stores and loads the NegotiationRequest documents by the naming conventions.
     /// </summary>
-    public class NegotiationRequestRepository : ProcedureDocumentRepository<NegotiationRequest>
+    public class NegotiationRequestRepository : ProcedureDocumentRepository<NegotiationRequest>, INegotiationRequestRepository
     {
         public NegotiationRequestRepository(string databaseName) : base(databaseName)
         {

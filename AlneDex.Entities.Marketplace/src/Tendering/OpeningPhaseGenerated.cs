@@ -6,6 +6,14 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public abstract class OpeningPhaseGenerated : MarketplaceEntity<OpeningPhase, OpeningPhaseRepository>
     {
+        private EntityList<InboxEnvelope> _InboxEnvelopes;
+        /// <summary>The envelopes of the inbox opened in this phase.</summary>
+        public virtual EntityList<InboxEnvelope> InboxEnvelopes
+        {
+            get { return Children(ref _InboxEnvelopes, () => InboxEnvelope.Repository.GetByRelation("OpeningPhase", Id)); }
+            set { _InboxEnvelopes = value; }
+        }
+
         private string _RequestUniqueIdentifier;
         public virtual string RequestUniqueIdentifier { get { return _RequestUniqueIdentifier; } set { SetValue(ref _RequestUniqueIdentifier, value); } }
 

@@ -8,5 +8,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public class ProcedureInbox : ProcedureInboxGenerated
     {
+        /// <summary>The opening phase being opened, set while an opening is processed (not stored).</summary>
+        public OpeningPhase CurrentPhaseBeingOpened { get; set; }
     }
 }

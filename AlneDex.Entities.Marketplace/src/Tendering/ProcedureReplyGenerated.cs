@@ -7,6 +7,10 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public abstract class ProcedureReplyGenerated : MarketplaceEntity<ProcedureReply, ProcedureReplyRepository>, IProcedureDocument
     {
+        private bool? _IsExternalProposal;
+        /// <summary>Whether the reply is a proposal received outside the platform.</summary>
+        public virtual bool? IsExternalProposal { get { return _IsExternalProposal; } set { SetValue(ref _IsExternalProposal, value); } }
+
         private string _PPI;
         /// <summary>The unique identifier of the procedure profile instance the document belongs to.</summary>
         public virtual string PPI { get { return _PPI; } set { SetValue(ref _PPI, value); } }

@@ -7,6 +7,14 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public abstract class ProcedureRequestGenerated : MarketplaceEntity<ProcedureRequest, ProcedureRequestRepository>, IProcedureDocument
     {
+        private EntityList<RequestDate> _Schedule;
+        /// <summary>The dates of the request's schedule.</summary>
+        public virtual EntityList<RequestDate> Schedule
+        {
+            get { return Children(ref _Schedule, () => RequestDate.Repository.GetByRelation("ProcedureRequest", Id)); }
+            set { _Schedule = value; }
+        }
+
         private string _PPI;
         /// <summary>The unique identifier of the procedure profile instance the document belongs to.</summary>
         public virtual string PPI { get { return _PPI; } set { SetValue(ref _PPI, value); } }

@@ -7,7 +7,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
     /// <summary>
     /// Stores and loads the ProcedureRequest documents by the naming conventions.
     /// </summary>
-    public class ProcedureRequestRepository : ProcedureDocumentRepository<ProcedureRequest>
+    public class ProcedureRequestRepository : ProcedureDocumentRepository<ProcedureRequest>, IProcedureRequestRepository
     {
         public ProcedureRequestRepository(string databaseName) : base(databaseName)
         {
@@ -25,6 +25,17 @@ namespace AlneDex.Entities.Marketplace.Tendering
             RepositoryParameterCollection parameters = new RepositoryParameterCollection();
             parameters.AddInParameter("PPI", DbType.String, ppi);
             return GetCustomList(parameters, "[dbo].[ProcedureRequestGetByPPI]", false, false);
+        }
+
+        /// <summary>
+        /// The request with this unique identifier, read without locks:
+        /// [dbo].[ProcedureRequestGetByUniqueIdentifierWithNoLock] with @UniqueIdentifier.
+        /// </summary>
+        public ProcedureRequest GetProcedureRequestByUniqueIdentifierWithNoLock(string uniqueIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("UniqueIdentifier", DbType.String, uniqueIdentifier);
+            return GetCustom(parameters, "[dbo].[ProcedureRequestGetByUniqueIdentifierWithNoLock]", false);
         }
     }
 }

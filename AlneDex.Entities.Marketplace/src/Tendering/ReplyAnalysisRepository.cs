@@ -7,7 +7,7 @@ namespace AlneDex.Entities.Marketplace.Tendering
     /// <summary>
     /// Stores and loads the ReplyAnalysis documents by the naming conventions.
     /// </summary>
-    public class ReplyAnalysisRepository : ProcedureDocumentRepository<ReplyAnalysis>
+    public class ReplyAnalysisRepository : ProcedureDocumentRepository<ReplyAnalysis>, IReplyAnalysisRepository
     {
         public ReplyAnalysisRepository(string databaseName) : base(databaseName)
         {

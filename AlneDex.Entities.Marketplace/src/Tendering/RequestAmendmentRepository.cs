@@ -1,3 +1,5 @@
+using System.Data;
+using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 
 namespace AlneDex.Entities.Marketplace.Tendering
@@ -9,6 +11,18 @@ namespace AlneDex.Entities.Marketplace.Tendering
     {
         public RequestAmendmentRepository(string databaseName) : base(databaseName)
         {
+        }
+
+        /// <summary>
+        /// The index of the envelope being opened for the request:
+        /// [dbo].[RequestAmendmentGetOpeningEnvelopeIndex] with @PPI and @RequestUniqueIdentifier.
+        /// </summary>
+        public int? GetOpeningEnvelopeIndex(string ppi, string requestUniqueIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("PPI", DbType.String, ppi);
+            parameters.AddInParameter("RequestUniqueIdentifier", DbType.String, requestUniqueIdentifier);
+            return ExecuteScalar<int?>(parameters, "[dbo].[RequestAmendmentGetOpeningEnvelopeIndex]");
         }
     }
 }

@@ -21,5 +21,17 @@ namespace Fenlalio.CommonLibrary.Entities
                 throw new MissingMemberException(source.GetType().FullName, propertyName);
             return property.GetValue(source, null);
         }
+
+        /// <summary>
+        /// The value of the public instance property named propertyName, or null when the type has
+        /// no such property.
+        /// </summary>
+        public static object TryGetPropertyValue(this object source, string propertyName)
+        {
+            if (source == null)
+                throw new ArgumentNullException("source");
+            PropertyInfo property = source.GetType().GetProperty(propertyName, BindingFlags.Public | BindingFlags.Instance);
+            return property == null ? null : property.GetValue(source, null);
+        }
     }
 }
