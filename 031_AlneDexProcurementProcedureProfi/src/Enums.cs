@@ -998,6 +998,9 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         
         /// <remarks/>
         EVOLUTIVE,
+        
+        /// <remarks/>
+        Immediate,
     }
     
     /// <remarks/>
@@ -1032,6 +1035,21 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         
         /// <remarks/>
         VIEW,
+        
+        /// <remarks/>
+        Create,
+        
+        /// <remarks/>
+        Update,
+        
+        /// <remarks/>
+        Review,
+        
+        /// <remarks/>
+        Read,
+        
+        /// <remarks/>
+        Profile,
     }
     
     /// <remarks/>

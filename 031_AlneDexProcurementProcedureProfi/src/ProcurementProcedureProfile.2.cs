@@ -591,6 +591,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
         
         BUYER,
         SUPPLIER,
+        Buyer
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

@@ -20,6 +20,7 @@ using System.Configuration;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.Entities.Marketplace.ExternalIntegration;
+using ExternalIntegrationSettings = AlneDex.Entities.Marketplace.ExternalIntegration.ExternalIntegrationSettings;
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
 {

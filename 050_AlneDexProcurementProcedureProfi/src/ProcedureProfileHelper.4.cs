@@ -3,17 +3,13 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.MetaModels.Reports;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Entities;
-using Fenlalio.CommonLibrary.SOA.Entities.MetaData;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
-using AlneDex.Entities.Marketplace.TemplatesLibrary;
 using AlneDex.CommonBusiness.Entities;
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Entities

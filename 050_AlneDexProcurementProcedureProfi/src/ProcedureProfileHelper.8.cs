@@ -16,6 +16,8 @@ using AlneDex.Entities.Marketplace.CacheManager;
 using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
+using OpportunityDossier = AlneDex.ProcurementProcedureProfile.MetaModel.OpportunityDossier;
+using RequestAmendment = AlneDex.Entities.Marketplace.Tendering.RequestAmendment;
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
 {

@@ -10,6 +10,9 @@ using Fenlalio.CommonLibrary.Entities.Caching;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.ResourceConfiguration;
+using Fenlalio.CommonLibrary.SOA;
+using ComparativeAnalysis = AlneDex.Entities.Marketplace.Tendering.ComparativeAnalysis;
+using ProcurementContract = AlneDex.Entities.Marketplace.Tendering.ProcurementContract;
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Entities.ExternalIntegrations
 {

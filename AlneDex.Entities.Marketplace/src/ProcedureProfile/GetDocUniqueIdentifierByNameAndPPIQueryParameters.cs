@@ -11,5 +11,8 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
         public string PPI { get; set; }
 
         public string ProfileDocUniqueName { get; set; }
+
+        /// <summary>Only the documents of this request, when given.</summary>
+        public string RequestUniqueIdentifier { get; set; }
     }
 }

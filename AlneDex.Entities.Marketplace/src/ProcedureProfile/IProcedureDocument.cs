@@ -23,5 +23,17 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
 
         /// <summary>The full name of the document's class (events name their source by it).</summary>
         string ClassName { get; }
+
+        /// <summary>Whether the document is not stored yet.</summary>
+        bool IsNew { get; }
+
+        /// <summary>The label of the document's current state, for display.</summary>
+        string StateLabel { get; set; }
+
+        /// <summary>The serial number issued to the document.</summary>
+        string SerialNumber { get; set; }
+
+        /// <summary>Stores the document.</summary>
+        void Persist();
     }
 }

@@ -14,5 +14,11 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
         {
             return Repository.GetByUniqueNameAndVersion(catalogName, catalogVersion);
         }
+
+        /// <summary>The catalog of this profile and version (the active version when none is given), or null.</summary>
+        public static ProcedureProfileCatalog GetCatalog(string catalogName, int? catalogVersion)
+        {
+            return catalogVersion.HasValue ? GetCatalog(catalogName, catalogVersion.Value) : Repository.GetActiveByUniqueName(catalogName);
+        }
     }
 }

@@ -20,5 +20,13 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
             parameters.AddInParameter("CatalogVersion", DbType.Int32, catalogVersion);
             return GetCustom(parameters, "[dbo].[ProcedureProfileCatalogGetByUniqueNameAndVersion]", false);
         }
+
+        /// <summary>The active version of the profile's catalog ([dbo].[ProcedureProfileCatalogGetActiveByUniqueName]), or null.</summary>
+        public ProcedureProfileCatalog GetActiveByUniqueName(string uniqueName)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("UniqueName", DbType.String, uniqueName);
+            return GetCustom(parameters, "[dbo].[ProcedureProfileCatalogGetActiveByUniqueName]", false);
+        }
     }
 }

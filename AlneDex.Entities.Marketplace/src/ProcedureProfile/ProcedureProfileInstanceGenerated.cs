@@ -1,4 +1,5 @@
 using System;
+using AlneDex.Entities.Marketplace.ProcedureTeams;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.ProcedureProfile
@@ -38,6 +39,26 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
         {
             get { return Children(ref _RelatedPPIs, () => RelatedPPI.Repository.GetByRelation("ProcedureProfileInstance", Id)); }
             set { _RelatedPPIs = value; }
+        }
+
+        private string _CompanyCode;
+        /// <summary>The code of the company that owns the instance.</summary>
+        public virtual string CompanyCode { get { return _CompanyCode; } set { SetValue(ref _CompanyCode, value); } }
+
+        private bool? _InitialBusinessOperationFilter;
+        /// <summary>Whether the users' access to the instance is filtered by business operation.</summary>
+        public virtual bool? InitialBusinessOperationFilter { get { return _InitialBusinessOperationFilter; } set { SetValue(ref _InitialBusinessOperationFilter, value); } }
+
+        private ProcedureTeam _Team;
+        /// <summary>The team of the procedure (null: no team security).</summary>
+        public virtual ProcedureTeam Team { get { return _Team; } set { SetValue(ref _Team, value); } }
+
+        private EntityList<ProcedureProfileInstanceKey> _Keys;
+        /// <summary>The security keys of the instance (business operation access, PTO ...).</summary>
+        public virtual EntityList<ProcedureProfileInstanceKey> Keys
+        {
+            get { return Children(ref _Keys, () => ProcedureProfileInstanceKey.Repository.GetByRelation("ProcedureProfileInstance", Id)); }
+            set { _Keys = value; }
         }
     }
 }

@@ -28,6 +28,7 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
             RepositoryParameterCollection procedureParameters = new RepositoryParameterCollection();
             procedureParameters.AddInParameter("PPI", DbType.String, parameters.PPI);
             procedureParameters.AddInParameter("ProfileDocUniqueName", DbType.String, parameters.ProfileDocUniqueName);
+            procedureParameters.AddInParameter("RequestUniqueIdentifier", DbType.String, parameters.RequestUniqueIdentifier);
             return GetCustomList<GetDocUniqueIdentifierByNameAndPPIQueryResultSet>(procedureParameters, "[dbo].[GetDocUniqueIdentifierByNameAndPPI]", false);
         }
     }

@@ -19,5 +19,13 @@ namespace AlneDex.Entities.Marketplace.References
             parameters.AddInParameter("CompanyCode", DbType.String, companyCode);
             return GetCustom(parameters, "[dbo].[CompanyRefGetByCode]", false);
         }
+
+        /// <summary>The settings of the company with this code ([dbo].[CompanyRefGetSettingsByCode]), or null.</summary>
+        public CompanyRefSettings GetSettingsByCode(string companyCode)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("CompanyCode", DbType.String, companyCode);
+            return GetCustom<CompanyRefSettings>(parameters, "[dbo].[CompanyRefGetSettingsByCode]", false);
+        }
     }
 }

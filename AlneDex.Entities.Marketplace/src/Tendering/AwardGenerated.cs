@@ -20,6 +20,17 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private string _Reference;
         public virtual string Reference { get { return _Reference; } set { SetValue(ref _Reference, value); } }
 
+        private AwardTypeEnum? _AwardType;
+        /// <summary>The award's type, as its profile document configures it.</summary>
+        public virtual AwardTypeEnum? AwardType { get { return _AwardType; } set { SetValue(ref _AwardType, value); } }
+
+        private string _SerialNumber;
+        /// <summary>The serial number issued to the document.</summary>
+        public virtual string SerialNumber { get { return _SerialNumber; } set { SetValue(ref _SerialNumber, value); } }
+
+        /// <summary>The label of the document's current state, for display; not stored.</summary>
+        public virtual string StateLabel { get; set; }
+
         public virtual string ClassName { get { return GetType().FullName; } }
     }
 }

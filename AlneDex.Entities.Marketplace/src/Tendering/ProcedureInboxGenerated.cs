@@ -20,6 +20,13 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private string _Reference;
         public virtual string Reference { get { return _Reference; } set { SetValue(ref _Reference, value); } }
 
+        private string _SerialNumber;
+        /// <summary>The serial number issued to the document.</summary>
+        public virtual string SerialNumber { get { return _SerialNumber; } set { SetValue(ref _SerialNumber, value); } }
+
+        /// <summary>The label of the document's current state, for display; not stored.</summary>
+        public virtual string StateLabel { get; set; }
+
         public virtual string ClassName { get { return GetType().FullName; } }
     }
 }

@@ -20,6 +20,21 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private string _Reference;
         public virtual string Reference { get { return _Reference; } set { SetValue(ref _Reference, value); } }
 
+        private ReplyTypeEnum? _ReplyType;
+        /// <summary>The reply's type, as its profile document configures it.</summary>
+        public virtual ReplyTypeEnum? ReplyType { get { return _ReplyType; } set { SetValue(ref _ReplyType, value); } }
+
+        private ReplyStateEnum? _BaseState;
+        /// <summary>The base state of the reply's current state.</summary>
+        public virtual ReplyStateEnum? BaseState { get { return _BaseState; } set { SetValue(ref _BaseState, value); } }
+
+        private string _SerialNumber;
+        /// <summary>The serial number issued to the document.</summary>
+        public virtual string SerialNumber { get { return _SerialNumber; } set { SetValue(ref _SerialNumber, value); } }
+
+        /// <summary>The label of the document's current state, for display; not stored.</summary>
+        public virtual string StateLabel { get; set; }
+
         public virtual string ClassName { get { return GetType().FullName; } }
     }
 }

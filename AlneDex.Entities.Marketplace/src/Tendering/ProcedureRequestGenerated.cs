@@ -20,6 +20,21 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private string _Reference;
         public virtual string Reference { get { return _Reference; } set { SetValue(ref _Reference, value); } }
 
+        private RequestTypeEnum? _RequestType;
+        /// <summary>The request's type, as its profile document configures it.</summary>
+        public virtual RequestTypeEnum? RequestType { get { return _RequestType; } set { SetValue(ref _RequestType, value); } }
+
+        private string _TimeZoneCode;
+        /// <summary>The code of the time zone the request's dates are given in.</summary>
+        public virtual string TimeZoneCode { get { return _TimeZoneCode; } set { SetValue(ref _TimeZoneCode, value); } }
+
+        private string _SerialNumber;
+        /// <summary>The serial number issued to the document.</summary>
+        public virtual string SerialNumber { get { return _SerialNumber; } set { SetValue(ref _SerialNumber, value); } }
+
+        /// <summary>The label of the document's current state, for display; not stored.</summary>
+        public virtual string StateLabel { get; set; }
+
         public virtual string ClassName { get { return GetType().FullName; } }
 
 

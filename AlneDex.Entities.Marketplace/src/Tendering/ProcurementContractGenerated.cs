@@ -20,6 +20,21 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private string _Reference;
         public virtual string Reference { get { return _Reference; } set { SetValue(ref _Reference, value); } }
 
+        private string _RequestUniqueIdentifier;
+        /// <summary>The unique identifier of the procedure request the contract comes from.</summary>
+        public virtual string RequestUniqueIdentifier { get { return _RequestUniqueIdentifier; } set { SetValue(ref _RequestUniqueIdentifier, value); } }
+
+        private bool? _SuspendFromIntegration;
+        /// <summary>Whether the contract is kept from the external integrations.</summary>
+        public virtual bool? SuspendFromIntegration { get { return _SuspendFromIntegration; } set { SetValue(ref _SuspendFromIntegration, value); } }
+
+        private string _SerialNumber;
+        /// <summary>The serial number issued to the document.</summary>
+        public virtual string SerialNumber { get { return _SerialNumber; } set { SetValue(ref _SerialNumber, value); } }
+
+        /// <summary>The label of the document's current state, for display; not stored.</summary>
+        public virtual string StateLabel { get; set; }
+
         public virtual string ClassName { get { return GetType().FullName; } }
     }
 }

@@ -145,5 +145,35 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration
                 return null;
             }
         }
+
+        /// <summary>Whether one of the resources grants the Fenlalio Connect feature.</summary>
+        public bool FenlalioConnectIsActive
+        {
+            get
+            {
+                foreach (Resource resource in _resources)
+                {
+                    ResourceFeatures features = resource.ResourceItems == null ? null : resource.ResourceItems.Features;
+                    if (features != null && features.FenlalioConnect != null && features.FenlalioConnect.Active)
+                        return true;
+                }
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Whether one of the interest or notice mappings gives access to the procedure profile of
+        /// this name (or to all of them).
+        /// </summary>
+        public bool HasAccessToProcedure(string procedureProfileName)
+        {
+            foreach (MappingObject mapping in InterestMapping)
+                if (mapping.AllProcedureProfiles || string.Equals(mapping.ProcedureProfileName, procedureProfileName))
+                    return true;
+            foreach (MappingObject mapping in NoticeMapping)
+                if (mapping.AllProcedureProfiles || string.Equals(mapping.ProcedureProfileName, procedureProfileName))
+                    return true;
+            return false;
+        }
     }
 }

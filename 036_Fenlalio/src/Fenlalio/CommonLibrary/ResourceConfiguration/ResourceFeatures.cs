@@ -19,5 +19,8 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration
 
         /// <summary>The business indicators shown on the company profile (Value: the indicators' mode, e.g. "CCEBuyers" or "CCESuppliers").</summary>
         public ResourceFeature BusinessIndicators { get; set; }
+
+        /// <summary>The company's procedures are integrated with Fenlalio Connect.</summary>
+        public ResourceFeature FenlalioConnect { get; set; }
     }
 }

@@ -23,6 +23,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         Sync,
         Task,
         Transport,
-        From10to12
+        From10to12,
+        DontWaitForAcknoledge
     }
 }

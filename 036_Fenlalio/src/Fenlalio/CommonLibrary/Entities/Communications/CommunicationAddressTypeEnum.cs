@@ -35,6 +35,10 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         UserCode,
         Mail,
         Technical,
-        NationalTsaProvider
+        NationalTsaProvider,
+        None,
+        Queue,
+        BASE,
+        JOUE
     }
 }

@@ -28,6 +28,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         XmlWithoutConfirmationFile,
         objectXML,
         ArchiveReference,
-        ApplicationXML
+        ApplicationXML,
+        XMLSimple
     }
 }

@@ -19,5 +19,18 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
             parameters.AddInParameter("EndIdx", DbType.Int64, EndIdx ?? long.MaxValue);
             return GetCustomList<GetAllPlatformExternalItemIdsQueryResultSet>(parameters, "[dbo].[PlatformExternalItemGetAllPlatformExternalItemIds]", false);
         }
+
+        /// <summary>
+        /// Archives the items of this internal identifier, address type and operation
+        /// ([dbo].[PlatformExternalItemSetArchived]).
+        /// </summary>
+        public virtual void PlatformExternalItemSetArchived(string internalIdentifier, string addressType, string operationUniqueName)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("InternalIdentifier", DbType.String, internalIdentifier);
+            parameters.AddInParameter("AddressType", DbType.String, addressType);
+            parameters.AddInParameter("OperationUniqueName", DbType.String, operationUniqueName);
+            ExecuteNonQuery(parameters, "[dbo].[PlatformExternalItemSetArchived]");
+        }
     }
 }

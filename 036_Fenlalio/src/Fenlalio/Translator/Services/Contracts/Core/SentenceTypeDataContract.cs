@@ -65,5 +65,6 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         preloaded,
         SentenceValue,
         Script,
+        ContentLanguage,
     }
 }

@@ -1,0 +1,19 @@
+namespace AlneDex.Entities.Marketplace.Helpers
+{
+    /// <summary>
+    /// The translator sentence keys of the marketplace, each with a _DefaultValue field that holds
+    /// its fallback text.
+    /// </summary>
+    public static class MarketplaceSentences
+    {
+        /// <summary>
+        /// Key strings follow "Marketplace.Tendering.TenderingMessages." plus the field name.
+        /// </summary>
+        public static class TenderingMessages
+        {
+            public static string ExternalIntegrationSettingsNotFound = "Marketplace.Tendering.TenderingMessages.ExternalIntegrationSettingsNotFound";
+
+            public static string ExternalIntegrationSettingsNotFound_DefaultValue = "The external integration settings for {0} were not found.";
+        }
+    }
+}
