@@ -66,5 +66,6 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         SentenceValue,
         Script,
         Error,
+        ContentLanguage,
     }
 }
