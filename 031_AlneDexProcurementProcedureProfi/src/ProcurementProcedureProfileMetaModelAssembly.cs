@@ -223,6 +223,12 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         SUPPLIER_EVENT_BOX,
 
         BUYER_AND_SUPPLIER_EVENT_BOX,
+
+        Company,
+
+        Marketplace,
+
+        Both,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
@@ -788,6 +794,12 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         Warranty_WarrantyExpirationScheduleExecuted,
 
         Warranty_VerifyWarrantyIsExpiringExecuted,
+
+        changestate,
+
+        FirstView,
+
+        Reply,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

@@ -13,54 +13,55 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Services.Security;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
-using Fenlalio.Translator.Entities;
 using Fenlalio.Translator.Services.Contracts;
 
-using Fenlalio.Communication.PlatformExternal.Client.Enumerates;
 
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using AlneDex.Communication.Dispatcher.Entities;
 using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.Entities.Marketplace.App;
 using AlneDex.Entities.Marketplace.Eauctions;
 using AlneDex.Entities.Marketplace.References;
-using AlneDex.Entities.Marketplace.Supplier;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.MarketplaceMembers;
-using AlneDex.Entities.Marketplace.MarketplaceManagement;
-using AlneDex.Entities.Marketplace.Configuration;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.Entities.Company;
-using AlneDex.Entities.Documents;
-using AlneDex.Entities.Config;
 using AlneDex.CommonBusiness.Entities.Events;
-using AlneDex.ProcurementProcedureDocuments.Entities;
-using AlneDex.Entities.Documents.Attachments;
-using AlneDex.Entities.Documents.Request;
-using AlneDex.Entities.Documents.Response;
-using AlneDex.Services.ProcedureProfile.Contracts;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts;
-using AlneDex.CommonBusiness.Entities.ResourceTypes;
 
 using AlneDex.Services.Community.Contracts; //Communication
 
-using AlneDex.CommonBusiness.SDK.Entities.Company;
-using AlneDex.CommonBusiness.Entities.SharedData;
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.SDK.Entities.Shared;
-using AlneDex.CommonBusiness.SDK.Entities.Events;
-using AlneDex.CommonBusiness.SDK.Entities;
-using AlneDex.CommonBusiness.SDK.Entities.Config;
-using AlneDex.CommonBusiness.SDK.Entities.Documents;
+using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
+using BuyerDossierGenerated = AlneDex.Entities.Marketplace.Tendering.BuyerDossierGenerated;
+using RequestAmendment = AlneDex.Entities.Marketplace.Tendering.RequestAmendment;
+using RequestAmendmentGenerated = AlneDex.Entities.Marketplace.Tendering.RequestAmendmentGenerated;
+using ProcedureInbox = AlneDex.Entities.Marketplace.Tendering.ProcedureInbox;
+using ProcedureInboxGenerated = AlneDex.Entities.Marketplace.Tendering.ProcedureInboxGenerated;
+using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
+using ReplyAnalysisGenerated = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysisGenerated;
+using ComparativeAnalysis = AlneDex.Entities.Marketplace.Tendering.ComparativeAnalysis;
+using ComparativeAnalysisGenerated = AlneDex.Entities.Marketplace.Tendering.ComparativeAnalysisGenerated;
+using Award = AlneDex.Entities.Marketplace.Tendering.Award;
+using AwardGenerated = AlneDex.Entities.Marketplace.Tendering.AwardGenerated;
+using ProcurementContract = AlneDex.Entities.Marketplace.Tendering.ProcurementContract;
+using ProcurementContractGenerated = AlneDex.Entities.Marketplace.Tendering.ProcurementContractGenerated;
+using SalesContract = AlneDex.Entities.Marketplace.Tendering.SalesContract;
+using SalesContractGenerated = AlneDex.Entities.Marketplace.Tendering.SalesContractGenerated;
+using ProcedureAssessment = AlneDex.Entities.Marketplace.Tendering.ProcedureAssessment;
+using ProcedureAssessmentGenerated = AlneDex.Entities.Marketplace.Tendering.ProcedureAssessmentGenerated;
+using NegotiationRequest = AlneDex.Entities.Marketplace.Tendering.NegotiationRequest;
+using NegotiationRequestGenerated = AlneDex.Entities.Marketplace.Tendering.NegotiationRequestGenerated;
+using NegotiationReply = AlneDex.Entities.Marketplace.Tendering.NegotiationReply;
+using NegotiationReplyGenerated = AlneDex.Entities.Marketplace.Tendering.NegotiationReplyGenerated;
+using OpportunityDossier = AlneDex.Entities.Marketplace.Tendering.OpportunityDossier;
+using OpportunityDossierGenerated = AlneDex.Entities.Marketplace.Tendering.OpportunityDossierGenerated;
+using ComparativeEvaluation = AlneDex.Entities.Marketplace.Tendering.ComparativeEvaluation;
+using ComparativeEvaluationGenerated = AlneDex.Entities.Marketplace.Tendering.ComparativeEvaluationGenerated;
+using EvaluationSheet = AlneDex.Entities.Marketplace.Tendering.EvaluationSheet;
+using EvaluationSheetGenerated = AlneDex.Entities.Marketplace.Tendering.EvaluationSheetGenerated;
+using ProcurementContractModification = AlneDex.Entities.Marketplace.Tendering.ProcurementContractModification;
+using ProcurementContractModificationGenerated = AlneDex.Entities.Marketplace.Tendering.ProcurementContractModificationGenerated;
 
-using EntityCompany = AlneDex.Entities.Marketplace.MarketplaceMembers.Company;
-using EntityCatalog = AlneDex.Entities.Marketplace.Configuration.Catalog;
-using EntityPurchasingUnit = AlneDex.Entities.Marketplace.MarketplaceManagement.PurchasingUnit;
-using EntityCurrency = AlneDex.Entities.Marketplace.References.Currency;
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
 {
@@ -165,6 +166,27 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                 // base-state branch.
                 throw new Exception(String.Format("UpdateDocumentBaseState: Unhandled document {0} on ppi {1}", doc.ProfileDocUniqueName, ppi.CatalogName));
             }
+        }
+
+        /// <summary>
+        /// The base state of a document in a profile-specific state: the DocumentBaseState of that
+        /// state in the document's configuration, as a value of the document type's state enum.
+        /// </summary>
+        public static T GetBaseState<T>(string profileDocUniqueName, string docState, ProcedureProfileInstance ppi) where T : struct
+        {
+            Document doc = ppi.Catalog.MetaModel.Documents.Find(d => d.UniqueName == profileDocUniqueName);
+            if (doc == null)
+            {
+                throw new Exception(String.Format("Document named '{0}' not found in configuration!", profileDocUniqueName));
+            }
+
+            IDocumentState ds = doc.States.Find(o => o.UniqueName == docState);
+            if (ds == null)
+            {
+                throw new Exception(String.Format("State '{0}' not found in configuration for document named {1}!", docState, profileDocUniqueName));
+            }
+
+            return (T)Enum.Parse(typeof(T), ds.DocumentBaseState);
         }
 
         #region Document Change State and Event
@@ -314,7 +336,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                 bEvent.LabelTranslatorKey = "BusinessLine.Tendering.TenderingMessages.RaisePPICreateEventMessage";
                 bEvent.EventTypeName = "PPI_CREATED";
                 bEvent.EventTypeNameTranslatorKey = "BusinessLine.Tendering.TenderingMessages.RaisePPICreationEventDescription";
-                bEvent.State = BusinessEventStateEnum.active;
+                bEvent.State = BusinessEventStateEnum.Active;
                 bEvent.EffectiveDate = eventDate;
                 bEvent.AuthorCompanyCode = currentContext.LoginCompanyCode;
                 bEvent.AuthorLoginName = currentContext.ResponsibleUser;

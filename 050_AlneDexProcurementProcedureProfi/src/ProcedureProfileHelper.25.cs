@@ -14,6 +14,7 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using OpportunityDossier = AlneDex.Entities.Marketplace.Tendering.OpportunityDossier;
 
 
 

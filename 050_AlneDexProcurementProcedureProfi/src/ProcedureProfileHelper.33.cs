@@ -1,7 +1,6 @@
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Company;
 using System;
 using System.Text;
 using Fenlalio.CommonLibrary.Entities;
@@ -10,16 +9,11 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using System.Xml;
 using System.IO;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.Translator.Services.Contracts.Client;
-using AlneDex.Services.Community.Contracts.Client;
-using Fenlalio.CommonLibrary.SOA.Exceptions;
-using Fenlalio.CommonLibrary.Entities.Common.Serialization;
-using Fenlalio.CommonLibrary.Common.Collections;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.Entities.Marketplace.Tendering.Phase2;
 
 using AlneDex.Communication.PlatformExternal.Client;
 using AlneDex.Communication.Dispatcher.Client;
+using OpportunityDossier = AlneDex.Entities.Marketplace.Tendering.OpportunityDossier;
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
 {

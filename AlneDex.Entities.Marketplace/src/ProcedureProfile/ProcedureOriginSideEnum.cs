@@ -6,6 +6,8 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
     public enum ProcedureOriginSideEnum
     {
         Buyer,
-        Supplier
+        Supplier,
+        Company,
+        Marketplace
     }
 }

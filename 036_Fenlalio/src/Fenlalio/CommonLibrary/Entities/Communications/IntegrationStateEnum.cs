@@ -6,6 +6,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
     public enum IntegrationStateEnum
     {
         Processed,
-        Faulted
+        Faulted,
+        New
     }
 }

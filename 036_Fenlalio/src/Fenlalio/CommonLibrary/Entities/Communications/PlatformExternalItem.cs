@@ -22,6 +22,12 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 
         public string InternalData { get; set; }
 
+        public string CatalogName { get; set; }
+
+        public int? CatalogVersion { get; set; }
+
+        public int RetryCounter { get; set; }
+
         public IntegrationStateEnum State { get; set; }
 
         public string ErrorMessage { get; set; }

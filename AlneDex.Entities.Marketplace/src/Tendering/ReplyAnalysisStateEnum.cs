@@ -1,0 +1,16 @@
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    /// <summary>
+    /// The base states of a reply analysis (the buyer's decision on a reply).
+    /// </summary>
+    public enum ReplyAnalysisStateEnum
+    {
+        Idle,
+        Accepted,
+        ExclusionJustified,
+        ExclusionNotJustified,
+        PendingFundamentedAnalysis,
+        FundamentalAnalysisRequired,
+        Disqualified
+    }
+}
