@@ -7,6 +7,8 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
     {
         Buyer,
         Supplier,
+        Company,
+        Marketplace,
         Contracting,
         Contracted
     }
