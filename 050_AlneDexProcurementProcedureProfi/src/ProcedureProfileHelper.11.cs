@@ -1,8 +1,5 @@
 using AlneDex.CategorizationSystem.MetaModel;
 using AlneDex.Communication.Dispatcher.Client;
-using AlneDex.Communication.Dispatcher.Contracts;
-using AlneDex.Communication.Dispatcher.Contracts.BulkNotifications;
-using AlneDex.Community.DataAccess;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;

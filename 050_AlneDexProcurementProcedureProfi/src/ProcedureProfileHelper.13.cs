@@ -1,19 +1,15 @@
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Factory;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Organization;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Workflow;
 using System;
 using Fenlalio.Translator.Services.Contracts.Core;
 using System.Text;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using System.Linq;
 using AlneDex.Entities.Marketplace.Workflow;
-using AlneDex.Entities.Marketplace.TenderingProcess;
 using ApprovalWorkflow = AlneDex.Entities.Marketplace.Workflow.ApprovalWorkflow;
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
