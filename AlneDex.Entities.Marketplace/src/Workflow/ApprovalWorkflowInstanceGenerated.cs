@@ -69,5 +69,13 @@ namespace AlneDex.Entities.Marketplace.Workflow
             get { return Children(ref _Groups, () => ApprovalWorkflowInstanceGroup.Repository.GetByRelation("ApprovalWorkflowInstance", Id)); }
             set { _Groups = value; }
         }
+
+        private EntityList<ApprovalWorkflowInstanceKey> _Keys;
+        /// <summary>The keys of the users who may act on the workflow's tasks.</summary>
+        public virtual EntityList<ApprovalWorkflowInstanceKey> Keys
+        {
+            get { return Children(ref _Keys, () => ApprovalWorkflowInstanceKey.Repository.GetByRelation("ApprovalWorkflowInstance", Id)); }
+            set { _Keys = value; }
+        }
     }
 }
