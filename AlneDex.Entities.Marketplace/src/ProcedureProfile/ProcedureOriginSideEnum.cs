@@ -8,6 +8,8 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
         Buyer,
         Supplier,
         Company,
-        Marketplace
+        Marketplace,
+        Contracting,
+        Contracted
     }
 }
