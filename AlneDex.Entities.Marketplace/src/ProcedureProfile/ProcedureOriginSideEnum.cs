@@ -6,6 +6,10 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
     public enum ProcedureOriginSideEnum
     {
         Buyer,
-        Supplier
+        Supplier,
+        Company,
+        Marketplace,
+        Contracting,
+        Contracted
     }
 }

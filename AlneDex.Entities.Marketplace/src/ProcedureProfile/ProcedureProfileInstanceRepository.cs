@@ -7,7 +7,7 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
     /// Stores and loads the procedure profile instances by the naming conventions, and finds the
     /// documents of an instance.
     /// </summary>
-    public class ProcedureProfileInstanceRepository : ProcedureDocumentRepository<ProcedureProfileInstance>
+    public class ProcedureProfileInstanceRepository : ProcedureDocumentRepository<ProcedureProfileInstance>, IProcedureProfileInstanceRepository
     {
         public ProcedureProfileInstanceRepository(string databaseName) : base(databaseName)
         {
@@ -28,6 +28,7 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
             RepositoryParameterCollection procedureParameters = new RepositoryParameterCollection();
             procedureParameters.AddInParameter("PPI", DbType.String, parameters.PPI);
             procedureParameters.AddInParameter("ProfileDocUniqueName", DbType.String, parameters.ProfileDocUniqueName);
+            procedureParameters.AddInParameter("RequestUniqueIdentifier", DbType.String, parameters.RequestUniqueIdentifier);
             return GetCustomList<GetDocUniqueIdentifierByNameAndPPIQueryResultSet>(procedureParameters, "[dbo].[GetDocUniqueIdentifierByNameAndPPI]", false);
         }
     }

@@ -7,6 +7,10 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public abstract class BuyerDossierGenerated : MarketplaceEntity<BuyerDossier, BuyerDossierRepository>, IProcedureDocument
     {
+        private bool? _DismissWorkflow;
+        /// <summary>Whether external proposals are left out when the approval workflow of an opening counts the bids.</summary>
+        public virtual bool? DismissWorkflow { get { return _DismissWorkflow; } set { SetValue(ref _DismissWorkflow, value); } }
+
         private string _PPI;
         /// <summary>The unique identifier of the procedure profile instance the document belongs to.</summary>
         public virtual string PPI { get { return _PPI; } set { SetValue(ref _PPI, value); } }
@@ -19,6 +23,17 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private string _Reference;
         public virtual string Reference { get { return _Reference; } set { SetValue(ref _Reference, value); } }
+
+        private string _ActualPhase;
+        /// <summary>The translator key of the dossier's current phase.</summary>
+        public virtual string ActualPhase { get { return _ActualPhase; } set { SetValue(ref _ActualPhase, value); } }
+
+        private string _SerialNumber;
+        /// <summary>The serial number issued to the document.</summary>
+        public virtual string SerialNumber { get { return _SerialNumber; } set { SetValue(ref _SerialNumber, value); } }
+
+        /// <summary>The label of the document's current state, for display; not stored.</summary>
+        public virtual string StateLabel { get; set; }
 
         public virtual string ClassName { get { return GetType().FullName; } }
     }

@@ -1,12 +1,11 @@
-using System;
-
 namespace AlneDex.Entities.Marketplace.Workflow
 {
-    /// <summary>Who approves in a workflow: users named in it, or holders of a role.</summary>
-    [Serializable]
+    /// <summary>
+    /// The type of approval of a workflow hook: its tasks are assigned by role or to users.
+    /// </summary>
     public enum ApprovalTypeEnum
     {
-        USER_BASED = 1,
-        ROLE_BASED = 2,
+        ROLE_BASED,
+        USER_BASED
     }
 }
