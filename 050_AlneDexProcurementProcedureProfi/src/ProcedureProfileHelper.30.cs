@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Fenlalio.CommonLibrary.Communication;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Messages;
@@ -10,8 +9,6 @@ using AlneDex.Entities.Marketplace;
 using Fenlalio.CommonLibrary.Synchronization;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.Translator.Services.Contracts.ConductDictionaryItem;
-using AlneDex.CommonBusiness.Services.Contracts.Translator;
 using Fenlalio.CommonLibrary.Extensions;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using ProcedureAssessment = AlneDex.Entities.Marketplace.Tendering.ProcedureAssessment;

@@ -4,11 +4,8 @@ using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Xml;
-using AlneDex.Communication.Dispatcher.Proxy;
-using AlneDex.Entities.Marketplace.Catalog;
 using AlneDex.Entities.Marketplace.DataSheet;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.Entities.Marketplace.Supplier;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
@@ -20,11 +17,9 @@ using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.Serialization;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Extensions;
 using Fenlalio.CommonLibrary.Common;
 using System.Threading.Tasks;
 using System.Collections.Concurrent;
-using AlneDex.Entities.Marketplace.Buyer;
 using Document = Fenlalio.CommonLibrary.Entities.Documents.Document;
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Entities

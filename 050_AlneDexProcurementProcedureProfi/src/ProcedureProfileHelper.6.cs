@@ -4,7 +4,6 @@ using System.Linq;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Utility;
 using Fenlalio.CommonLibrary.SOA;
 
 using AlneDex.Entities.Marketplace;

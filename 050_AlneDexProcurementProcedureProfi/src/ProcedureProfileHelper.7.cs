@@ -6,13 +6,10 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Caching;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Entities.Enums;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.ResourceConfiguration;
-using Fenlalio.CommonLibrary.CacheSpecific.ComponentImplementation;
 using Fenlalio.CommonLibrary.Caching;
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Entities

@@ -1,34 +1,19 @@
-using AlneDex.CategorizationSystem.MetaModel.Extensions;
-using AlneDex.CommonBusiness.MetaModel;
-using AlneDex.CommonBusiness.MetaModel.Extensions;
 using AlneDex.CommonBusiness.Services.Contracts.Categories;
 
 using AlneDex.Communication.Dispatcher.Client;
-using AlneDex.Communication.Dispatcher.Contracts.Search.ErrorHandling;
 
-using AlneDex.Communication.Dispatcher.Services.Contracts.Search;
-using AlneDex.Communication.Dispatcher.Services.Contracts.Search.ErrorHandling;
 using AlneDex.Communication.PlatformExternal.Client;
-using AlneDex.Entities.Marketplace.Communication;
-using AlneDex.Entities.Marketplace.Framework;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.Entities.Marketplace.ProcedureProfile.Extensions;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Tendering.Extensions;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Extensions;
-using AlneDex.ProcurementProcedureProfile.PPDBInteraction;
 
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.CommonBusiness;
-using AlneDex.Services.Community.Contracts.Communication;
 using AlneDex.Services.Community.Contracts.Tendering;
 
-using AlneDex.Services.Community.Contracts.Tendering.DataContracts;
 using System;
 using System.Linq;
 using System.ServiceModel;
@@ -39,7 +24,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Messages;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Framework;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Translator.Services.Contracts;

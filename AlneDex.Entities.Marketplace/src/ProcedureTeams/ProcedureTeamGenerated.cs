@@ -1,4 +1,5 @@
 using System;
+using AlneDex.Entities.Marketplace.Workflow;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.ProcedureTeams
@@ -12,6 +13,14 @@ namespace AlneDex.Entities.Marketplace.ProcedureTeams
         {
             get { return Children(ref _ProcedureDocuments, () => ProcedureTeamDocument.Repository.GetByRelation("ProcedureTeam", Id)); }
             set { _ProcedureDocuments = value; }
+        }
+
+        private EntityList<ProcedureWorkflowHook> _ApprovalWorkflowHooks;
+        /// <summary>The procedure's workflow hooks, each with the workflow the team set for it.</summary>
+        public virtual EntityList<ProcedureWorkflowHook> ApprovalWorkflowHooks
+        {
+            get { return Children(ref _ApprovalWorkflowHooks, () => ProcedureWorkflowHook.Repository.ByProcedureTeamApprovalWorkflowHooks(Id)); }
+            set { _ApprovalWorkflowHooks = value; }
         }
     }
 }

@@ -28,5 +28,9 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual string StateLabel { get; set; }
 
         public virtual string ClassName { get { return GetType().FullName; } }
+
+        private ProcedureAssessmentStateEnum? _BaseState;
+        /// <summary>The base state behind State (the configured state name); null when not set.</summary>
+        public virtual ProcedureAssessmentStateEnum? BaseState { get { return _BaseState; } set { SetValue(ref _BaseState, value); } }
     }
 }

@@ -37,5 +37,17 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("UniqueIdentifier", DbType.String, uniqueIdentifier);
             return GetCustom(parameters, "[dbo].[ProcedureRequestGetByUniqueIdentifierWithNoLock]", false);
         }
+
+        /// <summary>
+        /// The requests of a procedure profile instance made from one profile request document:
+        /// [dbo].[ProcedureRequestGetByPPIAndUniqueName] with @PPI and @ProfileDocUniqueName.
+        /// </summary>
+        public EntityList<ProcedureRequest> GetProcedureRequestByPPIAndUniqueName(string ppi, string profileDocUniqueName)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("PPI", DbType.String, ppi);
+            parameters.AddInParameter("ProfileDocUniqueName", DbType.String, profileDocUniqueName);
+            return GetCustomList(parameters, "[dbo].[ProcedureRequestGetByPPIAndUniqueName]", false, false);
+        }
     }
 }

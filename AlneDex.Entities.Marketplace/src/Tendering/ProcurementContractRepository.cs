@@ -1,4 +1,6 @@
+using System.Data;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
+using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.Tendering
 {
@@ -9,6 +11,17 @@ namespace AlneDex.Entities.Marketplace.Tendering
     {
         public ProcurementContractRepository(string databaseName) : base(databaseName)
         {
+        }
+
+        /// <summary>
+        /// Whether the procedure has unfinished contracts or contract modifications:
+        /// [dbo].[HasContractsOrModificationsNotFinishedByPPI] with @PPI.
+        /// </summary>
+        public HasContractsOrModificationsNotFinishedByPPIQueryResultSet HasContractsOrModificationsNotFinishedByPPI(string ppi)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("PPI", DbType.String, ppi);
+            return GetCustom<HasContractsOrModificationsNotFinishedByPPIQueryResultSet>(parameters, "[dbo].[HasContractsOrModificationsNotFinishedByPPI]", false);
         }
     }
 }

@@ -81,6 +81,12 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration
         /// <summary>The names of the company's resources (services), each once.</summary>
         public List<string> CompanyServices { get; private set; }
 
+        /// <summary>The names of the company's platform resources (its offers), each once.</summary>
+        public List<string> CompanyPlatformResources
+        {
+            get { return CompanyServices; }
+        }
+
         /// <summary>The markets of the interest mappings, each once, in the order they came.</summary>
         public List<string> InterestMarkets
         {

@@ -67,5 +67,6 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Script,
         Error,
         ContentLanguage,
+        MessageError,
     }
 }
