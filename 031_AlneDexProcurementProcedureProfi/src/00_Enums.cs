@@ -292,6 +292,8 @@ public enum ActionNameEnum {
         Warranty_ArchiveWarranty,
         Warranty_WarrantyExpirationSchedule,
         Warranty_VerifyWarrantyIsExpiring,
+        StartPhase,
+        ProcessDatesForActionSchedule,
     }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

@@ -4,23 +4,13 @@ using AlneDex.Entities.Marketplace.Workflow;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Entities.Marketplace.Companies;
-using AlneDex.Entities.Marketplace.Dossier;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Constants;
 using AlneDex.Entities.Marketplace.App;
-using AlneDex.Services.Community.Contracts.Chat;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Entities.DataFilters;
+using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Translator.Services.Contracts.Core;
-using AlneDex.Communication.Dispatcher.Contract;
-using AlneDex.Communication.Dispatcher.Client.RelativeURIS;
-using AlneDex.Communication.PlatformExternal.Client;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Eauctions;
-using AlneDex.Entities.Marketplace.eForms.ef106;
-using AlneDex.Entities.Marketplace.eForms.ef111;
-using AlneDex.Entities.Marketplace.eForms.ef107;
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
 {
@@ -434,7 +424,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
             workflowInstanceTask.UserTask.ApprovalState = ApprovalStateEnum.NotApproved;
 
             // This call can change the approval state just set.
-            IsTaskApproved(workflowInstanceTask.UserTask, workflowInstanceInstance: workflowInstance, userCode: userCode, forceTaskApprove: true, checkIsTaskApproved: checkIsTaskApproved);
+            IsTaskApproved(workflowInstanceTask.UserTask, workflowInstance: workflowInstance, userCode: userCode, approvedByUser: true, checkIsTaskApproved: checkIsTaskApproved);
 
             // Only the call itself matters here, because its return value is not used.
             GetDocumentNewEventVersion(currentDoc);

@@ -1,57 +1,30 @@
 using System;
 using System.Linq;
 using System.Text;
-using AlneDex.Services.Community.Services;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Querying;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Entities.BusinessCentral;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Exceptions;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.XLIFF.Services.Contracts;
 
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.App;
-using AlneDex.Entities.Marketplace.Bo;
-using AlneDex.Entities.Marketplace.Bo.Common;
-using AlneDex.Entities.Marketplace.Bo.Financial;
-using AlneDex.Entities.Marketplace.Catalog;
-using AlneDex.Entities.Marketplace.Category;
-using AlneDex.Entities.Marketplace.Company;
-using AlneDex.Entities.Marketplace.CompanyLicense;
-using AlneDex.Entities.Marketplace.Dossier;
 using AlneDex.Entities.Marketplace.Eauctions;
-using AlneDex.Entities.Marketplace.Extension;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.Entities.Marketplace.Tendering.BusinessTransactions;
-using AlneDex.Entities.Marketplace.Users;
-using AlneDex.Entities.Marketplace.Users.BusinessTransactions;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Workflow;
-using AlneDex.Entities.Marketplace.Tendering.Contracts;
-using AlneDex.CommonBusiness.Entities.Format;
-using AlneDex.CommonBusiness.Services.Contracts.Currency;
-using AlneDex.CommonBusiness.Services.Contracts.CountryRegion;
-using AlneDex.CommonBusiness.Entities.Geographical;
-using AlneDex.CommonBusiness.Entities.Financial;
 
-using AlneDex.ProcurementProcedureProfile.Engine.Entities.Common.Oxml;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.Specialized;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts;
 using AlneDex.CategorizationSystem.MetaModel;
-using AlneDex.CategorizationSystem.Services.Contracts;
-using AlneDex.ProcurementProcedureDocuments.MetaModel;
 
 using ProcurementProcedureEntities = AlneDex.Entities.Marketplace.Tendering;
-using Fenlalio.CommonLibrary.Entities.Users;
+using RequestAmendment = AlneDex.Entities.Marketplace.Tendering.RequestAmendment;
+using ProcedureInbox = AlneDex.Entities.Marketplace.Tendering.ProcedureInbox;
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
 {

@@ -2,22 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.Communication.Dispatcher.Master.Jobs;
 using Fenlalio.CommonLibrary.Exceptions;
-using AlneDex.ProcurementProcedureProfile.Engine.Exceptions;
 using Fenlalio.CommonLibrary.Entities.Taskscheduler;
 using Fenlalio.CommonLibrary.Entities;
 using System.Text;
-using Fenlalio.CommonLibrary.Compression;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Enumerations;
 using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.CommonBusiness.Entities.Events;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using AlneDex.Entities.Marketplace.Query.ParameterDefinition;
+using ProcurementContract = AlneDex.Entities.Marketplace.Tendering.ProcurementContract;
 namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
 {
     public static partial class ProcedureProfileHelper

@@ -735,5 +735,17 @@ namespace AlneDex.CommonBusiness.Entities.Events {
         /// </summary>
         public DateEventConfiguration() {
         }
+
+        /// <summary>
+        /// The type of the dates the configuration applies to (the stored EventDateType).
+        /// </summary>
+        public virtual Fenlalio.CommonLibrary.Entities.Common.DateTypeEnum DateEventType {
+            get {
+                return EventDateType;
+            }
+            set {
+                EventDateType = value;
+            }
+        }
     }
 }

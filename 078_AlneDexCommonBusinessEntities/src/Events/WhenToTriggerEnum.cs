@@ -7,6 +7,8 @@ namespace AlneDex.CommonBusiness.Entities.Events
 		/// </summary>
 		BeforeOccurs,
 		WhenOccurs,
-		AfterOccurs
+		AfterOccurs,
+		Before,
+		After
 	}
 }

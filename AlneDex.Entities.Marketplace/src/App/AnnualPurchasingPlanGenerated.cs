@@ -21,5 +21,17 @@ namespace AlneDex.Entities.Marketplace.App
         public virtual string Reference { get { return _Reference; } set { SetValue(ref _Reference, value); } }
 
         public virtual string ClassName { get { return GetType().FullName; } }
+
+        private int? _Year;
+        public virtual int? Year { get { return _Year; } set { SetValue(ref _Year, value); } }
+
+        private int? _APPVersionNumber;
+        public virtual int? APPVersionNumber { get { return _APPVersionNumber; } set { SetValue(ref _APPVersionNumber, value); } }
+
+        private string _APPCreateCompanyCode;
+        public virtual string APPCreateCompanyCode { get { return _APPCreateCompanyCode; } set { SetValue(ref _APPCreateCompanyCode, value); } }
+
+        private string _MissionVision;
+        public virtual string MissionVision { get { return _MissionVision; } set { SetValue(ref _MissionVision, value); } }
     }
 }

@@ -30,5 +30,11 @@ namespace AlneDex.Entities.Marketplace.Eauctions
 
         /// <summary>The invitation of the auction's participants; null while nobody is invited.</summary>
         public virtual EAuctionRequestInvitation Invitation { get; set; }
+
+        private string _Name;
+        public virtual string Name { get { return _Name; } set { SetValue(ref _Name, value); } }
+
+        private string _BuyerDossierUniqueIdentifier;
+        public virtual string BuyerDossierUniqueIdentifier { get { return _BuyerDossierUniqueIdentifier; } set { SetValue(ref _BuyerDossierUniqueIdentifier, value); } }
     }
 }

@@ -23,5 +23,8 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
 
         /// <summary>The full name of the document's class (events name their source by it).</summary>
         string ClassName { get; }
+
+        /// <summary>Stores the document.</summary>
+        void Persist();
     }
 }

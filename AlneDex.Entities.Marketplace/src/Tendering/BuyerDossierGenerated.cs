@@ -1,4 +1,5 @@
 using System;
+using Fenlalio.CommonLibrary.Entities.Messages;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using Fenlalio.CommonLibrary.Entities;
 
@@ -21,5 +22,45 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual string Reference { get { return _Reference; } set { SetValue(ref _Reference, value); } }
 
         public virtual string ClassName { get { return GetType().FullName; } }
+
+        private string _Name;
+        public virtual string Name { get { return _Name; } set { SetValue(ref _Name, value); } }
+
+        private string _Description;
+        public virtual string Description { get { return _Description; } set { SetValue(ref _Description, value); } }
+
+        private long? _GeneralMessageBoxId;
+        public virtual long? GeneralMessageBoxId { get { return _GeneralMessageBox != null ? _GeneralMessageBox.Id : _GeneralMessageBoxId; } set { SetValue(ref _GeneralMessageBoxId, value); } }
+
+        private MessageBox _GeneralMessageBox;
+        /// <summary>Loaded by GeneralMessageBoxId on first use.</summary>
+        public virtual MessageBox GeneralMessageBox
+        {
+            get
+            {
+                if (_GeneralMessageBox == null && _GeneralMessageBoxId.HasValue && _GeneralMessageBoxId.Value > 0)
+                    _GeneralMessageBox = MessageBox.Repository.GetById(_GeneralMessageBoxId.Value);
+                return _GeneralMessageBox;
+            }
+            set { _GeneralMessageBox = value; GeneralMessageBoxId = value == null ? (long?)null : value.Id; }
+        }
+
+        private long? _ManagingAuthorityId;
+        public virtual long? ManagingAuthorityId { get { return _ManagingAuthority != null ? _ManagingAuthority.Id : _ManagingAuthorityId; } set { SetValue(ref _ManagingAuthorityId, value); } }
+
+        private Party _ManagingAuthority;
+        /// <summary>Loaded by ManagingAuthorityId on first use.</summary>
+        public virtual Party ManagingAuthority
+        {
+            get
+            {
+                if (_ManagingAuthority == null && _ManagingAuthorityId.HasValue && _ManagingAuthorityId.Value > 0)
+                    _ManagingAuthority = Party.Repository.GetById(_ManagingAuthorityId.Value);
+                return _ManagingAuthority;
+            }
+            set { _ManagingAuthority = value; ManagingAuthorityId = value == null ? (long?)null : value.Id; }
+        }
+
+        public virtual bool ManagingAuthorityFilled { get { return ManagingAuthorityId.HasValue; } }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using Fenlalio.CommonLibrary.Entities.Messages;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using Fenlalio.CommonLibrary.Entities;
 
@@ -37,5 +38,12 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private OpportunityDossierStateEnum? _BaseStateOverride;
         /// <summary>The base state that goes with StateOverride.</summary>
         public virtual OpportunityDossierStateEnum? BaseStateOverride { get { return _BaseStateOverride; } set { SetValue(ref _BaseStateOverride, value); } }
+
+        private string _Description;
+        public virtual string Description { get { return _Description; } set { SetValue(ref _Description, value); } }
+
+        private EntityList<MessageBox> _MessageBoxes;
+        /// <summary>The message boxes of the dossier, one per default message type.</summary>
+        public virtual EntityList<MessageBox> MessageBoxes { get { return Children(ref _MessageBoxes, () => MessageBox.Repository.GetByRelation("OpportunityDossier", Id)); } set { _MessageBoxes = value; } }
     }
 }

@@ -21,5 +21,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual string Reference { get { return _Reference; } set { SetValue(ref _Reference, value); } }
 
         public virtual string ClassName { get { return GetType().FullName; } }
+
+        private string _OriginatorCompanyCode;
+        public virtual string OriginatorCompanyCode { get { return _OriginatorCompanyCode; } set { SetValue(ref _OriginatorCompanyCode, value); } }
     }
 }

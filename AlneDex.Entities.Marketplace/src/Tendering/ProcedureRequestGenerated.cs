@@ -27,5 +27,40 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private ProcedureRequestStateEnum? _BaseState;
         /// <summary>The base state behind State (the configured state name); null when not set.</summary>
         public virtual ProcedureRequestStateEnum? BaseState { get { return _BaseState; } set { SetValue(ref _BaseState, value); } }
+
+        private string _Name;
+        public virtual string Name { get { return _Name; } set { SetValue(ref _Name, value); } }
+
+        private string _Description;
+        public virtual string Description { get { return _Description; } set { SetValue(ref _Description, value); } }
+
+        private string _BuyerDossierUniqueIdentifier;
+        public virtual string BuyerDossierUniqueIdentifier { get { return _BuyerDossierUniqueIdentifier; } set { SetValue(ref _BuyerDossierUniqueIdentifier, value); } }
+
+        private DateTime? _DueDateForReceivingReplies;
+        public virtual DateTime? DueDateForReceivingReplies { get { return _DueDateForReceivingReplies; } set { SetValue(ref _DueDateForReceivingReplies, value); } }
+
+        private string _TimeZoneCode;
+        public virtual string TimeZoneCode { get { return _TimeZoneCode; } set { SetValue(ref _TimeZoneCode, value); } }
+
+        private long? _OriginatorPartyId;
+        public virtual long? OriginatorPartyId { get { return _OriginatorParty != null ? _OriginatorParty.Id : _OriginatorPartyId; } set { SetValue(ref _OriginatorPartyId, value); } }
+
+        private Party _OriginatorParty;
+        /// <summary>Loaded by OriginatorPartyId on first use.</summary>
+        public virtual Party OriginatorParty
+        {
+            get
+            {
+                if (_OriginatorParty == null && _OriginatorPartyId.HasValue && _OriginatorPartyId.Value > 0)
+                    _OriginatorParty = Party.Repository.GetById(_OriginatorPartyId.Value);
+                return _OriginatorParty;
+            }
+            set { _OriginatorParty = value; OriginatorPartyId = value == null ? (long?)null : value.Id; }
+        }
+
+        private EntityList<RequestDate> _Schedule;
+        /// <summary>The dates of the request (reply deadline, openings ...).</summary>
+        public virtual EntityList<RequestDate> Schedule { get { return Children(ref _Schedule, () => RequestDate.Repository.GetByRelation("ProcedureRequestSchedule", Id)); } set { _Schedule = value; } }
     }
 }

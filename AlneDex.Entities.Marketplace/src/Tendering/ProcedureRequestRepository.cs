@@ -26,5 +26,29 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("PPI", DbType.String, ppi);
             return GetCustomList(parameters, "[dbo].[ProcedureRequestGetByPPI]", false, false);
         }
+
+        /// <summary>The requests of one buyer dossier: [dbo].[ProcedureRequestGetByBuyerDossierUniqueIdentifier] with @BuyerDossierUniqueIdentifier.</summary>
+        public EntityList<ProcedureRequest> GetProcedureRequestByBuyerDossierUniqueIdentifier(string buyerDossierUniqueIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("BuyerDossierUniqueIdentifier", DbType.String, buyerDossierUniqueIdentifier);
+            return GetCustomList(parameters, "[dbo].[ProcedureRequestGetByBuyerDossierUniqueIdentifier]", false, false);
+        }
+
+        /// <summary>The request with this unique identifier, or null: [dbo].[GetProcedureRequestReferenceByUniqueIdentifier].</summary>
+        public ProcedureRequest GetProcedureRequestReferenceByUniqueIdentifier(string uniqueIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("UniqueIdentifier", DbType.String, uniqueIdentifier);
+            return GetCustom(parameters, "[dbo].[GetProcedureRequestReferenceByUniqueIdentifier]", false, false);
+        }
+
+        /// <summary>The reply date, time zone and names of the requests of one procedure profile instance: [dbo].[GetProcedureRequestReplyDateAndNameByPPI] with @PPI.</summary>
+        public EntityList<GetProcedureRequestReplyDateAndNameByPPIQueryResultSet> GetProcedureRequestReplyDateAndNameByPPI(string ppi)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("PPI", DbType.String, ppi);
+            return GetCustomList<GetProcedureRequestReplyDateAndNameByPPIQueryResultSet>(parameters, "[dbo].[GetProcedureRequestReplyDateAndNameByPPI]", false);
+        }
     }
 }

@@ -21,5 +21,20 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual string Reference { get { return _Reference; } set { SetValue(ref _Reference, value); } }
 
         public virtual string ClassName { get { return GetType().FullName; } }
+
+        private string _RequestUniqueIdentifier;
+        public virtual string RequestUniqueIdentifier { get { return _RequestUniqueIdentifier; } set { SetValue(ref _RequestUniqueIdentifier, value); } }
+
+        private string _AwardUniqueIdentifier;
+        public virtual string AwardUniqueIdentifier { get { return _AwardUniqueIdentifier; } set { SetValue(ref _AwardUniqueIdentifier, value); } }
+
+        private string _BuyerCompanyCode;
+        public virtual string BuyerCompanyCode { get { return _BuyerCompanyCode; } set { SetValue(ref _BuyerCompanyCode, value); } }
+
+        private string _SupplierCompanyCode;
+        public virtual string SupplierCompanyCode { get { return _SupplierCompanyCode; } set { SetValue(ref _SupplierCompanyCode, value); } }
+
+        private bool? _ManualCreation;
+        public virtual bool? ManualCreation { get { return _ManualCreation; } set { SetValue(ref _ManualCreation, value); } }
     }
 }

@@ -21,5 +21,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual string Reference { get { return _Reference; } set { SetValue(ref _Reference, value); } }
 
         public virtual string ClassName { get { return GetType().FullName; } }
+
+        private string _ProcurementContractUniqueIdentifier;
+        public virtual string ProcurementContractUniqueIdentifier { get { return _ProcurementContractUniqueIdentifier; } set { SetValue(ref _ProcurementContractUniqueIdentifier, value); } }
     }
 }

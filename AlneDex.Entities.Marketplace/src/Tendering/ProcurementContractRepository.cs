@@ -1,4 +1,7 @@
 using AlneDex.Entities.Marketplace.ProcedureProfile;
+using System.Data;
+using System.Linq;
+using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.Tendering
 {
@@ -9,6 +12,14 @@ namespace AlneDex.Entities.Marketplace.Tendering
     {
         public ProcurementContractRepository(string databaseName) : base(databaseName)
         {
+        }
+
+        /// <summary>The buyer company of the contract that holds the supplier warranties with this id, or null: [dbo].[GetBuyerCompanyCodeFromSupplierWarrantiesById] with @Id.</summary>
+        public GetBuyerCompanyCodeFromSupplierWarrantiesByIdQueryResultSet GetBuyerCompanyCodeFromSupplierWarrantiesById(long id)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Id", DbType.Int64, id);
+            return GetCustomList<GetBuyerCompanyCodeFromSupplierWarrantiesByIdQueryResultSet>(parameters, "[dbo].[GetBuyerCompanyCodeFromSupplierWarrantiesById]", false).FirstOrDefault();
         }
     }
 }

@@ -21,5 +21,17 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual string Reference { get { return _Reference; } set { SetValue(ref _Reference, value); } }
 
         public virtual string ClassName { get { return GetType().FullName; } }
+
+        private string _ProcedureRequestUniqueIdentifier;
+        public virtual string ProcedureRequestUniqueIdentifier { get { return _ProcedureRequestUniqueIdentifier; } set { SetValue(ref _ProcedureRequestUniqueIdentifier, value); } }
+
+        private DateTime? _DueDateForReceivingReplies;
+        public virtual DateTime? DueDateForReceivingReplies { get { return _DueDateForReceivingReplies; } set { SetValue(ref _DueDateForReceivingReplies, value); } }
+
+        private string _TimeZoneCode;
+        public virtual string TimeZoneCode { get { return _TimeZoneCode; } set { SetValue(ref _TimeZoneCode, value); } }
+
+        /// <summary>The request the amendment changes; set by the caller that loads it.</summary>
+        public virtual ProcedureRequest ProcedureRequest { get; set; }
     }
 }

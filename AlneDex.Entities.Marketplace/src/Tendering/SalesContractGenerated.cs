@@ -1,4 +1,5 @@
 using System;
+using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using Fenlalio.CommonLibrary.Entities;
 
@@ -21,5 +22,27 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual string Reference { get { return _Reference; } set { SetValue(ref _Reference, value); } }
 
         public virtual string ClassName { get { return GetType().FullName; } }
+
+        private string _Description;
+        public virtual string Description { get { return _Description; } set { SetValue(ref _Description, value); } }
+
+        private string _OpportunityDossierUniqueIdentifier;
+        public virtual string OpportunityDossierUniqueIdentifier { get { return _OpportunityDossierUniqueIdentifier; } set { SetValue(ref _OpportunityDossierUniqueIdentifier, value); } }
+
+        private long? _SupplierCompanyId;
+        public virtual long? SupplierCompanyId { get { return _SupplierCompany != null ? _SupplierCompany.Id : _SupplierCompanyId; } set { SetValue(ref _SupplierCompanyId, value); } }
+
+        private CompanyRef _SupplierCompany;
+        /// <summary>Loaded by SupplierCompanyId on first use.</summary>
+        public virtual CompanyRef SupplierCompany
+        {
+            get
+            {
+                if (_SupplierCompany == null && _SupplierCompanyId.HasValue && _SupplierCompanyId.Value > 0)
+                    _SupplierCompany = CompanyRef.Repository.GetById(_SupplierCompanyId.Value);
+                return _SupplierCompany;
+            }
+            set { _SupplierCompany = value; SupplierCompanyId = value == null ? (long?)null : value.Id; }
+        }
     }
 }

@@ -21,5 +21,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual string Reference { get { return _Reference; } set { SetValue(ref _Reference, value); } }
 
         public virtual string ClassName { get { return GetType().FullName; } }
+
+        private string _ContractUniqueIdentifier;
+        public virtual string ContractUniqueIdentifier { get { return _ContractUniqueIdentifier; } set { SetValue(ref _ContractUniqueIdentifier, value); } }
     }
 }

@@ -16,6 +16,11 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
         /// <summary>The communication address of the box.</summary>
         public virtual string Address { get { return _Address; } set { if (!CompareProperty(_Address, value)) { AddPersistenceValue("Address", _Address); _Address = value; } } }
 
+        private MessageTypeEnum? _DefaultMessageType;
+
+        /// <summary>The type of the messages the box receives by default.</summary>
+        public virtual MessageTypeEnum? DefaultMessageType { get { return _DefaultMessageType; } set { if (!CompareProperty(_DefaultMessageType, value)) { AddPersistenceValue("DefaultMessageType", _DefaultMessageType); _DefaultMessageType = value; } } }
+
         public static MessageBoxRepository Repository
         {
             get
@@ -49,6 +54,8 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
             base.FillInternal(dr);
             if (DataRecordValues.HasColumn(dr, "Address") && !dr.IsDBNull(dr.GetOrdinal("Address")))
                 _Address = GetString(dr, "Address");
+            if (DataRecordValues.HasColumn(dr, "DefaultMessageType") && !dr.IsDBNull(dr.GetOrdinal("DefaultMessageType")))
+                _DefaultMessageType = (MessageTypeEnum)GetInt32(dr, "DefaultMessageType");
         }
     }
 }

@@ -29,6 +29,14 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
             Database.AddInParameter(command, "Address", DbType.String, GetDbValue(entity.Address));
         }
 
+        /// <summary>The message boxes of one parent: [dbo].[MessageBoxByRelation] with @Id, the parent's id.</summary>
+        public EntityList<MessageBox> GetByRelation(string relation, long parentId)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Id", DbType.Int64, parentId);
+            return GetCustomList(parameters, "[dbo].[MessageBoxBy" + relation + "]", false, false);
+        }
+
         protected override void AddDeleteParameters(DbCommand command, MessageBox entity)
         {
             Database.AddInParameter(command, "Id", DbType.Int64, entity.Id);

@@ -15,5 +15,8 @@ namespace Fenlalio.CommonLibrary.Entities.Messages
         Recipient = 7,
         ReturnToBuyer = 8,
         CancelRequestChanged = 9,
+        ApprovalRequestIMSEAP = 10,
+        ApprovalRequestAPP = 11,
+        Negotiation = 12,
     }
 }

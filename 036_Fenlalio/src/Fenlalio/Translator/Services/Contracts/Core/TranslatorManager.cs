@@ -11,6 +11,12 @@ namespace Fenlalio.Translator.Services.Contracts.Core
     {
         private static readonly ConcurrentDictionary<string, string> Sentences = new ConcurrentDictionary<string, string>();
 
+        /// <summary>The message sentence in the language of the current thread's UI culture.</summary>
+        public static string GetSentenceValue(string key)
+        {
+            return GetSentenceValue(key, SentenceTypeDataContract.Message);
+        }
+
         /// <summary>The sentence in the language of the current thread's UI culture.</summary>
         public static string GetSentenceValue(string key, SentenceTypeDataContract type)
         {

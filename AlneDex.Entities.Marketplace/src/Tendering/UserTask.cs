@@ -1,0 +1,21 @@
+using System;
+
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    /// <summary>
+    /// A task of a user (an approval, for example), with its deadline, reminder and history.
+    /// </summary>
+    [Serializable]
+    public class UserTask : UserTaskGenerated
+    {
+        public UserTask()
+        {
+        }
+
+        /// <summary>A new task for the user with this code.</summary>
+        public UserTask(string userCode)
+        {
+            UserCode = userCode;
+        }
+    }
+}
