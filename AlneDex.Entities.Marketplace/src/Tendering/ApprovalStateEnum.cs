@@ -1,13 +1,17 @@
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     /// <summary>
-    /// The approval state of a task or document.
+    /// The approval decision of a user task: pending (or not yet approved) until its owner decides,
+    /// then approved, delegated, denied or rejected; closed when its workflow was replaced.
     /// </summary>
     public enum ApprovalStateEnum
     {
-        NotApproved = 0,
-        Approved = 1,
-        Rejected = 2,
-        Delegated = 3
+        Pending,
+        NotApproved,
+        Approved,
+        Delegated,
+        Denied,
+        Rejected,
+        Closed
     }
 }

@@ -7,6 +7,14 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public abstract class ProcedureRequestGenerated : MarketplaceEntity<ProcedureRequest, ProcedureRequestRepository>, IProcedureDocument
     {
+        private EntityList<RequestDate> _Schedule;
+        /// <summary>The dates of the request's schedule.</summary>
+        public virtual EntityList<RequestDate> Schedule
+        {
+            get { return Children(ref _Schedule, () => RequestDate.Repository.GetByRelation("ProcedureRequest", Id)); }
+            set { _Schedule = value; }
+        }
+
         private string _PPI;
         /// <summary>The unique identifier of the procedure profile instance the document belongs to.</summary>
         public virtual string PPI { get { return _PPI; } set { SetValue(ref _PPI, value); } }
@@ -19,6 +27,21 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private string _Reference;
         public virtual string Reference { get { return _Reference; } set { SetValue(ref _Reference, value); } }
+
+        private RequestTypeEnum? _RequestType;
+        /// <summary>The request's type, as its profile document configures it.</summary>
+        public virtual RequestTypeEnum? RequestType { get { return _RequestType; } set { SetValue(ref _RequestType, value); } }
+
+        private string _TimeZoneCode;
+        /// <summary>The code of the time zone the request's dates are given in.</summary>
+        public virtual string TimeZoneCode { get { return _TimeZoneCode; } set { SetValue(ref _TimeZoneCode, value); } }
+
+        private string _SerialNumber;
+        /// <summary>The serial number issued to the document.</summary>
+        public virtual string SerialNumber { get { return _SerialNumber; } set { SetValue(ref _SerialNumber, value); } }
+
+        /// <summary>The label of the document's current state, for display; not stored.</summary>
+        public virtual string StateLabel { get; set; }
 
         public virtual string ClassName { get { return GetType().FullName; } }
 
@@ -40,9 +63,6 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private DateTime? _DueDateForReceivingReplies;
         public virtual DateTime? DueDateForReceivingReplies { get { return _DueDateForReceivingReplies; } set { SetValue(ref _DueDateForReceivingReplies, value); } }
 
-        private string _TimeZoneCode;
-        public virtual string TimeZoneCode { get { return _TimeZoneCode; } set { SetValue(ref _TimeZoneCode, value); } }
-
         private long? _OriginatorPartyId;
         public virtual long? OriginatorPartyId { get { return _OriginatorParty != null ? _OriginatorParty.Id : _OriginatorPartyId; } set { SetValue(ref _OriginatorPartyId, value); } }
 
@@ -58,9 +78,5 @@ namespace AlneDex.Entities.Marketplace.Tendering
             }
             set { _OriginatorParty = value; OriginatorPartyId = value == null ? (long?)null : value.Id; }
         }
-
-        private EntityList<RequestDate> _Schedule;
-        /// <summary>The dates of the request (reply deadline, openings ...).</summary>
-        public virtual EntityList<RequestDate> Schedule { get { return Children(ref _Schedule, () => RequestDate.Repository.GetByRelation("ProcedureRequestSchedule", Id)); } set { _Schedule = value; } }
     }
 }

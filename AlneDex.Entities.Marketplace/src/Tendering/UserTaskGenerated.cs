@@ -6,6 +6,22 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public abstract class UserTaskGenerated : MarketplaceEntity<UserTask, UserTaskRepository>
     {
+        private ApprovalStateEnum? _ApprovalState;
+        /// <summary>The approval decision of the task.</summary>
+        public virtual ApprovalStateEnum? ApprovalState { get { return _ApprovalState; } set { SetValue(ref _ApprovalState, value); } }
+
+        private UserTaskStateEnum _State;
+        /// <summary>The state of the task.</summary>
+        public virtual UserTaskStateEnum State { get { return _State; } set { SetValue(ref _State, value); } }
+
+        private bool _Discarded;
+        /// <summary>Whether the task was discarded (no longer needed).</summary>
+        public virtual bool Discarded { get { return _Discarded; } set { SetValue(ref _Discarded, value); } }
+
+        private string _TaskTemplateUniqueIdentifier;
+        /// <summary>The unique identifier of the workflow task the task was created from.</summary>
+        public virtual string TaskTemplateUniqueIdentifier { get { return _TaskTemplateUniqueIdentifier; } set { SetValue(ref _TaskTemplateUniqueIdentifier, value); } }
+
         private string _UserCode;
         public virtual string UserCode { get { return _UserCode; } set { SetValue(ref _UserCode, value); } }
 
@@ -23,9 +39,6 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private string _OwnerCompanyCode;
         public virtual string OwnerCompanyCode { get { return _OwnerCompanyCode; } set { SetValue(ref _OwnerCompanyCode, value); } }
-
-        private string _TaskTemplateUniqueIdentifier;
-        public virtual string TaskTemplateUniqueIdentifier { get { return _TaskTemplateUniqueIdentifier; } set { SetValue(ref _TaskTemplateUniqueIdentifier, value); } }
 
         private string _TaskCode;
         public virtual string TaskCode { get { return _TaskCode; } set { SetValue(ref _TaskCode, value); } }
@@ -74,12 +87,6 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private ApprovalDocumentTypeEnum? _ApprovalDocumentType;
         public virtual ApprovalDocumentTypeEnum? ApprovalDocumentType { get { return _ApprovalDocumentType; } set { SetValue(ref _ApprovalDocumentType, value); } }
-
-        private UserTaskStateEnum? _State;
-        public virtual UserTaskStateEnum? State { get { return _State; } set { SetValue(ref _State, value); } }
-
-        private ApprovalStateEnum? _ApprovalState;
-        public virtual ApprovalStateEnum? ApprovalState { get { return _ApprovalState; } set { SetValue(ref _ApprovalState, value); } }
 
         private string _PerformerKey;
         public virtual string PerformerKey { get { return _PerformerKey; } set { SetValue(ref _PerformerKey, value); } }

@@ -14,7 +14,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
     [Serializable]
     public class ActionScheduleDateAdditionalInfo
     {
-        public DateTypeEnum EventDataType { get; set; }
+        public DateTypeEnum? EventDataType { get; set; }
 
         public long DateEventConfigurationId { get; set; }
 

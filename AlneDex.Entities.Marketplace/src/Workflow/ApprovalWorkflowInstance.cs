@@ -3,7 +3,8 @@ using System;
 namespace AlneDex.Entities.Marketplace.Workflow
 {
     /// <summary>
-    /// The approval workflow running on one document: its groups of tasks and the keys of its approvers.
+    /// An approval workflow running for one document of a procedure: its state, the document states
+    /// it sets, and the groups of tasks created so far.
     /// </summary>
     [Serializable]
     public class ApprovalWorkflowInstance : ApprovalWorkflowInstanceGenerated

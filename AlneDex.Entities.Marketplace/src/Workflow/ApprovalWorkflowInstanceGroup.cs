@@ -3,7 +3,8 @@ using System;
 namespace AlneDex.Entities.Marketplace.Workflow
 {
     /// <summary>
-    /// A group of tasks of a running approval workflow, with the count of its approved tasks.
+    /// The group of a running approval workflow for one level: the tasks created for it and how many
+    /// of them are approved.
     /// </summary>
     [Serializable]
     public class ApprovalWorkflowInstanceGroup : ApprovalWorkflowInstanceGroupGenerated

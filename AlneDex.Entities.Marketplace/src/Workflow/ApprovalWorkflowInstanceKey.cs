@@ -3,7 +3,7 @@ using System;
 namespace AlneDex.Entities.Marketplace.Workflow
 {
     /// <summary>
-    /// A key (a user or a group) whose holders may approve the tasks of a running workflow.
+    /// A security key of a running approval workflow: a user (or other key) that may act on its tasks.
     /// </summary>
     [Serializable]
     public class ApprovalWorkflowInstanceKey : ApprovalWorkflowInstanceKeyGenerated

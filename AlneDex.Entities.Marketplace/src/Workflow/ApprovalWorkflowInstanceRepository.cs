@@ -1,3 +1,4 @@
+using System.Data;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.Workflow
@@ -9,6 +10,17 @@ namespace AlneDex.Entities.Marketplace.Workflow
     {
         public ApprovalWorkflowInstanceRepository(string databaseName) : base(databaseName)
         {
+        }
+
+        /// <summary>
+        /// The approval workflow instance of the document that is still active, or null:
+        /// [dbo].[CheckDocumentActiveApprovalWorkflow] with @DocumentUId.
+        /// </summary>
+        public ApprovalWorkflowInstance CheckDocumentActiveApprovalWorkflow(string documentUId, bool ignoreCaches)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("DocumentUId", DbType.String, documentUId);
+            return GetCustom(parameters, "[dbo].[CheckDocumentActiveApprovalWorkflow]", ignoreCaches);
         }
     }
 }

@@ -3,7 +3,8 @@ using System;
 namespace AlneDex.Entities.Marketplace.Workflow
 {
     /// <summary>
-    /// One task of a running approval workflow, holding the user task of its approver.
+    /// A task of a running approval workflow group: the user task created from the workflow task of
+    /// the same order.
     /// </summary>
     [Serializable]
     public class ApprovalWorkflowInstanceTask : ApprovalWorkflowInstanceTaskGenerated

@@ -11,7 +11,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
     {
         private static readonly ConcurrentDictionary<string, string> Sentences = new ConcurrentDictionary<string, string>();
 
-        /// <summary>The message sentence in the language of the current thread's UI culture.</summary>
+        /// <summary>The message sentence of this key in the current UI language; null when there is none.</summary>
         public static string GetSentenceValue(string key)
         {
             return GetSentenceValue(key, SentenceTypeDataContract.Message);
