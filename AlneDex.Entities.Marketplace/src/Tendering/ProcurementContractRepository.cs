@@ -1,4 +1,5 @@
 using System.Data;
+using System.Linq;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using Fenlalio.CommonLibrary.Entities;
 
@@ -22,6 +23,14 @@ namespace AlneDex.Entities.Marketplace.Tendering
             RepositoryParameterCollection parameters = new RepositoryParameterCollection();
             parameters.AddInParameter("PPI", DbType.String, ppi);
             return GetCustom<HasContractsOrModificationsNotFinishedByPPIQueryResultSet>(parameters, "[dbo].[HasContractsOrModificationsNotFinishedByPPI]", false);
+        }
+
+        /// <summary>The buyer company of the contract that holds the supplier warranties with this id, or null: [dbo].[GetBuyerCompanyCodeFromSupplierWarrantiesById] with @Id.</summary>
+        public GetBuyerCompanyCodeFromSupplierWarrantiesByIdQueryResultSet GetBuyerCompanyCodeFromSupplierWarrantiesById(long id)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Id", DbType.Int64, id);
+            return GetCustomList<GetBuyerCompanyCodeFromSupplierWarrantiesByIdQueryResultSet>(parameters, "[dbo].[GetBuyerCompanyCodeFromSupplierWarrantiesById]", false).FirstOrDefault();
         }
     }
 }

@@ -28,5 +28,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual string StateLabel { get; set; }
 
         public virtual string ClassName { get { return GetType().FullName; } }
+
+        private string _ContractUniqueIdentifier;
+        public virtual string ContractUniqueIdentifier { get { return _ContractUniqueIdentifier; } set { SetValue(ref _ContractUniqueIdentifier, value); } }
     }
 }

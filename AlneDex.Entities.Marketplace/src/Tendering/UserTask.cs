@@ -8,5 +8,14 @@ namespace AlneDex.Entities.Marketplace.Tendering
     [Serializable]
     public class UserTask : UserTaskGenerated
     {
+        public UserTask()
+        {
+        }
+
+        /// <summary>A new task for the user with this code.</summary>
+        public UserTask(string userCode)
+        {
+            UserCode = userCode;
+        }
     }
 }
