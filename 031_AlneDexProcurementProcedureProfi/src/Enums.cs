@@ -984,6 +984,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         
         /// <remarks/>
         optional,
+        
+        /// <remarks/>
+        Both,
+        
+        /// <remarks/>
+        Unsigned,
+        
+        /// <remarks/>
+        Signed,
     }
     
     /// <remarks/>

@@ -28,5 +28,21 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual string StateLabel { get; set; }
 
         public virtual string ClassName { get { return GetType().FullName; } }
+
+        private long? _InvitationsId;
+        public virtual long? InvitationsId { get { return _Invitations != null ? _Invitations.Id : _InvitationsId; } set { SetValue(ref _InvitationsId, value); } }
+
+        private Invitation _Invitations;
+        /// <summary>Loaded by InvitationsId on first use.</summary>
+        public virtual Invitation Invitations
+        {
+            get
+            {
+                if (_Invitations == null && _InvitationsId.HasValue && _InvitationsId.Value > 0)
+                    _Invitations = Invitation.Repository.GetById(_InvitationsId.Value);
+                return _Invitations;
+            }
+            set { _Invitations = value; InvitationsId = value == null ? (long?)null : value.Id; }
+        }
     }
 }

@@ -1,4 +1,6 @@
+using System.Data;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
+using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.Tendering
 {
@@ -9,6 +11,17 @@ namespace AlneDex.Entities.Marketplace.Tendering
     {
         public ProcedureAssessmentRepository(string databaseName) : base(databaseName)
         {
+        }
+
+        /// <summary>
+        /// The assessments (qualifications) of a request:
+        /// [dbo].[ProcedureAssessmentGetByRequestUniqueIdentifier] with @RequestUniqueIdentifier.
+        /// </summary>
+        public EntityList<ProcedureAssessment> GetProcedureAssessmentByRequestUniqueIdentifier(string requestUniqueIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("RequestUniqueIdentifier", DbType.String, requestUniqueIdentifier);
+            return GetCustomList(parameters, "[dbo].[ProcedureAssessmentGetByRequestUniqueIdentifier]", false, false);
         }
     }
 }

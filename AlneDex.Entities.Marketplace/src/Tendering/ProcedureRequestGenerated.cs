@@ -94,5 +94,29 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private string _ProcedureRequestTemplateUniqueName;
         /// <summary>The unique name of the profile's request document the request was made from.</summary>
         public virtual string ProcedureRequestTemplateUniqueName { get { return _ProcedureRequestTemplateUniqueName; } set { SetValue(ref _ProcedureRequestTemplateUniqueName, value); } }
+
+        private EntityList<OpeningPhaseConfig> _OpeningPhasesConfiguration;
+        /// <summary>The configuration of the request's opening phases.</summary>
+        public virtual EntityList<OpeningPhaseConfig> OpeningPhasesConfiguration
+        {
+            get { return Children(ref _OpeningPhasesConfiguration, () => OpeningPhaseConfig.Repository.GetByRelation("ProcedureRequest", Id)); }
+            set { _OpeningPhasesConfiguration = value; }
+        }
+
+        private long? _InvitationId;
+        public virtual long? InvitationId { get { return _Invitation != null ? _Invitation.Id : _InvitationId; } set { SetValue(ref _InvitationId, value); } }
+
+        private Invitation _Invitation;
+        /// <summary>Loaded by InvitationId on first use.</summary>
+        public virtual Invitation Invitation
+        {
+            get
+            {
+                if (_Invitation == null && _InvitationId.HasValue && _InvitationId.Value > 0)
+                    _Invitation = Invitation.Repository.GetById(_InvitationId.Value);
+                return _Invitation;
+            }
+            set { _Invitation = value; InvitationId = value == null ? (long?)null : value.Id; }
+        }
     }
 }

@@ -59,25 +59,46 @@ namespace Fenlalio.CommonLibrary.Entities
                 return result;
             using (XmlReader reader = XmlReader.Create(new StringReader(xml)))
             {
-                reader.MoveToContent();
-                if (reader.IsEmptyElement)
-                    return result;
-                reader.Read();
-                while (reader.NodeType != XmlNodeType.EndElement && !reader.EOF)
-                {
-                    if (reader.NodeType == XmlNodeType.Element)
-                    {
-                        Type type;
-                        T entity = registeredTypes.TryGetValue(reader.LocalName, out type) && typeof(T).IsAssignableFrom(type)
-                            ? (T)Activator.CreateInstance(type)
-                            : new T();
-                        entity.DeserializeFromXml(reader, null);
-                        result.Add(entity);
-                    }
-                    reader.Read();
-                }
+                ReadList(reader, result);
             }
             return result;
+        }
+
+        /// <summary>
+        /// Reads a list of entities from the stored bytes of such an XML (the XML reader takes the
+        /// encoding from the bytes themselves). Null or no bytes give an empty list.
+        /// </summary>
+        public static EntityList<T> DeserializeListFromXml<T>(byte[] xml) where T : BaseEntity, new()
+        {
+            EntityList<T> result = new EntityList<T>();
+            if (xml == null || xml.Length == 0)
+                return result;
+            using (XmlReader reader = XmlReader.Create(new MemoryStream(xml)))
+            {
+                ReadList(reader, result);
+            }
+            return result;
+        }
+
+        private static void ReadList<T>(XmlReader reader, EntityList<T> result) where T : BaseEntity, new()
+        {
+            reader.MoveToContent();
+            if (reader.IsEmptyElement)
+                return;
+            reader.Read();
+            while (reader.NodeType != XmlNodeType.EndElement && !reader.EOF)
+            {
+                if (reader.NodeType == XmlNodeType.Element)
+                {
+                    Type type;
+                    T entity = registeredTypes.TryGetValue(reader.LocalName, out type) && typeof(T).IsAssignableFrom(type)
+                        ? (T)Activator.CreateInstance(type)
+                        : new T();
+                    entity.DeserializeFromXml(reader, null);
+                    result.Add(entity);
+                }
+                reader.Read();
+            }
         }
 
         /// <summary>The entity as an XML text.</summary>

@@ -1,0 +1,10 @@
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    /// <summary>
+    /// Who may take part in a request: with INVITE_ONLY, only the invited parties.
+    /// </summary>
+    public enum InvitationScopeTypeEnum
+    {
+        INVITE_ONLY
+    }
+}
