@@ -1,4 +1,7 @@
 using AlneDex.Entities.Marketplace.ProcedureProfile;
+using System.Data;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.Tendering
 {
@@ -15,6 +18,18 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public NegotiationRequest GetNegotiationRequestByUniqueIdentifier(string uniqueIdentifier)
         {
             return GetByUniqueIdentifier(uniqueIdentifier);
+        }
+
+        /// <summary>
+        /// The negotiation requests of one procedure profile instance with one profile document
+        /// unique name: [dbo].[GetNegotiationRequestByPPIAndUniqueName] with @PPI and @UniqueName.
+        /// </summary>
+        public CustomList<NegotiationRequestInboxInfo> GetNegotiationRequestByPPIAndUniqueName(string ppi, string uniqueName)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("PPI", DbType.String, ppi);
+            parameters.AddInParameter("UniqueName", DbType.String, uniqueName);
+            return GetCustomList<NegotiationRequestInboxInfo>(parameters, "[dbo].[GetNegotiationRequestByPPIAndUniqueName]", false);
         }
     }
 }

@@ -1,6 +1,7 @@
 using System.Data;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
+using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Entities.Marketplace.Tendering
 {
@@ -60,6 +61,19 @@ namespace AlneDex.Entities.Marketplace.Tendering
             RepositoryParameterCollection parameters = new RepositoryParameterCollection();
             parameters.AddInParameter("UniqueIdentifier", DbType.String, uniqueIdentifier);
             return GetCustom(parameters, "[dbo].[ProcedureRequestGetByUniqueIdentifierWithNoLock]", false);
+        }
+
+        /// <summary>
+        /// The requests of one procedure profile instance with one profile document unique name, as
+        /// inboxes know them: [dbo].[GetProcedureRequestInboxInfoByPPIAndUniqueName] with @PPI and
+        /// @UniqueName.
+        /// </summary>
+        public CustomList<ProcedureRequestInboxInfo> GetProcedureRequestInboxInfoByPPIAndUniqueName(string ppi, string uniqueName)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("PPI", DbType.String, ppi);
+            parameters.AddInParameter("UniqueName", DbType.String, uniqueName);
+            return GetCustomList<ProcedureRequestInboxInfo>(parameters, "[dbo].[GetProcedureRequestInboxInfoByPPIAndUniqueName]", false);
         }
     }
 }
