@@ -78,5 +78,21 @@ namespace AlneDex.Entities.Marketplace.Tendering
             }
             set { _OriginatorParty = value; OriginatorPartyId = value == null ? (long?)null : value.Id; }
         }
+
+        private DateTime? _RequestOnlinePublishingDate;
+        /// <summary>When the request was published online; null while it is not.</summary>
+        public virtual DateTime? RequestOnlinePublishingDate { get { return _RequestOnlinePublishingDate; } set { SetValue(ref _RequestOnlinePublishingDate, value); } }
+
+        private DateTime? _OpeningRepliesDate;
+        /// <summary>When the replies are opened.</summary>
+        public virtual DateTime? OpeningRepliesDate { get { return _OpeningRepliesDate; } set { SetValue(ref _OpeningRepliesDate, value); } }
+
+        private string _Market;
+        /// <summary>The code of the market the request is published in.</summary>
+        public virtual string Market { get { return _Market; } set { SetValue(ref _Market, value); } }
+
+        private string _ProcedureRequestTemplateUniqueName;
+        /// <summary>The unique name of the profile's request document the request was made from.</summary>
+        public virtual string ProcedureRequestTemplateUniqueName { get { return _ProcedureRequestTemplateUniqueName; } set { SetValue(ref _ProcedureRequestTemplateUniqueName, value); } }
     }
 }
