@@ -8,6 +8,9 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
         Buyer,
         Supplier,
         Company,
-        Marketplace
+        Marketplace,
+        BUYER,
+        DigitalPreBidding,
+        DigitalProcurement
     }
 }
