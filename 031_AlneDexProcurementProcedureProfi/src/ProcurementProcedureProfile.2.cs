@@ -617,6 +617,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
         
         Before,
         After,
+        Forward,
+        Back,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
@@ -638,6 +640,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
         
         BUYER,
         SUPPLIER,
+        Contracting,
+        Contracted,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

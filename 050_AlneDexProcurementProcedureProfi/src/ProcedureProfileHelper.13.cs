@@ -1,22 +1,16 @@
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Factory;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Log;
-using Fenlalio.CommonLibrary.Utils;
 using AlneDex.Entities.Marketplace.Tendering;
-using AlneDex.Entities.Marketplace.Organization;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Workflow;
 using System;
 using Fenlalio.Translator.Services.Contracts.Core;
 using System.Text;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.BusinessTransactions.TransactionContext;
 using System.Linq;
 using AlneDex.Entities.Marketplace.Workflow;
-using AlneDex.Entities.Marketplace.TenderingProcess;
+using ApprovalWorkflow = AlneDex.Entities.Marketplace.Workflow.ApprovalWorkflow;
 
 namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
 {

@@ -9,6 +9,8 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
         Supplier,
         Company,
         Marketplace,
+        Contracting,
+        Contracted,
         BUYER,
         DigitalPreBidding,
         DigitalProcurement
