@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.Communication.PlatformExternal.Client;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.EvaluationRooms;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities.ExternalIntegrations;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using Fenlalio.CommonLibrary.Common;

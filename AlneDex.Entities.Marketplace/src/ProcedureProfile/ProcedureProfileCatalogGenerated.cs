@@ -33,6 +33,24 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
             set { SetValue(ref _MetaModelXml, value); _metaModel = null; }
         }
 
+        private int? _DocumentsCatalogVersion;
+        /// <summary>The version of the procedure documents catalog the profile runs with.</summary>
+        public virtual int? DocumentsCatalogVersion { get { return _DocumentsCatalogVersion; } set { SetValue(ref _DocumentsCatalogVersion, value); _documentCatalog = null; } }
+
+        [NonSerialized]
+        private ProcedureDocumentsCatalog _documentCatalog;
+        /// <summary>The procedure documents catalog of DocumentsCatalogVersion, read once.</summary>
+        public virtual ProcedureDocumentsCatalog DocumentCatalog
+        {
+            get
+            {
+                if (_documentCatalog == null && DocumentsCatalogVersion.HasValue)
+                    _documentCatalog = ProcedureDocumentsCatalog.Repository.GetByCatalogVersion(DocumentsCatalogVersion.Value);
+                return _documentCatalog;
+            }
+            set { _documentCatalog = value; }
+        }
+
         /// <summary>The profile's configuration (read from MetaModelXml once); null without XML.</summary>
         public virtual MetaModelProfile MetaModel
         {

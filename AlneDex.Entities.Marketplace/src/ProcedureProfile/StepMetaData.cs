@@ -8,7 +8,7 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
     /// it is shown and checked in the document's current state.
     /// </summary>
     [Serializable]
-    public class StepMetaData
+    public class StepMetaData : StepMetaDataGenerated
     {
         /// <summary>The unique name of the step in the procedure profile.</summary>
         public string StepUniqueName { get; set; }
@@ -19,8 +19,6 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
         public EntityList<StepMetaDataRegionProperty> Properties { get; set; }
 
         public EntityList<StepMetaDataRegion> Regions { get; set; }
-
-        public EntityList<StepMetaDataAction> Actions { get; set; }
 
         public EntityList<StepMetaDataOption> Options { get; set; }
     }

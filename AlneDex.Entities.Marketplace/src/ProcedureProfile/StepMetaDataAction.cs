@@ -9,11 +9,8 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
     /// to and, when set, the base state the document must be in.
     /// </summary>
     [Serializable]
-    public class StepMetaDataAction : BaseEntity, IChildActionHolder, ILastExecutionChildActionHolder
+    public class StepMetaDataAction : StepMetaDataActionGenerated, IChildActionHolder, ILastExecutionChildActionHolder
     {
-        /// <summary>The action's name, "&lt;document type&gt;_&lt;action&gt;".</summary>
-        public string Name { get; set; }
-
         public string ActionLabel { get; set; }
 
         /// <summary>The unique name of the document in the procedure profile.</summary>
@@ -42,8 +39,6 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
 
         /// <summary>The document modes the user needs to run the action.</summary>
         public System.Collections.Generic.List<DocumentModeType> SecurityRequirements { get; set; }
-
-        public EntityList<StepMetaDataActionParam> Parameters { get; set; }
 
         public StepMetaDataWorkflowHook WorkflowHook { get; set; }
 

@@ -14,5 +14,15 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
         public string NextDocStateName { get; set; }
 
         public EntityList<StepMetaDataValidation> Validations { get; set; }
+
+        /// <summary>The base state of the next state, as text.</summary>
+        public string NextDocBaseState { get; set; }
+
+        /// <summary>Whether the option asks for supporting documents.</summary>
+        public bool RequiresSupportDocs { get; set; }
+
+        public StepMetaDataWorkflowHook WorkflowHook { get; set; }
+
+        public StepMetaDataNumberMachine NumberMachine { get; set; }
     }
 }

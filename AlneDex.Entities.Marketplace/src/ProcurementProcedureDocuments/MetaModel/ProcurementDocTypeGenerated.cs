@@ -20,5 +20,8 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         public virtual List<ActionType> AvailableActions { get; set; }
 
         public virtual List<RegionType> AvailableRegions { get; set; }
+
+        /// <summary>The modes the documents of this type are opened in.</summary>
+        public virtual List<DocModeType> Modes { get; set; }
     }
 }
