@@ -28,5 +28,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual string StateLabel { get; set; }
 
         public virtual string ClassName { get { return GetType().FullName; } }
+
+        private string _OriginatorCompanyCode;
+        public virtual string OriginatorCompanyCode { get { return _OriginatorCompanyCode; } set { SetValue(ref _OriginatorCompanyCode, value); } }
     }
 }

@@ -50,5 +50,49 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private ProcedureRequestStateEnum? _BaseState;
         /// <summary>The base state behind State (the configured state name); null when not set.</summary>
         public virtual ProcedureRequestStateEnum? BaseState { get { return _BaseState; } set { SetValue(ref _BaseState, value); } }
+
+        private string _Name;
+        public virtual string Name { get { return _Name; } set { SetValue(ref _Name, value); } }
+
+        private string _Description;
+        public virtual string Description { get { return _Description; } set { SetValue(ref _Description, value); } }
+
+        private string _BuyerDossierUniqueIdentifier;
+        public virtual string BuyerDossierUniqueIdentifier { get { return _BuyerDossierUniqueIdentifier; } set { SetValue(ref _BuyerDossierUniqueIdentifier, value); } }
+
+        private DateTime? _DueDateForReceivingReplies;
+        public virtual DateTime? DueDateForReceivingReplies { get { return _DueDateForReceivingReplies; } set { SetValue(ref _DueDateForReceivingReplies, value); } }
+
+        private long? _OriginatorPartyId;
+        public virtual long? OriginatorPartyId { get { return _OriginatorParty != null ? _OriginatorParty.Id : _OriginatorPartyId; } set { SetValue(ref _OriginatorPartyId, value); } }
+
+        private Party _OriginatorParty;
+        /// <summary>Loaded by OriginatorPartyId on first use.</summary>
+        public virtual Party OriginatorParty
+        {
+            get
+            {
+                if (_OriginatorParty == null && _OriginatorPartyId.HasValue && _OriginatorPartyId.Value > 0)
+                    _OriginatorParty = Party.Repository.GetById(_OriginatorPartyId.Value);
+                return _OriginatorParty;
+            }
+            set { _OriginatorParty = value; OriginatorPartyId = value == null ? (long?)null : value.Id; }
+        }
+
+        private DateTime? _RequestOnlinePublishingDate;
+        /// <summary>When the request was published online; null while it is not.</summary>
+        public virtual DateTime? RequestOnlinePublishingDate { get { return _RequestOnlinePublishingDate; } set { SetValue(ref _RequestOnlinePublishingDate, value); } }
+
+        private DateTime? _OpeningRepliesDate;
+        /// <summary>When the replies are opened.</summary>
+        public virtual DateTime? OpeningRepliesDate { get { return _OpeningRepliesDate; } set { SetValue(ref _OpeningRepliesDate, value); } }
+
+        private string _Market;
+        /// <summary>The code of the market the request is published in.</summary>
+        public virtual string Market { get { return _Market; } set { SetValue(ref _Market, value); } }
+
+        private string _ProcedureRequestTemplateUniqueName;
+        /// <summary>The unique name of the profile's request document the request was made from.</summary>
+        public virtual string ProcedureRequestTemplateUniqueName { get { return _ProcedureRequestTemplateUniqueName; } set { SetValue(ref _ProcedureRequestTemplateUniqueName, value); } }
     }
 }

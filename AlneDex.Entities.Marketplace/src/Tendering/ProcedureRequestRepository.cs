@@ -27,6 +27,30 @@ namespace AlneDex.Entities.Marketplace.Tendering
             return GetCustomList(parameters, "[dbo].[ProcedureRequestGetByPPI]", false, false);
         }
 
+        /// <summary>The requests of one buyer dossier: [dbo].[ProcedureRequestGetByBuyerDossierUniqueIdentifier] with @BuyerDossierUniqueIdentifier.</summary>
+        public EntityList<ProcedureRequest> GetProcedureRequestByBuyerDossierUniqueIdentifier(string buyerDossierUniqueIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("BuyerDossierUniqueIdentifier", DbType.String, buyerDossierUniqueIdentifier);
+            return GetCustomList(parameters, "[dbo].[ProcedureRequestGetByBuyerDossierUniqueIdentifier]", false, false);
+        }
+
+        /// <summary>The request with this unique identifier, or null: [dbo].[GetProcedureRequestReferenceByUniqueIdentifier].</summary>
+        public ProcedureRequest GetProcedureRequestReferenceByUniqueIdentifier(string uniqueIdentifier)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("UniqueIdentifier", DbType.String, uniqueIdentifier);
+            return GetCustom(parameters, "[dbo].[GetProcedureRequestReferenceByUniqueIdentifier]", false, false);
+        }
+
+        /// <summary>The reply date, time zone and names of the requests of one procedure profile instance: [dbo].[GetProcedureRequestReplyDateAndNameByPPI] with @PPI.</summary>
+        public EntityList<GetProcedureRequestReplyDateAndNameByPPIQueryResultSet> GetProcedureRequestReplyDateAndNameByPPI(string ppi)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("PPI", DbType.String, ppi);
+            return GetCustomList<GetProcedureRequestReplyDateAndNameByPPIQueryResultSet>(parameters, "[dbo].[GetProcedureRequestReplyDateAndNameByPPI]", false);
+        }
+
         /// <summary>
         /// The request with this unique identifier, read without locks:
         /// [dbo].[ProcedureRequestGetByUniqueIdentifierWithNoLock] with @UniqueIdentifier.
@@ -36,6 +60,18 @@ namespace AlneDex.Entities.Marketplace.Tendering
             RepositoryParameterCollection parameters = new RepositoryParameterCollection();
             parameters.AddInParameter("UniqueIdentifier", DbType.String, uniqueIdentifier);
             return GetCustom(parameters, "[dbo].[ProcedureRequestGetByUniqueIdentifierWithNoLock]", false);
+        }
+
+        /// <summary>
+        /// The requests of a procedure profile instance made from one profile request document:
+        /// [dbo].[ProcedureRequestGetByPPIAndUniqueName] with @PPI and @ProfileDocUniqueName.
+        /// </summary>
+        public EntityList<ProcedureRequest> GetProcedureRequestByPPIAndUniqueName(string ppi, string profileDocUniqueName)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("PPI", DbType.String, ppi);
+            parameters.AddInParameter("ProfileDocUniqueName", DbType.String, profileDocUniqueName);
+            return GetCustomList(parameters, "[dbo].[ProcedureRequestGetByPPIAndUniqueName]", false, false);
         }
     }
 }

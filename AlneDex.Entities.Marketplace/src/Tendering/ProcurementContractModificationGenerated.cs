@@ -28,5 +28,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual string StateLabel { get; set; }
 
         public virtual string ClassName { get { return GetType().FullName; } }
+
+        private string _ProcurementContractUniqueIdentifier;
+        public virtual string ProcurementContractUniqueIdentifier { get { return _ProcurementContractUniqueIdentifier; } set { SetValue(ref _ProcurementContractUniqueIdentifier, value); } }
     }
 }
