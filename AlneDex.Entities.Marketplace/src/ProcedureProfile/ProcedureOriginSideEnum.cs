@@ -10,6 +10,9 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
         Company,
         Marketplace,
         Contracting,
-        Contracted
+        Contracted,
+        BUYER,
+        DigitalPreBidding,
+        DigitalProcurement
     }
 }
