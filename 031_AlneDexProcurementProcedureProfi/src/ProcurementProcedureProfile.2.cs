@@ -548,6 +548,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
         InternalCommentDate,
         DueDateRenewingContract,
         CurrentDate,
+        OpenEnvelope,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
@@ -581,6 +582,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
         
         ALL_WEEK,
         WORK_WEEK,
+        AllDays,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

@@ -344,6 +344,8 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         Warranty_GeneralInformation,
         Warranty_ApprovalArea,
         Warranty_ApprovalWithoutWorkflow,
-        RequestSchedule
+        RequestSchedule,
+        RequestScheduleRegion,
+        AmendmentRequestScheduleRegion
     }
 }

@@ -27,6 +27,10 @@ namespace AlneDex.Entities.Marketplace.Eauctions
         /// <summary>The label of the document's current state, for display; not stored.</summary>
         public virtual string StateLabel { get; set; }
 
+        private EAuctionRequestStateEnum? _BaseState;
+        /// <summary>The base state of the document's current state.</summary>
+        public virtual EAuctionRequestStateEnum? BaseState { get { return _BaseState; } set { SetValue(ref _BaseState, value); } }
+
         public virtual string ClassName { get { return GetType().FullName; } }
 
         private string _ProcedureRequestUniqueIdentifier;

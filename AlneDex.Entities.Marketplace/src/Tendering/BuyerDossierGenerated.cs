@@ -31,6 +31,14 @@ namespace AlneDex.Entities.Marketplace.Tendering
         /// <summary>The label of the document's current state, for display; not stored.</summary>
         public virtual string StateLabel { get; set; }
 
+        private BuyerDossierStateEnum? _BaseState;
+        /// <summary>The base state of the document's current state.</summary>
+        public virtual BuyerDossierStateEnum? BaseState { get { return _BaseState; } set { SetValue(ref _BaseState, value); } }
+
+        private int? _BuyerDossierVersionEvent;
+        /// <summary>The dossier's event version, raised each time an event changes it.</summary>
+        public virtual int? BuyerDossierVersionEvent { get { return _BuyerDossierVersionEvent; } set { SetValue(ref _BuyerDossierVersionEvent, value); } }
+
         public virtual string ClassName { get { return GetType().FullName; } }
     }
 }

@@ -1,4 +1,6 @@
+using System.Data;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
+using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.Tendering
 {
@@ -9,6 +11,23 @@ namespace AlneDex.Entities.Marketplace.Tendering
     {
         public BuyerDossierRepository(string databaseName) : base(databaseName)
         {
+        }
+
+        /// <summary>The event version of the dossier with this id ([dbo].[BuyerDossierGetEventVersionById]), or null.</summary>
+        public BuyerDossierEventVersion GetEventVersionById(long id)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Id", DbType.Int64, id);
+            return GetCustom<BuyerDossierEventVersion>(parameters, "[dbo].[BuyerDossierGetEventVersionById]", true);
+        }
+
+        /// <summary>Stores the event version of the dossier with this id ([dbo].[BuyerDossierEventVersionUpdate]).</summary>
+        public void EventVersionUpdate(long id, int version)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Id", DbType.Int64, id);
+            parameters.AddInParameter("BuyerDossierVersionEvent", DbType.Int32, version);
+            ExecuteNonQuery(parameters, "[dbo].[BuyerDossierEventVersionUpdate]");
         }
     }
 }

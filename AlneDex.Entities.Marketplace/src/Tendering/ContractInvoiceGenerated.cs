@@ -27,6 +27,10 @@ namespace AlneDex.Entities.Marketplace.Tendering
         /// <summary>The label of the document's current state, for display; not stored.</summary>
         public virtual string StateLabel { get; set; }
 
+        private InvoiceStateEnum? _BaseState;
+        /// <summary>The base state of the document's current state.</summary>
+        public virtual InvoiceStateEnum? BaseState { get { return _BaseState; } set { SetValue(ref _BaseState, value); } }
+
         public virtual string ClassName { get { return GetType().FullName; } }
     }
 }

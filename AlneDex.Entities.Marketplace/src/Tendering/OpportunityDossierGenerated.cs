@@ -27,6 +27,14 @@ namespace AlneDex.Entities.Marketplace.Tendering
         /// <summary>The label of the document's current state, for display; not stored.</summary>
         public virtual string StateLabel { get; set; }
 
+        private OpportunityDossierStateEnum? _BaseState;
+        /// <summary>The base state of the document's current state.</summary>
+        public virtual OpportunityDossierStateEnum? BaseState { get { return _BaseState; } set { SetValue(ref _BaseState, value); } }
+
+        private int? _OpportunityDossierVersionEvent;
+        /// <summary>The dossier's event version, raised each time an event changes it.</summary>
+        public virtual int? OpportunityDossierVersionEvent { get { return _OpportunityDossierVersionEvent; } set { SetValue(ref _OpportunityDossierVersionEvent, value); } }
+
         public virtual string ClassName { get { return GetType().FullName; } }
 
         private EntityList<ContractNotice> _ContractNotices;

@@ -1,4 +1,6 @@
+using System.Data;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
+using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.Tendering
 {
@@ -9,6 +11,23 @@ namespace AlneDex.Entities.Marketplace.Tendering
     {
         public OpportunityDossierRepository(string databaseName) : base(databaseName)
         {
+        }
+
+        /// <summary>The event version of the dossier with this id ([dbo].[OpportunityDossierGetEventVersionById]), or null.</summary>
+        public OpportunityDossierEventVersion GetEventVersionById(long id)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Id", DbType.Int64, id);
+            return GetCustom<OpportunityDossierEventVersion>(parameters, "[dbo].[OpportunityDossierGetEventVersionById]", true);
+        }
+
+        /// <summary>Stores the event version of the dossier with this id ([dbo].[OpportunityDossierEventVersionUpdate]).</summary>
+        public void EventVersionUpdate(long id, int version)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Id", DbType.Int64, id);
+            parameters.AddInParameter("OpportunityDossierVersionEvent", DbType.Int32, version);
+            ExecuteNonQuery(parameters, "[dbo].[OpportunityDossierEventVersionUpdate]");
         }
 
         /// <summary>The document with this unique identifier, or null.</summary>

@@ -11,6 +11,10 @@ namespace AlneDex.Entities.Marketplace.Tendering
         ExclusionNotJustified,
         PendingFundamentedAnalysis,
         FundamentalAnalysisRequired,
-        Disqualified
+        Disqualified,
+        InTreatment,
+        Qualified,
+        Finished,
+        Archived
     }
 }

@@ -5,6 +5,8 @@ namespace Fenlalio.CommonLibrary.Entities
     /// </summary>
     public interface IEntity
     {
+        long Id { get; }
+
         void Persist();
 
         void Delete();

@@ -65,5 +65,6 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         DueDateForReceivingObservations = 58,
         DueDateForReplyObservations = 59,
         DeadlineToPublicateSMELimitationNotice = 60,
+        OpenEnvelope = 61,
     }
 }

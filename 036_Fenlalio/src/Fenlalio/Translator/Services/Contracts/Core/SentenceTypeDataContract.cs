@@ -65,6 +65,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         preloaded,
         SentenceValue,
         Script,
+        JavascriptValidation,
         ContentLanguage,
     }
 }

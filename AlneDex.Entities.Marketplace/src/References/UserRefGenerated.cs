@@ -1,0 +1,14 @@
+using System;
+
+namespace AlneDex.Entities.Marketplace.References
+{
+    [Serializable]
+    public abstract class UserRefGenerated : MarketplaceEntity<UserRef, UserRefRepository>
+    {
+        private string _Code;
+        public virtual string Code { get { return _Code; } set { SetValue(ref _Code, value); } }
+
+        private string _FullName;
+        public virtual string FullName { get { return _FullName; } set { SetValue(ref _FullName, value); } }
+    }
+}

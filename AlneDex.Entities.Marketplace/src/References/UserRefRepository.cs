@@ -1,0 +1,23 @@
+using System.Data;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Marketplace.References
+{
+    /// <summary>
+    /// Stores and loads the users by the naming conventions.
+    /// </summary>
+    public class UserRefRepository : ConventionRepository<UserRef>
+    {
+        public UserRefRepository(string databaseName) : base(databaseName)
+        {
+        }
+
+        /// <summary>The user with this code, or null.</summary>
+        public UserRef GetUserRefByCode(string userCode)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("UserCode", DbType.String, userCode);
+            return GetCustom(parameters, "[dbo].[UserRefGetByCode]", false);
+        }
+    }
+}
