@@ -1,4 +1,5 @@
 using System;
+using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.References
 {
@@ -7,6 +8,9 @@ namespace AlneDex.Entities.Marketplace.References
     {
         private string _Code;
         public virtual string Code { get { return _Code; } set { SetValue(ref _Code, value); } }
+
+        private string _DisplayName;
+        public virtual string DisplayName { get { return _DisplayName; } set { SetValue(ref _DisplayName, value); } }
 
         private string _FullName;
         public virtual string FullName { get { return _FullName; } set { SetValue(ref _FullName, value); } }

@@ -29,5 +29,13 @@ namespace AlneDex.Entities.Marketplace.Tendering
             parameters.AddInParameter("BuyerDossierVersionEvent", DbType.Int32, version);
             ExecuteNonQuery(parameters, "[dbo].[BuyerDossierEventVersionUpdate]");
         }
+
+        /// <summary>The dossier of one procedure profile instance, or null: [dbo].[BuyerDossierByPPI] with @PPI.</summary>
+        public BuyerDossier BuyerDossierByPPI(string ppi)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("PPI", DbType.String, ppi);
+            return GetCustom(parameters, "[dbo].[BuyerDossierByPPI]", false, false);
+        }
     }
 }

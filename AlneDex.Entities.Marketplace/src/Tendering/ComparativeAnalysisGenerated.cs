@@ -40,5 +40,9 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual ComparativeAnalysisBaseStateEnum? BaseState { get { return _BaseState; } set { SetValue(ref _BaseState, value); } }
 
         public virtual string ClassName { get { return GetType().FullName; } }
+
+        private string _Name;
+        public virtual string Name { get { return _Name; } set { SetValue(ref _Name, value); } }
+
     }
 }

@@ -32,5 +32,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual ProcedureInboxStateEnum? BaseState { get { return _BaseState; } set { SetValue(ref _BaseState, value); } }
 
         public virtual string ClassName { get { return GetType().FullName; } }
+
+        private string _OriginatorCompanyCode;
+        public virtual string OriginatorCompanyCode { get { return _OriginatorCompanyCode; } set { SetValue(ref _OriginatorCompanyCode, value); } }
     }
 }

@@ -40,5 +40,17 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum? BaseState { get { return _BaseState; } set { SetValue(ref _BaseState, value); } }
 
         public virtual string ClassName { get { return GetType().FullName; } }
+
+        private string _AwardUniqueIdentifier;
+        public virtual string AwardUniqueIdentifier { get { return _AwardUniqueIdentifier; } set { SetValue(ref _AwardUniqueIdentifier, value); } }
+
+        private string _BuyerCompanyCode;
+        public virtual string BuyerCompanyCode { get { return _BuyerCompanyCode; } set { SetValue(ref _BuyerCompanyCode, value); } }
+
+        private string _SupplierCompanyCode;
+        public virtual string SupplierCompanyCode { get { return _SupplierCompanyCode; } set { SetValue(ref _SupplierCompanyCode, value); } }
+
+        private bool? _ManualCreation;
+        public virtual bool? ManualCreation { get { return _ManualCreation; } set { SetValue(ref _ManualCreation, value); } }
     }
 }

@@ -32,5 +32,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual ProcurementContractModificationStateEnum? BaseState { get { return _BaseState; } set { SetValue(ref _BaseState, value); } }
 
         public virtual string ClassName { get { return GetType().FullName; } }
+
+        private string _ProcurementContractUniqueIdentifier;
+        public virtual string ProcurementContractUniqueIdentifier { get { return _ProcurementContractUniqueIdentifier; } set { SetValue(ref _ProcurementContractUniqueIdentifier, value); } }
     }
 }

@@ -32,5 +32,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual WarrantyStateEnum? BaseState { get { return _BaseState; } set { SetValue(ref _BaseState, value); } }
 
         public virtual string ClassName { get { return GetType().FullName; } }
+
+        private string _ContractUniqueIdentifier;
+        public virtual string ContractUniqueIdentifier { get { return _ContractUniqueIdentifier; } set { SetValue(ref _ContractUniqueIdentifier, value); } }
     }
 }
