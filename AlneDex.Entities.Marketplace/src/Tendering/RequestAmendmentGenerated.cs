@@ -35,6 +35,10 @@ namespace AlneDex.Entities.Marketplace.Tendering
         /// <summary>The base state of the document's current state.</summary>
         public virtual RequestAmendmentStateEnum? BaseState { get { return _BaseState; } set { SetValue(ref _BaseState, value); } }
 
+        private EntityList<RequestDate> _Schedule;
+        /// <summary>The dates of the amended schedule.</summary>
+        public virtual EntityList<RequestDate> Schedule { get { return Children(ref _Schedule, () => RequestDate.Repository.GetByRelation("RequestAmendmentSchedule", Id)); } set { _Schedule = value; } }
+
         public virtual string ClassName { get { return GetType().FullName; } }
 
         private string _ProcedureRequestUniqueIdentifier;
