@@ -168,27 +168,6 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
             }
         }
 
-        /// <summary>
-        /// The base state of a document in a profile-specific state: the DocumentBaseState of that
-        /// state in the document's configuration, as a value of the document type's state enum.
-        /// </summary>
-        public static T GetBaseState<T>(string profileDocUniqueName, string docState, ProcedureProfileInstance ppi) where T : struct
-        {
-            Document doc = ppi.Catalog.MetaModel.Documents.Find(d => d.UniqueName == profileDocUniqueName);
-            if (doc == null)
-            {
-                throw new Exception(String.Format("Document named '{0}' not found in configuration!", profileDocUniqueName));
-            }
-
-            IDocumentState ds = doc.States.Find(o => o.UniqueName == docState);
-            if (ds == null)
-            {
-                throw new Exception(String.Format("State '{0}' not found in configuration for document named {1}!", docState, profileDocUniqueName));
-            }
-
-            return (T)Enum.Parse(typeof(T), ds.DocumentBaseState);
-        }
-
         #region Document Change State and Event
 
         /// <summary>
