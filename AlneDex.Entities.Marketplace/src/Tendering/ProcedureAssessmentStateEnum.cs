@@ -1,10 +1,13 @@
 namespace AlneDex.Entities.Marketplace.Tendering
 {
     /// <summary>
-    /// The base states of a procedure assessment (qualification).
+    /// The base state of a procedure assessment (the profile's base states, by the same names).
     /// </summary>
     public enum ProcedureAssessmentStateEnum
     {
-        Cancelled
+        Active = 0,
+        Closed = 1,
+        Locked = 2,
+        Cancelled = 3
     }
 }
