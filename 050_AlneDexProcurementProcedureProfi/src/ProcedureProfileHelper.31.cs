@@ -307,6 +307,51 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
             }
         }
 
+        /// <summary>
+        /// Points the line attachments of the division's outlines to the persisted copies in
+        /// newDocs, matched by document name as GetDistinctFiles matches them: an attachment
+        /// without a copy of its name is left out, and each copy is listed once per line.
+        /// </summary>
+        private static void AssociateNewDocuments(EntityList<Document> newDocs, BusinessItemOutlineContainer division)
+        {
+            if (division.Outlines != null)
+            {
+                foreach (var outline in division.Outlines)
+                {
+                    if (outline.BusinessItem != null && outline.BusinessItem.Lines != null)
+                    {
+                        foreach (var line in outline.BusinessItem.Lines)
+                        {
+                            if (line.RequestAttachments != null && line.RequestAttachments.Count > 0)
+                            {
+                                line.RequestAttachments = GetNewDocuments(newDocs, line.RequestAttachments);
+                            }
+
+                            if (line.ReplyAttachments != null && line.ReplyAttachments.Count > 0)
+                            {
+                                line.ReplyAttachments = GetNewDocuments(newDocs, line.ReplyAttachments);
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+        private static EntityList<Document> GetNewDocuments(EntityList<Document> newDocs, EntityList<Document> oldDocs)
+        {
+            var result = new EntityList<Document>();
+            foreach (Document oldDoc in oldDocs)
+            {
+                var d = newDocs.FirstOrDefault(doc => doc.Name.Equals(oldDoc.Name));
+                if (d != null && !result.Contains(d))
+                {
+                    result.Add(d);
+                }
+            }
+
+            return result;
+        }
+
         private static CustomList<Document> GetDistinctFiles(EntityList<Document> newDocs, EntityList<KeyValuePair> line)
         {
             var result = new CustomList<Document>();
