@@ -345,6 +345,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         Warranty_ApprovalArea,
         Warranty_ApprovalWithoutWorkflow,
         RequestSchedule,
-        RequestScheduleRegion
+        RequestScheduleRegion,
+        AmendmentRequestScheduleRegion
     }
 }

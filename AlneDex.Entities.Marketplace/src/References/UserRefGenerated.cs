@@ -11,5 +11,8 @@ namespace AlneDex.Entities.Marketplace.References
 
         private string _DisplayName;
         public virtual string DisplayName { get { return _DisplayName; } set { SetValue(ref _DisplayName, value); } }
+
+        private string _FullName;
+        public virtual string FullName { get { return _FullName; } set { SetValue(ref _FullName, value); } }
     }
 }

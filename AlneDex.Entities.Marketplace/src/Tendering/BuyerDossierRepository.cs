@@ -1,4 +1,5 @@
 using System.Data;
+using AlneDex.Entities.Marketplace.ProcedureProfile;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 
@@ -24,7 +25,24 @@ namespace AlneDex.Entities.Marketplace.Tendering
             return GetCustom(parameters, "[dbo].[BuyerDossierGetByUniqueIdentifierWithNoLock]", false);
         }
 
-        /// <summary>The dossier of one procedure profile instance: [dbo].[BuyerDossierGetByPPI] with @PPI.</summary>
+        /// <summary>The event version of the dossier with this id ([dbo].[BuyerDossierGetEventVersionById]), or null.</summary>
+        public BuyerDossierEventVersion GetEventVersionById(long id)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Id", DbType.Int64, id);
+            return GetCustom<BuyerDossierEventVersion>(parameters, "[dbo].[BuyerDossierGetEventVersionById]", true);
+        }
+
+        /// <summary>Stores the event version of the dossier with this id ([dbo].[BuyerDossierEventVersionUpdate]).</summary>
+        public void EventVersionUpdate(long id, int version)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("Id", DbType.Int64, id);
+            parameters.AddInParameter("BuyerDossierVersionEvent", DbType.Int32, version);
+            ExecuteNonQuery(parameters, "[dbo].[BuyerDossierEventVersionUpdate]");
+        }
+
+        /// <summary>The dossier of one procedure profile instance, or null: [dbo].[BuyerDossierGetByPPI] with @PPI.</summary>
         public BuyerDossier BuyerDossierByPPI(string ppi)
         {
             RepositoryParameterCollection parameters = new RepositoryParameterCollection();

@@ -35,7 +35,9 @@ namespace AlneDex.Entities.Marketplace.Tendering
         /// <summary>The label of the document's current state, for display; not stored.</summary>
         public virtual string StateLabel { get; set; }
 
-        public virtual string ClassName { get { return GetType().FullName; } }
+        private Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum? _BaseState;
+        /// <summary>The base state of the document's current state.</summary>
+        public virtual Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum? BaseState { get { return _BaseState; } set { SetValue(ref _BaseState, value); } }
 
         private string _AwardUniqueIdentifier;
         public virtual string AwardUniqueIdentifier { get { return _AwardUniqueIdentifier; } set { SetValue(ref _AwardUniqueIdentifier, value); } }

@@ -66,6 +66,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         SentenceValue,
         Script,
         Error,
+        JavascriptValidation,
         ContentLanguage,
         MessageError,
     }
