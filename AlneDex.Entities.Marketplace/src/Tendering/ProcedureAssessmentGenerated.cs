@@ -32,9 +32,5 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public virtual ProcedureAssessmentStateEnum? BaseState { get { return _BaseState; } set { SetValue(ref _BaseState, value); } }
 
         public virtual string ClassName { get { return GetType().FullName; } }
-
-        private ProcedureAssessmentStateEnum? _BaseState;
-        /// <summary>The base state behind State (the configured state name); null when not set.</summary>
-        public virtual ProcedureAssessmentStateEnum? BaseState { get { return _BaseState; } set { SetValue(ref _BaseState, value); } }
     }
 }
