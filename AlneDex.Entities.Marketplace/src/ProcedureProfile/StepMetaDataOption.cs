@@ -1,11 +1,12 @@
 using System;
+using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Entities.Marketplace.ProcedureProfile
 {
     /// <summary>An option of a procedure step: the state it moves the document to.</summary>
     [Serializable]
-    public class StepMetaDataOption
+    public class StepMetaDataOption : IChildActionHolder
     {
         public string Name { get; set; }
 
@@ -24,5 +25,9 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
         public StepMetaDataWorkflowHook WorkflowHook { get; set; }
 
         public StepMetaDataNumberMachine NumberMachine { get; set; }
+
+        private EntityList<StepMetaDataAction> _ChildActions = new EntityList<StepMetaDataAction>();
+        /// <summary>The actions run on other documents when the option is chosen.</summary>
+        public EntityList<StepMetaDataAction> ChildActions { get { return _ChildActions; } set { _ChildActions = value; } }
     }
 }
