@@ -1,15 +1,22 @@
 using System;
+using System.Collections.Generic;
 using AlneDex.CommonBusiness.Entities.Events;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 using AlneDex.Entities.Marketplace.ProcedureTeams;
+using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.Tendering;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
+using AlneDex.ProcurementProcedureProfile.Engine.Entities.ExternalIntegrations;
+using Fenlalio.CommonLibrary.SOA;
+using Moq;
 using NUnit.Framework;
+using MetaModel = AlneDex.ProcurementProcedureProfile.MetaModel;
 using OpportunityDossier = AlneDex.Entities.Marketplace.Tendering.OpportunityDossier;
+using ProcurementContract = AlneDex.Entities.Marketplace.Tendering.ProcurementContract;
 
 namespace AlneDex.Tests
 {
@@ -231,6 +238,163 @@ namespace AlneDex.Tests
 
             Assert.That(opportunity.StateOverride, Is.Null);
             Assert.That(opportunity.BaseStateOverride, Is.Null);
+        }
+
+        private const string SystemUser = "SYSTEM";
+
+        private static IRequestCaller Caller(string userCode, string companyCode)
+        {
+            var caller = new Mock<IRequestCaller>();
+            caller.Setup(c => c.SessionInfo).Returns(new SessionInfo { ResponsibleUser = userCode, LoggedCompanyCode = companyCode });
+            return caller.Object;
+        }
+
+        private static ProcedureProfileInstance SecuredPPI(ProcedureOriginSideEnum side = ProcedureOriginSideEnum.Buyer)
+        {
+            return new ProcedureProfileInstance { UniqueIdentifier = "PPI-1", CompanyCode = "BUYCO", OriginSide = side, Team = new ProcedureTeam() };
+        }
+
+        private static ProcedureTeamMember Member(string key, params PermissionLevelsEnum[] levels)
+        {
+            short bits = 0;
+            foreach (var level in levels)
+                bits |= (short)(1 << (int)level);
+            return new ProcedureTeamMember { Key = key, KeyType = KeyTypeEnum.User, PermissionLevel = bits, HiddenRegions = new EntityList<ProcedureTeamDocumentRegion>() };
+        }
+
+        private static CustomList<UserKeySecurity> Keys(KeyTypeEnum type, params string[] keys)
+        {
+            var list = new CustomList<UserKeySecurity>();
+            foreach (var key in keys)
+                list.Add(new UserKeySecurity { Key = key, KeyType = type });
+            return list;
+        }
+
+        /// <summary>On a team-secured procedure a document opens only to a user holding the key of a member granted that level.</summary>
+        [Test]
+        public void CanReadDocument_OnlyTheKeyOfAMemberGrantedReadOpensTheDocument()
+        {
+            var members = new EntityList<ProcedureTeamMember> { Member("READER", PermissionLevelsEnum.Read), Member("WRITER", PermissionLevelsEnum.Write) };
+            var user = Caller("U1", "BUYCO");
+
+            Assert.That(ProcedureSecurityHelper.CanReadDocument(SecuredPPI(), "Req", user, false, Keys(KeyTypeEnum.User, "READER"), members), Is.True);
+            Assert.That(ProcedureSecurityHelper.CanReadDocument(SecuredPPI(), "Req", user, false, Keys(KeyTypeEnum.User, "WRITER"), members), Is.False);
+            Assert.That(ProcedureSecurityHelper.CanReadDocument(SecuredPPI(), "Req", user, false, Keys(KeyTypeEnum.CompanyUsers, "READER"), members), Is.False, "the key type must match too");
+        }
+
+        /// <summary>
+        /// The system user and the owner company of a procedure without a team skip the key check;
+        /// a user of another company is refused, team or not.
+        /// </summary>
+        [Test]
+        public void CanWriteDocument_OwnerCompanyWithoutTeamAndSystemUserPass_OtherCompanyIsRefused()
+        {
+            var noTeam = new ProcedureProfileInstance { UniqueIdentifier = "PPI-1", CompanyCode = "BUYCO", OriginSide = ProcedureOriginSideEnum.Buyer };
+            var noKeys = new CustomList<UserKeySecurity>();
+
+            Assert.That(ProcedureSecurityHelper.CanWriteDocument(noTeam, "Req", Caller("U1", "BUYCO"), false, noKeys), Is.True);
+            Assert.That(ProcedureSecurityHelper.CanWriteDocument(SecuredPPI(), "Req", Caller(SystemUser, "OTHERCO"), false, noKeys), Is.True);
+            Assert.That(ProcedureSecurityHelper.CanWriteDocument(noTeam, "Req", Caller("U1", "OTHERCO"), false, noKeys), Is.False);
+            Assert.That(ProcedureSecurityHelper.CanWriteDocument(SecuredPPI(), "Req", Caller("U1", "OTHERCO"), false, noKeys), Is.False);
+        }
+
+        /// <summary>
+        /// Filtered by business operation, a user needs one of the procedure's BOAccess keys; digital
+        /// pre-bidding procedures are never filtered.
+        /// </summary>
+        [Test]
+        public void CanCreateDocument_FilteredByBO_NeedsABOAccessKeyOfTheProcedure()
+        {
+            var user = Caller("U1", "BUYCO");
+            var members = new EntityList<ProcedureTeamMember> { Member("U1", PermissionLevelsEnum.Create) };
+            var withBoKey = Keys(KeyTypeEnum.User, "U1");
+            withBoKey.Add(new UserKeySecurity { Key = "BO-7", KeyType = KeyTypeEnum.BOAccess });
+            Func<ProcedureOriginSideEnum, ProcedureProfileInstance> ppi = side =>
+            {
+                var p = SecuredPPI(side);
+                p.Keys = new EntityList<ProcedureProfileInstanceKey> { new ProcedureProfileInstanceKey { Key = "BO-7", KeyType = KeyTypeEnum.BOAccess } };
+                return p;
+            };
+
+            Assert.That(ProcedureSecurityHelper.CanCreateDocument(ppi(ProcedureOriginSideEnum.Buyer), "Req", user, true, withBoKey, members), Is.True);
+            Assert.That(ProcedureSecurityHelper.CanCreateDocument(ppi(ProcedureOriginSideEnum.Buyer), "Req", user, true, Keys(KeyTypeEnum.User, "U1"), members), Is.False);
+            Assert.That(ProcedureSecurityHelper.CanCreateDocument(ppi(ProcedureOriginSideEnum.DigitalPreBidding), "Req", user, true, Keys(KeyTypeEnum.User, "U1"), members), Is.True);
+        }
+
+        /// <summary>A region is hidden from a user whose only matching member hides it; the document's other regions stay visible.</summary>
+        [Test]
+        public void CheckAcessToRegions_HidesTheRegionsTheUsersMemberHides()
+        {
+            var hider = Member("U1", PermissionLevelsEnum.Read);
+            hider.HiddenRegions = new EntityList<ProcedureTeamDocumentRegion> { new ProcedureTeamDocumentRegion { Region = "Prices" } };
+            var members = new EntityList<ProcedureTeamMember> { hider, Member("U2", PermissionLevelsEnum.Read) };
+            var regions = new EntityList<StepMetaDataRegion> { new StepMetaDataRegion { Name = "Prices", Visible = true }, new StepMetaDataRegion { Name = "General", Visible = true } };
+
+            ProcedureSecurityHelper.CheckAcessToRegions(SecuredPPI(), "Req", regions, Caller("U1", "BUYCO"), false, Keys(KeyTypeEnum.User, "U1"), members);
+
+            Assert.That(regions[0].Visible, Is.False);
+            Assert.That(regions[1].Visible, Is.True);
+        }
+
+        /// <summary>
+        /// A required condition passes only when the document's state is listed and every property
+        /// condition holds ("is not true" wants an explicit false); no conditions always pass.
+        /// </summary>
+        [Test]
+        public void HasConditionToContinue_StateListAndEveryPropertyConditionMustPass()
+        {
+            var conditions = new MetaModel.PropertyRequiredConditions
+            {
+                DocumentStates = new MetaModel.PropertyRequiredConditionDocState { Items = new List<MetaModel.PropertyRequiredConditionDocStateItem> { new MetaModel.PropertyRequiredConditionDocStateItem { Name = "Signed" } } },
+                PropertiesValues = new List<MetaModel.PropertyValueConditionItem> { new MetaModel.PropertyValueConditionItem { Name = "doc.SuspendFromIntegration", Type = "bool", Expression = "is not true" } }
+            };
+            Func<string, bool?, ProcurementContract> contract = (state, suspended) => new ProcurementContract { State = state, SuspendFromIntegration = suspended };
+
+            Assert.That(ProcedureProfileHelper.HasConditionToContinue(contract("Signed", false), conditions), Is.True);
+            Assert.That(ProcedureProfileHelper.HasConditionToContinue(contract("Draft", false), conditions), Is.False);
+            Assert.That(ProcedureProfileHelper.HasConditionToContinue(contract("Signed", true), conditions), Is.False);
+            Assert.That(ProcedureProfileHelper.HasConditionToContinue(contract("Signed", null), conditions), Is.False);
+            Assert.That(ProcedureProfileHelper.HasConditionToContinue(contract("Draft", true), null), Is.True);
+        }
+
+        /// <summary>With the ExternalIntegration switch off (not set in the tests' configuration) no integration runs.</summary>
+        [Test]
+        public void ExecuteIntegrations_SwitchedOff_RunsNone()
+        {
+            var caller = new Mock<IRequestCaller>(MockBehavior.Strict);
+            var context = new ExternalIntegrationContext { Document = new ProcurementContract { SuspendFromIntegration = false }, RequestContext = caller.Object };
+
+            Assert.DoesNotThrow(() => ExternalIntegrationsManager.ExecuteIntegrations(new List<MetaModel.ExternalIntegrationBase> { new MetaModel.CyteNoRequestForQuotation() }, context));
+            caller.VerifyNoOtherCalls();
+        }
+
+        /// <summary>A document state gives the base state its configuration names, parsed by name into the caller's enum; an unknown state fails.</summary>
+        [Test]
+        public void GetBaseState_ParsesTheConfiguredBaseStateByName()
+        {
+            var request = new MetaModel.Request
+            {
+                AvailableStates = new List<MetaModel.RequestState>
+                {
+                    new MetaModel.RequestState { UniqueName = "WaitingForReplies", BaseState = MetaModel.RequestBaseState.Published },
+                    new MetaModel.RequestState { UniqueName = "Preparing", BaseState = MetaModel.RequestBaseState.Draft }
+                }
+            };
+
+            Assert.That(ProcedureProfileHelper.GetBaseState<MetaModel.RequestBaseState>("Req", "WaitingForReplies", request), Is.EqualTo(MetaModel.RequestBaseState.Published));
+            Assert.That(ProcedureProfileHelper.GetBaseState<ProcedureRequestStateEnum>("Req", "Preparing", request), Is.EqualTo(ProcedureRequestStateEnum.Draft));
+            Assert.Throws<Exception>(() => ProcedureProfileHelper.GetBaseState<MetaModel.RequestBaseState>("Req", "Unknown", request));
+        }
+
+        /// <summary>Only listed catalogs below their cut-off version (3, or 5 for Privado, 2 for PrivadoPorConvite) need a manual state override.</summary>
+        [Test]
+        public void RetroCompatibilityCheckIfProcedureNeedsManualStateOverride_OnlyOldVersionsOfListedCatalogs()
+        {
+            Assert.That(ProcedureProfileHelper.RetroCompatibilityCheckIfProcedureNeedsManualStateOverride("ConcursoPublico", 2), Is.True);
+            Assert.That(ProcedureProfileHelper.RetroCompatibilityCheckIfProcedureNeedsManualStateOverride("ConcursoPublico", 3), Is.False);
+            Assert.That(ProcedureProfileHelper.RetroCompatibilityCheckIfProcedureNeedsManualStateOverride("Privado", 4), Is.True);
+            Assert.That(ProcedureProfileHelper.RetroCompatibilityCheckIfProcedureNeedsManualStateOverride("PrivadoPorConvite", 2), Is.False);
+            Assert.That(ProcedureProfileHelper.RetroCompatibilityCheckIfProcedureNeedsManualStateOverride("concursopublico", 1), Is.False);
         }
     }
 }
