@@ -43,6 +43,5 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         private string _Name;
         public virtual string Name { get { return _Name; } set { SetValue(ref _Name, value); } }
-
     }
 }

@@ -39,8 +39,6 @@ namespace AlneDex.Entities.Marketplace.Tendering
         /// <summary>The base state of the document's current state.</summary>
         public virtual Fenlalio.CommonLibrary.Entities.Common.ProcurementContractStateEnum? BaseState { get { return _BaseState; } set { SetValue(ref _BaseState, value); } }
 
-        public virtual string ClassName { get { return GetType().FullName; } }
-
         private string _AwardUniqueIdentifier;
         public virtual string AwardUniqueIdentifier { get { return _AwardUniqueIdentifier; } set { SetValue(ref _AwardUniqueIdentifier, value); } }
 
