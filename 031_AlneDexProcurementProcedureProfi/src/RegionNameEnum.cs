@@ -343,9 +343,10 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
         Invoice_BuyerInformation,
         Warranty_GeneralInformation,
         Warranty_ApprovalArea,
-        Warranty_ApprovalWithoutWorkflow,
-        RequestSchedule,
-        RequestScheduleRegion,
-        AmendmentRequestScheduleRegion
+        /// <summary>
+        /// This is the last member and has no trailing comma, so appending a member means adding a
+        /// comma here first.
+        /// </summary>
+        Warranty_ApprovalWithoutWorkflow
     }
 }

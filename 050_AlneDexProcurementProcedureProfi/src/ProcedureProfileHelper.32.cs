@@ -199,9 +199,9 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
           string currentStepUniqueName,
           ref bool suggestDatesAvailable)
         {
-            // The cast throws if the region named RequestScheduleRegion is of another type; when
+            // The cast throws if the region named Request_Schedule is of another type; when
             // the region is missing, only the step pass below runs.
-            RequestScheduleRegion scheduleRegion = (RequestScheduleRegion)requestMetaModel.Regions.Find(o => o.Name == RegionNameEnum.RequestScheduleRegion);
+            RequestScheduleRegion scheduleRegion = (RequestScheduleRegion)requestMetaModel.Regions.Find(o => o.Name == RegionNameEnum.Request_Schedule);
             Step byUniqueName = ppi.Catalog.MetaModel.GetStepByUniqueName(currentStepUniqueName);
             if (scheduleRegion != null && scheduleRegion.AvailableDates != null && scheduleRegion.AvailableDates.Items != null && scheduleRegion.AvailableDates.Items.Count > 0)
             {
@@ -223,7 +223,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
             RequestScheduleRegion2Step schemaDocumentRegion2Step;
             if (byUniqueName != null)
             {
-                IDocumentRegion byName = byUniqueName.Document.Item.DocumentRegions.Find(o => o.Name.Equals(RegionNameEnum.RequestScheduleRegion));
+                IDocumentRegion byName = byUniqueName.Document.Item.DocumentRegions.Find(o => o.Name.Equals(RegionNameEnum.Request_Schedule));
                 if (byName != null)
                 {
                     if (byName.DisableAllFields)
@@ -268,7 +268,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
           ref bool suggestDatesAvailable)
         {
             // The cast throws if the amendment region is of another type.
-            RequestAmendmentAmendmentRequestScheduleRegion scheduleRegion = (RequestAmendmentAmendmentRequestScheduleRegion)amendmentMetaModel.Regions.Find(o => o.Name == RegionNameEnum.AmendmentRequestScheduleRegion);
+            RequestAmendmentAmendmentRequestScheduleRegion scheduleRegion = (RequestAmendmentAmendmentRequestScheduleRegion)amendmentMetaModel.Regions.Find(o => o.Name == RegionNameEnum.RequestAmendment_AmendmentRequestSchedule);
             Step byUniqueName = ppi.Catalog.MetaModel.GetStepByUniqueName(currentStepUniqueName);
             if (scheduleRegion != null && scheduleRegion.AvailableDates != null && scheduleRegion.AvailableDates.Items != null && scheduleRegion.AvailableDates.Items.Count > 0)
             {
@@ -290,7 +290,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
             RequestAmendmentAmendmentRequestScheduleRegion2Step schemaDocumentRegion2Step;
             if (byUniqueName != null)
             {
-                IDocumentRegion byName = byUniqueName.Document.Item.DocumentRegions.Find(o => o.Name.Equals(RegionNameEnum.AmendmentRequestScheduleRegion));
+                IDocumentRegion byName = byUniqueName.Document.Item.DocumentRegions.Find(o => o.Name.Equals(RegionNameEnum.RequestAmendment_AmendmentRequestSchedule));
                 if (byName != null)
                 {
                     if (byName.DisableAllFields)

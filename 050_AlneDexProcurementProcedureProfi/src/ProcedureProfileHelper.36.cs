@@ -432,10 +432,10 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
 
             if (requestAmendmentMetaModel != null && procedureRequest != null)
             {
-                // The amendment configuration is expected to hold a RequestSchedule region of the
+                // The amendment configuration is expected to hold an AmendmentRequestSchedule region of the
                 // amendment schedule type. Without one, the property access below throws
                 // NullReferenceException, and a region of another type makes the cast throw.
-                var reqScheduleRegion = requestAmendmentMetaModel.DocumentRegions.Where(x => x.Name == RegionNameEnum.RequestSchedule).FirstOrDefault();
+                var reqScheduleRegion = requestAmendmentMetaModel.DocumentRegions.Where(x => x.Name == RegionNameEnum.RequestAmendment_AmendmentRequestSchedule).FirstOrDefault();
                 var availableDates = ((RequestAmendmentAmendmentRequestScheduleRegion)reqScheduleRegion).AvailableDates;
 
                 foreach (ConfiguredDateItem dt in availableDates.Items)

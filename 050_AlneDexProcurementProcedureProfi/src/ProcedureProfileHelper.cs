@@ -72,7 +72,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                     if (selectedProcedureRequest.DueDateForReceivingReplies != null && selectedProcedureRequest.DueDateForReceivingReplies.Value < DateTime.UtcNow)
                     {
 
-                        var _userDateRegionObj = requestMetaModel.DocumentRegions.Where(x => x.Name == RegionNameEnum.RequestScheduleRegion).FirstOrDefault();
+                        var _userDateRegionObj = requestMetaModel.DocumentRegions.Where(x => x.Name == RegionNameEnum.Request_Schedule).FirstOrDefault();
 
 
                         // Throws InvalidCastException if the request schedule region is not a

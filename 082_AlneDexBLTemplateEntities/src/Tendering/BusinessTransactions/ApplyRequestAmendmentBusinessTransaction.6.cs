@@ -450,7 +450,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 			// is rebuilt from the schedule region. Dates with no match are skipped.
 			if (amendment.Schedule != null && amendment.Schedule.Count > 0)
 			{
-				RequestScheduleRegion scheduleRegion = (RequestScheduleRegion)requestDoc.Regions.Find(o => o.Name == RegionNameEnum.RequestSchedule);
+				RequestScheduleRegion scheduleRegion = (RequestScheduleRegion)requestDoc.Regions.Find(o => o.Name == RegionNameEnum.Request_Schedule);
 				// A notice without an existing date list gets an empty one, so the lookups below
 				// return null instead of failing.
 				if (contractNotice.Schedule == null || contractNotice.Schedule.ExistingEntities == null || contractNotice.Schedule.ExistingEntities.Items == null)
