@@ -20,6 +20,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
         private string _Reference;
         public virtual string Reference { get { return _Reference; } set { SetValue(ref _Reference, value); } }
 
+        public virtual string ClassName { get { return GetType().FullName; } }
+
         private string _RequestUniqueIdentifier;
         /// <summary>The unique identifier of the procedure request the contract comes from.</summary>
         public virtual string RequestUniqueIdentifier { get { return _RequestUniqueIdentifier; } set { SetValue(ref _RequestUniqueIdentifier, value); } }
