@@ -1,0 +1,79 @@
+using System;
+using System.Collections.Generic;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace Fenlalio.CommonLibrary.SOA
+{
+    /// <summary>
+    /// The base of the service adapters, which transform data contracts to entities and back; it
+    /// holds the list transforms that their item transforms are applied through.
+    /// </summary>
+    public abstract class ServiceAdapterBase
+    {
+        public static CustomList<TEntity> TransformDataContractListToCustomList<TEntity, TDataContract>(CustomListDataContract<TDataContract> dcs, Func<TDataContract, TEntity> transform)
+        {
+            if (dcs == null)
+                return null;
+            CustomList<TEntity> list = new CustomList<TEntity>();
+            foreach (TDataContract dc in dcs)
+                list.Add(transform(dc));
+            list.HasMoreEntities = dcs.HasMoreEntities;
+            return list;
+        }
+
+        public static EntityList<TEntity> TransformDataContractListToEntityList<TEntity, TDataContract>(CustomListDataContract<TDataContract> dcs, Func<TDataContract, TEntity> transform)
+        {
+            if (dcs == null)
+                return null;
+            EntityList<TEntity> list = new EntityList<TEntity>();
+            foreach (TDataContract dc in dcs)
+                list.Add(transform(dc));
+            list.HasMoreEntities = dcs.HasMoreEntities;
+            return list;
+        }
+
+        public static CustomListDataContract<TDataContract> TransformEntityListToDataContractList<TEntity, TDataContract>(IEnumerable<TEntity> ents, Func<TEntity, TDataContract> transform)
+        {
+            if (ents == null)
+                return null;
+            CustomListDataContract<TDataContract> dcs = new CustomListDataContract<TDataContract>();
+            foreach (TEntity ent in ents)
+                dcs.Add(transform(ent));
+            CustomList<TEntity> list = ents as CustomList<TEntity>;
+            if (list != null)
+                dcs.HasMoreEntities = list.HasMoreEntities;
+            return dcs;
+        }
+
+        /// <summary>
+        /// New entities come from the create contracts, existing ones from the update contracts, and
+        /// the deleted ids are kept as the list's removed ids, so saving the list deletes them.
+        /// </summary>
+        public static EntityList<TEntity> TransformCUDDataContractListToEntityList<TCUDList, TCreate, TUpdate, TEntity>(TCUDList dc, Func<TCreate, TEntity> transformCreate, Func<TUpdate, TEntity> transformUpdate)
+            where TCUDList : CUDListDataContract<TCreate, TUpdate>
+        {
+            if (dc == null)
+                return null;
+            EntityList<TEntity> list = new EntityList<TEntity>();
+            foreach (TCreate create in dc.NewEntities)
+                list.Add(transformCreate(create));
+            foreach (TUpdate update in dc.ExistingEntities)
+                list.Add(transformUpdate(update));
+            list.RemovedIds.AddRange(dc.DeletedEntities);
+            return list;
+        }
+
+        public static TCUDList TransformEntityListToCUDDataContractList<TCUDList, TCreate, TUpdate, TEntity>(EntityList<TEntity> list, Func<TEntity, TUpdate> transformUpdate)
+            where TCUDList : CUDListDataContract<TCreate, TUpdate>, new()
+        {
+            if (list == null)
+                return null;
+            TCUDList dc = new TCUDList();
+            foreach (TEntity ent in list)
+                dc.ExistingEntities.Add(transformUpdate(ent));
+            dc.DeletedEntities.AddRange(list.RemovedIds);
+            return dc;
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using System.ServiceModel;
+
+namespace Fenlalio.CommonLibrary.SOA
+{
+    /// <summary>
+    /// The base of every service implementation: each operation hands its request and its
+    /// Implementation method to Execute, which runs it and turns a failure into a fault that
+    /// carries the reason to the client.
+    /// </summary>
+    public abstract class ServiceImplementationBase
+    {
+        protected virtual TResponse Execute<TRequest, TResponse>(TRequest request, Func<TRequest, TResponse> implementation)
+        {
+            try
+            {
+                return implementation(request);
+            }
+            catch (FaultException)
+            {
+                throw;
+            }
+            catch (Exception ex)
+            {
+                throw new FaultException(ex.Message);
+            }
+        }
+    }
+}
