@@ -6,14 +6,15 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.WindowsServicesBase.Jobs;
+using Microsoft.Practices.EnterpriseLibrary.Data;
 using NUnit.Framework;
 
 namespace AlneDex.Tests
 {
     /// <summary>
     /// The outbox error reader (007) run once through its pooled job, with the error records'
-    /// repository replaced through the entity's Repository property. The tests' configuration has
-    /// no communications database, so putting the item back on its queue fails.
+    /// repository replaced through the entity's Repository property, or on the MariaDB that
+    /// database/setup.sh loads (FenlalioCommunity).
     /// </summary>
     [TestFixture]
     public class OutboxErrorReaderTests
@@ -73,7 +74,8 @@ namespace AlneDex.Tests
         {
             repository.Pending = () => new EntityList<OutboxItemError>
             {
-                new OutboxItemError { Id = 7, IdOutboxItem = 70, ContentClassName = "MailMessage", Priority = OutboxPriorityEnum.High }
+                // No content class: the queue does not take the item.
+                new OutboxItemError { Id = 7, IdOutboxItem = 70, ContentClassName = null, Priority = OutboxPriorityEnum.High }
             };
 
             Assert.DoesNotThrow(() => CreateJob().RunThreadInternal());
@@ -91,6 +93,38 @@ namespace AlneDex.Tests
             Assert.DoesNotThrow(() => CreateJob().RunThreadInternal());
 
             Assert.That(repository.UpdatedErrorIds, Is.Empty);
+        }
+
+        private static object Sql(string sql)
+        {
+            Database database = DatabaseFactory.CreateDatabase(OutboxItemGenerated.dataBaseName);
+            return database.ExecuteScalar(database.GetSqlStringCommand(sql));
+        }
+
+        [Test]
+        public void PendingErrorIsHandledAndItsItemQueuedAgainInTheDatabase()
+        {
+            OutboxItemError.Repository = new OutboxItemErrorRepository(OutboxItemGenerated.dataBaseName);
+            Sql("DELETE FROM OutboxQueue WHERE OutboxItemId = 9001; DELETE FROM OutboxItemError WHERE IdOutboxItem = 9001;"
+                + "REPLACE INTO OutboxItem (Id, State) VALUES (9001, 4);"
+                + "INSERT INTO OutboxItemError (IdOutboxItem, ContentClassName, Priority) VALUES (9001, 'MailMessage', 2)");
+
+            CreateJob().RunThreadInternal();
+
+            Assert.That(Sql("SELECT Handled FROM OutboxItemError WHERE IdOutboxItem = 9001"), Is.EqualTo(true));
+            Assert.That(Sql("SELECT State FROM OutboxItem WHERE Id = 9001"), Is.EqualTo((int)OutboxStateEnum.Pending));
+            Assert.That(Sql("SELECT CONCAT(ContentClassName, ':', Priority) FROM OutboxQueue WHERE OutboxItemId = 9001"), Is.EqualTo("MailMessage:2"));
+        }
+
+        [Test]
+        public void QueuedTextIsStoredAsGivenNotRunAsSql()
+        {
+            const string name = "Mail'); DELETE FROM OutboxQueue; --";
+            Sql("DELETE FROM OutboxQueue WHERE OutboxItemId = 9002");
+
+            OutboxItemQueueHelper.SendToQueue(name, "' OR '1'='1", 9002, 1);
+
+            Assert.That(Sql("SELECT CONCAT(ContentClassName, '|', ContentData) FROM OutboxQueue WHERE OutboxItemId = 9002"), Is.EqualTo(name + "|' OR '1'='1"));
         }
     }
 }

@@ -1,52 +1,38 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Data;
 using System.Data.Common;
+using Microsoft.Practices.EnterpriseLibrary.Data;
 
 namespace Fenlalio.CommonLibrary.Data
 {
     /// <summary>
-    /// Calls stored procedures by name with named parameters, over the connection string of the
-    /// given name and the ADO.NET provider it names.
+    /// Calls stored procedures by name with named parameters, through the Database of the
+    /// connection string of the given name (DatabaseFactory).
     /// </summary>
     public class ProcedureDatabase
     {
-        private readonly ConnectionStringSettings settings;
+        private readonly Database database;
 
         public ProcedureDatabase(string databaseName)
         {
-            settings = ConfigurationManager.ConnectionStrings[databaseName];
-            if (settings == null)
-            {
-                throw new ConfigurationErrorsException("No connection string named '" + databaseName + "'.");
-            }
+            database = DatabaseFactory.CreateDatabase(databaseName);
         }
 
         public object ExecuteScalar(string procedure, IDictionary<string, object> parameters)
         {
-            using (DbConnection connection = Open())
-            using (DbCommand command = CreateCommand(connection, procedure, parameters))
-            {
-                return command.ExecuteScalar();
-            }
+            return database.ExecuteScalar(CreateCommand(procedure, parameters));
         }
 
         public int ExecuteNonQuery(string procedure, IDictionary<string, object> parameters)
         {
-            using (DbConnection connection = Open())
-            using (DbCommand command = CreateCommand(connection, procedure, parameters))
-            {
-                return command.ExecuteNonQuery();
-            }
+            return database.ExecuteNonQuery(CreateCommand(procedure, parameters));
         }
 
         public List<T> ExecuteList<T>(string procedure, IDictionary<string, object> parameters, Func<IDataRecord, T> read)
         {
             var result = new List<T>();
-            using (DbConnection connection = Open())
-            using (DbCommand command = CreateCommand(connection, procedure, parameters))
-            using (DbDataReader reader = command.ExecuteReader())
+            using (IDataReader reader = database.ExecuteReader(CreateCommand(procedure, parameters)))
             {
                 while (reader.Read())
                 {
@@ -56,25 +42,15 @@ namespace Fenlalio.CommonLibrary.Data
             return result;
         }
 
-        private DbConnection Open()
+        private DbCommand CreateCommand(string procedure, IDictionary<string, object> parameters)
         {
-            DbConnection connection = DbProviderFactories.GetFactory(settings.ProviderName).CreateConnection();
-            connection.ConnectionString = settings.ConnectionString;
-            connection.Open();
-            return connection;
-        }
-
-        private static DbCommand CreateCommand(DbConnection connection, string procedure, IDictionary<string, object> parameters)
-        {
-            DbCommand command = connection.CreateCommand();
-            command.CommandType = CommandType.StoredProcedure;
-            command.CommandText = procedure;
+            DbCommand command = database.GetStoredProcCommand(procedure);
             if (parameters != null)
             {
                 foreach (KeyValuePair<string, object> pair in parameters)
                 {
                     DbParameter parameter = command.CreateParameter();
-                    parameter.ParameterName = pair.Key;
+                    parameter.ParameterName = database.BuildParameterName(pair.Key);
                     parameter.Value = pair.Value ?? DBNull.Value;
                     command.Parameters.Add(parameter);
                 }
