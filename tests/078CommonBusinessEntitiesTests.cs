@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using AlneDex.CommonBusiness.Entities.Events;
 using AlneDex.CommonBusiness.Entities.Events.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
@@ -242,6 +243,166 @@ namespace AlneDex.Tests
             Assert.Throws<NullReferenceException>(() => bt.Execute());
             Assert.That(bt.Output, Is.Null);
             Assert.That(BusinessTransaction.CurrentContext, Is.Null);
+        }
+
+        private const string TestFolder = "/tmp/alnedex-078-tests";
+
+        /// <summary>The rows the report and chart tests give: one series of two points.</summary>
+        public class SalesRows : Fenlalio.BI.IDataSource.IDataSource
+        {
+            public static System.Collections.Generic.Dictionary<string, string> LastParameters;
+
+            public System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>> GetSeries(System.Collections.Generic.Dictionary<string, string> parameters, string companyCode, string connectionStringName, bool isTrainingEnvironment, out System.Collections.Generic.Dictionary<string, string> alternateLabels)
+            {
+                LastParameters = parameters;
+                alternateLabels = new System.Collections.Generic.Dictionary<string, string> { { "Sales " + companyCode, "Sales, " + parameters["year"] } };
+                return new System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>>
+                {
+                    { "Sales " + companyCode, new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>> { new System.Collections.Generic.KeyValuePair<string, string>("Jan", "10"), new System.Collections.Generic.KeyValuePair<string, string>("Feb", "12,5") } }
+                };
+            }
+
+            public System.Collections.Generic.Dictionary<string, string> GetFilterOptions(string filterName, string companyCode, string connectionStringName, bool isTrainingEnvironment)
+            {
+                return new System.Collections.Generic.Dictionary<string, string>();
+            }
+        }
+
+        private static void WriteReport()
+        {
+            System.IO.Directory.CreateDirectory(Path.Combine(TestFolder, "reports", "Sales"));
+            File.WriteAllText(Path.Combine(TestFolder, "reports", "Sales", "Monthly.report"),
+                "<Report DataSource=\"SalesRows\" ConnectionStringName=\"Reports\">" +
+                "<ReportParameter Name=\"loginCompanyCode\" /><ReportParameter Name=\"companyLogo\" Prompt=\"Logo\" />" +
+                "<ReportParameter Name=\"year\" DataType=\"Integer\" Prompt=\"Year\"><DefaultValue>2024</DefaultValue>" +
+                "<ValidValue Label=\"Last year\" Value=\"2023\" /><ValidValue Label=\"This year\" Value=\"2024\" /></ReportParameter>" +
+                "<ReportParameter Name=\"regions\" Prompt=\"Regions\" MultiValue=\"true\"><DefaultValue>N</DefaultValue><DefaultValue>S</DefaultValue></ReportParameter>" +
+                "<ReportParameter Name=\"hidden\" DataType=\"String\" />" +
+                "</Report>");
+        }
+
+        [Test]
+        public void ReportingParameters_AreFilledFromTheReportAndItsRowsExportAsCsv()
+        {
+            WriteReport();
+            using (var context = new Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction("078 report", new ApplicationInfo(), new SessionInfo { LoggedCompanyCode = "C001" }, new ProcessInfo()))
+            {
+                var bt = new AlneDex.CommonBusiness.Entities.Common.BusinessTransactions.InitReportingParametersEditModelBusinessTransaction(context);
+                bt.Input = new AlneDex.CommonBusiness.Entities.Common.BusinessTransactions.InitReportingParametersEditModelBusinessTransactionInput { ReportPath = "/Sales/Monthly" };
+                bt.Execute();
+
+                var parameters = bt.Output.ReportingParameters;
+                Assert.That(parameters.Select(p => p.Name), Is.EqualTo(new[] { "year", "regions" }));
+                Assert.That(parameters[0].Value, Is.EqualTo("2024"));
+                Assert.That(parameters[0].Type, Is.EqualTo("Integer"));
+                Assert.That(parameters[0].PermittedValues.Select(p => p.Name + "=" + p.Value), Is.EqualTo(new[] { "Last year=2023", "This year=2024" }));
+                Assert.That(parameters[1].IsMultiSelection, Is.True);
+                Assert.That(parameters[1].Value, Is.EqualTo("N,S"));
+                Assert.That(bt.Output.ShowExportTypes, Is.False);
+            }
+
+            var values = new[] { new Fenlalio.BI.ReportServer.ReportServer.ParameterValue { Name = "loginCompanyCode", Value = "C001" }, new Fenlalio.BI.ReportServer.ReportServer.ParameterValue { Name = "year", Value = "2023" } };
+            string csv = System.Text.Encoding.UTF8.GetString(ReportServerServices.ReportServerHelper.Render("/Sales/Monthly", ReportServerServices.ReportServerHelper.ExportFormats.CSV, values));
+            Assert.That(csv, Is.EqualTo("Serie,Value,SecondValue\r\nSales C001,Jan,10\r\nSales C001,Feb,\"12,5\"\r\n"));
+            Assert.That(SalesRows.LastParameters["year"], Is.EqualTo("2023"));
+        }
+
+        [Test]
+        public void ValidateReportParameters_SendsTheGivenValuesAndSaysWhenTheReportCanBeRendered()
+        {
+            WriteReport();
+            using (var context = new Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction("078 validate", new ApplicationInfo(), new SessionInfo { LoggedCompanyCode = "C001", CultureCode = "en-US" }, new ProcessInfo()))
+            {
+                var bt = new AlneDex.CommonBusiness.Entities.Common.BusinessTransactions.ValidateReportParametersBusinessTransaction(context);
+                bt.Input = new AlneDex.CommonBusiness.Entities.Common.BusinessTransactions.ValidateReportParametersBusinessTransactionInput
+                {
+                    ReportPath = "/Sales/Monthly",
+                    ReportParameters = new CustomList<AlneDex.CommonBusiness.Entities.Common.ReportParameter>
+                    {
+                        new AlneDex.CommonBusiness.Entities.Common.ReportParameter { Name = "year", Type = "Integer", Value = "2,023" },
+                        new AlneDex.CommonBusiness.Entities.Common.ReportParameter { Name = "regions", Type = "String", IsMultiSelection = true, Value = "E,W" },
+                        new AlneDex.CommonBusiness.Entities.Common.ReportParameter { Name = "hidden", Type = "String", Value = "x" }
+                    }
+                };
+                bt.Execute();
+
+                Assert.That(bt.Output.ReportParameters[0].Value, Is.EqualTo("2023"));
+                Assert.That(bt.Output.ReportParameters[1].Value, Is.EqualTo("E,W"));
+                Assert.That(bt.Output.IsRenderable, Is.True);
+            }
+        }
+
+        [Test]
+        public void DataSourceSeries_AreReadForTheLoginCompanyAndRepeatedParameterNamesFail()
+        {
+            using (var context = new Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction("078 series", new ApplicationInfo(), new SessionInfo { LoggedCompanyCode = "C001" }, new ProcessInfo()))
+            {
+                var bt = new AlneDex.CommonBusiness.Entities.Common.BusinessTransactions.GetDataSourceSeriesBusinessTransaction(context);
+                bt.Input = new AlneDex.CommonBusiness.Entities.Common.BusinessTransactions.GetDataSourceSeriesBusinessTransactionInput
+                {
+                    DataSourceName = "SalesRows",
+                    Parameters = new CustomList<Fenlalio.CommonLibrary.Entities.Batchinput.Parameter> { new Fenlalio.CommonLibrary.Entities.Batchinput.Parameter { Name = "year", Value = "2024" } }
+                };
+                bt.Execute();
+                var serie = bt.Output.Series.Single();
+                Assert.That(serie.Name, Is.EqualTo("Sales C001"));
+                Assert.That(serie.AlternateLabel, Is.EqualTo("Sales, 2024"));
+                Assert.That(serie.Value, Is.EqualTo(new[] { "Jan", "Feb" }));
+                Assert.That(serie.SecondValue, Is.EqualTo(new[] { "10", "12,5" }));
+
+                bt.Input.Parameters.Add(new Fenlalio.CommonLibrary.Entities.Batchinput.Parameter { Name = "year", Value = "2023" });
+                Assert.Throws<ArgumentException>(() => bt.Execute());
+                bt.Input.DataSourceName = "NoSuchSource";
+                Assert.Throws<InvalidOperationException>(() => bt.Execute());
+            }
+        }
+
+        [Test]
+        public void ResourceSearchModel_ListsThePortalResourcesButProcedureOwnerRoles()
+        {
+            string folder = Path.Combine(TestFolder, "resources");
+            System.IO.Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "Tenders.resource"), "<Resource Name=\"Tenders\" Type=\"Buyer\" />");
+            File.WriteAllText(Path.Combine(folder, "Catalog.resource"), "<Resource Name=\"Catalog\" Type=\"Supplier\" />");
+            File.WriteAllText(Path.Combine(folder, "Owner.resource"), "<Resource Name=\"Owner\" Type=\"ProcedureOwner\" />");
+            File.WriteAllText(Path.Combine(folder, "News.resource"), "<Resource Name=\"News\" Type=\"Message\" />");
+
+            var bt = new AlneDex.CommonBusiness.Entities.Resources.BusinessTransactions.InitResourceSearchViewModelBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+            bt.Input = new AlneDex.CommonBusiness.Entities.Resources.BusinessTransactions.InitResourceSearchViewModelBusinessTransactionInput();
+            bt.Execute();
+
+            Assert.That(bt.Output.AllResources.Select(r => r.Code + ":" + r.ResourceType), Is.EqualTo(new[] { "Catalog:Supplier", "News:Supplier", "Tenders:Buyer" }));
+            Assert.That(bt.Output.Resources, Is.Empty);
+        }
+
+        [Test]
+        public void ObjectContextDetailModel_IsBlankWithoutAnIdAndKeepsOnlyLiveAttributesOfAStoredContext()
+        {
+            var bt = new AlneDex.CommonBusiness.Entities.Common.BusinessTransactions.InitObjectContextDetailModelBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+            bt.Input = new AlneDex.CommonBusiness.Entities.Common.BusinessTransactions.InitObjectContextDetailModelBusinessTransactionInput { MetaObjectContextId = 0 };
+            bt.Execute();
+            Assert.That(bt.Output.MetaObjectContext.IsNew, Is.True);
+            Assert.That(bt.Output.FieldsList, Is.Empty);
+
+            var stored = new Fenlalio.CommonLibrary.Entities.Common.MetaObjectContext { Id = 4 };
+            var live = new Fenlalio.CommonLibrary.Entities.Common.MetaUserAttribute { Id = 1 };
+            stored.MetaUserAttribute.Add(live);
+            stored.MetaUserAttribute.Add(new Fenlalio.CommonLibrary.Entities.Common.MetaUserAttribute { Id = 2, Deleted = true });
+            var repository = new Moq.Mock<Fenlalio.CommonLibrary.Entities.Common.MetaObjectContextRepository>("none");
+            repository.Setup(r => r.GetById(4)).Returns(stored);
+            var previous = Fenlalio.CommonLibrary.Entities.Common.MetaObjectContext.Repository;
+            Fenlalio.CommonLibrary.Entities.Common.MetaObjectContext.Repository = repository.Object;
+            try
+            {
+                bt.Input.MetaObjectContextId = 4;
+                bt.Execute();
+                Assert.That(bt.Output.MetaObjectContext, Is.SameAs(stored));
+                Assert.That(bt.Output.FieldsList, Is.EqualTo(new[] { live }));
+            }
+            finally
+            {
+                Fenlalio.CommonLibrary.Entities.Common.MetaObjectContext.Repository = previous;
+            }
         }
     }
 }

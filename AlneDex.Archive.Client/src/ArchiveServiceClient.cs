@@ -19,5 +19,10 @@ namespace AlneDex.Archive.Client
         {
             return Channel.CopyToLocation(out message, fileObjectId, fileHashName, originalKeyLocation, newKeyLocation, endpointAddress, validateWithDB);
         }
+
+        public string RetrieveReportURLParameters(string reportUrl, string reportLabel, string userCode, string companyCode)
+        {
+            return Channel.RetrieveReportURLParameters(reportUrl, reportLabel, userCode, companyCode);
+        }
     }
 }

@@ -192,6 +192,65 @@ namespace AlneDex.Archive.Client
 
         #endregion
 
+        #region PDF signatures
+
+        /// <summary>
+        /// The name the next signature of the stored PDF gets: "Signature" and the number of the
+        /// signatures it holds plus one.
+        /// </summary>
+        public string GetPDFSignatureName(string fileId, string ownerPassword)
+        {
+            var reader = new iTextSharp.text.pdf.PdfReader(RetrievePublicFileData(fileId), ownerPassword == null ? null : Encoding.UTF8.GetBytes(ownerPassword));
+            try
+            {
+                return "Signature" + (reader.AcroFields.GetSignatureNames().Count + 1);
+            }
+            finally
+            {
+                reader.Close();
+            }
+        }
+
+        /// <summary>
+        /// Signs the stored PDF (by its file id) as the platform, with the certificate of the
+        /// "PDFSignatureCertificateFile" setting (PKCS#12, password in "PDFSignatureCertificatePassword"),
+        /// timestamped by the TSA at tsaUrl; the signed copy is stored as a new public file.
+        /// </summary>
+        public AlneDex.Services.Archive.PDFSignatureResult InternalSignPDF(string fileId, string fileName, string keyLocation, string signatureName, string tsaUrl, string tsaUserName, string tsaPassword)
+        {
+            var certificate = new System.Security.Cryptography.X509Certificates.X509Certificate2(
+                ConfigurationManager.AppSettings["PDFSignatureCertificateFile"], ConfigurationManager.AppSettings["PDFSignatureCertificatePassword"]);
+            var chain = new[] { new Org.BouncyCastle.X509.X509CertificateParser().ReadCertificate(certificate.RawData) };
+            var timestamp = new PDFTimestampClient(tsaUrl, tsaUserName, tsaPassword);
+            var reader = new iTextSharp.text.pdf.PdfReader(RetrievePublicFileData(fileId));
+            byte[] signed;
+            using (var output = new MemoryStream())
+            {
+                var stamper = iTextSharp.text.pdf.PdfStamper.CreateSignature(reader, output, '\0', null, true);
+                var appearance = stamper.SignatureAppearance;
+                appearance.SetVisibleSignature(signatureName);
+                iTextSharp.text.pdf.security.MakeSignature.SignDetached(appearance,
+                    new iTextSharp.text.pdf.security.X509Certificate2Signature(certificate, "SHA-256"), chain,
+                    null, null, timestamp, 0, iTextSharp.text.pdf.security.CryptoStandard.Cms);
+                signed = output.ToArray();
+            }
+            string key = StorePublicFileFromByteArr(fileName, signed);
+            using (var sha1 = SHA1.Create())
+            {
+                return new AlneDex.Services.Archive.PDFSignatureResult
+                {
+                    FileId = key,
+                    FileHash = key,
+                    FileHashSha1 = BitConverter.ToString(sha1.ComputeHash(signed)).Replace("-", string.Empty).ToLowerInvariant(),
+                    SignatureName = signatureName,
+                    GeneratedTime = timestamp.GeneratedTime,
+                    TimestampToken = timestamp.Token
+                };
+            }
+        }
+
+        #endregion
+
         /// <summary>
         /// The NIE package (the zip of a submission) kept under that unique identifier.
         /// </summary>

@@ -15,5 +15,12 @@ namespace AlneDex.Archive.Client
         /// </summary>
         [OperationContract]
         bool CopyToLocation(out string message, long fileObjectId, string fileHashName, string originalKeyLocation, string newKeyLocation, string endpointAddress, bool validateWithDB);
+
+        /// <summary>
+        /// Fetches the report export at reportUrl and keeps it as a temporary file of that user and
+        /// company, named after the report's label; answers "?fileId=&lt;id&gt;&amp;name=&lt;file name in Base64&gt;".
+        /// </summary>
+        [OperationContract]
+        string RetrieveReportURLParameters(string reportUrl, string reportLabel, string userCode, string companyCode);
     }
 }

@@ -9,6 +9,7 @@ using Fenlalio.CommonLibrary.Entities;
 using System.IO;
 using System.Xml;
 using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Batchinput;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.CommonBusiness.Entities.Common

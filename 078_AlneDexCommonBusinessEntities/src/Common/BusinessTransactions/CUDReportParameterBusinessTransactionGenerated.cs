@@ -2,6 +2,7 @@ namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions {
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     

@@ -12,7 +12,8 @@ namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-	using ReportServer = Vortal.BI.ReportServer.ReportServer;
+	using AlneDex.Archive.Client;
+	using ReportServer = Fenlalio.BI.ReportServer.ReportServer;
 
 	#region CUDSerieBusinessTransaction
 

@@ -12,6 +12,7 @@ namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
     using System.Xml;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Helpers;
+    using Fenlalio.BI.IDataSource;
     using System.Configuration;
 
     /// <summary>

@@ -5,6 +5,7 @@ using System;
 using System.Configuration;
 using System.Linq;
 using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.Entities.Batchinput;
 
 namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
 {

@@ -101,12 +101,12 @@ namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
             parameterValue.Name = "loginCompanyCode";
             parameterValue.Label = "loginCompanyCode";
             parameterValue.Value = base.LoginCompanyCode;
-            System.Collections.Generic.CollectionExtensions.AddIfNew<Fenlalio.BI.ReportServer.ReportServer.ParameterValue>(parameterValueTemporary, parameterValue);
+            Fenlalio.CommonLibrary.Collections.CollectionExtensions.AddIfNew<Fenlalio.BI.ReportServer.ReportServer.ParameterValue>(parameterValueTemporary, parameterValue);
             parameterValue = new Fenlalio.BI.ReportServer.ReportServer.ParameterValue();
             parameterValue.Name = "companyLogo";
             parameterValue.Label = "companyLogo";
             parameterValue.Value = "";
-            System.Collections.Generic.CollectionExtensions.AddIfNew<Fenlalio.BI.ReportServer.ReportServer.ParameterValue>(parameterValueTemporary, parameterValue);
+            Fenlalio.CommonLibrary.Collections.CollectionExtensions.AddIfNew<Fenlalio.BI.ReportServer.ReportServer.ParameterValue>(parameterValueTemporary, parameterValue);
             foreach (ReportParameter r in this.Input.ReportParameters) {
                 if (!string.IsNullOrEmpty(r.Value)) {
                     if (r.IsMultiSelection && !string.IsNullOrWhiteSpace(r.Value)) {
@@ -122,7 +122,7 @@ namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
                                 parameterValue.Value = val;
                             }
                             if ((!r.Type.Equals("DateTime") || !string.IsNullOrWhiteSpace(val))) {
-                                System.Collections.Generic.CollectionExtensions.AddIfNew<Fenlalio.BI.ReportServer.ReportServer.ParameterValue>(parameterValueTemporary, parameterValue);
+                                Fenlalio.CommonLibrary.Collections.CollectionExtensions.AddIfNew<Fenlalio.BI.ReportServer.ReportServer.ParameterValue>(parameterValueTemporary, parameterValue);
                             }
                         }
                     }
@@ -140,7 +140,7 @@ namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
                             parameterValue.Value = r.Value;
                         }
                         if ((!r.Type.Equals("DateTime") || !string.IsNullOrWhiteSpace(r.Value))) {
-                            System.Collections.Generic.CollectionExtensions.AddIfNew<Fenlalio.BI.ReportServer.ReportServer.ParameterValue>(parameterValueTemporary, parameterValue);
+                            Fenlalio.CommonLibrary.Collections.CollectionExtensions.AddIfNew<Fenlalio.BI.ReportServer.ReportServer.ParameterValue>(parameterValueTemporary, parameterValue);
                         }
                     }
                 }

@@ -4,7 +4,7 @@ namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
     /// Base class holding the fixed transaction name and the Input and Output contract for the PDF
     /// receipt event.
     /// </summary>
-    public abstract class ProcessPDFReceiptEventBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+    public abstract partial class ProcessPDFReceiptEventBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="ProcessPDFReceiptEventBusinessTransactionGenerated"/> class.

@@ -15,35 +15,8 @@ namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
     /// <summary>
     /// Implementation of the 'ProcessPDFReceiptEventBusinessTransaction' business transaction
     /// </summary>
-    public abstract class ProcessPDFReceiptEventBusinessTransactionGenerated : BusinessTransaction
+    public abstract partial class ProcessPDFReceiptEventBusinessTransactionGenerated : BusinessTransaction
     {
-        /// <summary>
-        /// Initializes a new instance of the ProcessPDFReceiptEventBusinessTransactionGenerated class.
-        /// </summary>
-        public ProcessPDFReceiptEventBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
-            : base("CommonBusiness.Events.ProcessPDFReceiptEvent", applicationInfo, sessionInfo, processInfo, false)
-        {
-            SetEventInfo();
-        }
-        /// <summary>
-        /// Initializes a new instance of the ProcessPDFReceiptEventBusinessTransactionGenerated class.
-        /// </summary>
-        public ProcessPDFReceiptEventBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
-            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
-        {
-            SetEventInfo();
-        }
-
-        /// <summary>
-        /// Gets or Sets the Input property of the ProcessPDFReceiptEventBusinessTransaction business transaction
-        /// </summary>
-        public ProcessPDFReceiptEventBusinessTransactionInput Input { get; set; }
-
-        /// <summary>
-        /// Gets or Sets the Output property of the ProcessPDFReceiptEventBusinessTransaction business transaction
-        /// </summary>
-        public ProcessPDFReceiptEventBusinessTransactionOuput Output { get; set; }
-
         /// <summary>
         /// Handles the Credit Queue Management, for the Sync execution
         /// </summary>

@@ -5,6 +5,7 @@ namespace AlneDex.CommonBusiness.Entities.Resources.BusinessTransactions
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities; 
+    using Fenlalio.CommonLibrary.MetaModels.Helpers;
 
     /// <summary>
     /// Base for preparing the resource search screen. Its own ExecuteInternal only creates an empty

@@ -13,6 +13,23 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         [NonSerialized]
         private static MetaObjectContextRepository repository;
 
+        private EntityList<PageIdentification> pageIdentification;
+        private EntityList<MetaUserAttribute> metaUserAttribute;
+
+        /// <summary>The pages the context is shown on.</summary>
+        public EntityList<PageIdentification> PageIdentification
+        {
+            get { return pageIdentification ?? (pageIdentification = new EntityList<PageIdentification>()); }
+            set { pageIdentification = value; }
+        }
+
+        /// <summary>The attributes users defined in the context.</summary>
+        public EntityList<MetaUserAttribute> MetaUserAttribute
+        {
+            get { return metaUserAttribute ?? (metaUserAttribute = new EntityList<MetaUserAttribute>()); }
+            set { metaUserAttribute = value; }
+        }
+
         public static MetaObjectContextRepository Repository
         {
             get

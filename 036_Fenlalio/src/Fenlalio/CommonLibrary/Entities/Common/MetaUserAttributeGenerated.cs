@@ -12,6 +12,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
         private static MetaUserAttributeRepository repository;
         private static readonly string dataBaseName = ConfigurationManager.AppSettings["CommonDataBaseName"];
 
+        /// <summary>Marked as removed from its context.</summary>
+        public bool? Deleted { get; set; }
+
         public static MetaUserAttributeRepository Repository
         {
             get

@@ -10,6 +10,11 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 
         public string Name { get; set; }
 
+        public bool IsSigned { get; set; }
+
+        /// <summary>Whether the signature is inside the file (a signed PDF).</summary>
+        public bool HasEmbeddedSignature { get; set; }
+
         /// <summary>
         /// A copy of the document (file, owners and signatures go with it); as new, it gets a fresh
         /// id and no unique identifier, so it is stored as another document.

@@ -49,5 +49,13 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
             parameters.AddInParameter("FileRefId", DbType.Int64, fileRefId);
             return GetCustomList(parameters, "[dbo].[DocumentGetByFileRefId]", true);
         }
+
+        /// <summary>The documents on the archive file of that hash name (file id).</summary>
+        public virtual EntityList<Document> GetDocumentByFileHashName(string fileHashName)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("FileHashName", DbType.String, fileHashName);
+            return GetCustomList(parameters, "[dbo].[DocumentGetDocumentByFileHashName]", true);
+        }
     }
 }

@@ -22,6 +22,27 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 
         public long? DocumentSignaturesId { get; set; }
 
+        public string Description { get; set; }
+
+        public string SignedBy { get; set; }
+
+        public bool HasEmbeddedSignature { get; set; }
+
+        public bool IsTimeStamp { get; set; }
+
+        public string Hash { get; set; }
+
+        public string HashSha1 { get; set; }
+
+        /// <summary>The archive key location the signed file is kept in.</summary>
+        public string Storage { get; set; }
+
+        public bool IsFileValid { get; set; }
+
+        public DateTime LastValidation { get; set; }
+
+        public string ValidationError { get; set; }
+
         public static SignatureRepository Repository
         {
             get

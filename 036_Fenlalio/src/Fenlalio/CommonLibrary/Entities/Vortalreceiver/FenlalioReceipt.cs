@@ -24,7 +24,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
                 foreach (Document document in Documents)
                     copy.Documents.Add(document.Clone(false));
                 copy.Attachments = new EntityList<FenlalioReceiptAttachment>(Attachments);
-                copy.ReceiptOwners = new EntityList<FenlalioReceiptOwner>(ReceiptOwners);
+                copy.ReceiptOwners = new EntityList<Fenlalio.CommonLibrary.Entities.Common.Owner>(ReceiptOwners);
             }
             return copy;
         }

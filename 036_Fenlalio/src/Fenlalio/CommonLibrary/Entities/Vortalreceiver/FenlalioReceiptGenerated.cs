@@ -18,7 +18,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 
         private EntityList<Document> documents;
         private EntityList<FenlalioReceiptAttachment> attachments;
-        private EntityList<FenlalioReceiptOwner> receiptOwners;
+        private EntityList<Common.Owner> receiptOwners;
 
         public string UniqueIdentifier { get; set; }
 
@@ -37,6 +37,36 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 
         public string CompanyCode { get; set; }
 
+        public string ProcedureReference { get; set; }
+
+        public string DocumentReference { get; set; }
+
+        public string DocumentDescription { get; set; }
+
+        public string BuyerCompany { get; set; }
+
+        public string BuyerCountry { get; set; }
+
+        public string CompanyThatExecute { get; set; }
+
+        public string UserThatExecute { get; set; }
+
+        public DateTime CreatedDate { get; set; }
+
+        /// <summary>The hash of the receipt's data, when it has one.</summary>
+        public string HashData { get; set; }
+
+        public IsSignedEnum IsSigned { get; set; }
+
+        public bool Hidden { get; set; }
+
+        public int NumberOfAttachements { get; set; }
+
+        public ScopeEnum Scope { get; set; }
+
+        /// <summary>The name of the TSA provider that timestamps the receipt.</summary>
+        public string ProviderName { get; set; }
+
         public EntityList<Document> Documents
         {
             get { return documents ?? (documents = new EntityList<Document>()); }
@@ -49,9 +79,9 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
             set { attachments = value; }
         }
 
-        public EntityList<FenlalioReceiptOwner> ReceiptOwners
+        public EntityList<Common.Owner> ReceiptOwners
         {
-            get { return receiptOwners ?? (receiptOwners = new EntityList<FenlalioReceiptOwner>()); }
+            get { return receiptOwners ?? (receiptOwners = new EntityList<Common.Owner>()); }
             set { receiptOwners = value; }
         }
 

@@ -11,6 +11,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
         VISIBLE = 3,
         ContractNoticePublished = 4,
         TimestampCompleted = 5,
-        Confirmed = 6
+        Confirmed = 6,
+        RequestArchive = 7
     }
 }

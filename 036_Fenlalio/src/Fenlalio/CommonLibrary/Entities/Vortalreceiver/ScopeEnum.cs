@@ -6,6 +6,8 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
     public enum ScopeEnum
     {
         /// <summary>A procedure (its notice, its documents).</summary>
-        Procedure = 0
+        Procedure = 0,
+        /// <summary>The owners' own (a company's or user's).</summary>
+        Personal = 1
     }
 }

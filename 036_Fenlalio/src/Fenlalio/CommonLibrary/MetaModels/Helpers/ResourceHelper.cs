@@ -29,5 +29,11 @@ namespace Fenlalio.CommonLibrary.MetaModels.Helpers
                 resources.Add(Resource.Deserialize(path));
             return resources;
         }
+
+        /// <summary>The resources the portal offers: those of its ResourcesFolder.</summary>
+        public static List<Resource> SearchInPortal()
+        {
+            return Search();
+        }
     }
 }
