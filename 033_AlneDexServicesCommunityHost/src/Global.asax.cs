@@ -2,7 +2,6 @@ using System;
 using System.Net;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
-using Fenlalio.CommonLibrary.SOA.WCF;
 
 namespace AlneDex.Services.Community.Host
 {

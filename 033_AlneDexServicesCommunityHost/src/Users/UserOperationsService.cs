@@ -183,7 +183,7 @@ namespace AlneDex.Services.Community.Host.Users
                     var requestMessage = new GetUserAccessSendConfirmationEmailRequestMessage(requestMessageInfo)
                     {
                         Username = username,
-                        RecoveryType = PasswordRecoveryTypeDataContract.RecoveryByPasswordQuestion,
+                        RecoveryType = PasswordRecoveryTypeDataContract.SecurityQuestion,
                         IsFromExternalIntegration = true
                     };
 

@@ -1,0 +1,1 @@
+<%@ Application Inherits="AlneDex.Services.Community.Host.Global" Language="C#" %>
