@@ -7,6 +7,11 @@ namespace AlneDex.Services.Communication.Contracts
     /// </summary>
     public class ReceiverServiceClient : ClientBase<IReceiverService>, IReceiverService
     {
+        public DeliverMessageResponseMessage DeliverMessage(DeliverMessageRequestMessage request)
+        {
+            return Channel.DeliverMessage(request);
+        }
+
         public void AcknowledgeMessage(AcknowledgeMessageRequestMessage request)
         {
             Channel.AcknowledgeMessage(request);

@@ -24,6 +24,10 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         Task,
         Transport,
         From10to12,
-        DontWaitForAcknoledge
+        DontWaitForAcknoledge,
+        /// <summary>The receiver processed the message.</summary>
+        Message,
+        /// <summary>The receiver stored the message for later processing.</summary>
+        Reception
     }
 }

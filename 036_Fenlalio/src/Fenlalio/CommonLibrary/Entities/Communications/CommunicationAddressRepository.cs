@@ -26,5 +26,13 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                 { "AcknowledgeDate", acknowledgeDate }
             });
         }
+
+        /// <summary>
+        /// Marks the recipient with this global identifier as acknowledged now (UTC).
+        /// </summary>
+        public virtual void AcknowledgeMessageRecipient(Guid globalIdentifier)
+        {
+            CommunicationAddressUpdateAcknowledge(new StringListDataRecord { globalIdentifier.ToString() }, DateTime.UtcNow);
+        }
     }
 }

@@ -28,6 +28,13 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
 
         public ContentTypeEnum ContentType { get; set; }
 
+        public ContentTypeEnum? OriginalContentType { get; set; }
+
+        /// <summary>Names the consumer agent that processes the content.</summary>
+        public string ContentClassName { get; set; }
+
+        public AcknowledgeTypeEnum AcknowledgeType { get; set; }
+
         public string ContentData { get; set; }
 
         public bool IsExternalTransaction { get; set; }
@@ -56,6 +63,15 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                 return repository;
             }
             set { repository = value; }
+        }
+
+        /// <summary>
+        /// Marks the item failed because no consumer agent processes its content class.
+        /// </summary>
+        public void SetFailedStateToItem()
+        {
+            State = InboxStateEnum.Failed;
+            ErrorMessage = "No consumer agent is registered for '" + ContentClassName + "'.";
         }
 
         public override void Persist()

@@ -10,6 +10,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         Processed = 2,
         Failed = 3,
         Error = 4,
-        Resolved = 5
+        Resolved = 5,
+        Processing = 6
     }
 }

@@ -25,6 +25,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Communications
         [EnumMember] Security,
         [EnumMember] Sync,
         [EnumMember] Task,
-        [EnumMember] Transport
+        [EnumMember] Transport,
+        [EnumMember] Message,
+        [EnumMember] Reception
     }
 }
