@@ -1,5 +1,4 @@
 using System;
-using AlneDex.CommonBusiness.EventDispatcherServiceBase.DigestWorkers;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
 
 namespace AlneDex.CommonBusiness.EventDispatcherServiceBase

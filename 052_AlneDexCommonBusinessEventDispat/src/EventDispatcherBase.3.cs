@@ -14,10 +14,7 @@ using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Unity;
 using Fenlalio.CommonLibrary.WindowsServicesBase.Jobs;
-using Fenlalio.CommonLibrary.WindowsServicesBase.Log;
-using Fenlalio.ReferenceData.Entities.Employees;
 
 namespace AlneDex.CommonBusiness.EventDispatcherServiceBase
 {
@@ -52,7 +49,7 @@ namespace AlneDex.CommonBusiness.EventDispatcherServiceBase
             mailMessage.SignedMessage = genericMailMessage.SignedMessage;
             // .Value throws if the subscription has no EmailEventType; custom messages require
             // one.
-            mailMessage.CustomEmailEventType = p_subscription.EmailEventType.Value;
+            mailMessage.CustomEmailEventType = p_subscription.EmailEventType.Value.ToString();
             mailMessage.Receivers = getCustomEmailRecipients(p_subscription.CustomRecipients, p_event.Owner, p_event.ParameterValues);
             mailMessage.OwnerSide = GetOwnerSideParameterValue(p_event.ParameterValues);
 

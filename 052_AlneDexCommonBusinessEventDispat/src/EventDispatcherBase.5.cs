@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Fenlalio.CommonLibrary.WindowsServicesBase.Jobs;
-using Fenlalio.CommonLibrary.CalendarAgenda;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Helpers;
@@ -16,7 +15,6 @@ using AlneDex.CommonBusiness.Services.Contracts.Events;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Marketplace.Contracts.Events;
-using AlneDex.CommonBusiness.Business;
 using Fenlalio.CommonLibrary.Entities.Events;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.CommonBusiness.Entities.Events;

@@ -11,35 +11,24 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 
 
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.ConfigurationTables;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Events;
 using AlneDex.Services.Community.Contracts.Users;
 
 using Fenlalio.CommonLibrary.Entities.Events;
-using Fenlalio.CommonLibrary.Email;
-using Fenlalio.CommonLibrary.Services.Interfaces;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.SOA;
 
-using Fenlalio.CommonLibrary.Services.Implementation.EventHandlers;
-using AlneDex.Communication.Dispatcher.CrossCommunication.DataContracts;
-using AlneDex.Communication.Dispatcher.Client.CrossCommunication.Services;
 using Fenlalio.CommonLibrary.Common;
 using System.Web;
 using System.Net.Mime;
-using Fenlalio.CommonLibrary.DocumentsManager.Entities;
-using AlneDex.Archive.Client.Services.Clients;
 
-using AlneDex.Entities.Marketplace.Enums;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
 using Fenlalio.CommonLibrary.Exceptions;
-using AlneDex.ReferenceData.Entities.Client.Services.Clients;
-using Fenlalio.ReferenceData.Entities.Enums;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Services.Implementation.Generated;
 using Fenlalio.CommonLibrary.WindowsServicesBase.Jobs;
+using EventsServiceClient = AlneDex.Services.Community.Contracts.Events.EventsServiceClient;
 
 namespace AlneDex.CommonBusiness.EventDispatcherServiceBase
 {

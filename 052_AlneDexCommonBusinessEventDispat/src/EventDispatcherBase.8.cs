@@ -9,16 +9,13 @@ using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Events;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.Marketplace.Contracts.Buyers;
-using AlneDex.Services.Marketplace.Contracts.MarketplaceConfiguration;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities.Events;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.ServiceModel.Security;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.WindowsServicesBase.Jobs;
-using AlneDex.Services.Community.Contracts.Roles;
+using EventsServiceClient = AlneDex.Services.Community.Contracts.Events.EventsServiceClient;
 
 namespace AlneDex.CommonBusiness.EventDispatcherServiceBase
 {

@@ -9,35 +9,27 @@ namespace AlneDex.CommonBusiness.EventDispatcherServiceBase {
     using System.Text;
     using System.Web;
     using AlneDex.Archive.Client;
-    using AlneDex.CommonBusiness.Services.Contracts.Communication;
     using AlneDex.CommonBusiness.Services.Contracts.Events;
     using AlneDex.Communication.Dispatcher.Client;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Alerts;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.Entities.Communications;
     using Fenlalio.CommonLibrary.Entities.Documents;
     using Fenlalio.CommonLibrary.Entities.Events;
-    using Fenlalio.CommonLibrary.Entities.Framework;
-    using Fenlalio.CommonLibrary.Entities.Users;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.LatePersist;
-    using Fenlalio.CommonLibrary.Models.Criteria;
     using Fenlalio.CommonLibrary.Services.Contracts.Alerts;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.Services.Contracts.Communications;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-    using Fenlalio.CommonLibrary.Services.Contracts.Framework;
-    using Fenlalio.CommonLibrary.Services.Contracts.Users;
     using Fenlalio.CommonLibrary.Services.Implementation.Events;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.WindowsServicesBase.Jobs;
-    using Fenlalio.ReferenceData.Entities.Client;
-    using Fenlalio.CommonBusiness.Marketplace.Entities.Client;
+    using ProcessInfo = Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo;
 
     public abstract partial class EventDispatcherBase : TimedSelfMonitoringJob {
         /// <summary>

@@ -2,7 +2,6 @@ namespace AlneDex.CommonBusiness.EventDispatcherServiceBase
 {
     #region Using directives
     using AlneDex.CommonBusiness.Services.Contracts.Events;
-    using AlneDex.CommonBusiness.Services.Contracts.Opportunities.Generated;
     using AlneDex.ReferenceData.Entities.Client.Helpers;
     using AlneDex.Services.Community.Contracts.Events;
     using AlneDex.Services.Community.Contracts.Interests;
@@ -16,8 +15,8 @@ namespace AlneDex.CommonBusiness.EventDispatcherServiceBase
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Communications;
     using Fenlalio.CommonLibrary.Entities.Events;
-    using Fenlalio.CommonLibrary.Services.Implementation.Helpers;
     using Fenlalio.CommonLibrary.SOA;
+    using EventsServiceClient = AlneDex.Services.Community.Contracts.Events.EventsServiceClient;
     #endregion
 
     /// <summary>

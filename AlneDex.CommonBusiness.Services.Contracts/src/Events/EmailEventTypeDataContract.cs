@@ -11,6 +11,15 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
         NewOpportunitiesNotification,
 
         [EnumMember]
-        DatesPassedNotification
+        DatesPassedNotification,
+
+        [EnumMember]
+        interest,
+
+        [EnumMember]
+        quote,
+
+        [EnumMember]
+        productPPIExpired
     }
 }

@@ -10,6 +10,8 @@ namespace Fenlalio.CommonLibrary.Entities
     {
         public DateTime CreateDate { get; set; }
 
+        public string CreateAuthor { get; set; }
+
         public string VersionAuthor { get; set; }
 
         public DateTime? VersionDate { get; set; }

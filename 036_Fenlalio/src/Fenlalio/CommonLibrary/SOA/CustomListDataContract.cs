@@ -58,6 +58,11 @@ namespace Fenlalio.CommonLibrary.SOA
             Items.Add(item);
         }
 
+        public bool Remove(T item)
+        {
+            return Items.Remove(item);
+        }
+
         public void AddRange(IEnumerable<T> items)
         {
             Items.AddRange(items);

@@ -28,6 +28,8 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         /// <summary>The receiver processed the message.</summary>
         Message,
         /// <summary>The receiver stored the message for later processing.</summary>
-        Reception
+        Reception,
+        AbandonOnly,
+        Required
     }
 }

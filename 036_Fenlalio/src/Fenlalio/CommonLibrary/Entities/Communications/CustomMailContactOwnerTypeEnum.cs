@@ -5,5 +5,6 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
     /// </summary>
     public enum CustomMailContactOwnerTypeEnum
     {
+        SupplierUser
     }
 }

@@ -3,7 +3,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
     /// <summary>
     /// An e-mail handed to the dispatcher.
     /// </summary>
-    public class MailMessage : BaseEntity
+    public class MailMessage : BaseEntity, IMailMessage
     {
         public MailContact Sender { get; set; }
 
@@ -25,5 +25,7 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         public bool OnlyProcessPETEvent { get; set; }
 
         public MailPriorityEnum Priority { get; set; }
+
+        public EntityList<MailAttachment> Attachments { get; set; } = new EntityList<MailAttachment>();
     }
 }

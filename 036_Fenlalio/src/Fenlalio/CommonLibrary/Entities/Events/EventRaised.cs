@@ -38,5 +38,17 @@ namespace Fenlalio.CommonLibrary.Entities.Events
 
         /// <summary>The event's parameters by name, as text.</summary>
         public Dictionary<string, string> Parameters { get; set; }
+
+        /// <summary>The event's parameters as the event dispatcher reads them.</summary>
+        public EntityList<EventRaisedParameter> ParameterValues { get; set; }
+
+        public string UniqueId { get; set; }
+
+        /// <summary>The user who raised the event (Owner is the company).</summary>
+        public string UserOwner { get; set; }
+
+        public string OriginApplication { get; set; }
+
+        public AuditFields AuditFields { get; set; }
     }
 }

@@ -37,6 +37,14 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
 
         public string CompanyCode { get; set; }
 
+        /// <summary>The reference of the receipt's document, which also names its PDF.</summary>
+        public string DocumentReference { get; set; }
+
+        /// <summary>The user and company whose action the receipt records.</summary>
+        public string UserThatExecute { get; set; }
+
+        public string CompanyThatExecute { get; set; }
+
         public EntityList<Document> Documents
         {
             get { return documents ?? (documents = new EntityList<Document>()); }
@@ -102,6 +110,12 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
                 TimeStampToken = GetString(dr, "TimeStampToken");
             if (DataRecordValues.HasColumn(dr, "CompanyCode") && !dr.IsDBNull(dr.GetOrdinal("CompanyCode")))
                 CompanyCode = GetString(dr, "CompanyCode");
+            if (DataRecordValues.HasColumn(dr, "DocumentReference") && !dr.IsDBNull(dr.GetOrdinal("DocumentReference")))
+                DocumentReference = GetString(dr, "DocumentReference");
+            if (DataRecordValues.HasColumn(dr, "UserThatExecute") && !dr.IsDBNull(dr.GetOrdinal("UserThatExecute")))
+                UserThatExecute = GetString(dr, "UserThatExecute");
+            if (DataRecordValues.HasColumn(dr, "CompanyThatExecute") && !dr.IsDBNull(dr.GetOrdinal("CompanyThatExecute")))
+                CompanyThatExecute = GetString(dr, "CompanyThatExecute");
         }
     }
 }

@@ -27,6 +27,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Communications
         [EnumMember] Task,
         [EnumMember] Transport,
         [EnumMember] Message,
-        [EnumMember] Reception
+        [EnumMember] Reception,
+        [EnumMember] AbandonOnly,
+        [EnumMember] Required
     }
 }

@@ -23,6 +23,12 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
             return (AcknowledgeTypeEnum)Enum.Parse(typeof(AcknowledgeTypeEnum), value.ToString());
         }
 
+        /// <summary>No priority given is Normal.</summary>
+        public static MailPriorityEnum Transform(MailPriorityDataContract? value)
+        {
+            return value.HasValue ? (MailPriorityEnum)Enum.Parse(typeof(MailPriorityEnum), value.Value.ToString()) : MailPriorityEnum.Normal;
+        }
+
         public static MailMessage Transform(MailMessageDataContract message)
         {
             return new MailMessage

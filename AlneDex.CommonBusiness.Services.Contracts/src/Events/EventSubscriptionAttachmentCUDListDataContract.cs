@@ -1,0 +1,15 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.CommonBusiness.Services.Contracts.Events
+{
+    /// <summary>
+    /// The attachments of a subscription.
+    /// </summary>
+    [DataContract(Namespace = "http://www.alnedex.pt/alnedex/commonbusiness/services/contracts/events")]
+    [Serializable]
+    public class EventSubscriptionAttachmentCUDListDataContract : CUDListDataContract<EventSubscriptionAttachmentUpdateDataContract, EventSubscriptionAttachmentUpdateDataContract>
+    {
+    }
+}

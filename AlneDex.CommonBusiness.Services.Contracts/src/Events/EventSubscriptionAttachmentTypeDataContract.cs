@@ -1,0 +1,13 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace AlneDex.CommonBusiness.Services.Contracts.Events
+{
+    [DataContract(Namespace = "http://www.alnedex.pt/alnedex/commonbusiness/services/contracts/events")]
+    [Serializable]
+    public enum EventSubscriptionAttachmentTypeDataContract
+    {
+        [EnumMember]
+        Receipt
+    }
+}
