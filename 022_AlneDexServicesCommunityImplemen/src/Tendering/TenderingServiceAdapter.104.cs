@@ -14,7 +14,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     /// into the enum, raises NotSupportedException rather than passing through. A member added to
     /// one side needs a branch in every overload for that enum, or requests carrying it will fail.
     /// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// A null wire value maps to a null entity value. A present value must be one of the four

@@ -13,7 +13,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     /// and to both single-value branches. Otherwise it fails at run time with NotSupportedException
     /// rather than at compile time.
     /// </summary>
-    public class TenderingServiceAdapter: ServiceAdapterBase
+    public partial class TenderingServiceAdapter: ServiceAdapterBase
     {
         /// <summary>
         /// Converts a service contract sort option into the entity sort option. A null input gives

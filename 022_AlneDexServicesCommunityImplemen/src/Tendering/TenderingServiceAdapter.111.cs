@@ -6,7 +6,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering {
     /// Adapter between the service data contracts and the internal entity types. Transform here is
     /// static, so it needs no adapter instance or base-class state.
     /// </summary>
-    public class TenderingServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase {
+    public partial class TenderingServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase {
         
         /// <summary>
         /// Maps each data contract field type to the entity member with the same name. Checks run

@@ -5,7 +5,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     /// <summary>
     /// The tendering service adapter.
     /// </summary>
-    public class TenderingServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
+    public partial class TenderingServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
     {
         /// <summary>
         /// Transforms amendment notice detail field type data contract to entity.

@@ -10,7 +10,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 	/// conversion shown here uses no instance state, so it does not depend on anything set up by
 	/// the base class.
 	/// </summary>
-	public class TenderingServiceAdapter : ServiceAdapterBase
+	public partial class TenderingServiceAdapter : ServiceAdapterBase
 	{
 		/// <summary>
 		/// Translates one amendment notice field kind from the business enum into the data contract

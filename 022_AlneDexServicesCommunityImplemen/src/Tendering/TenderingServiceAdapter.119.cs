@@ -5,7 +5,6 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using Fenlalio.CommonLibrary.Collections;
 	
-	using error = Fenlalio.CommonLibrary.Resources.Errors;
 	using AlneDex.Services.Community.Contracts.Tendering;
 
 	

@@ -5,9 +5,9 @@ using Fenlalio.CommonLibrary.Entities;
 
 using AlneDex.Services.Community.Contracts.Tendering;
 
-using Entities = AlneDex.Entities.Community.Tendering;
 
 namespace AlneDex.Services.Community.Implementation.Tendering {
+    using Entities = AlneDex.Entities.Community.Tendering;
 	/// <summary>
 	/// This is a converter class for tendering service
 	/// </summary>

@@ -8,7 +8,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     /// Adapter between the service data contracts and the tendering business entities; this part
     /// converts the financial settings of a contract notice.
     /// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Returns null when data is null, so callers must handle a null result. Every optional

@@ -1,34 +1,13 @@
 using VC = Fenlalio.CommonLibrary;
 using VCCU = Fenlalio.CommonLibrary.Common.Utils;
 using VCE = Fenlalio.CommonLibrary.Entities;
-using EVCCour = Fenlalio.CoreLib.BusinessEntities.Courier;
 using NWCA = AlneDex.Entities.Community.Administration.Generated;
-using NWCR = AlneDex.Entities.Community.Responsibilities.Generated;
 using NWCT = AlneDex.Entities.Community.Tendering.Generated;
 using NWSCAdmService = AlneDex.Services.Community.Contracts.Administration;
-using NWSCRespService = AlneDex.Services.Community.Contracts.Responsibilities;
 using NWSCTendService = AlneDex.Services.Community.Contracts.Tendering;
-using CommonBusinessSvcContracts = AlneDex.Services.CommonBusiness.Contracts;
-using NWSCAdmVS = AlneDex.Services.Community.Contracts.Administration.ValueServices;
-using NWSCRespVS = AlneDex.Services.Community.Contracts.Responsibilities.ValueServices;
-using NWSCTendVS = AlneDex.Services.Community.Contracts.Tendering.ValueServices;
-using VALACL = Fenlalio.ACL.BusinessEntities;
-using VALAdm = Fenlalio.Administration.Entities;
-using VALCT = Fenlalio.CoreLib.Entities;
-using VALEDoc = Fenlalio.CoreLib.BusinessEntities.Documents;
-using VALENotif = Fenlalio.Notification.BusinessEntities;
-using VALETarget = Fenlalio.ECX.BusinessEntities.Target;
-using VALProduct = Fenlalio.CoreLib.Entities.Product;
-using VALPCat = Fenlalio.Catalog.BusinessEntities.Catalog;
-using VALPFSta = Fenlalio.Profile.BusinessEntities.Company.API.Status;
-using VALPMatch = Fenlalio.Profile.BusinessEntities.Company.API.Match;
 using VCSOA = Fenlalio.CommonLibrary.SOA;
 using VALRec = Fenlalio.Receiver.Entities;
-using VPartner = Fenlalio.Partner.BusinessEntities;
-using VTender = Fenlalio.Tendering.BusinessEntities;
-using VTXB = Fenlalio.TXBSite.Entities;
 
-using FenlalioTrans= Fenlalio.Translator.Entities.Culture.Localization;
 using FenlalioTranServices = Fenlalio.Translator.Services.Implementation;
 using FenlalioTranContracts = Fenlalio.Translator.Services.Contracts;
 

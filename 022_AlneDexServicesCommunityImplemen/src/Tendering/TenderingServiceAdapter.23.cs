@@ -21,7 +21,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     /// method returns null for null input, and the list overloads pass every item through the
     /// matching single-item method using the helpers of ServiceAdapterBase.
     /// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
         #region Attributes Group
         #region ContractNoticeRefUpdateDataContract

@@ -1,7 +1,6 @@
 namespace AlneDex.Services.Community.Implementation.Tendering
 {
 	using System.Runtime.Serialization;
-	using System.ComponentModel.Composition;
 	using System.ServiceModel;
 
 	using Fenlalio.CommonLibrary.Entities;

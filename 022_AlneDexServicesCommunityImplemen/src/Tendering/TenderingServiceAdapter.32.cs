@@ -11,33 +11,7 @@ using Fenlalio.Translator.Entities;
 using Fenlalio.Translator.Services.Contracts;
 
 using ContractDocumentRole = AlneDex.Entities.Community.Tendering.ContractDocumentRole;
-using CrossValidation = AlneDex.Services.Community.Contracts.CrossValidation;
-using NegotiationLineOffer = AlneDex.Entities.Community.Tendering.NegotiationLineOffer;
-using NegotiationLineOfferResearchStatus = AlneDex.Entities.Community.Tendering.NegotiationLineOfferResearchStatus;
-using NegotiationLineOfferResearchStatusAuditRecord = AlneDex.Entities.Community.Tendering.NegotiationLineOfferResearchStatusAuditRecord;
-using NegotiationRoundNoticInvitedPart = AlneDex.Entities.Community.Tendering.NegotiationRoundNoticInvitedPart;
-using NegotiationRoundNoticReplyToNegotiate = AlneDex.Entities.Community.Tendering.NegotiationRoundNoticReplyToNegotiate;
 using NegotiationRoundNotice = AlneDex.Entities.Community.Tendering.NegotiationRoundNotice;
-using NegotiationRoundNoticeRequiredEnvelope = AlneDex.Entities.Community.Tendering.NegotiationRoundNoticeRequiredEnvelope;
-using NegotiationRoundNoticeResponse = AlneDex.Entities.Community.Tendering.NegotiationRoundNoticeResponse;
-using OrganizationInformation = Fenlalio.ReferenceData.Services.Contracts.OrganizationInformation;
-using Question = AlneDex.Entities.Community.Tendering.Question;
-using QuestionnaireData = AlneDex.Entities.Community.Tendering.QuestionnaireData;
-using QuestionnaireFile = AlneDex.Entities.Community.Tendering.QuestionnaireFile;
-using QuestionnaireFileState = AlneDex.Entities.Community.Tendering.QuestionnaireFileState;
-using QuestionnaireFileType = AlneDex.Entities.Community.Tendering.QuestionnaireFileType;
-using QuestionnaireSectionContent = AlneDex.Entities.Community.Tendering.QuestionnaireSectionContent;
-using QuestionnaireSectionHeader = AlneDex.Entities.Community.Tendering.QuestionnaireSectionHeader;
-using QuestionnaireSectionMatchItemResponse = AlneDex.Entities.Community.Tendering.QuestionnaireSectionMatchItemResponse;
-using QuestionnaireSectionMatchItemsListResponse = AlneDex.Entities.Community.Tendering.QuestionnaireSectionMatchItemsListResponse;
-using QuestionnaireSectionResponse = AlneDex.Entities.Community.Tendering.QuestionnaireSectionResponse;
-using QuestionnaireSectionTextResponse = AlneDex.Entities.Community.Tendering.QuestionnaireSectionTextResponse;
-using QuestionnaireSectionType = AlneDex.Entities.Community.Tendering.QuestionnaireSectionType;
-using QuestionnaireTemplate = AlneDex.Entities.Community.Tendering.QuestionnaireTemplate;
-using QuestionnaireTemplateSection = AlneDex.Entities.Community.Tendering.QuestionnaireTemplateSection;
-using QuestionOption = AlneDex.Entities.Community.Tendering.QuestionOption;
-using RankingProperty = AlneDex.Entities.Community.Tendering.RankingProperty;
-using RankingRule = AlneDex.Entities.Community.Tendering.RankingRule;
 
 namespace AlneDex.Services.Community.Implementation.Tendering
 {

@@ -1,4 +1,3 @@
-using Microsoft.Practices.ServiceLocation;
 using AlneDex.Entities.Community.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering.Generated;

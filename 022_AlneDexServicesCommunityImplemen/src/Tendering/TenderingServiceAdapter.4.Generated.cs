@@ -22,10 +22,10 @@ using AlneDex.CommonBusiness.Services.Implementation;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Community.Contracts.Entities;
-using Entities = AlneDex.Entities.Community.Tendering;
 using Contracts = AlneDex.Services.Community.Contracts;
 namespace AlneDex.Services.Community.Implementation.Tendering
 {
+    using Entities = AlneDex.Entities.Community.Tendering;
 	public partial class TenderingServiceAdapter : ServiceAdapterBase
 	{
 		

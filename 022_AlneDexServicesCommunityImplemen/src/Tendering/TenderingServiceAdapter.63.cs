@@ -21,7 +21,6 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     using CommonServices = AlneDex.CommonBusiness.Services.Implementation;
     using CommonServicesContracts = AlneDex.CommonBusiness.Services.Contracts;
 
-    using Marketplace.Contracts;
 
     using AlneDex.Entities.Community.Tendering.Review;
     using AlneDex.Entities.Community.Tendering.Unpublish;

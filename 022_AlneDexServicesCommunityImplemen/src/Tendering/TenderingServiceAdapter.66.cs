@@ -295,13 +295,13 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			/// Returns null for a null request; otherwise the input is created here and populated
 			/// by Fill.
 			/// </summary>
-			public static BusinessTransactions.GetContractNoticesByUniqueIdentifiersBusinessTransactionInput Transform(GetContractNoticesByUniqueIdentifiersRequestMessage dc)
+			public static GetContractNoticesByUniqueIdentifiersBusinessTransactionInput Transform(GetContractNoticesByUniqueIdentifiersRequestMessage dc)
 			{
-				BusinessTransactions.GetContractNoticesByUniqueIdentifiersBusinessTransactionInput btInput = null;
+				GetContractNoticesByUniqueIdentifiersBusinessTransactionInput btInput = null;
 				
 				if(dc != null)
 				{
-					btInput = new BusinessTransactions.GetContractNoticesByUniqueIdentifiersBusinessTransactionInput();
+					btInput = new GetContractNoticesByUniqueIdentifiersBusinessTransactionInput();
 					
 					Fill(btInput, dc);
 				}
@@ -313,7 +313,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			/// identifier list becomes null rather than an empty list, so the business transaction
 			/// must handle null.
 			/// </summary>
-			public static void Fill(BusinessTransactions.GetContractNoticesByUniqueIdentifiersBusinessTransactionInput btInput, GetContractNoticesByUniqueIdentifiersRequestMessage dc)
+			public static void Fill(GetContractNoticesByUniqueIdentifiersBusinessTransactionInput btInput, GetContractNoticesByUniqueIdentifiersRequestMessage dc)
 			{
 				btInput.ContractNoticeUniqueIdentifiers = dc.ContractNoticeUniqueIdentifiers != null? dc.ContractNoticeUniqueIdentifiers.Items : null;
 			}

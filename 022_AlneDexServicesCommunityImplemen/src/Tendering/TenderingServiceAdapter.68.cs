@@ -12,7 +12,6 @@
     using Fenlalio.CommonLibrary.Web.Services.Client;
     using Fenlalio.CommonLibrary.Web.Services.Common;
     using Fenlalio.Receiver.Services.Contracts;
-    using EntityBase = Fenlalio.CommonLibrary.Entities.EnterpriseEntityBase;
     
     #endregion
 

@@ -40,7 +40,6 @@ using AlneDex.Entities.Community.Tendering.Messaging;
 using AlneDex.Entities.Community.Tendering.PostQualification;
 using AlneDex.Entities.Community.Tendering.Swaps;
 
-using ImplConst = AlneDex.Services.Community.Implementation.Constants;
 using AlneDex.Services.Community.Implementation.Tendering.WorkflowActions;
 
 namespace AlneDex.Services.Community.Implementation.Tendering

@@ -12,7 +12,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     /// instead of casting, so a change in the underlying numeric values on either side cannot shift
     /// meanings. Any value with no case throws.
     /// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Maps an internal sort option to its service counterpart one-to-one by name. A new member

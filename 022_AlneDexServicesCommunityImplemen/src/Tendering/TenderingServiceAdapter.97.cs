@@ -8,7 +8,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     /// Represents transfer object converters between service layer and service
     /// contract definitions.
     /// </summary>
-    public class TenderingServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
+    public partial class TenderingServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
     {
         #region Public Methods
 

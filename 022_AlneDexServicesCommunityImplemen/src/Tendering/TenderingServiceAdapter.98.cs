@@ -1,18 +1,12 @@
-using BCL = Fenlalio.Translator.BusinessObjects.Common;
-using BCR = Fenlalio.Translator.BusinessObjects.Receiver;
-using BCB = Fenlalio.Translator.BusinessObjects.CommonBusiness;
-using BTM = Fenlalio.Translator.BusinessObjects.Marketplace;
-using BCC = Fenlalio.Translator.BusinessObjects.Community;
 using System;
 using Fenlalio.CommonLibrary.SOA;
 using Contracts = AlneDex.Services.Community.Contracts;
 using BO = AlneDex.Entities.Community;
-using Converter = Fenlalio.CommonLibrary.SOA.DataContracts.DataContractConverter;
 using Entities = AlneDex.Entities.Community;
 
 namespace AlneDex.Services.Community.Implementation.Tendering
 {
-    public class TenderingServiceAdapter: ServiceAdapterBase
+    public partial class TenderingServiceAdapter: ServiceAdapterBase
     {
 		/// <summary>
 		/// Maps one contract code to the internal code of the same name. Null gives null, and any

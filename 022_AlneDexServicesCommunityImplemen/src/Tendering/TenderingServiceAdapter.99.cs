@@ -12,7 +12,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     /// Converts internal entity values into the types exposed to service clients, and rejects
     /// values it does not recognise.
     /// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
         #region Enum Transformations
 

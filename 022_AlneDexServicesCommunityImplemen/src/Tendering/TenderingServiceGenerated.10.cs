@@ -21,7 +21,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace AlneDex.Services.Community.Implementation.Tendering
 {    
-	[ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
 	public abstract partial class TenderingServiceGenerated: Fenlalio.CommonLibrary.SOA.ServiceImplementationBase, ITenderingService
     {
 
@@ -30,6 +29,11 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		#region InitPublicityAmendmentManagementModel
 
 		#region Basic methods
+
+		public virtual InitPublicityAmendmentManagementModelResponseMessage InitPublicityAmendmentManagementModel(InitPublicityAmendmentManagementModelRequestMessage request)
+		{
+		    return Execute<InitPublicityAmendmentManagementModelRequestMessage, InitPublicityAmendmentManagementModelResponseMessage>(request, InitPublicityAmendmentManagementModelImplementation);
+		}
 
 		/// <summary>
 		/// Prepares the models for publicity amendment management initialization on award. It filters the awards which contract wizard is in 

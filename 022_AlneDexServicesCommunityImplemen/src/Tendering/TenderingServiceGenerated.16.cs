@@ -13,6 +13,11 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 {
     public abstract partial class TenderingServiceGenerated : ServiceImplementationBase, ITenderingService
     {
+        public virtual ContractNoticeOpportunitiesWidgetSearchResponseMessage ContractNoticeOpportunitiesWidgetSearch(ContractNoticeOpportunitiesWidgetSearchRequestMessage request)
+        {
+            return Execute<ContractNoticeOpportunitiesWidgetSearchRequestMessage, ContractNoticeOpportunitiesWidgetSearchResponseMessage>(request, ContractNoticeOpportunitiesWidgetSearchImplementation);
+        }
+
         /// <summary>
         /// ContractNoticeOpportunitiesWidgetSearch - Search for contract notice opportunities to be displayed on Home page widget
         /// </summary>

@@ -10,6 +10,11 @@ namespace AlneDex.Services.Community.Implementation.Tendering
   public abstract partial class TenderingServiceGenerated : Fenlalio.CommonLibrary.SOA.ServiceImplementationBase, ITenderingService
   {
 
+    public virtual InitPageRedirectionManagementBulkActionModelResponseMessage InitPageRedirectionManagementBulkActionModel(InitPageRedirectionManagementBulkActionModelRequestMessage request)
+    {
+        return Execute<InitPageRedirectionManagementBulkActionModelRequestMessage, InitPageRedirectionManagementBulkActionModelResponseMessage>(request, InitPageRedirectionManagementBulkActionModelImplementation);
+    }
+
     /// <summary>
     /// This builds the page model for redirection-management bulk actions. It follows the same
     /// pattern as the other implementations: open a repository context, run one business

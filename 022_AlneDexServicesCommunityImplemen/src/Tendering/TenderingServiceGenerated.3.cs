@@ -35,8 +35,6 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     /// <summary>
     /// Abstract Generated class
     /// </summary>
-    [ServiceBehavior(InstanceContextMode = System.ServiceModel.InstanceContextMode.Single,
-                     ConcurrencyMode = System.ServiceModel.ConcurrencyMode.Multiple)]
     public abstract partial class TenderingServiceGenerated :
         ServiceImplementationBase, AlneDex.Services.Community.Contracts.Tendering.ITenderingService
     {

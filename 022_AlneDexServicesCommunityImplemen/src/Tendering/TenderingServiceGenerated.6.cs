@@ -18,9 +18,6 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 
     #region ServiceImplementation
     
-    [ServiceBehavior(ConcurrencyMode = ConcurrencyMode.Multiple
-    ,InstanceContextMode = InstanceContextMode.Single
-    )]
     public abstract partial class TenderingServiceGenerated : ServiceImplementationBase, ITenderingService
     {
     

@@ -10,6 +10,11 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     
     public abstract partial class TenderingServiceGenerated : ServiceImplementationBase, AlneDex.Services.Community.Contracts.Tendering.ITenderingService
     {
+        public virtual GetContractNoticeDocumentsByPPIResponseMessage GetContractNoticeDocumentsByPPI(GetContractNoticeDocumentsByPPIRequestMessage request)
+        {
+            return Execute<GetContractNoticeDocumentsByPPIRequestMessage, GetContractNoticeDocumentsByPPIResponseMessage>(request, GetContractNoticeDocumentsByPPIImplementation);
+        }
+
         /// <summary>
         /// Each operation has the same shape: open a RepositoryContext, build the business
         /// transaction from the caller's request.Info, convert the request into Input, run Execute,

@@ -74,7 +74,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
         public Fenlalio.CommonLibrary.Collections.CustomList<GetNegotiationRoundNoticeByCodeInMarketplaceQueryResultSet> QueryResult { get; set; }
     }
 
-    public class GetNegotiationRoundNoticeByCodeInMarketplaceBusinessTransactionOuput : GetNegotiationRoundNoticeByCodeInMarketplaceBusinessTransactionOuputGenerated
+    public partial class GetNegotiationRoundNoticeByCodeInMarketplaceBusinessTransactionOuput : GetNegotiationRoundNoticeByCodeInMarketplaceBusinessTransactionOuputGenerated
     {
             
     }

@@ -6,7 +6,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    public class GetNegotiationRoundNoticeByCodeInMarketplaceBusinessTransactionOuput : GetNegotiationRoundNoticeByCodeInMarketplaceBusinessTransactionOuputGenerated
+    public partial class GetNegotiationRoundNoticeByCodeInMarketplaceBusinessTransactionOuput : GetNegotiationRoundNoticeByCodeInMarketplaceBusinessTransactionOuputGenerated
     {
         public GetNegotiationRoundNoticeByCodeInMarketplaceBusinessTransactionOuput()
         {
