@@ -9,5 +9,9 @@ namespace AlneDex.Entities.Community.Tendering
         Accepted = 1,
         IsConfidential = 2,
         IsNotConfidential = 3,
+        BusinessData = 4,
+        Data = 5,
+        IdData = 6,
+        TechnicalData = 7,
     }
 }

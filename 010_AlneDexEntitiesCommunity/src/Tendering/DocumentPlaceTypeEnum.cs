@@ -16,5 +16,13 @@ namespace AlneDex.Entities.Community.Tendering
         ADHOC = 1,
         EVIDENCE = 2,
         QUESTIONNAIRE = 3,
+        COLLECTION = 4,
+        CreationDate = 5,
+        Date = 6,
+        Location = 7,
+        NEXT_BATCH = 8,
+        PublicationDate = 9,
+        QUOTE = 10,
+        TEXT = 11,
     }
 }

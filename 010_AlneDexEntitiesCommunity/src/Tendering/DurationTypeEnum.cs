@@ -17,5 +17,10 @@ namespace AlneDex.Entities.Community.Tendering
         Months = 2,
         WeekDays = 3,
         Years = 4,
+        CompetitiveNegotiation = 5,
+        NegotiatedWithoutPublication = 6,
+        NonOpen = 7,
+        Open = 8,
+        Restricted = 9,
     }
 }

@@ -15,5 +15,9 @@ namespace AlneDex.Entities.Community.Tendering
     {
         Number = 0,
         Range = 1,
+        NcOperatorCandidateOrTenderer = 2,
+        NcOperatorOfParticipationRequest = 3,
+        Private = 4,
+        Public = 5,
     }
 }

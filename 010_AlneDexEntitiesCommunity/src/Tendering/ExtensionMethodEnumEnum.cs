@@ -14,5 +14,7 @@ namespace AlneDex.Entities.Community.Tendering
     {
         Automatic = 0,
         Manual = 1,
+        Option = 2,
+        Prolongation = 3,
     }
 }

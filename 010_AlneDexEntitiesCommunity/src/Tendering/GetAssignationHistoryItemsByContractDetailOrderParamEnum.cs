@@ -14,5 +14,7 @@ namespace AlneDex.Entities.Community.Tendering
     {
         FollowUpDateASC = 0,
         FollowUpDateDESC = 1,
+        AssignationDate = 2,
+        ContractDetailIdnContractRevision = 3,
     }
 }

@@ -13,5 +13,7 @@ namespace AlneDex.Entities.Community.Tendering
     {
         IdASC = 0,
         IdDESC = 1,
+        Ascending = 2,
+        Descending = 3,
     }
 }

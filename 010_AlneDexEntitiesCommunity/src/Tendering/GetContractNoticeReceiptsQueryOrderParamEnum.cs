@@ -14,5 +14,9 @@ namespace AlneDex.Entities.Community.Tendering
     {
         CreatedDateASC = 0,
         CreatedDateDESC = 1,
+        AllFieldsSorting = 2,
+        ByValueAscending = 3,
+        ByValueDescending = 4,
+        StandSorting = 5,
     }
 }

@@ -14,5 +14,7 @@ namespace AlneDex.Entities.Community.Tendering
     {
         OrderASC = 0,
         OrderDESC = 1,
+        Label = 2,
+        StartDate = 3,
     }
 }

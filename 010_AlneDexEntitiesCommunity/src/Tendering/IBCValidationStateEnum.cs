@@ -8,5 +8,8 @@ namespace AlneDex.Entities.Community.Tendering
         Pending = 0,
         Valid = 1,
         Invalid = 2,
+        NotValidated = 3,
+        Unknown = 4,
+        Validated = 5,
     }
 }

@@ -8,5 +8,8 @@ namespace AlneDex.Entities.Community.Tendering
         Manual = 0,
         Informative = 1,
         Commercial = 2,
+        Broadcast = 3,
+        Offline = 4,
+        Sent = 5,
     }
 }

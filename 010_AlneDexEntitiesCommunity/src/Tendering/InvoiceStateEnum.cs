@@ -16,5 +16,11 @@ namespace AlneDex.Entities.Community.Tendering
         Archived = 8,
         Draft = 9,
         UnderApproval = 10,
+        Cancelled = 11,
+        Created = 12,
+        Issued = 13,
+        PartiallyPaid = 14,
+        Received = 15,
+        Sent = 16,
     }
 }

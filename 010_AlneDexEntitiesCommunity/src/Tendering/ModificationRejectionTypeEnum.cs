@@ -16,5 +16,10 @@ namespace AlneDex.Entities.Community.Tendering
         RejectedBySupplier = 2,
         AckowledgeBySupplier = 3,
         AckowledgeByBuyer = 4,
+        CancelDiffusion = 5,
+        EarlyFinishOfAppraisal = 6,
+        ProlongLegalAppraisal = 7,
+        ProlongUrgentEndingProcess = 8,
+        RectifyDiffusion = 9,
     }
 }

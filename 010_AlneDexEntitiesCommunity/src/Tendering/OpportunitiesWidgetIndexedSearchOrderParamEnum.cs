@@ -19,5 +19,13 @@ namespace AlneDex.Entities.Community.Tendering
         WidgetCodeDESC = 5,
         VersionDateASC = 6,
         VersionDateDESC = 7,
+        COMPLAIN_TO_THE_ENTITY = 8,
+        COMPLAIN_TO_THIRD_PARTY_BODY = 9,
+        IN_COMPLAIN_STAGE = 10,
+        IN_STAGE_OF_PREPARATION = 11,
+        NOT_EXPIRED = 12,
+        NOT_EXPIRED_COMPLETELY = 13,
+        SUBMISSION_DEADLINE_DESC = 14,
+        TITLE_ASC = 15,
     }
 }

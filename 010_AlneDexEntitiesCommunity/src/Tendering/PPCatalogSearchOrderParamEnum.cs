@@ -19,5 +19,13 @@ namespace AlneDex.Entities.Community.Tendering
         LabelDESC = 5,
         Label_CZ_ASC = 6,
         Label_CZ_DESC = 7,
+        ByConfigVisibility = 8,
+        ByConfigWithMarginalPrice = 9,
+        ByConfigWithPrimes = 10,
+        ByConfigWithQuoted = 11,
+        ByOrganizationConfidentialityLevel = 12,
+        ByVisibilityConfidentialityLevel = 13,
+        DefaultAsc = 14,
+        DefaultDesc = 15,
     }
 }

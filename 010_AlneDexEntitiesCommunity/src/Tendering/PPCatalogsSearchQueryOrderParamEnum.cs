@@ -15,5 +15,9 @@ namespace AlneDex.Entities.Community.Tendering
         LabelDESC = 1,
         Label_CZ_ASC = 2,
         Label_CZ_DESC = 3,
+        LastAdded = 4,
+        LastModified = 5,
+        Title = 6,
+        Version = 7,
     }
 }

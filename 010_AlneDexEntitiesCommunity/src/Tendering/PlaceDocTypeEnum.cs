@@ -15,5 +15,9 @@ namespace AlneDex.Entities.Community.Tendering
         SALESCONTRACT = 1,
         NEGOTIATIONREPLY = 2,
         SALESCONTRACTMODIFICATION = 3,
+        Excel = 4,
+        Other = 5,
+        Pdf = 6,
+        Word = 7,
     }
 }

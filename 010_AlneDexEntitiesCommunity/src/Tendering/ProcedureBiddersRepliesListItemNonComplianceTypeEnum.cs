@@ -15,5 +15,8 @@ namespace AlneDex.Entities.Community.Tendering
         Delayed = 0,
         InvalidSignature = 2,
         Other = 10,
+        None = 11,
+        Partial = 12,
+        Total = 13,
     }
 }

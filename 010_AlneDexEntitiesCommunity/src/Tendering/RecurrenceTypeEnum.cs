@@ -8,5 +8,8 @@ namespace AlneDex.Entities.Community.Tendering
         UserProfileSettings = 0,
         CompanySettings = 1,
         UserProfileSettingsAndCompanySettings = 2,
+        Daily = 3,
+        None = 4,
+        Weekly = 5,
     }
 }

@@ -8,5 +8,11 @@ namespace AlneDex.Entities.Community.Tendering
         Buyers = 0,
         Suppliers = 1,
         AllCompanies = 2,
+        BUYORGANIZATION = 3,
+        COMMUNITY = 4,
+        CommunityOnly = 5,
+        Marketplace = 6,
+        Store = 7,
+        TENDERINGPROJECT = 8,
     }
 }

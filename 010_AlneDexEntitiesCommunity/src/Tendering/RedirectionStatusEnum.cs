@@ -9,5 +9,9 @@ namespace AlneDex.Entities.Community.Tendering
         Canceled = 1,
         Expired = 2,
         Scheduled = 3,
+        ACCEPTED = 4,
+        DENIED = 5,
+        NEW = 6,
+        NONE = 7,
     }
 }

@@ -9,5 +9,9 @@ namespace AlneDex.Entities.Community.Tendering
         Accepted = 1,
         IsConfidential = 2,
         IsNotConfidential = 3,
+        Alive = 4,
+        FirstStageQualified = 5,
+        FirstStageRejected = 6,
+        Opened = 7,
     }
 }

@@ -7,5 +7,7 @@ namespace AlneDex.Entities.Community.Tendering
     {
         PreliminaryReport = 0,
         FinalReport = 1,
+        Amendment = 2,
+        ContractNotice = 3,
     }
 }

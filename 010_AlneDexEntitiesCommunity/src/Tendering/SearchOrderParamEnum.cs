@@ -23,5 +23,17 @@ namespace AlneDex.Entities.Community.Tendering
         StatusDESC = 9,
         VersionDateASC = 10,
         VersionDateDESC = 11,
+        Category = 12,
+        CategoryDescending = 13,
+        ClosingDate = 14,
+        ClosingDateDescending = 15,
+        Country = 16,
+        CountryDescending = 17,
+        DatePublished = 18,
+        DatePublishedDescending = 19,
+        DateSigned = 20,
+        DateSignedDescending = 21,
+        Language = 22,
+        LanguageDescending = 23,
     }
 }

@@ -7,5 +7,7 @@ namespace AlneDex.Entities.Community.Tendering
     {
         Article_258 = 0,
         Article_259 = 1,
+        None = 2,
+        Other = 3,
     }
 }

@@ -12,5 +12,12 @@ namespace AlneDex.Entities.Community.Tendering
         ManuallyChecked = 4,
         WithoutConsult = 5,
         EntitySuccessfulConsultation = 6,
+        BillsOfQuantities = 7,
+        CertificatesAndDeclarations = 8,
+        CompetitiveBidding = 9,
+        ConformityAssessment = 10,
+        NotSet = 11,
+        ProcurementOfInnovation = 12,
+        TechnicalSpecification = 13,
     }
 }

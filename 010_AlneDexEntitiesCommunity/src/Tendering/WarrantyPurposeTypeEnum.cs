@@ -15,5 +15,15 @@ namespace AlneDex.Entities.Community.Tendering
         ComplianceGoodsQuality = 7,
         ComplianceOther = 8,
         CivilLiability = 9,
+        Bid = 10,
+        GoodsPerform = 11,
+        GoodsPerformAndFinalPayment = 12,
+        GoodsPerformAndPaymentsInAdvance = 13,
+        GoodsPerformAndWarranty = 14,
+        PaymentsInAdvance = 15,
+        ServicesPerform = 16,
+        ServicesPerformAndFinalPayment = 17,
+        ServicesPerformAndPaymentsInAdvance = 18,
+        ServicesPerformAndWarranty = 19,
     }
 }

@@ -7,5 +7,7 @@ namespace AlneDex.Entities.Community.Tendering
     {
         StandByLetterOfCredit = 0,
         BankWarranty = 1,
+        Definitive = 2,
+        Provisional = 3,
     }
 }

@@ -8,5 +8,8 @@ namespace AlneDex.Entities.Community.Tendering
         InsuranceContract = 0,
         IndependentFund = 1,
         Bank = 2,
+        Bid = 3,
+        Final = 4,
+        Provisional = 5,
     }
 }

@@ -13,5 +13,7 @@ namespace AlneDex.Entities.Community.Tendering
     {
         False = 0,
         True = 1,
+        RECIEVED = 2,
+        SENT = 3,
     }
 }

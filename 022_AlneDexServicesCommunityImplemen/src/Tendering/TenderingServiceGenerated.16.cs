@@ -1,4 +1,3 @@
-using System.Web;
 using System.Resources;
 using System.ServiceModel;
 using System.ServiceModel.Channels;

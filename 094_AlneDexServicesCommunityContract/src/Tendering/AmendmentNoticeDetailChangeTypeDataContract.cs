@@ -19,5 +19,8 @@ namespace AlneDex.Services.Community.Contracts.Tendering {
         
         [EnumMemberAttribute()]
         CHANGE = 2,
+        [EnumMember] ChangeOrWaiver = 3,
+        [EnumMember] Correction = 4,
+        [EnumMember] Simplification = 5,
     }
 }

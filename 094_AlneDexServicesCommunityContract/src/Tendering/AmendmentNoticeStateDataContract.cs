@@ -26,5 +26,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering {
         /// </summary>
         [EnumMemberAttribute()]
         UnderApproval = 5,
+        [EnumMember] CANCELED = 6,
+        [EnumMember] FINISHED = 7,
+        [EnumMember] INITIATED = 8,
+        [EnumMember] NEW = 9,
     }
 }

@@ -26,5 +26,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering {
         
         [EnumMemberAttribute()]
         Rejected = 4,
+        [EnumMember] Completed = 5,
+        [EnumMember] Pending = 6,
+        [EnumMember] Started = 7,
+        [EnumMember] Updated = 8,
     }
 }

@@ -16,5 +16,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering {
         
         [EnumMemberAttribute()]
         INSTRUCTION = 1,
+        [EnumMember] Incoming = 2,
+        [EnumMember] Outgoing = 3,
     }
 }

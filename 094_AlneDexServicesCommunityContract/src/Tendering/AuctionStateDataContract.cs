@@ -20,5 +20,6 @@ namespace AlneDex.Services.Community.Contracts.Tendering {
         
         [EnumMemberAttribute()]
         Ended = 2,
+        [EnumMember] Ongoing = 3,
     }
 }

@@ -24,7 +24,10 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember]
         Finished = 10,
         [EnumMember]
-        Canceled = 20
+        Canceled = 20,
+        [EnumMember] Awarded = 21,
+        [EnumMember] Cancelled = 22,
+        [EnumMember] Pending = 23,
     }
 
 }

@@ -16,7 +16,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember]
         OrderDateASC = 0,
         [EnumMember]
-        OrderDateDESC = 1
+        OrderDateDESC = 1,
+        [EnumMember] HasContact = 2,
+        [EnumMember] Unknown = 3,
     }
 
 }

@@ -22,7 +22,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         /// Other is the choice for an address that is not one of the two main addresses.
         /// </summary>
         [EnumMember]
-        Other = 2
+        Other = 2,
+        [EnumMember] Customer = 3,
+        [EnumMember] DetailLot = 4,
     }
 
 }

@@ -14,7 +14,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering {
             [EnumMember]
             BestWay = 0,
             [EnumMember]
-            Normal = 1
+            Normal = 1,
+            [EnumMember] Ground = 2,
+            [EnumMember] Maritime = 3,
         }
 
 }

@@ -29,7 +29,14 @@ namespace AlneDex.Services.Community.Contracts.Tendering {
             [EnumMember]
             Execution = 5,
             [EnumMember]
-            Warranties = 6
+            Warranties = 6,
+            [EnumMember] AwardResult = 7,
+            [EnumMember] CancelationNotice = 8,
+            [EnumMember] ConcessionNotice = 9,
+            [EnumMember] CorrigendumNotice = 10,
+            [EnumMember] LotConcessionNotice = 11,
+            [EnumMember] Report = 12,
+            [EnumMember] SendingNotice = 13,
         }
 
 }

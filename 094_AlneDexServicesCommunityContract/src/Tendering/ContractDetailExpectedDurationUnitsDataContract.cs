@@ -21,7 +21,11 @@ namespace AlneDex.Services.Community.Contracts.Tendering {
             [EnumMember]
             Months = 2,
             [EnumMember]
-            Years = 3
+            Years = 3,
+            [EnumMember] Day = 4,
+            [EnumMember] Month = 5,
+            [EnumMember] Week = 6,
+            [EnumMember] Year = 7,
         }
 
 }

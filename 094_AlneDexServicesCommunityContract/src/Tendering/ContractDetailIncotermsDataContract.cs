@@ -30,7 +30,14 @@ namespace AlneDex.Services.Community.Contracts.Tendering {
             /// Only these seven rules can be sent; any other rule needs a new member.
             /// </summary>
             [EnumMember]
-            CPT = 6
+            CPT = 6,
+            [EnumMember] Camp = 7,
+            [EnumMember] Ciss = 8,
+            [EnumMember] Corr = 9,
+            [EnumMember] Deq = 10,
+            [EnumMember] Fca = 11,
+            [EnumMember] Rob = 12,
+            [EnumMember] Vav = 13,
         }
 
 }

@@ -18,7 +18,10 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember]
         REMOVE = 1,
         [EnumMember]
-        CHANGE = 2
+        CHANGE = 2,
+        [EnumMember] Addition = 3,
+        [EnumMember] Removal = 4,
+        [EnumMember] Update = 5,
     }
 
 }

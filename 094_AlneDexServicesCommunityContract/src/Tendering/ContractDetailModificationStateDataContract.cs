@@ -23,7 +23,11 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember]
         UnderApproval = 3,
         [EnumMember]
-        Published = 4
+        Published = 4,
+        [EnumMember] Approved = 5,
+        [EnumMember] PendingApproval = 6,
+        [EnumMember] PendingSubmit = 7,
+        [EnumMember] Rejected = 8,
     }
 
 }

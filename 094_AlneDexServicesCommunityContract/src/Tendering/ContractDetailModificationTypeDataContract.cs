@@ -39,7 +39,18 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember]
         NonCompliance = 9,
         [EnumMember]
-        ContractCession = 10
+        ContractCession = 10,
+        [EnumMember] Change = 11,
+        [EnumMember] ChangeApprove = 12,
+        [EnumMember] ChangeApproveRejected = 13,
+        [EnumMember] ChangeApproved = 14,
+        [EnumMember] ChangeChanged = 15,
+        [EnumMember] Draft = 16,
+        [EnumMember] DraftApprove = 17,
+        [EnumMember] DraftApproveRejected = 18,
+        [EnumMember] DraftApproved = 19,
+        [EnumMember] DraftChanged = 20,
+        [EnumMember] Valid = 21,
     }
 
 }

@@ -16,6 +16,8 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember]
         AllAtOnce = 0,
         [EnumMember]
-        PayOverTime = 1
+        PayOverTime = 1,
+        [EnumMember] RequiresAdvanceInvoice = 2,
+        [EnumMember] RequiresPreviousInvoicingApproval = 3,
     }
 }

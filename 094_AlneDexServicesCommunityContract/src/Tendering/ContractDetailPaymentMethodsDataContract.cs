@@ -26,7 +26,12 @@ namespace AlneDex.Services.Community.Contracts.Tendering {
             [EnumMember]
             Cash = 4,
             [EnumMember]
-            BankTransfer = 5
+            BankTransfer = 5,
+            [EnumMember] Acceptance = 6,
+            [EnumMember] BankGuaranteePreprint = 7,
+            [EnumMember] Invoices = 8,
+            [EnumMember] Other = 9,
+            [EnumMember] Transfer = 10,
         }
 
 }

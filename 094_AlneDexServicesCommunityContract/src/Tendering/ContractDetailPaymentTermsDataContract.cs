@@ -21,7 +21,11 @@ namespace AlneDex.Services.Community.Contracts.Tendering {
             [EnumMember]
             dias60 = 2,
             [EnumMember]
-            dias90 = 3
+            dias90 = 3,
+            [EnumMember] After30Days = 4,
+            [EnumMember] After45Days = 5,
+            [EnumMember] After60Days = 6,
+            [EnumMember] After90Days = 7,
         }
 
 }

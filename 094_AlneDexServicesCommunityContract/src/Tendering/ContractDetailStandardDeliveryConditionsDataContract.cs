@@ -24,7 +24,12 @@ namespace AlneDex.Services.Community.Contracts.Tendering {
             /// AgreeLater is numbered 4, the last value in this list.
             /// </summary>
             [EnumMember]
-            AgreeLater = 4
+            AgreeLater = 4,
+            [EnumMember] ExWorks = 5,
+            [EnumMember] FreeFrankoLws = 6,
+            [EnumMember] Incoterms2020 = 7,
+            [EnumMember] Other = 8,
+            [EnumMember] PreConfigured = 9,
         }
 
 }

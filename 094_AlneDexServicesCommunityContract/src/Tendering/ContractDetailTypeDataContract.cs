@@ -18,7 +18,10 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember]
         DeferredOrders = 1,
         [EnumMember]
-        FrameworkAgreement = 2
+        FrameworkAgreement = 2,
+        [EnumMember] FLOATING = 3,
+        [EnumMember] PROCUREMENT = 4,
+        [EnumMember] SERVICES = 5,
     }
 
 }

@@ -17,7 +17,15 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember]
         FromInterest = 2,
         [EnumMember]
-        FromContractNotice = 3
+        FromContractNotice = 3,
+        [EnumMember] Api = 4,
+        [EnumMember] DIRECT_PARTICIPATION = 5,
+        [EnumMember] GqlApi = 6,
+        [EnumMember] Internal = 7,
+        [EnumMember] PAYMENT_LINK = 8,
+        [EnumMember] RESTRICTED = 9,
+        [EnumMember] WEBSITE = 10,
+        [EnumMember] Wsdl = 11,
     }
 
 }

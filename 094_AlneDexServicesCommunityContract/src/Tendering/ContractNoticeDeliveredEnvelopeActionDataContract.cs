@@ -16,7 +16,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember]
         Submit = 0,
         [EnumMember]
-        Withdraw = 1
+        Withdraw = 1,
+        [EnumMember] Cancel = 2,
+        [EnumMember] Update = 3,
     }
 
 }

@@ -16,7 +16,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember]
         IdASC = 0,
         [EnumMember]
-        IdDESC = 1
+        IdDESC = 1,
+        [EnumMember] CreationDate = 2,
+        [EnumMember] Id = 3,
     }
 
 }

@@ -16,7 +16,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember]
         VersionDateASC = 0,
         [EnumMember]
-        VersionDateDESC = 1 
+        VersionDateDESC = 1,
+        [EnumMember] ClosingDate = 2,
+        [EnumMember] OpportunityClosingDate = 3, 
     }
 
 }

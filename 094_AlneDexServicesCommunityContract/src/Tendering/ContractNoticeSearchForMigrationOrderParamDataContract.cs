@@ -13,7 +13,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember]
         IdASC = 0,
         [EnumMember]
-        IdDESC = 1
+        IdDESC = 1,
+        [EnumMember] ClosingDate = 2,
+        [EnumMember] OpportunityClosingDate = 3,
     }
 
 }

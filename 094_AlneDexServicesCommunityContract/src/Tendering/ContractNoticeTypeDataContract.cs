@@ -29,7 +29,14 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         /// RFA is numbered 6, the last value in this list.
         /// </summary>
         [EnumMember]
-        RFA = 6
+        RFA = 6,
+        [EnumMember] Concession = 7,
+        [EnumMember] Design_Contest = 8,
+        [EnumMember] Other = 9,
+        [EnumMember] Services = 10,
+        [EnumMember] Supply = 11,
+        [EnumMember] Utilities = 12,
+        [EnumMember] Works = 13,
     }
 
 }

@@ -16,5 +16,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         IsConfidential = 2,
         [System.Runtime.Serialization.EnumMember()]
         IsNotConfidential = 3,
+        [System.Runtime.Serialization.EnumMember] BusinessData = 4,
+        [System.Runtime.Serialization.EnumMember] Data = 5,
+        [System.Runtime.Serialization.EnumMember] IdData = 6,
+        [System.Runtime.Serialization.EnumMember] TechnicalData = 7,
     }
 }

@@ -16,5 +16,13 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         EVIDENCE = 2,
         [System.Runtime.Serialization.EnumMember()]
         QUESTIONNAIRE = 3,
+        [System.Runtime.Serialization.EnumMember] COLLECTION = 4,
+        [System.Runtime.Serialization.EnumMember] CreationDate = 5,
+        [System.Runtime.Serialization.EnumMember] Date = 6,
+        [System.Runtime.Serialization.EnumMember] Location = 7,
+        [System.Runtime.Serialization.EnumMember] NEXT_BATCH = 8,
+        [System.Runtime.Serialization.EnumMember] PublicationDate = 9,
+        [System.Runtime.Serialization.EnumMember] QUOTE = 10,
+        [System.Runtime.Serialization.EnumMember] TEXT = 11,
     }
 }

@@ -18,5 +18,10 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         WeekDays = 3,
         [System.Runtime.Serialization.EnumMember()]
         Years = 4,
+        [System.Runtime.Serialization.EnumMember] CompetitiveNegotiation = 5,
+        [System.Runtime.Serialization.EnumMember] NegotiatedWithoutPublication = 6,
+        [System.Runtime.Serialization.EnumMember] NonOpen = 7,
+        [System.Runtime.Serialization.EnumMember] Open = 8,
+        [System.Runtime.Serialization.EnumMember] Restricted = 9,
     }
 }

@@ -11,5 +11,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         Number = 0,
         [System.Runtime.Serialization.EnumMember()]
         Range = 1,
+        [System.Runtime.Serialization.EnumMember] NcOperatorCandidateOrTenderer = 2,
+        [System.Runtime.Serialization.EnumMember] NcOperatorOfParticipationRequest = 3,
+        [System.Runtime.Serialization.EnumMember] Private = 4,
+        [System.Runtime.Serialization.EnumMember] Public = 5,
     }
 }

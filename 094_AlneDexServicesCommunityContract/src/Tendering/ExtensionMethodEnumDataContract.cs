@@ -11,5 +11,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         Automatic = 0,
         [System.Runtime.Serialization.EnumMember()]
         Manual = 1,
+        [System.Runtime.Serialization.EnumMember] Option = 2,
+        [System.Runtime.Serialization.EnumMember] Prolongation = 3,
     }
 }

@@ -11,5 +11,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         FollowUpDateASC = 0,
         [System.Runtime.Serialization.EnumMember()]
         FollowUpDateDESC = 1,
+        [System.Runtime.Serialization.EnumMember] AssignationDate = 2,
+        [System.Runtime.Serialization.EnumMember] ContractDetailIdnContractRevision = 3,
     }
 }

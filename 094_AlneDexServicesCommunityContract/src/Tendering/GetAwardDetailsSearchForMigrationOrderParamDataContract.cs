@@ -11,5 +11,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         IdASC = 0,
         [System.Runtime.Serialization.EnumMember()]
         IdDESC = 1,
+        [System.Runtime.Serialization.EnumMember] Ascending = 2,
+        [System.Runtime.Serialization.EnumMember] Descending = 3,
     }
 }

@@ -11,5 +11,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         CreatedDateASC = 0,
         [System.Runtime.Serialization.EnumMember()]
         CreatedDateDESC = 1,
+        [System.Runtime.Serialization.EnumMember] AllFieldsSorting = 2,
+        [System.Runtime.Serialization.EnumMember] ByValueAscending = 3,
+        [System.Runtime.Serialization.EnumMember] ByValueDescending = 4,
+        [System.Runtime.Serialization.EnumMember] StandSorting = 5,
     }
 }

@@ -11,5 +11,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         OrderASC = 0,
         [System.Runtime.Serialization.EnumMember()]
         OrderDESC = 1,
+        [System.Runtime.Serialization.EnumMember] Label = 2,
+        [System.Runtime.Serialization.EnumMember] StartDate = 3,
     }
 }

@@ -38,5 +38,19 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         DateASC = 12,
         [System.Runtime.Serialization.EnumMember()]
         DateDESC = 13,
+        [System.Runtime.Serialization.EnumMember] OrderByCreatedByAsc = 14,
+        [System.Runtime.Serialization.EnumMember] OrderByCreatedByDesc = 15,
+        [System.Runtime.Serialization.EnumMember] OrderByCreatedDateTimeAsc = 16,
+        [System.Runtime.Serialization.EnumMember] OrderByCreatedDateTimeDesc = 17,
+        [System.Runtime.Serialization.EnumMember] OrderByDeletedByAsc = 18,
+        [System.Runtime.Serialization.EnumMember] OrderByDeletedByDesc = 19,
+        [System.Runtime.Serialization.EnumMember] OrderByDeletedDateTimeAsc = 20,
+        [System.Runtime.Serialization.EnumMember] OrderByDeletedDateTimeDesc = 21,
+        [System.Runtime.Serialization.EnumMember] OrderByModifiedByAsc = 22,
+        [System.Runtime.Serialization.EnumMember] OrderByModifiedByDesc = 23,
+        [System.Runtime.Serialization.EnumMember] OrderByModifiedDateTimeAsc = 24,
+        [System.Runtime.Serialization.EnumMember] OrderByModifiedDateTimeDesc = 25,
+        [System.Runtime.Serialization.EnumMember] OrderByNameAsc = 26,
+        [System.Runtime.Serialization.EnumMember] OrderByNameDesc = 27,
     }
 }

@@ -14,5 +14,8 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         Valid = 1,
         [System.Runtime.Serialization.EnumMember()]
         Invalid = 2,
+        [System.Runtime.Serialization.EnumMember] NotValidated = 3,
+        [System.Runtime.Serialization.EnumMember] Unknown = 4,
+        [System.Runtime.Serialization.EnumMember] Validated = 5,
     }
 }

@@ -15,6 +15,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember()]
         Informative,
         [EnumMember()]
-        Commercial
+        Commercial,
+        [EnumMember] Broadcast,
+        [EnumMember] Offline,
+        [EnumMember] Sent,
     }
 }

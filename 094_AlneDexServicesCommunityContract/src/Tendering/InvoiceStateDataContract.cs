@@ -33,6 +33,12 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember()]
         Draft = 9,
         [EnumMember()]
-        UnderApproval = 10
+        UnderApproval = 10,
+        [EnumMember] Cancelled = 11,
+        [EnumMember] Created = 12,
+        [EnumMember] Issued = 13,
+        [EnumMember] PartiallyPaid = 14,
+        [EnumMember] Received = 15,
+        [EnumMember] Sent = 16,
     }
 }

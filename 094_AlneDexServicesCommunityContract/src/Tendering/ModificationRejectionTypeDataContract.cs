@@ -20,6 +20,11 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         AckowledgeBySupplier,
         [EnumMember()]
         AckowledgeByBuyer,
+        [EnumMember] CancelDiffusion,
+        [EnumMember] EarlyFinishOfAppraisal,
+        [EnumMember] ProlongLegalAppraisal,
+        [EnumMember] ProlongUrgentEndingProcess,
+        [EnumMember] RectifyDiffusion,
     }
 
     

@@ -29,6 +29,14 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember]
         VersionDateASC,
         [EnumMember]
-        VersionDateDESC
+        VersionDateDESC,
+        [EnumMember] COMPLAIN_TO_THE_ENTITY,
+        [EnumMember] COMPLAIN_TO_THIRD_PARTY_BODY,
+        [EnumMember] IN_COMPLAIN_STAGE,
+        [EnumMember] IN_STAGE_OF_PREPARATION,
+        [EnumMember] NOT_EXPIRED,
+        [EnumMember] NOT_EXPIRED_COMPLETELY,
+        [EnumMember] SUBMISSION_DEADLINE_DESC,
+        [EnumMember] TITLE_ASC,
     }
 }

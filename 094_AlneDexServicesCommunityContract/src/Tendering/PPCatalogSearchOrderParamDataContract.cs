@@ -24,6 +24,14 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember]
         Label_CZ_ASC,
         [EnumMember]
-        Label_CZ_DESC
+        Label_CZ_DESC,
+        [EnumMember] ByConfigVisibility,
+        [EnumMember] ByConfigWithMarginalPrice,
+        [EnumMember] ByConfigWithPrimes,
+        [EnumMember] ByConfigWithQuoted,
+        [EnumMember] ByOrganizationConfigVisibility,
+        [EnumMember] ByVisibilityConfidentialityLevel,
+        [EnumMember] DefaultAsc,
+        [EnumMember] DefaultDesc,
     }
 }

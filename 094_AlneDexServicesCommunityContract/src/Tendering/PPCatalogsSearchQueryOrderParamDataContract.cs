@@ -16,6 +16,10 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember]
         Label_CZ_ASC,
         [EnumMember]
-        Label_CZ_DESC
+        Label_CZ_DESC,
+        [EnumMember] LastAdded,
+        [EnumMember] LastModified,
+        [EnumMember] Title,
+        [EnumMember] Version,
     }
 }

@@ -16,6 +16,10 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember()]
         NEGOTIATIONREPLY,
         [EnumMember()]
-        SALESCONTRACTMODIFICATION
+        SALESCONTRACTMODIFICATION,
+        [EnumMember] Excel,
+        [EnumMember] Other,
+        [EnumMember] Pdf,
+        [EnumMember] Word,
     }
 }

@@ -16,6 +16,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         InvalidSignature = 2,
         [EnumMember()]
         Other = 10,
+        [EnumMember] None = 11,
+        [EnumMember] Partial = 12,
+        [EnumMember] Total = 13,
     }
 
     

@@ -16,5 +16,8 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         CompanySettings,
         [EnumMember()]
         UserProfileSettingsAndCompanySettings,
+        [EnumMember] Daily,
+        [EnumMember] None,
+        [EnumMember] Weekly,
     }
 }

@@ -18,5 +18,11 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         Suppliers,
         [EnumMember()]
         AllCompanies,
+        [EnumMember] BUYORGANIZATION,
+        [EnumMember] COMMUNITY,
+        [EnumMember] CommunityOnly,
+        [EnumMember] Marketplace,
+        [EnumMember] Store,
+        [EnumMember] TENDERINGPROJECT,
     }
 }

@@ -20,6 +20,10 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         Expired,
         /// <summary>Naplanovana do budoucna</summary>
         [EnumMember()]
-        Scheduled
+        Scheduled,
+        [EnumMember] ACCEPTED,
+        [EnumMember] DENIED,
+        [EnumMember] NEW,
+        [EnumMember] NONE,
     }
 }

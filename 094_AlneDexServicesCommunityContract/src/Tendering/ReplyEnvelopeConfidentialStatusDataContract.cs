@@ -17,7 +17,11 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember()]
         IsConfidential,
         [EnumMember()]
-        IsNotConfidential
+        IsNotConfidential,
+        [EnumMember] Alive,
+        [EnumMember] FirstStageQualified,
+        [EnumMember] FirstStageRejected,
+        [EnumMember] Opened,
 
     }
 }

@@ -12,6 +12,8 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember()]
         PreliminaryReport,
         [EnumMember()]
-        FinalReport
+        FinalReport,
+        [EnumMember] Amendment,
+        [EnumMember] ContractNotice,
     }
 }

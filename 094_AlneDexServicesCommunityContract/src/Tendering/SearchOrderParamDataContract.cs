@@ -33,6 +33,18 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember()]
         VersionDateASC,
         [EnumMember()]
-        VersionDateDESC
+        VersionDateDESC,
+        [EnumMember] Category,
+        [EnumMember] CategoryDescending,
+        [EnumMember] ClosingDate,
+        [EnumMember] ClosingDateDescending,
+        [EnumMember] Country,
+        [EnumMember] CountryDescending,
+        [EnumMember] DatePublished,
+        [EnumMember] DatePublishedDescending,
+        [EnumMember] DateSigned,
+        [EnumMember] DateSignedDescending,
+        [EnumMember] Language,
+        [EnumMember] LanguageDescending,
     }
 }

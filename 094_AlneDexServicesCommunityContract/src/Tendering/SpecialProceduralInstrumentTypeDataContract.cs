@@ -13,5 +13,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         Article_258,
         [EnumMember()]
         Article_259,
+        [EnumMember] None,
+        [EnumMember] Other,
     }
 }

@@ -29,6 +29,16 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember()]
         ComplianceOther,
         [EnumMember()]
-        CivilLiability
+        CivilLiability,
+        [EnumMember] Bid,
+        [EnumMember] GoodsPerform,
+        [EnumMember] GoodsPerformAndFinalPayment,
+        [EnumMember] GoodsPerformAndPaymentsInAdvance,
+        [EnumMember] GoodsPerformAndWarranty,
+        [EnumMember] PaymentsInAdvance,
+        [EnumMember] ServicesPerform,
+        [EnumMember] ServicesPerformAndFinalPayment,
+        [EnumMember] ServicesPerformAndPaymentsInAdvance,
+        [EnumMember] ServicesPerformAndWarranty,
     }
 }

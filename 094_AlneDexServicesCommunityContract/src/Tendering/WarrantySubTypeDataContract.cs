@@ -12,6 +12,8 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember()]
         StandByLetterOfCredit,
         [EnumMember()]
-        BankWarranty
+        BankWarranty,
+        [EnumMember] Definitive,
+        [EnumMember] Provisional,
     }
 }

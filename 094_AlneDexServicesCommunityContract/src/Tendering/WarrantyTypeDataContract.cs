@@ -14,6 +14,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         [EnumMember()]
         IndependentFund,
         [EnumMember()]
-        Bank
+        Bank,
+        [EnumMember] Bid,
+        [EnumMember] Final,
+        [EnumMember] Provisional,
     }
 }

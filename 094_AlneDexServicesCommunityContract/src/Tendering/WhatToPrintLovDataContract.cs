@@ -14,5 +14,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         False,
         [EnumMember()]		
 		True,
+        [EnumMember] RECIEVED,
+        [EnumMember] SENT,
     }
 }

@@ -64,6 +64,9 @@ namespace Fenlalio.CommonLibrary.Entities
 
         public virtual int VersionNumber { get; set; }
 
+        /// <summary>The id that pairs the entity with its data contract across a service call.</summary>
+        public Guid InternalUID { get; set; }
+
         /// <summary>Who created and last changed the entity, and when (read with the audit fields).</summary>
         public AuditFields AuditFields { get; set; }
 
@@ -181,6 +184,12 @@ namespace Fenlalio.CommonLibrary.Entities
         public void MarkPersisted()
         {
             RuntimeState = BaseEntityStateEnum.Persisted;
+        }
+
+        /// <summary>An entity rebuilt from an update contract is an existing (stored) one.</summary>
+        public void MarkOld()
+        {
+            MarkPersisted();
         }
 
         public void MarkDeleted()

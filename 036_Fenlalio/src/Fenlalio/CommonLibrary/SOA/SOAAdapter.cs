@@ -1,0 +1,40 @@
+using System.Linq;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace Fenlalio.CommonLibrary.SOA
+{
+    /// <summary>
+    /// The transforms every service adapter shares: the stored version of an entity onto its data
+    /// contract, and aggregation id lists (new, existing and deleted ids) both ways.
+    /// </summary>
+    public static class SOAAdapter
+    {
+        public static void SetAuditFieldsInDataContract(BaseEntity ent, EntityDataContract dc)
+        {
+            if (ent != null && dc != null)
+                dc.VersionNumber = ent.VersionNumber;
+        }
+
+        public static AggregationList Transform(AggregationListDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            CustomList<long> added = dc.NewAggregationIds ?? new CustomList<long>();
+            return new AggregationList(dc.DeletedAggregationIds ?? new CustomList<long>(), added,
+                (dc.ExistingAggregationIds ?? new CustomList<long>()).Concat(added));
+        }
+
+        public static AggregationListDataContract Transform(AggregationList ent)
+        {
+            if (ent == null)
+                return null;
+            return new AggregationListDataContract
+            {
+                NewAggregationIds = new CustomList<long>(ent.AddedIds),
+                ExistingAggregationIds = new CustomList<long>(ent.Where(id => !ent.AddedIds.Contains(id))),
+                DeletedAggregationIds = new CustomList<long>(ent.RemovedIds)
+            };
+        }
+    }
+}
