@@ -6,29 +6,12 @@ using Fenlalio.CommonLibrary.SOA;
 
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.Tendering.DataContracts;
-using AlneDex.Services.Community.Contracts.Tendering.MessageContracts;
 
 using Entities = AlneDex.Entities.Community;
-using AlneDex.Entities.Community.Tendering.Entities;
-using AlneDex.Entities.Community.Tendering.QueryObjects;
-using AlneDex.Entities.Community.Tendering.Repositories;
-using AlneDex.Entities.Community.Tendering.Transformers;
 using AlneDex.Entities.Community.Tendering.BusinessTransactions;
-using AlneDex.Entities.Community.Tendering.Helpers;
-using AlneDex.Entities.Community.Tendering.OrderingAttributes;
 
-using Fenlalio.CommonLibrary.BusinessTransactions.Implementation;
-using Fenlalio.CommonLibrary.Entities.DataContracts;
-using Fenlalio.CommonLibrary.Entities.Helpers;
-using Fenlalio.CommonLibrary.Entities.MessageContracts;
-using Fenlalio.CommonLibrary.Entities.QueryObjects;
-using Fenlalio.CommonLibrary.Entities.RepositoryBase;
-using Fenlalio.CommonLibrary.Entities.RepositoryBase.EntityFrameworkProvider;
-using Fenlalio.CommonLibrary.Entities.RepositoryBase.EntityFrameworkProvider.Repositories;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Security;
 
 namespace AlneDex.Services.Community.Implementation.Tendering
 {

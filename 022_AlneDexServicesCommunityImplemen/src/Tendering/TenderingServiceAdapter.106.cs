@@ -5,7 +5,6 @@ using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.Translator.Entities;
 
 namespace AlneDex.Services.Community.Implementation.Tendering
 {

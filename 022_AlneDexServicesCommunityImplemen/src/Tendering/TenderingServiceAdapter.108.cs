@@ -3,26 +3,9 @@ using AlneDex.Entities.Community.Tendering;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.Entities.Community.Tendering.DataContract.Impl;
-using AlneDex.Entities.Community.Tendering.Filters;
-using AlneDex.Entities.Community.Tendering.Filters.Impl;
-using AlneDex.Entities.Community.Tendering.ValueObjects;
-using AlneDex.Entities.Community.Tendering.ValueObjects.Impl;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Community.DataContracts.Requests;
-using AlneDex.Entities.Community.DataContracts.Requests.Impl;
-using AlneDex.Entities.Community.DataContracts.Responses;
-using AlneDex.Entities.Community.DataContracts.Responses.Impl;
-using AlneDex.Entities.Community.DataContracts.Search;
-using AlneDex.Entities.Community.DataContracts.Search.Impl;
-using Fenlalio.PermissionsManagement.Entities.UserContext;
-using Fenlalio.PermissionsManagement.Entities.BusinessContext;
-using AlneDex.Entities.CommonBusiness.Files;
-using Fenlalio.CommonLibrary.Services.Contracts.SearchWithCommand;
-using Fenlalio.Kernel.Entities.EntitiesWithContentObjects;
-using Fenlalio.Kernel.Entities;
 
 namespace AlneDex.Services.Community.Implementation.Tendering
 { 

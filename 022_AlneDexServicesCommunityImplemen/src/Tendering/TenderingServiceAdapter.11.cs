@@ -5,30 +5,16 @@ using System.Xml.Serialization;
 
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DatabaseManagement;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Filters;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.ExternalTranslation;
-using Fenlalio.CommonLibrary.Services.Contracts.i18n;
-using Fenlalio.CommonLibrary.Services.Dtos;
-using Fenlalio.CommonLibrary.SOA.Adapters;
-using Fenlalio.CommonLibrary.SOA.Contracts;
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Community.Filters;
-using AlneDex.Entities.Community.Metadata;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Filters;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Services.Community.Contracts.Metadata;
 using System.ServiceModel;
 using AlneDex.Entities.Community.Tendering;
-using AlneDex.Entities.Community.Tendering.Filters;
 
-using Fenlalio.Framework.Utils;
 #endregion
 
 namespace AlneDex.Services.Community.Implementation.Tendering

@@ -6,7 +6,6 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     using System.Runtime.CompilerServices;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Translation.Impl;
 
     public partial class TenderingServiceAdapter : ServiceAdapterBase
     {

@@ -9,14 +9,8 @@ using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Common.Generated;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using AlneDex.Services.Community.Implementation;
-using Fenlalio.CommonLibrary.SOA.Logging;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.Entities.Community.SyvoraTaxSpecific;
-using AlneDex.Services.Community.Contracts.SpendManagement.Elearning;
-using AlneDex.Services.Community.Contracts.SpendManagement.Elearning.Generated;
-using AlneDex.Services.Community.Implementation.SystemParameters;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.ReferenceData.Services.Implementation.GeneratedServices;
 
 using Fenlalio.Receiver.Services.Contracts;
 using AlneDex.Services.Community.Implementation.Tendering;

@@ -8,15 +8,12 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Logging;
     using Fenlalio.CommonLibrary.Data;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using AlneDex.Services.Community.Contracts.Tendering;
 
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Implementation;
-    using Fenlalio.CommonLibrary.Services.Contracts.AdapterCommon;
-    using Fenlalio.CommonLibrary.Services.Implementation.AdapterCommon;
 
     using AlneDex.Entities.Community.Tendering;
     using Fenlalio.ReferenceData.Entities;

@@ -2,7 +2,6 @@ using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.Services.Marketplace.Contracts.ECatalog;
 using System.Diagnostics.Contracts;
 using AlneDex.Entities.Community.Tendering;
 using AlneDex.CommonBusiness.Entities;

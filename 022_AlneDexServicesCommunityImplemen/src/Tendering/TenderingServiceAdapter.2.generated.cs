@@ -1,14 +1,10 @@
 using VC = Fenlalio.CommonLibrary;
 using VCCU = Fenlalio.CommonLibrary.Common.Utils;
 using VCE = Fenlalio.CommonLibrary.Entities;
-using NWCA = AlneDex.Entities.Community.Administration.Generated;
-using NWCT = AlneDex.Entities.Community.Tendering.Generated;
 using NWSCAdmService = AlneDex.Services.Community.Contracts.Administration;
 using NWSCTendService = AlneDex.Services.Community.Contracts.Tendering;
 using VCSOA = Fenlalio.CommonLibrary.SOA;
-using VALRec = Fenlalio.Receiver.Entities;
 
-using FenlalioTranServices = Fenlalio.Translator.Services.Implementation;
 using FenlalioTranContracts = Fenlalio.Translator.Services.Contracts;
 
 namespace AlneDex.Services.Community.Implementation.Tendering

@@ -3,7 +3,6 @@
 
 using EB = Fenlalio.CommonLibrary.Entities;
 using UDC = Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Entities.Constants;
 
 using AlneDex.Entities.Community;
 using AlneDex.Services.Community.Contracts;
@@ -15,7 +14,6 @@ using AlneDex.Entities.Community.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering;
 
 
-using AlneDex.Entities.CommonBusiness.Generic.Query;
 using AlneDex.Services.Community.Contracts.Tendering.Generated;
 
 #endregion

@@ -11,9 +11,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Services.Implementation.Common;
-    using AlneDex.Entities.Community.Tendering.Generated;
     using AlneDex.Services.Community.Contracts.Tendering.Generated;
-    using Fenlalio.CommonLibrary.Common.Search;
     using AlneDex.Entities.Community.Common;
 
     /// <summary>

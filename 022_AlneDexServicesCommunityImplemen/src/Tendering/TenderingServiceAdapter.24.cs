@@ -4,18 +4,13 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 	using System.ServiceModel;
 
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Authentication;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.EntityStatusValidation;
 	using Fenlalio.CommonLibrary.SOA;
-	using Fenlalio.CommonLibrary.FieldProjection;
 	using Fenlalio.CommonLibrary.Services.Implementation.Common;
 	using Fenlalio.CommonLibrary.Common;
 	
 	using AlneDex.Services.Community.Contracts.Tendering;
 	using AlneDex.Services.Community.Contracts.Tendering.Generated;
-	using AlneDex.Services.Community.Contracts.Tendering.ChildContext;
-	using AlneDex.Services.Community.Contracts.Tendering.Http;
 	using AlneDex.Entities.Community.Tendering;
 
 	public partial class TenderingServiceAdapter : ServiceAdapterBase

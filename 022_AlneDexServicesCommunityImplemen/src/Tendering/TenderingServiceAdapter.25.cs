@@ -6,14 +6,9 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Community.Tendering;
-using AlneDex.Entities.Community.Tendering.Generated;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering.Generated;
-using Fenlalio.CommonLibrary.Entities.Generated;
 using Fenlalio.ReferenceData.Entities;
-using AlneDex.Entities.Community.Tendering.Enums;
-using Fenlalio.ReferenceData.Entities.Generated;
-using Fenlalio.CommonLibrary.Framework.SearchInformation;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 #endregion Instance Using Statements Templates

@@ -1,7 +1,6 @@
 namespace AlneDex.Services.Community.Implementation.Tendering
 {
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Logging;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Collections;

@@ -1,10 +1,8 @@
 using AlneDex.Entities.Community.Tendering;
-using AlneDex.Entities.Enums.Marketplace;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.ReferenceData.Services.Implementation;
 
 namespace AlneDex.Services.Community.Implementation.Tendering
 {

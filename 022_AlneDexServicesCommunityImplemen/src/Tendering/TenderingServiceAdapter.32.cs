@@ -6,8 +6,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.Translator.Entities;
 using Fenlalio.Translator.Services.Contracts;
 
 using ContractDocumentRole = AlneDex.Entities.Community.Tendering.ContractDocumentRole;

@@ -4,9 +4,7 @@ using AlneDex.Services.Community.Contracts.Tendering.Generated;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Enums;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Translation.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 
 

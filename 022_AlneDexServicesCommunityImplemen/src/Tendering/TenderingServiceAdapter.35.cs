@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using AlneDex.Entities.Community.Tendering;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.Services.Community.Contracts.Tendering.Lists;
 using AlneDex.Services.Community.Contracts.Tendering;
 
 namespace AlneDex.Services.Community.Implementation.Tendering

@@ -10,18 +10,13 @@ using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.ReferenceData.Services.Contracts.DCs;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Entities.Community.Enums;
 using AlneDex.Entities.Community;
-using Fenlalio.ReferenceData.Services.Implementation;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.CommonBusiness.Services.Implementation;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Community.Contracts.Entities;
 using Contracts = AlneDex.Services.Community.Contracts;
 namespace AlneDex.Services.Community.Implementation.Tendering
 {

@@ -1,5 +1,3 @@
-using AlneDex.CommonBusiness.Services.Implementation.Categories;
-using AlneDex.Entities.Community.Procurement;
 using AlneDex.Entities.Community.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering;
 using System;
@@ -7,7 +5,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Services.Implementation.Countries;
 
 namespace AlneDex.Services.Community.Implementation.Tendering
 {

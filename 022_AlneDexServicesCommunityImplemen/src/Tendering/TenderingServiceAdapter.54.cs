@@ -5,14 +5,9 @@ using Fenlalio.CommonLibrary.SOA;
 using System;
 
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Community.Helper;
 using AlneDex.Entities.Community.Tendering;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Listing;
-using AlneDex.Services.Community.Contracts.Notification;
-using AlneDex.Services.Community.Contracts.Tenders;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Implementation.Listing;
 using AlneDex.Services.Community.Implementation.Tendering;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.Translator.Services.Contracts;

@@ -1,10 +1,7 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Authorization.Services.Contracts.Authorization;
-using Fenlalio.Translator.Services.Contracts.Translation;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Entities.Community.Tendering;
-using AlneDex.Entities.Community.Tendering.Compare;
 
 namespace AlneDex.Services.Community.Implementation.Tendering
 {

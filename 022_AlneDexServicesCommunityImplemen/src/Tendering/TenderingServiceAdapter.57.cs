@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Services.Implementation.ReferenceData;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.Entities.Community.Tendering;

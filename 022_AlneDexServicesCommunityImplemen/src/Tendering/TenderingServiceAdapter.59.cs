@@ -4,15 +4,10 @@ using System;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Log;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Entities.Community.Tendering.Generated;
-using AlneDex.Entities.Community.Tendering.Enumerations;
 using AlneDex.Services.Community.Contracts.Tendering.Generated;
-using Fenlalio.CommonLibrary.SOA.Contracts;
 
 namespace AlneDex.Services.Community.Implementation.Tendering
 {

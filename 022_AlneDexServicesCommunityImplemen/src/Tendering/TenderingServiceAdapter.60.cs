@@ -3,10 +3,8 @@ using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering.Generated;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Services.Implementation.SOA;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Entities.Generated;
 
 namespace AlneDex.Services.Community.Implementation.Tendering
 {

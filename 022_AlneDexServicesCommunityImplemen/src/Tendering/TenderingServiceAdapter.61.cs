@@ -7,7 +7,6 @@ namespace AlneDex.Services.Community.Implementation.Tendering {
     using AlneDex.Entities.Community.Tendering;
     using AlneDex.Services.Community.Contracts.Tendering;
     using AlneDex.Services.Community.Contracts.Tendering.Generated;
-    using AlneDex.Services.Community.Implementation.Tendering.Generated;
 
     /// <summary>
     /// Adapter for the service: AlneDex.Services.Community.Implementation.Tendering.TenderingService.

@@ -3,17 +3,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     using System;
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Utility;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Services.Implementation;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Categories;
-    using Fenlalio.CommonLibrary.Services.Contracts.Offers;
-    using Fenlalio.CommonLibrary.Services.Contracts.Negotiations;
-    using Fenlalio.CommonLibrary.Services.Contracts.Objections;
-    using Fenlalio.CommonLibrary.Services.Contracts.Users;
     using Fenlalio.ReferenceData.Entities;
-    using Fenlalio.ReferenceData.Entities.Enumerations;
     using Services = Fenlalio.ReferenceData.Services;
     using Entities = Fenlalio.ReferenceData.Entities;
     using Data = Fenlalio.ReferenceData.Entities;
@@ -22,13 +15,9 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     using CommonServicesContracts = AlneDex.CommonBusiness.Services.Contracts;
 
 
-    using AlneDex.Entities.Community.Tendering.Review;
-    using AlneDex.Entities.Community.Tendering.Unpublish;
 
     using AlneDex.Entities.Community.Tendering;
     using AlneDex.Services.Community.Contracts.Tendering;
-    using AlneDex.Services.Community.Contracts.Tendering.Review;
-    using AlneDex.Services.Community.Contracts.Tendering.Unpublish;
     using AlneDex.Services.Community.Implementation.Common;
 
     public partial class TenderingServiceAdapter : ServiceAdapterBase

@@ -2,9 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Entities.Community.Tendering;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
-using AlneDex.CommonBusiness.Services.Implementation.Categories;
-using AlneDex.Entities.Community.Tendering.BudgetManagement;
-using AlneDex.Services.Community.Contracts.Tendering.BudgetManagement;
 
 namespace AlneDex.Services.Community.Implementation.Tendering
 {

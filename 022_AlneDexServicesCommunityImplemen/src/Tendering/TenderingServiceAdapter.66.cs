@@ -6,30 +6,16 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Implementation.Documents;
-using Fenlalio.Translator.Services.Implementation;
-using Fenlalio.Translator.Entities;
 
-using Fenlalio.ReferenceData.Services.Implementation;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Entities.Dtos;
-using Fenlalio.ReferenceData.Entities.Projections;
-using Fenlalio.ReferenceData.Entities.Dtos.Projections;
-using Fenlalio.ReferenceData.Services.DataContracts;
-using Fenlalio.ReferenceData.Entities.Dtos.Requests;
-using Fenlalio.ReferenceData.Services.Requests;
-using Fenlalio.ReferenceData.Entities.Dtos.Responses;
-using Fenlalio.ReferenceData.Services.Responses;
 
 
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Community.Supplier;
 using AlneDex.Entities.Community.Tendering;
 using AlneDex.Entities.Community.Tendering.BusinessTransactions;
 
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Supplier;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.Tendering.BusinessTransactions.Messages.Requests;
 
 namespace AlneDex.Services.Community.Implementation.Tendering
 { 

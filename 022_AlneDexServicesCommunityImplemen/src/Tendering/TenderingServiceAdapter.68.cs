@@ -6,11 +6,8 @@
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Logging;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Web.Services.Client;
-    using Fenlalio.CommonLibrary.Web.Services.Common;
     using Fenlalio.Receiver.Services.Contracts;
     
     #endregion
@@ -19,7 +16,6 @@
 
     using AlneDex.Entities.Community.Tendering;
     using AlneDex.Entities.Community.Tendering.BusinessTransactions;
-    using AlneDex.Entities.Community.Tendering.Enums;
     using AlneDex.Services.Community.Contracts.Tendering;
     using AlneDex.Services.Community.Contracts.Tendering.Generated;
     

@@ -1,9 +1,7 @@
 namespace AlneDex.Services.Community.Implementation.Tendering
 {
     using AlneDex.Entities.Community.Tendering;
-    using AlneDex.Entities.Community.Tendering.Generated;
     using AlneDex.Entities.Community.Tendering.BusinessTransactions;
-    using AlneDex.Entities.Community.Tendering.BusinessTransactions.Generated;
     using AlneDex.Services.Community.Contracts.Tendering;
     using AlneDex.Services.Community.Contracts.Tendering.Generated;
     using AlneDex.Services.Community.Implementation.Common;
@@ -12,7 +10,6 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.ReferenceData.Entities;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using Fenlalio.Translator.Services.Contracts.Messages.Text;
 
     public partial class TenderingServiceAdapter : ServiceAdapterBase
     {

@@ -1,15 +1,10 @@
 using System.ServiceModel;
-using AlneDex.Entities.Community.BusinessEntities.Tendering;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.Receiver.Entities.BusinessEntities.Messages;
-using Fenlalio.ReferenceData.Entities.BusinessEntities;
 using Fenlalio.ReferenceData.Entities.Common;
-using AlneDex.Entities.Community.Tendering.BusinessEntities;
 using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.Tendering.CustomAuthorization;
 using AlneDex.Services.Community.Contracts.Tendering.Generated;
 using AlneDex.Services.Community.Implementation.SupportData;
 

@@ -3,23 +3,8 @@ using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Entities.Community.Tendering;
 using AlneDex.Entities.Community.Tendering.BusinessTransactions;
-using Fenlalio.ReferenceData.Services.Contracts.Translations;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using AlneDex.Services.Community.Contracts.Tendering.EvaluationService.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.Services.Community.Contracts.Common.EliminatoryEvaluation.Entities;
-using AlneDex.Services.Community.Implementation.Common.EliminatoryEvaluation;
-using AlneDex.Services.Community.Contracts.Common.CommercialEvaluation.Entities;
-using AlneDex.Services.Community.Implementation.Common.CommercialEvaluation;
-using AlneDex.Services.Community.Contracts.Common.LanguageEvaluation.Entities;
-using AlneDex.Services.Community.Implementation.Common.LanguageEvaluation;
-using AlneDex.Services.Community.Contracts.Common.PeopleEvaluation.Entities;
-using AlneDex.Services.Community.Implementation.Common.PeopleEvaluation;
-using AlneDex.Services.Community.Contracts.Common.TechnicalEvaluation.Entities;
-using AlneDex.Services.Community.Implementation.Common.TechnicalEvaluation;
-using AlneDex.Services.Community.Contracts.Common.FinancialEvaluation.Entities;
-using AlneDex.Services.Community.Implementation.Common.FinancialEvaluation;
 
 namespace AlneDex.Services.Community.Implementation.Tendering
 {

@@ -5,7 +5,6 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 	using AlneDex.Services.Community.Contracts.Tendering;
 	using AlneDex.Entities.Community.Tendering.BusinessTransactions;
 	using AlneDex.Services.Community.Contracts.Tendering.Generated;
-	using AlneDex.Entities.Community.Tendering.BusinessTransactions.Generated;
 
     
     public partial class TenderingServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase

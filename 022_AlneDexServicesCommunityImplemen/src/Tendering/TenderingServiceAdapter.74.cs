@@ -1,11 +1,8 @@
 using Fenlalio.CommonLibrary.SOA;
 using System.ServiceModel;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.CommonBusiness.Entities.Payment;
 using AlneDex.Entities.Community.Tendering;
-using AlneDex.Entities.Community.Tendering.Queries;
 using AlneDex.Entities.Community.Tendering.BusinessTransactions;
-using AlneDex.Entities.Community.Tendering.DomainServices;
 
 using AlneDex.Services.Community.Contracts.Tendering;
 

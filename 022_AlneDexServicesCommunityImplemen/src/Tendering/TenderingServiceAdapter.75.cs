@@ -9,10 +9,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
-using AlneDex.Entities.Community.Supplier;
-using AlneDex.Services.Community.Contracts.Supplier;
-using Fenlalio.Receiver.Services.Contracts.Custom;
-using Fenlalio.Translator.Services.Contracts.Generated;
 
 namespace AlneDex.Services.Community.Implementation.Tendering
 {

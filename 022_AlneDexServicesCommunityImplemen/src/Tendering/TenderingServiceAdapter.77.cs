@@ -2,10 +2,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 {
     using System;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Error.Exceptions;
-    using Fenlalio.CommonLibrary.Logging;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.OperationResult;
     using Fenlalio.CommonLibrary.Services.Implementation.Common;
     using AlneDex.Services.Community.Contracts.Tendering;
     using AlneDex.Entities.Community.Tendering;

@@ -1,14 +1,7 @@
 namespace AlneDex.Services.Community.Implementation.Tendering
 {
-	using AlneDex.CommonBusiness.Entities.Company;
 	using AlneDex.Entities.Community.Tendering;
-	using AlneDex.Entities.Community.Tendering.Base;
-	using AlneDex.Entities.Community.Tendering.HardData;
-	using AlneDex.Entities.Community.Tendering.SPSearch;
 	using AlneDex.Services.Community.Contracts.Tendering;
-	using AlneDex.Services.Community.Contracts.Tendering.Base;
-	using AlneDex.Services.Community.Contracts.Tendering.HardData;
-	using AlneDex.Services.Community.Contracts.Tendering.SPSearch;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Services.Implementation.Common;

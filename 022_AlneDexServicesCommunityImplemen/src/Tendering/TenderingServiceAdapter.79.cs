@@ -1,12 +1,7 @@
 using AlneDex.Entities.Community.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.PPOperation;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.ReferenceData.Entities.Tendering;
-using Fenlalio.ReferenceData.Entities.Users;
-using Fenlalio.Translator.Entities;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
 
 

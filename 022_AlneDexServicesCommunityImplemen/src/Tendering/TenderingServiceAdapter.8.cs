@@ -1,13 +1,7 @@
-using Fenlalio.CommonLibrary.ExceptionHandling;
-using Fenlalio.CommonLibrary.Mapping;
 
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Messaging;
-using Fenlalio.CommonLibrary.MessageLogic;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.ActiveDirectory.Security;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.BusinessService;
 
 using CommonEntities = Fenlalio.CommonLibrary.Entities;
 using CDC = Fenlalio.CommonLibrary.Services.Contracts;
@@ -19,28 +13,8 @@ using DC = AlneDex.Services.Community.Contracts;
 using ST = System.Transactions;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering.Generated;
-using AlneDex.Services.Community.Contracts.Tendering.Templates;
-using AlneDex.Services.Community.Contracts.Tendering.Templates.Generated;
 using AlneDex.Entities.Community.Tendering;
-using AlneDex.Entities.Community.Tendering.Templates;
-using AlneDex.Entities.Community.Tendering.Templates.Generated;
-using AlneDex.Entities.Community.Tendering.Tables;
-using AlneDex.Entities.Community.Tendering.Tables.Generated;
-using AlneDex.Entities.Community.Tendering.Submissions;
-using AlneDex.Entities.Community.Tendering.Submissions.Common;
-using AlneDex.Entities.Community.Tendering.Submissions.Evaluation;
-using AlneDex.Entities.Community.Tendering.Submissions.Generated;
-using AlneDex.Entities.Community.Tendering.ExternalIntegration;
-using AlneDex.Entities.Community.Tendering.OrganizationRelationship;
-using AlneDex.Entities.Community.Tendering.Criteria;
-using AlneDex.Entities.Community.Tendering.CompanyTeamMembers;
-using AlneDex.Entities.Community.Tendering.SubmissionEvent;
-using AlneDex.Entities.Community.Tendering.IterativeCommunication;
-using AlneDex.Entities.Community.Tendering.Messaging;
-using AlneDex.Entities.Community.Tendering.PostQualification;
-using AlneDex.Entities.Community.Tendering.Swaps;
 
-using AlneDex.Services.Community.Implementation.Tendering.WorkflowActions;
 
 namespace AlneDex.Services.Community.Implementation.Tendering
 {

@@ -7,9 +7,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         using AlneDex.Entities.Community.Tendering;
         using AlneDex.Services.Community.Contracts.Tendering;
         using Fenlalio.CommonLibrary.Collections;
-        using Fenlalio.CommonLibrary.EntitiesBase.CommonEnumerations;
         using Fenlalio.CommonLibrary.SOA;
-        using Fenlalio.CommonLibrary.SOA.Factories;
         using System.ServiceModel.Channels;
 
     #endregion

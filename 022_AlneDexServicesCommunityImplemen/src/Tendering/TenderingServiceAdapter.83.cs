@@ -1,27 +1,13 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.ReferenceData.Services.Contracts.DataContracts;
-using Fenlalio.ReferenceData.Services.Implementation;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.Translator.Services.Implementation;
-using Fenlalio.Translator.Services.Contracts.DataContracts;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.Receiver.Services.Implementation;
-using Fenlalio.Receiver.Services.Contracts.DataContracts;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Enumerations;
-using Fenlalio.CommonLibrary.Logger.Services;
-using Fenlalio.CommonLibrary.Logger.Entities;
-using Fenlalio.CommonLibrary.SOAClient;
 using AlneDex.CommonBusiness.Entities;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Security.DataContracts;
-using Fenlalio.CommonLibrary.Security.Contracts;
-using AlneDex.CommonBusiness.Services.Implementation;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Entities.Community;
@@ -29,7 +15,6 @@ using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering.Generated;
 using AlneDex.Entities.Community.Tendering;
-using AlneDex.ZalvaRo.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation.Messages;
 
 namespace AlneDex.Services.Community.Implementation.Tendering

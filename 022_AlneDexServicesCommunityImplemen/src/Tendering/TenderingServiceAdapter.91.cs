@@ -4,9 +4,6 @@ namespace AlneDex.Services.Community.Implementation.Tendering {
   using AlneDex.Entities.Community;
   
   using AlneDex.Entities.Community.Tendering;  
-  using AlneDex.Entities.CommonBusiness;
-  using AlneDex.Entities.Community.Tendering.Enum;
-  using AlneDex.Entities.Community.Contact.Enum;
   using AlneDex.Services.Community.Contracts.Tendering;
   using TTTT = System.Threading.Tasks;
   

@@ -3,57 +3,20 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Constants;
-using Fenlalio.CommonLibrary.Common.Utils;
-using Fenlalio.CommonLibrary.Common.Utils.Logging;
-using Fenlalio.CommonLibrary.Common.Utils.Logging.Traceability;
-using Fenlalio.CommonLibrary.Contracts;
-using Fenlalio.CommonLibrary.Constants.AccessRight;
-using Fenlalio.CommonLibrary.Constants.BaseParameters;
-using Fenlalio.CommonLibrary.Constants.Marketplace;
-using Fenlalio.CommonLibrary.Constants.Processes;
-using Fenlalio.CommonLibrary.Constants.Proposal;
-using Fenlalio.CommonLibrary.Constants.Receiver;
-using Fenlalio.CommonLibrary.Constants.Tendering;
-using Fenlalio.CommonLibrary.Constants.User;
-using Fenlalio.CommonLibrary.Constants.Victim;
-using Fenlalio.CommonLibrary.Constants.WorkflowTask;
 using Fenlalio.CommonLibrary.Entities.Configuration;
-using Fenlalio.CommonLibrary.Entities.Processes;
-using Fenlalio.CommonLibrary.Entities.Tendering.Proposal;
-using Fenlalio.CommonLibrary.Entities.Victim;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 
-using Fenlalio.CommonLibrary.Exceptions.Commercial;
-using Fenlalio.CommonLibrary.Exceptions.Security;
-using Fenlalio.CommonLibrary.Exceptions.Services;
-using Fenlalio.CommonLibrary.Interfaces.Tendering;
-using Fenlalio.CommonLibrary.SOA.AccessControl;
-using Fenlalio.CommonLibrary.Services.Configuration.Contracts;
 
 using AlneDex.Entities.Community.Tendering;
-using AlneDex.Entities.Community.Configuration;
 
 
 
 using AlneDex.CommonBusiness.Services.Contracts;
 
-using AlneDex.Services.Marketplace.Contracts.ReferenceData;
 
-using AlneDex.Services.Community.Contracts.Configuration;
 using AlneDex.Services.Community.Contracts.Tendering;
 
-using AlneDex.Services.Community.Implementation.Configuration;
-using AlneDex.Services.Community.Implementation.Abstract;
-using AlneDex.Services.Community.Implementation.Receiver;
 using AlneDex.Services.Community.Implementation.ReferenceData;
-using AlneDex.Services.Community.Implementation.Internal;
-using AlneDex.Services.Community.Implementation.Security;
-using Fenlalio.CommonLibrary.Resources;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Obfuscation;
-using Fenlalio.CommonLibrary.Entities.AccessControl;
-using AlneDex.Entities.Community.Victim;
 
 namespace AlneDex.Services.Community.Implementation.Tendering
 {

@@ -3,20 +3,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     using System;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.EntitiesBase.Enums;
-    using Fenlalio.CommonLibrary.EntitiesBase.GenericFilter;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.ReferenceData.Services.Contracts;
     using AlneDex.Entities.Community.Tendering;
     using AlneDex.Entities.Marketplace;
     using Entities = AlneDex.Entities;
     using AlneDex.Services.Community.Contracts.Tendering;
-    using AlneDex.Entities.Community.Company;
-    using AlneDex.Services.Community.Contracts.Company;
-    using Fenlalio.Translations.SOA.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using AlneDex.Services.Marketplace.Contracts.MainPage;
 
     public partial class TenderingServiceAdapter : ServiceAdapterBase
        {

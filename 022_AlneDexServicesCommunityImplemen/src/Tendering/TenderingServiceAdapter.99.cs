@@ -1,5 +1,4 @@
 using System;
-using AlneDex.Entities.Community.Security;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Entities.Community.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering;

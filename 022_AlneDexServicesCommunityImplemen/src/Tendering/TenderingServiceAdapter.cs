@@ -12,11 +12,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
     using Fenlalio.CommonLibrary.Services.Implementation;
     using Fenlalio.CommonLibrary.Services.Implementation.Documents;
-    using Fenlalio.CommonLibrary.Services.Implementation.Generated;
     using Fenlalio.ReferenceData.Entities;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using Fenlalio.ReferenceData.Services.Implementation;
-    using Fenlalio.Translator.Entities;
     using Fenlalio.Translator.Services.Contracts;
     using AlneDex.Entities.Community.Tendering;
     using AlneDex.Services.Community.Contracts.Tendering;

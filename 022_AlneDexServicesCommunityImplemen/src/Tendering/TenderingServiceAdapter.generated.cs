@@ -4,20 +4,13 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
-using Fenlalio.ReferenceData.Services.Implementation;
-using AlneDex.CommonBusiness.Services.Implementation;
 
 
 using AlneDex.Entities.Community.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering.Generated;
-using AlneDex.ZalvaRo.Services;
-using Fenlalio.CommonLibrary.SOA.AuditData;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.Receiver.Services.Contracts.Common;
-using Fenlalio.ReferenceData.Services.Contracts.Common;
-using Fenlalio.Translator.Services.Contracts.Common;
 
 namespace AlneDex.Services.Community.Implementation.Tendering
 {

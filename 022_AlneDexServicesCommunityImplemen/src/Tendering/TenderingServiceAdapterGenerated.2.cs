@@ -1,19 +1,12 @@
 using System;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Membership.Service;
-using Fenlalio.CommonLibrary.Notification;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Contracts;
-using Fenlalio.CommonLibrary.ExecutionContext;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.ServiceDiscovery;
 using Fenlalio.CommonLibrary.Services.Implementation.Documents;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using AlneDex.Entities.Community.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering.Generated;
-using AlneDex.Services.Community.Contracts.Generic;
 using AlneDex.Services.Community.Contracts.Tendering;
 
 

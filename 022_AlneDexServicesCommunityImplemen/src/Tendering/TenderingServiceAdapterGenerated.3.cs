@@ -3,7 +3,6 @@ using System.ServiceModel;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.ExceptionHandling;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Validation;
 using ComunityCommon =  AlneDex.Entities.Community;

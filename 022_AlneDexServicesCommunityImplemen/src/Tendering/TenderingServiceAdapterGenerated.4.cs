@@ -2,11 +2,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 {
     using System;
     using System.Data.SqlClient;
-    using Fenlalio.CommonLibrary.Util;
-    using Fenlalio.CommonLibrary.Conditions;
-    using Fenlalio.CommonLibrary.Filters;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Entities.TranslationProvider;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Entities;
     

@@ -1,10 +1,7 @@
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.Entities.Community.Marketplace.Contracting;
 using AlneDex.Entities.Community.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering.Generated;
-using Fenlalio.Translator.Entities;
-using AlneDex.CommonBusiness.Entities.ReferenceData.Org;
 namespace AlneDex.Services.Community.Implementation.Tendering
 {
     public partial class TenderingServiceAdapter : ServiceAdapterBase

@@ -1,5 +1,4 @@
 using AlneDex.Entities.Community;
-using Fenlalio.CommonLibrary.Services.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
 

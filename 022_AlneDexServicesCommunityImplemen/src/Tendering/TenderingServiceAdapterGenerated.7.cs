@@ -4,7 +4,6 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 	using AlneDex.Entities.Community.Tendering;
 	using AlneDex.Services.Community.Contracts.Tendering;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Reporting;
 	using Fenlalio.CommonLibrary.SOA;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Services.Implementation.Common;

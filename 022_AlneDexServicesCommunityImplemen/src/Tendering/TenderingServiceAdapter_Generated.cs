@@ -5,27 +5,9 @@ using AlneDex.Entities.Community.Tendering;
 using AlneDex.Entities.Community.Common;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.Tendering.ValueObjects;
-using AlneDex.Services.Community.Contracts.Tendering.Presentation;
-using AlneDex.Services.Community.Contracts.Tendering.Cache;
-using AlneDex.Services.Community.Contracts.Tendering.Configuration;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Common.SimpleQuery;
-using Fenlalio.CommonLibrary.SOA.Collections;
 using System.Linq;
 using AlneDex.Services.Community.Implementation.Common;
-using AlneDex.Services.Community.Contracts.Tendering.ExtensibilityProvider;
-using AlneDex.Services.Community.Contracts.Tendering.Extensibility;
-using AlneDex.Services.Community.Contracts.Tendering.Exceptions;
-using Fenlalio.CommonLibrary.Entities.CompositeEntities;
-using Fenlalio.CommonLibrary.SOA.Providers;
-using AlneDex.Services.Community.Contracts.Tendering.DataProviders;
-using AlneDex.Services.Community.Contracts.Tendering.Providers;
-using AlneDex.Services.Implementation.Common.Security;
-using AlneDex.Services.Community.Contracts.Tendering.Common;
-using AlneDex.Entities.Community.Marketplace;
-using AlneDex.Entities.Common;
-using AlneDex.Services.Community.Contracts.Tendering.Receiver;
 
 namespace AlneDex.Services.Community.Implementation.Tendering
 {

@@ -2,21 +2,15 @@ using AlneDex.Entities.Community.Tendering;
 using AlneDex.Entities.Community.Tendering.BusinessTransactions;
 using AlneDex.Services.Community.Contracts.Tendering;
 
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.IoC;
 using Fenlalio.CommonLibrary.SOA;
 
 using System;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Context;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.ExceptionMessageResource;
 
 using AlneDex.Services.Marketplace.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Services.Community.Contracts.Common.DataContracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace AlneDex.Services.Community.Implementation.Tendering

@@ -1,13 +1,11 @@
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Foundation;
 using System.ServiceModel;
 using System.ServiceModel.Activation;
 
 
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Entities.Community.Tendering.Transporting;
 using AlneDex.Entities.Community.Tendering.BusinessTransactions;
 
 namespace AlneDex.Services.Community.Implementation.Tendering

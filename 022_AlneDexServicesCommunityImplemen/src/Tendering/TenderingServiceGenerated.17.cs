@@ -6,10 +6,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Services.Implementation;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
-	using Fenlalio.CommonLibrary.DomainReferenceData.BusinessTransactions;
 
 	using Fenlalio.CommonLibrary.SOA;
-    using AlneDex.Entities.Community.Tendering.Linq;
     using AlneDex.Entities.Community.Tendering.BusinessTransactions;
     using AlneDex.Services.Community.Contracts.Tendering;
 

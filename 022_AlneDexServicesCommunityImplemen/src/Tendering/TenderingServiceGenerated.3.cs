@@ -2,31 +2,18 @@ using System;
 using System.ServiceModel;
 using System.Transactions;
 
-using Fenlalio.CommonLibrary.AppReferenceData.V2;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MetadataQuery;
 using Fenlalio.CommonLibrary.SOA;
 
 using AlneDex.Entities;
 using AlneDex.Entities.Community.Tendering.BusinessTransactions;
-using AlneDex.Entities.Community.Tendering.BusinessEntities;
-using AlneDex.Services.Adapters;
-using AlneDex.Services.Community.Contracts.Tendering.DataContract;
 using AlneDex.Services.Community.Contracts.Tendering;
 
-using Fenlalio.CommonLibrary.EntitiesBase.WorkFlow;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.ReferenceData.BusinessEntities;
-using Fenlalio.CommonLibrary.Entities.Linq;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.Spider.ReferenceData.DataContract;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
-using Fenlalio.CommonLibrary.Entities.Mapping;
-using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
-using AlneDex.CommonBusiness.BusinessEntities;
 using AlneDex.Entities.Community.Tendering;
 
 

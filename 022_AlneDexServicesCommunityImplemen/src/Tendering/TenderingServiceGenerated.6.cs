@@ -3,14 +3,11 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     #region Directives
 
     using AlneDex.Services.Community.Contracts.Tendering;
-    using AlneDex.Services.Implementation.Extensions;
     using System;
     using System.ServiceModel;
-    using Fenlalio.CommonLibrary.Constants;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Extensions;
-    using Fenlalio.CommonLibrary.Interfaces;
     using Fenlalio.CommonLibrary.SOA;
     
     #endregion

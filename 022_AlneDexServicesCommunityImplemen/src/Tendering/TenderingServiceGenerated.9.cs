@@ -1,14 +1,11 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.MessageQueue;
-using Fenlalio.CommonLibrary.Reporting;
 using Fenlalio.CommonLibrary.SOA;
 using System.ServiceModel;
 using FenlalioEx = Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.HelperClasses;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Entities.Community.Tendering.BusinessTransactions;
          

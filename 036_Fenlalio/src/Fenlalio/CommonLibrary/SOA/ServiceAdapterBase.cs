@@ -11,6 +11,11 @@ namespace Fenlalio.CommonLibrary.SOA
     /// </summary>
     public abstract class ServiceAdapterBase
     {
+        public static void SetAuditFieldsInDataContract(BaseEntity ent, EntityDataContract dc)
+        {
+            SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
+        }
+
         public static CustomList<TEntity> TransformDataContractListToCustomList<TEntity, TDataContract>(CustomListDataContract<TDataContract> dcs, Func<TDataContract, TEntity> transform)
         {
             if (dcs == null)
