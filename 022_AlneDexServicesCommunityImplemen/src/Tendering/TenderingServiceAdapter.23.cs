@@ -11,9 +11,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Services.Implementation.Common;
-    using AlneDex.Entities.Community.Tendering.Generated;
     using AlneDex.Services.Community.Contracts.Tendering.Generated;
-    using Fenlalio.CommonLibrary.Common.Search;
     using AlneDex.Entities.Community.Common;
 
     /// <summary>
@@ -21,7 +19,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     /// method returns null for null input, and the list overloads pass every item through the
     /// matching single-item method using the helpers of ServiceAdapterBase.
     /// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
         #region Attributes Group
         #region ContractNoticeRefUpdateDataContract

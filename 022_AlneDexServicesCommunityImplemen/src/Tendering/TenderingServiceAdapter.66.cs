@@ -6,30 +6,16 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Implementation.Documents;
-using Fenlalio.Translator.Services.Implementation;
-using Fenlalio.Translator.Entities;
 
-using Fenlalio.ReferenceData.Services.Implementation;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Entities.Dtos;
-using Fenlalio.ReferenceData.Entities.Projections;
-using Fenlalio.ReferenceData.Entities.Dtos.Projections;
-using Fenlalio.ReferenceData.Services.DataContracts;
-using Fenlalio.ReferenceData.Entities.Dtos.Requests;
-using Fenlalio.ReferenceData.Services.Requests;
-using Fenlalio.ReferenceData.Entities.Dtos.Responses;
-using Fenlalio.ReferenceData.Services.Responses;
 
 
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Community.Supplier;
 using AlneDex.Entities.Community.Tendering;
 using AlneDex.Entities.Community.Tendering.BusinessTransactions;
 
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Supplier;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.Tendering.BusinessTransactions.Messages.Requests;
 
 namespace AlneDex.Services.Community.Implementation.Tendering
 { 
@@ -295,13 +281,13 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			/// Returns null for a null request; otherwise the input is created here and populated
 			/// by Fill.
 			/// </summary>
-			public static BusinessTransactions.GetContractNoticesByUniqueIdentifiersBusinessTransactionInput Transform(GetContractNoticesByUniqueIdentifiersRequestMessage dc)
+			public static GetContractNoticesByUniqueIdentifiersBusinessTransactionInput Transform(GetContractNoticesByUniqueIdentifiersRequestMessage dc)
 			{
-				BusinessTransactions.GetContractNoticesByUniqueIdentifiersBusinessTransactionInput btInput = null;
+				GetContractNoticesByUniqueIdentifiersBusinessTransactionInput btInput = null;
 				
 				if(dc != null)
 				{
-					btInput = new BusinessTransactions.GetContractNoticesByUniqueIdentifiersBusinessTransactionInput();
+					btInput = new GetContractNoticesByUniqueIdentifiersBusinessTransactionInput();
 					
 					Fill(btInput, dc);
 				}
@@ -313,7 +299,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			/// identifier list becomes null rather than an empty list, so the business transaction
 			/// must handle null.
 			/// </summary>
-			public static void Fill(BusinessTransactions.GetContractNoticesByUniqueIdentifiersBusinessTransactionInput btInput, GetContractNoticesByUniqueIdentifiersRequestMessage dc)
+			public static void Fill(GetContractNoticesByUniqueIdentifiersBusinessTransactionInput btInput, GetContractNoticesByUniqueIdentifiersRequestMessage dc)
 			{
 				btInput.ContractNoticeUniqueIdentifiers = dc.ContractNoticeUniqueIdentifiers != null? dc.ContractNoticeUniqueIdentifiers.Items : null;
 			}

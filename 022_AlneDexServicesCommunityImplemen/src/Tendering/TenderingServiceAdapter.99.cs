@@ -1,5 +1,4 @@
 using System;
-using AlneDex.Entities.Community.Security;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Entities.Community.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering;
@@ -12,7 +11,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     /// Converts internal entity values into the types exposed to service clients, and rejects
     /// values it does not recognise.
     /// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
         #region Enum Transformations
 

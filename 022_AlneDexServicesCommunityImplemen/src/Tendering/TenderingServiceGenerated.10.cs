@@ -2,26 +2,19 @@ using AlneDex.Entities.Community.Tendering;
 using AlneDex.Entities.Community.Tendering.BusinessTransactions;
 using AlneDex.Services.Community.Contracts.Tendering;
 
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.IoC;
 using Fenlalio.CommonLibrary.SOA;
 
 using System;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Context;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.ExceptionMessageResource;
 
 using AlneDex.Services.Marketplace.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Services.Community.Contracts.Common.DataContracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace AlneDex.Services.Community.Implementation.Tendering
 {    
-	[ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
 	public abstract partial class TenderingServiceGenerated: Fenlalio.CommonLibrary.SOA.ServiceImplementationBase, ITenderingService
     {
 
@@ -30,6 +23,11 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		#region InitPublicityAmendmentManagementModel
 
 		#region Basic methods
+
+		public virtual InitPublicityAmendmentManagementModelResponseMessage InitPublicityAmendmentManagementModel(InitPublicityAmendmentManagementModelRequestMessage request)
+		{
+		    return Execute<InitPublicityAmendmentManagementModelRequestMessage, InitPublicityAmendmentManagementModelResponseMessage>(request, InitPublicityAmendmentManagementModelImplementation);
+		}
 
 		/// <summary>
 		/// Prepares the models for publicity amendment management initialization on award. It filters the awards which contract wizard is in 

@@ -1,4 +1,3 @@
-using System.Web;
 using System.Resources;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
@@ -13,6 +12,11 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 {
     public abstract partial class TenderingServiceGenerated : ServiceImplementationBase, ITenderingService
     {
+        public virtual ContractNoticeOpportunitiesWidgetSearchResponseMessage ContractNoticeOpportunitiesWidgetSearch(ContractNoticeOpportunitiesWidgetSearchRequestMessage request)
+        {
+            return Execute<ContractNoticeOpportunitiesWidgetSearchRequestMessage, ContractNoticeOpportunitiesWidgetSearchResponseMessage>(request, ContractNoticeOpportunitiesWidgetSearchImplementation);
+        }
+
         /// <summary>
         /// ContractNoticeOpportunitiesWidgetSearch - Search for contract notice opportunities to be displayed on Home page widget
         /// </summary>
