@@ -404,5 +404,132 @@ namespace AlneDex.Tests
                 Fenlalio.CommonLibrary.Entities.Common.MetaObjectContext.Repository = previous;
             }
         }
+
+        /// <summary>
+        /// Serves the TSA proxy's two calls of the PDF receipt (the provider chosen for the event,
+        /// then its URL) and, at /tsa/, the RFC 3161 timestamps of that provider.
+        /// </summary>
+        private static System.Threading.Tasks.Task ServeTsa(System.Net.HttpListener listener, Org.BouncyCastle.Crypto.AsymmetricKeyParameter key, Org.BouncyCastle.X509.X509Certificate certificate, System.Collections.Generic.List<string> calls)
+        {
+            return System.Threading.Tasks.Task.Run(() =>
+            {
+                for (int served = 0; served < 3; served++)
+                {
+                    var ctx = listener.GetContext();
+                    byte[] body;
+                    using (var input = new MemoryStream())
+                    {
+                        ctx.Request.InputStream.CopyTo(input);
+                        body = input.ToArray();
+                    }
+                    string action = ctx.Request.Headers["SOAPAction"] ?? ctx.Request.Url.AbsolutePath;
+                    calls.Add(action.Trim('"').Split('/').Last(s => s.Length > 0));
+                    byte[] reply;
+                    if (action.Contains("GetProviderNameFromEvent"))
+                        reply = System.Text.Encoding.UTF8.GetBytes(Soap("<GetProviderNameFromEventResponseMessage xmlns=\"http://www.alnedex.pt/community/Tsaproxy\"><ProviderName>Main TSA</ProviderName></GetProviderNameFromEventResponseMessage>"));
+                    else if (action.Contains("TSAProviderGetByName"))
+                        reply = System.Text.Encoding.UTF8.GetBytes(Soap("<TSAProviderGetByNameResponseMessage xmlns=\"http://www.alnedex.pt/community/Tsaproxy\"><QueryResult xmlns:l=\"http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA\"><l:Items><TSAProvider><VersionNumber xmlns=\"http://schemas.provider.example/commonLibrary/soa\">1</VersionNumber><ServerURL>http://127.0.0.1:18793/tsa/</ServerURL></TSAProvider></l:Items></QueryResult></TSAProviderGetByNameResponseMessage>"));
+                    else
+                    {
+                        var generator = new Org.BouncyCastle.Tsp.TimeStampTokenGenerator(key, certificate, Org.BouncyCastle.Tsp.TspAlgorithms.Sha256, "1.2.3.4");
+                        generator.SetCertificates(Org.BouncyCastle.Utilities.Collections.CollectionUtilities.CreateStore(new[] { certificate }));
+                        reply = new Org.BouncyCastle.Tsp.TimeStampResponseGenerator(generator, Org.BouncyCastle.Tsp.TspAlgorithms.Allowed)
+                            .Generate(new Org.BouncyCastle.Tsp.TimeStampRequest(body), Org.BouncyCastle.Math.BigInteger.One, DateTime.UtcNow).GetEncoded();
+                    }
+                    ctx.Response.ContentType = action.Contains("/tsa/") ? "application/timestamp-reply" : "text/xml; charset=utf-8";
+                    ctx.Response.OutputStream.Write(reply, 0, reply.Length);
+                    ctx.Response.OutputStream.Close();
+                }
+            });
+        }
+
+        private static string Soap(string body)
+        {
+            return "<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>" + body + "</s:Body></s:Envelope>";
+        }
+
+        [Test]
+        public void PDFReceiptEvent_SignsAndTimestampsTheStoredPDFAndRecordsTheSignedCopy()
+        {
+            // The platform's certificate, self-signed, also the TSA's (critical time stamping use).
+            var keys = new Org.BouncyCastle.Crypto.Generators.RsaKeyPairGenerator();
+            keys.Init(new Org.BouncyCastle.Crypto.KeyGenerationParameters(new Org.BouncyCastle.Security.SecureRandom(), 2048));
+            var pair = keys.GenerateKeyPair();
+            var name = new Org.BouncyCastle.Asn1.X509.X509Name("CN=AlneDex Test Signer");
+            var builder = new Org.BouncyCastle.X509.X509V3CertificateGenerator();
+            builder.SetSerialNumber(Org.BouncyCastle.Math.BigInteger.Two);
+            builder.SetIssuerDN(name);
+            builder.SetSubjectDN(name);
+            builder.SetNotBefore(DateTime.UtcNow.AddDays(-1));
+            builder.SetNotAfter(DateTime.UtcNow.AddDays(1));
+            builder.SetPublicKey(pair.Public);
+            builder.AddExtension(Org.BouncyCastle.Asn1.X509.X509Extensions.ExtendedKeyUsage, true, new Org.BouncyCastle.Asn1.X509.ExtendedKeyUsage(Org.BouncyCastle.Asn1.X509.KeyPurposeID.id_kp_timeStamping));
+            var certificate = builder.Generate(new Org.BouncyCastle.Crypto.Operators.Asn1SignatureFactory("SHA256WITHRSA", pair.Private));
+            var store = new Org.BouncyCastle.Pkcs.Pkcs12StoreBuilder().Build();
+            store.SetKeyEntry("signer", new Org.BouncyCastle.Pkcs.AsymmetricKeyEntry(pair.Private), new[] { new Org.BouncyCastle.Pkcs.X509CertificateEntry(certificate) });
+            System.IO.Directory.CreateDirectory(TestFolder);
+            using (var pfx = File.Create(Path.Combine(TestFolder, "signer.pfx")))
+            {
+                store.Save(pfx, "pw".ToCharArray(), new Org.BouncyCastle.Security.SecureRandom());
+            }
+
+            // The PDF, kept in the archive.
+            var pdf = new MemoryStream();
+            var doc = new iTextSharp.text.Document();
+            iTextSharp.text.pdf.PdfWriter.GetInstance(doc, pdf);
+            doc.Open();
+            doc.Add(new iTextSharp.text.Paragraph("Offer 17"));
+            doc.Close();
+            string fileId = new AlneDex.Archive.Client.ClientArchive().StorePublicFileFromByteArr("offer.pdf", pdf.ToArray());
+
+            var stored = new Fenlalio.CommonLibrary.Entities.Documents.Document { Id = 5, Name = "offer.pdf", Description = "Offer", KeyLocation = "Public", FileId = fileId, File = new Fenlalio.CommonLibrary.Entities.Documents.File { Id = 6, FileId = fileId } };
+            var documents = new Moq.Mock<Fenlalio.CommonLibrary.Entities.Documents.DocumentRepository>("none");
+            documents.Setup(r => r.GetDocumentByFileHashName(fileId)).Returns(new EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> { stored });
+            var files = new Moq.Mock<Fenlalio.CommonLibrary.Entities.Documents.FileRepository>("none");
+            var signatures = new Moq.Mock<Fenlalio.CommonLibrary.Entities.Documents.SignatureRepository>("none");
+            var previous = new object[] { Fenlalio.CommonLibrary.Entities.Documents.Document.Repository, Fenlalio.CommonLibrary.Entities.Documents.File.Repository, Fenlalio.CommonLibrary.Entities.Documents.Signature.Repository };
+            Fenlalio.CommonLibrary.Entities.Documents.Document.Repository = documents.Object;
+            Fenlalio.CommonLibrary.Entities.Documents.File.Repository = files.Object;
+            Fenlalio.CommonLibrary.Entities.Documents.Signature.Repository = signatures.Object;
+            var calls = new System.Collections.Generic.List<string>();
+            var listener = new System.Net.HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:18793/");
+            listener.Start();
+            try
+            {
+                var serving = ServeTsa(listener, pair.Private, certificate, calls);
+                var bt = new ProcessPDFReceiptEventBusinessTransaction(new ApplicationInfo(), new SessionInfo { LoggedCompanyCode = "C001", ResponsibleUser = "U042" }, new ProcessInfo());
+                bt.Input = new ProcessPDFReceiptEventBusinessTransactionInput { CompanyCode = "C001", ProcedureUniqueIdentifier = "PROC-9", TSAEvent = "SubmitBid", DocumentReference = "DOC-1", PDFFileId = fileId };
+                bt.Execute();
+                Assert.That(serving.Wait(TimeSpan.FromSeconds(30)), Is.True);
+
+                Assert.That(calls, Is.EqualTo(new[] { "GetProviderNameFromEvent", "TSAProviderGetByName", "tsa" }));
+                Assert.That(bt.Output.Receipt.ProviderName, Is.EqualTo("Main TSA"));
+                Assert.That(bt.Output.Receipt.ReceiptOwners.Select(o => o.OwnerType + ":" + o.Code), Is.EqualTo(new[] { "Company:C001", "User:U042" }));
+                Assert.That(stored.FileId, Is.Not.EqualTo(fileId).And.EqualTo(stored.File.FileId));
+                Assert.That(stored.IsSigned && stored.HasEmbeddedSignature, Is.True);
+                files.Verify(r => r.Save(stored.File, false));
+                documents.Verify(r => r.Save(stored, false));
+                signatures.Verify(r => r.Save(Moq.It.Is<Fenlalio.CommonLibrary.Entities.Documents.Signature>(s => s.Name == "Signature1" && s.FileId == stored.FileId && s.DocumentSignaturesId == 5), false));
+
+                // The signed copy holds a valid signature of the certificate, timestamped by the
+                // token the receipt keeps.
+                var reader = new iTextSharp.text.pdf.PdfReader(new AlneDex.Archive.Client.ClientArchive().RetrievePublicFileData(stored.FileId));
+                Assert.That(reader.AcroFields.GetSignatureNames(), Is.EqualTo(new[] { "Signature1" }));
+                var pkcs7 = reader.AcroFields.VerifySignature("Signature1");
+                Assert.That(pkcs7.Verify(), Is.True);
+                Assert.That(pkcs7.VerifyTimestampImprint(), Is.True);
+                Assert.That(pkcs7.SigningCertificate.SubjectDN.ToString(), Is.EqualTo("CN=AlneDex Test Signer"));
+                Assert.That(Convert.ToBase64String(pkcs7.TimeStampToken.GetEncoded()), Is.EqualTo(bt.Output.Receipt.TimeStampToken));
+                Assert.That(bt.Output.Receipt.GeneratedTime, Is.EqualTo(pkcs7.TimeStampDate.ToUniversalTime()).Within(TimeSpan.FromSeconds(1)));
+            }
+            finally
+            {
+                listener.Close();
+                Fenlalio.CommonLibrary.Entities.Documents.Document.Repository = (Fenlalio.CommonLibrary.Entities.Documents.DocumentRepository)previous[0];
+                Fenlalio.CommonLibrary.Entities.Documents.File.Repository = (Fenlalio.CommonLibrary.Entities.Documents.FileRepository)previous[1];
+                Fenlalio.CommonLibrary.Entities.Documents.Signature.Repository = (Fenlalio.CommonLibrary.Entities.Documents.SignatureRepository)previous[2];
+            }
+        }
     }
 }

@@ -2,15 +2,12 @@ using System;
 using NUnit.Framework;
 using System.IO;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Framework.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using System.Transactions;
 using System.Xml.Serialization;
-using AlneDex.Entities.Community.Operations.Xml; 
 using System.Security.Cryptography;
 using AlneDex.CommonBusiness.Entities.Events.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Events.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
 using Fenlalio.CommonLibrary.Helpers;
@@ -32,7 +29,7 @@ namespace AlneDex.Community.Tests
         #region Test Cases
 
         [Test]
-        [Ignore]
+        [Ignore("Needs OperationTypeSample.xml in the working directory")]
         public void FromXml()
         {
             using (BaseEntity.CreateTransactionScope())

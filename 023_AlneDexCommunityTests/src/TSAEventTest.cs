@@ -3,12 +3,10 @@ using System.Text;
 using NUnit.Framework;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.Framework.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using System.Security.Cryptography;
 using AlneDex.CommonBusiness.Entities.Events.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Events.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
 using System.Configuration;
 using Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions;
@@ -24,7 +22,7 @@ namespace AlneDex.Community.Tests
     {
         #region Test Cases
         [Test]
-        [Ignore]
+        [Ignore("Needs the TSA proxy service and the database")]
         public void GenerateTimestamp()
         {
             // The transaction scope wraps the whole test; it is never completed, so work done
@@ -62,7 +60,7 @@ namespace AlneDex.Community.Tests
             }
         }
         [Test]
-        [Ignore]
+        [Ignore("Needs the TSA proxy service and the database")]
         public void GenerateReceipt()
         {
             using (BaseEntity.CreateTransactionScope())
@@ -99,7 +97,7 @@ namespace AlneDex.Community.Tests
         }
 
         [Test]
-        [Ignore]
+        [Ignore("Needs the TSA proxy service and the database")]
         public void GeneratePDFReceipt()
         {
             // Saving the document and asking for the receipt share this one scope, so the receipt

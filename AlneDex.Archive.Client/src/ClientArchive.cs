@@ -228,7 +228,7 @@ namespace AlneDex.Archive.Client
             {
                 var stamper = iTextSharp.text.pdf.PdfStamper.CreateSignature(reader, output, '\0', null, true);
                 var appearance = stamper.SignatureAppearance;
-                appearance.SetVisibleSignature(signatureName);
+                appearance.SetVisibleSignature(new iTextSharp.text.Rectangle(0, 0, 0, 0), 1, signatureName);
                 iTextSharp.text.pdf.security.MakeSignature.SignDetached(appearance,
                     new iTextSharp.text.pdf.security.X509Certificate2Signature(certificate, "SHA-256"), chain,
                     null, null, timestamp, 0, iTextSharp.text.pdf.security.CryptoStandard.Cms);

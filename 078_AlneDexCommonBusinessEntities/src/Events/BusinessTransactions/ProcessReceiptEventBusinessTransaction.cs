@@ -19,6 +19,11 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
         {
         }
 
+        public ProcessReceiptEventBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base("CommonBusiness.Events.ProcessReceiptEvent", applicationInfo, sessionInfo, processInfo)
+        {
+        }
+
         public ProcessReceiptEventBusinessTransactionInput Input { get; set; }
 
         public ProcessReceiptEventBusinessTransactionOuput Output { get; set; }

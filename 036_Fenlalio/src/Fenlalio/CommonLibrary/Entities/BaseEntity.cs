@@ -54,6 +54,12 @@ namespace Fenlalio.CommonLibrary.Entities
             get { return new TransactionOptions { IsolationLevel = System.Transactions.IsolationLevel.ReadCommitted, Timeout = TimeSpan.FromMinutes(1) }; }
         }
 
+        /// <summary>A transaction scope with the default options; work in it is kept only when it completes.</summary>
+        public static TransactionScope CreateTransactionScope()
+        {
+            return new TransactionScope(TransactionScopeOption.Required, DefaultTransactionOptions);
+        }
+
         /// <summary>Transactions of long work (many entities at once): read committed, ten minutes.</summary>
         public static TransactionOptions HighTransactionOptions
         {

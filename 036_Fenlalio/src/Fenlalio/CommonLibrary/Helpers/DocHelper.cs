@@ -13,5 +13,34 @@ namespace Fenlalio.CommonLibrary.Helpers
         {
             return System.Web.MimeMapping.GetMimeMapping(fileName ?? string.Empty);
         }
+
+        /// <summary>The content's SHA-256 as lower-case hex, the archive's key of a file.</summary>
+        public static string ComputeSorthHash(byte[] content)
+        {
+            using (var sha = System.Security.Cryptography.SHA256.Create())
+            {
+                return Hex(sha.ComputeHash(content));
+            }
+        }
+
+        /// <summary>The content's SHA-1 as lower-case hex.</summary>
+        public static string ComputeSorthHashSha1(byte[] content)
+        {
+            using (var sha = System.Security.Cryptography.SHA1.Create())
+            {
+                return Hex(sha.ComputeHash(content));
+            }
+        }
+
+        /// <summary>The file id of a file in the archive's bucket: its hash with the file name's extension.</summary>
+        public static string ComputeMagicFileName(string hash, string fileName)
+        {
+            return hash + System.IO.Path.GetExtension(fileName ?? string.Empty);
+        }
+
+        private static string Hex(byte[] hash)
+        {
+            return System.BitConverter.ToString(hash).Replace("-", string.Empty).ToLowerInvariant();
+        }
     }
 }

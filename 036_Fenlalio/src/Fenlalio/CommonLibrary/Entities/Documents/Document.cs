@@ -15,6 +15,12 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
         /// <summary>Whether the signature is inside the file (a signed PDF).</summary>
         public bool HasEmbeddedSignature { get; set; }
 
+        public bool HasSerializedContent { get; set; }
+
+        public bool IsCompressed { get; set; }
+
+        public bool IsEncrypted { get; set; }
+
         /// <summary>
         /// A copy of the document (file, owners and signatures go with it); as new, it gets a fresh
         /// id and no unique identifier, so it is stored as another document.

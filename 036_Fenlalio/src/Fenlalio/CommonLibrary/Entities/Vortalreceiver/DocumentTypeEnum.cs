@@ -13,6 +13,7 @@ namespace Fenlalio.CommonLibrary.Entities.Vortalreceiver
         ContractNotice = 5,
         PurchasingDocument = 6,
         THIRD_PARTY_DOCUMENT_IDENTIFIER = 7,
-        SignedXML = 8
+        SignedXML = 8,
+        A = 9
     }
 }
