@@ -14,7 +14,7 @@ using Fenlalio.CommonLibrary.Services.Implementation.Common;
 
 namespace AlneDex.Services.Community.Implementation.App
 {
-    public class AppServiceAdapter : ServiceAdapterBase
+    public partial class AppServiceAdapter : ServiceAdapterBase
     {
 
 		#region NeedsSupplierSearchQueryParameters Transformers

@@ -175,25 +175,25 @@ namespace AlneDex.Services.Community.Implementation.Common
 			}
 		}
 				/// <summary>
-		/// Method for transformation of entity <code>FenlalioConnectIntegrateProcurementContractExternalIdBusinessTransactionOuput</code> to data contract of type <code>FenlalioConnectIntegrateProcurementContractExternalIdResponseMessage</code>. Editing allowed.
+		/// Method for transformation of entity <code>FenlalioConnectIntegrateProcurementContractExternalIdBusinessTransactionOuput</code> to data contract of type <code>VortalConnectIntegrateProcurementContractExternalIdResponseMessage</code>. Editing allowed.
 		/// </summary>
-		public static FenlalioConnectIntegrateProcurementContractExternalIdResponseMessage Transform(FenlalioConnectIntegrateProcurementContractExternalIdBusinessTransactionOuput btOutput)
+		public static VortalConnectIntegrateProcurementContractExternalIdResponseMessage Transform(FenlalioConnectIntegrateProcurementContractExternalIdBusinessTransactionOuput btOutput)
 		{
 			// A null entity yields a null response; otherwise the result is a new message that
 			// Fill leaves unchanged, since this entity has nothing to copy.
-			FenlalioConnectIntegrateProcurementContractExternalIdResponseMessage dc = null;
+			VortalConnectIntegrateProcurementContractExternalIdResponseMessage dc = null;
 			if (btOutput != null)
 			{
-				dc = new FenlalioConnectIntegrateProcurementContractExternalIdResponseMessage();
+				dc = new VortalConnectIntegrateProcurementContractExternalIdResponseMessage();
 				Fill(dc, btOutput);
 			}
 			return dc;
 		}
 
 		/// <summary>
-		/// Fill data contract of type <code>FenlalioConnectIntegrateProcurementContractExternalIdResponseMessage</code> from entity type <code>FenlalioConnectIntegrateProcurementContractExternalIdBusinessTransactionOuput</code>. Editing allowed.
+		/// Fill data contract of type <code>VortalConnectIntegrateProcurementContractExternalIdResponseMessage</code> from entity type <code>FenlalioConnectIntegrateProcurementContractExternalIdBusinessTransactionOuput</code>. Editing allowed.
 		/// </summary>
-		public static void Fill(FenlalioConnectIntegrateProcurementContractExternalIdResponseMessage dc, FenlalioConnectIntegrateProcurementContractExternalIdBusinessTransactionOuput btOutput)
+		public static void Fill(VortalConnectIntegrateProcurementContractExternalIdResponseMessage dc, FenlalioConnectIntegrateProcurementContractExternalIdBusinessTransactionOuput btOutput)
 		{
 		}
 				/// <summary>

@@ -332,22 +332,22 @@ namespace AlneDex.Services.Community.Implementation.Common
 		/// <summary>
 		/// Web method that calls the implementation of the operation GetProcurementContractFenlalioConnectExternalIdSimple
 		/// </summary>
-		/// <param name="request">A request message instance: GetProcurementContractFenlalioConnectExternalIdSimpleRequestMessage</param>
-		/// <returns>A response message instance: GetProcurementContractFenlalioConnectExternalIdSimpleResponseMessage</returns>
-		public virtual GetProcurementContractFenlalioConnectExternalIdSimpleResponseMessage GetProcurementContractFenlalioConnectExternalIdSimple(GetProcurementContractFenlalioConnectExternalIdSimpleRequestMessage request)
+		/// <param name="request">A request message instance: GetProcurementContractVortalConnectExternalIdSimpleRequestMessage</param>
+		/// <returns>A response message instance: GetProcurementContractVortalConnectExternalIdSimpleResponseMessage</returns>
+		public virtual GetProcurementContractVortalConnectExternalIdSimpleResponseMessage GetProcurementContractFenlalioConnectExternalIdSimple(GetProcurementContractVortalConnectExternalIdSimpleRequestMessage request)
 		{
 			// Dispatches to GetProcurementContractFenlalioConnectExternalIdSimpleImplementation
 			// through the base Execute.
-			return Execute<GetProcurementContractFenlalioConnectExternalIdSimpleRequestMessage, GetProcurementContractFenlalioConnectExternalIdSimpleResponseMessage>(request, GetProcurementContractFenlalioConnectExternalIdSimpleImplementation);
+			return Execute<GetProcurementContractVortalConnectExternalIdSimpleRequestMessage, GetProcurementContractVortalConnectExternalIdSimpleResponseMessage>(request, GetProcurementContractFenlalioConnectExternalIdSimpleImplementation);
 		}
 		/// <summary>
 		/// Implementation of the operation GetProcurementContractFenlalioConnectExternalIdSimple
 		/// </summary>
-		/// <param name="request">A request message instance: GetProcurementContractFenlalioConnectExternalIdSimpleRequestMessage</param>
-		/// <returns>A response message instance: GetProcurementContractFenlalioConnectExternalIdSimpleResponseMessage</returns>
-		protected virtual GetProcurementContractFenlalioConnectExternalIdSimpleResponseMessage GetProcurementContractFenlalioConnectExternalIdSimpleImplementation(GetProcurementContractFenlalioConnectExternalIdSimpleRequestMessage request)
+		/// <param name="request">A request message instance: GetProcurementContractVortalConnectExternalIdSimpleRequestMessage</param>
+		/// <returns>A response message instance: GetProcurementContractVortalConnectExternalIdSimpleResponseMessage</returns>
+		protected virtual GetProcurementContractVortalConnectExternalIdSimpleResponseMessage GetProcurementContractFenlalioConnectExternalIdSimpleImplementation(GetProcurementContractVortalConnectExternalIdSimpleRequestMessage request)
 		{
-			GetProcurementContractFenlalioConnectExternalIdSimpleResponseMessage response = null;
+			GetProcurementContractVortalConnectExternalIdSimpleResponseMessage response = null;
 
 			using (new Fenlalio.CommonLibrary.Entities.RepositoryContext())
 			{
@@ -626,22 +626,22 @@ namespace AlneDex.Services.Community.Implementation.Common
 		/// <summary>
 		/// Web method that calls the implementation of the operation FenlalioConnectIntegrateProcurementContractExternalId
 		/// </summary>
-		/// <param name="request">A request message instance: FenlalioConnectIntegrateProcurementContractExternalIdRequestMessage</param>
-		/// <returns>A response message instance: FenlalioConnectIntegrateProcurementContractExternalIdResponseMessage</returns>
-		public virtual FenlalioConnectIntegrateProcurementContractExternalIdResponseMessage FenlalioConnectIntegrateProcurementContractExternalId(FenlalioConnectIntegrateProcurementContractExternalIdRequestMessage request)
+		/// <param name="request">A request message instance: VortalConnectIntegrateProcurementContractExternalIdRequestMessage</param>
+		/// <returns>A response message instance: VortalConnectIntegrateProcurementContractExternalIdResponseMessage</returns>
+		public virtual VortalConnectIntegrateProcurementContractExternalIdResponseMessage FenlalioConnectIntegrateProcurementContractExternalId(VortalConnectIntegrateProcurementContractExternalIdRequestMessage request)
 		{
 			// Dispatches to FenlalioConnectIntegrateProcurementContractExternalIdImplementation
 			// through the base Execute.
-			return Execute<FenlalioConnectIntegrateProcurementContractExternalIdRequestMessage, FenlalioConnectIntegrateProcurementContractExternalIdResponseMessage>(request, FenlalioConnectIntegrateProcurementContractExternalIdImplementation);
+			return Execute<VortalConnectIntegrateProcurementContractExternalIdRequestMessage, VortalConnectIntegrateProcurementContractExternalIdResponseMessage>(request, FenlalioConnectIntegrateProcurementContractExternalIdImplementation);
 		}
 		/// <summary>
 		/// Implementation of the operation FenlalioConnectIntegrateProcurementContractExternalId
 		/// </summary>
-		/// <param name="request">A request message instance: FenlalioConnectIntegrateProcurementContractExternalIdRequestMessage</param>
-		/// <returns>A response message instance: FenlalioConnectIntegrateProcurementContractExternalIdResponseMessage</returns>
-		protected virtual FenlalioConnectIntegrateProcurementContractExternalIdResponseMessage FenlalioConnectIntegrateProcurementContractExternalIdImplementation(FenlalioConnectIntegrateProcurementContractExternalIdRequestMessage request)
+		/// <param name="request">A request message instance: VortalConnectIntegrateProcurementContractExternalIdRequestMessage</param>
+		/// <returns>A response message instance: VortalConnectIntegrateProcurementContractExternalIdResponseMessage</returns>
+		protected virtual VortalConnectIntegrateProcurementContractExternalIdResponseMessage FenlalioConnectIntegrateProcurementContractExternalIdImplementation(VortalConnectIntegrateProcurementContractExternalIdRequestMessage request)
 		{
-			FenlalioConnectIntegrateProcurementContractExternalIdResponseMessage response = null;
+			VortalConnectIntegrateProcurementContractExternalIdResponseMessage response = null;
 
 			using (new Fenlalio.CommonLibrary.Entities.RepositoryContext())
 			{

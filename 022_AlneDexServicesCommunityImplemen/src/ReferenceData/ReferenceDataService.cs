@@ -2,8 +2,7 @@ namespace AlneDex.Services.Community.Implementation.ReferenceData
 {
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.Entities;
-    using Vortal.ReferenceData.Services.Contracts.Core;
-    using Vortal.ReferenceData.Services.Implementation.Core;
+    using Fenlalio.ReferenceData.Services.Contracts.Core;
     
     
     /// <summary>

@@ -9,8 +9,7 @@ namespace AlneDex.Services.Community.Implementation.ReferenceData
     using Fenlalio.CommonLibrary.Logging;
     using Fenlalio.CommonLibrary.Results;
     using Fenlalio.CommonLibrary.SOA;
-    using Vortal.ReferenceData.Services.Contracts.Core;
-    using Vortal.ReferenceData.Services.Implementation.Core;
+    using Fenlalio.ReferenceData.Services.Contracts.Core;
     
     
     /// <summary>

@@ -2,7 +2,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 {
 	using System;
 	using System.Linq;
-	using System.Linq.Dynamic.Core;
 	using System.ServiceModel;
 	using System.ServiceModel.Web;
 	using Fenlalio.CommonLibrary;

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common.BulkData;
 using Services = AlneDex.Services.Community;
-        using Contracts = AlneDex.Services.Community.Contracts.SupportData;
 using Generated = AlneDex.Services.Community.Contracts.SupportData.Generated;
 using Entities = AlneDex.Entities.Community.SupportData;
 using BusinessTransactions = AlneDex.Entities.Community.SupportData.BusinessTransactions;
@@ -11,6 +10,7 @@ using BusinessTransactions = AlneDex.Entities.Community.SupportData.BusinessTran
 
 namespace AlneDex.Services.Community.Implementation.SupportData
 {
+        using Contracts = AlneDex.Services.Community.Contracts.SupportData;
     /// <summary>
     /// SupportDataService service adapter
     /// </summary>

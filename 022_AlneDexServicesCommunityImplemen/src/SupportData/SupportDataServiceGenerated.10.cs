@@ -4,14 +4,7 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
 
 
-using NWBriefEntities = AlneDex.Entities.Community.NWBrief;
-using NWBriefCTLTEntities = AlneDex.Entities.Community.NWBriefCTLT;
-using NWBriefContractEntities = AlneDex.Entities.Community.NWBriefContract;
-using ProcurementProcedureEntities = AlneDex.Entities.Community.ProcurementProcedure;
-using ProcurementRequestEntities = AlneDex.Entities.Community.ProcurementRequest;
-using UserAccountEntities = AlneDex.Entities.Community.UserAccount;
 using TenderingEntities = AlneDex.Entities.Community.Tendering;
-using CommonEntities = AlneDex.Entities.Community.CommonMasterData;
 using SupportDataEntities = AlneDex.Entities.Community.SupportData;
 
 using System.ServiceModel;

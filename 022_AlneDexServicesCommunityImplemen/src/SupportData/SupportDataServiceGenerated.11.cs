@@ -9,7 +9,6 @@ using System;
 
 namespace AlneDex.Services.Community.Implementation.SupportData
 {
-	[System.ServiceModel.ServiceBehaviorAttribute(ConcurrencyMode=System.ServiceModel.ConcurrencyMode.Multiple, InstanceContextMode=System.ServiceModel.InstanceContextMode.Single)]
 	public abstract partial class SupportDataServiceGenerated : Fenlalio.CommonLibrary.SOA.ServiceImplementationBase, ISupportDataService
 	{
 		

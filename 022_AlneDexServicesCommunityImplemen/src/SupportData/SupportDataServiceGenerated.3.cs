@@ -14,7 +14,6 @@ using AlneDex.Entities.Community.SupportData.Entities;
 
 namespace AlneDex.Services.Community.Implementation.SupportData
 {
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
     public abstract partial class SupportDataServiceGenerated : ServiceImplementationBase, ISupportDataService
     {
       /// <summary>

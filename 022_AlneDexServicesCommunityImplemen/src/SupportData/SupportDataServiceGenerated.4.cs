@@ -12,7 +12,6 @@ using AlneDex.Entities.Community.SupportData.BusinessTransactions;
 
 namespace AlneDex.Services.Community.Implementation.SupportData
 {
-	[ServiceBehavior(ConcurrencyMode=ConcurrencyMode.Multiple,InstanceContextMode=InstanceContextMode.Single)]
 	public abstract partial class SupportDataServiceGenerated : ServiceImplementationBase, ISupportDataService
 	{
         /// <summary>
