@@ -67,6 +67,9 @@ namespace Fenlalio.CommonLibrary.Entities
         /// <summary>Who created and last changed the entity, and when (read with the audit fields).</summary>
         public AuditFields AuditFields { get; set; }
 
+        /// <summary>The id the entity's data contract carries on the wire.</summary>
+        public Guid InternalUID { get; set; }
+
         /// <summary>Position of the entity in its list when saved.</summary>
         public virtual int PersistOrder { get; set; }
 
@@ -181,6 +184,12 @@ namespace Fenlalio.CommonLibrary.Entities
         public void MarkPersisted()
         {
             RuntimeState = BaseEntityStateEnum.Persisted;
+        }
+
+        /// <summary>Marks an entity that came back from a client as already stored.</summary>
+        public void MarkOld()
+        {
+            MarkPersisted();
         }
 
         public void MarkDeleted()

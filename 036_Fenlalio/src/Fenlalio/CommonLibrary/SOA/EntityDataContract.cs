@@ -22,6 +22,9 @@ namespace Fenlalio.CommonLibrary.SOA
             set { _internalUID = value; }
         }
 
+        [DataMember]
+        public Fenlalio.CommonLibrary.Entities.AuditFields AuditFields { get; set; }
+
         [DataMember(IsRequired = true)]
         public int VersionNumber
         {

@@ -45,5 +45,26 @@ namespace Fenlalio.CommonLibrary.SOA
         {
             get { return Value; }
         }
+
+        /// <summary>An entity's translations as the contract carries them, keyed by culture name.</summary>
+        public static implicit operator MultiLanguageDataContractValueCollection<T>(Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<T> attribute)
+        {
+            if (attribute == null)
+                return null;
+            MultiLanguageDataContractValueCollection<T> values = new MultiLanguageDataContractValueCollection<T>();
+            foreach (KeyValuePair<CultureInfo, T> pair in attribute.Values)
+                values[pair.Key.Name] = pair.Value;
+            return values;
+        }
+
+        public static implicit operator Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<T>(MultiLanguageDataContractValueCollection<T> values)
+        {
+            if (values == null)
+                return null;
+            Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<T> attribute = new Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<T>();
+            foreach (KeyValuePair<string, T> pair in values)
+                attribute.AddValue(CultureInfo.GetCultureInfo(pair.Key), pair.Value);
+            return attribute;
+        }
     }
 }

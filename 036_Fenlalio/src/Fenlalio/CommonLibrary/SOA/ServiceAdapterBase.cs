@@ -11,6 +11,13 @@ namespace Fenlalio.CommonLibrary.SOA
     /// </summary>
     public abstract class ServiceAdapterBase
     {
+        /// <summary>The entity's audit fields go to its contract (null entity or contract: nothing).</summary>
+        public static void SetAuditFieldsInDataContract(BaseEntity ent, EntityDataContract dc)
+        {
+            if (ent != null && dc != null)
+                dc.AuditFields = ent.AuditFields;
+        }
+
         public static CustomList<TEntity> TransformDataContractListToCustomList<TEntity, TDataContract>(CustomListDataContract<TDataContract> dcs, Func<TDataContract, TEntity> transform)
         {
             if (dcs == null)
@@ -33,7 +40,7 @@ namespace Fenlalio.CommonLibrary.SOA
             return list;
         }
 
-        public static CustomListDataContract<TDataContract> TransformEntityListToDataContractList<TEntity, TDataContract>(IEnumerable<TEntity> ents, Func<TEntity, TDataContract> transform)
+        public static CustomListDataContract<TDataContract> TransformEntityListToDataContractList<TDataContract, TEntity>(IEnumerable<TEntity> ents, Func<TEntity, TDataContract> transform)
         {
             if (ents == null)
                 return null;
