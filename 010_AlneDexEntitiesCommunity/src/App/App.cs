@@ -15,6 +15,9 @@ namespace AlneDex.Entities.Community.App
 		Year = 0,
 		Semester = 1,
 		Quarter = 2,
+		Annual = 3,
+		Monthly = 4,
+		Quarterly = 5,
 	}
 
 	public enum APPQuarterEnumEnum
@@ -26,6 +29,10 @@ namespace AlneDex.Entities.Community.App
 		Q2 = 1,
 		Q3 = 2,
 		Q4 = 3,
+		Quarter1 = 4,
+		Quarter2 = 5,
+		Quarter3 = 6,
+		Quarter4 = 7,
 	}
 
 	public enum APPSemesterEnumEnum
@@ -35,6 +42,8 @@ namespace AlneDex.Entities.Community.App
 		/// </summary>
 		S1 = 0,
 		S2 = 1,
+		Semester1 = 2,
+		Semester2 = 3,
 	}
 
 	public enum AppStateEnum
@@ -49,12 +58,18 @@ namespace AlneDex.Entities.Community.App
 		/// down.
 		/// </summary>
 		Deprecated = 7,
+		Evaluation = 8,
+		Invalid = 9,
+		ExpiredAward = 10,
+		Archived = 11,
 	}
 
 	public enum GetAcquisitionsAndNeedsSupplierByAPPIdOrderParamEnum
 	{
 		IdASC = 0,
 		IdDESC = 1,
+		Day = 2,
+		Count = 3,
 	}
 
 	public enum SupplierAnnualPurchasingPlanNASearchOrderParamEnum
@@ -67,6 +82,14 @@ namespace AlneDex.Entities.Community.App
 		ProcedureTypeNameDESC = 5,
 		DescriptionASC = 6,
 		DescriptionDESC = 7,
+		ScenarioName = 8,
+		DepartmentName = 9,
+		NumberOfNonAnnual = 10,
+		Budget = 11,
+		NumberOfAnnaul = 12,
+		StatusDif = 13,
+		StatusComp = 14,
+		StatusSubm = 15,
 	}
 
 	public enum SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum
@@ -79,6 +102,20 @@ namespace AlneDex.Entities.Community.App
 		NameDESC = 5,
 		Name_CZ_ASC = 6,
 		Name_CZ_DESC = 7,
+		ScenarioName = 8,
+		DepartmentName = 9,
+		NumberOfNonAnnual = 10,
+		Budget = 11,
+		NumberOfAnnaul = 12,
+		StatusDif = 13,
+		StatusComp = 14,
+		Year = 15,
+		BuyerAsc = 16,
+		BuyerDesc = 17,
+		CategoryNameAsc = 18,
+		CategoryNameDesc = 19,
+		ContractIDAsc = 20,
+		ContractIDDesc = 21,
 	}
 
 	/// <summary>
@@ -89,6 +126,9 @@ namespace AlneDex.Entities.Community.App
 		APP = 0,
 		Acquisitions = 1,
 		Needs = 2,
+		RoutedPurchase = 3,
+		ComissionedPurchase = 4,
+		Both = 5,
 	}
 
 	#endregion Model Enums

@@ -26,6 +26,21 @@ namespace AlneDex.Entities.Community.Applications
 		PaymentGateway = 12,
 		POT = 13,
 		Translator = 14,
+		Category = 15,
+		Commodity = 16,
+		ConfiguratorAttributeGroups = 17,
+		ConfiguratorConfigurations = 18,
+		ConfiguratorConfiguredProducts = 19,
+		ConfiguratorProductInstances = 20,
+		ConfiguratorProducts = 21,
+		DynamicEntities = 22,
+		DynamicForms = 23,
+		DynamicGrids = 24,
+		Quicktenders = 25,
+		QuicktenderTemplates = 26,
+		UserManagement = 27,
+		FenlalioExport = 28,
+		FenlalioImport = 29,
 	}
 
 	#endregion Model Enums

@@ -16,6 +16,9 @@ namespace AlneDex.Entities.Community.Common
         ShowAppEstimatedTotalValue = 0,
         ShowAppMenorCuantiaField = 1,
         ShowAppMinimaCuantiaField = 2,
+        DisplayName = 3,
+        Order = 4,
+        Value = 5,
     }
 
     /// <summary>
@@ -24,18 +27,25 @@ namespace AlneDex.Entities.Community.Common
     public enum CustomSettingTypeEnum
     {
         Bool = 0,
+        Text = 1,
     }
 
     public enum ErrorMessageSearchOrderParamEnum
     {
         IdASC = 0,
         IdDESC = 1,
+        ByErrorMessage = 2,
+        ByErrorCode = 3,
     }
 
     public enum ExternalIntegrationMessageSearchOrderParamEnum
     {
         VersionDateASC = 0,
         VersionDateDESC = 1,
+        Code = 2,
+        RequestDate = 3,
+        ByReceiveDate = 4,
+        BySentDate = 5,
     }
 
     public enum GetByDescriptionOrderParamEnum
@@ -52,18 +62,25 @@ namespace AlneDex.Entities.Community.Common
         Pending = 0,
         Integrated = 1,
         Error = 2,
+        NotIntegrated = 3,
+        IntegratedSuccessfully = 4,
+        IntegrationFailed = 5,
     }
 
     public enum ResizedImageSearchForMigrationOrderParamEnum
     {
         IdASC = 0,
         IdDESC = 1,
+        ByName = 2,
+        ByCreationDate = 3,
     }
 
     public enum SearchLocationsOrderParamEnum
     {
         IdASC = 0,
         IdDESC = 1,
+        Code = 2,
+        MobilityAtlasCode = 3,
     }
 
     /// <summary>
@@ -73,6 +90,8 @@ namespace AlneDex.Entities.Community.Common
     {
         Inactive = 0,
         Active = 1,
+        Enabled = 2,
+        Disabled = 3,
     }
 
     /// <summary>

@@ -16,6 +16,10 @@ namespace AlneDex.Entities.Community.SupportData
 		DescriptionDESC = 1,
 		VersionDateASC = 2,
 		VersionDateDESC = 3,
+		ById = 4,
+		ByName = 5,
+		ByValue = 6,
+		NoOrder = 7,
 	}
 
 	#endregion Model Enums

@@ -294,12 +294,12 @@ namespace AlneDex.Services.Community.Implementation.App
                     return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.ContractIDDesc;
                 
                 
-                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.NameDesc:
-                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.NameDesc;
+                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.NameDESC:
+                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.NameDESC;
                 
                 
-                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.NameAsc:
-                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.NameAsc;
+                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.NameASC:
+                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.NameASC;
                 
                 default:
                     throw new NotSupportedException();
@@ -342,12 +342,12 @@ namespace AlneDex.Services.Community.Implementation.App
                         return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.ContractIDDesc;
                     
                     
-                    case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.NameDesc:
-                        return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.NameDesc;
+                    case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.NameDESC:
+                        return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.NameDESC;
                     
                     
-                    case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.NameAsc:
-                        return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.NameAsc;
+                    case SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.NameASC:
+                        return SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.NameASC;
                     
                     default:
                         throw new NotSupportedException();
@@ -410,12 +410,12 @@ namespace AlneDex.Services.Community.Implementation.App
                     return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.ContractIDDesc;
                 
                 
-                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.NameDesc:
-                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.NameDesc;
+                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.NameDESC:
+                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.NameDESC;
                 
                 
-                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.NameAsc:
-                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.NameAsc;
+                case SupplierAnnualPurchasingPlanSearchByAPPOrderParamEnum.NameASC:
+                    return SupplierAnnualPurchasingPlanSearchByAPPOrderParamDataContract.NameASC;
                 
                 default:
                     throw new NotSupportedException();

@@ -195,10 +195,10 @@ namespace AlneDex.Services.Community.Implementation.SupportData
         {
             switch(enumDcValue)
             {
-                case GetUnitOfMeasurementPackVCOrderParamDataContract.IdAsc:
-                    return GetUnitOfMeasurementPackVCOrderParamEnum.IdAsc;
-                case GetUnitOfMeasurementPackVCOrderParamDataContract.IdDesc:
-                    return GetUnitOfMeasurementPackVCOrderParamEnum.IdDesc;
+                case GetUnitOfMeasurementPackVCOrderParamDataContract.IdASC:
+                    return GetUnitOfMeasurementPackVCOrderParamEnum.IdASC;
+                case GetUnitOfMeasurementPackVCOrderParamDataContract.IdDESC:
+                    return GetUnitOfMeasurementPackVCOrderParamEnum.IdDESC;
                 // Any data-contract value without a matching entity member is rejected with
                 // NotSupportedException instead of being cast, so a member added to one enum needs
                 // a case here too.
@@ -215,10 +215,10 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             {
                 switch(enumDcValue.Value)
 				{
-					case GetUnitOfMeasurementPackVCOrderParamDataContract.IdAsc:
-                        return GetUnitOfMeasurementPackVCOrderParamEnum.IdAsc;
-					case GetUnitOfMeasurementPackVCOrderParamDataContract.IdDesc:
-                        return GetUnitOfMeasurementPackVCOrderParamEnum.IdDesc;
+					case GetUnitOfMeasurementPackVCOrderParamDataContract.IdASC:
+                        return GetUnitOfMeasurementPackVCOrderParamEnum.IdASC;
+					case GetUnitOfMeasurementPackVCOrderParamDataContract.IdDESC:
+                        return GetUnitOfMeasurementPackVCOrderParamEnum.IdDESC;
                     default:
                         throw new NotSupportedException();
 				}
@@ -252,10 +252,10 @@ namespace AlneDex.Services.Community.Implementation.SupportData
         {
             switch(enumValue)
             {
-                case GetUnitOfMeasurementPackVCOrderParamEnum.IdAsc:
-                    return GetUnitOfMeasurementPackVCOrderParamDataContract.IdAsc;
-                case GetUnitOfMeasurementPackVCOrderParamEnum.IdDesc:
-                    return GetUnitOfMeasurementPackVCOrderParamDataContract.IdDesc;
+                case GetUnitOfMeasurementPackVCOrderParamEnum.IdASC:
+                    return GetUnitOfMeasurementPackVCOrderParamDataContract.IdASC;
+                case GetUnitOfMeasurementPackVCOrderParamEnum.IdDESC:
+                    return GetUnitOfMeasurementPackVCOrderParamDataContract.IdDESC;
                 // Entity values with no data-contract counterpart throw instead of reaching the
                 // wire as an undefined value.
                 default:
@@ -271,10 +271,10 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             {
                 switch(enumValue.Value)
 				{
-					case GetUnitOfMeasurementPackVCOrderParamEnum.IdAsc:
-                        return GetUnitOfMeasurementPackVCOrderParamDataContract.IdAsc;
-					case GetUnitOfMeasurementPackVCOrderParamEnum.IdDesc:
-                        return GetUnitOfMeasurementPackVCOrderParamDataContract.IdDesc;
+					case GetUnitOfMeasurementPackVCOrderParamEnum.IdASC:
+                        return GetUnitOfMeasurementPackVCOrderParamDataContract.IdASC;
+					case GetUnitOfMeasurementPackVCOrderParamEnum.IdDESC:
+                        return GetUnitOfMeasurementPackVCOrderParamDataContract.IdDESC;
                     default:
                         throw new NotSupportedException();
 				}
@@ -329,14 +329,14 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                     return SupportDataSearchOrderParamEnum.OrdinalNumberAsc;
                 case SupportDataSearchOrderParamDataContract.OrdinalNumberDesc:
                     return SupportDataSearchOrderParamEnum.OrdinalNumberDesc;
-                case SupportDataSearchOrderParamDataContract.DescriptionAsc:
-                    return SupportDataSearchOrderParamEnum.DescriptionAsc;
-                case SupportDataSearchOrderParamDataContract.DescriptionDesc:
-                    return SupportDataSearchOrderParamEnum.DescriptionDesc;
-                case SupportDataSearchOrderParamDataContract.IdAsc:
-                    return SupportDataSearchOrderParamEnum.IdAsc;
-                case SupportDataSearchOrderParamDataContract.IdDesc:
-                    return SupportDataSearchOrderParamEnum.IdDesc;
+                case SupportDataSearchOrderParamDataContract.DescriptionASC:
+                    return SupportDataSearchOrderParamEnum.DescriptionASC;
+                case SupportDataSearchOrderParamDataContract.DescriptionDESC:
+                    return SupportDataSearchOrderParamEnum.DescriptionDESC;
+                case SupportDataSearchOrderParamDataContract.IdASC:
+                    return SupportDataSearchOrderParamEnum.IdASC;
+                case SupportDataSearchOrderParamDataContract.IdDESC:
+                    return SupportDataSearchOrderParamEnum.IdDESC;
                 // Each of the twelve ordering options maps by name to the entity member, and
                 // anything else throws, so both enums must be extended together.
                 default:
@@ -368,14 +368,14 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                         return SupportDataSearchOrderParamEnum.OrdinalNumberAsc;
 					case SupportDataSearchOrderParamDataContract.OrdinalNumberDesc:
                         return SupportDataSearchOrderParamEnum.OrdinalNumberDesc;
-					case SupportDataSearchOrderParamDataContract.DescriptionAsc:
-                        return SupportDataSearchOrderParamEnum.DescriptionAsc;
-					case SupportDataSearchOrderParamDataContract.DescriptionDesc:
-                        return SupportDataSearchOrderParamEnum.DescriptionDesc;
-					case SupportDataSearchOrderParamDataContract.IdAsc:
-                        return SupportDataSearchOrderParamEnum.IdAsc;
-					case SupportDataSearchOrderParamDataContract.IdDesc:
-                        return SupportDataSearchOrderParamEnum.IdDesc;
+					case SupportDataSearchOrderParamDataContract.DescriptionASC:
+                        return SupportDataSearchOrderParamEnum.DescriptionASC;
+					case SupportDataSearchOrderParamDataContract.DescriptionDESC:
+                        return SupportDataSearchOrderParamEnum.DescriptionDESC;
+					case SupportDataSearchOrderParamDataContract.IdASC:
+                        return SupportDataSearchOrderParamEnum.IdASC;
+					case SupportDataSearchOrderParamDataContract.IdDESC:
+                        return SupportDataSearchOrderParamEnum.IdDESC;
                     default:
                         throw new NotSupportedException();
 				}

@@ -15,7 +15,16 @@ namespace AlneDex.Services.Community.Contracts.App
         /// </summary>
         [EnumMember] Year,
         [EnumMember] Semester,
-        [EnumMember] Quarter
+        [EnumMember] Quarter,
+
+		[EnumMember]
+		Annual,
+
+		[EnumMember]
+		Monthly,
+
+		[EnumMember]
+		Quarterly,
     }
 
     #endregion APPPeriodEnumDataContract

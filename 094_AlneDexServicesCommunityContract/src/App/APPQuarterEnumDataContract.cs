@@ -15,7 +15,19 @@ namespace AlneDex.Services.Community.Contracts.App
         [EnumMember] Q1,
         [EnumMember] Q2,
         [EnumMember] Q3,
-        [EnumMember] Q4
+        [EnumMember] Q4,
+
+		[EnumMember]
+		Quarter1,
+
+		[EnumMember]
+		Quarter2,
+
+		[EnumMember]
+		Quarter3,
+
+		[EnumMember]
+		Quarter4,
     }
 
     #endregion APPQuarterEnumDataContract

@@ -13,7 +13,13 @@ namespace AlneDex.Services.Community.Contracts.App
         /// S1 is value 0 and S2 is 1, so the numeric value plus one gives the semester number.
         /// </summary>
         [EnumMember] S1,
-        [EnumMember] S2
+        [EnumMember] S2,
+
+		[EnumMember]
+		Semester1,
+
+		[EnumMember]
+		Semester2,
     }
 
     #endregion APPSemesterEnumDataContract

@@ -18,7 +18,19 @@ namespace AlneDex.Services.Community.Contracts.App
         [EnumMember] Underapproval = 2,
         [EnumMember] Approved = 3,
         [EnumMember] Rejected = 4,
-        [EnumMember] Deprecated = 7
+        [EnumMember] Deprecated = 7,
+
+		[EnumMember]
+		Evaluation = 8,
+
+		[EnumMember]
+		Invalid = 9,
+
+		[EnumMember]
+		ExpiredAward = 10,
+
+		[EnumMember]
+		Archived = 11,
     }
 
     #endregion AppStateDataContract

@@ -14,7 +14,13 @@ namespace AlneDex.Services.Community.Contracts.App
         /// fails to cross the wire.
         /// </summary>
         [EnumMember] IdASC,
-        [EnumMember] IdDESC
+        [EnumMember] IdDESC,
+
+		[EnumMember]
+		Day,
+
+		[EnumMember]
+		Count,
     }
 
     #endregion GetAcquisitionsAndNeedsSupplierByAPPIdOrderParamDataContract

@@ -42,5 +42,29 @@ namespace AlneDex.Services.Community.Contracts.App
 
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		DescriptionDESC = 7,
+
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		ScenarioName = 8,
+
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		DepartmentName = 9,
+
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		NumberOfNonAnnual = 10,
+
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Budget = 11,
+
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		NumberOfAnnaul = 12,
+
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		StatusDif = 13,
+
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		StatusComp = 14,
+
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		StatusSubm = 15,
 	}
 }

@@ -42,5 +42,47 @@ namespace AlneDex.Services.Community.Contracts.App
 
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		Name_CZ_DESC = 7,
+
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		ScenarioName = 8,
+
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		DepartmentName = 9,
+
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		NumberOfNonAnnual = 10,
+
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Budget = 11,
+
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		NumberOfAnnaul = 12,
+
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		StatusDif = 13,
+
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		StatusComp = 14,
+
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Year = 15,
+
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		BuyerAsc = 16,
+
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		BuyerDesc = 17,
+
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		CategoryNameAsc = 18,
+
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		CategoryNameDesc = 19,
+
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		ContractIDAsc = 20,
+
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		ContractIDDesc = 21,
 	}
 }

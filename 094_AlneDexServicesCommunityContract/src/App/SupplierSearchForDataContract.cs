@@ -23,5 +23,14 @@ namespace AlneDex.Services.Community.Contracts.App
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Needs = 2,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        RoutedPurchase = 3,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ComissionedPurchase = 4,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Both = 5,
     }
 }

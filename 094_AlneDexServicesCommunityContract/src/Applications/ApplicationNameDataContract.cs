@@ -46,7 +46,7 @@ namespace AlneDex.Services.Community.Contracts.Applications
         Guaranting = 9,
 
         /// <summary>
-        /// Values run without gaps from 0 to 14. A new application name should take 15 and keep the
+        /// Values run without gaps from 0 to 29. A new application name should take 30 and keep the
         /// existing numbers as they are.
         /// </summary>
         [System.Runtime.Serialization.EnumMemberAttribute()]
@@ -63,5 +63,50 @@ namespace AlneDex.Services.Community.Contracts.Applications
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Translator = 14,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Category = 15,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Commodity = 16,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ConfiguratorAttributeGroups = 17,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ConfiguratorConfigurations = 18,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ConfiguratorConfiguredProducts = 19,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ConfiguratorProductInstances = 20,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ConfiguratorProducts = 21,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        DynamicEntities = 22,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        DynamicForms = 23,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        DynamicGrids = 24,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Quicktenders = 25,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        QuicktenderTemplates = 26,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UserManagement = 27,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FenlalioExport = 28,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FenlalioImport = 29,
     }
 }

@@ -16,7 +16,16 @@ namespace AlneDex.Services.Community.Contracts.Common
         [EnumMember]
         ShowAppMenorCuantiaField,
         [EnumMember]
-        ShowAppMinimaCuantiaField
+        ShowAppMinimaCuantiaField,
+
+        [EnumMember]
+        DisplayName,
+
+        [EnumMember]
+        Order,
+
+        [EnumMember]
+        Value,
     }
 
     [Serializable]
@@ -27,7 +36,10 @@ namespace AlneDex.Services.Community.Contracts.Common
         /// Bool is the only member, so every custom setting is carried as a boolean.
         /// </summary>
         [EnumMember]
-        Bool
+        Bool,
+
+        [EnumMember]
+        Text,
     }
 
     /// <summary>
@@ -42,7 +54,13 @@ namespace AlneDex.Services.Community.Contracts.Common
         [EnumMember]
         IdDESC,
         [EnumMember]
-        LastModifiedDesc
+        LastModifiedDesc,
+
+        [EnumMember]
+        ByErrorMessage,
+
+        [EnumMember]
+        ByErrorCode,
     }
 
     [Serializable]
@@ -52,7 +70,19 @@ namespace AlneDex.Services.Community.Contracts.Common
         [EnumMember]
         VersionDateASC,
         [EnumMember]
-        VersionDateDESC
+        VersionDateDESC,
+
+        [EnumMember]
+        Code,
+
+        [EnumMember]
+        RequestDate,
+
+        [EnumMember]
+        ByReceiveDate,
+
+        [EnumMember]
+        BySentDate,
     }
 
     [Serializable]

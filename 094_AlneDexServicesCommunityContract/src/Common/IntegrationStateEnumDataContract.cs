@@ -31,6 +31,15 @@ namespace AlneDex.Services.Community.Contracts.Common
     /// </summary>
     [EnumMember()]
     Error = 2,
+
+    [EnumMember()]
+    NotIntegrated = 3,
+
+    [EnumMember()]
+    IntegratedSuccessfully = 4,
+
+    [EnumMember()]
+    IntegrationFailed = 5,
   }
   #endregion
 }

@@ -19,6 +19,12 @@ namespace AlneDex.Services.Community.Contracts.Common
 
     [EnumMember()]
     IdDESC = 1,
+
+    [EnumMember()]
+    ByName = 2,
+
+    [EnumMember()]
+    ByCreationDate = 3,
   }
   #endregion
 }

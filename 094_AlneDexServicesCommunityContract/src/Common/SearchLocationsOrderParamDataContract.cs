@@ -19,6 +19,12 @@ namespace AlneDex.Services.Community.Contracts.Common
 
     [EnumMember()]
     IdDESC = 1,
+
+    [EnumMember()]
+    Code = 2,
+
+    [EnumMember()]
+    MobilityAtlasCode = 3,
   }
   #endregion
 }

@@ -25,6 +25,12 @@ namespace AlneDex.Services.Community.Contracts.Common
     /// </summary>
     [EnumMember()]
     Active = 1,
+
+    [EnumMember()]
+    Enabled = 2,
+
+    [EnumMember()]
+    Disabled = 3,
   }
   #endregion
 }

@@ -18,6 +18,18 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 		[EnumMember] DescriptionDESC,
 		[EnumMember] VersionDateASC,
 		[EnumMember] VersionDateDESC,
+
+		[EnumMember]
+		ById,
+
+		[EnumMember]
+		ByName,
+
+		[EnumMember]
+		ByValue,
+
+		[EnumMember]
+		NoOrder,
 	}
 
 	[Serializable]
@@ -28,6 +40,15 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 		[EnumMember] NameDESC,
 		[EnumMember] VersionDateASC,
 		[EnumMember] VersionDateDESC,
+
+		[EnumMember]
+		AllowMultipleFiles,
+
+		[EnumMember]
+		Classification,
+
+		[EnumMember]
+		Mandatory,
 	}
 
 	[Serializable]

@@ -20,5 +20,14 @@ namespace AlneDex.Services.Community.Contracts.SupportData {
         
         [EnumMemberAttribute()]
         Month = 2,
+
+        [EnumMemberAttribute()]
+        Days = 3,
+
+        [EnumMemberAttribute()]
+        Percentage = 4,
+
+        [EnumMemberAttribute()]
+        Period = 5,
     }
 }

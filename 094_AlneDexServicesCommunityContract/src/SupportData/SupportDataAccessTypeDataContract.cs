@@ -19,5 +19,23 @@ namespace AlneDex.Services.Community.Contracts.SupportData {
 
         [EnumMemberAttribute()]
         Company = 2,
+
+        [EnumMemberAttribute()]
+        InternallyAccessible = 3,
+
+        [EnumMemberAttribute()]
+        InternallyAndCachedAccessible = 4,
+
+        [EnumMemberAttribute()]
+        PubliclyAccessible = 5,
+
+        [EnumMemberAttribute()]
+        All = 6,
+
+        [EnumMemberAttribute()]
+        AllExceptPublic = 7,
+
+        [EnumMemberAttribute()]
+        None = 8,
     }
 }

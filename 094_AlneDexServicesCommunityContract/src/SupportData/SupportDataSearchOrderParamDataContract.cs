@@ -52,5 +52,65 @@ namespace AlneDex.Services.Community.Contracts.SupportData {
 
         [EnumMemberAttribute()]
         UniqueIdentifierDESC = 11,
+
+        [EnumMemberAttribute()]
+        UoMCodeAsc = 12,
+
+        [EnumMemberAttribute()]
+        UoMCodeDesc = 13,
+
+        [EnumMemberAttribute()]
+        UoMDescriptionAsc = 14,
+
+        [EnumMemberAttribute()]
+        UoMDescriptionDesc = 15,
+
+        [EnumMemberAttribute()]
+        CodeAsc = 16,
+
+        [EnumMemberAttribute()]
+        CodeDesc = 17,
+
+        [EnumMemberAttribute()]
+        OrdinalNumberAsc = 18,
+
+        [EnumMemberAttribute()]
+        OrdinalNumberDesc = 19,
+
+        [EnumMemberAttribute()]
+        Code = 20,
+
+        [EnumMemberAttribute()]
+        Title = 21,
+
+        [EnumMemberAttribute()]
+        ChildGroup = 22,
+
+        [EnumMemberAttribute()]
+        Classification = 23,
+
+        [EnumMemberAttribute()]
+        Email = 24,
+
+        [EnumMemberAttribute()]
+        MinimumCommittment = 25,
+
+        [EnumMemberAttribute()]
+        Order = 26,
+
+        [EnumMemberAttribute()]
+        ParentCode = 27,
+
+        [EnumMemberAttribute()]
+        MobilePhone = 28,
+
+        [EnumMemberAttribute()]
+        Telephone = 29,
+
+        [EnumMemberAttribute()]
+        TelephonePrefix = 30,
+
+        [EnumMemberAttribute()]
+        Type = 31,
     }
 }

@@ -8,6 +8,42 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     public enum MonthLOVDataContract
     {
         [EnumMember]
-        None
+        None,
+
+        [EnumMember]
+        January,
+
+        [EnumMember]
+        February,
+
+        [EnumMember]
+        March,
+
+        [EnumMember]
+        April,
+
+        [EnumMember]
+        May,
+
+        [EnumMember]
+        June,
+
+        [EnumMember]
+        July,
+
+        [EnumMember]
+        August,
+
+        [EnumMember]
+        September,
+
+        [EnumMember]
+        October,
+
+        [EnumMember]
+        November,
+
+        [EnumMember]
+        December
     }
 }

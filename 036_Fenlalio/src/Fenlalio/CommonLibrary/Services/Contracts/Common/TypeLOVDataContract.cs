@@ -8,6 +8,12 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     public enum TypeLOVDataContract
     {
         [EnumMember]
-        None
+        None,
+
+        [EnumMember]
+        Need,
+
+        [EnumMember]
+        Acquisition
     }
 }

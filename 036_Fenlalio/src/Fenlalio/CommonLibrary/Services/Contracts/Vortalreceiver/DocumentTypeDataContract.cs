@@ -29,6 +29,33 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver
         Application,
 
         [EnumMember]
-        Request
+        Request,
+
+        [EnumMember]
+        Original,
+
+        [EnumMember]
+        Payload,
+
+        [EnumMember]
+        TXT,
+
+        [EnumMember]
+        THIRD,
+
+        [EnumMember]
+        Contract,
+
+        [EnumMember]
+        ContractNotice,
+
+        [EnumMember]
+        PurchasingDocument,
+
+        [EnumMember]
+        THIRD_PARTY_DOCUMENT_IDENTIFIER,
+
+        [EnumMember]
+        SignedXML
     }
 }

@@ -8,6 +8,18 @@ namespace Fenlalio.ReferenceData.Services.Contracts.Core
     [Serializable]
     public class CurrencyRefDataDataContract : EntityDataContract
     {
+        [DataMember]
+        public string Code { get; set; }
+
+        [DataMember]
+        public string Version { get; set; }
+
+        [DataMember]
+        public string Norm { get; set; }
+
+        [DataMember]
+        public MultiLanguageDataContractValueCollection<string> Description { get; set; }
+
         /// <summary>How many decimal digits amounts in this currency show; null when not set.</summary>
         [DataMember]
         public short? NumberOfDecimalDigits { get; set; }

@@ -8,6 +8,15 @@ namespace Fenlalio.ReferenceData.Services.Contracts.Core
     public enum ReferenceDataTypeDataContract
     {
         [EnumMember]
-        Currency
+        Currency,
+
+        [EnumMember]
+        TimeZone,
+
+        [EnumMember]
+        CommercialTerm,
+
+        [EnumMember]
+        Culture
     }
 }
