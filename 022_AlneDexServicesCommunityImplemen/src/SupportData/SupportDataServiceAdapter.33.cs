@@ -65,7 +65,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.BaseCompanyTypeItemGetAllResponseMessage();
-                result.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.BaseCompanyTypeItemDataContract, global::AlneDex.Entities.Community.SupportData.BaseCompanyTypeItem>(source.QueryResult, Transform);
             }
             return result;
         }
@@ -110,7 +109,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.BaseContractTypeItemGetAllResponseMessage();
-                result.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.BaseContractTypeItemDataContract, global::AlneDex.Entities.Community.SupportData.BaseContractTypeItem>(source.QueryResult, Transform);
             }
             return result;
         }
@@ -203,7 +201,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDBaseContractTypeItemBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.BaseContractTypeItem, global::AlneDex.Services.Community.Contracts.SupportData.BaseContractTypeItemCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.BaseContractTypeItem, global::AlneDex.Services.Community.Contracts.SupportData.BaseContractTypeItemUpdateDataContract>(source.EntitiesToUpdate, Transform);
-                result.EntitiesToDelete = TransformDataContractListToCustomList<long, long>(source.EntitiesToDelete, Transform);
             }
             return result;
         }
@@ -214,8 +211,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CUDBaseContractTypeItemResponseMessage();
-                result.CreatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.BaseContractTypeItemDataContract, global::AlneDex.Entities.Community.SupportData.BaseContractTypeItem>(source.CreatedEntities, Transform);
-                result.UpdatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.BaseContractTypeItemDataContract, global::AlneDex.Entities.Community.SupportData.BaseContractTypeItem>(source.UpdatedEntities, Transform);
             }
             return result;
         }
@@ -228,7 +223,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDBaseContractTypeListBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.BaseContractTypeList, global::AlneDex.Services.Community.Contracts.SupportData.BaseContractTypeListCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.BaseContractTypeList, global::AlneDex.Services.Community.Contracts.SupportData.BaseContractTypeListUpdateDataContract>(source.EntitiesToUpdate, Transform);
-                result.EntitiesToDelete = TransformDataContractListToCustomList<long, long>(source.EntitiesToDelete, Transform);
             }
             return result;
         }
@@ -253,7 +247,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDBaseLegalFrameworkItemBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.BaseLegalFrameworkItem, global::AlneDex.Services.Community.Contracts.SupportData.BaseLegalFrameworkItemCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.BaseLegalFrameworkItem, global::AlneDex.Services.Community.Contracts.SupportData.BaseLegalFrameworkItemUpdateDataContract>(source.EntitiesToUpdate, Transform);
-                result.EntitiesToDelete = TransformDataContractListToCustomList<long, long>(source.EntitiesToDelete, Transform);
             }
             return result;
         }
@@ -278,7 +271,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDBaseLegalFrameworkListBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.BaseLegalFrameworkList, global::AlneDex.Services.Community.Contracts.SupportData.BaseLegalFrameworkListCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.BaseLegalFrameworkList, global::AlneDex.Services.Community.Contracts.SupportData.BaseLegalFrameworkListUpdateDataContract>(source.EntitiesToUpdate, Transform);
-                result.EntitiesToDelete = TransformDataContractListToCustomList<long, long>(source.EntitiesToDelete, Transform);
             }
             return result;
         }
@@ -327,7 +319,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDClarificationQuestionTypeBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.ClarificationQuestionType, global::AlneDex.Services.Community.Contracts.SupportData.ClarificationQuestionTypeCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.ClarificationQuestionType, global::AlneDex.Services.Community.Contracts.SupportData.ClarificationQuestionTypeUpdateDataContract>(source.EntitiesToUpdate, Transform);
-                result.EntitiesToDelete = TransformDataContractListToCustomList<long, long>(source.EntitiesToDelete, Transform);
             }
             return result;
         }
@@ -352,7 +343,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDCommercialAgreementItemBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.CommercialAgreementItem, global::AlneDex.Services.Community.Contracts.SupportData.CommercialAgreementItemCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.CommercialAgreementItem, global::AlneDex.Services.Community.Contracts.SupportData.CommercialAgreementItemUpdateDataContract>(source.EntitiesToUpdate, Transform);
-                result.EntitiesToDelete = TransformDataContractListToCustomList<long, long>(source.EntitiesToDelete, Transform);
             }
             return result;
         }
@@ -377,7 +367,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDCommercialAgreementListBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.CommercialAgreementList, global::AlneDex.Services.Community.Contracts.SupportData.CommercialAgreementListCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.CommercialAgreementList, global::AlneDex.Services.Community.Contracts.SupportData.CommercialAgreementListUpdateDataContract>(source.EntitiesToUpdate, Transform);
-                result.EntitiesToDelete = TransformDataContractListToCustomList<long, long>(source.EntitiesToDelete, Transform);
             }
             return result;
         }
@@ -388,8 +377,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CUDCommercialAgreementListResponseMessage();
-                result.CreatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.CommercialAgreementListDataContract, global::AlneDex.Entities.Community.SupportData.CommercialAgreementList>(source.CreatedEntities, Transform);
-                result.UpdatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.CommercialAgreementListDataContract, global::AlneDex.Entities.Community.SupportData.CommercialAgreementList>(source.UpdatedEntities, Transform);
             }
             return result;
         }
@@ -402,7 +389,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDCompanySectorItemBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.CompanySectorItem, global::AlneDex.Services.Community.Contracts.SupportData.CompanySectorItemCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.CompanySectorItem, global::AlneDex.Services.Community.Contracts.SupportData.CompanySectorItemUpdateDataContract>(source.EntitiesToUpdate, Transform);
-                result.EntitiesToDelete = TransformDataContractListToCustomList<long, long>(source.EntitiesToDelete, Transform);
             }
             return result;
         }
@@ -427,7 +413,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDDocClassificationListBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.DocClassificationList, global::AlneDex.Services.Community.Contracts.SupportData.DocClassificationListCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.DocClassificationList, global::AlneDex.Services.Community.Contracts.SupportData.DocClassificationListUpdateDataContract>(source.EntitiesToUpdate, Transform);
-                result.EntitiesToDelete = TransformDataContractListToCustomList<long, long>(source.EntitiesToDelete, Transform);
             }
             return result;
         }
@@ -452,7 +437,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDDocumentsTypeClassBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.DocumentsTypeClass, global::AlneDex.Services.Community.Contracts.SupportData.DocumentsTypeClassCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.DocumentsTypeClass, global::AlneDex.Services.Community.Contracts.SupportData.DocumentsTypeClassUpdateDataContract>(source.EntitiesToUpdate, Transform);
-                result.EntitiesToDelete = TransformDataContractListToCustomList<long, long>(source.EntitiesToDelete, Transform);
             }
             return result;
         }
@@ -463,8 +447,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CUDDocumentsTypeClassResponseMessage();
-                result.CreatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.DocumentsTypeClassDataContract, global::AlneDex.Entities.Community.SupportData.DocumentsTypeClass>(source.CreatedEntities, Transform);
-                result.UpdatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.DocumentsTypeClassDataContract, global::AlneDex.Entities.Community.SupportData.DocumentsTypeClass>(source.UpdatedEntities, Transform);
             }
             return result;
         }
@@ -477,7 +459,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDFrameworkAgreementPointListBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.FrameworkAgreementPointList, global::AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPointListCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.FrameworkAgreementPointList, global::AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPointListUpdateDataContract>(source.EntitiesToUpdate, Transform);
-                result.EntitiesToDelete = TransformDataContractListToCustomList<long, long>(source.EntitiesToDelete, Transform);
             }
             return result;
         }
@@ -502,7 +483,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDLegalFrameworkListBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.LegalFrameworkList, global::AlneDex.Services.Community.Contracts.SupportData.LegalFrameworkListCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.LegalFrameworkList, global::AlneDex.Services.Community.Contracts.SupportData.LegalFrameworkListUpdateDataContract>(source.EntitiesToUpdate, Transform);
-                result.EntitiesToDelete = TransformDataContractListToCustomList<long, long>(source.EntitiesToDelete, Transform);
             }
             return result;
         }
@@ -527,7 +507,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDPaymentModesBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.PaymentModes, global::AlneDex.Services.Community.Contracts.SupportData.PaymentModesCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.PaymentModes, global::AlneDex.Services.Community.Contracts.SupportData.PaymentModesUpdateDataContract>(source.EntitiesToUpdate, Transform);
-                result.EntitiesToDelete = TransformDataContractListToCustomList<long, long>(source.EntitiesToDelete, Transform);
             }
             return result;
         }
@@ -552,7 +531,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDPaymentTermsBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.PaymentTerms, global::AlneDex.Services.Community.Contracts.SupportData.PaymentTermsCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.PaymentTerms, global::AlneDex.Services.Community.Contracts.SupportData.PaymentTermsUpdateDataContract>(source.EntitiesToUpdate, Transform);
-                result.EntitiesToDelete = TransformDataContractListToCustomList<long, long>(source.EntitiesToDelete, Transform);
             }
             return result;
         }
@@ -563,8 +541,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CUDPaymentTermsResponseMessage();
-                result.CreatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.PaymentTermsDataContract, global::AlneDex.Entities.Community.SupportData.PaymentTerms>(source.CreatedEntities, Transform);
-                result.UpdatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.PaymentTermsDataContract, global::AlneDex.Entities.Community.SupportData.PaymentTerms>(source.UpdatedEntities, Transform);
             }
             return result;
         }
@@ -577,7 +553,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDScopeOfInfluenceListBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.ScopeOfInfluenceList, global::AlneDex.Services.Community.Contracts.SupportData.ScopeOfInfluenceListCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.ScopeOfInfluenceList, global::AlneDex.Services.Community.Contracts.SupportData.ScopeOfInfluenceListUpdateDataContract>(source.EntitiesToUpdate, Transform);
-                result.EntitiesToDelete = TransformDataContractListToCustomList<long, long>(source.EntitiesToDelete, Transform);
             }
             return result;
         }
@@ -588,8 +563,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CUDScopeOfInfluenceListResponseMessage();
-                result.CreatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.ScopeOfInfluenceListDataContract, global::AlneDex.Entities.Community.SupportData.ScopeOfInfluenceList>(source.CreatedEntities, Transform);
-                result.UpdatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.ScopeOfInfluenceListDataContract, global::AlneDex.Entities.Community.SupportData.ScopeOfInfluenceList>(source.UpdatedEntities, Transform);
             }
             return result;
         }
@@ -602,7 +575,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDSpecificLegalFrameworkListBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.SpecificLegalFrameworkList, global::AlneDex.Services.Community.Contracts.SupportData.SpecificLegalFrameworkListCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.SpecificLegalFrameworkList, global::AlneDex.Services.Community.Contracts.SupportData.SpecificLegalFrameworkListUpdateDataContract>(source.EntitiesToUpdate, Transform);
-                result.EntitiesToDelete = TransformDataContractListToCustomList<long, long>(source.EntitiesToDelete, Transform);
             }
             return result;
         }
@@ -615,7 +587,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDSubProcedureTypeItemBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.SubProcedureTypeItem, global::AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeItemCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.SubProcedureTypeItem, global::AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeItemUpdateDataContract>(source.EntitiesToUpdate, Transform);
-                result.EntitiesToDelete = TransformDataContractListToCustomList<long, long>(source.EntitiesToDelete, Transform);
             }
             return result;
         }
@@ -640,7 +611,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDSubProcedureTypeListBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.SubProcedureTypeList, global::AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeListCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.SubProcedureTypeList, global::AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeListUpdateDataContract>(source.EntitiesToUpdate, Transform);
-                result.EntitiesToDelete = TransformDataContractListToCustomList<long, long>(source.EntitiesToDelete, Transform);
             }
             return result;
         }
@@ -651,8 +621,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CUDSubProcedureTypeListResponseMessage();
-                result.CreatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeListDataContract, global::AlneDex.Entities.Community.SupportData.SubProcedureTypeList>(source.CreatedEntities, Transform);
-                result.UpdatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeListDataContract, global::AlneDex.Entities.Community.SupportData.SubProcedureTypeList>(source.UpdatedEntities, Transform);
             }
             return result;
         }
@@ -665,7 +633,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDTypeOfContractItemBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.TypeOfContractItem, global::AlneDex.Services.Community.Contracts.SupportData.TypeOfContractItemCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.TypeOfContractItem, global::AlneDex.Services.Community.Contracts.SupportData.TypeOfContractItemUpdateDataContract>(source.EntitiesToUpdate, Transform);
-                result.EntitiesToDelete = TransformDataContractListToCustomList<long, long>(source.EntitiesToDelete, Transform);
             }
             return result;
         }
@@ -690,7 +657,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDTypeOfContractListBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.TypeOfContractList, global::AlneDex.Services.Community.Contracts.SupportData.TypeOfContractListCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.TypeOfContractList, global::AlneDex.Services.Community.Contracts.SupportData.TypeOfContractListUpdateDataContract>(source.EntitiesToUpdate, Transform);
-                result.EntitiesToDelete = TransformDataContractListToCustomList<long, long>(source.EntitiesToDelete, Transform);
             }
             return result;
         }
@@ -701,8 +667,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CUDTypeOfContractListResponseMessage();
-                result.CreatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.TypeOfContractListDataContract, global::AlneDex.Entities.Community.SupportData.TypeOfContractList>(source.CreatedEntities, Transform);
-                result.UpdatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.TypeOfContractListDataContract, global::AlneDex.Entities.Community.SupportData.TypeOfContractList>(source.UpdatedEntities, Transform);
             }
             return result;
         }
@@ -715,7 +679,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDTypeOfDocumentsListBusinessTransactionInput();
                 result.EntitiesToCreate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.TypeOfDocumentsList, global::AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentsListCreateDataContract>(source.EntitiesToCreate, Transform);
                 result.EntitiesToUpdate = TransformDataContractListToCustomList<global::AlneDex.Entities.Community.SupportData.TypeOfDocumentsList, global::AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentsListUpdateDataContract>(source.EntitiesToUpdate, Transform);
-                result.EntitiesToDelete = TransformDataContractListToCustomList<long, long>(source.EntitiesToDelete, Transform);
             }
             return result;
         }
@@ -738,8 +701,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CUDUnitOfMeasurementResponseMessage();
-                result.CreatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementDataContract, global::AlneDex.Entities.Community.SupportData.UnitOfMeasurement>(source.CreatedEntities, Transform);
-                result.UpdatedEntities = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementDataContract, global::AlneDex.Entities.Community.SupportData.UnitOfMeasurement>(source.UpdatedEntities, Transform);
             }
             return result;
         }
@@ -838,7 +799,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CommercialAgreementListGetAllResponseMessage();
-                result.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.CommercialAgreementListDataContract, global::AlneDex.Entities.Community.SupportData.CommercialAgreementList>(source.QueryResult, Transform);
             }
             return result;
         }
@@ -861,7 +821,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CommercialAgreementListGetByIdResponseMessage();
-                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -884,7 +843,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CompanyBranchItemGetByIdResponseMessage();
-                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -906,7 +864,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CompanyBranchListGetAllResponseMessage();
-                result.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.CompanyBranchListDataContract, global::AlneDex.Entities.Community.SupportData.CompanyBranchList>(source.QueryResult, Transform);
             }
             return result;
         }
@@ -929,7 +886,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.CompanyBranchListGetByUniqueIdentifierResponseMessage();
-                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -1019,7 +975,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.DeliveryConditionItemGetAllResponseMessage();
-                result.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.DeliveryConditionItemDataContract, global::AlneDex.Entities.Community.SupportData.DeliveryConditionItem>(source.QueryResult, Transform);
             }
             return result;
         }
@@ -1042,7 +997,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.DeliveryConditionItemGetByIdResponseMessage();
-                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -1370,7 +1324,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPointItemGetByUniqueIdentifierResponseMessage();
-                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -1414,7 +1367,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetActiveCommercialAgreementListResponseMessage();
-                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -1436,7 +1388,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetActiveCompanyBranchListResponseMessage();
-                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -1524,7 +1475,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetActivePaymentTermsResponseMessage();
-                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -1546,7 +1496,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetActiveSpecificLegalFrameworkListResponseMessage();
-                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -1656,7 +1605,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetAllDocClassificationsByOwnerUniqueIDResponseMessage();
-                result.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.DocClassificationDataContract, global::AlneDex.Entities.Community.SupportData.DocClassification>(source.QueryResult, Transform);
             }
             return result;
         }
@@ -1701,7 +1649,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetAllFrameworkAgreementPointItemsByUniqueIdentifierResponseMessage();
-                result.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPointItemDataContract, global::AlneDex.Entities.Community.SupportData.FrameworkAgreementPointItem>(source.QueryResult, Transform);
             }
             return result;
         }
@@ -1871,7 +1818,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetDeliveryConditionItemsResponseMessage();
-                result.Items = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.DeliveryConditionItemDataContract, global::AlneDex.Entities.Community.SupportData.DeliveryConditionItem>(source.Items, Transform);
             }
             return result;
         }
@@ -1915,7 +1861,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetDocumentsTypeClassByCatalogNameResponseMessage();
-                result.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.DocumentsTypeClassDataContract, global::AlneDex.Entities.Community.SupportData.DocumentsTypeClass>(source.QueryResult, Transform);
             }
             return result;
         }
@@ -1973,7 +1918,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetFrameworkAgreementPointItemByExternalIDResponseMessage();
-                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -1996,7 +1940,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetFrameworkAgreementPointItemByUniqueIdentifierResponseMessage();
-                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -2142,7 +2085,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetUnitOfMeasurementItemsByUniqueIdentifierResponseMessage();
-                result.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementDataContract, global::AlneDex.Entities.Community.SupportData.UnitOfMeasurement>(source.QueryResult, Transform);
             }
             return result;
         }
@@ -2187,7 +2129,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.GetUnitsOfMeasurementForVortalConnectResponseMessage();
                 result.PackUniqueIdentifier = source.PackUniqueIdentifier;
-                result.Units = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementSimpleVCDataContract, global::AlneDex.Entities.Community.SupportData.UnitOfMeasurement>(source.Units, Transform);
             }
             return result;
         }
@@ -2226,12 +2167,10 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.AdministrativeModeSelectedUserCode = source.AdministrativeModeSelectedUserCode;
                 result.CurrentCompanyCode = source.CurrentCompanyCode;
                 result.CurrentUserCode = source.CurrentUserCode;
-                result.CurrentDocTypeClass = Transform(source.CurrentDocTypeClass);
                 result.Conditions = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.Tendering.PPCatalogDataContract, global::AlneDex.Entities.Community.Tendering.PPCatalog>(source.Conditions, Transform);
                 result.PageNumber = source.PageNumber;
                 result.StartIndex = source.StartIndex;
                 result.EndIndex = source.EndIndex;
-                result.SelectedConditions = TransformEntityListToDataContractList<string, string>(source.SelectedConditions, Transform);
             }
             return result;
         }
@@ -2444,7 +2383,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.PaymentTermsGetAllResponseMessage();
-                result.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.PaymentTermsDataContract, global::AlneDex.Entities.Community.SupportData.PaymentTerms>(source.QueryResult, Transform);
             }
             return result;
         }
@@ -2467,7 +2405,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.PaymentTermsGetByIdResponseMessage();
-                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -2581,7 +2518,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeListGetAllResponseMessage();
-                result.QueryResult = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeListDataContract, global::AlneDex.Entities.Community.SupportData.SubProcedureTypeList>(source.QueryResult, Transform);
             }
             return result;
         }
@@ -2592,7 +2528,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeListGetByIdResponseMessage();
-                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -2603,7 +2538,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeListGetByUniqueIdentifierResponseMessage();
-                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -2658,7 +2592,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentItemGetByUniqueIdentifierResponseMessage();
-                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -2746,7 +2679,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementGetByIdResponseMessage();
-                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
@@ -2769,7 +2701,6 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementGetByUniqueIdentifierResponseMessage();
-                result.QueryResult = Transform(source.QueryResult);
             }
             return result;
         }
