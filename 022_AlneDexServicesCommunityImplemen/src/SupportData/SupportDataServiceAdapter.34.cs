@@ -1,6 +1,0 @@
-namespace AlneDex.Services.Community.Implementation.SupportData
-{
-    public partial class SupportDataServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
-    {
-    }
-}
