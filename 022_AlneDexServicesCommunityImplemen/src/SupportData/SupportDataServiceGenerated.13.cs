@@ -2540,5 +2540,56 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             return response;
         }
 
+        protected virtual global::AlneDex.Services.Community.Contracts.SupportData.DeliveryConditionsGetAllResponseMessage DeliveryConditionsGetAllImplementation(global::AlneDex.Services.Community.Contracts.SupportData.DeliveryConditionsGetAllRequestMessage request)
+        {
+            global::AlneDex.Services.Community.Contracts.SupportData.DeliveryConditionsGetAllResponseMessage response = null;
+            using (RepositoryContext entityContext = new RepositoryContext())
+            using (global::AlneDex.Entities.Community.SupportData.BusinessTransactions.DeliveryConditionsGetAllBusinessTransaction businessTransaction = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.DeliveryConditionsGetAllBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+            {
+                businessTransaction.Input = SupportDataServiceAdapter.Transform(request);
+                businessTransaction.Execute();
+                response = SupportDataServiceAdapter.Transform(businessTransaction.Output);
+            }
+            return response;
+        }
+
+        protected virtual global::AlneDex.Services.Community.Contracts.SupportData.DocClassificationGetByIdResponseMessage DocClassificationGetByIdImplementation(global::AlneDex.Services.Community.Contracts.SupportData.DocClassificationGetByIdRequestMessage request)
+        {
+            global::AlneDex.Services.Community.Contracts.SupportData.DocClassificationGetByIdResponseMessage response = null;
+            using (RepositoryContext entityContext = new RepositoryContext())
+            using (global::AlneDex.Entities.Community.SupportData.BusinessTransactions.DocClassificationGetByIdBusinessTransaction businessTransaction = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.DocClassificationGetByIdBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+            {
+                businessTransaction.Input = SupportDataServiceAdapter.Transform(request);
+                businessTransaction.Execute();
+                response = SupportDataServiceAdapter.Transform(businessTransaction.Output);
+            }
+            return response;
+        }
+
+        protected virtual global::AlneDex.Services.Community.Contracts.SupportData.GetActiveScopeOfInfluenceListResponseMessage GetActiveScopeOfInfluenceListImplementation(global::AlneDex.Services.Community.Contracts.SupportData.GetActiveScopeOfInfluenceListRequestMessage request)
+        {
+            global::AlneDex.Services.Community.Contracts.SupportData.GetActiveScopeOfInfluenceListResponseMessage response = null;
+            using (RepositoryContext entityContext = new RepositoryContext())
+            using (global::AlneDex.Entities.Community.SupportData.BusinessTransactions.GetActiveScopeOfInfluenceListBusinessTransaction businessTransaction = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.GetActiveScopeOfInfluenceListBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+            {
+                businessTransaction.Input = SupportDataServiceAdapter.Transform(request);
+                businessTransaction.Execute();
+                response = SupportDataServiceAdapter.Transform(businessTransaction.Output);
+            }
+            return response;
+        }
+
+        protected virtual global::AlneDex.Services.Community.Contracts.SupportData.BaseContractTypeItemGetByIdResponseMessage BaseContractTypeItemGetByIdImplementation(global::AlneDex.Services.Community.Contracts.SupportData.BaseContractTypeItemGetByIdRequestMessage request)
+        {
+            global::AlneDex.Services.Community.Contracts.SupportData.BaseContractTypeItemGetByIdResponseMessage response = null;
+            using (RepositoryContext entityContext = new RepositoryContext())
+            using (global::AlneDex.Entities.Community.SupportData.BusinessTransactions.BaseContractTypeItemGetByIdBusinessTransaction businessTransaction = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.BaseContractTypeItemGetByIdBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+            {
+                businessTransaction.Input = SupportDataServiceAdapter.Transform(request);
+                businessTransaction.Execute();
+                response = SupportDataServiceAdapter.Transform(businessTransaction.Output);
+            }
+            return response;
+        }
     }
 }
