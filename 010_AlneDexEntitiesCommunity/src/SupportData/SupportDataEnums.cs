@@ -128,6 +128,7 @@ namespace AlneDex.Entities.Community.SupportData
         AllowMultipleFiles,
         Classification,
         Mandatory,
+        Format,
     }
 
     /// <summary>

@@ -1,15 +1,8 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.Translator.Services.Contracts.Identification;
 using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.Services.Community.Contracts.SupportData.Generated;
 using AlneDex.Entities.Community.SupportData;
-using AlneDex.Entities.Community.SupportData.Generated;
-using Fenlalio.Receiver.Services.Contracts.Status;
-using AlneDex.Services.Marketplace.Contracts.TenderBuilder;
-using AlneDex.Services.Marketplace.Contracts.TenderBuilder.Generated;
-using Fenlalio.Translator.Services.Contracts.DataContracts;
-using AlneDex.ZalvaRo.Services.Contracts.Statuses;
 namespace AlneDex
 .Services.Community.Implementation
 .SupportData

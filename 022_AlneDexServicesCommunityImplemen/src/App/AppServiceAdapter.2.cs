@@ -6,21 +6,13 @@ namespace AlneDex.Services.Community.Implementation.App
 	using System.ServiceModel.Activation;	
    
 	using Fenlalio.CommonLibrary.SOA;
-	using Fenlalio.CommonLibrary.BusinessServices;
-	using Fenlalio.CommonLibrary.Utils;
-	using Fenlalio.CommonLibrary.Db.Manager;
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Entities.Validation;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
 	using Fenlalio.CommonLibrary.Services.Implementation;
-	using Fenlalio.CommonLibrary.ExceptionHandling;
-	using Fenlalio.CommonLibrary.DevMessages;
 		
 	using AlneDex.Entities.Community.App;
-	using AlneDex.Entities.Community.App.Search;
 	using AlneDex.Services.Community.Contracts.App;
-	using AlneDex.Services.Community.Contracts.App.Filters;
 
 	public partial class AppServiceAdapter : ServiceAdapterBase
 	{

@@ -2,22 +2,11 @@ using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Security;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
-using Fenlalio.CommonLibrary.Common.SOA;
 
-using Fenlalio.ReferenceData.Entities.Country;
 using Fenlalio.ReferenceData.Services.Implementation;
-using Fenlalio.ReferenceData.Entities.BusinessUnitType;
-using Fenlalio.ReferenceData.Entities.Gs1GlobalClassification;
-using Fenlalio.ReferenceData.Entities.Country.Associations;
-using Fenlalio.ReferenceData.Entities.Language;
-using Fenlalio.ReferenceData.Entities.ISOCountry;
-using Fenlalio.ReferenceData.Entities.TimeZone;
-using Fenlalio.ReferenceData.Entities.BusinessUnitType.Associations;
 using AlneDex.Entities.Community.App;
-using AlneDex.Entities.Community.App.Generated;
 using AlneDex.Services.Community.Contracts.App;
 
 namespace AlneDex.Services.Community.Implementation.App

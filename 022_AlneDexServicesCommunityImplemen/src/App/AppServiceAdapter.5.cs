@@ -3,28 +3,11 @@
 using System;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Services.Implementation.Implementation;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Translator.Services.Contracts.App;
-using Fenlalio.CommonLibrary.Translator.Entities.App;
-using Fenlalio.CommonLibrary.Translator.Entities.App.BusinessEntities;
-using Fenlalio.CommonLibrary.Translator.Entities.App.BusinessTransactions;
-using Fenlalio.CommonLibrary.Translator.Services.Contracts.App.Generated;
 
-using AlneDex.Entities.Community.Entities.Community;
 using AlneDex.Entities.Community.App;
-using AlneDex.Entities.Community.App.BusinessEntities;
 using AlneDex.Entities.Community.App.BusinessTransactions;
-using AlneDex.CommonBusiness.Entities.App;
-using AlneDex.CommonBusiness.Entities.App.BusinessEntities;
-using AlneDex.CommonBusiness.Entities.App.BusinessTransactions;
-using AlneDex.CommonBusiness.Services.Contracts.App;
 using AlneDex.Services.Marketplace.Contracts.App;
-using Fenlalio.ReferenceData.Services.Contracts.App;
-using Fenlalio.ReferenceData.Services.Contracts.App.Generated;
-using Fenlalio.ReferenceData.Entities.App;
-using Fenlalio.ReferenceData.Entities.App.BusinessTransactions;
-using Fenlalio.ReferenceData.Entities.App.BusinessEntities;
 
 using Gen = AlneDex.Services.Community.Contracts;
 #endregion

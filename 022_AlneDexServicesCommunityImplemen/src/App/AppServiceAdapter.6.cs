@@ -5,14 +5,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Services.Community.Contracts.App;
 using AlneDex.Entities.Community.App;
-using AlneDex.Entities.Community.App.AcquisitionsModel;
-using AlneDex.Entities.Community.App.EventsModel;
-using AlneDex.Entities.Community.App.DelegatesRequestsModel;
-using AlneDex.Entities.Community.App.StatisticsModels;
-using AlneDex.Entities.Community.App.ReportModels;
-using AlneDex.Entities.Community.App.TenderingPhaseModel;
 using AlneDex.Entities.Community.App.BusinessTransactions;
-using AlneDex.Entities.Community.App.CoefficientLimits;
 
 namespace AlneDex.Services.Community.Implementation.App
 {

@@ -7,7 +7,6 @@ namespace AlneDex.Services.Community.Implementation.App
 	using Fenlalio.CommonLibrary.Services.Implementation.Common;
 	using Fenlalio.ReferenceData.Entities;
 	using Fenlalio.ReferenceData.Services.Implementation;
-	using Fenlalio.Translator.Services.Implementation;
 	using Entities = AlneDex.Entities.Community;
 	using Contracts = AlneDex.Services.Community.Contracts;
 				

@@ -1,14 +1,8 @@
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Services.Community.Contracts.App;
 using AlneDex.Entities.Community.App;
-using Fenlalio.ReferenceData.Entities.Portal;
-using Fenlalio.ReferenceData.Entities.Administration;
-using AlneDex.Services.Community.Contracts.Campaign;
-using Fenlalio.Translator.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Services.Community.Implementation.SupportData;
-using AlneDex.ZalvaRo.Entities.Administration;
-using Fenlalio.Receiver.Entities.FenlalioArchive;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
 

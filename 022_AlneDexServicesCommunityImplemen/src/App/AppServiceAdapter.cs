@@ -3,24 +3,15 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Dynamic;
 using Fenlalio.CommonLibrary.Entities;
 
-using Fenlalio.Receiver.Services.Contracts.ECM;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 
 using AlneDex.Services.Community.Contracts.App;
-using AlneDex.Services.Community.Implementation.App.ServiceImpl;
-using AlneDex.Services.Community.Implementation.App.Repositories.Implementation;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.ZalvaRo.Services.Contracts.Packages.Files.DataContracts;
-using AlneDex.Services.Community.Contracts.App.Notifications;
-using AlneDex.CommonBusiness.Services.Contracts.Configuration.DataContracts;
 
 using AlneDex.Entities.Community.App;
-using AlneDex.Entities.Community.App.Filtering;
-using AlneDex.Entities.Community.App.Sorting;
 
 namespace AlneDex.Services.Community.Implementation.App
 {

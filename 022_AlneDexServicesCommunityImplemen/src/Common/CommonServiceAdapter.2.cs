@@ -3,7 +3,6 @@ using System.Linq;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Translator;
 using Fenlalio.CommonLibrary.Common;
 
 
@@ -11,7 +10,6 @@ using AlneDex.Services.Community.Contracts.Common;
 using EJB = AlneDex.Entities.Community.Common;
 using AlneDex.Entities.Community.Common;
 using AlneDex.Services.Community.Contracts.Common.Generated;
-using Fenlalio.CommonLibrary.Configuration;
 
 
 namespace AlneDex.Services.Community.Implementation.Common

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver;
-using Fenlalio.CommonLibrary.SOA.Logger;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Services.Implementation;
 namespace AlneDex.Services.Community.Implementation.Common

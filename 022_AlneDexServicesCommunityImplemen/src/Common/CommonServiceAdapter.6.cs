@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Responses;
 using DC = AlneDex.Services.Community.Contracts.Common;
 using E = AlneDex.Entities.Community.Common;
 

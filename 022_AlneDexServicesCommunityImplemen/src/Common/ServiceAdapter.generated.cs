@@ -4,9 +4,7 @@ using Fenlalio.CommonLibrary.SOA;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Services.Community.Contracts.Common.Generated;
-using AlneDex.Entities.Community.Common.Generated;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Misc;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver;
 

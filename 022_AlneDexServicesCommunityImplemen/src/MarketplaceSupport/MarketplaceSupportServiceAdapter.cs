@@ -4,7 +4,6 @@ using AlneDex.Services.Community.Contracts.MarketplaceSupport;
 using AlneDex.Services.Community.Implementation.Companies;
 using AlneDex.Services.Community.Implementation.Directory;
 using AlneDex.Services.Community.Implementation.Users;
-using Fenlalio.CommonLibrary.SOA.Contracts;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Services.Community.Implementation.MarketplaceSupport

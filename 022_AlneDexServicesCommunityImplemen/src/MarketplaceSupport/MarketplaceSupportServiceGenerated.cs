@@ -4,9 +4,7 @@ using System;
 using System.ServiceModel;
 using System.ServiceModel.Activation;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EntityCollectionImplementation;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.TypedCollections;
 using AlneDex.Services.Community.Contracts.MarketplaceSupport;
 using AlneDex.Entities.Community.MarketplaceSupport.BusinessTransactions;
 // ----------------------------------------------------------------------------------------------

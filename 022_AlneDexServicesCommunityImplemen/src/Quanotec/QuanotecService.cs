@@ -1,5 +1,4 @@
 using AlneDex.Services.Community.Contracts.Quanotec;
-using Fenlalio.CommonLibrary.Logging;
 
 namespace AlneDex.Services.Community.Implementation.Quanotec
 {

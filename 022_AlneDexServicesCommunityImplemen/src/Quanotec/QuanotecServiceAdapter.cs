@@ -1,13 +1,9 @@
 using System;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EntityChanges;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Diagnostics;
-using Fenlalio.CommonLibrary.Misc;
 using System.Runtime.Serialization;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Resources;
 using AlneDex.Entities.Community.Quanotec;
 using AlneDex.Services.Community.Contracts.Quanotec;
 using AlneDex.Entities.Community.Quanotec.BusinessTransactions;

@@ -4,7 +4,6 @@ using System.ServiceModel.Activation;
 using AlneDex.Services.Community.Contracts.Quanotec;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Entities.Community.Quanotec.BusinessTransactions;
 

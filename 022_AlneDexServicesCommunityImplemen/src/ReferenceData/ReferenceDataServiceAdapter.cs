@@ -6,7 +6,6 @@ using AlneDex.Entities.Community.ReferenceData.BusinessTransactions;
 using AlneDex.Services.Community.Contracts.ReferenceData;
 
 using Fenlalio.ReferenceData.Services.Contracts.Core;
-using Fenlalio.ReferenceData.Services.Contracts.Search;
 
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;

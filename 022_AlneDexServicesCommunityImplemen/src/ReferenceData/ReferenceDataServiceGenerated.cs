@@ -3,11 +3,8 @@ namespace AlneDex.Services.Community.Implementation.ReferenceData
     using System;
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Configuration;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Logging;
-    using Fenlalio.CommonLibrary.Results;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.ReferenceData.Services.Contracts.Core;
     

@@ -6,21 +6,11 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 	using System.ServiceModel.Web;
 	using Fenlalio.CommonLibrary;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.SettingInfo;
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Orm;
 	using Fenlalio.CommonLibrary.SOA;
-	using Fenlalio.CommonLibrary.Entities.Attributes;
-	using Fenlalio.CommonLibrary.Queues;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
-	using Fenlalio.CommonLibrary.Orm.MetaData;
-	using Fenlalio.CommonLibrary.WCF;
-	using Fenlalio.CommonLibrary.WCF.JSONServices;
-	using Fenlalio.CommonLibrary.Group;
-	using Fenlalio.Receiver.Services.Contracts.V1;
 
 	using AlneDex.Services.Community.Contracts.SupportData;
-	using AlneDex.Services.Community.Contracts.SupportData.Items;
 
 
 	using AlneDex.Entities.Community.SupportData.BusinessTransactions;

@@ -5,17 +5,12 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Lookups;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Implementation.Common.Localization;
-using Fenlalio.CommonLibrary.Services.Implementation.LOVItemServices;
-using Fenlalio.CommonLibrary.Services.Implementation.NotificationService;
 using AlneDex.Entities.Community;
 using AlneDex.Services.Community.Implementation;
 using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.Entities.Community.SupportData;
 using AlneDex.Services.Community.Contracts.SupportData.Generated;
-using Fenlalio.CommonLibrary.Collections.Filters;
 
 namespace AlneDex.Services.Community.Implementation.SupportData
 {

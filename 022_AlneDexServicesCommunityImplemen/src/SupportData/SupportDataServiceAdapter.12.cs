@@ -13,7 +13,6 @@ using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.SupportData;
 using AlneDex.Services.Community.Contracts.SupportData;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
-using Fenlalio.CommonLibrary.Security;
 
 namespace AlneDex.Services.Community.Implementation.SupportData
 {

@@ -1,8 +1,5 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Paging;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Entities.Community.SupportData;
 using AlneDex.Entities.Community.SupportData.BusinessTransactions;

@@ -1,17 +1,8 @@
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Comparing;
-using Fenlalio.CommonLibrary.Core;
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Event;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Find;
-using Fenlalio.CommonLibrary.Logger;
-using Fenlalio.CommonLibrary.Search;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.WCF;
-using Fenlalio.CommonLibrary.Core.CQRS;
 
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.SupportData;

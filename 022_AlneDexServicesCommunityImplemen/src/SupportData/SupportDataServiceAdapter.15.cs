@@ -1,7 +1,6 @@
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Common.BulkData;
 using Services = AlneDex.Services.Community;
 using Generated = AlneDex.Services.Community.Contracts.SupportData.Generated;
 using Entities = AlneDex.Entities.Community.SupportData;

@@ -1,8 +1,6 @@
 using System;
 
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.TranslatorCommon.Services;
-using Fenlalio.TranslatorCommon;
 using AlneDex.Entities.Community.SupportData;
 using AlneDex.Services.Community.Contracts.SupportData;
 

@@ -2,13 +2,9 @@ using System;
 using System.Linq;
 using AlneDex.Entities;
 using AlneDex.Entities.Community.SupportData;
-using AlneDex.Entities.Community.Search;
 using AlneDex.Services.Community.Contracts.SupportData;
-using AlneDex.Services.Community.Contracts.Search;
-using Fenlalio.CommonLibrary.Base;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Search;
 
 namespace AlneDex.Services.Community.Implementation.SupportData
 {

@@ -2,7 +2,6 @@ using System;
 
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DTO;
 
 using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.Entities.Community.SupportData;

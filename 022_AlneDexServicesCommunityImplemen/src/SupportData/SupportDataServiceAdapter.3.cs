@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.Entities.Community.SupportData;
 
-using AlneDex.CommonBusiness.Services.Implementation;
 
 namespace AlneDex.Services.Community.Implementation.SupportData
 {

@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;
-using NexWay.Entities.Community.Common;
 using AlneDex.Entities.Community.Common;
 
 

@@ -8,12 +8,10 @@ using Fenlalio.CommonLibrary.SOA;
 
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.SupportData;
-using AlneDex.Entities.Community.SupportData.Generated;
 using AlneDex.Services.Community.Contracts.SupportData;
 
 using AlneDex.Services.Community.Contracts.SupportData.Generated;
 
-using Fenlalio.Translator.Services.Contracts.Data;
 
 
 namespace AlneDex.Services.Community.Implementation.SupportData {

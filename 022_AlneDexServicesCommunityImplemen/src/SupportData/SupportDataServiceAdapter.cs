@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.SOA;
 using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Enumerations;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
 
 namespace AlneDex.Services.Community.Implementation.SupportData

@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.Base;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;

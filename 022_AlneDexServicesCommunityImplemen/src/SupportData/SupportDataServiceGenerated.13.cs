@@ -2591,5 +2591,41 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             }
             return response;
         }
+
+        public virtual global::AlneDex.Services.Community.Contracts.SupportData.CUDScopeOfInfluenceItemResponseMessage CUDScopeOfInfluenceItem(global::AlneDex.Services.Community.Contracts.SupportData.CUDScopeOfInfluenceItemRequestMessage request)
+        {
+            return Execute<global::AlneDex.Services.Community.Contracts.SupportData.CUDScopeOfInfluenceItemRequestMessage, global::AlneDex.Services.Community.Contracts.SupportData.CUDScopeOfInfluenceItemResponseMessage>(request, CUDScopeOfInfluenceItemImplementation);
+        }
+
+        protected virtual global::AlneDex.Services.Community.Contracts.SupportData.CUDScopeOfInfluenceItemResponseMessage CUDScopeOfInfluenceItemImplementation(global::AlneDex.Services.Community.Contracts.SupportData.CUDScopeOfInfluenceItemRequestMessage request)
+        {
+            global::AlneDex.Services.Community.Contracts.SupportData.CUDScopeOfInfluenceItemResponseMessage response = null;
+            using (RepositoryContext entityContext = new RepositoryContext())
+            using (global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDScopeOfInfluenceItemBusinessTransaction businessTransaction = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDScopeOfInfluenceItemBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+            {
+                businessTransaction.Input = SupportDataServiceAdapter.Transform(request);
+                businessTransaction.Execute();
+                response = SupportDataServiceAdapter.Transform(businessTransaction.Output);
+            }
+            return response;
+        }
+
+        public virtual global::AlneDex.Services.Community.Contracts.SupportData.CUDSpecificLegalFrameworkItemResponseMessage CUDSpecificLegalFrameworkItem(global::AlneDex.Services.Community.Contracts.SupportData.CUDSpecificLegalFrameworkItemRequestMessage request)
+        {
+            return Execute<global::AlneDex.Services.Community.Contracts.SupportData.CUDSpecificLegalFrameworkItemRequestMessage, global::AlneDex.Services.Community.Contracts.SupportData.CUDSpecificLegalFrameworkItemResponseMessage>(request, CUDSpecificLegalFrameworkItemImplementation);
+        }
+
+        protected virtual global::AlneDex.Services.Community.Contracts.SupportData.CUDSpecificLegalFrameworkItemResponseMessage CUDSpecificLegalFrameworkItemImplementation(global::AlneDex.Services.Community.Contracts.SupportData.CUDSpecificLegalFrameworkItemRequestMessage request)
+        {
+            global::AlneDex.Services.Community.Contracts.SupportData.CUDSpecificLegalFrameworkItemResponseMessage response = null;
+            using (RepositoryContext entityContext = new RepositoryContext())
+            using (global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDSpecificLegalFrameworkItemBusinessTransaction businessTransaction = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.CUDSpecificLegalFrameworkItemBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+            {
+                businessTransaction.Input = SupportDataServiceAdapter.Transform(request);
+                businessTransaction.Execute();
+                response = SupportDataServiceAdapter.Transform(businessTransaction.Output);
+            }
+            return response;
+        }
     }
 }

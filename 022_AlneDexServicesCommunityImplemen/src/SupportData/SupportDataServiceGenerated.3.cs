@@ -8,9 +8,6 @@ using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Community.SupportData.BusinessTransactions;
 using AlneDex.Services.Community.Contracts.SupportData;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.SOA.RequestContext;
-using Fenlalio.CommonLibrary.SOA.ResponseContext;
-using AlneDex.Entities.Community.SupportData.Entities;
 
 namespace AlneDex.Services.Community.Implementation.SupportData
 {

@@ -8,10 +8,8 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Security;
 	using Fenlalio.CommonLibrary.SOA;
 	using Fenlalio.CommonLibrary.Services.Implementation;
-	using Fenlalio.CommonLibrary.Tracing;
 
 	using AlneDex.Entities.Community.SupportData.BusinessTransactions;
 	using AlneDex.Services.Community.Contracts.SupportData;

@@ -3,9 +3,7 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;
 using System.ServiceModel;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.SessionRelated;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.LimitingRelated;
 using AlneDex.Services.Community.Implementation;
 using System.Linq.Expressions;
 namespace AlneDex.Services.Community.Implementation.SupportData

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Globalization;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 using AlneDex.Entities.Community;

@@ -5,8 +5,6 @@ using AlneDex.Entities.Community;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using Fenlalio.Receiver.Services.Contracts;
-using AlneDex.ZalvaRo.Services.Contracts;
-using AlneDex.Services.Community.Contracts.Community;
 
 namespace AlneDex.Services.Community.Implementation.Videotutorial
 {

@@ -49,6 +49,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
 		[EnumMember]
 		Mandatory,
+		[EnumMember] Format,
 	}
 
 	[Serializable]

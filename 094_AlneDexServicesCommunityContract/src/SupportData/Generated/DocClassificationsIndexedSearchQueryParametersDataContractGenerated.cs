@@ -71,6 +71,10 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
         /// <para>Descrição: OwnerCompanyCode Filter</para>
         /// <para></para>
         /// </summary>
+        /// <summary>The words a full-text search looks for; null searches without them.</summary>
+        [DataMemberAttribute(IsRequired=false)]
+        public System.String AllWords2Search { get; set; }
+
         [DataMemberAttribute(IsRequired=true)]
         public System.String OwnerCompanyCode {
             // Required on the wire: a message without this element fails to deserialize. A null

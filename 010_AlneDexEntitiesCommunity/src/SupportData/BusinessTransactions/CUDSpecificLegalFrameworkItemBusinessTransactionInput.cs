@@ -1,0 +1,16 @@
+using Fenlalio.CommonLibrary.Collections;
+
+namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
+{
+    /// <summary>
+    /// Request for one create, update and delete run; a null or empty list skips its part.
+    /// </summary>
+    public class CUDSpecificLegalFrameworkItemBusinessTransactionInput
+    {
+        public CustomList<SpecificLegalFrameworkItem> EntitiesToCreate { get; set; }
+
+        public CustomList<SpecificLegalFrameworkItem> EntitiesToUpdate { get; set; }
+
+        public CustomList<long> EntitiesToDelete { get; set; }
+    }
+}
