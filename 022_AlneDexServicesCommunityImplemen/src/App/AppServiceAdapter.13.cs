@@ -1,0 +1,19 @@
+namespace AlneDex.Services.Community.Implementation.App
+{
+    public partial class AppServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
+    {
+        public static global::AlneDex.Entities.Community.App.SupplierNeedsSearchTotalRowsQueryParameters Transform(global::AlneDex.Services.Community.Contracts.App.SupplierNeedsSearchTotalRowsQueryParametersDataContract source)
+        {
+            global::AlneDex.Entities.Community.App.SupplierNeedsSearchTotalRowsQueryParameters result = null;
+            if (source != null)
+            {
+                result = new global::AlneDex.Entities.Community.App.SupplierNeedsSearchTotalRowsQueryParameters();
+                result.APPId = source.APPId;
+                result.QuickSearch = source.QuickSearch;
+                result.CategoryCodes = source.CategoryCodes;
+            }
+            return result;
+        }
+
+    }
+}
