@@ -15,5 +15,28 @@ namespace AlneDex.Services.Community.Implementation.App
             return result;
         }
 
+        public static global::AlneDex.Entities.Community.App.BusinessTransactions.NoticeRelatedToAcquisitionGetByIdBusinessTransactionInput Transform(global::AlneDex.Services.Community.Contracts.App.NoticeRelatedToAcquisitionGetByIdRequestMessage source)
+        {
+            global::AlneDex.Entities.Community.App.BusinessTransactions.NoticeRelatedToAcquisitionGetByIdBusinessTransactionInput result = null;
+            if (source != null)
+            {
+                result = new global::AlneDex.Entities.Community.App.BusinessTransactions.NoticeRelatedToAcquisitionGetByIdBusinessTransactionInput();
+                result.Id = source.Id;
+                result.GetAuditFields = source.GetAuditFields;
+            }
+            return result;
+        }
+
+        public static global::AlneDex.Entities.Community.App.BusinessTransactions.NoticeRelatedToAcquisitionGetAllBusinessTransactionInput Transform(global::AlneDex.Services.Community.Contracts.App.NoticeRelatedToAcquisitionGetAllRequestMessage source)
+        {
+            global::AlneDex.Entities.Community.App.BusinessTransactions.NoticeRelatedToAcquisitionGetAllBusinessTransactionInput result = null;
+            if (source != null)
+            {
+                result = new global::AlneDex.Entities.Community.App.BusinessTransactions.NoticeRelatedToAcquisitionGetAllBusinessTransactionInput();
+                result.GetAuditFields = source.GetAuditFields;
+            }
+            return result;
+        }
+
     }
 }

@@ -1,0 +1,7 @@
+namespace AlneDex.Entities.Community.App.BusinessTransactions
+{
+    public class NoticeRelatedToAcquisitionGetAllBusinessTransactionInput
+    {
+        public bool? GetAuditFields { get; set; }
+    }
+}
