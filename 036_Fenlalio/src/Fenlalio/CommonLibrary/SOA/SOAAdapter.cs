@@ -13,7 +13,10 @@ namespace Fenlalio.CommonLibrary.SOA
         public static void SetAuditFieldsInDataContract(BaseEntity ent, EntityDataContract dc)
         {
             if (ent != null && dc != null)
+            {
                 dc.VersionNumber = ent.VersionNumber;
+                dc.AuditFields = ent.AuditFields;
+            }
         }
 
         public static AggregationList Transform(AggregationListDataContract dc)
