@@ -8,7 +8,7 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.WindowsServicesBase.Jobs;
 using Fenlalio.CommonLibrary.WindowsServicesBase.Reporting;
-using Vortal.Communication.Library.DispatcherAgent;
+using Fenlalio.Communication.Library.DispatcherAgent;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Communication.DispatcherJob.Service

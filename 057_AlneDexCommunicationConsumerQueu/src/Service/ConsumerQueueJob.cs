@@ -73,7 +73,7 @@ namespace AlneDex.Communication.ConsumerQueueJob.Service
 
                 try
                 {
-                    message = MessageQueueHelper.ReceiveMessage(QueueName, TimeToWaitForMessage, ref id);
+                    message = MessageQueueHelper.ReceiveMessage(QueueName, TimeToWaitForMessage, out id);
                 }
                 catch (Exception exc)
                 {
@@ -128,7 +128,7 @@ namespace AlneDex.Communication.ConsumerQueueJob.Service
                                     // reference, which is replaced by the retrieved bytes decoded
                                     // as UTF-8, and the type is restored from OriginalContentType.
                                     // That value must be set or Value throws.
-                                    if (inboxItem.ContentType == ContentTypeEnum.NIE)
+                                    if (inboxItem.ContentType == ContentTypeEnum.ArchiveReference)
                                     {
                                         var nieClient = new AlneDex.Archive.Client.ClientArchive();
                                         var enc = new UTF8Encoding();
@@ -155,13 +155,13 @@ namespace AlneDex.Communication.ConsumerQueueJob.Service
                                         {
                                             // The agent fills recipientsSucces with the recipients
                                             // it delivered to; only those are acknowledged below.
-                                            consumerAgent.Process(inboxItem, true, ref recipientsSucces);
+                                            consumerAgent.Process(inboxItem, true, out recipientsSucces);
 
                                             //Chamar o method de acknoledge
-                                            if (inboxItem.AcknowledgeType == AcknowledgeTypeEnum.Obligatory)
+                                            if (inboxItem.AcknowledgeType == AcknowledgeTypeEnum.Required)
                                             {
                                                 Dispatcher.Client.ClientDispatcher dps = new Dispatcher.Client.ClientDispatcher();
-                                                dps.AcknowledgeRecipients(recipientsSucces, AcknowledgeTypeEnum.Obligatory);
+                                                dps.AcknowledgeRecipients(recipientsSucces, AcknowledgeTypeEnum.Required);
                                             }
 
                                         }

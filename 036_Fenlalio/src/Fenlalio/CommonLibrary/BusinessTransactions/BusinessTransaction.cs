@@ -129,6 +129,9 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
         /// <summary>Whether the execution of this transaction is logged.</summary>
         public virtual bool ShouldCreateLog { get; set; }
 
+        /// <summary>Whether the transaction runs for the system itself (a job), not for a user.</summary>
+        public bool SystemTransaction { get; set; }
+
         /// <summary>Whether the audit rows this transaction writes are kept as visible ones only.</summary>
         public bool IsPersistAuditVisibleOnly { get; set; }
 

@@ -9,5 +9,11 @@ namespace Fenlalio.CommonLibrary.Common
         {
             return System.Security.SecurityElement.Escape(value);
         }
+
+        /// <summary>string.Format with the culture of the given language code.</summary>
+        public static string FormatWith(this string format, string languageCode, params object[] args)
+        {
+            return string.Format(System.Globalization.CultureInfo.GetCultureInfo(languageCode), format, args);
+        }
     }
 }

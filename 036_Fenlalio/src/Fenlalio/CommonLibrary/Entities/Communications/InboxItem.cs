@@ -52,6 +52,14 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         /// <summary>The outside system's name in the exchange.</summary>
         public string ExternalId { get; set; }
 
+        /// <summary>How often processing the item was tried again.</summary>
+        public int RetryCounter { get; set; }
+
+        public OutboxPriorityEnum Priority { get; set; }
+
+        /// <summary>Whether Persist also puts the item on the consumer queue.</summary>
+        public bool IsSendQueue { get; set; }
+
         public static InboxItemRepository Repository
         {
             get
@@ -77,6 +85,8 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         public override void Persist()
         {
             Repository.Save(this);
+            if (IsSendQueue)
+                InboxItemQueueHelper.SendToQueue(ContentClassName, Id, (int)Priority);
         }
 
         /// <summary>A copy of the item; its sender and recipients are copied too unless WithoutChilds.</summary>

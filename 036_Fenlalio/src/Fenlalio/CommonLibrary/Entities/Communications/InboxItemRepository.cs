@@ -55,6 +55,25 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
             }
         }
 
+        /// <summary>The stored item of that id; null when there is none.</summary>
+        public virtual InboxItem GetById(long id)
+        {
+            var items = new ProcedureDatabase(databaseName).ExecuteList("InboxItemGetById", new Dictionary<string, object> { { "Id", id } },
+                record => new InboxItem
+                {
+                    Id = Convert.ToInt64(record["Id"]),
+                    State = (InboxStateEnum)Convert.ToInt32(record["State"]),
+                    CompanyCode = record["CompanyCode"] as string,
+                    UserCode = record["UserCode"] as string,
+                    ContentType = (ContentTypeEnum)Convert.ToInt32(record["ContentType"]),
+                    OriginalContentType = record["OriginalContentType"] is DBNull ? (ContentTypeEnum?)null : (ContentTypeEnum)Convert.ToInt32(record["OriginalContentType"]),
+                    ContentClassName = record["ContentClassName"] as string,
+                    AcknowledgeType = (AcknowledgeTypeEnum)Convert.ToInt32(record["AcknowledgeType"]),
+                    ContentData = record["ContentData"] as string
+                });
+            return items.Count > 0 ? items[0] : null;
+        }
+
         private static string ToXml(object value)
         {
             if (value == null)

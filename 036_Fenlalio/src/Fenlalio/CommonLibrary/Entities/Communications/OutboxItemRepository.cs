@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
+using Fenlalio.CommonLibrary.Collections;
 using System.IO;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Data;
@@ -84,6 +86,27 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
                 return item;
             }
             return null;
+        }
+
+        /// <summary>Runs a stored procedure and fills one row object per result row.</summary>
+        public virtual PagedList<T> GetCustomList<T>(IDictionary<string, object> parameters, string procedureName, bool ignoreCaches) where T : IFillable, new()
+        {
+            return new PagedList<T>(new ProcedureDatabase(databaseName).ExecuteList(procedureName, parameters, record =>
+            {
+                T row = new T();
+                row.Fill((IDataReader)record);
+                return row;
+            }));
+        }
+
+        /// <summary>Sets the state of the given items at once; the ids go as a comma separated list.</summary>
+        public virtual void OutboxItemUpdateItemState(EntityIdListDataRecord ids, OutboxStateEnum state)
+        {
+            new ProcedureDatabase(databaseName).ExecuteNonQuery("OutboxItemUpdateItemState", new Dictionary<string, object>
+            {
+                { "Ids", string.Join(",", (List<long>)ids) },
+                { "State", (int)state }
+            });
         }
 
         private static T FromXml<T>(string xml) where T : class

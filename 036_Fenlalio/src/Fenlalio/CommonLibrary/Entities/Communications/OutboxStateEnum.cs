@@ -13,5 +13,8 @@ namespace Fenlalio.CommonLibrary.Entities.Communications
         APPROVED,
         REJECTED,
         Ready,
+        /// <summary>Taken by a dispatcher's batch, not yet handed to its agent.</summary>
+        Pooled,
+        ExecutionPending,
     }
 }

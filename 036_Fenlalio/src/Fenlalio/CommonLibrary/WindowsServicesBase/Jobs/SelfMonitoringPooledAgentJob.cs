@@ -20,6 +20,18 @@ namespace Fenlalio.CommonLibrary.WindowsServicesBase.Jobs
 
         protected abstract IList<T> GetNextItems(int maximumNumberOfItems);
 
+        /// <summary>The stored procedure that gives the next items: appSetting "QueryName".</summary>
+        protected string QueryName
+        {
+            get { return ConfigurationManager.AppSettings["QueryName"]; }
+        }
+
+        /// <summary>The parameters of QueryName: the largest number of items to take.</summary>
+        protected virtual IDictionary<string, object> GetParameters(int maximumNumberOfItems)
+        {
+            return new Dictionary<string, object> { { "MaximumNumberOfItems", maximumNumberOfItems } };
+        }
+
         public override void RunThreadInternal()
         {
             if (!recovered)

@@ -26,6 +26,12 @@ namespace Fenlalio.CommonLibrary.WindowsServicesBase.Jobs
             get { return string.IsNullOrEmpty(ServiceName) ? GetType().Name : ServiceName; }
         }
 
+        /// <summary>Writes an entry to the job's log, under the given source (the job's name when none).</summary>
+        protected void WriteEventEntry(Reporting.ReportType type, string message, string source = null)
+        {
+            Reporting.EventEntryWriter.Write(type, message, source ?? JobName);
+        }
+
         /// <summary>One unit of the job's work.</summary>
         public abstract void RunThreadInternal();
 

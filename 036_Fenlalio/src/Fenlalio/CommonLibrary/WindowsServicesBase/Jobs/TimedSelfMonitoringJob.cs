@@ -28,6 +28,12 @@ namespace Fenlalio.CommonLibrary.WindowsServicesBase.Jobs
             get { return ConfigurationManager.AppSettings["LogName"] ?? "Application"; }
         }
 
+        /// <summary>Writes an entry to the job's log, under the given source (the job's name when none).</summary>
+        protected void WriteEventEntry(Reporting.ReportType type, string message, string source = null)
+        {
+            Reporting.EventEntryWriter.Write(type, message, source ?? JobName);
+        }
+
         protected abstract void ExecuteInternal();
 
         protected override void OnStart(string[] args)

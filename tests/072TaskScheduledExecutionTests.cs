@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using AlneDex.WindowsServices.TaskScheduledExecution;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Taskscheduler;
+using NUnit.Framework;
+
+namespace AlneDex.Tests
+{
+    /// <summary>
+    /// The task scheduler (072) runs the due tasks through the scheduled task factory that the
+    /// service locator gives, and books the next run a successful task asks for.
+    /// </summary>
+    [TestFixture]
+    public class TaskScheduledExecutionTests
+    {
+        private class Factory : IScheduledTaskFactory
+        {
+            public readonly List<string> Run = new List<string>();
+            public DateTime Next = new DateTime(2030, 1, 2, 3, 0, 0, DateTimeKind.Utc);
+
+            public ScheduledTaskRunResult ExecuteTask(string taskName, BusinessTransaction bt)
+            {
+                Run.Add(taskName);
+                if (taskName == "Broken") throw new InvalidOperationException("task failed");
+                return new ScheduledTaskRunResult { Success = true, NextScheduleRun = Next };
+            }
+        }
+
+        private class Repository : TaskScheduleRepository
+        {
+            public EntityList<TaskSchedule> Due;
+            public readonly List<TaskSchedule> Saved = new List<TaskSchedule>();
+
+            public Repository() : base("test")
+            {
+            }
+
+            public override EntityList<TaskSchedule> GetTaskScheduleToExecute(DateTime date)
+            {
+                return Due;
+            }
+
+            public override void Save(EntityList<TaskSchedule> entities)
+            {
+                Saved.AddRange(entities);
+            }
+        }
+
+        [Test]
+        public void DueTaskRunsAndItsNextRunIsBooked()
+        {
+            var factory = new Factory();
+            ServiceLocator.Register<IScheduledTaskFactory>(factory);
+            TaskScheduleRepository original = TaskSchedule.Repository;
+            var repository = new Repository
+            {
+                Due = new EntityList<TaskSchedule>
+                {
+                    new TaskSchedule { Id = 1, TaskName = "CleanAsyncFiles", ExecutionState = ExecutionStateEnum.ToExecute },
+                    new TaskSchedule { Id = 2, TaskName = "Broken", ExecutionState = ExecutionStateEnum.ToExecute, Retries = 1 }
+                }
+            };
+            TaskSchedule.Repository = repository;
+            try
+            {
+                typeof(TaskScheduledExecutionService).GetMethod("ExecuteInternal", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(new TaskScheduledExecutionService(), null);
+
+                Assert.That(factory.Run, Is.EqualTo(new[] { "CleanAsyncFiles", "Broken" }));
+                TaskSchedule done = repository.Saved[0], broken = repository.Saved[1], next = repository.Saved[2];
+                Assert.That(done.ExecutionState, Is.EqualTo(ExecutionStateEnum.Executed));
+                Assert.That(done.Retries, Is.EqualTo(1));
+                Assert.That(done.ExecutedDate, Is.Not.Null);
+                // A failed run below five tries keeps its state, counts the try and stores the error.
+                Assert.That(broken.ExecutionState, Is.EqualTo(ExecutionStateEnum.ToExecute));
+                Assert.That(broken.Retries, Is.EqualTo(2));
+                Assert.That(broken.ErrorMessage, Does.Contain("task failed"));
+                Assert.That(repository.Saved.Count, Is.EqualTo(3));
+                Assert.That(next.Id, Is.EqualTo(0));
+                Assert.That(next.TaskName, Is.EqualTo("CleanAsyncFiles"));
+                Assert.That(next.ExecutionDate, Is.EqualTo(factory.Next));
+                Assert.That(next.ExecutionState, Is.EqualTo(ExecutionStateEnum.ToExecute));
+                Assert.That(next.Retries, Is.EqualTo(0));
+            }
+            finally
+            {
+                TaskSchedule.Repository = original;
+            }
+        }
+    }
+}
