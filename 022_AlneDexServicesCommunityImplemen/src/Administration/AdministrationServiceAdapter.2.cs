@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Interface.Implementation;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using System.ServiceModel;

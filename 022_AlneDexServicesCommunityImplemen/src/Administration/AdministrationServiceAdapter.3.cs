@@ -7,8 +7,6 @@ using AlneDex.Entities.Community.Administration;
 using AlneDex.Services.Community.Contracts.Administration;
 using AlneDex.Entities.Community.Administration.BusinessTransactions;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Implementation.Common;
-using Fenlalio.CommonLibrary.Services.Implementation.Querybuilder;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 #endregion

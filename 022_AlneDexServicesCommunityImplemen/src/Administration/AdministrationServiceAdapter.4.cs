@@ -3,7 +3,6 @@ namespace AlneDex.Services.Community.Implementation.Administration
     using System;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.EntitiesBase.Common;
     using Fenlalio.CommonLibrary.SOA;
     using AlneDex.Entities.Community.Administration;
     using AlneDex.Entities.Community.Administration.BusinessTransactions;
@@ -22,9 +21,6 @@ namespace AlneDex.Services.Community.Implementation.Administration
     using DTransformTo = System.Func<AlneDex.Entities.Community.Administration.DoesRealmBelongsTsysaRixQueryResultSet, AlneDex.Services.Community.Contracts.Administration.DoesRealmBelongsTsysaRixQueryResultSetDataContract>;
     using DTransform = System.Func<Services.Community.Contracts.Administration.DoesRealmBelongsTsysaRixQueryResultSetDataContract, AlneDex.Entities.Community.Administration.DoesRealmBelongsTsysaRixQueryResultSet>;
     using AlneDex.Services.Community.Contracts.Administration.Generated;
-    using AlneDex.Entities.Community.Administration.BusinessTransactions.Generated;
-    using AlneDex.Entities.Community.Administration.Generated;
-    using Fenlalio.CommonLibrary.Cachings.Services.Contracts;
 
 
 

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Implementation.Common;
 
 using AlneDex.Entities.Community.Administration;
 using AlneDex.Services.Community.Contracts.Administration;

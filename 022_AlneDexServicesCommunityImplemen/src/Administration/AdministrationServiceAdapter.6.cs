@@ -1,18 +1,9 @@
 using System;
 using AlneDex.Entities.Community.Administration;
-using Fenlalio.CommonLibrary.EntitiesBase.Constants;
-using Fenlalio.CommonLibrary.EntitiesBase.Criteria;
-using Fenlalio.CommonLibrary.SOA.Constants;
-using Fenlalio.CommonLibrary.SOA.Search;
 using AlneDex.Services.Community.Contracts.Administration;
-using AlneDex.Services.Community.Contracts.Administration.DC;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Infos;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Criteria;
-using Fenlalio.CommonLibrary.SOA.Info;
-using Fenlalio.CommonLibrary.SOA.SOAMessages.Criteria;
 
 namespace AlneDex.Services.Community.Implementation.Administration
 {

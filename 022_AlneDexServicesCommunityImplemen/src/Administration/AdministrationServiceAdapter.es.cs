@@ -4,7 +4,6 @@ namespace AlneDex.Services.Community.Implementation.Administration
 {
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Entities.Common;
-	using Fenlalio.CommonLibrary.Services.Implementation.Common;
 	using Fenlalio.Receiver.Services.Contracts;
 	using Fenlalio.CommonLibrary.SOA;
 	using Fenlalio.CommonLibrary.Services.Implementation;

@@ -3,10 +3,10 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.Administration;
-using Entities = AlneDex.Entities.Community;
 
 namespace AlneDex.Services.Community.Implementation.Administration
 {
+    using Entities = AlneDex.Entities.Community;
     /// <summary>
     /// Administration Service Adapter Class
     /// </summary>

@@ -3,12 +3,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 	using System;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.SOA;
-	using Fenlalio.CommonLibrary.Services.Implementation.Common;
-	using Fenlalio.CommonLibrary.Services.Implementation.Querybuilder;
 	using AlneDex.Entities.Community.Administration.BusinessTransactions;
-	using AlneDex.Entities.Community.Administration.Entities;
-	using AlneDex.Entities.Community.Administration.Exceptions;
-	using AlneDex.Entities.Community.Administration.Queries;
 	using AlneDex.Services.Community.Contracts.Administration;
 	
 	/// <summary>

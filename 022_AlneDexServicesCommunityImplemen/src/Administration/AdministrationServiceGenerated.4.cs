@@ -5,8 +5,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Community.Administration;
 using System.Security.Claims;
-using CommonResourceHandler = Fenlalio.CommonLibrary.SOA.ResourceHandler;
-using Fenlalio.CommonLibrary.Entities.InternalSearch.Factory;
 
 namespace AlneDex.Services.Community.Implementation.Administration
 {

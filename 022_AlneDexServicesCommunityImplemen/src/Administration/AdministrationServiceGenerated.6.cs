@@ -6,16 +6,11 @@ namespace AlneDex.Services.Community.Implementation.Administration
     using AlneDex.Entities.Community.Administration.BusinessTransactions;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Implementation;
-    using AlneDex.Entities.Community.Administration.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.ReferenceData.Services.Contracts.Administration;
-    using Fenlalio.ReferenceData.Services.Contracts.Administration.Entities;
-    using Fenlalio.ReferenceData.Entities.Administration.BusinessTransactions;
     using Fenlalio.CommonLibrary.Common;
     using AlneDex.CommonBusiness.Entities;
-    using AlneDex.CommonBusiness.Entities.BusinessTransactions;
     using AlneDex.CommonBusiness.Services.Contracts;
 
     public abstract partial class AdministrationServiceGenerated : ServiceImplementationBase, IAdministrationService

@@ -4,28 +4,13 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common;
 
 using AlneDex.Entities.Community.Administrativedocuments.BusinessTransactions;
-using AlneDex.Entities.Community.Administrativedocuments.Entities;
-using AlneDex.Entities.Community.Administrativedocuments.Entities.EntityQueries;
-using AlneDex.Entities.Community.Administrativedocuments.Entities.FilterEntityQueries;
 
-using AlneDex.Entities.Community.Administrativedocuments.Lists;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
-using AlneDex.Services.Community.Contracts.Administration.Lists;
 using AlneDex.Services.Community.Contracts.Administration;
 using AlneDex.Services.Community.Implementation.Administration;
-using Fenlalio.ReferenceData.Services.Contracts.Core.Lists;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
-using Fenlalio.ReferenceData.Services.Implementation.Core;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Lists;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Implementation.Common;
-using AlneDex.Services.Community.Contracts.Administrativedocuments.Entities;
-using AlneDex.Services.Community.Contracts.Administrativedocuments.Entities.EntityQueries;
-using AlneDex.Services.Community.Contracts.Administrativedocuments.Entities.FilterEntityQueries;
-using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.ResultSets;
-using Fenlalio.CommonLibrary.Services.Implementation.Querybuilder;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
-using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.Mandatory;
 
 namespace AlneDex.Services.Community.Implementation.Administrativedocuments
 {

@@ -1,12 +1,7 @@
 using AlneDex.Entities.Community.Administrativedocuments;
-using AlneDex.Entities.Community.Administrativedossiers;
-using AlneDex.Entities.Community.Country;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
-using AlneDex.Services.Community.Contracts.Administrativedossiers;
-using AlneDex.Services.Community.Contracts.Country;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.ReferenceData.Entities.ReferenceData;
 
 namespace AlneDex.Services.Community.Implementation.Administrativedocuments
 {

@@ -4,11 +4,9 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 using AlneDex.Entities.Community.Administrativedocuments;
 using AlneDex.Services.Community.Contracts.Administrativedocuments.Generated;
-using AlneDex.Entities.Community.Administrativedocuments.Generated;
 #endregion Using Directives
 
 namespace AlneDex.Services.Community.Implementation.Administrativedocuments

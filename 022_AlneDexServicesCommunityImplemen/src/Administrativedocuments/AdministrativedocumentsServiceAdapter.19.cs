@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
-using EntityBase = Fenlalio.CommonLibrary.EntitiesBase.EntityBase;
 
 namespace AlneDex.Services.Community.Implementation.Administrativedocuments
 {
@@ -13,7 +12,7 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
 	/// argument type alone. Two overloads can never share a parameter type, because the return type
 	/// does not take part in overload resolution.
 	/// </summary>
-	public class AdministrativedocumentsServiceAdapter : ServiceAdapterBase
+	public partial class AdministrativedocumentsServiceAdapter : ServiceAdapterBase
 	{
 		#region AdministrativeDocumentTemplateSearchQueryOrderParamEnum
 

@@ -11,17 +11,11 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Implementation.DataAccess;
-using Fenlalio.CommonLibrary.Services.Implementation.DataAccess.Queries;
-using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Implementation;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.CommonBusiness.Services.Implementation;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.ZalvaRo.Services.Contracts;
 
 #endregion
 

@@ -5,10 +5,8 @@ using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Entities.Language;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.CommonBusiness.Entities.Markets;
 using Fenlalio.ReferenceData.Entities;
 
 namespace AlneDex.Services.Community.Implementation.Administrativedocuments

@@ -1,13 +1,10 @@
 namespace AlneDex.Services.Community.Implementation.Administrativedocuments {
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.Security;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Security.Entities;
     using AlneDex.Entities.Community.Administrativedocuments;
     using AlneDex.Entities.Community.Administrativedocuments.BusinessTransactions;
-    using AlneDex.Entities.Community.Files.BusinessTransactions;
     using AlneDex.Services.Community.Contracts.Administrativedocuments;
     using AlneDex.Services.Community.Contracts.Administrativedocuments.Generated;
 

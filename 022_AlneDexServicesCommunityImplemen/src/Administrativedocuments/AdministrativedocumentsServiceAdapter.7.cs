@@ -1,8 +1,6 @@
 using AlneDex.Entities.Community.Administrativedocuments.BusinessTransactions;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 using AlneDex.Services.Community.Contracts.Administrativedocuments.Generated;
-using Fenlalio.CommonLibrary.Services.Implementation.Querybuilder;
-using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Services.Community.Implementation.Administrativedocuments

@@ -8,7 +8,6 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments {
     using Generated = AlneDex.Services.Community.Contracts.Administrativedocuments.Generated;
     using AlneDex.Entities.Community.Administrativedocuments;
     using AlneDex.Entities.Community.Administrativedocuments.BusinessTransactions;
-    using AlneDex.Entities.Community.Administrativedocuments.Generated;
     
     #endregion
     

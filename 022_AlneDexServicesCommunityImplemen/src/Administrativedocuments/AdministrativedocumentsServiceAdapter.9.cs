@@ -1,13 +1,8 @@
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
-using AlneDex.Entities.Community.Administrativedocuments.Model;
-using AlneDex.Services.Community.Contracts.Administrativedocuments.Model;
 using AlneDex.Entities.Community.Administrativedocuments.BusinessTransactions;
-using AlneDex.Services.Community.Contracts.Administrativedocuments.BusinessTransactions;
 using AlneDex.Services.Community.Contracts.Administrativedocuments.Generated;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Implementation.Querybuilder;
 
 namespace AlneDex.Services.Community.Implementation.Administrativedocuments
 {

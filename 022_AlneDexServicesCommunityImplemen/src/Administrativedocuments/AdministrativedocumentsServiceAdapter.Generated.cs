@@ -5,7 +5,6 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
     using Fenlalio.CommonLibrary.SOA;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Entities.Community;
-    using Fenlalio.CommonLibrary.Services.Implementation.Common;
     
     
     /// <summary>

@@ -3,15 +3,6 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Services.Implementation.Common;
-using Fenlalio.CommonLibrary.Services.Implementation.Lists;
-using Fenlalio.CommonLibrary.Services.Implementation.Search;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Types;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Messages;
-using Fenlalio.CommonLibrary.Services.Contracts.Search.Messages;
-using Fenlalio.CommonLibrary.Services.Contracts.Search.Types;
-using Fenlalio.CommonLibrary.Services.Contracts.Lists.Messages;
-using AlneDex.Services.Community.Adapters;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 using AlneDex.Services.Community.Implementation.Administrativedocuments;
 

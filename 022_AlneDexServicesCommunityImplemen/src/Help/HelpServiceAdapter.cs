@@ -9,8 +9,6 @@ namespace AlneDex.Services.Community.Implementation.Help
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Services.Implementation.Querybuilder;
-    using Fenlalio.CommonLibrary.Services.Implementation.Common;
     #endregion
 
     /// <summary>

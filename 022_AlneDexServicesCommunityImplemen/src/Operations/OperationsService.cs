@@ -6,7 +6,6 @@ using AlneDex.CommonBusiness.Entities;
 using AlneDex.Entities.Community;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.ZalvaRo.Services.Contracts;
 
 namespace AlneDex.Services.Community.Implementation.Operations
 {

@@ -10,7 +10,7 @@ namespace AlneDex.Services.Community.Implementation.Operations
     /// <summary>
     /// A class that contains mapping method between Domain model entity and Service contracts (messages).
     /// </summary>
-    public class OperationsServiceAdapter : ServiceAdapterBase
+    public partial class OperationsServiceAdapter : ServiceAdapterBase
     {
         // Enum mapping methods
         

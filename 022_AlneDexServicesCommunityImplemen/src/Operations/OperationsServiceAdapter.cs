@@ -4,9 +4,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Services.Community.Contracts.Operations;
 using AlneDex.Entities.Community.Operations;
-using Fenlalio.CommonLibrary.Entities.Attributes;
-using Fenlalio.CommonLibrary.MultiCulturalAttributes;
-using AlneDex.Services.Community.Contracts.Operations.CoreAttributes;
 
 namespace AlneDex.Services.Community.Implementation.Operations
 {

@@ -1,47 +1,13 @@
-using Fenlalio.CommonLibrary.Contracts.Channels;
-using Fenlalio.CommonLibrary.Contracts.Channels.Context;
-using Fenlalio.CommonLibrary.Contracts.Channels.Session;
-using Fenlalio.CommonLibrary.Contracts.Serialisation;
-using Fenlalio.CommonLibrary.CrossDomainFacility.Channels;
-using Fenlalio.CommonLibrary.CrossDomainFacility.Serialisation;
-using Fenlalio.CommonLibrary.IoC;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.Persistence;
-using Fenlalio.CommonLibrary.Persistence.EntitiesBase;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Contracts.BusinessTransactions;
-using Fenlalio.CommonLibrary.Services.Contracts.DataAccessProvider;
-using Fenlalio.CommonLibrary.Services.DataContracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Services.Implementation.BusinessTransactions;
-using Fenlalio.CommonLibrary.Services.Implementation.Common;
-using Fenlalio.CommonLibrary.Services.Implementation.QueryResult;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Cataloging;
-using Fenlalio.ReferenceData.Services.Implementation;
-using Fenlalio.ReferenceData.Services.Implementation.Cataloging;
-using Fenlalio.Services.Shared.Domain.Entities.Gen;
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.BusinessTransactions;
-using AlneDex.CommonBusiness.Services.Implementation;
-using AlneDex.CommonBusiness.Services.Implementation.BusinessTransactions;
-using AlneDex.CommonBusiness.Services.Implementation.Common;
-using AlneDex.CommonBusiness.Services.Implementation.QueryResult;
 using AlneDex.Entities.Community.Users.BusinessTransactions;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.Community.Contracts.Users.ApplicationEvents;
-using AlneDex.Services.Community.Contracts.Users.DataContracts;
-using AlneDex.Services.Community.Contracts.Users.Services;
-using AlneDex.Services.Community.Implementation.Users.ApplicationEvents;
-using AlneDex.Services.Community.Implementation.Users.DataContracts;
-using AlneDex.Services.Community.Implementation.Users.Services;
 using AlneDex.Services.Marketplace.Contracts.Common;
-using AlneDex.Services.Marketplace.Contracts.Common.BusinessTransactions;
-using AlneDex.ZalvaRo.Services.Contracts.Receiver;
-using AlneDex.ZalvaRo.Services.Contracts.Receiver.Cataloging;
-using AlneDex.ZalvaRo.Services.Contracts.Storeroom.Attributes;
 
 #pragma warning disable 0108
 #pragma warning disable 1591

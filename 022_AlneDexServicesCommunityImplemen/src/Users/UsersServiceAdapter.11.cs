@@ -1,20 +1,10 @@
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.DAFramework.Contracts;
-using Fenlalio.CommonLibrary.Security.Entities;
-using AlneDex.Entities.Community.Users.Entities;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Memberships;
-using Fenlalio.CommonLibrary.Services.Implementation.Common;
-using Fenlalio.CommonLibrary.Services.Implementation.Memberships;
 
 
-using Fenlalio.Translator.Services.Contracts.Translator;
-using Fenlalio.ReferenceData.Services.Contracts.Lists;
 using AlneDex.Services.Community.Contracts.Users;
 
-using AlneDex.Entities.Community.Users.Entities.Generated;
-using AlneDex.Entities.Community.Users.Entities;
 using AlneDex.Entities.Community.Users.BusinessTransactions;
 
 
@@ -24,8 +14,6 @@ using AlneDex.Entities.Community.Users.BusinessTransactions;
 
 
 
-using AlneDex.Services.CommonBusiness.Implementation.Users;
-using AlneDex.Entities.Community.Administration.Entities;
 using AlneDex.Services.Community.Implementation.Administration;
 
 namespace AlneDex.Services.Community.Implementation.Users {

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 
 
-using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 

@@ -1,10 +1,10 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Entities = AlneDex.Entities.Community.Users;
-using DataContracts = AlneDex.Services.Community.Contracts.Users;
 
 namespace AlneDex.Services.Community.Implementation.Users
 {
+    using Entities = AlneDex.Entities.Community.Users;
+    using DataContracts = AlneDex.Services.Community.Contracts.Users;
     public partial class UsersServiceAdapter : ServiceAdapterBase
     {
         #region Methods

@@ -1,12 +1,8 @@
 using AlneDex.Entities.Community.Users;
-using AlneDex.Entities.Community.Enum;
 using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using Fenlalio.ReferenceData.Entities;
-using EnumUserType = AlneDex.Entities.Community.Users.EnumUserType;
-using EnumGender = AlneDex.Entities.Community.Users.EnumGender;
 
 namespace AlneDex.Services.Community.Implementation.Users
 {

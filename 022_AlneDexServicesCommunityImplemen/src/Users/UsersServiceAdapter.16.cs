@@ -4,10 +4,7 @@ using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Translator;
-using Fenlalio.Receiver.Services.Contracts.Receiver;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
 
 namespace AlneDex.Services.Community.Implementation.Users
 {

@@ -474,31 +474,5 @@ namespace AlneDex.Services.Community.Implementation.Users
 
             return dcList;
         }
-        /// <summary>
-        /// Maps a contract job role to its internal value. CompanyAdmin and User are the only roles
-        /// accepted, and any other value throws NotSupportedException.
-        /// </summary>
-        public static JobTitleEnum Transform(JobTitleDataContract enumDcValue)
-        {
-            if (enumDcValue == JobTitleDataContract.CompanyAdmin) return JobTitleEnum.CompanyAdmin;
-            if (enumDcValue == JobTitleDataContract.User) return JobTitleEnum.User;
-
-            throw new NotSupportedException();
-        }
-        /// <summary>
-        /// A null role stays null. A present role outside the two accepted roles throws.
-        /// </summary>
-        public static JobTitleEnum? Transform(JobTitleDataContract? enumDcValue)
-        {
-            if (enumDcValue != null)
-            {
-                if (enumDcValue == JobTitleDataContract.CompanyAdmin) return JobTitleEnum.CompanyAdmin;
-                if (enumDcValue == JobTitleDataContract.User) return JobTitleEnum.User;
-
-                throw new NotSupportedException();
-            }
-
-            return null;
-        }
     }
 }

@@ -13,7 +13,7 @@ namespace AlneDex.Services.Community.Implementation.Users
     /// <summary>
     /// Enum klijent-servis adapter
     /// </summary>
-    public class UsersServiceAdapter : ServiceAdapterBase
+    public partial class UsersServiceAdapter : ServiceAdapterBase
     {
         #region GetUsersByVersionDateOrderParam
 

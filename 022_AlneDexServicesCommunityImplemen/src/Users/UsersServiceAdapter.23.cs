@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.ReferenceData.Entities.ReferenceData;
 
 using AlneDex.Entities.Community.Users;
 using AlneDex.Services.Community.Contracts.Users;

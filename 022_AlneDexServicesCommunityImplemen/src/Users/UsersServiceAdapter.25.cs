@@ -15,7 +15,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 	/// argument. Single, nullable and list forms are kept in step for each enum, and adding a
 	/// member means updating every branch that names it.
 	/// </summary>
-	public class UsersServiceAdapter : ServiceAdapterBase
+	public partial class UsersServiceAdapter : ServiceAdapterBase
 	{
 		public static UserMarketplaceSearchOrderParamDataContract Transform(UserMarketplaceSearchOrderParamEnum enumValue) 
 		{ 

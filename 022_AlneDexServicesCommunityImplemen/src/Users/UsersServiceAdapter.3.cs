@@ -1,14 +1,11 @@
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Entities.Product;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Diagnostics;
 using Fenlalio.CommonLibrary.Data;
 using AlneDex.Entities.Community.Users;
 using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Services.Community.Contracts.Users.Generated;
-using Fenlalio.CommonLibrary.Services.Implementation.Common;
 
 namespace AlneDex.Services.Community.Implementation.Users
 {

@@ -1,25 +1,12 @@
 using System;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Design.AttributeGroups.Attributes;
-using Fenlalio.CommonLibrary.Common.Design.AttributeGroups.UiComponents;
-using Fenlalio.CommonLibrary.Common.Structures;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Implementation.Common;
-using Fenlalio.Translator.Services.Contracts.Language.AttributesDataContract;
-using Fenlalio.Translator.Services.Contracts.Language.UsageDataContract;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.Entities.Community.Companies;
-using AlneDex.Entities.Community.Contracts;
-using AlneDex.Entities.Community.Invoices;
-using AlneDex.Entities.Community.Sites;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Services.Community.Contracts.Contracts;
-using AlneDex.Services.Community.Contracts.Sites;
-using AlneDex.Entities.Community.Invoices.Enums;
-using AlneDex.Entities.Community.Users.Enums;
 using AlneDex.Entities.Community.Users;
 using AlneDex.Services.Community.Contracts.Users;
 

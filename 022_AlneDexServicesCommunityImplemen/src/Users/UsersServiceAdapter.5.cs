@@ -4,14 +4,12 @@ namespace AlneDex.Services.Community.Implementation.Users
 	using AlneDex.Services.Community.Contracts.Users;
 	using AlneDex.Services.Community.Contracts.Users.Generated;
 	using AlneDex.Entities.Community.Users;
-	using AlneDex.Entities.Community.Users.Generated;
 
 	using System;
 	using Fenlalio.CommonLibrary.Attributes;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.SOA;
-	using Fenlalio.CommonLibrary.Services.Implementation.Common;
 
 	public partial class UsersServiceAdapter : ServiceAdapterBase
 	{

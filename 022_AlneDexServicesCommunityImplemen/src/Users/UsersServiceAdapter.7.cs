@@ -3,21 +3,12 @@ using System.ServiceModel;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Gateway;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Entities.Community.Users;
 using AlneDex.Entities.Community.Users.BusinessTransactions;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.Entities.Community.Users.MappedEntities;
-using AlneDex.Services.Marketplace.Contracts.Forum;
-using AlneDex.Entities.Community.Users.MappedEntities.Certificates;
-using AlneDex.Entities.Marketplace.Forums.MappedEntities;
-using AlneDex.Services.Marketplace.Contracts.Forum.DataContracts;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.ZalvaRo.Services.Contracts.InfoDetail.DataContracts;
-using AlneDex.ZalvaRo.Services.Contracts.OldSlider;
-using AlneDex.ZalvaRo.Services.Contracts.OldSlider.DataContracts;
 
 
 namespace AlneDex.Services.Community.Implementation.Users

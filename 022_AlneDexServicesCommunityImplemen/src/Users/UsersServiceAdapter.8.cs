@@ -2,10 +2,7 @@ using System;
 
 using Fenlalio.CommonLibrary.SOA;
 
-using AlneDex.Entities.Community.Users.BusinessEntities;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.Community.Contracts.Users.Blocks;
-using AlneDex.Services.Community.Contracts.Users.BusinessEntities;
 
 using AlneDex.Services.Community.Implementation.Users;
 

@@ -2,29 +2,16 @@ using System;
 using System.Linq;
 using AlneDex.Entities.Community.Users;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Entities.Community.Users.Security;
 using AlneDex.Entities.Community.Users.BusinessTransactions;
-using AlneDex.Entities.Community.Users.QueryResultSets;
-using AlneDex.Services.Community.Contracts.Users.Security;
-using Fenlalio.CommonLibrary.Services.Implementation.Log;
-using AlneDex.Services.Community.Contracts.Users.ConfirmationTriggers;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
-using Fenlalio.ReferenceData.Entities.Displays;
 using Fenlalio.ReferenceData.Entities.Core;
-using AlneDex.Entities.CommonBusiness.Locations;
 using AlneDex.Services.Community.Implementation.Common;
-using AlneDex.Entities.CommonBusiness.Companies;
 using AlneDex.Services.Community.Implementation.Administration;
 using AlneDex.Services.Community.Contracts.SupportData;
-using AlneDex.Services.Community.Contracts.CommonData;
-using Fenlalio.ReferenceData.Entities.Messaging.Language;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.ReferenceData.Services.Contracts.Email;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Services.Community.Implementation.Companies;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.Services.Community.Contracts.Candidacies;
-using AlneDex.Entities.Community.Notifications;
 
 namespace AlneDex.Services.Community.Implementation.Users
 {

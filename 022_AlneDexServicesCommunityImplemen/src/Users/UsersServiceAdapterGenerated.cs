@@ -6,10 +6,7 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.SOA;
 using Community=AlneDex.Entities.Community;
 using Core=Fenlalio.CommonLibrary;
-using Framework=AlneDex.CommonBusiness.Entities.Framework;
-using MarketPlace=AlneDex.Entities.MarketPlace;
 using ReferenceDataEntities=Fenlalio.ReferenceData.Entities;
-using ZalvaRo=AlneDex.Entities.ZalvaRo;
 
 namespace AlneDex.Services.Community.Implementation.Users
 {

@@ -2,29 +2,12 @@ namespace AlneDex.Services.Community.Implementation.Users
 {
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Sorting;
     using AlneDex.Services.Community.Contracts.Users;
-    using AlneDex.Services.Community.Contracts.GroupUsers;
-    using AlneDex.Services.Community.Contracts.GroupUserLinks;
-    using AlneDex.Services.Community.Contracts.Institutions;
     using AlneDex.Services.Community.Contracts.Companies;
-    using AlneDex.Services.Community.Contracts.CompanySubscription;
-    using AlneDex.Services.Community.Contracts.UserSubscriptions;
-    using AlneDex.Services.Community.Contracts.UserSubscriptionModel;
-    using AlneDex.Services.Community.Contracts.Notifications;
-    using AlneDex.Services.Community.Contracts.Accesses;
-    using AlneDex.Services.Community.Contracts.Logins;
     
     using AlneDex.Entities.Community.Users.BusinessTransactions;
     using AlneDex.Entities.Community.Companies;
     using AlneDex.Entities.Community.Users;
-    using AlneDex.Entities.Community.Users.BusinessEntities;
-    using AlneDex.Entities.Community.GroupUsers;
-    using AlneDex.Entities.Community.Institutions;
-    using AlneDex.Entities.Community.UserSubscriptions;
-    using AlneDex.Entities.Community.Notifications;
-    using AlneDex.Entities.Community.Accesses;
-    using AlneDex.Entities.Community.Logins;
 
     public abstract partial class UsersServiceGenerated : Fenlalio.CommonLibrary.SOA.ServiceImplementationBase, AlneDex.Services.Community.Contracts.Users.IUsersService
     {

@@ -9,7 +9,6 @@ using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.ZalvaRo.Services.Contracts;
 using AlneDex.Services.Community.Contracts.Users;
 
 using Fenlalio.CommonLibrary.Entities;

@@ -2,10 +2,8 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.SOA;
 using Fenlalio.CommonLibrary.Entities;
 //Project Referenced Namespaces
-using Fenlalio.ReferenceData.Entities.Parameters.BusinessTransactions;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Receiver.Services.Contracts;

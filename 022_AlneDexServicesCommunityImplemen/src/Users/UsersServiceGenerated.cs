@@ -6,16 +6,11 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.ServiceModel;
 using System.ServiceModel.Activation;
-using Fenlalio.CommonLibrary.Common.Base;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Base;
 
-using AlneDex.Entities.Community.Users.GenericEntityMaps;
 using AlneDex.Entities.Community.Users.BusinessTransactions;
-using AlneDex.Entities.Community.Users.Roles.GenericEntityMaps;
-using AlneDex.Entities.Community.Users.Roles.BusinessTransactions;
 
 using AlneDex.Services.Community.Contracts.Users;
 
