@@ -10,6 +10,8 @@ namespace AlneDex.Entities.Community.Administration {
         Responsible,
         
         Members,
+        STORE,
+        USER,
     }
     
     /// <summary>
@@ -33,6 +35,14 @@ namespace AlneDex.Entities.Community.Administration {
         VersionDateASC,
         
         VersionDateDESC,
+        Code,
+        IdNormal,
+        IdReverse,
+        Name,
+        NormalId,
+        ReverseId,
+        StatusId,
+        StatusName,
     }
     
     /// <summary>
@@ -64,6 +74,18 @@ namespace AlneDex.Entities.Community.Administration {
         VersionDateASC,
         
         VersionDateDESC,
+        ActivationDateAsc,
+        ActivationDateDesc,
+        CreatedAtAsc,
+        CreatedAtDesc,
+        DescriptionAsc,
+        DescriptionDesc,
+        NameAsc,
+        NameDesc,
+        OrgUnitIdAsc,
+        OrgUnitIdDesc,
+        UpdatedAtAsc,
+        UpdatedAtDesc,
     }
     
     public enum MarketSearchQueryOrderParamEnum {
@@ -71,6 +93,8 @@ namespace AlneDex.Entities.Community.Administration {
         NameASC,
         
         NameDESC,
+        CreatedOn,
+        Name,
     }
     
     public enum PortalSearchOrderParamEnum {
@@ -98,6 +122,18 @@ namespace AlneDex.Entities.Community.Administration {
         VersionDateASC,
         
         VersionDateDESC,
+        AvgRateAsc,
+        AvgRateDesc,
+        EmailAsc,
+        EmailDesc,
+        ManagerNameAsc,
+        ManagerNameDesc,
+        NameAsc,
+        NameDesc,
+        NoOfRatesAsc,
+        NoOfRatesDesc,
+        VatCodeAsc,
+        VatCodeDesc,
     }
     
     /// <summary>
@@ -110,6 +146,9 @@ namespace AlneDex.Entities.Community.Administration {
         Private,
         
         Corporate,
+        ExternalBuyer,
+        ExternalSupplier,
+        Internal,
     }
     
     public enum ScopeCriteriaTypeEnum {
@@ -119,6 +158,9 @@ namespace AlneDex.Entities.Community.Administration {
         Portal,
         
         Company,
+        APPROVE_TERMS_OF_USE,
+        CLIENT,
+        NONE,
     }
     
     /// <summary>
@@ -131,6 +173,9 @@ namespace AlneDex.Entities.Community.Administration {
         XAdES,
         
         XAdESX,
+        AlneDexStore,
+        NextPay,
+        Undefined,
     }
     
     public enum SkinSearchOrderParamEnum {
@@ -162,6 +207,34 @@ namespace AlneDex.Entities.Community.Administration {
         IsLockedASC,
         
         IsLockedDESC,
+        CreatedAtAsc,
+        CreatedAtDesc,
+        DEF_VIEW_UI_ASC,
+        DEF_VIEW_UI_DESC,
+        DescriptionAsc,
+        DescriptionDesc,
+        DomainCodeAsc,
+        DomainCodeDesc,
+        ID_SKIN_ASC,
+        ID_SKIN_DESC,
+        LogoUrlAsc,
+        LogoUrlDesc,
+        NAME_PUB_ASC,
+        NAME_PUB_DESC,
+        NAME_UI_ASC,
+        NAME_UI_DESC,
+        NameAsc,
+        NameDesc,
+        OrgUnitIdAsc,
+        OrgUnitIdDesc,
+        PATH_PUB_ASC,
+        PATH_PUB_DESC,
+        PATH_UI_ASC,
+        PATH_UI_DESC,
+        STORE_ASC,
+        STORE_DESC,
+        UpdatedAtAsc,
+        UpdatedAtDesc,
     }
     
     /// <summary>
@@ -184,6 +257,14 @@ namespace AlneDex.Entities.Community.Administration {
         OpenEnvelopesAction,
         
         FenlalioReplyTerms,
+        BidEvaluation,
+        Contract,
+        ContractDocument,
+        Market,
+        Opportunity,
+        OpportunityDocument,
+        SectionOffer,
+        SectionOfferDocument,
     }
     
     public enum TermsOfUseGetVersionsByIdOrderParamEnum {
@@ -203,6 +284,22 @@ namespace AlneDex.Entities.Community.Administration {
         VersionDateASC,
         
         VersionDateDESC,
+        ActivationAsc,
+        ActivationDesc,
+        ApprovalAsc,
+        ApprovalDesc,
+        CreationAsc,
+        CreationDesc,
+        DATE_ASC,
+        DATE_DESC,
+        ID_ASC,
+        ID_DESC,
+        ModifiedDateAsc,
+        ModifiedDateDesc,
+        STORE_ASC,
+        STORE_DESC,
+        VERSION_ASC,
+        VERSION_DESC,
     }
     
     public enum TermsOfUseLogSearchOrderParamEnum {
@@ -218,6 +315,12 @@ namespace AlneDex.Entities.Community.Administration {
         CreateDateASC,
         
         CreateDateDESC,
+        CountryTagId,
+        GdprApprovedOn,
+        GdprApprovedOnAsc,
+        GdprApprovedOnDesc,
+        UserEmail,
+        UserName,
     }
     
     public enum TermsOfUseSearchOrderParamEnum {
@@ -241,6 +344,26 @@ namespace AlneDex.Entities.Community.Administration {
         PublishDateASC,
         
         PublishDateDESC,
+        Body,
+        Description,
+        Footer,
+        IdNormal,
+        IdReverse,
+        IsActive,
+        Label,
+        ModificationDate,
+        NormalId,
+        Text,
+        Title,
+        UserCreationDate,
+        UserCreationDateAscending,
+        UserCreatorId,
+        UserCreatorIdAscending,
+        UserLastModificationDate,
+        UserLastModificationDateAscending,
+        Version,
+        VersionNormal,
+        VersionReverse,
     }
     
     /// <summary>
@@ -255,5 +378,9 @@ namespace AlneDex.Entities.Community.Administration {
         Scheduled,
         
         Obsolete,
+        Cancelled,
+        Invalid,
+        Valid,
+        Waiting,
     }
 }

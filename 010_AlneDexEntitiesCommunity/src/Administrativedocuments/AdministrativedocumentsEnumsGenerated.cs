@@ -26,6 +26,25 @@ namespace AlneDex.Entities.Community.Administrativedocuments {
         VersionDateASC,
         
         VersionDateDESC,
+        Code,
+        CreatedDate,
+        Description,
+        Entity_template_id,
+        Entitytemplatename,
+        Entitytype_id,
+        Id,
+        IdAttributeActivity,
+        IdAttributeActivityIdEnum,
+        IdEnum,
+        LocalizedIdAttributeActivity,
+        LocalizedIdAttributeActivityIdEnum,
+        LocalizedName,
+        LocalizedNameIdEnum,
+        Name,
+        NameIdEnum,
+        Negative,
+        Null,
+        Unknown,
     }
     
     public enum AdministrativeDocumentTemplateSearchSearchQueryOrderParamEnum {
@@ -41,6 +60,12 @@ namespace AlneDex.Entities.Community.Administrativedocuments {
         CreateDateASC,
         
         CreateDateDESC,
+        CreationDate,
+        Description,
+        HasPublishedChanges,
+        Name,
+        None,
+        Status,
     }
     
     public enum AdministrativeDossierTemplateSearchQueryOrderParamEnum {
@@ -72,6 +97,32 @@ namespace AlneDex.Entities.Community.Administrativedocuments {
         VersionDateASC,
         
         VersionDateDESC,
+        Activation,
+        AdministrativeDocumentTemplate,
+        Cancelable,
+        Comment,
+        Consolidating,
+        CreatedByUser,
+        CreationDate,
+        Description,
+        Entity_template_id,
+        Entitytemplatename,
+        Entitytype_id,
+        Expiration,
+        HasPublishedChanges,
+        Id,
+        ModifiedByUser,
+        ModifyDate,
+        Name,
+        Negative,
+        None,
+        Null,
+        OutputRedefinitions,
+        PublishedOutputRedefinitions,
+        Replaceable,
+        Status,
+        Unknown,
+        ValidationEntities,
     }
     
     /// <summary>
@@ -82,6 +133,7 @@ namespace AlneDex.Entities.Community.Administrativedocuments {
         National,
         
         Foreign,
+        Portuguese,
     }
     
     public enum ParameterTypeEnum {
@@ -93,6 +145,12 @@ namespace AlneDex.Entities.Community.Administrativedocuments {
         Text,
         
         URL,
+        DateAndTime,
+        Decimal,
+        Integer,
+        Time,
+        Timestamp,
+        Undefined,
     }
     
     /// <summary>
@@ -111,5 +169,11 @@ namespace AlneDex.Entities.Community.Administrativedocuments {
         Trimestral,
         
         Monthly,
+        Day,
+        Month,
+        Semester,
+        Term,
+        Week,
+        Year,
     }
 }

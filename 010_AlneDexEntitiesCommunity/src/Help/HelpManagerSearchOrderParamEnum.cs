@@ -18,6 +18,14 @@ namespace AlneDex.Entities.Community.Help
 		PageTitle_CZ_DESC = 5,
 		VersionDateASC = 6,
 		VersionDateDESC = 7,
+		HelpManageridAsc = 8,
+		HelpManageridDesc = 9,
+		PageIdAsc = 10,
+		PageIdDesc = 11,
+		PageTitleAsc = 12,
+		PageTitleDesc = 13,
+		UrlForWikiAsc = 14,
+		UrlForWikiDesc = 15,
 	}
 
 	#endregion Model Enums

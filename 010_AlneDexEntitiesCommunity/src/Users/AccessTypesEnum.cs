@@ -16,5 +16,8 @@ namespace AlneDex.Entities.Community.Users
         Username = 0,
         Certificate = 1,
         Delegate = 2,
+        Blocked = 3,
+        DefaultAccess = 4,
+        PasswordExpired = 5,
     }
 }

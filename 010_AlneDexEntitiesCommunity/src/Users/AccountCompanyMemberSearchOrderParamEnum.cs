@@ -14,5 +14,7 @@ namespace AlneDex.Entities.Community.Users
     {
         VersionDateASC = 0,
         VersionDateDESC = 1,
+        WhoseOldestRecordsAreFirst = 2,
+        WhoseRecentRecordsAreFirst = 3,
     }
 }

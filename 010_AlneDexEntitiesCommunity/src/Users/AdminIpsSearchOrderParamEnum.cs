@@ -18,5 +18,11 @@ namespace AlneDex.Entities.Community.Users
         IP_CZ_DESC = 3,
         VersionDateASC = 4,
         VersionDateDESC = 5,
+        ByAllowedPrefixes = 6,
+        ById = 7,
+        ByIpAddress = 8,
+        ByIpRangeBegin = 9,
+        ByIpRangeEnd = 10,
+        ByIsActive = 11,
     }
 }

@@ -16,5 +16,9 @@ namespace AlneDex.Entities.Community.Users
         Weeks = 1,
         Months = 2,
         Years = 3,
+        Day = 4,
+        Forever = 5,
+        Hour = 6,
+        halfHour = 7,
     }
 }

@@ -18,5 +18,11 @@ namespace AlneDex.Entities.Community.Users
         StateDESC = 3,
         VersionDateASC = 4,
         VersionDateDESC = 5,
+        ByCreateDate = 6,
+        ByDescription = 7,
+        ById = 8,
+        ByIsActive = 9,
+        ByIsDefault = 10,
+        Random = 11,
     }
 }

@@ -22,5 +22,15 @@ namespace AlneDex.Entities.Community.Users
         CertificateRequestStateDESC = 7,
         VersionDateASC = 8,
         VersionDateDESC = 9,
+        ByBasicDataProfileTypeAsc = 10,
+        ByBasicDataProfileTypeDesc = 11,
+        ByCertificateRequestProcessChangeDateAsc = 12,
+        ByCertificateRequestProcessChangeDateDesc = 13,
+        ByCertificateRequestProcessTypeAsc = 14,
+        ByCertificateRequestProcessTypeDesc = 15,
+        ByExpireDateAsc = 16,
+        ByExpireDateDesc = 17,
+        ByIsCertificateRequestProcessFinishedAsc = 18,
+        ByIsCertificateRequestProcessFinishedDesc = 19,
     }
 }

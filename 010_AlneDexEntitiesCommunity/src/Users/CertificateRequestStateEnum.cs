@@ -10,5 +10,10 @@ namespace AlneDex.Entities.Community.Users
         Pending = 2,
         Downloaded = 3,
         Revoked = 4,
+        InReview = 5,
+        Krak_User_Not_Found = 6,
+        None = 7,
+        NotApproved = 8,
+        Requested = 9,
     }
 }

@@ -9,5 +9,9 @@ namespace AlneDex.Entities.Community.Users
         DisplayNameDESC = 1,
         DisplayName_CZ_ASC = 2,
         DisplayName_CZ_DESC = 3,
+        NameAlphabetically = 4,
+        NameReverseAlphabetically = 5,
+        RoleAlphabetically = 6,
+        RoleReverseAlphabetically = 7,
     }
 }

@@ -16,5 +16,8 @@ namespace AlneDex.Entities.Community.Users
         Female = 1,
         Other = 2,
         NonBinary = 3,
+        Maled = 4,
+        None = 5,
+        NotApplicable = 6,
     }
 }

@@ -14,5 +14,9 @@ namespace AlneDex.Entities.Community.Users
     {
         IdASC = 0,
         IdDESC = 1,
+        FirstName = 2,
+        LastName = 3,
+        Name = 4,
+        OrderNumberInsideOrg = 5,
     }
 }

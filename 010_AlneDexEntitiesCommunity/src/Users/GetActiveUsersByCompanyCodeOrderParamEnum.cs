@@ -14,5 +14,7 @@ namespace AlneDex.Entities.Community.Users
     {
         IdASC = 0,
         IdDESC = 1,
+        CodeUserAsc = 2,
+        CodeUserDesc = 3,
     }
 }

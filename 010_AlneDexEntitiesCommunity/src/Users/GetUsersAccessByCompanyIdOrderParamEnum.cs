@@ -18,5 +18,11 @@ namespace AlneDex.Entities.Community.Users
         CompleteName_CZ_DESC = 3,
         HasAccessToAllProceduresASC = 4,
         HasAccessToAllProceduresDESC = 5,
+        AuthorizationAlphabetically = 6,
+        AuthorizationReverseAlphabetically = 7,
+        NameAlphabetically = 8,
+        NameReverseAlphabetically = 9,
+        RoleAlphabetically = 10,
+        RoleReverseAlphabetically = 11,
     }
 }

@@ -18,5 +18,11 @@ namespace AlneDex.Entities.Community.Users
         CompleteName_CZ_DESC = 3,
         HasAccessToAllProceduresASC = 4,
         HasAccessToAllProceduresDESC = 5,
+        CreationDateAscending = 6,
+        CreationDateDescending = 7,
+        MarketplaceUserCompanyNameAscending = 8,
+        MarketplaceUserCompanyNameDescending = 9,
+        PriceAscending = 10,
+        PriceDescending = 11,
     }
 }

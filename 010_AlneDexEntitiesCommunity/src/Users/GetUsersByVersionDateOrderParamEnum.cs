@@ -14,5 +14,9 @@ namespace AlneDex.Entities.Community.Users
     {
         VersionDateASC = 0,
         VersionDateDESC = 1,
+        ByVersionDateAsc = 2,
+        ByVersionDateDesc = 3,
+        VersionKeyUserAsc = 4,
+        VersionKeyUserDesc = 5,
     }
 }

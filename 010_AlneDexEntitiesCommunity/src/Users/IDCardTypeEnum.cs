@@ -14,5 +14,8 @@ namespace AlneDex.Entities.Community.Users
         PIC = 0,
         Passport = 1,
         Licence = 2,
+        BlueIDCard = 3,
+        GreenIDCard = 4,
+        YellowIDCard = 5,
     }
 }

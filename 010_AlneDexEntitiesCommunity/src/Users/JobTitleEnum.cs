@@ -13,5 +13,7 @@ namespace AlneDex.Entities.Community.Users
     {
         CEO = 0,
         CFO = 1,
+        Empty = 2,
+        Male = 3,
     }
 }

@@ -12,5 +12,6 @@ namespace AlneDex.Entities.Community.Users
     public enum LinkTypeEnum
     {
         Folder = 0,
+        Empty = 1,
     }
 }

@@ -25,5 +25,17 @@ namespace AlneDex.Entities.Community.Users
         AdministrativeUserDESC = 9,
         VersionDateASC = 10,
         VersionDateDESC = 11,
+        CreationDate = 12,
+        Department = 13,
+        Email = 14,
+        Fax = 15,
+        LastUpdateDate = 16,
+        Middlename = 17,
+        Mobile = 18,
+        Name = 19,
+        OrderNumberInsideOrg = 20,
+        Phone = 21,
+        Surname = 22,
+        UserName = 23,
     }
 }

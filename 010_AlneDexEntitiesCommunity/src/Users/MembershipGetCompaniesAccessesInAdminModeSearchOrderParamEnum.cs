@@ -15,5 +15,13 @@ namespace AlneDex.Entities.Community.Users
         NameDESC = 1,
         Name_CZ_ASC = 2,
         Name_CZ_DESC = 3,
+        CompanyName = 4,
+        Country = 5,
+        ID = 6,
+        Name = 7,
+        OriginCountryName = 8,
+        ParentCompanyName = 9,
+        Preference = 10,
+        ShortName = 11,
     }
 }

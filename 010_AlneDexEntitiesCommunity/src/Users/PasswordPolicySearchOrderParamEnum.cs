@@ -18,5 +18,11 @@ namespace AlneDex.Entities.Community.Users
         StateDESC = 3,
         VersionDateASC = 4,
         VersionDateDESC = 5,
+        ByBeginEndTimeAsc = 6,
+        ByBeginEndTimeDesc = 7,
+        ByExpiredInNumberOfDaysAsc = 8,
+        ByExpiredInNumberOfDaysDesc = 9,
+        ByLastChangedDateAsc = 10,
+        ByLastChangedDateDesc = 11,
     }
 }

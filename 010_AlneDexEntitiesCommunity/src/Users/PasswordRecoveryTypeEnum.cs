@@ -14,5 +14,7 @@ namespace AlneDex.Entities.Community.Users
     {
         Simple = 0,
         SecurityQuestion = 1,
+        PasswordRecoveryEmail = 2,
+        PasswordRecoverySMS = 3,
     }
 }

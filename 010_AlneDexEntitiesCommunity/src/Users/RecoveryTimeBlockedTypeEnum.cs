@@ -17,5 +17,15 @@ namespace AlneDex.Entities.Community.Users
         Days = 2,
         Months = 3,
         Years = 4,
+        Blocked = 5,
+        Empty = 6,
+        FirstHour = 7,
+        FourthHour = 8,
+        IsCompromised = 9,
+        NumberAttempts = 10,
+        SecondHour = 11,
+        ThirdHour = 12,
+        TimeBetweenInterval = 13,
+        Undefined = 14,
     }
 }

@@ -7,5 +7,7 @@ namespace AlneDex.Entities.Community.Users
     {
         Success = 0,
         Failure = 1,
+        Disabled = 2,
+        Enabled = 3,
     }
 }

@@ -11,5 +11,11 @@ namespace AlneDex.Entities.Community.Users
         Option4 = 3,
         Option5 = 4,
         Option6 = 5,
+        A = 6,
+        AA = 7,
+        B = 8,
+        C = 9,
+        D = 10,
+        E = 11,
     }
 }

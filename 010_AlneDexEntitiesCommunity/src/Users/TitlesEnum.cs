@@ -13,5 +13,10 @@ namespace AlneDex.Entities.Community.Users
         Master = 5,
         Bachelor = 6,
         Other = 7,
+        Do = 8,
+        Doutor = 9,
+        Engenheiro = 10,
+        Miss = 11,
+        Ms = 12,
     }
 }

@@ -18,5 +18,17 @@ namespace AlneDex.Entities.Community.Users
         StartDateDESC = 3,
         EndDateASC = 4,
         EndDateDESC = 5,
+        AccessStateName = 6,
+        CompanyName = 7,
+        CountryName = 8,
+        DateCreationAsc = 9,
+        DateCreationDesc = 10,
+        JoinDate = 11,
+        LastLoginAsc = 12,
+        LastLoginDesc = 13,
+        NumberLoginsAsc = 14,
+        NumberLoginsDesc = 15,
+        Preference = 16,
+        RolesList = 17,
     }
 }

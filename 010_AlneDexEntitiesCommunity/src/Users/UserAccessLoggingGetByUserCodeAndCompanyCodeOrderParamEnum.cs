@@ -18,5 +18,11 @@ namespace AlneDex.Entities.Community.Users
         LoginDateDESC = 3,
         LogoutDateASC = 4,
         LogoutDateDESC = 5,
+        CompanyCodeAscending = 6,
+        DateTimeAttemptAscending = 7,
+        DateTimeAttemptDescending = 8,
+        Empty = 9,
+        UserCodeAscending = 10,
+        UserCodeDescending = 11,
     }
 }

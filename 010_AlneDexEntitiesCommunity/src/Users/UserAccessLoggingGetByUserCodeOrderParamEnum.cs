@@ -18,5 +18,11 @@ namespace AlneDex.Entities.Community.Users
         LoginDateDESC = 3,
         LogoutDateASC = 4,
         LogoutDateDESC = 5,
+        DateCreationAsc = 6,
+        DateCreationDesc = 7,
+        LastLoginAsc = 8,
+        LastLoginDesc = 9,
+        NumberLoginsAsc = 10,
+        NumberLoginsDesc = 11,
     }
 }

@@ -14,5 +14,7 @@ namespace AlneDex.Entities.Community.Users
     {
         NumberOfAttempts = 0,
         BlockingPolicy = 1,
+        InvalidPassword = 2,
+        Other = 3,
     }
 }

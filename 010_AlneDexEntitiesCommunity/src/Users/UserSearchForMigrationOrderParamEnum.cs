@@ -14,5 +14,7 @@ namespace AlneDex.Entities.Community.Users
     {
         IdASC = 0,
         IdDESC = 1,
+        ByFenlalioUser = 2,
+        ById = 3,
     }
 }

@@ -7,5 +7,7 @@ namespace AlneDex.Entities.Community.Users
     {
         Private = 0,
         Enterprise = 1,
+        Legal = 2,
+        Physical = 3,
     }
 }

@@ -16,5 +16,9 @@ namespace AlneDex.Entities.Community.Users
         Weeks = 1,
         Months = 2,
         Years = 3,
+        NextFifteenMinutes = 4,
+        NextFiveMinutes = 5,
+        NextSixtyMinutes = 6,
+        TwentyFourHours = 7,
     }
 }

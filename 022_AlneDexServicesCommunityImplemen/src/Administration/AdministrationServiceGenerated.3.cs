@@ -10,9 +10,13 @@ namespace AlneDex.Services.Community.Implementation.Administration
 
 	public abstract partial class AdministrationServiceGenerated : Fenlalio.CommonLibrary.SOA.ServiceImplementationBase, AlneDex.Services.Community.Contracts.Administration.IAdministrationService
 	{
+		public virtual MarketSearchQueryResponseMessage MarketSearchQuery(MarketSearchQueryRequestMessage request)
+		{
+		    return base.Execute<MarketSearchQueryRequestMessage, MarketSearchQueryResponseMessage>(request, MarketSearchQueryImplementation);
+		}
+
 		/// <summary>
-		/// Runs a market search; no public wrapper for it appears in this part of the class, so any
-		/// caller has to route through the base Execute the way the other operations do.
+		/// Runs a market search, through Execute by the contract method.
 		/// </summary>
 		protected virtual AlneDex.Services.Community.Contracts.Administration.MarketSearchQueryResponseMessage MarketSearchQueryImplementation( AlneDex.Services.Community.Contracts.Administration.MarketSearchQueryRequestMessage request )
 		{

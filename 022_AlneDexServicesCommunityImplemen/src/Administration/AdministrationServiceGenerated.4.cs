@@ -12,6 +12,11 @@ namespace AlneDex.Services.Community.Implementation.Administration
     {
         #region TermsOfUseAccept
 
+        public virtual TermsOfUseAcceptResponseMessage TermsOfUseAccept(TermsOfUseAcceptRequestMessage request)
+        {
+            return base.Execute<TermsOfUseAcceptRequestMessage, TermsOfUseAcceptResponseMessage>(request, TermsOfUseAcceptImplementation);
+        }
+
         /// <summary>
         /// Runs the terms-of-use acceptance as one business transaction. The ordering rules
         /// described for CUDSkinContactsImplementation apply here unchanged.

@@ -15,10 +15,13 @@ namespace AlneDex.Services.Community.Implementation.Administration
 
     public abstract partial class AdministrationServiceGenerated : ServiceImplementationBase, IAdministrationService
     {
+        public virtual RelyingPartyGetAllResponseMessage RelyingPartyGetAll(RelyingPartyGetAllRequestMessage request)
+        {
+            return base.Execute<RelyingPartyGetAllRequestMessage, RelyingPartyGetAllResponseMessage>(request, RelyingPartyGetAllImplementation);
+        }
+
         /// <summary>
-        /// Runs without being wrapped by this.Execute here; it is reached only through a caller
-        /// that does that wrapping, and the contract method for it is declared in another part of
-        /// this partial class.
+        /// Implementation for RelyingPartyGetAll, run through Execute by the contract method.
         /// </summary>
         protected virtual RelyingPartyGetAllResponseMessage RelyingPartyGetAllImplementation(RelyingPartyGetAllRequestMessage request)
         {

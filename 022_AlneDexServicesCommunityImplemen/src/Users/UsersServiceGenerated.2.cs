@@ -11,6 +11,11 @@ namespace AlneDex.Services.Community.Implementation.Users
 
     public abstract partial class UsersServiceGenerated : Fenlalio.CommonLibrary.SOA.ServiceImplementationBase, AlneDex.Services.Community.Contracts.Users.IUsersService
     {
+        public virtual GetUsersContactByUsersCodesResponseMessage GetUsersContactByUsersCodes(GetUsersContactByUsersCodesRequestMessage request)
+        {
+            return base.Execute<GetUsersContactByUsersCodesRequestMessage, GetUsersContactByUsersCodesResponseMessage>(request, GetUsersContactByUsersCodesImplementation);
+        }
+
         protected virtual GetUsersContactByUsersCodesResponseMessage GetUsersContactByUsersCodesImplementation(GetUsersContactByUsersCodesRequestMessage request)
         {
             // This stays null only if an exception leaves the block. On a normal path it is always

@@ -18,10 +18,13 @@ namespace AlneDex.Services.Community.Implementation.Users
         #region UsersService operations
 
         #region GetUsersContactByCompanyCode
+        public virtual GetUsersContactByCompanyCodeResponseMessage GetUsersContactByCompanyCode(GetUsersContactByCompanyCodeRequestMessage request)
+        {
+            return base.Execute<GetUsersContactByCompanyCodeRequestMessage, GetUsersContactByCompanyCodeResponseMessage>(request, GetUsersContactByCompanyCodeImplementation);
+        }
+
         /// <summary>
-        /// This operation has only the protected Implementation method in this class; no public
-        /// operation here calls it through Execute, so it runs only when a subclass or other caller
-        /// invokes it directly.
+        /// Implementation for GetUsersContactByCompanyCode, run through Execute by the contract method.
         /// </summary>
         protected virtual GetUsersContactByCompanyCodeResponseMessage GetUsersContactByCompanyCodeImplementation(GetUsersContactByCompanyCodeRequestMessage request)
         {

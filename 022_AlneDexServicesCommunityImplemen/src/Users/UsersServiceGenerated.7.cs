@@ -14,6 +14,11 @@ namespace AlneDex.Services.Community.Implementation.Users
     public abstract partial class UsersServiceGenerated : ServiceImplementationBase, IUsersService
     {
         
+        public virtual GetUserIdByCodeResponseMessage GetUserIdByCode(GetUserIdByCodeRequestMessage request)
+        {
+            return base.Execute<GetUserIdByCodeRequestMessage, GetUserIdByCodeResponseMessage>(request, GetUserIdByCodeImplementation);
+        }
+
         /// <summary>
         /// Implementation for GetUserIdByCode(GetUserIdByCodeRequestMessage request)
         /// </summary>

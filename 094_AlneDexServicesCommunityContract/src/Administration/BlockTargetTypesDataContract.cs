@@ -16,5 +16,9 @@ namespace AlneDex.Services.Community.Contracts.Administration
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Members = 1,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        STORE = 2,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        USER = 3,
     }
 }

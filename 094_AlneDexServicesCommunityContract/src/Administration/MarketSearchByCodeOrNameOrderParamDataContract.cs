@@ -38,6 +38,22 @@ namespace AlneDex.Services.Community.Contracts.Administration
         VersionDateASC,
 
         [EnumMember]
-        VersionDateDESC
+        VersionDateDESC,
+        [EnumMember]
+        Code,
+        [EnumMember]
+        IdNormal,
+        [EnumMember]
+        IdReverse,
+        [EnumMember]
+        Name,
+        [EnumMember]
+        NormalId,
+        [EnumMember]
+        ReverseId,
+        [EnumMember]
+        StatusId,
+        [EnumMember]
+        StatusName,
     }
 }

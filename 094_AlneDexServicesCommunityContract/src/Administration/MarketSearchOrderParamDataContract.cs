@@ -61,6 +61,30 @@ namespace AlneDex.Services.Community.Contracts.Administration
         IdDescUpdatedDescState,
 
         [EnumMember]
-        UpdatedDescStateIdDesc
+        UpdatedDescStateIdDesc,
+        [EnumMember]
+        ActivationDateAsc,
+        [EnumMember]
+        ActivationDateDesc,
+        [EnumMember]
+        CreatedAtAsc,
+        [EnumMember]
+        CreatedAtDesc,
+        [EnumMember]
+        DescriptionAsc,
+        [EnumMember]
+        DescriptionDesc,
+        [EnumMember]
+        NameAsc,
+        [EnumMember]
+        NameDesc,
+        [EnumMember]
+        OrgUnitIdAsc,
+        [EnumMember]
+        OrgUnitIdDesc,
+        [EnumMember]
+        UpdatedAtAsc,
+        [EnumMember]
+        UpdatedAtDesc,
     }
 }

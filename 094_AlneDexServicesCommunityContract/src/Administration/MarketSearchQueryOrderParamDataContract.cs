@@ -16,6 +16,10 @@ namespace AlneDex.Services.Community.Contracts.Administration
         NameASC,
 
         [EnumMember]
-        NameDESC
+        NameDESC,
+        [EnumMember]
+        CreatedOn,
+        [EnumMember]
+        Name,
     }
 }

@@ -59,6 +59,30 @@ namespace AlneDex.Services.Community.Contracts.Administration
         NAME_DESC,
 
         [EnumMember]
-        CREATEION_DATE_DESC
+        CREATEION_DATE_DESC,
+        [EnumMember]
+        AvgRateAsc,
+        [EnumMember]
+        AvgRateDesc,
+        [EnumMember]
+        EmailAsc,
+        [EnumMember]
+        EmailDesc,
+        [EnumMember]
+        ManagerNameAsc,
+        [EnumMember]
+        ManagerNameDesc,
+        [EnumMember]
+        NameAsc,
+        [EnumMember]
+        NameDesc,
+        [EnumMember]
+        NoOfRatesAsc,
+        [EnumMember]
+        NoOfRatesDesc,
+        [EnumMember]
+        VatCodeAsc,
+        [EnumMember]
+        VatCodeDesc,
     }
 }

@@ -19,6 +19,12 @@ namespace AlneDex.Services.Community.Contracts.Administration
         Private,
 
         [EnumMember]
-        Corporate
+        Corporate,
+        [EnumMember]
+        ExternalBuyer,
+        [EnumMember]
+        ExternalSupplier,
+        [EnumMember]
+        Internal,
     }
 }

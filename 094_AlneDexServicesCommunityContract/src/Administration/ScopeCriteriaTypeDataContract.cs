@@ -19,6 +19,12 @@ namespace AlneDex.Services.Community.Contracts.Administration
         Portal,
 
         [EnumMember]
-        Company
+        Company,
+        [EnumMember]
+        APPROVE_TERMS_OF_USE,
+        [EnumMember]
+        CLIENT,
+        [EnumMember]
+        NONE,
     }
 }

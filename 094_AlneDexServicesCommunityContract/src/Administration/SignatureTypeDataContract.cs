@@ -19,6 +19,12 @@ namespace AlneDex.Services.Community.Contracts.Administration
         XAdES,
 
         [EnumMember]
-        XAdESX
+        XAdESX,
+        [EnumMember]
+        AlneDexStore,
+        [EnumMember]
+        NextPay,
+        [EnumMember]
+        Undefined,
     }
 }

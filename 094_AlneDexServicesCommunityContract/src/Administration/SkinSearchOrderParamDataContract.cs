@@ -56,6 +56,62 @@ namespace AlneDex.Services.Community.Contracts.Administration
         IsLockedASC,
 
         [EnumMember]
-        IsLockedDESC
+        IsLockedDESC,
+        [EnumMember]
+        CreatedAtAsc,
+        [EnumMember]
+        CreatedAtDesc,
+        [EnumMember]
+        DEF_VIEW_UI_ASC,
+        [EnumMember]
+        DEF_VIEW_UI_DESC,
+        [EnumMember]
+        DescriptionAsc,
+        [EnumMember]
+        DescriptionDesc,
+        [EnumMember]
+        DomainCodeAsc,
+        [EnumMember]
+        DomainCodeDesc,
+        [EnumMember]
+        ID_SKIN_ASC,
+        [EnumMember]
+        ID_SKIN_DESC,
+        [EnumMember]
+        LogoUrlAsc,
+        [EnumMember]
+        LogoUrlDesc,
+        [EnumMember]
+        NAME_PUB_ASC,
+        [EnumMember]
+        NAME_PUB_DESC,
+        [EnumMember]
+        NAME_UI_ASC,
+        [EnumMember]
+        NAME_UI_DESC,
+        [EnumMember]
+        NameAsc,
+        [EnumMember]
+        NameDesc,
+        [EnumMember]
+        OrgUnitIdAsc,
+        [EnumMember]
+        OrgUnitIdDesc,
+        [EnumMember]
+        PATH_PUB_ASC,
+        [EnumMember]
+        PATH_PUB_DESC,
+        [EnumMember]
+        PATH_UI_ASC,
+        [EnumMember]
+        PATH_UI_DESC,
+        [EnumMember]
+        STORE_ASC,
+        [EnumMember]
+        STORE_DESC,
+        [EnumMember]
+        UpdatedAtAsc,
+        [EnumMember]
+        UpdatedAtDesc,
     }
 }

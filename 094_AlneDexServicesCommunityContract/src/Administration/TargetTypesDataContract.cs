@@ -38,6 +38,22 @@ namespace AlneDex.Services.Community.Contracts.Administration
         /// FenlalioReplyTerms is 7, the highest value.
         /// </summary>
         [EnumMember]
-        FenlalioReplyTerms
+        FenlalioReplyTerms,
+        [EnumMember]
+        BidEvaluation,
+        [EnumMember]
+        Contract,
+        [EnumMember]
+        ContractDocument,
+        [EnumMember]
+        Market,
+        [EnumMember]
+        Opportunity,
+        [EnumMember]
+        OpportunityDocument,
+        [EnumMember]
+        SectionOffer,
+        [EnumMember]
+        SectionOfferDocument,
     }
 }

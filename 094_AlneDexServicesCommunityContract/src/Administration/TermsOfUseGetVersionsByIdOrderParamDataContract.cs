@@ -37,6 +37,38 @@ namespace AlneDex.Services.Community.Contracts.Administration
         VersionDateASC,
 
         [EnumMember]
-        VersionDateDESC
+        VersionDateDESC,
+        [EnumMember]
+        ActivationAsc,
+        [EnumMember]
+        ActivationDesc,
+        [EnumMember]
+        ApprovalAsc,
+        [EnumMember]
+        ApprovalDesc,
+        [EnumMember]
+        CreationAsc,
+        [EnumMember]
+        CreationDesc,
+        [EnumMember]
+        DATE_ASC,
+        [EnumMember]
+        DATE_DESC,
+        [EnumMember]
+        ID_ASC,
+        [EnumMember]
+        ID_DESC,
+        [EnumMember]
+        ModifiedDateAsc,
+        [EnumMember]
+        ModifiedDateDesc,
+        [EnumMember]
+        STORE_ASC,
+        [EnumMember]
+        STORE_DESC,
+        [EnumMember]
+        VERSION_ASC,
+        [EnumMember]
+        VERSION_DESC,
     }
 }

@@ -31,6 +31,18 @@ namespace AlneDex.Services.Community.Contracts.Administration
         CreateDateASC,
 
         [EnumMember]
-        CreateDateDESC
+        CreateDateDESC,
+        [EnumMember]
+        CountryTagId,
+        [EnumMember]
+        GdprApprovedOn,
+        [EnumMember]
+        GdprApprovedOnAsc,
+        [EnumMember]
+        GdprApprovedOnDesc,
+        [EnumMember]
+        UserEmail,
+        [EnumMember]
+        UserName,
     }
 }

@@ -43,6 +43,46 @@ namespace AlneDex.Services.Community.Contracts.Administration
         PublishDateASC,
 
         [EnumMember]
-        PublishDateDESC
+        PublishDateDESC,
+        [EnumMember]
+        Body,
+        [EnumMember]
+        Description,
+        [EnumMember]
+        Footer,
+        [EnumMember]
+        IdNormal,
+        [EnumMember]
+        IdReverse,
+        [EnumMember]
+        IsActive,
+        [EnumMember]
+        Label,
+        [EnumMember]
+        ModificationDate,
+        [EnumMember]
+        NormalId,
+        [EnumMember]
+        Text,
+        [EnumMember]
+        Title,
+        [EnumMember]
+        UserCreationDate,
+        [EnumMember]
+        UserCreationDateAscending,
+        [EnumMember]
+        UserCreatorId,
+        [EnumMember]
+        UserCreatorIdAscending,
+        [EnumMember]
+        UserLastModificationDate,
+        [EnumMember]
+        UserLastModificationDateAscending,
+        [EnumMember]
+        Version,
+        [EnumMember]
+        VersionNormal,
+        [EnumMember]
+        VersionReverse,
     }
 }

@@ -25,6 +25,14 @@ namespace AlneDex.Services.Community.Contracts.Administration
         /// Obsolete is 3. Members are serialized by name, so renaming one breaks existing data.
         /// </summary>
         [EnumMember]
-        Obsolete
+        Obsolete,
+        [EnumMember]
+        Cancelled,
+        [EnumMember]
+        Invalid,
+        [EnumMember]
+        Valid,
+        [EnumMember]
+        Waiting,
     }
 }

@@ -43,6 +43,44 @@ namespace AlneDex.Services.Community.Contracts.Administrativedocuments
         VersionDateASC,
 
         [EnumMember]
-        VersionDateDESC
+        VersionDateDESC,
+        [EnumMember]
+        Code,
+        [EnumMember]
+        CreatedDate,
+        [EnumMember]
+        Description,
+        [EnumMember]
+        Entity_template_id,
+        [EnumMember]
+        Entitytemplatename,
+        [EnumMember]
+        Entitytype_id,
+        [EnumMember]
+        Id,
+        [EnumMember]
+        IdAttributeActivity,
+        [EnumMember]
+        IdAttributeActivityIdEnum,
+        [EnumMember]
+        IdEnum,
+        [EnumMember]
+        LocalizedIdAttributeActivity,
+        [EnumMember]
+        LocalizedIdAttributeActivityIdEnum,
+        [EnumMember]
+        LocalizedName,
+        [EnumMember]
+        LocalizedNameIdEnum,
+        [EnumMember]
+        Name,
+        [EnumMember]
+        NameIdEnum,
+        [EnumMember]
+        Negative,
+        [EnumMember]
+        Null,
+        [EnumMember]
+        Unknown,
     }
 }

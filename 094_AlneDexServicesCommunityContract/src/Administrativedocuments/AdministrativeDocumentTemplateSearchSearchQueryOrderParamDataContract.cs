@@ -31,6 +31,18 @@ namespace AlneDex.Services.Community.Contracts.Administrativedocuments
         CreateDateASC,
 
         [EnumMember]
-        CreateDateDESC
+        CreateDateDESC,
+        [EnumMember]
+        CreationDate,
+        [EnumMember]
+        Description,
+        [EnumMember]
+        HasPublishedChanges,
+        [EnumMember]
+        Name,
+        [EnumMember]
+        None,
+        [EnumMember]
+        Status,
     }
 }

@@ -60,6 +60,58 @@ namespace AlneDex.Services.Community.Contracts.Administrativedocuments
         VersionDateASC,
 
         [EnumMember]
-        VersionDateDESC
+        VersionDateDESC,
+        [EnumMember]
+        Activation,
+        [EnumMember]
+        AdministrativeDocumentTemplate,
+        [EnumMember]
+        Cancelable,
+        [EnumMember]
+        Comment,
+        [EnumMember]
+        Consolidating,
+        [EnumMember]
+        CreatedByUser,
+        [EnumMember]
+        CreationDate,
+        [EnumMember]
+        Description,
+        [EnumMember]
+        Entity_template_id,
+        [EnumMember]
+        Entitytemplatename,
+        [EnumMember]
+        Entitytype_id,
+        [EnumMember]
+        Expiration,
+        [EnumMember]
+        HasPublishedChanges,
+        [EnumMember]
+        Id,
+        [EnumMember]
+        ModifiedByUser,
+        [EnumMember]
+        ModifyDate,
+        [EnumMember]
+        Name,
+        [EnumMember]
+        Negative,
+        [EnumMember]
+        None,
+        [EnumMember]
+        Null,
+        [EnumMember]
+        OutputRedefinitions,
+        [EnumMember]
+        PublishedOutputRedefinitions,
+        [EnumMember]
+        Replaceable,
+        [EnumMember]
+        Status,
+        [EnumMember]
+        Unknown,
+        [EnumMember]
+        ValidationEntities,
     }
 }

@@ -21,6 +21,8 @@ namespace AlneDex.Services.Community.Contracts.Administrativedocuments
 		/// Cizí.
 		/// </summary>
 		[EnumMember]
-		Foreign
+		Foreign,
+		[EnumMember]
+		Portuguese,
 	}
 }

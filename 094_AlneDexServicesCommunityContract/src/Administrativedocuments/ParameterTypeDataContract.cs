@@ -33,6 +33,18 @@ namespace AlneDex.Services.Community.Contracts.Administrativedocuments
 		/// URL
 		/// </summary>
 		[EnumMember]
-		URL
+		URL,
+		[EnumMember]
+		DateAndTime,
+		[EnumMember]
+		Decimal,
+		[EnumMember]
+		Integer,
+		[EnumMember]
+		Time,
+		[EnumMember]
+		Timestamp,
+		[EnumMember]
+		Undefined,
 	}
 }

@@ -45,6 +45,18 @@ namespace AlneDex.Services.Community.Contracts.Administrativedocuments
 		/// Měsíc.
 		/// </summary>
 		[EnumMember]
-		Monthly
+		Monthly,
+		[EnumMember]
+		Day,
+		[EnumMember]
+		Month,
+		[EnumMember]
+		Semester,
+		[EnumMember]
+		Term,
+		[EnumMember]
+		Week,
+		[EnumMember]
+		Year,
 	}
 }

@@ -39,6 +39,22 @@ namespace AlneDex.Services.Community.Contracts.Help
 		/// The last member is 7; append new keys after it to keep earlier numbers.
 		/// </summary>
 		[global::System.Runtime.Serialization.EnumMember()]
-		VersionDateDESC
+		VersionDateDESC,
+		[global::System.Runtime.Serialization.EnumMember()]
+		HelpManageridAsc,
+		[global::System.Runtime.Serialization.EnumMember()]
+		HelpManageridDesc,
+		[global::System.Runtime.Serialization.EnumMember()]
+		PageIdAsc,
+		[global::System.Runtime.Serialization.EnumMember()]
+		PageIdDesc,
+		[global::System.Runtime.Serialization.EnumMember()]
+		PageTitleAsc,
+		[global::System.Runtime.Serialization.EnumMember()]
+		PageTitleDesc,
+		[global::System.Runtime.Serialization.EnumMember()]
+		UrlForWikiAsc,
+		[global::System.Runtime.Serialization.EnumMember()]
+		UrlForWikiDesc,
 	}
 }

@@ -61,5 +61,61 @@ namespace AlneDex.Services.Community.Contracts.Operations
 		
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		VersionDateDESC,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		CreationDateTime,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Description,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		ExternalReferenceId,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		HighestCancelPrice,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		HighestCancelTime,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		HighestCommunicationValue,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		HighestImprovementValue,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		HighestIndexValue,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		HighestNoiseProtectionValue,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		HighestProtectionValue,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Id,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		IsActive,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		IsDeleted,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		IsManagedLocally,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		IsService,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		IsSystem,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		LowestCancelPrice,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		LowestCancelTime,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		LowestCommunicationValue,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		LowestImprovementValue,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		LowestIndexValue,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		LowestNoiseProtectionValue,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		LowestProtectionValue,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		ModificationDateTime,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Name,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		OperationTypeSpecificAttribute,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Sequence,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Value,
 	}
 }

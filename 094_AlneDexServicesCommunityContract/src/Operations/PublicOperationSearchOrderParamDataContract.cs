@@ -73,5 +73,33 @@ namespace AlneDex.Services.Community.Contracts.Operations
 
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		OrderByIcdNameAsc,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		CreationDateTime,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Description,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		ExecutionStatus,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		ExternalReferenceId,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Id,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		ModificationDateTime,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Name,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		OperationEndDate,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		OperationGeolocation,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		OperationStartDate,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		OperationStatus,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		OperationType,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		PublicOperationSpecificAttribute,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		ReferenceNumber,
 	}
 }

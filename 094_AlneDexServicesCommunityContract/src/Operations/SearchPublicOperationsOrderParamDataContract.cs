@@ -20,5 +20,9 @@ namespace AlneDex.Services.Community.Contracts.Operations
 		
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		IdDESC,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Default,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		LatestChange,
 	}
 }

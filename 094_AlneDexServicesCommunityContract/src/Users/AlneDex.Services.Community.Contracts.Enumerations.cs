@@ -18,7 +18,13 @@ namespace AlneDex.Services.Community.Contracts.Users
         [EnumMember]
         Certificate,
         [EnumMember]
-        Delegate
+        Delegate,
+        [EnumMember]
+        Blocked,
+        [EnumMember]
+        DefaultAccess,
+        [EnumMember]
+        PasswordExpired,
 	}
 
     [Serializable]
@@ -28,7 +34,11 @@ namespace AlneDex.Services.Community.Contracts.Users
         [EnumMember]
         VersionDateASC,
         [EnumMember]
-        VersionDateDESC
+        VersionDateDESC,
+        [EnumMember]
+        WhoseOldestRecordsAreFirst,
+        [EnumMember]
+        WhoseRecentRecordsAreFirst,
 	}
 
     [Serializable]
@@ -46,7 +56,19 @@ namespace AlneDex.Services.Community.Contracts.Users
         [EnumMember]
         VersionDateASC,
         [EnumMember]
-        VersionDateDESC
+        VersionDateDESC,
+        [EnumMember]
+        ByAllowedPrefixes,
+        [EnumMember]
+        ById,
+        [EnumMember]
+        ByIpAddress,
+        [EnumMember]
+        ByIpRangeBegin,
+        [EnumMember]
+        ByIpRangeEnd,
+        [EnumMember]
+        ByIsActive,
 	}
 
     /// <summary>
@@ -63,7 +85,15 @@ namespace AlneDex.Services.Community.Contracts.Users
         [EnumMember]
         Months,
         [EnumMember]
-        Years
+        Years,
+        [EnumMember]
+        Day,
+        [EnumMember]
+        Forever,
+        [EnumMember]
+        Hour,
+        [EnumMember]
+        halfHour,
 	}
 
     [Serializable]
@@ -81,7 +111,19 @@ namespace AlneDex.Services.Community.Contracts.Users
         [EnumMember]
         VersionDateASC,
         [EnumMember]
-        VersionDateDESC
+        VersionDateDESC,
+        [EnumMember]
+        ByCreateDate,
+        [EnumMember]
+        ByDescription,
+        [EnumMember]
+        ById,
+        [EnumMember]
+        ByIsActive,
+        [EnumMember]
+        ByIsDefault,
+        [EnumMember]
+        Random,
 	}
 
     [Serializable]
@@ -111,7 +153,27 @@ namespace AlneDex.Services.Community.Contracts.Users
         [EnumMember]
         VersionDateASC,
         [EnumMember]
-        VersionDateDESC
+        VersionDateDESC,
+        [EnumMember]
+        ByBasicDataProfileTypeAsc,
+        [EnumMember]
+        ByBasicDataProfileTypeDesc,
+        [EnumMember]
+        ByCertificateRequestProcessChangeDateAsc,
+        [EnumMember]
+        ByCertificateRequestProcessChangeDateDesc,
+        [EnumMember]
+        ByCertificateRequestProcessTypeAsc,
+        [EnumMember]
+        ByCertificateRequestProcessTypeDesc,
+        [EnumMember]
+        ByExpireDateAsc,
+        [EnumMember]
+        ByExpireDateDesc,
+        [EnumMember]
+        ByIsCertificateRequestProcessFinishedAsc,
+        [EnumMember]
+        ByIsCertificateRequestProcessFinishedDesc,
 	}
 
     /// <summary>
@@ -130,7 +192,17 @@ namespace AlneDex.Services.Community.Contracts.Users
         [EnumMember]
         Downloaded,
         [EnumMember]
-        Revoked
+        Revoked,
+        [EnumMember]
+        InReview,
+        [EnumMember]
+        Krak_User_Not_Found,
+        [EnumMember]
+        None,
+        [EnumMember]
+        NotApproved,
+        [EnumMember]
+        Requested,
 	}
 
     [Serializable]
@@ -154,7 +226,15 @@ namespace AlneDex.Services.Community.Contracts.Users
         [EnumMember]
         DisplayName_CZ_ASC,
         [EnumMember]
-        DisplayName_CZ_DESC
+        DisplayName_CZ_DESC,
+        [EnumMember]
+        NameAlphabetically,
+        [EnumMember]
+        NameReverseAlphabetically,
+        [EnumMember]
+        RoleAlphabetically,
+        [EnumMember]
+        RoleReverseAlphabetically,
 	}
 
     [Serializable]
@@ -204,7 +284,13 @@ namespace AlneDex.Services.Community.Contracts.Users
         [EnumMember]
         Other,
         [EnumMember]
-        NonBinary
+        NonBinary,
+        [EnumMember]
+        Maled,
+        [EnumMember]
+        None,
+        [EnumMember]
+        NotApplicable,
 	}
 
     [Serializable]
@@ -214,7 +300,15 @@ namespace AlneDex.Services.Community.Contracts.Users
         [EnumMember]
         IdASC,
         [EnumMember]
-        IdDESC
+        IdDESC,
+        [EnumMember]
+        FirstName,
+        [EnumMember]
+        LastName,
+        [EnumMember]
+        Name,
+        [EnumMember]
+        OrderNumberInsideOrg,
 	}
 
     [Serializable]
@@ -224,7 +318,11 @@ namespace AlneDex.Services.Community.Contracts.Users
         [EnumMember]
         IdASC,
         [EnumMember]
-        IdDESC
+        IdDESC,
+        [EnumMember]
+        CodeUserAsc,
+        [EnumMember]
+        CodeUserDesc,
 	}
 
     [Serializable]
@@ -234,7 +332,15 @@ namespace AlneDex.Services.Community.Contracts.Users
         [EnumMember]
         VersionDateASC,
         [EnumMember]
-        VersionDateDESC
+        VersionDateDESC,
+        [EnumMember]
+        ByVersionDateAsc,
+        [EnumMember]
+        ByVersionDateDesc,
+        [EnumMember]
+        WhoseOldestModifiedMembershipsAreFirst,
+        [EnumMember]
+        WhoseRecentModifiedMembershipsAreFirst,
 	}
 
     /// <summary>
@@ -256,7 +362,19 @@ namespace AlneDex.Services.Community.Contracts.Users
         [EnumMember]
         HasAccessToAllProceduresASC,
         [EnumMember]
-        HasAccessToAllProceduresDESC
+        HasAccessToAllProceduresDESC,
+        [EnumMember]
+        AuthorizationAlphabetically,
+        [EnumMember]
+        AuthorizationReverseAlphabetically,
+        [EnumMember]
+        NameAlphabetically,
+        [EnumMember]
+        NameReverseAlphabetically,
+        [EnumMember]
+        RoleAlphabetically,
+        [EnumMember]
+        RoleReverseAlphabetically,
 	}
 
     [Serializable]
@@ -274,7 +392,19 @@ namespace AlneDex.Services.Community.Contracts.Users
         [EnumMember]
         HasAccessToAllProceduresASC,
         [EnumMember]
-        HasAccessToAllProceduresDESC
+        HasAccessToAllProceduresDESC,
+        [EnumMember]
+        CreationDateAscending,
+        [EnumMember]
+        CreationDateDescending,
+        [EnumMember]
+        MarketplaceUserCompanyNameAscending,
+        [EnumMember]
+        MarketplaceUserCompanyNameDescending,
+        [EnumMember]
+        PriceAscending,
+        [EnumMember]
+        PriceDescending,
 	}
 
     [Serializable]
@@ -284,7 +414,11 @@ namespace AlneDex.Services.Community.Contracts.Users
         [EnumMember]
         VersionDateASC,
         [EnumMember]
-        VersionDateDESC
+        VersionDateDESC,
+        [EnumMember]
+        CreationDateAscending,
+        [EnumMember]
+        CreationDateDescending,
 	}
 
     [Serializable]
@@ -294,7 +428,15 @@ namespace AlneDex.Services.Community.Contracts.Users
         [EnumMember]
         VersionDateASC,
         [EnumMember]
-        VersionDateDESC
+        VersionDateDESC,
+        [EnumMember]
+        ByVersionDateAsc,
+        [EnumMember]
+        ByVersionDateDesc,
+        [EnumMember]
+        VersionKeyUserAsc,
+        [EnumMember]
+        VersionKeyUserDesc,
 	}
 
     [Serializable]
@@ -309,6 +451,12 @@ namespace AlneDex.Services.Community.Contracts.Users
         [EnumMember]
         Passport,
         [EnumMember]
-        Licence
+        Licence,
+        [EnumMember]
+        BlueIDCard,
+        [EnumMember]
+        GreenIDCard,
+        [EnumMember]
+        YellowIDCard,
 	}
 }

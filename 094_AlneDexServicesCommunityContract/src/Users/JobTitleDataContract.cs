@@ -18,5 +18,9 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         CFO = 1,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Empty = 2,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Male = 3,
     }
 }

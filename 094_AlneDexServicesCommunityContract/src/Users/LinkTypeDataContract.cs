@@ -14,5 +14,7 @@ namespace AlneDex.Services.Community.Contracts.Users
         /// </summary>
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Folder = 0,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Empty = 1,
     }
 }

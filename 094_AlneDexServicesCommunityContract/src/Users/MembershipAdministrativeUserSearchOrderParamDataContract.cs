@@ -53,5 +53,29 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         VersionDateDESC = 11,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        CreationDate = 12,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Department = 13,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Email = 14,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Fax = 15,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        LastUpdateDate = 16,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Middlename = 17,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Mobile = 18,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Name = 19,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        OrderNumberInsideOrg = 20,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Phone = 21,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Surname = 22,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UserName = 23,
     }
 }

@@ -19,5 +19,21 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Name_CZ_DESC = 3,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        CompanyName = 4,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Country = 5,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ID = 6,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Name = 7,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        OriginCountryName = 8,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ParentCompanyName = 9,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Preference = 10,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ShortName = 11,
     }
 }

@@ -24,5 +24,17 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         VersionDateDESC = 5,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ByBeginEndTimeAsc = 6,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ByBeginEndTimeDesc = 7,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ByExpiredInNumberOfDaysAsc = 8,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ByExpiredInNumberOfDaysDesc = 9,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ByLastChangedDateAsc = 10,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ByLastChangedDateDesc = 11,
     }
 }

@@ -13,5 +13,9 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         SecurityQuestion = 1,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        PasswordRecoveryEmail = 2,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        PasswordRecoverySMS = 3,
     }
 }

@@ -22,5 +22,25 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Years = 4,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Blocked = 5,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Empty = 6,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FirstHour = 7,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FourthHour = 8,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        IsCompromised = 9,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NumberAttempts = 10,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SecondHour = 11,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ThirdHour = 12,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        TimeBetweenInterval = 13,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Undefined = 14,
     }
 }

@@ -17,5 +17,9 @@ namespace AlneDex.Services.Community.Contracts.Users
         /// </summary>
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Failure = 1,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Disabled = 2,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Enabled = 3,
     }
 }

@@ -26,5 +26,17 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Option6 = 5,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        A = 6,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        AA = 7,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        B = 8,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        C = 9,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        D = 10,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        E = 11,
     }
 }

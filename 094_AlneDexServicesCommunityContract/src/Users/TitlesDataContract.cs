@@ -35,5 +35,15 @@ namespace AlneDex.Services.Community.Contracts.Users
         /// </summary>
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Other = 7,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Do = 8,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Doutor = 9,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Engenheiro = 10,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Miss = 11,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Ms = 12,
     }
 }

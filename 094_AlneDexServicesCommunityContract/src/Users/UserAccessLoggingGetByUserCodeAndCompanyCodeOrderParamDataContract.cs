@@ -30,5 +30,17 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         LogoutDateDESC = 5,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        CompanyCodeAscending = 6,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        DateTimeAttemptAscending = 7,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        DateTimeAttemptDescending = 8,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Empty = 9,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UserCodeAscending = 10,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UserCodeDescending = 11,
     }
 }

@@ -25,5 +25,17 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         LogoutDateDESC = 5,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        DateCreationAsc = 6,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        DateCreationDesc = 7,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        LastLoginAsc = 8,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        LastLoginDesc = 9,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NumberLoginsAsc = 10,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NumberLoginsDesc = 11,
     }
 }

@@ -13,5 +13,9 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         BlockingPolicy = 1,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        InvalidPassword = 2,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Other = 3,
     }
 }

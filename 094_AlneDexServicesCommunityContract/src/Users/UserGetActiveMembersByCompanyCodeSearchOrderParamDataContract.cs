@@ -12,5 +12,9 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         IdDESC = 1,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Empty = 2,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NameOrderAsc = 3,
     }
 }

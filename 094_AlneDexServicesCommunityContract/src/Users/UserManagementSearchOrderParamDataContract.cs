@@ -40,5 +40,45 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         VersionDateDESC = 9,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        AuthorizationAlphabetically = 10,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        AuthorizationReverseAlphabetically = 11,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        City = 12,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        CompanyAlphabetically = 13,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        CompanyReverseAlphabetically = 14,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        CreationDate = 15,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Email = 16,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FirstName = 17,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        LastName = 18,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        MobilePhoneCountryCode = 19,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        MobilePhoneNumber = 20,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NameAlphabetically = 21,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NameReverseAlphabetically = 22,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        RoleAlphabetically = 23,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        RoleReverseAlphabetically = 24,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StatusAlphabetically = 25,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StatusReverseAlphabetically = 26,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StreetAndNumber = 27,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Username = 28,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ZipCode = 29,
     }
 }

@@ -77,5 +77,47 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         StateDESC = 21,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Companies = 22,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Company = 23,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        CompanyId = 24,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        CreateOn = 25,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        CreateOnId = 26,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Email = 27,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FacebookId = 28,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        GoogleId = 29,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ID = 30,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        LeftOn = 31,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        LeftOnId = 32,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        LinkedInId = 33,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Login = 34,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Name = 35,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        OldId = 36,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        OldStatus = 37,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        PrintValue = 38,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Roles = 39,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Status = 40,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UpdateOn = 41,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UpdateOnId = 42,
     }
 }

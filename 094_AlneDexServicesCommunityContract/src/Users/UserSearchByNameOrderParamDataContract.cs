@@ -31,5 +31,37 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         StateDESC = 7,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ByActivationCode = 8,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ByDescription = 9,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ByEmail = 10,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ById = 11,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ByName = 12,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ByNickname = 13,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ByVatNumber = 14,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ByWebsite = 15,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        CreationDate = 16,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Email = 17,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        LastUpdateDate = 18,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Middlename = 19,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Name = 20,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Phone = 21,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Surname = 22,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Username = 23,
     }
 }

@@ -73,5 +73,49 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         StateDESC = 21,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        AllowTermsEvaluation = 22,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        BodyType = 23,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        CreationDate = 24,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Email = 25,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FullName = 26,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        HasMoreEntities = 27,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        InitialName = 28,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        LastAccessDate = 29,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        LastName = 30,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NumberContract = 31,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        OrderMode = 32,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        PageIndex = 33,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        PageSize = 34,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ProfileId = 35,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ProfileUserType = 36,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SaveToCSV = 37,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Status = 38,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Superior = 39,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        TopResult = 40,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        TotalEntities = 41,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Undefined = 42,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UserCode = 43,
     }
 }

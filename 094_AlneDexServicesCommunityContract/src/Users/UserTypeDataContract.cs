@@ -12,5 +12,9 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Enterprise = 1,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Legal = 2,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Physical = 3,
     }
 }

@@ -20,5 +20,13 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Years = 3,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NextFifteenMinutes = 4,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NextFiveMinutes = 5,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NextSixtyMinutes = 6,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        TwentyFourHours = 7,
     }
 }
