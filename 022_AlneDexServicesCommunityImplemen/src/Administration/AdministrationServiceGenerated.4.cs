@@ -12,9 +12,9 @@ namespace AlneDex.Services.Community.Implementation.Administration
     {
         #region TermsOfUseAccept
 
-        public virtual TermsOfUseAcceptResponseMessage TermsOfUseAccept(TermsOfUseAcceptRequestMessage request)
+        public virtual AlneDex.Services.Community.Contracts.Administration.TermsOfUseAcceptResponseMessage TermsOfUseAccept(AlneDex.Services.Community.Contracts.Administration.TermsOfUseAcceptRequestMessage request)
         {
-            return base.Execute<TermsOfUseAcceptRequestMessage, TermsOfUseAcceptResponseMessage>(request, TermsOfUseAcceptImplementation);
+            return base.Execute<AlneDex.Services.Community.Contracts.Administration.TermsOfUseAcceptRequestMessage, AlneDex.Services.Community.Contracts.Administration.TermsOfUseAcceptResponseMessage>(request, TermsOfUseAcceptImplementation);
         }
 
         /// <summary>

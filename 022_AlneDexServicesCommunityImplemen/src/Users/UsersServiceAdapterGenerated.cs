@@ -68,7 +68,13 @@ namespace AlneDex.Services.Community.Implementation.Users
         {
             // A missing UserIds wrapper gives a null list, not an empty one. Downstream code has
             // to tell "no ids sent" apart from "empty list sent".
-            btInput.UserIds = dc.UserIds != null ? dc.UserIds.Items : default(System.Collections.Generic.List<System.Guid?>);
+            btInput.UserIds = dc.UserIds != null ? dc.UserIds.Items : default(Fenlalio.CommonLibrary.Collections.CustomList<long>);
+        }
+
+	    public static AlneDex.Services.Community.Contracts.Users.UsersDeleteResponseMessage Transform(
+            AlneDex.Entities.Community.Users.BusinessTransactions.UsersDeleteBusinessTransactionOuput btOutput)
+        {
+            return btOutput != null ? new AlneDex.Services.Community.Contracts.Users.UsersDeleteResponseMessage() : null;
         }
 
 	    #endregion

@@ -1,0 +1,8 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+    public class UsersDeleteBusinessTransactionOuput : BusinessTransactionOutput
+    {
+    }
+}
