@@ -2095,67 +2095,67 @@ namespace AlneDex.Services.Community.Implementation.Administration
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.GetPortalsByCompanyQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.GetPortalsByCompanyQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Administration.GetPortalsByCompanyQueryResultSet, global::AlneDex.Services.Community.Contracts.Administration.GetPortalsByCompanyQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Administration.GetPortalsByCompanyQueryResultSet, global::AlneDex.Services.Community.Contracts.Administration.GetPortalsByCompanyQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.HasAssociatedSkinsQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.HasAssociatedSkinsQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Administration.HasAssociatedSkinsQueryResultSet, global::AlneDex.Services.Community.Contracts.Administration.HasAssociatedSkinsQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Administration.HasAssociatedSkinsQueryResultSet, global::AlneDex.Services.Community.Contracts.Administration.HasAssociatedSkinsQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.MarketDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.Market> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Administration.Market, global::AlneDex.Services.Community.Contracts.Administration.MarketDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Administration.Market, global::AlneDex.Services.Community.Contracts.Administration.MarketDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.MarketplaceConfigurationDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.MarketplaceConfiguration> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Administration.MarketplaceConfiguration, global::AlneDex.Services.Community.Contracts.Administration.MarketplaceConfigurationDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Administration.MarketplaceConfiguration, global::AlneDex.Services.Community.Contracts.Administration.MarketplaceConfigurationDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.PortalDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.Portal> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Administration.Portal, global::AlneDex.Services.Community.Contracts.Administration.PortalDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Administration.Portal, global::AlneDex.Services.Community.Contracts.Administration.PortalDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.RelyingPartyDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.RelyingParty> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Administration.RelyingParty, global::AlneDex.Services.Community.Contracts.Administration.RelyingPartyDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Administration.RelyingParty, global::AlneDex.Services.Community.Contracts.Administration.RelyingPartyDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.SkinFooterDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.SkinFooter> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Administration.SkinFooter, global::AlneDex.Services.Community.Contracts.Administration.SkinFooterDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Administration.SkinFooter, global::AlneDex.Services.Community.Contracts.Administration.SkinFooterDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.SkinSearchQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.SkinSearchQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Administration.SkinSearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Administration.SkinSearchQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Administration.SkinSearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Administration.SkinSearchQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.TermsOfUse> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Administration.TermsOfUse, global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Administration.TermsOfUse, global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseLogDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.TermsOfUseLog> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Administration.TermsOfUseLog, global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseLogDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Administration.TermsOfUseLog, global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseLogDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.SkinDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.Skin> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Administration.Skin, global::AlneDex.Services.Community.Contracts.Administration.SkinDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Administration.Skin, global::AlneDex.Services.Community.Contracts.Administration.SkinDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.SkinContactsDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.SkinContacts> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Administration.SkinContacts, global::AlneDex.Services.Community.Contracts.Administration.SkinContactsDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Administration.SkinContacts, global::AlneDex.Services.Community.Contracts.Administration.SkinContactsDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.GetMarketByCodeInMarketplaceQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.GetMarketByCodeInMarketplaceQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Administration.GetMarketByCodeInMarketplaceQueryResultSet, global::AlneDex.Services.Community.Contracts.Administration.GetMarketByCodeInMarketplaceQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Administration.GetMarketByCodeInMarketplaceQueryResultSet, global::AlneDex.Services.Community.Contracts.Administration.GetMarketByCodeInMarketplaceQueryResultSetDataContract>)Transform);
         }
 
         public static global::AlneDex.Services.Community.Contracts.Administration.GetPortalByMarketplaceConfigurationCodeQueryResultSetDataContract Transform(global::AlneDex.Entities.Community.Administration.GetPortalByMarketplaceConfigurationCodeQueryResultSet source)
@@ -2191,7 +2191,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.GetAllMarketResponsiblesQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.GetAllMarketResponsiblesQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.GetAllMarketResponsiblesQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetAllMarketResponsiblesQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.GetAllMarketResponsiblesQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetAllMarketResponsiblesQueryResultSetDataContract>)Transform);
         }
 
         public static global::AlneDex.Services.Community.Contracts.Administration.PortalDataContract Transform(global::AlneDex.Entities.Community.Administration.Portal source)
@@ -2218,7 +2218,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.MarketGetActiveMarketsQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.MarketGetActiveMarketsQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Administration.MarketGetActiveMarketsQueryResultSet, global::AlneDex.Services.Community.Contracts.Administration.MarketGetActiveMarketsQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Administration.MarketGetActiveMarketsQueryResultSet, global::AlneDex.Services.Community.Contracts.Administration.MarketGetActiveMarketsQueryResultSetDataContract>)Transform);
         }
 
         public static global::AlneDex.Services.Community.Contracts.Administration.SkinFooterDataContract Transform(global::AlneDex.Entities.Community.Administration.SkinFooter source)
@@ -2390,12 +2390,12 @@ namespace AlneDex.Services.Community.Implementation.Administration
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Common.KeyValuePair> list)
         {
-            return TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Entities.Common.KeyValuePair, global::Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Common.KeyValuePair, global::Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum> list)
         {
-            return TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum, global::Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum, global::Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract Transform(global::Fenlalio.CommonLibrary.Entities.Common.Folder source)
@@ -2408,27 +2408,27 @@ namespace AlneDex.Services.Community.Implementation.Administration
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum> list)
         {
-            return TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum, global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum, global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Common.Folder> list)
         {
-            return TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Entities.Common.Folder, global::Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Common.Folder, global::Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow> list)
         {
-            return TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow, global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow, global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn> list)
         {
-            return TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn, global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn, global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseSearchQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.TermsOfUseSearchQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Administration.TermsOfUseSearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseSearchQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Administration.TermsOfUseSearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseSearchQueryResultSetDataContract>)Transform);
         }
 
         public static global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseSearchQueryParametersDataContract Transform(global::AlneDex.Entities.Community.Administration.TermsOfUseSearchQueryParameters source)
@@ -2449,17 +2449,17 @@ namespace AlneDex.Services.Community.Implementation.Administration
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.MarketSearchQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.MarketSearchQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Administration.MarketSearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Administration.MarketSearchQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Administration.MarketSearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Administration.MarketSearchQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseGetActiveVersionQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.TermsOfUseGetActiveVersionQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Administration.TermsOfUseGetActiveVersionQueryResultSet, global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseGetActiveVersionQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Administration.TermsOfUseGetActiveVersionQueryResultSet, global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseGetActiveVersionQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseLogSearchQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.TermsOfUseLogSearchQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Administration.TermsOfUseLogSearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseLogSearchQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Administration.TermsOfUseLogSearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseLogSearchQueryResultSetDataContract>)Transform);
         }
 
         public static global::AlneDex.Services.Community.Contracts.Common.ContactDataContract Transform(global::AlneDex.Entities.Community.Common.Contact source)
@@ -2526,122 +2526,122 @@ namespace AlneDex.Services.Community.Implementation.Administration
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.Market> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.MarketCreateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Administration.Market, global::AlneDex.Services.Community.Contracts.Administration.MarketCreateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Administration.MarketCreateDataContract, global::AlneDex.Entities.Community.Administration.Market>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.Market> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.MarketUpdateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Administration.Market, global::AlneDex.Services.Community.Contracts.Administration.MarketUpdateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Administration.MarketUpdateDataContract, global::AlneDex.Entities.Community.Administration.Market>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.MarketplaceConfiguration> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.MarketplaceConfigurationCreateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Administration.MarketplaceConfiguration, global::AlneDex.Services.Community.Contracts.Administration.MarketplaceConfigurationCreateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Administration.MarketplaceConfigurationCreateDataContract, global::AlneDex.Entities.Community.Administration.MarketplaceConfiguration>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.MarketplaceConfiguration> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.MarketplaceConfigurationUpdateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Administration.MarketplaceConfiguration, global::AlneDex.Services.Community.Contracts.Administration.MarketplaceConfigurationUpdateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Administration.MarketplaceConfigurationUpdateDataContract, global::AlneDex.Entities.Community.Administration.MarketplaceConfiguration>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.Portal> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.PortalCreateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Administration.Portal, global::AlneDex.Services.Community.Contracts.Administration.PortalCreateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Administration.PortalCreateDataContract, global::AlneDex.Entities.Community.Administration.Portal>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.Portal> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.PortalUpdateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Administration.Portal, global::AlneDex.Services.Community.Contracts.Administration.PortalUpdateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Administration.PortalUpdateDataContract, global::AlneDex.Entities.Community.Administration.Portal>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.ScopeCriteria> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.ScopeCriteriaCreateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Administration.ScopeCriteria, global::AlneDex.Services.Community.Contracts.Administration.ScopeCriteriaCreateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Administration.ScopeCriteriaCreateDataContract, global::AlneDex.Entities.Community.Administration.ScopeCriteria>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.ScopeCriteria> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.ScopeCriteriaUpdateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Administration.ScopeCriteria, global::AlneDex.Services.Community.Contracts.Administration.ScopeCriteriaUpdateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Administration.ScopeCriteriaUpdateDataContract, global::AlneDex.Entities.Community.Administration.ScopeCriteria>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.SkinContacts> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.SkinContactsCreateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Administration.SkinContacts, global::AlneDex.Services.Community.Contracts.Administration.SkinContactsCreateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Administration.SkinContactsCreateDataContract, global::AlneDex.Entities.Community.Administration.SkinContacts>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.SkinContacts> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.SkinContactsUpdateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Administration.SkinContacts, global::AlneDex.Services.Community.Contracts.Administration.SkinContactsUpdateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Administration.SkinContactsUpdateDataContract, global::AlneDex.Entities.Community.Administration.SkinContacts>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.SkinFooter> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.SkinFooterCreateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Administration.SkinFooter, global::AlneDex.Services.Community.Contracts.Administration.SkinFooterCreateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Administration.SkinFooterCreateDataContract, global::AlneDex.Entities.Community.Administration.SkinFooter>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.SkinFooter> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.SkinFooterUpdateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Administration.SkinFooter, global::AlneDex.Services.Community.Contracts.Administration.SkinFooterUpdateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Administration.SkinFooterUpdateDataContract, global::AlneDex.Entities.Community.Administration.SkinFooter>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.SkinMenu> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.SkinMenuCreateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Administration.SkinMenu, global::AlneDex.Services.Community.Contracts.Administration.SkinMenuCreateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Administration.SkinMenuCreateDataContract, global::AlneDex.Entities.Community.Administration.SkinMenu>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.SkinMenu> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.SkinMenuUpdateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Administration.SkinMenu, global::AlneDex.Services.Community.Contracts.Administration.SkinMenuUpdateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Administration.SkinMenuUpdateDataContract, global::AlneDex.Entities.Community.Administration.SkinMenu>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.Skin> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.SkinCreateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Administration.Skin, global::AlneDex.Services.Community.Contracts.Administration.SkinCreateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Administration.SkinCreateDataContract, global::AlneDex.Entities.Community.Administration.Skin>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.Skin> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.SkinUpdateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Administration.Skin, global::AlneDex.Services.Community.Contracts.Administration.SkinUpdateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Administration.SkinUpdateDataContract, global::AlneDex.Entities.Community.Administration.Skin>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.SystemNotificationRecipient> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.SystemNotificationRecipientCreateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Administration.SystemNotificationRecipient, global::AlneDex.Services.Community.Contracts.Administration.SystemNotificationRecipientCreateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Administration.SystemNotificationRecipientCreateDataContract, global::AlneDex.Entities.Community.Administration.SystemNotificationRecipient>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.SystemNotificationRecipient> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.SystemNotificationRecipientUpdateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Administration.SystemNotificationRecipient, global::AlneDex.Services.Community.Contracts.Administration.SystemNotificationRecipientUpdateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Administration.SystemNotificationRecipientUpdateDataContract, global::AlneDex.Entities.Community.Administration.SystemNotificationRecipient>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.TermsOfUseLog> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseLogCreateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Administration.TermsOfUseLog, global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseLogCreateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseLogCreateDataContract, global::AlneDex.Entities.Community.Administration.TermsOfUseLog>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.TermsOfUseLog> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseLogUpdateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Administration.TermsOfUseLog, global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseLogUpdateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseLogUpdateDataContract, global::AlneDex.Entities.Community.Administration.TermsOfUseLog>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.TermsOfUse> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseCreateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Administration.TermsOfUse, global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseCreateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseCreateDataContract, global::AlneDex.Entities.Community.Administration.TermsOfUse>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.TermsOfUse> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseUpdateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Administration.TermsOfUse, global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseUpdateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseUpdateDataContract, global::AlneDex.Entities.Community.Administration.TermsOfUse>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.TermsOfUseVersion> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseVersionCreateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Administration.TermsOfUseVersion, global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseVersionCreateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseVersionCreateDataContract, global::AlneDex.Entities.Community.Administration.TermsOfUseVersion>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.TermsOfUseVersion> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseVersionUpdateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Administration.TermsOfUseVersion, global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseVersionUpdateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseVersionUpdateDataContract, global::AlneDex.Entities.Community.Administration.TermsOfUseVersion>)Transform);
         }
 
         public static global::AlneDex.Entities.Community.Administration.GetMarketByCodeInMarketplaceQueryParameters Transform(global::AlneDex.Services.Community.Contracts.Administration.GetMarketByCodeInMarketplaceQueryParametersDataContract source)

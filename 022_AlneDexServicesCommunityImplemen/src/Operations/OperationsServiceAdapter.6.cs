@@ -537,22 +537,22 @@ namespace AlneDex.Services.Community.Implementation.Operations
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Operations.BusinessProcessGetAllWithMarketsQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Operations.BusinessProcessGetAllWithMarketsQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Operations.BusinessProcessGetAllWithMarketsQueryResultSet, global::AlneDex.Services.Community.Contracts.Operations.BusinessProcessGetAllWithMarketsQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Operations.BusinessProcessGetAllWithMarketsQueryResultSet, global::AlneDex.Services.Community.Contracts.Operations.BusinessProcessGetAllWithMarketsQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Companies.CompanyGetActiveCompaniesQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Companies.CompanyGetActiveCompaniesQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Companies.CompanyGetActiveCompaniesQueryResultSet, global::AlneDex.Services.Community.Contracts.Companies.CompanyGetActiveCompaniesQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Companies.CompanyGetActiveCompaniesQueryResultSet, global::AlneDex.Services.Community.Contracts.Companies.CompanyGetActiveCompaniesQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.MarketDropDownDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.Market> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Administration.Market, global::AlneDex.Services.Community.Contracts.Administration.MarketDropDownDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Administration.Market, global::AlneDex.Services.Community.Contracts.Administration.MarketDropDownDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.PortalDropDownDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.Portal> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Administration.Portal, global::AlneDex.Services.Community.Contracts.Administration.PortalDropDownDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Administration.Portal, global::AlneDex.Services.Community.Contracts.Administration.PortalDropDownDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract Transform(global::Fenlalio.CommonLibrary.Entities.Common.Folder source)
@@ -565,22 +565,22 @@ namespace AlneDex.Services.Community.Implementation.Operations
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum> list)
         {
-            return TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum, global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum, global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Common.Folder> list)
         {
-            return TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Entities.Common.Folder, global::Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Common.Folder, global::Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow> list)
         {
-            return TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow, global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow, global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn> list)
         {
-            return TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn, global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn, global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract>)Transform);
         }
 
         public static global::AlneDex.Services.Community.Contracts.Common.LocationDataContract Transform(global::AlneDex.Entities.Community.Common.Location source)
@@ -607,7 +607,7 @@ namespace AlneDex.Services.Community.Implementation.Operations
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Common.LocationDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Common.Location> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Common.Location, global::AlneDex.Services.Community.Contracts.Common.LocationDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Common.Location, global::AlneDex.Services.Community.Contracts.Common.LocationDataContract>)Transform);
         }
 
         public static global::AlneDex.Services.Community.Contracts.Companies.CompanyDropDownDataContract Transform(global::AlneDex.Entities.Community.Companies.Company source)
@@ -623,17 +623,17 @@ namespace AlneDex.Services.Community.Implementation.Operations
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Companies.CompanyDropDownDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Companies.Company> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Companies.Company, global::AlneDex.Services.Community.Contracts.Companies.CompanyDropDownDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Companies.Company, global::AlneDex.Services.Community.Contracts.Companies.CompanyDropDownDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Operations.OperationType> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Operations.OperationTypeCreateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Operations.OperationType, global::AlneDex.Services.Community.Contracts.Operations.OperationTypeCreateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Operations.OperationTypeCreateDataContract, global::AlneDex.Entities.Community.Operations.OperationType>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Operations.OperationType> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Operations.OperationTypeUpdateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Operations.OperationType, global::AlneDex.Services.Community.Contracts.Operations.OperationTypeUpdateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Operations.OperationTypeUpdateDataContract, global::AlneDex.Entities.Community.Operations.OperationType>)Transform);
         }
 
         public static global::AlneDex.Services.Community.Contracts.Operations.BusinessProcessGetAllWithMarketsQueryResultSetDataContract Transform(global::AlneDex.Entities.Community.Operations.BusinessProcessGetAllWithMarketsQueryResultSet source)

@@ -3817,117 +3817,117 @@ namespace AlneDex.Services.Community.Implementation.Users
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.AdminIpDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.AdminIp> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.AdminIp, global::AlneDex.Services.Community.Contracts.Users.AdminIpDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.AdminIp, global::AlneDex.Services.Community.Contracts.Users.AdminIpDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.AdminIpsSearchQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.AdminIpsSearchQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.AdminIpsSearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.AdminIpsSearchQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.AdminIpsSearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.AdminIpsSearchQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.CertificateRequestSearchQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.CertificateRequestSearchQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.CertificateRequestSearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.CertificateRequestSearchQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.CertificateRequestSearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.CertificateRequestSearchQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.CertificateRequestStateDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.CertificateRequestStateEnum> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.CertificateRequestStateEnum, global::AlneDex.Services.Community.Contracts.Users.CertificateRequestStateDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.CertificateRequestStateEnum, global::AlneDex.Services.Community.Contracts.Users.CertificateRequestStateDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.GetActiveUsersByCompanyCodeQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.GetActiveUsersByCompanyCodeQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.GetActiveUsersByCompanyCodeQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetActiveUsersByCompanyCodeQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.GetActiveUsersByCompanyCodeQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetActiveUsersByCompanyCodeQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.GetAllCompaniesAndUsersByMembershipWithExternalIDQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.GetAllCompaniesAndUsersByMembershipWithExternalIDQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.GetAllCompaniesAndUsersByMembershipWithExternalIDQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetAllCompaniesAndUsersByMembershipWithExternalIDQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.GetAllCompaniesAndUsersByMembershipWithExternalIDQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetAllCompaniesAndUsersByMembershipWithExternalIDQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.GetUsersByCompanyIdQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.GetUsersByCompanyIdQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.GetUsersByCompanyIdQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetUsersByCompanyIdQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.GetUsersByCompanyIdQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetUsersByCompanyIdQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.GetUsersByEmailQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.GetUsersByEmailQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.GetUsersByEmailQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetUsersByEmailQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.GetUsersByEmailQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetUsersByEmailQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.GetUsersContactByCompanyCodeQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.GetUsersContactByCompanyCodeQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.GetUsersContactByCompanyCodeQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetUsersContactByCompanyCodeQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.GetUsersContactByCompanyCodeQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetUsersContactByCompanyCodeQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.GetUsersLabelsQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.GetUsersLabelsQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.GetUsersLabelsQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetUsersLabelsQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.GetUsersLabelsQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetUsersLabelsQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.MembershipDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.Membership> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.Membership, global::AlneDex.Services.Community.Contracts.Users.MembershipDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.Membership, global::AlneDex.Services.Community.Contracts.Users.MembershipDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.MembershipGetByUserQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.MembershipGetByUserQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.MembershipGetByUserQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.MembershipGetByUserQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.MembershipGetByUserQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.MembershipGetByUserQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.MembershipGetCompaniesAccessesInAdminModeSearchQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.MembershipGetCompaniesAccessesInAdminModeSearchQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.MembershipGetCompaniesAccessesInAdminModeSearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.MembershipGetCompaniesAccessesInAdminModeSearchQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.MembershipGetCompaniesAccessesInAdminModeSearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.MembershipGetCompaniesAccessesInAdminModeSearchQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.PasswordPolicySearchQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.PasswordPolicySearchQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.PasswordPolicySearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.PasswordPolicySearchQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.PasswordPolicySearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.PasswordPolicySearchQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.PasswordRecoveryActiveTypesQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.PasswordRecoveryActiveTypesQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.PasswordRecoveryActiveTypesQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.PasswordRecoveryActiveTypesQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.PasswordRecoveryActiveTypesQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.PasswordRecoveryActiveTypesQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.RENVITECGetUserCompaniesByUsernamePasswordQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.RENVITECGetUserCompaniesByUsernamePasswordQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.RENVITECGetUserCompaniesByUsernamePasswordQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.RENVITECGetUserCompaniesByUsernamePasswordQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.RENVITECGetUserCompaniesByUsernamePasswordQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.RENVITECGetUserCompaniesByUsernamePasswordQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.RENVITECIsUserInCompanyQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.RENVITECIsUserInCompanyQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.RENVITECIsUserInCompanyQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.RENVITECIsUserInCompanyQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.RENVITECIsUserInCompanyQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.RENVITECIsUserInCompanyQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.UserDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.User> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.User, global::AlneDex.Services.Community.Contracts.Users.UserDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.User, global::AlneDex.Services.Community.Contracts.Users.UserDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.UserAccessGetByUserCodeQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.UserAccessGetByUserCodeQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.UserAccessGetByUserCodeQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.UserAccessGetByUserCodeQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.UserAccessGetByUserCodeQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.UserAccessGetByUserCodeQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.UserAccessGetByUsernameQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.UserAccessGetByUsernameQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.UserAccessGetByUsernameQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.UserAccessGetByUsernameQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.UserAccessGetByUsernameQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.UserAccessGetByUsernameQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.UserGetUsersByCompanyQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.UserGetUsersByCompanyQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.UserGetUsersByCompanyQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.UserGetUsersByCompanyQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.UserGetUsersByCompanyQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.UserGetUsersByCompanyQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.UserMarketplaceSearchQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.UserMarketplaceSearchQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.UserMarketplaceSearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.UserMarketplaceSearchQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.UserMarketplaceSearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.UserMarketplaceSearchQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.UsersSelectSearchQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.UsersSelectSearchQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.UsersSelectSearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.UsersSelectSearchQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.UsersSelectSearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.UsersSelectSearchQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.AggregationListDataContract Transform(global::Fenlalio.CommonLibrary.Entities.AggregationList source)
@@ -3940,27 +3940,27 @@ namespace AlneDex.Services.Community.Implementation.Users
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.Certificate> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.CertificateUpdateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Users.Certificate, global::AlneDex.Services.Community.Contracts.Users.CertificateUpdateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Users.CertificateUpdateDataContract, global::AlneDex.Entities.Community.Users.Certificate>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.GetUsersAccessByCompanyIdQueryResultSet> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.GetUsersAccessByCompanyIdQueryResultSetDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Users.GetUsersAccessByCompanyIdQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetUsersAccessByCompanyIdQueryResultSetDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Users.GetUsersAccessByCompanyIdQueryResultSetDataContract, global::AlneDex.Entities.Community.Users.GetUsersAccessByCompanyIdQueryResultSet>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.AccountCompanyMemberSearchQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.AccountCompanyMemberSearchQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.AccountCompanyMemberSearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.AccountCompanyMemberSearchQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.AccountCompanyMemberSearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.AccountCompanyMemberSearchQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.BlockingPolicySearchQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.BlockingPolicySearchQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.BlockingPolicySearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.BlockingPolicySearchQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.BlockingPolicySearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.BlockingPolicySearchQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.PasswordSecuritySettingsDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.PasswordSecuritySettings> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.PasswordSecuritySettings, global::AlneDex.Services.Community.Contracts.Users.PasswordSecuritySettingsDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.PasswordSecuritySettings, global::AlneDex.Services.Community.Contracts.Users.PasswordSecuritySettingsDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Services.Contracts.Common.AdministrativeModesDataContract Transform(global::Fenlalio.CommonLibrary.Entities.Common.AdministrativeModesEnum value)
@@ -3974,22 +3974,22 @@ namespace AlneDex.Services.Community.Implementation.Users
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.CompanyUserMembersSearchQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.CompanyUserMembersSearchQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.CompanyUserMembersSearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.CompanyUserMembersSearchQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.CompanyUserMembersSearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.CompanyUserMembersSearchQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.CompanyUsersQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.CompanyUsersQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.CompanyUsersQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.CompanyUsersQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.CompanyUsersQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.CompanyUsersQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.GetActiveMembersByCompanyCodeQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.GetActiveMembersByCompanyCodeQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.GetActiveMembersByCompanyCodeQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetActiveMembersByCompanyCodeQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.GetActiveMembersByCompanyCodeQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetActiveMembersByCompanyCodeQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.GetActiveMembersNameAndCodeByCompanyCodeQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.GetActiveMembersNameAndCodeByCompanyCodeQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.GetActiveMembersNameAndCodeByCompanyCodeQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetActiveMembersNameAndCodeByCompanyCodeQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.GetActiveMembersNameAndCodeByCompanyCodeQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetActiveMembersNameAndCodeByCompanyCodeQueryResultSetDataContract>)Transform);
         }
 
         public static global::AlneDex.Services.Community.Contracts.Users.GetAdminIpsQueryResultSetDataContract Transform(global::AlneDex.Entities.Community.Users.GetAdminIpsQueryResultSet source)
@@ -4003,42 +4003,42 @@ namespace AlneDex.Services.Community.Implementation.Users
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.GetAllMarketResponsiblesQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.GetAllMarketResponsiblesQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.GetAllMarketResponsiblesQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetAllMarketResponsiblesQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.GetAllMarketResponsiblesQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetAllMarketResponsiblesQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.GetAllUsersByCompanyCodeAndListIdsQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.GetAllUsersByCompanyCodeAndListIdsQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.GetAllUsersByCompanyCodeAndListIdsQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetAllUsersByCompanyCodeAndListIdsQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.GetAllUsersByCompanyCodeAndListIdsQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetAllUsersByCompanyCodeAndListIdsQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.GetAllUsersByCompanyCodeQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.GetAllUsersByCompanyCodeQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.GetAllUsersByCompanyCodeQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetAllUsersByCompanyCodeQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.GetAllUsersByCompanyCodeQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetAllUsersByCompanyCodeQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.GetAllUsersWithOldIdQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.GetAllUsersWithOldIdQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.GetAllUsersWithOldIdQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetAllUsersWithOldIdQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.GetAllUsersWithOldIdQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetAllUsersWithOldIdQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.GetBlockingPolicyByCodeInMarketplaceQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.GetBlockingPolicyByCodeInMarketplaceQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.GetBlockingPolicyByCodeInMarketplaceQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetBlockingPolicyByCodeInMarketplaceQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.GetBlockingPolicyByCodeInMarketplaceQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetBlockingPolicyByCodeInMarketplaceQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.GetContactsFromUsersQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.GetContactsFromUsersQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.GetContactsFromUsersQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetContactsFromUsersQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.GetContactsFromUsersQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetContactsFromUsersQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.GetDelegatedUsersByUserIdQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.GetDelegatedUsersByUserIdQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.GetDelegatedUsersByUserIdQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetDelegatedUsersByUserIdQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.GetDelegatedUsersByUserIdQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetDelegatedUsersByUserIdQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.GetFavoriteLanguageQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.GetFavoriteLanguageQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.GetFavoriteLanguageQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetFavoriteLanguageQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.GetFavoriteLanguageQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetFavoriteLanguageQueryResultSetDataContract>)Transform);
         }
 
         public static global::AlneDex.Services.Community.Contracts.Users.GetIDCardByNumberAndDocumentTypeQueryResultSetDataContract Transform(global::AlneDex.Entities.Community.Users.GetIDCardByNumberAndDocumentTypeQueryResultSet source)
@@ -4053,7 +4053,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.GetLastModifiedUsersByCompanyQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.GetLastModifiedUsersByCompanyQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.GetLastModifiedUsersByCompanyQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetLastModifiedUsersByCompanyQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.GetLastModifiedUsersByCompanyQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetLastModifiedUsersByCompanyQueryResultSetDataContract>)Transform);
         }
 
         public static global::AlneDex.Services.Community.Contracts.Users.MembershipDataContract Transform(global::AlneDex.Entities.Community.Users.Membership source)
@@ -4108,7 +4108,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.GetUserAccessByCodeInMarketplaceQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.GetUserAccessByCodeInMarketplaceQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.GetUserAccessByCodeInMarketplaceQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetUserAccessByCodeInMarketplaceQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.GetUserAccessByCodeInMarketplaceQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetUserAccessByCodeInMarketplaceQueryResultSetDataContract>)Transform);
         }
 
         public static global::AlneDex.Services.Community.Contracts.Users.GetUserBusinessCardFullQueryResultSetDataContract Transform(global::AlneDex.Entities.Community.Users.GetUserBusinessCardFullQueryResultSet source)
@@ -4156,7 +4156,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.GetUserByUserNameQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.GetUserByUserNameQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.GetUserByUserNameQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetUserByUserNameQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.GetUserByUserNameQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetUserByUserNameQueryResultSetDataContract>)Transform);
         }
 
         public static global::AlneDex.Services.Community.Contracts.Users.GetUserCountryQueryResultSetDataContract Transform(global::AlneDex.Entities.Community.Users.GetUserCountryQueryResultSet source)
@@ -4192,7 +4192,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.GetUserInfoByUserNameQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.GetUserInfoByUserNameQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.GetUserInfoByUserNameQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetUserInfoByUserNameQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.GetUserInfoByUserNameQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetUserInfoByUserNameQueryResultSetDataContract>)Transform);
         }
 
         public static global::AlneDex.Services.Community.Contracts.Users.GetUserLanguageQueryResultSetDataContract Transform(global::AlneDex.Entities.Community.Users.GetUserLanguageQueryResultSet source)
@@ -4206,7 +4206,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.GetUserNamesByCodesQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.GetUserNamesByCodesQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.GetUserNamesByCodesQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetUserNamesByCodesQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.GetUserNamesByCodesQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetUserNamesByCodesQueryResultSetDataContract>)Transform);
         }
 
         public static global::AlneDex.Services.Community.Contracts.Users.GetUserPermissionByCodeQueryResultSetDataContract Transform(global::AlneDex.Entities.Community.Users.GetUserPermissionByCodeQueryResultSet source)
@@ -4220,22 +4220,22 @@ namespace AlneDex.Services.Community.Implementation.Users
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.GetUsersAccessByCompanyIdQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.GetUsersAccessByCompanyIdQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.GetUsersAccessByCompanyIdQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetUsersAccessByCompanyIdQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.GetUsersAccessByCompanyIdQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetUsersAccessByCompanyIdQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.GetUsersByCompanyCodeQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.GetUsersByCompanyCodeQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.GetUsersByCompanyCodeQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetUsersByCompanyCodeQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.GetUsersByCompanyCodeQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetUsersByCompanyCodeQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.GetUsersByIdListQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.GetUsersByIdListQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.GetUsersByIdListQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetUsersByIdListQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.GetUsersByIdListQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetUsersByIdListQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.GetUsersContactByUsersCodesQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.GetUsersContactByUsersCodesQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.GetUsersContactByUsersCodesQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetUsersContactByUsersCodesQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.GetUsersContactByUsersCodesQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.GetUsersContactByUsersCodesQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract? Transform(global::Fenlalio.CommonLibrary.Entities.Common.IdErrorEnum? value)
@@ -4245,7 +4245,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Common.ErrorsImportDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Common.ErrorsImport> list)
         {
-            return TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Entities.Common.ErrorsImport, global::Fenlalio.CommonLibrary.Services.Contracts.Common.ErrorsImportDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Common.ErrorsImport, global::Fenlalio.CommonLibrary.Services.Contracts.Common.ErrorsImportDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract Transform(global::Fenlalio.CommonLibrary.Entities.Common.Folder source)
@@ -4258,22 +4258,22 @@ namespace AlneDex.Services.Community.Implementation.Users
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Common.Folder> list)
         {
-            return TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Entities.Common.Folder, global::Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Common.Folder, global::Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow> list)
         {
-            return TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow, global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow, global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn> list)
         {
-            return TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn, global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn, global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Companies.CompanyDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Companies.Company> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Companies.Company, global::AlneDex.Services.Community.Contracts.Companies.CompanyDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Companies.Company, global::AlneDex.Services.Community.Contracts.Companies.CompanyDataContract>)Transform);
         }
 
         public static global::AlneDex.Services.Community.Contracts.Users.BlockingPolicySearchQueryParametersDataContract Transform(global::AlneDex.Entities.Community.Users.BlockingPolicySearchQueryParameters source)
@@ -4292,12 +4292,12 @@ namespace AlneDex.Services.Community.Implementation.Users
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Common.KeyValuePair> list)
         {
-            return TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Entities.Common.KeyValuePair, global::Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Common.KeyValuePair, global::Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum> list)
         {
-            return TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum, global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum, global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.BusinessCertificateDataContract Transform(global::Fenlalio.CommonLibrary.Entities.Certificatekb.BusinessCertificate source)
@@ -4310,17 +4310,17 @@ namespace AlneDex.Services.Community.Implementation.Users
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Common.AdministrativeModesDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Common.AdministrativeModesEnum> list)
         {
-            return TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Entities.Common.AdministrativeModesEnum, global::Fenlalio.CommonLibrary.Services.Contracts.Common.AdministrativeModesDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Common.AdministrativeModesEnum, global::Fenlalio.CommonLibrary.Services.Contracts.Common.AdministrativeModesDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.PortalDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.Portal> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Administration.Portal, global::AlneDex.Services.Community.Contracts.Administration.PortalDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Administration.Portal, global::AlneDex.Services.Community.Contracts.Administration.PortalDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.MarketplaceConfigurationDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.MarketplaceConfiguration> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Administration.MarketplaceConfiguration, global::AlneDex.Services.Community.Contracts.Administration.MarketplaceConfigurationDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Administration.MarketplaceConfiguration, global::AlneDex.Services.Community.Contracts.Administration.MarketplaceConfigurationDataContract>)Transform);
         }
 
         public static global::AlneDex.Services.Community.Contracts.Companies.CompanyDataContract Transform(global::AlneDex.Entities.Community.Companies.Company source)
@@ -4475,12 +4475,12 @@ namespace AlneDex.Services.Community.Implementation.Users
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.MembershipGetCompaniesAccessesInAdminModeSearchQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Services.Community.Contracts.Users.MembershipGetCompaniesAccessesInAdminModeSearchQueryResultSetDataContract> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.Users.MembershipGetCompaniesAccessesInAdminModeSearchQueryResultSetDataContract, global::AlneDex.Services.Community.Contracts.Users.MembershipGetCompaniesAccessesInAdminModeSearchQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Users.MembershipGetCompaniesAccessesInAdminModeSearchQueryResultSetDataContract, global::AlneDex.Services.Community.Contracts.Users.MembershipGetCompaniesAccessesInAdminModeSearchQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.MembershipAdministrativeUserSearchQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.MembershipAdministrativeUserSearchQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.MembershipAdministrativeUserSearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.MembershipAdministrativeUserSearchQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.MembershipAdministrativeUserSearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.MembershipAdministrativeUserSearchQueryResultSetDataContract>)Transform);
         }
 
         public static global::AlneDex.Services.Community.Contracts.Users.MembershipAdministrativeUserSearchQueryParametersDataContract Transform(global::AlneDex.Entities.Community.Users.MembershipAdministrativeUserSearchQueryParameters source)
@@ -4530,17 +4530,17 @@ namespace AlneDex.Services.Community.Implementation.Users
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.PasswordRecoveryDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.PasswordRecovery> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.PasswordRecovery, global::AlneDex.Services.Community.Contracts.Users.PasswordRecoveryDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.PasswordRecovery, global::AlneDex.Services.Community.Contracts.Users.PasswordRecoveryDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentItemDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentItemDataContract> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentItemDataContract, global::AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentItemDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentItemDataContract, global::AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentItemDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.Translator.Services.Contracts.Core.GetVerticalLanguagesQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.Translator.Services.Contracts.Core.GetVerticalLanguagesQueryResultSetDataContract> list)
         {
-            return TransformEntityListToDataContractList<global::Fenlalio.Translator.Services.Contracts.Core.GetVerticalLanguagesQueryResultSetDataContract, global::Fenlalio.Translator.Services.Contracts.Core.GetVerticalLanguagesQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.Translator.Services.Contracts.Core.GetVerticalLanguagesQueryResultSetDataContract, global::Fenlalio.Translator.Services.Contracts.Core.GetVerticalLanguagesQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.ReferenceData.Services.Contracts.Core.TimeZoneRefDataDataContract Transform(global::Fenlalio.ReferenceData.Entities.Core.TimeZoneRefData source)
@@ -4553,12 +4553,12 @@ namespace AlneDex.Services.Community.Implementation.Users
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.BusinessCertificateDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.BusinessCertificateDataContract> list)
         {
-            return TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.BusinessCertificateDataContract, global::Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.BusinessCertificateDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.BusinessCertificateDataContract, global::Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.BusinessCertificateDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.UserSearchAllUsersQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.UserSearchAllUsersQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.UserSearchAllUsersQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.UserSearchAllUsersQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.UserSearchAllUsersQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.UserSearchAllUsersQueryResultSetDataContract>)Transform);
         }
 
         public static global::AlneDex.Services.Community.Contracts.Users.UserSearchAllUsersQueryParametersDataContract Transform(global::AlneDex.Entities.Community.Users.UserSearchAllUsersQueryParameters source)
@@ -4594,32 +4594,32 @@ namespace AlneDex.Services.Community.Implementation.Users
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Companies.GetCompanyInfoForAutocompleteQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Companies.GetCompanyInfoForAutocompleteQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Companies.GetCompanyInfoForAutocompleteQueryResultSet, global::AlneDex.Services.Community.Contracts.Companies.GetCompanyInfoForAutocompleteQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Companies.GetCompanyInfoForAutocompleteQueryResultSet, global::AlneDex.Services.Community.Contracts.Companies.GetCompanyInfoForAutocompleteQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.ReferenceData.Services.Contracts.Core.TimeZoneRefDataDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.ReferenceData.Entities.Core.TimeZoneRefData> list)
         {
-            return TransformEntityListToDataContractList<global::Fenlalio.ReferenceData.Entities.Core.TimeZoneRefData, global::Fenlalio.ReferenceData.Services.Contracts.Core.TimeZoneRefDataDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.ReferenceData.Entities.Core.TimeZoneRefData, global::Fenlalio.ReferenceData.Services.Contracts.Core.TimeZoneRefDataDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Common.UserRegisterSecurityQuestionDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Common.UserRegisterSecurityQuestionEnum> list)
         {
-            return TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Entities.Common.UserRegisterSecurityQuestionEnum, global::Fenlalio.CommonLibrary.Services.Contracts.Common.UserRegisterSecurityQuestionDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Common.UserRegisterSecurityQuestionEnum, global::Fenlalio.CommonLibrary.Services.Contracts.Common.UserRegisterSecurityQuestionDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.ReferenceData.Services.Contracts.Core.LocationRefDataDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.ReferenceData.Entities.Core.LocationRefData> list)
         {
-            return TransformEntityListToDataContractList<global::Fenlalio.ReferenceData.Entities.Core.LocationRefData, global::Fenlalio.ReferenceData.Services.Contracts.Core.LocationRefDataDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.ReferenceData.Entities.Core.LocationRefData, global::Fenlalio.ReferenceData.Services.Contracts.Core.LocationRefDataDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.EducationalLevelTypeDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.EducationalLevelTypeEnum> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.EducationalLevelTypeEnum, global::AlneDex.Services.Community.Contracts.Users.EducationalLevelTypeDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.EducationalLevelTypeEnum, global::AlneDex.Services.Community.Contracts.Users.EducationalLevelTypeDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.RelyingPartyIdsDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.RelyingParty> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Administration.RelyingParty, global::AlneDex.Services.Community.Contracts.Administration.RelyingPartyIdsDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Administration.RelyingParty, global::AlneDex.Services.Community.Contracts.Administration.RelyingPartyIdsDataContract>)Transform);
         }
 
         public static global::AlneDex.Services.Community.Contracts.Users.IsUserInCompanyQueryResultSetDataContract Transform(global::AlneDex.Entities.Community.Users.IsUserInCompanyQueryResultSet source)
@@ -4633,12 +4633,12 @@ namespace AlneDex.Services.Community.Implementation.Users
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.UserSearchQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.UserSearchQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.UserSearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.UserSearchQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.UserSearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.UserSearchQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Common.StringKeyValuePairDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Common.StringKeyValuePair> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Common.StringKeyValuePair, global::AlneDex.Services.Community.Contracts.Common.StringKeyValuePairDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Common.StringKeyValuePair, global::AlneDex.Services.Community.Contracts.Common.StringKeyValuePairDataContract>)Transform);
         }
 
         public static global::AlneDex.Services.Community.Contracts.Administration.PortalTypeDataContract Transform(global::AlneDex.Entities.Community.Administration.PortalTypeEnum value)
@@ -4666,52 +4666,52 @@ namespace AlneDex.Services.Community.Implementation.Users
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.MembershipDetailGetByUserAndCompanyQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.MembershipDetailGetByUserAndCompanyQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.MembershipDetailGetByUserAndCompanyQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.MembershipDetailGetByUserAndCompanyQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.MembershipDetailGetByUserAndCompanyQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.MembershipDetailGetByUserAndCompanyQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.MembershipGetNotCancelledByUserQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.MembershipGetNotCancelledByUserQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.MembershipGetNotCancelledByUserQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.MembershipGetNotCancelledByUserQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.MembershipGetNotCancelledByUserQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.MembershipGetNotCancelledByUserQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.PasswordPolicyGetTotalQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.PasswordPolicyGetTotalQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.PasswordPolicyGetTotalQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.PasswordPolicyGetTotalQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.PasswordPolicyGetTotalQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.PasswordPolicyGetTotalQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.RENVITECGetUserCompaniesByUserCodeQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.RENVITECGetUserCompaniesByUserCodeQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.RENVITECGetUserCompaniesByUserCodeQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.RENVITECGetUserCompaniesByUserCodeQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.RENVITECGetUserCompaniesByUserCodeQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.RENVITECGetUserCompaniesByUserCodeQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.RENVITECGetUserPlatformResourcesAndCompaniesByUsernamePasswordQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.RENVITECGetUserPlatformResourcesAndCompaniesByUsernamePasswordQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.RENVITECGetUserPlatformResourcesAndCompaniesByUsernamePasswordQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.RENVITECGetUserPlatformResourcesAndCompaniesByUsernamePasswordQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.RENVITECGetUserPlatformResourcesAndCompaniesByUsernamePasswordQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.RENVITECGetUserPlatformResourcesAndCompaniesByUsernamePasswordQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.RENVITECSupplierGetPendingAccessRequestsQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.RENVITECSupplierGetPendingAccessRequestsQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.RENVITECSupplierGetPendingAccessRequestsQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.RENVITECSupplierGetPendingAccessRequestsQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.RENVITECSupplierGetPendingAccessRequestsQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.RENVITECSupplierGetPendingAccessRequestsQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.RENVITECUserGetActiveUsersByCompanyNameQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.RENVITECUserGetActiveUsersByCompanyNameQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.RENVITECUserGetActiveUsersByCompanyNameQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.RENVITECUserGetActiveUsersByCompanyNameQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.RENVITECUserGetActiveUsersByCompanyNameQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.RENVITECUserGetActiveUsersByCompanyNameQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.RENVITECUserGetUserContactsQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.RENVITECUserGetUserContactsQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.RENVITECUserGetUserContactsQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.RENVITECUserGetUserContactsQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.RENVITECUserGetUserContactsQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.RENVITECUserGetUserContactsQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.UserGetActiveMembersByCompanyCodeOrderedByNameQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.UserGetActiveMembersByCompanyCodeOrderedByNameQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.UserGetActiveMembersByCompanyCodeOrderedByNameQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.UserGetActiveMembersByCompanyCodeOrderedByNameQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.UserGetActiveMembersByCompanyCodeOrderedByNameQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.UserGetActiveMembersByCompanyCodeOrderedByNameQueryResultSetDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.UserGetActiveMembersByCompanyCodeSearchQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.UserGetActiveMembersByCompanyCodeSearchQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.UserGetActiveMembersByCompanyCodeSearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.UserGetActiveMembersByCompanyCodeSearchQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.UserGetActiveMembersByCompanyCodeSearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.UserGetActiveMembersByCompanyCodeSearchQueryResultSetDataContract>)Transform);
         }
 
         public static global::AlneDex.Services.Community.Contracts.Users.VerifyUserBlockStateQueryResultSetDataContract Transform(global::AlneDex.Entities.Community.Users.VerifyUserBlockStateQueryResultSet source)
@@ -4857,67 +4857,67 @@ namespace AlneDex.Services.Community.Implementation.Users
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.AdminIp> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.AdminIpCreateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Users.AdminIp, global::AlneDex.Services.Community.Contracts.Users.AdminIpCreateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Users.AdminIpCreateDataContract, global::AlneDex.Entities.Community.Users.AdminIp>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.CertificateRequest> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.CertificateRequestCreateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Users.CertificateRequest, global::AlneDex.Services.Community.Contracts.Users.CertificateRequestCreateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Users.CertificateRequestCreateDataContract, global::AlneDex.Entities.Community.Users.CertificateRequest>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.CertificateRequest> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.CertificateRequestUpdateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Users.CertificateRequest, global::AlneDex.Services.Community.Contracts.Users.CertificateRequestUpdateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Users.CertificateRequestUpdateDataContract, global::AlneDex.Entities.Community.Users.CertificateRequest>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.Membership> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.MembershipCreateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Users.Membership, global::AlneDex.Services.Community.Contracts.Users.MembershipCreateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Users.MembershipCreateDataContract, global::AlneDex.Entities.Community.Users.Membership>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.Membership> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.MembershipUpdateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Users.Membership, global::AlneDex.Services.Community.Contracts.Users.MembershipUpdateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Users.MembershipUpdateDataContract, global::AlneDex.Entities.Community.Users.Membership>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.PasswordPolicy> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.PasswordPolicyCreateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Users.PasswordPolicy, global::AlneDex.Services.Community.Contracts.Users.PasswordPolicyCreateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Users.PasswordPolicyCreateDataContract, global::AlneDex.Entities.Community.Users.PasswordPolicy>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.PasswordPolicy> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.PasswordPolicyUpdateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Users.PasswordPolicy, global::AlneDex.Services.Community.Contracts.Users.PasswordPolicyUpdateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Users.PasswordPolicyUpdateDataContract, global::AlneDex.Entities.Community.Users.PasswordPolicy>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.Password> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.PasswordCreateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Users.Password, global::AlneDex.Services.Community.Contracts.Users.PasswordCreateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Users.PasswordCreateDataContract, global::AlneDex.Entities.Community.Users.Password>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.Password> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.PasswordUpdateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Users.Password, global::AlneDex.Services.Community.Contracts.Users.PasswordUpdateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Users.PasswordUpdateDataContract, global::AlneDex.Entities.Community.Users.Password>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.UserAccess> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.UserAccessCreateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Users.UserAccess, global::AlneDex.Services.Community.Contracts.Users.UserAccessCreateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Users.UserAccessCreateDataContract, global::AlneDex.Entities.Community.Users.UserAccess>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.UserAccess> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.UserAccessUpdateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Users.UserAccess, global::AlneDex.Services.Community.Contracts.Users.UserAccessUpdateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Users.UserAccessUpdateDataContract, global::AlneDex.Entities.Community.Users.UserAccess>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.User> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.UserCreateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Users.User, global::AlneDex.Services.Community.Contracts.Users.UserCreateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Users.UserCreateDataContract, global::AlneDex.Entities.Community.Users.User>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.User> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.UserUpdateDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Users.User, global::AlneDex.Services.Community.Contracts.Users.UserUpdateDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Users.UserUpdateDataContract, global::AlneDex.Entities.Community.Users.User>)Transform);
         }
 
         public static global::AlneDex.Entities.Community.Users.CompanyUserMembersSearchOrderParamEnum Transform(global::AlneDex.Services.Community.Contracts.Users.CompanyUserMembersSearchOrderParamDataContract value)
@@ -5053,7 +5053,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Common.LongValuePair> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Common.LongValuePairDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::Fenlalio.CommonLibrary.Entities.Common.LongValuePair, global::Fenlalio.CommonLibrary.Services.Contracts.Common.LongValuePairDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Services.Contracts.Common.LongValuePairDataContract, global::Fenlalio.CommonLibrary.Entities.Common.LongValuePair>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Entities.Common.MembershipStateEnum? Transform(global::Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract? value)
@@ -5114,7 +5114,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.AdminIp> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.AdminIpDataContract> list)
         {
-            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Users.AdminIp, global::AlneDex.Services.Community.Contracts.Users.AdminIpDataContract>(list, Transform);
+            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Users.AdminIpDataContract, global::AlneDex.Entities.Community.Users.AdminIp>)Transform);
         }
 
         public static global::AlneDex.Entities.Community.Users.UserAccessGetByUserIdQueryParameters Transform(global::AlneDex.Services.Community.Contracts.Users.UserAccessGetByUserIdQueryParametersDataContract source)
