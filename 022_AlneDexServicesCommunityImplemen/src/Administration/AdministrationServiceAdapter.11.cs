@@ -241,17 +241,11 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.CurrentSkinFooterList = Transform(source.CurrentSkinFooterList);
             target.CurrentSkinFooterItem = Transform(source.CurrentSkinFooterItem);
             target.Company = Transform(source.Company);
-            target.SkinCompanies = Transform(source.SkinCompanies);
-            target.OriginalSkinCompanies = Transform(source.OriginalSkinCompanies);
             target.Portal = Transform(source.Portal);
             target.Portals = Transform(source.Portals);
-            target.SkinPortals = Transform(source.SkinPortals);
-            target.OriginalSkinPortals = Transform(source.OriginalSkinPortals);
             target.CanEditMarket = source.CanEditMarket;
             target.Market = Transform(source.Market);
             target.Markets = Transform(source.Markets);
-            target.SkinMarkets = Transform(source.SkinMarkets);
-            target.OriginalSkinMarkets = Transform(source.OriginalSkinMarkets);
             target.AddPhotoToolTip = source.AddPhotoToolTip;
             target.TitleImageUploader = source.TitleImageUploader;
             target.StylesDefinition = Transform(source.StylesDefinition);
@@ -280,16 +274,10 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.EndIndex = source.EndIndex;
             target.CurrentPagingStyle = source.CurrentPagingStyle;
             target.CustomSearchMode = source.CustomSearchMode;
-            target.SelectedFolder = Transform(source.SelectedFolder);
             target.BaseStates = Transform(source.BaseStates);
             target.CompanyIdText = source.CompanyIdText;
-            target.CompanyIdAutoCompleteDatasource = Transform(source.CompanyIdAutoCompleteDatasource);
             target.MarketIdText = source.MarketIdText;
-            target.MarketIdAutoCompleteDatasource = Transform(source.MarketIdAutoCompleteDatasource);
             target.Portals = Transform(source.Portals);
-            target.ExtraFolders = Transform(source.ExtraFolders);
-            target.CustomQueryResult = Transform(source.CustomQueryResult);
-            target.CustomQueryColumns = Transform(source.CustomQueryColumns);
             return target;
         }
 
@@ -325,11 +313,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.EndIndex = source.EndIndex;
             target.CurrentPagingStyle = source.CurrentPagingStyle;
             target.CustomSearchMode = source.CustomSearchMode;
-            target.SelectedFolder = Transform(source.SelectedFolder);
             target.TargetTypess = Transform(source.TargetTypess);
-            target.ExtraFolders = Transform(source.ExtraFolders);
-            target.CustomQueryResult = Transform(source.CustomQueryResult);
-            target.CustomQueryColumns = Transform(source.CustomQueryColumns);
             return target;
         }
 
@@ -705,8 +689,6 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 return null;
             global::AlneDex.Services.Community.Contracts.Administration.SkinContactsDataContract target = new global::AlneDex.Services.Community.Contracts.Administration.SkinContactsDataContract();
             target.PhoneNumber = source.PhoneNumber;
-            target.Email = Transform(source.Email);
-            target.ScheduleInfo = Transform(source.ScheduleInfo);
             target.Skin = Transform(source.Skin);
             target.Id = source.Id;
             target.ActivationState = Transform(source.ActivationState);
@@ -739,7 +721,6 @@ namespace AlneDex.Services.Community.Implementation.Administration
             if (source == null)
                 return null;
             global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseDataContract target = new global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseDataContract();
-            target.Name = Transform(source.Name);
             target.Target = Transform(source.Target);
             target.Blocking = source.Blocking;
             target.BlockTargetType = Transform(source.BlockTargetType);
@@ -1513,7 +1494,6 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.Description = source.Description;
             target.MandatorySkinId = source.MandatorySkinId;
             target.DefaultSkinId = source.DefaultSkinId;
-            target.MarketsIds = Transform(source.MarketsIds);
             target.Marketplaces = Transform(source.Marketplaces);
             target.State = Transform(source.State);
             target.Type = Transform(source.Type);
@@ -1582,7 +1562,6 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.Description = source.Description;
             target.MandatorySkinId = source.MandatorySkinId;
             target.DefaultSkinId = source.DefaultSkinId;
-            target.MarketsIds = Transform(source.MarketsIds);
             target.Marketplaces = Transform(source.Marketplaces);
             target.State = Transform(source.State);
             target.Type = Transform(source.Type);
@@ -2203,7 +2182,6 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.Description = source.Description;
             target.MandatorySkinId = source.MandatorySkinId;
             target.DefaultSkinId = source.DefaultSkinId;
-            target.MarketsIds = Transform(source.MarketsIds);
             target.Marketplaces = Transform(source.Marketplaces);
             target.State = Transform(source.State);
             target.Type = Transform(source.Type);
@@ -2228,8 +2206,6 @@ namespace AlneDex.Services.Community.Implementation.Administration
             global::AlneDex.Services.Community.Contracts.Administration.SkinFooterDataContract target = new global::AlneDex.Services.Community.Contracts.Administration.SkinFooterDataContract();
             target.TempId = source.TempId;
             target.Position = source.Position;
-            target.Name = Transform(source.Name);
-            target.URL = Transform(source.URL);
             target.FooterItemType = source.FooterItemType;
             target.SkinId = source.SkinId;
             target.Id = source.Id;
@@ -2253,7 +2229,6 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.SkinId = source.SkinId;
             target.IsActive = source.IsActive;
             target.IsGroup = source.IsGroup;
-            target.GroupCompanies = Transform(source.GroupCompanies);
             target.MainCategorizationSystem = source.MainCategorizationSystem;
             target.DefaultLanguageCode = source.DefaultLanguageCode;
             target.CultureCode = source.CultureCode;
@@ -2262,7 +2237,6 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.VAT = source.VAT;
             target.LogoImageKey = source.LogoImageKey;
             target.LogoImageName = source.LogoImageName;
-            target.ResizedLogoImages = Transform(source.ResizedLogoImages);
             target.DUNS = source.DUNS;
             target.FacebookUrl = source.FacebookUrl;
             target.LinkedinUrl = source.LinkedinUrl;
@@ -2272,8 +2246,6 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.NotificationsEmailAddressConfirmation = source.NotificationsEmailAddressConfirmation;
             target.PrimaryContactId = source.PrimaryContactId;
             target.Incorporation = source.Incorporation;
-            target.CALVALIOMainCategory = Transform(source.CALVALIOMainCategory);
-            target.FinancialRecords = Transform(source.FinancialRecords);
             target.DescriptionContractOrder = source.DescriptionContractOrder;
             target.StartDateContractOrder = source.StartDateContractOrder;
             target.EndDateContractOrder = source.EndDateContractOrder;
@@ -2282,8 +2254,6 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.PaymentMethod = Transform(source.PaymentMethod);
             target.PaymentFrequency = Transform(source.PaymentFrequency);
             target.IBAN = source.IBAN;
-            target.PortalsIds = Transform(source.PortalsIds);
-            target.AdditionalContacts = Transform(source.AdditionalContacts);
             target.CompanyTypeId = source.CompanyTypeId;
             target.SuggestedCompany = source.SuggestedCompany;
             target.FenlalioTrust = source.FenlalioTrust;
@@ -2322,7 +2292,6 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.AccountType = Transform(source.AccountType);
             target.ContactPersonEmployeeNumber = source.ContactPersonEmployeeNumber;
             target.ContactPersonWorkingPosition = source.ContactPersonWorkingPosition;
-            target.MainSubjectOfActivityIds = Transform(source.MainSubjectOfActivityIds);
             target.OtherMainSubjectsOfActivity = source.OtherMainSubjectsOfActivity;
             target.RegisterNumber = source.RegisterNumber;
             target.SocialSecurityNumber = source.SocialSecurityNumber;
@@ -2333,17 +2302,13 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.SecretKey = source.SecretKey;
             target.Inability = source.Inability;
             target.IsSmallCompany = source.IsSmallCompany;
-            target.ExtraAttributes = Transform(source.ExtraAttributes);
             target.PCICode = source.PCICode;
             target.CompanySectorCode = source.CompanySectorCode;
             target.CompanyBranchCode = source.CompanyBranchCode;
             target.ScopeOfInfluenceCode = source.ScopeOfInfluenceCode;
             target.TaxSystemCode = source.TaxSystemCode;
             target.ParentCompanyId = source.ParentCompanyId;
-            target.IndustrialClassifications = Transform(source.IndustrialClassifications);
-            target.PartnerCompanies = Transform(source.PartnerCompanies);
             target.CreationType = Transform(source.CreationType);
-            target.RelatedDocumentsIds = Transform(source.RelatedDocumentsIds);
             target.ExportFormat = Transform(source.ExportFormat);
             target.MainActivity = Transform(source.MainActivity);
             target.OtherMainActivity = source.OtherMainActivity;
@@ -2354,11 +2319,9 @@ namespace AlneDex.Services.Community.Implementation.Administration
             target.ERPID1 = source.ERPID1;
             target.ERPID2 = source.ERPID2;
             target.LGUNumber = source.LGUNumber;
-            target.CentralPurchasingBodiesIds = Transform(source.CentralPurchasingBodiesIds);
             target.Origin = source.Origin;
             target.TypeOfDocumentId = source.TypeOfDocumentId;
             target.CompanySize = Transform(source.CompanySize);
-            target.Details = Transform(source.Details);
             target.BelongsToEthnicGroup = source.BelongsToEthnicGroup;
             target.NARP = Transform(source.NARP);
             target.IndigenousPeople = source.IndigenousPeople;
@@ -2388,42 +2351,14 @@ namespace AlneDex.Services.Community.Implementation.Administration
             return target;
         }
 
-        public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Common.KeyValuePair> list)
-        {
-            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Common.KeyValuePair, global::Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract>)Transform);
-        }
-
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum> list)
         {
             return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum, global::Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract>)Transform);
         }
 
-        public static global::Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract Transform(global::Fenlalio.CommonLibrary.Entities.Common.Folder source)
-        {
-            if (source == null)
-                return null;
-            global::Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract target = new global::Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract();
-            return target;
-        }
-
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum> list)
         {
             return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum, global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>)Transform);
-        }
-
-        public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Common.Folder> list)
-        {
-            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Common.Folder, global::Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract>)Transform);
-        }
-
-        public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow> list)
-        {
-            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow, global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract>)Transform);
-        }
-
-        public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn> list)
-        {
-            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn, global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseSearchQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.TermsOfUseSearchQueryResultSet> list)
@@ -2509,14 +2444,6 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 case global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.New: return global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.New;
             }
             throw new global::System.NotSupportedException();
-        }
-
-        public static global::Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<string> Transform(global::Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<string> source)
-        {
-            if (source == null)
-                return null;
-            global::Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<string> target = new global::Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<string>();
-            return target;
         }
 
         public static global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract? Transform(global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum? value)
@@ -2780,14 +2707,6 @@ namespace AlneDex.Services.Community.Implementation.Administration
             return target;
         }
 
-        public static global::Fenlalio.CommonLibrary.Entities.AggregationList Transform(global::Fenlalio.CommonLibrary.SOA.AggregationListDataContract source)
-        {
-            if (source == null)
-                return null;
-            global::Fenlalio.CommonLibrary.Entities.AggregationList target = new global::Fenlalio.CommonLibrary.Entities.AggregationList();
-            return target;
-        }
-
         public static global::AlneDex.Entities.Community.Administration.PortalSearchQueryParameters Transform(global::AlneDex.Services.Community.Contracts.Administration.PortalSearchQueryParametersDataContract source)
         {
             if (source == null)
@@ -2937,14 +2856,6 @@ namespace AlneDex.Services.Community.Implementation.Administration
             return target;
         }
 
-        public static global::Fenlalio.CommonLibrary.SOA.AggregationListDataContract Transform(global::Fenlalio.CommonLibrary.Entities.AggregationList source)
-        {
-            if (source == null)
-                return null;
-            global::Fenlalio.CommonLibrary.SOA.AggregationListDataContract target = new global::Fenlalio.CommonLibrary.SOA.AggregationListDataContract();
-            return target;
-        }
-
         public static global::AlneDex.Services.Community.Contracts.Administration.MarketGetActiveMarketsQueryResultSetDataContract Transform(global::AlneDex.Entities.Community.Administration.MarketGetActiveMarketsQueryResultSet source)
         {
             if (source == null)
@@ -2964,38 +2875,6 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 case global::AlneDex.Entities.Community.Companies.MembershipOptionEnum.SendRequest: return global::AlneDex.Services.Community.Contracts.Companies.MembershipOptionDataContract.SendRequest;
             }
             throw new global::System.NotSupportedException();
-        }
-
-        public static global::AlneDex.Services.Community.Contracts.Companies.GroupShareCUDListDataContract Transform(global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.Entities.Community.Companies.GroupShare> source)
-        {
-            if (source == null)
-                return null;
-            global::AlneDex.Services.Community.Contracts.Companies.GroupShareCUDListDataContract target = new global::AlneDex.Services.Community.Contracts.Companies.GroupShareCUDListDataContract();
-            return target;
-        }
-
-        public static global::AlneDex.Services.Community.Contracts.Common.ResizedImageCUDListDataContract Transform(global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.Entities.Community.Common.ResizedImage> source)
-        {
-            if (source == null)
-                return null;
-            global::AlneDex.Services.Community.Contracts.Common.ResizedImageCUDListDataContract target = new global::AlneDex.Services.Community.Contracts.Common.ResizedImageCUDListDataContract();
-            return target;
-        }
-
-        public static global::AlneDex.Services.Community.Contracts.Tendering.CalvalioObjectCUDListDataContract Transform(global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.Entities.Community.Tendering.CalvalioObject> source)
-        {
-            if (source == null)
-                return null;
-            global::AlneDex.Services.Community.Contracts.Tendering.CalvalioObjectCUDListDataContract target = new global::AlneDex.Services.Community.Contracts.Tendering.CalvalioObjectCUDListDataContract();
-            return target;
-        }
-
-        public static global::AlneDex.Services.Community.Contracts.Companies.FinancialCUDListDataContract Transform(global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.Entities.Community.Companies.Financial> source)
-        {
-            if (source == null)
-                return null;
-            global::AlneDex.Services.Community.Contracts.Companies.FinancialCUDListDataContract target = new global::AlneDex.Services.Community.Contracts.Companies.FinancialCUDListDataContract();
-            return target;
         }
 
         public static global::AlneDex.Services.Community.Contracts.Companies.WantToDODataContract? Transform(global::AlneDex.Entities.Community.Companies.WantToDOEnum? value)
@@ -3018,41 +2897,9 @@ namespace AlneDex.Services.Community.Implementation.Administration
             return value.HasValue ? Transform(value.Value) : (global::AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract?)null;
         }
 
-        public static global::AlneDex.Services.Community.Contracts.Common.ContactCUDListDataContract Transform(global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.Entities.Community.Common.Contact> source)
-        {
-            if (source == null)
-                return null;
-            global::AlneDex.Services.Community.Contracts.Common.ContactCUDListDataContract target = new global::AlneDex.Services.Community.Contracts.Common.ContactCUDListDataContract();
-            return target;
-        }
-
         public static global::AlneDex.Services.Community.Contracts.Companies.BankAccountTypeDataContract? Transform(global::AlneDex.Entities.Community.Companies.BankAccountTypeEnum? value)
         {
             return value.HasValue ? Transform(value.Value) : (global::AlneDex.Services.Community.Contracts.Companies.BankAccountTypeDataContract?)null;
-        }
-
-        public static global::AlneDex.Services.Community.Contracts.Companies.CompanyAttributeCUDListDataContract Transform(global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.Entities.Community.Companies.CompanyAttribute> source)
-        {
-            if (source == null)
-                return null;
-            global::AlneDex.Services.Community.Contracts.Companies.CompanyAttributeCUDListDataContract target = new global::AlneDex.Services.Community.Contracts.Companies.CompanyAttributeCUDListDataContract();
-            return target;
-        }
-
-        public static global::AlneDex.Services.Community.Contracts.Companies.CompanyIndustrialClassificationCUDListDataContract Transform(global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.Entities.Community.Companies.CompanyIndustrialClassification> source)
-        {
-            if (source == null)
-                return null;
-            global::AlneDex.Services.Community.Contracts.Companies.CompanyIndustrialClassificationCUDListDataContract target = new global::AlneDex.Services.Community.Contracts.Companies.CompanyIndustrialClassificationCUDListDataContract();
-            return target;
-        }
-
-        public static global::AlneDex.Services.Community.Contracts.Companies.PartnerCompanyCUDListDataContract Transform(global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.Entities.Community.Companies.PartnerCompany> source)
-        {
-            if (source == null)
-                return null;
-            global::AlneDex.Services.Community.Contracts.Companies.PartnerCompanyCUDListDataContract target = new global::AlneDex.Services.Community.Contracts.Companies.PartnerCompanyCUDListDataContract();
-            return target;
         }
 
         public static global::AlneDex.Services.Community.Contracts.Companies.CreationTypeDataContract? Transform(global::AlneDex.Entities.Community.Companies.CreationTypeEnum? value)
@@ -3073,14 +2920,6 @@ namespace AlneDex.Services.Community.Implementation.Administration
         public static global::AlneDex.Services.Community.Contracts.Companies.CompanySizeTypeDataContract? Transform(global::AlneDex.Entities.Community.Companies.CompanySizeTypeEnum? value)
         {
             return value.HasValue ? Transform(value.Value) : (global::AlneDex.Services.Community.Contracts.Companies.CompanySizeTypeDataContract?)null;
-        }
-
-        public static global::AlneDex.Services.Community.Contracts.Companies.CompanyGroupDetailCUDListDataContract Transform(global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.Entities.Community.Companies.CompanyGroupDetail> source)
-        {
-            if (source == null)
-                return null;
-            global::AlneDex.Services.Community.Contracts.Companies.CompanyGroupDetailCUDListDataContract target = new global::AlneDex.Services.Community.Contracts.Companies.CompanyGroupDetailCUDListDataContract();
-            return target;
         }
 
         public static global::AlneDex.Services.Community.Contracts.Companies.NARPTypeDataContract? Transform(global::AlneDex.Entities.Community.Companies.NARPTypeEnum? value)
@@ -3111,36 +2950,12 @@ namespace AlneDex.Services.Community.Implementation.Administration
             return target;
         }
 
-        public static global::Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract Transform(global::Fenlalio.CommonLibrary.Entities.Common.KeyValuePair source)
-        {
-            if (source == null)
-                return null;
-            global::Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract target = new global::Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract();
-            return target;
-        }
-
         public static global::Fenlalio.CommonLibrary.Services.Contracts.Common.StyleDefinitionDataContract Transform(global::Fenlalio.CommonLibrary.Entities.Common.StyleDefinitionEnum value)
         {
             switch (value)
             {
             }
             throw new global::System.NotSupportedException();
-        }
-
-        public static global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract Transform(global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow source)
-        {
-            if (source == null)
-                return null;
-            global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract target = new global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract();
-            return target;
-        }
-
-        public static global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract Transform(global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn source)
-        {
-            if (source == null)
-                return null;
-            global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract target = new global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract();
-            return target;
         }
 
         public static global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseSearchQueryResultSetDataContract Transform(global::AlneDex.Entities.Community.Administration.TermsOfUseSearchQueryResultSet source)
@@ -3589,5 +3404,197 @@ namespace AlneDex.Services.Community.Implementation.Administration
             }
             throw new global::System.NotSupportedException();
         }
+
+        public static void Fill(global::AlneDex.Services.Community.Contracts.Administration.GetPortalByCodeInMarketplaceResponseMessage target, global::AlneDex.Entities.Community.Administration.BusinessTransactions.GetPortalByCodeInMarketplaceBusinessTransactionOuput source)
+        {
+        }
+
+        public static global::AlneDex.Services.Community.Contracts.Administration.GetPortalByCodeInMarketplaceQueryResultSetDataContract Transform(global::AlneDex.Entities.Community.Administration.GetPortalByCodeInMarketplaceQueryResultSet source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Services.Community.Contracts.Administration.GetPortalByCodeInMarketplaceQueryResultSetDataContract target = new global::AlneDex.Services.Community.Contracts.Administration.GetPortalByCodeInMarketplaceQueryResultSetDataContract();
+            target.Code = source.Code;
+            target.Name = source.Name;
+            return target;
+        }
+
+        public static global::AlneDex.Services.Community.Contracts.Administration.SignatureConfigurationUpdateDataContract TransformToUpdateAttributeGroup(global::AlneDex.Entities.Community.Administration.SignatureConfiguration source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Services.Community.Contracts.Administration.SignatureConfigurationUpdateDataContract target = new global::AlneDex.Services.Community.Contracts.Administration.SignatureConfigurationUpdateDataContract();
+            target.Description = source.Description;
+            target.LegalFrameworkUID = source.LegalFrameworkUID;
+            target.ApplicationContext = source.ApplicationContext;
+            target.SignatureType = Transform(source.SignatureType);
+            target.Id = source.Id;
+            target.VersionNumber = source.VersionNumber;
+            return target;
+        }
+
+        public static global::AlneDex.Services.Community.Contracts.Administration.PortalUpdateDataContract TransformToUpdateAttributeGroup(global::AlneDex.Entities.Community.Administration.Portal source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Services.Community.Contracts.Administration.PortalUpdateDataContract target = new global::AlneDex.Services.Community.Contracts.Administration.PortalUpdateDataContract();
+            target.Name = source.Name;
+            target.Description = source.Description;
+            target.MandatorySkinId = source.MandatorySkinId;
+            target.DefaultSkinId = source.DefaultSkinId;
+            target.Marketplaces = Transform(source.Marketplaces);
+            target.State = Transform(source.State);
+            target.Type = Transform(source.Type);
+            target.MainCategorizationSystem = source.MainCategorizationSystem;
+            target.PublicSearchCategorizationSystem = source.PublicSearchCategorizationSystem;
+            target.DefaultCountryCode = source.DefaultCountryCode;
+            target.HasDefaultCountryCode = source.HasDefaultCountryCode;
+            target.Id = source.Id;
+            target.Code = source.Code;
+            target.VersionNumber = source.VersionNumber;
+            return target;
+        }
+
+        public static global::AlneDex.Services.Community.Contracts.Administration.ScopeCriteriaUpdateDataContract TransformToUpdateAttributeGroup(global::AlneDex.Entities.Community.Administration.ScopeCriteria source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Services.Community.Contracts.Administration.ScopeCriteriaUpdateDataContract target = new global::AlneDex.Services.Community.Contracts.Administration.ScopeCriteriaUpdateDataContract();
+            target.Code = source.Code;
+            target.Name = source.Name;
+            target.HorizontalLanguageCode = source.HorizontalLanguageCode;
+            target.ScopeCriteriaType = Transform(source.ScopeCriteriaType);
+            target.Id = source.Id;
+            target.VersionNumber = source.VersionNumber;
+            return target;
+        }
+
+        public static global::AlneDex.Services.Community.Contracts.Administration.RelyingPartyUpdateDataContract TransformToUpdateAttributeGroup(global::AlneDex.Entities.Community.Administration.RelyingParty source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Services.Community.Contracts.Administration.RelyingPartyUpdateDataContract target = new global::AlneDex.Services.Community.Contracts.Administration.RelyingPartyUpdateDataContract();
+            target.Name = source.Name;
+            target.Realm = source.Realm;
+            target.Certificate = source.Certificate;
+            target.AlternativeIssue = source.AlternativeIssue;
+            target.Id = source.Id;
+            target.VersionNumber = source.VersionNumber;
+            return target;
+        }
+
+        public static global::AlneDex.Services.Community.Contracts.Administration.ApplicationUpdateDataContract TransformToUpdateAttributeGroup(global::AlneDex.Entities.Community.Administration.Application source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Services.Community.Contracts.Administration.ApplicationUpdateDataContract target = new global::AlneDex.Services.Community.Contracts.Administration.ApplicationUpdateDataContract();
+            target.Name = source.Name;
+            target.Description = source.Description;
+            target.VirtualDirectoryName = source.VirtualDirectoryName;
+            target.Id = source.Id;
+            target.VersionNumber = source.VersionNumber;
+            return target;
+        }
+
+        public static global::AlneDex.Services.Community.Contracts.Administration.SkinFooterUpdateDataContract TransformToUpdateAttributeGroup(global::AlneDex.Entities.Community.Administration.SkinFooter source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Services.Community.Contracts.Administration.SkinFooterUpdateDataContract target = new global::AlneDex.Services.Community.Contracts.Administration.SkinFooterUpdateDataContract();
+            target.TempId = source.TempId;
+            target.Position = source.Position;
+            target.FooterItemType = source.FooterItemType;
+            target.SkinId = source.SkinId;
+            target.Id = source.Id;
+            target.ActivationState = Transform(source.ActivationState);
+            target.DefaultLanguage = source.DefaultLanguage;
+            target.VersionNumber = source.VersionNumber;
+            return target;
+        }
+
+        public static global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseVersionUpdateDataContract TransformToUpdateAttributeGroup(global::AlneDex.Entities.Community.Administration.TermsOfUseVersion source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseVersionUpdateDataContract target = new global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseVersionUpdateDataContract();
+            target.Name = source.Name;
+            target.PublishDate = source.PublishDate;
+            target.Status = Transform(source.Status);
+            target.Id = source.Id;
+            target.UniqueIdentifier = source.UniqueIdentifier;
+            target.TermsOfUseVersionsId = source.TermsOfUseVersionsId;
+            target.DefaultLanguage = source.DefaultLanguage;
+            target.VersionNumber = source.VersionNumber;
+            return target;
+        }
+
+        public static global::AlneDex.Services.Community.Contracts.Administration.MarketCountryUpdateDataContract TransformToUpdateAttributeGroup(global::AlneDex.Entities.Community.Administration.MarketCountry source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Services.Community.Contracts.Administration.MarketCountryUpdateDataContract target = new global::AlneDex.Services.Community.Contracts.Administration.MarketCountryUpdateDataContract();
+            target.Id = source.Id;
+            target.CountryCode = source.CountryCode;
+            target.CountryVersion = source.CountryVersion;
+            target.CountryNorm = source.CountryNorm;
+            target.MarketCountriesId = source.MarketCountriesId;
+            target.VersionNumber = source.VersionNumber;
+            return target;
+        }
+
+        public static global::AlneDex.Services.Community.Contracts.Administration.SkinMenuUpdateDataContract TransformToUpdateAttributeGroup(global::AlneDex.Entities.Community.Administration.SkinMenu source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Services.Community.Contracts.Administration.SkinMenuUpdateDataContract target = new global::AlneDex.Services.Community.Contracts.Administration.SkinMenuUpdateDataContract();
+            target.TempId = source.TempId;
+            target.Position = source.Position;
+            target.StandardOptionScreenCode = source.StandardOptionScreenCode;
+            target.SkinId = source.SkinId;
+            target.Id = source.Id;
+            target.ActivationState = Transform(source.ActivationState);
+            target.DefaultLanguage = source.DefaultLanguage;
+            target.VersionNumber = source.VersionNumber;
+            return target;
+        }
+
+        public static global::AlneDex.Services.Community.Contracts.Administration.MarketplaceConfigurationUpdateDataContract TransformToUpdateAttributeGroup(global::AlneDex.Entities.Community.Administration.MarketplaceConfiguration source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Services.Community.Contracts.Administration.MarketplaceConfigurationUpdateDataContract target = new global::AlneDex.Services.Community.Contracts.Administration.MarketplaceConfigurationUpdateDataContract();
+            target.Name = source.Name;
+            target.Code = source.Code;
+            target.BaseURL = source.BaseURL;
+            target.BaseServiceURL = source.BaseServiceURL;
+            target.CompaniesServiceEndpointName = source.CompaniesServiceEndpointName;
+            target.CommonServiceEndpointName = source.CommonServiceEndpointName;
+            target.Id = source.Id;
+            target.PortalMarketplacesId = source.PortalMarketplacesId;
+            target.VersionNumber = source.VersionNumber;
+            return target;
+        }
+
+        public static global::AlneDex.Services.Community.Contracts.Administration.MarketUpdateDataContract TransformToUpdateAttributeGroup(global::AlneDex.Entities.Community.Administration.Market source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Services.Community.Contracts.Administration.MarketUpdateDataContract target = new global::AlneDex.Services.Community.Contracts.Administration.MarketUpdateDataContract();
+            target.Name = source.Name;
+            target.Description = source.Description;
+            target.WorldWide = source.WorldWide;
+            target.DefaultLegalFrameworkUID = source.DefaultLegalFrameworkUID;
+            target.ResponsibleUserId = source.ResponsibleUserId;
+            target.TechnicalSupportContact = Transform(source.TechnicalSupportContact);
+            target.OperationalSupportContact = Transform(source.OperationalSupportContact);
+            target.Countries = Transform(source.Countries);
+            target.DefaultSkinId = source.DefaultSkinId;
+            target.Id = source.Id;
+            target.ActivationState = Transform(source.ActivationState);
+            target.Code = source.Code;
+            target.VersionNumber = source.VersionNumber;
+            return target;
+        }
+
     }
 }

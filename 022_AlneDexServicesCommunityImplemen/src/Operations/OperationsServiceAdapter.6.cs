@@ -112,11 +112,7 @@ namespace AlneDex.Services.Community.Implementation.Operations
             target.EndIndex = source.EndIndex;
             target.CurrentPagingStyle = source.CurrentPagingStyle;
             target.CustomSearchMode = source.CustomSearchMode;
-            target.SelectedFolder = Transform(source.SelectedFolder);
             target.BaseStates = Transform(source.BaseStates);
-            target.ExtraFolders = Transform(source.ExtraFolders);
-            target.CustomQueryResult = Transform(source.CustomQueryResult);
-            target.CustomQueryColumns = Transform(source.CustomQueryColumns);
             if (source.OperationTypesSelected != null)
                 target.OperationTypesSelected = new global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<long>(source.OperationTypesSelected);
             return target;
@@ -136,11 +132,7 @@ namespace AlneDex.Services.Community.Implementation.Operations
             target.EndIndex = source.EndIndex;
             target.CurrentPagingStyle = source.CurrentPagingStyle;
             target.CustomSearchMode = source.CustomSearchMode;
-            target.SelectedFolder = Transform(source.SelectedFolder);
             target.BaseStates = Transform(source.BaseStates);
-            target.ExtraFolders = Transform(source.ExtraFolders);
-            target.CustomQueryResult = Transform(source.CustomQueryResult);
-            target.CustomQueryColumns = Transform(source.CustomQueryColumns);
             return target;
         }
 
@@ -555,32 +547,9 @@ namespace AlneDex.Services.Community.Implementation.Operations
             return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Administration.Portal, global::AlneDex.Services.Community.Contracts.Administration.PortalDropDownDataContract>)Transform);
         }
 
-        public static global::Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract Transform(global::Fenlalio.CommonLibrary.Entities.Common.Folder source)
-        {
-            if (source == null)
-                return null;
-            global::Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract target = new global::Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract();
-            return target;
-        }
-
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum> list)
         {
             return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum, global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>)Transform);
-        }
-
-        public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Common.Folder> list)
-        {
-            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Common.Folder, global::Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract>)Transform);
-        }
-
-        public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow> list)
-        {
-            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow, global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract>)Transform);
-        }
-
-        public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn> list)
-        {
-            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn, global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract>)Transform);
         }
 
         public static global::AlneDex.Services.Community.Contracts.Common.LocationDataContract Transform(global::AlneDex.Entities.Community.Common.Location source)
@@ -697,22 +666,6 @@ namespace AlneDex.Services.Community.Implementation.Operations
             throw new global::System.NotSupportedException();
         }
 
-        public static global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract Transform(global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow source)
-        {
-            if (source == null)
-                return null;
-            global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract target = new global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract();
-            return target;
-        }
-
-        public static global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract Transform(global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn source)
-        {
-            if (source == null)
-                return null;
-            global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract target = new global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract();
-            return target;
-        }
-
         public static global::AlneDex.Entities.Community.Operations.OperationType Transform(global::AlneDex.Services.Community.Contracts.Operations.OperationTypeCreateDataContract source)
         {
             if (source == null)
@@ -720,9 +673,6 @@ namespace AlneDex.Services.Community.Implementation.Operations
             global::AlneDex.Entities.Community.Operations.OperationType target = new global::AlneDex.Entities.Community.Operations.OperationType();
             target.Name = Transform(source.Name);
             target.Description = Transform(source.Description);
-            target.BusinessProcessesIds = Transform(source.BusinessProcessesIds);
-            target.MarketsIds = Transform(source.MarketsIds);
-            target.PortalsIds = Transform(source.PortalsIds);
             target.ActivationState = Transform(source.ActivationState);
             target.Code = source.Code;
             target.DefaultLanguage = source.DefaultLanguage;
@@ -738,9 +688,6 @@ namespace AlneDex.Services.Community.Implementation.Operations
             global::AlneDex.Entities.Community.Operations.OperationType target = new global::AlneDex.Entities.Community.Operations.OperationType();
             target.Name = Transform(source.Name);
             target.Description = Transform(source.Description);
-            target.BusinessProcessesIds = Transform(source.BusinessProcessesIds);
-            target.MarketsIds = Transform(source.MarketsIds);
-            target.PortalsIds = Transform(source.PortalsIds);
             target.ActivationState = Transform(source.ActivationState);
             target.Code = source.Code;
             target.DefaultLanguage = source.DefaultLanguage;
@@ -755,14 +702,6 @@ namespace AlneDex.Services.Community.Implementation.Operations
                 return null;
             global::Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<string> target = new global::Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<string>();
             target.Value = source.Value;
-            return target;
-        }
-
-        public static global::Fenlalio.CommonLibrary.Entities.AggregationList Transform(global::Fenlalio.CommonLibrary.SOA.AggregationListDataContract source)
-        {
-            if (source == null)
-                return null;
-            global::Fenlalio.CommonLibrary.Entities.AggregationList target = new global::Fenlalio.CommonLibrary.Entities.AggregationList();
             return target;
         }
 
@@ -782,5 +721,58 @@ namespace AlneDex.Services.Community.Implementation.Operations
             }
             throw new global::System.NotSupportedException();
         }
+
+        public static global::AlneDex.Entities.Community.Operations.BusinessProcess Transform(global::AlneDex.Services.Community.Contracts.Operations.BusinessProcessCreateDataContract source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Entities.Community.Operations.BusinessProcess target = new global::AlneDex.Entities.Community.Operations.BusinessProcess();
+            target.Code = source.Code;
+            target.Name = source.Name;
+            target.Description = source.Description;
+            target.Id = source.Id;
+            target.VersionNumber = source.VersionNumber;
+            return target;
+        }
+
+        public static global::AlneDex.Entities.Community.Operations.BusinessProcess Transform(global::AlneDex.Services.Community.Contracts.Operations.BusinessProcessUpdateDataContract source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Entities.Community.Operations.BusinessProcess target = new global::AlneDex.Entities.Community.Operations.BusinessProcess();
+            target.Code = source.Code;
+            target.Name = source.Name;
+            target.Description = source.Description;
+            target.Id = source.Id;
+            target.VersionNumber = source.VersionNumber;
+            return target;
+        }
+
+        public static global::AlneDex.Services.Community.Contracts.Operations.OperationTypeUpdateDataContract TransformToUpdateAttributeGroup(global::AlneDex.Entities.Community.Operations.OperationType source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Services.Community.Contracts.Operations.OperationTypeUpdateDataContract target = new global::AlneDex.Services.Community.Contracts.Operations.OperationTypeUpdateDataContract();
+            target.Id = source.Id;
+            target.ActivationState = Transform(source.ActivationState);
+            target.Code = source.Code;
+            target.DefaultLanguage = source.DefaultLanguage;
+            target.VersionNumber = source.VersionNumber;
+            return target;
+        }
+
+        public static global::AlneDex.Services.Community.Contracts.Operations.BusinessProcessUpdateDataContract TransformToUpdateAttributeGroup(global::AlneDex.Entities.Community.Operations.BusinessProcess source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Services.Community.Contracts.Operations.BusinessProcessUpdateDataContract target = new global::AlneDex.Services.Community.Contracts.Operations.BusinessProcessUpdateDataContract();
+            target.Code = source.Code;
+            target.Name = source.Name;
+            target.Description = source.Description;
+            target.Id = source.Id;
+            target.VersionNumber = source.VersionNumber;
+            return target;
+        }
+
     }
 }

@@ -688,7 +688,6 @@ namespace AlneDex.Services.Community.Implementation.Users
             global::AlneDex.Services.Community.Contracts.Users.ImportUsersResponseMessage target = new global::AlneDex.Services.Community.Contracts.Users.ImportUsersResponseMessage();
             target.IdError = Transform(source.IdError);
             target.LinesSucesso = source.LinesSucesso;
-            target.ImportErrors = Transform(source.ImportErrors);
             return target;
         }
 
@@ -706,10 +705,6 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.EndIndex = source.EndIndex;
             target.CurrentPagingStyle = source.CurrentPagingStyle;
             target.CustomSearchMode = source.CustomSearchMode;
-            target.SelectedFolder = Transform(source.SelectedFolder);
-            target.ExtraFolders = Transform(source.ExtraFolders);
-            target.CustomQueryResult = Transform(source.CustomQueryResult);
-            target.CustomQueryColumns = Transform(source.CustomQueryColumns);
             return target;
         }
 
@@ -753,13 +748,8 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.EndIndex = source.EndIndex;
             target.CurrentPagingStyle = source.CurrentPagingStyle;
             target.CustomSearchMode = source.CustomSearchMode;
-            target.SelectedFolder = Transform(source.SelectedFolder);
             target.CompanyText = source.CompanyText;
-            target.CompanyAutoCompleteDatasource = Transform(source.CompanyAutoCompleteDatasource);
             target.BaseStates = Transform(source.BaseStates);
-            target.ExtraFolders = Transform(source.ExtraFolders);
-            target.CustomQueryResult = Transform(source.CustomQueryResult);
-            target.CustomQueryColumns = Transform(source.CustomQueryColumns);
             return target;
         }
 
@@ -768,7 +758,6 @@ namespace AlneDex.Services.Community.Implementation.Users
             if (source == null)
                 return null;
             global::AlneDex.Services.Community.Contracts.Users.InitCertificateAssociateModelResponseMessage target = new global::AlneDex.Services.Community.Contracts.Users.InitCertificateAssociateModelResponseMessage();
-            target.BusinessCertificate = Transform(source.BusinessCertificate);
             target.User = Transform(source.User);
             target.Subject = source.Subject;
             target.Issuer = source.Issuer;
@@ -793,11 +782,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.EndIndex = source.EndIndex;
             target.CurrentPagingStyle = source.CurrentPagingStyle;
             target.CustomSearchMode = source.CustomSearchMode;
-            target.SelectedFolder = Transform(source.SelectedFolder);
             target.CertificateRequestStates = Transform(source.CertificateRequestStates);
-            target.ExtraFolders = Transform(source.ExtraFolders);
-            target.CustomQueryResult = Transform(source.CustomQueryResult);
-            target.CustomQueryColumns = Transform(source.CustomQueryColumns);
             return target;
         }
 
@@ -817,9 +802,7 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.responseKey = source.responseKey;
             target.CurrentUser = source.CurrentUser;
             target.SkinName = source.SkinName;
-            target.Accounts = Transform(source.Accounts);
             target.OnBehalfSelected = source.OnBehalfSelected;
-            target.Companies = Transform(source.Companies);
             target.CompanySelected = source.CompanySelected;
             target.AdminModes = Transform(source.AdminModes);
             target.ContentZone = source.ContentZone;
@@ -892,10 +875,6 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.EndIndex = source.EndIndex;
             target.CurrentPagingStyle = source.CurrentPagingStyle;
             target.CustomSearchMode = source.CustomSearchMode;
-            target.SelectedFolder = Transform(source.SelectedFolder);
-            target.ExtraFolders = Transform(source.ExtraFolders);
-            target.CustomQueryResult = Transform(source.CustomQueryResult);
-            target.CustomQueryColumns = Transform(source.CustomQueryColumns);
             target.AllPortals = Transform(source.AllPortals);
             return target;
         }
@@ -914,15 +893,10 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.EndIndex = source.EndIndex;
             target.CurrentPagingStyle = source.CurrentPagingStyle;
             target.CustomSearchMode = source.CustomSearchMode;
-            target.SelectedFolder = Transform(source.SelectedFolder);
             target.Portals = Transform(source.Portals);
             target.MarketplaceConfigurations = Transform(source.MarketplaceConfigurations);
             target.CompanyText = source.CompanyText;
-            target.CompanyAutoCompleteDatasource = Transform(source.CompanyAutoCompleteDatasource);
             target.BaseStates = Transform(source.BaseStates);
-            target.ExtraFolders = Transform(source.ExtraFolders);
-            target.CustomQueryResult = Transform(source.CustomQueryResult);
-            target.CustomQueryColumns = Transform(source.CustomQueryColumns);
             if (source.PasswordPolicysSelected != null)
                 target.PasswordPolicysSelected = new global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<long>(source.PasswordPolicysSelected);
             return target;
@@ -947,14 +921,12 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.SelectableLanguages = Transform(source.SelectableLanguages);
             target.UserToDisplay = Transform(source.UserToDisplay);
             target.UserGender = Transform(source.UserGender);
-            target.TimeZone = Transform(source.TimeZone);
             target.UserAccessList = Transform(source.UserAccessList);
             target.UserAccessLoggingList = Transform(source.UserAccessLoggingList);
             target.CurrentUserCode = source.CurrentUserCode;
             target.StartIndex = source.StartIndex;
             target.EndIndex = source.EndIndex;
             target.PageNumber = source.PageNumber;
-            target.CertificatesToDisplay = Transform(source.CertificatesToDisplay);
             target.MembershipsToDisplay = Transform(source.MembershipsToDisplay);
             target.CurrentPortalCode = source.CurrentPortalCode;
             target.DisplayYoungGroupInfo = source.DisplayYoungGroupInfo;
@@ -975,15 +947,9 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.EndIndex = source.EndIndex;
             target.CurrentPagingStyle = source.CurrentPagingStyle;
             target.CustomSearchMode = source.CustomSearchMode;
-            target.SelectedFolder = Transform(source.SelectedFolder);
             target.MemberInText = source.MemberInText;
-            target.MemberInAutoCompleteDatasource = Transform(source.MemberInAutoCompleteDatasource);
             target.BaseStates = Transform(source.BaseStates);
             target.Genderss = Transform(source.Genderss);
-            target.ExtraFolders = Transform(source.ExtraFolders);
-            target.CustomQueryResult = Transform(source.CustomQueryResult);
-            target.CustomQueryColumns = Transform(source.CustomQueryColumns);
-            target.ErrorsImportAttr = Transform(source.ErrorsImportAttr);
             if (source.UsersSelected != null)
                 target.UsersSelected = new global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<long>(source.UsersSelected);
             return target;
@@ -1003,15 +969,9 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.EndIndex = source.EndIndex;
             target.CurrentPagingStyle = source.CurrentPagingStyle;
             target.CustomSearchMode = source.CustomSearchMode;
-            target.SelectedFolder = Transform(source.SelectedFolder);
             target.MemberInText = source.MemberInText;
-            target.MemberInAutoCompleteDatasource = Transform(source.MemberInAutoCompleteDatasource);
             target.BaseStates = Transform(source.BaseStates);
             target.Genderss = Transform(source.Genderss);
-            target.ExtraFolders = Transform(source.ExtraFolders);
-            target.CustomQueryResult = Transform(source.CustomQueryResult);
-            target.CustomQueryColumns = Transform(source.CustomQueryColumns);
-            target.ErrorsImportAttr = Transform(source.ErrorsImportAttr);
             return target;
         }
 
@@ -1069,14 +1029,11 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.CurrentLanguage = source.CurrentLanguage;
             target.ActiveTermsOfUseVersion = source.ActiveTermsOfUseVersion;
             target.CanDoRegistration = source.CanDoRegistration;
-            target.TimeZoneList = Transform(source.TimeZoneList);
             target.SuggestedUsernames = Transform(source.SuggestedUsernames);
             target.SelectedSecurityQuestion = source.SelectedSecurityQuestion;
-            target.SecurityQuestionList = Transform(source.SecurityQuestionList);
             target.NewUserId = source.NewUserId;
             target.TitleImageUploader = source.TitleImageUploader;
             target.AddPhotoToolTip = source.AddPhotoToolTip;
-            target.LocationsList = Transform(source.LocationsList);
             target.EducationalLevelList = Transform(source.EducationalLevelList);
             target.GenderList = Transform(source.GenderList);
             target.DisplayYoungGroupInfo = source.DisplayYoungGroupInfo;
@@ -1091,7 +1048,6 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.AppletInitData = source.AppletInitData;
             target.UserToRegister = Transform(source.UserToRegister);
             target.UserAccess = Transform(source.UserAccess);
-            target.BusinessCertificate = Transform(source.BusinessCertificate);
             target.GeneralRegistrationConditions = source.GeneralRegistrationConditions;
             target.AcceptTermsOfUse = source.AcceptTermsOfUse;
             target.AddQualifiedCertificate = source.AddQualifiedCertificate;
@@ -1130,11 +1086,8 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.CardInserted = source.CardInserted;
             target.FullName = source.FullName;
             target.SuggestedUsernames = Transform(source.SuggestedUsernames);
-            target.SecurityQuestionList = Transform(source.SecurityQuestionList);
             target.NewUserId = source.NewUserId;
             target.TitleImageUploader = source.TitleImageUploader;
-            target.TimeZoneList = Transform(source.TimeZoneList);
-            target.LocationsList = Transform(source.LocationsList);
             return target;
         }
 
@@ -1853,7 +1806,6 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.IDCard = Transform(source.IDCard);
             target.IsFirstLogin = source.IsFirstLogin;
             target.WasCreatedByOthers = source.WasCreatedByOthers;
-            target.UsersAccess = Transform(source.UsersAccess);
             target.UserPhotoFileId = source.UserPhotoFileId;
             target.UserImage = source.UserImage;
             target.UserImageDataCrop = source.UserImageDataCrop;
@@ -3027,7 +2979,6 @@ namespace AlneDex.Services.Community.Implementation.Users
             if (source == null)
                 return null;
             global::AlneDex.Entities.Community.Users.BusinessTransactions.MembershipCancelBusinessTransactionInput target = new global::AlneDex.Entities.Community.Users.BusinessTransactions.MembershipCancelBusinessTransactionInput();
-            target.MembershipsToCancel = Transform(source.MembershipsToCancel);
             return target;
         }
 
@@ -3565,7 +3516,6 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.IDCard = Transform(source.IDCard);
             target.IsFirstLogin = source.IsFirstLogin;
             target.WasCreatedByOthers = source.WasCreatedByOthers;
-            target.UsersAccess = Transform(source.UsersAccess);
             target.UserPhotoFileId = source.UserPhotoFileId;
             target.UserImage = source.UserImage;
             target.UserImageDataCrop = source.UserImageDataCrop;
@@ -3920,22 +3870,9 @@ namespace AlneDex.Services.Community.Implementation.Users
             return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.UserGetUsersByCompanyQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.UserGetUsersByCompanyQueryResultSetDataContract>)Transform);
         }
 
-        public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.UserMarketplaceSearchQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.UserMarketplaceSearchQueryResultSet> list)
-        {
-            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.UserMarketplaceSearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.UserMarketplaceSearchQueryResultSetDataContract>)Transform);
-        }
-
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.UsersSelectSearchQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.UsersSelectSearchQueryResultSet> list)
         {
             return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Users.UsersSelectSearchQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.UsersSelectSearchQueryResultSetDataContract>)Transform);
-        }
-
-        public static global::Fenlalio.CommonLibrary.SOA.AggregationListDataContract Transform(global::Fenlalio.CommonLibrary.Entities.AggregationList source)
-        {
-            if (source == null)
-                return null;
-            global::Fenlalio.CommonLibrary.SOA.AggregationListDataContract target = new global::Fenlalio.CommonLibrary.SOA.AggregationListDataContract();
-            return target;
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.Certificate> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.CertificateUpdateDataContract> list)
@@ -4064,9 +4001,6 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.State = Transform(source.State);
             target.AdministrativeUser = Transform(source.AdministrativeUser);
             target.CAT = source.CAT;
-            target.PortalsIds = Transform(source.PortalsIds);
-            target.MarketplacesIds = Transform(source.MarketplacesIds);
-            target.CompaniesIds = Transform(source.CompaniesIds);
             target.Id = source.Id;
             target.CompanyId = source.CompanyId;
             target.UserId = source.UserId;
@@ -4243,34 +4177,6 @@ namespace AlneDex.Services.Community.Implementation.Users
             return value.HasValue ? Transform(value.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Common.IdErrorDataContract?)null;
         }
 
-        public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Common.ErrorsImportDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Common.ErrorsImport> list)
-        {
-            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Common.ErrorsImport, global::Fenlalio.CommonLibrary.Services.Contracts.Common.ErrorsImportDataContract>)Transform);
-        }
-
-        public static global::Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract Transform(global::Fenlalio.CommonLibrary.Entities.Common.Folder source)
-        {
-            if (source == null)
-                return null;
-            global::Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract target = new global::Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract();
-            return target;
-        }
-
-        public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Common.Folder> list)
-        {
-            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Common.Folder, global::Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract>)Transform);
-        }
-
-        public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow> list)
-        {
-            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow, global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract>)Transform);
-        }
-
-        public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn> list)
-        {
-            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn, global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract>)Transform);
-        }
-
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Companies.CompanyDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Companies.Company> list)
         {
             return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Companies.Company, global::AlneDex.Services.Community.Contracts.Companies.CompanyDataContract>)Transform);
@@ -4290,22 +4196,9 @@ namespace AlneDex.Services.Community.Implementation.Users
             return target;
         }
 
-        public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Common.KeyValuePair> list)
-        {
-            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Common.KeyValuePair, global::Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract>)Transform);
-        }
-
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum> list)
         {
             return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum, global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>)Transform);
-        }
-
-        public static global::Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.BusinessCertificateDataContract Transform(global::Fenlalio.CommonLibrary.Entities.Certificatekb.BusinessCertificate source)
-        {
-            if (source == null)
-                return null;
-            global::Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.BusinessCertificateDataContract target = new global::Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.BusinessCertificateDataContract();
-            return target;
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Common.AdministrativeModesDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Common.AdministrativeModesEnum> list)
@@ -4338,7 +4231,6 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.SkinId = source.SkinId;
             target.IsActive = source.IsActive;
             target.IsGroup = source.IsGroup;
-            target.GroupCompanies = Transform(source.GroupCompanies);
             target.MainCategorizationSystem = source.MainCategorizationSystem;
             target.DefaultLanguageCode = source.DefaultLanguageCode;
             target.CultureCode = source.CultureCode;
@@ -4347,7 +4239,6 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.VAT = source.VAT;
             target.LogoImageKey = source.LogoImageKey;
             target.LogoImageName = source.LogoImageName;
-            target.ResizedLogoImages = Transform(source.ResizedLogoImages);
             target.DUNS = source.DUNS;
             target.FacebookUrl = source.FacebookUrl;
             target.LinkedinUrl = source.LinkedinUrl;
@@ -4357,8 +4248,6 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.NotificationsEmailAddressConfirmation = source.NotificationsEmailAddressConfirmation;
             target.PrimaryContactId = source.PrimaryContactId;
             target.Incorporation = source.Incorporation;
-            target.CALVALIOMainCategory = Transform(source.CALVALIOMainCategory);
-            target.FinancialRecords = Transform(source.FinancialRecords);
             target.DescriptionContractOrder = source.DescriptionContractOrder;
             target.StartDateContractOrder = source.StartDateContractOrder;
             target.EndDateContractOrder = source.EndDateContractOrder;
@@ -4367,8 +4256,6 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.PaymentMethod = Transform(source.PaymentMethod);
             target.PaymentFrequency = Transform(source.PaymentFrequency);
             target.IBAN = source.IBAN;
-            target.PortalsIds = Transform(source.PortalsIds);
-            target.AdditionalContacts = Transform(source.AdditionalContacts);
             target.CompanyTypeId = source.CompanyTypeId;
             target.SuggestedCompany = source.SuggestedCompany;
             target.FenlalioTrust = source.FenlalioTrust;
@@ -4407,7 +4294,6 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.AccountType = Transform(source.AccountType);
             target.ContactPersonEmployeeNumber = source.ContactPersonEmployeeNumber;
             target.ContactPersonWorkingPosition = source.ContactPersonWorkingPosition;
-            target.MainSubjectOfActivityIds = Transform(source.MainSubjectOfActivityIds);
             target.OtherMainSubjectsOfActivity = source.OtherMainSubjectsOfActivity;
             target.RegisterNumber = source.RegisterNumber;
             target.SocialSecurityNumber = source.SocialSecurityNumber;
@@ -4418,17 +4304,13 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.SecretKey = source.SecretKey;
             target.Inability = source.Inability;
             target.IsSmallCompany = source.IsSmallCompany;
-            target.ExtraAttributes = Transform(source.ExtraAttributes);
             target.PCICode = source.PCICode;
             target.CompanySectorCode = source.CompanySectorCode;
             target.CompanyBranchCode = source.CompanyBranchCode;
             target.ScopeOfInfluenceCode = source.ScopeOfInfluenceCode;
             target.TaxSystemCode = source.TaxSystemCode;
             target.ParentCompanyId = source.ParentCompanyId;
-            target.IndustrialClassifications = Transform(source.IndustrialClassifications);
-            target.PartnerCompanies = Transform(source.PartnerCompanies);
             target.CreationType = Transform(source.CreationType);
-            target.RelatedDocumentsIds = Transform(source.RelatedDocumentsIds);
             target.ExportFormat = Transform(source.ExportFormat);
             target.MainActivity = Transform(source.MainActivity);
             target.OtherMainActivity = source.OtherMainActivity;
@@ -4439,11 +4321,9 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.ERPID1 = source.ERPID1;
             target.ERPID2 = source.ERPID2;
             target.LGUNumber = source.LGUNumber;
-            target.CentralPurchasingBodiesIds = Transform(source.CentralPurchasingBodiesIds);
             target.Origin = source.Origin;
             target.TypeOfDocumentId = source.TypeOfDocumentId;
             target.CompanySize = Transform(source.CompanySize);
-            target.Details = Transform(source.Details);
             target.BelongsToEthnicGroup = source.BelongsToEthnicGroup;
             target.NARP = Transform(source.NARP);
             target.IndigenousPeople = source.IndigenousPeople;
@@ -4523,7 +4403,6 @@ namespace AlneDex.Services.Community.Implementation.Users
             global::AlneDex.Services.Community.Contracts.Users.PasswordSecuritySettingsDataContract target = new global::AlneDex.Services.Community.Contracts.Users.PasswordSecuritySettingsDataContract();
             target.AttemptsLimit = source.AttemptsLimit;
             target.CaptchaEnable = source.CaptchaEnable;
-            target.RecoveryConfigurationIds = Transform(source.RecoveryConfigurationIds);
             target.Id = source.Id;
             return target;
         }
@@ -4541,19 +4420,6 @@ namespace AlneDex.Services.Community.Implementation.Users
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.Translator.Services.Contracts.Core.GetVerticalLanguagesQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.Translator.Services.Contracts.Core.GetVerticalLanguagesQueryResultSetDataContract> list)
         {
             return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.Translator.Services.Contracts.Core.GetVerticalLanguagesQueryResultSetDataContract, global::Fenlalio.Translator.Services.Contracts.Core.GetVerticalLanguagesQueryResultSetDataContract>)Transform);
-        }
-
-        public static global::Fenlalio.ReferenceData.Services.Contracts.Core.TimeZoneRefDataDataContract Transform(global::Fenlalio.ReferenceData.Entities.Core.TimeZoneRefData source)
-        {
-            if (source == null)
-                return null;
-            global::Fenlalio.ReferenceData.Services.Contracts.Core.TimeZoneRefDataDataContract target = new global::Fenlalio.ReferenceData.Services.Contracts.Core.TimeZoneRefDataDataContract();
-            return target;
-        }
-
-        public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.BusinessCertificateDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.BusinessCertificateDataContract> list)
-        {
-            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.BusinessCertificateDataContract, global::Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.BusinessCertificateDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.UserSearchAllUsersQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.UserSearchAllUsersQueryResultSet> list)
@@ -4595,21 +4461,6 @@ namespace AlneDex.Services.Community.Implementation.Users
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Companies.GetCompanyInfoForAutocompleteQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Companies.GetCompanyInfoForAutocompleteQueryResultSet> list)
         {
             return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Companies.GetCompanyInfoForAutocompleteQueryResultSet, global::AlneDex.Services.Community.Contracts.Companies.GetCompanyInfoForAutocompleteQueryResultSetDataContract>)Transform);
-        }
-
-        public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.ReferenceData.Services.Contracts.Core.TimeZoneRefDataDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.ReferenceData.Entities.Core.TimeZoneRefData> list)
-        {
-            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.ReferenceData.Entities.Core.TimeZoneRefData, global::Fenlalio.ReferenceData.Services.Contracts.Core.TimeZoneRefDataDataContract>)Transform);
-        }
-
-        public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Common.UserRegisterSecurityQuestionDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Common.UserRegisterSecurityQuestionEnum> list)
-        {
-            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Common.UserRegisterSecurityQuestionEnum, global::Fenlalio.CommonLibrary.Services.Contracts.Common.UserRegisterSecurityQuestionDataContract>)Transform);
-        }
-
-        public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.ReferenceData.Services.Contracts.Core.LocationRefDataDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.ReferenceData.Entities.Core.LocationRefData> list)
-        {
-            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.ReferenceData.Entities.Core.LocationRefData, global::Fenlalio.ReferenceData.Services.Contracts.Core.LocationRefDataDataContract>)Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.EducationalLevelTypeDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.EducationalLevelTypeEnum> list)
@@ -4785,14 +4636,6 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.ContractNoticeContactId = source.ContractNoticeContactId;
             target.UserContactId = source.UserContactId;
             target.UserAccessContactId = source.UserAccessContactId;
-            return target;
-        }
-
-        public static global::AlneDex.Services.Community.Contracts.Users.UserAccessCUDListDataContract Transform(global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.Entities.Community.Users.UserAccess> source)
-        {
-            if (source == null)
-                return null;
-            global::AlneDex.Services.Community.Contracts.Users.UserAccessCUDListDataContract target = new global::AlneDex.Services.Community.Contracts.Users.UserAccessCUDListDataContract();
             return target;
         }
 
@@ -5051,11 +4894,6 @@ namespace AlneDex.Services.Community.Implementation.Users
             return target;
         }
 
-        public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Common.LongValuePair> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Common.LongValuePairDataContract> list)
-        {
-            return TransformDataContractListToCustomList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Services.Contracts.Common.LongValuePairDataContract, global::Fenlalio.CommonLibrary.Entities.Common.LongValuePair>)Transform);
-        }
-
         public static global::Fenlalio.CommonLibrary.Entities.Common.MembershipStateEnum? Transform(global::Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract? value)
         {
             return value.HasValue ? Transform(value.Value) : (global::Fenlalio.CommonLibrary.Entities.Common.MembershipStateEnum?)null;
@@ -5205,14 +5043,6 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.UserIDCardId = source.UserIDCardId;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
-            return target;
-        }
-
-        public static global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.Entities.Community.Users.UserAccess> Transform(global::AlneDex.Services.Community.Contracts.Users.UserAccessCUDListDataContract source)
-        {
-            if (source == null)
-                return null;
-            global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.Entities.Community.Users.UserAccess> target = new global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.Entities.Community.Users.UserAccess>();
             return target;
         }
 
@@ -5491,14 +5321,6 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.UserFirstLastName = source.UserFirstLastName;
             target.UserName = source.UserName;
             target.UserType = Transform(source.UserType);
-            return target;
-        }
-
-        public static global::AlneDex.Services.Community.Contracts.Users.UserMarketplaceSearchQueryResultSetDataContract Transform(global::AlneDex.Entities.Community.Users.UserMarketplaceSearchQueryResultSet source)
-        {
-            if (source == null)
-                return null;
-            global::AlneDex.Services.Community.Contracts.Users.UserMarketplaceSearchQueryResultSetDataContract target = new global::AlneDex.Services.Community.Contracts.Users.UserMarketplaceSearchQueryResultSetDataContract();
             return target;
         }
 
@@ -5850,41 +5672,9 @@ namespace AlneDex.Services.Community.Implementation.Users
             throw new global::System.NotSupportedException();
         }
 
-        public static global::Fenlalio.CommonLibrary.Services.Contracts.Common.ErrorsImportDataContract Transform(global::Fenlalio.CommonLibrary.Entities.Common.ErrorsImport source)
-        {
-            if (source == null)
-                return null;
-            global::Fenlalio.CommonLibrary.Services.Contracts.Common.ErrorsImportDataContract target = new global::Fenlalio.CommonLibrary.Services.Contracts.Common.ErrorsImportDataContract();
-            return target;
-        }
-
-        public static global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract Transform(global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow source)
-        {
-            if (source == null)
-                return null;
-            global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract target = new global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract();
-            return target;
-        }
-
-        public static global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract Transform(global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn source)
-        {
-            if (source == null)
-                return null;
-            global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract target = new global::Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract();
-            return target;
-        }
-
         public static global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract? Transform(global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum? value)
         {
             return value.HasValue ? Transform(value.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract?)null;
-        }
-
-        public static global::Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract Transform(global::Fenlalio.CommonLibrary.Entities.Common.KeyValuePair source)
-        {
-            if (source == null)
-                return null;
-            global::Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract target = new global::Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract();
-            return target;
         }
 
         public static global::AlneDex.Services.Community.Contracts.Administration.PortalDataContract Transform(global::AlneDex.Entities.Community.Administration.Portal source)
@@ -5896,8 +5686,6 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.Description = source.Description;
             target.MandatorySkinId = source.MandatorySkinId;
             target.DefaultSkinId = source.DefaultSkinId;
-            target.MarketsIds = Transform(source.MarketsIds);
-            target.Marketplaces = Transform(source.Marketplaces);
             target.State = Transform(source.State);
             target.Type = Transform(source.Type);
             target.MainCategorizationSystem = source.MainCategorizationSystem;
@@ -5935,38 +5723,6 @@ namespace AlneDex.Services.Community.Implementation.Users
             throw new global::System.NotSupportedException();
         }
 
-        public static global::AlneDex.Services.Community.Contracts.Companies.GroupShareCUDListDataContract Transform(global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.Entities.Community.Companies.GroupShare> source)
-        {
-            if (source == null)
-                return null;
-            global::AlneDex.Services.Community.Contracts.Companies.GroupShareCUDListDataContract target = new global::AlneDex.Services.Community.Contracts.Companies.GroupShareCUDListDataContract();
-            return target;
-        }
-
-        public static global::AlneDex.Services.Community.Contracts.Common.ResizedImageCUDListDataContract Transform(global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.Entities.Community.Common.ResizedImage> source)
-        {
-            if (source == null)
-                return null;
-            global::AlneDex.Services.Community.Contracts.Common.ResizedImageCUDListDataContract target = new global::AlneDex.Services.Community.Contracts.Common.ResizedImageCUDListDataContract();
-            return target;
-        }
-
-        public static global::AlneDex.Services.Community.Contracts.Tendering.CalvalioObjectCUDListDataContract Transform(global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.Entities.Community.Tendering.CalvalioObject> source)
-        {
-            if (source == null)
-                return null;
-            global::AlneDex.Services.Community.Contracts.Tendering.CalvalioObjectCUDListDataContract target = new global::AlneDex.Services.Community.Contracts.Tendering.CalvalioObjectCUDListDataContract();
-            return target;
-        }
-
-        public static global::AlneDex.Services.Community.Contracts.Companies.FinancialCUDListDataContract Transform(global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.Entities.Community.Companies.Financial> source)
-        {
-            if (source == null)
-                return null;
-            global::AlneDex.Services.Community.Contracts.Companies.FinancialCUDListDataContract target = new global::AlneDex.Services.Community.Contracts.Companies.FinancialCUDListDataContract();
-            return target;
-        }
-
         public static global::AlneDex.Services.Community.Contracts.Companies.WantToDODataContract? Transform(global::AlneDex.Entities.Community.Companies.WantToDOEnum? value)
         {
             return value.HasValue ? Transform(value.Value) : (global::AlneDex.Services.Community.Contracts.Companies.WantToDODataContract?)null;
@@ -5987,41 +5743,9 @@ namespace AlneDex.Services.Community.Implementation.Users
             return value.HasValue ? Transform(value.Value) : (global::AlneDex.Services.Community.Contracts.Companies.PaymentFrequencyDataContract?)null;
         }
 
-        public static global::AlneDex.Services.Community.Contracts.Common.ContactCUDListDataContract Transform(global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.Entities.Community.Common.Contact> source)
-        {
-            if (source == null)
-                return null;
-            global::AlneDex.Services.Community.Contracts.Common.ContactCUDListDataContract target = new global::AlneDex.Services.Community.Contracts.Common.ContactCUDListDataContract();
-            return target;
-        }
-
         public static global::AlneDex.Services.Community.Contracts.Companies.BankAccountTypeDataContract? Transform(global::AlneDex.Entities.Community.Companies.BankAccountTypeEnum? value)
         {
             return value.HasValue ? Transform(value.Value) : (global::AlneDex.Services.Community.Contracts.Companies.BankAccountTypeDataContract?)null;
-        }
-
-        public static global::AlneDex.Services.Community.Contracts.Companies.CompanyAttributeCUDListDataContract Transform(global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.Entities.Community.Companies.CompanyAttribute> source)
-        {
-            if (source == null)
-                return null;
-            global::AlneDex.Services.Community.Contracts.Companies.CompanyAttributeCUDListDataContract target = new global::AlneDex.Services.Community.Contracts.Companies.CompanyAttributeCUDListDataContract();
-            return target;
-        }
-
-        public static global::AlneDex.Services.Community.Contracts.Companies.CompanyIndustrialClassificationCUDListDataContract Transform(global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.Entities.Community.Companies.CompanyIndustrialClassification> source)
-        {
-            if (source == null)
-                return null;
-            global::AlneDex.Services.Community.Contracts.Companies.CompanyIndustrialClassificationCUDListDataContract target = new global::AlneDex.Services.Community.Contracts.Companies.CompanyIndustrialClassificationCUDListDataContract();
-            return target;
-        }
-
-        public static global::AlneDex.Services.Community.Contracts.Companies.PartnerCompanyCUDListDataContract Transform(global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.Entities.Community.Companies.PartnerCompany> source)
-        {
-            if (source == null)
-                return null;
-            global::AlneDex.Services.Community.Contracts.Companies.PartnerCompanyCUDListDataContract target = new global::AlneDex.Services.Community.Contracts.Companies.PartnerCompanyCUDListDataContract();
-            return target;
         }
 
         public static global::AlneDex.Services.Community.Contracts.Companies.CreationTypeDataContract? Transform(global::AlneDex.Entities.Community.Companies.CreationTypeEnum? value)
@@ -6042,14 +5766,6 @@ namespace AlneDex.Services.Community.Implementation.Users
         public static global::AlneDex.Services.Community.Contracts.Companies.CompanySizeTypeDataContract? Transform(global::AlneDex.Entities.Community.Companies.CompanySizeTypeEnum? value)
         {
             return value.HasValue ? Transform(value.Value) : (global::AlneDex.Services.Community.Contracts.Companies.CompanySizeTypeDataContract?)null;
-        }
-
-        public static global::AlneDex.Services.Community.Contracts.Companies.CompanyGroupDetailCUDListDataContract Transform(global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.Entities.Community.Companies.CompanyGroupDetail> source)
-        {
-            if (source == null)
-                return null;
-            global::AlneDex.Services.Community.Contracts.Companies.CompanyGroupDetailCUDListDataContract target = new global::AlneDex.Services.Community.Contracts.Companies.CompanyGroupDetailCUDListDataContract();
-            return target;
         }
 
         public static global::AlneDex.Services.Community.Contracts.Companies.NARPTypeDataContract? Transform(global::AlneDex.Entities.Community.Companies.NARPTypeEnum? value)
@@ -6125,14 +5841,6 @@ namespace AlneDex.Services.Community.Implementation.Users
             return target;
         }
 
-        public static global::Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.BusinessCertificateDataContract Transform(global::Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.BusinessCertificateDataContract source)
-        {
-            if (source == null)
-                return null;
-            global::Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.BusinessCertificateDataContract target = new global::Fenlalio.CommonLibrary.Services.Contracts.Certificatekb.BusinessCertificateDataContract();
-            return target;
-        }
-
         public static global::AlneDex.Services.Community.Contracts.Users.UserSearchAllUsersQueryResultSetDataContract Transform(global::AlneDex.Entities.Community.Users.UserSearchAllUsersQueryResultSet source)
         {
             if (source == null)
@@ -6169,22 +5877,6 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.VAT = source.VAT;
             target.Country = source.Country;
             target.CountryDivision = source.CountryDivision;
-            return target;
-        }
-
-        public static global::Fenlalio.CommonLibrary.Services.Contracts.Common.UserRegisterSecurityQuestionDataContract Transform(global::Fenlalio.CommonLibrary.Entities.Common.UserRegisterSecurityQuestionEnum source)
-        {
-            if (source == null)
-                return null;
-            global::Fenlalio.CommonLibrary.Services.Contracts.Common.UserRegisterSecurityQuestionDataContract target = new global::Fenlalio.CommonLibrary.Services.Contracts.Common.UserRegisterSecurityQuestionDataContract();
-            return target;
-        }
-
-        public static global::Fenlalio.ReferenceData.Services.Contracts.Core.LocationRefDataDataContract Transform(global::Fenlalio.ReferenceData.Entities.Core.LocationRefData source)
-        {
-            if (source == null)
-                return null;
-            global::Fenlalio.ReferenceData.Services.Contracts.Core.LocationRefDataDataContract target = new global::Fenlalio.ReferenceData.Services.Contracts.Core.LocationRefDataDataContract();
             return target;
         }
 
@@ -6429,9 +6121,6 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.State = Transform(source.State);
             target.AdministrativeUser = Transform(source.AdministrativeUser);
             target.CAT = source.CAT;
-            target.PortalsIds = Transform(source.PortalsIds);
-            target.MarketplacesIds = Transform(source.MarketplacesIds);
-            target.CompaniesIds = Transform(source.CompaniesIds);
             target.CompanyId = source.CompanyId;
             target.UserId = source.UserId;
             target.Id = source.Id;
@@ -6447,9 +6136,6 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.State = Transform(source.State);
             target.AdministrativeUser = Transform(source.AdministrativeUser);
             target.CAT = source.CAT;
-            target.PortalsIds = Transform(source.PortalsIds);
-            target.MarketplacesIds = Transform(source.MarketplacesIds);
-            target.CompaniesIds = Transform(source.CompaniesIds);
             target.CompanyId = source.CompanyId;
             target.UserId = source.UserId;
             target.Id = source.Id;
@@ -6470,9 +6156,6 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.ContainNumbers = source.ContainNumbers;
             target.ContainSpecialCharacters = source.ContainSpecialCharacters;
             target.DefaultPolicy = source.DefaultPolicy;
-            target.MarketplacesIds = Transform(source.MarketplacesIds);
-            target.PortalsIds = Transform(source.PortalsIds);
-            target.CompaniesIds = Transform(source.CompaniesIds);
             target.RecoveryAttemptsLimit = source.RecoveryAttemptsLimit;
             target.RecoveryTimeBlocked = source.RecoveryTimeBlocked;
             target.RecoveryTimeBlockedType = Transform(source.RecoveryTimeBlockedType);
@@ -6496,9 +6179,6 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.ContainNumbers = source.ContainNumbers;
             target.ContainSpecialCharacters = source.ContainSpecialCharacters;
             target.DefaultPolicy = source.DefaultPolicy;
-            target.MarketplacesIds = Transform(source.MarketplacesIds);
-            target.PortalsIds = Transform(source.PortalsIds);
-            target.CompaniesIds = Transform(source.CompaniesIds);
             target.RecoveryAttemptsLimit = source.RecoveryAttemptsLimit;
             target.RecoveryTimeBlocked = source.RecoveryTimeBlocked;
             target.RecoveryTimeBlockedType = Transform(source.RecoveryTimeBlockedType);
@@ -6616,7 +6296,6 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.IDCard = Transform(source.IDCard);
             target.IsFirstLogin = source.IsFirstLogin;
             target.WasCreatedByOthers = source.WasCreatedByOthers;
-            target.UsersAccess = Transform(source.UsersAccess);
             target.UserPhotoFileId = source.UserPhotoFileId;
             target.UserImage = source.UserImage;
             target.UserImageDataCrop = source.UserImageDataCrop;
@@ -6672,7 +6351,6 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.IDCard = Transform(source.IDCard);
             target.IsFirstLogin = source.IsFirstLogin;
             target.WasCreatedByOthers = source.WasCreatedByOthers;
-            target.UsersAccess = Transform(source.UsersAccess);
             target.UserPhotoFileId = source.UserPhotoFileId;
             target.UserImage = source.UserImage;
             target.UserImageDataCrop = source.UserImageDataCrop;
@@ -6700,14 +6378,6 @@ namespace AlneDex.Services.Community.Implementation.Users
             target.Code = source.Code;
             target.Id = source.Id;
             target.VersionNumber = source.VersionNumber;
-            return target;
-        }
-
-        public static global::Fenlalio.CommonLibrary.Entities.Common.LongValuePair Transform(global::Fenlalio.CommonLibrary.Services.Contracts.Common.LongValuePairDataContract source)
-        {
-            if (source == null)
-                return null;
-            global::Fenlalio.CommonLibrary.Entities.Common.LongValuePair target = new global::Fenlalio.CommonLibrary.Entities.Common.LongValuePair();
             return target;
         }
 
@@ -6755,14 +6425,6 @@ namespace AlneDex.Services.Community.Implementation.Users
                 case global::AlneDex.Services.Community.Contracts.Users.EducationalLevelTypeDataContract.DontKnow: return global::AlneDex.Entities.Community.Users.EducationalLevelTypeEnum.DontKnow;
             }
             throw new global::System.NotSupportedException();
-        }
-
-        public static global::AlneDex.Services.Community.Contracts.Administration.MarketplaceConfigurationCUDListDataContract Transform(global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.Entities.Community.Administration.MarketplaceConfiguration> source)
-        {
-            if (source == null)
-                return null;
-            global::AlneDex.Services.Community.Contracts.Administration.MarketplaceConfigurationCUDListDataContract target = new global::AlneDex.Services.Community.Contracts.Administration.MarketplaceConfigurationCUDListDataContract();
-            return target;
         }
 
         public static global::AlneDex.Services.Community.Contracts.Companies.WantToDODataContract Transform(global::AlneDex.Entities.Community.Companies.WantToDOEnum value)
@@ -6889,14 +6551,6 @@ namespace AlneDex.Services.Community.Implementation.Users
                 case global::Fenlalio.CommonLibrary.Services.Contracts.Common.AdministrativeModesDataContract.None: return global::Fenlalio.CommonLibrary.Entities.Common.AdministrativeModesEnum.None;
             }
             throw new global::System.NotSupportedException();
-        }
-
-        public static global::Fenlalio.CommonLibrary.Entities.AggregationList Transform(global::Fenlalio.CommonLibrary.SOA.AggregationListDataContract source)
-        {
-            if (source == null)
-                return null;
-            global::Fenlalio.CommonLibrary.Entities.AggregationList target = new global::Fenlalio.CommonLibrary.Entities.AggregationList();
-            return target;
         }
 
         public static global::AlneDex.Entities.Community.Users.UserAccessGetByUserIdOrderParamEnum Transform(global::AlneDex.Services.Community.Contracts.Users.UserAccessGetByUserIdOrderParamDataContract value)

@@ -8,5 +8,16 @@ namespace AlneDex.Services.Community.Contracts.Users
     [Serializable]
     public class UserObjectReferenceUpdateDataContract : EntityDataContract
     {
+        [DataMember]
+        public string Code { get; set; }
+
+        [DataMember]
+        public string CAT { get; set; }
+
+        [DataMember]
+        public string DisplayName { get; set; }
+
+        [DataMember]
+        public string DefaultApplicationUserProfileName { get; set; }
     }
 }

@@ -10,5 +10,8 @@ namespace Fenlalio.CommonLibrary.SOA
     [Serializable]
     public abstract class MVCManSearchQueryParametersDataContractBase : EntityDataContract
     {
+        /// <summary>The words of the page's free-text search box.</summary>
+        [DataMember]
+        public string AllWords2Search { get; set; }
     }
 }

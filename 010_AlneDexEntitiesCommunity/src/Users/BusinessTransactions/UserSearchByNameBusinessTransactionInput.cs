@@ -1,0 +1,7 @@
+namespace AlneDex.Entities.Community.Users.BusinessTransactions
+{
+    public class UserSearchByNameBusinessTransactionInput
+    {
+        public UserSearchByNameQueryParameters QueryParameters { get; set; }
+    }
+}
