@@ -2,6 +2,7 @@ namespace AlneDex.Services.Community.Implementation.Administrativedocuments
 {
     using Fenlalio.CommonLibrary.SOA;
     using Collections = Fenlalio.CommonLibrary.Collections;
+    using Contracts = AlneDex.Services.Community.Contracts;
 
     public partial class AdministrativedocumentsServiceAdapter : ServiceAdapterBase
     {
