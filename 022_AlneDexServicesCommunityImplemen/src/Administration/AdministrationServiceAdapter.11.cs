@@ -3596,5 +3596,303 @@ namespace AlneDex.Services.Community.Implementation.Administration
             return target;
         }
 
+
+        public static global::AlneDex.Services.Community.Contracts.Administration.GetCompanySkinCodeByUserCodeResponseMessage Transform(global::AlneDex.Entities.Community.Administration.BusinessTransactions.GetCompanySkinCodeByUserCodeBusinessTransactionOuput source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Services.Community.Contracts.Administration.GetCompanySkinCodeByUserCodeResponseMessage target = new global::AlneDex.Services.Community.Contracts.Administration.GetCompanySkinCodeByUserCodeResponseMessage();
+            target.QueryResult = Transform(source.QueryResult);
+            return target;
+        }
+
+        public static global::AlneDex.Services.Community.Contracts.Administration.InitScopeDisplayModelResponseMessage Transform(global::AlneDex.Entities.Community.Administration.BusinessTransactions.InitScopeDisplayModelBusinessTransactionOuput source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Services.Community.Contracts.Administration.InitScopeDisplayModelResponseMessage target = new global::AlneDex.Services.Community.Contracts.Administration.InitScopeDisplayModelResponseMessage();
+            target.HorizontalLanguageToDisplay = source.HorizontalLanguageToDisplay;
+            target.SelectedMarket = source.SelectedMarket;
+            target.SelectedPortal = source.SelectedPortal;
+            target.SelectedCompany = source.SelectedCompany;
+            target.ScopeCriteriaResults = Transform(source.ScopeCriteriaResults);
+            return target;
+        }
+
+        public static global::AlneDex.Services.Community.Contracts.Administration.InitSkinLogoUploaderModelResponseMessage Transform(global::AlneDex.Entities.Community.Administration.BusinessTransactions.InitSkinLogoUploaderModelBusinessTransactionOuput source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Services.Community.Contracts.Administration.InitSkinLogoUploaderModelResponseMessage target = new global::AlneDex.Services.Community.Contracts.Administration.InitSkinLogoUploaderModelResponseMessage();
+            target.SkinLogoPath = source.SkinLogoPath;
+            target.LogoImage = source.LogoImage;
+            target.LogoFileId = source.LogoFileId;
+            target.ImageData = source.ImageData;
+            target.WhiteListIds = source.WhiteListIds;
+            target.SkinLogoPathTemp = source.SkinLogoPathTemp;
+            target.LogoImageTemp = source.LogoImageTemp;
+            target.LogoFileIdTemp = source.LogoFileIdTemp;
+            target.SkinLogoWidth = source.SkinLogoWidth;
+            target.SkinLogoHeight = source.SkinLogoHeight;
+            target.SkinLogoValidating = source.SkinLogoValidating;
+            return target;
+        }
+
+        public static global::AlneDex.Services.Community.Contracts.Administration.MarketGetActiveMarketsResponseMessage Transform(global::AlneDex.Entities.Community.Administration.BusinessTransactions.MarketGetActiveMarketsBusinessTransactionOuput source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Services.Community.Contracts.Administration.MarketGetActiveMarketsResponseMessage target = new global::AlneDex.Services.Community.Contracts.Administration.MarketGetActiveMarketsResponseMessage();
+            target.QueryResult = Transform(source.QueryResult);
+            return target;
+        }
+
+        public static global::AlneDex.Services.Community.Contracts.Administration.MarketGetByIdResponseMessage Transform(global::AlneDex.Entities.Community.Administration.BusinessTransactions.MarketGetByIdBusinessTransactionOuput source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Services.Community.Contracts.Administration.MarketGetByIdResponseMessage target = new global::AlneDex.Services.Community.Contracts.Administration.MarketGetByIdResponseMessage();
+            target.QueryResult = Transform(source.QueryResult);
+            return target;
+        }
+
+        public static global::AlneDex.Services.Community.Contracts.Administration.MarketSearchQueryResponseMessage Transform(global::AlneDex.Entities.Community.Administration.BusinessTransactions.MarketSearchQueryBusinessTransactionOuput source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Services.Community.Contracts.Administration.MarketSearchQueryResponseMessage target = new global::AlneDex.Services.Community.Contracts.Administration.MarketSearchQueryResponseMessage();
+            target.QueryResult = Transform(source.QueryResult);
+            return target;
+        }
+
+        public static global::AlneDex.Services.Community.Contracts.Administration.PortalGetMainCategorizationSystemCodeResponseMessage Transform(global::AlneDex.Entities.Community.Administration.BusinessTransactions.PortalGetMainCategorizationSystemCodeBusinessTransactionOuput source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Services.Community.Contracts.Administration.PortalGetMainCategorizationSystemCodeResponseMessage target = new global::AlneDex.Services.Community.Contracts.Administration.PortalGetMainCategorizationSystemCodeResponseMessage();
+            target.QueryResult = Transform(source.QueryResult);
+            return target;
+        }
+
+        public static global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseGetActiveVersionByTargetTypeResponseMessage Transform(global::AlneDex.Entities.Community.Administration.BusinessTransactions.TermsOfUseGetActiveVersionByTargetTypeBusinessTransactionOuput source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseGetActiveVersionByTargetTypeResponseMessage target = new global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseGetActiveVersionByTargetTypeResponseMessage();
+            target.QueryResult = Transform(source.QueryResult);
+            return target;
+        }
+
+        public static global::AlneDex.Entities.Community.Administration.BusinessTransactions.DoesRealmBelongsTsysaRixBusinessTransactionInput Transform(global::AlneDex.Services.Community.Contracts.Administration.DoesRealmBelongsTsysaRixRequestMessage source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Entities.Community.Administration.BusinessTransactions.DoesRealmBelongsTsysaRixBusinessTransactionInput target = new global::AlneDex.Entities.Community.Administration.BusinessTransactions.DoesRealmBelongsTsysaRixBusinessTransactionInput();
+            target.PortalCode = source.PortalCode;
+            target.Realm = source.Realm;
+            return target;
+        }
+
+        public static global::AlneDex.Entities.Community.Administration.BusinessTransactions.GetCompanySkinCodeByUserCodeBusinessTransactionInput Transform(global::AlneDex.Services.Community.Contracts.Administration.GetCompanySkinCodeByUserCodeRequestMessage source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Entities.Community.Administration.BusinessTransactions.GetCompanySkinCodeByUserCodeBusinessTransactionInput target = new global::AlneDex.Entities.Community.Administration.BusinessTransactions.GetCompanySkinCodeByUserCodeBusinessTransactionInput();
+            target.UserCode = source.UserCode;
+            target.CompanyCode = source.CompanyCode;
+            return target;
+        }
+
+        public static global::AlneDex.Entities.Community.Administration.BusinessTransactions.GetPortalByCodeInMarketplaceBusinessTransactionInput Transform(global::AlneDex.Services.Community.Contracts.Administration.GetPortalByCodeInMarketplaceRequestMessage source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Entities.Community.Administration.BusinessTransactions.GetPortalByCodeInMarketplaceBusinessTransactionInput target = new global::AlneDex.Entities.Community.Administration.BusinessTransactions.GetPortalByCodeInMarketplaceBusinessTransactionInput();
+            target.QueryParameters = Transform(source.QueryParameters);
+            return target;
+        }
+
+        public static global::AlneDex.Entities.Community.Administration.BusinessTransactions.GetPortalByCodeBusinessTransactionInput Transform(global::AlneDex.Services.Community.Contracts.Administration.GetPortalByCodeRequestMessage source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Entities.Community.Administration.BusinessTransactions.GetPortalByCodeBusinessTransactionInput target = new global::AlneDex.Entities.Community.Administration.BusinessTransactions.GetPortalByCodeBusinessTransactionInput();
+            target.PortalCode = source.PortalCode;
+            target.GetAuditFields = source.GetAuditFields;
+            return target;
+        }
+
+        public static global::AlneDex.Entities.Community.Administration.BusinessTransactions.InitScopeDisplayModelBusinessTransactionInput Transform(global::AlneDex.Services.Community.Contracts.Administration.InitScopeDisplayModelRequestMessage source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Entities.Community.Administration.BusinessTransactions.InitScopeDisplayModelBusinessTransactionInput target = new global::AlneDex.Entities.Community.Administration.BusinessTransactions.InitScopeDisplayModelBusinessTransactionInput();
+            target.HorizontalLanguageId = source.HorizontalLanguageId;
+            target.ControllerInitActionName = source.ControllerInitActionName;
+            return target;
+        }
+
+        public static global::AlneDex.Entities.Community.Administration.BusinessTransactions.InitSkinLogoUploaderModelBusinessTransactionInput Transform(global::AlneDex.Services.Community.Contracts.Administration.InitSkinLogoUploaderModelRequestMessage source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Entities.Community.Administration.BusinessTransactions.InitSkinLogoUploaderModelBusinessTransactionInput target = new global::AlneDex.Entities.Community.Administration.BusinessTransactions.InitSkinLogoUploaderModelBusinessTransactionInput();
+            target.LogoImage = source.LogoImage;
+            target.LogoCropData = source.LogoCropData;
+            target.LogoFileId = source.LogoFileId;
+            target.ControllerInitActionName = source.ControllerInitActionName;
+            return target;
+        }
+
+        public static global::AlneDex.Entities.Community.Administration.BusinessTransactions.InitTermsOfUseEditModelBusinessTransactionInput Transform(global::AlneDex.Services.Community.Contracts.Administration.InitTermsOfUseEditModelRequestMessage source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Entities.Community.Administration.BusinessTransactions.InitTermsOfUseEditModelBusinessTransactionInput target = new global::AlneDex.Entities.Community.Administration.BusinessTransactions.InitTermsOfUseEditModelBusinessTransactionInput();
+            target.Id = source.Id;
+            target.ControllerInitActionName = source.ControllerInitActionName;
+            return target;
+        }
+
+        public static global::AlneDex.Entities.Community.Administration.BusinessTransactions.MarketGetActiveMarketsBusinessTransactionInput Transform(global::AlneDex.Services.Community.Contracts.Administration.MarketGetActiveMarketsRequestMessage source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Entities.Community.Administration.BusinessTransactions.MarketGetActiveMarketsBusinessTransactionInput target = new global::AlneDex.Entities.Community.Administration.BusinessTransactions.MarketGetActiveMarketsBusinessTransactionInput();
+            return target;
+        }
+
+        public static global::AlneDex.Entities.Community.Administration.BusinessTransactions.MarketGetByIdBusinessTransactionInput Transform(global::AlneDex.Services.Community.Contracts.Administration.MarketGetByIdRequestMessage source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Entities.Community.Administration.BusinessTransactions.MarketGetByIdBusinessTransactionInput target = new global::AlneDex.Entities.Community.Administration.BusinessTransactions.MarketGetByIdBusinessTransactionInput();
+            target.Id = source.Id;
+            target.GetAuditFields = source.GetAuditFields;
+            return target;
+        }
+
+        public static global::AlneDex.Entities.Community.Administration.BusinessTransactions.MarketSearchQueryBusinessTransactionInput Transform(global::AlneDex.Services.Community.Contracts.Administration.MarketSearchQueryRequestMessage source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Entities.Community.Administration.BusinessTransactions.MarketSearchQueryBusinessTransactionInput target = new global::AlneDex.Entities.Community.Administration.BusinessTransactions.MarketSearchQueryBusinessTransactionInput();
+            target.QueryParameters = Transform(source.QueryParameters);
+            return target;
+        }
+
+        public static global::AlneDex.Entities.Community.Administration.BusinessTransactions.PortalGetMainCategorizationSystemCodeBusinessTransactionInput Transform(global::AlneDex.Services.Community.Contracts.Administration.PortalGetMainCategorizationSystemCodeRequestMessage source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Entities.Community.Administration.BusinessTransactions.PortalGetMainCategorizationSystemCodeBusinessTransactionInput target = new global::AlneDex.Entities.Community.Administration.BusinessTransactions.PortalGetMainCategorizationSystemCodeBusinessTransactionInput();
+            target.PortalCode = source.PortalCode;
+            return target;
+        }
+
+        public static global::AlneDex.Entities.Community.Administration.BusinessTransactions.SkinSaveBusinessTransactionInput Transform(global::AlneDex.Services.Community.Contracts.Administration.SkinSaveRequestMessage source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Entities.Community.Administration.BusinessTransactions.SkinSaveBusinessTransactionInput target = new global::AlneDex.Entities.Community.Administration.BusinessTransactions.SkinSaveBusinessTransactionInput();
+            target.Skin = Transform(source.Skin);
+            target.SkinMenu = Transform(source.SkinMenu);
+            target.SkinFooter = Transform(source.SkinFooter);
+            target.SkinContacts = Transform(source.SkinContacts);
+            if (source.CompaniesIdsToAssociateThisSkin != null)
+                target.CompaniesIdsToAssociateThisSkin = new global::Fenlalio.CommonLibrary.Collections.CustomList<long>(source.CompaniesIdsToAssociateThisSkin);
+            if (source.OriginalCompaniesIds != null)
+                target.OriginalCompaniesIds = new global::Fenlalio.CommonLibrary.Collections.CustomList<long>(source.OriginalCompaniesIds);
+            if (source.MarketsIdsToAssociateThisSkin != null)
+                target.MarketsIdsToAssociateThisSkin = new global::Fenlalio.CommonLibrary.Collections.CustomList<long>(source.MarketsIdsToAssociateThisSkin);
+            if (source.OriginalMarketsIds != null)
+                target.OriginalMarketsIds = new global::Fenlalio.CommonLibrary.Collections.CustomList<long>(source.OriginalMarketsIds);
+            if (source.PortalsIdsToAssociateThisSkin != null)
+                target.PortalsIdsToAssociateThisSkin = new global::Fenlalio.CommonLibrary.Collections.CustomList<long>(source.PortalsIdsToAssociateThisSkin);
+            if (source.OriginalPortalsIds != null)
+                target.OriginalPortalsIds = new global::Fenlalio.CommonLibrary.Collections.CustomList<long>(source.OriginalPortalsIds);
+            return target;
+        }
+
+        public static global::AlneDex.Entities.Community.Administration.BusinessTransactions.TermsOfUseGetActiveVersionByTargetTypeBusinessTransactionInput Transform(global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseGetActiveVersionByTargetTypeRequestMessage source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Entities.Community.Administration.BusinessTransactions.TermsOfUseGetActiveVersionByTargetTypeBusinessTransactionInput target = new global::AlneDex.Entities.Community.Administration.BusinessTransactions.TermsOfUseGetActiveVersionByTargetTypeBusinessTransactionInput();
+            target.QueryParameters = Transform(source.QueryParameters);
+            return target;
+        }
+
+        public static global::AlneDex.Entities.Community.Administration.GetPortalByCodeInMarketplaceQueryParameters Transform(global::AlneDex.Services.Community.Contracts.Administration.GetPortalByCodeInMarketplaceQueryParametersDataContract source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Entities.Community.Administration.GetPortalByCodeInMarketplaceQueryParameters target = new global::AlneDex.Entities.Community.Administration.GetPortalByCodeInMarketplaceQueryParameters();
+            target.Codes = source.Codes;
+            return target;
+        }
+
+        public static global::AlneDex.Entities.Community.Administration.MarketSearchQueryQueryParameters Transform(global::AlneDex.Services.Community.Contracts.Administration.MarketSearchQueryQueryParametersDataContract source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Entities.Community.Administration.MarketSearchQueryQueryParameters target = new global::AlneDex.Entities.Community.Administration.MarketSearchQueryQueryParameters();
+            target.QuickSearch = source.QuickSearch;
+            target.Name = source.Name;
+            target.OrderParam = Transform(source.OrderParam);
+            target.StartIdx = source.StartIdx;
+            target.EndIdx = source.EndIdx;
+            return target;
+        }
+
+        public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.SkinFooter> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.SkinFooterDataContract> list)
+        {
+            return TransformDataContractListToCustomList<global::AlneDex.Entities.Community.Administration.SkinFooter, global::AlneDex.Services.Community.Contracts.Administration.SkinFooterDataContract>(list, Transform);
+        }
+
+        public static global::AlneDex.Entities.Community.Administration.SkinContacts Transform(global::AlneDex.Services.Community.Contracts.Administration.SkinContactsDataContract source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Entities.Community.Administration.SkinContacts target = new global::AlneDex.Entities.Community.Administration.SkinContacts();
+            target.PhoneNumber = source.PhoneNumber;
+            target.Email = Transform(source.Email);
+            target.ScheduleInfo = Transform(source.ScheduleInfo);
+            target.Skin = Transform(source.Skin);
+            target.ActivationState = Transform(source.ActivationState);
+            target.DefaultLanguage = source.DefaultLanguage;
+            target.Id = source.Id;
+            target.VersionNumber = source.VersionNumber;
+            return target;
+        }
+
+        public static global::AlneDex.Entities.Community.Administration.TermsOfUseGetActiveVersionByTargetTypeQueryParameters Transform(global::AlneDex.Services.Community.Contracts.Administration.TermsOfUseGetActiveVersionByTargetTypeQueryParametersDataContract source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Entities.Community.Administration.TermsOfUseGetActiveVersionByTargetTypeQueryParameters target = new global::AlneDex.Entities.Community.Administration.TermsOfUseGetActiveVersionByTargetTypeQueryParameters();
+            target.TargetType = Transform(source.TargetType);
+            target.GetAuditFields = source.GetAuditFields;
+            return target;
+        }
+
+        public static global::AlneDex.Entities.Community.Administration.SkinFooter Transform(global::AlneDex.Services.Community.Contracts.Administration.SkinFooterDataContract source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Entities.Community.Administration.SkinFooter target = new global::AlneDex.Entities.Community.Administration.SkinFooter();
+            target.TempId = source.TempId;
+            target.Position = source.Position;
+            target.Name = Transform(source.Name);
+            target.URL = Transform(source.URL);
+            target.FooterItemType = source.FooterItemType;
+            target.SkinId = source.SkinId;
+            target.ActivationState = Transform(source.ActivationState);
+            target.DefaultLanguage = source.DefaultLanguage;
+            target.Id = source.Id;
+            target.VersionNumber = source.VersionNumber;
+            return target;
+        }
+
     }
 }

@@ -6562,5 +6562,84 @@ namespace AlneDex.Services.Community.Implementation.Users
             }
             throw new global::System.NotSupportedException();
         }
+
+        public static global::AlneDex.Services.Community.Contracts.Users.UserSearchAllUsersResponseMessage Transform(global::AlneDex.Entities.Community.Users.BusinessTransactions.UserSearchAllUsersBusinessTransactionOuput source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Services.Community.Contracts.Users.UserSearchAllUsersResponseMessage target = new global::AlneDex.Services.Community.Contracts.Users.UserSearchAllUsersResponseMessage();
+            target.QueryResult = Transform(source.QueryResult);
+            return target;
+        }
+
+        public static global::AlneDex.Services.Community.Contracts.Users.UserSearchResponseMessage Transform(global::AlneDex.Entities.Community.Users.BusinessTransactions.UserSearchBusinessTransactionOuput source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Services.Community.Contracts.Users.UserSearchResponseMessage target = new global::AlneDex.Services.Community.Contracts.Users.UserSearchResponseMessage();
+            target.QueryResult = Transform(source.QueryResult);
+            return target;
+        }
+
+        public static global::AlneDex.Services.Community.Contracts.Users.UserSearchByNameResponseMessage Transform(global::AlneDex.Entities.Community.Users.BusinessTransactions.UserSearchByNameBusinessTransactionOuput source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Services.Community.Contracts.Users.UserSearchByNameResponseMessage target = new global::AlneDex.Services.Community.Contracts.Users.UserSearchByNameResponseMessage();
+            target.QueryResult = Transform(source.QueryResult);
+            return target;
+        }
+
+        public static global::AlneDex.Entities.Community.Users.BusinessTransactions.UserSearchAllUsersBusinessTransactionInput Transform(global::AlneDex.Services.Community.Contracts.Users.UserSearchAllUsersRequestMessage source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Entities.Community.Users.BusinessTransactions.UserSearchAllUsersBusinessTransactionInput target = new global::AlneDex.Entities.Community.Users.BusinessTransactions.UserSearchAllUsersBusinessTransactionInput();
+            target.QueryParameters = Transform(source.QueryParameters);
+            return target;
+        }
+
+        public static global::AlneDex.Entities.Community.Users.BusinessTransactions.UserSearchByNameBusinessTransactionInput Transform(global::AlneDex.Services.Community.Contracts.Users.UserSearchByNameRequestMessage source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Entities.Community.Users.BusinessTransactions.UserSearchByNameBusinessTransactionInput target = new global::AlneDex.Entities.Community.Users.BusinessTransactions.UserSearchByNameBusinessTransactionInput();
+            target.QueryParameters = Transform(source.QueryParameters);
+            return target;
+        }
+
+        public static global::AlneDex.Entities.Community.Users.BusinessTransactions.UserSearchBusinessTransactionInput Transform(global::AlneDex.Services.Community.Contracts.Users.UserSearchRequestMessage source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Entities.Community.Users.BusinessTransactions.UserSearchBusinessTransactionInput target = new global::AlneDex.Entities.Community.Users.BusinessTransactions.UserSearchBusinessTransactionInput();
+            target.QueryParameters = Transform(source.QueryParameters);
+            return target;
+        }
+
+        public static global::Fenlalio.CommonLibrary.SOA.AggregationListDataContract Transform(global::Fenlalio.CommonLibrary.Entities.AggregationList source)
+        {
+            return global::Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(source);
+        }
+
+        public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.UserSearchByNameQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.UserSearchByNameQueryResultSet> list)
+        {
+            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.UserSearchByNameQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.UserSearchByNameQueryResultSetDataContract>(list, Transform);
+        }
+
+        public static global::AlneDex.Services.Community.Contracts.Users.UserSearchByNameQueryResultSetDataContract Transform(global::AlneDex.Entities.Community.Users.UserSearchByNameQueryResultSet source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Services.Community.Contracts.Users.UserSearchByNameQueryResultSetDataContract target = new global::AlneDex.Services.Community.Contracts.Users.UserSearchByNameQueryResultSetDataContract();
+            target.Id = source.Id;
+            target.DisplayName = source.DisplayName;
+            target.UserCode = source.UserCode;
+            target.LoginName = source.LoginName;
+            target.State = Transform(source.State);
+            target.AccessType = source.AccessType;
+            return target;
+        }
+
     }
 }
