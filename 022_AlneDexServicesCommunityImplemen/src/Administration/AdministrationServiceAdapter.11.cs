@@ -3894,5 +3894,43 @@ namespace AlneDex.Services.Community.Implementation.Administration
             return target;
         }
 
+
+        public static global::AlneDex.Services.Community.Contracts.Administration.GetUrlForApplicationInMarketplaceConfigurationResponseMessage Transform(global::AlneDex.Entities.Community.Administration.BusinessTransactions.GetUrlForApplicationInMarketplaceConfigurationBusinessTransactionOuput source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Services.Community.Contracts.Administration.GetUrlForApplicationInMarketplaceConfigurationResponseMessage target = new global::AlneDex.Services.Community.Contracts.Administration.GetUrlForApplicationInMarketplaceConfigurationResponseMessage();
+            target.QueryResult = Transform(source.QueryResult);
+            return target;
+        }
+
+        public static global::AlneDex.Entities.Community.Administration.BusinessTransactions.GetSkinCodeByMarketIdBusinessTransactionInput Transform(global::AlneDex.Services.Community.Contracts.Administration.GetSkinCodeByMarketIdRequestMessage source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Entities.Community.Administration.BusinessTransactions.GetSkinCodeByMarketIdBusinessTransactionInput target = new global::AlneDex.Entities.Community.Administration.BusinessTransactions.GetSkinCodeByMarketIdBusinessTransactionInput();
+            target.MarketId = source.MarketId;
+            return target;
+        }
+
+        public static global::AlneDex.Entities.Community.Administration.BusinessTransactions.GetUrlForApplicationInMarketplaceConfigurationBusinessTransactionInput Transform(global::AlneDex.Services.Community.Contracts.Administration.GetUrlForApplicationInMarketplaceConfigurationRequestMessage source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Entities.Community.Administration.BusinessTransactions.GetUrlForApplicationInMarketplaceConfigurationBusinessTransactionInput target = new global::AlneDex.Entities.Community.Administration.BusinessTransactions.GetUrlForApplicationInMarketplaceConfigurationBusinessTransactionInput();
+            target.CompanyCode = source.CompanyCode;
+            target.PortalCode = source.PortalCode;
+            target.Realm = source.Realm;
+            return target;
+        }
+
+        public static global::AlneDex.Services.Community.Contracts.Administration.GetUrlForApplicationInMarketplaceConfigurationQueryResultSetDataContract Transform(global::AlneDex.Entities.Community.Administration.GetUrlForApplicationInMarketplaceConfigurationQueryResultSet source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Services.Community.Contracts.Administration.GetUrlForApplicationInMarketplaceConfigurationQueryResultSetDataContract target = new global::AlneDex.Services.Community.Contracts.Administration.GetUrlForApplicationInMarketplaceConfigurationQueryResultSetDataContract();
+            target.BaseAddress = source.BaseAddress;
+            return target;
+        }
     }
 }

@@ -628,5 +628,27 @@ namespace AlneDex.Services.Community.Implementation.Administration
                 return coreServiceClient.HorizontalLanguageSearch(request);
             }
         }
+
+        protected virtual GetUrlForApplicationInMarketplaceConfigurationResponseMessage GetUrlForApplicationInMarketplaceConfigurationImplementation(GetUrlForApplicationInMarketplaceConfigurationRequestMessage request)
+        {
+            using (new RepositoryContext())
+            using (AlneDex.Entities.Community.Administration.BusinessTransactions.GetUrlForApplicationInMarketplaceConfigurationBusinessTransaction transaction = new AlneDex.Entities.Community.Administration.BusinessTransactions.GetUrlForApplicationInMarketplaceConfigurationBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+            {
+                transaction.Input = AdministrationServiceAdapter.Transform(request);
+                transaction.Execute();
+                return AdministrationServiceAdapter.Transform(transaction.Output);
+            }
+        }
+
+        protected virtual GetSkinCodeByMarketIdResponseMessage GetSkinCodeByMarketIdImplementation(GetSkinCodeByMarketIdRequestMessage request)
+        {
+            using (new RepositoryContext())
+            using (AlneDex.Entities.Community.Administration.BusinessTransactions.GetSkinCodeByMarketIdBusinessTransaction transaction = new AlneDex.Entities.Community.Administration.BusinessTransactions.GetSkinCodeByMarketIdBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+            {
+                transaction.Input = AdministrationServiceAdapter.Transform(request);
+                transaction.Execute();
+                return AdministrationServiceAdapter.Transform(transaction.Output);
+            }
+        }
     }
 }

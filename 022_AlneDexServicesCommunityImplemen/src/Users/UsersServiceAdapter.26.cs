@@ -6641,5 +6641,27 @@ namespace AlneDex.Services.Community.Implementation.Users
             return target;
         }
 
+
+        public static global::AlneDex.Services.Community.Contracts.Users.InitConnectUsersEditModelResponseMessage Transform(global::AlneDex.Entities.Community.Users.BusinessTransactions.InitConnectUsersEditModelBusinessTransactionOuput source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Services.Community.Contracts.Users.InitConnectUsersEditModelResponseMessage target = new global::AlneDex.Services.Community.Contracts.Users.InitConnectUsersEditModelResponseMessage();
+            target.ConnectUsers = Transform(source.ConnectUsers);
+            if (source.SelectedUsers != null)
+                target.SelectedUsers = new global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<long>(source.SelectedUsers);
+            return target;
+        }
+
+        public static global::AlneDex.Entities.Community.Users.BusinessTransactions.InitConnectUsersEditModelBusinessTransactionInput Transform(global::AlneDex.Services.Community.Contracts.Users.InitConnectUsersEditModelRequestMessage source)
+        {
+            if (source == null)
+                return null;
+            global::AlneDex.Entities.Community.Users.BusinessTransactions.InitConnectUsersEditModelBusinessTransactionInput target = new global::AlneDex.Entities.Community.Users.BusinessTransactions.InitConnectUsersEditModelBusinessTransactionInput();
+            target.CompanyId = source.CompanyId;
+            target.ControllerInitActionName = source.ControllerInitActionName;
+            return target;
+        }
+
     }
 }

@@ -1302,5 +1302,16 @@ namespace AlneDex.Services.Community.Implementation.Users
                 return UsersServiceAdapter.Transform(transaction.Output);
             }
         }
+
+        protected virtual InitConnectUsersEditModelResponseMessage InitConnectUsersEditModelImplementation(InitConnectUsersEditModelRequestMessage request)
+        {
+            using (new RepositoryContext())
+            using (AlneDex.Entities.Community.Users.BusinessTransactions.InitConnectUsersEditModelBusinessTransaction transaction = new AlneDex.Entities.Community.Users.BusinessTransactions.InitConnectUsersEditModelBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+            {
+                transaction.Input = UsersServiceAdapter.Transform(request);
+                transaction.Execute();
+                return UsersServiceAdapter.Transform(transaction.Output);
+            }
+        }
     }
 }
