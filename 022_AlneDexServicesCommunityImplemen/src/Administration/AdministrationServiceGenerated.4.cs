@@ -5,14 +5,17 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Community.Administration;
 using System.Security.Claims;
-using CommonResourceHandler = Fenlalio.CommonLibrary.SOA.ResourceHandler;
-using Fenlalio.CommonLibrary.Entities.InternalSearch.Factory;
 
 namespace AlneDex.Services.Community.Implementation.Administration
 {
     public abstract partial class AdministrationServiceGenerated : Fenlalio.CommonLibrary.SOA.ServiceImplementationBase, AlneDex.Services.Community.Contracts.Administration.IAdministrationService
     {
         #region TermsOfUseAccept
+
+        public virtual AlneDex.Services.Community.Contracts.Administration.TermsOfUseAcceptResponseMessage TermsOfUseAccept(AlneDex.Services.Community.Contracts.Administration.TermsOfUseAcceptRequestMessage request)
+        {
+            return base.Execute<AlneDex.Services.Community.Contracts.Administration.TermsOfUseAcceptRequestMessage, AlneDex.Services.Community.Contracts.Administration.TermsOfUseAcceptResponseMessage>(request, TermsOfUseAcceptImplementation);
+        }
 
         /// <summary>
         /// Runs the terms-of-use acceptance as one business transaction. The ordering rules

@@ -6,24 +6,22 @@ namespace AlneDex.Services.Community.Implementation.Administration
     using AlneDex.Entities.Community.Administration.BusinessTransactions;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Implementation;
-    using AlneDex.Entities.Community.Administration.Entities;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.ReferenceData.Services.Contracts.Administration;
-    using Fenlalio.ReferenceData.Services.Contracts.Administration.Entities;
-    using Fenlalio.ReferenceData.Entities.Administration.BusinessTransactions;
     using Fenlalio.CommonLibrary.Common;
     using AlneDex.CommonBusiness.Entities;
-    using AlneDex.CommonBusiness.Entities.BusinessTransactions;
     using AlneDex.CommonBusiness.Services.Contracts;
 
     public abstract partial class AdministrationServiceGenerated : ServiceImplementationBase, IAdministrationService
     {
+        public virtual RelyingPartyGetAllResponseMessage RelyingPartyGetAll(RelyingPartyGetAllRequestMessage request)
+        {
+            return base.Execute<RelyingPartyGetAllRequestMessage, RelyingPartyGetAllResponseMessage>(request, RelyingPartyGetAllImplementation);
+        }
+
         /// <summary>
-        /// Runs without being wrapped by this.Execute here; it is reached only through a caller
-        /// that does that wrapping, and the contract method for it is declared in another part of
-        /// this partial class.
+        /// Implementation for RelyingPartyGetAll, run through Execute by the contract method.
         /// </summary>
         protected virtual RelyingPartyGetAllResponseMessage RelyingPartyGetAllImplementation(RelyingPartyGetAllRequestMessage request)
         {
