@@ -1407,17 +1407,14 @@ namespace AlneDex.Services.Community.Implementation.BiSupport
         {
             switch (enumDcValue)
             {
-                 case ObjectiveTypeDataContract.AllocationVolume:
-                    return ObjectiveTypeEnum.AllocationVolume;
-                
-                 case ObjectiveTypeDataContract.RealSavings:
-                    return ObjectiveTypeEnum.RealSavings;
-                
-                 case ObjectiveTypeDataContract.GoalsComplianceRate:
-                    return ObjectiveTypeEnum.GoalsComplianceRate;
-                
-                 case ObjectiveTypeDataContract.CostPerOperation:
-                    return ObjectiveTypeEnum.CostPerOperation;
+                 case ObjectiveTypeDataContract.TendersPurchase:
+                    return ObjectiveTypeEnum.TendersPurchase;
+                 case ObjectiveTypeDataContract.TendersQuotation:
+                    return ObjectiveTypeEnum.TendersQuotation;
+                 case ObjectiveTypeDataContract.NumberOfAdjudications:
+                    return ObjectiveTypeEnum.NumberOfAdjudications;
+                 case ObjectiveTypeDataContract.AdjudicationVolume:
+                    return ObjectiveTypeEnum.AdjudicationVolume;
                 
                 default:
                     throw new NotSupportedException();
@@ -1435,17 +1432,14 @@ namespace AlneDex.Services.Community.Implementation.BiSupport
            {
                 switch (enumDcValue.Value)
                 {
-                    case ObjectiveTypeDataContract.AllocationVolume:
-                        return ObjectiveTypeEnum.AllocationVolume;
-                
-                    case ObjectiveTypeDataContract.RealSavings:
-                        return ObjectiveTypeEnum.RealSavings;
-                
-                    case ObjectiveTypeDataContract.GoalsComplianceRate:
-                        return ObjectiveTypeEnum.GoalsComplianceRate;
-                
-                    case ObjectiveTypeDataContract.CostPerOperation:
-                        return ObjectiveTypeEnum.CostPerOperation;
+                    case ObjectiveTypeDataContract.TendersPurchase:
+                        return ObjectiveTypeEnum.TendersPurchase;
+                    case ObjectiveTypeDataContract.TendersQuotation:
+                        return ObjectiveTypeEnum.TendersQuotation;
+                    case ObjectiveTypeDataContract.NumberOfAdjudications:
+                        return ObjectiveTypeEnum.NumberOfAdjudications;
+                    case ObjectiveTypeDataContract.AdjudicationVolume:
+                        return ObjectiveTypeEnum.AdjudicationVolume;
                 
                     default:
                        throw new NotSupportedException();
@@ -1483,17 +1477,14 @@ namespace AlneDex.Services.Community.Implementation.BiSupport
         {
             switch (enumValue)
             {
-                 case ObjectiveTypeEnum.AllocationVolume:
-                    return ObjectiveTypeDataContract.AllocationVolume;
-                
-                 case ObjectiveTypeEnum.RealSavings:
-                    return ObjectiveTypeDataContract.RealSavings;
-                
-                 case ObjectiveTypeEnum.GoalsComplianceRate:
-                    return ObjectiveTypeDataContract.GoalsComplianceRate;
-                
-                 case ObjectiveTypeEnum.CostPerOperation:
-                    return ObjectiveTypeDataContract.CostPerOperation;
+                 case ObjectiveTypeEnum.TendersPurchase:
+                    return ObjectiveTypeDataContract.TendersPurchase;
+                 case ObjectiveTypeEnum.TendersQuotation:
+                    return ObjectiveTypeDataContract.TendersQuotation;
+                 case ObjectiveTypeEnum.NumberOfAdjudications:
+                    return ObjectiveTypeDataContract.NumberOfAdjudications;
+                 case ObjectiveTypeEnum.AdjudicationVolume:
+                    return ObjectiveTypeDataContract.AdjudicationVolume;
                 
                 default:
                     throw new NotSupportedException();
@@ -1510,17 +1501,14 @@ namespace AlneDex.Services.Community.Implementation.BiSupport
            {
                 switch (enumValue.Value)
                 {
-                    case ObjectiveTypeEnum.AllocationVolume:
-                        return ObjectiveTypeDataContract.AllocationVolume;
-                
-                    case ObjectiveTypeEnum.RealSavings:
-                        return ObjectiveTypeDataContract.RealSavings;
-                
-                    case ObjectiveTypeEnum.GoalsComplianceRate:
-                        return ObjectiveTypeDataContract.GoalsComplianceRate;
-                
-                    case ObjectiveTypeEnum.CostPerOperation:
-                        return ObjectiveTypeDataContract.CostPerOperation;
+                    case ObjectiveTypeEnum.TendersPurchase:
+                        return ObjectiveTypeDataContract.TendersPurchase;
+                    case ObjectiveTypeEnum.TendersQuotation:
+                        return ObjectiveTypeDataContract.TendersQuotation;
+                    case ObjectiveTypeEnum.NumberOfAdjudications:
+                        return ObjectiveTypeDataContract.NumberOfAdjudications;
+                    case ObjectiveTypeEnum.AdjudicationVolume:
+                        return ObjectiveTypeDataContract.AdjudicationVolume;
                 
                     default:
                        throw new NotSupportedException();
@@ -1557,11 +1545,10 @@ namespace AlneDex.Services.Community.Implementation.BiSupport
         {
             switch (enumDcValue)
             {
-                 case ImportTypeDataContract.MarketSearch:
-                    return ImportTypeEnum.MarketSearch;
-                
-                 case ImportTypeDataContract.CustomerSearch:
-                    return ImportTypeEnum.CustomerSearch;
+                 case ImportTypeDataContract.AddUsualSupplier:
+                    return ImportTypeEnum.AddUsualSupplier;
+                 case ImportTypeDataContract.OverrideOldList:
+                    return ImportTypeEnum.OverrideOldList;
                 
                 default:
                     throw new NotSupportedException();
@@ -1578,11 +1565,10 @@ namespace AlneDex.Services.Community.Implementation.BiSupport
            {
                 switch (enumDcValue.Value)
                 {
-                    case ImportTypeDataContract.MarketSearch:
-                        return ImportTypeEnum.MarketSearch;
-                
-                    case ImportTypeDataContract.CustomerSearch:
-                        return ImportTypeEnum.CustomerSearch;
+                    case ImportTypeDataContract.AddUsualSupplier:
+                        return ImportTypeEnum.AddUsualSupplier;
+                    case ImportTypeDataContract.OverrideOldList:
+                        return ImportTypeEnum.OverrideOldList;
                 
                     default:
                        throw new NotSupportedException();
@@ -1618,11 +1604,10 @@ namespace AlneDex.Services.Community.Implementation.BiSupport
         {
             switch (enumValue)
             {
-                 case ImportTypeEnum.MarketSearch:
-                    return ImportTypeDataContract.MarketSearch;
-                
-                 case ImportTypeEnum.CustomerSearch:
-                    return ImportTypeDataContract.CustomerSearch;
+                 case ImportTypeEnum.AddUsualSupplier:
+                    return ImportTypeDataContract.AddUsualSupplier;
+                 case ImportTypeEnum.OverrideOldList:
+                    return ImportTypeDataContract.OverrideOldList;
                 
                 default:
                     throw new NotSupportedException();
@@ -1639,11 +1624,10 @@ namespace AlneDex.Services.Community.Implementation.BiSupport
            {
                 switch (enumValue.Value)
                 {
-                    case ImportTypeEnum.MarketSearch:
-                        return ImportTypeDataContract.MarketSearch;
-                
-                    case ImportTypeEnum.CustomerSearch:
-                        return ImportTypeDataContract.CustomerSearch;
+                    case ImportTypeEnum.AddUsualSupplier:
+                        return ImportTypeDataContract.AddUsualSupplier;
+                    case ImportTypeEnum.OverrideOldList:
+                        return ImportTypeDataContract.OverrideOldList;
                 
                     default:
                        throw new NotSupportedException();

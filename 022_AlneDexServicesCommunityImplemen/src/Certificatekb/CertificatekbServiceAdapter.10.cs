@@ -2,8 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Entities.Community;
 using Certificatekb = AlneDex.Entities.Community.Certificatekb;
-using Security = AlneDex.Entities.Community.Security;
-using Wiki = AlneDex.Entities.Community.Wiki;
 using AlneDex.Entities.Community.Certificatekb;
 using AlneDex.Services.Community.Contracts.Certificatekb;
 using Fenlalio.CommonLibrary.Collections;
@@ -16,7 +14,7 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
     /// This adapter converts search sort-order values between the service message types and the
     /// business entity types, in both directions, for single values, nullable values and lists.
     /// </summary>
-    public class CertificatekbServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
+    public partial class CertificatekbServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
     {
         #region Enumerations
 
@@ -36,28 +34,28 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
                 // counterpart, TargetOrgnisationId included with its spelling as it stands on both
                 // sides. A member added to only one enum, or an integer cast into the enum,
                 // reaches the final else and throws.
-                if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.EldeDexLoggingId) { return EldeDexLoggingSearchOrderParamEnum.EldeDexLoggingId; }
-                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.TransactionId) { return EldeDexLoggingSearchOrderParamEnum.TransactionId; }
-                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.MessageId) { return EldeDexLoggingSearchOrderParamEnum.MessageId; }
-                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.XmlLogId) { return EldeDexLoggingSearchOrderParamEnum.XmlLogId; }
-                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.LogType) { return EldeDexLoggingSearchOrderParamEnum.LogType; }
-                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.PlatformId) { return EldeDexLoggingSearchOrderParamEnum.PlatformId; }
-                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.PlatformReferenceType) { return EldeDexLoggingSearchOrderParamEnum.PlatformReferenceType; }
-                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.PlatformReferenceValue) { return EldeDexLoggingSearchOrderParamEnum.PlatformReferenceValue; }
-                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.SourceApplicationId) { return EldeDexLoggingSearchOrderParamEnum.SourceApplicationId; }
-                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.SourceApplicationAddress) { return EldeDexLoggingSearchOrderParamEnum.SourceApplicationAddress; }
-                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.SourceOrganisationId) { return EldeDexLoggingSearchOrderParamEnum.SourceOrganisationId; }
-                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.SourceOrganisationRole) { return EldeDexLoggingSearchOrderParamEnum.SourceOrganisationRole; }
-                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.SourceOwnerId) { return EldeDexLoggingSearchOrderParamEnum.SourceOwnerId; }
-                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.SourcePublicCertificateId) { return EldeDexLoggingSearchOrderParamEnum.SourcePublicCertificateId; }
-                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.TargetApplicationId) { return EldeDexLoggingSearchOrderParamEnum.TargetApplicationId; }
-                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.TargetApplicationAddress) { return EldeDexLoggingSearchOrderParamEnum.TargetApplicationAddress; }
-                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.TargetOrgnisationId) { return EldeDexLoggingSearchOrderParamEnum.TargetOrgnisationId; }
-                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.TargetOrganisationRole) { return EldeDexLoggingSearchOrderParamEnum.TargetOrganisationRole; }
-                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.TargetOwnerId) { return EldeDexLoggingSearchOrderParamEnum.TargetOwnerId; }
-                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.TargetPublicCertificateId) { return EldeDexLoggingSearchOrderParamEnum.TargetPublicCertificateId; }
-                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.Action) { return EldeDexLoggingSearchOrderParamEnum.Action; }
-                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.IsRequest) { return EldeDexLoggingSearchOrderParamEnum.IsRequest; }
+                if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.IdASC) { return EldeDexLoggingSearchOrderParamEnum.IdASC; }
+                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.IdDESC) { return EldeDexLoggingSearchOrderParamEnum.IdDESC; }
+                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.UserCodeASC) { return EldeDexLoggingSearchOrderParamEnum.UserCodeASC; }
+                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.UserCodeDESC) { return EldeDexLoggingSearchOrderParamEnum.UserCodeDESC; }
+                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.UserDisplayNameASC) { return EldeDexLoggingSearchOrderParamEnum.UserDisplayNameASC; }
+                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.UserDisplayNameDESC) { return EldeDexLoggingSearchOrderParamEnum.UserDisplayNameDESC; }
+                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.UserDisplayName_CZ_ASC) { return EldeDexLoggingSearchOrderParamEnum.UserDisplayName_CZ_ASC; }
+                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.UserDisplayName_CZ_DESC) { return EldeDexLoggingSearchOrderParamEnum.UserDisplayName_CZ_DESC; }
+                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.DocumentReferenceASC) { return EldeDexLoggingSearchOrderParamEnum.DocumentReferenceASC; }
+                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.DocumentReferenceDESC) { return EldeDexLoggingSearchOrderParamEnum.DocumentReferenceDESC; }
+                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.DocumentUniqueIdentifierASC) { return EldeDexLoggingSearchOrderParamEnum.DocumentUniqueIdentifierASC; }
+                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.DocumentUniqueIdentifierDESC) { return EldeDexLoggingSearchOrderParamEnum.DocumentUniqueIdentifierDESC; }
+                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.DocumentTypeASC) { return EldeDexLoggingSearchOrderParamEnum.DocumentTypeASC; }
+                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.DocumentTypeDESC) { return EldeDexLoggingSearchOrderParamEnum.DocumentTypeDESC; }
+                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.ActionTypeASC) { return EldeDexLoggingSearchOrderParamEnum.ActionTypeASC; }
+                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.ActionTypeDESC) { return EldeDexLoggingSearchOrderParamEnum.ActionTypeDESC; }
+                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.ActionDescriptionASC) { return EldeDexLoggingSearchOrderParamEnum.ActionDescriptionASC; }
+                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.ActionDescriptionDESC) { return EldeDexLoggingSearchOrderParamEnum.ActionDescriptionDESC; }
+                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.ActionDescription_CZ_ASC) { return EldeDexLoggingSearchOrderParamEnum.ActionDescription_CZ_ASC; }
+                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.ActionDescription_CZ_DESC) { return EldeDexLoggingSearchOrderParamEnum.ActionDescription_CZ_DESC; }
+                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.LogDateASC) { return EldeDexLoggingSearchOrderParamEnum.LogDateASC; }
+                else if (enumDcValue.Value == EldeDexLoggingSearchOrderParamDataContract.LogDateDESC) { return EldeDexLoggingSearchOrderParamEnum.LogDateDESC; }
                 else { throw new NotSupportedException(); }
             }
             else
@@ -103,28 +101,28 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
             // This is the same member list as the incoming direction, mirrored. Adding a sort
             // field means adding it to all four conversions, or the new value throws
             // NotSupportedException in the direction that lacks it.
-            if (enumValue == EldeDexLoggingSearchOrderParamEnum.EldeDexLoggingId) { return EldeDexLoggingSearchOrderParamDataContract.EldeDexLoggingId; }
-            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.TransactionId) { return EldeDexLoggingSearchOrderParamDataContract.TransactionId; }
-            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.MessageId) { return EldeDexLoggingSearchOrderParamDataContract.MessageId; }
-            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.XmlLogId) { return EldeDexLoggingSearchOrderParamDataContract.XmlLogId; }
-            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.LogType) { return EldeDexLoggingSearchOrderParamDataContract.LogType; }
-            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.PlatformId) { return EldeDexLoggingSearchOrderParamDataContract.PlatformId; }
-            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.PlatformReferenceType) { return EldeDexLoggingSearchOrderParamDataContract.PlatformReferenceType; }
-            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.PlatformReferenceValue) { return EldeDexLoggingSearchOrderParamDataContract.PlatformReferenceValue; }
-            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.SourceApplicationId) { return EldeDexLoggingSearchOrderParamDataContract.SourceApplicationId; }
-            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.SourceApplicationAddress) { return EldeDexLoggingSearchOrderParamDataContract.SourceApplicationAddress; }
-            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.SourceOrganisationId) { return EldeDexLoggingSearchOrderParamDataContract.SourceOrganisationId; }
-            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.SourceOrganisationRole) { return EldeDexLoggingSearchOrderParamDataContract.SourceOrganisationRole; }
-            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.SourceOwnerId) { return EldeDexLoggingSearchOrderParamDataContract.SourceOwnerId; }
-            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.SourcePublicCertificateId) { return EldeDexLoggingSearchOrderParamDataContract.SourcePublicCertificateId; }
-            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.TargetApplicationId) { return EldeDexLoggingSearchOrderParamDataContract.TargetApplicationId; }
-            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.TargetApplicationAddress) { return EldeDexLoggingSearchOrderParamDataContract.TargetApplicationAddress; }
-            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.TargetOrgnisationId) { return EldeDexLoggingSearchOrderParamDataContract.TargetOrgnisationId; }
-            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.TargetOrganisationRole) { return EldeDexLoggingSearchOrderParamDataContract.TargetOrganisationRole; }
-            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.TargetOwnerId) { return EldeDexLoggingSearchOrderParamDataContract.TargetOwnerId; }
-            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.TargetPublicCertificateId) { return EldeDexLoggingSearchOrderParamDataContract.TargetPublicCertificateId; }
-            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.Action) { return EldeDexLoggingSearchOrderParamDataContract.Action; }
-            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.IsRequest) { return EldeDexLoggingSearchOrderParamDataContract.IsRequest; }
+            if (enumValue == EldeDexLoggingSearchOrderParamEnum.IdASC) { return EldeDexLoggingSearchOrderParamDataContract.IdASC; }
+            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.IdDESC) { return EldeDexLoggingSearchOrderParamDataContract.IdDESC; }
+            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.UserCodeASC) { return EldeDexLoggingSearchOrderParamDataContract.UserCodeASC; }
+            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.UserCodeDESC) { return EldeDexLoggingSearchOrderParamDataContract.UserCodeDESC; }
+            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.UserDisplayNameASC) { return EldeDexLoggingSearchOrderParamDataContract.UserDisplayNameASC; }
+            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.UserDisplayNameDESC) { return EldeDexLoggingSearchOrderParamDataContract.UserDisplayNameDESC; }
+            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.UserDisplayName_CZ_ASC) { return EldeDexLoggingSearchOrderParamDataContract.UserDisplayName_CZ_ASC; }
+            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.UserDisplayName_CZ_DESC) { return EldeDexLoggingSearchOrderParamDataContract.UserDisplayName_CZ_DESC; }
+            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.DocumentReferenceASC) { return EldeDexLoggingSearchOrderParamDataContract.DocumentReferenceASC; }
+            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.DocumentReferenceDESC) { return EldeDexLoggingSearchOrderParamDataContract.DocumentReferenceDESC; }
+            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.DocumentUniqueIdentifierASC) { return EldeDexLoggingSearchOrderParamDataContract.DocumentUniqueIdentifierASC; }
+            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.DocumentUniqueIdentifierDESC) { return EldeDexLoggingSearchOrderParamDataContract.DocumentUniqueIdentifierDESC; }
+            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.DocumentTypeASC) { return EldeDexLoggingSearchOrderParamDataContract.DocumentTypeASC; }
+            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.DocumentTypeDESC) { return EldeDexLoggingSearchOrderParamDataContract.DocumentTypeDESC; }
+            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.ActionTypeASC) { return EldeDexLoggingSearchOrderParamDataContract.ActionTypeASC; }
+            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.ActionTypeDESC) { return EldeDexLoggingSearchOrderParamDataContract.ActionTypeDESC; }
+            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.ActionDescriptionASC) { return EldeDexLoggingSearchOrderParamDataContract.ActionDescriptionASC; }
+            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.ActionDescriptionDESC) { return EldeDexLoggingSearchOrderParamDataContract.ActionDescriptionDESC; }
+            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.ActionDescription_CZ_ASC) { return EldeDexLoggingSearchOrderParamDataContract.ActionDescription_CZ_ASC; }
+            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.ActionDescription_CZ_DESC) { return EldeDexLoggingSearchOrderParamDataContract.ActionDescription_CZ_DESC; }
+            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.LogDateASC) { return EldeDexLoggingSearchOrderParamDataContract.LogDateASC; }
+            else if (enumValue == EldeDexLoggingSearchOrderParamEnum.LogDateDESC) { return EldeDexLoggingSearchOrderParamDataContract.LogDateDESC; }
             else { throw new NotSupportedException(); }
         }
 
@@ -140,28 +138,28 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
                 // This mapping duplicates the non-nullable overload below; the two must be kept
                 // identical, or nullable and non-nullable callers will convert the same value
                 // differently.
-                if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.EldeDexLoggingId) { return EldeDexLoggingSearchOrderParamDataContract.EldeDexLoggingId; }
-                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.TransactionId) { return EldeDexLoggingSearchOrderParamDataContract.TransactionId; }
-                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.MessageId) { return EldeDexLoggingSearchOrderParamDataContract.MessageId; }
-                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.XmlLogId) { return EldeDexLoggingSearchOrderParamDataContract.XmlLogId; }
-                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.LogType) { return EldeDexLoggingSearchOrderParamDataContract.LogType; }
-                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.PlatformId) { return EldeDexLoggingSearchOrderParamDataContract.PlatformId; }
-                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.PlatformReferenceType) { return EldeDexLoggingSearchOrderParamDataContract.PlatformReferenceType; }
-                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.PlatformReferenceValue) { return EldeDexLoggingSearchOrderParamDataContract.PlatformReferenceValue; }
-                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.SourceApplicationId) { return EldeDexLoggingSearchOrderParamDataContract.SourceApplicationId; }
-                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.SourceApplicationAddress) { return EldeDexLoggingSearchOrderParamDataContract.SourceApplicationAddress; }
-                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.SourceOrganisationId) { return EldeDexLoggingSearchOrderParamDataContract.SourceOrganisationId; }
-                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.SourceOrganisationRole) { return EldeDexLoggingSearchOrderParamDataContract.SourceOrganisationRole; }
-                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.SourceOwnerId) { return EldeDexLoggingSearchOrderParamDataContract.SourceOwnerId; }
-                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.SourcePublicCertificateId) { return EldeDexLoggingSearchOrderParamDataContract.SourcePublicCertificateId; }
-                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.TargetApplicationId) { return EldeDexLoggingSearchOrderParamDataContract.TargetApplicationId; }
-                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.TargetApplicationAddress) { return EldeDexLoggingSearchOrderParamDataContract.TargetApplicationAddress; }
-                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.TargetOrgnisationId) { return EldeDexLoggingSearchOrderParamDataContract.TargetOrgnisationId; }
-                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.TargetOrganisationRole) { return EldeDexLoggingSearchOrderParamDataContract.TargetOrganisationRole; }
-                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.TargetOwnerId) { return EldeDexLoggingSearchOrderParamDataContract.TargetOwnerId; }
-                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.TargetPublicCertificateId) { return EldeDexLoggingSearchOrderParamDataContract.TargetPublicCertificateId; }
-                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.Action) { return EldeDexLoggingSearchOrderParamDataContract.Action; }
-                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.IsRequest) { return EldeDexLoggingSearchOrderParamDataContract.IsRequest; }
+                if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.IdASC) { return EldeDexLoggingSearchOrderParamDataContract.IdASC; }
+                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.IdDESC) { return EldeDexLoggingSearchOrderParamDataContract.IdDESC; }
+                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.UserCodeASC) { return EldeDexLoggingSearchOrderParamDataContract.UserCodeASC; }
+                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.UserCodeDESC) { return EldeDexLoggingSearchOrderParamDataContract.UserCodeDESC; }
+                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.UserDisplayNameASC) { return EldeDexLoggingSearchOrderParamDataContract.UserDisplayNameASC; }
+                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.UserDisplayNameDESC) { return EldeDexLoggingSearchOrderParamDataContract.UserDisplayNameDESC; }
+                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.UserDisplayName_CZ_ASC) { return EldeDexLoggingSearchOrderParamDataContract.UserDisplayName_CZ_ASC; }
+                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.UserDisplayName_CZ_DESC) { return EldeDexLoggingSearchOrderParamDataContract.UserDisplayName_CZ_DESC; }
+                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.DocumentReferenceASC) { return EldeDexLoggingSearchOrderParamDataContract.DocumentReferenceASC; }
+                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.DocumentReferenceDESC) { return EldeDexLoggingSearchOrderParamDataContract.DocumentReferenceDESC; }
+                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.DocumentUniqueIdentifierASC) { return EldeDexLoggingSearchOrderParamDataContract.DocumentUniqueIdentifierASC; }
+                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.DocumentUniqueIdentifierDESC) { return EldeDexLoggingSearchOrderParamDataContract.DocumentUniqueIdentifierDESC; }
+                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.DocumentTypeASC) { return EldeDexLoggingSearchOrderParamDataContract.DocumentTypeASC; }
+                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.DocumentTypeDESC) { return EldeDexLoggingSearchOrderParamDataContract.DocumentTypeDESC; }
+                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.ActionTypeASC) { return EldeDexLoggingSearchOrderParamDataContract.ActionTypeASC; }
+                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.ActionTypeDESC) { return EldeDexLoggingSearchOrderParamDataContract.ActionTypeDESC; }
+                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.ActionDescriptionASC) { return EldeDexLoggingSearchOrderParamDataContract.ActionDescriptionASC; }
+                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.ActionDescriptionDESC) { return EldeDexLoggingSearchOrderParamDataContract.ActionDescriptionDESC; }
+                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.ActionDescription_CZ_ASC) { return EldeDexLoggingSearchOrderParamDataContract.ActionDescription_CZ_ASC; }
+                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.ActionDescription_CZ_DESC) { return EldeDexLoggingSearchOrderParamDataContract.ActionDescription_CZ_DESC; }
+                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.LogDateASC) { return EldeDexLoggingSearchOrderParamDataContract.LogDateASC; }
+                else if (enumValue.Value == EldeDexLoggingSearchOrderParamEnum.LogDateDESC) { return EldeDexLoggingSearchOrderParamDataContract.LogDateDESC; }
                 else { throw new NotSupportedException(); }
             }
             else

@@ -3,12 +3,12 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Entities = AlneDex.Entities;
-using Contracts = AlneDex.Services.Community.Contracts.Certificatekb;
 
 using Fenlalio.CommonLibrary.Services.Implementation.Certificatekb;
 
 namespace AlneDex.Services.Community.Implementation.Certificatekb
 {
+    using Contracts = AlneDex.Services.Community.Contracts.Certificatekb;
     public partial class CertificatekbServiceAdapter : ServiceAdapterBase
     {
         #region Certificatekb.BusinessTransactions.BusinessCertificateCreateBusinessTransaction Map

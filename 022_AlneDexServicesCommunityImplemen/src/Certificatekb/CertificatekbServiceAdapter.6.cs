@@ -89,14 +89,14 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 		/// </summary>
 		public static ActionTypeLoggingEnum Transform(ActionTypeLoggingDataContract enumDcValue)
 		{
-			if (enumDcValue == ActionTypeLoggingDataContract.Undefined) return ActionTypeLoggingEnum.Undefined;
-			if (enumDcValue == ActionTypeLoggingDataContract.New) return ActionTypeLoggingEnum.New;
-			if (enumDcValue == ActionTypeLoggingDataContract.Put) return ActionTypeLoggingEnum.Put;
-			if (enumDcValue == ActionTypeLoggingDataContract.Modified) return ActionTypeLoggingEnum.Modified;
-			if (enumDcValue == ActionTypeLoggingDataContract.Deleted) return ActionTypeLoggingEnum.Deleted;
-			if (enumDcValue == ActionTypeLoggingDataContract.Rescinded) return ActionTypeLoggingEnum.Rescinded;
-			if (enumDcValue == ActionTypeLoggingDataContract.NotValid) return ActionTypeLoggingEnum.NotValid;
-			if (enumDcValue == ActionTypeLoggingDataContract.Expired) return ActionTypeLoggingEnum.Expired;
+			if (enumDcValue == ActionTypeLoggingDataContract.GenerateProcedureCertificate) return ActionTypeLoggingEnum.GenerateProcedureCertificate;
+			if (enumDcValue == ActionTypeLoggingDataContract.GenerateUserCertificate) return ActionTypeLoggingEnum.GenerateUserCertificate;
+			if (enumDcValue == ActionTypeLoggingDataContract.RequestCertificateInfo) return ActionTypeLoggingEnum.RequestCertificateInfo;
+			if (enumDcValue == ActionTypeLoggingDataContract.RequestCertificateData) return ActionTypeLoggingEnum.RequestCertificateData;
+			if (enumDcValue == ActionTypeLoggingDataContract.RequestProcedurePublicKey) return ActionTypeLoggingEnum.RequestProcedurePublicKey;
+			if (enumDcValue == ActionTypeLoggingDataContract.RequestProcedurePrivateKey) return ActionTypeLoggingEnum.RequestProcedurePrivateKey;
+			if (enumDcValue == ActionTypeLoggingDataContract.RevokeCertificate) return ActionTypeLoggingEnum.RevokeCertificate;
+			if (enumDcValue == ActionTypeLoggingDataContract.RequestLog) return ActionTypeLoggingEnum.RequestLog;
 			throw new NotSupportedException();
 		}
 
@@ -108,14 +108,14 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 		{
 			if (enumDcValue != null)
 			{
-				if (enumDcValue.Value == ActionTypeLoggingDataContract.Undefined) return ActionTypeLoggingEnum.Undefined;
-				if (enumDcValue.Value == ActionTypeLoggingDataContract.New) return ActionTypeLoggingEnum.New;
-				if (enumDcValue.Value == ActionTypeLoggingDataContract.Put) return ActionTypeLoggingEnum.Put;
-				if (enumDcValue.Value == ActionTypeLoggingDataContract.Modified) return ActionTypeLoggingEnum.Modified;
-				if (enumDcValue.Value == ActionTypeLoggingDataContract.Deleted) return ActionTypeLoggingEnum.Deleted;
-				if (enumDcValue.Value == ActionTypeLoggingDataContract.Rescinded) return ActionTypeLoggingEnum.Rescinded;
-				if (enumDcValue.Value == ActionTypeLoggingDataContract.NotValid) return ActionTypeLoggingEnum.NotValid;
-				if (enumDcValue.Value == ActionTypeLoggingDataContract.Expired) return ActionTypeLoggingEnum.Expired;
+				if (enumDcValue.Value == ActionTypeLoggingDataContract.GenerateProcedureCertificate) return ActionTypeLoggingEnum.GenerateProcedureCertificate;
+				if (enumDcValue.Value == ActionTypeLoggingDataContract.GenerateUserCertificate) return ActionTypeLoggingEnum.GenerateUserCertificate;
+				if (enumDcValue.Value == ActionTypeLoggingDataContract.RequestCertificateInfo) return ActionTypeLoggingEnum.RequestCertificateInfo;
+				if (enumDcValue.Value == ActionTypeLoggingDataContract.RequestCertificateData) return ActionTypeLoggingEnum.RequestCertificateData;
+				if (enumDcValue.Value == ActionTypeLoggingDataContract.RequestProcedurePublicKey) return ActionTypeLoggingEnum.RequestProcedurePublicKey;
+				if (enumDcValue.Value == ActionTypeLoggingDataContract.RequestProcedurePrivateKey) return ActionTypeLoggingEnum.RequestProcedurePrivateKey;
+				if (enumDcValue.Value == ActionTypeLoggingDataContract.RevokeCertificate) return ActionTypeLoggingEnum.RevokeCertificate;
+				if (enumDcValue.Value == ActionTypeLoggingDataContract.RequestLog) return ActionTypeLoggingEnum.RequestLog;
 				throw new NotSupportedException();
 			}
 			return null;
@@ -145,14 +145,14 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 		/// </summary>
 		public static ActionTypeLoggingDataContract Transform(ActionTypeLoggingEnum enumValue)
 		{
-			if (enumValue == ActionTypeLoggingEnum.Undefined) return ActionTypeLoggingDataContract.Undefined;
-			if (enumValue == ActionTypeLoggingEnum.New) return ActionTypeLoggingDataContract.New;
-			if (enumValue == ActionTypeLoggingEnum.Put) return ActionTypeLoggingDataContract.Put;
-			if (enumValue == ActionTypeLoggingEnum.Modified) return ActionTypeLoggingDataContract.Modified;
-			if (enumValue == ActionTypeLoggingEnum.Deleted) return ActionTypeLoggingDataContract.Deleted;
-			if (enumValue == ActionTypeLoggingEnum.Rescinded) return ActionTypeLoggingDataContract.Rescinded;
-			if (enumValue == ActionTypeLoggingEnum.NotValid) return ActionTypeLoggingDataContract.NotValid;
-			if (enumValue == ActionTypeLoggingEnum.Expired) return ActionTypeLoggingDataContract.Expired;
+			if (enumValue == ActionTypeLoggingEnum.GenerateProcedureCertificate) return ActionTypeLoggingDataContract.GenerateProcedureCertificate;
+			if (enumValue == ActionTypeLoggingEnum.GenerateUserCertificate) return ActionTypeLoggingDataContract.GenerateUserCertificate;
+			if (enumValue == ActionTypeLoggingEnum.RequestCertificateInfo) return ActionTypeLoggingDataContract.RequestCertificateInfo;
+			if (enumValue == ActionTypeLoggingEnum.RequestCertificateData) return ActionTypeLoggingDataContract.RequestCertificateData;
+			if (enumValue == ActionTypeLoggingEnum.RequestProcedurePublicKey) return ActionTypeLoggingDataContract.RequestProcedurePublicKey;
+			if (enumValue == ActionTypeLoggingEnum.RequestProcedurePrivateKey) return ActionTypeLoggingDataContract.RequestProcedurePrivateKey;
+			if (enumValue == ActionTypeLoggingEnum.RevokeCertificate) return ActionTypeLoggingDataContract.RevokeCertificate;
+			if (enumValue == ActionTypeLoggingEnum.RequestLog) return ActionTypeLoggingDataContract.RequestLog;
 			throw new NotSupportedException();
 		}
 
@@ -163,14 +163,14 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 		{
 			if (enumValue != null)
 			{
-				if (enumValue.Value == ActionTypeLoggingEnum.Undefined) return ActionTypeLoggingDataContract.Undefined;
-				if (enumValue.Value == ActionTypeLoggingEnum.New) return ActionTypeLoggingDataContract.New;
-				if (enumValue.Value == ActionTypeLoggingEnum.Put) return ActionTypeLoggingDataContract.Put;
-				if (enumValue.Value == ActionTypeLoggingEnum.Modified) return ActionTypeLoggingDataContract.Modified;
-				if (enumValue.Value == ActionTypeLoggingEnum.Deleted) return ActionTypeLoggingDataContract.Deleted;
-				if (enumValue.Value == ActionTypeLoggingEnum.Rescinded) return ActionTypeLoggingDataContract.Rescinded;
-				if (enumValue.Value == ActionTypeLoggingEnum.NotValid) return ActionTypeLoggingDataContract.NotValid;
-				if (enumValue.Value == ActionTypeLoggingEnum.Expired) return ActionTypeLoggingDataContract.Expired;
+				if (enumValue.Value == ActionTypeLoggingEnum.GenerateProcedureCertificate) return ActionTypeLoggingDataContract.GenerateProcedureCertificate;
+				if (enumValue.Value == ActionTypeLoggingEnum.GenerateUserCertificate) return ActionTypeLoggingDataContract.GenerateUserCertificate;
+				if (enumValue.Value == ActionTypeLoggingEnum.RequestCertificateInfo) return ActionTypeLoggingDataContract.RequestCertificateInfo;
+				if (enumValue.Value == ActionTypeLoggingEnum.RequestCertificateData) return ActionTypeLoggingDataContract.RequestCertificateData;
+				if (enumValue.Value == ActionTypeLoggingEnum.RequestProcedurePublicKey) return ActionTypeLoggingDataContract.RequestProcedurePublicKey;
+				if (enumValue.Value == ActionTypeLoggingEnum.RequestProcedurePrivateKey) return ActionTypeLoggingDataContract.RequestProcedurePrivateKey;
+				if (enumValue.Value == ActionTypeLoggingEnum.RevokeCertificate) return ActionTypeLoggingDataContract.RevokeCertificate;
+				if (enumValue.Value == ActionTypeLoggingEnum.RequestLog) return ActionTypeLoggingDataContract.RequestLog;
 				throw new NotSupportedException();
 			}
 			return null;
@@ -198,8 +198,8 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 		/// </summary>
 		public static CertificateTypeEnum Transform(CertificateTypeDataContract enumDcValue)
 		{
-			if (enumDcValue == CertificateTypeDataContract.ProductCertificate) return CertificateTypeEnum.ProductCertificate;
-			if (enumDcValue == CertificateTypeDataContract.HRCertificate) return CertificateTypeEnum.HRCertificate;
+			if (enumDcValue == CertificateTypeDataContract.Normal) return CertificateTypeEnum.Normal;
+			if (enumDcValue == CertificateTypeDataContract.CA) return CertificateTypeEnum.CA;
 			throw new NotSupportedException();
 		}
 
@@ -210,8 +210,8 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 		{
 			if (enumDcValue != null)
 			{
-				if (enumDcValue.Value == CertificateTypeDataContract.ProductCertificate) return CertificateTypeEnum.ProductCertificate;
-				if (enumDcValue.Value == CertificateTypeDataContract.HRCertificate) return CertificateTypeEnum.HRCertificate;
+				if (enumDcValue.Value == CertificateTypeDataContract.Normal) return CertificateTypeEnum.Normal;
+				if (enumDcValue.Value == CertificateTypeDataContract.CA) return CertificateTypeEnum.CA;
 				throw new NotSupportedException();
 			}
 			return null;
@@ -238,8 +238,8 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 		/// </summary>
 		public static CertificateTypeDataContract Transform(CertificateTypeEnum enumValue)
 		{
-			if (enumValue == CertificateTypeEnum.ProductCertificate) return CertificateTypeDataContract.ProductCertificate;
-			if (enumValue == CertificateTypeEnum.HRCertificate) return CertificateTypeDataContract.HRCertificate;
+			if (enumValue == CertificateTypeEnum.Normal) return CertificateTypeDataContract.Normal;
+			if (enumValue == CertificateTypeEnum.CA) return CertificateTypeDataContract.CA;
 			throw new NotSupportedException();
 		}
 
@@ -250,8 +250,8 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 		{
 			if (enumValue != null)
 			{
-				if (enumValue.Value == CertificateTypeEnum.ProductCertificate) return CertificateTypeDataContract.ProductCertificate;
-				if (enumValue.Value == CertificateTypeEnum.HRCertificate) return CertificateTypeDataContract.HRCertificate;
+				if (enumValue.Value == CertificateTypeEnum.Normal) return CertificateTypeDataContract.Normal;
+				if (enumValue.Value == CertificateTypeEnum.CA) return CertificateTypeDataContract.CA;
 				throw new NotSupportedException();
 			}
 			return null;
@@ -280,20 +280,20 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 		/// </summary>
 		public static RecognizedCertificateSearchQueryOrderParamEnum Transform(RecognizedCertificateSearchQueryOrderParamDataContract enumDcValue)
 		{
-			if (enumDcValue == RecognizedCertificateSearchQueryOrderParamDataContract.ParticipantCode) return RecognizedCertificateSearchQueryOrderParamEnum.ParticipantCode;
-			if (enumDcValue == RecognizedCertificateSearchQueryOrderParamDataContract.CompanyName) return RecognizedCertificateSearchQueryOrderParamEnum.CompanyName;
-			if (enumDcValue == RecognizedCertificateSearchQueryOrderParamDataContract.CountryName) return RecognizedCertificateSearchQueryOrderParamEnum.CountryName;
-			if (enumDcValue == RecognizedCertificateSearchQueryOrderParamDataContract.CertificationType) return RecognizedCertificateSearchQueryOrderParamEnum.CertificationType;
-			if (enumDcValue == RecognizedCertificateSearchQueryOrderParamDataContract.IconRequired) return RecognizedCertificateSearchQueryOrderParamEnum.IconRequired;
-			if (enumDcValue == RecognizedCertificateSearchQueryOrderParamDataContract.SAAProducer) return RecognizedCertificateSearchQueryOrderParamEnum.SAAProducer;
-			if (enumDcValue == RecognizedCertificateSearchQueryOrderParamDataContract.SAAContractor) return RecognizedCertificateSearchQueryOrderParamEnum.SAAContractor;
-			if (enumDcValue == RecognizedCertificateSearchQueryOrderParamDataContract.SEDEX) return RecognizedCertificateSearchQueryOrderParamEnum.SEDEX;
-			if (enumDcValue == RecognizedCertificateSearchQueryOrderParamDataContract.SMETAAssessment) return RecognizedCertificateSearchQueryOrderParamEnum.SMETAAssessment;
-			if (enumDcValue == RecognizedCertificateSearchQueryOrderParamDataContract.HSEQCertNo) return RecognizedCertificateSearchQueryOrderParamEnum.HSEQCertNo;
-			if (enumDcValue == RecognizedCertificateSearchQueryOrderParamDataContract.ValidOn) return RecognizedCertificateSearchQueryOrderParamEnum.ValidOn;
-			if (enumDcValue == RecognizedCertificateSearchQueryOrderParamDataContract.ExpireOn) return RecognizedCertificateSearchQueryOrderParamEnum.ExpireOn;
-			if (enumDcValue == RecognizedCertificateSearchQueryOrderParamDataContract.CreationDate) return RecognizedCertificateSearchQueryOrderParamEnum.CreationDate;
-			if (enumDcValue == RecognizedCertificateSearchQueryOrderParamDataContract.LastUpdate) return RecognizedCertificateSearchQueryOrderParamEnum.LastUpdate;
+			if (enumDcValue == RecognizedCertificateSearchQueryOrderParamDataContract.ReferenceASC) return RecognizedCertificateSearchQueryOrderParamEnum.ReferenceASC;
+			if (enumDcValue == RecognizedCertificateSearchQueryOrderParamDataContract.ReferenceDESC) return RecognizedCertificateSearchQueryOrderParamEnum.ReferenceDESC;
+			if (enumDcValue == RecognizedCertificateSearchQueryOrderParamDataContract.NameASC) return RecognizedCertificateSearchQueryOrderParamEnum.NameASC;
+			if (enumDcValue == RecognizedCertificateSearchQueryOrderParamDataContract.NameDESC) return RecognizedCertificateSearchQueryOrderParamEnum.NameDESC;
+			if (enumDcValue == RecognizedCertificateSearchQueryOrderParamDataContract.Name_CZ_ASC) return RecognizedCertificateSearchQueryOrderParamEnum.Name_CZ_ASC;
+			if (enumDcValue == RecognizedCertificateSearchQueryOrderParamDataContract.Name_CZ_DESC) return RecognizedCertificateSearchQueryOrderParamEnum.Name_CZ_DESC;
+			if (enumDcValue == RecognizedCertificateSearchQueryOrderParamDataContract.CreateDateASC) return RecognizedCertificateSearchQueryOrderParamEnum.CreateDateASC;
+			if (enumDcValue == RecognizedCertificateSearchQueryOrderParamDataContract.CreateDateDESC) return RecognizedCertificateSearchQueryOrderParamEnum.CreateDateDESC;
+			if (enumDcValue == RecognizedCertificateSearchQueryOrderParamDataContract.VersionDateASC) return RecognizedCertificateSearchQueryOrderParamEnum.VersionDateASC;
+			if (enumDcValue == RecognizedCertificateSearchQueryOrderParamDataContract.VersionDateDESC) return RecognizedCertificateSearchQueryOrderParamEnum.VersionDateDESC;
+			if (enumDcValue == RecognizedCertificateSearchQueryOrderParamDataContract.CertificateTypeASC) return RecognizedCertificateSearchQueryOrderParamEnum.CertificateTypeASC;
+			if (enumDcValue == RecognizedCertificateSearchQueryOrderParamDataContract.CertificateTypeDESC) return RecognizedCertificateSearchQueryOrderParamEnum.CertificateTypeDESC;
+			if (enumDcValue == RecognizedCertificateSearchQueryOrderParamDataContract.ActivationStateASC) return RecognizedCertificateSearchQueryOrderParamEnum.ActivationStateASC;
+			if (enumDcValue == RecognizedCertificateSearchQueryOrderParamDataContract.ActivationStateDESC) return RecognizedCertificateSearchQueryOrderParamEnum.ActivationStateDESC;
 			throw new NotSupportedException();
 		}
 	}

@@ -19,34 +19,34 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
         {
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == RecognizedCertificateSearchQueryOrderParamDataContract.Identifier)
-                    return RecognizedCertificateSearchQueryOrderParamEnum.Identifier;
-                if (enumDcValue.Value == RecognizedCertificateSearchQueryOrderParamDataContract.Code)
-                    return RecognizedCertificateSearchQueryOrderParamEnum.Code;
-                if (enumDcValue.Value == RecognizedCertificateSearchQueryOrderParamDataContract.Name)
-                    return RecognizedCertificateSearchQueryOrderParamEnum.Name;
-                if (enumDcValue.Value == RecognizedCertificateSearchQueryOrderParamDataContract.Active)
-                    return RecognizedCertificateSearchQueryOrderParamEnum.Active;
-                if (enumDcValue.Value == RecognizedCertificateSearchQueryOrderParamDataContract.ChangeDate)
-                    return RecognizedCertificateSearchQueryOrderParamEnum.ChangeDate;
-                if (enumDcValue.Value == RecognizedCertificateSearchQueryOrderParamDataContract.CreateDate)
-                    return RecognizedCertificateSearchQueryOrderParamEnum.CreateDate;
-                if (enumDcValue.Value == RecognizedCertificateSearchQueryOrderParamDataContract.Status)
-                    return RecognizedCertificateSearchQueryOrderParamEnum.Status;
-                if (enumDcValue.Value == RecognizedCertificateSearchQueryOrderParamDataContract.ViewOrder)
-                    return RecognizedCertificateSearchQueryOrderParamEnum.ViewOrder;
-                if (enumDcValue.Value == RecognizedCertificateSearchQueryOrderParamDataContract.Translation)
-                    return RecognizedCertificateSearchQueryOrderParamEnum.Translation;
-                if (enumDcValue.Value == RecognizedCertificateSearchQueryOrderParamDataContract.Acquisition)
-                    return RecognizedCertificateSearchQueryOrderParamEnum.Acquisition;
-                if (enumDcValue.Value == RecognizedCertificateSearchQueryOrderParamDataContract.Issuer)
-                    return RecognizedCertificateSearchQueryOrderParamEnum.Issuer;
-                if (enumDcValue.Value == RecognizedCertificateSearchQueryOrderParamDataContract.IssueDate)
-                    return RecognizedCertificateSearchQueryOrderParamEnum.IssueDate;
-                if (enumDcValue.Value == RecognizedCertificateSearchQueryOrderParamDataContract.ExpiryDate)
-                    return RecognizedCertificateSearchQueryOrderParamEnum.ExpiryDate;
-                if (enumDcValue.Value == RecognizedCertificateSearchQueryOrderParamDataContract.Visible)
-                    return RecognizedCertificateSearchQueryOrderParamEnum.Visible;
+                if (enumDcValue.Value == RecognizedCertificateSearchQueryOrderParamDataContract.ReferenceASC)
+                    return RecognizedCertificateSearchQueryOrderParamEnum.ReferenceASC;
+                if (enumDcValue.Value == RecognizedCertificateSearchQueryOrderParamDataContract.ReferenceDESC)
+                    return RecognizedCertificateSearchQueryOrderParamEnum.ReferenceDESC;
+                if (enumDcValue.Value == RecognizedCertificateSearchQueryOrderParamDataContract.NameASC)
+                    return RecognizedCertificateSearchQueryOrderParamEnum.NameASC;
+                if (enumDcValue.Value == RecognizedCertificateSearchQueryOrderParamDataContract.NameDESC)
+                    return RecognizedCertificateSearchQueryOrderParamEnum.NameDESC;
+                if (enumDcValue.Value == RecognizedCertificateSearchQueryOrderParamDataContract.Name_CZ_ASC)
+                    return RecognizedCertificateSearchQueryOrderParamEnum.Name_CZ_ASC;
+                if (enumDcValue.Value == RecognizedCertificateSearchQueryOrderParamDataContract.Name_CZ_DESC)
+                    return RecognizedCertificateSearchQueryOrderParamEnum.Name_CZ_DESC;
+                if (enumDcValue.Value == RecognizedCertificateSearchQueryOrderParamDataContract.CreateDateASC)
+                    return RecognizedCertificateSearchQueryOrderParamEnum.CreateDateASC;
+                if (enumDcValue.Value == RecognizedCertificateSearchQueryOrderParamDataContract.CreateDateDESC)
+                    return RecognizedCertificateSearchQueryOrderParamEnum.CreateDateDESC;
+                if (enumDcValue.Value == RecognizedCertificateSearchQueryOrderParamDataContract.VersionDateASC)
+                    return RecognizedCertificateSearchQueryOrderParamEnum.VersionDateASC;
+                if (enumDcValue.Value == RecognizedCertificateSearchQueryOrderParamDataContract.VersionDateDESC)
+                    return RecognizedCertificateSearchQueryOrderParamEnum.VersionDateDESC;
+                if (enumDcValue.Value == RecognizedCertificateSearchQueryOrderParamDataContract.CertificateTypeASC)
+                    return RecognizedCertificateSearchQueryOrderParamEnum.CertificateTypeASC;
+                if (enumDcValue.Value == RecognizedCertificateSearchQueryOrderParamDataContract.CertificateTypeDESC)
+                    return RecognizedCertificateSearchQueryOrderParamEnum.CertificateTypeDESC;
+                if (enumDcValue.Value == RecognizedCertificateSearchQueryOrderParamDataContract.ActivationStateASC)
+                    return RecognizedCertificateSearchQueryOrderParamEnum.ActivationStateASC;
+                if (enumDcValue.Value == RecognizedCertificateSearchQueryOrderParamDataContract.ActivationStateDESC)
+                    return RecognizedCertificateSearchQueryOrderParamEnum.ActivationStateDESC;
                 // This is reached only by a member missing from the checks above, or by a number
                 // cast into the enum that matches no named member. Any member added to the data
                 // contract needs its own check here, or it will throw.
@@ -88,34 +88,34 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
         /// </summary>
         public static RecognizedCertificateSearchQueryOrderParamDataContract Transform(RecognizedCertificateSearchQueryOrderParamEnum enumValue)
         {
-            if (enumValue == RecognizedCertificateSearchQueryOrderParamEnum.Identifier)
-                return RecognizedCertificateSearchQueryOrderParamDataContract.Identifier;
-            if (enumValue == RecognizedCertificateSearchQueryOrderParamEnum.Code)
-                return RecognizedCertificateSearchQueryOrderParamDataContract.Code;
-            if (enumValue == RecognizedCertificateSearchQueryOrderParamEnum.Name)
-                return RecognizedCertificateSearchQueryOrderParamDataContract.Name;
-            if (enumValue == RecognizedCertificateSearchQueryOrderParamEnum.Active)
-                return RecognizedCertificateSearchQueryOrderParamDataContract.Active;
-            if (enumValue == RecognizedCertificateSearchQueryOrderParamEnum.ChangeDate)
-                return RecognizedCertificateSearchQueryOrderParamDataContract.ChangeDate;
-            if (enumValue == RecognizedCertificateSearchQueryOrderParamEnum.CreateDate)
-                return RecognizedCertificateSearchQueryOrderParamDataContract.CreateDate;
-            if (enumValue == RecognizedCertificateSearchQueryOrderParamEnum.Status)
-                return RecognizedCertificateSearchQueryOrderParamDataContract.Status;
-            if (enumValue == RecognizedCertificateSearchQueryOrderParamEnum.ViewOrder)
-                return RecognizedCertificateSearchQueryOrderParamDataContract.ViewOrder;
-            if (enumValue == RecognizedCertificateSearchQueryOrderParamEnum.Translation)
-                return RecognizedCertificateSearchQueryOrderParamDataContract.Translation;
-            if (enumValue == RecognizedCertificateSearchQueryOrderParamEnum.Acquisition)
-                return RecognizedCertificateSearchQueryOrderParamDataContract.Acquisition;
-            if (enumValue == RecognizedCertificateSearchQueryOrderParamEnum.Issuer)
-                return RecognizedCertificateSearchQueryOrderParamDataContract.Issuer;
-            if (enumValue == RecognizedCertificateSearchQueryOrderParamEnum.IssueDate)
-                return RecognizedCertificateSearchQueryOrderParamDataContract.IssueDate;
-            if (enumValue == RecognizedCertificateSearchQueryOrderParamEnum.ExpiryDate)
-                return RecognizedCertificateSearchQueryOrderParamDataContract.ExpiryDate;
-            if (enumValue == RecognizedCertificateSearchQueryOrderParamEnum.Visible)
-                return RecognizedCertificateSearchQueryOrderParamDataContract.Visible;
+            if (enumValue == RecognizedCertificateSearchQueryOrderParamEnum.ReferenceASC)
+                return RecognizedCertificateSearchQueryOrderParamDataContract.ReferenceASC;
+            if (enumValue == RecognizedCertificateSearchQueryOrderParamEnum.ReferenceDESC)
+                return RecognizedCertificateSearchQueryOrderParamDataContract.ReferenceDESC;
+            if (enumValue == RecognizedCertificateSearchQueryOrderParamEnum.NameASC)
+                return RecognizedCertificateSearchQueryOrderParamDataContract.NameASC;
+            if (enumValue == RecognizedCertificateSearchQueryOrderParamEnum.NameDESC)
+                return RecognizedCertificateSearchQueryOrderParamDataContract.NameDESC;
+            if (enumValue == RecognizedCertificateSearchQueryOrderParamEnum.Name_CZ_ASC)
+                return RecognizedCertificateSearchQueryOrderParamDataContract.Name_CZ_ASC;
+            if (enumValue == RecognizedCertificateSearchQueryOrderParamEnum.Name_CZ_DESC)
+                return RecognizedCertificateSearchQueryOrderParamDataContract.Name_CZ_DESC;
+            if (enumValue == RecognizedCertificateSearchQueryOrderParamEnum.CreateDateASC)
+                return RecognizedCertificateSearchQueryOrderParamDataContract.CreateDateASC;
+            if (enumValue == RecognizedCertificateSearchQueryOrderParamEnum.CreateDateDESC)
+                return RecognizedCertificateSearchQueryOrderParamDataContract.CreateDateDESC;
+            if (enumValue == RecognizedCertificateSearchQueryOrderParamEnum.VersionDateASC)
+                return RecognizedCertificateSearchQueryOrderParamDataContract.VersionDateASC;
+            if (enumValue == RecognizedCertificateSearchQueryOrderParamEnum.VersionDateDESC)
+                return RecognizedCertificateSearchQueryOrderParamDataContract.VersionDateDESC;
+            if (enumValue == RecognizedCertificateSearchQueryOrderParamEnum.CertificateTypeASC)
+                return RecognizedCertificateSearchQueryOrderParamDataContract.CertificateTypeASC;
+            if (enumValue == RecognizedCertificateSearchQueryOrderParamEnum.CertificateTypeDESC)
+                return RecognizedCertificateSearchQueryOrderParamDataContract.CertificateTypeDESC;
+            if (enumValue == RecognizedCertificateSearchQueryOrderParamEnum.ActivationStateASC)
+                return RecognizedCertificateSearchQueryOrderParamDataContract.ActivationStateASC;
+            if (enumValue == RecognizedCertificateSearchQueryOrderParamEnum.ActivationStateDESC)
+                return RecognizedCertificateSearchQueryOrderParamDataContract.ActivationStateDESC;
             // Unmapped business values are rejected here instead of being cast, so a value the
             // service does not publish never reaches the client.
             throw new NotSupportedException();
@@ -128,34 +128,34 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
         {
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == RecognizedCertificateSearchQueryOrderParamEnum.Identifier)
-                    return RecognizedCertificateSearchQueryOrderParamDataContract.Identifier;
-                if (enumValue.Value == RecognizedCertificateSearchQueryOrderParamEnum.Code)
-                    return RecognizedCertificateSearchQueryOrderParamDataContract.Code;
-                if (enumValue.Value == RecognizedCertificateSearchQueryOrderParamEnum.Name)
-                    return RecognizedCertificateSearchQueryOrderParamDataContract.Name;
-                if (enumValue.Value == RecognizedCertificateSearchQueryOrderParamEnum.Active)
-                    return RecognizedCertificateSearchQueryOrderParamDataContract.Active;
-                if (enumValue.Value == RecognizedCertificateSearchQueryOrderParamEnum.ChangeDate)
-                    return RecognizedCertificateSearchQueryOrderParamDataContract.ChangeDate;
-                if (enumValue.Value == RecognizedCertificateSearchQueryOrderParamEnum.CreateDate)
-                    return RecognizedCertificateSearchQueryOrderParamDataContract.CreateDate;
-                if (enumValue.Value == RecognizedCertificateSearchQueryOrderParamEnum.Status)
-                    return RecognizedCertificateSearchQueryOrderParamDataContract.Status;
-                if (enumValue.Value == RecognizedCertificateSearchQueryOrderParamEnum.ViewOrder)
-                    return RecognizedCertificateSearchQueryOrderParamDataContract.ViewOrder;
-                if (enumValue.Value == RecognizedCertificateSearchQueryOrderParamEnum.Translation)
-                    return RecognizedCertificateSearchQueryOrderParamDataContract.Translation;
-                if (enumValue.Value == RecognizedCertificateSearchQueryOrderParamEnum.Acquisition)
-                    return RecognizedCertificateSearchQueryOrderParamDataContract.Acquisition;
-                if (enumValue.Value == RecognizedCertificateSearchQueryOrderParamEnum.Issuer)
-                    return RecognizedCertificateSearchQueryOrderParamDataContract.Issuer;
-                if (enumValue.Value == RecognizedCertificateSearchQueryOrderParamEnum.IssueDate)
-                    return RecognizedCertificateSearchQueryOrderParamDataContract.IssueDate;
-                if (enumValue.Value == RecognizedCertificateSearchQueryOrderParamEnum.ExpiryDate)
-                    return RecognizedCertificateSearchQueryOrderParamDataContract.ExpiryDate;
-                if (enumValue.Value == RecognizedCertificateSearchQueryOrderParamEnum.Visible)
-                    return RecognizedCertificateSearchQueryOrderParamDataContract.Visible;
+                if (enumValue.Value == RecognizedCertificateSearchQueryOrderParamEnum.ReferenceASC)
+                    return RecognizedCertificateSearchQueryOrderParamDataContract.ReferenceASC;
+                if (enumValue.Value == RecognizedCertificateSearchQueryOrderParamEnum.ReferenceDESC)
+                    return RecognizedCertificateSearchQueryOrderParamDataContract.ReferenceDESC;
+                if (enumValue.Value == RecognizedCertificateSearchQueryOrderParamEnum.NameASC)
+                    return RecognizedCertificateSearchQueryOrderParamDataContract.NameASC;
+                if (enumValue.Value == RecognizedCertificateSearchQueryOrderParamEnum.NameDESC)
+                    return RecognizedCertificateSearchQueryOrderParamDataContract.NameDESC;
+                if (enumValue.Value == RecognizedCertificateSearchQueryOrderParamEnum.Name_CZ_ASC)
+                    return RecognizedCertificateSearchQueryOrderParamDataContract.Name_CZ_ASC;
+                if (enumValue.Value == RecognizedCertificateSearchQueryOrderParamEnum.Name_CZ_DESC)
+                    return RecognizedCertificateSearchQueryOrderParamDataContract.Name_CZ_DESC;
+                if (enumValue.Value == RecognizedCertificateSearchQueryOrderParamEnum.CreateDateASC)
+                    return RecognizedCertificateSearchQueryOrderParamDataContract.CreateDateASC;
+                if (enumValue.Value == RecognizedCertificateSearchQueryOrderParamEnum.CreateDateDESC)
+                    return RecognizedCertificateSearchQueryOrderParamDataContract.CreateDateDESC;
+                if (enumValue.Value == RecognizedCertificateSearchQueryOrderParamEnum.VersionDateASC)
+                    return RecognizedCertificateSearchQueryOrderParamDataContract.VersionDateASC;
+                if (enumValue.Value == RecognizedCertificateSearchQueryOrderParamEnum.VersionDateDESC)
+                    return RecognizedCertificateSearchQueryOrderParamDataContract.VersionDateDESC;
+                if (enumValue.Value == RecognizedCertificateSearchQueryOrderParamEnum.CertificateTypeASC)
+                    return RecognizedCertificateSearchQueryOrderParamDataContract.CertificateTypeASC;
+                if (enumValue.Value == RecognizedCertificateSearchQueryOrderParamEnum.CertificateTypeDESC)
+                    return RecognizedCertificateSearchQueryOrderParamDataContract.CertificateTypeDESC;
+                if (enumValue.Value == RecognizedCertificateSearchQueryOrderParamEnum.ActivationStateASC)
+                    return RecognizedCertificateSearchQueryOrderParamDataContract.ActivationStateASC;
+                if (enumValue.Value == RecognizedCertificateSearchQueryOrderParamEnum.ActivationStateDESC)
+                    return RecognizedCertificateSearchQueryOrderParamDataContract.ActivationStateDESC;
                 // This is the same rule as in the non-nullable overload: a value that has a value
                 // but no matching member throws NotSupportedException instead of returning null.
                 throw new NotSupportedException();
@@ -199,94 +199,92 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
         {
             // Unknown is mapped to Unknown. Only values that do not match any of the names below
             // throw.
-            if (enumDcValue == ExpressionRuleDataContract.Unknown)
-                return ExpressionRuleEnum.Unknown;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificate)
-                return ExpressionRuleEnum.RecognizedCertificate;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateIdentifier)
-                return ExpressionRuleEnum.RecognizedCertificateIdentifier;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateCode)
-                return ExpressionRuleEnum.RecognizedCertificateCode;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateName)
-                return ExpressionRuleEnum.RecognizedCertificateName;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateActive)
-                return ExpressionRuleEnum.RecognizedCertificateActive;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateChangeDate)
-                return ExpressionRuleEnum.RecognizedCertificateChangeDate;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateChangeUser)
-                return ExpressionRuleEnum.RecognizedCertificateChangeUser;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateCreateDate)
-                return ExpressionRuleEnum.RecognizedCertificateCreateDate;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateStatus)
-                return ExpressionRuleEnum.RecognizedCertificateStatus;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateViewOrder)
-                return ExpressionRuleEnum.RecognizedCertificateViewOrder;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateTranslation)
-                return ExpressionRuleEnum.RecognizedCertificateTranslation;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateAcquisition)
-                return ExpressionRuleEnum.RecognizedCertificateAcquisition;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateIssuer)
-                return ExpressionRuleEnum.RecognizedCertificateIssuer;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateIssueDate)
-                return ExpressionRuleEnum.RecognizedCertificateIssueDate;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateExpiryDate)
-                return ExpressionRuleEnum.RecognizedCertificateExpiryDate;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateVisible)
-                return ExpressionRuleEnum.RecognizedCertificateVisible;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateCategory)
-                return ExpressionRuleEnum.RecognizedCertificateCategory;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateCreateUser)
-                return ExpressionRuleEnum.RecognizedCertificateCreateUser;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateDescription)
-                return ExpressionRuleEnum.RecognizedCertificateDescription;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateExternalReference)
-                return ExpressionRuleEnum.RecognizedCertificateExternalReference;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateComments)
-                return ExpressionRuleEnum.RecognizedCertificateComments;
-            // The Parent* rules repeat the certificate's own rules, with ParentExists added. A new
-            // certificate field usually needs both a plain entry and a Parent entry.
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateParentExists)
-                return ExpressionRuleEnum.RecognizedCertificateParentExists;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateParentIdentifier)
-                return ExpressionRuleEnum.RecognizedCertificateParentIdentifier;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateParentCode)
-                return ExpressionRuleEnum.RecognizedCertificateParentCode;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateParentName)
-                return ExpressionRuleEnum.RecognizedCertificateParentName;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateParentActive)
-                return ExpressionRuleEnum.RecognizedCertificateParentActive;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateParentChangeDate)
-                return ExpressionRuleEnum.RecognizedCertificateParentChangeDate;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateParentChangeUser)
-                return ExpressionRuleEnum.RecognizedCertificateParentChangeUser;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateParentCreateDate)
-                return ExpressionRuleEnum.RecognizedCertificateParentCreateDate;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateParentStatus)
-                return ExpressionRuleEnum.RecognizedCertificateParentStatus;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateParentViewOrder)
-                return ExpressionRuleEnum.RecognizedCertificateParentViewOrder;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateParentTranslation)
-                return ExpressionRuleEnum.RecognizedCertificateParentTranslation;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateParentAcquisition)
-                return ExpressionRuleEnum.RecognizedCertificateParentAcquisition;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateParentIssuer)
-                return ExpressionRuleEnum.RecognizedCertificateParentIssuer;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateParentIssueDate)
-                return ExpressionRuleEnum.RecognizedCertificateParentIssueDate;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateParentExpiryDate)
-                return ExpressionRuleEnum.RecognizedCertificateParentExpiryDate;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateParentVisible)
-                return ExpressionRuleEnum.RecognizedCertificateParentVisible;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateParentCategory)
-                return ExpressionRuleEnum.RecognizedCertificateParentCategory;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateParentCreateUser)
-                return ExpressionRuleEnum.RecognizedCertificateParentCreateUser;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateParentDescription)
-                return ExpressionRuleEnum.RecognizedCertificateParentDescription;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateParentExternalReference)
-                return ExpressionRuleEnum.RecognizedCertificateParentExternalReference;
-            if (enumDcValue == ExpressionRuleDataContract.RecognizedCertificateParentComments)
-                return ExpressionRuleEnum.RecognizedCertificateParentComments;
+            if (enumDcValue == ExpressionRuleDataContract.ChainThumbprints)
+                return ExpressionRuleEnum.ChainThumbprints;
+            if (enumDcValue == ExpressionRuleDataContract.Policies)
+                return ExpressionRuleEnum.Policies;
+            if (enumDcValue == ExpressionRuleDataContract.KeyUsage)
+                return ExpressionRuleEnum.KeyUsage;
+            if (enumDcValue == ExpressionRuleDataContract.Version)
+                return ExpressionRuleEnum.Version;
+            if (enumDcValue == ExpressionRuleDataContract.Subject)
+                return ExpressionRuleEnum.Subject;
+            if (enumDcValue == ExpressionRuleDataContract.Issuer)
+                return ExpressionRuleEnum.Issuer;
+            if (enumDcValue == ExpressionRuleDataContract.FullName)
+                return ExpressionRuleEnum.FullName;
+            if (enumDcValue == ExpressionRuleDataContract.GivenName)
+                return ExpressionRuleEnum.GivenName;
+            if (enumDcValue == ExpressionRuleDataContract.SurName)
+                return ExpressionRuleEnum.SurName;
+            if (enumDcValue == ExpressionRuleDataContract.Initials)
+                return ExpressionRuleEnum.Initials;
+            if (enumDcValue == ExpressionRuleDataContract.CompanyName)
+                return ExpressionRuleEnum.CompanyName;
+            if (enumDcValue == ExpressionRuleDataContract.Department)
+                return ExpressionRuleEnum.Department;
+            if (enumDcValue == ExpressionRuleDataContract.UserId)
+                return ExpressionRuleEnum.UserId;
+            if (enumDcValue == ExpressionRuleDataContract.UserFiscalId)
+                return ExpressionRuleEnum.UserFiscalId;
+            if (enumDcValue == ExpressionRuleDataContract.CompanyFiscalId)
+                return ExpressionRuleEnum.CompanyFiscalId;
+            if (enumDcValue == ExpressionRuleDataContract.RepresentativeName)
+                return ExpressionRuleEnum.RepresentativeName;
+            if (enumDcValue == ExpressionRuleDataContract.RepresentativeId)
+                return ExpressionRuleEnum.RepresentativeId;
+            if (enumDcValue == ExpressionRuleDataContract.RepresentativeEmail)
+                return ExpressionRuleEnum.RepresentativeEmail;
+            if (enumDcValue == ExpressionRuleDataContract.Entitlement)
+                return ExpressionRuleEnum.Entitlement;
+            if (enumDcValue == ExpressionRuleDataContract.Title)
+                return ExpressionRuleEnum.Title;
+            if (enumDcValue == ExpressionRuleDataContract.SerialNumber)
+                return ExpressionRuleEnum.SerialNumber;
+            if (enumDcValue == ExpressionRuleDataContract.UserAddress)
+                return ExpressionRuleEnum.UserAddress;
+            if (enumDcValue == ExpressionRuleDataContract.UserPostalCode)
+                return ExpressionRuleEnum.UserPostalCode;
+            if (enumDcValue == ExpressionRuleDataContract.UserState)
+                return ExpressionRuleEnum.UserState;
+            if (enumDcValue == ExpressionRuleDataContract.UserLocation)
+                return ExpressionRuleEnum.UserLocation;
+            if (enumDcValue == ExpressionRuleDataContract.UserCity)
+                return ExpressionRuleEnum.UserCity;
+            if (enumDcValue == ExpressionRuleDataContract.UserCountry)
+                return ExpressionRuleEnum.UserCountry;
+            if (enumDcValue == ExpressionRuleDataContract.UserEmail)
+                return ExpressionRuleEnum.UserEmail;
+            if (enumDcValue == ExpressionRuleDataContract.CompanyAddress)
+                return ExpressionRuleEnum.CompanyAddress;
+            if (enumDcValue == ExpressionRuleDataContract.CompanyPostalCode)
+                return ExpressionRuleEnum.CompanyPostalCode;
+            if (enumDcValue == ExpressionRuleDataContract.CompanyState)
+                return ExpressionRuleEnum.CompanyState;
+            if (enumDcValue == ExpressionRuleDataContract.CompanyLocation)
+                return ExpressionRuleEnum.CompanyLocation;
+            if (enumDcValue == ExpressionRuleDataContract.CompanyCity)
+                return ExpressionRuleEnum.CompanyCity;
+            if (enumDcValue == ExpressionRuleDataContract.CompanyCountry)
+                return ExpressionRuleEnum.CompanyCountry;
+            if (enumDcValue == ExpressionRuleDataContract.CompanyEmail)
+                return ExpressionRuleEnum.CompanyEmail;
+            if (enumDcValue == ExpressionRuleDataContract.TermsOfUse)
+                return ExpressionRuleEnum.TermsOfUse;
+            if (enumDcValue == ExpressionRuleDataContract.CertificateProfile)
+                return ExpressionRuleEnum.CertificateProfile;
+            if (enumDcValue == ExpressionRuleDataContract.Generation)
+                return ExpressionRuleEnum.Generation;
+            if (enumDcValue == ExpressionRuleDataContract.DomainComponent)
+                return ExpressionRuleEnum.DomainComponent;
+            if (enumDcValue == ExpressionRuleDataContract.DistinguishedNameQualifier)
+                return ExpressionRuleEnum.DistinguishedNameQualifier;
+            if (enumDcValue == ExpressionRuleDataContract.UID)
+                return ExpressionRuleEnum.UID;
+            if (enumDcValue == ExpressionRuleDataContract.OID)
+                return ExpressionRuleEnum.OID;
+            if (enumDcValue == ExpressionRuleDataContract.QualifiedCertificateStatements)
+                return ExpressionRuleEnum.QualifiedCertificateStatements;
             // NotSupportedException is thrown with no message, so the failing value has to be
             // taken from the caller's context.
             throw new NotSupportedException();

@@ -22,92 +22,92 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb {
 				// Each wire member is matched by name to the business member of the same name.
 				// When a member is added to either enum, a branch must be added here and in the
 				// reverse method. Otherwise that operator falls through to NotSupportedException.
-				if (enumDcValue == ExpressionRuleDataContract.Null)
-					return ExpressionRuleEnum.Null;
-				else if (enumDcValue == ExpressionRuleDataContract._Invalid)
-					return ExpressionRuleEnum._Invalid;
-				else if (enumDcValue == ExpressionRuleDataContract.isNull)
-					return ExpressionRuleEnum.isNull;
-				else if (enumDcValue == ExpressionRuleDataContract.lt)
-					return ExpressionRuleEnum.lt;
-				else if (enumDcValue == ExpressionRuleDataContract.le)
-					return ExpressionRuleEnum.le;
-				else if (enumDcValue == ExpressionRuleDataContract.eq)
-					return ExpressionRuleEnum.eq;
-				else if (enumDcValue == ExpressionRuleDataContract.ne)
-					return ExpressionRuleEnum.ne;
-				else if (enumDcValue == ExpressionRuleDataContract.ge)
-					return ExpressionRuleEnum.ge;
-				else if (enumDcValue == ExpressionRuleDataContract.gt)
-					return ExpressionRuleEnum.gt;
-				else if (enumDcValue == ExpressionRuleDataContract.like)
-					return ExpressionRuleEnum.like;
-				else if (enumDcValue == ExpressionRuleDataContract.notLike)
-					return ExpressionRuleEnum.notLike;
-				else if (enumDcValue == ExpressionRuleDataContract.startLike)
-					return ExpressionRuleEnum.startLike;
-				else if (enumDcValue == ExpressionRuleDataContract.endLike)
-					return ExpressionRuleEnum.endLike;
-				else if (enumDcValue == ExpressionRuleDataContract.notStartLike)
-					return ExpressionRuleEnum.notStartLike;
-				else if (enumDcValue == ExpressionRuleDataContract.notEndLike)
-					return ExpressionRuleEnum.notEndLike;
-				else if (enumDcValue == ExpressionRuleDataContract.pnLike)
-					return ExpressionRuleEnum.pnLike;
-				else if (enumDcValue == ExpressionRuleDataContract.notPnLike)
-					return ExpressionRuleEnum.notPnLike;
-				else if (enumDcValue == ExpressionRuleDataContract.empty)
-					return ExpressionRuleEnum.empty;
-				else if (enumDcValue == ExpressionRuleDataContract.nonEmpty)
-					return ExpressionRuleEnum.nonEmpty;
-				else if (enumDcValue == ExpressionRuleDataContract.eqStr)
-					return ExpressionRuleEnum.eqStr;
-				else if (enumDcValue == ExpressionRuleDataContract.neStr)
-					return ExpressionRuleEnum.neStr;
-				else if (enumDcValue == ExpressionRuleDataContract.eqStrCaseInsensitive)
-					return ExpressionRuleEnum.eqStrCaseInsensitive;
-				else if (enumDcValue == ExpressionRuleDataContract.eqStrAccentAndCaseInsensitive)
-					return ExpressionRuleEnum.eqStrAccentAndCaseInsensitive;
-				else if (enumDcValue == ExpressionRuleDataContract.likeStartsWithCaseInsensitive)
-					return ExpressionRuleEnum.likeStartsWithCaseInsensitive;
-				else if (enumDcValue == ExpressionRuleDataContract.likeContainsCaseInsensitive)
-					return ExpressionRuleEnum.likeContainsCaseInsensitive;
-				else if (enumDcValue == ExpressionRuleDataContract.likeAccentAndCaseInsensitive)
-					return ExpressionRuleEnum.likeAccentAndCaseInsensitive;
-				else if (enumDcValue == ExpressionRuleDataContract.likeStartsWithAccentAndCaseInsensitive)
-					return ExpressionRuleEnum.likeStartsWithAccentAndCaseInsensitive;
-				else if (enumDcValue == ExpressionRuleDataContract.likeContainsAccentAndCaseInsensitive)
-					return ExpressionRuleEnum.likeContainsAccentAndCaseInsensitive;
-				else if (enumDcValue == ExpressionRuleDataContract.contains)
-					return ExpressionRuleEnum.contains;
-				else if (enumDcValue == ExpressionRuleDataContract.notContains)
-					return ExpressionRuleEnum.notContains;
-				else if (enumDcValue == ExpressionRuleDataContract.doesNotContain)
-					return ExpressionRuleEnum.doesNotContain;
-				else if (enumDcValue == ExpressionRuleDataContract.eqDate)
-					return ExpressionRuleEnum.eqDate;
-				else if (enumDcValue == ExpressionRuleDataContract.eqSameDay)
-					return ExpressionRuleEnum.eqSameDay;
-				else if (enumDcValue == ExpressionRuleDataContract.containsCaseSensitive)
-					return ExpressionRuleEnum.containsCaseSensitive;
-				else if (enumDcValue == ExpressionRuleDataContract.neDate)
-					return ExpressionRuleEnum.neDate;
-				else if (enumDcValue == ExpressionRuleDataContract.ltDate)
-					return ExpressionRuleEnum.ltDate;
-				else if (enumDcValue == ExpressionRuleDataContract.leDate)
-					return ExpressionRuleEnum.leDate;
-				else if (enumDcValue == ExpressionRuleDataContract.geDate)
-					return ExpressionRuleEnum.geDate;
-				else if (enumDcValue == ExpressionRuleDataContract.gtDate)
-					return ExpressionRuleEnum.gtDate;
-				else if (enumDcValue == ExpressionRuleDataContract.isNotNull)
-					return ExpressionRuleEnum.isNotNull;
-				else if (enumDcValue == ExpressionRuleDataContract.inList)
-					return ExpressionRuleEnum.inList;
-				else if (enumDcValue == ExpressionRuleDataContract.notInList)
-					return ExpressionRuleEnum.notInList;
-				else if (enumDcValue == ExpressionRuleDataContract.between)
-					return ExpressionRuleEnum.between;
+				if (enumDcValue == ExpressionRuleDataContract.ChainThumbprints)
+					return ExpressionRuleEnum.ChainThumbprints;
+				else if (enumDcValue == ExpressionRuleDataContract.Policies)
+					return ExpressionRuleEnum.Policies;
+				else if (enumDcValue == ExpressionRuleDataContract.KeyUsage)
+					return ExpressionRuleEnum.KeyUsage;
+				else if (enumDcValue == ExpressionRuleDataContract.Version)
+					return ExpressionRuleEnum.Version;
+				else if (enumDcValue == ExpressionRuleDataContract.Subject)
+					return ExpressionRuleEnum.Subject;
+				else if (enumDcValue == ExpressionRuleDataContract.Issuer)
+					return ExpressionRuleEnum.Issuer;
+				else if (enumDcValue == ExpressionRuleDataContract.FullName)
+					return ExpressionRuleEnum.FullName;
+				else if (enumDcValue == ExpressionRuleDataContract.GivenName)
+					return ExpressionRuleEnum.GivenName;
+				else if (enumDcValue == ExpressionRuleDataContract.SurName)
+					return ExpressionRuleEnum.SurName;
+				else if (enumDcValue == ExpressionRuleDataContract.Initials)
+					return ExpressionRuleEnum.Initials;
+				else if (enumDcValue == ExpressionRuleDataContract.CompanyName)
+					return ExpressionRuleEnum.CompanyName;
+				else if (enumDcValue == ExpressionRuleDataContract.Department)
+					return ExpressionRuleEnum.Department;
+				else if (enumDcValue == ExpressionRuleDataContract.UserId)
+					return ExpressionRuleEnum.UserId;
+				else if (enumDcValue == ExpressionRuleDataContract.UserFiscalId)
+					return ExpressionRuleEnum.UserFiscalId;
+				else if (enumDcValue == ExpressionRuleDataContract.CompanyFiscalId)
+					return ExpressionRuleEnum.CompanyFiscalId;
+				else if (enumDcValue == ExpressionRuleDataContract.RepresentativeName)
+					return ExpressionRuleEnum.RepresentativeName;
+				else if (enumDcValue == ExpressionRuleDataContract.RepresentativeId)
+					return ExpressionRuleEnum.RepresentativeId;
+				else if (enumDcValue == ExpressionRuleDataContract.RepresentativeEmail)
+					return ExpressionRuleEnum.RepresentativeEmail;
+				else if (enumDcValue == ExpressionRuleDataContract.Entitlement)
+					return ExpressionRuleEnum.Entitlement;
+				else if (enumDcValue == ExpressionRuleDataContract.Title)
+					return ExpressionRuleEnum.Title;
+				else if (enumDcValue == ExpressionRuleDataContract.SerialNumber)
+					return ExpressionRuleEnum.SerialNumber;
+				else if (enumDcValue == ExpressionRuleDataContract.UserAddress)
+					return ExpressionRuleEnum.UserAddress;
+				else if (enumDcValue == ExpressionRuleDataContract.UserPostalCode)
+					return ExpressionRuleEnum.UserPostalCode;
+				else if (enumDcValue == ExpressionRuleDataContract.UserState)
+					return ExpressionRuleEnum.UserState;
+				else if (enumDcValue == ExpressionRuleDataContract.UserLocation)
+					return ExpressionRuleEnum.UserLocation;
+				else if (enumDcValue == ExpressionRuleDataContract.UserCity)
+					return ExpressionRuleEnum.UserCity;
+				else if (enumDcValue == ExpressionRuleDataContract.UserCountry)
+					return ExpressionRuleEnum.UserCountry;
+				else if (enumDcValue == ExpressionRuleDataContract.UserEmail)
+					return ExpressionRuleEnum.UserEmail;
+				else if (enumDcValue == ExpressionRuleDataContract.CompanyAddress)
+					return ExpressionRuleEnum.CompanyAddress;
+				else if (enumDcValue == ExpressionRuleDataContract.CompanyPostalCode)
+					return ExpressionRuleEnum.CompanyPostalCode;
+				else if (enumDcValue == ExpressionRuleDataContract.CompanyState)
+					return ExpressionRuleEnum.CompanyState;
+				else if (enumDcValue == ExpressionRuleDataContract.CompanyLocation)
+					return ExpressionRuleEnum.CompanyLocation;
+				else if (enumDcValue == ExpressionRuleDataContract.CompanyCity)
+					return ExpressionRuleEnum.CompanyCity;
+				else if (enumDcValue == ExpressionRuleDataContract.CompanyCountry)
+					return ExpressionRuleEnum.CompanyCountry;
+				else if (enumDcValue == ExpressionRuleDataContract.CompanyEmail)
+					return ExpressionRuleEnum.CompanyEmail;
+				else if (enumDcValue == ExpressionRuleDataContract.TermsOfUse)
+					return ExpressionRuleEnum.TermsOfUse;
+				else if (enumDcValue == ExpressionRuleDataContract.CertificateProfile)
+					return ExpressionRuleEnum.CertificateProfile;
+				else if (enumDcValue == ExpressionRuleDataContract.Generation)
+					return ExpressionRuleEnum.Generation;
+				else if (enumDcValue == ExpressionRuleDataContract.DomainComponent)
+					return ExpressionRuleEnum.DomainComponent;
+				else if (enumDcValue == ExpressionRuleDataContract.DistinguishedNameQualifier)
+					return ExpressionRuleEnum.DistinguishedNameQualifier;
+				else if (enumDcValue == ExpressionRuleDataContract.UID)
+					return ExpressionRuleEnum.UID;
+				else if (enumDcValue == ExpressionRuleDataContract.OID)
+					return ExpressionRuleEnum.OID;
+				else if (enumDcValue == ExpressionRuleDataContract.QualifiedCertificateStatements)
+					return ExpressionRuleEnum.QualifiedCertificateStatements;
 				else
 					throw new NotSupportedException();
 			}
@@ -153,92 +153,92 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb {
 			// number. Because of this, the two enums may differ in numbering without harm. A value
 			// with no branch, such as a member added to only one enum, throws
 			// NotSupportedException.
-			if (enumValue == ExpressionRuleEnum.Null)
-				return ExpressionRuleDataContract.Null;
-			else if (enumValue == ExpressionRuleEnum._Invalid)
-				return ExpressionRuleDataContract._Invalid;
-			else if (enumValue == ExpressionRuleEnum.isNull)
-				return ExpressionRuleDataContract.isNull;
-			else if (enumValue == ExpressionRuleEnum.lt)
-				return ExpressionRuleDataContract.lt;
-			else if (enumValue == ExpressionRuleEnum.le)
-				return ExpressionRuleDataContract.le;
-			else if (enumValue == ExpressionRuleEnum.eq)
-				return ExpressionRuleDataContract.eq;
-			else if (enumValue == ExpressionRuleEnum.ne)
-				return ExpressionRuleDataContract.ne;
-			else if (enumValue == ExpressionRuleEnum.ge)
-				return ExpressionRuleDataContract.ge;
-			else if (enumValue == ExpressionRuleEnum.gt)
-				return ExpressionRuleDataContract.gt;
-			else if (enumValue == ExpressionRuleEnum.like)
-				return ExpressionRuleDataContract.like;
-			else if (enumValue == ExpressionRuleEnum.notLike)
-				return ExpressionRuleDataContract.notLike;
-			else if (enumValue == ExpressionRuleEnum.startLike)
-				return ExpressionRuleDataContract.startLike;
-			else if (enumValue == ExpressionRuleEnum.endLike)
-				return ExpressionRuleDataContract.endLike;
-			else if (enumValue == ExpressionRuleEnum.notStartLike)
-				return ExpressionRuleDataContract.notStartLike;
-			else if (enumValue == ExpressionRuleEnum.notEndLike)
-				return ExpressionRuleDataContract.notEndLike;
-			else if (enumValue == ExpressionRuleEnum.pnLike)
-				return ExpressionRuleDataContract.pnLike;
-			else if (enumValue == ExpressionRuleEnum.notPnLike)
-				return ExpressionRuleDataContract.notPnLike;
-			else if (enumValue == ExpressionRuleEnum.empty)
-				return ExpressionRuleDataContract.empty;
-			else if (enumValue == ExpressionRuleEnum.nonEmpty)
-				return ExpressionRuleDataContract.nonEmpty;
-			else if (enumValue == ExpressionRuleEnum.eqStr)
-				return ExpressionRuleDataContract.eqStr;
-			else if (enumValue == ExpressionRuleEnum.neStr)
-				return ExpressionRuleDataContract.neStr;
-			else if (enumValue == ExpressionRuleEnum.eqStrCaseInsensitive)
-				return ExpressionRuleDataContract.eqStrCaseInsensitive;
-			else if (enumValue == ExpressionRuleEnum.eqStrAccentAndCaseInsensitive)
-				return ExpressionRuleDataContract.eqStrAccentAndCaseInsensitive;
-			else if (enumValue == ExpressionRuleEnum.likeStartsWithCaseInsensitive)
-				return ExpressionRuleDataContract.likeStartsWithCaseInsensitive;
-			else if (enumValue == ExpressionRuleEnum.likeContainsCaseInsensitive)
-				return ExpressionRuleDataContract.likeContainsCaseInsensitive;
-			else if (enumValue == ExpressionRuleEnum.likeAccentAndCaseInsensitive)
-				return ExpressionRuleDataContract.likeAccentAndCaseInsensitive;
-			else if (enumValue == ExpressionRuleEnum.likeStartsWithAccentAndCaseInsensitive)
-				return ExpressionRuleDataContract.likeStartsWithAccentAndCaseInsensitive;
-			else if (enumValue == ExpressionRuleEnum.likeContainsAccentAndCaseInsensitive)
-				return ExpressionRuleDataContract.likeContainsAccentAndCaseInsensitive;
-			else if (enumValue == ExpressionRuleEnum.contains)
-				return ExpressionRuleDataContract.contains;
-			else if (enumValue == ExpressionRuleEnum.notContains)
-				return ExpressionRuleDataContract.notContains;
-			else if (enumValue == ExpressionRuleEnum.doesNotContain)
-				return ExpressionRuleDataContract.doesNotContain;
-			else if (enumValue == ExpressionRuleEnum.eqDate)
-				return ExpressionRuleDataContract.eqDate;
-			else if (enumValue == ExpressionRuleEnum.eqSameDay)
-				return ExpressionRuleDataContract.eqSameDay;
-			else if (enumValue == ExpressionRuleEnum.containsCaseSensitive)
-				return ExpressionRuleDataContract.containsCaseSensitive;
-			else if (enumValue == ExpressionRuleEnum.neDate)
-				return ExpressionRuleDataContract.neDate;
-			else if (enumValue == ExpressionRuleEnum.ltDate)
-				return ExpressionRuleDataContract.ltDate;
-			else if (enumValue == ExpressionRuleEnum.leDate)
-				return ExpressionRuleDataContract.leDate;
-			else if (enumValue == ExpressionRuleEnum.geDate)
-				return ExpressionRuleDataContract.geDate;
-			else if (enumValue == ExpressionRuleEnum.gtDate)
-				return ExpressionRuleDataContract.gtDate;
-			else if (enumValue == ExpressionRuleEnum.isNotNull)
-				return ExpressionRuleDataContract.isNotNull;
-			else if (enumValue == ExpressionRuleEnum.inList)
-				return ExpressionRuleDataContract.inList;
-			else if (enumValue == ExpressionRuleEnum.notInList)
-				return ExpressionRuleDataContract.notInList;
-			else if (enumValue == ExpressionRuleEnum.between)
-				return ExpressionRuleDataContract.between;
+			if (enumValue == ExpressionRuleEnum.ChainThumbprints)
+				return ExpressionRuleDataContract.ChainThumbprints;
+			else if (enumValue == ExpressionRuleEnum.Policies)
+				return ExpressionRuleDataContract.Policies;
+			else if (enumValue == ExpressionRuleEnum.KeyUsage)
+				return ExpressionRuleDataContract.KeyUsage;
+			else if (enumValue == ExpressionRuleEnum.Version)
+				return ExpressionRuleDataContract.Version;
+			else if (enumValue == ExpressionRuleEnum.Subject)
+				return ExpressionRuleDataContract.Subject;
+			else if (enumValue == ExpressionRuleEnum.Issuer)
+				return ExpressionRuleDataContract.Issuer;
+			else if (enumValue == ExpressionRuleEnum.FullName)
+				return ExpressionRuleDataContract.FullName;
+			else if (enumValue == ExpressionRuleEnum.GivenName)
+				return ExpressionRuleDataContract.GivenName;
+			else if (enumValue == ExpressionRuleEnum.SurName)
+				return ExpressionRuleDataContract.SurName;
+			else if (enumValue == ExpressionRuleEnum.Initials)
+				return ExpressionRuleDataContract.Initials;
+			else if (enumValue == ExpressionRuleEnum.CompanyName)
+				return ExpressionRuleDataContract.CompanyName;
+			else if (enumValue == ExpressionRuleEnum.Department)
+				return ExpressionRuleDataContract.Department;
+			else if (enumValue == ExpressionRuleEnum.UserId)
+				return ExpressionRuleDataContract.UserId;
+			else if (enumValue == ExpressionRuleEnum.UserFiscalId)
+				return ExpressionRuleDataContract.UserFiscalId;
+			else if (enumValue == ExpressionRuleEnum.CompanyFiscalId)
+				return ExpressionRuleDataContract.CompanyFiscalId;
+			else if (enumValue == ExpressionRuleEnum.RepresentativeName)
+				return ExpressionRuleDataContract.RepresentativeName;
+			else if (enumValue == ExpressionRuleEnum.RepresentativeId)
+				return ExpressionRuleDataContract.RepresentativeId;
+			else if (enumValue == ExpressionRuleEnum.RepresentativeEmail)
+				return ExpressionRuleDataContract.RepresentativeEmail;
+			else if (enumValue == ExpressionRuleEnum.Entitlement)
+				return ExpressionRuleDataContract.Entitlement;
+			else if (enumValue == ExpressionRuleEnum.Title)
+				return ExpressionRuleDataContract.Title;
+			else if (enumValue == ExpressionRuleEnum.SerialNumber)
+				return ExpressionRuleDataContract.SerialNumber;
+			else if (enumValue == ExpressionRuleEnum.UserAddress)
+				return ExpressionRuleDataContract.UserAddress;
+			else if (enumValue == ExpressionRuleEnum.UserPostalCode)
+				return ExpressionRuleDataContract.UserPostalCode;
+			else if (enumValue == ExpressionRuleEnum.UserState)
+				return ExpressionRuleDataContract.UserState;
+			else if (enumValue == ExpressionRuleEnum.UserLocation)
+				return ExpressionRuleDataContract.UserLocation;
+			else if (enumValue == ExpressionRuleEnum.UserCity)
+				return ExpressionRuleDataContract.UserCity;
+			else if (enumValue == ExpressionRuleEnum.UserCountry)
+				return ExpressionRuleDataContract.UserCountry;
+			else if (enumValue == ExpressionRuleEnum.UserEmail)
+				return ExpressionRuleDataContract.UserEmail;
+			else if (enumValue == ExpressionRuleEnum.CompanyAddress)
+				return ExpressionRuleDataContract.CompanyAddress;
+			else if (enumValue == ExpressionRuleEnum.CompanyPostalCode)
+				return ExpressionRuleDataContract.CompanyPostalCode;
+			else if (enumValue == ExpressionRuleEnum.CompanyState)
+				return ExpressionRuleDataContract.CompanyState;
+			else if (enumValue == ExpressionRuleEnum.CompanyLocation)
+				return ExpressionRuleDataContract.CompanyLocation;
+			else if (enumValue == ExpressionRuleEnum.CompanyCity)
+				return ExpressionRuleDataContract.CompanyCity;
+			else if (enumValue == ExpressionRuleEnum.CompanyCountry)
+				return ExpressionRuleDataContract.CompanyCountry;
+			else if (enumValue == ExpressionRuleEnum.CompanyEmail)
+				return ExpressionRuleDataContract.CompanyEmail;
+			else if (enumValue == ExpressionRuleEnum.TermsOfUse)
+				return ExpressionRuleDataContract.TermsOfUse;
+			else if (enumValue == ExpressionRuleEnum.CertificateProfile)
+				return ExpressionRuleDataContract.CertificateProfile;
+			else if (enumValue == ExpressionRuleEnum.Generation)
+				return ExpressionRuleDataContract.Generation;
+			else if (enumValue == ExpressionRuleEnum.DomainComponent)
+				return ExpressionRuleDataContract.DomainComponent;
+			else if (enumValue == ExpressionRuleEnum.DistinguishedNameQualifier)
+				return ExpressionRuleDataContract.DistinguishedNameQualifier;
+			else if (enumValue == ExpressionRuleEnum.UID)
+				return ExpressionRuleDataContract.UID;
+			else if (enumValue == ExpressionRuleEnum.OID)
+				return ExpressionRuleDataContract.OID;
+			else if (enumValue == ExpressionRuleEnum.QualifiedCertificateStatements)
+				return ExpressionRuleDataContract.QualifiedCertificateStatements;
 			else
 				throw new NotSupportedException();
 		}

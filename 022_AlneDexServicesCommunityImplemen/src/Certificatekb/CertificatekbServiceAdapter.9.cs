@@ -18,177 +18,177 @@ public static DCCert.ExpressionRuleDataContract? Transform(ENCert.ExpressionRule
 {
     if (enumValue != null)
     {
-        if (enumValue == ENCert.ExpressionRuleEnum.Ignore)
+        if (enumValue == ENCert.ExpressionRuleEnum.ChainThumbprints)
         {
-            return DCCert.ExpressionRuleDataContract.Ignore;
+            return DCCert.ExpressionRuleDataContract.ChainThumbprints;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.Equals)
+        if (enumValue == ENCert.ExpressionRuleEnum.Policies)
         {
-            return DCCert.ExpressionRuleDataContract.Equals;
+            return DCCert.ExpressionRuleDataContract.Policies;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.Greater_Than)
+        if (enumValue == ENCert.ExpressionRuleEnum.KeyUsage)
         {
-            return DCCert.ExpressionRuleDataContract.Greater_Than;
+            return DCCert.ExpressionRuleDataContract.KeyUsage;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.Greater_Than_Equals)
+        if (enumValue == ENCert.ExpressionRuleEnum.Version)
         {
-            return DCCert.ExpressionRuleDataContract.Greater_Than_Equals;
+            return DCCert.ExpressionRuleDataContract.Version;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.Less_Than)
+        if (enumValue == ENCert.ExpressionRuleEnum.Subject)
         {
-            return DCCert.ExpressionRuleDataContract.Less_Than;
+            return DCCert.ExpressionRuleDataContract.Subject;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.Less_Than_or_Equals)
+        if (enumValue == ENCert.ExpressionRuleEnum.Issuer)
         {
-            return DCCert.ExpressionRuleDataContract.Less_Than_or_Equals;
+            return DCCert.ExpressionRuleDataContract.Issuer;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.Contains)
+        if (enumValue == ENCert.ExpressionRuleEnum.FullName)
         {
-            return DCCert.ExpressionRuleDataContract.Contains;
+            return DCCert.ExpressionRuleDataContract.FullName;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.Begins_With)
+        if (enumValue == ENCert.ExpressionRuleEnum.GivenName)
         {
-            return DCCert.ExpressionRuleDataContract.Begins_With;
+            return DCCert.ExpressionRuleDataContract.GivenName;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.Ends_With)
+        if (enumValue == ENCert.ExpressionRuleEnum.SurName)
         {
-            return DCCert.ExpressionRuleDataContract.Ends_With;
+            return DCCert.ExpressionRuleDataContract.SurName;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.Does_Not_Contain)
+        if (enumValue == ENCert.ExpressionRuleEnum.Initials)
         {
-            return DCCert.ExpressionRuleDataContract.Does_Not_Contain;
+            return DCCert.ExpressionRuleDataContract.Initials;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.Does_Not_Begin_With)
+        if (enumValue == ENCert.ExpressionRuleEnum.CompanyName)
         {
-            return DCCert.ExpressionRuleDataContract.Does_Not_Begin_With;
+            return DCCert.ExpressionRuleDataContract.CompanyName;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.Does_Not_End_With)
+        if (enumValue == ENCert.ExpressionRuleEnum.Department)
         {
-            return DCCert.ExpressionRuleDataContract.Does_Not_End_With;
+            return DCCert.ExpressionRuleDataContract.Department;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.Does_Not_Equal)
+        if (enumValue == ENCert.ExpressionRuleEnum.UserId)
         {
-            return DCCert.ExpressionRuleDataContract.Does_Not_Equal;
+            return DCCert.ExpressionRuleDataContract.UserId;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.Does_Not_Cover)
+        if (enumValue == ENCert.ExpressionRuleEnum.UserFiscalId)
         {
-            return DCCert.ExpressionRuleDataContract.Does_Not_Cover;
+            return DCCert.ExpressionRuleDataContract.UserFiscalId;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.Does_Not_Fall_Under)
+        if (enumValue == ENCert.ExpressionRuleEnum.CompanyFiscalId)
         {
-            return DCCert.ExpressionRuleDataContract.Does_Not_Fall_Under;
+            return DCCert.ExpressionRuleDataContract.CompanyFiscalId;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.Does_Not_Intersect)
+        if (enumValue == ENCert.ExpressionRuleEnum.RepresentativeName)
         {
-            return DCCert.ExpressionRuleDataContract.Does_Not_Intersect;
+            return DCCert.ExpressionRuleDataContract.RepresentativeName;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.Cover)
+        if (enumValue == ENCert.ExpressionRuleEnum.RepresentativeId)
         {
-            return DCCert.ExpressionRuleDataContract.Cover;
+            return DCCert.ExpressionRuleDataContract.RepresentativeId;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.Does_Not_Include)
+        if (enumValue == ENCert.ExpressionRuleEnum.RepresentativeEmail)
         {
-            return DCCert.ExpressionRuleDataContract.Does_Not_Include;
+            return DCCert.ExpressionRuleDataContract.RepresentativeEmail;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.Equals_Ignore_Case)
+        if (enumValue == ENCert.ExpressionRuleEnum.Entitlement)
         {
-            return DCCert.ExpressionRuleDataContract.Equals_Ignore_Case;
+            return DCCert.ExpressionRuleDataContract.Entitlement;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.Fall_Under)
+        if (enumValue == ENCert.ExpressionRuleEnum.Title)
         {
-            return DCCert.ExpressionRuleDataContract.Fall_Under;
+            return DCCert.ExpressionRuleDataContract.Title;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.Intersect)
+        if (enumValue == ENCert.ExpressionRuleEnum.SerialNumber)
         {
-            return DCCert.ExpressionRuleDataContract.Intersect;
+            return DCCert.ExpressionRuleDataContract.SerialNumber;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.ILike)
+        if (enumValue == ENCert.ExpressionRuleEnum.UserAddress)
         {
-            return DCCert.ExpressionRuleDataContract.ILike;
+            return DCCert.ExpressionRuleDataContract.UserAddress;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.IN)
+        if (enumValue == ENCert.ExpressionRuleEnum.UserPostalCode)
         {
-            return DCCert.ExpressionRuleDataContract.IN;
+            return DCCert.ExpressionRuleDataContract.UserPostalCode;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.Include)
+        if (enumValue == ENCert.ExpressionRuleEnum.UserState)
         {
-            return DCCert.ExpressionRuleDataContract.Include;
+            return DCCert.ExpressionRuleDataContract.UserState;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.INDIRECT)
+        if (enumValue == ENCert.ExpressionRuleEnum.UserLocation)
         {
-            return DCCert.ExpressionRuleDataContract.INDIRECT;
+            return DCCert.ExpressionRuleDataContract.UserLocation;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.LIKE)
+        if (enumValue == ENCert.ExpressionRuleEnum.UserCity)
         {
-            return DCCert.ExpressionRuleDataContract.LIKE;
+            return DCCert.ExpressionRuleDataContract.UserCity;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.Not_ILike)
+        if (enumValue == ENCert.ExpressionRuleEnum.UserCountry)
         {
-            return DCCert.ExpressionRuleDataContract.Not_ILike;
+            return DCCert.ExpressionRuleDataContract.UserCountry;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.Not_IN)
+        if (enumValue == ENCert.ExpressionRuleEnum.UserEmail)
         {
-            return DCCert.ExpressionRuleDataContract.Not_IN;
+            return DCCert.ExpressionRuleDataContract.UserEmail;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.NOT_INDIRECT)
+        if (enumValue == ENCert.ExpressionRuleEnum.CompanyAddress)
         {
-            return DCCert.ExpressionRuleDataContract.NOT_INDIRECT;
+            return DCCert.ExpressionRuleDataContract.CompanyAddress;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.Not_LIKE)
+        if (enumValue == ENCert.ExpressionRuleEnum.CompanyPostalCode)
         {
-            return DCCert.ExpressionRuleDataContract.Not_LIKE;
+            return DCCert.ExpressionRuleDataContract.CompanyPostalCode;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.NOT_RLIKE)
+        if (enumValue == ENCert.ExpressionRuleEnum.CompanyState)
         {
-            return DCCert.ExpressionRuleDataContract.NOT_RLIKE;
+            return DCCert.ExpressionRuleDataContract.CompanyState;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.RLIKE)
+        if (enumValue == ENCert.ExpressionRuleEnum.CompanyLocation)
         {
-            return DCCert.ExpressionRuleDataContract.RLIKE;
+            return DCCert.ExpressionRuleDataContract.CompanyLocation;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.NULL)
+        if (enumValue == ENCert.ExpressionRuleEnum.CompanyCity)
         {
-            return DCCert.ExpressionRuleDataContract.NULL;
+            return DCCert.ExpressionRuleDataContract.CompanyCity;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.NOTNULL)
+        if (enumValue == ENCert.ExpressionRuleEnum.CompanyCountry)
         {
-            return DCCert.ExpressionRuleDataContract.NOTNULL;
+            return DCCert.ExpressionRuleDataContract.CompanyCountry;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.IsSubordinate)
+        if (enumValue == ENCert.ExpressionRuleEnum.CompanyEmail)
         {
-            return DCCert.ExpressionRuleDataContract.IsSubordinate;
+            return DCCert.ExpressionRuleDataContract.CompanyEmail;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.IsNotSubordinate)
+        if (enumValue == ENCert.ExpressionRuleEnum.TermsOfUse)
         {
-            return DCCert.ExpressionRuleDataContract.IsNotSubordinate;
+            return DCCert.ExpressionRuleDataContract.TermsOfUse;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.IsInRoles)
+        if (enumValue == ENCert.ExpressionRuleEnum.CertificateProfile)
         {
-            return DCCert.ExpressionRuleDataContract.IsInRoles;
+            return DCCert.ExpressionRuleDataContract.CertificateProfile;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.IsNotInRoles)
+        if (enumValue == ENCert.ExpressionRuleEnum.Generation)
         {
-            return DCCert.ExpressionRuleDataContract.IsNotInRoles;
+            return DCCert.ExpressionRuleDataContract.Generation;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.IsDirectSupplier)
+        if (enumValue == ENCert.ExpressionRuleEnum.DomainComponent)
         {
-            return DCCert.ExpressionRuleDataContract.IsDirectSupplier;
+            return DCCert.ExpressionRuleDataContract.DomainComponent;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.IsNotDirectSupplier)
+        if (enumValue == ENCert.ExpressionRuleEnum.DistinguishedNameQualifier)
         {
-            return DCCert.ExpressionRuleDataContract.IsNotDirectSupplier;
+            return DCCert.ExpressionRuleDataContract.DistinguishedNameQualifier;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.IsAnySupplier)
+        if (enumValue == ENCert.ExpressionRuleEnum.UID)
         {
-            return DCCert.ExpressionRuleDataContract.IsAnySupplier;
+            return DCCert.ExpressionRuleDataContract.UID;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.IsNotAnySupplier)
+        if (enumValue == ENCert.ExpressionRuleEnum.OID)
         {
-            return DCCert.ExpressionRuleDataContract.IsNotAnySupplier;
+            return DCCert.ExpressionRuleDataContract.OID;
         }
-        if (enumValue == ENCert.ExpressionRuleEnum.IsInServiceGroups)
+        if (enumValue == ENCert.ExpressionRuleEnum.QualifiedCertificateStatements)
         {
-            return DCCert.ExpressionRuleDataContract.IsInServiceGroups;
+            return DCCert.ExpressionRuleDataContract.QualifiedCertificateStatements;
         }
         // Reached only for a non-null value with no branch above, such as a newly added member or
         // an out-of-range integer cast to the enum.
@@ -231,13 +231,13 @@ public static CustomListDataContract<DCCert.ExpressionRuleDataContract> Transfor
 /// </summary>
 public static ENCert.OperatingSystemEnum Transform(DCCert.OperatingSystemDataContract enumDcValue)
 {
-    if (enumDcValue == DCCert.OperatingSystemDataContract.ALL)
+    if (enumDcValue == DCCert.OperatingSystemDataContract.Linux)
     {
-        return ENCert.OperatingSystemEnum.ALL;
+        return ENCert.OperatingSystemEnum.Linux;
     }
-    if (enumDcValue == DCCert.OperatingSystemDataContract.MAC)
+    if (enumDcValue == DCCert.OperatingSystemDataContract.Mac)
     {
-        return ENCert.OperatingSystemEnum.MAC;
+        return ENCert.OperatingSystemEnum.Mac;
     }
     if (enumDcValue == DCCert.OperatingSystemDataContract.Windows)
     {
@@ -254,13 +254,13 @@ public static ENCert.OperatingSystemEnum? Transform(DCCert.OperatingSystemDataCo
 {
     if (enumDcValue != null)
     {
-        if (enumDcValue == DCCert.OperatingSystemDataContract.ALL)
+        if (enumDcValue == DCCert.OperatingSystemDataContract.Linux)
         {
-            return ENCert.OperatingSystemEnum.ALL;
+            return ENCert.OperatingSystemEnum.Linux;
         }
-        if (enumDcValue == DCCert.OperatingSystemDataContract.MAC)
+        if (enumDcValue == DCCert.OperatingSystemDataContract.Mac)
         {
-            return ENCert.OperatingSystemEnum.MAC;
+            return ENCert.OperatingSystemEnum.Mac;
         }
         if (enumDcValue == DCCert.OperatingSystemDataContract.Windows)
         {
@@ -303,13 +303,13 @@ public static CustomList<ENCert.OperatingSystemEnum> Transform(CustomListDataCon
 /// </summary>
 public static DCCert.OperatingSystemDataContract Transform(ENCert.OperatingSystemEnum enumValue)
 {
-    if (enumValue == ENCert.OperatingSystemEnum.ALL)
+    if (enumValue == ENCert.OperatingSystemEnum.Linux)
     {
-        return DCCert.OperatingSystemDataContract.ALL;
+        return DCCert.OperatingSystemDataContract.Linux;
     }
-    if (enumValue == ENCert.OperatingSystemEnum.MAC)
+    if (enumValue == ENCert.OperatingSystemEnum.Mac)
     {
-        return DCCert.OperatingSystemDataContract.MAC;
+        return DCCert.OperatingSystemDataContract.Mac;
     }
     if (enumValue == ENCert.OperatingSystemEnum.Windows)
     {
@@ -324,13 +324,13 @@ public static DCCert.OperatingSystemDataContract? Transform(ENCert.OperatingSyst
 {
     if (enumValue != null)
     {
-        if (enumValue == ENCert.OperatingSystemEnum.ALL)
+        if (enumValue == ENCert.OperatingSystemEnum.Linux)
         {
-            return DCCert.OperatingSystemDataContract.ALL;
+            return DCCert.OperatingSystemDataContract.Linux;
         }
-        if (enumValue == ENCert.OperatingSystemEnum.MAC)
+        if (enumValue == ENCert.OperatingSystemEnum.Mac)
         {
-            return DCCert.OperatingSystemDataContract.MAC;
+            return DCCert.OperatingSystemDataContract.Mac;
         }
         if (enumValue == ENCert.OperatingSystemEnum.Windows)
         {
@@ -375,93 +375,93 @@ public static CustomListDataContract<DCCert.OperatingSystemDataContract> Transfo
 /// </summary>
 public static ENCert.EldeDexLoggingSearchOrderParamEnum Transform(DCCert.EldeDexLoggingSearchOrderParamDataContract enumDcValue)
 {
-    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.Id)
+    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.IdASC)
     {
-        return ENCert.EldeDexLoggingSearchOrderParamEnum.Id;
+        return ENCert.EldeDexLoggingSearchOrderParamEnum.IdASC;
     }
-    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.ReceivedDate)
+    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.IdDESC)
     {
-        return ENCert.EldeDexLoggingSearchOrderParamEnum.ReceivedDate;
+        return ENCert.EldeDexLoggingSearchOrderParamEnum.IdDESC;
     }
-    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.EffectiveObtainingDate)
+    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.UserCodeASC)
     {
-        return ENCert.EldeDexLoggingSearchOrderParamEnum.EffectiveObtainingDate;
+        return ENCert.EldeDexLoggingSearchOrderParamEnum.UserCodeASC;
     }
-    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.EffectiveExpireDate)
+    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.UserCodeDESC)
     {
-        return ENCert.EldeDexLoggingSearchOrderParamEnum.EffectiveExpireDate;
+        return ENCert.EldeDexLoggingSearchOrderParamEnum.UserCodeDESC;
     }
-    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.LogicalDeleteDate)
+    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.UserDisplayNameASC)
     {
-        return ENCert.EldeDexLoggingSearchOrderParamEnum.LogicalDeleteDate;
+        return ENCert.EldeDexLoggingSearchOrderParamEnum.UserDisplayNameASC;
     }
-    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.CreationUser)
+    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.UserDisplayNameDESC)
     {
-        return ENCert.EldeDexLoggingSearchOrderParamEnum.CreationUser;
+        return ENCert.EldeDexLoggingSearchOrderParamEnum.UserDisplayNameDESC;
     }
-    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.ModificationUser)
+    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.UserDisplayName_CZ_ASC)
     {
-        return ENCert.EldeDexLoggingSearchOrderParamEnum.ModificationUser;
+        return ENCert.EldeDexLoggingSearchOrderParamEnum.UserDisplayName_CZ_ASC;
     }
-    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.LogicalDeleteUser)
+    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.UserDisplayName_CZ_DESC)
     {
-        return ENCert.EldeDexLoggingSearchOrderParamEnum.LogicalDeleteUser;
+        return ENCert.EldeDexLoggingSearchOrderParamEnum.UserDisplayName_CZ_DESC;
     }
-    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.AIA_NR_CC_CP)
+    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.DocumentReferenceASC)
     {
-        return ENCert.EldeDexLoggingSearchOrderParamEnum.AIA_NR_CC_CP;
+        return ENCert.EldeDexLoggingSearchOrderParamEnum.DocumentReferenceASC;
     }
-    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.UPS_FREIGHT_AND_LIST_INVOICING)
+    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.DocumentReferenceDESC)
     {
-        return ENCert.EldeDexLoggingSearchOrderParamEnum.UPS_FREIGHT_AND_LIST_INVOICING;
+        return ENCert.EldeDexLoggingSearchOrderParamEnum.DocumentReferenceDESC;
     }
-    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.MEXPOST_FREIGHT_AND_LIST_INVOICING)
+    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.DocumentUniqueIdentifierASC)
     {
-        return ENCert.EldeDexLoggingSearchOrderParamEnum.MEXPOST_FREIGHT_AND_LIST_INVOICING;
+        return ENCert.EldeDexLoggingSearchOrderParamEnum.DocumentUniqueIdentifierASC;
     }
-    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.DFDSG_FREIGHT_AND_LIST_INVOICING)
+    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.DocumentUniqueIdentifierDESC)
     {
-        return ENCert.EldeDexLoggingSearchOrderParamEnum.DFDSG_FREIGHT_AND_LIST_INVOICING;
+        return ENCert.EldeDexLoggingSearchOrderParamEnum.DocumentUniqueIdentifierDESC;
     }
-    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.DHLNL_FREIGHT_AND_LIST_INVOICING)
+    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.DocumentTypeASC)
     {
-        return ENCert.EldeDexLoggingSearchOrderParamEnum.DHLNL_FREIGHT_AND_LIST_INVOICING;
+        return ENCert.EldeDexLoggingSearchOrderParamEnum.DocumentTypeASC;
     }
-    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.DPDNL_FREIGHT_AND_LIST_INVOICING)
+    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.DocumentTypeDESC)
     {
-        return ENCert.EldeDexLoggingSearchOrderParamEnum.DPDNL_FREIGHT_AND_LIST_INVOICING;
+        return ENCert.EldeDexLoggingSearchOrderParamEnum.DocumentTypeDESC;
     }
-    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.UPS_B2B_DIRECTORY_TRANSACTION_FROM_2_21)
+    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.ActionTypeASC)
     {
-        return ENCert.EldeDexLoggingSearchOrderParamEnum.UPS_B2B_DIRECTORY_TRANSACTION_FROM_2_21;
+        return ENCert.EldeDexLoggingSearchOrderParamEnum.ActionTypeASC;
     }
-    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.UPS_B2B_SHIPMENT_TRANSACTION_FROM_2_21)
+    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.ActionTypeDESC)
     {
-        return ENCert.EldeDexLoggingSearchOrderParamEnum.UPS_B2B_SHIPMENT_TRANSACTION_FROM_2_21;
+        return ENCert.EldeDexLoggingSearchOrderParamEnum.ActionTypeDESC;
     }
-    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.UPS_B2B_RATE_TRANSACTION_FROM_2_21)
+    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.ActionDescriptionASC)
     {
-        return ENCert.EldeDexLoggingSearchOrderParamEnum.UPS_B2B_RATE_TRANSACTION_FROM_2_21;
+        return ENCert.EldeDexLoggingSearchOrderParamEnum.ActionDescriptionASC;
     }
-    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.UPS_B2B_RATE_TRANSACTION_BEFORE_2_21)
+    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.ActionDescriptionDESC)
     {
-        return ENCert.EldeDexLoggingSearchOrderParamEnum.UPS_B2B_RATE_TRANSACTION_BEFORE_2_21;
+        return ENCert.EldeDexLoggingSearchOrderParamEnum.ActionDescriptionDESC;
     }
-    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.PRESTASHOP_OWNERS_BOOKING_AND_SHIPMENT)
+    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.ActionDescription_CZ_ASC)
     {
-        return ENCert.EldeDexLoggingSearchOrderParamEnum.PRESTASHOP_OWNERS_BOOKING_AND_SHIPMENT;
+        return ENCert.EldeDexLoggingSearchOrderParamEnum.ActionDescription_CZ_ASC;
     }
-    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.MAGENTO_OWNERS_BOOKING_AND_SHIPMENT)
+    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.ActionDescription_CZ_DESC)
     {
-        return ENCert.EldeDexLoggingSearchOrderParamEnum.MAGENTO_OWNERS_BOOKING_AND_SHIPMENT;
+        return ENCert.EldeDexLoggingSearchOrderParamEnum.ActionDescription_CZ_DESC;
     }
-    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.UPS_B2B_PLUGINS)
+    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.LogDateASC)
     {
-        return ENCert.EldeDexLoggingSearchOrderParamEnum.UPS_B2B_PLUGINS;
+        return ENCert.EldeDexLoggingSearchOrderParamEnum.LogDateASC;
     }
-    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.UPS_B2B_PRESTASHOP_WIDGET)
+    if (enumDcValue == DCCert.EldeDexLoggingSearchOrderParamDataContract.LogDateDESC)
     {
-        return ENCert.EldeDexLoggingSearchOrderParamEnum.UPS_B2B_PRESTASHOP_WIDGET;
+        return ENCert.EldeDexLoggingSearchOrderParamEnum.LogDateDESC;
     }
     // Reached for any value with no branch above. A member added to the contract enum needs a
     // branch here before callers can sort by it.

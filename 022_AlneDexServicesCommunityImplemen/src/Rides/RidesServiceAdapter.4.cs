@@ -295,29 +295,29 @@ namespace AlneDex.Services.Community.Implementation.Rides
 		/// </summary>
 		public static AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum Transform(AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract enumDcValue)
 		{
-			if( enumDcValue == AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.None )
+			if( enumDcValue == AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.CompanyNameASC )
 			{
-				return AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.None;
+				return AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.CompanyNameASC;
 			}
-			if( enumDcValue == AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.PublishDateDescending )
+			if( enumDcValue == AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.CompanyNameDESC )
 			{
-				return AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.PublishDateDescending;
+				return AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.CompanyNameDESC;
 			}
-			if( enumDcValue == AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.PublishDate )
+			if( enumDcValue == AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.CompanyName_CZ_ASC )
 			{
-				return AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.PublishDate;
+				return AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.CompanyName_CZ_ASC;
 			}
-			if( enumDcValue == AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.NameDescending )
+			if( enumDcValue == AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.CompanyName_CZ_DESC )
 			{
-				return AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.NameDescending;
+				return AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.CompanyName_CZ_DESC;
 			}
-			if( enumDcValue == AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.Name )
+			if( enumDcValue == AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.VersionDateASC )
 			{
-				return AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.Name;
+				return AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.VersionDateASC;
 			}
-			if( enumDcValue == AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.BestQuotationFirst )
+			if( enumDcValue == AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.VersionDateDESC )
 			{
-				return AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.BestQuotationFirst;
+				return AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.VersionDateDESC;
 			}
 			// Reached for unmapped or out-of-range values, such as an integer cast to the enum.
 			// This is deliberately never a silent default.
@@ -332,29 +332,29 @@ namespace AlneDex.Services.Community.Implementation.Rides
 		{
 			if( enumDcValue.HasValue )
 			{
-				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.None )
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.CompanyNameASC )
 			{
-				return AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.None;
+				return AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.CompanyNameASC;
 			}
-			if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.PublishDateDescending )
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.CompanyNameDESC )
 			{
-				return AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.PublishDateDescending;
+				return AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.CompanyNameDESC;
 			}
-			if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.PublishDate )
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.CompanyName_CZ_ASC )
 			{
-				return AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.PublishDate;
+				return AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.CompanyName_CZ_ASC;
 			}
-			if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.NameDescending )
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.CompanyName_CZ_DESC )
 			{
-				return AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.NameDescending;
+				return AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.CompanyName_CZ_DESC;
 			}
-			if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.Name )
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.VersionDateASC )
 			{
-				return AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.Name;
+				return AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.VersionDateASC;
 			}
-			if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.BestQuotationFirst )
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.VersionDateDESC )
 			{
-				return AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.BestQuotationFirst;
+				return AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.VersionDateDESC;
 			}
 			// Same failure rule as the non-nullable overload. Keep the two lists of members
 			// identical.
@@ -389,29 +389,29 @@ namespace AlneDex.Services.Community.Implementation.Rides
 	/// </summary>
 	public static AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract Transform(AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum enumValue)
 		{
-			if( enumValue == AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.None )
+			if( enumValue == AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.CompanyNameASC )
 			{
-				return AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.None;
+				return AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.CompanyNameASC;
 			}
-			if( enumValue == AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.PublishDateDescending )
+			if( enumValue == AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.CompanyNameDESC )
 			{
-				return AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.PublishDateDescending;
+				return AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.CompanyNameDESC;
 			}
-			if( enumValue == AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.PublishDate )
+			if( enumValue == AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.CompanyName_CZ_ASC )
 			{
-				return AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.PublishDate;
+				return AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.CompanyName_CZ_ASC;
 			}
-			if( enumValue == AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.NameDescending )
+			if( enumValue == AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.CompanyName_CZ_DESC )
 			{
-				return AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.NameDescending;
+				return AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.CompanyName_CZ_DESC;
 			}
-			if( enumValue == AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.Name )
+			if( enumValue == AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.VersionDateASC )
 			{
-				return AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.Name;
+				return AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.VersionDateASC;
 			}
-			if( enumValue == AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.BestQuotationFirst )
+			if( enumValue == AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.VersionDateDESC )
 			{
-				return AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.BestQuotationFirst;
+				return AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.VersionDateDESC;
 			}
 			throw new NotSupportedException();
 		}
@@ -424,29 +424,29 @@ namespace AlneDex.Services.Community.Implementation.Rides
 		{
 			if( enumValue.HasValue )
 			{
-				if (enumValue.Value == AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.None )
+				if (enumValue.Value == AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.CompanyNameASC )
 			{
-				return AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.None;
+				return AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.CompanyNameASC;
 			}
-			if (enumValue.Value == AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.PublishDateDescending )
+				if (enumValue.Value == AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.CompanyNameDESC )
 			{
-				return AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.PublishDateDescending;
+				return AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.CompanyNameDESC;
 			}
-			if (enumValue.Value == AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.PublishDate )
+				if (enumValue.Value == AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.CompanyName_CZ_ASC )
 			{
-				return AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.PublishDate;
+				return AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.CompanyName_CZ_ASC;
 			}
-			if (enumValue.Value == AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.NameDescending )
+				if (enumValue.Value == AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.CompanyName_CZ_DESC )
 			{
-				return AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.NameDescending;
+				return AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.CompanyName_CZ_DESC;
 			}
-			if (enumValue.Value == AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.Name )
+				if (enumValue.Value == AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.VersionDateASC )
 			{
-				return AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.Name;
+				return AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.VersionDateASC;
 			}
-			if (enumValue.Value == AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.BestQuotationFirst )
+				if (enumValue.Value == AlneDex.Entities.Community.Rides.RidesRequestSearchOrderParamEnum.VersionDateDESC )
 			{
-				return AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.BestQuotationFirst;
+				return AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchOrderParamDataContract.VersionDateDESC;
 			}
 			throw new NotSupportedException();
 			}
@@ -480,17 +480,17 @@ namespace AlneDex.Services.Community.Implementation.Rides
 		/// </summary>
 		public static AlneDex.Entities.Community.Rides.RideStateEnum Transform(AlneDex.Services.Community.Contracts.Rides.RideStateDataContract enumDcValue)
 		{
-			if( enumDcValue == AlneDex.Services.Community.Contracts.Rides.RideStateDataContract.None )
+			if( enumDcValue == AlneDex.Services.Community.Contracts.Rides.RideStateDataContract.Draft )
 			{
-				return AlneDex.Entities.Community.Rides.RideStateEnum.None;
+				return AlneDex.Entities.Community.Rides.RideStateEnum.Draft;
 			}
-			if( enumDcValue == AlneDex.Services.Community.Contracts.Rides.RideStateDataContract.PublishedByBuyer )
+			if( enumDcValue == AlneDex.Services.Community.Contracts.Rides.RideStateDataContract.Active )
 			{
-				return AlneDex.Entities.Community.Rides.RideStateEnum.PublishedByBuyer;
+				return AlneDex.Entities.Community.Rides.RideStateEnum.Active;
 			}
-			if( enumDcValue == AlneDex.Services.Community.Contracts.Rides.RideStateDataContract.Cancelled )
+			if( enumDcValue == AlneDex.Services.Community.Contracts.Rides.RideStateDataContract.Canceled )
 			{
-				return AlneDex.Entities.Community.Rides.RideStateEnum.Cancelled;
+				return AlneDex.Entities.Community.Rides.RideStateEnum.Canceled;
 			}
 			throw new NotSupportedException();
 		}
@@ -503,17 +503,17 @@ namespace AlneDex.Services.Community.Implementation.Rides
 		{
 			if( enumDcValue.HasValue )
 			{
-				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Rides.RideStateDataContract.None )
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Rides.RideStateDataContract.Draft )
 			{
-				return AlneDex.Entities.Community.Rides.RideStateEnum.None;
+				return AlneDex.Entities.Community.Rides.RideStateEnum.Draft;
 			}
-			if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Rides.RideStateDataContract.PublishedByBuyer )
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Rides.RideStateDataContract.Active )
 			{
-				return AlneDex.Entities.Community.Rides.RideStateEnum.PublishedByBuyer;
+				return AlneDex.Entities.Community.Rides.RideStateEnum.Active;
 			}
-			if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Rides.RideStateDataContract.Cancelled )
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Rides.RideStateDataContract.Canceled )
 			{
-				return AlneDex.Entities.Community.Rides.RideStateEnum.Cancelled;
+				return AlneDex.Entities.Community.Rides.RideStateEnum.Canceled;
 			}
 			throw new NotSupportedException();
 			}

@@ -49,12 +49,12 @@ namespace AlneDex.Services.Community.Implementation.Rides
 		{
 			switch(enumValue)
 			{
-				case RideStateEnum.WaitingForApprovals:
-                    return RideStateDataContract.WaitingForApprovals;
-				case RideStateEnum.Booked:
-                    return RideStateDataContract.Booked;
-				case RideStateEnum.Completed:
-                    return RideStateDataContract.Completed;
+				case RideStateEnum.Draft:
+                    return RideStateDataContract.Draft;
+				case RideStateEnum.Active:
+                    return RideStateDataContract.Active;
+				case RideStateEnum.Canceled:
+                    return RideStateDataContract.Canceled;
 			}
 
 			// Reached for any value without a case, such as an integer cast to the enum. Unknown
@@ -73,12 +73,12 @@ namespace AlneDex.Services.Community.Implementation.Rides
 			{
 				switch(enumValue.Value)
 				{
-					case RideStateEnum.WaitingForApprovals:
-                        return RideStateDataContract.WaitingForApprovals;
-					case RideStateEnum.Booked:
-                        return RideStateDataContract.Booked;
-					case RideStateEnum.Completed:
-                        return RideStateDataContract.Completed;
+					case RideStateEnum.Draft:
+                        return RideStateDataContract.Draft;
+					case RideStateEnum.Active:
+                        return RideStateDataContract.Active;
+					case RideStateEnum.Canceled:
+                        return RideStateDataContract.Canceled;
 				}
 
 				throw new NotSupportedException();
@@ -120,14 +120,14 @@ namespace AlneDex.Services.Community.Implementation.Rides
 		{
 			switch(enumDcValue)
 			{
-				case RideRequestStatusDataContract.New:
-                    return RideRequestStatusEnum.New;
-				case RideRequestStatusDataContract.Approved:
-                    return RideRequestStatusEnum.Approved;
-				case RideRequestStatusDataContract.Refused:
-                    return RideRequestStatusEnum.Refused;
-				case RideRequestStatusDataContract.Canceled:
-                    return RideRequestStatusEnum.Canceled;
+				case RideRequestStatusDataContract.AuthorizationRequired:
+                    return RideRequestStatusEnum.AuthorizationRequired;
+				case RideRequestStatusDataContract.AccessRequested:
+                    return RideRequestStatusEnum.AccessRequested;
+				case RideRequestStatusDataContract.AccessGranted:
+                    return RideRequestStatusEnum.AccessGranted;
+				case RideRequestStatusDataContract.Public:
+                    return RideRequestStatusEnum.Public;
 			}
 
 			// A status the internal side does not know about is refused here instead of being
@@ -146,14 +146,14 @@ namespace AlneDex.Services.Community.Implementation.Rides
 			{
 				switch(enumDcValue.Value)
 				{
-					case RideRequestStatusDataContract.New:
-                        return RideRequestStatusEnum.New;
-					case RideRequestStatusDataContract.Approved:
-                        return RideRequestStatusEnum.Approved;
-					case RideRequestStatusDataContract.Refused:
-                        return RideRequestStatusEnum.Refused;
-					case RideRequestStatusDataContract.Canceled:
-                        return RideRequestStatusEnum.Canceled;
+					case RideRequestStatusDataContract.AuthorizationRequired:
+                        return RideRequestStatusEnum.AuthorizationRequired;
+					case RideRequestStatusDataContract.AccessRequested:
+                        return RideRequestStatusEnum.AccessRequested;
+					case RideRequestStatusDataContract.AccessGranted:
+                        return RideRequestStatusEnum.AccessGranted;
+					case RideRequestStatusDataContract.Public:
+                        return RideRequestStatusEnum.Public;
 				}
 
 				throw new NotSupportedException();
@@ -191,14 +191,14 @@ namespace AlneDex.Services.Community.Implementation.Rides
 		{
 			switch(enumValue)
 			{
-				case RideRequestStatusEnum.New:
-                    return RideRequestStatusDataContract.New;
-				case RideRequestStatusEnum.Approved:
-                    return RideRequestStatusDataContract.Approved;
-				case RideRequestStatusEnum.Refused:
-                    return RideRequestStatusDataContract.Refused;
-				case RideRequestStatusEnum.Canceled:
-                    return RideRequestStatusDataContract.Canceled;
+				case RideRequestStatusEnum.AuthorizationRequired:
+                    return RideRequestStatusDataContract.AuthorizationRequired;
+				case RideRequestStatusEnum.AccessRequested:
+                    return RideRequestStatusDataContract.AccessRequested;
+				case RideRequestStatusEnum.AccessGranted:
+                    return RideRequestStatusDataContract.AccessGranted;
+				case RideRequestStatusEnum.Public:
+                    return RideRequestStatusDataContract.Public;
 			}
 
 			throw new NotSupportedException();
@@ -211,14 +211,14 @@ namespace AlneDex.Services.Community.Implementation.Rides
 			{
 				switch(enumValue.Value)
 				{
-					case RideRequestStatusEnum.New:
-                        return RideRequestStatusDataContract.New;
-					case RideRequestStatusEnum.Approved:
-                        return RideRequestStatusDataContract.Approved;
-					case RideRequestStatusEnum.Refused:
-                        return RideRequestStatusDataContract.Refused;
-					case RideRequestStatusEnum.Canceled:
-                        return RideRequestStatusDataContract.Canceled;
+					case RideRequestStatusEnum.AuthorizationRequired:
+                        return RideRequestStatusDataContract.AuthorizationRequired;
+					case RideRequestStatusEnum.AccessRequested:
+                        return RideRequestStatusDataContract.AccessRequested;
+					case RideRequestStatusEnum.AccessGranted:
+                        return RideRequestStatusDataContract.AccessGranted;
+					case RideRequestStatusEnum.Public:
+                        return RideRequestStatusDataContract.Public;
 				}
 
 				throw new NotSupportedException();
@@ -258,18 +258,18 @@ namespace AlneDex.Services.Community.Implementation.Rides
 		{
 			switch(enumDcValue)
 			{
-				case PublicOperationRidesSearchOrderParamDataContract.CreatedAscending:
-                    return PublicOperationRidesSearchOrderParamEnum.CreatedAscending;
-				case PublicOperationRidesSearchOrderParamDataContract.PickupScheduledAscending:
-                    return PublicOperationRidesSearchOrderParamEnum.PickupScheduledAscending;
-				case PublicOperationRidesSearchOrderParamDataContract.ReturnScheduledAscending:
-                    return PublicOperationRidesSearchOrderParamEnum.ReturnScheduledAscending;
-				case PublicOperationRidesSearchOrderParamDataContract.CreatedDescending:
-                    return PublicOperationRidesSearchOrderParamEnum.CreatedDescending;
-				case PublicOperationRidesSearchOrderParamDataContract.PickupScheduledDescending:
-                    return PublicOperationRidesSearchOrderParamEnum.PickupScheduledDescending;
-				case PublicOperationRidesSearchOrderParamDataContract.ReturnScheduledDescending:
-                    return PublicOperationRidesSearchOrderParamEnum.ReturnScheduledDescending;
+				case PublicOperationRidesSearchOrderParamDataContract.NameASC:
+                    return PublicOperationRidesSearchOrderParamEnum.NameASC;
+				case PublicOperationRidesSearchOrderParamDataContract.NameDESC:
+                    return PublicOperationRidesSearchOrderParamEnum.NameDESC;
+				case PublicOperationRidesSearchOrderParamDataContract.Name_CZ_ASC:
+                    return PublicOperationRidesSearchOrderParamEnum.Name_CZ_ASC;
+				case PublicOperationRidesSearchOrderParamDataContract.Name_CZ_DESC:
+                    return PublicOperationRidesSearchOrderParamEnum.Name_CZ_DESC;
+				case PublicOperationRidesSearchOrderParamDataContract.VersionDateASC:
+                    return PublicOperationRidesSearchOrderParamEnum.VersionDateASC;
+				case PublicOperationRidesSearchOrderParamDataContract.VersionDateDESC:
+                    return PublicOperationRidesSearchOrderParamEnum.VersionDateDESC;
 			}
 
 			// A sort order outside the six listed values fails the request here instead of falling
@@ -288,18 +288,18 @@ namespace AlneDex.Services.Community.Implementation.Rides
 			{
 				switch(enumDcValue.Value)
 				{
-					case PublicOperationRidesSearchOrderParamDataContract.CreatedAscending:
-                        return PublicOperationRidesSearchOrderParamEnum.CreatedAscending;
-					case PublicOperationRidesSearchOrderParamDataContract.PickupScheduledAscending:
-                        return PublicOperationRidesSearchOrderParamEnum.PickupScheduledAscending;
-					case PublicOperationRidesSearchOrderParamDataContract.ReturnScheduledAscending:
-                        return PublicOperationRidesSearchOrderParamEnum.ReturnScheduledAscending;
-					case PublicOperationRidesSearchOrderParamDataContract.CreatedDescending:
-                        return PublicOperationRidesSearchOrderParamEnum.CreatedDescending;
-					case PublicOperationRidesSearchOrderParamDataContract.PickupScheduledDescending:
-                        return PublicOperationRidesSearchOrderParamEnum.PickupScheduledDescending;
-					case PublicOperationRidesSearchOrderParamDataContract.ReturnScheduledDescending:
-                        return PublicOperationRidesSearchOrderParamEnum.ReturnScheduledDescending;
+					case PublicOperationRidesSearchOrderParamDataContract.NameASC:
+                        return PublicOperationRidesSearchOrderParamEnum.NameASC;
+					case PublicOperationRidesSearchOrderParamDataContract.NameDESC:
+                        return PublicOperationRidesSearchOrderParamEnum.NameDESC;
+					case PublicOperationRidesSearchOrderParamDataContract.Name_CZ_ASC:
+                        return PublicOperationRidesSearchOrderParamEnum.Name_CZ_ASC;
+					case PublicOperationRidesSearchOrderParamDataContract.Name_CZ_DESC:
+                        return PublicOperationRidesSearchOrderParamEnum.Name_CZ_DESC;
+					case PublicOperationRidesSearchOrderParamDataContract.VersionDateASC:
+                        return PublicOperationRidesSearchOrderParamEnum.VersionDateASC;
+					case PublicOperationRidesSearchOrderParamDataContract.VersionDateDESC:
+                        return PublicOperationRidesSearchOrderParamEnum.VersionDateDESC;
 				}
 
 				throw new NotSupportedException();
@@ -336,18 +336,18 @@ namespace AlneDex.Services.Community.Implementation.Rides
 		{
 			switch(enumValue)
 			{
-				case PublicOperationRidesSearchOrderParamEnum.CreatedAscending:
-                    return PublicOperationRidesSearchOrderParamDataContract.CreatedAscending;
-				case PublicOperationRidesSearchOrderParamEnum.PickupScheduledAscending:
-                    return PublicOperationRidesSearchOrderParamDataContract.PickupScheduledAscending;
-				case PublicOperationRidesSearchOrderParamEnum.ReturnScheduledAscending:
-                    return PublicOperationRidesSearchOrderParamDataContract.ReturnScheduledAscending;
-				case PublicOperationRidesSearchOrderParamEnum.CreatedDescending:
-                    return PublicOperationRidesSearchOrderParamDataContract.CreatedDescending;
-				case PublicOperationRidesSearchOrderParamEnum.PickupScheduledDescending:
-                    return PublicOperationRidesSearchOrderParamDataContract.PickupScheduledDescending;
-				case PublicOperationRidesSearchOrderParamEnum.ReturnScheduledDescending:
-                    return PublicOperationRidesSearchOrderParamDataContract.ReturnScheduledDescending;
+				case PublicOperationRidesSearchOrderParamEnum.NameASC:
+                    return PublicOperationRidesSearchOrderParamDataContract.NameASC;
+				case PublicOperationRidesSearchOrderParamEnum.NameDESC:
+                    return PublicOperationRidesSearchOrderParamDataContract.NameDESC;
+				case PublicOperationRidesSearchOrderParamEnum.Name_CZ_ASC:
+                    return PublicOperationRidesSearchOrderParamDataContract.Name_CZ_ASC;
+				case PublicOperationRidesSearchOrderParamEnum.Name_CZ_DESC:
+                    return PublicOperationRidesSearchOrderParamDataContract.Name_CZ_DESC;
+				case PublicOperationRidesSearchOrderParamEnum.VersionDateASC:
+                    return PublicOperationRidesSearchOrderParamDataContract.VersionDateASC;
+				case PublicOperationRidesSearchOrderParamEnum.VersionDateDESC:
+                    return PublicOperationRidesSearchOrderParamDataContract.VersionDateDESC;
 			}
 
 			throw new NotSupportedException();
@@ -360,18 +360,18 @@ namespace AlneDex.Services.Community.Implementation.Rides
 			{
 				switch(enumValue.Value)
 				{
-					case PublicOperationRidesSearchOrderParamEnum.CreatedAscending:
-                        return PublicOperationRidesSearchOrderParamDataContract.CreatedAscending;
-					case PublicOperationRidesSearchOrderParamEnum.PickupScheduledAscending:
-                        return PublicOperationRidesSearchOrderParamDataContract.PickupScheduledAscending;
-					case PublicOperationRidesSearchOrderParamEnum.ReturnScheduledAscending:
-                        return PublicOperationRidesSearchOrderParamDataContract.ReturnScheduledAscending;
-					case PublicOperationRidesSearchOrderParamEnum.CreatedDescending:
-                        return PublicOperationRidesSearchOrderParamDataContract.CreatedDescending;
-					case PublicOperationRidesSearchOrderParamEnum.PickupScheduledDescending:
-                        return PublicOperationRidesSearchOrderParamDataContract.PickupScheduledDescending;
-					case PublicOperationRidesSearchOrderParamEnum.ReturnScheduledDescending:
-                        return PublicOperationRidesSearchOrderParamDataContract.ReturnScheduledDescending;
+					case PublicOperationRidesSearchOrderParamEnum.NameASC:
+                        return PublicOperationRidesSearchOrderParamDataContract.NameASC;
+					case PublicOperationRidesSearchOrderParamEnum.NameDESC:
+                        return PublicOperationRidesSearchOrderParamDataContract.NameDESC;
+					case PublicOperationRidesSearchOrderParamEnum.Name_CZ_ASC:
+                        return PublicOperationRidesSearchOrderParamDataContract.Name_CZ_ASC;
+					case PublicOperationRidesSearchOrderParamEnum.Name_CZ_DESC:
+                        return PublicOperationRidesSearchOrderParamDataContract.Name_CZ_DESC;
+					case PublicOperationRidesSearchOrderParamEnum.VersionDateASC:
+                        return PublicOperationRidesSearchOrderParamDataContract.VersionDateASC;
+					case PublicOperationRidesSearchOrderParamEnum.VersionDateDESC:
+                        return PublicOperationRidesSearchOrderParamDataContract.VersionDateDESC;
 				}
 
 				throw new NotSupportedException();
@@ -409,10 +409,10 @@ namespace AlneDex.Services.Community.Implementation.Rides
 		{
 			switch(enumDcValue)
 			{
-				case RideAuthorizationTypeDataContract.Vehicle:
-                    return RideAuthorizationTypeEnum.Vehicle;
-				case RideAuthorizationTypeDataContract.Person:
-                    return RideAuthorizationTypeEnum.Person;
+				case RideAuthorizationTypeDataContract.Restricted:
+                    return RideAuthorizationTypeEnum.Restricted;
+				case RideAuthorizationTypeDataContract.Public:
+                    return RideAuthorizationTypeEnum.Public;
 			}
 
 			throw new NotSupportedException();
@@ -429,10 +429,10 @@ namespace AlneDex.Services.Community.Implementation.Rides
 			{
 				switch(enumDcValue.Value)
 				{
-					case RideAuthorizationTypeDataContract.Vehicle:
-                        return RideAuthorizationTypeEnum.Vehicle;
-					case RideAuthorizationTypeDataContract.Person:
-                        return RideAuthorizationTypeEnum.Person;
+					case RideAuthorizationTypeDataContract.Restricted:
+                        return RideAuthorizationTypeEnum.Restricted;
+					case RideAuthorizationTypeDataContract.Public:
+                        return RideAuthorizationTypeEnum.Public;
 				}
 
 				throw new NotSupportedException();
@@ -469,10 +469,10 @@ namespace AlneDex.Services.Community.Implementation.Rides
 		{
 			switch(enumValue)
 			{
-				case RideAuthorizationTypeEnum.Vehicle:
-                    return RideAuthorizationTypeDataContract.Vehicle;
-				case RideAuthorizationTypeEnum.Person:
-                    return RideAuthorizationTypeDataContract.Person;
+				case RideAuthorizationTypeEnum.Restricted:
+                    return RideAuthorizationTypeDataContract.Restricted;
+				case RideAuthorizationTypeEnum.Public:
+                    return RideAuthorizationTypeDataContract.Public;
 			}
 
 			throw new NotSupportedException();
@@ -485,10 +485,10 @@ namespace AlneDex.Services.Community.Implementation.Rides
 			{
 				switch(enumValue.Value)
 				{
-					case RideAuthorizationTypeEnum.Vehicle:
-                        return RideAuthorizationTypeDataContract.Vehicle;
-					case RideAuthorizationTypeEnum.Person:
-                        return RideAuthorizationTypeDataContract.Person;
+					case RideAuthorizationTypeEnum.Restricted:
+                        return RideAuthorizationTypeDataContract.Restricted;
+					case RideAuthorizationTypeEnum.Public:
+                        return RideAuthorizationTypeDataContract.Public;
 				}
 
 				throw new NotSupportedException();
@@ -527,10 +527,10 @@ namespace AlneDex.Services.Community.Implementation.Rides
 		{
 			switch(enumDcValue)
 			{
-				case GetRidesByPublicOperationCodeOrderParamDataContract.CreatedAscending:
-                    return GetRidesByPublicOperationCodeOrderParamEnum.CreatedAscending;
-				case GetRidesByPublicOperationCodeOrderParamDataContract.CreatedDescending:
-                    return GetRidesByPublicOperationCodeOrderParamEnum.CreatedDescending;
+				case GetRidesByPublicOperationCodeOrderParamDataContract.VersionDateASC:
+                    return GetRidesByPublicOperationCodeOrderParamEnum.VersionDateASC;
+				case GetRidesByPublicOperationCodeOrderParamDataContract.VersionDateDESC:
+                    return GetRidesByPublicOperationCodeOrderParamEnum.VersionDateDESC;
 			}
 
 			// A value valid for the public search order, such as a pickup-based ordering, has no
@@ -548,10 +548,10 @@ namespace AlneDex.Services.Community.Implementation.Rides
 			{
 				switch(enumDcValue.Value)
 				{
-					case GetRidesByPublicOperationCodeOrderParamDataContract.CreatedAscending:
-                        return GetRidesByPublicOperationCodeOrderParamEnum.CreatedAscending;
-					case GetRidesByPublicOperationCodeOrderParamDataContract.CreatedDescending:
-                        return GetRidesByPublicOperationCodeOrderParamEnum.CreatedDescending;
+					case GetRidesByPublicOperationCodeOrderParamDataContract.VersionDateASC:
+                        return GetRidesByPublicOperationCodeOrderParamEnum.VersionDateASC;
+					case GetRidesByPublicOperationCodeOrderParamDataContract.VersionDateDESC:
+                        return GetRidesByPublicOperationCodeOrderParamEnum.VersionDateDESC;
 				}
 
 				throw new NotSupportedException();
@@ -588,10 +588,10 @@ namespace AlneDex.Services.Community.Implementation.Rides
 		{
 			switch(enumValue)
 			{
-				case GetRidesByPublicOperationCodeOrderParamEnum.CreatedAscending:
-                    return GetRidesByPublicOperationCodeOrderParamDataContract.CreatedAscending;
-				case GetRidesByPublicOperationCodeOrderParamEnum.CreatedDescending:
-                    return GetRidesByPublicOperationCodeOrderParamDataContract.CreatedDescending;
+				case GetRidesByPublicOperationCodeOrderParamEnum.VersionDateASC:
+                    return GetRidesByPublicOperationCodeOrderParamDataContract.VersionDateASC;
+				case GetRidesByPublicOperationCodeOrderParamEnum.VersionDateDESC:
+                    return GetRidesByPublicOperationCodeOrderParamDataContract.VersionDateDESC;
 			}
 
 			throw new NotSupportedException();
@@ -607,10 +607,10 @@ namespace AlneDex.Services.Community.Implementation.Rides
 			{
 				switch(enumValue.Value)
 				{
-					case GetRidesByPublicOperationCodeOrderParamEnum.CreatedAscending:
-                        return GetRidesByPublicOperationCodeOrderParamDataContract.CreatedAscending;
-					case GetRidesByPublicOperationCodeOrderParamEnum.CreatedDescending:
-                        return GetRidesByPublicOperationCodeOrderParamDataContract.CreatedDescending;
+					case GetRidesByPublicOperationCodeOrderParamEnum.VersionDateASC:
+                        return GetRidesByPublicOperationCodeOrderParamDataContract.VersionDateASC;
+					case GetRidesByPublicOperationCodeOrderParamEnum.VersionDateDESC:
+                        return GetRidesByPublicOperationCodeOrderParamDataContract.VersionDateDESC;
 				}
 
 				throw new NotSupportedException();

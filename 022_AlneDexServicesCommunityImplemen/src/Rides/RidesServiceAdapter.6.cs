@@ -55,8 +55,8 @@ namespace AlneDex.Services.Community.Implementation.Rides
             /// <returns> GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamEnum enum value.</returns>
         public static GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamEnum Transform(GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamDataContract enumDcValue)
         {
-            if (enumDcValue == GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamDataContract.RideProviderOperatorSingleStateId) return GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamEnum.RideProviderOperatorSingleStateId;
-            if (enumDcValue == GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamDataContract.Nothing) return GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamEnum.Nothing;
+            if (enumDcValue == GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamDataContract.VersionDateASC) return GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamEnum.VersionDateASC;
+            if (enumDcValue == GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamDataContract.VersionDateDESC) return GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamEnum.VersionDateDESC;
 
             throw new NotSupportedException();
 
@@ -72,8 +72,8 @@ namespace AlneDex.Services.Community.Implementation.Rides
         {
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamDataContract.RideProviderOperatorSingleStateId) return GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamEnum.RideProviderOperatorSingleStateId;
-                if (enumDcValue.Value == GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamDataContract.Nothing) return GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamEnum.Nothing;
+                if (enumDcValue.Value == GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamDataContract.VersionDateASC) return GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamEnum.VersionDateASC;
+                if (enumDcValue.Value == GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamDataContract.VersionDateDESC) return GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamEnum.VersionDateDESC;
 
                 throw new NotSupportedException();
             }
@@ -112,8 +112,8 @@ namespace AlneDex.Services.Community.Implementation.Rides
             /// <returns>Transformed GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamDataContract data contract enum value.</returns>
         public static GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamDataContract Transform(GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamEnum enumValue)
         {
-            if (enumValue == GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamEnum.RideProviderOperatorSingleStateId) return GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamDataContract.RideProviderOperatorSingleStateId;
-            if (enumValue == GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamEnum.Nothing) return GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamDataContract.Nothing;
+            if (enumValue == GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamEnum.VersionDateASC) return GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamDataContract.VersionDateASC;
+            if (enumValue == GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamEnum.VersionDateDESC) return GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamDataContract.VersionDateDESC;
 
             throw new NotSupportedException();
 
@@ -129,8 +129,8 @@ namespace AlneDex.Services.Community.Implementation.Rides
         {
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamEnum.RideProviderOperatorSingleStateId) return GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamDataContract.RideProviderOperatorSingleStateId;
-                if (enumValue.Value == GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamEnum.Nothing) return GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamDataContract.Nothing;
+                if (enumValue.Value == GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamEnum.VersionDateASC) return GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamDataContract.VersionDateASC;
+                if (enumValue.Value == GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamEnum.VersionDateDESC) return GetAuthorizedCompaniesByRideUniqueIdentifierOrderParamDataContract.VersionDateDESC;
 
                 throw new NotSupportedException();
             }
@@ -170,12 +170,12 @@ namespace AlneDex.Services.Community.Implementation.Rides
             /// <returns> RidesSearchOrderParamEnum enum value.</returns>
         public static RidesSearchOrderParamEnum Transform(RidesSearchOrderParamDataContract enumDcValue)
         {
-            if (enumDcValue == RidesSearchOrderParamDataContract.RideUserBasicDataFirstName) return RidesSearchOrderParamEnum.RideUserBasicDataFirstName;
-            if (enumDcValue == RidesSearchOrderParamDataContract.RideUserBasicDataLastName) return RidesSearchOrderParamEnum.RideUserBasicDataLastName;
-            if (enumDcValue == RidesSearchOrderParamDataContract.RideMaxSeats) return RidesSearchOrderParamEnum.RideMaxSeats;
-            if (enumDcValue == RidesSearchOrderParamDataContract.RideUniqueIdentifier) return RidesSearchOrderParamEnum.RideUniqueIdentifier;
-            if (enumDcValue == RidesSearchOrderParamDataContract.RideUser) return RidesSearchOrderParamEnum.RideUser;
-            if (enumDcValue == RidesSearchOrderParamDataContract.Nothing) return RidesSearchOrderParamEnum.Nothing;
+            if (enumDcValue == RidesSearchOrderParamDataContract.NameASC) return RidesSearchOrderParamEnum.NameASC;
+            if (enumDcValue == RidesSearchOrderParamDataContract.NameDESC) return RidesSearchOrderParamEnum.NameDESC;
+            if (enumDcValue == RidesSearchOrderParamDataContract.Name_CZ_ASC) return RidesSearchOrderParamEnum.Name_CZ_ASC;
+            if (enumDcValue == RidesSearchOrderParamDataContract.Name_CZ_DESC) return RidesSearchOrderParamEnum.Name_CZ_DESC;
+            if (enumDcValue == RidesSearchOrderParamDataContract.VersionDateASC) return RidesSearchOrderParamEnum.VersionDateASC;
+            if (enumDcValue == RidesSearchOrderParamDataContract.VersionDateDESC) return RidesSearchOrderParamEnum.VersionDateDESC;
 
             throw new NotSupportedException();
 
@@ -191,12 +191,12 @@ namespace AlneDex.Services.Community.Implementation.Rides
         {
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == RidesSearchOrderParamDataContract.RideUserBasicDataFirstName) return RidesSearchOrderParamEnum.RideUserBasicDataFirstName;
-                if (enumDcValue.Value == RidesSearchOrderParamDataContract.RideUserBasicDataLastName) return RidesSearchOrderParamEnum.RideUserBasicDataLastName;
-                if (enumDcValue.Value == RidesSearchOrderParamDataContract.RideMaxSeats) return RidesSearchOrderParamEnum.RideMaxSeats;
-                if (enumDcValue.Value == RidesSearchOrderParamDataContract.RideUniqueIdentifier) return RidesSearchOrderParamEnum.RideUniqueIdentifier;
-                if (enumDcValue.Value == RidesSearchOrderParamDataContract.RideUser) return RidesSearchOrderParamEnum.RideUser;
-                if (enumDcValue.Value == RidesSearchOrderParamDataContract.Nothing) return RidesSearchOrderParamEnum.Nothing;
+                if (enumDcValue.Value == RidesSearchOrderParamDataContract.NameASC) return RidesSearchOrderParamEnum.NameASC;
+                if (enumDcValue.Value == RidesSearchOrderParamDataContract.NameDESC) return RidesSearchOrderParamEnum.NameDESC;
+                if (enumDcValue.Value == RidesSearchOrderParamDataContract.Name_CZ_ASC) return RidesSearchOrderParamEnum.Name_CZ_ASC;
+                if (enumDcValue.Value == RidesSearchOrderParamDataContract.Name_CZ_DESC) return RidesSearchOrderParamEnum.Name_CZ_DESC;
+                if (enumDcValue.Value == RidesSearchOrderParamDataContract.VersionDateASC) return RidesSearchOrderParamEnum.VersionDateASC;
+                if (enumDcValue.Value == RidesSearchOrderParamDataContract.VersionDateDESC) return RidesSearchOrderParamEnum.VersionDateDESC;
 
                 throw new NotSupportedException();
             }
@@ -235,12 +235,12 @@ namespace AlneDex.Services.Community.Implementation.Rides
             /// <returns>Transformed RidesSearchOrderParamDataContract data contract enum value.</returns>
         public static RidesSearchOrderParamDataContract Transform(RidesSearchOrderParamEnum enumValue)
         {
-            if (enumValue == RidesSearchOrderParamEnum.RideUserBasicDataFirstName) return RidesSearchOrderParamDataContract.RideUserBasicDataFirstName;
-            if (enumValue == RidesSearchOrderParamEnum.RideUserBasicDataLastName) return RidesSearchOrderParamDataContract.RideUserBasicDataLastName;
-            if (enumValue == RidesSearchOrderParamEnum.RideMaxSeats) return RidesSearchOrderParamDataContract.RideMaxSeats;
-            if (enumValue == RidesSearchOrderParamEnum.RideUniqueIdentifier) return RidesSearchOrderParamDataContract.RideUniqueIdentifier;
-            if (enumValue == RidesSearchOrderParamEnum.RideUser) return RidesSearchOrderParamDataContract.RideUser;
-            if (enumValue == RidesSearchOrderParamEnum.Nothing) return RidesSearchOrderParamDataContract.Nothing;
+            if (enumValue == RidesSearchOrderParamEnum.NameASC) return RidesSearchOrderParamDataContract.NameASC;
+            if (enumValue == RidesSearchOrderParamEnum.NameDESC) return RidesSearchOrderParamDataContract.NameDESC;
+            if (enumValue == RidesSearchOrderParamEnum.Name_CZ_ASC) return RidesSearchOrderParamDataContract.Name_CZ_ASC;
+            if (enumValue == RidesSearchOrderParamEnum.Name_CZ_DESC) return RidesSearchOrderParamDataContract.Name_CZ_DESC;
+            if (enumValue == RidesSearchOrderParamEnum.VersionDateASC) return RidesSearchOrderParamDataContract.VersionDateASC;
+            if (enumValue == RidesSearchOrderParamEnum.VersionDateDESC) return RidesSearchOrderParamDataContract.VersionDateDESC;
 
             throw new NotSupportedException();
 
@@ -256,12 +256,12 @@ namespace AlneDex.Services.Community.Implementation.Rides
         {
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == RidesSearchOrderParamEnum.RideUserBasicDataFirstName) return RidesSearchOrderParamDataContract.RideUserBasicDataFirstName;
-                if (enumValue.Value == RidesSearchOrderParamEnum.RideUserBasicDataLastName) return RidesSearchOrderParamDataContract.RideUserBasicDataLastName;
-                if (enumValue.Value == RidesSearchOrderParamEnum.RideMaxSeats) return RidesSearchOrderParamDataContract.RideMaxSeats;
-                if (enumValue.Value == RidesSearchOrderParamEnum.RideUniqueIdentifier) return RidesSearchOrderParamDataContract.RideUniqueIdentifier;
-                if (enumValue.Value == RidesSearchOrderParamEnum.RideUser) return RidesSearchOrderParamDataContract.RideUser;
-                if (enumValue.Value == RidesSearchOrderParamEnum.Nothing) return RidesSearchOrderParamDataContract.Nothing;
+                if (enumValue.Value == RidesSearchOrderParamEnum.NameASC) return RidesSearchOrderParamDataContract.NameASC;
+                if (enumValue.Value == RidesSearchOrderParamEnum.NameDESC) return RidesSearchOrderParamDataContract.NameDESC;
+                if (enumValue.Value == RidesSearchOrderParamEnum.Name_CZ_ASC) return RidesSearchOrderParamDataContract.Name_CZ_ASC;
+                if (enumValue.Value == RidesSearchOrderParamEnum.Name_CZ_DESC) return RidesSearchOrderParamDataContract.Name_CZ_DESC;
+                if (enumValue.Value == RidesSearchOrderParamEnum.VersionDateASC) return RidesSearchOrderParamDataContract.VersionDateASC;
+                if (enumValue.Value == RidesSearchOrderParamEnum.VersionDateDESC) return RidesSearchOrderParamDataContract.VersionDateDESC;
 
                 throw new NotSupportedException();
             }

@@ -136,14 +136,14 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
         /// </summary>
         public static AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum Transform(AlneDex.Services.Community.Contracts.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract enumDcValue)
         {
-        	if (enumDcValue == GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract.EvaluationTemplateDate)
-            	return AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum.EvaluationTemplateDate;
-        	if (enumDcValue == GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract.Id)
-            	return AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum.Id;
-        	if (enumDcValue == GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract.LastModifiedDateTime)
-            	return AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum.LastModifiedDateTime;
-        	if (enumDcValue == GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract.CreationDateTime)
-            	return AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum.CreationDateTime;
+        	if (enumDcValue == GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract.ScopeASC)
+            	return AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum.ScopeASC;
+        	if (enumDcValue == GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract.ScopeDESC)
+            	return AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum.ScopeDESC;
+        	if (enumDcValue == GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract.EvaluationDocumentASC)
+            	return AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum.EvaluationDocumentASC;
+        	if (enumDcValue == GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract.EvaluationDocumentDESC)
+            	return AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum.EvaluationDocumentDESC;
         	throw new NotSupportedException();
         }
 
@@ -156,14 +156,14 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
         {
         	if (enumDcValue != null)
         	{
-        		 if (enumDcValue.Value == GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract.EvaluationTemplateDate)
-            		return AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum.EvaluationTemplateDate;
-        		 if (enumDcValue.Value == GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract.Id)
-            		return AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum.Id;
-        		 if (enumDcValue.Value == GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract.LastModifiedDateTime)
-            		return AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum.LastModifiedDateTime;
-        		 if (enumDcValue.Value == GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract.CreationDateTime)
-            		return AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum.CreationDateTime;
+        		 if (enumDcValue.Value == GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract.ScopeASC)
+            		return AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum.ScopeASC;
+        		 if (enumDcValue.Value == GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract.ScopeDESC)
+            		return AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum.ScopeDESC;
+        		 if (enumDcValue.Value == GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract.EvaluationDocumentASC)
+            		return AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum.EvaluationDocumentASC;
+        		 if (enumDcValue.Value == GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract.EvaluationDocumentDESC)
+            		return AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum.EvaluationDocumentDESC;
         		throw new NotSupportedException();
         	}
         	else
@@ -206,14 +206,14 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 		/// </summary>
 		public static AlneDex.Services.Community.Contracts.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract Transform(AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum enumValue)
         {
-        	if (enumValue == AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum.EvaluationTemplateDate)
-            	return AlneDex.Services.Community.Contracts.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract.EvaluationTemplateDate;
-        	if (enumValue == AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum.Id)
-            	return AlneDex.Services.Community.Contracts.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract.Id;
-        	if (enumValue == AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum.LastModifiedDateTime)
-            	return AlneDex.Services.Community.Contracts.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract.LastModifiedDateTime;
-        	if (enumValue == AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum.CreationDateTime)
-            	return AlneDex.Services.Community.Contracts.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract.CreationDateTime;
+        	if (enumValue == AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum.ScopeASC)
+            	return AlneDex.Services.Community.Contracts.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract.ScopeASC;
+        	if (enumValue == AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum.ScopeDESC)
+            	return AlneDex.Services.Community.Contracts.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract.ScopeDESC;
+        	if (enumValue == AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum.EvaluationDocumentASC)
+            	return AlneDex.Services.Community.Contracts.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract.EvaluationDocumentASC;
+        	if (enumValue == AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum.EvaluationDocumentDESC)
+            	return AlneDex.Services.Community.Contracts.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract.EvaluationDocumentDESC;
         	throw new NotSupportedException();
         }
 
@@ -225,14 +225,14 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
         {
         	if (enumValue != null)
         	{
-        		 if (enumValue.Value == AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum.EvaluationTemplateDate)
-            		return AlneDex.Services.Community.Contracts.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract.EvaluationTemplateDate;
-        		 if (enumValue.Value == AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum.Id)
-            		return AlneDex.Services.Community.Contracts.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract.Id;
-        		 if (enumValue.Value == AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum.LastModifiedDateTime)
-            		return AlneDex.Services.Community.Contracts.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract.LastModifiedDateTime;
-        		 if (enumValue.Value == AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum.CreationDateTime)
-            		return AlneDex.Services.Community.Contracts.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract.CreationDateTime;
+        		 if (enumValue.Value == AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum.ScopeASC)
+            		return AlneDex.Services.Community.Contracts.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract.ScopeASC;
+        		 if (enumValue.Value == AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum.ScopeDESC)
+            		return AlneDex.Services.Community.Contracts.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract.ScopeDESC;
+        		 if (enumValue.Value == AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum.EvaluationDocumentASC)
+            		return AlneDex.Services.Community.Contracts.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract.EvaluationDocumentASC;
+        		 if (enumValue.Value == AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum.EvaluationDocumentDESC)
+            		return AlneDex.Services.Community.Contracts.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract.EvaluationDocumentDESC;
         		throw new NotSupportedException();
         	}
         	else

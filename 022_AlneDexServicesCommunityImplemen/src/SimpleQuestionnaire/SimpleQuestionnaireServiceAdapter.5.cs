@@ -17,69 +17,69 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
         /// </summary>
         public static const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum Transform( const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract enumDcValue )
         {
-            if ( enumDcValue == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.None )
+            if ( enumDcValue == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.LastChangeDateASC )
             {
-                return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.None;
+                return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.LastChangeDateASC;
             }
-            if ( enumDcValue == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByQuestionnaireTitleAscending )
+            if ( enumDcValue == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.LastChangeDateDESC )
             {
-                return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByQuestionnaireTitleAscending;
+                return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.LastChangeDateDESC;
             }
-            if ( enumDcValue == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByQuestionnaireTitleDescending )
+            if ( enumDcValue == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.DocumentReferenceASC )
             {
-                return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByQuestionnaireTitleDescending;
+                return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.DocumentReferenceASC;
             }
-            if ( enumDcValue == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByCreationDateAscending )
+            if ( enumDcValue == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.DocumentReferenceDESC )
             {
-                return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByCreationDateAscending;
+                return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.DocumentReferenceDESC;
             }
-            if ( enumDcValue == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByCreationDateDescending )
+            if ( enumDcValue == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.RequestReferenceASC )
             {
-                return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByCreationDateDescending;
+                return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.RequestReferenceASC;
             }
-            if ( enumDcValue == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByLastModifiedDateAscending )
+            if ( enumDcValue == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.RequestReferenceDESC )
             {
-                return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByLastModifiedDateAscending;
+                return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.RequestReferenceDESC;
             }
-            if ( enumDcValue == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByLastModifiedDateDescending )
+            if ( enumDcValue == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.EvaluatedCompanyNameASC )
             {
-                return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByLastModifiedDateDescending;
+                return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.EvaluatedCompanyNameASC;
             }
-            if ( enumDcValue == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByConsumerTitleAscending )
+            if ( enumDcValue == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.EvaluatedCompanyNameDESC )
             {
-                return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByConsumerTitleAscending;
+                return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.EvaluatedCompanyNameDESC;
             }
-            if ( enumDcValue == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByConsumerTitleDescending )
+            if ( enumDcValue == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.EvaluationDocumentASC )
             {
-                return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByConsumerTitleDescending;
+                return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.EvaluationDocumentASC;
             }
-            if ( enumDcValue == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByConsumerRegistrationNumberAscending )
+            if ( enumDcValue == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.EvaluationDocumentDESC )
             {
-                return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByConsumerRegistrationNumberAscending;
+                return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.EvaluationDocumentDESC;
             }
-            if ( enumDcValue == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByConsumerRegistrationNumberDescending )
+            if ( enumDcValue == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.PublishDateASC )
             {
-                return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByConsumerRegistrationNumberDescending;
+                return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.PublishDateASC;
             }
-            if ( enumDcValue == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByConsumerTradeRegistrationNumberAscending )
+            if ( enumDcValue == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.PublishDateDESC )
             {
-                return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByConsumerTradeRegistrationNumberAscending;
+                return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.PublishDateDESC;
             }
-            if ( enumDcValue == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByConsumerTradeRegistrationNumberDescending )
+            if ( enumDcValue == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.StateASC )
             {
-                return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByConsumerTradeRegistrationNumberDescending;
+                return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.StateASC;
             }
-            if ( enumDcValue == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByCompanyTitleAscending )
+            if ( enumDcValue == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.StateDESC )
             {
-                return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByCompanyTitleAscending;
+                return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.StateDESC;
             }
-            if ( enumDcValue == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByCompanyTitleDescending )
+            if ( enumDcValue == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.VersionDateASC )
             {
-                return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByCompanyTitleDescending;
+                return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.VersionDateASC;
             }
-            if ( enumDcValue == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByCompanyRegistrationNumberAscending )
+            if ( enumDcValue == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.VersionDateDESC )
             {
-                return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByCompanyRegistrationNumberAscending;
+                return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.VersionDateDESC;
             }
             // Reached by any sort value with no branch above. When a member is added to either
             // enum, it needs a branch here and in every other sort conversion in this class, or
@@ -97,69 +97,69 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
         {
             if ( enumDcValue.HasValue )
             {
-                if ( enumDcValue.Value == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.None )
+                if ( enumDcValue.Value == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.LastChangeDateASC )
                 {
-                    return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.None;
+                    return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.LastChangeDateASC;
                 }
-                if ( enumDcValue.Value == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByQuestionnaireTitleAscending )
+                if ( enumDcValue.Value == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.LastChangeDateDESC )
                 {
-                    return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByQuestionnaireTitleAscending;
+                    return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.LastChangeDateDESC;
                 }
-                if ( enumDcValue.Value == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByQuestionnaireTitleDescending )
+                if ( enumDcValue.Value == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.DocumentReferenceASC )
                 {
-                    return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByQuestionnaireTitleDescending;
+                    return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.DocumentReferenceASC;
                 }
-                if ( enumDcValue.Value == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByCreationDateAscending )
+                if ( enumDcValue.Value == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.DocumentReferenceDESC )
                 {
-                    return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByCreationDateAscending;
+                    return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.DocumentReferenceDESC;
                 }
-                if ( enumDcValue.Value == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByCreationDateDescending )
+                if ( enumDcValue.Value == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.RequestReferenceASC )
                 {
-                    return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByCreationDateDescending;
+                    return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.RequestReferenceASC;
                 }
-                if ( enumDcValue.Value == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByLastModifiedDateAscending )
+                if ( enumDcValue.Value == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.RequestReferenceDESC )
                 {
-                    return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByLastModifiedDateAscending;
+                    return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.RequestReferenceDESC;
                 }
-                if ( enumDcValue.Value == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByLastModifiedDateDescending )
+                if ( enumDcValue.Value == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.EvaluatedCompanyNameASC )
                 {
-                    return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByLastModifiedDateDescending;
+                    return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.EvaluatedCompanyNameASC;
                 }
-                if ( enumDcValue.Value == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByConsumerTitleAscending )
+                if ( enumDcValue.Value == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.EvaluatedCompanyNameDESC )
                 {
-                    return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByConsumerTitleAscending;
+                    return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.EvaluatedCompanyNameDESC;
                 }
-                if ( enumDcValue.Value == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByConsumerTitleDescending )
+                if ( enumDcValue.Value == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.EvaluationDocumentASC )
                 {
-                    return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByConsumerTitleDescending;
+                    return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.EvaluationDocumentASC;
                 }
-                if ( enumDcValue.Value == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByConsumerRegistrationNumberAscending )
+                if ( enumDcValue.Value == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.EvaluationDocumentDESC )
                 {
-                    return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByConsumerRegistrationNumberAscending;
+                    return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.EvaluationDocumentDESC;
                 }
-                if ( enumDcValue.Value == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByConsumerRegistrationNumberDescending )
+                if ( enumDcValue.Value == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.PublishDateASC )
                 {
-                    return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByConsumerRegistrationNumberDescending;
+                    return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.PublishDateASC;
                 }
-                if ( enumDcValue.Value == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByConsumerTradeRegistrationNumberAscending )
+                if ( enumDcValue.Value == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.PublishDateDESC )
                 {
-                    return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByConsumerTradeRegistrationNumberAscending;
+                    return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.PublishDateDESC;
                 }
-                if ( enumDcValue.Value == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByConsumerTradeRegistrationNumberDescending )
+                if ( enumDcValue.Value == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.StateASC )
                 {
-                    return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByConsumerTradeRegistrationNumberDescending;
+                    return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.StateASC;
                 }
-                if ( enumDcValue.Value == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByCompanyTitleAscending )
+                if ( enumDcValue.Value == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.StateDESC )
                 {
-                    return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByCompanyTitleAscending;
+                    return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.StateDESC;
                 }
-                if ( enumDcValue.Value == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByCompanyTitleDescending )
+                if ( enumDcValue.Value == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.VersionDateASC )
                 {
-                    return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByCompanyTitleDescending;
+                    return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.VersionDateASC;
                 }
-                if ( enumDcValue.Value == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByCompanyRegistrationNumberAscending )
+                if ( enumDcValue.Value == const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.VersionDateDESC )
                 {
-                    return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByCompanyRegistrationNumberAscending;
+                    return const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.VersionDateDESC;
                 }
                 throw new NotSupportedException();
             }
@@ -204,69 +204,69 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
         /// </summary>
         public static const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract Transform( const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum enumValue )
         {
-            if ( enumValue == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.None )
+            if ( enumValue == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.LastChangeDateASC )
             {
-                return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.None;
+                return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.LastChangeDateASC;
             }
-            if ( enumValue == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByQuestionnaireTitleAscending )
+            if ( enumValue == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.LastChangeDateDESC )
             {
-                return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByQuestionnaireTitleAscending;
+                return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.LastChangeDateDESC;
             }
-            if ( enumValue == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByQuestionnaireTitleDescending )
+            if ( enumValue == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.DocumentReferenceASC )
             {
-                return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByQuestionnaireTitleDescending;
+                return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.DocumentReferenceASC;
             }
-            if ( enumValue == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByCreationDateAscending )
+            if ( enumValue == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.DocumentReferenceDESC )
             {
-                return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByCreationDateAscending;
+                return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.DocumentReferenceDESC;
             }
-            if ( enumValue == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByCreationDateDescending )
+            if ( enumValue == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.RequestReferenceASC )
             {
-                return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByCreationDateDescending;
+                return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.RequestReferenceASC;
             }
-            if ( enumValue == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByLastModifiedDateAscending )
+            if ( enumValue == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.RequestReferenceDESC )
             {
-                return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByLastModifiedDateAscending;
+                return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.RequestReferenceDESC;
             }
-            if ( enumValue == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByLastModifiedDateDescending )
+            if ( enumValue == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.EvaluatedCompanyNameASC )
             {
-                return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByLastModifiedDateDescending;
+                return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.EvaluatedCompanyNameASC;
             }
-            if ( enumValue == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByConsumerTitleAscending )
+            if ( enumValue == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.EvaluatedCompanyNameDESC )
             {
-                return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByConsumerTitleAscending;
+                return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.EvaluatedCompanyNameDESC;
             }
-            if ( enumValue == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByConsumerTitleDescending )
+            if ( enumValue == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.EvaluationDocumentASC )
             {
-                return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByConsumerTitleDescending;
+                return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.EvaluationDocumentASC;
             }
-            if ( enumValue == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByConsumerRegistrationNumberAscending )
+            if ( enumValue == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.EvaluationDocumentDESC )
             {
-                return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByConsumerRegistrationNumberAscending;
+                return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.EvaluationDocumentDESC;
             }
-            if ( enumValue == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByConsumerRegistrationNumberDescending )
+            if ( enumValue == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.PublishDateASC )
             {
-                return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByConsumerRegistrationNumberDescending;
+                return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.PublishDateASC;
             }
-            if ( enumValue == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByConsumerTradeRegistrationNumberAscending )
+            if ( enumValue == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.PublishDateDESC )
             {
-                return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByConsumerTradeRegistrationNumberAscending;
+                return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.PublishDateDESC;
             }
-            if ( enumValue == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByConsumerTradeRegistrationNumberDescending )
+            if ( enumValue == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.StateASC )
             {
-                return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByConsumerTradeRegistrationNumberDescending;
+                return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.StateASC;
             }
-            if ( enumValue == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByCompanyTitleAscending )
+            if ( enumValue == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.StateDESC )
             {
-                return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByCompanyTitleAscending;
+                return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.StateDESC;
             }
-            if ( enumValue == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByCompanyTitleDescending )
+            if ( enumValue == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.VersionDateASC )
             {
-                return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByCompanyTitleDescending;
+                return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.VersionDateASC;
             }
-            if ( enumValue == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByCompanyRegistrationNumberAscending )
+            if ( enumValue == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.VersionDateDESC )
             {
-                return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByCompanyRegistrationNumberAscending;
+                return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.VersionDateDESC;
             }
             // Any business value with no matching contract member ends here. This keeps an unknown
             // value from reaching a service message.
@@ -282,69 +282,69 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
         {
             if ( enumValue.HasValue )
             {
-                if ( enumValue.Value == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.None )
+                if ( enumValue.Value == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.LastChangeDateASC )
                 {
-                    return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.None;
+                    return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.LastChangeDateASC;
                 }
-                if ( enumValue.Value == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByQuestionnaireTitleAscending )
+                if ( enumValue.Value == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.LastChangeDateDESC )
                 {
-                    return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByQuestionnaireTitleAscending;
+                    return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.LastChangeDateDESC;
                 }
-                if ( enumValue.Value == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByQuestionnaireTitleDescending )
+                if ( enumValue.Value == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.DocumentReferenceASC )
                 {
-                    return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByQuestionnaireTitleDescending;
+                    return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.DocumentReferenceASC;
                 }
-                if ( enumValue.Value == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByCreationDateAscending )
+                if ( enumValue.Value == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.DocumentReferenceDESC )
                 {
-                    return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByCreationDateAscending;
+                    return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.DocumentReferenceDESC;
                 }
-                if ( enumValue.Value == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByCreationDateDescending )
+                if ( enumValue.Value == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.RequestReferenceASC )
                 {
-                    return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByCreationDateDescending;
+                    return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.RequestReferenceASC;
                 }
-                if ( enumValue.Value == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByLastModifiedDateAscending )
+                if ( enumValue.Value == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.RequestReferenceDESC )
                 {
-                    return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByLastModifiedDateAscending;
+                    return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.RequestReferenceDESC;
                 }
-                if ( enumValue.Value == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByLastModifiedDateDescending )
+                if ( enumValue.Value == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.EvaluatedCompanyNameASC )
                 {
-                    return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByLastModifiedDateDescending;
+                    return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.EvaluatedCompanyNameASC;
                 }
-                if ( enumValue.Value == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByConsumerTitleAscending )
+                if ( enumValue.Value == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.EvaluatedCompanyNameDESC )
                 {
-                    return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByConsumerTitleAscending;
+                    return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.EvaluatedCompanyNameDESC;
                 }
-                if ( enumValue.Value == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByConsumerTitleDescending )
+                if ( enumValue.Value == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.EvaluationDocumentASC )
                 {
-                    return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByConsumerTitleDescending;
+                    return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.EvaluationDocumentASC;
                 }
-                if ( enumValue.Value == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByConsumerRegistrationNumberAscending )
+                if ( enumValue.Value == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.EvaluationDocumentDESC )
                 {
-                    return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByConsumerRegistrationNumberAscending;
+                    return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.EvaluationDocumentDESC;
                 }
-                if ( enumValue.Value == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByConsumerRegistrationNumberDescending )
+                if ( enumValue.Value == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.PublishDateASC )
                 {
-                    return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByConsumerRegistrationNumberDescending;
+                    return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.PublishDateASC;
                 }
-                if ( enumValue.Value == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByConsumerTradeRegistrationNumberAscending )
+                if ( enumValue.Value == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.PublishDateDESC )
                 {
-                    return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByConsumerTradeRegistrationNumberAscending;
+                    return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.PublishDateDESC;
                 }
-                if ( enumValue.Value == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByConsumerTradeRegistrationNumberDescending )
+                if ( enumValue.Value == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.StateASC )
                 {
-                    return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByConsumerTradeRegistrationNumberDescending;
+                    return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.StateASC;
                 }
-                if ( enumValue.Value == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByCompanyTitleAscending )
+                if ( enumValue.Value == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.StateDESC )
                 {
-                    return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByCompanyTitleAscending;
+                    return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.StateDESC;
                 }
-                if ( enumValue.Value == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByCompanyTitleDescending )
+                if ( enumValue.Value == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.VersionDateASC )
                 {
-                    return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByCompanyTitleDescending;
+                    return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.VersionDateASC;
                 }
-                if ( enumValue.Value == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.ByCompanyRegistrationNumberAscending )
+                if ( enumValue.Value == const_Enums.CompanyEvaluationInstanceSearchOrderParamEnum.VersionDateDESC )
                 {
-                    return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.ByCompanyRegistrationNumberAscending;
+                    return const_DCSQnNE.CompanyEvaluationInstanceSearchOrderParamDataContract.VersionDateDESC;
                 }
                 throw new NotSupportedException();
             }
@@ -390,13 +390,13 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
         /// </summary>
         public static const_Enums.QuestionnaireEvaluationSideEnum Transform( const_DCSQnNE.QuestionnaireEvaluationSideDataContract enumDcValue )
         {
-            if ( enumDcValue == const_DCSQnNE.QuestionnaireEvaluationSideDataContract.BuyerSide )
+            if ( enumDcValue == const_DCSQnNE.QuestionnaireEvaluationSideDataContract.Buyer )
             {
-                return const_Enums.QuestionnaireEvaluationSideEnum.BuyerSide;
+                return const_Enums.QuestionnaireEvaluationSideEnum.Buyer;
             }
-            if ( enumDcValue == const_DCSQnNE.QuestionnaireEvaluationSideDataContract.SellerSide )
+            if ( enumDcValue == const_DCSQnNE.QuestionnaireEvaluationSideDataContract.Supplier )
             {
-                return const_Enums.QuestionnaireEvaluationSideEnum.SellerSide;
+                return const_Enums.QuestionnaireEvaluationSideEnum.Supplier;
             }
             throw new NotSupportedException();
         }
@@ -410,13 +410,13 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
         {
             if ( enumDcValue.HasValue )
             {
-                if ( enumDcValue.Value == const_DCSQnNE.QuestionnaireEvaluationSideDataContract.BuyerSide )
+                if ( enumDcValue.Value == const_DCSQnNE.QuestionnaireEvaluationSideDataContract.Buyer )
                 {
-                    return const_Enums.QuestionnaireEvaluationSideEnum.BuyerSide;
+                    return const_Enums.QuestionnaireEvaluationSideEnum.Buyer;
                 }
-                if ( enumDcValue.Value == const_DCSQnNE.QuestionnaireEvaluationSideDataContract.SellerSide )
+                if ( enumDcValue.Value == const_DCSQnNE.QuestionnaireEvaluationSideDataContract.Supplier )
                 {
-                    return const_Enums.QuestionnaireEvaluationSideEnum.SellerSide;
+                    return const_Enums.QuestionnaireEvaluationSideEnum.Supplier;
                 }
                 throw new NotSupportedException();
             }
@@ -458,13 +458,13 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
         /// </summary>
         public static const_DCSQnNE.QuestionnaireEvaluationSideDataContract Transform( const_Enums.QuestionnaireEvaluationSideEnum enumValue )
         {
-            if ( enumValue == const_Enums.QuestionnaireEvaluationSideEnum.BuyerSide )
+            if ( enumValue == const_Enums.QuestionnaireEvaluationSideEnum.Buyer )
             {
-                return const_DCSQnNE.QuestionnaireEvaluationSideDataContract.BuyerSide;
+                return const_DCSQnNE.QuestionnaireEvaluationSideDataContract.Buyer;
             }
-            if ( enumValue == const_Enums.QuestionnaireEvaluationSideEnum.SellerSide )
+            if ( enumValue == const_Enums.QuestionnaireEvaluationSideEnum.Supplier )
             {
-                return const_DCSQnNE.QuestionnaireEvaluationSideDataContract.SellerSide;
+                return const_DCSQnNE.QuestionnaireEvaluationSideDataContract.Supplier;
             }
             throw new NotSupportedException();
         }

@@ -25,14 +25,13 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
         {
             if (enumValue.HasValue)
             {
+                if (enumValue == E.QuestionnaireEvaluationSideEnum.Buyer)
+                {
+                    return DC.QuestionnaireEvaluationSideDataContract.Buyer;
+                }
                 if (enumValue == E.QuestionnaireEvaluationSideEnum.Supplier)
                 {
                     return DC.QuestionnaireEvaluationSideDataContract.Supplier;
-                }
-
-                if (enumValue == E.QuestionnaireEvaluationSideEnum.Client)
-                {
-                    return DC.QuestionnaireEvaluationSideDataContract.Client;
                 }
                 // A side value without a branch here throws rather than mapping to null, so a new
                 // member in the entity enum must get a branch before it reaches this adapter.
@@ -80,69 +79,69 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
         /// </summary>
         public static E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum Transform(DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract enumDcValue)
         {
-            if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.UniqueIdentifier)
+            if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.LastChangeDateASC)
             {
-                return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.UniqueIdentifier;
+                return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.LastChangeDateASC;
             }
-            else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.CreateDateDescending)
+            else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.LastChangeDateDESC)
             {
-                return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.CreateDateDescending;
+                return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.LastChangeDateDESC;
             }
-            else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.RecipientCompanyInformationName)
+            else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.DocumentReferenceASC)
             {
-                return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.RecipientCompanyInformationName;
+                return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.DocumentReferenceASC;
             }
-            else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.RecipientCompanyInformationNameDescending)
+            else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.DocumentReferenceDESC)
             {
-                return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.RecipientCompanyInformationNameDescending;
+                return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.DocumentReferenceDESC;
             }
-            else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.QuestionnaireRevisionNumericIdentifier)
+            else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.RequestReferenceASC)
             {
-                return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.QuestionnaireRevisionNumericIdentifier;
+                return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.RequestReferenceASC;
             }
-            else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.QuestionnaireRevisionNumericIdentifierDescending)
+            else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.RequestReferenceDESC)
             {
-                return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.QuestionnaireRevisionNumericIdentifierDescending;
+                return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.RequestReferenceDESC;
             }
-            else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.CreateDate)
+            else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.EvaluatedCompanyASC)
             {
-                return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.CreateDate;
+                return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.EvaluatedCompanyASC;
             }
-            else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.ProcessHeaderNumericIdentifier)
+            else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.EvaluatedCompanyDESC)
             {
-                return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.ProcessHeaderNumericIdentifier;
+                return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.EvaluatedCompanyDESC;
             }
-            else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.ProcessHeaderNumericIdentifierDescending)
+            else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.EvaluationDocumentASC)
             {
-                return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.ProcessHeaderNumericIdentifierDescending;
+                return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.EvaluationDocumentASC;
             }
-            else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.QuestionnaireIdentifier)
+            else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.EvaluationDocumentDESC)
             {
-                return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.QuestionnaireIdentifier;
+                return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.EvaluationDocumentDESC;
             }
-            else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.QuestionnaireIdentifierDescending)
+            else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.PublishDateASC)
             {
-                return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.QuestionnaireIdentifierDescending;
+                return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.PublishDateASC;
             }
-            else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.ProcessIdentifier)
+            else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.PublishDateDESC)
             {
-                return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.ProcessIdentifier;
+                return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.PublishDateDESC;
             }
-            else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.ProcessIdentifierDescending)
+            else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.StateASC)
             {
-                return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.ProcessIdentifierDescending;
+                return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.StateASC;
             }
-            else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.SenderCompanyInformationName)
+            else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.StateDESC)
             {
-                return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.SenderCompanyInformationName;
+                return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.StateDESC;
             }
-            else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.SenderCompanyInformationNameDescending)
+            else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.VersionDateASC)
             {
-                return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.SenderCompanyInformationNameDescending;
+                return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.VersionDateASC;
             }
-            else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.ReceiverNumericIdentifier)
+            else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.VersionDateDESC)
             {
-                return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.ReceiverNumericIdentifier;
+                return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.VersionDateDESC;
             }
             // A contract value with no branch, such as a new member or an undefined numeric value
             // from the wire, throws NotSupportedException instead of falling back to a default
@@ -160,69 +159,69 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
         {
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.UniqueIdentifier)
+                if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.LastChangeDateASC)
                 {
-                    return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.UniqueIdentifier;
+                    return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.LastChangeDateASC;
                 }
-                else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.CreateDateDescending)
+                else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.LastChangeDateDESC)
                 {
-                    return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.CreateDateDescending;
+                    return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.LastChangeDateDESC;
                 }
-                else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.RecipientCompanyInformationName)
+                else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.DocumentReferenceASC)
                 {
-                    return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.RecipientCompanyInformationName;
+                    return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.DocumentReferenceASC;
                 }
-                else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.RecipientCompanyInformationNameDescending)
+                else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.DocumentReferenceDESC)
                 {
-                    return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.RecipientCompanyInformationNameDescending;
+                    return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.DocumentReferenceDESC;
                 }
-                else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.QuestionnaireRevisionNumericIdentifier)
+                else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.RequestReferenceASC)
                 {
-                    return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.QuestionnaireRevisionNumericIdentifier;
+                    return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.RequestReferenceASC;
                 }
-                else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.QuestionnaireRevisionNumericIdentifierDescending)
+                else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.RequestReferenceDESC)
                 {
-                    return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.QuestionnaireRevisionNumericIdentifierDescending;
+                    return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.RequestReferenceDESC;
                 }
-                else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.CreateDate)
+                else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.EvaluatedCompanyASC)
                 {
-                    return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.CreateDate;
+                    return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.EvaluatedCompanyASC;
                 }
-                else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.ProcessHeaderNumericIdentifier)
+                else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.EvaluatedCompanyDESC)
                 {
-                    return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.ProcessHeaderNumericIdentifier;
+                    return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.EvaluatedCompanyDESC;
                 }
-                else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.ProcessHeaderNumericIdentifierDescending)
+                else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.EvaluationDocumentASC)
                 {
-                    return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.ProcessHeaderNumericIdentifierDescending;
+                    return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.EvaluationDocumentASC;
                 }
-                else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.QuestionnaireIdentifier)
+                else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.EvaluationDocumentDESC)
                 {
-                    return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.QuestionnaireIdentifier;
+                    return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.EvaluationDocumentDESC;
                 }
-                else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.QuestionnaireIdentifierDescending)
+                else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.PublishDateASC)
                 {
-                    return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.QuestionnaireIdentifierDescending;
+                    return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.PublishDateASC;
                 }
-                else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.ProcessIdentifier)
+                else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.PublishDateDESC)
                 {
-                    return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.ProcessIdentifier;
+                    return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.PublishDateDESC;
                 }
-                else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.ProcessIdentifierDescending)
+                else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.StateASC)
                 {
-                    return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.ProcessIdentifierDescending;
+                    return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.StateASC;
                 }
-                else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.SenderCompanyInformationName)
+                else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.StateDESC)
                 {
-                    return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.SenderCompanyInformationName;
+                    return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.StateDESC;
                 }
-                else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.SenderCompanyInformationNameDescending)
+                else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.VersionDateASC)
                 {
-                    return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.SenderCompanyInformationNameDescending;
+                    return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.VersionDateASC;
                 }
-                else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.ReceiverNumericIdentifier)
+                else if (enumDcValue == DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.VersionDateDESC)
                 {
-                    return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.ReceiverNumericIdentifier;
+                    return E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.VersionDateDESC;
                 }
                 // As in the non-nullable overload, a present but unmapped value throws and is not
                 // treated as null.
@@ -267,69 +266,69 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
         /// </summary>
         public static DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract Transform(E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum enumValue)
         {
-            if (enumValue == E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.UniqueIdentifier)
+            if (enumValue == E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.LastChangeDateASC)
             {
-                return DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.UniqueIdentifier;
+                return DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.LastChangeDateASC;
             }
-            else if (enumValue == E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.CreateDateDescending)
+            else if (enumValue == E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.LastChangeDateDESC)
             {
-                return DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.CreateDateDescending;
+                return DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.LastChangeDateDESC;
             }
-            else if (enumValue == E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.RecipientCompanyInformationName)
+            else if (enumValue == E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.DocumentReferenceASC)
             {
-                return DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.RecipientCompanyInformationName;
+                return DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.DocumentReferenceASC;
             }
-            else if (enumValue == E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.RecipientCompanyInformationNameDescending)
+            else if (enumValue == E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.DocumentReferenceDESC)
             {
-                return DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.RecipientCompanyInformationNameDescending;
+                return DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.DocumentReferenceDESC;
             }
-            else if (enumValue == E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.QuestionnaireRevisionNumericIdentifier)
+            else if (enumValue == E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.RequestReferenceASC)
             {
-                return DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.QuestionnaireRevisionNumericIdentifier;
+                return DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.RequestReferenceASC;
             }
-            else if (enumValue == E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.QuestionnaireRevisionNumericIdentifierDescending)
+            else if (enumValue == E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.RequestReferenceDESC)
             {
-                return DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.QuestionnaireRevisionNumericIdentifierDescending;
+                return DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.RequestReferenceDESC;
             }
-            else if (enumValue == E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.CreateDate)
+            else if (enumValue == E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.EvaluatedCompanyASC)
             {
-                return DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.CreateDate;
+                return DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.EvaluatedCompanyASC;
             }
-            else if (enumValue == E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.ProcessHeaderNumericIdentifier)
+            else if (enumValue == E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.EvaluatedCompanyDESC)
             {
-                return DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.ProcessHeaderNumericIdentifier;
+                return DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.EvaluatedCompanyDESC;
             }
-            else if (enumValue == E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.ProcessHeaderNumericIdentifierDescending)
+            else if (enumValue == E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.EvaluationDocumentASC)
             {
-                return DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.ProcessHeaderNumericIdentifierDescending;
+                return DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.EvaluationDocumentASC;
             }
-            else if (enumValue == E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.QuestionnaireIdentifier)
+            else if (enumValue == E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.EvaluationDocumentDESC)
             {
-                return DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.QuestionnaireIdentifier;
+                return DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.EvaluationDocumentDESC;
             }
-            else if (enumValue == E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.QuestionnaireIdentifierDescending)
+            else if (enumValue == E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.PublishDateASC)
             {
-                return DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.QuestionnaireIdentifierDescending;
+                return DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.PublishDateASC;
             }
-            else if (enumValue == E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.ProcessIdentifier)
+            else if (enumValue == E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.PublishDateDESC)
             {
-                return DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.ProcessIdentifier;
+                return DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.PublishDateDESC;
             }
-            else if (enumValue == E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.ProcessIdentifierDescending)
+            else if (enumValue == E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.StateASC)
             {
-                return DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.ProcessIdentifierDescending;
+                return DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.StateASC;
             }
-            else if (enumValue == E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.SenderCompanyInformationName)
+            else if (enumValue == E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.StateDESC)
             {
-                return DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.SenderCompanyInformationName;
+                return DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.StateDESC;
             }
-            else if (enumValue == E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.SenderCompanyInformationNameDescending)
+            else if (enumValue == E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.VersionDateASC)
             {
-                return DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.SenderCompanyInformationNameDescending;
+                return DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.VersionDateASC;
             }
-            else if (enumValue == E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.ReceiverNumericIdentifier)
+            else if (enumValue == E.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.VersionDateDESC)
             {
-                return DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.ReceiverNumericIdentifier;
+                return DC.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.VersionDateDESC;
             }
             // An entity order with no contract counterpart throws here, so a member added only to
             // the entity enum fails when it is returned to a client.

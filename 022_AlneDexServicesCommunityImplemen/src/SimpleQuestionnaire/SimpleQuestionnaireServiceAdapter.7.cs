@@ -24,86 +24,69 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
             {
                 // Each internal member maps to the contract member with the same name. Renaming a
                 // member on either side needs the matching line here to change too.
-                if(enumValue.Value == EntitiesCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.InstanceId) 
+                if(enumValue.Value == EntitiesCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.LastChangeDateASC) 
                 {
-                 return DCCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.InstanceId;
+                 return DCCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.LastChangeDateASC;
                 }
-
-                if(enumValue.Value == EntitiesCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.EvaluationState) 
+                if(enumValue.Value == EntitiesCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.LastChangeDateDESC) 
                 {
-                 return DCCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.EvaluationState;
+                 return DCCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.LastChangeDateDESC;
                 }
-
-                if(enumValue.Value == EntitiesCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.CreationDate) 
+                if(enumValue.Value == EntitiesCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.DocumentReferenceASC) 
                 {
-                 return DCCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.CreationDate;
+                 return DCCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.DocumentReferenceASC;
                 }
-
-                if(enumValue.Value == EntitiesCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.InvitationDeadline) 
+                if(enumValue.Value == EntitiesCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.DocumentReferenceDESC) 
                 {
-                 return DCCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.InvitationDeadline;
+                 return DCCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.DocumentReferenceDESC;
                 }
-
-                if(enumValue.Value == EntitiesCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.QuestionnaireInstanceGuid) 
+                if(enumValue.Value == EntitiesCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.RequestReferenceASC) 
                 {
-                 return DCCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.QuestionnaireInstanceGuid;
+                 return DCCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.RequestReferenceASC;
                 }
-
-                if(enumValue.Value == EntitiesCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.JoinedOrganisationName) 
+                if(enumValue.Value == EntitiesCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.RequestReferenceDESC) 
                 {
-                 return DCCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.JoinedOrganisationName;
+                 return DCCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.RequestReferenceDESC;
                 }
-
-                if(enumValue.Value == EntitiesCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.JoinedUnitCode) 
+                if(enumValue.Value == EntitiesCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.EvaluatedCompanyASC) 
                 {
-                 return DCCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.JoinedUnitCode;
+                 return DCCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.EvaluatedCompanyASC;
                 }
-
-                if(enumValue.Value == EntitiesCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.ReceiverOrganization) 
+                if(enumValue.Value == EntitiesCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.EvaluatedCompanyDESC) 
                 {
-                 return DCCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.ReceiverOrganization;
+                 return DCCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.EvaluatedCompanyDESC;
                 }
-
-                if(enumValue.Value == EntitiesCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.ReceiverUnitCode) 
+                if(enumValue.Value == EntitiesCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.EvaluationDocumentASC) 
                 {
-                 return DCCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.ReceiverUnitCode;
+                 return DCCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.EvaluationDocumentASC;
                 }
-
-                if(enumValue.Value == EntitiesCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.ScoreWeighted) 
+                if(enumValue.Value == EntitiesCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.EvaluationDocumentDESC) 
                 {
-                 return DCCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.ScoreWeighted;
+                 return DCCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.EvaluationDocumentDESC;
                 }
-
-                if(enumValue.Value == EntitiesCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.EvaluationGrade) 
+                if(enumValue.Value == EntitiesCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.PublishDateASC) 
                 {
-                 return DCCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.EvaluationGrade;
+                 return DCCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.PublishDateASC;
                 }
-
-                if(enumValue.Value == EntitiesCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.RevisionOrganization) 
+                if(enumValue.Value == EntitiesCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.PublishDateDESC) 
                 {
-                 return DCCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.RevisionOrganization;
+                 return DCCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.PublishDateDESC;
                 }
-
-                if(enumValue.Value == EntitiesCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.RevisionUnitCode) 
+                if(enumValue.Value == EntitiesCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.StateASC) 
                 {
-                 return DCCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.RevisionUnitCode;
+                 return DCCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.StateASC;
                 }
-
-                if(enumValue.Value == EntitiesCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.DocumentIdentifierName) 
+                if(enumValue.Value == EntitiesCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.StateDESC) 
                 {
-                 return DCCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.DocumentIdentifierName;
+                 return DCCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.StateDESC;
                 }
-
-                // The package date-from and date-to choices appear only in this set. The
-                // received-instance mappings below have no branches for them.
-                if(enumValue.Value == EntitiesCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.QuestionnaireGeneratePackageByDateFrom) 
+                if(enumValue.Value == EntitiesCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.VersionDateASC) 
                 {
-                 return DCCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.QuestionnaireGeneratePackageByDateFrom;
+                 return DCCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.VersionDateASC;
                 }
-
-                if(enumValue.Value == EntitiesCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.QuestionnaireGeneratePackageByDateTo) 
+                if(enumValue.Value == EntitiesCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamEnum.VersionDateDESC) 
                 {
-                 return DCCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.QuestionnaireGeneratePackageByDateTo;
+                 return DCCommunity.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierOrderParamDataContract.VersionDateDESC;
                 }
 
                 // A non-null value that no branch names ends here, for example a member added to
@@ -164,74 +147,61 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
         {
             // Branch order does not affect the result because each member is matched exactly once.
             // New members can be added anywhere before the throw.
-            if(enumDcValue == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.InstanceId) 
+            if(enumDcValue == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.LastChangeDateASC) 
             {
-                return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.InstanceId;
+                return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.LastChangeDateASC;
             }
-
-            if(enumDcValue == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.EvaluationState) 
+            if(enumDcValue == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.LastChangeDateDESC) 
             {
-                return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.EvaluationState;
+                return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.LastChangeDateDESC;
             }
-
-            if(enumDcValue == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.CreationDate) 
+            if(enumDcValue == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.DocumentReferenceASC) 
             {
-                return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.CreationDate;
+                return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.DocumentReferenceASC;
             }
-
-            if(enumDcValue == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.InvitationDeadline) 
+            if(enumDcValue == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.DocumentReferenceDESC) 
             {
-                return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.InvitationDeadline;
+                return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.DocumentReferenceDESC;
             }
-
-            if(enumDcValue == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.QuestionnaireInstanceGuid) 
+            if(enumDcValue == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.RequestReferenceASC) 
             {
-                return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.QuestionnaireInstanceGuid;
+                return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.RequestReferenceASC;
             }
-
-            if(enumDcValue == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.JoinedOrganisationName) 
+            if(enumDcValue == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.RequestReferenceDESC) 
             {
-                return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.JoinedOrganisationName;
+                return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.RequestReferenceDESC;
             }
-
-            if(enumDcValue == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.JoinedUnitCode) 
+            if(enumDcValue == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.EvaluatorCompanyNameASC) 
             {
-                return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.JoinedUnitCode;
+                return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.EvaluatorCompanyNameASC;
             }
-
-            if(enumDcValue == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.ReceiverOrganization) 
+            if(enumDcValue == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.EvaluatorCompanyNameDESC) 
             {
-                return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.ReceiverOrganization;
+                return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.EvaluatorCompanyNameDESC;
             }
-
-            if(enumDcValue == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.ReceiverUnitCode) 
+            if(enumDcValue == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.EvaluationDocumentASC) 
             {
-                return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.ReceiverUnitCode;
+                return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.EvaluationDocumentASC;
             }
-
-            if(enumDcValue == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.ScoreWeighted) 
+            if(enumDcValue == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.EvaluationDocumentDESC) 
             {
-                return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.ScoreWeighted;
+                return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.EvaluationDocumentDESC;
             }
-
-            if(enumDcValue == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.EvaluationGrade) 
+            if(enumDcValue == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.PublishDateASC) 
             {
-                return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.EvaluationGrade;
+                return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.PublishDateASC;
             }
-
-            if(enumDcValue == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.RevisionOrganization) 
+            if(enumDcValue == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.PublishDateDESC) 
             {
-                return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.RevisionOrganization;
+                return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.PublishDateDESC;
             }
-
-            if(enumDcValue == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.RevisionUnitCode) 
+            if(enumDcValue == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.VersionDateASC) 
             {
-                return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.RevisionUnitCode;
+                return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.VersionDateASC;
             }
-
-            if(enumDcValue == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.DocumentIdentifierName) 
+            if(enumDcValue == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.VersionDateDESC) 
             {
-                return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.DocumentIdentifierName;
+                return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.VersionDateDESC;
             }
 
             // Reached for any value the branches above do not name. Throwing, rather than falling
@@ -251,74 +221,61 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
             {
                 // This first check compares the nullable value directly, while the rest use Value.
                 // Both behave the same here because null has already been excluded.
-                if(enumDcValue == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.InstanceId) 
+                if(enumDcValue == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.LastChangeDateASC) 
                 {
-                 return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.InstanceId;
+                 return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.LastChangeDateASC;
                 }
-
-                if(enumDcValue.Value == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.EvaluationState) 
+                if(enumDcValue.Value == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.LastChangeDateDESC) 
                 {
-                 return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.EvaluationState;
+                 return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.LastChangeDateDESC;
                 }
-
-                if(enumDcValue.Value == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.CreationDate) 
+                if(enumDcValue.Value == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.DocumentReferenceASC) 
                 {
-                 return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.CreationDate;
+                 return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.DocumentReferenceASC;
                 }
-
-                if(enumDcValue.Value == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.InvitationDeadline) 
+                if(enumDcValue.Value == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.DocumentReferenceDESC) 
                 {
-                 return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.InvitationDeadline;
+                 return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.DocumentReferenceDESC;
                 }
-
-                if(enumDcValue.Value == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.QuestionnaireInstanceGuid) 
+                if(enumDcValue.Value == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.RequestReferenceASC) 
                 {
-                 return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.QuestionnaireInstanceGuid;
+                 return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.RequestReferenceASC;
                 }
-
-                if(enumDcValue.Value == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.JoinedOrganisationName) 
+                if(enumDcValue.Value == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.RequestReferenceDESC) 
                 {
-                 return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.JoinedOrganisationName;
+                 return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.RequestReferenceDESC;
                 }
-
-                if(enumDcValue.Value == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.JoinedUnitCode) 
+                if(enumDcValue.Value == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.EvaluatorCompanyNameASC) 
                 {
-                 return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.JoinedUnitCode;
+                 return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.EvaluatorCompanyNameASC;
                 }
-
-                if(enumDcValue.Value == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.ReceiverOrganization) 
+                if(enumDcValue.Value == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.EvaluatorCompanyNameDESC) 
                 {
-                 return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.ReceiverOrganization;
+                 return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.EvaluatorCompanyNameDESC;
                 }
-
-                if(enumDcValue.Value == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.ReceiverUnitCode) 
+                if(enumDcValue.Value == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.EvaluationDocumentASC) 
                 {
-                 return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.ReceiverUnitCode;
+                 return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.EvaluationDocumentASC;
                 }
-
-                if(enumDcValue.Value == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.ScoreWeighted) 
+                if(enumDcValue.Value == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.EvaluationDocumentDESC) 
                 {
-                 return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.ScoreWeighted;
+                 return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.EvaluationDocumentDESC;
                 }
-
-                if(enumDcValue.Value == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.EvaluationGrade) 
+                if(enumDcValue.Value == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.PublishDateASC) 
                 {
-                 return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.EvaluationGrade;
+                 return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.PublishDateASC;
                 }
-
-                if(enumDcValue.Value == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.RevisionOrganization) 
+                if(enumDcValue.Value == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.PublishDateDESC) 
                 {
-                 return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.RevisionOrganization;
+                 return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.PublishDateDESC;
                 }
-
-                if(enumDcValue.Value == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.RevisionUnitCode) 
+                if(enumDcValue.Value == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.VersionDateASC) 
                 {
-                 return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.RevisionUnitCode;
+                 return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.VersionDateASC;
                 }
-
-                if(enumDcValue.Value == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.DocumentIdentifierName) 
+                if(enumDcValue.Value == DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.VersionDateDESC) 
                 {
-                 return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.DocumentIdentifierName;
+                 return EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.VersionDateDESC;
                 }
 
                 // Any non-null value the branches do not name ends here. The members and their
@@ -371,74 +328,61 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
         {
             // Matched by name in the same order as the reverse mapping, which makes it easier to
             // check that the two directions agree.
-            if(enumValue == EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.InstanceId) 
+            if(enumValue == EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.LastChangeDateASC) 
             {
-                return DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.InstanceId;
+                return DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.LastChangeDateASC;
             }
-
-            if(enumValue == EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.EvaluationState) 
+            if(enumValue == EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.LastChangeDateDESC) 
             {
-                return DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.EvaluationState;
+                return DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.LastChangeDateDESC;
             }
-
-            if(enumValue == EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.CreationDate) 
+            if(enumValue == EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.DocumentReferenceASC) 
             {
-                return DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.CreationDate;
+                return DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.DocumentReferenceASC;
             }
-
-            if(enumValue == EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.InvitationDeadline) 
+            if(enumValue == EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.DocumentReferenceDESC) 
             {
-                return DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.InvitationDeadline;
+                return DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.DocumentReferenceDESC;
             }
-
-            if(enumValue == EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.QuestionnaireInstanceGuid) 
+            if(enumValue == EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.RequestReferenceASC) 
             {
-                return DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.QuestionnaireInstanceGuid;
+                return DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.RequestReferenceASC;
             }
-
-            if(enumValue == EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.JoinedOrganisationName) 
+            if(enumValue == EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.RequestReferenceDESC) 
             {
-                return DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.JoinedOrganisationName;
+                return DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.RequestReferenceDESC;
             }
-
-            if(enumValue == EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.JoinedUnitCode) 
+            if(enumValue == EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.EvaluatorCompanyNameASC) 
             {
-                return DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.JoinedUnitCode;
+                return DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.EvaluatorCompanyNameASC;
             }
-
-            if(enumValue == EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.ReceiverOrganization) 
+            if(enumValue == EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.EvaluatorCompanyNameDESC) 
             {
-                return DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.ReceiverOrganization;
+                return DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.EvaluatorCompanyNameDESC;
             }
-
-            if(enumValue == EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.ReceiverUnitCode) 
+            if(enumValue == EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.EvaluationDocumentASC) 
             {
-                return DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.ReceiverUnitCode;
+                return DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.EvaluationDocumentASC;
             }
-
-            if(enumValue == EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.ScoreWeighted) 
+            if(enumValue == EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.EvaluationDocumentDESC) 
             {
-                return DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.ScoreWeighted;
+                return DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.EvaluationDocumentDESC;
             }
-
-            if(enumValue == EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.EvaluationGrade) 
+            if(enumValue == EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.PublishDateASC) 
             {
-                return DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.EvaluationGrade;
+                return DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.PublishDateASC;
             }
-
-            if(enumValue == EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.RevisionOrganization) 
+            if(enumValue == EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.PublishDateDESC) 
             {
-                return DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.RevisionOrganization;
+                return DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.PublishDateDESC;
             }
-
-            if(enumValue == EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.RevisionUnitCode) 
+            if(enumValue == EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.VersionDateASC) 
             {
-                return DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.RevisionUnitCode;
+                return DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.VersionDateASC;
             }
-
-            if(enumValue == EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.DocumentIdentifierName) 
+            if(enumValue == EntitiesCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.VersionDateDESC) 
             {
-                return DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.DocumentIdentifierName;
+                return DCCommunity.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.VersionDateDESC;
             }
 
             // Reached for any internal value without a branch, including members added to the

@@ -29,35 +29,34 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				// The checks compare against distinct members, so their order does not change the
 				// result. A new enum member needs its own pair of lines here, or it reaches the
 				// throw below.
-				if(enumValue == ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.Id)
-					return ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.Id;
-				if(enumValue == ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.Name)
-					return ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.Name;
-				if(enumValue == ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.CompanyName)
-					return ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.CompanyName;
-				if(enumValue == ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.StartDate)
-					return ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.StartDate;
-				if(enumValue == ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.DueDate)
-					return ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.DueDate;
-				if(enumValue == ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.EvaluationDate)
-					return ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.EvaluationDate;
-				if(enumValue == ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.CompanyEvaluation)
-					return ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.CompanyEvaluation;
-
-				if(enumValue == ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.QuestionEvaluationAscDescOrder)
-					return ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.QuestionEvaluationAscDescOrder;
-				if(enumValue == ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.QuestionEvaluationDescAscOrder)
-					return ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.QuestionEvaluationDescAscOrder;
-				if(enumValue == ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.ComplaintsCountAscDescOrder)
-					return ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.ComplaintsCountAscDescOrder;
-				if(enumValue == ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.ComplaintsCountDescAscOrder)
-					return ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.ComplaintsCountDescAscOrder;
-				if(enumValue == ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.HelpRatingAscDescOrder)
-					return ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.HelpRatingAscDescOrder;
-				if(enumValue == ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.HelpRatingDescAscOrder)
-					return ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.HelpRatingDescAscOrder;
-				if(enumValue == ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.PriceAscDescOrder)
-					return ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.PriceAscDescOrder;
+				if(enumValue == ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.LastChangeDateASC)
+					return ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.LastChangeDateASC;
+				if(enumValue == ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.LastChangeDateDESC)
+					return ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.LastChangeDateDESC;
+				if(enumValue == ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.DocumentReferenceASC)
+					return ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.DocumentReferenceASC;
+				if(enumValue == ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.DocumentReferenceDESC)
+					return ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.DocumentReferenceDESC;
+				if(enumValue == ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.RequestReferenceASC)
+					return ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.RequestReferenceASC;
+				if(enumValue == ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.RequestReferenceDESC)
+					return ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.RequestReferenceDESC;
+				if(enumValue == ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.EvaluatorCompanyNameASC)
+					return ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.EvaluatorCompanyNameASC;
+				if(enumValue == ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.EvaluatorCompanyNameDESC)
+					return ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.EvaluatorCompanyNameDESC;
+				if(enumValue == ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.EvaluationDocumentASC)
+					return ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.EvaluationDocumentASC;
+				if(enumValue == ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.EvaluationDocumentDESC)
+					return ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.EvaluationDocumentDESC;
+				if(enumValue == ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.PublishDateASC)
+					return ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.PublishDateASC;
+				if(enumValue == ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.PublishDateDESC)
+					return ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.PublishDateDESC;
+				if(enumValue == ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.VersionDateASC)
+					return ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.VersionDateASC;
+				if(enumValue == ReceivedCompanyEvaluationInstanceSearchOrderParamEnum.VersionDateDESC)
+					return ReceivedCompanyEvaluationInstanceSearchOrderParamDataContract.VersionDateDESC;
 
 				// Reached by any value with no matching branch. Rejecting it keeps an unknown sort
 				// option from being silently sent out as a different one.
@@ -111,30 +110,30 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 		public static CompanyEvaluationQuestionnaireSearchOrderParamEnum Transform(
 			CompanyEvaluationQuestionnaireSearchOrderParamDataContract enumDcValue)
 		{
-			if(enumDcValue == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Id)
-				return CompanyEvaluationQuestionnaireSearchOrderParamEnum.Id;
-			if(enumDcValue == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Name)
-				return CompanyEvaluationQuestionnaireSearchOrderParamEnum.Name;
-			if(enumDcValue == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.NameQuestion)
-				return CompanyEvaluationQuestionnaireSearchOrderParamEnum.NameQuestion;
-			if(enumDcValue == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Segment)
-				return CompanyEvaluationQuestionnaireSearchOrderParamEnum.Segment;
-			if(enumDcValue == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Weight)
-				return CompanyEvaluationQuestionnaireSearchOrderParamEnum.Weight;
-			if(enumDcValue == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Type)
-				return CompanyEvaluationQuestionnaireSearchOrderParamEnum.Type;
-			if(enumDcValue == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.VersionNumber)
-				return CompanyEvaluationQuestionnaireSearchOrderParamEnum.VersionNumber;
-			if(enumDcValue == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Recipients)
-				return CompanyEvaluationQuestionnaireSearchOrderParamEnum.Recipients;
-			if(enumDcValue == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Instances)
-				return CompanyEvaluationQuestionnaireSearchOrderParamEnum.Instances;
-			if(enumDcValue == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.IsReusable)
-				return CompanyEvaluationQuestionnaireSearchOrderParamEnum.IsReusable;
-			if(enumDcValue == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.IsManaged)
-				return CompanyEvaluationQuestionnaireSearchOrderParamEnum.IsManaged;
-			if(enumDcValue == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.State)
-				return CompanyEvaluationQuestionnaireSearchOrderParamEnum.State;
+			if(enumDcValue == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.UniqueIdentifierASC)
+				return CompanyEvaluationQuestionnaireSearchOrderParamEnum.UniqueIdentifierASC;
+			if(enumDcValue == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.UniqueIdentifierDESC)
+				return CompanyEvaluationQuestionnaireSearchOrderParamEnum.UniqueIdentifierDESC;
+			if(enumDcValue == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.ReferenceASC)
+				return CompanyEvaluationQuestionnaireSearchOrderParamEnum.ReferenceASC;
+			if(enumDcValue == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.ReferenceDESC)
+				return CompanyEvaluationQuestionnaireSearchOrderParamEnum.ReferenceDESC;
+			if(enumDcValue == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Reference_CZ_ASC)
+				return CompanyEvaluationQuestionnaireSearchOrderParamEnum.Reference_CZ_ASC;
+			if(enumDcValue == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Reference_CZ_DESC)
+				return CompanyEvaluationQuestionnaireSearchOrderParamEnum.Reference_CZ_DESC;
+			if(enumDcValue == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.ActivationStateASC)
+				return CompanyEvaluationQuestionnaireSearchOrderParamEnum.ActivationStateASC;
+			if(enumDcValue == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.ActivationStateDESC)
+				return CompanyEvaluationQuestionnaireSearchOrderParamEnum.ActivationStateDESC;
+			if(enumDcValue == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.EvaluationDocumentASC)
+				return CompanyEvaluationQuestionnaireSearchOrderParamEnum.EvaluationDocumentASC;
+			if(enumDcValue == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.EvaluationDocumentDESC)
+				return CompanyEvaluationQuestionnaireSearchOrderParamEnum.EvaluationDocumentDESC;
+			if(enumDcValue == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.VersionDateASC)
+				return CompanyEvaluationQuestionnaireSearchOrderParamEnum.VersionDateASC;
+			if(enumDcValue == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.VersionDateDESC)
+				return CompanyEvaluationQuestionnaireSearchOrderParamEnum.VersionDateDESC;
 
 			// An out-of-range value from a caller ends here. It is not mapped to a default sort.
 			throw new NotSupportedException();
@@ -149,30 +148,30 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 		{
 			if (enumDcValue.HasValue)
 			{
-				if(enumDcValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Id)
-					return CompanyEvaluationQuestionnaireSearchOrderParamEnum.Id;
-				if(enumDcValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Name)
-					return CompanyEvaluationQuestionnaireSearchOrderParamEnum.Name;
-				if(enumDcValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.NameQuestion)
-					return CompanyEvaluationQuestionnaireSearchOrderParamEnum.NameQuestion;
-				if(enumDcValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Segment)
-					return CompanyEvaluationQuestionnaireSearchOrderParamEnum.Segment;
-				if(enumDcValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Weight)
-					return CompanyEvaluationQuestionnaireSearchOrderParamEnum.Weight;
-				if(enumDcValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Type)
-					return CompanyEvaluationQuestionnaireSearchOrderParamEnum.Type;
-				if(enumDcValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.VersionNumber)
-					return CompanyEvaluationQuestionnaireSearchOrderParamEnum.VersionNumber;
-				if(enumDcValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Recipients)
-					return CompanyEvaluationQuestionnaireSearchOrderParamEnum.Recipients;
-				if(enumDcValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Instances)
-					return CompanyEvaluationQuestionnaireSearchOrderParamEnum.Instances;
-				if(enumDcValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.IsReusable)
-					return CompanyEvaluationQuestionnaireSearchOrderParamEnum.IsReusable;
-				if(enumDcValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.IsManaged)
-					return CompanyEvaluationQuestionnaireSearchOrderParamEnum.IsManaged;
-				if(enumDcValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.State)
-					return CompanyEvaluationQuestionnaireSearchOrderParamEnum.State;
+				if(enumDcValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.UniqueIdentifierASC)
+					return CompanyEvaluationQuestionnaireSearchOrderParamEnum.UniqueIdentifierASC;
+				if(enumDcValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.UniqueIdentifierDESC)
+					return CompanyEvaluationQuestionnaireSearchOrderParamEnum.UniqueIdentifierDESC;
+				if(enumDcValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.ReferenceASC)
+					return CompanyEvaluationQuestionnaireSearchOrderParamEnum.ReferenceASC;
+				if(enumDcValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.ReferenceDESC)
+					return CompanyEvaluationQuestionnaireSearchOrderParamEnum.ReferenceDESC;
+				if(enumDcValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Reference_CZ_ASC)
+					return CompanyEvaluationQuestionnaireSearchOrderParamEnum.Reference_CZ_ASC;
+				if(enumDcValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Reference_CZ_DESC)
+					return CompanyEvaluationQuestionnaireSearchOrderParamEnum.Reference_CZ_DESC;
+				if(enumDcValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.ActivationStateASC)
+					return CompanyEvaluationQuestionnaireSearchOrderParamEnum.ActivationStateASC;
+				if(enumDcValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.ActivationStateDESC)
+					return CompanyEvaluationQuestionnaireSearchOrderParamEnum.ActivationStateDESC;
+				if(enumDcValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.EvaluationDocumentASC)
+					return CompanyEvaluationQuestionnaireSearchOrderParamEnum.EvaluationDocumentASC;
+				if(enumDcValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.EvaluationDocumentDESC)
+					return CompanyEvaluationQuestionnaireSearchOrderParamEnum.EvaluationDocumentDESC;
+				if(enumDcValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.VersionDateASC)
+					return CompanyEvaluationQuestionnaireSearchOrderParamEnum.VersionDateASC;
+				if(enumDcValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamDataContract.VersionDateDESC)
+					return CompanyEvaluationQuestionnaireSearchOrderParamEnum.VersionDateDESC;
 
 				// Only a present but unmapped value throws. An absent value falls through to
 				// return null.
@@ -216,30 +215,30 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 		public static CompanyEvaluationQuestionnaireSearchOrderParamDataContract Transform(
 			CompanyEvaluationQuestionnaireSearchOrderParamEnum enumValue)
 		{
-			if(enumValue == CompanyEvaluationQuestionnaireSearchOrderParamEnum.Id)
-				return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Id;
-			if(enumValue == CompanyEvaluationQuestionnaireSearchOrderParamEnum.Name)
-				return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Name;
-			if(enumValue == CompanyEvaluationQuestionnaireSearchOrderParamEnum.NameQuestion)
-				return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.NameQuestion;
-			if(enumValue == CompanyEvaluationQuestionnaireSearchOrderParamEnum.Segment)
-				return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Segment;
-			if(enumValue == CompanyEvaluationQuestionnaireSearchOrderParamEnum.Weight)
-				return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Weight;
-			if(enumValue == CompanyEvaluationQuestionnaireSearchOrderParamEnum.Type)
-				return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Type;
-			if(enumValue == CompanyEvaluationQuestionnaireSearchOrderParamEnum.VersionNumber)
-				return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.VersionNumber;
-			if(enumValue == CompanyEvaluationQuestionnaireSearchOrderParamEnum.Recipients)
-				return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Recipients;
-			if(enumValue == CompanyEvaluationQuestionnaireSearchOrderParamEnum.Instances)
-				return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Instances;
-			if(enumValue == CompanyEvaluationQuestionnaireSearchOrderParamEnum.IsReusable)
-				return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.IsReusable;
-			if(enumValue == CompanyEvaluationQuestionnaireSearchOrderParamEnum.IsManaged)
-				return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.IsManaged;
-			if(enumValue == CompanyEvaluationQuestionnaireSearchOrderParamEnum.State)
-				return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.State;
+			if(enumValue == CompanyEvaluationQuestionnaireSearchOrderParamEnum.UniqueIdentifierASC)
+				return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.UniqueIdentifierASC;
+			if(enumValue == CompanyEvaluationQuestionnaireSearchOrderParamEnum.UniqueIdentifierDESC)
+				return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.UniqueIdentifierDESC;
+			if(enumValue == CompanyEvaluationQuestionnaireSearchOrderParamEnum.ReferenceASC)
+				return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.ReferenceASC;
+			if(enumValue == CompanyEvaluationQuestionnaireSearchOrderParamEnum.ReferenceDESC)
+				return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.ReferenceDESC;
+			if(enumValue == CompanyEvaluationQuestionnaireSearchOrderParamEnum.Reference_CZ_ASC)
+				return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Reference_CZ_ASC;
+			if(enumValue == CompanyEvaluationQuestionnaireSearchOrderParamEnum.Reference_CZ_DESC)
+				return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Reference_CZ_DESC;
+			if(enumValue == CompanyEvaluationQuestionnaireSearchOrderParamEnum.ActivationStateASC)
+				return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.ActivationStateASC;
+			if(enumValue == CompanyEvaluationQuestionnaireSearchOrderParamEnum.ActivationStateDESC)
+				return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.ActivationStateDESC;
+			if(enumValue == CompanyEvaluationQuestionnaireSearchOrderParamEnum.EvaluationDocumentASC)
+				return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.EvaluationDocumentASC;
+			if(enumValue == CompanyEvaluationQuestionnaireSearchOrderParamEnum.EvaluationDocumentDESC)
+				return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.EvaluationDocumentDESC;
+			if(enumValue == CompanyEvaluationQuestionnaireSearchOrderParamEnum.VersionDateASC)
+				return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.VersionDateASC;
+			if(enumValue == CompanyEvaluationQuestionnaireSearchOrderParamEnum.VersionDateDESC)
+				return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.VersionDateDESC;
 
 			// A new entity member without a contract counterpart fails here at runtime, not at
 			// compile time.
@@ -255,30 +254,30 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 		{
 			if (enumValue.HasValue)
 			{
-				if(enumValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamEnum.Id)
-					return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Id;
-				if(enumValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamEnum.Name)
-					return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Name;
-				if(enumValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamEnum.NameQuestion)
-					return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.NameQuestion;
-				if(enumValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamEnum.Segment)
-					return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Segment;
-				if(enumValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamEnum.Weight)
-					return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Weight;
-				if(enumValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamEnum.Type)
-					return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Type;
-				if(enumValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamEnum.VersionNumber)
-					return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.VersionNumber;
-				if(enumValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamEnum.Recipients)
-					return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Recipients;
-				if(enumValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamEnum.Instances)
-					return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Instances;
-				if(enumValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamEnum.IsReusable)
-					return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.IsReusable;
-				if(enumValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamEnum.IsManaged)
-					return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.IsManaged;
-				if(enumValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamEnum.State)
-					return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.State;
+				if(enumValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamEnum.UniqueIdentifierASC)
+					return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.UniqueIdentifierASC;
+				if(enumValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamEnum.UniqueIdentifierDESC)
+					return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.UniqueIdentifierDESC;
+				if(enumValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamEnum.ReferenceASC)
+					return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.ReferenceASC;
+				if(enumValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamEnum.ReferenceDESC)
+					return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.ReferenceDESC;
+				if(enumValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamEnum.Reference_CZ_ASC)
+					return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Reference_CZ_ASC;
+				if(enumValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamEnum.Reference_CZ_DESC)
+					return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.Reference_CZ_DESC;
+				if(enumValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamEnum.ActivationStateASC)
+					return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.ActivationStateASC;
+				if(enumValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamEnum.ActivationStateDESC)
+					return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.ActivationStateDESC;
+				if(enumValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamEnum.EvaluationDocumentASC)
+					return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.EvaluationDocumentASC;
+				if(enumValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamEnum.EvaluationDocumentDESC)
+					return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.EvaluationDocumentDESC;
+				if(enumValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamEnum.VersionDateASC)
+					return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.VersionDateASC;
+				if(enumValue.Value == CompanyEvaluationQuestionnaireSearchOrderParamEnum.VersionDateDESC)
+					return CompanyEvaluationQuestionnaireSearchOrderParamDataContract.VersionDateDESC;
 
 				throw new NotSupportedException();
 			}
@@ -321,10 +320,10 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 		public static CompanyEvaluationInstanceStateEnum Transform(
 			CompanyEvaluationInstanceStateDataContract enumDcValue)
 		{
-			if(enumDcValue == CompanyEvaluationInstanceStateDataContract.InProcess)
-				return CompanyEvaluationInstanceStateEnum.InProcess;
-			if(enumDcValue == CompanyEvaluationInstanceStateDataContract.Finished)
-				return CompanyEvaluationInstanceStateEnum.Finished;
+			if(enumDcValue == CompanyEvaluationInstanceStateDataContract.Draft)
+				return CompanyEvaluationInstanceStateEnum.Draft;
+			if(enumDcValue == CompanyEvaluationInstanceStateDataContract.Published)
+				return CompanyEvaluationInstanceStateEnum.Published;
 
 			throw new NotSupportedException();
 		}

@@ -1,14 +1,12 @@
 using System;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Validation;
-using Contract = AlneDex.Services.Community.Contracts.SimpleQuestionnaire.SimpleQuestionnaireServiceContract;
-using AdapterInterface = AlneDex.Services.Community.Contracts.SimpleQuestionnaire.ISimpleQuestionnaireServiceContract;
-using Entities = AlneDex.Entities.Community.SimpleQuestionnaire;
 
 
 
 namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 {
+    using Entities = AlneDex.Entities.Community.SimpleQuestionnaire;
     public partial class SimpleQuestionnaireServiceAdapter : ServiceAdapterBase
     {
         #region Enum Transform methods
@@ -21,14 +19,13 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
             if (enumDcValue != null) 
             {
                           
-                if (enumDcValue == Contracts.SimpleQuestionnaire.CompanyEvaluationInstanceStateDataContract.New)
+                if (enumDcValue == Contracts.SimpleQuestionnaire.CompanyEvaluationInstanceStateDataContract.Draft)
                 {
-                    return Entities.CompanyEvaluationInstanceStateEnum.New;
+                    return Entities.CompanyEvaluationInstanceStateEnum.Draft;
                 }
-
-                if (enumDcValue == Contracts.SimpleQuestionnaire.CompanyEvaluationInstanceStateDataContract.Completed)
+                if (enumDcValue == Contracts.SimpleQuestionnaire.CompanyEvaluationInstanceStateDataContract.Published)
                 {
-                    return Entities.CompanyEvaluationInstanceStateEnum.Completed;
+                    return Entities.CompanyEvaluationInstanceStateEnum.Published;
                 }
 
                 // Any other value, such as an integer cast to the enum, is rejected rather than
@@ -72,14 +69,13 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
                         Entities.CompanyEvaluationInstanceStateEnum enumValue)
         {    
                           
-                if (enumValue == Entities.CompanyEvaluationInstanceStateEnum.New)
+                if (enumValue == Entities.CompanyEvaluationInstanceStateEnum.Draft)
                 {
-                    return Contracts.SimpleQuestionnaire.CompanyEvaluationInstanceStateDataContract.New;
+                    return Contracts.SimpleQuestionnaire.CompanyEvaluationInstanceStateDataContract.Draft;
                 }
-
-                if (enumValue == Entities.CompanyEvaluationInstanceStateEnum.Completed)
+                if (enumValue == Entities.CompanyEvaluationInstanceStateEnum.Published)
                 {
-                    return Contracts.SimpleQuestionnaire.CompanyEvaluationInstanceStateDataContract.Completed;
+                    return Contracts.SimpleQuestionnaire.CompanyEvaluationInstanceStateDataContract.Published;
                 }
 
                 // The two enums are mapped member by member, not by numeric value, so a state
@@ -97,14 +93,13 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
             if (enumValue != null)
             {
                                           
-                if (enumValue == Entities.CompanyEvaluationInstanceStateEnum.New)
+                if (enumValue == Entities.CompanyEvaluationInstanceStateEnum.Draft)
                 {
-                    return Contracts.SimpleQuestionnaire.CompanyEvaluationInstanceStateDataContract.New;
+                    return Contracts.SimpleQuestionnaire.CompanyEvaluationInstanceStateDataContract.Draft;
                 }
-
-                if (enumValue == Entities.CompanyEvaluationInstanceStateEnum.Completed)
+                if (enumValue == Entities.CompanyEvaluationInstanceStateEnum.Published)
                 {
-                    return Contracts.SimpleQuestionnaire.CompanyEvaluationInstanceStateDataContract.Completed;
+                    return Contracts.SimpleQuestionnaire.CompanyEvaluationInstanceStateDataContract.Published;
                 }
 
                 throw new NotSupportedException();

@@ -1,4 +1,3 @@
-using Entities = AlneDex.Entities.Community.SimpleQuestionnaire;
 using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
@@ -6,6 +5,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 {
+    using Entities = AlneDex.Entities.Community.SimpleQuestionnaire;
     public partial class SimpleQuestionnaireServiceAdapter
     {
         ///<summary>

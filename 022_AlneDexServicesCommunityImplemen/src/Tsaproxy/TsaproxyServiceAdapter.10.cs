@@ -10,7 +10,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
     /// name, and an unrecognised value is rejected with NotSupportedException rather than being
     /// mapped to a default.
     /// </summary>
-    public class TsaproxyServiceAdapter : ServiceAdapterBase
+    public partial class TsaproxyServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Converts one sort option received from a service caller into the internal business
@@ -23,106 +23,101 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
             // enums may number their members differently without changing the result. Adding a
             // member to either enum needs a matching branch in all four single and optional
             // overloads, or that value will throw.
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.AccredictationSchemaName)
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ProviderNameASC)
             {
-                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.AccredictationSchemaName;
+                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ProviderNameASC;
             }
-            // Both of these similarly spelled members are mapped, each to its own counterpart with
-            // the same name, and they are never merged. Keep the pairing one to one so a value
-            // sent by a caller comes back unchanged after a round trip.
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.AccredictiationSchemaName)
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ProviderNameDESC)
             {
-                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.AccredictiationSchemaName;
+                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ProviderNameDESC;
             }
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ContractId)
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ServerURLASC)
             {
-                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ContractId;
+                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ServerURLASC;
             }
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ContractNumber)
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ServerURLDESC)
             {
-                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ContractNumber;
+                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ServerURLDESC;
             }
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.CreatorId)
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ServerURL_CZ_ASC)
             {
-                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.CreatorId;
+                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ServerURL_CZ_ASC;
             }
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Description)
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ServerURL_CZ_DESC)
             {
-                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Description;
+                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ServerURL_CZ_DESC;
             }
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Id)
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.CreateDateASC)
             {
-                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Id;
+                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.CreateDateASC;
             }
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.MayIssueCertificate)
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.CreateDateDESC)
             {
-                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.MayIssueCertificate;
+                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.CreateDateDESC;
             }
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ModifierId)
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.VersionDateASC)
             {
-                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ModifierId;
+                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.VersionDateASC;
             }
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Name)
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.VersionDateDESC)
             {
-                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Name;
+                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.VersionDateDESC;
             }
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.OidPath)
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.TimeStampModeASC)
             {
-                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.OidPath;
+                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.TimeStampModeASC;
             }
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.PoliciesName)
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.TimeStampModeDESC)
             {
-                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.PoliciesName;
+                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.TimeStampModeDESC;
             }
-            // The price members are matched only by exact name; the numbers in each name are not
-            // read or compared, so their order in this chain has no effect on the result.
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price1001_1500Certificates)
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ActivationStateASC)
             {
-                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price1001_1500Certificates;
+                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ActivationStateASC;
             }
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price101_1000Certificates)
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ActivationStateDESC)
             {
-                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price101_1000Certificates;
+                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ActivationStateDESC;
             }
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price10_100Certificates)
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ProviderCountryCodeASC)
             {
-                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price10_100Certificates;
+                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ProviderCountryCodeASC;
             }
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price1_9Certificates)
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ProviderCountryCodeDESC)
             {
-                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price1_9Certificates;
+                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ProviderCountryCodeDESC;
             }
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price2001_1100Certificates)
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.BackupProviderName1ASC)
             {
-                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price2001_1100Certificates;
+                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.BackupProviderName1ASC;
             }
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price200_2000Certificates)
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.BackupProviderName1DESC)
             {
-                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price200_2000Certificates;
+                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.BackupProviderName1DESC;
             }
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price20_200Certificates)
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.BackupProviderName1_CZ_ASC)
             {
-                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price20_200Certificates;
+                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.BackupProviderName1_CZ_ASC;
             }
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price300_3000Certificates)
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.BackupProviderName1_CZ_DESC)
             {
-                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price300_3000Certificates;
+                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.BackupProviderName1_CZ_DESC;
             }
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price30_300Certificates)
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.BackupProviderName2ASC)
             {
-                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price30_300Certificates;
+                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.BackupProviderName2ASC;
             }
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price500_3000Certificates)
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.BackupProviderName2DESC)
             {
-                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price500_3000Certificates;
+                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.BackupProviderName2DESC;
             }
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price50_500Certificates)
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.BackupProviderName2_CZ_ASC)
             {
-                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price50_500Certificates;
+                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.BackupProviderName2_CZ_ASC;
             }
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.WebServiceEp)
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.BackupProviderName2_CZ_DESC)
             {
-                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.WebServiceEp;
+                return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.BackupProviderName2_CZ_DESC;
             }
             // Reached when the value matches no named member, for instance an integer cast to the
             // enum that has no name, or a member added to the contract enum without a branch here.
@@ -142,101 +137,101 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
             // branches and must be kept in step with it when members change.
             if (enumDcValue.HasValue)
             {
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.AccredictationSchemaName)
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ProviderNameASC)
                 {
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.AccredictationSchemaName;
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ProviderNameASC;
                 }
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.AccredictiationSchemaName)
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ProviderNameDESC)
                 {
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.AccredictiationSchemaName;
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ProviderNameDESC;
                 }
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ContractId)
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ServerURLASC)
                 {
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ContractId;
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ServerURLASC;
                 }
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ContractNumber)
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ServerURLDESC)
                 {
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ContractNumber;
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ServerURLDESC;
                 }
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.CreatorId)
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ServerURL_CZ_ASC)
                 {
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.CreatorId;
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ServerURL_CZ_ASC;
                 }
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Description)
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ServerURL_CZ_DESC)
                 {
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Description;
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ServerURL_CZ_DESC;
                 }
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Id)
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.CreateDateASC)
                 {
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Id;
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.CreateDateASC;
                 }
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.MayIssueCertificate)
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.CreateDateDESC)
                 {
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.MayIssueCertificate;
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.CreateDateDESC;
                 }
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ModifierId)
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.VersionDateASC)
                 {
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ModifierId;
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.VersionDateASC;
                 }
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Name)
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.VersionDateDESC)
                 {
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Name;
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.VersionDateDESC;
                 }
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.OidPath)
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.TimeStampModeASC)
                 {
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.OidPath;
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.TimeStampModeASC;
                 }
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.PoliciesName)
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.TimeStampModeDESC)
                 {
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.PoliciesName;
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.TimeStampModeDESC;
                 }
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price1001_1500Certificates)
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ActivationStateASC)
                 {
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price1001_1500Certificates;
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ActivationStateASC;
                 }
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price101_1000Certificates)
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ActivationStateDESC)
                 {
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price101_1000Certificates;
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ActivationStateDESC;
                 }
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price10_100Certificates)
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ProviderCountryCodeASC)
                 {
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price10_100Certificates;
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ProviderCountryCodeASC;
                 }
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price1_9Certificates)
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ProviderCountryCodeDESC)
                 {
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price1_9Certificates;
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ProviderCountryCodeDESC;
                 }
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price2001_1100Certificates)
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.BackupProviderName1ASC)
                 {
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price2001_1100Certificates;
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.BackupProviderName1ASC;
                 }
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price200_2000Certificates)
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.BackupProviderName1DESC)
                 {
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price200_2000Certificates;
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.BackupProviderName1DESC;
                 }
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price20_200Certificates)
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.BackupProviderName1_CZ_ASC)
                 {
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price20_200Certificates;
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.BackupProviderName1_CZ_ASC;
                 }
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price300_3000Certificates)
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.BackupProviderName1_CZ_DESC)
                 {
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price300_3000Certificates;
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.BackupProviderName1_CZ_DESC;
                 }
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price30_300Certificates)
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.BackupProviderName2ASC)
                 {
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price30_300Certificates;
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.BackupProviderName2ASC;
                 }
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price500_3000Certificates)
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.BackupProviderName2DESC)
                 {
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price500_3000Certificates;
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.BackupProviderName2DESC;
                 }
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price50_500Certificates)
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.BackupProviderName2_CZ_ASC)
                 {
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price50_500Certificates;
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.BackupProviderName2_CZ_ASC;
                 }
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.WebServiceEp)
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.BackupProviderName2_CZ_DESC)
                 {
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.WebServiceEp;
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.BackupProviderName2_CZ_DESC;
                 }
                 // An unknown value throws even though the parameter is optional, so absence and an
                 // unrecognised value are treated differently: the first returns null, the second
@@ -286,101 +281,101 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
         /// </summary>
         public static AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract Transform(AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum enumValue)
         {
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.AccredictationSchemaName)
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ProviderNameASC)
             {
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.AccredictationSchemaName;
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ProviderNameASC;
             }
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.AccredictiationSchemaName)
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ProviderNameDESC)
             {
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.AccredictiationSchemaName;
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ProviderNameDESC;
             }
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ContractId)
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ServerURLASC)
             {
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ContractId;
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ServerURLASC;
             }
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ContractNumber)
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ServerURLDESC)
             {
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ContractNumber;
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ServerURLDESC;
             }
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.CreatorId)
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ServerURL_CZ_ASC)
             {
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.CreatorId;
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ServerURL_CZ_ASC;
             }
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Description)
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ServerURL_CZ_DESC)
             {
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Description;
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ServerURL_CZ_DESC;
             }
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Id)
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.CreateDateASC)
             {
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Id;
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.CreateDateASC;
             }
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.MayIssueCertificate)
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.CreateDateDESC)
             {
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.MayIssueCertificate;
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.CreateDateDESC;
             }
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ModifierId)
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.VersionDateASC)
             {
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ModifierId;
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.VersionDateASC;
             }
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Name)
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.VersionDateDESC)
             {
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Name;
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.VersionDateDESC;
             }
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.OidPath)
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.TimeStampModeASC)
             {
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.OidPath;
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.TimeStampModeASC;
             }
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.PoliciesName)
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.TimeStampModeDESC)
             {
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.PoliciesName;
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.TimeStampModeDESC;
             }
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price1001_1500Certificates)
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ActivationStateASC)
             {
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price1001_1500Certificates;
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ActivationStateASC;
             }
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price101_1000Certificates)
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ActivationStateDESC)
             {
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price101_1000Certificates;
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ActivationStateDESC;
             }
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price10_100Certificates)
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ProviderCountryCodeASC)
             {
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price10_100Certificates;
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ProviderCountryCodeASC;
             }
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price1_9Certificates)
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ProviderCountryCodeDESC)
             {
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price1_9Certificates;
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ProviderCountryCodeDESC;
             }
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price2001_1100Certificates)
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.BackupProviderName1ASC)
             {
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price2001_1100Certificates;
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.BackupProviderName1ASC;
             }
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price200_2000Certificates)
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.BackupProviderName1DESC)
             {
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price200_2000Certificates;
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.BackupProviderName1DESC;
             }
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price20_200Certificates)
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.BackupProviderName1_CZ_ASC)
             {
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price20_200Certificates;
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.BackupProviderName1_CZ_ASC;
             }
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price300_3000Certificates)
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.BackupProviderName1_CZ_DESC)
             {
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price300_3000Certificates;
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.BackupProviderName1_CZ_DESC;
             }
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price30_300Certificates)
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.BackupProviderName2ASC)
             {
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price30_300Certificates;
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.BackupProviderName2ASC;
             }
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price500_3000Certificates)
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.BackupProviderName2DESC)
             {
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price500_3000Certificates;
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.BackupProviderName2DESC;
             }
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price50_500Certificates)
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.BackupProviderName2_CZ_ASC)
             {
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price50_500Certificates;
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.BackupProviderName2_CZ_ASC;
             }
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.WebServiceEp)
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.BackupProviderName2_CZ_DESC)
             {
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.WebServiceEp;
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.BackupProviderName2_CZ_DESC;
             }
             // An internal value with no named contract counterpart throws here instead of reaching
             // the caller as an undefined number.
@@ -398,101 +393,101 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
             // overload above.
             if (enumValue.HasValue)
             {
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.AccredictationSchemaName)
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ProviderNameASC)
                 {
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.AccredictationSchemaName;
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ProviderNameASC;
                 }
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.AccredictiationSchemaName)
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ProviderNameDESC)
                 {
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.AccredictiationSchemaName;
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ProviderNameDESC;
                 }
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ContractId)
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ServerURLASC)
                 {
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ContractId;
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ServerURLASC;
                 }
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ContractNumber)
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ServerURLDESC)
                 {
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ContractNumber;
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ServerURLDESC;
                 }
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.CreatorId)
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ServerURL_CZ_ASC)
                 {
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.CreatorId;
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ServerURL_CZ_ASC;
                 }
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Description)
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ServerURL_CZ_DESC)
                 {
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Description;
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ServerURL_CZ_DESC;
                 }
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Id)
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.CreateDateASC)
                 {
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Id;
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.CreateDateASC;
                 }
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.MayIssueCertificate)
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.CreateDateDESC)
                 {
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.MayIssueCertificate;
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.CreateDateDESC;
                 }
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ModifierId)
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.VersionDateASC)
                 {
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ModifierId;
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.VersionDateASC;
                 }
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Name)
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.VersionDateDESC)
                 {
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Name;
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.VersionDateDESC;
                 }
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.OidPath)
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.TimeStampModeASC)
                 {
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.OidPath;
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.TimeStampModeASC;
                 }
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.PoliciesName)
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.TimeStampModeDESC)
                 {
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.PoliciesName;
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.TimeStampModeDESC;
                 }
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price1001_1500Certificates)
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ActivationStateASC)
                 {
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price1001_1500Certificates;
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ActivationStateASC;
                 }
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price101_1000Certificates)
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ActivationStateDESC)
                 {
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price101_1000Certificates;
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ActivationStateDESC;
                 }
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price10_100Certificates)
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ProviderCountryCodeASC)
                 {
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price10_100Certificates;
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ProviderCountryCodeASC;
                 }
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price1_9Certificates)
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.ProviderCountryCodeDESC)
                 {
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price1_9Certificates;
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.ProviderCountryCodeDESC;
                 }
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price2001_1100Certificates)
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.BackupProviderName1ASC)
                 {
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price2001_1100Certificates;
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.BackupProviderName1ASC;
                 }
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price200_2000Certificates)
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.BackupProviderName1DESC)
                 {
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price200_2000Certificates;
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.BackupProviderName1DESC;
                 }
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price20_200Certificates)
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.BackupProviderName1_CZ_ASC)
                 {
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price20_200Certificates;
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.BackupProviderName1_CZ_ASC;
                 }
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price300_3000Certificates)
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.BackupProviderName1_CZ_DESC)
                 {
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price300_3000Certificates;
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.BackupProviderName1_CZ_DESC;
                 }
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price30_300Certificates)
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.BackupProviderName2ASC)
                 {
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price30_300Certificates;
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.BackupProviderName2ASC;
                 }
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price500_3000Certificates)
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.BackupProviderName2DESC)
                 {
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price500_3000Certificates;
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.BackupProviderName2DESC;
                 }
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.Price50_500Certificates)
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.BackupProviderName2_CZ_ASC)
                 {
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.Price50_500Certificates;
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.BackupProviderName2_CZ_ASC;
                 }
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.WebServiceEp)
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchOrderParamEnum.BackupProviderName2_CZ_DESC)
                 {
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.WebServiceEp;
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchOrderParamDataContract.BackupProviderName2_CZ_DESC;
                 }
                 // An unknown present value fails the call and is never returned as null, so a null
                 // result always means the input was null.

@@ -108,18 +108,18 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
         {
             switch (enumDcValue)
             {
-                case TSARuleIndexedSearchOrderParamDataContract.Description:
-                    return TSARuleIndexedSearchOrderParamEnum.Description;
-                case TSARuleIndexedSearchOrderParamDataContract.Enabled:
-                    return TSARuleIndexedSearchOrderParamEnum.Enabled;
-                case TSARuleIndexedSearchOrderParamDataContract.Operator:
-                    return TSARuleIndexedSearchOrderParamEnum.Operator;
-                case TSARuleIndexedSearchOrderParamDataContract.OriginalId:
-                    return TSARuleIndexedSearchOrderParamEnum.OriginalId;
-                case TSARuleIndexedSearchOrderParamDataContract.TargetValue:
-                    return TSARuleIndexedSearchOrderParamEnum.TargetValue;
-                case TSARuleIndexedSearchOrderParamDataContract.TSAProvider:
-                    return TSARuleIndexedSearchOrderParamEnum.TSAProvider;
+                case TSARuleIndexedSearchOrderParamDataContract.NameASC:
+                    return TSARuleIndexedSearchOrderParamEnum.NameASC;
+                case TSARuleIndexedSearchOrderParamDataContract.NameDESC:
+                    return TSARuleIndexedSearchOrderParamEnum.NameDESC;
+                case TSARuleIndexedSearchOrderParamDataContract.ActivationStateASC:
+                    return TSARuleIndexedSearchOrderParamEnum.ActivationStateASC;
+                case TSARuleIndexedSearchOrderParamDataContract.ActivationStateDESC:
+                    return TSARuleIndexedSearchOrderParamEnum.ActivationStateDESC;
+                case TSARuleIndexedSearchOrderParamDataContract.VersionDateASC:
+                    return TSARuleIndexedSearchOrderParamEnum.VersionDateASC;
+                case TSARuleIndexedSearchOrderParamDataContract.VersionDateDESC:
+                    return TSARuleIndexedSearchOrderParamEnum.VersionDateDESC;
                 default:
                     // A member added to the contract enum reaches this line until a matching case
                     // is added here and in the nullable overload below.
@@ -138,18 +138,18 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
             {
                 switch (enumDcValue.Value)
                 {
-                    case TSARuleIndexedSearchOrderParamDataContract.Description:
-                        return TSARuleIndexedSearchOrderParamEnum.Description;
-                    case TSARuleIndexedSearchOrderParamDataContract.Enabled:
-                        return TSARuleIndexedSearchOrderParamEnum.Enabled;
-                    case TSARuleIndexedSearchOrderParamDataContract.Operator:
-                        return TSARuleIndexedSearchOrderParamEnum.Operator;
-                    case TSARuleIndexedSearchOrderParamDataContract.OriginalId:
-                        return TSARuleIndexedSearchOrderParamEnum.OriginalId;
-                    case TSARuleIndexedSearchOrderParamDataContract.TargetValue:
-                        return TSARuleIndexedSearchOrderParamEnum.TargetValue;
-                    case TSARuleIndexedSearchOrderParamDataContract.TSAProvider:
-                        return TSARuleIndexedSearchOrderParamEnum.TSAProvider;
+                    case TSARuleIndexedSearchOrderParamDataContract.NameASC:
+                        return TSARuleIndexedSearchOrderParamEnum.NameASC;
+                    case TSARuleIndexedSearchOrderParamDataContract.NameDESC:
+                        return TSARuleIndexedSearchOrderParamEnum.NameDESC;
+                    case TSARuleIndexedSearchOrderParamDataContract.ActivationStateASC:
+                        return TSARuleIndexedSearchOrderParamEnum.ActivationStateASC;
+                    case TSARuleIndexedSearchOrderParamDataContract.ActivationStateDESC:
+                        return TSARuleIndexedSearchOrderParamEnum.ActivationStateDESC;
+                    case TSARuleIndexedSearchOrderParamDataContract.VersionDateASC:
+                        return TSARuleIndexedSearchOrderParamEnum.VersionDateASC;
+                    case TSARuleIndexedSearchOrderParamDataContract.VersionDateDESC:
+                        return TSARuleIndexedSearchOrderParamEnum.VersionDateDESC;
                     default:
                         throw new System.NotSupportedException();
                 }
@@ -191,18 +191,18 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
         {
             switch (enumValue)
             {
-                case TSARuleIndexedSearchOrderParamEnum.Description:
-                    return TSARuleIndexedSearchOrderParamDataContract.Description;
-                case TSARuleIndexedSearchOrderParamEnum.Enabled:
-                    return TSARuleIndexedSearchOrderParamDataContract.Enabled;
-                case TSARuleIndexedSearchOrderParamEnum.Operator:
-                    return TSARuleIndexedSearchOrderParamDataContract.Operator;
-                case TSARuleIndexedSearchOrderParamEnum.OriginalId:
-                    return TSARuleIndexedSearchOrderParamDataContract.OriginalId;
-                case TSARuleIndexedSearchOrderParamEnum.TargetValue:
-                    return TSARuleIndexedSearchOrderParamDataContract.TargetValue;
-                case TSARuleIndexedSearchOrderParamEnum.TSAProvider:
-                    return TSARuleIndexedSearchOrderParamDataContract.TSAProvider;
+                case TSARuleIndexedSearchOrderParamEnum.NameASC:
+                    return TSARuleIndexedSearchOrderParamDataContract.NameASC;
+                case TSARuleIndexedSearchOrderParamEnum.NameDESC:
+                    return TSARuleIndexedSearchOrderParamDataContract.NameDESC;
+                case TSARuleIndexedSearchOrderParamEnum.ActivationStateASC:
+                    return TSARuleIndexedSearchOrderParamDataContract.ActivationStateASC;
+                case TSARuleIndexedSearchOrderParamEnum.ActivationStateDESC:
+                    return TSARuleIndexedSearchOrderParamDataContract.ActivationStateDESC;
+                case TSARuleIndexedSearchOrderParamEnum.VersionDateASC:
+                    return TSARuleIndexedSearchOrderParamDataContract.VersionDateASC;
+                case TSARuleIndexedSearchOrderParamEnum.VersionDateDESC:
+                    return TSARuleIndexedSearchOrderParamDataContract.VersionDateDESC;
                 default:
                     throw new System.NotSupportedException();
             }
@@ -218,18 +218,18 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
             {
                 switch (enumValue.Value)
                 {
-                    case TSARuleIndexedSearchOrderParamEnum.Description:
-                        return TSARuleIndexedSearchOrderParamDataContract.Description;
-                    case TSARuleIndexedSearchOrderParamEnum.Enabled:
-                        return TSARuleIndexedSearchOrderParamDataContract.Enabled;
-                    case TSARuleIndexedSearchOrderParamEnum.Operator:
-                        return TSARuleIndexedSearchOrderParamDataContract.Operator;
-                    case TSARuleIndexedSearchOrderParamEnum.OriginalId:
-                        return TSARuleIndexedSearchOrderParamDataContract.OriginalId;
-                    case TSARuleIndexedSearchOrderParamEnum.TargetValue:
-                        return TSARuleIndexedSearchOrderParamDataContract.TargetValue;
-                    case TSARuleIndexedSearchOrderParamEnum.TSAProvider:
-                        return TSARuleIndexedSearchOrderParamDataContract.TSAProvider;
+                    case TSARuleIndexedSearchOrderParamEnum.NameASC:
+                        return TSARuleIndexedSearchOrderParamDataContract.NameASC;
+                    case TSARuleIndexedSearchOrderParamEnum.NameDESC:
+                        return TSARuleIndexedSearchOrderParamDataContract.NameDESC;
+                    case TSARuleIndexedSearchOrderParamEnum.ActivationStateASC:
+                        return TSARuleIndexedSearchOrderParamDataContract.ActivationStateASC;
+                    case TSARuleIndexedSearchOrderParamEnum.ActivationStateDESC:
+                        return TSARuleIndexedSearchOrderParamDataContract.ActivationStateDESC;
+                    case TSARuleIndexedSearchOrderParamEnum.VersionDateASC:
+                        return TSARuleIndexedSearchOrderParamDataContract.VersionDateASC;
+                    case TSARuleIndexedSearchOrderParamEnum.VersionDateDESC:
+                        return TSARuleIndexedSearchOrderParamDataContract.VersionDateDESC;
                     default:
                         throw new System.NotSupportedException();
                 }

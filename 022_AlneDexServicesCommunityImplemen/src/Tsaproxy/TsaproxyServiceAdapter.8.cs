@@ -21,54 +21,54 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
                 // Each member is matched by name rather than by casting its number, so the two
                 // enums may number their members differently; a new member needs its own line here
                 // or it throws.
-                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.Name)
-                    return TSAProviderIndexedSearchOrderParamDataContract.Name;
-                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.Value)
-                    return TSAProviderIndexedSearchOrderParamDataContract.Value;
-                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.ProviderUID)
-                    return TSAProviderIndexedSearchOrderParamDataContract.ProviderUID;
-                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.CommunityCodeOfProvider)
-                    return TSAProviderIndexedSearchOrderParamDataContract.CommunityCodeOfProvider;
-                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.MemberStateCodeOfProvider)
-                    return TSAProviderIndexedSearchOrderParamDataContract.MemberStateCodeOfProvider;
-                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.UKIsoCodeOfProvider)
-                    return TSAProviderIndexedSearchOrderParamDataContract.UKIsoCodeOfProvider;
-                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.QualifiedCommunityCodeOfProvider)
-                    return TSAProviderIndexedSearchOrderParamDataContract.QualifiedCommunityCodeOfProvider;
-                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.QualifiedStateCodeOfProvider)
-                    return TSAProviderIndexedSearchOrderParamDataContract.QualifiedStateCodeOfProvider;
-                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.MemberStateUICodeOfProvider)
-                    return TSAProviderIndexedSearchOrderParamDataContract.MemberStateUICodeOfProvider;
-                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.ProvinceCodeOfProvider)
-                    return TSAProviderIndexedSearchOrderParamDataContract.ProvinceCodeOfProvider;
-                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.GovernmentLevelCodeOfProvider)
-                    return TSAProviderIndexedSearchOrderParamDataContract.GovernmentLevelCodeOfProvider;
-                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.GovernmentPrivilegesCodeOfProvider)
-                    return TSAProviderIndexedSearchOrderParamDataContract.GovernmentPrivilegesCodeOfProvider;
-                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.CreatedOn)
-                    return TSAProviderIndexedSearchOrderParamDataContract.CreatedOn;
-                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.ModifiedOn)
-                    return TSAProviderIndexedSearchOrderParamDataContract.ModifiedOn;
-                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.DeletedOn)
-                    return TSAProviderIndexedSearchOrderParamDataContract.DeletedOn;
-                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.Deleted)
-                    return TSAProviderIndexedSearchOrderParamDataContract.Deleted;
-                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.ChangeTransactionId)
-                    return TSAProviderIndexedSearchOrderParamDataContract.ChangeTransactionId;
-                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.TSAProviderId)
-                    return TSAProviderIndexedSearchOrderParamDataContract.TSAProviderId;
-                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.LegalAddressCodeOfProvider)
-                    return TSAProviderIndexedSearchOrderParamDataContract.LegalAddressCodeOfProvider;
-                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.PostalCodeOfProvider)
-                    return TSAProviderIndexedSearchOrderParamDataContract.PostalCodeOfProvider;
-                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.AddressOfProvider)
-                    return TSAProviderIndexedSearchOrderParamDataContract.AddressOfProvider;
-                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.ProvinceNameOfProvider)
-                    return TSAProviderIndexedSearchOrderParamDataContract.ProvinceNameOfProvider;
-                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.CityOfProvider)
-                    return TSAProviderIndexedSearchOrderParamDataContract.CityOfProvider;
-                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.CountryCodeOfProvider)
-                    return TSAProviderIndexedSearchOrderParamDataContract.CountryCodeOfProvider;
+                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.ProviderNameASC)
+                    return TSAProviderIndexedSearchOrderParamDataContract.ProviderNameASC;
+                if (enumValue.ProviderNameDESC == TSAProviderIndexedSearchOrderParamEnum.ProviderNameDESC)
+                    return TSAProviderIndexedSearchOrderParamDataContract.ProviderNameDESC;
+                if (enumValue.ServerURLASC == TSAProviderIndexedSearchOrderParamEnum.ServerURLASC)
+                    return TSAProviderIndexedSearchOrderParamDataContract.ServerURLASC;
+                if (enumValue.ServerURLDESC == TSAProviderIndexedSearchOrderParamEnum.ServerURLDESC)
+                    return TSAProviderIndexedSearchOrderParamDataContract.ServerURLDESC;
+                if (enumValue.ServerURL_CZ_ASC == TSAProviderIndexedSearchOrderParamEnum.ServerURL_CZ_ASC)
+                    return TSAProviderIndexedSearchOrderParamDataContract.ServerURL_CZ_ASC;
+                if (enumValue.ServerURL_CZ_DESC == TSAProviderIndexedSearchOrderParamEnum.ServerURL_CZ_DESC)
+                    return TSAProviderIndexedSearchOrderParamDataContract.ServerURL_CZ_DESC;
+                if (enumValue.CreateDateASC == TSAProviderIndexedSearchOrderParamEnum.CreateDateASC)
+                    return TSAProviderIndexedSearchOrderParamDataContract.CreateDateASC;
+                if (enumValue.CreateDateDESC == TSAProviderIndexedSearchOrderParamEnum.CreateDateDESC)
+                    return TSAProviderIndexedSearchOrderParamDataContract.CreateDateDESC;
+                if (enumValue.VersionDateASC == TSAProviderIndexedSearchOrderParamEnum.VersionDateASC)
+                    return TSAProviderIndexedSearchOrderParamDataContract.VersionDateASC;
+                if (enumValue.VersionDateDESC == TSAProviderIndexedSearchOrderParamEnum.VersionDateDESC)
+                    return TSAProviderIndexedSearchOrderParamDataContract.VersionDateDESC;
+                if (enumValue.TimeStampModeASC == TSAProviderIndexedSearchOrderParamEnum.TimeStampModeASC)
+                    return TSAProviderIndexedSearchOrderParamDataContract.TimeStampModeASC;
+                if (enumValue.TimeStampModeDESC == TSAProviderIndexedSearchOrderParamEnum.TimeStampModeDESC)
+                    return TSAProviderIndexedSearchOrderParamDataContract.TimeStampModeDESC;
+                if (enumValue.ActivationStateASC == TSAProviderIndexedSearchOrderParamEnum.ActivationStateASC)
+                    return TSAProviderIndexedSearchOrderParamDataContract.ActivationStateASC;
+                if (enumValue.ActivationStateDESC == TSAProviderIndexedSearchOrderParamEnum.ActivationStateDESC)
+                    return TSAProviderIndexedSearchOrderParamDataContract.ActivationStateDESC;
+                if (enumValue.ProviderCountryCodeASC == TSAProviderIndexedSearchOrderParamEnum.ProviderCountryCodeASC)
+                    return TSAProviderIndexedSearchOrderParamDataContract.ProviderCountryCodeASC;
+                if (enumValue.ProviderCountryCodeDESC == TSAProviderIndexedSearchOrderParamEnum.ProviderCountryCodeDESC)
+                    return TSAProviderIndexedSearchOrderParamDataContract.ProviderCountryCodeDESC;
+                if (enumValue.BackupProviderName1ASC == TSAProviderIndexedSearchOrderParamEnum.BackupProviderName1ASC)
+                    return TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName1ASC;
+                if (enumValue.BackupProviderName1DESC == TSAProviderIndexedSearchOrderParamEnum.BackupProviderName1DESC)
+                    return TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName1DESC;
+                if (enumValue.BackupProviderName1_CZ_ASC == TSAProviderIndexedSearchOrderParamEnum.BackupProviderName1_CZ_ASC)
+                    return TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName1_CZ_ASC;
+                if (enumValue.BackupProviderName1_CZ_DESC == TSAProviderIndexedSearchOrderParamEnum.BackupProviderName1_CZ_DESC)
+                    return TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName1_CZ_DESC;
+                if (enumValue.BackupProviderName2ASC == TSAProviderIndexedSearchOrderParamEnum.BackupProviderName2ASC)
+                    return TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName2ASC;
+                if (enumValue.BackupProviderName2DESC == TSAProviderIndexedSearchOrderParamEnum.BackupProviderName2DESC)
+                    return TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName2DESC;
+                if (enumValue.BackupProviderName2_CZ_ASC == TSAProviderIndexedSearchOrderParamEnum.BackupProviderName2_CZ_ASC)
+                    return TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName2_CZ_ASC;
+                if (enumValue.BackupProviderName2_CZ_DESC == TSAProviderIndexedSearchOrderParamEnum.BackupProviderName2_CZ_DESC)
+                    return TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName2_CZ_DESC;
                 // Reached only for a non-null value with no branch above, such as a member added
                 // to the entity enum without a matching line here or a number cast into the enum;
                 // it is never mapped by name or number.
@@ -115,26 +115,26 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
             // The checks are independent equality tests, so their order does not change the
             // result; keep every member of TSAEventSearchOrderParamDataContract listed in this
             // method and in the nullable one below.
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.Name)
-                return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.Name;
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.Value)
-                return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.Value;
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.TSAEventId)
-                return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.TSAEventId;
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.ProviderUID)
-                return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.ProviderUID;
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.CreatedOn)
-                return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.CreatedOn;
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.ModifiedOn)
-                return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.ModifiedOn;
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.DeletedOn)
-                return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.DeletedOn;
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.Deleted)
-                return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.Deleted;
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.ChangeTransactionId)
-                return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.ChangeTransactionId;
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.TSAProviderId)
-                return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.TSAProviderId;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.UniqueIdentifierASC)
+                return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.UniqueIdentifierASC;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.UniqueIdentifierDESC)
+                return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.UniqueIdentifierDESC;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.DescriptionASC)
+                return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.DescriptionASC;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.DescriptionDESC)
+                return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.DescriptionDESC;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.Description_CZ_ASC)
+                return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.Description_CZ_ASC;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.Description_CZ_DESC)
+                return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.Description_CZ_DESC;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.CreateDateASC)
+                return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.CreateDateASC;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.CreateDateDESC)
+                return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.CreateDateDESC;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.VersionDateASC)
+                return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.VersionDateASC;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.VersionDateDESC)
+                return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.VersionDateDESC;
             // Any data contract value without a branch throws, so an out-of-range number sent by a
             // caller is rejected here instead of reaching the search as an unknown sort order.
             throw new System.NotSupportedException();
@@ -147,26 +147,26 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.Name)
-                    return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.Name;
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.Value)
-                    return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.Value;
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.TSAEventId)
-                    return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.TSAEventId;
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.ProviderUID)
-                    return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.ProviderUID;
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.CreatedOn)
-                    return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.CreatedOn;
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.ModifiedOn)
-                    return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.ModifiedOn;
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.DeletedOn)
-                    return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.DeletedOn;
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.Deleted)
-                    return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.Deleted;
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.ChangeTransactionId)
-                    return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.ChangeTransactionId;
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.TSAProviderId)
-                    return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.TSAProviderId;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.UniqueIdentifierASC)
+                    return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.UniqueIdentifierASC;
+                if (enumDcValue.UniqueIdentifierDESC == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.UniqueIdentifierDESC)
+                    return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.UniqueIdentifierDESC;
+                if (enumDcValue.DescriptionASC == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.DescriptionASC)
+                    return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.DescriptionASC;
+                if (enumDcValue.DescriptionDESC == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.DescriptionDESC)
+                    return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.DescriptionDESC;
+                if (enumDcValue.Description_CZ_ASC == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.Description_CZ_ASC)
+                    return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.Description_CZ_ASC;
+                if (enumDcValue.Description_CZ_DESC == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.Description_CZ_DESC)
+                    return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.Description_CZ_DESC;
+                if (enumDcValue.CreateDateASC == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.CreateDateASC)
+                    return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.CreateDateASC;
+                if (enumDcValue.CreateDateDESC == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.CreateDateDESC)
+                    return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.CreateDateDESC;
+                if (enumDcValue.VersionDateASC == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.VersionDateASC)
+                    return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.VersionDateASC;
+                if (enumDcValue.VersionDateDESC == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.VersionDateDESC)
+                    return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.VersionDateDESC;
                 // Thrown only for a non-null value that matched no branch; a null input never gets
                 // here.
                 throw new System.NotSupportedException();
@@ -207,26 +207,26 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
         /// </summary>
         public static AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract Transform(AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum enumValue)
         {
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.Name)
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.Name;
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.Value)
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.Value;
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.TSAEventId)
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.TSAEventId;
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.ProviderUID)
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.ProviderUID;
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.CreatedOn)
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.CreatedOn;
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.ModifiedOn)
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.ModifiedOn;
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.DeletedOn)
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.DeletedOn;
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.Deleted)
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.Deleted;
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.ChangeTransactionId)
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.ChangeTransactionId;
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.TSAProviderId)
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.TSAProviderId;
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.UniqueIdentifierASC)
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.UniqueIdentifierASC;
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.UniqueIdentifierDESC)
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.UniqueIdentifierDESC;
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.DescriptionASC)
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.DescriptionASC;
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.DescriptionDESC)
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.DescriptionDESC;
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.Description_CZ_ASC)
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.Description_CZ_ASC;
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.Description_CZ_DESC)
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.Description_CZ_DESC;
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.CreateDateASC)
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.CreateDateASC;
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.CreateDateDESC)
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.CreateDateDESC;
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.VersionDateASC)
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.VersionDateASC;
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.VersionDateDESC)
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.VersionDateDESC;
             // Thrown for an entity value with no matching data contract member, so an unmapped
             // value never reaches the caller.
             throw new System.NotSupportedException();
@@ -239,26 +239,26 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
         {
             if (enumValue != null)
             {
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.Name)
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.Name;
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.Value)
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.Value;
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.TSAEventId)
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.TSAEventId;
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.ProviderUID)
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.ProviderUID;
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.CreatedOn)
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.CreatedOn;
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.ModifiedOn)
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.ModifiedOn;
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.DeletedOn)
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.DeletedOn;
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.Deleted)
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.Deleted;
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.ChangeTransactionId)
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.ChangeTransactionId;
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.TSAProviderId)
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.TSAProviderId;
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.UniqueIdentifierASC)
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.UniqueIdentifierASC;
+                if (enumValue.UniqueIdentifierDESC == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.UniqueIdentifierDESC)
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.UniqueIdentifierDESC;
+                if (enumValue.DescriptionASC == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.DescriptionASC)
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.DescriptionASC;
+                if (enumValue.DescriptionDESC == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.DescriptionDESC)
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.DescriptionDESC;
+                if (enumValue.Description_CZ_ASC == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.Description_CZ_ASC)
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.Description_CZ_ASC;
+                if (enumValue.Description_CZ_DESC == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.Description_CZ_DESC)
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.Description_CZ_DESC;
+                if (enumValue.CreateDateASC == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.CreateDateASC)
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.CreateDateASC;
+                if (enumValue.CreateDateDESC == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.CreateDateDESC)
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.CreateDateDESC;
+                if (enumValue.VersionDateASC == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.VersionDateASC)
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.VersionDateASC;
+                if (enumValue.VersionDateDESC == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.VersionDateDESC)
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.VersionDateDESC;
                 // Reached only for a non-null value that matched nothing above.
                 throw new System.NotSupportedException();
             }
@@ -297,10 +297,10 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
         {
             // Modes are mapped member by member, so DirectoryBased and Socket need not share
             // numbers between the two enums.
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TimeStampModesDataContract.DirectoryBased)
-                return AlneDex.Entities.Community.Tsaproxy.TimeStampModesEnum.DirectoryBased;
-            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TimeStampModesDataContract.Socket)
-                return AlneDex.Entities.Community.Tsaproxy.TimeStampModesEnum.Socket;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TimeStampModesDataContract.Internal)
+                return AlneDex.Entities.Community.Tsaproxy.TimeStampModesEnum.Internal;
+            if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TimeStampModesDataContract.External)
+                return AlneDex.Entities.Community.Tsaproxy.TimeStampModesEnum.External;
             // Any incoming mode other than DirectoryBased or Socket, including an undefined
             // number, is rejected here.
             throw new System.NotSupportedException();
@@ -313,10 +313,10 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
         {
             if (enumDcValue != null)
             {
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TimeStampModesDataContract.DirectoryBased)
-                    return AlneDex.Entities.Community.Tsaproxy.TimeStampModesEnum.DirectoryBased;
-                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TimeStampModesDataContract.Socket)
-                    return AlneDex.Entities.Community.Tsaproxy.TimeStampModesEnum.Socket;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TimeStampModesDataContract.Internal)
+                    return AlneDex.Entities.Community.Tsaproxy.TimeStampModesEnum.Internal;
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TimeStampModesDataContract.External)
+                    return AlneDex.Entities.Community.Tsaproxy.TimeStampModesEnum.External;
                 // A non-null mode outside the two known members throws; null is handled below.
                 throw new System.NotSupportedException();
             }
@@ -350,10 +350,10 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
         /// </summary>
         public static AlneDex.Services.Community.Contracts.Tsaproxy.TimeStampModesDataContract Transform(AlneDex.Entities.Community.Tsaproxy.TimeStampModesEnum enumValue)
         {
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TimeStampModesEnum.DirectoryBased)
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TimeStampModesDataContract.DirectoryBased;
-            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TimeStampModesEnum.Socket)
-                return AlneDex.Services.Community.Contracts.Tsaproxy.TimeStampModesDataContract.Socket;
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TimeStampModesEnum.Internal)
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TimeStampModesDataContract.Internal;
+            if (enumValue == AlneDex.Entities.Community.Tsaproxy.TimeStampModesEnum.External)
+                return AlneDex.Services.Community.Contracts.Tsaproxy.TimeStampModesDataContract.External;
             // An entity mode with no data contract counterpart throws rather than being sent to
             // the caller.
             throw new System.NotSupportedException();
@@ -366,10 +366,10 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
         {
             if (enumValue != null)
             {
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TimeStampModesEnum.DirectoryBased)
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TimeStampModesDataContract.DirectoryBased;
-                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TimeStampModesEnum.Socket)
-                    return AlneDex.Services.Community.Contracts.Tsaproxy.TimeStampModesDataContract.Socket;
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TimeStampModesEnum.Internal)
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TimeStampModesDataContract.Internal;
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TimeStampModesEnum.External)
+                    return AlneDex.Services.Community.Contracts.Tsaproxy.TimeStampModesDataContract.External;
                 // Reached only for a non-null mode that matched neither branch.
                 throw new System.NotSupportedException();
             }

@@ -15,13 +15,13 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 		/// </summary>
 		public static AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum Transform(AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract enumDcValue)
 		{
-			if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.AlreadyExpaired) return AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.AlreadyExpaired;
-			if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.AlreadyUsed) return AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.AlreadyUsed;
-			if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.AlreadyUsedByOther) return AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.AlreadyUsedByOther;
-			if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.CanBeChargedFromBalance) return AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.CanBeChargedFromBalance;
-			if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.HasNegativeBalance) return AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.HasNegativeBalance;
-			if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.HasZeroBalance) return AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.HasZeroBalance;
-			if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.IsFreeOrInactive) return AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.IsFreeOrInactive;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.Success) return AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.Success;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.InsufficientTimestamps) return AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.InsufficientTimestamps;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.NoTimestamps) return AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.NoTimestamps;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.CommunicationError) return AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.CommunicationError;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.UnexpectedError) return AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.UnexpectedError;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.UseTSARules) return AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.UseTSARules;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.Expired) return AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.Expired;
 			// This is reached only when no member above matched.
 			throw new System.NotSupportedException();
 		}		
@@ -36,13 +36,13 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 		{
 			if (enumDcValue.HasValue)
 			{
-				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.AlreadyExpaired) return AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.AlreadyExpaired;
-				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.AlreadyUsed) return AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.AlreadyUsed;
-				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.AlreadyUsedByOther) return AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.AlreadyUsedByOther;
-				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.CanBeChargedFromBalance) return AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.CanBeChargedFromBalance;
-				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.HasNegativeBalance) return AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.HasNegativeBalance;
-				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.HasZeroBalance) return AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.HasZeroBalance;
-				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.IsFreeOrInactive) return AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.IsFreeOrInactive;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.Success) return AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.Success;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.InsufficientTimestamps) return AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.InsufficientTimestamps;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.NoTimestamps) return AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.NoTimestamps;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.CommunicationError) return AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.CommunicationError;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.UnexpectedError) return AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.UnexpectedError;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.UseTSARules) return AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.UseTSARules;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.Expired) return AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.Expired;
 				throw new System.NotSupportedException();
 			}
 			else
@@ -79,13 +79,13 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 		/// </summary>
 		public static AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract Transform(AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum enumValue)
 		{
-			if (enumValue == AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.AlreadyExpaired) return AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.AlreadyExpaired;
-			if (enumValue == AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.AlreadyUsed) return AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.AlreadyUsed;
-			if (enumValue == AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.AlreadyUsedByOther) return AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.AlreadyUsedByOther;
-			if (enumValue == AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.CanBeChargedFromBalance) return AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.CanBeChargedFromBalance;
-			if (enumValue == AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.HasNegativeBalance) return AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.HasNegativeBalance;
-			if (enumValue == AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.HasZeroBalance) return AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.HasZeroBalance;
-			if (enumValue == AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.IsFreeOrInactive) return AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.IsFreeOrInactive;
+			if (enumValue == AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.Success) return AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.Success;
+			if (enumValue == AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.InsufficientTimestamps) return AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.InsufficientTimestamps;
+			if (enumValue == AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.NoTimestamps) return AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.NoTimestamps;
+			if (enumValue == AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.CommunicationError) return AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.CommunicationError;
+			if (enumValue == AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.UnexpectedError) return AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.UnexpectedError;
+			if (enumValue == AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.UseTSARules) return AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.UseTSARules;
+			if (enumValue == AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.Expired) return AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.Expired;
 			throw new System.NotSupportedException();
 		}
 
@@ -97,13 +97,13 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 		{
 			if (enumValue.HasValue)
 			{
-				if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.AlreadyExpaired) return AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.AlreadyExpaired;
-				if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.AlreadyUsed) return AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.AlreadyUsed;
-				if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.AlreadyUsedByOther) return AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.AlreadyUsedByOther;
-				if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.CanBeChargedFromBalance) return AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.CanBeChargedFromBalance;
-				if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.HasNegativeBalance) return AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.HasNegativeBalance;
-				if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.HasZeroBalance) return AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.HasZeroBalance;
-				if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.IsFreeOrInactive) return AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.IsFreeOrInactive;
+				if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.Success) return AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.Success;
+				if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.InsufficientTimestamps) return AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.InsufficientTimestamps;
+				if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.NoTimestamps) return AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.NoTimestamps;
+				if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.CommunicationError) return AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.CommunicationError;
+				if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.UnexpectedError) return AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.UnexpectedError;
+				if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.UseTSARules) return AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.UseTSARules;
+				if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResultTypeEnum.Expired) return AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultTypeDataContract.Expired;
 				throw new System.NotSupportedException();
 			}
 			else
@@ -145,12 +145,12 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 		/// </summary>
 		public static AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum Transform(AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract enumDcValue)
 		{
-			if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.ById) return AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.ById;
-			if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.PriceAmount) return AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.PriceAmount;
-			if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.Name) return AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.Name;
-			if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.Status) return AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.Status;
-			if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.CreationDate) return AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.CreationDate;
-			if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.ModificationDate) return AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.ModificationDate;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.NameASC) return AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.NameASC;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.NameDESC) return AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.NameDESC;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.ActivationStateASC) return AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.ActivationStateASC;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.ActivationStateDESC) return AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.ActivationStateDESC;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.VersionDateASC) return AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.VersionDateASC;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.VersionDateDESC) return AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.VersionDateDESC;
 			throw new System.NotSupportedException();
 		}		
 
@@ -162,12 +162,12 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 		{
 			if (enumDcValue.HasValue)
 			{
-				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.ById) return AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.ById;
-				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.PriceAmount) return AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.PriceAmount;
-				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.Name) return AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.Name;
-				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.Status) return AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.Status;
-				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.CreationDate) return AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.CreationDate;
-				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.ModificationDate) return AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.ModificationDate;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.NameASC) return AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.NameASC;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.NameDESC) return AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.NameDESC;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.ActivationStateASC) return AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.ActivationStateASC;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.ActivationStateDESC) return AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.ActivationStateDESC;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.VersionDateASC) return AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.VersionDateASC;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.VersionDateDESC) return AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.VersionDateDESC;
 				throw new System.NotSupportedException();
 			}
 			else
@@ -201,12 +201,12 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 		/// </summary>
 		public static AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract Transform(AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum enumValue)
 		{
-			if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.ById) return AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.ById;
-			if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.PriceAmount) return AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.PriceAmount;
-			if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.Name) return AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.Name;
-			if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.Status) return AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.Status;
-			if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.CreationDate) return AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.CreationDate;
-			if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.ModificationDate) return AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.ModificationDate;
+			if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.NameASC) return AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.NameASC;
+			if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.NameDESC) return AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.NameDESC;
+			if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.ActivationStateASC) return AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.ActivationStateASC;
+			if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.ActivationStateDESC) return AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.ActivationStateDESC;
+			if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.VersionDateASC) return AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.VersionDateASC;
+			if (enumValue == AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.VersionDateDESC) return AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.VersionDateDESC;
 			throw new System.NotSupportedException();
 		}
 
@@ -217,12 +217,12 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 		{
 			if (enumValue.HasValue)
 			{
-				if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.ById) return AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.ById;
-				if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.PriceAmount) return AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.PriceAmount;
-				if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.Name) return AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.Name;
-				if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.Status) return AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.Status;
-				if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.CreationDate) return AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.CreationDate;
-				if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.ModificationDate) return AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.ModificationDate;
+				if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.NameASC) return AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.NameASC;
+				if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.NameDESC) return AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.NameDESC;
+				if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.ActivationStateASC) return AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.ActivationStateASC;
+				if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.ActivationStateDESC) return AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.ActivationStateDESC;
+				if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.VersionDateASC) return AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.VersionDateASC;
+				if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSARuleSearchOrderParamEnum.VersionDateDESC) return AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchOrderParamDataContract.VersionDateDESC;
 				throw new System.NotSupportedException();
 			}
 			else
@@ -256,8 +256,8 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 		/// </summary>
 		public static AlneDex.Entities.Community.Tsaproxy.TsaDataTypeEnum Transform(AlneDex.Services.Community.Contracts.Tsaproxy.TsaDataTypeDataContract enumDcValue)
 		{
-			if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TsaDataTypeDataContract.OTHER) return AlneDex.Entities.Community.Tsaproxy.TsaDataTypeEnum.OTHER;
-			if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TsaDataTypeDataContract.ENTITY) return AlneDex.Entities.Community.Tsaproxy.TsaDataTypeEnum.ENTITY;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TsaDataTypeDataContract.Data) return AlneDex.Entities.Community.Tsaproxy.TsaDataTypeEnum.Data;
+			if (enumDcValue == AlneDex.Services.Community.Contracts.Tsaproxy.TsaDataTypeDataContract.Hash) return AlneDex.Entities.Community.Tsaproxy.TsaDataTypeEnum.Hash;
 			throw new System.NotSupportedException();
 		}		
 
@@ -268,8 +268,8 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 		{
 			if (enumDcValue.HasValue)
 			{
-				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TsaDataTypeDataContract.OTHER) return AlneDex.Entities.Community.Tsaproxy.TsaDataTypeEnum.OTHER;
-				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TsaDataTypeDataContract.ENTITY) return AlneDex.Entities.Community.Tsaproxy.TsaDataTypeEnum.ENTITY;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TsaDataTypeDataContract.Data) return AlneDex.Entities.Community.Tsaproxy.TsaDataTypeEnum.Data;
+				if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TsaDataTypeDataContract.Hash) return AlneDex.Entities.Community.Tsaproxy.TsaDataTypeEnum.Hash;
 				throw new System.NotSupportedException();
 			}
 			else
@@ -302,8 +302,8 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 		/// </summary>
 		public static AlneDex.Services.Community.Contracts.Tsaproxy.TsaDataTypeDataContract Transform(AlneDex.Entities.Community.Tsaproxy.TsaDataTypeEnum enumValue)
 		{
-			if (enumValue == AlneDex.Entities.Community.Tsaproxy.TsaDataTypeEnum.OTHER) return AlneDex.Services.Community.Contracts.Tsaproxy.TsaDataTypeDataContract.OTHER;
-			if (enumValue == AlneDex.Entities.Community.Tsaproxy.TsaDataTypeEnum.ENTITY) return AlneDex.Services.Community.Contracts.Tsaproxy.TsaDataTypeDataContract.ENTITY;
+			if (enumValue == AlneDex.Entities.Community.Tsaproxy.TsaDataTypeEnum.Data) return AlneDex.Services.Community.Contracts.Tsaproxy.TsaDataTypeDataContract.Data;
+			if (enumValue == AlneDex.Entities.Community.Tsaproxy.TsaDataTypeEnum.Hash) return AlneDex.Services.Community.Contracts.Tsaproxy.TsaDataTypeDataContract.Hash;
 			throw new System.NotSupportedException();
 		}
 
@@ -314,8 +314,8 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 		{
 			if (enumValue.HasValue)
 			{
-				if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TsaDataTypeEnum.OTHER) return AlneDex.Services.Community.Contracts.Tsaproxy.TsaDataTypeDataContract.OTHER;
-				if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TsaDataTypeEnum.ENTITY) return AlneDex.Services.Community.Contracts.Tsaproxy.TsaDataTypeDataContract.ENTITY;
+				if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TsaDataTypeEnum.Data) return AlneDex.Services.Community.Contracts.Tsaproxy.TsaDataTypeDataContract.Data;
+				if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TsaDataTypeEnum.Hash) return AlneDex.Services.Community.Contracts.Tsaproxy.TsaDataTypeDataContract.Hash;
 				throw new System.NotSupportedException();
 			}
 			else

@@ -336,18 +336,18 @@ namespace AlneDex.Services.Community.Implementation.Vortalreceiver
 			dc.Success = btOutput.Success;
 		}
 		
-		public static FenlalioReceiptByDocumentSearchResponseMessage Transform(FenlalioReceiptByDocumentSearchBusinessTransactionOuput btOutput)
+		public static VortalReceiptByDocumentSearchResponseMessage Transform(FenlalioReceiptByDocumentSearchBusinessTransactionOuput btOutput)
 		{
-			FenlalioReceiptByDocumentSearchResponseMessage dc = null;
+			VortalReceiptByDocumentSearchResponseMessage dc = null;
 			if(btOutput != null)
 			{
-				dc = new FenlalioReceiptByDocumentSearchResponseMessage();
+				dc = new VortalReceiptByDocumentSearchResponseMessage();
 				Fill(dc, btOutput);
 
 			}
 			return dc;
 		}
-		public static void Fill(FenlalioReceiptByDocumentSearchResponseMessage dc, FenlalioReceiptByDocumentSearchBusinessTransactionOuput btOutput)
+		public static void Fill(VortalReceiptByDocumentSearchResponseMessage dc, FenlalioReceiptByDocumentSearchBusinessTransactionOuput btOutput)
 		{
 			// The date is copied only when it has a value, so an empty CreateDate leaves the
 			// response's own value in place rather than writing null over it.

@@ -68,14 +68,14 @@ namespace AlneDex.Services.Community.Implementation.Vortalreceiver{
             return response;       
         }
     
-        public virtual FenlalioReceiptByDocumentSearchResponseMessage FenlalioReceiptByDocumentSearch(FenlalioReceiptByDocumentSearchRequestMessage request)
+        public virtual VortalReceiptByDocumentSearchResponseMessage FenlalioReceiptByDocumentSearch(FenlalioReceiptByDocumentSearchRequestMessage request)
         {
-            return this.Execute<FenlalioReceiptByDocumentSearchRequestMessage, FenlalioReceiptByDocumentSearchResponseMessage>(request, FenlalioReceiptByDocumentSearchImplementation);
+            return this.Execute<FenlalioReceiptByDocumentSearchRequestMessage, VortalReceiptByDocumentSearchResponseMessage>(request, FenlalioReceiptByDocumentSearchImplementation);
         }
 
-        protected virtual FenlalioReceiptByDocumentSearchResponseMessage FenlalioReceiptByDocumentSearchImplementation(FenlalioReceiptByDocumentSearchRequestMessage request)
+        protected virtual VortalReceiptByDocumentSearchResponseMessage FenlalioReceiptByDocumentSearchImplementation(FenlalioReceiptByDocumentSearchRequestMessage request)
         {
-            FenlalioReceiptByDocumentSearchResponseMessage response = null;
+            VortalReceiptByDocumentSearchResponseMessage response = null;
 
             using (RepositoryContext context = new RepositoryContext())
             {
