@@ -34,9 +34,9 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 		public static void Fill(AlneDex.Services.Community.Contracts.Certificatekb.InitRecognizedCertificateDisplayModelResponseMessage dc, AlneDex.Entities.Community.Certificatekb.BusinessTransactions.InitRecognizedCertificateDisplayModelBusinessTransactionOuput btOutput)
 		{
 			dc.CurrentRecognizedCertificate = Transform(btOutput.CurrentRecognizedCertificate);
-			dc.CertificateTypeList = Transform(btOutput.CertificateTypeList);
-			dc.MarketsList = AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(btOutput.MarketsList);
-			dc.PortalsList = AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(btOutput.PortalsList);
+			dc.CertificateTypeList = TransformEntityListToDataContractList<AlneDex.Entities.Community.Certificatekb.CertificateTypeEnum, AlneDex.Services.Community.Contracts.Certificatekb.CertificateTypeDataContract>(btOutput.CertificateTypeList, Transform);
+			dc.MarketsList = TransformEntityListToDataContractList<AlneDex.Entities.Community.Administration.Market, AlneDex.Services.Community.Contracts.Administration.MarketDataContract>(btOutput.MarketsList, AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform);
+			dc.PortalsList = TransformEntityListToDataContractList<AlneDex.Entities.Community.Administration.Portal, AlneDex.Services.Community.Contracts.Administration.PortalDataContract>(btOutput.PortalsList, AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform);
 		}
 
 		public static AlneDex.Services.Community.Contracts.Certificatekb.BusinessCertificateCreateXMLResponseMessage Transform(AlneDex.Entities.Community.Certificatekb.BusinessTransactions.BusinessCertificateCreateXMLBusinessTransactionOuput btOutput)
@@ -71,6 +71,58 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 
 		}
 
+		public static AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateSearchQueryQueryResultSetDataContract Transform(AlneDex.Entities.Community.Certificatekb.RecognizedCertificateSearchQueryQueryResultSet x)
+		{
+			AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateSearchQueryQueryResultSetDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateSearchQueryQueryResultSetDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.Id = x.Id;
+				r.Reference = x.Reference;
+				r.Name = x.Name;
+				r.CertificateType = Transform(x.CertificateType);
+				r.LastChangeDate = x.LastChangeDate;
+				r.RegisterCompany = x.RegisterCompany;
+				r.RegisterUser = x.RegisterUser;
+				r.AuthenticateUser = x.AuthenticateUser;
+				r.SignDocuments = x.SignDocuments;
+				r.SignDocumentsWithRepresentation = x.SignDocumentsWithRepresentation;
+				r.DataEncryption = x.DataEncryption;
+				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
+			}
+			return r;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateSearchQueryQueryParametersDataContract Transform(AlneDex.Entities.Community.Certificatekb.RecognizedCertificateSearchQueryQueryParameters x)
+		{
+			AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateSearchQueryQueryParametersDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateSearchQueryQueryParametersDataContract();
+				r.InternalUID = x.InternalUID;
+				r.Reference = x.Reference;
+				r.Name = x.Name;
+				r.CertificateType = Transform(x.CertificateType);
+				r.RegisterUser = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.RegisterUser);
+				r.RegisterCompany = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.RegisterCompany);
+				r.AuthenticateUser = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.AuthenticateUser);
+				r.SignDocuments = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.SignDocuments);
+				r.SignDocumentsWithRepresentation = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.SignDocumentsWithRepresentation);
+				r.DataEncryption = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.DataEncryption);
+				r.ValidFrom = x.ValidFrom;
+				r.ValidTo = x.ValidTo;
+				r.CreateDateFrom = x.CreateDateFrom;
+				r.CreateDateTo = x.CreateDateTo;
+				r.LastChangeDateFrom = x.LastChangeDateFrom;
+				r.LastChangeDateTo = x.LastChangeDateTo;
+				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
+				r.OrderParam = Transform(x.OrderParam);
+			}
+			return r;
+		}
+
 		public static AlneDex.Services.Community.Contracts.Certificatekb.InitRecognizedCertificateManagementModelResponseMessage Transform(AlneDex.Entities.Community.Certificatekb.BusinessTransactions.InitRecognizedCertificateManagementModelBusinessTransactionOuput btOutput)
 		{
 			AlneDex.Services.Community.Contracts.Certificatekb.InitRecognizedCertificateManagementModelResponseMessage dc = null;
@@ -84,7 +136,7 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Certificatekb.InitRecognizedCertificateManagementModelResponseMessage dc, AlneDex.Entities.Community.Certificatekb.BusinessTransactions.InitRecognizedCertificateManagementModelBusinessTransactionOuput btOutput)
 		{
-			dc.MatchingResult = Transform(btOutput.MatchingResult);
+			dc.MatchingResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Certificatekb.RecognizedCertificateSearchQueryQueryResultSet, AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateSearchQueryQueryResultSetDataContract>(btOutput.MatchingResult, Transform);
 			dc.SearchCriteria = Transform(btOutput.SearchCriteria);
 			dc.DisplayAdvancedParams = btOutput.DisplayAdvancedParams;
 			dc.SearchExecuted = btOutput.SearchExecuted;
@@ -93,13 +145,13 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 			dc.EndIndex = btOutput.EndIndex;
 			dc.CurrentPagingStyle = btOutput.CurrentPagingStyle;
 			dc.CustomSearchMode = btOutput.CustomSearchMode;
-			dc.SelectedFolder = Transform(btOutput.SelectedFolder);
-			dc.CertificateTypes = Transform(btOutput.CertificateTypes);
-			dc.BooleanTypes = Transform(btOutput.BooleanTypes);
-			dc.BaseStates = Transform(btOutput.BaseStates);
-			dc.ExtraFolders = Transform(btOutput.ExtraFolders);
-			dc.CustomQueryResult = Transform(btOutput.CustomQueryResult);
-			dc.CustomQueryColumns = Transform(btOutput.CustomQueryColumns);
+			dc.SelectedFolder = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.SelectedFolder);
+			dc.CertificateTypes = TransformEntityListToDataContractList<AlneDex.Entities.Community.Certificatekb.CertificateTypeEnum, AlneDex.Services.Community.Contracts.Certificatekb.CertificateTypeDataContract>(btOutput.CertificateTypes, Transform);
+			dc.BooleanTypes = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Common.BooleanTypeEnum, Fenlalio.CommonLibrary.Services.Contracts.Common.BooleanTypeDataContract>(btOutput.BooleanTypes, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.BaseStates = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum, Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(btOutput.BaseStates, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.ExtraFolders = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Common.Folder, Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract>(btOutput.ExtraFolders, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.CustomQueryResult = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow, Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract>(btOutput.CustomQueryResult, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.CustomQueryColumns = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn, Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract>(btOutput.CustomQueryColumns, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
 		}
 
 		public static AlneDex.Services.Community.Contracts.Certificatekb.PreValidateCertificateResponseMessage Transform(AlneDex.Entities.Community.Certificatekb.BusinessTransactions.PreValidateCertificateBusinessTransactionOuput btOutput)
@@ -115,7 +167,26 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Certificatekb.PreValidateCertificateResponseMessage dc, AlneDex.Entities.Community.Certificatekb.BusinessTransactions.PreValidateCertificateBusinessTransactionOuput btOutput)
 		{
-			dc.Certificate = Transform(btOutput.Certificate);
+			dc.Certificate = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.Certificate);
+		}
+
+		public static AlneDex.Services.Community.Contracts.Certificatekb.EldeDexLoggingSearchQueryResultSetDataContract Transform(AlneDex.Entities.Community.Certificatekb.EldeDexLoggingSearchQueryResultSet x)
+		{
+			AlneDex.Services.Community.Contracts.Certificatekb.EldeDexLoggingSearchQueryResultSetDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Certificatekb.EldeDexLoggingSearchQueryResultSetDataContract();
+				r.InternalUID = x.InternalUID;
+				r.UserDisplayName = x.UserDisplayName;
+				r.UserCode = x.UserCode;
+				r.DocumentReference = x.DocumentReference;
+				r.DocumentUniqueIdentifier = x.DocumentUniqueIdentifier;
+				r.ActionDescription = x.ActionDescription;
+				r.LogDate = x.LogDate;
+				r.DocumentType = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.DocumentType);
+				r.ActionType = Transform(x.ActionType);
+			}
+			return r;
 		}
 
 		public static AlneDex.Services.Community.Contracts.Certificatekb.EldeDexLoggingSearchResponseMessage Transform(AlneDex.Entities.Community.Certificatekb.BusinessTransactions.EldeDexLoggingSearchBusinessTransactionOuput btOutput)
@@ -131,7 +202,7 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Certificatekb.EldeDexLoggingSearchResponseMessage dc, AlneDex.Entities.Community.Certificatekb.BusinessTransactions.EldeDexLoggingSearchBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = Transform(btOutput.QueryResult);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Certificatekb.EldeDexLoggingSearchQueryResultSet, AlneDex.Services.Community.Contracts.Certificatekb.EldeDexLoggingSearchQueryResultSetDataContract>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Services.Community.Contracts.Certificatekb.GetCertificateInitDataResponseMessage Transform(AlneDex.Entities.Community.Certificatekb.BusinessTransactions.GetCertificateInitDataBusinessTransactionOuput btOutput)
@@ -163,8 +234,8 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Certificatekb.CUDRecognizedCertificateResponseMessage dc, AlneDex.Entities.Community.Certificatekb.BusinessTransactions.CUDRecognizedCertificateBusinessTransactionOuput btOutput)
 		{
-			dc.CreatedEntities = Transform(btOutput.CreatedEntities);
-			dc.UpdatedEntities = Transform(btOutput.UpdatedEntities);
+			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.Certificatekb.RecognizedCertificate, AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateDataContract>(btOutput.CreatedEntities, Transform);
+			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.Certificatekb.RecognizedCertificate, AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateDataContract>(btOutput.UpdatedEntities, Transform);
 		}
 
 		public static AlneDex.Services.Community.Contracts.Certificatekb.InitRecognizedCertificateEditModelResponseMessage Transform(AlneDex.Entities.Community.Certificatekb.BusinessTransactions.InitRecognizedCertificateEditModelBusinessTransactionOuput btOutput)
@@ -190,20 +261,20 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 			dc.DriverLocation = btOutput.DriverLocation;
 			dc.DriverManualPassword = btOutput.DriverManualPassword;
 			dc.DriverOS = Transform(btOutput.DriverOS);
-			dc.MarketsList = AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(btOutput.MarketsList);
-			dc.PortalsList = AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(btOutput.PortalsList);
-			dc.CertificateIssuersId = Transform(btOutput.CertificateIssuersId);
-			dc.DriversId = Transform(btOutput.DriversId);
-			dc.CertificateTypeList = Transform(btOutput.CertificateTypeList);
-			dc.OSList = Transform(btOutput.OSList);
+			dc.MarketsList = TransformEntityListToDataContractList<AlneDex.Entities.Community.Administration.Market, AlneDex.Services.Community.Contracts.Administration.MarketDataContract>(btOutput.MarketsList, AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform);
+			dc.PortalsList = TransformEntityListToDataContractList<AlneDex.Entities.Community.Administration.Portal, AlneDex.Services.Community.Contracts.Administration.PortalDataContract>(btOutput.PortalsList, AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform);
+			dc.CertificateIssuersId = SOAAdapter.Transform(btOutput.CertificateIssuersId);
+			dc.DriversId = SOAAdapter.Transform(btOutput.DriversId);
+			dc.CertificateTypeList = TransformEntityListToDataContractList<AlneDex.Entities.Community.Certificatekb.CertificateTypeEnum, AlneDex.Services.Community.Contracts.Certificatekb.CertificateTypeDataContract>(btOutput.CertificateTypeList, Transform);
+			dc.OSList = TransformEntityListToDataContractList<AlneDex.Entities.Community.Certificatekb.OperatingSystemEnum, AlneDex.Services.Community.Contracts.Certificatekb.OperatingSystemDataContract>(btOutput.OSList, Transform);
 			dc.FieldName = btOutput.FieldName;
-			dc.FieldsId = Transform(btOutput.FieldsId);
+			dc.FieldsId = SOAAdapter.Transform(btOutput.FieldsId);
 			dc.UploadFileId = btOutput.UploadFileId;
 			dc.Thumbprints = Transform(btOutput.Thumbprints);
 			dc.ExpressionRule = Transform(btOutput.ExpressionRule);
 			dc.ExpressionRuleToGet = btOutput.ExpressionRuleToGet;
 			dc.ExpressionRuleToValidate = btOutput.ExpressionRuleToValidate;
-			dc.ExpressionRuleList = Transform(btOutput.ExpressionRuleList);
+			dc.ExpressionRuleList = TransformEntityListToDataContractList<AlneDex.Entities.Community.Certificatekb.ExpressionRuleEnum, AlneDex.Services.Community.Contracts.Certificatekb.ExpressionRuleDataContract>(btOutput.ExpressionRuleList, Transform);
 			dc.UsePkcsEleven = btOutput.UsePkcsEleven;
 		}
 
@@ -236,7 +307,7 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Certificatekb.InitRecognizedCertificateManagementBulkActionModelResponseMessage dc, AlneDex.Entities.Community.Certificatekb.BusinessTransactions.InitRecognizedCertificateManagementBulkActionModelBusinessTransactionOuput btOutput)
 		{
-			dc.MatchingResult = Transform(btOutput.MatchingResult);
+			dc.MatchingResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Certificatekb.RecognizedCertificateSearchQueryQueryResultSet, AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateSearchQueryQueryResultSetDataContract>(btOutput.MatchingResult, Transform);
 			dc.SearchCriteria = Transform(btOutput.SearchCriteria);
 			dc.DisplayAdvancedParams = btOutput.DisplayAdvancedParams;
 			dc.SearchExecuted = btOutput.SearchExecuted;
@@ -245,14 +316,26 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 			dc.EndIndex = btOutput.EndIndex;
 			dc.CurrentPagingStyle = btOutput.CurrentPagingStyle;
 			dc.CustomSearchMode = btOutput.CustomSearchMode;
-			dc.SelectedFolder = Transform(btOutput.SelectedFolder);
-			dc.CertificateTypes = Transform(btOutput.CertificateTypes);
-			dc.BooleanTypes = Transform(btOutput.BooleanTypes);
-			dc.BaseStates = Transform(btOutput.BaseStates);
-			dc.ExtraFolders = Transform(btOutput.ExtraFolders);
-			dc.CustomQueryResult = Transform(btOutput.CustomQueryResult);
-			dc.CustomQueryColumns = Transform(btOutput.CustomQueryColumns);
-			dc.RecognizedCertificatesSelected = Transform(btOutput.RecognizedCertificatesSelected);
+			dc.SelectedFolder = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.SelectedFolder);
+			dc.CertificateTypes = TransformEntityListToDataContractList<AlneDex.Entities.Community.Certificatekb.CertificateTypeEnum, AlneDex.Services.Community.Contracts.Certificatekb.CertificateTypeDataContract>(btOutput.CertificateTypes, Transform);
+			dc.BooleanTypes = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Common.BooleanTypeEnum, Fenlalio.CommonLibrary.Services.Contracts.Common.BooleanTypeDataContract>(btOutput.BooleanTypes, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.BaseStates = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum, Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(btOutput.BaseStates, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.ExtraFolders = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Common.Folder, Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract>(btOutput.ExtraFolders, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.CustomQueryResult = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow, Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract>(btOutput.CustomQueryResult, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.CustomQueryColumns = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn, Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract>(btOutput.CustomQueryColumns, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.RecognizedCertificatesSelected = SOAAdapter.Transform(btOutput.RecognizedCertificatesSelected);
+		}
+
+		public static AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateIssuersIssuerQueryQueryResultSetDataContract Transform(AlneDex.Entities.Community.Certificatekb.RecognizedCertificateIssuersIssuerQueryQueryResultSet x)
+		{
+			AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateIssuersIssuerQueryQueryResultSetDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateIssuersIssuerQueryQueryResultSetDataContract();
+				r.InternalUID = x.InternalUID;
+				r.RecognizedCertificateId = x.RecognizedCertificateId;
+			}
+			return r;
 		}
 
 		public static AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateIssuersIssuerQueryResponseMessage Transform(AlneDex.Entities.Community.Certificatekb.BusinessTransactions.RecognizedCertificateIssuersIssuerQueryBusinessTransactionOuput btOutput)
@@ -268,7 +351,7 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateIssuersIssuerQueryResponseMessage dc, AlneDex.Entities.Community.Certificatekb.BusinessTransactions.RecognizedCertificateIssuersIssuerQueryBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = Transform(btOutput.QueryResult);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Certificatekb.RecognizedCertificateIssuersIssuerQueryQueryResultSet, AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateIssuersIssuerQueryQueryResultSetDataContract>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateSearchQueryResponseMessage Transform(AlneDex.Entities.Community.Certificatekb.BusinessTransactions.RecognizedCertificateSearchQueryBusinessTransactionOuput btOutput)
@@ -284,13 +367,13 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateSearchQueryResponseMessage dc, AlneDex.Entities.Community.Certificatekb.BusinessTransactions.RecognizedCertificateSearchQueryBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = Transform(btOutput.QueryResult);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Certificatekb.RecognizedCertificateSearchQueryQueryResultSet, AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateSearchQueryQueryResultSetDataContract>(btOutput.QueryResult, Transform);
 		}
 		public static void Fill(AlneDex.Services.Community.Contracts.Certificatekb.InitEldeDexManagementModelResponseMessage dc, AlneDex.Entities.Community.Certificatekb.BusinessTransactions.InitEldeDexManagementModelBusinessTransactionOuput btOutput)
 		{
-			dc.MatchingResult = Transform(btOutput.MatchingResult);
+			dc.MatchingResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Certificatekb.EldeDexLoggingSearchQueryResultSet, AlneDex.Services.Community.Contracts.Certificatekb.EldeDexLoggingSearchQueryResultSetDataContract>(btOutput.MatchingResult, Transform);
 			dc.SearchCriteria = Transform(btOutput.SearchCriteria);
-			dc.DocumentTypes = Transform(btOutput.DocumentTypes);
+			dc.DocumentTypes = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Vortalreceiver.DocumentTypeEnum, Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.DocumentTypeDataContract>(btOutput.DocumentTypes, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
 			dc.ActionTypeLoggings = Transform(btOutput.ActionTypeLoggings);
 		}
 	}

@@ -57,6 +57,45 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 			btInput.GetAuditFields = dc.GetAuditFields;
 		}
 
+		public static AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderDataContract Transform(AlneDex.Entities.Community.Tsaproxy.TSAProvider x)
+		{
+			AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.Id = x.Id;
+				r.ProviderName = x.ProviderName;
+				r.ProviderCountryCode = x.ProviderCountryCode;
+				r.ProviderContactPerson = x.ProviderContactPerson;
+				r.ProviderContactPhoneNumber = x.ProviderContactPhoneNumber;
+				r.ProviderContactFaxNumber = x.ProviderContactFaxNumber;
+				r.ProviderContactEmail = x.ProviderContactEmail;
+				r.TimeStampMode = Transform(x.TimeStampMode);
+				r.NumberOfTries = x.NumberOfTries;
+				r.ServerURL = x.ServerURL;
+				r.HasCertAuthentication = x.HasCertAuthentication;
+				r.HasUserAuthentication = x.HasUserAuthentication;
+				r.CertFilePath = x.CertFilePath;
+				r.CertObject = x.CertObject;
+				r.CertPassword = x.CertPassword;
+				r.UserName = x.UserName;
+				r.UserPassword = x.UserPassword;
+				r.InternalCertFilePath = x.InternalCertFilePath;
+				r.CertAlias = x.CertAlias;
+				r.KeyCertAlias = x.KeyCertAlias;
+				r.UseBackupProviders = x.UseBackupProviders;
+				r.BackupProviderName1 = x.BackupProviderName1;
+				r.BackupProviderName2 = x.BackupProviderName2;
+				r.TimestampRequestPolicy = x.TimestampRequestPolicy;
+				r.ConcatenateCompanyData = x.ConcatenateCompanyData;
+				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
 		public static AlneDex.Services.Community.Contracts.Tsaproxy.TSAProvidersGetByNamesResponseMessage Transform(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSAProvidersGetByNamesBusinessTransactionOuput btOutput)
 		{
 			AlneDex.Services.Community.Contracts.Tsaproxy.TSAProvidersGetByNamesResponseMessage dc = null;
@@ -70,7 +109,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.TSAProvidersGetByNamesResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSAProvidersGetByNamesBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = Transform(btOutput.QueryResult);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSAProvider, AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderDataContract>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.ReceiptTimestampBalanceObjectGetAllBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.ReceiptTimestampBalanceObjectGetAllRequestMessage dc)
@@ -102,7 +141,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.ReceiptTimestampBalanceObjectGetAllResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.ReceiptTimestampBalanceObjectGetAllBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = Transform(btOutput.QueryResult);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.ReceiptTimestampBalanceObject, AlneDex.Services.Community.Contracts.Tsaproxy.ReceiptTimestampBalanceObjectDataContract>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.ProcedureReplyTimestampBalanceObjectGetAllBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.ProcedureReplyTimestampBalanceObjectGetAllRequestMessage dc)
@@ -121,6 +160,24 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 			btInput.GetAuditFields = dc.GetAuditFields;
 		}
 
+		public static AlneDex.Services.Community.Contracts.Tsaproxy.ProcedureReplyTimestampBalanceObjectDataContract Transform(AlneDex.Entities.Community.Tsaproxy.ProcedureReplyTimestampBalanceObject x)
+		{
+			AlneDex.Services.Community.Contracts.Tsaproxy.ProcedureReplyTimestampBalanceObjectDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Tsaproxy.ProcedureReplyTimestampBalanceObjectDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.Id = x.Id;
+				r.NumberOfReplies = x.NumberOfReplies;
+				r.OpportunityDossierUniqueIdentifier = x.OpportunityDossierUniqueIdentifier;
+				r.UniqueIdentifiers = SOAAdapter.Transform(x.UniqueIdentifiers);
+				r.TSAEvents = SOAAdapter.Transform(x.TSAEvents);
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
 		public static AlneDex.Services.Community.Contracts.Tsaproxy.ProcedureReplyTimestampBalanceObjectGetAllResponseMessage Transform(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.ProcedureReplyTimestampBalanceObjectGetAllBusinessTransactionOuput btOutput)
 		{
 			AlneDex.Services.Community.Contracts.Tsaproxy.ProcedureReplyTimestampBalanceObjectGetAllResponseMessage dc = null;
@@ -134,7 +191,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.ProcedureReplyTimestampBalanceObjectGetAllResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.ProcedureReplyTimestampBalanceObjectGetAllBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = Transform(btOutput.QueryResult);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.ProcedureReplyTimestampBalanceObject, AlneDex.Services.Community.Contracts.Tsaproxy.ProcedureReplyTimestampBalanceObjectDataContract>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.DocumentTimestampBalanceObjectGetAllBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.DocumentTimestampBalanceObjectGetAllRequestMessage dc)
@@ -153,6 +210,24 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 			btInput.GetAuditFields = dc.GetAuditFields;
 		}
 
+		public static AlneDex.Services.Community.Contracts.Tsaproxy.DocumentTimestampBalanceObjectDataContract Transform(AlneDex.Entities.Community.Tsaproxy.DocumentTimestampBalanceObject x)
+		{
+			AlneDex.Services.Community.Contracts.Tsaproxy.DocumentTimestampBalanceObjectDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Tsaproxy.DocumentTimestampBalanceObjectDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.Id = x.Id;
+				r.NumberOfDocuments = x.NumberOfDocuments;
+				r.ParentUniqueIdentifier = x.ParentUniqueIdentifier;
+				r.UniqueIdentifiers = SOAAdapter.Transform(x.UniqueIdentifiers);
+				r.TSAEvents = SOAAdapter.Transform(x.TSAEvents);
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
 		public static AlneDex.Services.Community.Contracts.Tsaproxy.DocumentTimestampBalanceObjectGetAllResponseMessage Transform(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.DocumentTimestampBalanceObjectGetAllBusinessTransactionOuput btOutput)
 		{
 			AlneDex.Services.Community.Contracts.Tsaproxy.DocumentTimestampBalanceObjectGetAllResponseMessage dc = null;
@@ -166,7 +241,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.DocumentTimestampBalanceObjectGetAllResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.DocumentTimestampBalanceObjectGetAllBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = Transform(btOutput.QueryResult);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.DocumentTimestampBalanceObject, AlneDex.Services.Community.Contracts.Tsaproxy.DocumentTimestampBalanceObjectDataContract>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.MessageTimestampBalanceObjectGetAllBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.MessageTimestampBalanceObjectGetAllRequestMessage dc)
@@ -198,7 +273,28 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.MessageTimestampBalanceObjectGetAllResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.MessageTimestampBalanceObjectGetAllBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = Transform(btOutput.QueryResult);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.MessageTimestampBalanceObject, AlneDex.Services.Community.Contracts.Tsaproxy.MessageTimestampBalanceObjectDataContract>(btOutput.QueryResult, Transform);
+		}
+
+		public static AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchQueryParameters Transform(AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchQueryParametersDataContract x)
+		{
+			AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchQueryParameters r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchQueryParameters();
+				r.AllWords2Search = x.AllWords2Search;
+				r.ExactPhrase2Search = x.ExactPhrase2Search;
+				r.OneOrMoreWords2Search = x.OneOrMoreWords2Search;
+				r.WordsToExclude2Search = x.WordsToExclude2Search;
+				r.ProviderName = x.ProviderName;
+				r.ServerURL = x.ServerURL;
+				r.TimeStampMode = Transform(x.TimeStampMode);
+				r.CreateDateFrom = x.CreateDateFrom;
+				r.CreateDateTo = x.CreateDateTo;
+				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
+				r.OrderParam = Transform(x.OrderParam);
+			}
+			return r;
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSAProviderSearchBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchRequestMessage dc)
@@ -217,6 +313,26 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 			btInput.QueryParameters = Transform(dc.QueryParameters);
 		}
 
+		public static AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchQueryResultSet x)
+		{
+			AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchQueryResultSetDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchQueryResultSetDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.Id = x.Id;
+				r.ProviderName = x.ProviderName;
+				r.ProviderCountryCode = x.ProviderCountryCode;
+				r.ServerURL = x.ServerURL;
+				r.TimeStampMode = Transform(x.TimeStampMode);
+				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
+				r.BackupProviderName1 = x.BackupProviderName1;
+				r.BackupProviderName2 = x.BackupProviderName2;
+			}
+			return r;
+		}
+
 		public static AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchResponseMessage Transform(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSAProviderSearchBusinessTransactionOuput btOutput)
 		{
 			AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchResponseMessage dc = null;
@@ -230,7 +346,24 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSAProviderSearchBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = Transform(btOutput.QueryResult);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchQueryResultSet, AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchQueryResultSetDataContract>(btOutput.QueryResult, Transform);
+		}
+
+		public static AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchQueryParameters Transform(AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchQueryParametersDataContract x)
+		{
+			AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchQueryParameters r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchQueryParameters();
+				r.ProviderName = x.ProviderName;
+				r.ServerURL = x.ServerURL;
+				r.TimeStampMode = Transform(x.TimeStampMode);
+				r.CreateDateFrom = x.CreateDateFrom;
+				r.CreateDateTo = x.CreateDateTo;
+				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
+				r.OrderParam = Transform(x.OrderParam);
+			}
+			return r;
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSAProviderIndexedSearchBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchRequestMessage dc)
@@ -249,6 +382,26 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 			btInput.QueryParameters = Transform(dc.QueryParameters);
 		}
 
+		public static AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchQueryResultSet x)
+		{
+			AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchQueryResultSetDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchQueryResultSetDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.Id = x.Id;
+				r.ProviderName = x.ProviderName;
+				r.ProviderCountryCode = x.ProviderCountryCode;
+				r.ServerURL = x.ServerURL;
+				r.TimeStampMode = Transform(x.TimeStampMode);
+				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
+				r.BackupProviderName1 = x.BackupProviderName1;
+				r.BackupProviderName2 = x.BackupProviderName2;
+			}
+			return r;
+		}
+
 		public static AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchResponseMessage Transform(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSAProviderIndexedSearchBusinessTransactionOuput btOutput)
 		{
 			AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchResponseMessage dc = null;
@@ -262,7 +415,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSAProviderIndexedSearchBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = Transform(btOutput.QueryResult);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchQueryResultSet, AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchQueryResultSetDataContract>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSAProviderRecentlyModifiedBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderRecentlyModifiedRequestMessage dc)
@@ -282,6 +435,22 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 			btInput.EndIdx = dc.EndIdx;
 		}
 
+		public static AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderRecentlyModifiedQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tsaproxy.TSAProviderRecentlyModifiedQueryResultSet x)
+		{
+			AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderRecentlyModifiedQueryResultSetDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderRecentlyModifiedQueryResultSetDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.Id = x.Id;
+				r.ProviderName = x.ProviderName;
+				r.ServerURL = x.ServerURL;
+				r.TimeStampMode = x.TimeStampMode;
+			}
+			return r;
+		}
+
 		public static AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderRecentlyModifiedResponseMessage Transform(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSAProviderRecentlyModifiedBusinessTransactionOuput btOutput)
 		{
 			AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderRecentlyModifiedResponseMessage dc = null;
@@ -295,7 +464,26 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderRecentlyModifiedResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSAProviderRecentlyModifiedBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = Transform(btOutput.QueryResult);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSAProviderRecentlyModifiedQueryResultSet, AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderRecentlyModifiedQueryResultSetDataContract>(btOutput.QueryResult, Transform);
+		}
+
+		public static AlneDex.Entities.Community.Tsaproxy.TSARuleSearchQueryParameters Transform(AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchQueryParametersDataContract x)
+		{
+			AlneDex.Entities.Community.Tsaproxy.TSARuleSearchQueryParameters r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.Tsaproxy.TSARuleSearchQueryParameters();
+				r.AllWords2Search = x.AllWords2Search;
+				r.ExactPhrase2Search = x.ExactPhrase2Search;
+				r.OneOrMoreWords2Search = x.OneOrMoreWords2Search;
+				r.WordsToExclude2Search = x.WordsToExclude2Search;
+				r.Name = x.Name;
+				r.Provider = x.Provider;
+				r.EventUniqueId = x.EventUniqueId;
+				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
+				r.OrderParam = Transform(x.OrderParam);
+			}
+			return r;
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSARuleSearchBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchRequestMessage dc)
@@ -314,6 +502,22 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 			btInput.QueryParameters = Transform(dc.QueryParameters);
 		}
 
+		public static AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tsaproxy.TSARuleSearchQueryResultSet x)
+		{
+			AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchQueryResultSetDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchQueryResultSetDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.Id = x.Id;
+				r.Name = x.Name;
+				r.Provider = x.Provider;
+				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
+			}
+			return r;
+		}
+
 		public static AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchResponseMessage Transform(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSARuleSearchBusinessTransactionOuput btOutput)
 		{
 			AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchResponseMessage dc = null;
@@ -327,7 +531,22 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSARuleSearchBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = Transform(btOutput.QueryResult);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSARuleSearchQueryResultSet, AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchQueryResultSetDataContract>(btOutput.QueryResult, Transform);
+		}
+
+		public static AlneDex.Entities.Community.Tsaproxy.TSARuleIndexedSearchQueryParameters Transform(AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleIndexedSearchQueryParametersDataContract x)
+		{
+			AlneDex.Entities.Community.Tsaproxy.TSARuleIndexedSearchQueryParameters r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.Tsaproxy.TSARuleIndexedSearchQueryParameters();
+				r.Name = x.Name;
+				r.Provider = x.Provider;
+				r.EventUniqueId = x.EventUniqueId;
+				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
+				r.OrderParam = Transform(x.OrderParam);
+			}
+			return r;
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSARuleIndexedSearchBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleIndexedSearchRequestMessage dc)
@@ -346,6 +565,22 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 			btInput.QueryParameters = Transform(dc.QueryParameters);
 		}
 
+		public static AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleIndexedSearchQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tsaproxy.TSARuleIndexedSearchQueryResultSet x)
+		{
+			AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleIndexedSearchQueryResultSetDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleIndexedSearchQueryResultSetDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.Id = x.Id;
+				r.Name = x.Name;
+				r.Provider = x.Provider;
+				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
+			}
+			return r;
+		}
+
 		public static AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleIndexedSearchResponseMessage Transform(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSARuleIndexedSearchBusinessTransactionOuput btOutput)
 		{
 			AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleIndexedSearchResponseMessage dc = null;
@@ -359,7 +594,26 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleIndexedSearchResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSARuleIndexedSearchBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = Transform(btOutput.QueryResult);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSARuleIndexedSearchQueryResultSet, AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleIndexedSearchQueryResultSetDataContract>(btOutput.QueryResult, Transform);
+		}
+
+		public static AlneDex.Entities.Community.Tsaproxy.TSAEventSearchQueryParameters Transform(AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchQueryParametersDataContract x)
+		{
+			AlneDex.Entities.Community.Tsaproxy.TSAEventSearchQueryParameters r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.Tsaproxy.TSAEventSearchQueryParameters();
+				r.AllWords2Search = x.AllWords2Search;
+				r.ExactPhrase2Search = x.ExactPhrase2Search;
+				r.OneOrMoreWords2Search = x.OneOrMoreWords2Search;
+				r.WordsToExclude2Search = x.WordsToExclude2Search;
+				r.UniqueIdentifier = x.UniqueIdentifier;
+				r.Description = x.Description;
+				r.CreateDateFrom = x.CreateDateFrom;
+				r.CreateDateTo = x.CreateDateTo;
+				r.OrderParam = Transform(x.OrderParam);
+			}
+			return r;
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSAEventSearchBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchRequestMessage dc)
@@ -378,6 +632,21 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 			btInput.QueryParameters = Transform(dc.QueryParameters);
 		}
 
+		public static AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tsaproxy.TSAEventSearchQueryResultSet x)
+		{
+			AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchQueryResultSetDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchQueryResultSetDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.Id = x.Id;
+				r.UniqueIdentifier = x.UniqueIdentifier;
+				r.Description = x.Description;
+			}
+			return r;
+		}
+
 		public static AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchResponseMessage Transform(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSAEventSearchBusinessTransactionOuput btOutput)
 		{
 			AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchResponseMessage dc = null;
@@ -391,7 +660,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSAEventSearchBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = Transform(btOutput.QueryResult);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSAEventSearchQueryResultSet, AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchQueryResultSetDataContract>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.InitTSAProviderDisplayModelBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.InitTSAProviderDisplayModelRequestMessage dc)
@@ -407,7 +676,6 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.InitTSAProviderDisplayModelBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.Tsaproxy.InitTSAProviderDisplayModelRequestMessage dc)
 		{
-			btInput.Id = dc.Id;
 			btInput.ControllerInitActionName = dc.ControllerInitActionName;
 		}
 
@@ -424,8 +692,8 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.InitTSAProviderDisplayModelResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.InitTSAProviderDisplayModelBusinessTransactionOuput btOutput)
 		{
-			dc.TimeStamps = Transform(btOutput.TimeStamps);
-			dc.TimeStampModes = Transform(btOutput.TimeStampModes);
+			dc.TimeStamps = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSAProvider, AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderDataContract>(btOutput.TimeStamps, Transform);
+			dc.TimeStampModes = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TimeStampModesEnum, AlneDex.Services.Community.Contracts.Tsaproxy.TimeStampModesDataContract>(btOutput.TimeStampModes, Transform);
 			dc.CurrentTSAProvider = Transform(btOutput.CurrentTSAProvider);
 			dc.IsInternal = btOutput.IsInternal;
 			dc.IsExternal = btOutput.IsExternal;
@@ -445,7 +713,6 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.InitTSAProviderEditModelBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.Tsaproxy.InitTSAProviderEditModelRequestMessage dc)
 		{
-			btInput.Id = dc.Id;
 			btInput.ControllerInitActionName = dc.ControllerInitActionName;
 		}
 
@@ -462,8 +729,8 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.InitTSAProviderEditModelResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.InitTSAProviderEditModelBusinessTransactionOuput btOutput)
 		{
-			dc.TimeStamps = Transform(btOutput.TimeStamps);
-			dc.TimeStampModes = Transform(btOutput.TimeStampModes);
+			dc.TimeStamps = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSAProvider, AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderDataContract>(btOutput.TimeStamps, Transform);
+			dc.TimeStampModes = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TimeStampModesEnum, AlneDex.Services.Community.Contracts.Tsaproxy.TimeStampModesDataContract>(btOutput.TimeStampModes, Transform);
 			dc.CurrentTSAProvider = Transform(btOutput.CurrentTSAProvider);
 			dc.IsInternal = btOutput.IsInternal;
 			dc.IsExternal = btOutput.IsExternal;
@@ -491,6 +758,24 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 			btInput.ControllerInitActionName = dc.ControllerInitActionName;
 		}
 
+		public static AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchQueryParametersDataContract Transform(AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchQueryParameters x)
+		{
+			AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchQueryParametersDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchQueryParametersDataContract();
+				r.InternalUID = x.InternalUID;
+				r.ProviderName = x.ProviderName;
+				r.ServerURL = x.ServerURL;
+				r.TimeStampMode = Transform(x.TimeStampMode);
+				r.CreateDateFrom = x.CreateDateFrom;
+				r.CreateDateTo = x.CreateDateTo;
+				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
+				r.OrderParam = Transform(x.OrderParam);
+			}
+			return r;
+		}
+
 		public static AlneDex.Services.Community.Contracts.Tsaproxy.InitTSAProviderManagementModelResponseMessage Transform(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.InitTSAProviderManagementModelBusinessTransactionOuput btOutput)
 		{
 			AlneDex.Services.Community.Contracts.Tsaproxy.InitTSAProviderManagementModelResponseMessage dc = null;
@@ -504,7 +789,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.InitTSAProviderManagementModelResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.InitTSAProviderManagementModelBusinessTransactionOuput btOutput)
 		{
-			dc.MatchingResult = Transform(btOutput.MatchingResult);
+			dc.MatchingResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchQueryResultSet, AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchQueryResultSetDataContract>(btOutput.MatchingResult, Transform);
 			dc.SearchCriteria = Transform(btOutput.SearchCriteria);
 			dc.DisplayAdvancedParams = btOutput.DisplayAdvancedParams;
 			dc.SearchExecuted = btOutput.SearchExecuted;
@@ -513,11 +798,11 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 			dc.EndIndex = btOutput.EndIndex;
 			dc.CurrentPagingStyle = btOutput.CurrentPagingStyle;
 			dc.CustomSearchMode = btOutput.CustomSearchMode;
-			dc.SelectedFolder = Transform(btOutput.SelectedFolder);
-			dc.TimeStampModess = Transform(btOutput.TimeStampModess);
-			dc.ExtraFolders = Transform(btOutput.ExtraFolders);
-			dc.CustomQueryResult = Transform(btOutput.CustomQueryResult);
-			dc.CustomQueryColumns = Transform(btOutput.CustomQueryColumns);
+			dc.SelectedFolder = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.SelectedFolder);
+			dc.TimeStampModess = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TimeStampModesEnum, AlneDex.Services.Community.Contracts.Tsaproxy.TimeStampModesDataContract>(btOutput.TimeStampModess, Transform);
+			dc.ExtraFolders = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Common.Folder, Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract>(btOutput.ExtraFolders, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.CustomQueryResult = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow, Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract>(btOutput.CustomQueryResult, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.CustomQueryColumns = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn, Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract>(btOutput.CustomQueryColumns, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
 			dc.Default = btOutput.Default;
 		}
 
@@ -554,7 +839,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.InitTSAProviderManagementBulkActionModelResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.InitTSAProviderManagementBulkActionModelBusinessTransactionOuput btOutput)
 		{
-			dc.MatchingResult = Transform(btOutput.MatchingResult);
+			dc.MatchingResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchQueryResultSet, AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchQueryResultSetDataContract>(btOutput.MatchingResult, Transform);
 			dc.SearchCriteria = Transform(btOutput.SearchCriteria);
 			dc.DisplayAdvancedParams = btOutput.DisplayAdvancedParams;
 			dc.SearchExecuted = btOutput.SearchExecuted;
@@ -563,13 +848,13 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 			dc.EndIndex = btOutput.EndIndex;
 			dc.CurrentPagingStyle = btOutput.CurrentPagingStyle;
 			dc.CustomSearchMode = btOutput.CustomSearchMode;
-			dc.SelectedFolder = Transform(btOutput.SelectedFolder);
-			dc.TimeStampModess = Transform(btOutput.TimeStampModess);
-			dc.ExtraFolders = Transform(btOutput.ExtraFolders);
-			dc.CustomQueryResult = Transform(btOutput.CustomQueryResult);
-			dc.CustomQueryColumns = Transform(btOutput.CustomQueryColumns);
+			dc.SelectedFolder = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.SelectedFolder);
+			dc.TimeStampModess = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TimeStampModesEnum, AlneDex.Services.Community.Contracts.Tsaproxy.TimeStampModesDataContract>(btOutput.TimeStampModess, Transform);
+			dc.ExtraFolders = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Common.Folder, Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract>(btOutput.ExtraFolders, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.CustomQueryResult = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow, Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract>(btOutput.CustomQueryResult, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.CustomQueryColumns = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn, Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract>(btOutput.CustomQueryColumns, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
 			dc.Default = btOutput.Default;
-			dc.TSAProvidersSelected = Transform(btOutput.TSAProvidersSelected);
+			dc.TSAProvidersSelected = SOAAdapter.Transform(btOutput.TSAProvidersSelected);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.InitTSARuleDisplayModelBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.InitTSARuleDisplayModelRequestMessage dc)
@@ -585,8 +870,44 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.InitTSARuleDisplayModelBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.Tsaproxy.InitTSARuleDisplayModelRequestMessage dc)
 		{
-			btInput.Id = dc.Id;
 			btInput.ControllerInitActionName = dc.ControllerInitActionName;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventDataContract Transform(AlneDex.Entities.Community.Tsaproxy.TSAEvent x)
+		{
+			AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.Id = x.Id;
+				r.Description = x.Description;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleDataContract Transform(AlneDex.Entities.Community.Tsaproxy.TSARule x)
+		{
+			AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.Id = x.Id;
+				r.Name = x.Name;
+				r.RelateToCompany = x.RelateToCompany;
+				r.PortalId = x.PortalId;
+				r.MarketId = x.MarketId;
+				r.PPCatalogId = x.PPCatalogId;
+				r.CompanyId = x.CompanyId;
+				r.TSARuleParameters = Transform(x.TSARuleParameters);
+				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
 		}
 
 		public static AlneDex.Services.Community.Contracts.Tsaproxy.InitTSARuleDisplayModelResponseMessage Transform(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.InitTSARuleDisplayModelBusinessTransactionOuput btOutput)
@@ -627,7 +948,6 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.InitTSARuleEditModelBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.Tsaproxy.InitTSARuleEditModelRequestMessage dc)
 		{
-			btInput.Id = dc.Id;
 			btInput.ControllerInitActionName = dc.ControllerInitActionName;
 		}
 
@@ -644,20 +964,20 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.InitTSARuleEditModelResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.InitTSARuleEditModelBusinessTransactionOuput btOutput)
 		{
-			dc.Portals = AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(btOutput.Portals);
+			dc.Portals = SOAAdapter.Transform(btOutput.Portals);
 			dc.CurrentPortal = AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(btOutput.CurrentPortal);
-			dc.Markets = AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(btOutput.Markets);
+			dc.Markets = SOAAdapter.Transform(btOutput.Markets);
 			dc.CurrentMarket = AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(btOutput.CurrentMarket);
-			dc.PPCatalogs = AlneDex.Services.Community.Implementation.Tendering.TenderingServiceAdapter.Transform(btOutput.PPCatalogs);
+			dc.PPCatalogs = SOAAdapter.Transform(btOutput.PPCatalogs);
 			dc.CurrentPPCatalog = AlneDex.Services.Community.Implementation.Tendering.TenderingServiceAdapter.Transform(btOutput.CurrentPPCatalog);
-			dc.Companies = AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(btOutput.Companies);
+			dc.Companies = SOAAdapter.Transform(btOutput.Companies);
 			dc.CurrentCompany = AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(btOutput.CurrentCompany);
-			dc.TSAEvents = Transform(btOutput.TSAEvents);
+			dc.TSAEvents = SOAAdapter.Transform(btOutput.TSAEvents);
 			dc.CurrentTSAEvent = Transform(btOutput.CurrentTSAEvent);
-			dc.TSAProviders = Transform(btOutput.TSAProviders);
+			dc.TSAProviders = SOAAdapter.Transform(btOutput.TSAProviders);
 			dc.CurrentTSAProvider = Transform(btOutput.CurrentTSAProvider);
 			dc.CurrentTSARule = Transform(btOutput.CurrentTSARule);
-			dc.SelectedRP = Transform(btOutput.SelectedRP);
+			dc.SelectedRP = SOAAdapter.Transform(btOutput.SelectedRP);
 			dc.RuleParameter = Transform(btOutput.RuleParameter);
 			dc.UseDefault = btOutput.UseDefault;
 			dc.DefualtProvider = Transform(btOutput.DefualtProvider);
@@ -683,6 +1003,22 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 			btInput.ControllerInitActionName = dc.ControllerInitActionName;
 		}
 
+		public static AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleIndexedSearchQueryParametersDataContract Transform(AlneDex.Entities.Community.Tsaproxy.TSARuleIndexedSearchQueryParameters x)
+		{
+			AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleIndexedSearchQueryParametersDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleIndexedSearchQueryParametersDataContract();
+				r.InternalUID = x.InternalUID;
+				r.Name = x.Name;
+				r.Provider = x.Provider;
+				r.EventUniqueId = x.EventUniqueId;
+				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
+				r.OrderParam = Transform(x.OrderParam);
+			}
+			return r;
+		}
+
 		public static AlneDex.Services.Community.Contracts.Tsaproxy.InitTSARulesManagementModelResponseMessage Transform(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.InitTSARulesManagementModelBusinessTransactionOuput btOutput)
 		{
 			AlneDex.Services.Community.Contracts.Tsaproxy.InitTSARulesManagementModelResponseMessage dc = null;
@@ -696,7 +1032,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.InitTSARulesManagementModelResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.InitTSARulesManagementModelBusinessTransactionOuput btOutput)
 		{
-			dc.MatchingResult = Transform(btOutput.MatchingResult);
+			dc.MatchingResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSARuleIndexedSearchQueryResultSet, AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleIndexedSearchQueryResultSetDataContract>(btOutput.MatchingResult, Transform);
 			dc.SearchCriteria = Transform(btOutput.SearchCriteria);
 			dc.DisplayAdvancedParams = btOutput.DisplayAdvancedParams;
 			dc.SearchExecuted = btOutput.SearchExecuted;
@@ -705,10 +1041,10 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 			dc.EndIndex = btOutput.EndIndex;
 			dc.CurrentPagingStyle = btOutput.CurrentPagingStyle;
 			dc.CustomSearchMode = btOutput.CustomSearchMode;
-			dc.SelectedFolder = Transform(btOutput.SelectedFolder);
-			dc.ExtraFolders = Transform(btOutput.ExtraFolders);
-			dc.CustomQueryResult = Transform(btOutput.CustomQueryResult);
-			dc.CustomQueryColumns = Transform(btOutput.CustomQueryColumns);
+			dc.SelectedFolder = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.SelectedFolder);
+			dc.ExtraFolders = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Common.Folder, Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract>(btOutput.ExtraFolders, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.CustomQueryResult = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow, Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract>(btOutput.CustomQueryResult, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.CustomQueryColumns = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn, Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract>(btOutput.CustomQueryColumns, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.InitTSARulesManagementBulkActionModelBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.InitTSARulesManagementBulkActionModelRequestMessage dc)
@@ -744,7 +1080,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.InitTSARulesManagementBulkActionModelResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.InitTSARulesManagementBulkActionModelBusinessTransactionOuput btOutput)
 		{
-			dc.MatchingResult = Transform(btOutput.MatchingResult);
+			dc.MatchingResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSARuleIndexedSearchQueryResultSet, AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleIndexedSearchQueryResultSetDataContract>(btOutput.MatchingResult, Transform);
 			dc.SearchCriteria = Transform(btOutput.SearchCriteria);
 			dc.DisplayAdvancedParams = btOutput.DisplayAdvancedParams;
 			dc.SearchExecuted = btOutput.SearchExecuted;
@@ -753,11 +1089,11 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 			dc.EndIndex = btOutput.EndIndex;
 			dc.CurrentPagingStyle = btOutput.CurrentPagingStyle;
 			dc.CustomSearchMode = btOutput.CustomSearchMode;
-			dc.SelectedFolder = Transform(btOutput.SelectedFolder);
-			dc.ExtraFolders = Transform(btOutput.ExtraFolders);
-			dc.CustomQueryResult = Transform(btOutput.CustomQueryResult);
-			dc.CustomQueryColumns = Transform(btOutput.CustomQueryColumns);
-			dc.TSARulesSelected = Transform(btOutput.TSARulesSelected);
+			dc.SelectedFolder = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.SelectedFolder);
+			dc.ExtraFolders = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Common.Folder, Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract>(btOutput.ExtraFolders, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.CustomQueryResult = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow, Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract>(btOutput.CustomQueryResult, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.CustomQueryColumns = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn, Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract>(btOutput.CustomQueryColumns, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.TSARulesSelected = SOAAdapter.Transform(btOutput.TSARulesSelected);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.CUDTSAProviderBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.CUDTSAProviderRequestMessage dc)
@@ -773,9 +1109,9 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.CUDTSAProviderBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.Tsaproxy.CUDTSAProviderRequestMessage dc)
 		{
-			btInput.EntitiesToCreate = Transform(dc.EntitiesToCreate);
-			btInput.EntitiesToUpdate = Transform(dc.EntitiesToUpdate);
-			btInput.EntitiesToDelete = Transform(dc.EntitiesToDelete);
+			btInput.EntitiesToCreate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tsaproxy.TSAProvider, AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderCreateDataContract>(dc.EntitiesToCreate, Transform);
+			btInput.EntitiesToUpdate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tsaproxy.TSAProvider, AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderUpdateDataContract>(dc.EntitiesToUpdate, Transform);
+			btInput.EntitiesToDelete = SOAAdapter.Transform(dc.EntitiesToDelete);
 		}
 
 		public static AlneDex.Services.Community.Contracts.Tsaproxy.CUDTSAProviderResponseMessage Transform(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.CUDTSAProviderBusinessTransactionOuput btOutput)
@@ -791,8 +1127,8 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.CUDTSAProviderResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.CUDTSAProviderBusinessTransactionOuput btOutput)
 		{
-			dc.CreatedEntities = Transform(btOutput.CreatedEntities);
-			dc.UpdatedEntities = Transform(btOutput.UpdatedEntities);
+			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSAProvider, AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderDataContract>(btOutput.CreatedEntities, Transform);
+			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSAProvider, AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderDataContract>(btOutput.UpdatedEntities, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSAProviderActivateBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderActivateRequestMessage dc)
@@ -921,7 +1257,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSetDefaultResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSAProviderSetDefaultBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = Transform(btOutput.QueryResult);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSAProvider, AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderDataContract>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.GenerateRFC3161TimeStampBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.GenerateRFC3161TimeStampRequestMessage dc)
@@ -945,6 +1281,22 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 			btInput.CompanyCode = dc.CompanyCode;
 			btInput.DocumentUniqueIdentifier = dc.DocumentUniqueIdentifier;
 			btInput.DocumentType = dc.DocumentType;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tsaproxy.RFC3161TSADataContract Transform(AlneDex.Entities.Community.Tsaproxy.RFC3161TSA x)
+		{
+			AlneDex.Services.Community.Contracts.Tsaproxy.RFC3161TSADataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Tsaproxy.RFC3161TSADataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.Id = x.Id;
+				r.GeneratedTime = x.GeneratedTime;
+				r.TimeStampToken = x.TimeStampToken;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
 		}
 
 		public static AlneDex.Services.Community.Contracts.Tsaproxy.GenerateRFC3161TimeStampResponseMessage Transform(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.GenerateRFC3161TimeStampBusinessTransactionOuput btOutput)
@@ -1061,6 +1413,22 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 			btInput.GetAuditFields = dc.GetAuditFields;
 		}
 
+		public static AlneDex.Services.Community.Contracts.Tsaproxy.ContractNoticeTSAProviderDataContract Transform(AlneDex.Entities.Community.Tsaproxy.ContractNoticeTSAProvider x)
+		{
+			AlneDex.Services.Community.Contracts.Tsaproxy.ContractNoticeTSAProviderDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Tsaproxy.ContractNoticeTSAProviderDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.Id = x.Id;
+				r.ContractNoticeUniqueIdentifier = x.ContractNoticeUniqueIdentifier;
+				r.TSARuleId = x.TSARuleId;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
 		public static AlneDex.Services.Community.Contracts.Tsaproxy.GetTSARuleByContractUniqueIdentifierResponseMessage Transform(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.GetTSARuleByContractUniqueIdentifierBusinessTransactionOuput btOutput)
 		{
 			AlneDex.Services.Community.Contracts.Tsaproxy.GetTSARuleByContractUniqueIdentifierResponseMessage dc = null;
@@ -1151,6 +1519,48 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 			dc.Result = btOutput.Result;
 		}
 
+		public static AlneDex.Entities.Community.Tsaproxy.DocumentTimestampBalanceObject Transform(AlneDex.Services.Community.Contracts.Tsaproxy.DocumentTimestampBalanceObjectCreateDataContract x)
+		{
+			AlneDex.Entities.Community.Tsaproxy.DocumentTimestampBalanceObject r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.Tsaproxy.DocumentTimestampBalanceObject();
+				r.InternalUID = x.InternalUID;
+				if (x.Id > 0)
+				{
+					r.MarkOld();
+				}
+				r.Id = x.Id;
+				r.NumberOfDocuments = x.NumberOfDocuments;
+				r.ParentUniqueIdentifier = x.ParentUniqueIdentifier;
+				r.UniqueIdentifiers = SOAAdapter.Transform(x.UniqueIdentifiers);
+				r.TSAEvents = SOAAdapter.Transform(x.TSAEvents);
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Entities.Community.Tsaproxy.DocumentTimestampBalanceObject Transform(AlneDex.Services.Community.Contracts.Tsaproxy.DocumentTimestampBalanceObjectUpdateDataContract x)
+		{
+			AlneDex.Entities.Community.Tsaproxy.DocumentTimestampBalanceObject r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.Tsaproxy.DocumentTimestampBalanceObject();
+				r.InternalUID = x.InternalUID;
+				if (x.Id > 0)
+				{
+					r.MarkOld();
+				}
+				r.Id = x.Id;
+				r.NumberOfDocuments = x.NumberOfDocuments;
+				r.ParentUniqueIdentifier = x.ParentUniqueIdentifier;
+				r.UniqueIdentifiers = SOAAdapter.Transform(x.UniqueIdentifiers);
+				r.TSAEvents = SOAAdapter.Transform(x.TSAEvents);
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.CUDDocumentTimestampBalanceObjectBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.CUDDocumentTimestampBalanceObjectRequestMessage dc)
 		{
 			AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.CUDDocumentTimestampBalanceObjectBusinessTransactionInput btInput = null;
@@ -1164,9 +1574,9 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.CUDDocumentTimestampBalanceObjectBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.Tsaproxy.CUDDocumentTimestampBalanceObjectRequestMessage dc)
 		{
-			btInput.EntitiesToCreate = Transform(dc.EntitiesToCreate);
-			btInput.EntitiesToUpdate = Transform(dc.EntitiesToUpdate);
-			btInput.EntitiesToDelete = Transform(dc.EntitiesToDelete);
+			btInput.EntitiesToCreate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tsaproxy.DocumentTimestampBalanceObject, AlneDex.Services.Community.Contracts.Tsaproxy.DocumentTimestampBalanceObjectCreateDataContract>(dc.EntitiesToCreate, Transform);
+			btInput.EntitiesToUpdate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tsaproxy.DocumentTimestampBalanceObject, AlneDex.Services.Community.Contracts.Tsaproxy.DocumentTimestampBalanceObjectUpdateDataContract>(dc.EntitiesToUpdate, Transform);
+			btInput.EntitiesToDelete = SOAAdapter.Transform(dc.EntitiesToDelete);
 		}
 
 		public static AlneDex.Services.Community.Contracts.Tsaproxy.CUDDocumentTimestampBalanceObjectResponseMessage Transform(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.CUDDocumentTimestampBalanceObjectBusinessTransactionOuput btOutput)
@@ -1182,8 +1592,8 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.CUDDocumentTimestampBalanceObjectResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.CUDDocumentTimestampBalanceObjectBusinessTransactionOuput btOutput)
 		{
-			dc.CreatedEntities = Transform(btOutput.CreatedEntities);
-			dc.UpdatedEntities = Transform(btOutput.UpdatedEntities);
+			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.DocumentTimestampBalanceObject, AlneDex.Services.Community.Contracts.Tsaproxy.DocumentTimestampBalanceObjectDataContract>(btOutput.CreatedEntities, Transform);
+			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.DocumentTimestampBalanceObject, AlneDex.Services.Community.Contracts.Tsaproxy.DocumentTimestampBalanceObjectDataContract>(btOutput.UpdatedEntities, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.CUDProcedureReplyTimestampBalanceObjectBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.CUDProcedureReplyTimestampBalanceObjectRequestMessage dc)
@@ -1199,9 +1609,9 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.CUDProcedureReplyTimestampBalanceObjectBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.Tsaproxy.CUDProcedureReplyTimestampBalanceObjectRequestMessage dc)
 		{
-			btInput.EntitiesToCreate = Transform(dc.EntitiesToCreate);
-			btInput.EntitiesToUpdate = Transform(dc.EntitiesToUpdate);
-			btInput.EntitiesToDelete = Transform(dc.EntitiesToDelete);
+			btInput.EntitiesToCreate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tsaproxy.ProcedureReplyTimestampBalanceObject, AlneDex.Services.Community.Contracts.Tsaproxy.ProcedureReplyTimestampBalanceObjectCreateDataContract>(dc.EntitiesToCreate, Transform);
+			btInput.EntitiesToUpdate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tsaproxy.ProcedureReplyTimestampBalanceObject, AlneDex.Services.Community.Contracts.Tsaproxy.ProcedureReplyTimestampBalanceObjectUpdateDataContract>(dc.EntitiesToUpdate, Transform);
+			btInput.EntitiesToDelete = SOAAdapter.Transform(dc.EntitiesToDelete);
 		}
 
 		public static AlneDex.Services.Community.Contracts.Tsaproxy.CUDProcedureReplyTimestampBalanceObjectResponseMessage Transform(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.CUDProcedureReplyTimestampBalanceObjectBusinessTransactionOuput btOutput)
@@ -1217,8 +1627,27 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.CUDProcedureReplyTimestampBalanceObjectResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.CUDProcedureReplyTimestampBalanceObjectBusinessTransactionOuput btOutput)
 		{
-			dc.CreatedEntities = Transform(btOutput.CreatedEntities);
-			dc.UpdatedEntities = Transform(btOutput.UpdatedEntities);
+			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.ProcedureReplyTimestampBalanceObject, AlneDex.Services.Community.Contracts.Tsaproxy.ProcedureReplyTimestampBalanceObjectDataContract>(btOutput.CreatedEntities, Transform);
+			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.ProcedureReplyTimestampBalanceObject, AlneDex.Services.Community.Contracts.Tsaproxy.ProcedureReplyTimestampBalanceObjectDataContract>(btOutput.UpdatedEntities, Transform);
+		}
+
+		public static AlneDex.Entities.Community.Tsaproxy.ReceiptTimestampBalanceObject Transform(AlneDex.Services.Community.Contracts.Tsaproxy.ReceiptTimestampBalanceObjectUpdateDataContract x)
+		{
+			AlneDex.Entities.Community.Tsaproxy.ReceiptTimestampBalanceObject r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.Tsaproxy.ReceiptTimestampBalanceObject();
+				r.InternalUID = x.InternalUID;
+				if (x.Id > 0)
+				{
+					r.MarkOld();
+				}
+				r.Id = x.Id;
+				r.UniqueIdentifiers = SOAAdapter.Transform(x.UniqueIdentifiers);
+				r.TSAEvents = SOAAdapter.Transform(x.TSAEvents);
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.CUDReceiptTimestampBalanceObjectBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.CUDReceiptTimestampBalanceObjectRequestMessage dc)
@@ -1234,9 +1663,9 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.CUDReceiptTimestampBalanceObjectBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.Tsaproxy.CUDReceiptTimestampBalanceObjectRequestMessage dc)
 		{
-			btInput.EntitiesToCreate = Transform(dc.EntitiesToCreate);
-			btInput.EntitiesToUpdate = Transform(dc.EntitiesToUpdate);
-			btInput.EntitiesToDelete = Transform(dc.EntitiesToDelete);
+			btInput.EntitiesToCreate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tsaproxy.ReceiptTimestampBalanceObject, AlneDex.Services.Community.Contracts.Tsaproxy.ReceiptTimestampBalanceObjectCreateDataContract>(dc.EntitiesToCreate, Transform);
+			btInput.EntitiesToUpdate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tsaproxy.ReceiptTimestampBalanceObject, AlneDex.Services.Community.Contracts.Tsaproxy.ReceiptTimestampBalanceObjectUpdateDataContract>(dc.EntitiesToUpdate, Transform);
+			btInput.EntitiesToDelete = SOAAdapter.Transform(dc.EntitiesToDelete);
 		}
 
 		public static AlneDex.Services.Community.Contracts.Tsaproxy.CUDReceiptTimestampBalanceObjectResponseMessage Transform(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.CUDReceiptTimestampBalanceObjectBusinessTransactionOuput btOutput)
@@ -1252,8 +1681,48 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.CUDReceiptTimestampBalanceObjectResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.CUDReceiptTimestampBalanceObjectBusinessTransactionOuput btOutput)
 		{
-			dc.CreatedEntities = Transform(btOutput.CreatedEntities);
-			dc.UpdatedEntities = Transform(btOutput.UpdatedEntities);
+			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.ReceiptTimestampBalanceObject, AlneDex.Services.Community.Contracts.Tsaproxy.ReceiptTimestampBalanceObjectDataContract>(btOutput.CreatedEntities, Transform);
+			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.ReceiptTimestampBalanceObject, AlneDex.Services.Community.Contracts.Tsaproxy.ReceiptTimestampBalanceObjectDataContract>(btOutput.UpdatedEntities, Transform);
+		}
+
+		public static AlneDex.Entities.Community.Tsaproxy.MessageTimestampBalanceObject Transform(AlneDex.Services.Community.Contracts.Tsaproxy.MessageTimestampBalanceObjectCreateDataContract x)
+		{
+			AlneDex.Entities.Community.Tsaproxy.MessageTimestampBalanceObject r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.Tsaproxy.MessageTimestampBalanceObject();
+				r.InternalUID = x.InternalUID;
+				if (x.Id > 0)
+				{
+					r.MarkOld();
+				}
+				r.Id = x.Id;
+				r.NumberOfAttachments = x.NumberOfAttachments;
+				r.UniqueIdentifiers = SOAAdapter.Transform(x.UniqueIdentifiers);
+				r.TSAEvents = SOAAdapter.Transform(x.TSAEvents);
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Entities.Community.Tsaproxy.MessageTimestampBalanceObject Transform(AlneDex.Services.Community.Contracts.Tsaproxy.MessageTimestampBalanceObjectUpdateDataContract x)
+		{
+			AlneDex.Entities.Community.Tsaproxy.MessageTimestampBalanceObject r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.Tsaproxy.MessageTimestampBalanceObject();
+				r.InternalUID = x.InternalUID;
+				if (x.Id > 0)
+				{
+					r.MarkOld();
+				}
+				r.Id = x.Id;
+				r.NumberOfAttachments = x.NumberOfAttachments;
+				r.UniqueIdentifiers = SOAAdapter.Transform(x.UniqueIdentifiers);
+				r.TSAEvents = SOAAdapter.Transform(x.TSAEvents);
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.CUDMessageTimestampBalanceObjectBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.CUDMessageTimestampBalanceObjectRequestMessage dc)
@@ -1269,9 +1738,9 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.CUDMessageTimestampBalanceObjectBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.Tsaproxy.CUDMessageTimestampBalanceObjectRequestMessage dc)
 		{
-			btInput.EntitiesToCreate = Transform(dc.EntitiesToCreate);
-			btInput.EntitiesToUpdate = Transform(dc.EntitiesToUpdate);
-			btInput.EntitiesToDelete = Transform(dc.EntitiesToDelete);
+			btInput.EntitiesToCreate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tsaproxy.MessageTimestampBalanceObject, AlneDex.Services.Community.Contracts.Tsaproxy.MessageTimestampBalanceObjectCreateDataContract>(dc.EntitiesToCreate, Transform);
+			btInput.EntitiesToUpdate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tsaproxy.MessageTimestampBalanceObject, AlneDex.Services.Community.Contracts.Tsaproxy.MessageTimestampBalanceObjectUpdateDataContract>(dc.EntitiesToUpdate, Transform);
+			btInput.EntitiesToDelete = SOAAdapter.Transform(dc.EntitiesToDelete);
 		}
 
 		public static AlneDex.Services.Community.Contracts.Tsaproxy.CUDMessageTimestampBalanceObjectResponseMessage Transform(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.CUDMessageTimestampBalanceObjectBusinessTransactionOuput btOutput)
@@ -1287,8 +1756,8 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.CUDMessageTimestampBalanceObjectResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.CUDMessageTimestampBalanceObjectBusinessTransactionOuput btOutput)
 		{
-			dc.CreatedEntities = Transform(btOutput.CreatedEntities);
-			dc.UpdatedEntities = Transform(btOutput.UpdatedEntities);
+			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.MessageTimestampBalanceObject, AlneDex.Services.Community.Contracts.Tsaproxy.MessageTimestampBalanceObjectDataContract>(btOutput.CreatedEntities, Transform);
+			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.MessageTimestampBalanceObject, AlneDex.Services.Community.Contracts.Tsaproxy.MessageTimestampBalanceObjectDataContract>(btOutput.UpdatedEntities, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.GenerateTSAForEventBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.GenerateTSAForEventRequestMessage dc)
@@ -1313,7 +1782,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 			btInput.ProcedureUniqueIdentifier = dc.ProcedureUniqueIdentifier;
 			btInput.DocumentDescription = dc.DocumentDescription;
 			btInput.DocumentIdentifier = dc.DocumentIdentifier;
-			btInput.DocumentType = Transform(dc.DocumentType);
+			btInput.DocumentType = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(dc.DocumentType);
 		}
 
 		public static AlneDex.Services.Community.Contracts.Tsaproxy.GenerateTSAForEventResponseMessage Transform(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.GenerateTSAForEventBusinessTransactionOuput btOutput)
@@ -1397,7 +1866,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.TSARulesGetByEventUniqueIdResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSARulesGetByEventUniqueIdBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = Transform(btOutput.QueryResult);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSARule, AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleDataContract>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSAEventGetByUniqueIdBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventGetByUniqueIdRequestMessage dc)
@@ -1430,7 +1899,57 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventGetByUniqueIdResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSAEventGetByUniqueIdBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = Transform(btOutput.QueryResult);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSAEvent, AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventDataContract>(btOutput.QueryResult, Transform);
+		}
+
+		public static AlneDex.Entities.Community.Tsaproxy.TSARule Transform(AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleCreateDataContract x)
+		{
+			AlneDex.Entities.Community.Tsaproxy.TSARule r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.Tsaproxy.TSARule();
+				r.InternalUID = x.InternalUID;
+				if (x.Id > 0)
+				{
+					r.MarkOld();
+				}
+				r.Id = x.Id;
+				r.Name = x.Name;
+				r.RelateToCompany = x.RelateToCompany;
+				r.PortalId = x.PortalId;
+				r.MarketId = x.MarketId;
+				r.PPCatalogId = x.PPCatalogId;
+				r.CompanyId = x.CompanyId;
+				r.TSARuleParameters = Transform(x.TSARuleParameters);
+				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Entities.Community.Tsaproxy.TSARule Transform(AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleUpdateDataContract x)
+		{
+			AlneDex.Entities.Community.Tsaproxy.TSARule r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.Tsaproxy.TSARule();
+				r.InternalUID = x.InternalUID;
+				if (x.Id > 0)
+				{
+					r.MarkOld();
+				}
+				r.Id = x.Id;
+				r.Name = x.Name;
+				r.RelateToCompany = x.RelateToCompany;
+				r.PortalId = x.PortalId;
+				r.MarketId = x.MarketId;
+				r.PPCatalogId = x.PPCatalogId;
+				r.CompanyId = x.CompanyId;
+				r.TSARuleParameters = Transform(x.TSARuleParameters);
+				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.CUDTSARuleBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.CUDTSARuleRequestMessage dc)
@@ -1446,9 +1965,9 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.CUDTSARuleBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.Tsaproxy.CUDTSARuleRequestMessage dc)
 		{
-			btInput.EntitiesToCreate = Transform(dc.EntitiesToCreate);
-			btInput.EntitiesToUpdate = Transform(dc.EntitiesToUpdate);
-			btInput.EntitiesToDelete = Transform(dc.EntitiesToDelete);
+			btInput.EntitiesToCreate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tsaproxy.TSARule, AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleCreateDataContract>(dc.EntitiesToCreate, Transform);
+			btInput.EntitiesToUpdate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Tsaproxy.TSARule, AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleUpdateDataContract>(dc.EntitiesToUpdate, Transform);
+			btInput.EntitiesToDelete = SOAAdapter.Transform(dc.EntitiesToDelete);
 		}
 
 		public static AlneDex.Services.Community.Contracts.Tsaproxy.CUDTSARuleResponseMessage Transform(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.CUDTSARuleBusinessTransactionOuput btOutput)
@@ -1464,8 +1983,8 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.CUDTSARuleResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.CUDTSARuleBusinessTransactionOuput btOutput)
 		{
-			dc.CreatedEntities = Transform(btOutput.CreatedEntities);
-			dc.UpdatedEntities = Transform(btOutput.UpdatedEntities);
+			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSARule, AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleDataContract>(btOutput.CreatedEntities, Transform);
+			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSARule, AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleDataContract>(btOutput.UpdatedEntities, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSARuleActivateBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleActivateRequestMessage dc)
@@ -1562,7 +2081,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderGetByNameResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSAProviderGetByNameBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = Transform(btOutput.QueryResult);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSAProvider, AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderDataContract>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.InitTSAManagementModelBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.InitTSAManagementModelRequestMessage dc)
@@ -1642,7 +2161,6 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSAProviderGetByIdBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderGetByIdRequestMessage dc)
 		{
-			btInput.Id = dc.Id;
 			btInput.GetAuditFields = dc.GetAuditFields;
 		}
 
@@ -1675,7 +2193,6 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.DocumentTimestampBalanceObjectGetByIdBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.Tsaproxy.DocumentTimestampBalanceObjectGetByIdRequestMessage dc)
 		{
-			btInput.Id = dc.Id;
 			btInput.GetAuditFields = dc.GetAuditFields;
 		}
 
@@ -1708,7 +2225,6 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.MessageTimestampBalanceObjectGetByIdBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.Tsaproxy.MessageTimestampBalanceObjectGetByIdRequestMessage dc)
 		{
-			btInput.Id = dc.Id;
 			btInput.GetAuditFields = dc.GetAuditFields;
 		}
 
@@ -1741,7 +2257,6 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.ProcedureReplyTimestampBalanceObjectGetByIdBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.Tsaproxy.ProcedureReplyTimestampBalanceObjectGetByIdRequestMessage dc)
 		{
-			btInput.Id = dc.Id;
 			btInput.GetAuditFields = dc.GetAuditFields;
 		}
 
@@ -1774,7 +2289,6 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.ReceiptTimestampBalanceObjectGetByIdBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.Tsaproxy.ReceiptTimestampBalanceObjectGetByIdRequestMessage dc)
 		{
-			btInput.Id = dc.Id;
 			btInput.GetAuditFields = dc.GetAuditFields;
 		}
 

@@ -64,6 +64,9 @@ namespace Fenlalio.CommonLibrary.Entities
 
         public virtual int VersionNumber { get; set; }
 
+        /// <summary>The identity the entity's data contract carries across a call (EntityDataContract.InternalUID).</summary>
+        public Guid InternalUID { get; set; }
+
         /// <summary>Who created and last changed the entity, and when (read with the audit fields).</summary>
         public AuditFields AuditFields { get; set; }
 
@@ -181,6 +184,12 @@ namespace Fenlalio.CommonLibrary.Entities
         public void MarkPersisted()
         {
             RuntimeState = BaseEntityStateEnum.Persisted;
+        }
+
+        /// <summary>Marks an entity that already exists in the database (a positive Id came in): saved as an update.</summary>
+        public void MarkOld()
+        {
+            MarkPersisted();
         }
 
         public void MarkDeleted()
