@@ -88,6 +88,7 @@ namespace AlneDex.Services.Community.Implementation.Categories
 
 		public static void Fill(AlneDex.Entities.Community.Categories.BusinessTransactions.InitCategoriesGroupEditModelBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.Categories.InitCategoriesGroupEditModelRequestMessage dc)
 		{
+			btInput.Id = dc.Id;
 			btInput.ControllerInitActionName = dc.ControllerInitActionName;
 		}
 
@@ -109,8 +110,8 @@ namespace AlneDex.Services.Community.Implementation.Categories
 			dc.CurrentGroupName = btOutput.CurrentGroupName;
 			dc.CurrentGroupId = btOutput.CurrentGroupId;
 			dc.CurrentGroupVirtualCategory = Transform(btOutput.CurrentGroupVirtualCategory);
-			dc.CategorizationItemsToAdd = TransformEntityListToDataContractList<AlneDex.CommonBusiness.Entities.Categories.CategorizationItem, AlneDex.CommonBusiness.Services.Contracts.Categories.CategorizationItemDataContract>(btOutput.CategorizationItemsToAdd, Transform);
-			dc.CategorizationItemIdsToRemove = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Common.LongValuePair, Fenlalio.CommonLibrary.Services.Contracts.Common.LongValuePairDataContract>(btOutput.CategorizationItemIdsToRemove, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.CategorizationItemsToAdd = TransformEntityListToDataContractList<AlneDex.CommonBusiness.Services.Contracts.Categories.CategorizationItemDataContract, AlneDex.CommonBusiness.Entities.Categories.CategorizationItem>(btOutput.CategorizationItemsToAdd, Transform);
+			dc.CategorizationItemIdsToRemove = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Common.LongValuePairDataContract, Fenlalio.CommonLibrary.Entities.Common.LongValuePair>(btOutput.CategorizationItemIdsToRemove, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
 		}
 
 		public static AlneDex.Entities.Community.Categories.BusinessTransactions.CategoriesGroupGetByIdBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Categories.CategoriesGroupGetByIdRequestMessage dc)
@@ -126,6 +127,7 @@ namespace AlneDex.Services.Community.Implementation.Categories
 
 		public static void Fill(AlneDex.Entities.Community.Categories.BusinessTransactions.CategoriesGroupGetByIdBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.Categories.CategoriesGroupGetByIdRequestMessage dc)
 		{
+			btInput.Id = dc.Id;
 			btInput.GetAuditFields = dc.GetAuditFields;
 		}
 
@@ -137,11 +139,11 @@ namespace AlneDex.Services.Community.Implementation.Categories
 				r = new AlneDex.Services.Community.Contracts.Categories.CategoriesGroupDataContract();
 				r.InternalUID = x.InternalUID;
 				SOAAdapter.SetAuditFieldsInDataContract(x, r);
-				r.Id = x.Id;
 				r.Name = x.Name;
 				r.CategoryId = x.CategoryId;
 				r.VirtualCategory = Transform(x.VirtualCategory);
 				r.Active = x.Active;
+				r.Id = x.Id;
 				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
 				r.VersionNumber = x.VersionNumber;
 			}
@@ -197,7 +199,6 @@ namespace AlneDex.Services.Community.Implementation.Categories
 			if (x != null)
 			{
 				r = new AlneDex.Services.Community.Contracts.Categories.GetAllCategoriesFromGivenGoupsQueryResultSetDataContract();
-				r.InternalUID = x.InternalUID;
 				r.CategoryCode = x.CategoryCode;
 			}
 			return r;
@@ -216,7 +217,7 @@ namespace AlneDex.Services.Community.Implementation.Categories
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Categories.GetAllCategoriesFromGivenGoupsResponseMessage dc, AlneDex.Entities.Community.Categories.BusinessTransactions.GetAllCategoriesFromGivenGoupsBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Categories.GetAllCategoriesFromGivenGoupsQueryResultSet, AlneDex.Services.Community.Contracts.Categories.GetAllCategoriesFromGivenGoupsQueryResultSetDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Categories.GetAllCategoriesFromGivenGoupsQueryResultSetDataContract, AlneDex.Entities.Community.Categories.GetAllCategoriesFromGivenGoupsQueryResultSet>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Categories.BusinessTransactions.GetActiveCategorizationSystemsBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Categories.GetActiveCategorizationSystemsRequestMessage dc)
@@ -241,7 +242,6 @@ namespace AlneDex.Services.Community.Implementation.Categories
 			if (x != null)
 			{
 				r = new AlneDex.Services.Community.Contracts.Categories.GetActiveCategorizationSystemsQueryResultSetDataContract();
-				r.InternalUID = x.InternalUID;
 				r.UniqueName = x.UniqueName;
 			}
 			return r;
@@ -260,7 +260,7 @@ namespace AlneDex.Services.Community.Implementation.Categories
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Categories.GetActiveCategorizationSystemsResponseMessage dc, AlneDex.Entities.Community.Categories.BusinessTransactions.GetActiveCategorizationSystemsBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Categories.GetActiveCategorizationSystemsQueryResultSet, AlneDex.Services.Community.Contracts.Categories.GetActiveCategorizationSystemsQueryResultSetDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Categories.GetActiveCategorizationSystemsQueryResultSetDataContract, AlneDex.Entities.Community.Categories.GetActiveCategorizationSystemsQueryResultSet>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Categories.CategoriesGroupsSearchQueryParameters Transform(AlneDex.Services.Community.Contracts.Categories.CategoriesGroupsSearchQueryParametersDataContract x)
@@ -298,8 +298,6 @@ namespace AlneDex.Services.Community.Implementation.Categories
 			if (x != null)
 			{
 				r = new AlneDex.Services.Community.Contracts.Categories.CategoriesGroupsSearchQueryResultSetDataContract();
-				r.InternalUID = x.InternalUID;
-				SOAAdapter.SetAuditFieldsInDataContract(x, r);
 				r.Id = x.Id;
 				r.Name = x.Name;
 				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
@@ -320,7 +318,7 @@ namespace AlneDex.Services.Community.Implementation.Categories
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Categories.CategoriesGroupsSearchResponseMessage dc, AlneDex.Entities.Community.Categories.BusinessTransactions.CategoriesGroupsSearchBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Categories.CategoriesGroupsSearchQueryResultSet, AlneDex.Services.Community.Contracts.Categories.CategoriesGroupsSearchQueryResultSetDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Categories.CategoriesGroupsSearchQueryResultSetDataContract, AlneDex.Entities.Community.Categories.CategoriesGroupsSearchQueryResultSet>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Categories.BusinessTransactions.CategorizationSystemByUniqueNameBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Categories.CategorizationSystemByUniqueNameRequestMessage dc)
@@ -345,10 +343,8 @@ namespace AlneDex.Services.Community.Implementation.Categories
 			if (x != null)
 			{
 				r = new AlneDex.Services.Community.Contracts.Categories.CategorizationSystemByUniqueNameQueryResultSetDataContract();
-				r.InternalUID = x.InternalUID;
-				SOAAdapter.SetAuditFieldsInDataContract(x, r);
-				r.Id = x.Id;
 				r.FileId = x.FileId;
+				r.Id = x.Id;
 			}
 			return r;
 		}
@@ -380,12 +376,12 @@ namespace AlneDex.Services.Community.Implementation.Categories
 				{
 					r.MarkOld();
 				}
-				r.Id = x.Id;
 				r.VirtualCategory = Transform(x.VirtualCategory);
 				r.Name = x.Name;
 				r.CategoryId = x.CategoryId;
 				r.Active = x.Active;
 				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
+				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
 			}
 			return r;
@@ -402,12 +398,12 @@ namespace AlneDex.Services.Community.Implementation.Categories
 				{
 					r.MarkOld();
 				}
-				r.Id = x.Id;
 				r.VirtualCategory = Transform(x.VirtualCategory);
 				r.Name = x.Name;
 				r.CategoryId = x.CategoryId;
 				r.Active = x.Active;
 				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
+				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
 			}
 			return r;
@@ -444,8 +440,8 @@ namespace AlneDex.Services.Community.Implementation.Categories
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Categories.CUDCategoriesGroupResponseMessage dc, AlneDex.Entities.Community.Categories.BusinessTransactions.CUDCategoriesGroupBusinessTransactionOuput btOutput)
 		{
-			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.Categories.CategoriesGroup, AlneDex.Services.Community.Contracts.Categories.CategoriesGroupDataContract>(btOutput.CreatedEntities, Transform);
-			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.Categories.CategoriesGroup, AlneDex.Services.Community.Contracts.Categories.CategoriesGroupDataContract>(btOutput.UpdatedEntities, Transform);
+			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Categories.CategoriesGroupDataContract, AlneDex.Entities.Community.Categories.CategoriesGroup>(btOutput.CreatedEntities, Transform);
+			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Categories.CategoriesGroupDataContract, AlneDex.Entities.Community.Categories.CategoriesGroup>(btOutput.UpdatedEntities, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Categories.BusinessTransactions.GetUnusedCategoriesInGroupsBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Categories.GetUnusedCategoriesInGroupsRequestMessage dc)
@@ -471,7 +467,6 @@ namespace AlneDex.Services.Community.Implementation.Categories
 			if (x != null)
 			{
 				r = new AlneDex.Services.Community.Contracts.Categories.GetUnusedCategoriesInGroupsQueryResultSetDataContract();
-				r.InternalUID = x.InternalUID;
 				r.CategoryCode = x.CategoryCode;
 			}
 			return r;
@@ -490,7 +485,7 @@ namespace AlneDex.Services.Community.Implementation.Categories
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Categories.GetUnusedCategoriesInGroupsResponseMessage dc, AlneDex.Entities.Community.Categories.BusinessTransactions.GetUnusedCategoriesInGroupsBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Categories.GetUnusedCategoriesInGroupsQueryResultSet, AlneDex.Services.Community.Contracts.Categories.GetUnusedCategoriesInGroupsQueryResultSetDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Categories.GetUnusedCategoriesInGroupsQueryResultSetDataContract, AlneDex.Entities.Community.Categories.GetUnusedCategoriesInGroupsQueryResultSet>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Categories.CategorizationSystem Transform(AlneDex.Services.Community.Contracts.Categories.CategorizationSystemDataContract x)
@@ -504,11 +499,11 @@ namespace AlneDex.Services.Community.Implementation.Categories
 				{
 					r.MarkOld();
 				}
-				r.Id = x.Id;
 				r.UniqueName = x.UniqueName;
 				r.ConfigurationFileId = x.ConfigurationFileId;
 				r.Selectable = x.Selectable;
 				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
+				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
 			}
 			return r;
@@ -538,10 +533,10 @@ namespace AlneDex.Services.Community.Implementation.Categories
 				r = new AlneDex.Services.Community.Contracts.Categories.CategorizationSystemDataContract();
 				r.InternalUID = x.InternalUID;
 				SOAAdapter.SetAuditFieldsInDataContract(x, r);
-				r.Id = x.Id;
 				r.UniqueName = x.UniqueName;
 				r.ConfigurationFileId = x.ConfigurationFileId;
 				r.Selectable = x.Selectable;
+				r.Id = x.Id;
 				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
 				r.VersionNumber = x.VersionNumber;
 			}
@@ -623,7 +618,6 @@ namespace AlneDex.Services.Community.Implementation.Categories
 			if (x != null)
 			{
 				r = new AlneDex.Services.Community.Contracts.Categories.CategoriesGroupsSearchQueryParametersDataContract();
-				r.InternalUID = x.InternalUID;
 				r.Name = x.Name;
 				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
 				r.OrderParam = Transform(x.OrderParam);
@@ -644,7 +638,7 @@ namespace AlneDex.Services.Community.Implementation.Categories
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Categories.InitCategoriesGroupsManagementBulkActionModelResponseMessage dc, AlneDex.Entities.Community.Categories.BusinessTransactions.InitCategoriesGroupsManagementBulkActionModelBusinessTransactionOuput btOutput)
 		{
-			dc.MatchingResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Categories.CategoriesGroupsSearchQueryResultSet, AlneDex.Services.Community.Contracts.Categories.CategoriesGroupsSearchQueryResultSetDataContract>(btOutput.MatchingResult, Transform);
+			dc.MatchingResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Categories.CategoriesGroupsSearchQueryResultSetDataContract, AlneDex.Entities.Community.Categories.CategoriesGroupsSearchQueryResultSet>(btOutput.MatchingResult, Transform);
 			dc.SearchCriteria = Transform(btOutput.SearchCriteria);
 			dc.DisplayAdvancedParams = btOutput.DisplayAdvancedParams;
 			dc.SearchExecuted = btOutput.SearchExecuted;
@@ -654,9 +648,9 @@ namespace AlneDex.Services.Community.Implementation.Categories
 			dc.CurrentPagingStyle = btOutput.CurrentPagingStyle;
 			dc.CustomSearchMode = btOutput.CustomSearchMode;
 			dc.SelectedFolder = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.SelectedFolder);
-			dc.ExtraFolders = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Common.Folder, Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract>(btOutput.ExtraFolders, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
-			dc.CustomQueryResult = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow, Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract>(btOutput.CustomQueryResult, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
-			dc.CustomQueryColumns = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn, Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract>(btOutput.CustomQueryColumns, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.ExtraFolders = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract, Fenlalio.CommonLibrary.Entities.Common.Folder>(btOutput.ExtraFolders, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.CustomQueryResult = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract, Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow>(btOutput.CustomQueryResult, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.CustomQueryColumns = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract, Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn>(btOutput.CustomQueryColumns, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
 			dc.CategoriesGroupsSelected = SOAAdapter.Transform(btOutput.CategoriesGroupsSelected);
 		}
 
@@ -693,7 +687,7 @@ namespace AlneDex.Services.Community.Implementation.Categories
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Categories.InitCategoriesGroupsManagementModelResponseMessage dc, AlneDex.Entities.Community.Categories.BusinessTransactions.InitCategoriesGroupsManagementModelBusinessTransactionOuput btOutput)
 		{
-			dc.MatchingResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Categories.CategoriesGroupsSearchQueryResultSet, AlneDex.Services.Community.Contracts.Categories.CategoriesGroupsSearchQueryResultSetDataContract>(btOutput.MatchingResult, Transform);
+			dc.MatchingResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Categories.CategoriesGroupsSearchQueryResultSetDataContract, AlneDex.Entities.Community.Categories.CategoriesGroupsSearchQueryResultSet>(btOutput.MatchingResult, Transform);
 			dc.SearchCriteria = Transform(btOutput.SearchCriteria);
 			dc.DisplayAdvancedParams = btOutput.DisplayAdvancedParams;
 			dc.SearchExecuted = btOutput.SearchExecuted;
@@ -703,9 +697,9 @@ namespace AlneDex.Services.Community.Implementation.Categories
 			dc.CurrentPagingStyle = btOutput.CurrentPagingStyle;
 			dc.CustomSearchMode = btOutput.CustomSearchMode;
 			dc.SelectedFolder = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.SelectedFolder);
-			dc.ExtraFolders = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Common.Folder, Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract>(btOutput.ExtraFolders, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
-			dc.CustomQueryResult = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow, Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract>(btOutput.CustomQueryResult, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
-			dc.CustomQueryColumns = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn, Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract>(btOutput.CustomQueryColumns, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.ExtraFolders = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract, Fenlalio.CommonLibrary.Entities.Common.Folder>(btOutput.ExtraFolders, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.CustomQueryResult = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract, Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow>(btOutput.CustomQueryResult, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.CustomQueryColumns = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract, Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn>(btOutput.CustomQueryColumns, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
 		}
 
 		public static AlneDex.Entities.Community.Categories.BusinessTransactions.GetCategoryMappingsBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Categories.GetCategoryMappingsRequestMessage dc)
@@ -796,7 +790,6 @@ namespace AlneDex.Services.Community.Implementation.Categories
 			if (x != null)
 			{
 				r = new AlneDex.Services.Community.Contracts.Categories.TotalRepeatedCategoriesInGroupsQueryResultSetDataContract();
-				r.InternalUID = x.InternalUID;
 				r.Count = x.Count;
 			}
 			return r;
@@ -815,7 +808,7 @@ namespace AlneDex.Services.Community.Implementation.Categories
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Categories.TotalRepeatedCategoriesInGroupsResponseMessage dc, AlneDex.Entities.Community.Categories.BusinessTransactions.TotalRepeatedCategoriesInGroupsBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Categories.TotalRepeatedCategoriesInGroupsQueryResultSet, AlneDex.Services.Community.Contracts.Categories.TotalRepeatedCategoriesInGroupsQueryResultSetDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Categories.TotalRepeatedCategoriesInGroupsQueryResultSetDataContract, AlneDex.Entities.Community.Categories.TotalRepeatedCategoriesInGroupsQueryResultSet>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Categories.BusinessTransactions.CategoriesGroupActivateBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Categories.CategoriesGroupActivateRequestMessage dc)

@@ -34,9 +34,9 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 		public static void Fill(AlneDex.Services.Community.Contracts.Certificatekb.InitRecognizedCertificateDisplayModelResponseMessage dc, AlneDex.Entities.Community.Certificatekb.BusinessTransactions.InitRecognizedCertificateDisplayModelBusinessTransactionOuput btOutput)
 		{
 			dc.CurrentRecognizedCertificate = Transform(btOutput.CurrentRecognizedCertificate);
-			dc.CertificateTypeList = TransformEntityListToDataContractList<AlneDex.Entities.Community.Certificatekb.CertificateTypeEnum, AlneDex.Services.Community.Contracts.Certificatekb.CertificateTypeDataContract>(btOutput.CertificateTypeList, Transform);
-			dc.MarketsList = TransformEntityListToDataContractList<AlneDex.Entities.Community.Administration.Market, AlneDex.Services.Community.Contracts.Administration.MarketDataContract>(btOutput.MarketsList, AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform);
-			dc.PortalsList = TransformEntityListToDataContractList<AlneDex.Entities.Community.Administration.Portal, AlneDex.Services.Community.Contracts.Administration.PortalDataContract>(btOutput.PortalsList, AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform);
+			dc.CertificateTypeList = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Certificatekb.CertificateTypeDataContract, AlneDex.Entities.Community.Certificatekb.CertificateTypeEnum>(btOutput.CertificateTypeList, Transform);
+			dc.MarketsList = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Administration.MarketDataContract, AlneDex.Entities.Community.Administration.Market>(btOutput.MarketsList, AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform);
+			dc.PortalsList = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Administration.PortalDataContract, AlneDex.Entities.Community.Administration.Portal>(btOutput.PortalsList, AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform);
 		}
 
 		public static AlneDex.Services.Community.Contracts.Certificatekb.BusinessCertificateCreateXMLResponseMessage Transform(AlneDex.Entities.Community.Certificatekb.BusinessTransactions.BusinessCertificateCreateXMLBusinessTransactionOuput btOutput)
@@ -77,8 +77,6 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 			if (x != null)
 			{
 				r = new AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateSearchQueryQueryResultSetDataContract();
-				r.InternalUID = x.InternalUID;
-				SOAAdapter.SetAuditFieldsInDataContract(x, r);
 				r.Id = x.Id;
 				r.Reference = x.Reference;
 				r.Name = x.Name;
@@ -101,7 +99,6 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 			if (x != null)
 			{
 				r = new AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateSearchQueryQueryParametersDataContract();
-				r.InternalUID = x.InternalUID;
 				r.Reference = x.Reference;
 				r.Name = x.Name;
 				r.CertificateType = Transform(x.CertificateType);
@@ -136,7 +133,7 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Certificatekb.InitRecognizedCertificateManagementModelResponseMessage dc, AlneDex.Entities.Community.Certificatekb.BusinessTransactions.InitRecognizedCertificateManagementModelBusinessTransactionOuput btOutput)
 		{
-			dc.MatchingResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Certificatekb.RecognizedCertificateSearchQueryQueryResultSet, AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateSearchQueryQueryResultSetDataContract>(btOutput.MatchingResult, Transform);
+			dc.MatchingResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateSearchQueryQueryResultSetDataContract, AlneDex.Entities.Community.Certificatekb.RecognizedCertificateSearchQueryQueryResultSet>(btOutput.MatchingResult, Transform);
 			dc.SearchCriteria = Transform(btOutput.SearchCriteria);
 			dc.DisplayAdvancedParams = btOutput.DisplayAdvancedParams;
 			dc.SearchExecuted = btOutput.SearchExecuted;
@@ -146,12 +143,12 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 			dc.CurrentPagingStyle = btOutput.CurrentPagingStyle;
 			dc.CustomSearchMode = btOutput.CustomSearchMode;
 			dc.SelectedFolder = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.SelectedFolder);
-			dc.CertificateTypes = TransformEntityListToDataContractList<AlneDex.Entities.Community.Certificatekb.CertificateTypeEnum, AlneDex.Services.Community.Contracts.Certificatekb.CertificateTypeDataContract>(btOutput.CertificateTypes, Transform);
-			dc.BooleanTypes = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Common.BooleanTypeEnum, Fenlalio.CommonLibrary.Services.Contracts.Common.BooleanTypeDataContract>(btOutput.BooleanTypes, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
-			dc.BaseStates = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum, Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(btOutput.BaseStates, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
-			dc.ExtraFolders = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Common.Folder, Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract>(btOutput.ExtraFolders, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
-			dc.CustomQueryResult = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow, Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract>(btOutput.CustomQueryResult, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
-			dc.CustomQueryColumns = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn, Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract>(btOutput.CustomQueryColumns, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.CertificateTypes = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Certificatekb.CertificateTypeDataContract, AlneDex.Entities.Community.Certificatekb.CertificateTypeEnum>(btOutput.CertificateTypes, Transform);
+			dc.BooleanTypes = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Common.BooleanTypeDataContract, Fenlalio.CommonLibrary.Entities.Common.BooleanTypeEnum>(btOutput.BooleanTypes, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.BaseStates = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract, Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(btOutput.BaseStates, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.ExtraFolders = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract, Fenlalio.CommonLibrary.Entities.Common.Folder>(btOutput.ExtraFolders, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.CustomQueryResult = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract, Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow>(btOutput.CustomQueryResult, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.CustomQueryColumns = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract, Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn>(btOutput.CustomQueryColumns, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
 		}
 
 		public static AlneDex.Services.Community.Contracts.Certificatekb.PreValidateCertificateResponseMessage Transform(AlneDex.Entities.Community.Certificatekb.BusinessTransactions.PreValidateCertificateBusinessTransactionOuput btOutput)
@@ -176,7 +173,6 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 			if (x != null)
 			{
 				r = new AlneDex.Services.Community.Contracts.Certificatekb.EldeDexLoggingSearchQueryResultSetDataContract();
-				r.InternalUID = x.InternalUID;
 				r.UserDisplayName = x.UserDisplayName;
 				r.UserCode = x.UserCode;
 				r.DocumentReference = x.DocumentReference;
@@ -202,7 +198,7 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Certificatekb.EldeDexLoggingSearchResponseMessage dc, AlneDex.Entities.Community.Certificatekb.BusinessTransactions.EldeDexLoggingSearchBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Certificatekb.EldeDexLoggingSearchQueryResultSet, AlneDex.Services.Community.Contracts.Certificatekb.EldeDexLoggingSearchQueryResultSetDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Certificatekb.EldeDexLoggingSearchQueryResultSetDataContract, AlneDex.Entities.Community.Certificatekb.EldeDexLoggingSearchQueryResultSet>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Services.Community.Contracts.Certificatekb.GetCertificateInitDataResponseMessage Transform(AlneDex.Entities.Community.Certificatekb.BusinessTransactions.GetCertificateInitDataBusinessTransactionOuput btOutput)
@@ -234,8 +230,8 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Certificatekb.CUDRecognizedCertificateResponseMessage dc, AlneDex.Entities.Community.Certificatekb.BusinessTransactions.CUDRecognizedCertificateBusinessTransactionOuput btOutput)
 		{
-			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.Certificatekb.RecognizedCertificate, AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateDataContract>(btOutput.CreatedEntities, Transform);
-			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.Certificatekb.RecognizedCertificate, AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateDataContract>(btOutput.UpdatedEntities, Transform);
+			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateDataContract, AlneDex.Entities.Community.Certificatekb.RecognizedCertificate>(btOutput.CreatedEntities, Transform);
+			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateDataContract, AlneDex.Entities.Community.Certificatekb.RecognizedCertificate>(btOutput.UpdatedEntities, Transform);
 		}
 
 		public static AlneDex.Services.Community.Contracts.Certificatekb.InitRecognizedCertificateEditModelResponseMessage Transform(AlneDex.Entities.Community.Certificatekb.BusinessTransactions.InitRecognizedCertificateEditModelBusinessTransactionOuput btOutput)
@@ -261,12 +257,12 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 			dc.DriverLocation = btOutput.DriverLocation;
 			dc.DriverManualPassword = btOutput.DriverManualPassword;
 			dc.DriverOS = Transform(btOutput.DriverOS);
-			dc.MarketsList = TransformEntityListToDataContractList<AlneDex.Entities.Community.Administration.Market, AlneDex.Services.Community.Contracts.Administration.MarketDataContract>(btOutput.MarketsList, AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform);
-			dc.PortalsList = TransformEntityListToDataContractList<AlneDex.Entities.Community.Administration.Portal, AlneDex.Services.Community.Contracts.Administration.PortalDataContract>(btOutput.PortalsList, AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform);
+			dc.MarketsList = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Administration.MarketDataContract, AlneDex.Entities.Community.Administration.Market>(btOutput.MarketsList, AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform);
+			dc.PortalsList = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Administration.PortalDataContract, AlneDex.Entities.Community.Administration.Portal>(btOutput.PortalsList, AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform);
 			dc.CertificateIssuersId = SOAAdapter.Transform(btOutput.CertificateIssuersId);
 			dc.DriversId = SOAAdapter.Transform(btOutput.DriversId);
-			dc.CertificateTypeList = TransformEntityListToDataContractList<AlneDex.Entities.Community.Certificatekb.CertificateTypeEnum, AlneDex.Services.Community.Contracts.Certificatekb.CertificateTypeDataContract>(btOutput.CertificateTypeList, Transform);
-			dc.OSList = TransformEntityListToDataContractList<AlneDex.Entities.Community.Certificatekb.OperatingSystemEnum, AlneDex.Services.Community.Contracts.Certificatekb.OperatingSystemDataContract>(btOutput.OSList, Transform);
+			dc.CertificateTypeList = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Certificatekb.CertificateTypeDataContract, AlneDex.Entities.Community.Certificatekb.CertificateTypeEnum>(btOutput.CertificateTypeList, Transform);
+			dc.OSList = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Certificatekb.OperatingSystemDataContract, AlneDex.Entities.Community.Certificatekb.OperatingSystemEnum>(btOutput.OSList, Transform);
 			dc.FieldName = btOutput.FieldName;
 			dc.FieldsId = SOAAdapter.Transform(btOutput.FieldsId);
 			dc.UploadFileId = btOutput.UploadFileId;
@@ -274,7 +270,7 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 			dc.ExpressionRule = Transform(btOutput.ExpressionRule);
 			dc.ExpressionRuleToGet = btOutput.ExpressionRuleToGet;
 			dc.ExpressionRuleToValidate = btOutput.ExpressionRuleToValidate;
-			dc.ExpressionRuleList = TransformEntityListToDataContractList<AlneDex.Entities.Community.Certificatekb.ExpressionRuleEnum, AlneDex.Services.Community.Contracts.Certificatekb.ExpressionRuleDataContract>(btOutput.ExpressionRuleList, Transform);
+			dc.ExpressionRuleList = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Certificatekb.ExpressionRuleDataContract, AlneDex.Entities.Community.Certificatekb.ExpressionRuleEnum>(btOutput.ExpressionRuleList, Transform);
 			dc.UsePkcsEleven = btOutput.UsePkcsEleven;
 		}
 
@@ -307,7 +303,7 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Certificatekb.InitRecognizedCertificateManagementBulkActionModelResponseMessage dc, AlneDex.Entities.Community.Certificatekb.BusinessTransactions.InitRecognizedCertificateManagementBulkActionModelBusinessTransactionOuput btOutput)
 		{
-			dc.MatchingResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Certificatekb.RecognizedCertificateSearchQueryQueryResultSet, AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateSearchQueryQueryResultSetDataContract>(btOutput.MatchingResult, Transform);
+			dc.MatchingResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateSearchQueryQueryResultSetDataContract, AlneDex.Entities.Community.Certificatekb.RecognizedCertificateSearchQueryQueryResultSet>(btOutput.MatchingResult, Transform);
 			dc.SearchCriteria = Transform(btOutput.SearchCriteria);
 			dc.DisplayAdvancedParams = btOutput.DisplayAdvancedParams;
 			dc.SearchExecuted = btOutput.SearchExecuted;
@@ -317,12 +313,12 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 			dc.CurrentPagingStyle = btOutput.CurrentPagingStyle;
 			dc.CustomSearchMode = btOutput.CustomSearchMode;
 			dc.SelectedFolder = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.SelectedFolder);
-			dc.CertificateTypes = TransformEntityListToDataContractList<AlneDex.Entities.Community.Certificatekb.CertificateTypeEnum, AlneDex.Services.Community.Contracts.Certificatekb.CertificateTypeDataContract>(btOutput.CertificateTypes, Transform);
-			dc.BooleanTypes = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Common.BooleanTypeEnum, Fenlalio.CommonLibrary.Services.Contracts.Common.BooleanTypeDataContract>(btOutput.BooleanTypes, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
-			dc.BaseStates = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum, Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(btOutput.BaseStates, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
-			dc.ExtraFolders = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Common.Folder, Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract>(btOutput.ExtraFolders, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
-			dc.CustomQueryResult = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow, Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract>(btOutput.CustomQueryResult, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
-			dc.CustomQueryColumns = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn, Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract>(btOutput.CustomQueryColumns, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.CertificateTypes = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Certificatekb.CertificateTypeDataContract, AlneDex.Entities.Community.Certificatekb.CertificateTypeEnum>(btOutput.CertificateTypes, Transform);
+			dc.BooleanTypes = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Common.BooleanTypeDataContract, Fenlalio.CommonLibrary.Entities.Common.BooleanTypeEnum>(btOutput.BooleanTypes, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.BaseStates = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract, Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(btOutput.BaseStates, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.ExtraFolders = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract, Fenlalio.CommonLibrary.Entities.Common.Folder>(btOutput.ExtraFolders, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.CustomQueryResult = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract, Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow>(btOutput.CustomQueryResult, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.CustomQueryColumns = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract, Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn>(btOutput.CustomQueryColumns, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
 			dc.RecognizedCertificatesSelected = SOAAdapter.Transform(btOutput.RecognizedCertificatesSelected);
 		}
 
@@ -332,7 +328,6 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 			if (x != null)
 			{
 				r = new AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateIssuersIssuerQueryQueryResultSetDataContract();
-				r.InternalUID = x.InternalUID;
 				r.RecognizedCertificateId = x.RecognizedCertificateId;
 			}
 			return r;
@@ -351,7 +346,7 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateIssuersIssuerQueryResponseMessage dc, AlneDex.Entities.Community.Certificatekb.BusinessTransactions.RecognizedCertificateIssuersIssuerQueryBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Certificatekb.RecognizedCertificateIssuersIssuerQueryQueryResultSet, AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateIssuersIssuerQueryQueryResultSetDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateIssuersIssuerQueryQueryResultSetDataContract, AlneDex.Entities.Community.Certificatekb.RecognizedCertificateIssuersIssuerQueryQueryResultSet>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateSearchQueryResponseMessage Transform(AlneDex.Entities.Community.Certificatekb.BusinessTransactions.RecognizedCertificateSearchQueryBusinessTransactionOuput btOutput)
@@ -367,13 +362,285 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateSearchQueryResponseMessage dc, AlneDex.Entities.Community.Certificatekb.BusinessTransactions.RecognizedCertificateSearchQueryBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Certificatekb.RecognizedCertificateSearchQueryQueryResultSet, AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateSearchQueryQueryResultSetDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateSearchQueryQueryResultSetDataContract, AlneDex.Entities.Community.Certificatekb.RecognizedCertificateSearchQueryQueryResultSet>(btOutput.QueryResult, Transform);
+		}
+
+		public static AlneDex.Services.Community.Contracts.Certificatekb.CertificateDriversUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.Entities.Community.Certificatekb.CertificateDrivers x)
+		{
+			AlneDex.Services.Community.Contracts.Certificatekb.CertificateDriversUpdateDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Certificatekb.CertificateDriversUpdateDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.Code = x.Code;
+				r.Name = x.Name;
+				r.Driver = x.Driver;
+				r.OperatingSystem = Transform(x.OperatingSystem);
+				r.ManualPassword = x.ManualPassword;
+				r.UsePkcsEleven = x.UsePkcsEleven;
+				r.Id = x.Id;
+				r.RecognizedCertificateDriversId = x.RecognizedCertificateDriversId;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Certificatekb.EldeDexLoggingUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.Entities.Community.Certificatekb.EldeDexLogging x)
+		{
+			AlneDex.Services.Community.Contracts.Certificatekb.EldeDexLoggingUpdateDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Certificatekb.EldeDexLoggingUpdateDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.UserDisplayName = x.UserDisplayName;
+				r.UserCode = x.UserCode;
+				r.DocumentReference = x.DocumentReference;
+				r.DocumentUniqueIdentifier = x.DocumentUniqueIdentifier;
+				r.DocumentType = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.DocumentType);
+				r.ActionType = Transform(x.ActionType);
+				r.ActionDescription = x.ActionDescription;
+				r.LogDate = x.LogDate;
+				r.Id = x.Id;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.Entities.Community.Certificatekb.RecognizedCertificate x)
+		{
+			AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateUpdateDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateUpdateDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.Reference = x.Reference;
+				r.Name = x.Name;
+				r.CertificateType = Transform(x.CertificateType);
+				r.OCSPLocation = x.OCSPLocation;
+				r.CRLAddress = x.CRLAddress;
+				r.ValidFrom = x.ValidFrom;
+				r.ValidTo = x.ValidTo;
+				r.RegisterUser = x.RegisterUser;
+				r.RegisterCompany = x.RegisterCompany;
+				r.AuthenticateUser = x.AuthenticateUser;
+				r.SignDocuments = x.SignDocuments;
+				r.SignDocumentsWithRepresentation = x.SignDocumentsWithRepresentation;
+				r.DataEncryption = x.DataEncryption;
+				r.SecureEmail = x.SecureEmail;
+				r.ClientAuthentication = x.ClientAuthentication;
+				r.ServerAuthentication = x.ServerAuthentication;
+				r.CodeSigning = x.CodeSigning;
+				r.CertificateSigning = x.CertificateSigning;
+				r.OffLineCRLSigning = x.OffLineCRLSigning;
+				r.CRLSigning = x.CRLSigning;
+				r.DigitalSignature = x.DigitalSignature;
+				r.KeyAgreement = x.KeyAgreement;
+				r.NonRepudiation = x.NonRepudiation;
+				r.DocumentSigning = x.DocumentSigning;
+				r.KeyEncipherment = x.KeyEncipherment;
+				r.RequiresPassword = x.RequiresPassword;
+				r.AllowOther = x.AllowOther;
+				r.ValidateEntireChain = x.ValidateEntireChain;
+				r.OtherValidationMessage = x.OtherValidationMessage;
+				r.LoginWithCertificateWithoutProperValidation = x.LoginWithCertificateWithoutProperValidation;
+				r.CertificateValidationRules = Transform(x.CertificateValidationRules);
+				r.Drivers = Transform(x.Drivers);
+				r.CertificateIssuers = Transform(x.CertificateIssuers);
+				r.MarketsIds = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.MarketsIds);
+				r.PortalsIds = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.PortalsIds);
+				r.Id = x.Id;
+				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Entities.Community.Certificatekb.CertificateDrivers Transform(AlneDex.Services.Community.Contracts.Certificatekb.CertificateDriversCreateDataContract x)
+		{
+			AlneDex.Entities.Community.Certificatekb.CertificateDrivers r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.Certificatekb.CertificateDrivers();
+				r.InternalUID = x.InternalUID;
+				if (x.Id > 0)
+				{
+					r.MarkOld();
+				}
+				r.Code = x.Code;
+				r.Name = x.Name;
+				r.Driver = x.Driver;
+				r.OperatingSystem = Transform(x.OperatingSystem);
+				r.ManualPassword = x.ManualPassword;
+				r.UsePkcsEleven = x.UsePkcsEleven;
+				r.RecognizedCertificateDriversId = x.RecognizedCertificateDriversId;
+				r.Id = x.Id;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Entities.Community.Certificatekb.CertificateDrivers Transform(AlneDex.Services.Community.Contracts.Certificatekb.CertificateDriversUpdateDataContract x)
+		{
+			AlneDex.Entities.Community.Certificatekb.CertificateDrivers r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.Certificatekb.CertificateDrivers();
+				r.InternalUID = x.InternalUID;
+				if (x.Id > 0)
+				{
+					r.MarkOld();
+				}
+				r.Code = x.Code;
+				r.Name = x.Name;
+				r.Driver = x.Driver;
+				r.OperatingSystem = Transform(x.OperatingSystem);
+				r.ManualPassword = x.ManualPassword;
+				r.UsePkcsEleven = x.UsePkcsEleven;
+				r.RecognizedCertificateDriversId = x.RecognizedCertificateDriversId;
+				r.Id = x.Id;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Entities.Community.Certificatekb.EldeDexLogging Transform(AlneDex.Services.Community.Contracts.Certificatekb.EldeDexLoggingCreateDataContract x)
+		{
+			AlneDex.Entities.Community.Certificatekb.EldeDexLogging r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.Certificatekb.EldeDexLogging();
+				r.InternalUID = x.InternalUID;
+				if (x.Id > 0)
+				{
+					r.MarkOld();
+				}
+				r.UserDisplayName = x.UserDisplayName;
+				r.UserCode = x.UserCode;
+				r.DocumentReference = x.DocumentReference;
+				r.DocumentUniqueIdentifier = x.DocumentUniqueIdentifier;
+				r.DocumentType = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.DocumentType);
+				r.ActionType = Transform(x.ActionType);
+				r.ActionDescription = x.ActionDescription;
+				r.LogDate = x.LogDate;
+				r.Id = x.Id;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Entities.Community.Certificatekb.RecognizedCertificate Transform(AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateCreateDataContract x)
+		{
+			AlneDex.Entities.Community.Certificatekb.RecognizedCertificate r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.Certificatekb.RecognizedCertificate();
+				r.InternalUID = x.InternalUID;
+				if (x.Id > 0)
+				{
+					r.MarkOld();
+				}
+				r.Reference = x.Reference;
+				r.Name = x.Name;
+				r.CertificateType = Transform(x.CertificateType);
+				r.OCSPLocation = x.OCSPLocation;
+				r.CRLAddress = x.CRLAddress;
+				r.ValidFrom = x.ValidFrom;
+				r.ValidTo = x.ValidTo;
+				r.RegisterUser = x.RegisterUser;
+				r.RegisterCompany = x.RegisterCompany;
+				r.AuthenticateUser = x.AuthenticateUser;
+				r.SignDocuments = x.SignDocuments;
+				r.SignDocumentsWithRepresentation = x.SignDocumentsWithRepresentation;
+				r.DataEncryption = x.DataEncryption;
+				r.SecureEmail = x.SecureEmail;
+				r.ClientAuthentication = x.ClientAuthentication;
+				r.ServerAuthentication = x.ServerAuthentication;
+				r.CodeSigning = x.CodeSigning;
+				r.CertificateSigning = x.CertificateSigning;
+				r.OffLineCRLSigning = x.OffLineCRLSigning;
+				r.CRLSigning = x.CRLSigning;
+				r.DigitalSignature = x.DigitalSignature;
+				r.KeyAgreement = x.KeyAgreement;
+				r.NonRepudiation = x.NonRepudiation;
+				r.DocumentSigning = x.DocumentSigning;
+				r.KeyEncipherment = x.KeyEncipherment;
+				r.RequiresPassword = x.RequiresPassword;
+				r.AllowOther = x.AllowOther;
+				r.ValidateEntireChain = x.ValidateEntireChain;
+				r.OtherValidationMessage = x.OtherValidationMessage;
+				r.LoginWithCertificateWithoutProperValidation = x.LoginWithCertificateWithoutProperValidation;
+				r.CertificateValidationRules = Transform(x.CertificateValidationRules);
+				r.Drivers = Transform(x.Drivers);
+				r.CertificateIssuers = Transform(x.CertificateIssuers);
+				r.MarketsIds = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.MarketsIds);
+				r.PortalsIds = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.PortalsIds);
+				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
+				r.Id = x.Id;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Entities.Community.Certificatekb.RecognizedCertificate Transform(AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateUpdateDataContract x)
+		{
+			AlneDex.Entities.Community.Certificatekb.RecognizedCertificate r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.Certificatekb.RecognizedCertificate();
+				r.InternalUID = x.InternalUID;
+				if (x.Id > 0)
+				{
+					r.MarkOld();
+				}
+				r.Reference = x.Reference;
+				r.Name = x.Name;
+				r.CertificateType = Transform(x.CertificateType);
+				r.OCSPLocation = x.OCSPLocation;
+				r.CRLAddress = x.CRLAddress;
+				r.ValidFrom = x.ValidFrom;
+				r.ValidTo = x.ValidTo;
+				r.RegisterUser = x.RegisterUser;
+				r.RegisterCompany = x.RegisterCompany;
+				r.AuthenticateUser = x.AuthenticateUser;
+				r.SignDocuments = x.SignDocuments;
+				r.SignDocumentsWithRepresentation = x.SignDocumentsWithRepresentation;
+				r.DataEncryption = x.DataEncryption;
+				r.SecureEmail = x.SecureEmail;
+				r.ClientAuthentication = x.ClientAuthentication;
+				r.ServerAuthentication = x.ServerAuthentication;
+				r.CodeSigning = x.CodeSigning;
+				r.CertificateSigning = x.CertificateSigning;
+				r.OffLineCRLSigning = x.OffLineCRLSigning;
+				r.CRLSigning = x.CRLSigning;
+				r.DigitalSignature = x.DigitalSignature;
+				r.KeyAgreement = x.KeyAgreement;
+				r.NonRepudiation = x.NonRepudiation;
+				r.DocumentSigning = x.DocumentSigning;
+				r.KeyEncipherment = x.KeyEncipherment;
+				r.RequiresPassword = x.RequiresPassword;
+				r.AllowOther = x.AllowOther;
+				r.ValidateEntireChain = x.ValidateEntireChain;
+				r.OtherValidationMessage = x.OtherValidationMessage;
+				r.LoginWithCertificateWithoutProperValidation = x.LoginWithCertificateWithoutProperValidation;
+				r.CertificateValidationRules = Transform(x.CertificateValidationRules);
+				r.Drivers = Transform(x.Drivers);
+				r.CertificateIssuers = Transform(x.CertificateIssuers);
+				r.MarketsIds = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.MarketsIds);
+				r.PortalsIds = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.PortalsIds);
+				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
+				r.Id = x.Id;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
 		}
 		public static void Fill(AlneDex.Services.Community.Contracts.Certificatekb.InitEldeDexManagementModelResponseMessage dc, AlneDex.Entities.Community.Certificatekb.BusinessTransactions.InitEldeDexManagementModelBusinessTransactionOuput btOutput)
 		{
-			dc.MatchingResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Certificatekb.EldeDexLoggingSearchQueryResultSet, AlneDex.Services.Community.Contracts.Certificatekb.EldeDexLoggingSearchQueryResultSetDataContract>(btOutput.MatchingResult, Transform);
+			dc.MatchingResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Certificatekb.EldeDexLoggingSearchQueryResultSetDataContract, AlneDex.Entities.Community.Certificatekb.EldeDexLoggingSearchQueryResultSet>(btOutput.MatchingResult, Transform);
 			dc.SearchCriteria = Transform(btOutput.SearchCriteria);
-			dc.DocumentTypes = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Vortalreceiver.DocumentTypeEnum, Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.DocumentTypeDataContract>(btOutput.DocumentTypes, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.DocumentTypes = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.DocumentTypeDataContract, Fenlalio.CommonLibrary.Entities.Vortalreceiver.DocumentTypeEnum>(btOutput.DocumentTypes, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
 			dc.ActionTypeLoggings = Transform(btOutput.ActionTypeLoggings);
 		}
 	}

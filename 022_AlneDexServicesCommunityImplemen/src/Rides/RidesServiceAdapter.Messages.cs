@@ -75,10 +75,8 @@ namespace AlneDex.Services.Community.Implementation.Rides
 			if (x != null)
 			{
 				r = new AlneDex.Services.Community.Contracts.Rides.RidesSearchQueryResultSetDataContract();
-				r.InternalUID = x.InternalUID;
-				SOAAdapter.SetAuditFieldsInDataContract(x, r);
-				r.Id = x.Id;
 				r.Name = x.Name;
+				r.Id = x.Id;
 				r.RideDescription = x.RideDescription;
 				r.CategoryCode = x.CategoryCode;
 				r.UniqueIdentifier = x.UniqueIdentifier;
@@ -103,7 +101,7 @@ namespace AlneDex.Services.Community.Implementation.Rides
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Rides.RidesSearchResponseMessage dc, AlneDex.Entities.Community.Rides.BusinessTransactions.RidesSearchBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Rides.RidesSearchQueryResultSet, AlneDex.Services.Community.Contracts.Rides.RidesSearchQueryResultSetDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Rides.RidesSearchQueryResultSetDataContract, AlneDex.Entities.Community.Rides.RidesSearchQueryResultSet>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Services.Community.Contracts.Rides.RideRequestsGetByIdResponseMessage Transform(AlneDex.Entities.Community.Rides.BusinessTransactions.RideRequestsGetByIdBusinessTransactionOuput btOutput)
@@ -176,8 +174,6 @@ namespace AlneDex.Services.Community.Implementation.Rides
 			if (x != null)
 			{
 				r = new AlneDex.Services.Community.Contracts.Rides.GetAuthorizedCompaniesByRideUniqueIdentifierQueryResultSetDataContract();
-				r.InternalUID = x.InternalUID;
-				SOAAdapter.SetAuditFieldsInDataContract(x, r);
 				r.Id = x.Id;
 				r.CompanyCode = x.CompanyCode;
 				r.CompanyName = x.CompanyName;
@@ -198,7 +194,7 @@ namespace AlneDex.Services.Community.Implementation.Rides
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Rides.GetAuthorizedCompaniesByRideUniqueIdentifierResponseMessage dc, AlneDex.Entities.Community.Rides.BusinessTransactions.GetAuthorizedCompaniesByRideUniqueIdentifierBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Rides.GetAuthorizedCompaniesByRideUniqueIdentifierQueryResultSet, AlneDex.Services.Community.Contracts.Rides.GetAuthorizedCompaniesByRideUniqueIdentifierQueryResultSetDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Rides.GetAuthorizedCompaniesByRideUniqueIdentifierQueryResultSetDataContract, AlneDex.Entities.Community.Rides.GetAuthorizedCompaniesByRideUniqueIdentifierQueryResultSet>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Services.Community.Contracts.Rides.SaveRideResponseMessage Transform(AlneDex.Entities.Community.Rides.BusinessTransactions.SaveRideBusinessTransactionOuput btOutput)
@@ -224,7 +220,6 @@ namespace AlneDex.Services.Community.Implementation.Rides
 			if (x != null)
 			{
 				r = new AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchQueryResultSetDataContract();
-				r.InternalUID = x.InternalUID;
 				r.CompanyCode = x.CompanyCode;
 				r.CompanyName = x.CompanyName;
 				r.CompanyVAT = x.CompanyVAT;
@@ -246,7 +241,7 @@ namespace AlneDex.Services.Community.Implementation.Rides
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchResponseMessage dc, AlneDex.Entities.Community.Rides.BusinessTransactions.RidesRequestSearchBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Rides.RidesRequestSearchQueryResultSet, AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchQueryResultSetDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchQueryResultSetDataContract, AlneDex.Entities.Community.Rides.RidesRequestSearchQueryResultSet>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Rides.BusinessTransactions.UpdateRideStateBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Rides.UpdateRideStateRequestMessage dc)
@@ -374,8 +369,6 @@ namespace AlneDex.Services.Community.Implementation.Rides
 			if (x != null)
 			{
 				r = new AlneDex.Services.Community.Contracts.Rides.GetRidesByPublicOperationCodeQueryResultSetDataContract();
-				r.InternalUID = x.InternalUID;
-				SOAAdapter.SetAuditFieldsInDataContract(x, r);
 				r.Id = x.Id;
 				r.RideName = x.RideName;
 				r.RideUniqueIdentifier = x.RideUniqueIdentifier;
@@ -404,7 +397,7 @@ namespace AlneDex.Services.Community.Implementation.Rides
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Rides.GetRidesByPublicOperationCodeResponseMessage dc, AlneDex.Entities.Community.Rides.BusinessTransactions.GetRidesByPublicOperationCodeBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Rides.GetRidesByPublicOperationCodeQueryResultSet, AlneDex.Services.Community.Contracts.Rides.GetRidesByPublicOperationCodeQueryResultSetDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Rides.GetRidesByPublicOperationCodeQueryResultSetDataContract, AlneDex.Entities.Community.Rides.GetRidesByPublicOperationCodeQueryResultSet>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Services.Community.Contracts.Rides.PublicOperationRidesSearchQueryResultSetDataContract Transform(AlneDex.Entities.Community.Rides.PublicOperationRidesSearchQueryResultSet x)
@@ -413,10 +406,8 @@ namespace AlneDex.Services.Community.Implementation.Rides
 			if (x != null)
 			{
 				r = new AlneDex.Services.Community.Contracts.Rides.PublicOperationRidesSearchQueryResultSetDataContract();
-				r.InternalUID = x.InternalUID;
-				SOAAdapter.SetAuditFieldsInDataContract(x, r);
-				r.Id = x.Id;
 				r.Name = x.Name;
+				r.Id = x.Id;
 				r.UniqueIdentifier = x.UniqueIdentifier;
 				r.ReplyUniqueIdentifier = x.ReplyUniqueIdentifier;
 				r.PublishDate = x.PublishDate;
@@ -445,7 +436,7 @@ namespace AlneDex.Services.Community.Implementation.Rides
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Rides.PublicOperationRidesSearchResponseMessage dc, AlneDex.Entities.Community.Rides.BusinessTransactions.PublicOperationRidesSearchBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Rides.PublicOperationRidesSearchQueryResultSet, AlneDex.Services.Community.Contracts.Rides.PublicOperationRidesSearchQueryResultSetDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Rides.PublicOperationRidesSearchQueryResultSetDataContract, AlneDex.Entities.Community.Rides.PublicOperationRidesSearchQueryResultSet>(btOutput.QueryResult, Transform);
 		}
 	}
 }

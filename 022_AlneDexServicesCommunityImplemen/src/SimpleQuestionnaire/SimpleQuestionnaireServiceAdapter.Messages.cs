@@ -81,8 +81,6 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 			if (x != null)
 			{
 				r = new AlneDex.Services.Community.Contracts.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchQueryResultSetDataContract();
-				r.InternalUID = x.InternalUID;
-				SOAAdapter.SetAuditFieldsInDataContract(x, r);
 				r.Id = x.Id;
 				r.UniqueIdentifier = x.UniqueIdentifier;
 				r.DocumentReference = x.DocumentReference;
@@ -110,7 +108,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 
 		public static void Fill(AlneDex.Services.Community.Contracts.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchResponseMessage dc, AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions.ReceivedCompanyEvaluationInstanceSearchBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchQueryResultSet, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchQueryResultSetDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchQueryResultSetDataContract, AlneDex.Entities.Community.SimpleQuestionnaire.ReceivedCompanyEvaluationInstanceSearchQueryResultSet>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.SimpleQuestionnaire.SelectedOption Transform(AlneDex.Services.Community.Contracts.SimpleQuestionnaire.SelectedOptionCreateDataContract x)
@@ -124,10 +122,10 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				{
 					r.MarkOld();
 				}
-				r.Id = x.Id;
 				r.QuestionLineUniqueIdentifier = x.QuestionLineUniqueIdentifier;
 				r.QuestionOptionUniqueIdentifier = x.QuestionOptionUniqueIdentifier;
 				r.QuestionAnswerSelectedOptionsId = x.QuestionAnswerSelectedOptionsId;
+				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
 			}
 			return r;
@@ -144,10 +142,10 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				{
 					r.MarkOld();
 				}
-				r.Id = x.Id;
 				r.QuestionLineUniqueIdentifier = x.QuestionLineUniqueIdentifier;
 				r.QuestionOptionUniqueIdentifier = x.QuestionOptionUniqueIdentifier;
 				r.QuestionAnswerSelectedOptionsId = x.QuestionAnswerSelectedOptionsId;
+				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
 			}
 			return r;
@@ -179,9 +177,9 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r = new AlneDex.Services.Community.Contracts.SimpleQuestionnaire.SelectedOptionDataContract();
 				r.InternalUID = x.InternalUID;
 				SOAAdapter.SetAuditFieldsInDataContract(x, r);
-				r.Id = x.Id;
 				r.QuestionLineUniqueIdentifier = x.QuestionLineUniqueIdentifier;
 				r.QuestionOptionUniqueIdentifier = x.QuestionOptionUniqueIdentifier;
+				r.Id = x.Id;
 				r.QuestionAnswerSelectedOptionsId = x.QuestionAnswerSelectedOptionsId;
 				r.VersionNumber = x.VersionNumber;
 			}
@@ -201,8 +199,8 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 
 		public static void Fill(AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CUDSelectedOptionResponseMessage dc, AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions.CUDSelectedOptionBusinessTransactionOuput btOutput)
 		{
-			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.SimpleQuestionnaire.SelectedOption, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.SelectedOptionDataContract>(btOutput.CreatedEntities, Transform);
-			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.SimpleQuestionnaire.SelectedOption, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.SelectedOptionDataContract>(btOutput.UpdatedEntities, Transform);
+			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.SimpleQuestionnaire.SelectedOptionDataContract, AlneDex.Entities.Community.SimpleQuestionnaire.SelectedOption>(btOutput.CreatedEntities, Transform);
+			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.SimpleQuestionnaire.SelectedOptionDataContract, AlneDex.Entities.Community.SimpleQuestionnaire.SelectedOption>(btOutput.UpdatedEntities, Transform);
 		}
 
 		public static AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions.SelectedOptionGetByIdBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.SimpleQuestionnaire.SelectedOptionGetByIdRequestMessage dc)
@@ -218,6 +216,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 
 		public static void Fill(AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions.SelectedOptionGetByIdBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.SelectedOptionGetByIdRequestMessage dc)
 		{
+			btInput.Id = dc.Id;
 			btInput.GetAuditFields = dc.GetAuditFields;
 		}
 
@@ -278,7 +277,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 
 		public static void Fill(AlneDex.Services.Community.Contracts.SimpleQuestionnaire.GetActiveEvaluationQuestionnaireByEvaluationDocumentResponseMessage dc, AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions.GetActiveEvaluationQuestionnaireByEvaluationDocumentBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveEvaluationQuestionnaireByEvaluationDocumentQueryResultSet, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.GetActiveEvaluationQuestionnaireByEvaluationDocumentQueryResultSetDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.SimpleQuestionnaire.GetActiveEvaluationQuestionnaireByEvaluationDocumentQueryResultSetDataContract, AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveEvaluationQuestionnaireByEvaluationDocumentQueryResultSet>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.SimpleQuestionnaire.CompanyEvaluationQuestionnaire Transform(AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CompanyEvaluationQuestionnaireDataContract x)
@@ -292,7 +291,6 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				{
 					r.MarkOld();
 				}
-				r.Id = x.Id;
 				r.Reference = x.Reference;
 				r.OwnerCompanyCode = x.OwnerCompanyCode;
 				r.Description = x.Description;
@@ -302,6 +300,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.QuestionGroups = Transform(x.QuestionGroups);
 				r.EvaluationDocument = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.EvaluationDocument);
 				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
+				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
 			}
 			return r;
@@ -331,7 +330,6 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r = new AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CompanyEvaluationQuestionnaireDataContract();
 				r.InternalUID = x.InternalUID;
 				SOAAdapter.SetAuditFieldsInDataContract(x, r);
-				r.Id = x.Id;
 				r.Reference = x.Reference;
 				r.OwnerCompanyCode = x.OwnerCompanyCode;
 				r.Description = x.Description;
@@ -340,6 +338,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.EnableNotes = x.EnableNotes;
 				r.QuestionGroups = Transform(x.QuestionGroups);
 				r.EvaluationDocument = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.EvaluationDocument);
+				r.Id = x.Id;
 				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
 				r.VersionNumber = x.VersionNumber;
 			}
@@ -375,13 +374,13 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				{
 					r.MarkOld();
 				}
-				r.Id = x.Id;
-				r.GroupName = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.GroupName);
-				r.WarningMessage = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.WarningMessage);
+				r.GroupName = (Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<System.String>)x.GroupName;
+				r.WarningMessage = (Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<System.String>)x.WarningMessage;
 				r.Position = x.Position;
 				r.Questions = Transform(x.Questions);
 				r.CompanyEvaluationQuestionnaireQuestionGroupsId = x.CompanyEvaluationQuestionnaireQuestionGroupsId;
 				r.DefaultLanguage = x.DefaultLanguage;
+				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
 			}
 			return r;
@@ -412,11 +411,11 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r = new AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionGroupDataContract();
 				r.InternalUID = x.InternalUID;
 				SOAAdapter.SetAuditFieldsInDataContract(x, r);
-				r.Id = x.Id;
-				r.GroupName = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.GroupName);
-				r.WarningMessage = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.WarningMessage);
+				r.GroupName = (Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<System.String>)x.GroupName;
+				r.WarningMessage = (Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<System.String>)x.WarningMessage;
 				r.Position = x.Position;
 				r.Questions = Transform(x.Questions);
+				r.Id = x.Id;
 				r.CompanyEvaluationQuestionnaireQuestionGroupsId = x.CompanyEvaluationQuestionnaireQuestionGroupsId;
 				r.DefaultLanguage = x.DefaultLanguage;
 				r.VersionNumber = x.VersionNumber;
@@ -467,7 +466,6 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r = new AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CompanyEvaluationInstanceDataContract();
 				r.InternalUID = x.InternalUID;
 				SOAAdapter.SetAuditFieldsInDataContract(x, r);
-				r.Id = x.Id;
 				r.EvaluatorCompany = x.EvaluatorCompany;
 				r.EvaluatedCompany = x.EvaluatedCompany;
 				r.EvaluatedCompanyName = x.EvaluatedCompanyName;
@@ -483,6 +481,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.QuestionAnswers = Transform(x.QuestionAnswers);
 				r.State = Transform(x.State);
 				r.Market = x.Market;
+				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
 			}
 			return r;
@@ -518,6 +517,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 
 		public static void Fill(AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions.QuestionLineGetByIdBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionLineGetByIdRequestMessage dc)
 		{
+			btInput.Id = dc.Id;
 			btInput.GetAuditFields = dc.GetAuditFields;
 		}
 
@@ -529,9 +529,9 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r = new AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionLineDataContract();
 				r.InternalUID = x.InternalUID;
 				SOAAdapter.SetAuditFieldsInDataContract(x, r);
-				r.Id = x.Id;
-				r.Text = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.Text);
+				r.Text = (Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<System.String>)x.Text;
 				r.Position = x.Position;
+				r.Id = x.Id;
 				r.QuestionLinesId = x.QuestionLinesId;
 				r.DefaultLanguage = x.DefaultLanguage;
 				r.VersionNumber = x.VersionNumber;
@@ -566,9 +566,8 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				{
 					r.MarkOld();
 				}
-				r.Id = x.Id;
-				r.Text = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.Text);
-				r.WarningMessage = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.WarningMessage);
+				r.Text = (Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<System.String>)x.Text;
+				r.WarningMessage = (Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<System.String>)x.WarningMessage;
 				r.IsMandatory = x.IsMandatory;
 				r.SingleLine = x.SingleLine;
 				r.AcceptMultipleAnswers = x.AcceptMultipleAnswers;
@@ -583,6 +582,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.QuestionAnswer = Transform(x.QuestionAnswer);
 				r.QuestionGroupQuestionsId = x.QuestionGroupQuestionsId;
 				r.DefaultLanguage = x.DefaultLanguage;
+				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
 			}
 			return r;
@@ -599,9 +599,8 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				{
 					r.MarkOld();
 				}
-				r.Id = x.Id;
-				r.Text = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.Text);
-				r.WarningMessage = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.WarningMessage);
+				r.Text = (Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<System.String>)x.Text;
+				r.WarningMessage = (Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<System.String>)x.WarningMessage;
 				r.IsMandatory = x.IsMandatory;
 				r.SingleLine = x.SingleLine;
 				r.AcceptMultipleAnswers = x.AcceptMultipleAnswers;
@@ -616,6 +615,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.QuestionAnswer = Transform(x.QuestionAnswer);
 				r.QuestionGroupQuestionsId = x.QuestionGroupQuestionsId;
 				r.DefaultLanguage = x.DefaultLanguage;
+				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
 			}
 			return r;
@@ -647,9 +647,8 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r = new AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionDataContract();
 				r.InternalUID = x.InternalUID;
 				SOAAdapter.SetAuditFieldsInDataContract(x, r);
-				r.Id = x.Id;
-				r.Text = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.Text);
-				r.WarningMessage = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.WarningMessage);
+				r.Text = (Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<System.String>)x.Text;
+				r.WarningMessage = (Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<System.String>)x.WarningMessage;
 				r.IsMandatory = x.IsMandatory;
 				r.SingleLine = x.SingleLine;
 				r.AcceptMultipleAnswers = x.AcceptMultipleAnswers;
@@ -662,6 +661,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.Lines = Transform(x.Lines);
 				r.Options = Transform(x.Options);
 				r.QuestionAnswer = Transform(x.QuestionAnswer);
+				r.Id = x.Id;
 				r.QuestionGroupQuestionsId = x.QuestionGroupQuestionsId;
 				r.DefaultLanguage = x.DefaultLanguage;
 				r.VersionNumber = x.VersionNumber;
@@ -682,8 +682,8 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 
 		public static void Fill(AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CUDQuestionResponseMessage dc, AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions.CUDQuestionBusinessTransactionOuput btOutput)
 		{
-			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.SimpleQuestionnaire.Question, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionDataContract>(btOutput.CreatedEntities, Transform);
-			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.SimpleQuestionnaire.Question, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionDataContract>(btOutput.UpdatedEntities, Transform);
+			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionDataContract, AlneDex.Entities.Community.SimpleQuestionnaire.Question>(btOutput.CreatedEntities, Transform);
+			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionDataContract, AlneDex.Entities.Community.SimpleQuestionnaire.Question>(btOutput.UpdatedEntities, Transform);
 		}
 
 		public static AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions.CompanyEvaluationInstanceGetByIdBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CompanyEvaluationInstanceGetByIdRequestMessage dc)
@@ -699,6 +699,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 
 		public static void Fill(AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions.CompanyEvaluationInstanceGetByIdBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CompanyEvaluationInstanceGetByIdRequestMessage dc)
 		{
+			btInput.Id = dc.Id;
 			btInput.GetAuditFields = dc.GetAuditFields;
 		}
 
@@ -780,7 +781,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 
 		public static void Fill(AlneDex.Services.Community.Contracts.SimpleQuestionnaire.InitQuestionnaireViewerModelResponseMessage dc, AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions.InitQuestionnaireViewerModelBusinessTransactionOuput btOutput)
 		{
-			dc.CurrentQuestionnaireGroups = TransformEntityListToDataContractList<AlneDex.Entities.Community.SimpleQuestionnaire.QuestionGroup, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionGroupDataContract>(btOutput.CurrentQuestionnaireGroups, Transform);
+			dc.CurrentQuestionnaireGroups = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionGroupDataContract, AlneDex.Entities.Community.SimpleQuestionnaire.QuestionGroup>(btOutput.CurrentQuestionnaireGroups, Transform);
 			dc.OtherOptionValue = btOutput.OtherOptionValue;
 		}
 
@@ -866,8 +867,6 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 			if (x != null)
 			{
 				r = new AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CompanyEvaluationQuestionnaireSearchQueryResultSetDataContract();
-				r.InternalUID = x.InternalUID;
-				SOAAdapter.SetAuditFieldsInDataContract(x, r);
 				r.Id = x.Id;
 				r.UniqueIdentifier = x.UniqueIdentifier;
 				r.Reference = x.Reference;
@@ -892,7 +891,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 
 		public static void Fill(AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CompanyEvaluationQuestionnaireSearchResponseMessage dc, AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions.CompanyEvaluationQuestionnaireSearchBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.SimpleQuestionnaire.CompanyEvaluationQuestionnaireSearchQueryResultSet, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CompanyEvaluationQuestionnaireSearchQueryResultSetDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CompanyEvaluationQuestionnaireSearchQueryResultSetDataContract, AlneDex.Entities.Community.SimpleQuestionnaire.CompanyEvaluationQuestionnaireSearchQueryResultSet>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierRequestMessage dc)
@@ -924,7 +923,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 
 		public static void Fill(AlneDex.Services.Community.Contracts.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierResponseMessage dc, AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierQueryResultSet, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierQueryResultSetDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierQueryResultSetDataContract, AlneDex.Entities.Community.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifierQueryResultSet>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.SimpleQuestionnaire.CompanyEvaluationInstanceSearchQueryParameters Transform(AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CompanyEvaluationInstanceSearchQueryParametersDataContract x)
@@ -980,7 +979,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 
 		public static void Fill(AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CompanyEvaluationInstanceSearchResponseMessage dc, AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions.CompanyEvaluationInstanceSearchBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.SimpleQuestionnaire.CompanyEvaluationInstanceSearchQueryResultSet, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CompanyEvaluationInstanceSearchQueryResultSetDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CompanyEvaluationInstanceSearchQueryResultSetDataContract, AlneDex.Entities.Community.SimpleQuestionnaire.CompanyEvaluationInstanceSearchQueryResultSet>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions.CompanyEvaluationQuestionnaireBulkActivateBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CompanyEvaluationQuestionnaireBulkActivateRequestMessage dc)
@@ -1094,6 +1093,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 
 		public static void Fill(AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions.QuestionOptionGetByIdBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionOptionGetByIdRequestMessage dc)
 		{
+			btInput.Id = dc.Id;
 			btInput.GetAuditFields = dc.GetAuditFields;
 		}
 
@@ -1124,7 +1124,6 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				{
 					r.MarkOld();
 				}
-				r.Id = x.Id;
 				r.Reference = x.Reference;
 				r.OwnerCompanyCode = x.OwnerCompanyCode;
 				r.Description = x.Description;
@@ -1134,6 +1133,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.QuestionGroups = Transform(x.QuestionGroups);
 				r.EvaluationDocument = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.EvaluationDocument);
 				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
+				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
 			}
 			return r;
@@ -1170,8 +1170,8 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 
 		public static void Fill(AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CUDCompanyEvaluationQuestionnaireResponseMessage dc, AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions.CUDCompanyEvaluationQuestionnaireBusinessTransactionOuput btOutput)
 		{
-			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.SimpleQuestionnaire.CompanyEvaluationQuestionnaire, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CompanyEvaluationQuestionnaireDataContract>(btOutput.CreatedEntities, Transform);
-			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.SimpleQuestionnaire.CompanyEvaluationQuestionnaire, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CompanyEvaluationQuestionnaireDataContract>(btOutput.UpdatedEntities, Transform);
+			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CompanyEvaluationQuestionnaireDataContract, AlneDex.Entities.Community.SimpleQuestionnaire.CompanyEvaluationQuestionnaire>(btOutput.CreatedEntities, Transform);
+			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CompanyEvaluationQuestionnaireDataContract, AlneDex.Entities.Community.SimpleQuestionnaire.CompanyEvaluationQuestionnaire>(btOutput.UpdatedEntities, Transform);
 		}
 
 		public static AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions.CompanyEvaluationQuestionnaireBulkDeleteBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CompanyEvaluationQuestionnaireBulkDeleteRequestMessage dc)
@@ -1220,6 +1220,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 
 		public static void Fill(AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions.QuestionGroupGetByIdBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionGroupGetByIdRequestMessage dc)
 		{
+			btInput.Id = dc.Id;
 			btInput.GetAuditFields = dc.GetAuditFields;
 		}
 
@@ -1250,7 +1251,6 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				{
 					r.MarkOld();
 				}
-				r.Id = x.Id;
 				r.EvaluatorCompany = x.EvaluatorCompany;
 				r.EvaluatedCompany = x.EvaluatedCompany;
 				r.EvaluatedCompanyName = x.EvaluatedCompanyName;
@@ -1266,6 +1266,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.QuestionAnswers = Transform(x.QuestionAnswers);
 				r.State = Transform(x.State);
 				r.Market = x.Market;
+				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
 			}
 			return r;
@@ -1318,13 +1319,13 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				{
 					r.MarkOld();
 				}
-				r.Id = x.Id;
-				r.GroupName = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.GroupName);
-				r.WarningMessage = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.WarningMessage);
+				r.GroupName = (Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<System.String>)x.GroupName;
+				r.WarningMessage = (Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<System.String>)x.WarningMessage;
 				r.Position = x.Position;
 				r.Questions = Transform(x.Questions);
 				r.CompanyEvaluationQuestionnaireQuestionGroupsId = x.CompanyEvaluationQuestionnaireQuestionGroupsId;
 				r.DefaultLanguage = x.DefaultLanguage;
+				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
 			}
 			return r;
@@ -1341,13 +1342,13 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				{
 					r.MarkOld();
 				}
-				r.Id = x.Id;
-				r.GroupName = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.GroupName);
-				r.WarningMessage = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.WarningMessage);
+				r.GroupName = (Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<System.String>)x.GroupName;
+				r.WarningMessage = (Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<System.String>)x.WarningMessage;
 				r.Position = x.Position;
 				r.Questions = Transform(x.Questions);
 				r.CompanyEvaluationQuestionnaireQuestionGroupsId = x.CompanyEvaluationQuestionnaireQuestionGroupsId;
 				r.DefaultLanguage = x.DefaultLanguage;
+				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
 			}
 			return r;
@@ -1384,8 +1385,8 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 
 		public static void Fill(AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CUDQuestionGroupResponseMessage dc, AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions.CUDQuestionGroupBusinessTransactionOuput btOutput)
 		{
-			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.SimpleQuestionnaire.QuestionGroup, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionGroupDataContract>(btOutput.CreatedEntities, Transform);
-			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.SimpleQuestionnaire.QuestionGroup, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionGroupDataContract>(btOutput.UpdatedEntities, Transform);
+			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionGroupDataContract, AlneDex.Entities.Community.SimpleQuestionnaire.QuestionGroup>(btOutput.CreatedEntities, Transform);
+			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionGroupDataContract, AlneDex.Entities.Community.SimpleQuestionnaire.QuestionGroup>(btOutput.UpdatedEntities, Transform);
 		}
 
 		public static AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions.CompanyEvaluationInstanceBulkDeleteBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CompanyEvaluationInstanceBulkDeleteRequestMessage dc)
@@ -1433,6 +1434,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 
 		public static void Fill(AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions.CompanyEvaluationQuestionnaireGetByIdBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CompanyEvaluationQuestionnaireGetByIdRequestMessage dc)
 		{
+			btInput.Id = dc.Id;
 			btInput.GetAuditFields = dc.GetAuditFields;
 		}
 
@@ -1498,6 +1500,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 
 		public static void Fill(AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions.QuestionGetByIdBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionGetByIdRequestMessage dc)
 		{
+			btInput.Id = dc.Id;
 			btInput.GetAuditFields = dc.GetAuditFields;
 		}
 
@@ -1528,12 +1531,12 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				{
 					r.MarkOld();
 				}
-				r.Id = x.Id;
-				r.Value = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.Value);
+				r.Value = (Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<System.String>)x.Value;
 				r.Position = x.Position;
 				r.Selected = x.Selected;
 				r.QuestionOptionsId = x.QuestionOptionsId;
 				r.DefaultLanguage = x.DefaultLanguage;
+				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
 			}
 			return r;
@@ -1550,12 +1553,12 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				{
 					r.MarkOld();
 				}
-				r.Id = x.Id;
-				r.Value = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.Value);
+				r.Value = (Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<System.String>)x.Value;
 				r.Position = x.Position;
 				r.Selected = x.Selected;
 				r.QuestionOptionsId = x.QuestionOptionsId;
 				r.DefaultLanguage = x.DefaultLanguage;
+				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
 			}
 			return r;
@@ -1592,8 +1595,8 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 
 		public static void Fill(AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CUDQuestionOptionResponseMessage dc, AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions.CUDQuestionOptionBusinessTransactionOuput btOutput)
 		{
-			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.SimpleQuestionnaire.QuestionOption, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionOptionDataContract>(btOutput.CreatedEntities, Transform);
-			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.SimpleQuestionnaire.QuestionOption, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionOptionDataContract>(btOutput.UpdatedEntities, Transform);
+			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionOptionDataContract, AlneDex.Entities.Community.SimpleQuestionnaire.QuestionOption>(btOutput.CreatedEntities, Transform);
+			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionOptionDataContract, AlneDex.Entities.Community.SimpleQuestionnaire.QuestionOption>(btOutput.UpdatedEntities, Transform);
 		}
 
 		public static AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions.QuestionOptionGetByUniqueIdentifierBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionOptionGetByUniqueIdentifierRequestMessage dc)
@@ -1719,7 +1722,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 
 		public static void Fill(AlneDex.Services.Community.Contracts.SimpleQuestionnaire.GetCompanyEvaluationInstanceResponseMessage dc, AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions.GetCompanyEvaluationInstanceBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.SimpleQuestionnaire.GetCompanyEvaluationInstanceQueryResultSet, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.GetCompanyEvaluationInstanceQueryResultSetDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.SimpleQuestionnaire.GetCompanyEvaluationInstanceQueryResultSetDataContract, AlneDex.Entities.Community.SimpleQuestionnaire.GetCompanyEvaluationInstanceQueryResultSet>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions.QuestionLineGetByUniqueIdentifierBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionLineGetByUniqueIdentifierRequestMessage dc)
@@ -1873,11 +1876,11 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				{
 					r.MarkOld();
 				}
-				r.Id = x.Id;
-				r.Text = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.Text);
+				r.Text = (Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<System.String>)x.Text;
 				r.Position = x.Position;
 				r.QuestionLinesId = x.QuestionLinesId;
 				r.DefaultLanguage = x.DefaultLanguage;
+				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
 			}
 			return r;
@@ -1894,11 +1897,11 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				{
 					r.MarkOld();
 				}
-				r.Id = x.Id;
-				r.Text = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.Text);
+				r.Text = (Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<System.String>)x.Text;
 				r.Position = x.Position;
 				r.QuestionLinesId = x.QuestionLinesId;
 				r.DefaultLanguage = x.DefaultLanguage;
+				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
 			}
 			return r;
@@ -1935,8 +1938,8 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 
 		public static void Fill(AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CUDQuestionLineResponseMessage dc, AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions.CUDQuestionLineBusinessTransactionOuput btOutput)
 		{
-			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.SimpleQuestionnaire.QuestionLine, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionLineDataContract>(btOutput.CreatedEntities, Transform);
-			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.SimpleQuestionnaire.QuestionLine, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionLineDataContract>(btOutput.UpdatedEntities, Transform);
+			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionLineDataContract, AlneDex.Entities.Community.SimpleQuestionnaire.QuestionLine>(btOutput.CreatedEntities, Transform);
+			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionLineDataContract, AlneDex.Entities.Community.SimpleQuestionnaire.QuestionLine>(btOutput.UpdatedEntities, Transform);
 		}
 
 		public static AlneDex.Entities.Community.SimpleQuestionnaire.CompanyEvaluationInstance Transform(AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CompanyEvaluationInstanceCreateDataContract x)
@@ -1950,7 +1953,6 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				{
 					r.MarkOld();
 				}
-				r.Id = x.Id;
 				r.EvaluatorCompany = x.EvaluatorCompany;
 				r.EvaluatedCompany = x.EvaluatedCompany;
 				r.EvaluatedCompanyName = x.EvaluatedCompanyName;
@@ -1966,6 +1968,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.QuestionAnswers = Transform(x.QuestionAnswers);
 				r.State = Transform(x.State);
 				r.Market = x.Market;
+				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
 			}
 			return r;
@@ -1982,7 +1985,6 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				{
 					r.MarkOld();
 				}
-				r.Id = x.Id;
 				r.EvaluatorCompany = x.EvaluatorCompany;
 				r.EvaluatedCompany = x.EvaluatedCompany;
 				r.EvaluatedCompanyName = x.EvaluatedCompanyName;
@@ -1998,6 +2000,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 				r.QuestionAnswers = Transform(x.QuestionAnswers);
 				r.State = Transform(x.State);
 				r.Market = x.Market;
+				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
 			}
 			return r;
@@ -2034,8 +2037,8 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 
 		public static void Fill(AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CUDCompanyEvaluationInstanceResponseMessage dc, AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions.CUDCompanyEvaluationInstanceBusinessTransactionOuput btOutput)
 		{
-			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.SimpleQuestionnaire.CompanyEvaluationInstance, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CompanyEvaluationInstanceDataContract>(btOutput.CreatedEntities, Transform);
-			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.SimpleQuestionnaire.CompanyEvaluationInstance, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CompanyEvaluationInstanceDataContract>(btOutput.UpdatedEntities, Transform);
+			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CompanyEvaluationInstanceDataContract, AlneDex.Entities.Community.SimpleQuestionnaire.CompanyEvaluationInstance>(btOutput.CreatedEntities, Transform);
+			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CompanyEvaluationInstanceDataContract, AlneDex.Entities.Community.SimpleQuestionnaire.CompanyEvaluationInstance>(btOutput.UpdatedEntities, Transform);
 		}
 
 		public static AlneDex.Entities.Community.SimpleQuestionnaire.CompanyEvaluationInstanceCheckIfAnyExistForQuestionnaireUIDQueryParameters Transform(AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CompanyEvaluationInstanceCheckIfAnyExistForQuestionnaireUIDQueryParametersDataContract x)
@@ -2071,7 +2074,6 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 			if (x != null)
 			{
 				r = new AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CompanyEvaluationInstanceCheckIfAnyExistForQuestionnaireUIDQueryResultSetDataContract();
-				r.InternalUID = x.InternalUID;
 				r.InstancesExist = x.InstancesExist;
 			}
 			return r;
@@ -2155,7 +2157,194 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 
 		public static void Fill(AlneDex.Services.Community.Contracts.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeResponseMessage dc, AlneDex.Entities.Community.SimpleQuestionnaire.BusinessTransactions.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeQueryResultSet, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeQueryResultSetDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeQueryResultSetDataContract, AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeQueryResultSet>(btOutput.QueryResult, Transform);
+		}
+
+		public static AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CompanyEvaluationInstanceUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.Entities.Community.SimpleQuestionnaire.CompanyEvaluationInstance x)
+		{
+			AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CompanyEvaluationInstanceUpdateDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CompanyEvaluationInstanceUpdateDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.EvaluatorCompany = x.EvaluatorCompany;
+				r.EvaluatedCompany = x.EvaluatedCompany;
+				r.EvaluatedCompanyName = x.EvaluatedCompanyName;
+				r.EvaluatorCompanyName = x.EvaluatorCompanyName;
+				r.EvaluationDocument = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.EvaluationDocument);
+				r.DocumentUniqueIdentifier = x.DocumentUniqueIdentifier;
+				r.DocumentReference = x.DocumentReference;
+				r.RequestReference = x.RequestReference;
+				r.QuestionnaireUniqueIdentifier = x.QuestionnaireUniqueIdentifier;
+				r.Notes = x.Notes;
+				r.LastChangeDate = x.LastChangeDate;
+				r.PublishDate = x.PublishDate;
+				r.QuestionAnswers = Transform(x.QuestionAnswers);
+				r.State = Transform(x.State);
+				r.Market = x.Market;
+				r.Id = x.Id;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.Entities.Community.SimpleQuestionnaire.Question x)
+		{
+			AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionUpdateDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionUpdateDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.Text = (Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<System.String>)x.Text;
+				r.WarningMessage = (Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<System.String>)x.WarningMessage;
+				r.IsMandatory = x.IsMandatory;
+				r.SingleLine = x.SingleLine;
+				r.AcceptMultipleAnswers = x.AcceptMultipleAnswers;
+				r.AnswerMustBeTrue = x.AnswerMustBeTrue;
+				r.MaxNumberOfCharacters = x.MaxNumberOfCharacters;
+				r.Position = x.Position;
+				r.Type = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.Type);
+				r.IsSystemMandatory = x.IsSystemMandatory;
+				r.EnableOtherOption = x.EnableOtherOption;
+				r.Lines = Transform(x.Lines);
+				r.Options = Transform(x.Options);
+				r.QuestionAnswer = Transform(x.QuestionAnswer);
+				r.Id = x.Id;
+				r.QuestionGroupQuestionsId = x.QuestionGroupQuestionsId;
+				r.DefaultLanguage = x.DefaultLanguage;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionAnswerUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.Entities.Community.SimpleQuestionnaire.QuestionAnswer x)
+		{
+			AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionAnswerUpdateDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionAnswerUpdateDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.QuestionUniqueIdentifier = x.QuestionUniqueIdentifier;
+				r.TextValue = x.TextValue;
+				r.BinValue = x.BinValue;
+				r.NumberValue = x.NumberValue;
+				r.SelectedValue = x.SelectedValue;
+				r.SelectedOptions = Transform(x.SelectedOptions);
+				r.IsValid = x.IsValid;
+				r.Id = x.Id;
+				r.CompanyEvaluationInstanceQuestionAnswersId = x.CompanyEvaluationInstanceQuestionAnswersId;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionGroupUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.Entities.Community.SimpleQuestionnaire.QuestionGroup x)
+		{
+			AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionGroupUpdateDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionGroupUpdateDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.GroupName = (Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<System.String>)x.GroupName;
+				r.WarningMessage = (Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<System.String>)x.WarningMessage;
+				r.Position = x.Position;
+				r.Questions = Transform(x.Questions);
+				r.Id = x.Id;
+				r.CompanyEvaluationQuestionnaireQuestionGroupsId = x.CompanyEvaluationQuestionnaireQuestionGroupsId;
+				r.DefaultLanguage = x.DefaultLanguage;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionOptionUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.Entities.Community.SimpleQuestionnaire.QuestionOption x)
+		{
+			AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionOptionUpdateDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionOptionUpdateDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.Value = (Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<System.String>)x.Value;
+				r.Position = x.Position;
+				r.Selected = x.Selected;
+				r.Id = x.Id;
+				r.QuestionOptionsId = x.QuestionOptionsId;
+				r.DefaultLanguage = x.DefaultLanguage;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Services.Community.Contracts.SimpleQuestionnaire.SelectedOptionUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.Entities.Community.SimpleQuestionnaire.SelectedOption x)
+		{
+			AlneDex.Services.Community.Contracts.SimpleQuestionnaire.SelectedOptionUpdateDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.SimpleQuestionnaire.SelectedOptionUpdateDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.QuestionLineUniqueIdentifier = x.QuestionLineUniqueIdentifier;
+				r.QuestionOptionUniqueIdentifier = x.QuestionOptionUniqueIdentifier;
+				r.Id = x.Id;
+				r.QuestionAnswerSelectedOptionsId = x.QuestionAnswerSelectedOptionsId;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Entities.Community.SimpleQuestionnaire.QuestionAnswer Transform(AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionAnswerCreateDataContract x)
+		{
+			AlneDex.Entities.Community.SimpleQuestionnaire.QuestionAnswer r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.SimpleQuestionnaire.QuestionAnswer();
+				r.InternalUID = x.InternalUID;
+				if (x.Id > 0)
+				{
+					r.MarkOld();
+				}
+				r.QuestionUniqueIdentifier = x.QuestionUniqueIdentifier;
+				r.TextValue = x.TextValue;
+				r.BinValue = x.BinValue;
+				r.NumberValue = x.NumberValue;
+				r.SelectedValue = x.SelectedValue;
+				r.SelectedOptions = Transform(x.SelectedOptions);
+				r.IsValid = x.IsValid;
+				r.CompanyEvaluationInstanceQuestionAnswersId = x.CompanyEvaluationInstanceQuestionAnswersId;
+				r.Id = x.Id;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Entities.Community.SimpleQuestionnaire.QuestionAnswer Transform(AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionAnswerUpdateDataContract x)
+		{
+			AlneDex.Entities.Community.SimpleQuestionnaire.QuestionAnswer r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.SimpleQuestionnaire.QuestionAnswer();
+				r.InternalUID = x.InternalUID;
+				if (x.Id > 0)
+				{
+					r.MarkOld();
+				}
+				r.QuestionUniqueIdentifier = x.QuestionUniqueIdentifier;
+				r.TextValue = x.TextValue;
+				r.BinValue = x.BinValue;
+				r.NumberValue = x.NumberValue;
+				r.SelectedValue = x.SelectedValue;
+				r.SelectedOptions = Transform(x.SelectedOptions);
+				r.IsValid = x.IsValid;
+				r.CompanyEvaluationInstanceQuestionAnswersId = x.CompanyEvaluationInstanceQuestionAnswersId;
+				r.Id = x.Id;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
 		}
 	}
 }

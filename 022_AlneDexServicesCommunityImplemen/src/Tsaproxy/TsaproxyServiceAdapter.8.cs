@@ -23,51 +23,51 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
                 // or it throws.
                 if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.ProviderNameASC)
                     return TSAProviderIndexedSearchOrderParamDataContract.ProviderNameASC;
-                if (enumValue.ProviderNameDESC == TSAProviderIndexedSearchOrderParamEnum.ProviderNameDESC)
+                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.ProviderNameDESC)
                     return TSAProviderIndexedSearchOrderParamDataContract.ProviderNameDESC;
-                if (enumValue.ServerURLASC == TSAProviderIndexedSearchOrderParamEnum.ServerURLASC)
+                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.ServerURLASC)
                     return TSAProviderIndexedSearchOrderParamDataContract.ServerURLASC;
-                if (enumValue.ServerURLDESC == TSAProviderIndexedSearchOrderParamEnum.ServerURLDESC)
+                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.ServerURLDESC)
                     return TSAProviderIndexedSearchOrderParamDataContract.ServerURLDESC;
-                if (enumValue.ServerURL_CZ_ASC == TSAProviderIndexedSearchOrderParamEnum.ServerURL_CZ_ASC)
+                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.ServerURL_CZ_ASC)
                     return TSAProviderIndexedSearchOrderParamDataContract.ServerURL_CZ_ASC;
-                if (enumValue.ServerURL_CZ_DESC == TSAProviderIndexedSearchOrderParamEnum.ServerURL_CZ_DESC)
+                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.ServerURL_CZ_DESC)
                     return TSAProviderIndexedSearchOrderParamDataContract.ServerURL_CZ_DESC;
-                if (enumValue.CreateDateASC == TSAProviderIndexedSearchOrderParamEnum.CreateDateASC)
+                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.CreateDateASC)
                     return TSAProviderIndexedSearchOrderParamDataContract.CreateDateASC;
-                if (enumValue.CreateDateDESC == TSAProviderIndexedSearchOrderParamEnum.CreateDateDESC)
+                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.CreateDateDESC)
                     return TSAProviderIndexedSearchOrderParamDataContract.CreateDateDESC;
-                if (enumValue.VersionDateASC == TSAProviderIndexedSearchOrderParamEnum.VersionDateASC)
+                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.VersionDateASC)
                     return TSAProviderIndexedSearchOrderParamDataContract.VersionDateASC;
-                if (enumValue.VersionDateDESC == TSAProviderIndexedSearchOrderParamEnum.VersionDateDESC)
+                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.VersionDateDESC)
                     return TSAProviderIndexedSearchOrderParamDataContract.VersionDateDESC;
-                if (enumValue.TimeStampModeASC == TSAProviderIndexedSearchOrderParamEnum.TimeStampModeASC)
+                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.TimeStampModeASC)
                     return TSAProviderIndexedSearchOrderParamDataContract.TimeStampModeASC;
-                if (enumValue.TimeStampModeDESC == TSAProviderIndexedSearchOrderParamEnum.TimeStampModeDESC)
+                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.TimeStampModeDESC)
                     return TSAProviderIndexedSearchOrderParamDataContract.TimeStampModeDESC;
-                if (enumValue.ActivationStateASC == TSAProviderIndexedSearchOrderParamEnum.ActivationStateASC)
+                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.ActivationStateASC)
                     return TSAProviderIndexedSearchOrderParamDataContract.ActivationStateASC;
-                if (enumValue.ActivationStateDESC == TSAProviderIndexedSearchOrderParamEnum.ActivationStateDESC)
+                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.ActivationStateDESC)
                     return TSAProviderIndexedSearchOrderParamDataContract.ActivationStateDESC;
-                if (enumValue.ProviderCountryCodeASC == TSAProviderIndexedSearchOrderParamEnum.ProviderCountryCodeASC)
+                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.ProviderCountryCodeASC)
                     return TSAProviderIndexedSearchOrderParamDataContract.ProviderCountryCodeASC;
-                if (enumValue.ProviderCountryCodeDESC == TSAProviderIndexedSearchOrderParamEnum.ProviderCountryCodeDESC)
+                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.ProviderCountryCodeDESC)
                     return TSAProviderIndexedSearchOrderParamDataContract.ProviderCountryCodeDESC;
-                if (enumValue.BackupProviderName1ASC == TSAProviderIndexedSearchOrderParamEnum.BackupProviderName1ASC)
+                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.BackupProviderName1ASC)
                     return TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName1ASC;
-                if (enumValue.BackupProviderName1DESC == TSAProviderIndexedSearchOrderParamEnum.BackupProviderName1DESC)
+                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.BackupProviderName1DESC)
                     return TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName1DESC;
-                if (enumValue.BackupProviderName1_CZ_ASC == TSAProviderIndexedSearchOrderParamEnum.BackupProviderName1_CZ_ASC)
+                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.BackupProviderName1_CZ_ASC)
                     return TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName1_CZ_ASC;
-                if (enumValue.BackupProviderName1_CZ_DESC == TSAProviderIndexedSearchOrderParamEnum.BackupProviderName1_CZ_DESC)
+                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.BackupProviderName1_CZ_DESC)
                     return TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName1_CZ_DESC;
-                if (enumValue.BackupProviderName2ASC == TSAProviderIndexedSearchOrderParamEnum.BackupProviderName2ASC)
+                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.BackupProviderName2ASC)
                     return TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName2ASC;
-                if (enumValue.BackupProviderName2DESC == TSAProviderIndexedSearchOrderParamEnum.BackupProviderName2DESC)
+                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.BackupProviderName2DESC)
                     return TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName2DESC;
-                if (enumValue.BackupProviderName2_CZ_ASC == TSAProviderIndexedSearchOrderParamEnum.BackupProviderName2_CZ_ASC)
+                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.BackupProviderName2_CZ_ASC)
                     return TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName2_CZ_ASC;
-                if (enumValue.BackupProviderName2_CZ_DESC == TSAProviderIndexedSearchOrderParamEnum.BackupProviderName2_CZ_DESC)
+                if (enumValue.Value == TSAProviderIndexedSearchOrderParamEnum.BackupProviderName2_CZ_DESC)
                     return TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName2_CZ_DESC;
                 // Reached only for a non-null value with no branch above, such as a member added
                 // to the entity enum without a matching line here or a number cast into the enum;
@@ -149,23 +149,23 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
             {
                 if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.UniqueIdentifierASC)
                     return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.UniqueIdentifierASC;
-                if (enumDcValue.UniqueIdentifierDESC == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.UniqueIdentifierDESC)
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.UniqueIdentifierDESC)
                     return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.UniqueIdentifierDESC;
-                if (enumDcValue.DescriptionASC == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.DescriptionASC)
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.DescriptionASC)
                     return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.DescriptionASC;
-                if (enumDcValue.DescriptionDESC == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.DescriptionDESC)
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.DescriptionDESC)
                     return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.DescriptionDESC;
-                if (enumDcValue.Description_CZ_ASC == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.Description_CZ_ASC)
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.Description_CZ_ASC)
                     return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.Description_CZ_ASC;
-                if (enumDcValue.Description_CZ_DESC == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.Description_CZ_DESC)
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.Description_CZ_DESC)
                     return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.Description_CZ_DESC;
-                if (enumDcValue.CreateDateASC == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.CreateDateASC)
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.CreateDateASC)
                     return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.CreateDateASC;
-                if (enumDcValue.CreateDateDESC == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.CreateDateDESC)
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.CreateDateDESC)
                     return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.CreateDateDESC;
-                if (enumDcValue.VersionDateASC == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.VersionDateASC)
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.VersionDateASC)
                     return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.VersionDateASC;
-                if (enumDcValue.VersionDateDESC == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.VersionDateDESC)
+                if (enumDcValue.Value == AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.VersionDateDESC)
                     return AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.VersionDateDESC;
                 // Thrown only for a non-null value that matched no branch; a null input never gets
                 // here.
@@ -241,23 +241,23 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
             {
                 if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.UniqueIdentifierASC)
                     return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.UniqueIdentifierASC;
-                if (enumValue.UniqueIdentifierDESC == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.UniqueIdentifierDESC)
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.UniqueIdentifierDESC)
                     return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.UniqueIdentifierDESC;
-                if (enumValue.DescriptionASC == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.DescriptionASC)
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.DescriptionASC)
                     return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.DescriptionASC;
-                if (enumValue.DescriptionDESC == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.DescriptionDESC)
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.DescriptionDESC)
                     return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.DescriptionDESC;
-                if (enumValue.Description_CZ_ASC == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.Description_CZ_ASC)
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.Description_CZ_ASC)
                     return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.Description_CZ_ASC;
-                if (enumValue.Description_CZ_DESC == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.Description_CZ_DESC)
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.Description_CZ_DESC)
                     return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.Description_CZ_DESC;
-                if (enumValue.CreateDateASC == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.CreateDateASC)
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.CreateDateASC)
                     return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.CreateDateASC;
-                if (enumValue.CreateDateDESC == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.CreateDateDESC)
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.CreateDateDESC)
                     return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.CreateDateDESC;
-                if (enumValue.VersionDateASC == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.VersionDateASC)
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.VersionDateASC)
                     return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.VersionDateASC;
-                if (enumValue.VersionDateDESC == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.VersionDateDESC)
+                if (enumValue.Value == AlneDex.Entities.Community.Tsaproxy.TSAEventSearchOrderParamEnum.VersionDateDESC)
                     return AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchOrderParamDataContract.VersionDateDESC;
                 // Reached only for a non-null value that matched nothing above.
                 throw new System.NotSupportedException();

@@ -65,7 +65,6 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r = new AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderDataContract();
 				r.InternalUID = x.InternalUID;
 				SOAAdapter.SetAuditFieldsInDataContract(x, r);
-				r.Id = x.Id;
 				r.ProviderName = x.ProviderName;
 				r.ProviderCountryCode = x.ProviderCountryCode;
 				r.ProviderContactPerson = x.ProviderContactPerson;
@@ -90,6 +89,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r.BackupProviderName2 = x.BackupProviderName2;
 				r.TimestampRequestPolicy = x.TimestampRequestPolicy;
 				r.ConcatenateCompanyData = x.ConcatenateCompanyData;
+				r.Id = x.Id;
 				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
 				r.VersionNumber = x.VersionNumber;
 			}
@@ -109,7 +109,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.TSAProvidersGetByNamesResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSAProvidersGetByNamesBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSAProvider, AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderDataContract, AlneDex.Entities.Community.Tsaproxy.TSAProvider>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.ReceiptTimestampBalanceObjectGetAllBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.ReceiptTimestampBalanceObjectGetAllRequestMessage dc)
@@ -141,7 +141,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.ReceiptTimestampBalanceObjectGetAllResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.ReceiptTimestampBalanceObjectGetAllBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.ReceiptTimestampBalanceObject, AlneDex.Services.Community.Contracts.Tsaproxy.ReceiptTimestampBalanceObjectDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.ReceiptTimestampBalanceObjectDataContract, AlneDex.Entities.Community.Tsaproxy.ReceiptTimestampBalanceObject>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.ProcedureReplyTimestampBalanceObjectGetAllBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.ProcedureReplyTimestampBalanceObjectGetAllRequestMessage dc)
@@ -168,11 +168,11 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r = new AlneDex.Services.Community.Contracts.Tsaproxy.ProcedureReplyTimestampBalanceObjectDataContract();
 				r.InternalUID = x.InternalUID;
 				SOAAdapter.SetAuditFieldsInDataContract(x, r);
-				r.Id = x.Id;
 				r.NumberOfReplies = x.NumberOfReplies;
 				r.OpportunityDossierUniqueIdentifier = x.OpportunityDossierUniqueIdentifier;
 				r.UniqueIdentifiers = SOAAdapter.Transform(x.UniqueIdentifiers);
 				r.TSAEvents = SOAAdapter.Transform(x.TSAEvents);
+				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
 			}
 			return r;
@@ -191,7 +191,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.ProcedureReplyTimestampBalanceObjectGetAllResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.ProcedureReplyTimestampBalanceObjectGetAllBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.ProcedureReplyTimestampBalanceObject, AlneDex.Services.Community.Contracts.Tsaproxy.ProcedureReplyTimestampBalanceObjectDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.ProcedureReplyTimestampBalanceObjectDataContract, AlneDex.Entities.Community.Tsaproxy.ProcedureReplyTimestampBalanceObject>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.DocumentTimestampBalanceObjectGetAllBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.DocumentTimestampBalanceObjectGetAllRequestMessage dc)
@@ -218,11 +218,11 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r = new AlneDex.Services.Community.Contracts.Tsaproxy.DocumentTimestampBalanceObjectDataContract();
 				r.InternalUID = x.InternalUID;
 				SOAAdapter.SetAuditFieldsInDataContract(x, r);
-				r.Id = x.Id;
 				r.NumberOfDocuments = x.NumberOfDocuments;
 				r.ParentUniqueIdentifier = x.ParentUniqueIdentifier;
 				r.UniqueIdentifiers = SOAAdapter.Transform(x.UniqueIdentifiers);
 				r.TSAEvents = SOAAdapter.Transform(x.TSAEvents);
+				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
 			}
 			return r;
@@ -241,7 +241,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.DocumentTimestampBalanceObjectGetAllResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.DocumentTimestampBalanceObjectGetAllBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.DocumentTimestampBalanceObject, AlneDex.Services.Community.Contracts.Tsaproxy.DocumentTimestampBalanceObjectDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.DocumentTimestampBalanceObjectDataContract, AlneDex.Entities.Community.Tsaproxy.DocumentTimestampBalanceObject>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.MessageTimestampBalanceObjectGetAllBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.MessageTimestampBalanceObjectGetAllRequestMessage dc)
@@ -273,7 +273,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.MessageTimestampBalanceObjectGetAllResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.MessageTimestampBalanceObjectGetAllBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.MessageTimestampBalanceObject, AlneDex.Services.Community.Contracts.Tsaproxy.MessageTimestampBalanceObjectDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.MessageTimestampBalanceObjectDataContract, AlneDex.Entities.Community.Tsaproxy.MessageTimestampBalanceObject>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchQueryParameters Transform(AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchQueryParametersDataContract x)
@@ -319,8 +319,6 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 			if (x != null)
 			{
 				r = new AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchQueryResultSetDataContract();
-				r.InternalUID = x.InternalUID;
-				SOAAdapter.SetAuditFieldsInDataContract(x, r);
 				r.Id = x.Id;
 				r.ProviderName = x.ProviderName;
 				r.ProviderCountryCode = x.ProviderCountryCode;
@@ -346,7 +344,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSAProviderSearchBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchQueryResultSet, AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchQueryResultSetDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSearchQueryResultSetDataContract, AlneDex.Entities.Community.Tsaproxy.TSAProviderSearchQueryResultSet>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchQueryParameters Transform(AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchQueryParametersDataContract x)
@@ -388,8 +386,6 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 			if (x != null)
 			{
 				r = new AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchQueryResultSetDataContract();
-				r.InternalUID = x.InternalUID;
-				SOAAdapter.SetAuditFieldsInDataContract(x, r);
 				r.Id = x.Id;
 				r.ProviderName = x.ProviderName;
 				r.ProviderCountryCode = x.ProviderCountryCode;
@@ -415,7 +411,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSAProviderIndexedSearchBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchQueryResultSet, AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchQueryResultSetDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchQueryResultSetDataContract, AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchQueryResultSet>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSAProviderRecentlyModifiedBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderRecentlyModifiedRequestMessage dc)
@@ -441,8 +437,6 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 			if (x != null)
 			{
 				r = new AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderRecentlyModifiedQueryResultSetDataContract();
-				r.InternalUID = x.InternalUID;
-				SOAAdapter.SetAuditFieldsInDataContract(x, r);
 				r.Id = x.Id;
 				r.ProviderName = x.ProviderName;
 				r.ServerURL = x.ServerURL;
@@ -464,7 +458,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderRecentlyModifiedResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSAProviderRecentlyModifiedBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSAProviderRecentlyModifiedQueryResultSet, AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderRecentlyModifiedQueryResultSetDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderRecentlyModifiedQueryResultSetDataContract, AlneDex.Entities.Community.Tsaproxy.TSAProviderRecentlyModifiedQueryResultSet>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.TSARuleSearchQueryParameters Transform(AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchQueryParametersDataContract x)
@@ -508,8 +502,6 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 			if (x != null)
 			{
 				r = new AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchQueryResultSetDataContract();
-				r.InternalUID = x.InternalUID;
-				SOAAdapter.SetAuditFieldsInDataContract(x, r);
 				r.Id = x.Id;
 				r.Name = x.Name;
 				r.Provider = x.Provider;
@@ -531,7 +523,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSARuleSearchBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSARuleSearchQueryResultSet, AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchQueryResultSetDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleSearchQueryResultSetDataContract, AlneDex.Entities.Community.Tsaproxy.TSARuleSearchQueryResultSet>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.TSARuleIndexedSearchQueryParameters Transform(AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleIndexedSearchQueryParametersDataContract x)
@@ -571,8 +563,6 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 			if (x != null)
 			{
 				r = new AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleIndexedSearchQueryResultSetDataContract();
-				r.InternalUID = x.InternalUID;
-				SOAAdapter.SetAuditFieldsInDataContract(x, r);
 				r.Id = x.Id;
 				r.Name = x.Name;
 				r.Provider = x.Provider;
@@ -594,7 +584,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleIndexedSearchResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSARuleIndexedSearchBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSARuleIndexedSearchQueryResultSet, AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleIndexedSearchQueryResultSetDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleIndexedSearchQueryResultSetDataContract, AlneDex.Entities.Community.Tsaproxy.TSARuleIndexedSearchQueryResultSet>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.TSAEventSearchQueryParameters Transform(AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchQueryParametersDataContract x)
@@ -638,8 +628,6 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 			if (x != null)
 			{
 				r = new AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchQueryResultSetDataContract();
-				r.InternalUID = x.InternalUID;
-				SOAAdapter.SetAuditFieldsInDataContract(x, r);
 				r.Id = x.Id;
 				r.UniqueIdentifier = x.UniqueIdentifier;
 				r.Description = x.Description;
@@ -660,7 +648,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSAEventSearchBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSAEventSearchQueryResultSet, AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchQueryResultSetDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventSearchQueryResultSetDataContract, AlneDex.Entities.Community.Tsaproxy.TSAEventSearchQueryResultSet>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.InitTSAProviderDisplayModelBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.InitTSAProviderDisplayModelRequestMessage dc)
@@ -676,6 +664,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.InitTSAProviderDisplayModelBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.Tsaproxy.InitTSAProviderDisplayModelRequestMessage dc)
 		{
+			btInput.Id = dc.Id;
 			btInput.ControllerInitActionName = dc.ControllerInitActionName;
 		}
 
@@ -692,8 +681,8 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.InitTSAProviderDisplayModelResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.InitTSAProviderDisplayModelBusinessTransactionOuput btOutput)
 		{
-			dc.TimeStamps = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSAProvider, AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderDataContract>(btOutput.TimeStamps, Transform);
-			dc.TimeStampModes = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TimeStampModesEnum, AlneDex.Services.Community.Contracts.Tsaproxy.TimeStampModesDataContract>(btOutput.TimeStampModes, Transform);
+			dc.TimeStamps = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderDataContract, AlneDex.Entities.Community.Tsaproxy.TSAProvider>(btOutput.TimeStamps, Transform);
+			dc.TimeStampModes = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.TimeStampModesDataContract, AlneDex.Entities.Community.Tsaproxy.TimeStampModesEnum>(btOutput.TimeStampModes, Transform);
 			dc.CurrentTSAProvider = Transform(btOutput.CurrentTSAProvider);
 			dc.IsInternal = btOutput.IsInternal;
 			dc.IsExternal = btOutput.IsExternal;
@@ -713,6 +702,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.InitTSAProviderEditModelBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.Tsaproxy.InitTSAProviderEditModelRequestMessage dc)
 		{
+			btInput.Id = dc.Id;
 			btInput.ControllerInitActionName = dc.ControllerInitActionName;
 		}
 
@@ -729,8 +719,8 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.InitTSAProviderEditModelResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.InitTSAProviderEditModelBusinessTransactionOuput btOutput)
 		{
-			dc.TimeStamps = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSAProvider, AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderDataContract>(btOutput.TimeStamps, Transform);
-			dc.TimeStampModes = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TimeStampModesEnum, AlneDex.Services.Community.Contracts.Tsaproxy.TimeStampModesDataContract>(btOutput.TimeStampModes, Transform);
+			dc.TimeStamps = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderDataContract, AlneDex.Entities.Community.Tsaproxy.TSAProvider>(btOutput.TimeStamps, Transform);
+			dc.TimeStampModes = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.TimeStampModesDataContract, AlneDex.Entities.Community.Tsaproxy.TimeStampModesEnum>(btOutput.TimeStampModes, Transform);
 			dc.CurrentTSAProvider = Transform(btOutput.CurrentTSAProvider);
 			dc.IsInternal = btOutput.IsInternal;
 			dc.IsExternal = btOutput.IsExternal;
@@ -764,7 +754,6 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 			if (x != null)
 			{
 				r = new AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchQueryParametersDataContract();
-				r.InternalUID = x.InternalUID;
 				r.ProviderName = x.ProviderName;
 				r.ServerURL = x.ServerURL;
 				r.TimeStampMode = Transform(x.TimeStampMode);
@@ -789,7 +778,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.InitTSAProviderManagementModelResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.InitTSAProviderManagementModelBusinessTransactionOuput btOutput)
 		{
-			dc.MatchingResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchQueryResultSet, AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchQueryResultSetDataContract>(btOutput.MatchingResult, Transform);
+			dc.MatchingResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchQueryResultSetDataContract, AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchQueryResultSet>(btOutput.MatchingResult, Transform);
 			dc.SearchCriteria = Transform(btOutput.SearchCriteria);
 			dc.DisplayAdvancedParams = btOutput.DisplayAdvancedParams;
 			dc.SearchExecuted = btOutput.SearchExecuted;
@@ -799,10 +788,10 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 			dc.CurrentPagingStyle = btOutput.CurrentPagingStyle;
 			dc.CustomSearchMode = btOutput.CustomSearchMode;
 			dc.SelectedFolder = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.SelectedFolder);
-			dc.TimeStampModess = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TimeStampModesEnum, AlneDex.Services.Community.Contracts.Tsaproxy.TimeStampModesDataContract>(btOutput.TimeStampModess, Transform);
-			dc.ExtraFolders = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Common.Folder, Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract>(btOutput.ExtraFolders, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
-			dc.CustomQueryResult = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow, Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract>(btOutput.CustomQueryResult, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
-			dc.CustomQueryColumns = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn, Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract>(btOutput.CustomQueryColumns, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.TimeStampModess = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.TimeStampModesDataContract, AlneDex.Entities.Community.Tsaproxy.TimeStampModesEnum>(btOutput.TimeStampModess, Transform);
+			dc.ExtraFolders = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract, Fenlalio.CommonLibrary.Entities.Common.Folder>(btOutput.ExtraFolders, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.CustomQueryResult = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract, Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow>(btOutput.CustomQueryResult, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.CustomQueryColumns = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract, Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn>(btOutput.CustomQueryColumns, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
 			dc.Default = btOutput.Default;
 		}
 
@@ -839,7 +828,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.InitTSAProviderManagementBulkActionModelResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.InitTSAProviderManagementBulkActionModelBusinessTransactionOuput btOutput)
 		{
-			dc.MatchingResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchQueryResultSet, AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchQueryResultSetDataContract>(btOutput.MatchingResult, Transform);
+			dc.MatchingResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchQueryResultSetDataContract, AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchQueryResultSet>(btOutput.MatchingResult, Transform);
 			dc.SearchCriteria = Transform(btOutput.SearchCriteria);
 			dc.DisplayAdvancedParams = btOutput.DisplayAdvancedParams;
 			dc.SearchExecuted = btOutput.SearchExecuted;
@@ -849,10 +838,10 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 			dc.CurrentPagingStyle = btOutput.CurrentPagingStyle;
 			dc.CustomSearchMode = btOutput.CustomSearchMode;
 			dc.SelectedFolder = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.SelectedFolder);
-			dc.TimeStampModess = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TimeStampModesEnum, AlneDex.Services.Community.Contracts.Tsaproxy.TimeStampModesDataContract>(btOutput.TimeStampModess, Transform);
-			dc.ExtraFolders = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Common.Folder, Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract>(btOutput.ExtraFolders, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
-			dc.CustomQueryResult = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow, Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract>(btOutput.CustomQueryResult, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
-			dc.CustomQueryColumns = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn, Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract>(btOutput.CustomQueryColumns, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.TimeStampModess = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.TimeStampModesDataContract, AlneDex.Entities.Community.Tsaproxy.TimeStampModesEnum>(btOutput.TimeStampModess, Transform);
+			dc.ExtraFolders = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract, Fenlalio.CommonLibrary.Entities.Common.Folder>(btOutput.ExtraFolders, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.CustomQueryResult = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract, Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow>(btOutput.CustomQueryResult, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.CustomQueryColumns = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract, Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn>(btOutput.CustomQueryColumns, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
 			dc.Default = btOutput.Default;
 			dc.TSAProvidersSelected = SOAAdapter.Transform(btOutput.TSAProvidersSelected);
 		}
@@ -870,6 +859,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.InitTSARuleDisplayModelBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.Tsaproxy.InitTSARuleDisplayModelRequestMessage dc)
 		{
+			btInput.Id = dc.Id;
 			btInput.ControllerInitActionName = dc.ControllerInitActionName;
 		}
 
@@ -881,8 +871,8 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r = new AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventDataContract();
 				r.InternalUID = x.InternalUID;
 				SOAAdapter.SetAuditFieldsInDataContract(x, r);
-				r.Id = x.Id;
 				r.Description = x.Description;
+				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
 			}
 			return r;
@@ -896,7 +886,6 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r = new AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleDataContract();
 				r.InternalUID = x.InternalUID;
 				SOAAdapter.SetAuditFieldsInDataContract(x, r);
-				r.Id = x.Id;
 				r.Name = x.Name;
 				r.RelateToCompany = x.RelateToCompany;
 				r.PortalId = x.PortalId;
@@ -904,6 +893,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r.PPCatalogId = x.PPCatalogId;
 				r.CompanyId = x.CompanyId;
 				r.TSARuleParameters = Transform(x.TSARuleParameters);
+				r.Id = x.Id;
 				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
 				r.VersionNumber = x.VersionNumber;
 			}
@@ -948,6 +938,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.InitTSARuleEditModelBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.Tsaproxy.InitTSARuleEditModelRequestMessage dc)
 		{
+			btInput.Id = dc.Id;
 			btInput.ControllerInitActionName = dc.ControllerInitActionName;
 		}
 
@@ -1009,7 +1000,6 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 			if (x != null)
 			{
 				r = new AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleIndexedSearchQueryParametersDataContract();
-				r.InternalUID = x.InternalUID;
 				r.Name = x.Name;
 				r.Provider = x.Provider;
 				r.EventUniqueId = x.EventUniqueId;
@@ -1032,7 +1022,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.InitTSARulesManagementModelResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.InitTSARulesManagementModelBusinessTransactionOuput btOutput)
 		{
-			dc.MatchingResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSARuleIndexedSearchQueryResultSet, AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleIndexedSearchQueryResultSetDataContract>(btOutput.MatchingResult, Transform);
+			dc.MatchingResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleIndexedSearchQueryResultSetDataContract, AlneDex.Entities.Community.Tsaproxy.TSARuleIndexedSearchQueryResultSet>(btOutput.MatchingResult, Transform);
 			dc.SearchCriteria = Transform(btOutput.SearchCriteria);
 			dc.DisplayAdvancedParams = btOutput.DisplayAdvancedParams;
 			dc.SearchExecuted = btOutput.SearchExecuted;
@@ -1042,9 +1032,9 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 			dc.CurrentPagingStyle = btOutput.CurrentPagingStyle;
 			dc.CustomSearchMode = btOutput.CustomSearchMode;
 			dc.SelectedFolder = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.SelectedFolder);
-			dc.ExtraFolders = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Common.Folder, Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract>(btOutput.ExtraFolders, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
-			dc.CustomQueryResult = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow, Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract>(btOutput.CustomQueryResult, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
-			dc.CustomQueryColumns = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn, Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract>(btOutput.CustomQueryColumns, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.ExtraFolders = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract, Fenlalio.CommonLibrary.Entities.Common.Folder>(btOutput.ExtraFolders, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.CustomQueryResult = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract, Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow>(btOutput.CustomQueryResult, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.CustomQueryColumns = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract, Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn>(btOutput.CustomQueryColumns, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.InitTSARulesManagementBulkActionModelBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.InitTSARulesManagementBulkActionModelRequestMessage dc)
@@ -1080,7 +1070,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.InitTSARulesManagementBulkActionModelResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.InitTSARulesManagementBulkActionModelBusinessTransactionOuput btOutput)
 		{
-			dc.MatchingResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSARuleIndexedSearchQueryResultSet, AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleIndexedSearchQueryResultSetDataContract>(btOutput.MatchingResult, Transform);
+			dc.MatchingResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleIndexedSearchQueryResultSetDataContract, AlneDex.Entities.Community.Tsaproxy.TSARuleIndexedSearchQueryResultSet>(btOutput.MatchingResult, Transform);
 			dc.SearchCriteria = Transform(btOutput.SearchCriteria);
 			dc.DisplayAdvancedParams = btOutput.DisplayAdvancedParams;
 			dc.SearchExecuted = btOutput.SearchExecuted;
@@ -1090,9 +1080,9 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 			dc.CurrentPagingStyle = btOutput.CurrentPagingStyle;
 			dc.CustomSearchMode = btOutput.CustomSearchMode;
 			dc.SelectedFolder = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.SelectedFolder);
-			dc.ExtraFolders = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Common.Folder, Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract>(btOutput.ExtraFolders, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
-			dc.CustomQueryResult = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow, Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract>(btOutput.CustomQueryResult, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
-			dc.CustomQueryColumns = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn, Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract>(btOutput.CustomQueryColumns, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.ExtraFolders = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract, Fenlalio.CommonLibrary.Entities.Common.Folder>(btOutput.ExtraFolders, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.CustomQueryResult = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract, Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow>(btOutput.CustomQueryResult, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			dc.CustomQueryColumns = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract, Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn>(btOutput.CustomQueryColumns, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
 			dc.TSARulesSelected = SOAAdapter.Transform(btOutput.TSARulesSelected);
 		}
 
@@ -1127,8 +1117,8 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.CUDTSAProviderResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.CUDTSAProviderBusinessTransactionOuput btOutput)
 		{
-			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSAProvider, AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderDataContract>(btOutput.CreatedEntities, Transform);
-			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSAProvider, AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderDataContract>(btOutput.UpdatedEntities, Transform);
+			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderDataContract, AlneDex.Entities.Community.Tsaproxy.TSAProvider>(btOutput.CreatedEntities, Transform);
+			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderDataContract, AlneDex.Entities.Community.Tsaproxy.TSAProvider>(btOutput.UpdatedEntities, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSAProviderActivateBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderActivateRequestMessage dc)
@@ -1257,7 +1247,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderSetDefaultResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSAProviderSetDefaultBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSAProvider, AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderDataContract, AlneDex.Entities.Community.Tsaproxy.TSAProvider>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.GenerateRFC3161TimeStampBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.GenerateRFC3161TimeStampRequestMessage dc)
@@ -1291,9 +1281,9 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r = new AlneDex.Services.Community.Contracts.Tsaproxy.RFC3161TSADataContract();
 				r.InternalUID = x.InternalUID;
 				SOAAdapter.SetAuditFieldsInDataContract(x, r);
-				r.Id = x.Id;
 				r.GeneratedTime = x.GeneratedTime;
 				r.TimeStampToken = x.TimeStampToken;
+				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
 			}
 			return r;
@@ -1421,9 +1411,9 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r = new AlneDex.Services.Community.Contracts.Tsaproxy.ContractNoticeTSAProviderDataContract();
 				r.InternalUID = x.InternalUID;
 				SOAAdapter.SetAuditFieldsInDataContract(x, r);
-				r.Id = x.Id;
 				r.ContractNoticeUniqueIdentifier = x.ContractNoticeUniqueIdentifier;
 				r.TSARuleId = x.TSARuleId;
+				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
 			}
 			return r;
@@ -1530,11 +1520,11 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				{
 					r.MarkOld();
 				}
-				r.Id = x.Id;
 				r.NumberOfDocuments = x.NumberOfDocuments;
 				r.ParentUniqueIdentifier = x.ParentUniqueIdentifier;
 				r.UniqueIdentifiers = SOAAdapter.Transform(x.UniqueIdentifiers);
 				r.TSAEvents = SOAAdapter.Transform(x.TSAEvents);
+				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
 			}
 			return r;
@@ -1551,11 +1541,11 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				{
 					r.MarkOld();
 				}
-				r.Id = x.Id;
 				r.NumberOfDocuments = x.NumberOfDocuments;
 				r.ParentUniqueIdentifier = x.ParentUniqueIdentifier;
 				r.UniqueIdentifiers = SOAAdapter.Transform(x.UniqueIdentifiers);
 				r.TSAEvents = SOAAdapter.Transform(x.TSAEvents);
+				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
 			}
 			return r;
@@ -1592,8 +1582,8 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.CUDDocumentTimestampBalanceObjectResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.CUDDocumentTimestampBalanceObjectBusinessTransactionOuput btOutput)
 		{
-			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.DocumentTimestampBalanceObject, AlneDex.Services.Community.Contracts.Tsaproxy.DocumentTimestampBalanceObjectDataContract>(btOutput.CreatedEntities, Transform);
-			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.DocumentTimestampBalanceObject, AlneDex.Services.Community.Contracts.Tsaproxy.DocumentTimestampBalanceObjectDataContract>(btOutput.UpdatedEntities, Transform);
+			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.DocumentTimestampBalanceObjectDataContract, AlneDex.Entities.Community.Tsaproxy.DocumentTimestampBalanceObject>(btOutput.CreatedEntities, Transform);
+			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.DocumentTimestampBalanceObjectDataContract, AlneDex.Entities.Community.Tsaproxy.DocumentTimestampBalanceObject>(btOutput.UpdatedEntities, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.CUDProcedureReplyTimestampBalanceObjectBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.CUDProcedureReplyTimestampBalanceObjectRequestMessage dc)
@@ -1627,8 +1617,8 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.CUDProcedureReplyTimestampBalanceObjectResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.CUDProcedureReplyTimestampBalanceObjectBusinessTransactionOuput btOutput)
 		{
-			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.ProcedureReplyTimestampBalanceObject, AlneDex.Services.Community.Contracts.Tsaproxy.ProcedureReplyTimestampBalanceObjectDataContract>(btOutput.CreatedEntities, Transform);
-			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.ProcedureReplyTimestampBalanceObject, AlneDex.Services.Community.Contracts.Tsaproxy.ProcedureReplyTimestampBalanceObjectDataContract>(btOutput.UpdatedEntities, Transform);
+			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.ProcedureReplyTimestampBalanceObjectDataContract, AlneDex.Entities.Community.Tsaproxy.ProcedureReplyTimestampBalanceObject>(btOutput.CreatedEntities, Transform);
+			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.ProcedureReplyTimestampBalanceObjectDataContract, AlneDex.Entities.Community.Tsaproxy.ProcedureReplyTimestampBalanceObject>(btOutput.UpdatedEntities, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.ReceiptTimestampBalanceObject Transform(AlneDex.Services.Community.Contracts.Tsaproxy.ReceiptTimestampBalanceObjectUpdateDataContract x)
@@ -1642,9 +1632,9 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				{
 					r.MarkOld();
 				}
-				r.Id = x.Id;
 				r.UniqueIdentifiers = SOAAdapter.Transform(x.UniqueIdentifiers);
 				r.TSAEvents = SOAAdapter.Transform(x.TSAEvents);
+				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
 			}
 			return r;
@@ -1681,8 +1671,8 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.CUDReceiptTimestampBalanceObjectResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.CUDReceiptTimestampBalanceObjectBusinessTransactionOuput btOutput)
 		{
-			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.ReceiptTimestampBalanceObject, AlneDex.Services.Community.Contracts.Tsaproxy.ReceiptTimestampBalanceObjectDataContract>(btOutput.CreatedEntities, Transform);
-			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.ReceiptTimestampBalanceObject, AlneDex.Services.Community.Contracts.Tsaproxy.ReceiptTimestampBalanceObjectDataContract>(btOutput.UpdatedEntities, Transform);
+			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.ReceiptTimestampBalanceObjectDataContract, AlneDex.Entities.Community.Tsaproxy.ReceiptTimestampBalanceObject>(btOutput.CreatedEntities, Transform);
+			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.ReceiptTimestampBalanceObjectDataContract, AlneDex.Entities.Community.Tsaproxy.ReceiptTimestampBalanceObject>(btOutput.UpdatedEntities, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.MessageTimestampBalanceObject Transform(AlneDex.Services.Community.Contracts.Tsaproxy.MessageTimestampBalanceObjectCreateDataContract x)
@@ -1696,10 +1686,10 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				{
 					r.MarkOld();
 				}
-				r.Id = x.Id;
 				r.NumberOfAttachments = x.NumberOfAttachments;
 				r.UniqueIdentifiers = SOAAdapter.Transform(x.UniqueIdentifiers);
 				r.TSAEvents = SOAAdapter.Transform(x.TSAEvents);
+				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
 			}
 			return r;
@@ -1716,10 +1706,10 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				{
 					r.MarkOld();
 				}
-				r.Id = x.Id;
 				r.NumberOfAttachments = x.NumberOfAttachments;
 				r.UniqueIdentifiers = SOAAdapter.Transform(x.UniqueIdentifiers);
 				r.TSAEvents = SOAAdapter.Transform(x.TSAEvents);
+				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
 			}
 			return r;
@@ -1756,8 +1746,8 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.CUDMessageTimestampBalanceObjectResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.CUDMessageTimestampBalanceObjectBusinessTransactionOuput btOutput)
 		{
-			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.MessageTimestampBalanceObject, AlneDex.Services.Community.Contracts.Tsaproxy.MessageTimestampBalanceObjectDataContract>(btOutput.CreatedEntities, Transform);
-			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.MessageTimestampBalanceObject, AlneDex.Services.Community.Contracts.Tsaproxy.MessageTimestampBalanceObjectDataContract>(btOutput.UpdatedEntities, Transform);
+			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.MessageTimestampBalanceObjectDataContract, AlneDex.Entities.Community.Tsaproxy.MessageTimestampBalanceObject>(btOutput.CreatedEntities, Transform);
+			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.MessageTimestampBalanceObjectDataContract, AlneDex.Entities.Community.Tsaproxy.MessageTimestampBalanceObject>(btOutput.UpdatedEntities, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.GenerateTSAForEventBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.GenerateTSAForEventRequestMessage dc)
@@ -1866,7 +1856,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.TSARulesGetByEventUniqueIdResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSARulesGetByEventUniqueIdBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSARule, AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleDataContract, AlneDex.Entities.Community.Tsaproxy.TSARule>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSAEventGetByUniqueIdBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventGetByUniqueIdRequestMessage dc)
@@ -1899,7 +1889,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventGetByUniqueIdResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSAEventGetByUniqueIdBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSAEvent, AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventDataContract, AlneDex.Entities.Community.Tsaproxy.TSAEvent>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.TSARule Transform(AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleCreateDataContract x)
@@ -1913,7 +1903,6 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				{
 					r.MarkOld();
 				}
-				r.Id = x.Id;
 				r.Name = x.Name;
 				r.RelateToCompany = x.RelateToCompany;
 				r.PortalId = x.PortalId;
@@ -1922,6 +1911,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r.CompanyId = x.CompanyId;
 				r.TSARuleParameters = Transform(x.TSARuleParameters);
 				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
+				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
 			}
 			return r;
@@ -1938,7 +1928,6 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				{
 					r.MarkOld();
 				}
-				r.Id = x.Id;
 				r.Name = x.Name;
 				r.RelateToCompany = x.RelateToCompany;
 				r.PortalId = x.PortalId;
@@ -1947,6 +1936,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				r.CompanyId = x.CompanyId;
 				r.TSARuleParameters = Transform(x.TSARuleParameters);
 				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
+				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
 			}
 			return r;
@@ -1983,8 +1973,8 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.CUDTSARuleResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.CUDTSARuleBusinessTransactionOuput btOutput)
 		{
-			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSARule, AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleDataContract>(btOutput.CreatedEntities, Transform);
-			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSARule, AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleDataContract>(btOutput.UpdatedEntities, Transform);
+			dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleDataContract, AlneDex.Entities.Community.Tsaproxy.TSARule>(btOutput.CreatedEntities, Transform);
+			dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleDataContract, AlneDex.Entities.Community.Tsaproxy.TSARule>(btOutput.UpdatedEntities, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSARuleActivateBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.TSARuleActivateRequestMessage dc)
@@ -2081,7 +2071,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderGetByNameResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSAProviderGetByNameBusinessTransactionOuput btOutput)
 		{
-			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Entities.Community.Tsaproxy.TSAProvider, AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderDataContract>(btOutput.QueryResult, Transform);
+			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderDataContract, AlneDex.Entities.Community.Tsaproxy.TSAProvider>(btOutput.QueryResult, Transform);
 		}
 
 		public static AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.InitTSAManagementModelBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tsaproxy.InitTSAManagementModelRequestMessage dc)
@@ -2161,6 +2151,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.TSAProviderGetByIdBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderGetByIdRequestMessage dc)
 		{
+			btInput.Id = dc.Id;
 			btInput.GetAuditFields = dc.GetAuditFields;
 		}
 
@@ -2193,6 +2184,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.DocumentTimestampBalanceObjectGetByIdBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.Tsaproxy.DocumentTimestampBalanceObjectGetByIdRequestMessage dc)
 		{
+			btInput.Id = dc.Id;
 			btInput.GetAuditFields = dc.GetAuditFields;
 		}
 
@@ -2225,6 +2217,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.MessageTimestampBalanceObjectGetByIdBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.Tsaproxy.MessageTimestampBalanceObjectGetByIdRequestMessage dc)
 		{
+			btInput.Id = dc.Id;
 			btInput.GetAuditFields = dc.GetAuditFields;
 		}
 
@@ -2257,6 +2250,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.ProcedureReplyTimestampBalanceObjectGetByIdBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.Tsaproxy.ProcedureReplyTimestampBalanceObjectGetByIdRequestMessage dc)
 		{
+			btInput.Id = dc.Id;
 			btInput.GetAuditFields = dc.GetAuditFields;
 		}
 
@@ -2289,6 +2283,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.ReceiptTimestampBalanceObjectGetByIdBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.Tsaproxy.ReceiptTimestampBalanceObjectGetByIdRequestMessage dc)
 		{
+			btInput.Id = dc.Id;
 			btInput.GetAuditFields = dc.GetAuditFields;
 		}
 
@@ -2306,6 +2301,197 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.ReceiptTimestampBalanceObjectGetByIdResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.ReceiptTimestampBalanceObjectGetByIdBusinessTransactionOuput btOutput)
 		{
 			dc.QueryResult = Transform(btOutput.QueryResult);
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tsaproxy.MessageTimestampBalanceObjectUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.Entities.Community.Tsaproxy.MessageTimestampBalanceObject x)
+		{
+			AlneDex.Services.Community.Contracts.Tsaproxy.MessageTimestampBalanceObjectUpdateDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Tsaproxy.MessageTimestampBalanceObjectUpdateDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.NumberOfAttachments = x.NumberOfAttachments;
+				r.UniqueIdentifiers = SOAAdapter.Transform(x.UniqueIdentifiers);
+				r.TSAEvents = SOAAdapter.Transform(x.TSAEvents);
+				r.Id = x.Id;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tsaproxy.RFC3161TSAUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.Entities.Community.Tsaproxy.RFC3161TSA x)
+		{
+			AlneDex.Services.Community.Contracts.Tsaproxy.RFC3161TSAUpdateDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Tsaproxy.RFC3161TSAUpdateDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.GeneratedTime = x.GeneratedTime;
+				r.TimeStampToken = x.TimeStampToken;
+				r.Id = x.Id;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.Entities.Community.Tsaproxy.TSAEvent x)
+		{
+			AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventUpdateDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventUpdateDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.Description = x.Description;
+				r.Id = x.Id;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResult x)
+		{
+			AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultUpdateDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultUpdateDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.CanExecuteAction = x.CanExecuteAction;
+				r.TSAProviderName = x.TSAProviderName;
+				r.ProviderName = x.ProviderName;
+				r.TimestampsNecessary = x.TimestampsNecessary;
+				r.TimestampsOwned = x.TimestampsOwned;
+				r.Message = x.Message;
+				r.ResultType = Transform(x.ResultType);
+				r.Id = x.Id;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Entities.Community.Tsaproxy.RFC3161TSA Transform(AlneDex.Services.Community.Contracts.Tsaproxy.RFC3161TSACreateDataContract x)
+		{
+			AlneDex.Entities.Community.Tsaproxy.RFC3161TSA r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.Tsaproxy.RFC3161TSA();
+				r.InternalUID = x.InternalUID;
+				if (x.Id > 0)
+				{
+					r.MarkOld();
+				}
+				r.GeneratedTime = x.GeneratedTime;
+				r.TimeStampToken = x.TimeStampToken;
+				r.Id = x.Id;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Entities.Community.Tsaproxy.RFC3161TSA Transform(AlneDex.Services.Community.Contracts.Tsaproxy.RFC3161TSAUpdateDataContract x)
+		{
+			AlneDex.Entities.Community.Tsaproxy.RFC3161TSA r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.Tsaproxy.RFC3161TSA();
+				r.InternalUID = x.InternalUID;
+				if (x.Id > 0)
+				{
+					r.MarkOld();
+				}
+				r.GeneratedTime = x.GeneratedTime;
+				r.TimeStampToken = x.TimeStampToken;
+				r.Id = x.Id;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Entities.Community.Tsaproxy.TSAEvent Transform(AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventCreateDataContract x)
+		{
+			AlneDex.Entities.Community.Tsaproxy.TSAEvent r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.Tsaproxy.TSAEvent();
+				r.InternalUID = x.InternalUID;
+				if (x.Id > 0)
+				{
+					r.MarkOld();
+				}
+				r.Description = x.Description;
+				r.Id = x.Id;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Entities.Community.Tsaproxy.TSAEvent Transform(AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventUpdateDataContract x)
+		{
+			AlneDex.Entities.Community.Tsaproxy.TSAEvent r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.Tsaproxy.TSAEvent();
+				r.InternalUID = x.InternalUID;
+				if (x.Id > 0)
+				{
+					r.MarkOld();
+				}
+				r.Description = x.Description;
+				r.Id = x.Id;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResult Transform(AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultCreateDataContract x)
+		{
+			AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResult r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResult();
+				r.InternalUID = x.InternalUID;
+				if (x.Id > 0)
+				{
+					r.MarkOld();
+				}
+				r.CanExecuteAction = x.CanExecuteAction;
+				r.TSAProviderName = x.TSAProviderName;
+				r.ProviderName = x.ProviderName;
+				r.TimestampsNecessary = x.TimestampsNecessary;
+				r.TimestampsOwned = x.TimestampsOwned;
+				r.Message = x.Message;
+				r.ResultType = Transform(x.ResultType);
+				r.Id = x.Id;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResult Transform(AlneDex.Services.Community.Contracts.Tsaproxy.TimestampBalanceResultUpdateDataContract x)
+		{
+			AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResult r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.Tsaproxy.TimestampBalanceResult();
+				r.InternalUID = x.InternalUID;
+				if (x.Id > 0)
+				{
+					r.MarkOld();
+				}
+				r.CanExecuteAction = x.CanExecuteAction;
+				r.TSAProviderName = x.TSAProviderName;
+				r.ProviderName = x.ProviderName;
+				r.TimestampsNecessary = x.TimestampsNecessary;
+				r.TimestampsOwned = x.TimestampsOwned;
+				r.Message = x.Message;
+				r.ResultType = Transform(x.ResultType);
+				r.Id = x.Id;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
 		}
 	}
 }

@@ -45,5 +45,26 @@ namespace Fenlalio.CommonLibrary.SOA
         {
             get { return Value; }
         }
+
+        /// <summary>An entity's translations on the wire, keyed by two-letter language code.</summary>
+        public static explicit operator MultiLanguageDataContractValueCollection<T>(Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<T> attribute)
+        {
+            if (attribute == null)
+                return null;
+            MultiLanguageDataContractValueCollection<T> values = new MultiLanguageDataContractValueCollection<T>();
+            foreach (KeyValuePair<CultureInfo, T> entry in attribute.Values)
+                values[entry.Key.TwoLetterISOLanguageName] = entry.Value;
+            return values;
+        }
+
+        public static explicit operator Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<T>(MultiLanguageDataContractValueCollection<T> values)
+        {
+            if (values == null)
+                return null;
+            Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<T> attribute = new Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<T>();
+            foreach (KeyValuePair<string, T> entry in values)
+                attribute.AddValue(CultureInfo.GetCultureInfo(entry.Key), entry.Value);
+            return attribute;
+        }
     }
 }

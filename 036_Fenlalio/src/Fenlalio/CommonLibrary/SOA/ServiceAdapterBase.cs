@@ -11,6 +11,11 @@ namespace Fenlalio.CommonLibrary.SOA
     /// </summary>
     public abstract class ServiceAdapterBase
     {
+        protected static void SetAuditFieldsInDataContract(BaseEntity ent, EntityDataContract dc)
+        {
+            SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
+        }
+
         public static CustomList<TEntity> TransformDataContractListToCustomList<TEntity, TDataContract>(CustomListDataContract<TDataContract> dcs, Func<TDataContract, TEntity> transform)
         {
             if (dcs == null)
@@ -33,7 +38,7 @@ namespace Fenlalio.CommonLibrary.SOA
             return list;
         }
 
-        public static CustomListDataContract<TDataContract> TransformEntityListToDataContractList<TEntity, TDataContract>(IEnumerable<TEntity> ents, Func<TEntity, TDataContract> transform)
+        public static CustomListDataContract<TDataContract> TransformEntityListToDataContractList<TDataContract, TEntity>(IEnumerable<TEntity> ents, Func<TEntity, TDataContract> transform)
         {
             if (ents == null)
                 return null;

@@ -8,5 +8,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     [Serializable]
     public class LongValuePairDataContract : EntityDataContract
     {
+        [DataMember]
+        public long Key { get; set; }
+
+        [DataMember]
+        public string Value { get; set; }
     }
 }

@@ -1,5 +1,9 @@
 using System;
 using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Querybuilder;
+using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
+using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
+using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
 
@@ -29,5 +33,38 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 
         public static QuestionnaireEvaluationDocumentEnum Transform(QuestionnaireEvaluationDocumentDataContract dcValue) { return MapByName<QuestionnaireEvaluationDocumentEnum>(dcValue); }
         public static QuestionnaireEvaluationDocumentDataContract Transform(QuestionnaireEvaluationDocumentEnum value) { return MapByName<QuestionnaireEvaluationDocumentDataContract>(value); }
+
+        public static BooleanTypeEnum Transform(BooleanTypeDataContract dcValue) { return MapByName<BooleanTypeEnum>(dcValue); }
+        public static BooleanTypeDataContract Transform(BooleanTypeEnum value) { return MapByName<BooleanTypeDataContract>(value); }
+        public static BooleanTypeEnum? Transform(BooleanTypeDataContract? dcValue) { return dcValue.HasValue ? Transform(dcValue.Value) : (BooleanTypeEnum?)null; }
+        public static BooleanTypeDataContract? Transform(BooleanTypeEnum? value) { return value.HasValue ? Transform(value.Value) : (BooleanTypeDataContract?)null; }
+
+        public static QuestionnaireEvaluationDocumentEnum? Transform(QuestionnaireEvaluationDocumentDataContract? dcValue) { return dcValue.HasValue ? Transform(dcValue.Value) : (QuestionnaireEvaluationDocumentEnum?)null; }
+        public static QuestionnaireEvaluationDocumentDataContract? Transform(QuestionnaireEvaluationDocumentEnum? value) { return value.HasValue ? Transform(value.Value) : (QuestionnaireEvaluationDocumentDataContract?)null; }
+
+        public static SimpleQuestionnaireQuestionTypeEnum Transform(SimpleQuestionnaireQuestionTypeDataContract dcValue) { return MapByName<SimpleQuestionnaireQuestionTypeEnum>(dcValue); }
+        public static SimpleQuestionnaireQuestionTypeDataContract Transform(SimpleQuestionnaireQuestionTypeEnum value) { return MapByName<SimpleQuestionnaireQuestionTypeDataContract>(value); }
+        public static SimpleQuestionnaireQuestionTypeEnum? Transform(SimpleQuestionnaireQuestionTypeDataContract? dcValue) { return dcValue.HasValue ? Transform(dcValue.Value) : (SimpleQuestionnaireQuestionTypeEnum?)null; }
+        public static SimpleQuestionnaireQuestionTypeDataContract? Transform(SimpleQuestionnaireQuestionTypeEnum? value) { return value.HasValue ? Transform(value.Value) : (SimpleQuestionnaireQuestionTypeDataContract?)null; }
+
+        public static DocumentTypeEnum Transform(DocumentTypeDataContract dcValue) { return MapByName<DocumentTypeEnum>(dcValue); }
+        public static DocumentTypeDataContract Transform(DocumentTypeEnum value) { return MapByName<DocumentTypeDataContract>(value); }
+        public static DocumentTypeEnum? Transform(DocumentTypeDataContract? dcValue) { return dcValue.HasValue ? Transform(dcValue.Value) : (DocumentTypeEnum?)null; }
+        public static DocumentTypeDataContract? Transform(DocumentTypeEnum? value) { return value.HasValue ? Transform(value.Value) : (DocumentTypeDataContract?)null; }
+
+        /// <summary>The folder, query row and column contracts carry no members of their own but the identity and version.</summary>
+        public static FolderDataContract Transform(Folder ent)
+        {
+            if (ent == null)
+                return null;
+            FolderDataContract dc = new FolderDataContract();
+            dc.InternalUID = ent.InternalUID;
+            SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
+            return dc;
+        }
+
+        public static QueryResultRowDataContract Transform(QueryResultRow ent) { return ent == null ? null : new QueryResultRowDataContract(); }
+        public static QueryResultColumnDataContract Transform(QueryResultColumn ent) { return ent == null ? null : new QueryResultColumnDataContract(); }
+        public static LongValuePairDataContract Transform(LongValuePair ent) { return ent == null ? null : new LongValuePairDataContract { Key = ent.Key, Value = ent.Value }; }
     }
 }
