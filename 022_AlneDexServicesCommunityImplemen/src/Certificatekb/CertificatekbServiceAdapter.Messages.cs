@@ -408,6 +408,26 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 			return r;
 		}
 
+		public static AlneDex.Services.Community.Contracts.Certificatekb.EldeDexLoggingSearchQueryParametersDataContract Transform(AlneDex.Entities.Community.Certificatekb.EldeDexLoggingSearchQueryParameters x)
+		{
+			AlneDex.Services.Community.Contracts.Certificatekb.EldeDexLoggingSearchQueryParametersDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Certificatekb.EldeDexLoggingSearchQueryParametersDataContract();
+				r.UserDisplayName = x.UserDisplayName;
+				r.Usercode = x.Usercode;
+				r.DocumentReference = x.DocumentReference;
+				r.DocumentUniqueIdentifier = x.DocumentUniqueIdentifier;
+				r.DocumentType = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.DocumentType);
+				r.ActionType = Transform(x.ActionType);
+				r.ActionDescription = x.ActionDescription;
+				r.LogDateFrom = x.LogDateFrom;
+				r.LogDateTo = x.LogDateTo;
+				r.OrderParam = Transform(x.OrderParam);
+			}
+			return r;
+		}
+
 		public static AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.Entities.Community.Certificatekb.RecognizedCertificate x)
 		{
 			AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateUpdateDataContract r = null;
@@ -449,8 +469,8 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 				r.CertificateValidationRules = Transform(x.CertificateValidationRules);
 				r.Drivers = Transform(x.Drivers);
 				r.CertificateIssuers = Transform(x.CertificateIssuers);
-				r.MarketsIds = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.MarketsIds);
-				r.PortalsIds = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.PortalsIds);
+				r.MarketsIds = SOAAdapter.Transform(x.MarketsIds);
+				r.PortalsIds = SOAAdapter.Transform(x.PortalsIds);
 				r.Id = x.Id;
 				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
 				r.VersionNumber = x.VersionNumber;
@@ -506,6 +526,85 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 			return r;
 		}
 
+		public static Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.Entities.Community.Certificatekb.CertificateValidationRules> Transform(AlneDex.Services.Community.Contracts.Certificatekb.CertificateValidationRulesCUDListDataContract dc)
+		{
+			return TransformCUDDataContractListToEntityList<AlneDex.Services.Community.Contracts.Certificatekb.CertificateValidationRulesCUDListDataContract, AlneDex.Services.Community.Contracts.Certificatekb.CertificateValidationRulesCreateDataContract, AlneDex.Services.Community.Contracts.Certificatekb.CertificateValidationRulesUpdateDataContract, AlneDex.Entities.Community.Certificatekb.CertificateValidationRules>(dc, Transform, Transform);
+		}
+
+		public static AlneDex.Services.Community.Contracts.Certificatekb.CertificateValidationRulesCUDListDataContract Transform(Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.Entities.Community.Certificatekb.CertificateValidationRules> list)
+		{
+			return TransformEntityListToCUDDataContractList<AlneDex.Services.Community.Contracts.Certificatekb.CertificateValidationRulesCUDListDataContract, AlneDex.Services.Community.Contracts.Certificatekb.CertificateValidationRulesCreateDataContract, AlneDex.Services.Community.Contracts.Certificatekb.CertificateValidationRulesUpdateDataContract, AlneDex.Entities.Community.Certificatekb.CertificateValidationRules>(list, TransformToUpdateAttributeGroup);
+		}
+
+		public static AlneDex.Entities.Community.Certificatekb.CertificateValidationRules Transform(AlneDex.Services.Community.Contracts.Certificatekb.CertificateValidationRulesCreateDataContract x)
+		{
+			AlneDex.Entities.Community.Certificatekb.CertificateValidationRules r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.Certificatekb.CertificateValidationRules();
+				r.InternalUID = x.InternalUID;
+				if (x.Id > 0)
+				{
+					r.MarkOld();
+				}
+				r.Code = x.Code;
+				r.Name = x.Name;
+				r.ExpressionRule = Transform(x.ExpressionRule);
+				r.ExpressionRuleToGet = x.ExpressionRuleToGet;
+				r.ExpressionValidate = x.ExpressionValidate;
+				r.ExpressionRuleToGetGroup = x.ExpressionRuleToGetGroup;
+				r.RecognizedCertificateCertificateValidationRulesId = x.RecognizedCertificateCertificateValidationRulesId;
+				r.Id = x.Id;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Entities.Community.Certificatekb.CertificateValidationRules Transform(AlneDex.Services.Community.Contracts.Certificatekb.CertificateValidationRulesUpdateDataContract x)
+		{
+			AlneDex.Entities.Community.Certificatekb.CertificateValidationRules r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.Certificatekb.CertificateValidationRules();
+				r.InternalUID = x.InternalUID;
+				if (x.Id > 0)
+				{
+					r.MarkOld();
+				}
+				r.Code = x.Code;
+				r.Name = x.Name;
+				r.ExpressionRule = Transform(x.ExpressionRule);
+				r.ExpressionRuleToGet = x.ExpressionRuleToGet;
+				r.ExpressionValidate = x.ExpressionValidate;
+				r.ExpressionRuleToGetGroup = x.ExpressionRuleToGetGroup;
+				r.RecognizedCertificateCertificateValidationRulesId = x.RecognizedCertificateCertificateValidationRulesId;
+				r.Id = x.Id;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Certificatekb.CertificateValidationRulesUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.Entities.Community.Certificatekb.CertificateValidationRules x)
+		{
+			AlneDex.Services.Community.Contracts.Certificatekb.CertificateValidationRulesUpdateDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Certificatekb.CertificateValidationRulesUpdateDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.Code = x.Code;
+				r.Name = x.Name;
+				r.ExpressionRule = Transform(x.ExpressionRule);
+				r.ExpressionRuleToGet = x.ExpressionRuleToGet;
+				r.ExpressionValidate = x.ExpressionValidate;
+				r.ExpressionRuleToGetGroup = x.ExpressionRuleToGetGroup;
+				r.Id = x.Id;
+				r.RecognizedCertificateCertificateValidationRulesId = x.RecognizedCertificateCertificateValidationRulesId;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
 		public static AlneDex.Entities.Community.Certificatekb.EldeDexLogging Transform(AlneDex.Services.Community.Contracts.Certificatekb.EldeDexLoggingCreateDataContract x)
 		{
 			AlneDex.Entities.Community.Certificatekb.EldeDexLogging r = null;
@@ -527,6 +626,26 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 				r.LogDate = x.LogDate;
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Entities.Community.Certificatekb.EldeDexLoggingSearchQueryParameters Transform(AlneDex.Services.Community.Contracts.Certificatekb.EldeDexLoggingSearchQueryParametersDataContract x)
+		{
+			AlneDex.Entities.Community.Certificatekb.EldeDexLoggingSearchQueryParameters r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.Certificatekb.EldeDexLoggingSearchQueryParameters();
+				r.UserDisplayName = x.UserDisplayName;
+				r.Usercode = x.Usercode;
+				r.DocumentReference = x.DocumentReference;
+				r.DocumentUniqueIdentifier = x.DocumentUniqueIdentifier;
+				r.DocumentType = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.DocumentType);
+				r.ActionType = Transform(x.ActionType);
+				r.ActionDescription = x.ActionDescription;
+				r.LogDateFrom = x.LogDateFrom;
+				r.LogDateTo = x.LogDateTo;
+				r.OrderParam = Transform(x.OrderParam);
 			}
 			return r;
 		}
@@ -575,11 +694,98 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 				r.CertificateValidationRules = Transform(x.CertificateValidationRules);
 				r.Drivers = Transform(x.Drivers);
 				r.CertificateIssuers = Transform(x.CertificateIssuers);
-				r.MarketsIds = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.MarketsIds);
-				r.PortalsIds = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.PortalsIds);
+				r.MarketsIds = SOAAdapter.Transform(x.MarketsIds);
+				r.PortalsIds = SOAAdapter.Transform(x.PortalsIds);
 				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.Entities.Community.Certificatekb.RecognizedCertificateIssuers> Transform(AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateIssuersCUDListDataContract dc)
+		{
+			return TransformCUDDataContractListToEntityList<AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateIssuersCUDListDataContract, AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateIssuersCreateDataContract, AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateIssuersUpdateDataContract, AlneDex.Entities.Community.Certificatekb.RecognizedCertificateIssuers>(dc, Transform, Transform);
+		}
+
+		public static AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateIssuersCUDListDataContract Transform(Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.Entities.Community.Certificatekb.RecognizedCertificateIssuers> list)
+		{
+			return TransformEntityListToCUDDataContractList<AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateIssuersCUDListDataContract, AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateIssuersCreateDataContract, AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateIssuersUpdateDataContract, AlneDex.Entities.Community.Certificatekb.RecognizedCertificateIssuers>(list, TransformToUpdateAttributeGroup);
+		}
+
+		public static AlneDex.Entities.Community.Certificatekb.RecognizedCertificateIssuers Transform(AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateIssuersUpdateDataContract x)
+		{
+			AlneDex.Entities.Community.Certificatekb.RecognizedCertificateIssuers r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.Certificatekb.RecognizedCertificateIssuers();
+				r.InternalUID = x.InternalUID;
+				if (x.Id > 0)
+				{
+					r.MarkOld();
+				}
+				r.Code = x.Code;
+				r.Issuer = x.Issuer;
+				r.IssuerCertificate = x.IssuerCertificate;
+				r.RecognizedCertificateCertificateIssuersId = x.RecognizedCertificateCertificateIssuersId;
+				r.Id = x.Id;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateIssuersUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.Entities.Community.Certificatekb.RecognizedCertificateIssuers x)
+		{
+			AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateIssuersUpdateDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateIssuersUpdateDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.Code = x.Code;
+				r.Issuer = x.Issuer;
+				r.IssuerCertificate = x.IssuerCertificate;
+				r.Id = x.Id;
+				r.RecognizedCertificateCertificateIssuersId = x.RecognizedCertificateCertificateIssuersId;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Entities.Community.Certificatekb.RecognizedCertificateIssuersIssuerQueryQueryParameters Transform(AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateIssuersIssuerQueryQueryParametersDataContract x)
+		{
+			AlneDex.Entities.Community.Certificatekb.RecognizedCertificateIssuersIssuerQueryQueryParameters r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.Certificatekb.RecognizedCertificateIssuersIssuerQueryQueryParameters();
+				r.Issuer = x.Issuer;
+			}
+			return r;
+		}
+
+		public static AlneDex.Entities.Community.Certificatekb.RecognizedCertificateSearchQueryQueryParameters Transform(AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateSearchQueryQueryParametersDataContract x)
+		{
+			AlneDex.Entities.Community.Certificatekb.RecognizedCertificateSearchQueryQueryParameters r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.Certificatekb.RecognizedCertificateSearchQueryQueryParameters();
+				r.Reference = x.Reference;
+				r.Name = x.Name;
+				r.CertificateType = Transform(x.CertificateType);
+				r.RegisterUser = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.RegisterUser);
+				r.RegisterCompany = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.RegisterCompany);
+				r.AuthenticateUser = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.AuthenticateUser);
+				r.SignDocuments = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.SignDocuments);
+				r.SignDocumentsWithRepresentation = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.SignDocumentsWithRepresentation);
+				r.DataEncryption = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.DataEncryption);
+				r.ValidFrom = x.ValidFrom;
+				r.ValidTo = x.ValidTo;
+				r.CreateDateFrom = x.CreateDateFrom;
+				r.CreateDateTo = x.CreateDateTo;
+				r.LastChangeDateFrom = x.LastChangeDateFrom;
+				r.LastChangeDateTo = x.LastChangeDateTo;
+				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
+				r.OrderParam = Transform(x.OrderParam);
 			}
 			return r;
 		}
@@ -628,8 +834,8 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 				r.CertificateValidationRules = Transform(x.CertificateValidationRules);
 				r.Drivers = Transform(x.Drivers);
 				r.CertificateIssuers = Transform(x.CertificateIssuers);
-				r.MarketsIds = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.MarketsIds);
-				r.PortalsIds = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.PortalsIds);
+				r.MarketsIds = SOAAdapter.Transform(x.MarketsIds);
+				r.PortalsIds = SOAAdapter.Transform(x.PortalsIds);
 				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
 				r.Id = x.Id;
 				r.VersionNumber = x.VersionNumber;

@@ -89,9 +89,9 @@ namespace AlneDex.Services.Community.Implementation.Rides
 				{
 					ent.PublicOperationId = dc.PublicOperationId;
 				}
-				if (dc.FenlalioPackageId.HasValue)
+				if (dc.VortalPackageId.HasValue)
 				{
-					ent.FenlalioPackageId = dc.FenlalioPackageId;
+					ent.FenlalioPackageId = dc.VortalPackageId;
 				}
 				ent.Id = dc.Id;
 				if (dc.MainClassificationCALVALIOCode != null)
@@ -301,7 +301,7 @@ namespace AlneDex.Services.Community.Implementation.Rides
 				}
 				if (ent.FenlalioPackageId.HasValue)
 				{
-					dc.FenlalioPackageId = ent.FenlalioPackageId;
+					dc.VortalPackageId = ent.FenlalioPackageId;
 				}
 				dc.Id = ent.Id;
 				if (ent.MainClassificationCALVALIOCode != null)
@@ -409,9 +409,9 @@ namespace AlneDex.Services.Community.Implementation.Rides
 				{
 					ent.PublicOperationId = dc.PublicOperationId;
 				}
-				if (dc.FenlalioPackageId.HasValue)
+				if (dc.VortalPackageId.HasValue)
 				{
-					ent.FenlalioPackageId = dc.FenlalioPackageId;
+					ent.FenlalioPackageId = dc.VortalPackageId;
 				}
 				ent.Id = dc.Id;
 				if (dc.MainClassificationCALVALIOCode != null)

@@ -438,5 +438,51 @@ namespace AlneDex.Services.Community.Implementation.Rides
 		{
 			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Rides.PublicOperationRidesSearchQueryResultSetDataContract, AlneDex.Entities.Community.Rides.PublicOperationRidesSearchQueryResultSet>(btOutput.QueryResult, Transform);
 		}
+
+		public static AlneDex.Entities.Community.Rides.GetAuthorizedCompaniesByRideUniqueIdentifierQueryParameters Transform(AlneDex.Services.Community.Contracts.Rides.GetAuthorizedCompaniesByRideUniqueIdentifierQueryParametersDataContract x)
+		{
+			AlneDex.Entities.Community.Rides.GetAuthorizedCompaniesByRideUniqueIdentifierQueryParameters r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.Rides.GetAuthorizedCompaniesByRideUniqueIdentifierQueryParameters();
+				r.RideUniqueIdentifier = x.RideUniqueIdentifier;
+				r.OrderParam = Transform(x.OrderParam);
+			}
+			return r;
+		}
+
+		public static AlneDex.Entities.Community.Rides.PublicOperationRidesSearchQueryParameters Transform(AlneDex.Services.Community.Contracts.Rides.PublicOperationRidesSearchQueryParametersDataContract x)
+		{
+			AlneDex.Entities.Community.Rides.PublicOperationRidesSearchQueryParameters r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.Rides.PublicOperationRidesSearchQueryParameters();
+				r.PublicOperationName = x.PublicOperationName;
+				r.CategoryCode = x.CategoryCode;
+				r.POCompanyCode = x.POCompanyCode;
+				r.RideCompanyCode = x.RideCompanyCode;
+				r.Name = x.Name;
+				r.Description = x.Description;
+				r.ReplyUniqueIdentifier = x.ReplyUniqueIdentifier;
+				r.CurrentCompanyCode = x.CurrentCompanyCode;
+				r.PublishDateFrom = x.PublishDateFrom;
+				r.PublishDateTo = x.PublishDateTo;
+				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
+				r.OrderParam = Transform(x.OrderParam);
+			}
+			return r;
+		}
+
+		public static AlneDex.Entities.Community.Rides.RidesRequestSearchQueryParameters Transform(AlneDex.Services.Community.Contracts.Rides.RidesRequestSearchQueryParametersDataContract x)
+		{
+			AlneDex.Entities.Community.Rides.RidesRequestSearchQueryParameters r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.Rides.RidesRequestSearchQueryParameters();
+				r.RideId = x.RideId;
+				r.OrderParam = Transform(x.OrderParam);
+			}
+			return r;
+		}
 	}
 }

@@ -149,7 +149,7 @@ namespace AlneDex.Services.Community.Implementation.Rides
                 if (ent.RideAuthorizationType != null) { dc.RideAuthorizationType = Transform(ent.RideAuthorizationType); }
                 if (ent.BaseState != null) { dc.BaseState = Transform(ent.BaseState); }
                 if (ent.PublicOperationId != null) { dc.PublicOperationId = ent.PublicOperationId; }
-                if (ent.FenlalioPackageId != null) { dc.FenlalioPackageId = ent.FenlalioPackageId; }
+                if (ent.FenlalioPackageId != null) { dc.VortalPackageId = ent.FenlalioPackageId; }
 
                 // Base
                 dc.Id = ent.Id;
@@ -208,7 +208,7 @@ namespace AlneDex.Services.Community.Implementation.Rides
                 if (dc.RideAuthorizationType != null) { ent.RideAuthorizationType = Transform(dc.RideAuthorizationType); }
                 if (dc.BaseState != null) { ent.BaseState = Transform(dc.BaseState); }
                 if (dc.PublicOperationId != null) { ent.PublicOperationId = dc.PublicOperationId; }
-                if (dc.FenlalioPackageId != null) { ent.FenlalioPackageId = dc.FenlalioPackageId; }
+                if (dc.VortalPackageId != null) { ent.FenlalioPackageId = dc.VortalPackageId; }
 
                 // Base
                 ent.Id = dc.Id;
@@ -275,7 +275,7 @@ namespace AlneDex.Services.Community.Implementation.Rides
                 if (ent.RideAuthorizationType != null) { dc.RideAuthorizationType = Transform(ent.RideAuthorizationType); }
                 if (ent.BaseState != null) { dc.BaseState = Transform(ent.BaseState); }
                 if (ent.PublicOperationId != null) { dc.PublicOperationId = ent.PublicOperationId; }
-                if (ent.FenlalioPackageId != null) { dc.FenlalioPackageId = ent.FenlalioPackageId; }
+                if (ent.FenlalioPackageId != null) { dc.VortalPackageId = ent.FenlalioPackageId; }
 
                 // Base
                 dc.Id = ent.Id;

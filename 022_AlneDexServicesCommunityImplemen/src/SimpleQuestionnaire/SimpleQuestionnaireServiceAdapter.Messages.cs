@@ -2346,5 +2346,49 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
 			}
 			return r;
 		}
+
+		public static Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.Entities.Community.SimpleQuestionnaire.Question> Transform(AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionCUDListDataContract dc)
+		{
+			return TransformCUDDataContractListToEntityList<AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionCUDListDataContract, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionCreateDataContract, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionUpdateDataContract, AlneDex.Entities.Community.SimpleQuestionnaire.Question>(dc, Transform, Transform);
+		}
+
+		public static Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.Entities.Community.SimpleQuestionnaire.QuestionLine> Transform(AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionLineCUDListDataContract dc)
+		{
+			return TransformCUDDataContractListToEntityList<AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionLineCUDListDataContract, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionLineCreateDataContract, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionLineUpdateDataContract, AlneDex.Entities.Community.SimpleQuestionnaire.QuestionLine>(dc, Transform, Transform);
+		}
+
+		public static AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionLineCUDListDataContract Transform(Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.Entities.Community.SimpleQuestionnaire.QuestionLine> list)
+		{
+			return TransformEntityListToCUDDataContractList<AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionLineCUDListDataContract, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionLineCreateDataContract, AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionLineUpdateDataContract, AlneDex.Entities.Community.SimpleQuestionnaire.QuestionLine>(list, TransformToUpdateAttributeGroup);
+		}
+
+		public static AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionLineUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.Entities.Community.SimpleQuestionnaire.QuestionLine x)
+		{
+			AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionLineUpdateDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.SimpleQuestionnaire.QuestionLineUpdateDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.Text = (Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<System.String>)x.Text;
+				r.Position = x.Position;
+				r.Id = x.Id;
+				r.QuestionLinesId = x.QuestionLinesId;
+				r.DefaultLanguage = x.DefaultLanguage;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Entities.Community.SimpleQuestionnaire.CompanyEvaluationQuestionnaireCheckIfReferenceIsValidQueryResultSet Transform(AlneDex.Services.Community.Contracts.SimpleQuestionnaire.CompanyEvaluationQuestionnaireCheckIfReferenceIsValidQueryResultSetDataContract x)
+		{
+			AlneDex.Entities.Community.SimpleQuestionnaire.CompanyEvaluationQuestionnaireCheckIfReferenceIsValidQueryResultSet r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Entities.Community.SimpleQuestionnaire.CompanyEvaluationQuestionnaireCheckIfReferenceIsValidQueryResultSet();
+				r.ReferenceExists = x.ReferenceExists;
+			}
+			return r;
+		}
 	}
 }

@@ -8,5 +8,7 @@ namespace AlneDex.Services.Community.Contracts.Rides
     [DataContract(Name = "RidesSearchQueryParameters", Namespace = "http://www.community.example/community/Rides")]
     public partial class RidesSearchQueryParametersDataContract : Generated.RidesSearchQueryParametersDataContractGenerated
     {   
+        [DataMember(IsRequired = false)]
+        public string AllWords2Search { get; set; }
     }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 
@@ -23,6 +24,27 @@ namespace Fenlalio.CommonLibrary.SOA
         public static CustomListDataContract<T> Transform<T>(CustomList<T> values)
         {
             return ServiceAdapterBase.TransformEntityListToDataContractList<T, T>(values, v => v);
+        }
+
+        /// <summary>The list's ids are the existing and the new ones; its pending changes are the new and the deleted ones.</summary>
+        public static AggregationList Transform(AggregationListDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            CustomList<long> existing = dc.ExistingAggregationIds ?? new CustomList<long>();
+            CustomList<long> added = dc.NewAggregationIds ?? new CustomList<long>();
+            return new AggregationList(dc.DeletedAggregationIds ?? new CustomList<long>(), added, existing.Concat(added));
+        }
+
+        public static AggregationListDataContract Transform(AggregationList list)
+        {
+            if (list == null)
+                return null;
+            AggregationListDataContract dc = new AggregationListDataContract();
+            dc.NewAggregationIds = new CustomList<long>(list.AddedIds);
+            dc.DeletedAggregationIds = new CustomList<long>(list.RemovedIds);
+            dc.ExistingAggregationIds = new CustomList<long>(list.Where(id => !list.AddedIds.Contains(id)));
+            return dc;
         }
     }
 }

@@ -11,6 +11,19 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
     /// </summary>
     public static class DocumentsServiceAdapter
     {
+        /// <summary>The contract of a signature (it carries the identity and version only); null for null.</summary>
+        public static SignatureDataContract Transform(Signature signature)
+        {
+            if (signature == null)
+            {
+                return null;
+            }
+            SignatureDataContract contract = new SignatureDataContract();
+            contract.InternalUID = signature.InternalUID;
+            SOAAdapter.SetAuditFieldsInDataContract(signature, contract);
+            return contract;
+        }
+
         /// <summary>The contract of a document; null for null.</summary>
         public static DocumentDataContract Transform(Document document)
         {
