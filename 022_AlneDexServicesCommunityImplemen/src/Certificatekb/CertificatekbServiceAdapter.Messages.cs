@@ -20,6 +20,98 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 
 		}
 
+		public static AlneDex.Services.Community.Contracts.Common.ContactDataContract Transform(AlneDex.Entities.Community.Common.Contact x)
+		{
+			AlneDex.Services.Community.Contracts.Common.ContactDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Common.ContactDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.Description = x.Description;
+				r.SecuritySMSNumberCallingCode = x.SecuritySMSNumberCallingCode;
+				r.SecuritySMSNumber = x.SecuritySMSNumber;
+				r.MobilePhone = x.MobilePhone;
+				r.PhoneNumber = x.PhoneNumber;
+				r.FaxNumber = x.FaxNumber;
+				r.EmailAddress = x.EmailAddress;
+				r.EmailAddressValidation = x.EmailAddressValidation;
+				r.StreetAddress = x.StreetAddress;
+				r.ZipCode = x.ZipCode;
+				r.City = x.City;
+				r.State = x.State;
+				r.Province = x.Province;
+				r.Id = x.Id;
+				r.CountryCode = x.CountryCode;
+				r.CountryVersion = x.CountryVersion;
+				r.CountryNorm = x.CountryNorm;
+				r.SelectedLocationCode = x.SelectedLocationCode;
+				r.SelectedLocationVersion = x.SelectedLocationVersion;
+				r.SelectedLocationNorm = x.SelectedLocationNorm;
+				r.MarketTechnicalSupportContactId = x.MarketTechnicalSupportContactId;
+				r.MarketOperationalSupportContactId = x.MarketOperationalSupportContactId;
+				r.CompanyContactId = x.CompanyContactId;
+				r.CompanyAdditionalContactsId = x.CompanyAdditionalContactsId;
+				r.ContractNoticeContactId = x.ContractNoticeContactId;
+				r.UserContactId = x.UserContactId;
+				r.UserAccessContactId = x.UserAccessContactId;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Administration.MarketDataContract Transform(AlneDex.Entities.Community.Administration.Market x)
+		{
+			AlneDex.Services.Community.Contracts.Administration.MarketDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Administration.MarketDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.Name = x.Name;
+				r.Description = x.Description;
+				r.WorldWide = x.WorldWide;
+				r.DefaultLegalFrameworkUID = x.DefaultLegalFrameworkUID;
+				r.ResponsibleUserId = x.ResponsibleUserId;
+				r.TechnicalSupportContact = Transform(x.TechnicalSupportContact);
+				r.OperationalSupportContact = Transform(x.OperationalSupportContact);
+				r.Countries = Transform(x.Countries);
+				r.DefaultSkinId = x.DefaultSkinId;
+				r.Id = x.Id;
+				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
+				r.Code = x.Code;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Administration.PortalDataContract Transform(AlneDex.Entities.Community.Administration.Portal x)
+		{
+			AlneDex.Services.Community.Contracts.Administration.PortalDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Administration.PortalDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.Name = x.Name;
+				r.Description = x.Description;
+				r.MandatorySkinId = x.MandatorySkinId;
+				r.DefaultSkinId = x.DefaultSkinId;
+				r.MarketsIds = SOAAdapter.Transform(x.MarketsIds);
+				r.Marketplaces = Transform(x.Marketplaces);
+				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
+				r.Type = AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(x.Type);
+				r.MainCategorizationSystem = x.MainCategorizationSystem;
+				r.PublicSearchCategorizationSystem = x.PublicSearchCategorizationSystem;
+				r.DefaultCountryCode = x.DefaultCountryCode;
+				r.HasDefaultCountryCode = x.HasDefaultCountryCode;
+				r.Id = x.Id;
+				r.Code = x.Code;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
 		public static AlneDex.Services.Community.Contracts.Certificatekb.InitRecognizedCertificateDisplayModelResponseMessage Transform(AlneDex.Entities.Community.Certificatekb.BusinessTransactions.InitRecognizedCertificateDisplayModelBusinessTransactionOuput btOutput)
 		{
 			AlneDex.Services.Community.Contracts.Certificatekb.InitRecognizedCertificateDisplayModelResponseMessage dc = null;
@@ -35,8 +127,8 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 		{
 			dc.CurrentRecognizedCertificate = Transform(btOutput.CurrentRecognizedCertificate);
 			dc.CertificateTypeList = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Certificatekb.CertificateTypeDataContract, AlneDex.Entities.Community.Certificatekb.CertificateTypeEnum>(btOutput.CertificateTypeList, Transform);
-			dc.MarketsList = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Administration.MarketDataContract, AlneDex.Entities.Community.Administration.Market>(btOutput.MarketsList, AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform);
-			dc.PortalsList = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Administration.PortalDataContract, AlneDex.Entities.Community.Administration.Portal>(btOutput.PortalsList, AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform);
+			dc.MarketsList = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Administration.MarketDataContract, AlneDex.Entities.Community.Administration.Market>(btOutput.MarketsList, Transform);
+			dc.PortalsList = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Administration.PortalDataContract, AlneDex.Entities.Community.Administration.Portal>(btOutput.PortalsList, Transform);
 		}
 
 		public static AlneDex.Services.Community.Contracts.Certificatekb.BusinessCertificateCreateXMLResponseMessage Transform(AlneDex.Entities.Community.Certificatekb.BusinessTransactions.BusinessCertificateCreateXMLBusinessTransactionOuput btOutput)
@@ -164,7 +256,7 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Certificatekb.PreValidateCertificateResponseMessage dc, AlneDex.Entities.Community.Certificatekb.BusinessTransactions.PreValidateCertificateBusinessTransactionOuput btOutput)
 		{
-			dc.Certificate = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.Certificate);
+			dc.Certificate = Fenlalio.CommonLibrary.Services.Implementation.Certificatekb.CertificatekbServiceAdapter.Transform(btOutput.Certificate);
 		}
 
 		public static AlneDex.Services.Community.Contracts.Certificatekb.EldeDexLoggingSearchQueryResultSetDataContract Transform(AlneDex.Entities.Community.Certificatekb.EldeDexLoggingSearchQueryResultSet x)
@@ -257,8 +349,8 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 			dc.DriverLocation = btOutput.DriverLocation;
 			dc.DriverManualPassword = btOutput.DriverManualPassword;
 			dc.DriverOS = Transform(btOutput.DriverOS);
-			dc.MarketsList = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Administration.MarketDataContract, AlneDex.Entities.Community.Administration.Market>(btOutput.MarketsList, AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform);
-			dc.PortalsList = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Administration.PortalDataContract, AlneDex.Entities.Community.Administration.Portal>(btOutput.PortalsList, AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform);
+			dc.MarketsList = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Administration.MarketDataContract, AlneDex.Entities.Community.Administration.Market>(btOutput.MarketsList, Transform);
+			dc.PortalsList = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Administration.PortalDataContract, AlneDex.Entities.Community.Administration.Portal>(btOutput.PortalsList, Transform);
 			dc.CertificateIssuersId = SOAAdapter.Transform(btOutput.CertificateIssuersId);
 			dc.DriversId = SOAAdapter.Transform(btOutput.DriversId);
 			dc.CertificateTypeList = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Certificatekb.CertificateTypeDataContract, AlneDex.Entities.Community.Certificatekb.CertificateTypeEnum>(btOutput.CertificateTypeList, Transform);
@@ -841,6 +933,16 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 				r.VersionNumber = x.VersionNumber;
 			}
 			return r;
+		}
+
+		public static Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.Entities.Community.Certificatekb.RecognizedCertificate> Transform(Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateCreateDataContract> dcs)
+		{
+			return TransformDataContractListToEntityList<AlneDex.Entities.Community.Certificatekb.RecognizedCertificate, AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateCreateDataContract>(dcs, Transform);
+		}
+
+		public static Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.Entities.Community.Certificatekb.RecognizedCertificate> Transform(Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateUpdateDataContract> dcs)
+		{
+			return TransformDataContractListToEntityList<AlneDex.Entities.Community.Certificatekb.RecognizedCertificate, AlneDex.Services.Community.Contracts.Certificatekb.RecognizedCertificateUpdateDataContract>(dcs, Transform);
 		}
 		public static void Fill(AlneDex.Services.Community.Contracts.Certificatekb.InitEldeDexManagementModelResponseMessage dc, AlneDex.Entities.Community.Certificatekb.BusinessTransactions.InitEldeDexManagementModelBusinessTransactionOuput btOutput)
 		{

@@ -120,6 +120,12 @@ namespace AlneDex.Services.Community.Implementation.Rides
 			dc.QueryResult = Transform(btOutput.QueryResult);
 		}
 
+		public static void Fill(AlneDex.Entities.Community.Rides.BusinessTransactions.RideRequestsGetByUniqueIdentifierBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.Rides.RideRequestsGetByUniqueIdentifierRequestMessage dc)
+		{
+			btInput.UniqueIdentifier = dc.UniqueIdentifier;
+			btInput.GetAuditFields = dc.GetAuditFields;
+		}
+
 		public static AlneDex.Services.Community.Contracts.Rides.RideRequestsGetByUniqueIdentifierResponseMessage Transform(AlneDex.Entities.Community.Rides.BusinessTransactions.RideRequestsGetByUniqueIdentifierBusinessTransactionOuput btOutput)
 		{
 			AlneDex.Services.Community.Contracts.Rides.RideRequestsGetByUniqueIdentifierResponseMessage dc = null;

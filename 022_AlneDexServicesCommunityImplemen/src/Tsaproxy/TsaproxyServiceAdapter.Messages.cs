@@ -863,6 +863,114 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 			btInput.ControllerInitActionName = dc.ControllerInitActionName;
 		}
 
+		public static AlneDex.Services.Community.Contracts.Administration.PortalDataContract Transform(AlneDex.Entities.Community.Administration.Portal x)
+		{
+			AlneDex.Services.Community.Contracts.Administration.PortalDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Administration.PortalDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.Name = x.Name;
+				r.Description = x.Description;
+				r.MandatorySkinId = x.MandatorySkinId;
+				r.DefaultSkinId = x.DefaultSkinId;
+				r.MarketsIds = SOAAdapter.Transform(x.MarketsIds);
+				r.Marketplaces = Transform(x.Marketplaces);
+				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
+				r.Type = AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(x.Type);
+				r.MainCategorizationSystem = x.MainCategorizationSystem;
+				r.PublicSearchCategorizationSystem = x.PublicSearchCategorizationSystem;
+				r.DefaultCountryCode = x.DefaultCountryCode;
+				r.HasDefaultCountryCode = x.HasDefaultCountryCode;
+				r.Id = x.Id;
+				r.Code = x.Code;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Common.ContactDataContract Transform(AlneDex.Entities.Community.Common.Contact x)
+		{
+			AlneDex.Services.Community.Contracts.Common.ContactDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Common.ContactDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.Description = x.Description;
+				r.SecuritySMSNumberCallingCode = x.SecuritySMSNumberCallingCode;
+				r.SecuritySMSNumber = x.SecuritySMSNumber;
+				r.MobilePhone = x.MobilePhone;
+				r.PhoneNumber = x.PhoneNumber;
+				r.FaxNumber = x.FaxNumber;
+				r.EmailAddress = x.EmailAddress;
+				r.EmailAddressValidation = x.EmailAddressValidation;
+				r.StreetAddress = x.StreetAddress;
+				r.ZipCode = x.ZipCode;
+				r.City = x.City;
+				r.State = x.State;
+				r.Province = x.Province;
+				r.Id = x.Id;
+				r.CountryCode = x.CountryCode;
+				r.CountryVersion = x.CountryVersion;
+				r.CountryNorm = x.CountryNorm;
+				r.SelectedLocationCode = x.SelectedLocationCode;
+				r.SelectedLocationVersion = x.SelectedLocationVersion;
+				r.SelectedLocationNorm = x.SelectedLocationNorm;
+				r.MarketTechnicalSupportContactId = x.MarketTechnicalSupportContactId;
+				r.MarketOperationalSupportContactId = x.MarketOperationalSupportContactId;
+				r.CompanyContactId = x.CompanyContactId;
+				r.CompanyAdditionalContactsId = x.CompanyAdditionalContactsId;
+				r.ContractNoticeContactId = x.ContractNoticeContactId;
+				r.UserContactId = x.UserContactId;
+				r.UserAccessContactId = x.UserAccessContactId;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Administration.MarketDataContract Transform(AlneDex.Entities.Community.Administration.Market x)
+		{
+			AlneDex.Services.Community.Contracts.Administration.MarketDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Administration.MarketDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.Name = x.Name;
+				r.Description = x.Description;
+				r.WorldWide = x.WorldWide;
+				r.DefaultLegalFrameworkUID = x.DefaultLegalFrameworkUID;
+				r.ResponsibleUserId = x.ResponsibleUserId;
+				r.TechnicalSupportContact = Transform(x.TechnicalSupportContact);
+				r.OperationalSupportContact = Transform(x.OperationalSupportContact);
+				r.Countries = Transform(x.Countries);
+				r.DefaultSkinId = x.DefaultSkinId;
+				r.Id = x.Id;
+				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
+				r.Code = x.Code;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.PPCatalogDataContract Transform(AlneDex.Entities.Community.Tendering.PPCatalog x)
+		{
+			AlneDex.Services.Community.Contracts.Tendering.PPCatalogDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.Services.Community.Contracts.Tendering.PPCatalogDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.Name = x.Name;
+				r.Label = x.Label;
+				r.Id = x.Id;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
 		public static AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventDataContract Transform(AlneDex.Entities.Community.Tsaproxy.TSAEvent x)
 		{
 			AlneDex.Services.Community.Contracts.Tsaproxy.TSAEventDataContract r = null;
@@ -913,9 +1021,9 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.InitTSARuleDisplayModelResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.InitTSARuleDisplayModelBusinessTransactionOuput btOutput)
 		{
-			dc.CurrentPortal = AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(btOutput.CurrentPortal);
-			dc.CurrentMarket = AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(btOutput.CurrentMarket);
-			dc.CurrentPPCatalog = AlneDex.Services.Community.Implementation.Tendering.TenderingServiceAdapter.Transform(btOutput.CurrentPPCatalog);
+			dc.CurrentPortal = Transform(btOutput.CurrentPortal);
+			dc.CurrentMarket = Transform(btOutput.CurrentMarket);
+			dc.CurrentPPCatalog = Transform(btOutput.CurrentPPCatalog);
 			dc.CurrentCompany = AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(btOutput.CurrentCompany);
 			dc.CurrentTSAEvent = Transform(btOutput.CurrentTSAEvent);
 			dc.CurrentTSAProvider = Transform(btOutput.CurrentTSAProvider);
@@ -956,11 +1064,11 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 		public static void Fill(AlneDex.Services.Community.Contracts.Tsaproxy.InitTSARuleEditModelResponseMessage dc, AlneDex.Entities.Community.Tsaproxy.BusinessTransactions.InitTSARuleEditModelBusinessTransactionOuput btOutput)
 		{
 			dc.Portals = SOAAdapter.Transform(btOutput.Portals);
-			dc.CurrentPortal = AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(btOutput.CurrentPortal);
+			dc.CurrentPortal = Transform(btOutput.CurrentPortal);
 			dc.Markets = SOAAdapter.Transform(btOutput.Markets);
-			dc.CurrentMarket = AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(btOutput.CurrentMarket);
+			dc.CurrentMarket = Transform(btOutput.CurrentMarket);
 			dc.PPCatalogs = SOAAdapter.Transform(btOutput.PPCatalogs);
-			dc.CurrentPPCatalog = AlneDex.Services.Community.Implementation.Tendering.TenderingServiceAdapter.Transform(btOutput.CurrentPPCatalog);
+			dc.CurrentPPCatalog = Transform(btOutput.CurrentPPCatalog);
 			dc.Companies = SOAAdapter.Transform(btOutput.Companies);
 			dc.CurrentCompany = AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(btOutput.CurrentCompany);
 			dc.TSAEvents = SOAAdapter.Transform(btOutput.TSAEvents);

@@ -15,7 +15,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
     /// </summary>
     public partial class CommonServiceAdapter : ServiceAdapterBase
     {
-        private static TOut MapByName<TOut>(Enum value) where TOut : struct
+        internal static TOut MapByName<TOut>(Enum value) where TOut : struct
         {
             TOut result;
             if (!Enum.TryParse(value.ToString(), false, out result) || !Enum.IsDefined(typeof(TOut), result))
@@ -30,6 +30,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 
         public static SimpleQuestionnaireScopeEnum Transform(SimpleQuestionnaireScopeDataContract dcValue) { return MapByName<SimpleQuestionnaireScopeEnum>(dcValue); }
         public static SimpleQuestionnaireScopeDataContract Transform(SimpleQuestionnaireScopeEnum value) { return MapByName<SimpleQuestionnaireScopeDataContract>(value); }
+
+        public static SimpleQuestionnaireScopeEnum? Transform(SimpleQuestionnaireScopeDataContract? dcValue) { return dcValue.HasValue ? Transform(dcValue.Value) : (SimpleQuestionnaireScopeEnum?)null; }
+        public static SimpleQuestionnaireScopeDataContract? Transform(SimpleQuestionnaireScopeEnum? value) { return value.HasValue ? Transform(value.Value) : (SimpleQuestionnaireScopeDataContract?)null; }
 
         public static QuestionnaireEvaluationDocumentEnum Transform(QuestionnaireEvaluationDocumentDataContract dcValue) { return MapByName<QuestionnaireEvaluationDocumentEnum>(dcValue); }
         public static QuestionnaireEvaluationDocumentDataContract Transform(QuestionnaireEvaluationDocumentEnum value) { return MapByName<QuestionnaireEvaluationDocumentDataContract>(value); }

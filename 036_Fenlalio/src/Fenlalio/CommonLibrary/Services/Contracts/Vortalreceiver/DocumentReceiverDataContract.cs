@@ -2,11 +2,11 @@ using System;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.SOA;
 
-namespace AlneDex.Services.Community.Contracts.Vortalreceiver
+namespace Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver
 {
     [DataContract(Namespace = "http://www.alnedex.pt/community/Vortalreceiver")]
     [Serializable]
-    public class FenlalioPackageDataContract : EntityDataContract
+    public class DocumentReceiverDataContract : EntityDataContract
     {
     }
 }

@@ -1,0 +1,61 @@
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
+using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
+using Fenlalio.CommonLibrary.Services.Implementation.Common;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver
+{
+    /// <summary>
+    /// Maps the receiver's own entities and contracts (document types, receipts, envelopes); the
+    /// receipt and envelope contracts carry the identity and version only.
+    /// </summary>
+    public class VortalreceiverServiceAdapter : ServiceAdapterBase
+    {
+        public static DocumentTypeEnum Transform(DocumentTypeDataContract dcValue) { return CommonServiceAdapter.MapByName<DocumentTypeEnum>(dcValue); }
+        public static DocumentTypeDataContract Transform(DocumentTypeEnum value) { return CommonServiceAdapter.MapByName<DocumentTypeDataContract>(value); }
+        public static DocumentTypeEnum? Transform(DocumentTypeDataContract? dcValue) { return dcValue.HasValue ? Transform(dcValue.Value) : (DocumentTypeEnum?)null; }
+        public static DocumentTypeDataContract? Transform(DocumentTypeEnum? value) { return value.HasValue ? Transform(value.Value) : (DocumentTypeDataContract?)null; }
+
+        public static FenlalioReceipt Transform(FenlalioReceiptDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            FenlalioReceipt receipt = new FenlalioReceipt();
+            receipt.InternalUID = dc.InternalUID;
+            receipt.VersionNumber = dc.VersionNumber;
+            return receipt;
+        }
+
+        public static EnvelopeDataContract Transform(Envelope envelope)
+        {
+            if (envelope == null)
+                return null;
+            EnvelopeDataContract dc = new EnvelopeDataContract();
+            dc.InternalUID = envelope.InternalUID;
+            SOAAdapter.SetAuditFieldsInDataContract(envelope, dc);
+            return dc;
+        }
+
+        public static CustomListDataContract<EnvelopeDataContract> Transform(CustomList<Envelope> envelopes)
+        {
+            return TransformEntityListToDataContractList<EnvelopeDataContract, Envelope>(envelopes, Transform);
+        }
+
+        /// <summary>The receiver and package contracts carry the identity and version only.</summary>
+        public static DocumentReceiver Transform(DocumentReceiverDataContract dc)
+        {
+            return dc == null ? null : new DocumentReceiver();
+        }
+
+        public static FenlalioPackage Transform(FenlalioPackageDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            FenlalioPackage package = new FenlalioPackage();
+            package.InternalUID = dc.InternalUID;
+            package.VersionNumber = dc.VersionNumber;
+            return package;
+        }
+    }
+}
