@@ -4,6 +4,46 @@ namespace AlneDex.Services.Community.Implementation.Categories
 {
 	public partial class CategoriesServiceAdapter : ServiceAdapterBase
 	{
+		public static AlneDex.CommonBusiness.Entities.Categories.Categorization Transform(AlneDex.CommonBusiness.Services.Contracts.Categories.CategorizationDataContract x)
+		{
+			AlneDex.CommonBusiness.Entities.Categories.Categorization r = null;
+			if (x != null)
+			{
+				r = new AlneDex.CommonBusiness.Entities.Categories.Categorization();
+				r.InternalUID = x.InternalUID;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.CommonBusiness.Entities.Categories.CategorizationItemTypeEnum Transform(AlneDex.CommonBusiness.Services.Contracts.Categories.CategorizationItemTypeDataContract value)
+		{
+			if (value == AlneDex.CommonBusiness.Services.Contracts.Categories.CategorizationItemTypeDataContract.Simple)
+				return AlneDex.CommonBusiness.Entities.Categories.CategorizationItemTypeEnum.Simple;
+			if (value == AlneDex.CommonBusiness.Services.Contracts.Categories.CategorizationItemTypeDataContract.Complex)
+				return AlneDex.CommonBusiness.Entities.Categories.CategorizationItemTypeEnum.Complex;
+			if (value == AlneDex.CommonBusiness.Services.Contracts.Categories.CategorizationItemTypeDataContract.Node)
+				return AlneDex.CommonBusiness.Entities.Categories.CategorizationItemTypeEnum.Node;
+			if (value == AlneDex.CommonBusiness.Services.Contracts.Categories.CategorizationItemTypeDataContract.Reference)
+				return AlneDex.CommonBusiness.Entities.Categories.CategorizationItemTypeEnum.Reference;
+			throw new System.NotSupportedException();
+		}
+
+		public static AlneDex.CommonBusiness.Entities.Categories.CategorizationItem Transform(AlneDex.CommonBusiness.Services.Contracts.Categories.CategorizationItemDataContract x)
+		{
+			AlneDex.CommonBusiness.Entities.Categories.CategorizationItem r = null;
+			if (x != null)
+			{
+				r = new AlneDex.CommonBusiness.Entities.Categories.CategorizationItem();
+				r.InternalUID = x.InternalUID;
+				r.Identifier = x.Identifier;
+				r.CategoryTypeRefDataCode = x.CategoryTypeRefDataCode;
+				r.IsMain = x.IsMain;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
 		public static AlneDex.Entities.Community.Categories.BusinessTransactions.SaveCategoriesGroupBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Categories.SaveCategoriesGroupRequestMessage dc)
 		{
 			AlneDex.Entities.Community.Categories.BusinessTransactions.SaveCategoriesGroupBusinessTransactionInput btInput = null;
@@ -90,6 +130,48 @@ namespace AlneDex.Services.Community.Implementation.Categories
 		{
 			btInput.Id = dc.Id;
 			btInput.ControllerInitActionName = dc.ControllerInitActionName;
+		}
+
+		public static AlneDex.CommonBusiness.Services.Contracts.Categories.CategorizationDataContract Transform(AlneDex.CommonBusiness.Entities.Categories.Categorization x)
+		{
+			AlneDex.CommonBusiness.Services.Contracts.Categories.CategorizationDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.CommonBusiness.Services.Contracts.Categories.CategorizationDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
+		}
+
+		public static AlneDex.CommonBusiness.Services.Contracts.Categories.CategorizationItemTypeDataContract Transform(AlneDex.CommonBusiness.Entities.Categories.CategorizationItemTypeEnum value)
+		{
+			if (value == AlneDex.CommonBusiness.Entities.Categories.CategorizationItemTypeEnum.Simple)
+				return AlneDex.CommonBusiness.Services.Contracts.Categories.CategorizationItemTypeDataContract.Simple;
+			if (value == AlneDex.CommonBusiness.Entities.Categories.CategorizationItemTypeEnum.Complex)
+				return AlneDex.CommonBusiness.Services.Contracts.Categories.CategorizationItemTypeDataContract.Complex;
+			if (value == AlneDex.CommonBusiness.Entities.Categories.CategorizationItemTypeEnum.Node)
+				return AlneDex.CommonBusiness.Services.Contracts.Categories.CategorizationItemTypeDataContract.Node;
+			if (value == AlneDex.CommonBusiness.Entities.Categories.CategorizationItemTypeEnum.Reference)
+				return AlneDex.CommonBusiness.Services.Contracts.Categories.CategorizationItemTypeDataContract.Reference;
+			throw new System.NotSupportedException();
+		}
+
+		public static AlneDex.CommonBusiness.Services.Contracts.Categories.CategorizationItemDataContract Transform(AlneDex.CommonBusiness.Entities.Categories.CategorizationItem x)
+		{
+			AlneDex.CommonBusiness.Services.Contracts.Categories.CategorizationItemDataContract r = null;
+			if (x != null)
+			{
+				r = new AlneDex.CommonBusiness.Services.Contracts.Categories.CategorizationItemDataContract();
+				r.InternalUID = x.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(x, r);
+				r.Identifier = x.Identifier;
+				r.CategoryTypeRefDataCode = x.CategoryTypeRefDataCode;
+				r.IsMain = x.IsMain;
+				r.VersionNumber = x.VersionNumber;
+			}
+			return r;
 		}
 
 		public static AlneDex.Services.Community.Contracts.Categories.InitCategoriesGroupEditModelResponseMessage Transform(AlneDex.Entities.Community.Categories.BusinessTransactions.InitCategoriesGroupEditModelBusinessTransactionOuput btOutput)
@@ -261,6 +343,28 @@ namespace AlneDex.Services.Community.Implementation.Categories
 		public static void Fill(AlneDex.Services.Community.Contracts.Categories.GetActiveCategorizationSystemsResponseMessage dc, AlneDex.Entities.Community.Categories.BusinessTransactions.GetActiveCategorizationSystemsBusinessTransactionOuput btOutput)
 		{
 			dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Categories.GetActiveCategorizationSystemsQueryResultSetDataContract, AlneDex.Entities.Community.Categories.GetActiveCategorizationSystemsQueryResultSet>(btOutput.QueryResult, Transform);
+		}
+
+		public static AlneDex.Entities.Community.Categories.CategoriesGroupsSearchOrderParamEnum Transform(AlneDex.Services.Community.Contracts.Categories.CategoriesGroupsSearchOrderParamDataContract value)
+		{
+			if (value == AlneDex.Services.Community.Contracts.Categories.CategoriesGroupsSearchOrderParamDataContract.NameASC)
+				return AlneDex.Entities.Community.Categories.CategoriesGroupsSearchOrderParamEnum.NameASC;
+			if (value == AlneDex.Services.Community.Contracts.Categories.CategoriesGroupsSearchOrderParamDataContract.NameDESC)
+				return AlneDex.Entities.Community.Categories.CategoriesGroupsSearchOrderParamEnum.NameDESC;
+			if (value == AlneDex.Services.Community.Contracts.Categories.CategoriesGroupsSearchOrderParamDataContract.ActivationStateASC)
+				return AlneDex.Entities.Community.Categories.CategoriesGroupsSearchOrderParamEnum.ActivationStateASC;
+			if (value == AlneDex.Services.Community.Contracts.Categories.CategoriesGroupsSearchOrderParamDataContract.ActivationStateDESC)
+				return AlneDex.Entities.Community.Categories.CategoriesGroupsSearchOrderParamEnum.ActivationStateDESC;
+			if (value == AlneDex.Services.Community.Contracts.Categories.CategoriesGroupsSearchOrderParamDataContract.VersionDateASC)
+				return AlneDex.Entities.Community.Categories.CategoriesGroupsSearchOrderParamEnum.VersionDateASC;
+			if (value == AlneDex.Services.Community.Contracts.Categories.CategoriesGroupsSearchOrderParamDataContract.VersionDateDESC)
+				return AlneDex.Entities.Community.Categories.CategoriesGroupsSearchOrderParamEnum.VersionDateDESC;
+			throw new System.NotSupportedException();
+		}
+
+		public static AlneDex.Entities.Community.Categories.CategoriesGroupsSearchOrderParamEnum? Transform(AlneDex.Services.Community.Contracts.Categories.CategoriesGroupsSearchOrderParamDataContract? value)
+		{
+			return value.HasValue ? Transform(value.Value) : (AlneDex.Entities.Community.Categories.CategoriesGroupsSearchOrderParamEnum?)null;
 		}
 
 		public static AlneDex.Entities.Community.Categories.CategoriesGroupsSearchQueryParameters Transform(AlneDex.Services.Community.Contracts.Categories.CategoriesGroupsSearchQueryParametersDataContract x)
@@ -612,6 +716,28 @@ namespace AlneDex.Services.Community.Implementation.Categories
 			btInput.ControllerInitActionName = dc.ControllerInitActionName;
 		}
 
+		public static AlneDex.Services.Community.Contracts.Categories.CategoriesGroupsSearchOrderParamDataContract Transform(AlneDex.Entities.Community.Categories.CategoriesGroupsSearchOrderParamEnum value)
+		{
+			if (value == AlneDex.Entities.Community.Categories.CategoriesGroupsSearchOrderParamEnum.NameASC)
+				return AlneDex.Services.Community.Contracts.Categories.CategoriesGroupsSearchOrderParamDataContract.NameASC;
+			if (value == AlneDex.Entities.Community.Categories.CategoriesGroupsSearchOrderParamEnum.NameDESC)
+				return AlneDex.Services.Community.Contracts.Categories.CategoriesGroupsSearchOrderParamDataContract.NameDESC;
+			if (value == AlneDex.Entities.Community.Categories.CategoriesGroupsSearchOrderParamEnum.ActivationStateASC)
+				return AlneDex.Services.Community.Contracts.Categories.CategoriesGroupsSearchOrderParamDataContract.ActivationStateASC;
+			if (value == AlneDex.Entities.Community.Categories.CategoriesGroupsSearchOrderParamEnum.ActivationStateDESC)
+				return AlneDex.Services.Community.Contracts.Categories.CategoriesGroupsSearchOrderParamDataContract.ActivationStateDESC;
+			if (value == AlneDex.Entities.Community.Categories.CategoriesGroupsSearchOrderParamEnum.VersionDateASC)
+				return AlneDex.Services.Community.Contracts.Categories.CategoriesGroupsSearchOrderParamDataContract.VersionDateASC;
+			if (value == AlneDex.Entities.Community.Categories.CategoriesGroupsSearchOrderParamEnum.VersionDateDESC)
+				return AlneDex.Services.Community.Contracts.Categories.CategoriesGroupsSearchOrderParamDataContract.VersionDateDESC;
+			throw new System.NotSupportedException();
+		}
+
+		public static AlneDex.Services.Community.Contracts.Categories.CategoriesGroupsSearchOrderParamDataContract? Transform(AlneDex.Entities.Community.Categories.CategoriesGroupsSearchOrderParamEnum? value)
+		{
+			return value.HasValue ? Transform(value.Value) : (AlneDex.Services.Community.Contracts.Categories.CategoriesGroupsSearchOrderParamDataContract?)null;
+		}
+
 		public static AlneDex.Services.Community.Contracts.Categories.CategoriesGroupsSearchQueryParametersDataContract Transform(AlneDex.Entities.Community.Categories.CategoriesGroupsSearchQueryParameters x)
 		{
 			AlneDex.Services.Community.Contracts.Categories.CategoriesGroupsSearchQueryParametersDataContract r = null;
@@ -702,6 +828,17 @@ namespace AlneDex.Services.Community.Implementation.Categories
 			dc.CustomQueryColumns = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultColumnDataContract, Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn>(btOutput.CustomQueryColumns, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
 		}
 
+		public static Fenlalio.ReferenceData.Entities.Core.CategoryRefData Transform(Fenlalio.ReferenceData.Services.Contracts.Core.CategoryRefDataDataContract x)
+		{
+			Fenlalio.ReferenceData.Entities.Core.CategoryRefData r = null;
+			if (x != null)
+			{
+				r = new Fenlalio.ReferenceData.Entities.Core.CategoryRefData();
+
+			}
+			return r;
+		}
+
 		public static AlneDex.Entities.Community.Categories.BusinessTransactions.GetCategoryMappingsBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Categories.GetCategoryMappingsRequestMessage dc)
 		{
 			AlneDex.Entities.Community.Categories.BusinessTransactions.GetCategoryMappingsBusinessTransactionInput btInput = null;
@@ -715,7 +852,7 @@ namespace AlneDex.Services.Community.Implementation.Categories
 
 		public static void Fill(AlneDex.Entities.Community.Categories.BusinessTransactions.GetCategoryMappingsBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.Categories.GetCategoryMappingsRequestMessage dc)
 		{
-			btInput.CategoryRefDatas = TransformDataContractListToCustomList<Fenlalio.ReferenceData.Entities.Core.CategoryRefData, Fenlalio.ReferenceData.Services.Contracts.Core.CategoryRefDataDataContract>(dc.CategoryRefDatas, Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform);
+			btInput.CategoryRefDatas = TransformDataContractListToCustomList<Fenlalio.ReferenceData.Entities.Core.CategoryRefData, Fenlalio.ReferenceData.Services.Contracts.Core.CategoryRefDataDataContract>(dc.CategoryRefDatas, Transform);
 			btInput.ToNorm = dc.ToNorm;
 		}
 

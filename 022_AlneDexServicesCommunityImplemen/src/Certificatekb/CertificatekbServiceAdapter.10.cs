@@ -5,8 +5,6 @@ using Certificatekb = AlneDex.Entities.Community.Certificatekb;
 using AlneDex.Entities.Community.Certificatekb;
 using AlneDex.Services.Community.Contracts.Certificatekb;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Services.Common;
 
 namespace AlneDex.Services.Community.Implementation.Certificatekb
 {

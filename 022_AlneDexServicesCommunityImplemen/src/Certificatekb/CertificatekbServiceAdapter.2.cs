@@ -1,6 +1,5 @@
 namespace AlneDex.Services.Community.Implementation.Certificatekb
 {
-    using Fenlalio.CommonLibrary.Cache;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Entities;

@@ -8,9 +8,7 @@ using System.Security.Cryptography.X509Certificates;
 using System.ServiceModel;
 
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Core;
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.SOA;

@@ -73,12 +73,8 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 				r.WorldWide = x.WorldWide;
 				r.DefaultLegalFrameworkUID = x.DefaultLegalFrameworkUID;
 				r.ResponsibleUserId = x.ResponsibleUserId;
-				r.TechnicalSupportContact = Transform(x.TechnicalSupportContact);
-				r.OperationalSupportContact = Transform(x.OperationalSupportContact);
-				r.Countries = Transform(x.Countries);
 				r.DefaultSkinId = x.DefaultSkinId;
 				r.Id = x.Id;
-				r.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.ActivationState);
 				r.Code = x.Code;
 				r.VersionNumber = x.VersionNumber;
 			}
@@ -97,10 +93,6 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 				r.Description = x.Description;
 				r.MandatorySkinId = x.MandatorySkinId;
 				r.DefaultSkinId = x.DefaultSkinId;
-				r.MarketsIds = SOAAdapter.Transform(x.MarketsIds);
-				r.Marketplaces = Transform(x.Marketplaces);
-				r.State = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(x.State);
-				r.Type = AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(x.Type);
 				r.MainCategorizationSystem = x.MainCategorizationSystem;
 				r.PublicSearchCategorizationSystem = x.PublicSearchCategorizationSystem;
 				r.DefaultCountryCode = x.DefaultCountryCode;

@@ -5,12 +5,9 @@ using Fenlalio;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.CommonBusiness.Common;
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Implementation;
 using AlneDex.Services.Community.Contracts.Rides;
-using AlneDex.Services.Community.Generated.Rides;
 using AlneDex.Entities.Community.Rides;
 using AlneDex.Services.Community.Contracts;
 

@@ -1,7 +1,5 @@
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.CommonAttribute;
-using Fenlalio.CommonLibrary.Filters;
 using Fenlalio.CommonLibrary.Common;
 using System.ServiceModel.Web;
 using Fenlalio.CommonLibrary.Services;

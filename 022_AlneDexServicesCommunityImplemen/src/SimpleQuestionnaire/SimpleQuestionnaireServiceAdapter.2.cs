@@ -1,6 +1,5 @@
 using AlneDex.Entities.Community.SimpleQuestionnaire;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.Report;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
 using Fenlalio.CommonLibrary.Services.Implementation.Common;

@@ -2,7 +2,6 @@ using System;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Messages;
 using Fenlalio.Translator.Services.Contracts;
 
 using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;

@@ -4,14 +4,12 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Translator.Services.Contracts;
 using AlneDex.Entities.Community.Tsaproxy;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Tsaproxy;
 using Entity = AlneDex.Entities.Community.Tsaproxy;
 using Contract = AlneDex.Services.Community.Contracts.Tsaproxy;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.CommonBusiness.Entities.Community;
 namespace AlneDex.Services.Community.Implementation.Tsaproxy
 {
 	public partial class TsaproxyServiceAdapter : ServiceAdapterBase

@@ -1,29 +1,12 @@
 using System.Collections.Generic;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.ApplicationServer;
-using Fenlalio.CommonLibrary.ClientServer;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DataAccess;
-using Fenlalio.CommonLibrary.DataAccess.Context;
-using Fenlalio.CommonLibrary.DataAccess.Core;
-using Fenlalio.CommonLibrary.DataAccess.Feedback;
-using Fenlalio.CommonLibrary.DataAccess.Propagator;
-using Fenlalio.CommonLibrary.Diagnostics;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Security.Core;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.CommonLibrary.Translator;
-using Fenlalio.CommonLibrary.ValidationSystem;
 
-using Fenlalio.CommonLibrary.File;
-using Fenlalio.CommonLibrary.Logging;
 
 using AlneDex;
-using AlneDex.Diagnostics;
-using AlneDex.Security.Core;
 using AlneDex.Services;
 
 using AlneDex.Services.Community;
@@ -38,7 +21,6 @@ using AlneDex.Services.Community.Implementation.Tsaproxy;
 //MODELLER-GENERATED-IMPORTS-START
 using Fenlalio.Receiver.Services.Contracts;
 using AlneDex.Services.Community.Contracts.Tsaproxy.Generated;
-using AlneDex.ZalvaRo.Services.Contracts;
 //MODELLER-GENERATED-IMPORTS-END // do not remove, this is part of the modeller generation 
 
 namespace AlneDex.Services.Community.Implementation.Tsaproxy

@@ -2,12 +2,7 @@ using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Base;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.Guids;
-using Fenlalio.CommonLibrary.InternationalizedItems;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.SOA;
 
 using AlneDex.Entities.Community.Tsaproxy;
