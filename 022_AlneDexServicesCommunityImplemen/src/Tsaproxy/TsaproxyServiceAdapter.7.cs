@@ -2,12 +2,7 @@ using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Base;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.Guids;
-using Fenlalio.CommonLibrary.InternationalizedItems;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.SOA;
 
 using AlneDex.Entities.Community.Tsaproxy;
@@ -29,7 +24,7 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
     /// all three switches in this class must be updated together. Until that is done, the new
     /// member falls into a default branch and throws.
     /// </summary>
-    public class TsaproxyServiceAdapter : ServiceAdapterBase
+    public partial class TsaproxyServiceAdapter : ServiceAdapterBase
     {
   
 		/// <summary>
@@ -45,54 +40,54 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 			// way cannot be converted back.
 			switch( enumDcValue )
 			{
-                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.Id:
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.Id;
-                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.TSAProviderName:
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.TSAProviderName;
-                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.Adress:
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.Adress;
-                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.RegionId:
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.RegionId;
-                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.Note:
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.Note;
-                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.PartnerId:
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.PartnerId;
-                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.OTPXmlFileName:
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.OTPXmlFileName;
-                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.FileReceived:
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.FileReceived;
-                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ActiveXCertificate:
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ActiveXCertificate;
-                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.OnlineCertificate:
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.OnlineCertificate;
-                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.OfflineCertificate:
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.OfflineCertificate;
-                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.Logo:
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.Logo;
-                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.TSAInstituionUrl:
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.TSAInstituionUrl;
-                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.TSAProviderEmail:
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.TSAProviderEmail;
-                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.TSAProviderWebServiceUrl:
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.TSAProviderWebServiceUrl;
-                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ExtraFees:
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ExtraFees;
-                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.PublishedLatestTrustedList:
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.PublishedLatestTrustedList;
-                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.InspectionDate:
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.InspectionDate;
-                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.Opinion:
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.Opinion;
-                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.Active:
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.Active;
-                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ActiveStep:
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ActiveStep;
-                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.UseExternalValidator:
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.UseExternalValidator;
-                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ValidationUri:
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ValidationUri;
-                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.CreationDate:
-                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.CreationDate;
+                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ProviderNameASC:
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ProviderNameASC;
+                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ProviderNameDESC:
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ProviderNameDESC;
+                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ServerURLASC:
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ServerURLASC;
+                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ServerURLDESC:
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ServerURLDESC;
+                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ServerURL_CZ_ASC:
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ServerURL_CZ_ASC;
+                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ServerURL_CZ_DESC:
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ServerURL_CZ_DESC;
+                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.CreateDateASC:
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.CreateDateASC;
+                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.CreateDateDESC:
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.CreateDateDESC;
+                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.VersionDateASC:
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.VersionDateASC;
+                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.VersionDateDESC:
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.VersionDateDESC;
+                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.TimeStampModeASC:
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.TimeStampModeASC;
+                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.TimeStampModeDESC:
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.TimeStampModeDESC;
+                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ActivationStateASC:
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ActivationStateASC;
+                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ActivationStateDESC:
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ActivationStateDESC;
+                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ProviderCountryCodeASC:
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ProviderCountryCodeASC;
+                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ProviderCountryCodeDESC:
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ProviderCountryCodeDESC;
+                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName1ASC:
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.BackupProviderName1ASC;
+                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName1DESC:
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.BackupProviderName1DESC;
+                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName1_CZ_ASC:
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.BackupProviderName1_CZ_ASC;
+                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName1_CZ_DESC:
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.BackupProviderName1_CZ_DESC;
+                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName2ASC:
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.BackupProviderName2ASC;
+                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName2DESC:
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.BackupProviderName2DESC;
+                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName2_CZ_ASC:
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.BackupProviderName2_CZ_ASC;
+                case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName2_CZ_DESC:
+                    return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.BackupProviderName2_CZ_DESC;
                 // Reached by a member missing from this switch or by a numeric value that has no
                 // name. The caller gets an exception and no fallback sort order, so the search is
                 // never sorted by a column the caller did not ask for.
@@ -118,54 +113,54 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 				// hand.
 				switch( enumDcValue.Value )
 				{
-                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.Id:
-                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.Id;
-                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.TSAProviderName:
-                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.TSAProviderName;
-                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.Adress:
-                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.Adress;
-                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.RegionId:
-                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.RegionId;
-                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.Note:
-                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.Note;
-                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.PartnerId:
-                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.PartnerId;
-                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.OTPXmlFileName:
-                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.OTPXmlFileName;
-                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.FileReceived:
-                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.FileReceived;
-                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ActiveXCertificate:
-                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ActiveXCertificate;
-                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.OnlineCertificate:
-                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.OnlineCertificate;
-                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.OfflineCertificate:
-                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.OfflineCertificate;
-                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.Logo:
-                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.Logo;
-                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.TSAInstituionUrl:
-                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.TSAInstituionUrl;
-                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.TSAProviderEmail:
-                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.TSAProviderEmail;
-                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.TSAProviderWebServiceUrl:
-                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.TSAProviderWebServiceUrl;
-                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ExtraFees:
-                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ExtraFees;
-                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.PublishedLatestTrustedList:
-                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.PublishedLatestTrustedList;
-                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.InspectionDate:
-                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.InspectionDate;
-                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.Opinion:
-                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.Opinion;
-                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.Active:
-                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.Active;
-                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ActiveStep:
-                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ActiveStep;
-                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.UseExternalValidator:
-                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.UseExternalValidator;
-                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ValidationUri:
-                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ValidationUri;
-                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.CreationDate:
-                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.CreationDate;
+                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ProviderNameASC:
+                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ProviderNameASC;
+                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ProviderNameDESC:
+                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ProviderNameDESC;
+                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ServerURLASC:
+                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ServerURLASC;
+                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ServerURLDESC:
+                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ServerURLDESC;
+                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ServerURL_CZ_ASC:
+                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ServerURL_CZ_ASC;
+                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ServerURL_CZ_DESC:
+                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ServerURL_CZ_DESC;
+                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.CreateDateASC:
+                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.CreateDateASC;
+                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.CreateDateDESC:
+                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.CreateDateDESC;
+                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.VersionDateASC:
+                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.VersionDateASC;
+                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.VersionDateDESC:
+                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.VersionDateDESC;
+                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.TimeStampModeASC:
+                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.TimeStampModeASC;
+                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.TimeStampModeDESC:
+                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.TimeStampModeDESC;
+                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ActivationStateASC:
+                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ActivationStateASC;
+                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ActivationStateDESC:
+                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ActivationStateDESC;
+                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ProviderCountryCodeASC:
+                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ProviderCountryCodeASC;
+                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ProviderCountryCodeDESC:
+                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ProviderCountryCodeDESC;
+                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName1ASC:
+                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.BackupProviderName1ASC;
+                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName1DESC:
+                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.BackupProviderName1DESC;
+                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName1_CZ_ASC:
+                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.BackupProviderName1_CZ_ASC;
+                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName1_CZ_DESC:
+                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.BackupProviderName1_CZ_DESC;
+                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName2ASC:
+                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.BackupProviderName2ASC;
+                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName2DESC:
+                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.BackupProviderName2DESC;
+                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName2_CZ_ASC:
+                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.BackupProviderName2_CZ_ASC;
+                    case AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName2_CZ_DESC:
+                        return AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.BackupProviderName2_CZ_DESC;
                     // A present but unmapped value ends up here and raises an error. It does not
                     // fall through to the null return below.
                     default:
@@ -227,54 +222,54 @@ namespace AlneDex.Services.Community.Implementation.Tsaproxy
 			// contract to entity and back gives the starting value for every member listed here.
 			switch( enumValue )
 			{
-                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.Id:
-                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.Id;
-                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.TSAProviderName:
-                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.TSAProviderName;
-                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.Adress:
-                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.Adress;
-                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.RegionId:
-                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.RegionId;
-                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.Note:
-                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.Note;
-                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.PartnerId:
-                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.PartnerId;
-                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.OTPXmlFileName:
-                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.OTPXmlFileName;
-                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.FileReceived:
-                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.FileReceived;
-                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ActiveXCertificate:
-                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ActiveXCertificate;
-                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.OnlineCertificate:
-                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.OnlineCertificate;
-                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.OfflineCertificate:
-                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.OfflineCertificate;
-                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.Logo:
-                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.Logo;
-                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.TSAInstituionUrl:
-                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.TSAInstituionUrl;
-                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.TSAProviderEmail:
-                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.TSAProviderEmail;
-                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.TSAProviderWebServiceUrl:
-                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.TSAProviderWebServiceUrl;
-                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ExtraFees:
-                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ExtraFees;
-                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.PublishedLatestTrustedList:
-                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.PublishedLatestTrustedList;
-                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.InspectionDate:
-                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.InspectionDate;
-                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.Opinion:
-                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.Opinion;
-                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.Active:
-                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.Active;
-                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ActiveStep:
-                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ActiveStep;
-                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.UseExternalValidator:
-                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.UseExternalValidator;
-                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ValidationUri:
-                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ValidationUri;
-                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.CreationDate:
-                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.CreationDate;
+                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ProviderNameASC:
+                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ProviderNameASC;
+                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ProviderNameDESC:
+                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ProviderNameDESC;
+                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ServerURLASC:
+                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ServerURLASC;
+                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ServerURLDESC:
+                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ServerURLDESC;
+                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ServerURL_CZ_ASC:
+                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ServerURL_CZ_ASC;
+                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ServerURL_CZ_DESC:
+                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ServerURL_CZ_DESC;
+                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.CreateDateASC:
+                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.CreateDateASC;
+                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.CreateDateDESC:
+                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.CreateDateDESC;
+                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.VersionDateASC:
+                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.VersionDateASC;
+                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.VersionDateDESC:
+                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.VersionDateDESC;
+                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.TimeStampModeASC:
+                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.TimeStampModeASC;
+                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.TimeStampModeDESC:
+                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.TimeStampModeDESC;
+                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ActivationStateASC:
+                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ActivationStateASC;
+                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ActivationStateDESC:
+                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ActivationStateDESC;
+                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ProviderCountryCodeASC:
+                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ProviderCountryCodeASC;
+                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.ProviderCountryCodeDESC:
+                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.ProviderCountryCodeDESC;
+                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.BackupProviderName1ASC:
+                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName1ASC;
+                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.BackupProviderName1DESC:
+                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName1DESC;
+                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.BackupProviderName1_CZ_ASC:
+                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName1_CZ_ASC;
+                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.BackupProviderName1_CZ_DESC:
+                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName1_CZ_DESC;
+                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.BackupProviderName2ASC:
+                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName2ASC;
+                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.BackupProviderName2DESC:
+                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName2DESC;
+                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.BackupProviderName2_CZ_ASC:
+                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName2_CZ_ASC;
+                case AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.BackupProviderName2_CZ_DESC:
+                    return  AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderIndexedSearchOrderParamDataContract.BackupProviderName2_CZ_DESC;
                 // Raised for an entity member with no contract counterpart, or for an unnamed
                 // numeric value. This keeps values the contract does not define from being sent
                 // over the service interface.

@@ -19,6 +19,17 @@ namespace Fenlalio.CommonLibrary.SOA
             }
         }
 
+        public static CustomList<T> Transform<T>(CustomListDataContract<T> dcs)
+        {
+            return ServiceAdapterBase.TransformDataContractListToCustomList<T, T>(dcs, v => v);
+        }
+
+        public static CustomListDataContract<T> Transform<T>(CustomList<T> values)
+        {
+            return ServiceAdapterBase.TransformEntityListToDataContractList<T, T>(values, v => v);
+        }
+
+        /// <summary>The list's ids are the existing and the new ones; its pending changes are the new and the deleted ones.</summary>
         public static AggregationList Transform(AggregationListDataContract dc)
         {
             if (dc == null)

@@ -1,63 +1,98 @@
 using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Querybuilder;
+using Fenlalio.CommonLibrary.Entities.Vortalreceiver;
+using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
+using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Common
 {
     /// <summary>
-    /// Converts the framework's common entities and enumerations to their contracts and back.
-    /// Enumeration values go by member name; a name the other side lacks throws
-    /// NotSupportedException, and null stays null.
+    /// Maps the framework's common enums between entity and data contract, member by member of the
+    /// same name; a value the other side does not list throws.
     /// </summary>
-    public static class CommonServiceAdapter
+    public partial class CommonServiceAdapter : ServiceAdapterBase
     {
-        public static TTo ByName<TTo>(Enum value) where TTo : struct
+        public static TOut MapByName<TOut>(Enum value) where TOut : struct
         {
-            TTo result;
-            if (!Enum.TryParse(value.ToString(), out result) || !Enum.IsDefined(typeof(TTo), result))
-                throw new NotSupportedException(value.GetType().Name + "." + value);
+            TOut result;
+            if (!Enum.TryParse(value.ToString(), false, out result) || !Enum.IsDefined(typeof(TOut), result))
+                throw new NotSupportedException(value.GetType().Name + "." + value + " has no " + typeof(TOut).Name + " counterpart.");
             return result;
         }
 
-        public static BaseStateDataContract Transform(BaseStateEnum value) { return ByName<BaseStateDataContract>(value); }
-        public static BaseStateEnum Transform(BaseStateDataContract value) { return ByName<BaseStateEnum>(value); }
+        public static BaseStateEnum Transform(BaseStateDataContract dcValue) { return MapByName<BaseStateEnum>(dcValue); }
+        public static BaseStateDataContract Transform(BaseStateEnum value) { return MapByName<BaseStateDataContract>(value); }
+        public static BaseStateEnum? Transform(BaseStateDataContract? dcValue) { return dcValue.HasValue ? Transform(dcValue.Value) : (BaseStateEnum?)null; }
         public static BaseStateDataContract? Transform(BaseStateEnum? value) { return value.HasValue ? Transform(value.Value) : (BaseStateDataContract?)null; }
-        public static BaseStateEnum? Transform(BaseStateDataContract? value) { return value.HasValue ? Transform(value.Value) : (BaseStateEnum?)null; }
 
-        public static TypeLOVDataContract Transform(TypeLOVEnum value) { return ByName<TypeLOVDataContract>(value); }
-        public static TypeLOVEnum Transform(TypeLOVDataContract value) { return ByName<TypeLOVEnum>(value); }
+        public static SimpleQuestionnaireScopeEnum Transform(SimpleQuestionnaireScopeDataContract dcValue) { return MapByName<SimpleQuestionnaireScopeEnum>(dcValue); }
+        public static SimpleQuestionnaireScopeDataContract Transform(SimpleQuestionnaireScopeEnum value) { return MapByName<SimpleQuestionnaireScopeDataContract>(value); }
 
-        public static MonthLOVDataContract? Transform(MonthLOVEnum? value) { return value.HasValue ? ByName<MonthLOVDataContract>(value.Value) : (MonthLOVDataContract?)null; }
-        public static MonthLOVEnum? Transform(MonthLOVDataContract? value) { return value.HasValue ? ByName<MonthLOVEnum>(value.Value) : (MonthLOVEnum?)null; }
+        public static SimpleQuestionnaireScopeEnum? Transform(SimpleQuestionnaireScopeDataContract? dcValue) { return dcValue.HasValue ? Transform(dcValue.Value) : (SimpleQuestionnaireScopeEnum?)null; }
+        public static SimpleQuestionnaireScopeDataContract? Transform(SimpleQuestionnaireScopeEnum? value) { return value.HasValue ? Transform(value.Value) : (SimpleQuestionnaireScopeDataContract?)null; }
+
+        public static QuestionnaireEvaluationDocumentEnum Transform(QuestionnaireEvaluationDocumentDataContract dcValue) { return MapByName<QuestionnaireEvaluationDocumentEnum>(dcValue); }
+        public static QuestionnaireEvaluationDocumentDataContract Transform(QuestionnaireEvaluationDocumentEnum value) { return MapByName<QuestionnaireEvaluationDocumentDataContract>(value); }
+
+        public static BooleanTypeEnum Transform(BooleanTypeDataContract dcValue) { return MapByName<BooleanTypeEnum>(dcValue); }
+        public static BooleanTypeDataContract Transform(BooleanTypeEnum value) { return MapByName<BooleanTypeDataContract>(value); }
+        public static BooleanTypeEnum? Transform(BooleanTypeDataContract? dcValue) { return dcValue.HasValue ? Transform(dcValue.Value) : (BooleanTypeEnum?)null; }
+        public static BooleanTypeDataContract? Transform(BooleanTypeEnum? value) { return value.HasValue ? Transform(value.Value) : (BooleanTypeDataContract?)null; }
+
+        public static QuestionnaireEvaluationDocumentEnum? Transform(QuestionnaireEvaluationDocumentDataContract? dcValue) { return dcValue.HasValue ? Transform(dcValue.Value) : (QuestionnaireEvaluationDocumentEnum?)null; }
+        public static QuestionnaireEvaluationDocumentDataContract? Transform(QuestionnaireEvaluationDocumentEnum? value) { return value.HasValue ? Transform(value.Value) : (QuestionnaireEvaluationDocumentDataContract?)null; }
+
+        public static SimpleQuestionnaireQuestionTypeEnum Transform(SimpleQuestionnaireQuestionTypeDataContract dcValue) { return MapByName<SimpleQuestionnaireQuestionTypeEnum>(dcValue); }
+        public static SimpleQuestionnaireQuestionTypeDataContract Transform(SimpleQuestionnaireQuestionTypeEnum value) { return MapByName<SimpleQuestionnaireQuestionTypeDataContract>(value); }
+        public static SimpleQuestionnaireQuestionTypeEnum? Transform(SimpleQuestionnaireQuestionTypeDataContract? dcValue) { return dcValue.HasValue ? Transform(dcValue.Value) : (SimpleQuestionnaireQuestionTypeEnum?)null; }
+        public static SimpleQuestionnaireQuestionTypeDataContract? Transform(SimpleQuestionnaireQuestionTypeEnum? value) { return value.HasValue ? Transform(value.Value) : (SimpleQuestionnaireQuestionTypeDataContract?)null; }
+
+        public static DocumentTypeEnum Transform(DocumentTypeDataContract dcValue) { return MapByName<DocumentTypeEnum>(dcValue); }
+        public static DocumentTypeDataContract Transform(DocumentTypeEnum value) { return MapByName<DocumentTypeDataContract>(value); }
+        public static DocumentTypeEnum? Transform(DocumentTypeDataContract? dcValue) { return dcValue.HasValue ? Transform(dcValue.Value) : (DocumentTypeEnum?)null; }
+        public static DocumentTypeDataContract? Transform(DocumentTypeEnum? value) { return value.HasValue ? Transform(value.Value) : (DocumentTypeDataContract?)null; }
+
+        public static TypeLOVDataContract Transform(TypeLOVEnum value) { return MapByName<TypeLOVDataContract>(value); }
+        public static TypeLOVEnum Transform(TypeLOVDataContract value) { return MapByName<TypeLOVEnum>(value); }
+
+        public static MonthLOVDataContract? Transform(MonthLOVEnum? value) { return value.HasValue ? MapByName<MonthLOVDataContract>(value.Value) : (MonthLOVDataContract?)null; }
+        public static MonthLOVEnum? Transform(MonthLOVDataContract? value) { return value.HasValue ? MapByName<MonthLOVEnum>(value.Value) : (MonthLOVEnum?)null; }
 
         public static CustomListDataContract<MonthLOVDataContract> Transform(CustomList<MonthLOVEnum> values)
         {
-            return ServiceAdapterBase.TransformEntityListToDataContractList<MonthLOVDataContract, MonthLOVEnum>(values, value => ByName<MonthLOVDataContract>(value));
+            return ServiceAdapterBase.TransformEntityListToDataContractList<MonthLOVDataContract, MonthLOVEnum>(values, value => MapByName<MonthLOVDataContract>(value));
         }
 
-        public static ExpectedDurationUnitLOVDataContract? Transform(ExpectedDurationUnitLOVEnum? value) { return value.HasValue ? ByName<ExpectedDurationUnitLOVDataContract>(value.Value) : (ExpectedDurationUnitLOVDataContract?)null; }
-        public static ExpectedDurationUnitLOVEnum? Transform(ExpectedDurationUnitLOVDataContract? value) { return value.HasValue ? ByName<ExpectedDurationUnitLOVEnum>(value.Value) : (ExpectedDurationUnitLOVEnum?)null; }
+        public static ExpectedDurationUnitLOVDataContract? Transform(ExpectedDurationUnitLOVEnum? value) { return value.HasValue ? MapByName<ExpectedDurationUnitLOVDataContract>(value.Value) : (ExpectedDurationUnitLOVDataContract?)null; }
+        public static ExpectedDurationUnitLOVEnum? Transform(ExpectedDurationUnitLOVDataContract? value) { return value.HasValue ? MapByName<ExpectedDurationUnitLOVEnum>(value.Value) : (ExpectedDurationUnitLOVEnum?)null; }
 
-        public static FutureBudgetStateLOVDataContract? Transform(FutureBudgetStateLOVEnum? value) { return value.HasValue ? ByName<FutureBudgetStateLOVDataContract>(value.Value) : (FutureBudgetStateLOVDataContract?)null; }
-        public static FutureBudgetStateLOVEnum? Transform(FutureBudgetStateLOVDataContract? value) { return value.HasValue ? ByName<FutureBudgetStateLOVEnum>(value.Value) : (FutureBudgetStateLOVEnum?)null; }
+        public static FutureBudgetStateLOVDataContract? Transform(FutureBudgetStateLOVEnum? value) { return value.HasValue ? MapByName<FutureBudgetStateLOVDataContract>(value.Value) : (FutureBudgetStateLOVDataContract?)null; }
+        public static FutureBudgetStateLOVEnum? Transform(FutureBudgetStateLOVDataContract? value) { return value.HasValue ? MapByName<FutureBudgetStateLOVEnum>(value.Value) : (FutureBudgetStateLOVEnum?)null; }
 
-        public static BudgetOriginLOVDataContract? Transform(BudgetOriginLOVEnum? value) { return value.HasValue ? ByName<BudgetOriginLOVDataContract>(value.Value) : (BudgetOriginLOVDataContract?)null; }
-        public static BudgetOriginLOVEnum? Transform(BudgetOriginLOVDataContract? value) { return value.HasValue ? ByName<BudgetOriginLOVEnum>(value.Value) : (BudgetOriginLOVEnum?)null; }
+        public static BudgetOriginLOVDataContract? Transform(BudgetOriginLOVEnum? value) { return value.HasValue ? MapByName<BudgetOriginLOVDataContract>(value.Value) : (BudgetOriginLOVDataContract?)null; }
+        public static BudgetOriginLOVEnum? Transform(BudgetOriginLOVDataContract? value) { return value.HasValue ? MapByName<BudgetOriginLOVEnum>(value.Value) : (BudgetOriginLOVEnum?)null; }
 
+        /// <summary>The query row and column contracts carry no members of their own but the identity and version.</summary>
         public static FolderDataContract Transform(Folder ent)
         {
             if (ent == null)
                 return null;
             FolderDataContract dc = new FolderDataContract();
             dc.InternalUID = ent.InternalUID;
-            dc.VersionNumber = ent.VersionNumber;
+            SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
             dc.FolderCode = ent.FolderCode;
             dc.Name = ent.Name;
             dc.Label = ent.Label;
             return dc;
         }
+
+        public static QueryResultRowDataContract Transform(QueryResultRow ent) { return ent == null ? null : new QueryResultRowDataContract(); }
+        public static QueryResultColumnDataContract Transform(QueryResultColumn ent) { return ent == null ? null : new QueryResultColumnDataContract(); }
+        public static LongValuePairDataContract Transform(LongValuePair ent) { return ent == null ? null : new LongValuePairDataContract { Key = ent.Key, Value = ent.Value }; }
 
         public static CustomListDataContract<FolderDataContract> Transform(CustomList<Folder> ents)
         {

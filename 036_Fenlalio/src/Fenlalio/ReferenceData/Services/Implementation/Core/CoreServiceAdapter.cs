@@ -12,12 +12,12 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
     /// </summary>
     public static class CoreServiceAdapter
     {
-        public static ReferenceDataTypeDataContract? Transform(ReferenceDataTypeEnum? value) { return value.HasValue ? CommonServiceAdapter.ByName<ReferenceDataTypeDataContract>(value.Value) : (ReferenceDataTypeDataContract?)null; }
-        public static ReferenceDataTypeEnum? Transform(ReferenceDataTypeDataContract? value) { return value.HasValue ? CommonServiceAdapter.ByName<ReferenceDataTypeEnum>(value.Value) : (ReferenceDataTypeEnum?)null; }
+        public static ReferenceDataTypeDataContract? Transform(ReferenceDataTypeEnum? value) { return value.HasValue ? CommonServiceAdapter.MapByName<ReferenceDataTypeDataContract>(value.Value) : (ReferenceDataTypeDataContract?)null; }
+        public static ReferenceDataTypeEnum? Transform(ReferenceDataTypeDataContract? value) { return value.HasValue ? CommonServiceAdapter.MapByName<ReferenceDataTypeEnum>(value.Value) : (ReferenceDataTypeEnum?)null; }
 
         public static CustomListDataContract<ReferenceDataTypeDataContract> Transform(CustomList<ReferenceDataTypeEnum> values)
         {
-            return ServiceAdapterBase.TransformEntityListToDataContractList<ReferenceDataTypeDataContract, ReferenceDataTypeEnum>(values, value => CommonServiceAdapter.ByName<ReferenceDataTypeDataContract>(value));
+            return ServiceAdapterBase.TransformEntityListToDataContractList<ReferenceDataTypeDataContract, ReferenceDataTypeEnum>(values, value => CommonServiceAdapter.MapByName<ReferenceDataTypeDataContract>(value));
         }
 
         public static CurrencyRefDataDataContract Transform(CurrencyRefData ent)
