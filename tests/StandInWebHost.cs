@@ -35,7 +35,7 @@ namespace AlneDex.Tests
             site = "http://127.0.0.1:" + port;
         }
 
-        /// <summary>Serves the web root of the given part folder, e.g. "014_AlneDexAlriToWeb".</summary>
+        /// <summary>Serves the web root of the given part folder, e.g. "014_AlneDexAlriToWeb", or of a full path.</summary>
         public static StandInWebHost Start(string webRootFolder)
         {
             var host = new StandInWebHost(webRootFolder);
@@ -56,6 +56,11 @@ namespace AlneDex.Tests
             return client.GetAsync(site + path).Result;
         }
 
+        public HttpResponseMessage Post(string path, HttpContent content)
+        {
+            return client.PostAsync(site + path, content).Result;
+        }
+
         public void Dispose()
         {
             client.Dispose();
@@ -67,12 +72,12 @@ namespace AlneDex.Tests
             host.Dispose();
         }
 
-        private static string FindWebRoot(string folder)
+        internal static string FindWebRoot(string folder)
         {
             for (var dir = new DirectoryInfo(TestContext.CurrentContext.TestDirectory); dir != null; dir = dir.Parent)
             {
                 string candidate = Path.Combine(dir.FullName, folder);
-                if (File.Exists(Path.Combine(candidate, "Global.asax")))
+                if (File.Exists(Path.Combine(candidate, "Web.config")))
                 {
                     return candidate;
                 }

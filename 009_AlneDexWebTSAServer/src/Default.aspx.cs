@@ -68,7 +68,7 @@ namespace AlneDex.Web.TSAServer
         {
             byte[] timestamp = null;
 
-            Pkcs12Store p12 = new Pkcs12Store();
+            Pkcs12Store p12 = new Pkcs12StoreBuilder().Build();
             FileStream st = new FileStream(certificatePath, FileMode.Open);
             p12.Load(st, certificatePassword.ToCharArray());
             st.Close();
@@ -94,16 +94,14 @@ namespace AlneDex.Web.TSAServer
                 certGen.SetNotBefore(certificatePub.NotBefore);
                 certGen.SetPublicKey(certificatePub.GetPublicKey());
                 certGen.SetSerialNumber(certificatePub.SerialNumber);
-                certGen.SetSignatureAlgorithm("SHA1WITHRSA");
                 certGen.SetSubjectDN(certificatePub.SubjectDN);
     
                 AsymmetricKeyParameter privateKey = p12.GetKey(keyAlias).Key;
-                X509Certificate certificateToSign = certGen.Generate(privateKey);
+                X509Certificate certificateToSign = certGen.Generate(new Org.BouncyCastle.Crypto.Operators.Asn1SignatureFactory("SHA1WITHRSA", privateKey));
 
                 TimeStampRequest request = new TimeStampRequest(timestampRequest);
                 TimeStampTokenGenerator tsTokenGenerator = new TimeStampTokenGenerator(privateKey, certificateToSign, TspAlgorithms.Sha1, "1.2");
-                X509CollectionStoreParameters tsCertificatesStoreParameters = new X509CollectionStoreParameters(new X509Certificate[] { certificateToSign });
-                IX509Store tsCertificates = X509StoreFactory.Create("CERTIFICATE/COLLECTION", tsCertificatesStoreParameters);
+                var tsCertificates = Org.BouncyCastle.Utilities.Collections.CollectionUtilities.CreateStore(new X509Certificate[] { certificateToSign });
                 tsTokenGenerator.SetCertificates(tsCertificates);
                 TimeStampResponseGenerator responseGenerator = new TimeStampResponseGenerator(tsTokenGenerator, TspAlgorithms.Allowed);
                 TimeStampResponse tsResponse = responseGenerator.Generate(request, certificatePub.SerialNumber, DateTime.UtcNow);
