@@ -7,20 +7,12 @@ namespace AlneDex.Services.Community.Implementation.Advertising
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Data;
 	using Fenlalio.CommonLibrary.EntitiesBase;
-	using Fenlalio.CommonLibrary.Reporting;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.Tasks;
 	using Fenlalio.CommonLibrary.SOA;
-	using Fenlalio.CommonLibrary.SOA.Cache;
-	using Fenlalio.CommonLibrary.SOA.Implementation;
-	using Fenlalio.CommonLibrary.SOA.Services;
 	using Fenlalio.CommonLibrary.Validation;
-	using Fenlalio.CommonLibrary.Services.Contracts.Tasks.CronTasks;
 	using Fenlalio.Translator.Services.Contracts;
-	using Fenlalio.Translator.Services.Contracts.DataContracts;
  	using AlneDex.Entities.Community;
  	using AlneDex.Services.Community.Contracts;
-	using Fenlalio.CommonLibrary.Data.AuthorizationService.Contract.DataContracts;
 	using System.Data.SqlClient;
 	public partial class AdvertisingServiceAdapter : ServiceAdapterBase
 	{

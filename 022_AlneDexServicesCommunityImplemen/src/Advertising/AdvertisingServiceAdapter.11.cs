@@ -3,13 +3,10 @@
 namespace AlneDex.Services.Community.Implementation.Advertising
 {
     using System;
-    using AlneDex.CommonBusiness.Entities.Search;
     using AlneDex.Entities.Community.Advertising;
-    using AlneDex.Entities.Community.Shared;
     using AlneDex.Services.Community.Contracts.Advertising;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.DataVersionControl;
     using Fenlalio.CommonLibrary.SOA;
 
     public partial class AdvertisingServiceAdapter : ServiceAdapterBase

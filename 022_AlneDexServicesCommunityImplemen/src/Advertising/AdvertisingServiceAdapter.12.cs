@@ -12,7 +12,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
     /// <summary>
     /// Service Adapter for Service <see cref="AdvertisingService"/> 
     /// </summary>
-    public class AdvertisingServiceAdapter : ServiceAdapterBase
+    public partial class AdvertisingServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Transform a data contract value into an entity value for Enumeration <see cref="AdInstanceSearchOrderParamEnum"/>.

@@ -1,12 +1,8 @@
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Enums;
-using Fenlalio.CommonLibrary.Entities.Logic;
 
 using AlneDex.Entities.Community.Advertising;
-using AlneDex.Entities.Community.Advertising.Enums;
 using AlneDex.Entities.Community.Advertising.BusinessTransactions;
 using AlneDex.Services.Community.Contracts.Advertising;
 using Generated = AlneDex.Services.Community.Contracts.Advertising.Generated;

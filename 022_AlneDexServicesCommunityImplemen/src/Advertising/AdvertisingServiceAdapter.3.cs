@@ -7,18 +7,12 @@ using System.ServiceModel;
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Utility;
-using Fenlalio.CommonLibrary.Entity;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Search;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 using ServiceContract = AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Services.Implementation.Common;
-using Fenlalio.CommonLibrary.Services.Implementation.Querybuilder;
-using Fenlalio.Receiver.Services.Contracts.DataTransport;
 
 using AlneDex.Entities.Community;
 //

@@ -1,16 +1,11 @@
  using System;
  using Fenlalio.CommonLibrary.SOA;
- using Fenlalio.CommonLibrary.Common.Exceptions;
  using System.ServiceModel;
  using AlneDex.Services.Community.Contracts;
  using AlneDex.Services.Community.Contracts.Advertising;
- using AlneDex.Services.Community.Contracts.Advertising.Classpie;
- using AlneDex.Services.Community.Contracts.Advertising.ComplexResultSets;
  using AlneDex.Entities.Community.Advertising;
- using AlneDex.Entities.Community.Advertising.ComplexResultSets;
  using Fenlalio.CommonLibrary.EntitiesBase;
  using Fenlalio.CommonLibrary.Collections;
- using Fenlalio.CommonLibrary.Services.Implementation.Common;
 
 namespace AlneDex.Services.Community.Implementation.Advertising
 {

@@ -1,7 +1,5 @@
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Criteria;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using AlneDex.Entities.Community.Advertising;
 using AlneDex.Services.Community.Contracts.Advertising;
 

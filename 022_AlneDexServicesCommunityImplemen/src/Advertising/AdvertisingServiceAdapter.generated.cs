@@ -4,13 +4,11 @@ namespace AlneDex.Services.Community.Implementation.Advertising
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Enums;
-	using Fenlalio.CommonLibrary.Services.Implementation.Common;
     using AlneDex.Entities.Community.Advertising;
     using AlneDex.Services.Community.Contracts.Advertising;
     using AlneDex.Services.Community.Contracts.Advertising.Generated;
     using AlneDex.Entities.Community;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.Community.Contracts.Generated;
     
     public partial class AdvertisingServiceAdapter : ServiceAdapterBase
     {

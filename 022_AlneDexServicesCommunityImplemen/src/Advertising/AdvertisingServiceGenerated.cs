@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Services.Community.Contracts.Advertising;
 using AlneDex.Entities.Community.Advertising;
 using AlneDex.Entities.Community.Advertising.BusinessTransactions;
-using Fenlalio.CommonLibrary.Services.Generators;
 using System.ServiceModel;
 
 namespace AlneDex.Services.Community.Implementation.Advertising

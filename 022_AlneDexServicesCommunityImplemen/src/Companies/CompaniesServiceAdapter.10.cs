@@ -1,6 +1,4 @@
 using AlneDex.Entities.Community.Companies;
-using AlneDex.Entities.Community.Companies.Enumerators;
-using AlneDex.Entities.Communication;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Tendering;

@@ -6,10 +6,7 @@ using AlneDex.Services.Community.Contracts.Companies.Generated;
 using AlneDex.Services.Community.Implementation.Common;
 using AlneDex.Services.Community.Implementation.Tendering;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Feedback;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Implementation.SOA;
-using Fenlalio.Module.Receiver.Services.Contracts.Exchange;
 using CommonServiceAdapter = AlneDex.Services.Community.Implementation.Common.CommonServiceAdapter;
 
 namespace AlneDex.Services.Community.Implementation.Companies

@@ -1,31 +1,16 @@
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.Validation;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Base;
-using Fenlalio.CommonLibrary.QueryFilters;
-using Fenlalio.CommonLibrary.QueryFilters.BaseFilters;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Utilities;
-using Fenlalio.Notification.Services.Contracts;
-using Fenlalio.ObjectChangeTracker.Services.Contracts;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Entities.Base;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Common;
-using Fenlalio.RuleEngine.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Common;
 using AlneDex.Entities.Community.Common;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Commodities;
-using AlneDex.ZalvaRo.Services.Contracts;
 namespace AlneDex.Services.Community.Implementation.Companies
 {
     public partial class CompaniesServiceAdapter : ServiceAdapterBase

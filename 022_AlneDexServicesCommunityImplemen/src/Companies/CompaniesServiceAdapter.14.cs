@@ -1,8 +1,6 @@
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Validators;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.Portal.CommonBusiness.Entities;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Services.Community.Contracts.Companies;
 

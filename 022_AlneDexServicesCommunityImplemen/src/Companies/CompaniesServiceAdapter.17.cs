@@ -2,15 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Util;
-using AlneDex.Entities.Reference.V1;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community.Companies.BusinessTransactions;
-using AlneDex.Entities.Community.CompaniesAppsSettings;
-using AlneDex.Entities.Community.CompaniesAppsSettings.BusinessTransactions;
 
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Services.Community.Contracts.Companies.Placeholders;
 
 namespace AlneDex.Services.Community.Implementation.Companies
 {
@@ -365,17 +360,17 @@ namespace AlneDex.Services.Community.Implementation.Companies
 
         /// <summary>
         /// Method to transform a Business Transaction output instance into a message instance
-        /// of type CUDFenlalioConnectCompanySettingsResponseMessage,
+        /// of type CUDVortalConnectCompanySettingsResponseMessage,
         /// generated based in the service operation CUDFenlalioConnectCompanySettings output message.
         /// </summary>
         /// <param name="btOutput">Business Transaction output instance to be transformed into message</param>
-        /// <returns>CUDFenlalioConnectCompanySettingsResponseMessage</returns>
-        public static CUDFenlalioConnectCompanySettingsResponseMessage Transform(CUDFenlalioConnectCompanySettingsBusinessTransactionOuput btOutput)
+        /// <returns>CUDVortalConnectCompanySettingsResponseMessage</returns>
+        public static CUDVortalConnectCompanySettingsResponseMessage Transform(CUDFenlalioConnectCompanySettingsBusinessTransactionOuput btOutput)
         {
-            CUDFenlalioConnectCompanySettingsResponseMessage dc = null;
+            CUDVortalConnectCompanySettingsResponseMessage dc = null;
             if (btOutput != null)
             {
-                dc = new CUDFenlalioConnectCompanySettingsResponseMessage();
+                dc = new CUDVortalConnectCompanySettingsResponseMessage();
                 Fill(dc, btOutput);
             }
 
@@ -386,7 +381,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
         /// CreatedEntities and UpdatedEntities are guarded separately, so either may be absent on
         /// the response without affecting the other.
         /// </summary>
-        public static void Fill(CUDFenlalioConnectCompanySettingsResponseMessage dc, CUDFenlalioConnectCompanySettingsBusinessTransactionOuput btOutput)
+        public static void Fill(CUDVortalConnectCompanySettingsResponseMessage dc, CUDFenlalioConnectCompanySettingsBusinessTransactionOuput btOutput)
         {
 
             //1:1 relation for attribute CreatedEntities (List`1)

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Data;
 using Fenlalio.CommonLibrary.SOA;
 
 using AlneDex.Entities.Community.Companies;

@@ -1,42 +1,23 @@
 using Generated = AlneDex.Services.Community.Contracts.Companies.Generated;
-using AlneDex.Enumerations.Community.Companies;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Services.Community.Contracts.Companies.Generated;
-using AlneDex.Entities.Community.Companies.Generated;
-using Fenlalio.CommonLibrary.Common.Contracts.Security;
-using AlneDex.Entities.Community.Generated;
-using AlneDex.Services.Community.Contracts.Generated;
-using AlneDex.Services.Community.Implementation.Generated;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.ReferenceData.Entities;
-using Fenlalio.CommonLibrary.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Services.Implementation.Formsonfire;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Generated;
-using Fenlalio.CommonLibrary.SOA.StandardQueries.Generated;
-using Fenlalio.CommonLibrary.Common.SearchEngine.Generated;
-using Fenlalio.CommonLibrary.EntitiesBase.Security.Generated;
-using Fenlalio.CommonLibrary.EntitiesBase.CalendarHelpers.Generated;
 
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
-using RenderOption = Fenlalio.Translator.Services.Contracts.RenderOption;
 
 
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.CommonBusiness.Entities.Company;
-using AlneDex.CommonBusiness.Entities.Company.Generated;
 using AlneDex.CommonBusiness.Services.Contracts;
 
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.Notifications;
 
 namespace AlneDex.Services.Community.Implementation.Companies
 {

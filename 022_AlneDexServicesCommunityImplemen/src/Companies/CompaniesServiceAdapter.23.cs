@@ -63,18 +63,18 @@ namespace AlneDex.Services.Community.Implementation.Companies
                     CompanyAttributeCreateDataContract, CompanyAttributeUpdateDataContract, CompanyAttribute>(list, TransformToUpdateAttributeGroup);
         }
 
-        public static EntityList<FenlalioConnectCompanySettings> Transform(FenlalioConnectCompanySettingsCUDListDataContract dc)
+        public static EntityList<FenlalioConnectCompanySettings> Transform(VortalConnectCompanySettingsCUDListDataContract dc)
         {
             // Connect company settings use the same pattern as the other kinds. Their per-item
             // Create and Update overloads are resolved by the compiler from the contract types.
-            return TransformCUDDataContractListToEntityList<FenlalioConnectCompanySettingsCUDListDataContract, FenlalioConnectCompanySettingsCreateDataContract,
+            return TransformCUDDataContractListToEntityList<VortalConnectCompanySettingsCUDListDataContract, VortalConnectCompanySettingsCreateDataContract,
                     FenlalioConnectCompanySettingsUpdateDataContract, FenlalioConnectCompanySettings>(dc, Transform, Transform);
         }
 
-        public static FenlalioConnectCompanySettingsCUDListDataContract Transform(EntityList<FenlalioConnectCompanySettings> list)
+        public static VortalConnectCompanySettingsCUDListDataContract Transform(EntityList<FenlalioConnectCompanySettings> list)
         {
-            return TransformEntityListToCUDDataContractList<FenlalioConnectCompanySettingsCUDListDataContract,
-                    FenlalioConnectCompanySettingsCreateDataContract, FenlalioConnectCompanySettingsUpdateDataContract, FenlalioConnectCompanySettings>(list, TransformToUpdateAttributeGroup);
+            return TransformEntityListToCUDDataContractList<VortalConnectCompanySettingsCUDListDataContract,
+                    VortalConnectCompanySettingsCreateDataContract, FenlalioConnectCompanySettingsUpdateDataContract, FenlalioConnectCompanySettings>(list, TransformToUpdateAttributeGroup);
         }
 
         public static EntityList<CompanyGroupDetail> Transform(CompanyGroupDetailCUDListDataContract dc)

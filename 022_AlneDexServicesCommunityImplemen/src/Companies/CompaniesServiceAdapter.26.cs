@@ -4,13 +4,9 @@ namespace AlneDex.Services.Community.Implementation.Companies
 
     using AlneDex.Entities.Community.Companies;
     using AlneDex.Services.Community.Contracts.Companies;
-    using AlneDex.Entities.Community.Companies.DataContracts;
-    using AlneDex.Entities.Community.Campaigns.DataContracts;
-    using AlneDex.Entities.Community.Companies.BusinessProcesses;
 
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.EnumEntities;
 
     public partial class CompaniesServiceAdapter : ServiceAdapterBase
     {

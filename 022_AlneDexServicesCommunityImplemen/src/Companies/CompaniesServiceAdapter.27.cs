@@ -19,7 +19,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
     /// <summary>
     /// The Companies service adapter.
     /// </summary>
-    public class CompaniesServiceAdapter : ServiceAdapterBase
+    public partial class CompaniesServiceAdapter : ServiceAdapterBase
     {
         #region Public Methods.
 

@@ -1,44 +1,17 @@
 using System;
 using System.ServiceModel;
 
-using Fenlalio.CommonLibrary.Business;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Priveleges;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.CompositeOperations.Invokers;
-using Fenlalio.CommonLibrary.SOA.ServiceMessaging;
-using Fenlalio.Receiver.Services.Contracts.Documents.ContactPersons.Messages;
-using Fenlalio.Translator.Services.Contracts.Enums.Messages;
-using Fenlalio.Translator.Services.Contracts.Enums.Messages.Composite;
-using Fenlalio.Translator.Services.Contracts.Enums.Messages.References;
-using Fenlalio.Translator.Services.Contracts.References.Texts.Messages;
-using AlneDex.CommonBusiness.Services.Contracts.References;
-using AlneDex.CommonBusiness.Services.Contracts.Users.Messages.References;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Community.Companies;
-using AlneDex.Services.Community.Contracts.Commons;
-using AlneDex.Services.Community.Contracts.Commons.Messages;
-using AlneDex.Services.Community.Contracts.Decoration.Free;
-using AlneDex.Services.Community.Contracts.Decoration.Relationships;
-using AlneDex.Services.Community.Contracts.Documents.ContactPersons.Messages.References;
-using AlneDex.Services.Community.Contracts.Partners;
-using AlneDex.Services.Community.Contracts.Partnerships.Messages.References;
-using AlneDex.Services.Community.Contracts.Publications.Messages.References;
-using AlneDex.Services.Community.Contracts.Publications.Messages.References.Composite;
-using AlneDex.Services.Marketplace.Contracts.Indexes.Providers.Messages.References.Composite;
-using AlneDex.Services.Marketplace.Contracts.Messages.Indexes.Orders.References;
-using AlneDex.ZalvaRo.Services.Contracts.Content
-            .Messages.References;
 
 using AlneDex.Services.Community.Contracts.Companies;
 
-using AlneDex.Services.Community.Contracts.Companies.Joins.Messages.References;
-using AlneDex.Services.Community.Contracts.Companies.Messages.References;
 
-using AlneDex.Services.Community.Contracts.Companies.Messages;
 
 
 namespace AlneDex.Services.Community.Implementation.Companies

@@ -7,16 +7,10 @@ using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.SOA;
 
-using Fenlalio.Translator.Services.Contracts.Helpers;
 
-using Fenlalio.ReferenceData.Entities.Geo;
-using Fenlalio.ReferenceData.Entities.Miscellaneous;
 using Entities = Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Entities.Dictionaries;
 using AlneDex.Entities.Community.Companies;
 
-using AlneDex.CommonBusiness.Entities.References;
-using AlneDex.CommonBusiness.Entities.SearchParameters;
 
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts;

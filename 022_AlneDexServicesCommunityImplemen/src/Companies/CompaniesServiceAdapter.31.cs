@@ -1,61 +1,10 @@
 using System;
-using Fenlalio.CommonLibrary.BusinessBase;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Reflection;
-using Fenlalio.CommonLibrary.TransferObjects;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.ReferenceData.Entities.Countries;
-using Fenlalio.ReferenceData.Services.Contracts.Countries;
 
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Entities.Community.CompanyAvailability;
-using AlneDex.Services.Community.Contracts.CompanyAvailability;
-using AlneDex.Entities.Community.CompanyFavourites;
-using AlneDex.Services.Community.Contracts.CompanyFavourites;
-using AlneDex.Entities.Community.CompanyPortfolio;
-using AlneDex.Services.Community.Contracts.CompanyPortfolio;
-using AlneDex.Entities.Community.CompanyRegistration;
-using AlneDex.Services.Community.Contracts.CompanyRegistration;
-using AlneDex.Entities.Community.CompanyRelations;
-using AlneDex.Services.Community.Contracts.CompanyRelations;
-using AlneDex.Entities.Community.Connections;
-using AlneDex.Services.Community.Contracts.Connections;
-using AlneDex.Entities.Community.Discounts;
-using AlneDex.Entities.Community.InviteFriend;
-using AlneDex.Services.Community.Contracts.InviteFriends;
-using AlneDex.Entities.Community.MessageBoard;
-using AlneDex.Services.Community.Contracts.MessageBoard;
-using AlneDex.Entities.Community.More;
-using AlneDex.Services.Community.Contracts.More;
-using AlneDex.Entities.Community.Membership;
-using AlneDex.Services.Community.Contracts.Membership;
-using AlneDex.Entities.Community.Meters;
-using AlneDex.Services.Community.Contracts.Meters;
-using AlneDex.Entities.Community.Notification;
-using AlneDex.Entities.Community.Offers;
-using AlneDex.Services.Community.Contracts.Offers;
-using AlneDex.Entities.Community.PickList;
-using AlneDex.Services.Community.Contracts.PickLists;
-using AlneDex.Entities.Community.Profiles;
-using AlneDex.Services.Community.Contracts.Profiles;
-using AlneDex.Entities.Community.Relationships;
-using AlneDex.Services.Community.Contracts.Relationships;
-using AlneDex.Entities.Community.Rewards;
-using AlneDex.Services.Community.Contracts.IAP;
-using AlneDex.Services.Community.Contracts.Rewards;
-using AlneDex.Entities.Community.Sales;
-using AlneDex.Entities.Community.Catalogue;
-using AlneDex.Entities.Community.Security;
-using AlneDex.Services.Community.Contracts.Security;
-using AlneDex.Entities.Community.Voting;
-using AlneDex.Services.Community.Contracts.Voting;
-using AlneDex.Services.Community.Contracts.Catalogue;
 
-using AlneDex.CommonBusiness.Entities.MerchantTransactions;
-using AlneDex.CommonBusiness.Services.Contracts.MerchantTransactions;
-using AlneDex.Entities.Market;
 
 
 namespace AlneDex.Services.Community.Implementation.Companies {

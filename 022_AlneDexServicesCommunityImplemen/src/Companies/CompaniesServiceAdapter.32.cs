@@ -13,7 +13,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
     /// registry fields. The conversions are static and keep no state, so they can be called from
     /// any operation without an instance.
     /// </summary>
-    public class CompaniesServiceAdapter : ServiceAdapterBase
+    public partial class CompaniesServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Maps each contract value to the internal member of the same name by explicit comparison,

@@ -1,11 +1,11 @@
 using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Companies = AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Entities.Community.Companies;
 
 namespace AlneDex.Services.Community.Implementation.Companies
 {
+    using Companies = AlneDex.Services.Community.Contracts.Companies;
     /// <summary>
     /// Сomponent Service Adapter
     /// </summary>

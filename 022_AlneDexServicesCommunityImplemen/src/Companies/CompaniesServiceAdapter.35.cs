@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Extensions.Collections;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Services.Community.Contracts.Companies;
@@ -15,7 +14,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
 	/// values without breaking the mapping; adding a member to either side requires a matching line
 	/// in both directions or the new value throws.
 	/// </summary>
-	public class CompaniesServiceAdapter : ServiceAdapterBase
+	public partial class CompaniesServiceAdapter : ServiceAdapterBase
 	{
 		// Transformation methods for MainActivityEnum
 		

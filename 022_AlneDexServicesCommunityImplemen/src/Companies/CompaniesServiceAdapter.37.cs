@@ -11,7 +11,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
 	/// single-value overload either returns a matched member or throws NotSupportedException, and
 	/// never falls back to a default.
 	/// </summary>
-	public class CompaniesServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
+	public partial class CompaniesServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
 	{
 		/// <summary>
 		/// Maps the service field type to the business field type member by member, by name rather

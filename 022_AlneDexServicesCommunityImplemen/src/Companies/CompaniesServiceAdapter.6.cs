@@ -5,12 +5,6 @@ using AlneDex.Entities.Community.Companies;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Companies.Generated;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Entities.Generated;
-using Fenlalio.CommonLibrary.Services.Implementation.Common;
-using Fenlalio.CommonLibrary.Services.Interfaces.Common;
-using Fenlalio.CommonLibrary.Services.Interfaces;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.SOA.Generated;
 using System.ServiceModel;
 
 namespace AlneDex.Services.Community.Implementation.Companies

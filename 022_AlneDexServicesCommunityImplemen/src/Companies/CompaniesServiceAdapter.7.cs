@@ -1,37 +1,14 @@
 namespace AlneDex.Services.Community.Implementation.Companies
 {
     using System.ServiceModel;
-    using AlneDex.Services.Community.Contracts.Account;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.SOA;
-    using AlneDex.CommonBusiness.Entities.Partitioning;
     using AlneDex.Entities.Community.Companies;
-    using AlneDex.Entities.Community.Account;
     using AlneDex.Services.Community.Contracts.Companies;
     using AlneDex.Services.Community.Contracts.Companies.Generated;
-    using AlneDex.Services.Community.Implementation.Account;
-    using AlneDex.Services.Community.Contracts.Communications;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.SOA.MessageExtender;
-    using Fenlalio.CommonLibrary.Services.Contracts.File;
-    using Fenlalio.CommonLibrary.Services.Contracts.AppSettings;
-    using Fenlalio.CommonLibrary.Services.Implementation.File;
-    using AlneDex.CommonBusiness.Services.Contracts.OpenId.DataContracts;
-    using AlneDex.Services.Communication.Implementation.AppKeys;
-    using AlneDex.Services.Community.Contracts.Communications.DataContracts;
     using AlneDex.Services.Community.Implementation.Common;
-    using Fenlalio.ReferenceData.Services.Contracts.LanguageReference;
-    using Fenlalio.ReferenceData.Services.Contracts.CountryReference;
-    using Fenlalio.ReferenceData.Services.Contracts.CurrencyReference;
-    using Fenlalio.ReferenceData.Services.Contracts.PurchasingCategoryReference;
-    using Fenlalio.ReferenceData.Services.Contracts.TimeZoneReferenceData;
-    using Fenlalio.ReferenceData.Services.Implementation.LanguageReference;
-    using Fenlalio.ReferenceData.Services.Implementation.CountryReference;
-    using Fenlalio.ReferenceData.Services.Implementation.CurrencyReference;
-    using Fenlalio.ReferenceData.Services.Implementation.TimeZoneReferenceData;
-    using Fenlalio.ReferenceData.Services.Implementation.PurchasingCategoryReference;
     using AlneDex.Services.Community.Implementation.Tendering;
-    using Fenlalio.Translator.Services.Contracts.MessageCategories;
 
     #region CompaniesServiceAdapter
     /// <summary>

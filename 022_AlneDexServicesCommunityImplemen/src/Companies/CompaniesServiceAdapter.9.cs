@@ -4,16 +4,9 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Services.Implementation.Common;
-using Fenlalio.CommonLibrary.Core.DAL;
-using Fenlalio.CommonLibrary.SharedStorage;
-using Fenlalio.CommonLibrary.Services.Contracts.Tags;
 using AlneDex.Entities.Marketplace;
-using AlneDex.Entities.Marketplace.Support;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community;
-using AlneDex.Entities.Notifications;
-using AlneDex.Entities.ZalvaRo;
 using AlneDex.Services.Community.Contracts.Companies;
 
 namespace AlneDex.Services.Community.Implementation.Companies
@@ -125,13 +118,13 @@ namespace AlneDex.Services.Community.Implementation.Companies
         /// <param name="ent"> Entity to use in the transformation </param>
         /// 
         /// <returns> Transformed entity </returns>
-        public static FenlalioConnectCompanySettingsCreateDataContract TransformToCreateAttributeGroup(FenlalioConnectCompanySettings ent)
+        public static VortalConnectCompanySettingsCreateDataContract TransformToCreateAttributeGroup(FenlalioConnectCompanySettings ent)
         {
-            FenlalioConnectCompanySettingsCreateDataContract result = null;
+            VortalConnectCompanySettingsCreateDataContract result = null;
 
             if (ent != null)
             {
-                result = new FenlalioConnectCompanySettingsCreateDataContract();
+                result = new VortalConnectCompanySettingsCreateDataContract();
 
                 result.InternalUID = ent.InternalUID;
 
@@ -173,20 +166,20 @@ namespace AlneDex.Services.Community.Implementation.Companies
         /// <param name="ents"> List of entities to use in the transformation </param>
         /// 
         /// <returns> List of transformed entities </returns>
-        public static CustomListDataContract<FenlalioConnectCompanySettingsCreateDataContract> TransformToCreateAttributeGroup(CustomList<FenlalioConnectCompanySettings> ents)
+        public static CustomListDataContract<VortalConnectCompanySettingsCreateDataContract> TransformToCreateAttributeGroup(CustomList<FenlalioConnectCompanySettings> ents)
         {
             // Uses the single-item TransformToCreateAttributeGroup for each entity in the list.
-            return TransformEntityListToDataContractList<FenlalioConnectCompanySettingsCreateDataContract, FenlalioConnectCompanySettings>(ents, TransformToCreateAttributeGroup);
+            return TransformEntityListToDataContractList<VortalConnectCompanySettingsCreateDataContract, FenlalioConnectCompanySettings>(ents, TransformToCreateAttributeGroup);
         }
 
         ///<summary>
         ///Transforms a create data contract to an entity
         ///</summary>
         ///
-        ///<param name="dc"> FenlalioConnectCompanySettingsCreateDataContract to transform </param>
+        ///<param name="dc"> VortalConnectCompanySettingsCreateDataContract to transform </param>
         ///
         ///<returns> Transformed entity </returns>
-        public static AlneDex.Entities.Community.Companies.FenlalioConnectCompanySettings Transform(FenlalioConnectCompanySettingsCreateDataContract dc)
+        public static AlneDex.Entities.Community.Companies.FenlalioConnectCompanySettings Transform(VortalConnectCompanySettingsCreateDataContract dc)
         {
             AlneDex.Entities.Community.Companies.FenlalioConnectCompanySettings result = null;
 
@@ -231,14 +224,14 @@ namespace AlneDex.Services.Community.Implementation.Companies
         ///Transforms a list of create data contracts into a list of entities
         ///</summary>
         ///
-        ///<param name="dcs"> List of FenlalioConnectCompanySettingsCreateDataContract to transform </param>
+        ///<param name="dcs"> List of VortalConnectCompanySettingsCreateDataContract to transform </param>
         ///
         ///<returns> List of transformed entities </returns>
-        public static EntityList<AlneDex.Entities.Community.Companies.FenlalioConnectCompanySettings> Transform(CustomListDataContract<FenlalioConnectCompanySettingsCreateDataContract> dcs)
+        public static EntityList<AlneDex.Entities.Community.Companies.FenlalioConnectCompanySettings> Transform(CustomListDataContract<VortalConnectCompanySettingsCreateDataContract> dcs)
         {
             // Each contract in the list goes through the single-item Transform, keeping the
             // MarkOld rule per item.
-            return TransformDataContractListToEntityList<AlneDex.Entities.Community.Companies.FenlalioConnectCompanySettings, FenlalioConnectCompanySettingsCreateDataContract>(dcs, Transform);
+            return TransformDataContractListToEntityList<AlneDex.Entities.Community.Companies.FenlalioConnectCompanySettings, VortalConnectCompanySettingsCreateDataContract>(dcs, Transform);
         }
         /// <summary>
         /// Transforms an entity into a create attribute group data contract

@@ -4,42 +4,15 @@ namespace AlneDex.Services.Community.Implementation.Companies
 
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.SOA;
-	using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-	using Fenlalio.Receiver.Services.Contracts.Settings.Data;
-	using Fenlalio.ReferenceData.Framework.Services;
-	using Fenlalio.Translator.Framework.Services;
 
 	using AlneDex.Entities.Community.Companies;
-	using AlneDex.Entities.Community.Contracts;
-	using AlneDex.Entities.Community.Contracts.Security;
-	using AlneDex.Entities.Community.Contracts.Security.Rules;
-	using AlneDex.Entities.Community.Negotiations;
-	using AlneDex.Entities.Community.RFx;
-	using AlneDex.Entities.Community.RFx.Contracts;
-	using AlneDex.Entities.Community.RFx.Questionnaires.Contracts.Responded;
 	using AlneDex.Entities.Community.Tendering;
-	using AlneDex.Entities.Community.Tendering.Contracts;
-	using AlneDex.Entities.Community.Tendering.RFx;
 	using AlneDex.Services.Community.Contracts.Companies;
-	using AlneDex.Services.Community.Contracts.Contracts.Security;
-	using AlneDex.Services.Community.Contracts.Contracts.Security.Rules;
-	using AlneDex.Services.Community.Contracts.Negotiations;
 	using AlneDex.Services.Community.Contracts.Tendering;
-	using AlneDex.Services.Community.Contracts.Tendering.RFx;
 	using AlneDex.Services.Community.Implementation.Common;
 	using AlneDex.Services.Community.Implementation.Companies;
-	using AlneDex.Services.Community.Implementation.Contracts.Security;
-	using AlneDex.Services.Community.Implementation.Contracts.Security.Rules;
-	using AlneDex.Services.Community.Implementation.Negotiations;
 	using AlneDex.Services.Community.Implementation.Tendering;
-	using AlneDex.Services.Community.Implementation.Tendering.RFx;
-	using AlneDex.Services.Contracts.Community.Companies;
-	using AlneDex.Services.Contracts.Community.Documents.Content;
-	using AlneDex.Services.Contracts.Community.Tendering.RFx.Enums;
 	using AlneDex.Services.Marketplace.Contracts;
-	using AlneDex.Services.Marketplace.Contracts.Theme;
-	using AlneDex.ZalvaRo.Services.Contracts;
-	using AlneDex.ZalvaRo.Services.Contracts.Enums;
 
 	public partial class CompaniesServiceAdapter : ServiceAdapterBase
 	{

@@ -20,9 +20,9 @@ namespace AlneDex.Services.Community.Implementation.Companies
 		/// This service returns 1/0 depending if company is connected in Fenlalio and Alnedex.
 		/// No authorization is present on this service.
         /// </summary>
-        protected virtual CompanyIsFenlalioConnectAllowedResponseMessage CompanyIsFenlalioConnectAllowedImplementation(CompanyIsFenlalioConnectAllowedRequestMessage request)
+        protected virtual CompanyIsVortalConnectAllowedResponseMessage CompanyIsFenlalioConnectAllowedImplementation(CompanyIsVortalConnectAllowedRequestMessage request)
         {
-            CompanyIsFenlalioConnectAllowedResponseMessage response = null;
+            CompanyIsVortalConnectAllowedResponseMessage response = null;
 
             // The context variable is never read, but the using block is still needed. It scopes a
             // repository context around the whole transaction and disposes it only after the

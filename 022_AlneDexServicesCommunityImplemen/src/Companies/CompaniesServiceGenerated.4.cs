@@ -3,15 +3,12 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Connector.Implementation;
 using CompaniesImplementation = AlneDex.Services.Community.Implementation.Companies;
 
 using AlneDex.Services.Community.Contracts.Companies;
 using BusinessTransactionsNS = AlneDex.Entities.Community.Companies.BusinessTransactions;
-using TypesNS = AlneDex.Entities.Community.Companies.Types;
 
 using Fenlalio.CommonLibrary.Common;
-using ZalvaRoService = AlneDex.ZalvaRo.Services.Contracts;
 
 namespace AlneDex.Services.Community.Implementation.Companies {
     public abstract partial class CompaniesServiceGenerated : ServiceImplementationBase, ICompaniesService {

@@ -47,8 +47,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
 	using T_CRMRQ = AlneDex.Services.Community.Contracts.Companies.CompanyRecentlyModifiedRequestMessage;
 	using T_CRMRS = AlneDex.Services.Community.Contracts.Companies.CompanyRecentlyModifiedResponseMessage;
 
-	using T_CUDVCCSRQ = AlneDex.Services.Community.Contracts.Companies.CUDFenlalioConnectCompanySettingsRequestMessage;
-	using T_CUDVCCSRS = AlneDex.Services.Community.Contracts.Companies.CUDFenlalioConnectCompanySettingsResponseMessage;
+	using T_CUDVCCSRQ = AlneDex.Services.Community.Contracts.Companies.CUDVortalConnectCompanySettingsRequestMessage;
+	using T_CUDVCCSRS = AlneDex.Services.Community.Contracts.Companies.CUDVortalConnectCompanySettingsResponseMessage;
 
 	/// <summary>
     /// Provides access to service-level functions for module: Companies

@@ -2,7 +2,6 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Helpers;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Entities.Community.Companies.BusinessTransactions;
 using AlneDex.Services.Community.Contracts.Companies;
@@ -17,11 +16,11 @@ namespace AlneDex.Services.Community.Implementation.Companies
 /// output back. The methods are virtual, so an override can change one operation without touching
 /// the others.
 /// </summary>
-protected virtual CUDFenlalioConnectCompanySettingsResponseMessage CUDFenlalioConnectCompanySettingsImplementation(CUDFenlalioConnectCompanySettingsRequestMessage request)
+protected virtual CUDVortalConnectCompanySettingsResponseMessage CUDFenlalioConnectCompanySettingsImplementation(CUDVortalConnectCompanySettingsRequestMessage request)
 {
 	// This stays null only if an exception leaves the method early. In that case the null is never
 	// returned, because the exception propagates instead.
-	CUDFenlalioConnectCompanySettingsResponseMessage response = null;
+	CUDVortalConnectCompanySettingsResponseMessage response = null;
 	// Nested usings dispose in reverse order, so the business transaction is disposed before this
 	// context. Both are disposed even when Execute or a Transform throws, and the exception then
 	// reaches the caller with no response.

@@ -1,11 +1,7 @@
 using System.ServiceModel;
 using AlneDex.Entities.Community.Credits;
 using AlneDex.Services.Community.Contracts.Credits;
-using AlneDex.Services.Community.Contracts.Exceptions;
-using AlneDex.Services.Community.Generated.Credits;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.EntitiesBase.RequestResponse;
-using Fenlalio.CommonLibrary.Services.Contracts.RequestResponse;
 
 namespace AlneDex.Services.Community.Implementation.Credits
 {

@@ -1,10 +1,8 @@
 using AlneDex.Entities.Community.Credits.BusinessTransactions;
-using AlneDex.Entities.Community.Credits.QueryParameters;
 using AlneDex.Services.Community.Contracts.Credits;
 using AlneDex.Services.Community.Contracts.Credits.Generated;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Implementation.Common;
 
 namespace AlneDex.Services.Community.Implementation.Credits
 {

@@ -1,21 +1,17 @@
 using System;
 
 
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
 
-using Fenlalio.CommonLibrary.Util;
 
 using Fenlalio.CommonLibrary.Exceptions;
 
-using Fenlalio.CommonLibrary.BusinessRules;
 
 using AlneDex.Entities.Community.Common;
 using AlneDex.Entities.Community.Credits;
 using AlneDex.Services.Community.Contracts.Credits;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Community.Credits.BusinessTransactions;
 namespace AlneDex.Services.Community.Implementation.Credits

@@ -1,15 +1,10 @@
 using System;
 using AlneDex.Services.Community.Contracts.Credits;
 using AlneDex.Entities.Community.Credits;
-using AlneDex.Services.Community.Implementation.Credits.FunctionalTranslators;
-using Fenlalio.CommonLibrary.ExceptionManagement.BusinessLayer;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Entities.Community;
-using AlneDex.Services.Community.Implementation.CommunityServicesHost;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.ExceptionManagement;
-using Fenlalio.CommonLibrary.ExceptionManagement.ExceptionsDataContracts;
 
 namespace AlneDex.Services.Community.Implementation.Credits
 {

@@ -2,7 +2,6 @@ using System;
 
 
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Core;
 
 using Fenlalio.CommonLibrary.Collections;
 

@@ -1,10 +1,7 @@
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.ExceptionHandling;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using AlneDex.Services.Community.Contracts.Credits;
 using AlneDex.Entities.Community.Credits.BusinessTransactions;
 //ltuLinq OFF

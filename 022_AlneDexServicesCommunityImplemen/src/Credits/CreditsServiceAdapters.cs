@@ -2,15 +2,8 @@ using System;
 using System.Linq;
 using AlneDex.Entities.Community.Credits.BusinessTransactions;
 using AlneDex.Services.Community.Contracts.Credits;
-using Fenlalio.CommonLibrary.Common.Attributes;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Implementation.Common;
-using AlneDex.CommonBusiness.Entities.BusinessTransactions;
-using Fenlalio.CommonLibrary.Services.Implementation.Entities;
 using AlneDex.Services.Marketplace.Contracts.Common;
-using AlneDex.Entities.Common.Mappers;
-using Fenlalio.CommonLibrary.Entities.Mappers;
-using Fenlalio.CommonLibrary.Services.Contracts.App;
 namespace AlneDex.Services.Community.Implementation.Credits
 {
     /// <summary>

@@ -4,7 +4,6 @@ using System.IO;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.BusinessRules;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Entities.Community.Directory;

@@ -1,7 +1,5 @@
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Data.Pagination;
 using AlneDex.Entities.Community;
-using Fenlalio.CommonLibrary.EntitiesBase.DataSearch;
 
 namespace AlneDex.Services.Community.Implementation.Events
 {

@@ -4,8 +4,6 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Services.Community.Contracts.Events;
-using AlneDex.Entities.Community.Events.Suspend;
-using AlneDex.Services.Community.Contracts.Events.Suspend;
 
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Entities;

@@ -5,14 +5,11 @@ namespace AlneDex.Services.Community.Implementation.Events
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Implementation.Communications;
-    using Fenlalio.ReferenceData.Entities.Dynamic;
-    using Fenlalio.ReferenceData.Services.Implementation.Dynamic;
     using AlneDex.Entities.Community.Advertising;
     using AlneDex.Entities.Community.Events;
     using AlneDex.Services.Community.Contracts.Advertising.Generated;
     using AlneDex.Services.Community.Contracts.Events.Generated;
     using AlneDex.Services.Community.Contracts.Events;
-    using AlneDex.CommonBusiness.Services.Implementation.Events;
     public partial class EventsServiceAdapter : ServiceAdapterBase
     {
 

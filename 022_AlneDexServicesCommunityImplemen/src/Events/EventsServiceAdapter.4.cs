@@ -1,21 +1,15 @@
-using Fenlalio.CommonLibrary.Notification;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.ReferenceData.Entities;
-using AlneDex.Entities.Common;
-using AlneDex.Entities.Common.Interface;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.CommonBusiness.Entities.Contract;
-using AlneDex.CommonBusiness.Services.Implementation;
 using AlneDex.Entities.Community.Events;
 using AlneDex.Entities.Community.Events.BusinessTransactions;
 using AlneDex.Services.Community.Contracts.Events;
 using AlneDex.Services.Community.Contracts.Events.Generated;
-using AlneDex.ZalvaRo.Services.Contracts.View;
 
 namespace AlneDex.Services.Community.Implementation.Events
 {

@@ -1,12 +1,6 @@
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataTypes;
-using Fenlalio.CommonLibrary.ExceptionHandling;
-using Fenlalio.CommonLibrary.ExecutionContext;
-using Fenlalio.CommonLibrary.Localization;
-using Fenlalio.CommonLibrary.Sorting;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.URNDefinition;
 
 namespace AlneDex.Services.Community.Implementation.Events
 {

@@ -3,9 +3,6 @@ using Fenlalio.CommonLibrary.SOA;
 
 using AlneDex.Entities.Community.Events.BusinessTransactions;
 using AlneDex.Services.Community.Contracts.Events;
-using Fenlalio.ReferenceData.Services.Implementation.Common;
-using Fenlalio.CommonLibrary.Services.Implementation.Querybuilder;
-using Fenlalio.CommonLibrary.Services.Implementation.Common;
 
 namespace AlneDex.Services.Community.Implementation.Events
 {

@@ -3,13 +3,11 @@ namespace AlneDex.Services.Community.Implementation.Interests
     using AlneDex.Entities.Community.Interests;
     using AlneDex.Services.Community.Contracts.Interests;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.DataAccess;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.SOA;
 
     using Fenlalio.CommonLibrary.Services.Implementation;
-    using Fenlalio.CommonLibrary.Services.Implementation.Common;
 
     public partial class InterestsServiceAdapter : global::Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
     {

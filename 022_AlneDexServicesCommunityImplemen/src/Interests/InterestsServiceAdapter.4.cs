@@ -12,7 +12,7 @@ namespace AlneDex.Services.Community.Implementation.Interests
     /// so the two enums may number their members differently. A new member in either enum must be
     /// added to every mapping of its kind here, or that value will throw NotSupportedException.
     /// </summary>
-    public class InterestsServiceAdapter : ServiceAdapterBase
+    public partial class InterestsServiceAdapter : ServiceAdapterBase
     {
         #region InterestSearchOrderParam
 
