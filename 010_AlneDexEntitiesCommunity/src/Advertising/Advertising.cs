@@ -24,6 +24,25 @@ namespace AlneDex.Entities.Community.Advertising
 		HeightDESC = 7,
 		VersionDateASC = 8,
 		VersionDateDESC = 9,
+		Mask,
+		PlacementId,
+		Undefined,
+		Position,
+		SupportedWidth,
+		SupportedHeight,
+		IsLocked,
+		EffectiveDateStart,
+		ActivationState,
+		Type,
+		Name,
+		Id,
+		AccountName,
+		Network,
+		Website,
+		AdvertisingAreaWidth,
+		AdvertisingAreaHeight,
+		InsertedAt,
+		UpdatedAt,
 	}
 
 	/// <summary>
@@ -42,6 +61,16 @@ namespace AlneDex.Entities.Community.Advertising
 		TipDescription_CZ_DESC = 7,
 		VersionDateASC = 8,
 		VersionDateDESC = 9,
+		Undefined,
+		Content,
+		DateInsert,
+		ActivationState,
+		IsLocked,
+		DurationInHours,
+		TranslationType,
+		UpdatedAdZone,
+		LastUpdated,
+		Trimmed_Content,
 	}
 
 	#endregion Model Enums

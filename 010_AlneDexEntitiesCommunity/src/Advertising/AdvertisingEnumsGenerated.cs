@@ -13,6 +13,9 @@ namespace AlneDex.Entities.Community.Advertising {
         Scheduled,
         
         Expired,
+        Undefined,
+        Waiting,
+        Finished,
     }
     
     /// <summary>
@@ -40,6 +43,26 @@ namespace AlneDex.Entities.Community.Advertising {
         VersionDateASC,
         
         VersionDateDESC,
+        Activities,
+        Click,
+        Consultation,
+        Lead,
+        OfferCreation,
+        Order,
+        Profile,
+        Subscription,
+        Usage,
+        VisitsQuantity,
+        Id,
+        Name,
+        AccountName,
+        Active,
+        AdvertiserId,
+        AdvertiserName,
+        InsertedAt,
+        UpdatedAt,
+        Geography,
+        AudienceName,
     }
     
     public enum AdCampaignSearchOrderParamEnum {
@@ -63,6 +86,26 @@ namespace AlneDex.Entities.Community.Advertising {
         VersionDateASC,
         
         VersionDateDESC,
+        Id,
+        AdTypePositionId,
+        CompanyId,
+        TargetCurrencyId,
+        CountTotalClickThroughs,
+        CountTotalViews,
+        Cost,
+        EndTime,
+        StartTime,
+        Status,
+        Activities,
+        Click,
+        Consultation,
+        Lead,
+        OfferCreation,
+        Order,
+        Profile,
+        Subscription,
+        Usage,
+        VisitsQuantity,
     }
     
     /// <summary>
@@ -76,6 +119,9 @@ namespace AlneDex.Entities.Community.Advertising {
         Buyer,
         
         Cross,
+        All,
+        Homepage,
+        Marketplace,
     }
     
     public enum AdInstanceByCampaignIndexedSearchOrderParamEnum {
@@ -103,6 +149,18 @@ namespace AlneDex.Entities.Community.Advertising {
         VersionDateASC,
         
         VersionDateDESC,
+        Id,
+        Name,
+        AccountName,
+        AdvertisingAreaWidth,
+        AdvertisingAreaHeight,
+        ZoneName,
+        Type,
+        Presentation,
+        StartDate,
+        EndDate,
+        InsertedAt,
+        UpdatedAt,
     }
     
     public enum AdInstanceByCampaignSearchOrderParamEnum {
@@ -130,6 +188,18 @@ namespace AlneDex.Entities.Community.Advertising {
         VersionDateASC,
         
         VersionDateDESC,
+        Id,
+        FriendlyId,
+        Title,
+        Description,
+        DateCreated,
+        ValidFrom,
+        ValidTo,
+        IsEnabled,
+        AdvertiserIndex,
+        AdTypeFormatType,
+        ClicksMade,
+        ImpressionsMade,
     }
     
     public enum AdInstanceSearchOrderParamEnum {
@@ -157,6 +227,29 @@ namespace AlneDex.Entities.Community.Advertising {
         VersionDateASC,
         
         VersionDateDESC,
+        Id,
+        FriendlyId,
+        Title,
+        Description,
+        DateCreated,
+        ValidFrom,
+        ValidTo,
+        IsEnabled,
+        AdvertiserIndex,
+        AdTypeFormatType,
+        ClicksMade,
+        ImpressionsMade,
+        Alias,
+        ClassTypeAlias,
+        ClassTypeName,
+        ClassTypeTypeAlias,
+        ClassTypeTypeName,
+        CountryName,
+        CreatedOn,
+        Name,
+        Position,
+        Price,
+        ValidUntil,
     }
     
     public enum AdInstanceTargetCompaniesSearchOrderParamEnum {
@@ -172,6 +265,12 @@ namespace AlneDex.Entities.Community.Advertising {
         VersionDateASC,
         
         VersionDateDESC,
+        Id,
+        AdInstanceId,
+        TargetCompanyId,
+        Status,
+        UrlDestionation,
+        ViewCount,
     }
     
     /// <summary>
@@ -184,6 +283,8 @@ namespace AlneDex.Entities.Community.Advertising {
         Text,
         
         Flash,
+        Display,
+        RichMedia,
     }
     
     public enum AdTypeSearchOrderParamEnum {
@@ -207,5 +308,15 @@ namespace AlneDex.Entities.Community.Advertising {
         VersionDateASC,
         
         VersionDateDESC,
+        Type,
+        IsActive,
+        Width,
+        Height,
+        MaxFileLength,
+        MaxFileHeight,
+        MaxFileWidth,
+        Id,
+        Name,
+        Description,
     }
 }

@@ -14,6 +14,8 @@ namespace AlneDex.Entities.Community.Companies
     {
         Savings = 0,
         Current = 1,
+        Iban,
+        Aba,
     }
 
     public enum CompanyBusinessUnitsSearchOrderParamEnum
@@ -22,6 +24,10 @@ namespace AlneDex.Entities.Community.Companies
         VersionDateDESC = 1,
         CodeASC = 2,
         CodeDESC = 3,
+        OrderNumberDescending,
+        OrderNumberAscending,
+        TimelineIdDescending,
+        TimelineIdAscending,
     }
 
     /// <summary>
@@ -36,6 +42,8 @@ namespace AlneDex.Entities.Community.Companies
     {
         IdASC = 0,
         IdDESC = 1,
+        Id,
+        Name,
     }
 
     /// <summary>
@@ -47,6 +55,9 @@ namespace AlneDex.Entities.Community.Companies
         ADD = 0,
         REMOVE = 1,
         CHANGE = 2,
+        NewCompany,
+        UpdateCompany,
+        CloseCompany,
     }
 
     /// <summary>
@@ -77,6 +88,49 @@ namespace AlneDex.Entities.Community.Companies
         MemberIsLeader = 19,
         MemberApprovalState = 20,
         MemberApprovalInfo = 21,
+        BUSINESS_PARTNER_GROUP_FIELD_TYPE_INVITATION_COLUMN,
+        LEGAL_ENTITY_NAME,
+        COMPANY,
+        BUYER,
+        BUYER_COMPANY_ROLE,
+        BUYER_CODE,
+        BUYER_COMPANY_NAME,
+        BUYER_COMPANY_COUNTRY,
+        BUYER_COMPANY_REGION,
+        BUYER_REGION_LOCATION,
+        SUPPLIER,
+        SUPPLIER_COMPANY_ROLE,
+        SUPPLIER_CODE,
+        SUPPLIER_COMPANY_NAME,
+        SUPPLIER_COMPANY_COUNTRY,
+        SUPPLIER_COMPANY_REGION,
+        SUPPLIER_REGION_LOCATION,
+        MARKETPLACE,
+        COMPANY_CODE,
+        COMPANY_NAME,
+        COMPANY_COUNTRY,
+        COMPANY_REGION,
+        Mobile,
+        MobileRegion,
+        Email,
+        WebPage,
+        Description,
+        None,
+        Categories,
+        City,
+        Address,
+        AddressNumber,
+        Area,
+        OriginalImage,
+        SmallLogo,
+        MediumLogo,
+        BigLogo,
+        OtherImages,
+        Fullname,
+        Surname,
+        PreName,
+        IdCardNumber,
+        PhoneRegion,
 
     }
 
@@ -84,6 +138,8 @@ namespace AlneDex.Entities.Community.Companies
     {
         IdASC = 0,
         IdDESC = 1,
+        Index,
+        LastUpdateTimestamp,
     }
 
     public enum CompanyRegistrationConfirmationIndexedSearchOrderParamEnum
@@ -100,6 +156,30 @@ namespace AlneDex.Entities.Community.Companies
         CreateDateDESC = 9,
         VersionDateASC = 10,
         VersionDateDESC = 11,
+        Id,
+        IdentificationNumber,
+        Phone1,
+        MobileNumber,
+        CompanyName,
+        CommercialTitle,
+        FirstName,
+        LastName,
+        Email,
+        Status,
+        RegistrationWorkflowStatus,
+        LastUpdateTimestamp,
+        TimelineIdDescending,
+        ShortTitleDescending,
+        TimelineIdAscending,
+        ShortTitleAscending,
+        SubmitterLegalEntityTypeDescending,
+        SubmitterLegalEntityTypeAscending,
+        DateOfRegistrationDescending,
+        DateOfRegistrationAscending,
+        CreatorApplicationContextTypeDescending,
+        CreatorApplicationContextTypeAscending,
+        RegistrationNumberDescending,
+        RegistrationNumberAscending,
     }
 
     /// <summary>
@@ -111,6 +191,9 @@ namespace AlneDex.Entities.Community.Companies
         Registry = 0,
         EditProfile = 1,
         DirectoryPage = 2,
+        Global,
+        Continent,
+        Country,
     }
 
     public enum CompanyRegistryConfigSearchOrderParamEnum
@@ -123,6 +206,14 @@ namespace AlneDex.Entities.Community.Companies
         StateDESC = 5,
         CreateDateASC = 6,
         CreateDateDESC = 7,
+        ID_ASCENDING,
+        ID_DESCENDING,
+        COMPANY_CODE_ASCENDING,
+        COMPANY_CODE_DESCENDING,
+        COMPANY_NAME_ASCENDING,
+        COMPANY_NAME_DESCENDING,
+        COUNTRY_ASCENDING,
+        COUNTRY_DESCENDING,
     }
 
     /// <summary>
@@ -135,6 +226,8 @@ namespace AlneDex.Entities.Community.Companies
         TrueOrFalse = 1,
         Number = 2,
         SelectOption = 3,
+        Date,
+        Boolean,
     }
 
     /// <summary>
@@ -236,6 +329,210 @@ namespace AlneDex.Entities.Community.Companies
         SpecialConditions = 79,
         CompanyRegisteredInSGR = 80,
         HasDisabilities = 81,
+        Email,
+        Nif,
+        Address,
+        Website,
+        TaxCountry,
+        EconomicActivityCode,
+        CertificationsAndAccreditations,
+        OperationType,
+        Lrn,
+        BudgetReviewPeriodType,
+        Phone,
+        MainEconomicInterest,
+        TaxRegime,
+        OrganizationType,
+        Fax,
+        Mobile,
+        CreationDate,
+        OrganizationResponsibleForBudgetType,
+        AdditionalComments,
+        Description,
+        EntityType,
+        CompanyConcurrencyStateFriendly,
+        OtherLegalForm,
+        Lei,
+        BudgetReviewDate,
+        MainActivity,
+        VisibleToAllRegisteredUsers,
+        Apelido,
+        Firmante,
+        Nome,
+        Id,
+        Status,
+        DataCriacao,
+        Versao,
+        Activity,
+        CompanyUniqueIdentification,
+        TaxCountryCode,
+        UscList,
+        ShareholderList,
+        ProfessionalAssociations,
+        Certifications,
+        PreferredShareRightHolderList,
+        NonSharedVotingRightHolderList,
+        OtherInformation,
+        TimeFrame,
+        EstabelecimentoAtividade,
+        Sii2017CodCae,
+        CompanyEconomicInterestGroupList,
+        Atividade,
+        CompanyTypeCode,
+        OrganizacaoResponsavelOrcamento,
+        OrganismoPublicoEfetivoTesouro,
+        EstadoEmpresa,
+        FormaJuridica,
+        TipoOrganizacao,
+        CAE,
+        DateEstablishmentActivity,
+        CreationInterCShortDescription,
+        InterCPositionTechStaffReachingHub,
+        InterProfileSeekByOrg,
+        InterCDoYouPersonallyKnowYou,
+        InterCWhoDidYouShortDescription,
+        InterCProfessionalSkill,
+        AddressVerificationDeclarationNotSubjectToVAT,
+        AddressVerficationDeclarationVATCash,
+        IeeIdentifier,
+        IeeNumber,
+        IeeNomination,
+        IeeCompanyType,
+        IeeTownReference,
+        ManagementOrganMember,
+        ManagementOrganMemberPosition,
+        ManagementOrganMembership,
+        OfficialRegistrationDate,
+        Slogan,
+        NonClassifiedData,
+        DirectParent,
+        UltimateParent,
+        LogoUrl,
+        DUNSNumber,
+        DUNSRegistered,
+        LocalLegalFormCode,
+        LEI,
+        BranchesCount,
+        LegalEntity,
+        ApprovalAuthority,
+        AuthorityLongTitle,
+        InstitutionalSector,
+        ProceduresAndInterests,
+        NationalNotices,
+        Sector,
+        AddressOffice,
+        Unit,
+        OriginalData,
+        Background,
+        ISO,
+        Status2,
+        Flag,
+        RegistrationLocation,
+        RegistryUrl,
+        PublicPermitPresent,
+        ConsolidationLine,
+        HQCode,
+        LastUpdateInfo,
+        Unknown,
+        RegistrationNumber,
+        LegalForm,
+        IsoCountryCode,
+        FoundingDate,
+        ClosingDate,
+        NumberOfWorkers,
+        LegalForm2,
+        RegistryCompanyName,
+        CompanySuffix,
+        PhoneNumber,
+        RegistrationUnitIdentifier,
+        TaxRegistrationNumber,
+        ShareCapital,
+        ShareCapitalCurrency,
+        ShareCapitalCurrencyDate,
+        ShareCapitalInEUR,
+        ShareCapitalInEURDate,
+        MoreThanOneLocation,
+        HasBranches,
+        IsBranch,
+        Coordinates,
+        RawEntityData,
+        VatNumber,
+        PostalAddress,
+        AddressSource,
+        MailingAddress,
+        FinancialAidGranted,
+        WebsiteSource,
+        ManagementOrgan,
+        ForeignOwnershipPercentage,
+        ForeignOwnershipIndicator,
+        OkogucodeList,
+        OkvedcodeList,
+        ProcedureList,
+        OkpdcodeList,
+        CustomerList,
+        ChiefList,
+        SubjectList,
+        LicenseList,
+        Turnover25CorrectionYear,
+        RepresentativeList,
+        PersonnelNumber,
+        Turnover28CorrectionYear,
+        Turnover1CorrectionYear,
+        TurnoverHeaderCorrectionYear,
+        TurnoverHeader28CorrectionAmount,
+        TurnoverHeader1CorrectionAmount,
+        TurnoverHeaderCode,
+        Turnover2CorrectionYear,
+        Turnover8CorrectionAmount,
+        Turnover9CorrectionYear,
+        Turnover9CorrectionAmount,
+        Turnover10CorrectionYear,
+        Turnover10CorrectionAmount,
+        Turnover11CorrectionYear,
+        Turnover11CorrectionAmount,
+        Turnover4CorrectionYear,
+        Turnover4CorrectionAmount,
+        Turnover12CorrectionYear,
+        Turnover12CorrectionAmount,
+        Turnover13CorrectionYear,
+        Turnover14CorrectionYear,
+        Turnover14CorrectionAmount,
+        Turnover15CorrectionYear,
+        Turnover15CorrectionAmount,
+        Turnover18CorrectionAmount,
+        Turnover19CorrectionYear,
+        Turnover19CorrectionAmount,
+        Turnover20CorrectionYear,
+        Turnover20CorrectionAmount,
+        Turnover21CorrectionYear,
+        Turnover21CorrectionAmount,
+        Turnover23CorrectionYear,
+        Turnover23CorrectionAmount,
+        Turnover24CorrectionYear,
+        Turnover24CorrectionAmount,
+        Turnover26CorrectionYear,
+        Turnover26CorrectionAmount,
+        Turnover27CorrectionYear,
+        Turnover27CorrectionAmount,
+        Turnover29CorrectionYear,
+        Turnover29CorrectionAmount,
+        BusinessStatusCode,
+        CraClassification,
+        SpecialBusinessCode,
+        Turnover28CorrectionAmount,
+        Turnover1CorrectionAmount,
+        OwnershipTypeCode1,
+        OwnershipTypeCode2,
+        OwnershipTypeCode3,
+        OwnershipTypeCode4,
+        OwnershipTypeCode5,
+        OwnershipTypeCode,
+        TransactionVolumeMeasurementScale,
+        SaleOffTheCompanysAssetsCode,
+        ProcurementTypeCode,
+        RepresentsStateInterestsCode,
+        Okfscode,
+        InformationSourceCode,
     }
 
     public enum CompanySearchAllCompaniesOrderParamEnum
@@ -248,12 +545,30 @@ namespace AlneDex.Entities.Community.Companies
         NameDESC = 5,
         Name_CZ_ASC = 6,
         Name_CZ_DESC = 7,
+        LegalName,
+        ShortName,
+        City,
+        Country,
+        WantToDo,
+        CompanyType,
+        DepartmentName,
+        Position,
+        ByCompanyId,
+        ByUserId,
+        ByAlias,
+        ByName,
+        ByReference,
+        ByContactPostCode,
+        ByContactCity,
+        ByContactCountry,
     }
 
     public enum CompanySearchQueryOrderParamEnum
     {
         IdASC = 0,
         IdDESC = 1,
+        LegalName,
+        ShortName,
     }
 
     /// <summary>
@@ -264,6 +579,9 @@ namespace AlneDex.Entities.Community.Companies
         Micro = 0,
         Small = 1,
         Median = 2,
+        First,
+        Second,
+        Third,
     }
 
     public enum CompanyTypeProfileSearchOrderParamEnum
@@ -278,6 +596,26 @@ namespace AlneDex.Entities.Community.Companies
         StateDESC = 7,
         VersionDateASC = 8,
         VersionDateDESC = 9,
+        Name,
+        OrganizationNumber,
+        Description,
+        Country,
+        VatNumber,
+        Email,
+        InvoiceEmail,
+        Url,
+        Phone,
+        EuropeanCompanyRegistryCode,
+        OrderByScoreAsc,
+        OrderByScoreDesc,
+        OrderByNbContractsRequestDone12MonthsAsc,
+        OrderByNbContractsRequestDone12MonthsDesc,
+        OrderByNbContractsRequestNotDone12MonthsAsc,
+        OrderByNbContractsRequestNotDone12MonthsDesc,
+        OrderByBilateralDealsDone12MonthsAsc,
+        OrderByBilateralDealsDone12MonthsDesc,
+        OrderByBilateralDealsNotDone12MonthsAsc,
+        OrderByBilateralDealsNotDone12MonthsDesc,
     }
 
     public enum CompanyTypeSearchOrderParamEnum
@@ -292,18 +630,42 @@ namespace AlneDex.Entities.Community.Companies
         ActivationStateDESC = 7,
         VersionDateASC = 8,
         VersionDateDESC = 9,
+        ByCompanyId,
+        ByCompanyName,
+        ByCompanyReference,
+        ByContactCity,
+        ByContactCountry,
+        ByContactPostCode,
+        ByEstablishmentDate,
+        BySize,
+        ByPaymentInDays,
+        ByCompanyAlias,
+        CompanyName,
+        CommercialTitle,
+        MobileNumber,
+        FirstName,
+        LastName,
+        Email,
+        Phone1,
+        Id,
+        Name,
+        LastUpdateTimestamp,
     }
 
     public enum CompanyVATSearchQueryOrderParamEnum
     {
         VATASC = 0,
         VATDESC = 1,
+        CompanyName,
+        VATNumber,
     }
 
     public enum CreationTypeEnum
     {
         Manual = 0,
         BatchImport = 1,
+        Suggest,
+        Claim,
     }
 
     /// <summary>
@@ -325,12 +687,26 @@ namespace AlneDex.Entities.Community.Companies
         RecommendationsCountASC = 10,
         RecommendationsCountDESC = 11,
         Random = 12,
+        Member_name_ASC,
+        Member_name_DESC,
+        Member_main_activity_ASC,
+        Member_main_activity_DESC,
+        Member_country_code_ASC,
+        Member_country_code_DESC,
+        Member_city_ASC,
+        Member_city_DESC,
+        Member_address_ASC,
+        Member_address_DESC,
+        Member_website_ASC,
+        Member_website_DESC,
     }
 
     public enum GetCompaniesByVersionDateOrderParamEnum
     {
         VersionDateASC = 0,
         VersionDateDESC = 1,
+        Index,
+        LastUpdateTimestamp,
     }
 
     public enum GetCompanyByTextforNewMembershipOrderParamEnum
@@ -339,12 +715,24 @@ namespace AlneDex.Entities.Community.Companies
         NameDESC = 1,
         Name_CZ_ASC = 2,
         Name_CZ_DESC = 3,
+        CompanyName,
+        Email,
+        Phone,
+        UIC,
+        Name,
+        SalesInMonth,
+        SalesbyPoints,
+        VATNumber,
     }
 
     public enum GetCompanyInfoForAutocompleteOrderParamEnum
     {
         IdASC = 0,
         IdDESC = 1,
+        OrderByNameAsc,
+        OrderByCompanyNameDesc,
+        CompanyName,
+        Relation,
     }
 
     public enum GetCompanyNameByResourcesOrderParamEnum
@@ -353,6 +741,10 @@ namespace AlneDex.Entities.Community.Companies
         NameDESC = 1,
         Name_CZ_ASC = 2,
         Name_CZ_DESC = 3,
+        ID_ASCENDING,
+        ID_DESCENDING,
+        NAME_ASCENDING,
+        NAME_DESCENDING,
     }
 
     /// <summary>
@@ -363,6 +755,9 @@ namespace AlneDex.Entities.Community.Companies
         Pending = 0,
         Confirmed = 1,
         Rejected = 2,
+        Unchecked,
+        Accept,
+        Reject,
     }
 
     /// <summary>
@@ -381,6 +776,17 @@ namespace AlneDex.Entities.Community.Companies
         RecreationCultureAndReligion = 8,
         Education = 9,
         OtherActivity = 10,
+        MainActivity4_CHEMISTRY,
+        MainActivity5_ASSEMBLING,
+        MainActivity6_CONSTRUCTION,
+        MainActivity7_DEFENCE,
+        MainActivity8_ELECTRONICS,
+        MainActivity9_FOOD,
+        MainActivity10_FORESTRY,
+        MainActivity11_IT_SERVICES,
+        MainActivity1_UNKNOWN,
+        MainActivity2_ADD_FOR_UNDERGROUND_MINING,
+        MainActivity3_AGRICULTURE,
     }
 
     /// <summary>
@@ -401,12 +807,26 @@ namespace AlneDex.Entities.Community.Companies
         Construction = 10,
         Industry = 11,
         Energy = 12,
+        AdvisoryService,
+        AgricultureForestryFishing,
+        CateringService,
+        ExcavationWork,
+        ManufacBusiness,
+        MassAssemblyEvent,
+        MassTransportSector,
+        OperationOfRoads,
+        Other,
+        OutdoorAdvertising,
+        Telecommunications,
+        Tourism,
     }
 
     public enum MembershipOptionEnum
     {
         MakeMember = 0,
         SendRequest = 1,
+        FreeMember,
+        PaidMember,
     }
 
     /// <summary>
@@ -417,6 +837,9 @@ namespace AlneDex.Entities.Community.Companies
         RaizalesDelArchipielagoDeSanAndresProvidencia = 0,
         PalenquerosSanBasilio = 1,
         NegrosMulatosAfrodescendientesAfrocolombianos = 2,
+        NotDefined,
+        Customer,
+        Supplier,
     }
     /// <summary>
     /// The kind of identity document held by a partner, numbered 0 to 4; Otro is the last value.
@@ -428,6 +851,16 @@ namespace AlneDex.Entities.Community.Companies
         NIT = 2,
         Pasaporte = 3,
         Otro = 4,
+        AutoImportApi,
+        AutoImportSftp,
+        InstantBuyerIntegration,
+        InstantBossIntegration,
+        InstantFenlalioIntegration,
+        Manufacturer,
+        Wholesaler,
+        Dealer,
+        ServiceProvider,
+        Partner,
     }
 
     public enum PaymentConditionEnum
@@ -435,6 +868,9 @@ namespace AlneDex.Entities.Community.Companies
         CreditCard = 0,
         MoneyOrder = 1,
         Credit = 2,
+        Pay30Days,
+        Pay60Days,
+        Pay90Days,
     }
 
     /// <summary>
@@ -448,12 +884,19 @@ namespace AlneDex.Entities.Community.Companies
         Annually = 2,
         Trimonthly = 3,
         Quadrimonthly = 4,
+        AtEveryDelivery,
+        AtLeastOncePerMonth,
+        AtLeastOncePerMonthAndWhenValueExceeds10000,
+        AtTheEndOfOrder,
+        AtTheEndOfWork,
     }
 
     public enum PaymentMethodEnum
     {
         DirectDebit = 0,
         MoneyTransfer = 1,
+        Cash,
+        CreditCard,
     }
 
     public enum ScopeEnum
@@ -471,6 +914,9 @@ namespace AlneDex.Entities.Community.Companies
         NotApplicable = 0,
         DisplacedByViolence = 1,
         Reinstated = 2,
+        Default,
+        Alternative,
+        ForEveryone,
     }
 
     /// <summary>
@@ -481,6 +927,7 @@ namespace AlneDex.Entities.Community.Companies
         Buy = 0,
         Sell = 1,
         BuySell = 2,
+        SellAndBuy,
     }
 
     #endregion Model Enums

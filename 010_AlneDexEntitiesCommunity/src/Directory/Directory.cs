@@ -43,6 +43,11 @@ namespace AlneDex.Entities.Community.Directory
         Modified = 10,
         Canceled = 15,
         Expired = 20,
+        Rejected,
+        WaitingForApproval,
+        WaitingForRework,
+        Approved,
+        Withdrawn,
     }
 
     /// <summary>
@@ -71,6 +76,8 @@ namespace AlneDex.Entities.Community.Directory
         All = 0,
         Sanction = 1,
         Inability = 2,
+        OnlyNegative,
+        OnlyPositive,
     }
 
     public enum CompanyNetworkInterestTypeEnum
@@ -103,6 +110,12 @@ namespace AlneDex.Entities.Community.Directory
         ResponsibleUserUpdate = 3,
         FinancialDataUpdate = 4,
         GeneralInformationUpdate = 5,
+        Login,
+        Logout,
+        Click,
+        View,
+        Book,
+        Invoice,
     }
 
     public enum DirectoryOrderOptionsEnum
@@ -113,6 +126,12 @@ namespace AlneDex.Entities.Community.Directory
         Ranking = 3,
         Recommendations = 4,
         Habitual = 5,
+        NameLocalNameAsc,
+        NameLocalNameDesc,
+        City,
+        Registered,
+        Distance,
+        Relevance,
     }
 
     public enum DirectorySearchOptionsEnum
@@ -124,6 +143,11 @@ namespace AlneDex.Entities.Community.Directory
         DUNS = 4,
         Address = 5,
         CompanyCode = 6,
+        ContainsSearch,
+        NameSearch,
+        PhoneSearch,
+        SmsSearch,
+        TagSearch,
     }
 
     /// <summary>
@@ -143,6 +167,9 @@ namespace AlneDex.Entities.Community.Directory
         Buyer = 0,
         Supplier = 1,
         Other = 2,
+        IVType,
+        OVType,
+        Default,
     }
 
     #endregion Model Enums

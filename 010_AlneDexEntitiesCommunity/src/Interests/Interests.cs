@@ -36,6 +36,8 @@ namespace AlneDex.Entities.Community.Interests
     {
         Commercial = 0,
         Informative = 1,
+        Global,
+        Local,
     }
 
     /// <summary>
@@ -73,6 +75,36 @@ namespace AlneDex.Entities.Community.Interests
         StarterUsersGroup_CZ_DESC = 27,
         VersionDateASC = 28,
         VersionDateDESC = 29,
+        InterestId,
+        InterestCode,
+        InterestName,
+        InterestDesc,
+        InterestSmallPicture,
+        InterestBigPicture,
+        InterestScope,
+        InterestIsLeaf,
+        InterestIsRoot,
+        InterestIsInternal,
+        InterestLevel,
+        InterestParentInterest,
+        InterestParentInterestCode,
+        InterestParentInterestName,
+        InterestStatus,
+        InterestCrtDate,
+        InterestCrtUserId,
+        InterestUpdDate,
+        InterestUpdUserId,
+        InterestTranscode,
+        InterestMKPGroupCode,
+        InterestMKPGroupName,
+        InterestMKPClassCode,
+        InterestMKPClassName,
+        InterestMKPFamilyCode,
+        InterestMKPFamilyName,
+        InterestMKPSegmentCode,
+        InterestMKPSegmentName,
+        InterestMKPCommodityCode,
+        InterestMKPCommodityName,
     }
 
     #endregion Model Enums

@@ -1,4 +1,5 @@
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;
 

@@ -13,6 +13,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 using ServiceContract = AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Services.Implementation.Common;
 
 using AlneDex.Entities.Community;
 //

@@ -6,6 +6,7 @@
  using AlneDex.Entities.Community.Advertising;
  using Fenlalio.CommonLibrary.EntitiesBase;
  using Fenlalio.CommonLibrary.Collections;
+ using Fenlalio.CommonLibrary.Services.Implementation.Common;
 
 namespace AlneDex.Services.Community.Implementation.Advertising
 {

@@ -1,5 +1,6 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using AlneDex.Entities.Community.Advertising;
 using AlneDex.Services.Community.Contracts.Advertising;
 

@@ -3,6 +3,7 @@ using AlneDex.Services.Community.Contracts.Advertising;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Services.Community.Implementation.Advertising

@@ -4,6 +4,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Enums;
+	using Fenlalio.CommonLibrary.Services.Implementation.Common;
     using AlneDex.Entities.Community.Advertising;
     using AlneDex.Services.Community.Contracts.Advertising;
     using AlneDex.Services.Community.Contracts.Advertising.Generated;

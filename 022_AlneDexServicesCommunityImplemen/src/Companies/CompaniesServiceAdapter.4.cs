@@ -5,6 +5,7 @@ using AlneDex.Entities.Community.Common;
 using AlneDex.Services.Community.Contracts.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Services.Community.Implementation.Companies

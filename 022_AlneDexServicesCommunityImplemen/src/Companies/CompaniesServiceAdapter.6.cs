@@ -5,6 +5,7 @@ using AlneDex.Entities.Community.Companies;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Companies.Generated;
 using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using System.ServiceModel;
 
 namespace AlneDex.Services.Community.Implementation.Companies

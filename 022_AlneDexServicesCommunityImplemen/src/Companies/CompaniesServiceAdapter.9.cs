@@ -4,6 +4,7 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Implementation;
+using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Community.Companies;
 using AlneDex.Entities.Community;

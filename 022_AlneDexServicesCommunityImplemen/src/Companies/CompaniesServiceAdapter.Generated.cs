@@ -1,4 +1,5 @@
 using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Services.Community.Implementation.Companies

@@ -3,6 +3,7 @@ using AlneDex.Services.Community.Contracts.Credits;
 using AlneDex.Services.Community.Contracts.Credits.Generated;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Implementation.Common;
 
 namespace AlneDex.Services.Community.Implementation.Credits
 {

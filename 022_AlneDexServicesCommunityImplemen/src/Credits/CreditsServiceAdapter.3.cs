@@ -12,6 +12,7 @@ using AlneDex.Entities.Community.Common;
 using AlneDex.Entities.Community.Credits;
 using AlneDex.Services.Community.Contracts.Credits;
 using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Entities.Community.Credits.BusinessTransactions;
 namespace AlneDex.Services.Community.Implementation.Credits

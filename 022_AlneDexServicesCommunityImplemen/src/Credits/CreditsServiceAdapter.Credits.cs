@@ -2,6 +2,7 @@ using System;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using AlneDex.Services.Community.Contracts.Credits;
 using AlneDex.Entities.Community.Credits;
 //ltuLinq OFF

@@ -3,6 +3,7 @@ namespace AlneDex.Services.Community.Implementation.Credits
     using Fenlalio.CommonLibrary.SOA;
     using AlneDex.Entities.Community.Credits;
     using AlneDex.Services.Community.Contracts.Credits;
+    using Fenlalio.CommonLibrary.Services.Implementation.Common;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
 

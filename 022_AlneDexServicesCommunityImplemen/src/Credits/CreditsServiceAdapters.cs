@@ -3,6 +3,7 @@ using System.Linq;
 using AlneDex.Entities.Community.Credits.BusinessTransactions;
 using AlneDex.Services.Community.Contracts.Credits;
 using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using AlneDex.Services.Marketplace.Contracts.Common;
 namespace AlneDex.Services.Community.Implementation.Credits
 {

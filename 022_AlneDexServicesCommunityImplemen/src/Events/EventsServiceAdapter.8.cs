@@ -1,5 +1,6 @@
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Implementation.Common;
 
 using AlneDex.Entities.Community.Events.BusinessTransactions;
 using AlneDex.Services.Community.Contracts.Events;

@@ -6,6 +6,7 @@ namespace AlneDex.Services.Community.Implementation.Interests
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Implementation.Common;
 
     using Fenlalio.CommonLibrary.Services.Implementation;
 

@@ -2,6 +2,7 @@ using AlneDex.Entities.Community.Interests;
 using AlneDex.Services.Community.Contracts.Interests;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Services.Implementation.Common;
 
 using Generated = AlneDex.Services.Community.Contracts.Interests.Generated;
 

@@ -2,6 +2,7 @@ using AlneDex.Services.Community.Contracts.Interests;
 using AlneDex.Entities.Community.Interests;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Services.Community.Implementation.Interests

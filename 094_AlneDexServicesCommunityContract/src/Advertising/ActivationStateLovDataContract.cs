@@ -31,6 +31,12 @@ namespace AlneDex.Services.Community.Contracts.Advertising {
 		/// Expired ad instance, that is going to be deactivated.
 		/// </summary>
 		[EnumMember]
-		Expired
+		Expired,
+		[EnumMember]
+		Undefined,
+		[EnumMember]
+		Waiting,
+		[EnumMember]
+		Finished,
 	}
 }

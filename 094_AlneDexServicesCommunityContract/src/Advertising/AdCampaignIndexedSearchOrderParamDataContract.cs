@@ -67,6 +67,46 @@ namespace AlneDex.Services.Community.Contracts.Advertising {
 		/// Version date order - DESC
 		/// </summary>
 		[EnumMember]
-		VersionDateDESC
+		VersionDateDESC,
+		[EnumMember]
+		Activities,
+		[EnumMember]
+		Click,
+		[EnumMember]
+		Consultation,
+		[EnumMember]
+		Lead,
+		[EnumMember]
+		OfferCreation,
+		[EnumMember]
+		Order,
+		[EnumMember]
+		Profile,
+		[EnumMember]
+		Subscription,
+		[EnumMember]
+		Usage,
+		[EnumMember]
+		VisitsQuantity,
+		[EnumMember]
+		Id,
+		[EnumMember]
+		Name,
+		[EnumMember]
+		AccountName,
+		[EnumMember]
+		Active,
+		[EnumMember]
+		AdvertiserId,
+		[EnumMember]
+		AdvertiserName,
+		[EnumMember]
+		InsertedAt,
+		[EnumMember]
+		UpdatedAt,
+		[EnumMember]
+		Geography,
+		[EnumMember]
+		AudienceName,
 	}
 }

@@ -67,6 +67,46 @@ namespace AlneDex.Services.Community.Contracts.Advertising {
 		/// Version date order - DESC
 		/// </summary>
 		[EnumMember]
-		VersionDateDESC
+		VersionDateDESC,
+		[EnumMember]
+		Id,
+		[EnumMember]
+		AdTypePositionId,
+		[EnumMember]
+		CompanyId,
+		[EnumMember]
+		TargetCurrencyId,
+		[EnumMember]
+		CountTotalClickThroughs,
+		[EnumMember]
+		CountTotalViews,
+		[EnumMember]
+		Cost,
+		[EnumMember]
+		EndTime,
+		[EnumMember]
+		StartTime,
+		[EnumMember]
+		Status,
+		[EnumMember]
+		Activities,
+		[EnumMember]
+		Click,
+		[EnumMember]
+		Consultation,
+		[EnumMember]
+		Lead,
+		[EnumMember]
+		OfferCreation,
+		[EnumMember]
+		Order,
+		[EnumMember]
+		Profile,
+		[EnumMember]
+		Subscription,
+		[EnumMember]
+		Usage,
+		[EnumMember]
+		VisitsQuantity,
 	}
 }

@@ -25,6 +25,12 @@ namespace AlneDex.Services.Community.Contracts.Advertising {
 		/// Cross target type.
 		/// </summary>
 		[EnumMember]
-		Cross
+		Cross,
+		[EnumMember]
+		All,
+		[EnumMember]
+		Homepage,
+		[EnumMember]
+		Marketplace,
 	}
 }

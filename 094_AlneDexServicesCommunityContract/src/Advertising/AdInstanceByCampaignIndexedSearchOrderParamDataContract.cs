@@ -79,6 +79,30 @@ namespace AlneDex.Services.Community.Contracts.Advertising {
 		/// Version date order - DESC
 		/// </summary>
 		[EnumMember]
-		VersionDateDESC
+		VersionDateDESC,
+		[EnumMember]
+		Id,
+		[EnumMember]
+		Name,
+		[EnumMember]
+		AccountName,
+		[EnumMember]
+		AdvertisingAreaWidth,
+		[EnumMember]
+		AdvertisingAreaHeight,
+		[EnumMember]
+		ZoneName,
+		[EnumMember]
+		Type,
+		[EnumMember]
+		Presentation,
+		[EnumMember]
+		StartDate,
+		[EnumMember]
+		EndDate,
+		[EnumMember]
+		InsertedAt,
+		[EnumMember]
+		UpdatedAt,
 	}
 }

@@ -79,6 +79,30 @@ namespace AlneDex.Services.Community.Contracts.Advertising {
 		/// Version date order - DESC
 		/// </summary>
 		[EnumMember]
-		VersionDateDESC
+		VersionDateDESC,
+		[EnumMember]
+		Id,
+		[EnumMember]
+		FriendlyId,
+		[EnumMember]
+		Title,
+		[EnumMember]
+		Description,
+		[EnumMember]
+		DateCreated,
+		[EnumMember]
+		ValidFrom,
+		[EnumMember]
+		ValidTo,
+		[EnumMember]
+		IsEnabled,
+		[EnumMember]
+		AdvertiserIndex,
+		[EnumMember]
+		AdTypeFormatType,
+		[EnumMember]
+		ClicksMade,
+		[EnumMember]
+		ImpressionsMade,
 	}
 }

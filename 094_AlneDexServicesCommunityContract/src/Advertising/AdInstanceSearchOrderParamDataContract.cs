@@ -79,6 +79,52 @@ namespace AlneDex.Services.Community.Contracts.Advertising {
 		/// Version date order - DESC
 		/// </summary>
 		[EnumMember]
-		VersionDateDESC
+		VersionDateDESC,
+		[EnumMember]
+		Id,
+		[EnumMember]
+		FriendlyId,
+		[EnumMember]
+		Title,
+		[EnumMember]
+		Description,
+		[EnumMember]
+		DateCreated,
+		[EnumMember]
+		ValidFrom,
+		[EnumMember]
+		ValidTo,
+		[EnumMember]
+		IsEnabled,
+		[EnumMember]
+		AdvertiserIndex,
+		[EnumMember]
+		AdTypeFormatType,
+		[EnumMember]
+		ClicksMade,
+		[EnumMember]
+		ImpressionsMade,
+		[EnumMember]
+		Alias,
+		[EnumMember]
+		ClassTypeAlias,
+		[EnumMember]
+		ClassTypeName,
+		[EnumMember]
+		ClassTypeTypeAlias,
+		[EnumMember]
+		ClassTypeTypeName,
+		[EnumMember]
+		CountryName,
+		[EnumMember]
+		CreatedOn,
+		[EnumMember]
+		Name,
+		[EnumMember]
+		Position,
+		[EnumMember]
+		Price,
+		[EnumMember]
+		ValidUntil,
 	}
 }

@@ -43,6 +43,18 @@ namespace AlneDex.Services.Community.Contracts.Advertising {
 		/// Version date order - DESC
 		/// </summary>
 		[EnumMember]
-		VersionDateDESC
+		VersionDateDESC,
+		[EnumMember]
+		Id,
+		[EnumMember]
+		AdInstanceId,
+		[EnumMember]
+		TargetCompanyId,
+		[EnumMember]
+		Status,
+		[EnumMember]
+		UrlDestionation,
+		[EnumMember]
+		ViewCount,
 	}
 }

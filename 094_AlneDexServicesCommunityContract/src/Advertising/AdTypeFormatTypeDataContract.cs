@@ -25,6 +25,10 @@ namespace AlneDex.Services.Community.Contracts.Advertising {
 		/// Flash ad format type.
 		/// </summary>
 		[EnumMember]
-		Flash
+		Flash,
+		[EnumMember]
+		Display,
+		[EnumMember]
+		RichMedia,
 	}
 }

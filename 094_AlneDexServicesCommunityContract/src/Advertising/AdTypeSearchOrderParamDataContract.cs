@@ -67,6 +67,26 @@ namespace AlneDex.Services.Community.Contracts.Advertising {
 		/// Version date order - DESC
 		/// </summary>
 		[EnumMember]
-		VersionDateDESC
+		VersionDateDESC,
+		[EnumMember]
+		IsActive,
+		[EnumMember]
+		Width,
+		[EnumMember]
+		Height,
+		[EnumMember]
+		MaxFileLength,
+		[EnumMember]
+		MaxFileHeight,
+		[EnumMember]
+		MaxFileWidth,
+		[EnumMember]
+		Id,
+		[EnumMember]
+		Name,
+		[EnumMember]
+		Description,
+		[EnumMember]
+		Type,
 	}
 }

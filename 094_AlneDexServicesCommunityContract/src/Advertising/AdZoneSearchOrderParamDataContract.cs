@@ -67,6 +67,44 @@ namespace AlneDex.Services.Community.Contracts.Advertising {
 		/// Version date order - DESC
 		/// </summary>
 		[EnumMember]
-		VersionDateDESC
+		VersionDateDESC,
+		[EnumMember]
+		Mask,
+		[EnumMember]
+		PlacementId,
+		[EnumMember]
+		Undefined,
+		[EnumMember]
+		Position,
+		[EnumMember]
+		SupportedWidth,
+		[EnumMember]
+		SupportedHeight,
+		[EnumMember]
+		IsLocked,
+		[EnumMember]
+		EffectiveDateStart,
+		[EnumMember]
+		ActivationState,
+		[EnumMember]
+		Type,
+		[EnumMember]
+		Name,
+		[EnumMember]
+		Id,
+		[EnumMember]
+		AccountName,
+		[EnumMember]
+		Network,
+		[EnumMember]
+		Website,
+		[EnumMember]
+		AdvertisingAreaWidth,
+		[EnumMember]
+		AdvertisingAreaHeight,
+		[EnumMember]
+		InsertedAt,
+		[EnumMember]
+		UpdatedAt,
 	}
 }

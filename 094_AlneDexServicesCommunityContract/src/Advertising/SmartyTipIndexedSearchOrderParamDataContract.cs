@@ -22,7 +22,17 @@ namespace AlneDex.Services.Community.Contracts.Advertising
         [EnumMember] TipDescription_CZ_ASC,
         [EnumMember] TipDescription_CZ_DESC,
         [EnumMember] VersionDateASC,
-        [EnumMember] VersionDateDESC
+        [EnumMember] VersionDateDESC,
+        Undefined,
+        Content,
+        DateInsert,
+        ActivationState,
+        IsLocked,
+        DurationInHours,
+        TranslationType,
+        UpdatedAdZone,
+        LastUpdated,
+        Trimmed_Content,
     }
 
     #endregion SmartyTipIndexedSearchOrderParamDataContract

@@ -44,6 +44,28 @@ namespace AlneDex.Services.Community.Contracts.Companies
 		
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		OtherActivity = 10,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		MainActivity4_CHEMISTRY,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		MainActivity5_ASSEMBLING,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		MainActivity6_CONSTRUCTION,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		MainActivity7_DEFENCE,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		MainActivity8_ELECTRONICS,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		MainActivity9_FOOD,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		MainActivity10_FORESTRY,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		MainActivity11_IT_SERVICES,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		MainActivity1_UNKNOWN,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		MainActivity2_ADD_FOR_UNDERGROUND_MINING,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		MainActivity3_AGRICULTURE,
 	}
 	
 	/// <summary>
@@ -98,6 +120,30 @@ namespace AlneDex.Services.Community.Contracts.Companies
 		
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		Energy = 12,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		AdvisoryService,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		AgricultureForestryFishing,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		CateringService,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		ExcavationWork,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		ManufacBusiness,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		MassAssemblyEvent,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		MassTransportSector,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		OperationOfRoads,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Other,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		OutdoorAdvertising,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Telecommunications,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Tourism,
 	}
 	
 	/// <summary>
@@ -113,6 +159,10 @@ namespace AlneDex.Services.Community.Contracts.Companies
 		
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		SendRequest = 1,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		FreeMember,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		PaidMember,
 	}
 	
 	/// <summary>
@@ -131,6 +181,12 @@ namespace AlneDex.Services.Community.Contracts.Companies
 		
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		NegrosMulatosAfrodescendientesAfrocolombianos = 2,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		NotDefined,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Customer,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Supplier,
 	}
 	
 	/// <summary>
@@ -154,6 +210,26 @@ namespace AlneDex.Services.Community.Contracts.Companies
 		
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		Otro = 4,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		AutoImportApi,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		AutoImportSftp,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		InstantBuyerIntegration,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		InstantBossIntegration,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		InstantFenlalioIntegration,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Manufacturer,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Wholesaler,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Dealer,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		ServiceProvider,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Partner,
 	}
 	
 	/// <summary>
@@ -172,6 +248,12 @@ namespace AlneDex.Services.Community.Contracts.Companies
 		
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		Credit = 2,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Pay30Days,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Pay60Days,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Pay90Days,
 	}
 	
 	/// <summary>
@@ -197,6 +279,16 @@ namespace AlneDex.Services.Community.Contracts.Companies
 		
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		Quadrimonthly = 4,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		AtEveryDelivery,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		AtLeastOncePerMonth,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		AtLeastOncePerMonthAndWhenValueExceeds10000,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		AtTheEndOfOrder,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		AtTheEndOfWork,
 	}
 	
 	[System.Serializable()]
@@ -209,6 +301,10 @@ namespace AlneDex.Services.Community.Contracts.Companies
 		
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		MoneyTransfer = 1,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Cash,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		CreditCard,
 	}
 	
 	/// <summary>
@@ -228,6 +324,12 @@ namespace AlneDex.Services.Community.Contracts.Companies
 		
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		PublicPrivate = 2,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Global,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Local,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Personal,
 	}
 	
 	/// <summary>
@@ -246,6 +348,12 @@ namespace AlneDex.Services.Community.Contracts.Companies
 		
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		Reinstated = 2,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Default,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Alternative,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		ForEveryone,
 	}
 	
 	/// <summary>
@@ -270,5 +378,7 @@ namespace AlneDex.Services.Community.Contracts.Companies
 		
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		Seller = 4,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		SellAndBuy,
 	}
 }

@@ -25,6 +25,10 @@ namespace AlneDex.Services.Community.Contracts.Companies
     /// </summary>
     [EnumMember()]
     Current = 1,
+    [EnumMember()]
+    IBAN,
+    [EnumMember()]
+    ABA,
   }
   #endregion
 }

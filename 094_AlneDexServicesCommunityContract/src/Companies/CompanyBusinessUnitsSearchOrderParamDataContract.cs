@@ -24,6 +24,14 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
     [EnumMember()]
     CodeDESC = 3,
+    [EnumMember()]
+    OrderNumberDescending,
+    [EnumMember()]
+    OrderNumberAscending,
+    [EnumMember()]
+    TimelineIdDescending,
+    [EnumMember()]
+    TimelineIdAscending,
   }
   #endregion
 }

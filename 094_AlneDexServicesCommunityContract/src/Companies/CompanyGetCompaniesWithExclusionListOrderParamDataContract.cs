@@ -19,6 +19,10 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
     [EnumMember()]
     IdDESC = 1,
+    [EnumMember()]
+    Id,
+    [EnumMember()]
+    Name,
   }
   #endregion
 }

@@ -22,6 +22,12 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
     [EnumMember()]
     CHANGE = 2,
+    [EnumMember()]
+    NewCompany,
+    [EnumMember()]
+    UpdateCompany,
+    [EnumMember()]
+    CloseCompany,
   }
   #endregion
 }

@@ -18,6 +18,10 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
     [EnumMember()]
     IdDESC = 1,
+    [EnumMember()]
+    Index,
+    [EnumMember()]
+    LastUpdateTimestamp,
   }
   #endregion
 }

@@ -48,6 +48,54 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
     [EnumMember()]
     VersionDateDESC = 11,
+    [EnumMember()]
+    Id,
+    [EnumMember()]
+    IdentificationNumber,
+    [EnumMember()]
+    Phone1,
+    [EnumMember()]
+    MobileNumber,
+    [EnumMember()]
+    CompanyName,
+    [EnumMember()]
+    CommercialTitle,
+    [EnumMember()]
+    FirstName,
+    [EnumMember()]
+    LastName,
+    [EnumMember()]
+    Email,
+    [EnumMember()]
+    Status,
+    [EnumMember()]
+    RegistrationWorkflowStatus,
+    [EnumMember()]
+    LastUpdateTimestamp,
+    [EnumMember()]
+    TimelineIdDescending,
+    [EnumMember()]
+    ShortTitleDescending,
+    [EnumMember()]
+    TimelineIdAscending,
+    [EnumMember()]
+    ShortTitleAscending,
+    [EnumMember()]
+    SubmitterLegalEntityTypeDescending,
+    [EnumMember()]
+    SubmitterLegalEntityTypeAscending,
+    [EnumMember()]
+    DateOfRegistrationDescending,
+    [EnumMember()]
+    DateOfRegistrationAscending,
+    [EnumMember()]
+    CreatorApplicationContextTypeDescending,
+    [EnumMember()]
+    CreatorApplicationContextTypeAscending,
+    [EnumMember()]
+    RegistrationNumberDescending,
+    [EnumMember()]
+    RegistrationNumberAscending,
   }
   #endregion
 }

@@ -28,6 +28,12 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
     [EnumMember()]
     Internal = 4,
+    [EnumMember()]
+    Global,
+    [EnumMember()]
+    Continent,
+    [EnumMember()]
+    Country,
   }
   #endregion
 }

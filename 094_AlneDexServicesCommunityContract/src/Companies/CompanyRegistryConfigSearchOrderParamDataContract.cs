@@ -34,6 +34,22 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
     [EnumMember()]
     CreateDateDESC = 7,
+    [EnumMember()]
+    ID_ASCENDING,
+    [EnumMember()]
+    ID_DESCENDING,
+    [EnumMember()]
+    COMPANY_CODE_ASCENDING,
+    [EnumMember()]
+    COMPANY_CODE_DESCENDING,
+    [EnumMember()]
+    COMPANY_NAME_ASCENDING,
+    [EnumMember()]
+    COMPANY_NAME_DESCENDING,
+    [EnumMember()]
+    COUNTRY_ASCENDING,
+    [EnumMember()]
+    COUNTRY_DESCENDING,
   }
   #endregion
 }

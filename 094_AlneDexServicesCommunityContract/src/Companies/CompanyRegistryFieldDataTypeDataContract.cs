@@ -24,6 +24,10 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
     [EnumMember()]
     SelectOption = 3,
+    [EnumMember()]
+    Date,
+    [EnumMember()]
+    Boolean,
   }
   #endregion
 }

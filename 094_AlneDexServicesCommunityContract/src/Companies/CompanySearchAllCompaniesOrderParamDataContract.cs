@@ -34,6 +34,38 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
     [EnumMember()]
     Name_CZ_DESC = 7,
+    [EnumMember()]
+    LegalName,
+    [EnumMember()]
+    ShortName,
+    [EnumMember()]
+    City,
+    [EnumMember()]
+    Country,
+    [EnumMember()]
+    WantToDo,
+    [EnumMember()]
+    CompanyType,
+    [EnumMember()]
+    DepartmentName,
+    [EnumMember()]
+    Position,
+    [EnumMember()]
+    ByCompanyId,
+    [EnumMember()]
+    ByUserId,
+    [EnumMember()]
+    ByAlias,
+    [EnumMember()]
+    ByName,
+    [EnumMember()]
+    ByReference,
+    [EnumMember()]
+    ByContactPostCode,
+    [EnumMember()]
+    ByContactCity,
+    [EnumMember()]
+    ByContactCountry,
   }
   #endregion
 }

@@ -18,6 +18,10 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
     [EnumMember()]
     IdDESC = 1,
+    [EnumMember()]
+    LegalName,
+    [EnumMember()]
+    ShortName,
   }
   #endregion
 }

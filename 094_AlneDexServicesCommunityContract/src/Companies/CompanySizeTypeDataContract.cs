@@ -31,6 +31,12 @@ namespace AlneDex.Services.Community.Contracts.Companies
     /// </summary>
     [EnumMember()]
     Median = 2,
+    [EnumMember()]
+    First,
+    [EnumMember()]
+    Second,
+    [EnumMember()]
+    Third,
   }
   #endregion
 }

@@ -39,6 +39,46 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
     [EnumMember()]
     VersionDateDESC = 9,
+    [EnumMember()]
+    Name,
+    [EnumMember()]
+    OrganizationNumber,
+    [EnumMember()]
+    Description,
+    [EnumMember()]
+    Country,
+    [EnumMember()]
+    VatNumber,
+    [EnumMember()]
+    Email,
+    [EnumMember()]
+    InvoiceEmail,
+    [EnumMember()]
+    Url,
+    [EnumMember()]
+    Phone,
+    [EnumMember()]
+    EuropeanCompanyRegistryCode,
+    [EnumMember()]
+    OrderByScoreAsc,
+    [EnumMember()]
+    OrderByScoreDesc,
+    [EnumMember()]
+    OrderByNbContractsRequestDone12MonthsAsc,
+    [EnumMember()]
+    OrderByNbContractsRequestDone12MonthsDesc,
+    [EnumMember()]
+    OrderByNbContractsRequestNotDone12MonthsAsc,
+    [EnumMember()]
+    OrderByNbContractsRequestNotDone12MonthsDesc,
+    [EnumMember()]
+    OrderByBilateralDealsDone12MonthsAsc,
+    [EnumMember()]
+    OrderByBilateralDealsDone12MonthsDesc,
+    [EnumMember()]
+    OrderByBilateralDealsNotDone12MonthsAsc,
+    [EnumMember()]
+    OrderByBilateralDealsNotDone12MonthsDesc,
   }
   #endregion
 }

@@ -40,6 +40,46 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
     [EnumMember()]
     VersionDateDESC = 9,
+    [EnumMember()]
+    ByCompanyId,
+    [EnumMember()]
+    ByCompanyName,
+    [EnumMember()]
+    ByCompanyReference,
+    [EnumMember()]
+    ByContactCity,
+    [EnumMember()]
+    ByContactCountry,
+    [EnumMember()]
+    ByContactPostCode,
+    [EnumMember()]
+    ByEstablishmentDate,
+    [EnumMember()]
+    BySize,
+    [EnumMember()]
+    ByPaymentInDays,
+    [EnumMember()]
+    ByCompanyAlias,
+    [EnumMember()]
+    CompanyName,
+    [EnumMember()]
+    CommercialTitle,
+    [EnumMember()]
+    MobileNumber,
+    [EnumMember()]
+    FirstName,
+    [EnumMember()]
+    LastName,
+    [EnumMember()]
+    Email,
+    [EnumMember()]
+    Phone1,
+    [EnumMember()]
+    Id,
+    [EnumMember()]
+    Name,
+    [EnumMember()]
+    LastUpdateTimestamp,
   }
   #endregion
 }

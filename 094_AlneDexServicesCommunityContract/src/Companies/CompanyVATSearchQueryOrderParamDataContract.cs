@@ -18,6 +18,10 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
     [EnumMember()]
     VATDESC = 1,
+    [EnumMember()]
+    CompanyName,
+    [EnumMember()]
+    VATNumber,
   }
   #endregion
 }

@@ -25,6 +25,10 @@ namespace AlneDex.Services.Community.Contracts.Companies
     /// </summary>
     [EnumMember()]
     BatchImport = 1,
+    [EnumMember()]
+    Suggest,
+    [EnumMember()]
+    Claim,
   }
   #endregion
 }

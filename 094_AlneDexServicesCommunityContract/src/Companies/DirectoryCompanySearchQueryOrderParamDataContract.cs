@@ -45,6 +45,30 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
     [EnumMember()]
     RecommendationsCountDESC = 11,
+    [EnumMember()]
+    Member_name_ASC,
+    [EnumMember()]
+    Member_name_DESC,
+    [EnumMember()]
+    Member_main_activity_ASC,
+    [EnumMember()]
+    Member_main_activity_DESC,
+    [EnumMember()]
+    Member_country_code_ASC,
+    [EnumMember()]
+    Member_country_code_DESC,
+    [EnumMember()]
+    Member_city_ASC,
+    [EnumMember()]
+    Member_city_DESC,
+    [EnumMember()]
+    Member_address_ASC,
+    [EnumMember()]
+    Member_address_DESC,
+    [EnumMember()]
+    Member_website_ASC,
+    [EnumMember()]
+    Member_website_DESC,
   }
   #endregion
 }

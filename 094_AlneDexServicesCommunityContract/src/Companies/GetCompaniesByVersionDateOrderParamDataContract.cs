@@ -19,6 +19,10 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
     [EnumMember()]
     VersionDateDESC = 1,
+    [EnumMember()]
+    Index,
+    [EnumMember()]
+    LastUpdateTimestamp,
   }
   #endregion
 }

@@ -24,6 +24,22 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
     [EnumMember()]
     Name_CZ_DESC = 3,
+    [EnumMember()]
+    CompanyName,
+    [EnumMember()]
+    Email,
+    [EnumMember()]
+    Phone,
+    [EnumMember()]
+    UIC,
+    [EnumMember()]
+    Name,
+    [EnumMember()]
+    SalesInMonth,
+    [EnumMember()]
+    SalesbyPoints,
+    [EnumMember()]
+    VATNumber,
   }
   #endregion
 }

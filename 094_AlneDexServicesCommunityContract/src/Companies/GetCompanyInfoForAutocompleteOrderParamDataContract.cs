@@ -19,6 +19,14 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
     [EnumMember()]
     IdDESC = 1,
+    [EnumMember()]
+    OrderByNameAsc,
+    [EnumMember()]
+    OrderByCompanyNameDesc,
+    [EnumMember()]
+    CompanyName,
+    [EnumMember()]
+    Relation,
   }
   #endregion
 }

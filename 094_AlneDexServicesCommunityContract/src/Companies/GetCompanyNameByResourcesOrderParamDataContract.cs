@@ -24,6 +24,14 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
     [EnumMember()]
     Name_CZ_DESC = 3,
+    [EnumMember()]
+    ID_ASCENDING,
+    [EnumMember()]
+    ID_DESCENDING,
+    [EnumMember()]
+    NAME_ASCENDING,
+    [EnumMember()]
+    NAME_DESCENDING,
   }
   #endregion
 }

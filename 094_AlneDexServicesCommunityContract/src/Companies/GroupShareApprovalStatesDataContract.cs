@@ -31,6 +31,12 @@ namespace AlneDex.Services.Community.Contracts.Companies
     /// </summary>
     [EnumMember()]
     Rejected = 2,
+    [EnumMember()]
+    Unchecked,
+    [EnumMember()]
+    Accept,
+    [EnumMember()]
+    Reject,
   }
   #endregion
 }

@@ -86,6 +86,16 @@ namespace AlneDex.Services.Community.Contracts.Directory
 		
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		Expired = 20,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Rejected,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		WaitingForApproval,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		WaitingForRework,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Approved,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Withdrawn,
 	}
 	
 	/// <summary>
@@ -139,6 +149,10 @@ namespace AlneDex.Services.Community.Contracts.Directory
 		
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		Inability = 2,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		OnlyNegative,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		OnlyPositive,
 	}
 	
 	/// <summary>
@@ -214,6 +228,18 @@ namespace AlneDex.Services.Community.Contracts.Directory
 		
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		GeneralInformationUpdate = 5,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Login,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Logout,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Click,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		View,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Book,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Invoice,
 	}
 	
 	/// <summary>
@@ -242,6 +268,18 @@ namespace AlneDex.Services.Community.Contracts.Directory
 		
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		Habitual = 5,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		NameLocalNameAsc,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		NameLocalNameDesc,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		City,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Registered,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Distance,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		Relevance,
 	}
 	
 	/// <summary>
@@ -267,5 +305,15 @@ namespace AlneDex.Services.Community.Contracts.Directory
 		
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		DUNS = 4,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		ContainsSearch,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		NameSearch,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		PhoneSearch,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		SmsSearch,
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		TagSearch,
 	}
 }

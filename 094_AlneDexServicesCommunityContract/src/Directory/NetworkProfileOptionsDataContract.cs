@@ -20,6 +20,12 @@ namespace AlneDex.Services.Community.Contracts.Directory
 		/// Names travel as written; adding a member needs both sides updated before it is sent.
 		/// </summary>
 		[global::System.Runtime.Serialization.EnumMember()]
-		Other
+		Other,
+		[global::System.Runtime.Serialization.EnumMember()]
+		Default,
+		[global::System.Runtime.Serialization.EnumMember()]
+		IVType,
+		[global::System.Runtime.Serialization.EnumMember()]
+		OVType,
 	}
 }

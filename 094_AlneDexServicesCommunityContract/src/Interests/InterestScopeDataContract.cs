@@ -17,6 +17,10 @@ namespace AlneDex.Services.Community.Contracts.Interests
 		/// Add scopes at the end so the existing numbers stay put.
 		/// </summary>
 		[global::System.Runtime.Serialization.EnumMember()]
-		Informative
+		Informative,
+		[global::System.Runtime.Serialization.EnumMember()]
+		Global,
+		[global::System.Runtime.Serialization.EnumMember()]
+		Local,
 	}
 }

@@ -111,6 +111,66 @@ namespace AlneDex.Services.Community.Contracts.Interests
 		VersionDateASC,
 
 		[global::System.Runtime.Serialization.EnumMember()]
-		VersionDateDESC
+		VersionDateDESC,
+		[global::System.Runtime.Serialization.EnumMember()]
+		InterestId,
+		[global::System.Runtime.Serialization.EnumMember()]
+		InterestCode,
+		[global::System.Runtime.Serialization.EnumMember()]
+		InterestName,
+		[global::System.Runtime.Serialization.EnumMember()]
+		InterestDesc,
+		[global::System.Runtime.Serialization.EnumMember()]
+		InterestSmallPicture,
+		[global::System.Runtime.Serialization.EnumMember()]
+		InterestBigPicture,
+		[global::System.Runtime.Serialization.EnumMember()]
+		InterestScope,
+		[global::System.Runtime.Serialization.EnumMember()]
+		InterestIsLeaf,
+		[global::System.Runtime.Serialization.EnumMember()]
+		InterestIsRoot,
+		[global::System.Runtime.Serialization.EnumMember()]
+		InterestIsInternal,
+		[global::System.Runtime.Serialization.EnumMember()]
+		InterestLevel,
+		[global::System.Runtime.Serialization.EnumMember()]
+		InterestParentInterest,
+		[global::System.Runtime.Serialization.EnumMember()]
+		InterestParentInterestCode,
+		[global::System.Runtime.Serialization.EnumMember()]
+		InterestParentInterestName,
+		[global::System.Runtime.Serialization.EnumMember()]
+		InterestStatus,
+		[global::System.Runtime.Serialization.EnumMember()]
+		InterestCrtDate,
+		[global::System.Runtime.Serialization.EnumMember()]
+		InterestCrtUserId,
+		[global::System.Runtime.Serialization.EnumMember()]
+		InterestUpdDate,
+		[global::System.Runtime.Serialization.EnumMember()]
+		InterestUpdUserId,
+		[global::System.Runtime.Serialization.EnumMember()]
+		InterestTranscode,
+		[global::System.Runtime.Serialization.EnumMember()]
+		InterestMKPGroupCode,
+		[global::System.Runtime.Serialization.EnumMember()]
+		InterestMKPGroupName,
+		[global::System.Runtime.Serialization.EnumMember()]
+		InterestMKPClassCode,
+		[global::System.Runtime.Serialization.EnumMember()]
+		InterestMKPClassName,
+		[global::System.Runtime.Serialization.EnumMember()]
+		InterestMKPFamilyCode,
+		[global::System.Runtime.Serialization.EnumMember()]
+		InterestMKPFamilyName,
+		[global::System.Runtime.Serialization.EnumMember()]
+		InterestMKPSegmentCode,
+		[global::System.Runtime.Serialization.EnumMember()]
+		InterestMKPSegmentName,
+		[global::System.Runtime.Serialization.EnumMember()]
+		InterestMKPCommodityCode,
+		[global::System.Runtime.Serialization.EnumMember()]
+		InterestMKPCommodityName,
 	}
 }

@@ -64,6 +64,9 @@ namespace Fenlalio.CommonLibrary.Entities
 
         public virtual int VersionNumber { get; set; }
 
+        /// <summary>The id that ties the entity to the data contract it came from or goes to.</summary>
+        public Guid InternalUID { get; set; } = Guid.NewGuid();
+
         /// <summary>Who created and last changed the entity, and when (read with the audit fields).</summary>
         public AuditFields AuditFields { get; set; }
 
@@ -181,6 +184,12 @@ namespace Fenlalio.CommonLibrary.Entities
         public void MarkPersisted()
         {
             RuntimeState = BaseEntityStateEnum.Persisted;
+        }
+
+        /// <summary>Marks an entity built from a contract of a stored one (its Id above zero) as stored.</summary>
+        public void MarkOld()
+        {
+            MarkPersisted();
         }
 
         public void MarkDeleted()

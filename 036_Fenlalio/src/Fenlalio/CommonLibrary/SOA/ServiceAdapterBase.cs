@@ -33,7 +33,7 @@ namespace Fenlalio.CommonLibrary.SOA
             return list;
         }
 
-        public static CustomListDataContract<TDataContract> TransformEntityListToDataContractList<TEntity, TDataContract>(IEnumerable<TEntity> ents, Func<TEntity, TDataContract> transform)
+        public static CustomListDataContract<TDataContract> TransformEntityListToDataContractList<TDataContract, TEntity>(IEnumerable<TEntity> ents, Func<TEntity, TDataContract> transform)
         {
             if (ents == null)
                 return null;
