@@ -7,5 +7,8 @@ namespace AlneDex.Services.Community.Contracts.Advertising
 	[DataContract(Name = "AdCampaignIndexedSearchQueryParameters", Namespace = "http://www.alnedex.pt/community/Advertising")]
 	[System.SerializableAttribute()]
 	public partial class AdCampaignIndexedSearchQueryParametersDataContract : Generated.AdCampaignIndexedSearchQueryParametersDataContractGenerated
-	{    }
+	{
+[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+public string AllWords2Search { get; set; }
+    }
 }

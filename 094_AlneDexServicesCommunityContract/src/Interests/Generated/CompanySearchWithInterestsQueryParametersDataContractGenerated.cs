@@ -14,6 +14,9 @@ namespace AlneDex.Services.Community.Contracts.Interests.Generated
     [System.SerializableAttribute()]
     public class CompanySearchWithInterestsQueryParametersDataContractGenerated : Fenlalio.CommonLibrary.SOA.MVCManSearchQueryParametersDataContractBase, System.Runtime.Serialization.IExtensibleDataObject
     {
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string AllWords2Search { get; set; }
+
         
         [System.NonSerialized()]
         private System.Runtime.Serialization.ExtensionDataObject _extensionDataField;

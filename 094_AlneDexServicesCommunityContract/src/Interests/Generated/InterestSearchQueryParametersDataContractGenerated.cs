@@ -13,6 +13,9 @@ namespace AlneDex.Services.Community.Contracts.Interests.Generated
     [System.SerializableAttribute()]
     public class InterestSearchQueryParametersDataContractGenerated : MVCManSearchQueryParametersDataContractBase, System.Runtime.Serialization.IExtensibleDataObject
     {
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string AllWords2Search { get; set; }
+
         
         /// <summary>
         /// The two bool flags and Code are the only required members. The bools always serialize,

@@ -11,6 +11,15 @@ namespace Fenlalio.CommonLibrary.SOA
     /// </summary>
     public abstract class ServiceAdapterBase
     {
+        /// <summary>The member of TEnum with the value's name; a name TEnum does not list throws.</summary>
+        public static TEnum TransformEnumByName<TEnum>(Enum value) where TEnum : struct
+        {
+            TEnum result;
+            if (!Enum.TryParse(value.ToString(), out result) || !Enum.IsDefined(typeof(TEnum), result))
+                throw new ArgumentOutOfRangeException("value", value, "No " + typeof(TEnum).Name + " member for this value.");
+            return result;
+        }
+
         public static CustomList<TEntity> TransformDataContractListToCustomList<TEntity, TDataContract>(CustomListDataContract<TDataContract> dcs, Func<TDataContract, TEntity> transform)
         {
             if (dcs == null)
