@@ -99,6 +99,55 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             return dc;
         }
 
+        public static SmartyTipResource Transform(SmartyTipResourceCreateDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            SmartyTipResource ent = new SmartyTipResource();
+            ent.Title = dc.Title;
+            ent.Type = dc.Type;
+            ent.ActivationState = CommonServiceAdapter.Transform(dc.ActivationState);
+            ent.SmartyTipTipResourceId = dc.SmartyTipTipResourceId;
+            ent.Id = dc.Id;
+            ent.VersionNumber = dc.VersionNumber;
+            ent.InternalUID = dc.InternalUID;
+            if (dc.Id > 0)
+                ent.MarkOld();
+            return ent;
+        }
+
+        public static SmartyTipResource Transform(SmartyTipResourceUpdateDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            SmartyTipResource ent = new SmartyTipResource();
+            ent.Title = dc.Title;
+            ent.Type = dc.Type;
+            ent.ActivationState = CommonServiceAdapter.Transform(dc.ActivationState);
+            ent.SmartyTipTipResourceId = dc.SmartyTipTipResourceId;
+            ent.Id = dc.Id;
+            ent.VersionNumber = dc.VersionNumber;
+            ent.InternalUID = dc.InternalUID;
+            if (dc.Id > 0)
+                ent.MarkOld();
+            return ent;
+        }
+
+        public static SmartyTipResourceUpdateDataContract TransformToUpdateAttributeGroup(SmartyTipResource ent)
+        {
+            if (ent == null)
+                return null;
+            SmartyTipResourceUpdateDataContract dc = new SmartyTipResourceUpdateDataContract();
+            dc.Title = ent.Title;
+            dc.Type = ent.Type;
+            dc.Id = ent.Id;
+            dc.ActivationState = CommonServiceAdapter.Transform(ent.ActivationState);
+            dc.SmartyTipTipResourceId = ent.SmartyTipTipResourceId;
+            dc.VersionNumber = ent.VersionNumber;
+            dc.InternalUID = ent.InternalUID;
+            return dc;
+        }
+
         public static InitAdTypeDetailModelBusinessTransactionInput Transform(InitAdTypeDetailModelRequestMessage dc)
         {
             if (dc == null)
@@ -165,8 +214,8 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             dc.CurrentPagingStyle = btOutput.CurrentPagingStyle;
             dc.CustomSearchMode = btOutput.CustomSearchMode;
             dc.SelectedFolder = CommonServiceAdapter.Transform(btOutput.SelectedFolder);
-            dc.BaseStates = Transform(btOutput.BaseStates);
-            dc.ExtraFolders = Transform(btOutput.ExtraFolders);
+            dc.BaseStates = CommonServiceAdapter.Transform(btOutput.BaseStates);
+            dc.ExtraFolders = CommonServiceAdapter.Transform(btOutput.ExtraFolders);
             dc.CustomQueryResult = Transform(btOutput.CustomQueryResult);
             dc.CustomQueryColumns = Transform(btOutput.CustomQueryColumns);
             dc.SmartyTipsSelected = Transform(btOutput.SmartyTipsSelected);
@@ -261,8 +310,8 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             dc.CustomSearchMode = btOutput.CustomSearchMode;
             dc.SelectedFolder = CommonServiceAdapter.Transform(btOutput.SelectedFolder);
             dc.AdCampaignTargetTypes = Transform(btOutput.AdCampaignTargetTypes);
-            dc.BaseStates = Transform(btOutput.BaseStates);
-            dc.ExtraFolders = Transform(btOutput.ExtraFolders);
+            dc.BaseStates = CommonServiceAdapter.Transform(btOutput.BaseStates);
+            dc.ExtraFolders = CommonServiceAdapter.Transform(btOutput.ExtraFolders);
             dc.CustomQueryResult = Transform(btOutput.CustomQueryResult);
             dc.CustomQueryColumns = Transform(btOutput.CustomQueryColumns);
             dc.AdCampaignsSelected = Transform(btOutput.AdCampaignsSelected);
@@ -472,7 +521,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             dc.CustomSearchMode = btOutput.CustomSearchMode;
             dc.SelectedFolder = CommonServiceAdapter.Transform(btOutput.SelectedFolder);
             dc.AdTypeFormatTypes = Transform(btOutput.AdTypeFormatTypes);
-            dc.ExtraFolders = Transform(btOutput.ExtraFolders);
+            dc.ExtraFolders = CommonServiceAdapter.Transform(btOutput.ExtraFolders);
             dc.CustomQueryResult = Transform(btOutput.CustomQueryResult);
             dc.CustomQueryColumns = Transform(btOutput.CustomQueryColumns);
             dc.AdTypesSelected = Transform(btOutput.AdTypesSelected);
@@ -660,7 +709,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             dc.CustomSearchMode = btOutput.CustomSearchMode;
             dc.SelectedFolder = CommonServiceAdapter.Transform(btOutput.SelectedFolder);
             dc.AdTypeFormatTypes = Transform(btOutput.AdTypeFormatTypes);
-            dc.ExtraFolders = Transform(btOutput.ExtraFolders);
+            dc.ExtraFolders = CommonServiceAdapter.Transform(btOutput.ExtraFolders);
             dc.CustomQueryResult = Transform(btOutput.CustomQueryResult);
             dc.CustomQueryColumns = Transform(btOutput.CustomQueryColumns);
             return dc;
@@ -739,8 +788,8 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             dc.CurrentPagingStyle = btOutput.CurrentPagingStyle;
             dc.CustomSearchMode = btOutput.CustomSearchMode;
             dc.SelectedFolder = CommonServiceAdapter.Transform(btOutput.SelectedFolder);
-            dc.BaseStates = Transform(btOutput.BaseStates);
-            dc.ExtraFolders = Transform(btOutput.ExtraFolders);
+            dc.BaseStates = CommonServiceAdapter.Transform(btOutput.BaseStates);
+            dc.ExtraFolders = CommonServiceAdapter.Transform(btOutput.ExtraFolders);
             dc.CustomQueryResult = Transform(btOutput.CustomQueryResult);
             dc.CustomQueryColumns = Transform(btOutput.CustomQueryColumns);
             dc.AdInstancesSelected = Transform(btOutput.AdInstancesSelected);
@@ -842,8 +891,8 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             dc.CustomSearchMode = btOutput.CustomSearchMode;
             dc.SelectedFolder = CommonServiceAdapter.Transform(btOutput.SelectedFolder);
             dc.AdCampaignTargetTypes = Transform(btOutput.AdCampaignTargetTypes);
-            dc.BaseStates = Transform(btOutput.BaseStates);
-            dc.ExtraFolders = Transform(btOutput.ExtraFolders);
+            dc.BaseStates = CommonServiceAdapter.Transform(btOutput.BaseStates);
+            dc.ExtraFolders = CommonServiceAdapter.Transform(btOutput.ExtraFolders);
             dc.CustomQueryResult = Transform(btOutput.CustomQueryResult);
             dc.CustomQueryColumns = Transform(btOutput.CustomQueryColumns);
             return dc;
@@ -918,7 +967,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             dc.ListOfTypes = Transform(btOutput.ListOfTypes);
             dc.ListOfZoneTypes = Transform(btOutput.ListOfZoneTypes);
             dc.FoundCategories = Transform(btOutput.FoundCategories);
-            dc.FoundTargetCompanies = Transform(btOutput.FoundTargetCompanies);
+            dc.FoundTargetCompanies = global::AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(btOutput.FoundTargetCompanies);
             dc.TargetCategoryDescription = btOutput.TargetCategoryDescription;
             dc.FileToDisplayName = btOutput.FileToDisplayName;
             dc.ActiveCompanies = Transform(btOutput.ActiveCompanies);
@@ -976,7 +1025,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             dc.CurrentPagingStyle = btOutput.CurrentPagingStyle;
             dc.CustomSearchMode = btOutput.CustomSearchMode;
             dc.SelectedFolder = CommonServiceAdapter.Transform(btOutput.SelectedFolder);
-            dc.ExtraFolders = Transform(btOutput.ExtraFolders);
+            dc.ExtraFolders = CommonServiceAdapter.Transform(btOutput.ExtraFolders);
             dc.CustomQueryResult = Transform(btOutput.CustomQueryResult);
             dc.CustomQueryColumns = Transform(btOutput.CustomQueryColumns);
             dc.AdZonesSelected = Transform(btOutput.AdZonesSelected);
@@ -1026,7 +1075,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             dc.ListOfActiveTypes = Transform(btOutput.ListOfActiveTypes);
             dc.ListOfZoneTypes = Transform(btOutput.ListOfZoneTypes);
             dc.FoundCategories = Transform(btOutput.FoundCategories);
-            dc.FoundTargetCompanies = Transform(btOutput.FoundTargetCompanies);
+            dc.FoundTargetCompanies = global::AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(btOutput.FoundTargetCompanies);
             dc.TargetCategoryDescription = btOutput.TargetCategoryDescription;
             dc.FileToDisplayName = btOutput.FileToDisplayName;
             dc.ActiveCompanies = Transform(btOutput.ActiveCompanies);
@@ -1059,11 +1108,11 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                 return null;
             InitSmartyTipEditModelResponseMessage dc = new InitSmartyTipEditModelResponseMessage();
             dc.CurrentSmartyTip = Transform(btOutput.CurrentSmartyTip);
-            dc.ActiveCompanies = Transform(btOutput.ActiveCompanies);
+            dc.ActiveCompanies = global::AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(btOutput.ActiveCompanies);
             dc.Resources = Transform(btOutput.Resources);
-            dc.GridSearchMarketplaceConfiguration = Transform(btOutput.GridSearchMarketplaceConfiguration);
-            dc.AvailableMarketplaceConfiguration = Transform(btOutput.AvailableMarketplaceConfiguration);
-            dc.MarketplaceConfigurations = Transform(btOutput.MarketplaceConfigurations);
+            dc.GridSearchMarketplaceConfiguration = global::AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(btOutput.GridSearchMarketplaceConfiguration);
+            dc.AvailableMarketplaceConfiguration = global::AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(btOutput.AvailableMarketplaceConfiguration);
+            dc.MarketplaceConfigurations = global::AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(btOutput.MarketplaceConfigurations);
             dc.SelectedResources = Transform(btOutput.SelectedResources);
             dc.SelectedCompanies = Transform(btOutput.SelectedCompanies);
             dc.SelectedMarketplaceConfigurations = Transform(btOutput.SelectedMarketplaceConfigurations);
@@ -1085,8 +1134,8 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             dc.CurrentPagingStyle = btOutput.CurrentPagingStyle;
             dc.CustomSearchMode = btOutput.CustomSearchMode;
             dc.SelectedFolder = CommonServiceAdapter.Transform(btOutput.SelectedFolder);
-            dc.BaseStates = Transform(btOutput.BaseStates);
-            dc.ExtraFolders = Transform(btOutput.ExtraFolders);
+            dc.BaseStates = CommonServiceAdapter.Transform(btOutput.BaseStates);
+            dc.ExtraFolders = CommonServiceAdapter.Transform(btOutput.ExtraFolders);
             dc.CustomQueryResult = Transform(btOutput.CustomQueryResult);
             dc.CustomQueryColumns = Transform(btOutput.CustomQueryColumns);
             return dc;
@@ -1098,6 +1147,32 @@ namespace AlneDex.Services.Community.Implementation.Advertising
                 return null;
             AdInstanceTargetCompaniesSearchResponseMessage dc = new AdInstanceTargetCompaniesSearchResponseMessage();
             dc.QueryResult = Transform(btOutput.QueryResult);
+            return dc;
+        }
+
+        public static CustomListDataContract<SmartyTipDataContract> Transform(CustomList<SmartyTip> list)
+        {
+            return TransformEntityListToDataContractList<SmartyTipDataContract, SmartyTip>(list, Transform);
+        }
+
+        public static SmartyTipDataContract Transform(SmartyTip ent)
+        {
+            if (ent == null)
+                return null;
+            SmartyTipDataContract dc = new SmartyTipDataContract();
+            dc.Title = ent.Title;
+            dc.TipDescription = Transform(ent.TipDescription);
+            dc.TipCompanyIds = SOAAdapter.Transform(ent.TipCompanyIds);
+            dc.TipMarketplaceIds = SOAAdapter.Transform(ent.TipMarketplaceIds);
+            dc.TipResource = Transform(ent.TipResource);
+            dc.ByCompany = ent.ByCompany;
+            dc.ByMarketplace = ent.ByMarketplace;
+            dc.ByResource = ent.ByResource;
+            dc.Id = ent.Id;
+            dc.ActivationState = CommonServiceAdapter.Transform(ent.ActivationState);
+            dc.DefaultLanguage = ent.DefaultLanguage;
+            dc.InternalUID = ent.InternalUID;
+            dc.VersionNumber = ent.VersionNumber;
             return dc;
         }
 
@@ -1177,27 +1252,6 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             ent.TipResources = dc.TipResources;
             ent.TipLanguage = dc.TipLanguage;
             return ent;
-        }
-
-        public static SmartyTipDataContract Transform(SmartyTip ent)
-        {
-            if (ent == null)
-                return null;
-            SmartyTipDataContract dc = new SmartyTipDataContract();
-            dc.Title = ent.Title;
-            dc.TipDescription = Transform(ent.TipDescription);
-            dc.TipCompanyIds = SOAAdapter.Transform(ent.TipCompanyIds);
-            dc.TipMarketplaceIds = SOAAdapter.Transform(ent.TipMarketplaceIds);
-            dc.TipResource = Transform(ent.TipResource);
-            dc.ByCompany = ent.ByCompany;
-            dc.ByMarketplace = ent.ByMarketplace;
-            dc.ByResource = ent.ByResource;
-            dc.Id = ent.Id;
-            dc.ActivationState = CommonServiceAdapter.Transform(ent.ActivationState);
-            dc.DefaultLanguage = ent.DefaultLanguage;
-            dc.InternalUID = ent.InternalUID;
-            dc.VersionNumber = ent.VersionNumber;
-            return dc;
         }
 
         public static AdInstanceByCampaignIndexedSearchQueryParametersDataContract Transform(AdInstanceByCampaignIndexedSearchQueryParameters ent)
@@ -1332,63 +1386,9 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             return dc;
         }
 
-        public static CustomListDataContract<SmartyTipDataContract> Transform(CustomList<SmartyTip> list)
-        {
-            return TransformEntityListToDataContractList<SmartyTipDataContract, SmartyTip>(list, Transform);
-        }
-
         public static CustomListDataContract<AdCampaignDataContract> Transform(CustomList<AdCampaign> list)
         {
             return TransformEntityListToDataContractList<AdCampaignDataContract, AdCampaign>(list, Transform);
-        }
-
-        public static SmartyTipResource Transform(SmartyTipResourceCreateDataContract dc)
-        {
-            if (dc == null)
-                return null;
-            SmartyTipResource ent = new SmartyTipResource();
-            ent.Title = dc.Title;
-            ent.Type = dc.Type;
-            ent.ActivationState = CommonServiceAdapter.Transform(dc.ActivationState);
-            ent.SmartyTipTipResourceId = dc.SmartyTipTipResourceId;
-            ent.Id = dc.Id;
-            ent.VersionNumber = dc.VersionNumber;
-            ent.InternalUID = dc.InternalUID;
-            if (dc.Id > 0)
-                ent.MarkOld();
-            return ent;
-        }
-
-        public static SmartyTipResource Transform(SmartyTipResourceUpdateDataContract dc)
-        {
-            if (dc == null)
-                return null;
-            SmartyTipResource ent = new SmartyTipResource();
-            ent.Title = dc.Title;
-            ent.Type = dc.Type;
-            ent.ActivationState = CommonServiceAdapter.Transform(dc.ActivationState);
-            ent.SmartyTipTipResourceId = dc.SmartyTipTipResourceId;
-            ent.Id = dc.Id;
-            ent.VersionNumber = dc.VersionNumber;
-            ent.InternalUID = dc.InternalUID;
-            if (dc.Id > 0)
-                ent.MarkOld();
-            return ent;
-        }
-
-        public static SmartyTipResourceUpdateDataContract Transform(SmartyTipResource ent)
-        {
-            if (ent == null)
-                return null;
-            SmartyTipResourceUpdateDataContract dc = new SmartyTipResourceUpdateDataContract();
-            dc.Title = ent.Title;
-            dc.Type = ent.Type;
-            dc.Id = ent.Id;
-            dc.ActivationState = CommonServiceAdapter.Transform(ent.ActivationState);
-            dc.SmartyTipTipResourceId = ent.SmartyTipTipResourceId;
-            dc.VersionNumber = ent.VersionNumber;
-            dc.InternalUID = ent.InternalUID;
-            return dc;
         }
     }
 }

@@ -289,9 +289,9 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.CustomSearchMode = btOutput.CustomSearchMode;
             dc.SelectedFolder = CommonServiceAdapter.Transform(btOutput.SelectedFolder);
             dc.PortalCodeText = btOutput.PortalCodeText;
-            dc.PortalCodeAutoCompleteDatasource = Transform(btOutput.PortalCodeAutoCompleteDatasource);
-            dc.BaseStates = Transform(btOutput.BaseStates);
-            dc.ExtraFolders = Transform(btOutput.ExtraFolders);
+            dc.PortalCodeAutoCompleteDatasource = CommonServiceAdapter.Transform(btOutput.PortalCodeAutoCompleteDatasource);
+            dc.BaseStates = CommonServiceAdapter.Transform(btOutput.BaseStates);
+            dc.ExtraFolders = CommonServiceAdapter.Transform(btOutput.ExtraFolders);
             dc.CustomQueryResult = Transform(btOutput.CustomQueryResult);
             dc.CustomQueryColumns = Transform(btOutput.CustomQueryColumns);
             dc.CompanyRegistryConfigsSelected = Transform(btOutput.CompanyRegistryConfigsSelected);
@@ -438,8 +438,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.CurrentPagingStyle = btOutput.CurrentPagingStyle;
             dc.CustomSearchMode = btOutput.CustomSearchMode;
             dc.SelectedFolder = CommonServiceAdapter.Transform(btOutput.SelectedFolder);
-            dc.BaseStates = Transform(btOutput.BaseStates);
-            dc.ExtraFolders = Transform(btOutput.ExtraFolders);
+            dc.BaseStates = CommonServiceAdapter.Transform(btOutput.BaseStates);
+            dc.ExtraFolders = CommonServiceAdapter.Transform(btOutput.ExtraFolders);
             dc.CustomQueryResult = Transform(btOutput.CustomQueryResult);
             dc.CustomQueryColumns = Transform(btOutput.CustomQueryColumns);
             dc.CompanyTypesSelected = Transform(btOutput.CompanyTypesSelected);
@@ -812,6 +812,30 @@ namespace AlneDex.Services.Community.Implementation.Companies
             return dc;
         }
 
+        public static CompanyTypeUpdateDataContract TransformToUpdateAttributeGroup(CompanyType ent)
+        {
+            if (ent == null)
+                return null;
+            CompanyTypeUpdateDataContract dc = new CompanyTypeUpdateDataContract();
+            dc.Reference = ent.Reference;
+            dc.Name = Transform(ent.Name);
+            dc.Description = Transform(ent.Description);
+            dc.WantToDOsIds = SOAAdapter.Transform(ent.WantToDOsIds);
+            dc.ScopesIds = SOAAdapter.Transform(ent.ScopesIds);
+            dc.MarketsIds = SOAAdapter.Transform(ent.MarketsIds);
+            dc.PortalsIds = SOAAdapter.Transform(ent.PortalsIds);
+            dc.CompanyTypeProfileId = ent.CompanyTypeProfileId;
+            dc.FillAllowedCompanies = ent.FillAllowedCompanies;
+            dc.AllowedCountriesIds = SOAAdapter.Transform(ent.AllowedCountriesIds);
+            dc.NotAllowedCountriesIds = SOAAdapter.Transform(ent.NotAllowedCountriesIds);
+            dc.Id = ent.Id;
+            dc.ActivationState = CommonServiceAdapter.Transform(ent.ActivationState);
+            dc.DefaultLanguage = ent.DefaultLanguage;
+            dc.VersionNumber = ent.VersionNumber;
+            dc.InternalUID = ent.InternalUID;
+            return dc;
+        }
+
         public static GroupShare Transform(GroupShareCreateDataContract dc)
         {
             if (dc == null)
@@ -850,7 +874,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             return ent;
         }
 
-        public static GroupShareUpdateDataContract Transform(GroupShare ent)
+        public static GroupShareUpdateDataContract TransformToUpdateAttributeGroup(GroupShare ent)
         {
             if (ent == null)
                 return null;
@@ -867,7 +891,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             return dc;
         }
 
-        public static CompanyTypeWantToDOUpdateDataContract Transform(CompanyTypeWantToDO ent)
+        public static CompanyTypeWantToDOUpdateDataContract TransformToUpdateAttributeGroup(CompanyTypeWantToDO ent)
         {
             if (ent == null)
                 return null;
@@ -901,7 +925,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             return ent;
         }
 
-        public static CompanyRegistrationConfirmationUpdateDataContract Transform(CompanyRegistrationConfirmation ent)
+        public static CompanyRegistrationConfirmationUpdateDataContract TransformToUpdateAttributeGroup(CompanyRegistrationConfirmation ent)
         {
             if (ent == null)
                 return null;
@@ -1126,6 +1150,21 @@ namespace AlneDex.Services.Community.Implementation.Companies
             return ent;
         }
 
+        public static CompanyTypeProfileUpdateDataContract TransformToUpdateAttributeGroup(CompanyTypeProfile ent)
+        {
+            if (ent == null)
+                return null;
+            CompanyTypeProfileUpdateDataContract dc = new CompanyTypeProfileUpdateDataContract();
+            dc.Reference = ent.Reference;
+            dc.Name = ent.Name;
+            dc.Description = ent.Description;
+            dc.Id = ent.Id;
+            dc.ActivationState = CommonServiceAdapter.Transform(ent.ActivationState);
+            dc.VersionNumber = ent.VersionNumber;
+            dc.InternalUID = ent.InternalUID;
+            return dc;
+        }
+
         public static CompanyRegistryFieldOption Transform(CompanyRegistryFieldOptionUpdateDataContract dc)
         {
             if (dc == null)
@@ -1166,7 +1205,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             return ent;
         }
 
-        public static CompanyRegistryFieldOptionUpdateDataContract Transform(CompanyRegistryFieldOption ent)
+        public static CompanyRegistryFieldOptionUpdateDataContract TransformToUpdateAttributeGroup(CompanyRegistryFieldOption ent)
         {
             if (ent == null)
                 return null;
@@ -1242,6 +1281,33 @@ namespace AlneDex.Services.Community.Implementation.Companies
             return ent;
         }
 
+        public static FinancialUpdateDataContract TransformToUpdateAttributeGroup(Financial ent)
+        {
+            if (ent == null)
+                return null;
+            FinancialUpdateDataContract dc = new FinancialUpdateDataContract();
+            dc.Year = ent.Year;
+            dc.FiscalYear = ent.FiscalYear;
+            dc.FiscalYearRevenue = ent.FiscalYearRevenue;
+            dc.RevenueChange = ent.RevenueChange;
+            dc.NetIncome = ent.NetIncome;
+            dc.TotalAssets = ent.TotalAssets;
+            dc.EBITDA = ent.EBITDA;
+            dc.Employees = ent.Employees;
+            dc.Stockholders = ent.Stockholders;
+            dc.Heritage = ent.Heritage;
+            dc.CurrentAssets = ent.CurrentAssets;
+            dc.CurrentLiabilities = ent.CurrentLiabilities;
+            dc.Liabilities = ent.Liabilities;
+            dc.InterestExpense = ent.InterestExpense;
+            dc.Id = ent.Id;
+            dc.FinancialCurrencyCode = ent.FinancialCurrencyCode;
+            dc.CompanyFinancialRecordsId = ent.CompanyFinancialRecordsId;
+            dc.VersionNumber = ent.VersionNumber;
+            dc.InternalUID = ent.InternalUID;
+            return dc;
+        }
+
         public static CompanyRegistryField Transform(CompanyRegistryFieldCreateDataContract dc)
         {
             if (dc == null)
@@ -1308,6 +1374,20 @@ namespace AlneDex.Services.Community.Implementation.Companies
             return ent;
         }
 
+        public static CompanyMarketplaceConfigurationsUpdateDataContract TransformToUpdateAttributeGroup(CompanyMarketplaceConfigurations ent)
+        {
+            if (ent == null)
+                return null;
+            CompanyMarketplaceConfigurationsUpdateDataContract dc = new CompanyMarketplaceConfigurationsUpdateDataContract();
+            dc.Company = ent.Company;
+            dc.Portal = ent.Portal;
+            dc.MarketplaceConfiguration = ent.MarketplaceConfiguration;
+            dc.Id = ent.Id;
+            dc.VersionNumber = ent.VersionNumber;
+            dc.InternalUID = ent.InternalUID;
+            return dc;
+        }
+
         public static CompanyAttribute Transform(CompanyAttributeUpdateDataContract dc)
         {
             if (dc == null)
@@ -1327,6 +1407,25 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
+        }
+
+        public static CompanyAttributeUpdateDataContract TransformToUpdateAttributeGroup(CompanyAttribute ent)
+        {
+            if (ent == null)
+                return null;
+            CompanyAttributeUpdateDataContract dc = new CompanyAttributeUpdateDataContract();
+            dc.FieldName = ent.FieldName;
+            dc.TextValue = ent.TextValue;
+            dc.BooleanValue = ent.BooleanValue;
+            dc.NumericValue = ent.NumericValue;
+            dc.CustomFieldId = ent.CustomFieldId;
+            dc.SelectOptionId = ent.SelectOptionId;
+            dc.Id = ent.Id;
+            dc.Code = ent.Code;
+            dc.CompanyExtraAttributesId = ent.CompanyExtraAttributesId;
+            dc.VersionNumber = ent.VersionNumber;
+            dc.InternalUID = ent.InternalUID;
+            return dc;
         }
 
         public static CompanyGroupDetail Transform(CompanyGroupDetailCreateDataContract dc)
@@ -1373,7 +1472,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             return ent;
         }
 
-        public static CompanyGroupDetailUpdateDataContract Transform(CompanyGroupDetail ent)
+        public static CompanyGroupDetailUpdateDataContract TransformToUpdateAttributeGroup(CompanyGroupDetail ent)
         {
             if (ent == null)
                 return null;
@@ -1455,6 +1554,22 @@ namespace AlneDex.Services.Community.Implementation.Companies
             return ent;
         }
 
+        public static CompanyIndustrialClassificationUpdateDataContract TransformToUpdateAttributeGroup(CompanyIndustrialClassification ent)
+        {
+            if (ent == null)
+                return null;
+            CompanyIndustrialClassificationUpdateDataContract dc = new CompanyIndustrialClassificationUpdateDataContract();
+            dc.Id = ent.Id;
+            dc.IndClassificationCode = ent.IndClassificationCode;
+            dc.IndClassificationVersion = ent.IndClassificationVersion;
+            dc.IndClassificationNorm = ent.IndClassificationNorm;
+            dc.Code = ent.Code;
+            dc.CompanyId = ent.CompanyId;
+            dc.VersionNumber = ent.VersionNumber;
+            dc.InternalUID = ent.InternalUID;
+            return dc;
+        }
+
         public static CompanyTypeScope Transform(CompanyTypeScopeCreateDataContract dc)
         {
             if (dc == null)
@@ -1483,6 +1598,19 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
+        }
+
+        public static CompanyTypeScopeUpdateDataContract TransformToUpdateAttributeGroup(CompanyTypeScope ent)
+        {
+            if (ent == null)
+                return null;
+            CompanyTypeScopeUpdateDataContract dc = new CompanyTypeScopeUpdateDataContract();
+            dc.Scope = Transform(ent.Scope);
+            dc.Id = ent.Id;
+            dc.ActivationState = CommonServiceAdapter.Transform(ent.ActivationState);
+            dc.VersionNumber = ent.VersionNumber;
+            dc.InternalUID = ent.InternalUID;
+            return dc;
         }
 
         public static CompanyRegistryFieldDoc Transform(CompanyRegistryFieldDocCreateDataContract dc)
@@ -1535,7 +1663,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             return ent;
         }
 
-        public static CompanyRegistryFieldDocUpdateDataContract Transform(CompanyRegistryFieldDoc ent)
+        public static CompanyRegistryFieldDocUpdateDataContract TransformToUpdateAttributeGroup(CompanyRegistryFieldDoc ent)
         {
             if (ent == null)
                 return null;
@@ -1584,7 +1712,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             return ent;
         }
 
-        public static CompaniesToMigrationUpdateDataContract Transform(CompaniesToMigration ent)
+        public static CompaniesToMigrationUpdateDataContract TransformToUpdateAttributeGroup(CompaniesToMigration ent)
         {
             if (ent == null)
                 return null;
@@ -1759,9 +1887,9 @@ namespace AlneDex.Services.Community.Implementation.Companies
             InitInterestEditMarketplaceResponseMessage dc = new InitInterestEditMarketplaceResponseMessage();
             dc.InterestToEdit = global::AlneDex.Services.Community.Implementation.Interests.InterestsServiceAdapter.Transform(btOutput.InterestToEdit);
             dc.CompanyId = btOutput.CompanyId;
-            dc.InterestScopes = Transform(btOutput.InterestScopes);
-            dc.Markets = Transform(btOutput.Markets);
-            dc.InterestedCategories = Transform(btOutput.InterestedCategories);
+            dc.InterestScopes = global::AlneDex.Services.Community.Implementation.Interests.InterestsServiceAdapter.Transform(btOutput.InterestScopes);
+            dc.Markets = global::AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(btOutput.Markets);
+            dc.InterestedCategories = global::AlneDex.Services.Community.Implementation.Interests.InterestsServiceAdapter.Transform(btOutput.InterestedCategories);
             dc.InterestBuyers = Transform(btOutput.InterestBuyers);
             return dc;
         }
@@ -1872,7 +2000,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 return null;
             InitCompanyTypeProfileEditModelResponseMessage dc = new InitCompanyTypeProfileEditModelResponseMessage();
             dc.CurrentProfile = Transform(btOutput.CurrentProfile);
-            dc.States = Transform(btOutput.States);
+            dc.States = CommonServiceAdapter.Transform(btOutput.States);
             return dc;
         }
 
@@ -1984,7 +2112,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             CompanySearchQueryInAdminModeResponseMessage dc = new CompanySearchQueryInAdminModeResponseMessage();
-            dc.Result = Transform(btOutput.Result);
+            dc.Result = global::AlneDex.Services.Community.Implementation.Users.UsersServiceAdapter.Transform(btOutput.Result);
             return dc;
         }
 
@@ -2162,7 +2290,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.Config = Transform(btOutput.Config);
             dc.ActiveCompanyTypes = Transform(btOutput.ActiveCompanyTypes);
             dc.CurrentUser = global::AlneDex.Services.Community.Implementation.Users.UsersServiceAdapter.Transform(btOutput.CurrentUser);
-            dc.MarketList = Transform(btOutput.MarketList);
+            dc.MarketList = global::AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(btOutput.MarketList);
             dc.ActiveTermsOfUseVersionId = btOutput.ActiveTermsOfUseVersionId;
             dc.ActiveTermsOfUseId = btOutput.ActiveTermsOfUseId;
             return dc;
@@ -2561,8 +2689,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.CompanyTypeToDisplay = Transform(btOutput.CompanyTypeToDisplay);
             dc.WantToDOsToDisplay = Transform(btOutput.WantToDOsToDisplay);
             dc.ScopesToDisplay = Transform(btOutput.ScopesToDisplay);
-            dc.MarketsToDisplay = Transform(btOutput.MarketsToDisplay);
-            dc.PortalsToDisplay = Transform(btOutput.PortalsToDisplay);
+            dc.MarketsToDisplay = global::AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(btOutput.MarketsToDisplay);
+            dc.PortalsToDisplay = global::AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(btOutput.PortalsToDisplay);
             dc.AllowedCountries = btOutput.AllowedCountries;
             dc.CompanyTypeCountries = Transform(btOutput.CompanyTypeCountries);
             dc.CountriesToDisplay = Transform(btOutput.CountriesToDisplay);
@@ -2639,8 +2767,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.CurrentPagingStyle = btOutput.CurrentPagingStyle;
             dc.CustomSearchMode = btOutput.CustomSearchMode;
             dc.SelectedFolder = CommonServiceAdapter.Transform(btOutput.SelectedFolder);
-            dc.BaseStates = Transform(btOutput.BaseStates);
-            dc.ExtraFolders = Transform(btOutput.ExtraFolders);
+            dc.BaseStates = CommonServiceAdapter.Transform(btOutput.BaseStates);
+            dc.ExtraFolders = CommonServiceAdapter.Transform(btOutput.ExtraFolders);
             dc.CustomQueryResult = Transform(btOutput.CustomQueryResult);
             dc.CustomQueryColumns = Transform(btOutput.CustomQueryColumns);
             dc.CompanyTypeProfilesSelected = Transform(btOutput.CompanyTypeProfilesSelected);
@@ -3260,6 +3388,25 @@ namespace AlneDex.Services.Community.Implementation.Companies
             return dc;
         }
 
+        public static CustomListDataContract<GetCompanyGroupsByCodeQueryResultSetDataContract> Transform(CustomList<GetCompanyGroupsByCodeQueryResultSet> list)
+        {
+            return TransformEntityListToDataContractList<GetCompanyGroupsByCodeQueryResultSetDataContract, GetCompanyGroupsByCodeQueryResultSet>(list, Transform);
+        }
+
+        public static GetCompanyGroupsByCodeQueryResultSetDataContract Transform(GetCompanyGroupsByCodeQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            GetCompanyGroupsByCodeQueryResultSetDataContract dc = new GetCompanyGroupsByCodeQueryResultSetDataContract();
+            dc.CompanyId = ent.CompanyId;
+            dc.CompanyCode = ent.CompanyCode;
+            dc.Name = ent.Name;
+            dc.VAT = ent.VAT;
+            dc.IBAN = ent.IBAN;
+            dc.RegistrationDate = ent.RegistrationDate;
+            return dc;
+        }
+
         public static CustomListDataContract<GetCompaniesVATsByCodesQueryResultSetDataContract> Transform(CustomList<GetCompaniesVATsByCodesQueryResultSet> list)
         {
             return TransformEntityListToDataContractList<GetCompaniesVATsByCodesQueryResultSetDataContract, GetCompaniesVATsByCodesQueryResultSet>(list, Transform);
@@ -3307,25 +3454,6 @@ namespace AlneDex.Services.Community.Implementation.Companies
             return dc;
         }
 
-        public static CustomListDataContract<GetCompanyGroupsByCodeQueryResultSetDataContract> Transform(CustomList<GetCompanyGroupsByCodeQueryResultSet> list)
-        {
-            return TransformEntityListToDataContractList<GetCompanyGroupsByCodeQueryResultSetDataContract, GetCompanyGroupsByCodeQueryResultSet>(list, Transform);
-        }
-
-        public static GetCompanyGroupsByCodeQueryResultSetDataContract Transform(GetCompanyGroupsByCodeQueryResultSet ent)
-        {
-            if (ent == null)
-                return null;
-            GetCompanyGroupsByCodeQueryResultSetDataContract dc = new GetCompanyGroupsByCodeQueryResultSetDataContract();
-            dc.CompanyId = ent.CompanyId;
-            dc.CompanyCode = ent.CompanyCode;
-            dc.Name = ent.Name;
-            dc.VAT = ent.VAT;
-            dc.IBAN = ent.IBAN;
-            dc.RegistrationDate = ent.RegistrationDate;
-            return dc;
-        }
-
         public static CompanyTypeProfile Transform(CompanyTypeProfileDataContract dc)
         {
             if (dc == null)
@@ -3341,6 +3469,23 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
+        }
+
+        public static CustomListDataContract<DirectoryCompanySearchQueryQueryResultSetDataContract> Transform(CustomList<DirectoryCompanySearchQueryQueryResultSet> list)
+        {
+            return TransformEntityListToDataContractList<DirectoryCompanySearchQueryQueryResultSetDataContract, DirectoryCompanySearchQueryQueryResultSet>(list, Transform);
+        }
+
+        public static DirectoryCompanySearchQueryQueryResultSetDataContract Transform(DirectoryCompanySearchQueryQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            DirectoryCompanySearchQueryQueryResultSetDataContract dc = new DirectoryCompanySearchQueryQueryResultSetDataContract();
+            dc.CompanyId = ent.CompanyId;
+            dc.CompanyCode = ent.CompanyCode;
+            dc.CommercialName = ent.CommercialName;
+            dc.IsActive = ent.IsActive;
+            return dc;
         }
 
         public static GetCompanyPCICodesByCompanyCodeQueryResultSetDataContract Transform(GetCompanyPCICodesByCompanyCodeQueryResultSet ent)
@@ -3387,23 +3532,6 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.UserId = ent.UserId;
             dc.UserCode = ent.UserCode;
             dc.DisplayName = ent.DisplayName;
-            return dc;
-        }
-
-        public static CustomListDataContract<DirectoryCompanySearchQueryQueryResultSetDataContract> Transform(CustomList<DirectoryCompanySearchQueryQueryResultSet> list)
-        {
-            return TransformEntityListToDataContractList<DirectoryCompanySearchQueryQueryResultSetDataContract, DirectoryCompanySearchQueryQueryResultSet>(list, Transform);
-        }
-
-        public static DirectoryCompanySearchQueryQueryResultSetDataContract Transform(DirectoryCompanySearchQueryQueryResultSet ent)
-        {
-            if (ent == null)
-                return null;
-            DirectoryCompanySearchQueryQueryResultSetDataContract dc = new DirectoryCompanySearchQueryQueryResultSetDataContract();
-            dc.CompanyId = ent.CompanyId;
-            dc.CompanyCode = ent.CompanyCode;
-            dc.CommercialName = ent.CommercialName;
-            dc.IsActive = ent.IsActive;
             return dc;
         }
 
@@ -3472,6 +3600,24 @@ namespace AlneDex.Services.Community.Implementation.Companies
             return TransformEntityListToDataContractList<CompanyRegistryFieldOptionDataContract, CompanyRegistryFieldOption>(list, Transform);
         }
 
+        public static CompanyRegistryFieldOptionDataContract Transform(CompanyRegistryFieldOption ent)
+        {
+            if (ent == null)
+                return null;
+            CompanyRegistryFieldOptionDataContract dc = new CompanyRegistryFieldOptionDataContract();
+            dc.Value = Transform(ent.Value);
+            dc.Position = ent.Position;
+            dc.Selected = ent.Selected;
+            dc.Default = ent.Default;
+            dc.Id = ent.Id;
+            dc.UniqueIdentifier = ent.UniqueIdentifier;
+            dc.CompanyRegistryFieldOptionsId = ent.CompanyRegistryFieldOptionsId;
+            dc.DefaultLanguage = ent.DefaultLanguage;
+            dc.InternalUID = ent.InternalUID;
+            dc.VersionNumber = ent.VersionNumber;
+            return dc;
+        }
+
         public static CustomListDataContract<GetCompaniesInSearchViewByCodesQueryResultSetDataContract> Transform(CustomList<GetCompaniesInSearchViewByCodesQueryResultSet> list)
         {
             return TransformEntityListToDataContractList<GetCompaniesInSearchViewByCodesQueryResultSetDataContract, GetCompaniesInSearchViewByCodesQueryResultSet>(list, Transform);
@@ -3503,6 +3649,15 @@ namespace AlneDex.Services.Community.Implementation.Companies
             return dc;
         }
 
+        public static CompanyRegistryFieldHasCompanyAttributeQueryResultSetDataContract Transform(CompanyRegistryFieldHasCompanyAttributeQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            CompanyRegistryFieldHasCompanyAttributeQueryResultSetDataContract dc = new CompanyRegistryFieldHasCompanyAttributeQueryResultSetDataContract();
+            dc.HasCompanyAttribute = ent.HasCompanyAttribute;
+            return dc;
+        }
+
         public static CustomListDataContract<GetMarketplaceEndpointByCompanyCodeQueryResultSetDataContract> Transform(CustomList<GetMarketplaceEndpointByCompanyCodeQueryResultSet> list)
         {
             return TransformEntityListToDataContractList<GetMarketplaceEndpointByCompanyCodeQueryResultSetDataContract, GetMarketplaceEndpointByCompanyCodeQueryResultSet>(list, Transform);
@@ -3529,15 +3684,6 @@ namespace AlneDex.Services.Community.Implementation.Companies
             GetCompanyGroupShareQueryResultSetDataContract dc = new GetCompanyGroupShareQueryResultSetDataContract();
             dc.CompanyCode = ent.CompanyCode;
             dc.Leader = ent.Leader;
-            return dc;
-        }
-
-        public static CompanyRegistryFieldHasCompanyAttributeQueryResultSetDataContract Transform(CompanyRegistryFieldHasCompanyAttributeQueryResultSet ent)
-        {
-            if (ent == null)
-                return null;
-            CompanyRegistryFieldHasCompanyAttributeQueryResultSetDataContract dc = new CompanyRegistryFieldHasCompanyAttributeQueryResultSetDataContract();
-            dc.HasCompanyAttribute = ent.HasCompanyAttribute;
             return dc;
         }
 
@@ -3615,6 +3761,19 @@ namespace AlneDex.Services.Community.Implementation.Companies
         public static CustomListDataContract<CompanyTypeWantToDODataContract> Transform(CustomList<CompanyTypeWantToDO> list)
         {
             return TransformEntityListToDataContractList<CompanyTypeWantToDODataContract, CompanyTypeWantToDO>(list, Transform);
+        }
+
+        public static CompanyTypeWantToDODataContract Transform(CompanyTypeWantToDO ent)
+        {
+            if (ent == null)
+                return null;
+            CompanyTypeWantToDODataContract dc = new CompanyTypeWantToDODataContract();
+            dc.WantToDO = Transform(ent.WantToDO);
+            dc.Id = ent.Id;
+            dc.ActivationState = CommonServiceAdapter.Transform(ent.ActivationState);
+            dc.InternalUID = ent.InternalUID;
+            dc.VersionNumber = ent.VersionNumber;
+            return dc;
         }
 
         public static CustomListDataContract<CompanyTypeScopeDataContract> Transform(CustomList<CompanyTypeScope> list)
@@ -3771,6 +3930,25 @@ namespace AlneDex.Services.Community.Implementation.Companies
             return TransformEntityListToDataContractList<CompanyRegistrationConfirmationDataContract, CompanyRegistrationConfirmation>(list, Transform);
         }
 
+        public static CompanyRegistrationConfirmationDataContract Transform(CompanyRegistrationConfirmation ent)
+        {
+            if (ent == null)
+                return null;
+            CompanyRegistrationConfirmationDataContract dc = new CompanyRegistrationConfirmationDataContract();
+            dc.Name = ent.Name;
+            dc.Description = ent.Description;
+            dc.HTMLCode = Transform(ent.HTMLCode);
+            dc.WantToDOsIds = SOAAdapter.Transform(ent.WantToDOsIds);
+            dc.ScopesIds = SOAAdapter.Transform(ent.ScopesIds);
+            dc.AllowedCountriesIds = SOAAdapter.Transform(ent.AllowedCountriesIds);
+            dc.Id = ent.Id;
+            dc.ActivationState = CommonServiceAdapter.Transform(ent.ActivationState);
+            dc.DefaultLanguage = ent.DefaultLanguage;
+            dc.InternalUID = ent.InternalUID;
+            dc.VersionNumber = ent.VersionNumber;
+            return dc;
+        }
+
         public static FenlalioTrustByCompanyCodesQueryParameters Transform(FenlalioTrustByCompanyCodesQueryParametersDataContract dc)
         {
             if (dc == null)
@@ -3848,6 +4026,17 @@ namespace AlneDex.Services.Community.Implementation.Companies
             return dc;
         }
 
+        public static GetSkinsCodesByCompanyCodeUserCodeQueryResultSetDataContract Transform(GetSkinsCodesByCompanyCodeUserCodeQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            GetSkinsCodesByCompanyCodeUserCodeQueryResultSetDataContract dc = new GetSkinsCodesByCompanyCodeUserCodeQueryResultSetDataContract();
+            dc.SkinCodeComp = ent.SkinCodeComp;
+            dc.SkinCodeMarket = ent.SkinCodeMarket;
+            dc.IsSupplier = ent.IsSupplier;
+            return dc;
+        }
+
         public static CustomListDataContract<GetCompanyResponsibleUserQueryResultSetDataContract> Transform(CustomList<GetCompanyResponsibleUserQueryResultSet> list)
         {
             return TransformEntityListToDataContractList<GetCompanyResponsibleUserQueryResultSetDataContract, GetCompanyResponsibleUserQueryResultSet>(list, Transform);
@@ -3887,17 +4076,6 @@ namespace AlneDex.Services.Community.Implementation.Companies
         public static EntityList<CompanyType> Transform(CustomListDataContract<CompanyTypeUpdateDataContract> list)
         {
             return TransformDataContractListToEntityList<CompanyType, CompanyTypeUpdateDataContract>(list, Transform);
-        }
-
-        public static GetSkinsCodesByCompanyCodeUserCodeQueryResultSetDataContract Transform(GetSkinsCodesByCompanyCodeUserCodeQueryResultSet ent)
-        {
-            if (ent == null)
-                return null;
-            GetSkinsCodesByCompanyCodeUserCodeQueryResultSetDataContract dc = new GetSkinsCodesByCompanyCodeUserCodeQueryResultSetDataContract();
-            dc.SkinCodeComp = ent.SkinCodeComp;
-            dc.SkinCodeMarket = ent.SkinCodeMarket;
-            dc.IsSupplier = ent.IsSupplier;
-            return dc;
         }
 
         public static EntityList<CompanyRegistryConfig> Transform(CustomListDataContract<CompanyRegistryConfigUpdateDataContract> list)
@@ -3947,6 +4125,23 @@ namespace AlneDex.Services.Community.Implementation.Companies
         public static CustomListDataContract<GroupShareDataContract> Transform(CustomList<GroupShare> list)
         {
             return TransformEntityListToDataContractList<GroupShareDataContract, GroupShare>(list, Transform);
+        }
+
+        public static GroupShareDataContract Transform(GroupShare ent)
+        {
+            if (ent == null)
+                return null;
+            GroupShareDataContract dc = new GroupShareDataContract();
+            dc.CompanyGroupId = ent.CompanyGroupId;
+            dc.IsLeader = ent.IsLeader;
+            dc.GroupQuota = ent.GroupQuota;
+            dc.ApprovalState = Transform(ent.ApprovalState);
+            dc.ApprovalInfoHistory = Transform(ent.ApprovalInfoHistory);
+            dc.Id = ent.Id;
+            dc.CompanyGroupCompaniesId = ent.CompanyGroupCompaniesId;
+            dc.InternalUID = ent.InternalUID;
+            dc.VersionNumber = ent.VersionNumber;
+            return dc;
         }
 
         public static CustomListDataContract<RENVITECCompanyGetActiveRESTAPICompaniesQueryResultSetDataContract> Transform(CustomList<RENVITECCompanyGetActiveRESTAPICompaniesQueryResultSet> list)

@@ -14,6 +14,338 @@ namespace AlneDex.Services.Community.Implementation.Directory
     /// </summary>
     public partial class DirectoryServiceAdapter
     {
+        public static Recomendation Transform(RecomendationCreateDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            Recomendation ent = new Recomendation();
+            ent.AuthorId = dc.AuthorId;
+            ent.AuthorUserId = dc.AuthorUserId;
+            ent.IssueDate = dc.IssueDate;
+            ent.Order = dc.Order;
+            ent.Content = dc.Content;
+            ent.IsHidden = dc.IsHidden;
+            ent.ProfileId = dc.ProfileId;
+            ent.Id = dc.Id;
+            ent.VersionNumber = dc.VersionNumber;
+            ent.InternalUID = dc.InternalUID;
+            if (dc.Id > 0)
+                ent.MarkOld();
+            return ent;
+        }
+
+        public static Recomendation Transform(RecomendationUpdateDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            Recomendation ent = new Recomendation();
+            ent.AuthorId = dc.AuthorId;
+            ent.AuthorUserId = dc.AuthorUserId;
+            ent.IssueDate = dc.IssueDate;
+            ent.Order = dc.Order;
+            ent.Content = dc.Content;
+            ent.IsHidden = dc.IsHidden;
+            ent.ProfileId = dc.ProfileId;
+            ent.Id = dc.Id;
+            ent.VersionNumber = dc.VersionNumber;
+            ent.InternalUID = dc.InternalUID;
+            if (dc.Id > 0)
+                ent.MarkOld();
+            return ent;
+        }
+
+        public static CompanyFeedbackLog Transform(CompanyFeedbackLogCreateDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            CompanyFeedbackLog ent = new CompanyFeedbackLog();
+            ent.LogDate = dc.LogDate;
+            ent.UserAuthorCode = dc.UserAuthorCode;
+            ent.CompanyAuthorCode = dc.CompanyAuthorCode;
+            ent.Reason = dc.Reason;
+            ent.PreviousState = Transform(dc.PreviousState);
+            ent.NextState = Transform(dc.NextState);
+            ent.CompanyFeedbackLogsId = dc.CompanyFeedbackLogsId;
+            ent.Id = dc.Id;
+            ent.VersionNumber = dc.VersionNumber;
+            ent.InternalUID = dc.InternalUID;
+            if (dc.Id > 0)
+                ent.MarkOld();
+            return ent;
+        }
+
+        public static CompanyFeedbackLog Transform(CompanyFeedbackLogUpdateDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            CompanyFeedbackLog ent = new CompanyFeedbackLog();
+            ent.LogDate = dc.LogDate;
+            ent.UserAuthorCode = dc.UserAuthorCode;
+            ent.CompanyAuthorCode = dc.CompanyAuthorCode;
+            ent.Reason = dc.Reason;
+            ent.PreviousState = Transform(dc.PreviousState);
+            ent.NextState = Transform(dc.NextState);
+            ent.CompanyFeedbackLogsId = dc.CompanyFeedbackLogsId;
+            ent.Id = dc.Id;
+            ent.VersionNumber = dc.VersionNumber;
+            ent.InternalUID = dc.InternalUID;
+            if (dc.Id > 0)
+                ent.MarkOld();
+            return ent;
+        }
+
+        public static CompanyIcons Transform(CompanyIconsCreateDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            CompanyIcons ent = new CompanyIcons();
+            ent.Service = CommonServiceAdapter.Transform(dc.Service);
+            ent.ProfileId = dc.ProfileId;
+            ent.Id = dc.Id;
+            ent.VersionNumber = dc.VersionNumber;
+            ent.InternalUID = dc.InternalUID;
+            if (dc.Id > 0)
+                ent.MarkOld();
+            return ent;
+        }
+
+        public static CompanyIcons Transform(CompanyIconsUpdateDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            CompanyIcons ent = new CompanyIcons();
+            ent.Service = CommonServiceAdapter.Transform(dc.Service);
+            ent.ProfileId = dc.ProfileId;
+            ent.Id = dc.Id;
+            ent.VersionNumber = dc.VersionNumber;
+            ent.InternalUID = dc.InternalUID;
+            if (dc.Id > 0)
+                ent.MarkOld();
+            return ent;
+        }
+
+        public static CompanyFeedback Transform(CompanyFeedbackCreateDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            CompanyFeedback ent = new CompanyFeedback();
+            ent.UserAuthorCode = dc.UserAuthorCode;
+            ent.CompanyAuthorCode = dc.CompanyAuthorCode;
+            ent.SelectedCompany = dc.SelectedCompany;
+            ent.IsDistinctCompaniesGroup = dc.IsDistinctCompaniesGroup;
+            ent.ActNumber = dc.ActNumber;
+            ent.State = Transform(dc.State);
+            ent.Type = Transform(dc.Type);
+            ent.SanctionType = Transform(dc.SanctionType);
+            ent.SanctionOtherTypeDescription = dc.SanctionOtherTypeDescription;
+            ent.ProcedureRequest = dc.ProcedureRequest;
+            ent.ProcedureRequestReference = dc.ProcedureRequestReference;
+            ent.ProcurementContract = dc.ProcurementContract;
+            ent.ProcurementContractReference = dc.ProcurementContractReference;
+            ent.IsWarrantiesApplied = dc.IsWarrantiesApplied;
+            ent.Motive = dc.Motive;
+            ent.IssueDate = dc.IssueDate;
+            ent.EndDate = dc.EndDate;
+            ent.PublishedDate = dc.PublishedDate;
+            ent.ModifiedDate = dc.ModifiedDate;
+            ent.IsConsideredForCalculation = dc.IsConsideredForCalculation;
+            ent.FineValue = dc.FineValue;
+            ent.PaidValue = dc.PaidValue;
+            ent.FineCurrencyCode = dc.FineCurrencyCode;
+            ent.PaidCurrencyCode = dc.PaidCurrencyCode;
+            ent.Id = dc.Id;
+            ent.VersionNumber = dc.VersionNumber;
+            ent.InternalUID = dc.InternalUID;
+            if (dc.Id > 0)
+                ent.MarkOld();
+            return ent;
+        }
+
+        public static CompanyFeedback Transform(CompanyFeedbackUpdateDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            CompanyFeedback ent = new CompanyFeedback();
+            ent.UserAuthorCode = dc.UserAuthorCode;
+            ent.CompanyAuthorCode = dc.CompanyAuthorCode;
+            ent.SelectedCompany = dc.SelectedCompany;
+            ent.IsDistinctCompaniesGroup = dc.IsDistinctCompaniesGroup;
+            ent.ActNumber = dc.ActNumber;
+            ent.State = Transform(dc.State);
+            ent.Type = Transform(dc.Type);
+            ent.SanctionType = Transform(dc.SanctionType);
+            ent.SanctionOtherTypeDescription = dc.SanctionOtherTypeDescription;
+            ent.ProcedureRequest = dc.ProcedureRequest;
+            ent.ProcedureRequestReference = dc.ProcedureRequestReference;
+            ent.ProcurementContract = dc.ProcurementContract;
+            ent.ProcurementContractReference = dc.ProcurementContractReference;
+            ent.IsWarrantiesApplied = dc.IsWarrantiesApplied;
+            ent.Motive = dc.Motive;
+            ent.IssueDate = dc.IssueDate;
+            ent.EndDate = dc.EndDate;
+            ent.PublishedDate = dc.PublishedDate;
+            ent.ModifiedDate = dc.ModifiedDate;
+            ent.IsConsideredForCalculation = dc.IsConsideredForCalculation;
+            ent.FineValue = dc.FineValue;
+            ent.PaidValue = dc.PaidValue;
+            ent.FineCurrencyCode = dc.FineCurrencyCode;
+            ent.PaidCurrencyCode = dc.PaidCurrencyCode;
+            ent.Id = dc.Id;
+            ent.VersionNumber = dc.VersionNumber;
+            ent.InternalUID = dc.InternalUID;
+            if (dc.Id > 0)
+                ent.MarkOld();
+            return ent;
+        }
+
+        public static News Transform(NewsCreateDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            News ent = new News();
+            ent.Type = Transform(dc.Type);
+            ent.PublishDate = dc.PublishDate;
+            ent.Title = dc.Title;
+            ent.Content = dc.Content;
+            ent.AttachedFileKey = dc.AttachedFileKey;
+            ent.AttachedFileName = dc.AttachedFileName;
+            ent.ProfileId = dc.ProfileId;
+            ent.Id = dc.Id;
+            ent.VersionNumber = dc.VersionNumber;
+            ent.InternalUID = dc.InternalUID;
+            if (dc.Id > 0)
+                ent.MarkOld();
+            return ent;
+        }
+
+        public static News Transform(NewsUpdateDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            News ent = new News();
+            ent.Type = Transform(dc.Type);
+            ent.PublishDate = dc.PublishDate;
+            ent.Title = dc.Title;
+            ent.Content = dc.Content;
+            ent.AttachedFileKey = dc.AttachedFileKey;
+            ent.AttachedFileName = dc.AttachedFileName;
+            ent.ProfileId = dc.ProfileId;
+            ent.Id = dc.Id;
+            ent.VersionNumber = dc.VersionNumber;
+            ent.InternalUID = dc.InternalUID;
+            if (dc.Id > 0)
+                ent.MarkOld();
+            return ent;
+        }
+
+        public static CompanyNetworkLink Transform(CompanyNetworkLinkCreateDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            CompanyNetworkLink ent = new CompanyNetworkLink();
+            ent.SourceCompanyCode = dc.SourceCompanyCode;
+            ent.TargetCompanyCode = dc.TargetCompanyCode;
+            ent.Type = Transform(dc.Type);
+            ent.Id = dc.Id;
+            ent.VersionNumber = dc.VersionNumber;
+            ent.InternalUID = dc.InternalUID;
+            if (dc.Id > 0)
+                ent.MarkOld();
+            return ent;
+        }
+
+        public static CompanyNetworkLink Transform(CompanyNetworkLinkUpdateDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            CompanyNetworkLink ent = new CompanyNetworkLink();
+            ent.SourceCompanyCode = dc.SourceCompanyCode;
+            ent.TargetCompanyCode = dc.TargetCompanyCode;
+            ent.Type = Transform(dc.Type);
+            ent.Id = dc.Id;
+            ent.VersionNumber = dc.VersionNumber;
+            ent.InternalUID = dc.InternalUID;
+            if (dc.Id > 0)
+                ent.MarkOld();
+            return ent;
+        }
+
+        public static NetworkRecommendation Transform(NetworkRecommendationCreateDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            NetworkRecommendation ent = new NetworkRecommendation();
+            ent.SourceCompanyCode = dc.SourceCompanyCode;
+            ent.TargetCompanyCode = dc.TargetCompanyCode;
+            ent.Id = dc.Id;
+            ent.VersionNumber = dc.VersionNumber;
+            ent.InternalUID = dc.InternalUID;
+            if (dc.Id > 0)
+                ent.MarkOld();
+            return ent;
+        }
+
+        public static NetworkRecommendation Transform(NetworkRecommendationUpdateDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            NetworkRecommendation ent = new NetworkRecommendation();
+            ent.SourceCompanyCode = dc.SourceCompanyCode;
+            ent.TargetCompanyCode = dc.TargetCompanyCode;
+            ent.Id = dc.Id;
+            ent.VersionNumber = dc.VersionNumber;
+            ent.InternalUID = dc.InternalUID;
+            if (dc.Id > 0)
+                ent.MarkOld();
+            return ent;
+        }
+
+        public static CompanyRatings Transform(CompanyRatingsCreateDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            CompanyRatings ent = new CompanyRatings();
+            ent.CompanyRating = dc.CompanyRating;
+            ent.CompanyRatingEnabled = dc.CompanyRatingEnabled;
+            ent.B2BExpertiseRating = dc.B2BExpertiseRating;
+            ent.CompetitivenessRating = dc.CompetitivenessRating;
+            ent.BusinessIndicatorsEnabled = dc.BusinessIndicatorsEnabled;
+            ent.LatestSubmittedProposal = Transform(dc.LatestSubmittedProposal);
+            ent.LatestAward = Transform(dc.LatestAward);
+            ent.EvaluationRatingAsBuyer = dc.EvaluationRatingAsBuyer;
+            ent.EvaluationRatingAsSupplier = dc.EvaluationRatingAsSupplier;
+            ent.ProfileId = dc.ProfileId;
+            ent.Id = dc.Id;
+            ent.VersionNumber = dc.VersionNumber;
+            ent.InternalUID = dc.InternalUID;
+            if (dc.Id > 0)
+                ent.MarkOld();
+            return ent;
+        }
+
+        public static CompanyRatings Transform(CompanyRatingsUpdateDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            CompanyRatings ent = new CompanyRatings();
+            ent.CompanyRating = dc.CompanyRating;
+            ent.CompanyRatingEnabled = dc.CompanyRatingEnabled;
+            ent.B2BExpertiseRating = dc.B2BExpertiseRating;
+            ent.CompetitivenessRating = dc.CompetitivenessRating;
+            ent.BusinessIndicatorsEnabled = dc.BusinessIndicatorsEnabled;
+            ent.LatestSubmittedProposal = Transform(dc.LatestSubmittedProposal);
+            ent.LatestAward = Transform(dc.LatestAward);
+            ent.EvaluationRatingAsBuyer = dc.EvaluationRatingAsBuyer;
+            ent.EvaluationRatingAsSupplier = dc.EvaluationRatingAsSupplier;
+            ent.ProfileId = dc.ProfileId;
+            ent.Id = dc.Id;
+            ent.VersionNumber = dc.VersionNumber;
+            ent.InternalUID = dc.InternalUID;
+            if (dc.Id > 0)
+                ent.MarkOld();
+            return ent;
+        }
+
         public static CompanyFeedback Transform(CompanyFeedbackDataContract dc)
         {
             if (dc == null)
@@ -100,49 +432,9 @@ namespace AlneDex.Services.Community.Implementation.Directory
             return TransformDataContractListToEntityList<News, NewsCreateDataContract>(list, Transform);
         }
 
-        public static News Transform(NewsCreateDataContract dc)
-        {
-            if (dc == null)
-                return null;
-            News ent = new News();
-            ent.Type = Transform(dc.Type);
-            ent.PublishDate = dc.PublishDate;
-            ent.Title = dc.Title;
-            ent.Content = dc.Content;
-            ent.AttachedFileKey = dc.AttachedFileKey;
-            ent.AttachedFileName = dc.AttachedFileName;
-            ent.ProfileId = dc.ProfileId;
-            ent.Id = dc.Id;
-            ent.VersionNumber = dc.VersionNumber;
-            ent.InternalUID = dc.InternalUID;
-            if (dc.Id > 0)
-                ent.MarkOld();
-            return ent;
-        }
-
         public static EntityList<News> Transform(CustomListDataContract<NewsUpdateDataContract> list)
         {
             return TransformDataContractListToEntityList<News, NewsUpdateDataContract>(list, Transform);
-        }
-
-        public static News Transform(NewsUpdateDataContract dc)
-        {
-            if (dc == null)
-                return null;
-            News ent = new News();
-            ent.Type = Transform(dc.Type);
-            ent.PublishDate = dc.PublishDate;
-            ent.Title = dc.Title;
-            ent.Content = dc.Content;
-            ent.AttachedFileKey = dc.AttachedFileKey;
-            ent.AttachedFileName = dc.AttachedFileName;
-            ent.ProfileId = dc.ProfileId;
-            ent.Id = dc.Id;
-            ent.VersionNumber = dc.VersionNumber;
-            ent.InternalUID = dc.InternalUID;
-            if (dc.Id > 0)
-                ent.MarkOld();
-            return ent;
         }
 
         public static EntityList<DismissedLastUpdates> Transform(CustomListDataContract<DismissedLastUpdatesCreateDataContract> list)
@@ -459,10 +751,10 @@ namespace AlneDex.Services.Community.Implementation.Directory
             PersistCompanyAndProfileBusinessTransactionInput btInput = new PersistCompanyAndProfileBusinessTransactionInput();
             btInput.Company = global::AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(dc.Company);
             btInput.Profile = Transform(dc.Profile);
-            btInput.MembersIfGroup = Transform(dc.MembersIfGroup);
+            btInput.MembersIfGroup = global::AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(dc.MembersIfGroup);
             btInput.SelectedFiscalYear = dc.SelectedFiscalYear;
             btInput.RelatedDocumentsHasChanges = dc.RelatedDocumentsHasChanges;
-            btInput.JustificationsOfDeletedCompanies = Transform(dc.JustificationsOfDeletedCompanies);
+            btInput.JustificationsOfDeletedCompanies = CommonServiceAdapter.Transform(dc.JustificationsOfDeletedCompanies);
             return btInput;
         }
 
@@ -510,8 +802,8 @@ namespace AlneDex.Services.Community.Implementation.Directory
                 return null;
             GetCompanyFeedbackAndDocsResponseMessage dc = new GetCompanyFeedbackAndDocsResponseMessage();
             dc.Documents = Transform(btOutput.Documents);
-            dc.Warranties = Transform(btOutput.Warranties);
-            dc.TargetCompanies = Transform(btOutput.TargetCompanies);
+            dc.Warranties = global::AlneDex.Services.Community.Implementation.Tendering.TenderingServiceAdapter.Transform(btOutput.Warranties);
+            dc.TargetCompanies = global::AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(btOutput.TargetCompanies);
             dc.Logs = Transform(btOutput.Logs);
             dc.Feedback = Transform(btOutput.Feedback);
             return dc;
@@ -549,7 +841,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             dc.OriginalValidateCUFE = btOutput.OriginalValidateCUFE;
             dc.ContributionBase = btOutput.ContributionBase;
             dc.SocialSecurityValue = btOutput.SocialSecurityValue;
-            dc.SocialSecurityValues = Transform(btOutput.SocialSecurityValues);
+            dc.SocialSecurityValues = global::AlneDex.Services.Community.Implementation.Common.CommonServiceAdapter.Transform(btOutput.SocialSecurityValues);
             dc.InteroperabilityWithMinistryOfHealth = btOutput.InteroperabilityWithMinistryOfHealth;
             dc.IPNotificationsEmail = btOutput.IPNotificationsEmail;
             dc.InteroperabilityWithSPGR = btOutput.InteroperabilityWithSPGR;
@@ -611,8 +903,8 @@ namespace AlneDex.Services.Community.Implementation.Directory
             CompanyFeedbackChangeStateBusinessTransactionInput btInput = new CompanyFeedbackChangeStateBusinessTransactionInput();
             btInput.Feedback = Transform(dc.Feedback);
             btInput.Documents = Transform(dc.Documents);
-            btInput.TargetCompanies = Transform(dc.TargetCompanies);
-            btInput.Warranties = Transform(dc.Warranties);
+            btInput.TargetCompanies = global::AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(dc.TargetCompanies);
+            btInput.Warranties = global::AlneDex.Services.Community.Implementation.Tendering.TenderingServiceAdapter.Transform(dc.Warranties);
             btInput.LogReason = dc.LogReason;
             btInput.SelectedTargetCompanies = dc.SelectedTargetCompanies != null ? dc.SelectedTargetCompanies.Items : null;
             btInput.IsFromAdmin = dc.IsFromAdmin;
@@ -628,8 +920,8 @@ namespace AlneDex.Services.Community.Implementation.Directory
             dc.ErrorMessage = btOutput.ErrorMessage;
             dc.SavedFeedback = Transform(btOutput.SavedFeedback);
             dc.SavedDocuments = Transform(btOutput.SavedDocuments);
-            dc.SavedTargetCompanies = Transform(btOutput.SavedTargetCompanies);
-            dc.SavedWarranties = Transform(btOutput.SavedWarranties);
+            dc.SavedTargetCompanies = global::AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(btOutput.SavedTargetCompanies);
+            dc.SavedWarranties = global::AlneDex.Services.Community.Implementation.Tendering.TenderingServiceAdapter.Transform(btOutput.SavedWarranties);
             dc.Logs = Transform(btOutput.Logs);
             return dc;
         }
@@ -642,8 +934,8 @@ namespace AlneDex.Services.Community.Implementation.Directory
             dc.ErrorMessage = btOutput.ErrorMessage;
             dc.SavedFeedback = Transform(btOutput.SavedFeedback);
             dc.SavedDocuments = Transform(btOutput.SavedDocuments);
-            dc.SavedTargetCompanies = Transform(btOutput.SavedTargetCompanies);
-            dc.SavedWarranties = Transform(btOutput.SavedWarranties);
+            dc.SavedTargetCompanies = global::AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(btOutput.SavedTargetCompanies);
+            dc.SavedWarranties = global::AlneDex.Services.Community.Implementation.Tendering.TenderingServiceAdapter.Transform(btOutput.SavedWarranties);
             return dc;
         }
 
@@ -684,8 +976,8 @@ namespace AlneDex.Services.Community.Implementation.Directory
             dc.ErrorMessage = btOutput.ErrorMessage;
             dc.SavedFeedback = Transform(btOutput.SavedFeedback);
             dc.SavedDocuments = Transform(btOutput.SavedDocuments);
-            dc.SavedTargetCompanies = Transform(btOutput.SavedTargetCompanies);
-            dc.SavedWarranties = Transform(btOutput.SavedWarranties);
+            dc.SavedTargetCompanies = global::AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(btOutput.SavedTargetCompanies);
+            dc.SavedWarranties = global::AlneDex.Services.Community.Implementation.Tendering.TenderingServiceAdapter.Transform(btOutput.SavedWarranties);
             dc.Logs = Transform(btOutput.Logs);
             return dc;
         }
@@ -735,8 +1027,8 @@ namespace AlneDex.Services.Community.Implementation.Directory
             dc.SanctionTypes = Transform(btOutput.SanctionTypes);
             dc.SelectedTargetCompanies = Transform(btOutput.SelectedTargetCompanies);
             dc.IsSupportView = btOutput.IsSupportView;
-            dc.TargetCompaniesList = Transform(btOutput.TargetCompaniesList);
-            dc.WarrantyPurposesList = Transform(btOutput.WarrantyPurposesList);
+            dc.TargetCompaniesList = global::AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(btOutput.TargetCompaniesList);
+            dc.WarrantyPurposesList = global::AlneDex.Services.Community.Implementation.Tendering.TenderingServiceAdapter.Transform(btOutput.WarrantyPurposesList);
             dc.DefaultDecimalPlaces = btOutput.DefaultDecimalPlaces;
             dc.DefaultCurrencyCode = btOutput.DefaultCurrencyCode;
             return dc;
@@ -868,7 +1160,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             NotifyCompanyGroupMemberBusinessTransactionInput btInput = new NotifyCompanyGroupMemberBusinessTransactionInput();
             btInput.CompanyGroupCode = dc.CompanyGroupCode;
             btInput.CompanyGroupName = dc.CompanyGroupName;
-            btInput.Members = Transform(dc.Members);
+            btInput.Members = global::AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(dc.Members);
             return btInput;
         }
 
@@ -1054,9 +1346,9 @@ namespace AlneDex.Services.Community.Implementation.Directory
                 return null;
             UpdateCompanyGroupBusinessTransactionInput btInput = new UpdateCompanyGroupBusinessTransactionInput();
             btInput.CompanyGroup = global::AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(dc.CompanyGroup);
-            btInput.Members = Transform(dc.Members);
+            btInput.Members = global::AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(dc.Members);
             btInput.IsFromDynamicMyCompanyProfile = dc.IsFromDynamicMyCompanyProfile;
-            btInput.JustificationsOfDeletedCompanies = Transform(dc.JustificationsOfDeletedCompanies);
+            btInput.JustificationsOfDeletedCompanies = CommonServiceAdapter.Transform(dc.JustificationsOfDeletedCompanies);
             btInput.RejectJustificationOfCompanies = CommonServiceAdapter.Transform(dc.RejectJustificationOfCompanies);
             btInput.RelatedDocumentsHasChanges = dc.RelatedDocumentsHasChanges;
             return btInput;
@@ -1149,12 +1441,12 @@ namespace AlneDex.Services.Community.Implementation.Directory
             dc.CustomSearchMode = btOutput.CustomSearchMode;
             dc.SelectedFolder = CommonServiceAdapter.Transform(btOutput.SelectedFolder);
             dc.CompanyAuthorCodeText = btOutput.CompanyAuthorCodeText;
-            dc.CompanyAuthorCodeAutoCompleteDatasource = Transform(btOutput.CompanyAuthorCodeAutoCompleteDatasource);
+            dc.CompanyAuthorCodeAutoCompleteDatasource = CommonServiceAdapter.Transform(btOutput.CompanyAuthorCodeAutoCompleteDatasource);
             dc.SelectedCompanyText = btOutput.SelectedCompanyText;
-            dc.SelectedCompanyAutoCompleteDatasource = Transform(btOutput.SelectedCompanyAutoCompleteDatasource);
+            dc.SelectedCompanyAutoCompleteDatasource = CommonServiceAdapter.Transform(btOutput.SelectedCompanyAutoCompleteDatasource);
             dc.CompanyFeedbackStates = Transform(btOutput.CompanyFeedbackStates);
             dc.CompanyFeedbackTypes = Transform(btOutput.CompanyFeedbackTypes);
-            dc.ExtraFolders = Transform(btOutput.ExtraFolders);
+            dc.ExtraFolders = CommonServiceAdapter.Transform(btOutput.ExtraFolders);
             dc.CustomQueryResult = Transform(btOutput.CustomQueryResult);
             dc.CustomQueryColumns = Transform(btOutput.CustomQueryColumns);
             return dc;
@@ -1222,345 +1514,154 @@ namespace AlneDex.Services.Community.Implementation.Directory
             return dc;
         }
 
-        public static CustomListDataContract<GetCompanyFeedbacksByCompanyQueryResultSetDataContract> Transform(CustomList<GetCompanyFeedbacksByCompanyQueryResultSet> list)
-        {
-            return TransformEntityListToDataContractList<GetCompanyFeedbacksByCompanyQueryResultSetDataContract, GetCompanyFeedbacksByCompanyQueryResultSet>(list, Transform);
-        }
-
-        public static GetCompanyFeedbacksByCompanyQueryResultSetDataContract Transform(GetCompanyFeedbacksByCompanyQueryResultSet ent)
+        public static CompanyRatingsUpdateDataContract TransformToUpdateAttributeGroup(CompanyRatings ent)
         {
             if (ent == null)
                 return null;
-            GetCompanyFeedbacksByCompanyQueryResultSetDataContract dc = new GetCompanyFeedbacksByCompanyQueryResultSetDataContract();
-            dc.Id = ent.Id;
-            dc.Type = Transform(ent.Type);
-            dc.ModifiedDate = ent.ModifiedDate;
-            dc.IssueDate = ent.IssueDate;
-            dc.EndDate = ent.EndDate;
-            dc.FineValue = ent.FineValue;
-            dc.State = Transform(ent.State);
-            dc.ActNumber = ent.ActNumber;
-            dc.ProcurementContractReference = ent.ProcurementContractReference;
-            dc.ProcedureRequestReference = ent.ProcedureRequestReference;
-            dc.CompanyAuthorCode = ent.CompanyAuthorCode;
-            return dc;
-        }
-
-        public static CustomListDataContract<GetCompaniesMayInterestYouQueryResultSetDataContract> Transform(CustomList<GetCompaniesMayInterestYouQueryResultSet> list)
-        {
-            return TransformEntityListToDataContractList<GetCompaniesMayInterestYouQueryResultSetDataContract, GetCompaniesMayInterestYouQueryResultSet>(list, Transform);
-        }
-
-        public static GetCompaniesMayInterestYouQueryResultSetDataContract Transform(GetCompaniesMayInterestYouQueryResultSet ent)
-        {
-            if (ent == null)
-                return null;
-            GetCompaniesMayInterestYouQueryResultSetDataContract dc = new GetCompaniesMayInterestYouQueryResultSetDataContract();
-            dc.CompanyCode = ent.CompanyCode;
-            return dc;
-        }
-
-        public static EntityList<CompanyProfile> Transform(CustomListDataContract<CompanyProfileCreateDataContract> list)
-        {
-            return TransformDataContractListToEntityList<CompanyProfile, CompanyProfileCreateDataContract>(list, Transform);
-        }
-
-        public static CompanyProfile Transform(CompanyProfileCreateDataContract dc)
-        {
-            if (dc == null)
-                return null;
-            CompanyProfile ent = new CompanyProfile();
-            ent.OwnerId = dc.OwnerId;
-            ent.ViewsCounter = dc.ViewsCounter;
-            ent.ExpertiseInfo = dc.ExpertiseInfo;
-            ent.News = Transform(dc.News);
-            ent.Recomendations = Transform(dc.Recomendations);
-            ent.Certifications = Transform(dc.Certifications);
-            ent.Ratings = Transform(dc.Ratings);
-            ent.Icons = Transform(dc.Icons);
-            ent.Counters = Transform(dc.Counters);
-            ent.FavouritesIds = SOAAdapter.Transform(dc.FavouritesIds);
-            ent.SelectedFiscalYearId = dc.SelectedFiscalYearId;
-            ent.Id = dc.Id;
-            ent.VersionNumber = dc.VersionNumber;
-            ent.InternalUID = dc.InternalUID;
-            if (dc.Id > 0)
-                ent.MarkOld();
-            return ent;
-        }
-
-        public static EntityList<CompanyProfile> Transform(CustomListDataContract<CompanyProfileUpdateDataContract> list)
-        {
-            return TransformDataContractListToEntityList<CompanyProfile, CompanyProfileUpdateDataContract>(list, Transform);
-        }
-
-        public static CompanyProfile Transform(CompanyProfileUpdateDataContract dc)
-        {
-            if (dc == null)
-                return null;
-            CompanyProfile ent = new CompanyProfile();
-            ent.OwnerId = dc.OwnerId;
-            ent.ViewsCounter = dc.ViewsCounter;
-            ent.ExpertiseInfo = dc.ExpertiseInfo;
-            ent.News = Transform(dc.News);
-            ent.Recomendations = Transform(dc.Recomendations);
-            ent.Certifications = Transform(dc.Certifications);
-            ent.Ratings = Transform(dc.Ratings);
-            ent.Icons = Transform(dc.Icons);
-            ent.Counters = Transform(dc.Counters);
-            ent.FavouritesIds = SOAAdapter.Transform(dc.FavouritesIds);
-            ent.SelectedFiscalYearId = dc.SelectedFiscalYearId;
-            ent.Id = dc.Id;
-            ent.VersionNumber = dc.VersionNumber;
-            ent.InternalUID = dc.InternalUID;
-            if (dc.Id > 0)
-                ent.MarkOld();
-            return ent;
-        }
-
-        public static CompanyNewsTypeDataContract Transform(CompanyNewsTypeEnum value)
-        {
-            return TransformEnumByName<CompanyNewsTypeDataContract>(value);
-        }
-
-        public static CompanyNewsTypeDataContract? Transform(CompanyNewsTypeEnum? value)
-        {
-            return value.HasValue ? Transform(value.Value) : (CompanyNewsTypeDataContract?)null;
-        }
-
-        public static CompanyNewsTypeEnum Transform(CompanyNewsTypeDataContract value)
-        {
-            return TransformEnumByName<CompanyNewsTypeEnum>(value);
-        }
-
-        public static CompanyNewsTypeEnum? Transform(CompanyNewsTypeDataContract? value)
-        {
-            return value.HasValue ? Transform(value.Value) : (CompanyNewsTypeEnum?)null;
-        }
-
-        public static CustomListDataContract<GetDirectoryDataToExportQueryResultSetDataContract> Transform(CustomList<GetDirectoryDataToExportQueryResultSet> list)
-        {
-            return TransformEntityListToDataContractList<GetDirectoryDataToExportQueryResultSetDataContract, GetDirectoryDataToExportQueryResultSet>(list, Transform);
-        }
-
-        public static GetDirectoryDataToExportQueryResultSetDataContract Transform(GetDirectoryDataToExportQueryResultSet ent)
-        {
-            if (ent == null)
-                return null;
-            GetDirectoryDataToExportQueryResultSetDataContract dc = new GetDirectoryDataToExportQueryResultSetDataContract();
-            dc.Code = ent.Code;
-            dc.ExternalId = ent.ExternalId;
+            CompanyRatingsUpdateDataContract dc = new CompanyRatingsUpdateDataContract();
             dc.CompanyRating = ent.CompanyRating;
             dc.CompanyRatingEnabled = ent.CompanyRatingEnabled;
             dc.B2BExpertiseRating = ent.B2BExpertiseRating;
-            dc.LatestSubmittedProposal = Transform(ent.LatestSubmittedProposal);
-            dc.LatestAward = Transform(ent.LatestAward);
             dc.CompetitivenessRating = ent.CompetitivenessRating;
             dc.BusinessIndicatorsEnabled = ent.BusinessIndicatorsEnabled;
-            dc.HasCompanyLogo = ent.HasCompanyLogo;
-            dc.WebSitesNumber = ent.WebSitesNumber;
-            dc.HasResponsibleUser = ent.HasResponsibleUser;
-            dc.ContactsNumber = ent.ContactsNumber;
-            dc.ExpertiseNumber = ent.ExpertiseNumber;
-            dc.FinancialRecordsNumber = ent.FinancialRecordsNumber;
-            return dc;
-        }
-
-        public static CustomListDataContract<DismissedLastUpdatesDataContract> Transform(CustomList<DismissedLastUpdates> list)
-        {
-            return TransformEntityListToDataContractList<DismissedLastUpdatesDataContract, DismissedLastUpdates>(list, Transform);
-        }
-
-        public static DismissedLastUpdatesDataContract Transform(DismissedLastUpdates ent)
-        {
-            if (ent == null)
-                return null;
-            DismissedLastUpdatesDataContract dc = new DismissedLastUpdatesDataContract();
-            dc.UserCode = ent.UserCode;
-            dc.CompanyCode = ent.CompanyCode;
-            dc.BusinessEventId = ent.BusinessEventId;
+            dc.LatestSubmittedProposal = Transform(ent.LatestSubmittedProposal);
+            dc.LatestAward = Transform(ent.LatestAward);
+            dc.EvaluationRatingAsBuyer = ent.EvaluationRatingAsBuyer;
+            dc.EvaluationRatingAsSupplier = ent.EvaluationRatingAsSupplier;
             dc.Id = ent.Id;
-            dc.InternalUID = ent.InternalUID;
+            dc.ProfileId = ent.ProfileId;
             dc.VersionNumber = ent.VersionNumber;
+            dc.InternalUID = ent.InternalUID;
             return dc;
         }
 
-        public static CustomListDataContract<GetNetworkRecommendationsQueryResultSetDataContract> Transform(CustomList<GetNetworkRecommendationsQueryResultSet> list)
-        {
-            return TransformEntityListToDataContractList<GetNetworkRecommendationsQueryResultSetDataContract, GetNetworkRecommendationsQueryResultSet>(list, Transform);
-        }
-
-        public static GetNetworkRecommendationsQueryResultSetDataContract Transform(GetNetworkRecommendationsQueryResultSet ent)
+        public static RecomendationUpdateDataContract TransformToUpdateAttributeGroup(Recomendation ent)
         {
             if (ent == null)
                 return null;
-            GetNetworkRecommendationsQueryResultSetDataContract dc = new GetNetworkRecommendationsQueryResultSetDataContract();
-            dc.Code = ent.Code;
-            dc.Company = ent.Company;
-            return dc;
-        }
-
-        public static CustomListDataContract<CompanyProfileGetRecomendationsQueryResultSetDataContract> Transform(CustomList<CompanyProfileGetRecomendationsQueryResultSet> list)
-        {
-            return TransformEntityListToDataContractList<CompanyProfileGetRecomendationsQueryResultSetDataContract, CompanyProfileGetRecomendationsQueryResultSet>(list, Transform);
-        }
-
-        public static CompanyProfileGetRecomendationsQueryResultSetDataContract Transform(CompanyProfileGetRecomendationsQueryResultSet ent)
-        {
-            if (ent == null)
-                return null;
-            CompanyProfileGetRecomendationsQueryResultSetDataContract dc = new CompanyProfileGetRecomendationsQueryResultSetDataContract();
-            dc.AuthorName = ent.AuthorName;
-            dc.DisplayName = ent.DisplayName;
-            dc.JobTitle = ent.JobTitle;
+            RecomendationUpdateDataContract dc = new RecomendationUpdateDataContract();
+            dc.AuthorId = ent.AuthorId;
+            dc.AuthorUserId = ent.AuthorUserId;
             dc.IssueDate = ent.IssueDate;
-            dc.Content = ent.Content;
             dc.Order = ent.Order;
+            dc.Content = ent.Content;
+            dc.IsHidden = ent.IsHidden;
+            dc.Id = ent.Id;
+            dc.ProfileId = ent.ProfileId;
+            dc.VersionNumber = ent.VersionNumber;
+            dc.InternalUID = ent.InternalUID;
             return dc;
         }
 
-        public static CustomListDataContract<CompanyFeedbackSearchQueryResultSetDataContract> Transform(CustomList<CompanyFeedbackSearchQueryResultSet> list)
-        {
-            return TransformEntityListToDataContractList<CompanyFeedbackSearchQueryResultSetDataContract, CompanyFeedbackSearchQueryResultSet>(list, Transform);
-        }
-
-        public static CompanyFeedbackSearchQueryResultSetDataContract Transform(CompanyFeedbackSearchQueryResultSet ent)
+        public static CompanyFeedbackLogUpdateDataContract TransformToUpdateAttributeGroup(CompanyFeedbackLog ent)
         {
             if (ent == null)
                 return null;
-            CompanyFeedbackSearchQueryResultSetDataContract dc = new CompanyFeedbackSearchQueryResultSetDataContract();
-            dc.Id = ent.Id;
-            dc.CompanyAuthorCode = ent.CompanyAuthorCode;
-            dc.CompanyAuthorName = ent.CompanyAuthorName;
+            CompanyFeedbackLogUpdateDataContract dc = new CompanyFeedbackLogUpdateDataContract();
+            dc.LogDate = ent.LogDate;
             dc.UserAuthorCode = ent.UserAuthorCode;
+            dc.CompanyAuthorCode = ent.CompanyAuthorCode;
+            dc.Reason = ent.Reason;
+            dc.PreviousState = Transform(ent.PreviousState);
+            dc.NextState = Transform(ent.NextState);
+            dc.Id = ent.Id;
+            dc.CompanyFeedbackLogsId = ent.CompanyFeedbackLogsId;
+            dc.VersionNumber = ent.VersionNumber;
+            dc.InternalUID = ent.InternalUID;
+            return dc;
+        }
+
+        public static CompanyIconsUpdateDataContract TransformToUpdateAttributeGroup(CompanyIcons ent)
+        {
+            if (ent == null)
+                return null;
+            CompanyIconsUpdateDataContract dc = new CompanyIconsUpdateDataContract();
+            dc.Service = CommonServiceAdapter.Transform(ent.Service);
+            dc.Id = ent.Id;
+            dc.ProfileId = ent.ProfileId;
+            dc.VersionNumber = ent.VersionNumber;
+            dc.InternalUID = ent.InternalUID;
+            return dc;
+        }
+
+        public static CompanyFeedbackUpdateDataContract TransformToUpdateAttributeGroup(CompanyFeedback ent)
+        {
+            if (ent == null)
+                return null;
+            CompanyFeedbackUpdateDataContract dc = new CompanyFeedbackUpdateDataContract();
+            dc.UserAuthorCode = ent.UserAuthorCode;
+            dc.CompanyAuthorCode = ent.CompanyAuthorCode;
             dc.SelectedCompany = ent.SelectedCompany;
-            dc.SelectedCompanyName = ent.SelectedCompanyName;
+            dc.IsDistinctCompaniesGroup = ent.IsDistinctCompaniesGroup;
+            dc.ActNumber = ent.ActNumber;
             dc.State = Transform(ent.State);
+            dc.Type = Transform(ent.Type);
+            dc.SanctionType = Transform(ent.SanctionType);
+            dc.SanctionOtherTypeDescription = ent.SanctionOtherTypeDescription;
+            dc.ProcedureRequest = ent.ProcedureRequest;
+            dc.ProcedureRequestReference = ent.ProcedureRequestReference;
+            dc.ProcurementContract = ent.ProcurementContract;
+            dc.ProcurementContractReference = ent.ProcurementContractReference;
+            dc.IsWarrantiesApplied = ent.IsWarrantiesApplied;
+            dc.Motive = ent.Motive;
             dc.IssueDate = ent.IssueDate;
             dc.EndDate = ent.EndDate;
-            dc.Type = Transform(ent.Type);
-            dc.ActNumber = ent.ActNumber;
-            dc.ProcurementContractReference = ent.ProcurementContractReference;
-            dc.ProcedureRequestReference = ent.ProcedureRequestReference;
+            dc.PublishedDate = ent.PublishedDate;
+            dc.ModifiedDate = ent.ModifiedDate;
+            dc.IsConsideredForCalculation = ent.IsConsideredForCalculation;
+            dc.FineValue = ent.FineValue;
+            dc.PaidValue = ent.PaidValue;
+            dc.Id = ent.Id;
+            dc.FineCurrencyCode = ent.FineCurrencyCode;
+            dc.PaidCurrencyCode = ent.PaidCurrencyCode;
+            dc.VersionNumber = ent.VersionNumber;
+            dc.InternalUID = ent.InternalUID;
             return dc;
         }
 
-        public static CompanyFeedbackSearchQueryParametersDataContract Transform(CompanyFeedbackSearchQueryParameters ent)
+        public static NewsUpdateDataContract TransformToUpdateAttributeGroup(News ent)
         {
             if (ent == null)
                 return null;
-            CompanyFeedbackSearchQueryParametersDataContract dc = new CompanyFeedbackSearchQueryParametersDataContract();
-            dc.State = Transform(ent.State);
-            dc.State2Exclude = Transform(ent.State2Exclude);
+            NewsUpdateDataContract dc = new NewsUpdateDataContract();
             dc.Type = Transform(ent.Type);
-            dc.IssueDateFrom = ent.IssueDateFrom;
-            dc.IssueDateTo = ent.IssueDateTo;
-            dc.ValidUntilDateFrom = ent.ValidUntilDateFrom;
-            dc.ValidUntilDateTo = ent.ValidUntilDateTo;
-            dc.ActNumber = ent.ActNumber;
-            dc.ProcurementContract = ent.ProcurementContract;
-            dc.ProcedureRequest = ent.ProcedureRequest;
-            dc.CompanyAuthorCode = ent.CompanyAuthorCode;
-            dc.SelectedCompany = ent.SelectedCompany;
-            dc.OnlyNonCompliancesPublished = ent.OnlyNonCompliancesPublished;
-            dc.StartIdx = ent.StartIdx;
-            dc.EndIdx = ent.EndIdx;
-            dc.OrderParam = Transform(ent.OrderParam);
+            dc.PublishDate = ent.PublishDate;
+            dc.Title = ent.Title;
+            dc.Content = ent.Content;
+            dc.AttachedFileKey = ent.AttachedFileKey;
+            dc.AttachedFileName = ent.AttachedFileName;
+            dc.Id = ent.Id;
+            dc.ProfileId = ent.ProfileId;
+            dc.VersionNumber = ent.VersionNumber;
+            dc.InternalUID = ent.InternalUID;
             return dc;
         }
 
-        public static CustomListDataContract<CompanyFeedbackTypeDataContract> Transform(CustomList<CompanyFeedbackTypeEnum> list)
+        public static CompanyNetworkLinkUpdateDataContract TransformToUpdateAttributeGroup(CompanyNetworkLink ent)
         {
-            return TransformEntityListToDataContractList<CompanyFeedbackTypeDataContract, CompanyFeedbackTypeEnum>(list, Transform);
-        }
-
-        public static EntityList<CompanyFeedback> Transform(CustomListDataContract<CompanyFeedbackCreateDataContract> list)
-        {
-            return TransformDataContractListToEntityList<CompanyFeedback, CompanyFeedbackCreateDataContract>(list, Transform);
-        }
-
-        public static CompanyFeedback Transform(CompanyFeedbackCreateDataContract dc)
-        {
-            if (dc == null)
+            if (ent == null)
                 return null;
-            CompanyFeedback ent = new CompanyFeedback();
-            ent.UserAuthorCode = dc.UserAuthorCode;
-            ent.CompanyAuthorCode = dc.CompanyAuthorCode;
-            ent.SelectedCompany = dc.SelectedCompany;
-            ent.IsDistinctCompaniesGroup = dc.IsDistinctCompaniesGroup;
-            ent.ActNumber = dc.ActNumber;
-            ent.State = Transform(dc.State);
-            ent.Type = Transform(dc.Type);
-            ent.SanctionType = Transform(dc.SanctionType);
-            ent.SanctionOtherTypeDescription = dc.SanctionOtherTypeDescription;
-            ent.ProcedureRequest = dc.ProcedureRequest;
-            ent.ProcedureRequestReference = dc.ProcedureRequestReference;
-            ent.ProcurementContract = dc.ProcurementContract;
-            ent.ProcurementContractReference = dc.ProcurementContractReference;
-            ent.IsWarrantiesApplied = dc.IsWarrantiesApplied;
-            ent.Motive = dc.Motive;
-            ent.IssueDate = dc.IssueDate;
-            ent.EndDate = dc.EndDate;
-            ent.PublishedDate = dc.PublishedDate;
-            ent.ModifiedDate = dc.ModifiedDate;
-            ent.IsConsideredForCalculation = dc.IsConsideredForCalculation;
-            ent.FineValue = dc.FineValue;
-            ent.PaidValue = dc.PaidValue;
-            ent.FineCurrencyCode = dc.FineCurrencyCode;
-            ent.PaidCurrencyCode = dc.PaidCurrencyCode;
-            ent.Id = dc.Id;
-            ent.VersionNumber = dc.VersionNumber;
-            ent.InternalUID = dc.InternalUID;
-            if (dc.Id > 0)
-                ent.MarkOld();
-            return ent;
+            CompanyNetworkLinkUpdateDataContract dc = new CompanyNetworkLinkUpdateDataContract();
+            dc.SourceCompanyCode = ent.SourceCompanyCode;
+            dc.TargetCompanyCode = ent.TargetCompanyCode;
+            dc.Type = Transform(ent.Type);
+            dc.Id = ent.Id;
+            dc.VersionNumber = ent.VersionNumber;
+            dc.InternalUID = ent.InternalUID;
+            return dc;
         }
 
-        public static EntityList<CompanyFeedback> Transform(CustomListDataContract<CompanyFeedbackUpdateDataContract> list)
+        public static NetworkRecommendationUpdateDataContract TransformToUpdateAttributeGroup(NetworkRecommendation ent)
         {
-            return TransformDataContractListToEntityList<CompanyFeedback, CompanyFeedbackUpdateDataContract>(list, Transform);
-        }
-
-        public static CompanyFeedback Transform(CompanyFeedbackUpdateDataContract dc)
-        {
-            if (dc == null)
+            if (ent == null)
                 return null;
-            CompanyFeedback ent = new CompanyFeedback();
-            ent.UserAuthorCode = dc.UserAuthorCode;
-            ent.CompanyAuthorCode = dc.CompanyAuthorCode;
-            ent.SelectedCompany = dc.SelectedCompany;
-            ent.IsDistinctCompaniesGroup = dc.IsDistinctCompaniesGroup;
-            ent.ActNumber = dc.ActNumber;
-            ent.State = Transform(dc.State);
-            ent.Type = Transform(dc.Type);
-            ent.SanctionType = Transform(dc.SanctionType);
-            ent.SanctionOtherTypeDescription = dc.SanctionOtherTypeDescription;
-            ent.ProcedureRequest = dc.ProcedureRequest;
-            ent.ProcedureRequestReference = dc.ProcedureRequestReference;
-            ent.ProcurementContract = dc.ProcurementContract;
-            ent.ProcurementContractReference = dc.ProcurementContractReference;
-            ent.IsWarrantiesApplied = dc.IsWarrantiesApplied;
-            ent.Motive = dc.Motive;
-            ent.IssueDate = dc.IssueDate;
-            ent.EndDate = dc.EndDate;
-            ent.PublishedDate = dc.PublishedDate;
-            ent.ModifiedDate = dc.ModifiedDate;
-            ent.IsConsideredForCalculation = dc.IsConsideredForCalculation;
-            ent.FineValue = dc.FineValue;
-            ent.PaidValue = dc.PaidValue;
-            ent.FineCurrencyCode = dc.FineCurrencyCode;
-            ent.PaidCurrencyCode = dc.PaidCurrencyCode;
-            ent.Id = dc.Id;
-            ent.VersionNumber = dc.VersionNumber;
-            ent.InternalUID = dc.InternalUID;
-            if (dc.Id > 0)
-                ent.MarkOld();
-            return ent;
-        }
-
-        public static CustomListDataContract<CompanyFeedbackDataContract> Transform(CustomList<CompanyFeedback> list)
-        {
-            return TransformEntityListToDataContractList<CompanyFeedbackDataContract, CompanyFeedback>(list, Transform);
+            NetworkRecommendationUpdateDataContract dc = new NetworkRecommendationUpdateDataContract();
+            dc.SourceCompanyCode = ent.SourceCompanyCode;
+            dc.TargetCompanyCode = ent.TargetCompanyCode;
+            dc.Id = ent.Id;
+            dc.VersionNumber = ent.VersionNumber;
+            dc.InternalUID = ent.InternalUID;
+            return dc;
         }
 
         public static CompanyFeedbackDataContract Transform(CompanyFeedback ent)
@@ -1596,187 +1697,6 @@ namespace AlneDex.Services.Community.Implementation.Directory
             dc.InternalUID = ent.InternalUID;
             dc.VersionNumber = ent.VersionNumber;
             return dc;
-        }
-
-        public static LatestTimePeriodDataContract Transform(LatestTimePeriodEnum value)
-        {
-            return TransformEnumByName<LatestTimePeriodDataContract>(value);
-        }
-
-        public static LatestTimePeriodDataContract? Transform(LatestTimePeriodEnum? value)
-        {
-            return value.HasValue ? Transform(value.Value) : (LatestTimePeriodDataContract?)null;
-        }
-
-        public static LatestTimePeriodEnum Transform(LatestTimePeriodDataContract value)
-        {
-            return TransformEnumByName<LatestTimePeriodEnum>(value);
-        }
-
-        public static LatestTimePeriodEnum? Transform(LatestTimePeriodDataContract? value)
-        {
-            return value.HasValue ? Transform(value.Value) : (LatestTimePeriodEnum?)null;
-        }
-
-        public static CompanyFeedbackSanctionTypeDataContract Transform(CompanyFeedbackSanctionTypeEnum value)
-        {
-            return TransformEnumByName<CompanyFeedbackSanctionTypeDataContract>(value);
-        }
-
-        public static CompanyFeedbackSanctionTypeDataContract? Transform(CompanyFeedbackSanctionTypeEnum? value)
-        {
-            return value.HasValue ? Transform(value.Value) : (CompanyFeedbackSanctionTypeDataContract?)null;
-        }
-
-        public static CompanyFeedbackSanctionTypeEnum Transform(CompanyFeedbackSanctionTypeDataContract value)
-        {
-            return TransformEnumByName<CompanyFeedbackSanctionTypeEnum>(value);
-        }
-
-        public static CompanyFeedbackSanctionTypeEnum? Transform(CompanyFeedbackSanctionTypeDataContract? value)
-        {
-            return value.HasValue ? Transform(value.Value) : (CompanyFeedbackSanctionTypeEnum?)null;
-        }
-
-        public static EntityList<Certification> Transform(CustomListDataContract<CertificationCreateDataContract> list)
-        {
-            return TransformDataContractListToEntityList<Certification, CertificationCreateDataContract>(list, Transform);
-        }
-
-        public static EntityList<Certification> Transform(CustomListDataContract<CertificationUpdateDataContract> list)
-        {
-            return TransformDataContractListToEntityList<Certification, CertificationUpdateDataContract>(list, Transform);
-        }
-
-        public static CustomListDataContract<GetCompanyRecommendationsQueryResultSetDataContract> Transform(CustomList<GetCompanyRecommendationsQueryResultSet> list)
-        {
-            return TransformEntityListToDataContractList<GetCompanyRecommendationsQueryResultSetDataContract, GetCompanyRecommendationsQueryResultSet>(list, Transform);
-        }
-
-        public static GetCompanyRecommendationsQueryResultSetDataContract Transform(GetCompanyRecommendationsQueryResultSet ent)
-        {
-            if (ent == null)
-                return null;
-            GetCompanyRecommendationsQueryResultSetDataContract dc = new GetCompanyRecommendationsQueryResultSetDataContract();
-            dc.CompanyName = ent.CompanyName;
-            dc.DisplayName = ent.DisplayName;
-            dc.JobTitle = ent.JobTitle;
-            dc.IssueDate = ent.IssueDate;
-            dc.Order = ent.Order;
-            dc.Content = ent.Content;
-            dc.IsHidden = ent.IsHidden;
-            dc.Id = ent.Id;
-            return dc;
-        }
-
-        public static CustomListDataContract<GetTopFiveCompanyCountsByCountryQueryResultSetDataContract> Transform(CustomList<GetTopFiveCompanyCountsByCountryQueryResultSet> list)
-        {
-            return TransformEntityListToDataContractList<GetTopFiveCompanyCountsByCountryQueryResultSetDataContract, GetTopFiveCompanyCountsByCountryQueryResultSet>(list, Transform);
-        }
-
-        public static GetTopFiveCompanyCountsByCountryQueryResultSetDataContract Transform(GetTopFiveCompanyCountsByCountryQueryResultSet ent)
-        {
-            if (ent == null)
-                return null;
-            GetTopFiveCompanyCountsByCountryQueryResultSetDataContract dc = new GetTopFiveCompanyCountsByCountryQueryResultSetDataContract();
-            dc.CountryCode = ent.CountryCode;
-            dc.CountryName = ent.CountryName;
-            dc.CompanyCount = ent.CompanyCount;
-            dc.Selected = ent.Selected;
-            return dc;
-        }
-
-        public static CustomListDataContract<GetCompanyFeedbacksByContractQueryResultSetDataContract> Transform(CustomList<GetCompanyFeedbacksByContractQueryResultSet> list)
-        {
-            return TransformEntityListToDataContractList<GetCompanyFeedbacksByContractQueryResultSetDataContract, GetCompanyFeedbacksByContractQueryResultSet>(list, Transform);
-        }
-
-        public static GetCompanyFeedbacksByContractQueryResultSetDataContract Transform(GetCompanyFeedbacksByContractQueryResultSet ent)
-        {
-            if (ent == null)
-                return null;
-            GetCompanyFeedbacksByContractQueryResultSetDataContract dc = new GetCompanyFeedbacksByContractQueryResultSetDataContract();
-            dc.Id = ent.Id;
-            dc.Type = Transform(ent.Type);
-            dc.ModifiedDate = ent.ModifiedDate;
-            dc.IssueDate = ent.IssueDate;
-            dc.EndDate = ent.EndDate;
-            dc.FineValue = ent.FineValue;
-            dc.FineCurrencyCode = ent.FineCurrencyCode;
-            dc.State = Transform(ent.State);
-            return dc;
-        }
-
-        public static CustomListDataContract<GetCompanyCountsByProfileQueryResultSetDataContract> Transform(CustomList<GetCompanyCountsByProfileQueryResultSet> list)
-        {
-            return TransformEntityListToDataContractList<GetCompanyCountsByProfileQueryResultSetDataContract, GetCompanyCountsByProfileQueryResultSet>(list, Transform);
-        }
-
-        public static GetCompanyCountsByProfileQueryResultSetDataContract Transform(GetCompanyCountsByProfileQueryResultSet ent)
-        {
-            if (ent == null)
-                return null;
-            GetCompanyCountsByProfileQueryResultSetDataContract dc = new GetCompanyCountsByProfileQueryResultSetDataContract();
-            dc.ProfileId = Transform(ent.ProfileId);
-            dc.CompanyCount = ent.CompanyCount;
-            dc.Selected = ent.Selected;
-            return dc;
-        }
-
-        public static CustomListDataContract<CompanyProfileGetTopRecomendationsQueryResultSetDataContract> Transform(CustomList<CompanyProfileGetTopRecomendationsQueryResultSet> list)
-        {
-            return TransformEntityListToDataContractList<CompanyProfileGetTopRecomendationsQueryResultSetDataContract, CompanyProfileGetTopRecomendationsQueryResultSet>(list, Transform);
-        }
-
-        public static CompanyProfileGetTopRecomendationsQueryResultSetDataContract Transform(CompanyProfileGetTopRecomendationsQueryResultSet ent)
-        {
-            if (ent == null)
-                return null;
-            CompanyProfileGetTopRecomendationsQueryResultSetDataContract dc = new CompanyProfileGetTopRecomendationsQueryResultSetDataContract();
-            dc.AuthorName = ent.AuthorName;
-            dc.DisplayName = ent.DisplayName;
-            dc.JobTitle = ent.JobTitle;
-            dc.IssueDate = ent.IssueDate;
-            dc.Content = ent.Content;
-            dc.Order = ent.Order;
-            return dc;
-        }
-
-        public static CustomListDataContract<GetTopFiveCompanyCountsByCategoryQueryResultSetDataContract> Transform(CustomList<GetTopFiveCompanyCountsByCategoryQueryResultSet> list)
-        {
-            return TransformEntityListToDataContractList<GetTopFiveCompanyCountsByCategoryQueryResultSetDataContract, GetTopFiveCompanyCountsByCategoryQueryResultSet>(list, Transform);
-        }
-
-        public static GetTopFiveCompanyCountsByCategoryQueryResultSetDataContract Transform(GetTopFiveCompanyCountsByCategoryQueryResultSet ent)
-        {
-            if (ent == null)
-                return null;
-            GetTopFiveCompanyCountsByCategoryQueryResultSetDataContract dc = new GetTopFiveCompanyCountsByCategoryQueryResultSetDataContract();
-            dc.CategoryCode = ent.CategoryCode;
-            dc.CategoryName = ent.CategoryName;
-            dc.CompanyCount = ent.CompanyCount;
-            dc.Selected = ent.Selected;
-            return dc;
-        }
-
-        public static CompanyFeedbackSearchOrderParamDataContract Transform(CompanyFeedbackSearchOrderParamEnum value)
-        {
-            return TransformEnumByName<CompanyFeedbackSearchOrderParamDataContract>(value);
-        }
-
-        public static CompanyFeedbackSearchOrderParamDataContract? Transform(CompanyFeedbackSearchOrderParamEnum? value)
-        {
-            return value.HasValue ? Transform(value.Value) : (CompanyFeedbackSearchOrderParamDataContract?)null;
-        }
-
-        public static CompanyFeedbackSearchOrderParamEnum Transform(CompanyFeedbackSearchOrderParamDataContract value)
-        {
-            return TransformEnumByName<CompanyFeedbackSearchOrderParamEnum>(value);
-        }
-
-        public static CompanyFeedbackSearchOrderParamEnum? Transform(CompanyFeedbackSearchOrderParamDataContract? value)
-        {
-            return value.HasValue ? Transform(value.Value) : (CompanyFeedbackSearchOrderParamEnum?)null;
         }
 
         public static CustomListDataContract<GetDirectoryDataToImportQueryResultSetDataContract> Transform(CustomList<GetDirectoryDataToImportQueryResultSet> list)
@@ -1915,220 +1835,65 @@ namespace AlneDex.Services.Community.Implementation.Directory
             return dc;
         }
 
-        public static Recomendation Transform(RecomendationCreateDataContract dc)
+        public static CustomListDataContract<GetCompanyFeedbacksByCompanyQueryResultSetDataContract> Transform(CustomList<GetCompanyFeedbacksByCompanyQueryResultSet> list)
         {
-            if (dc == null)
-                return null;
-            Recomendation ent = new Recomendation();
-            ent.AuthorId = dc.AuthorId;
-            ent.AuthorUserId = dc.AuthorUserId;
-            ent.IssueDate = dc.IssueDate;
-            ent.Order = dc.Order;
-            ent.Content = dc.Content;
-            ent.IsHidden = dc.IsHidden;
-            ent.ProfileId = dc.ProfileId;
-            ent.Id = dc.Id;
-            ent.VersionNumber = dc.VersionNumber;
-            ent.InternalUID = dc.InternalUID;
-            if (dc.Id > 0)
-                ent.MarkOld();
-            return ent;
+            return TransformEntityListToDataContractList<GetCompanyFeedbacksByCompanyQueryResultSetDataContract, GetCompanyFeedbacksByCompanyQueryResultSet>(list, Transform);
         }
 
-        public static Recomendation Transform(RecomendationUpdateDataContract dc)
-        {
-            if (dc == null)
-                return null;
-            Recomendation ent = new Recomendation();
-            ent.AuthorId = dc.AuthorId;
-            ent.AuthorUserId = dc.AuthorUserId;
-            ent.IssueDate = dc.IssueDate;
-            ent.Order = dc.Order;
-            ent.Content = dc.Content;
-            ent.IsHidden = dc.IsHidden;
-            ent.ProfileId = dc.ProfileId;
-            ent.Id = dc.Id;
-            ent.VersionNumber = dc.VersionNumber;
-            ent.InternalUID = dc.InternalUID;
-            if (dc.Id > 0)
-                ent.MarkOld();
-            return ent;
-        }
-
-        public static CompanyFeedbackLog Transform(CompanyFeedbackLogCreateDataContract dc)
-        {
-            if (dc == null)
-                return null;
-            CompanyFeedbackLog ent = new CompanyFeedbackLog();
-            ent.LogDate = dc.LogDate;
-            ent.UserAuthorCode = dc.UserAuthorCode;
-            ent.CompanyAuthorCode = dc.CompanyAuthorCode;
-            ent.Reason = dc.Reason;
-            ent.PreviousState = Transform(dc.PreviousState);
-            ent.NextState = Transform(dc.NextState);
-            ent.CompanyFeedbackLogsId = dc.CompanyFeedbackLogsId;
-            ent.Id = dc.Id;
-            ent.VersionNumber = dc.VersionNumber;
-            ent.InternalUID = dc.InternalUID;
-            if (dc.Id > 0)
-                ent.MarkOld();
-            return ent;
-        }
-
-        public static CompanyFeedbackLog Transform(CompanyFeedbackLogUpdateDataContract dc)
-        {
-            if (dc == null)
-                return null;
-            CompanyFeedbackLog ent = new CompanyFeedbackLog();
-            ent.LogDate = dc.LogDate;
-            ent.UserAuthorCode = dc.UserAuthorCode;
-            ent.CompanyAuthorCode = dc.CompanyAuthorCode;
-            ent.Reason = dc.Reason;
-            ent.PreviousState = Transform(dc.PreviousState);
-            ent.NextState = Transform(dc.NextState);
-            ent.CompanyFeedbackLogsId = dc.CompanyFeedbackLogsId;
-            ent.Id = dc.Id;
-            ent.VersionNumber = dc.VersionNumber;
-            ent.InternalUID = dc.InternalUID;
-            if (dc.Id > 0)
-                ent.MarkOld();
-            return ent;
-        }
-
-        public static CompanyIcons Transform(CompanyIconsCreateDataContract dc)
-        {
-            if (dc == null)
-                return null;
-            CompanyIcons ent = new CompanyIcons();
-            ent.Service = CommonServiceAdapter.Transform(dc.Service);
-            ent.ProfileId = dc.ProfileId;
-            ent.Id = dc.Id;
-            ent.VersionNumber = dc.VersionNumber;
-            ent.InternalUID = dc.InternalUID;
-            if (dc.Id > 0)
-                ent.MarkOld();
-            return ent;
-        }
-
-        public static CompanyIcons Transform(CompanyIconsUpdateDataContract dc)
-        {
-            if (dc == null)
-                return null;
-            CompanyIcons ent = new CompanyIcons();
-            ent.Service = CommonServiceAdapter.Transform(dc.Service);
-            ent.ProfileId = dc.ProfileId;
-            ent.Id = dc.Id;
-            ent.VersionNumber = dc.VersionNumber;
-            ent.InternalUID = dc.InternalUID;
-            if (dc.Id > 0)
-                ent.MarkOld();
-            return ent;
-        }
-
-        public static CompanyNetworkLink Transform(CompanyNetworkLinkCreateDataContract dc)
-        {
-            if (dc == null)
-                return null;
-            CompanyNetworkLink ent = new CompanyNetworkLink();
-            ent.SourceCompanyCode = dc.SourceCompanyCode;
-            ent.TargetCompanyCode = dc.TargetCompanyCode;
-            ent.Type = Transform(dc.Type);
-            ent.Id = dc.Id;
-            ent.VersionNumber = dc.VersionNumber;
-            ent.InternalUID = dc.InternalUID;
-            if (dc.Id > 0)
-                ent.MarkOld();
-            return ent;
-        }
-
-        public static CompanyNetworkLink Transform(CompanyNetworkLinkUpdateDataContract dc)
-        {
-            if (dc == null)
-                return null;
-            CompanyNetworkLink ent = new CompanyNetworkLink();
-            ent.SourceCompanyCode = dc.SourceCompanyCode;
-            ent.TargetCompanyCode = dc.TargetCompanyCode;
-            ent.Type = Transform(dc.Type);
-            ent.Id = dc.Id;
-            ent.VersionNumber = dc.VersionNumber;
-            ent.InternalUID = dc.InternalUID;
-            if (dc.Id > 0)
-                ent.MarkOld();
-            return ent;
-        }
-
-        public static CompanyNetworkLinkUpdateDataContract Transform(CompanyNetworkLink ent)
+        public static GetCompanyFeedbacksByCompanyQueryResultSetDataContract Transform(GetCompanyFeedbacksByCompanyQueryResultSet ent)
         {
             if (ent == null)
                 return null;
-            CompanyNetworkLinkUpdateDataContract dc = new CompanyNetworkLinkUpdateDataContract();
-            dc.SourceCompanyCode = ent.SourceCompanyCode;
-            dc.TargetCompanyCode = ent.TargetCompanyCode;
+            GetCompanyFeedbacksByCompanyQueryResultSetDataContract dc = new GetCompanyFeedbacksByCompanyQueryResultSetDataContract();
+            dc.Id = ent.Id;
             dc.Type = Transform(ent.Type);
-            dc.Id = ent.Id;
-            dc.VersionNumber = ent.VersionNumber;
-            dc.InternalUID = ent.InternalUID;
+            dc.ModifiedDate = ent.ModifiedDate;
+            dc.IssueDate = ent.IssueDate;
+            dc.EndDate = ent.EndDate;
+            dc.FineValue = ent.FineValue;
+            dc.State = Transform(ent.State);
+            dc.ActNumber = ent.ActNumber;
+            dc.ProcurementContractReference = ent.ProcurementContractReference;
+            dc.ProcedureRequestReference = ent.ProcedureRequestReference;
+            dc.CompanyAuthorCode = ent.CompanyAuthorCode;
             return dc;
         }
 
-        public static NetworkRecommendation Transform(NetworkRecommendationCreateDataContract dc)
+        public static CustomListDataContract<GetCompaniesMayInterestYouQueryResultSetDataContract> Transform(CustomList<GetCompaniesMayInterestYouQueryResultSet> list)
         {
-            if (dc == null)
-                return null;
-            NetworkRecommendation ent = new NetworkRecommendation();
-            ent.SourceCompanyCode = dc.SourceCompanyCode;
-            ent.TargetCompanyCode = dc.TargetCompanyCode;
-            ent.Id = dc.Id;
-            ent.VersionNumber = dc.VersionNumber;
-            ent.InternalUID = dc.InternalUID;
-            if (dc.Id > 0)
-                ent.MarkOld();
-            return ent;
+            return TransformEntityListToDataContractList<GetCompaniesMayInterestYouQueryResultSetDataContract, GetCompaniesMayInterestYouQueryResultSet>(list, Transform);
         }
 
-        public static NetworkRecommendation Transform(NetworkRecommendationUpdateDataContract dc)
-        {
-            if (dc == null)
-                return null;
-            NetworkRecommendation ent = new NetworkRecommendation();
-            ent.SourceCompanyCode = dc.SourceCompanyCode;
-            ent.TargetCompanyCode = dc.TargetCompanyCode;
-            ent.Id = dc.Id;
-            ent.VersionNumber = dc.VersionNumber;
-            ent.InternalUID = dc.InternalUID;
-            if (dc.Id > 0)
-                ent.MarkOld();
-            return ent;
-        }
-
-        public static NetworkRecommendationUpdateDataContract Transform(NetworkRecommendation ent)
+        public static GetCompaniesMayInterestYouQueryResultSetDataContract Transform(GetCompaniesMayInterestYouQueryResultSet ent)
         {
             if (ent == null)
                 return null;
-            NetworkRecommendationUpdateDataContract dc = new NetworkRecommendationUpdateDataContract();
-            dc.SourceCompanyCode = ent.SourceCompanyCode;
-            dc.TargetCompanyCode = ent.TargetCompanyCode;
-            dc.Id = ent.Id;
-            dc.VersionNumber = ent.VersionNumber;
-            dc.InternalUID = ent.InternalUID;
+            GetCompaniesMayInterestYouQueryResultSetDataContract dc = new GetCompaniesMayInterestYouQueryResultSetDataContract();
+            dc.CompanyCode = ent.CompanyCode;
             return dc;
         }
 
-        public static CompanyRatings Transform(CompanyRatingsCreateDataContract dc)
+        public static EntityList<CompanyProfile> Transform(CustomListDataContract<CompanyProfileCreateDataContract> list)
+        {
+            return TransformDataContractListToEntityList<CompanyProfile, CompanyProfileCreateDataContract>(list, Transform);
+        }
+
+        public static CompanyProfile Transform(CompanyProfileCreateDataContract dc)
         {
             if (dc == null)
                 return null;
-            CompanyRatings ent = new CompanyRatings();
-            ent.CompanyRating = dc.CompanyRating;
-            ent.CompanyRatingEnabled = dc.CompanyRatingEnabled;
-            ent.B2BExpertiseRating = dc.B2BExpertiseRating;
-            ent.CompetitivenessRating = dc.CompetitivenessRating;
-            ent.BusinessIndicatorsEnabled = dc.BusinessIndicatorsEnabled;
-            ent.LatestSubmittedProposal = Transform(dc.LatestSubmittedProposal);
-            ent.LatestAward = Transform(dc.LatestAward);
-            ent.EvaluationRatingAsBuyer = dc.EvaluationRatingAsBuyer;
-            ent.EvaluationRatingAsSupplier = dc.EvaluationRatingAsSupplier;
-            ent.ProfileId = dc.ProfileId;
+            CompanyProfile ent = new CompanyProfile();
+            ent.OwnerId = dc.OwnerId;
+            ent.ViewsCounter = dc.ViewsCounter;
+            ent.ExpertiseInfo = dc.ExpertiseInfo;
+            ent.News = Transform(dc.News);
+            ent.Recomendations = Transform(dc.Recomendations);
+            ent.Certifications = Transform(dc.Certifications);
+            ent.Ratings = Transform(dc.Ratings);
+            ent.Icons = Transform(dc.Icons);
+            ent.Counters = Transform(dc.Counters);
+            ent.FavouritesIds = SOAAdapter.Transform(dc.FavouritesIds);
+            ent.SelectedFiscalYearId = dc.SelectedFiscalYearId;
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
@@ -2137,27 +1902,224 @@ namespace AlneDex.Services.Community.Implementation.Directory
             return ent;
         }
 
-        public static CompanyRatings Transform(CompanyRatingsUpdateDataContract dc)
+        public static EntityList<CompanyProfile> Transform(CustomListDataContract<CompanyProfileUpdateDataContract> list)
+        {
+            return TransformDataContractListToEntityList<CompanyProfile, CompanyProfileUpdateDataContract>(list, Transform);
+        }
+
+        public static CompanyProfile Transform(CompanyProfileUpdateDataContract dc)
         {
             if (dc == null)
                 return null;
-            CompanyRatings ent = new CompanyRatings();
-            ent.CompanyRating = dc.CompanyRating;
-            ent.CompanyRatingEnabled = dc.CompanyRatingEnabled;
-            ent.B2BExpertiseRating = dc.B2BExpertiseRating;
-            ent.CompetitivenessRating = dc.CompetitivenessRating;
-            ent.BusinessIndicatorsEnabled = dc.BusinessIndicatorsEnabled;
-            ent.LatestSubmittedProposal = Transform(dc.LatestSubmittedProposal);
-            ent.LatestAward = Transform(dc.LatestAward);
-            ent.EvaluationRatingAsBuyer = dc.EvaluationRatingAsBuyer;
-            ent.EvaluationRatingAsSupplier = dc.EvaluationRatingAsSupplier;
-            ent.ProfileId = dc.ProfileId;
+            CompanyProfile ent = new CompanyProfile();
+            ent.OwnerId = dc.OwnerId;
+            ent.ViewsCounter = dc.ViewsCounter;
+            ent.ExpertiseInfo = dc.ExpertiseInfo;
+            ent.News = Transform(dc.News);
+            ent.Recomendations = Transform(dc.Recomendations);
+            ent.Certifications = Transform(dc.Certifications);
+            ent.Ratings = Transform(dc.Ratings);
+            ent.Icons = Transform(dc.Icons);
+            ent.Counters = Transform(dc.Counters);
+            ent.FavouritesIds = SOAAdapter.Transform(dc.FavouritesIds);
+            ent.SelectedFiscalYearId = dc.SelectedFiscalYearId;
             ent.Id = dc.Id;
             ent.VersionNumber = dc.VersionNumber;
             ent.InternalUID = dc.InternalUID;
             if (dc.Id > 0)
                 ent.MarkOld();
             return ent;
+        }
+
+        public static CustomListDataContract<GetDirectoryDataToExportQueryResultSetDataContract> Transform(CustomList<GetDirectoryDataToExportQueryResultSet> list)
+        {
+            return TransformEntityListToDataContractList<GetDirectoryDataToExportQueryResultSetDataContract, GetDirectoryDataToExportQueryResultSet>(list, Transform);
+        }
+
+        public static GetDirectoryDataToExportQueryResultSetDataContract Transform(GetDirectoryDataToExportQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            GetDirectoryDataToExportQueryResultSetDataContract dc = new GetDirectoryDataToExportQueryResultSetDataContract();
+            dc.Code = ent.Code;
+            dc.ExternalId = ent.ExternalId;
+            dc.CompanyRating = ent.CompanyRating;
+            dc.CompanyRatingEnabled = ent.CompanyRatingEnabled;
+            dc.B2BExpertiseRating = ent.B2BExpertiseRating;
+            dc.LatestSubmittedProposal = Transform(ent.LatestSubmittedProposal);
+            dc.LatestAward = Transform(ent.LatestAward);
+            dc.CompetitivenessRating = ent.CompetitivenessRating;
+            dc.BusinessIndicatorsEnabled = ent.BusinessIndicatorsEnabled;
+            dc.HasCompanyLogo = ent.HasCompanyLogo;
+            dc.WebSitesNumber = ent.WebSitesNumber;
+            dc.HasResponsibleUser = ent.HasResponsibleUser;
+            dc.ContactsNumber = ent.ContactsNumber;
+            dc.ExpertiseNumber = ent.ExpertiseNumber;
+            dc.FinancialRecordsNumber = ent.FinancialRecordsNumber;
+            return dc;
+        }
+
+        public static CustomListDataContract<DismissedLastUpdatesDataContract> Transform(CustomList<DismissedLastUpdates> list)
+        {
+            return TransformEntityListToDataContractList<DismissedLastUpdatesDataContract, DismissedLastUpdates>(list, Transform);
+        }
+
+        public static DismissedLastUpdatesDataContract Transform(DismissedLastUpdates ent)
+        {
+            if (ent == null)
+                return null;
+            DismissedLastUpdatesDataContract dc = new DismissedLastUpdatesDataContract();
+            dc.UserCode = ent.UserCode;
+            dc.CompanyCode = ent.CompanyCode;
+            dc.BusinessEventId = ent.BusinessEventId;
+            dc.Id = ent.Id;
+            dc.InternalUID = ent.InternalUID;
+            dc.VersionNumber = ent.VersionNumber;
+            return dc;
+        }
+
+        public static CompanyFeedbackSanctionTypeDataContract Transform(CompanyFeedbackSanctionTypeEnum value)
+        {
+            return TransformEnumByName<CompanyFeedbackSanctionTypeDataContract>(value);
+        }
+
+        public static CompanyFeedbackSanctionTypeDataContract? Transform(CompanyFeedbackSanctionTypeEnum? value)
+        {
+            return value.HasValue ? Transform(value.Value) : (CompanyFeedbackSanctionTypeDataContract?)null;
+        }
+
+        public static CompanyFeedbackSanctionTypeEnum Transform(CompanyFeedbackSanctionTypeDataContract value)
+        {
+            return TransformEnumByName<CompanyFeedbackSanctionTypeEnum>(value);
+        }
+
+        public static CompanyFeedbackSanctionTypeEnum? Transform(CompanyFeedbackSanctionTypeDataContract? value)
+        {
+            return value.HasValue ? Transform(value.Value) : (CompanyFeedbackSanctionTypeEnum?)null;
+        }
+
+        public static CustomListDataContract<GetNetworkRecommendationsQueryResultSetDataContract> Transform(CustomList<GetNetworkRecommendationsQueryResultSet> list)
+        {
+            return TransformEntityListToDataContractList<GetNetworkRecommendationsQueryResultSetDataContract, GetNetworkRecommendationsQueryResultSet>(list, Transform);
+        }
+
+        public static GetNetworkRecommendationsQueryResultSetDataContract Transform(GetNetworkRecommendationsQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            GetNetworkRecommendationsQueryResultSetDataContract dc = new GetNetworkRecommendationsQueryResultSetDataContract();
+            dc.Code = ent.Code;
+            dc.Company = ent.Company;
+            return dc;
+        }
+
+        public static CustomListDataContract<CompanyProfileGetRecomendationsQueryResultSetDataContract> Transform(CustomList<CompanyProfileGetRecomendationsQueryResultSet> list)
+        {
+            return TransformEntityListToDataContractList<CompanyProfileGetRecomendationsQueryResultSetDataContract, CompanyProfileGetRecomendationsQueryResultSet>(list, Transform);
+        }
+
+        public static CompanyProfileGetRecomendationsQueryResultSetDataContract Transform(CompanyProfileGetRecomendationsQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            CompanyProfileGetRecomendationsQueryResultSetDataContract dc = new CompanyProfileGetRecomendationsQueryResultSetDataContract();
+            dc.AuthorName = ent.AuthorName;
+            dc.DisplayName = ent.DisplayName;
+            dc.JobTitle = ent.JobTitle;
+            dc.IssueDate = ent.IssueDate;
+            dc.Content = ent.Content;
+            dc.Order = ent.Order;
+            return dc;
+        }
+
+        public static CustomListDataContract<CompanyFeedbackSearchQueryResultSetDataContract> Transform(CustomList<CompanyFeedbackSearchQueryResultSet> list)
+        {
+            return TransformEntityListToDataContractList<CompanyFeedbackSearchQueryResultSetDataContract, CompanyFeedbackSearchQueryResultSet>(list, Transform);
+        }
+
+        public static CompanyFeedbackSearchQueryResultSetDataContract Transform(CompanyFeedbackSearchQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            CompanyFeedbackSearchQueryResultSetDataContract dc = new CompanyFeedbackSearchQueryResultSetDataContract();
+            dc.Id = ent.Id;
+            dc.CompanyAuthorCode = ent.CompanyAuthorCode;
+            dc.CompanyAuthorName = ent.CompanyAuthorName;
+            dc.UserAuthorCode = ent.UserAuthorCode;
+            dc.SelectedCompany = ent.SelectedCompany;
+            dc.SelectedCompanyName = ent.SelectedCompanyName;
+            dc.State = Transform(ent.State);
+            dc.IssueDate = ent.IssueDate;
+            dc.EndDate = ent.EndDate;
+            dc.Type = Transform(ent.Type);
+            dc.ActNumber = ent.ActNumber;
+            dc.ProcurementContractReference = ent.ProcurementContractReference;
+            dc.ProcedureRequestReference = ent.ProcedureRequestReference;
+            return dc;
+        }
+
+        public static CompanyFeedbackSearchQueryParametersDataContract Transform(CompanyFeedbackSearchQueryParameters ent)
+        {
+            if (ent == null)
+                return null;
+            CompanyFeedbackSearchQueryParametersDataContract dc = new CompanyFeedbackSearchQueryParametersDataContract();
+            dc.State = Transform(ent.State);
+            dc.State2Exclude = Transform(ent.State2Exclude);
+            dc.Type = Transform(ent.Type);
+            dc.IssueDateFrom = ent.IssueDateFrom;
+            dc.IssueDateTo = ent.IssueDateTo;
+            dc.ValidUntilDateFrom = ent.ValidUntilDateFrom;
+            dc.ValidUntilDateTo = ent.ValidUntilDateTo;
+            dc.ActNumber = ent.ActNumber;
+            dc.ProcurementContract = ent.ProcurementContract;
+            dc.ProcedureRequest = ent.ProcedureRequest;
+            dc.CompanyAuthorCode = ent.CompanyAuthorCode;
+            dc.SelectedCompany = ent.SelectedCompany;
+            dc.OnlyNonCompliancesPublished = ent.OnlyNonCompliancesPublished;
+            dc.StartIdx = ent.StartIdx;
+            dc.EndIdx = ent.EndIdx;
+            dc.OrderParam = Transform(ent.OrderParam);
+            return dc;
+        }
+
+        public static CustomListDataContract<CompanyFeedbackTypeDataContract> Transform(CustomList<CompanyFeedbackTypeEnum> list)
+        {
+            return TransformEntityListToDataContractList<CompanyFeedbackTypeDataContract, CompanyFeedbackTypeEnum>(list, Transform);
+        }
+
+        public static EntityList<CompanyFeedback> Transform(CustomListDataContract<CompanyFeedbackCreateDataContract> list)
+        {
+            return TransformDataContractListToEntityList<CompanyFeedback, CompanyFeedbackCreateDataContract>(list, Transform);
+        }
+
+        public static EntityList<CompanyFeedback> Transform(CustomListDataContract<CompanyFeedbackUpdateDataContract> list)
+        {
+            return TransformDataContractListToEntityList<CompanyFeedback, CompanyFeedbackUpdateDataContract>(list, Transform);
+        }
+
+        public static CustomListDataContract<CompanyFeedbackDataContract> Transform(CustomList<CompanyFeedback> list)
+        {
+            return TransformEntityListToDataContractList<CompanyFeedbackDataContract, CompanyFeedback>(list, Transform);
+        }
+
+        public static CompanyNewsTypeDataContract Transform(CompanyNewsTypeEnum value)
+        {
+            return TransformEnumByName<CompanyNewsTypeDataContract>(value);
+        }
+
+        public static CompanyNewsTypeDataContract? Transform(CompanyNewsTypeEnum? value)
+        {
+            return value.HasValue ? Transform(value.Value) : (CompanyNewsTypeDataContract?)null;
+        }
+
+        public static CompanyNewsTypeEnum Transform(CompanyNewsTypeDataContract value)
+        {
+            return TransformEnumByName<CompanyNewsTypeEnum>(value);
+        }
+
+        public static CompanyNewsTypeEnum? Transform(CompanyNewsTypeDataContract? value)
+        {
+            return value.HasValue ? Transform(value.Value) : (CompanyNewsTypeEnum?)null;
         }
 
         public static CompanyNetworkRelationTypeDataContract Transform(CompanyNetworkRelationTypeEnum value)
@@ -2178,6 +2140,167 @@ namespace AlneDex.Services.Community.Implementation.Directory
         public static CompanyNetworkRelationTypeEnum? Transform(CompanyNetworkRelationTypeDataContract? value)
         {
             return value.HasValue ? Transform(value.Value) : (CompanyNetworkRelationTypeEnum?)null;
+        }
+
+        public static LatestTimePeriodDataContract Transform(LatestTimePeriodEnum value)
+        {
+            return TransformEnumByName<LatestTimePeriodDataContract>(value);
+        }
+
+        public static LatestTimePeriodDataContract? Transform(LatestTimePeriodEnum? value)
+        {
+            return value.HasValue ? Transform(value.Value) : (LatestTimePeriodDataContract?)null;
+        }
+
+        public static LatestTimePeriodEnum Transform(LatestTimePeriodDataContract value)
+        {
+            return TransformEnumByName<LatestTimePeriodEnum>(value);
+        }
+
+        public static LatestTimePeriodEnum? Transform(LatestTimePeriodDataContract? value)
+        {
+            return value.HasValue ? Transform(value.Value) : (LatestTimePeriodEnum?)null;
+        }
+
+        public static CompanyFeedbackSearchOrderParamDataContract Transform(CompanyFeedbackSearchOrderParamEnum value)
+        {
+            return TransformEnumByName<CompanyFeedbackSearchOrderParamDataContract>(value);
+        }
+
+        public static CompanyFeedbackSearchOrderParamDataContract? Transform(CompanyFeedbackSearchOrderParamEnum? value)
+        {
+            return value.HasValue ? Transform(value.Value) : (CompanyFeedbackSearchOrderParamDataContract?)null;
+        }
+
+        public static CompanyFeedbackSearchOrderParamEnum Transform(CompanyFeedbackSearchOrderParamDataContract value)
+        {
+            return TransformEnumByName<CompanyFeedbackSearchOrderParamEnum>(value);
+        }
+
+        public static CompanyFeedbackSearchOrderParamEnum? Transform(CompanyFeedbackSearchOrderParamDataContract? value)
+        {
+            return value.HasValue ? Transform(value.Value) : (CompanyFeedbackSearchOrderParamEnum?)null;
+        }
+
+        public static EntityList<Certification> Transform(CustomListDataContract<CertificationCreateDataContract> list)
+        {
+            return TransformDataContractListToEntityList<Certification, CertificationCreateDataContract>(list, Transform);
+        }
+
+        public static EntityList<Certification> Transform(CustomListDataContract<CertificationUpdateDataContract> list)
+        {
+            return TransformDataContractListToEntityList<Certification, CertificationUpdateDataContract>(list, Transform);
+        }
+
+        public static CustomListDataContract<GetCompanyRecommendationsQueryResultSetDataContract> Transform(CustomList<GetCompanyRecommendationsQueryResultSet> list)
+        {
+            return TransformEntityListToDataContractList<GetCompanyRecommendationsQueryResultSetDataContract, GetCompanyRecommendationsQueryResultSet>(list, Transform);
+        }
+
+        public static GetCompanyRecommendationsQueryResultSetDataContract Transform(GetCompanyRecommendationsQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            GetCompanyRecommendationsQueryResultSetDataContract dc = new GetCompanyRecommendationsQueryResultSetDataContract();
+            dc.CompanyName = ent.CompanyName;
+            dc.DisplayName = ent.DisplayName;
+            dc.JobTitle = ent.JobTitle;
+            dc.IssueDate = ent.IssueDate;
+            dc.Order = ent.Order;
+            dc.Content = ent.Content;
+            dc.IsHidden = ent.IsHidden;
+            dc.Id = ent.Id;
+            return dc;
+        }
+
+        public static CustomListDataContract<GetTopFiveCompanyCountsByCountryQueryResultSetDataContract> Transform(CustomList<GetTopFiveCompanyCountsByCountryQueryResultSet> list)
+        {
+            return TransformEntityListToDataContractList<GetTopFiveCompanyCountsByCountryQueryResultSetDataContract, GetTopFiveCompanyCountsByCountryQueryResultSet>(list, Transform);
+        }
+
+        public static GetTopFiveCompanyCountsByCountryQueryResultSetDataContract Transform(GetTopFiveCompanyCountsByCountryQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            GetTopFiveCompanyCountsByCountryQueryResultSetDataContract dc = new GetTopFiveCompanyCountsByCountryQueryResultSetDataContract();
+            dc.CountryCode = ent.CountryCode;
+            dc.CountryName = ent.CountryName;
+            dc.CompanyCount = ent.CompanyCount;
+            dc.Selected = ent.Selected;
+            return dc;
+        }
+
+        public static CustomListDataContract<GetCompanyFeedbacksByContractQueryResultSetDataContract> Transform(CustomList<GetCompanyFeedbacksByContractQueryResultSet> list)
+        {
+            return TransformEntityListToDataContractList<GetCompanyFeedbacksByContractQueryResultSetDataContract, GetCompanyFeedbacksByContractQueryResultSet>(list, Transform);
+        }
+
+        public static GetCompanyFeedbacksByContractQueryResultSetDataContract Transform(GetCompanyFeedbacksByContractQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            GetCompanyFeedbacksByContractQueryResultSetDataContract dc = new GetCompanyFeedbacksByContractQueryResultSetDataContract();
+            dc.Id = ent.Id;
+            dc.Type = Transform(ent.Type);
+            dc.ModifiedDate = ent.ModifiedDate;
+            dc.IssueDate = ent.IssueDate;
+            dc.EndDate = ent.EndDate;
+            dc.FineValue = ent.FineValue;
+            dc.FineCurrencyCode = ent.FineCurrencyCode;
+            dc.State = Transform(ent.State);
+            return dc;
+        }
+
+        public static CustomListDataContract<GetCompanyCountsByProfileQueryResultSetDataContract> Transform(CustomList<GetCompanyCountsByProfileQueryResultSet> list)
+        {
+            return TransformEntityListToDataContractList<GetCompanyCountsByProfileQueryResultSetDataContract, GetCompanyCountsByProfileQueryResultSet>(list, Transform);
+        }
+
+        public static GetCompanyCountsByProfileQueryResultSetDataContract Transform(GetCompanyCountsByProfileQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            GetCompanyCountsByProfileQueryResultSetDataContract dc = new GetCompanyCountsByProfileQueryResultSetDataContract();
+            dc.ProfileId = Transform(ent.ProfileId);
+            dc.CompanyCount = ent.CompanyCount;
+            dc.Selected = ent.Selected;
+            return dc;
+        }
+
+        public static CustomListDataContract<CompanyProfileGetTopRecomendationsQueryResultSetDataContract> Transform(CustomList<CompanyProfileGetTopRecomendationsQueryResultSet> list)
+        {
+            return TransformEntityListToDataContractList<CompanyProfileGetTopRecomendationsQueryResultSetDataContract, CompanyProfileGetTopRecomendationsQueryResultSet>(list, Transform);
+        }
+
+        public static CompanyProfileGetTopRecomendationsQueryResultSetDataContract Transform(CompanyProfileGetTopRecomendationsQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            CompanyProfileGetTopRecomendationsQueryResultSetDataContract dc = new CompanyProfileGetTopRecomendationsQueryResultSetDataContract();
+            dc.AuthorName = ent.AuthorName;
+            dc.DisplayName = ent.DisplayName;
+            dc.JobTitle = ent.JobTitle;
+            dc.IssueDate = ent.IssueDate;
+            dc.Content = ent.Content;
+            dc.Order = ent.Order;
+            return dc;
+        }
+
+        public static CustomListDataContract<GetTopFiveCompanyCountsByCategoryQueryResultSetDataContract> Transform(CustomList<GetTopFiveCompanyCountsByCategoryQueryResultSet> list)
+        {
+            return TransformEntityListToDataContractList<GetTopFiveCompanyCountsByCategoryQueryResultSetDataContract, GetTopFiveCompanyCountsByCategoryQueryResultSet>(list, Transform);
+        }
+
+        public static GetTopFiveCompanyCountsByCategoryQueryResultSetDataContract Transform(GetTopFiveCompanyCountsByCategoryQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            GetTopFiveCompanyCountsByCategoryQueryResultSetDataContract dc = new GetTopFiveCompanyCountsByCategoryQueryResultSetDataContract();
+            dc.CategoryCode = ent.CategoryCode;
+            dc.CategoryName = ent.CategoryName;
+            dc.CompanyCount = ent.CompanyCount;
+            dc.Selected = ent.Selected;
+            return dc;
         }
     }
 }

@@ -90,8 +90,6 @@ namespace AlneDex.Services.Community.Implementation.Events
             GetEmailTemplateGetHtmlCodeByIdQueryParameters ent = new GetEmailTemplateGetHtmlCodeByIdQueryParameters();
             ent.Id = dc.Id;
             ent.LanguageCode = dc.LanguageCode;
-            if (dc.Id > 0)
-                ent.MarkOld();
             return ent;
         }
 
@@ -111,8 +109,6 @@ namespace AlneDex.Services.Community.Implementation.Events
             GetEmailContentGetHtmlCodeByIdQueryParameters ent = new GetEmailContentGetHtmlCodeByIdQueryParameters();
             ent.Id = dc.Id;
             ent.LanguageCode = dc.LanguageCode;
-            if (dc.Id > 0)
-                ent.MarkOld();
             return ent;
         }
 

@@ -45,5 +45,26 @@ namespace Fenlalio.CommonLibrary.SOA
         {
             get { return Value; }
         }
+
+        /// <summary>The entity's texts keyed by their culture names, and back.</summary>
+        public static implicit operator MultiLanguageDataContractValueCollection<T>(Entities.MultiLanguageAttribute<T> attribute)
+        {
+            if (attribute == null)
+                return null;
+            MultiLanguageDataContractValueCollection<T> dc = new MultiLanguageDataContractValueCollection<T>();
+            foreach (KeyValuePair<CultureInfo, T> text in attribute.Values)
+                dc[text.Key.Name] = text.Value;
+            return dc;
+        }
+
+        public static implicit operator Entities.MultiLanguageAttribute<T>(MultiLanguageDataContractValueCollection<T> dc)
+        {
+            if (dc == null)
+                return null;
+            Entities.MultiLanguageAttribute<T> attribute = new Entities.MultiLanguageAttribute<T>();
+            foreach (KeyValuePair<string, T> text in dc)
+                attribute.AddValue(CultureInfo.GetCultureInfo(text.Key), text.Value);
+            return attribute;
+        }
     }
 }

@@ -11,6 +11,11 @@ namespace Fenlalio.CommonLibrary.SOA
     /// </summary>
     public abstract class ServiceAdapterBase
     {
+        public static CustomListDataContract<long> Transform(CustomList<long> ids) { return TransformEntityListToDataContractList<long, long>(ids, id => id); }
+        public static CustomList<long> Transform(CustomListDataContract<long> ids) { return TransformDataContractListToCustomList<long, long>(ids, id => id); }
+        public static CustomListDataContract<string> Transform(CustomList<string> values) { return TransformEntityListToDataContractList<string, string>(values, v => v); }
+        public static CustomList<string> Transform(CustomListDataContract<string> values) { return TransformDataContractListToCustomList<string, string>(values, v => v); }
+
         /// <summary>The member of TEnum with the value's name; a name TEnum does not list throws.</summary>
         public static TEnum TransformEnumByName<TEnum>(Enum value) where TEnum : struct
         {

@@ -8,5 +8,16 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     [Serializable]
     public class FolderDataContract : EntityDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string FolderCode { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string Label { get; set; }
     }
 }

@@ -53,5 +53,29 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         public static ServiceEnumEnum? Transform(ServiceEnumDataContract? value) { return value.HasValue ? Transform(value.Value) : (ServiceEnumEnum?)null; }
         public static CustomListDataContract<ServiceEnumDataContract> Transform(CustomList<ServiceEnumEnum> values) { return ServiceAdapterBase.TransformEntityListToDataContractList<ServiceEnumDataContract, ServiceEnumEnum>(values, Transform); }
         public static CustomList<ServiceEnumEnum> Transform(CustomListDataContract<ServiceEnumDataContract> values) { return ServiceAdapterBase.TransformDataContractListToCustomList<ServiceEnumEnum, ServiceEnumDataContract>(values, Transform); }
+
+        public static FolderDataContract Transform(Folder ent)
+        {
+            if (ent == null)
+                return null;
+            FolderDataContract dc = new FolderDataContract { Id = ent.Id, FolderCode = ent.FolderCode, Name = ent.Name, Label = ent.Label };
+            SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
+            dc.InternalUID = ent.InternalUID;
+            return dc;
+        }
+
+        public static Folder Transform(FolderDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            Folder ent = new Folder { Id = dc.Id, FolderCode = dc.FolderCode, Name = dc.Name, Label = dc.Label };
+            SOAAdapter.SetBaseEntityFromDataContract(dc, ent);
+            if (dc.Id > 0)
+                ent.MarkOld();
+            return ent;
+        }
+
+        public static CustomListDataContract<FolderDataContract> Transform(CustomList<Folder> ents) { return ServiceAdapterBase.TransformEntityListToDataContractList<FolderDataContract, Folder>(ents, Transform); }
+        public static CustomList<Folder> Transform(CustomListDataContract<FolderDataContract> dcs) { return ServiceAdapterBase.TransformDataContractListToCustomList<Folder, FolderDataContract>(dcs, Transform); }
     }
 }
