@@ -904,6 +904,9 @@ namespace AlneDex.Entities.Community.Companies
         Public = 0,
         Private = 1,
         PublicPrivate = 2,
+        Global,
+        Local,
+        Personal,
     }
 
     /// <summary>
