@@ -10,7 +10,6 @@ namespace AlneDex.Services.Community.Implementation.Advertising
     using AlneDex.Services.Community.Contracts.Advertising.Generated;
     using AlneDex.Entities.Community;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.Community.Contracts.Generated;
     
     public partial class AdvertisingServiceAdapter : ServiceAdapterBase
     {

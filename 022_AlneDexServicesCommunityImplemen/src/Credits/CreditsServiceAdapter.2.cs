@@ -1,5 +1,4 @@
 using AlneDex.Entities.Community.Credits.BusinessTransactions;
-using AlneDex.Entities.Community.Credits.QueryParameters;
 using AlneDex.Services.Community.Contracts.Credits;
 using AlneDex.Services.Community.Contracts.Credits.Generated;
 using Fenlalio.CommonLibrary.Collections;

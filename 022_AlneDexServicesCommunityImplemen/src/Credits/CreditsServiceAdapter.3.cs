@@ -1,15 +1,12 @@
 using System;
 
 
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
 
-using Fenlalio.CommonLibrary.Util;
 
 using Fenlalio.CommonLibrary.Exceptions;
 
-using Fenlalio.CommonLibrary.BusinessRules;
 
 using AlneDex.Entities.Community.Common;
 using AlneDex.Entities.Community.Credits;

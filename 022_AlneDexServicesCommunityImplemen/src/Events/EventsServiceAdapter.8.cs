@@ -1,11 +1,9 @@
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Implementation.Common;
 
 using AlneDex.Entities.Community.Events.BusinessTransactions;
 using AlneDex.Services.Community.Contracts.Events;
-using Fenlalio.ReferenceData.Services.Implementation.Common;
-using Fenlalio.CommonLibrary.Services.Implementation.Querybuilder;
-using Fenlalio.CommonLibrary.Services.Implementation.Common;
 
 namespace AlneDex.Services.Community.Implementation.Events
 {

@@ -50,5 +50,13 @@ namespace Fenlalio.CommonLibrary.SOA
                 DeletedAggregationIds = new CustomList<long>(ent.RemovedIds)
             };
         }
+
+        public static void SetBaseEntityFromDataContract(EntityDataContract dc, BaseEntity ent)
+        {
+            if (dc == null || ent == null)
+                return;
+            ent.InternalUID = dc.InternalUID;
+            ent.VersionNumber = dc.VersionNumber;
+        }
     }
 }

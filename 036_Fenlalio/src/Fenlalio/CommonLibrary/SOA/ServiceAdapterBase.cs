@@ -80,5 +80,22 @@ namespace Fenlalio.CommonLibrary.SOA
             dc.DeletedEntities.AddRange(list.RemovedIds);
             return dc;
         }
+
+        public static CustomListDataContract<long> Transform(CustomList<long> ids) { return TransformEntityListToDataContractList<long, long>(ids, id => id); }
+
+        public static CustomList<long> Transform(CustomListDataContract<long> ids) { return TransformDataContractListToCustomList<long, long>(ids, id => id); }
+
+        public static CustomListDataContract<string> Transform(CustomList<string> values) { return TransformEntityListToDataContractList<string, string>(values, v => v); }
+
+        public static CustomList<string> Transform(CustomListDataContract<string> values) { return TransformDataContractListToCustomList<string, string>(values, v => v); }
+
+        /// <summary>The member of TEnum with the value's name; a name TEnum does not list throws.</summary>
+        public static TEnum TransformEnumByName<TEnum>(Enum value) where TEnum : struct
+        {
+            TEnum result;
+            if (!Enum.TryParse(value.ToString(), out result) || !Enum.IsDefined(typeof(TEnum), result))
+                throw new ArgumentOutOfRangeException("value", value, "No " + typeof(TEnum).Name + " member for this value.");
+            return result;
+        }
     }
 }

@@ -9,6 +9,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     public class FolderDataContract : EntityDataContract
     {
         [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
         public string FolderCode { get; set; }
 
         [DataMember]

@@ -98,5 +98,82 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         {
             return ServiceAdapterBase.TransformEntityListToDataContractList<FolderDataContract, Folder>(ents, Transform);
         }
+
+        public static CustomListDataContract<BaseStateDataContract> Transform(CustomList<BaseStateEnum> values) { return ServiceAdapterBase.TransformEntityListToDataContractList<BaseStateDataContract, BaseStateEnum>(values, Transform); }
+
+        public static CustomList<BaseStateEnum> Transform(CustomListDataContract<BaseStateDataContract> values) { return ServiceAdapterBase.TransformDataContractListToCustomList<BaseStateEnum, BaseStateDataContract>(values, Transform); }
+
+        public static CreditPackTypeDataContract Transform(CreditPackTypeEnum value) { return ServiceAdapterBase.TransformEnumByName<CreditPackTypeDataContract>(value); }
+
+        public static CreditPackTypeEnum Transform(CreditPackTypeDataContract value) { return ServiceAdapterBase.TransformEnumByName<CreditPackTypeEnum>(value); }
+
+        public static CreditPackTypeDataContract? Transform(CreditPackTypeEnum? value) { return value.HasValue ? Transform(value.Value) : (CreditPackTypeDataContract?)null; }
+
+        public static CreditPackTypeEnum? Transform(CreditPackTypeDataContract? value) { return value.HasValue ? Transform(value.Value) : (CreditPackTypeEnum?)null; }
+
+        public static CustomListDataContract<CreditPackTypeDataContract> Transform(CustomList<CreditPackTypeEnum> values) { return ServiceAdapterBase.TransformEntityListToDataContractList<CreditPackTypeDataContract, CreditPackTypeEnum>(values, Transform); }
+
+        public static CustomList<CreditPackTypeEnum> Transform(CustomListDataContract<CreditPackTypeDataContract> values) { return ServiceAdapterBase.TransformDataContractListToCustomList<CreditPackTypeEnum, CreditPackTypeDataContract>(values, Transform); }
+
+        public static CreditsTransactionsRuleTransactionTypeDataContract Transform(CreditsTransactionsRuleTransactionTypeEnum value) { return ServiceAdapterBase.TransformEnumByName<CreditsTransactionsRuleTransactionTypeDataContract>(value); }
+
+        public static CreditsTransactionsRuleTransactionTypeEnum Transform(CreditsTransactionsRuleTransactionTypeDataContract value) { return ServiceAdapterBase.TransformEnumByName<CreditsTransactionsRuleTransactionTypeEnum>(value); }
+
+        public static CreditsTransactionsRuleTransactionTypeDataContract? Transform(CreditsTransactionsRuleTransactionTypeEnum? value) { return value.HasValue ? Transform(value.Value) : (CreditsTransactionsRuleTransactionTypeDataContract?)null; }
+
+        public static CreditsTransactionsRuleTransactionTypeEnum? Transform(CreditsTransactionsRuleTransactionTypeDataContract? value) { return value.HasValue ? Transform(value.Value) : (CreditsTransactionsRuleTransactionTypeEnum?)null; }
+
+        public static CustomListDataContract<CreditsTransactionsRuleTransactionTypeDataContract> Transform(CustomList<CreditsTransactionsRuleTransactionTypeEnum> values) { return ServiceAdapterBase.TransformEntityListToDataContractList<CreditsTransactionsRuleTransactionTypeDataContract, CreditsTransactionsRuleTransactionTypeEnum>(values, Transform); }
+
+        public static CustomList<CreditsTransactionsRuleTransactionTypeEnum> Transform(CustomListDataContract<CreditsTransactionsRuleTransactionTypeDataContract> values) { return ServiceAdapterBase.TransformDataContractListToCustomList<CreditsTransactionsRuleTransactionTypeEnum, CreditsTransactionsRuleTransactionTypeDataContract>(values, Transform); }
+
+        public static CreditPackExpirationPeriodDataContract Transform(CreditPackExpirationPeriodEnum value) { return ServiceAdapterBase.TransformEnumByName<CreditPackExpirationPeriodDataContract>(value); }
+
+        public static CreditPackExpirationPeriodEnum Transform(CreditPackExpirationPeriodDataContract value) { return ServiceAdapterBase.TransformEnumByName<CreditPackExpirationPeriodEnum>(value); }
+
+        public static CreditPackExpirationPeriodDataContract? Transform(CreditPackExpirationPeriodEnum? value) { return value.HasValue ? Transform(value.Value) : (CreditPackExpirationPeriodDataContract?)null; }
+
+        public static CreditPackExpirationPeriodEnum? Transform(CreditPackExpirationPeriodDataContract? value) { return value.HasValue ? Transform(value.Value) : (CreditPackExpirationPeriodEnum?)null; }
+
+        public static CustomListDataContract<CreditPackExpirationPeriodDataContract> Transform(CustomList<CreditPackExpirationPeriodEnum> values) { return ServiceAdapterBase.TransformEntityListToDataContractList<CreditPackExpirationPeriodDataContract, CreditPackExpirationPeriodEnum>(values, Transform); }
+
+        public static CustomList<CreditPackExpirationPeriodEnum> Transform(CustomListDataContract<CreditPackExpirationPeriodDataContract> values) { return ServiceAdapterBase.TransformDataContractListToCustomList<CreditPackExpirationPeriodEnum, CreditPackExpirationPeriodDataContract>(values, Transform); }
+
+        public static ExportFormatDataContract Transform(ExportFormatEnum value) { return ServiceAdapterBase.TransformEnumByName<ExportFormatDataContract>(value); }
+
+        public static ExportFormatEnum Transform(ExportFormatDataContract value) { return ServiceAdapterBase.TransformEnumByName<ExportFormatEnum>(value); }
+
+        public static ExportFormatDataContract? Transform(ExportFormatEnum? value) { return value.HasValue ? Transform(value.Value) : (ExportFormatDataContract?)null; }
+
+        public static ExportFormatEnum? Transform(ExportFormatDataContract? value) { return value.HasValue ? Transform(value.Value) : (ExportFormatEnum?)null; }
+
+        public static CustomListDataContract<ExportFormatDataContract> Transform(CustomList<ExportFormatEnum> values) { return ServiceAdapterBase.TransformEntityListToDataContractList<ExportFormatDataContract, ExportFormatEnum>(values, Transform); }
+
+        public static CustomList<ExportFormatEnum> Transform(CustomListDataContract<ExportFormatDataContract> values) { return ServiceAdapterBase.TransformDataContractListToCustomList<ExportFormatEnum, ExportFormatDataContract>(values, Transform); }
+
+        public static ServiceEnumDataContract Transform(ServiceEnumEnum value) { return ServiceAdapterBase.TransformEnumByName<ServiceEnumDataContract>(value); }
+
+        public static ServiceEnumEnum Transform(ServiceEnumDataContract value) { return ServiceAdapterBase.TransformEnumByName<ServiceEnumEnum>(value); }
+
+        public static ServiceEnumDataContract? Transform(ServiceEnumEnum? value) { return value.HasValue ? Transform(value.Value) : (ServiceEnumDataContract?)null; }
+
+        public static ServiceEnumEnum? Transform(ServiceEnumDataContract? value) { return value.HasValue ? Transform(value.Value) : (ServiceEnumEnum?)null; }
+
+        public static CustomListDataContract<ServiceEnumDataContract> Transform(CustomList<ServiceEnumEnum> values) { return ServiceAdapterBase.TransformEntityListToDataContractList<ServiceEnumDataContract, ServiceEnumEnum>(values, Transform); }
+
+        public static CustomList<ServiceEnumEnum> Transform(CustomListDataContract<ServiceEnumDataContract> values) { return ServiceAdapterBase.TransformDataContractListToCustomList<ServiceEnumEnum, ServiceEnumDataContract>(values, Transform); }
+
+        public static Folder Transform(FolderDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            Folder ent = new Folder { Id = dc.Id, FolderCode = dc.FolderCode, Name = dc.Name, Label = dc.Label };
+            SOAAdapter.SetBaseEntityFromDataContract(dc, ent);
+            if (dc.Id > 0)
+                ent.MarkOld();
+            return ent;
+        }
+
+        public static CustomList<Folder> Transform(CustomListDataContract<FolderDataContract> dcs) { return ServiceAdapterBase.TransformDataContractListToCustomList<Folder, FolderDataContract>(dcs, Transform); }
     }
 }
