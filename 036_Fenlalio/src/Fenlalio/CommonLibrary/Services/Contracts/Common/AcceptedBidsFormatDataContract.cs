@@ -8,6 +8,14 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     public enum AcceptedBidsFormatDataContract
     {
         [EnumMember]
-        None
+        None,
+
+        [EnumMember] Electronic,
+        [EnumMember] Paper,
+        [EnumMember] Platform,
+        [EnumMember] Pdf,
+        [EnumMember] EmailAndPdf,
+        [EnumMember] Amount,
+        [EnumMember] Both
     }
 }

@@ -32,6 +32,28 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         InActive,
 
         [EnumMember]
-        New
+        New,
+
+        [EnumMember] AllowEnable,
+        [EnumMember] Editing,
+        [EnumMember] Enabled,
+        [EnumMember] VALID,
+        [EnumMember] A,
+        [EnumMember] Disabled,
+        [EnumMember] Deactive,
+        [EnumMember] ACTIVATED,
+        [EnumMember] Activate,
+        [EnumMember] Edition,
+        [EnumMember] StatusInProgress,
+        [EnumMember] ReadOnly,
+        [EnumMember] Passive,
+        [EnumMember] Delete,
+        [EnumMember] Suspended,
+        [EnumMember] Pending,
+        [EnumMember] LifeCycle,
+        [EnumMember] FullEdit,
+        [EnumMember] Archived,
+        [EnumMember] Approved,
+        [EnumMember] Changed
     }
 }

@@ -8,6 +8,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     public enum ClarificationTypeDataContract
     {
         [EnumMember]
-        None
+        None,
+
+        [EnumMember] Base,
+        [EnumMember] InMessages
     }
 }

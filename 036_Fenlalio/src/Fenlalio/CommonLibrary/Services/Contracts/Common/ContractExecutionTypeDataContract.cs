@@ -23,6 +23,16 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         ContractExecutionTypeOne,
 
         [EnumMember]
-        Fee
+        Fee,
+
+        [EnumMember] OneShot,
+        [EnumMember] FixedExecution,
+        [EnumMember] ContractExecutionPlan,
+        [EnumMember] ByActivity,
+        [EnumMember] ByBudgetLines,
+        [EnumMember] BusinessItemLine,
+        [EnumMember] ItemReception,
+        [EnumMember] Percentage,
+        [EnumMember] FixPercentage
     }
 }

@@ -80,6 +80,21 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Retracted,
 
         [EnumMember]
-        ContractNoticePublished
+        ContractNoticePublished,
+
+        [EnumMember] Undefined,
+        [EnumMember] NotReady,
+        [EnumMember] InEdit,
+        [EnumMember] PreparingForSubmition,
+        [EnumMember] WaitingApproval,
+        [EnumMember] Pending,
+        [EnumMember] Locked,
+        [EnumMember] RequestClosedForReplies,
+        [EnumMember] CovNoticeClosedForReplies,
+        [EnumMember] UnderAnalysis,
+        [EnumMember] Awarding,
+        [EnumMember] CovNoticeAwarded,
+        [EnumMember] CanceledOrRejected,
+        [EnumMember] Withdrawn
     }
 }

@@ -8,6 +8,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     public enum EventActionDataContract
     {
         [EnumMember]
-        None
+        None,
+
+        [EnumMember] Normal,
+        [EnumMember] Update
     }
 }

@@ -8,6 +8,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     public enum EventLevelDataContract
     {
         [EnumMember]
-        None
+        None,
+
+        [EnumMember] Table,
+        [EnumMember] Ignore
     }
 }

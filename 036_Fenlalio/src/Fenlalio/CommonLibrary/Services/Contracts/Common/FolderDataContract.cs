@@ -8,5 +8,13 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     [Serializable]
     public class FolderDataContract : EntityDataContract
     {
+        [DataMember]
+        public string FolderCode { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string Label { get; set; }
     }
 }

@@ -8,5 +8,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     [Serializable]
     public class KeyValuePairDataContract : EntityDataContract
     {
+        [DataMember]
+        public string Key { get; set; }
+
+        [DataMember]
+        public string Value { get; set; }
     }
 }

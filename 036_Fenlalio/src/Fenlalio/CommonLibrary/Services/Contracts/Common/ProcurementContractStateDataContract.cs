@@ -470,6 +470,31 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         ConsecutiveExecutionOrTerminateInProgress,
 
         [EnumMember]
-        ContractSigned
+        ContractSigned,
+
+        [EnumMember] InConfiguration,
+        [EnumMember] InAuthorization,
+        [EnumMember] JectPending,
+        [EnumMember] Accepted,
+        [EnumMember] Rejected,
+        [EnumMember] AwaitingDelivery,
+        [EnumMember] Purchase,
+        [EnumMember] PartialShipped,
+        [EnumMember] Shipped,
+        [EnumMember] Returned,
+        [EnumMember] PartialInvoiced,
+        [EnumMember] Invoiced,
+        [EnumMember] PartialPaid,
+        [EnumMember] Paid,
+        [EnumMember] Executed,
+        [EnumMember] Completed,
+        [EnumMember] ContractReport,
+        [EnumMember] ModificationApproved,
+        [EnumMember] Modified,
+        [EnumMember] RenewalExecuted,
+        [EnumMember] Expired,
+        [EnumMember] Rescinded,
+        [EnumMember] Attribution_Canceled,
+        [EnumMember] Document_Canceled
     }
 }

@@ -14,6 +14,15 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Electronic,
 
         [EnumMember]
-        ElectronicSubmission
+        ElectronicSubmission,
+
+        [EnumMember] System,
+        [EnumMember] Submission,
+        [EnumMember] ExpressionOfInterest,
+        [EnumMember] Mail,
+        [EnumMember] OnSite,
+        [EnumMember] OnlineWithReplyPrinting,
+        [EnumMember] CSVUpload,
+        [EnumMember] V1
     }
 }

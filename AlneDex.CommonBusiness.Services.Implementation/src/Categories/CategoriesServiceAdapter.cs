@@ -1,0 +1,39 @@
+using System;
+using AlneDex.CommonBusiness.Entities.Categories;
+using AlneDex.CommonBusiness.Services.Contracts.Categories;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.CommonBusiness.Services.Implementation.Categories
+{
+    /// <summary>
+    /// Transforms categorizations to their data contracts; an item kind crosses by its member name.
+    /// </summary>
+    public partial class CategoriesServiceAdapter : ServiceAdapterBase
+    {
+        public static CategorizationDataContract Transform(Categorization ent)
+        {
+            if (ent == null)
+                return null;
+            CategorizationDataContract dc = new CategorizationDataContract { InternalUID = ent.InternalUID };
+            SetAuditFieldsInDataContract(ent, dc);
+            dc.Items = TransformEntityListToCUDDataContractList<CUDListDataContract<CategorizationItemDataContract, CategorizationItemDataContract>, CategorizationItemDataContract, CategorizationItemDataContract, CategorizationItem>(ent.Items, Transform);
+            return dc;
+        }
+
+        public static CategorizationItemDataContract Transform(CategorizationItem ent)
+        {
+            if (ent == null)
+                return null;
+            CategorizationItemDataContract dc = new CategorizationItemDataContract
+            {
+                InternalUID = ent.InternalUID,
+                Identifier = ent.Identifier,
+                Type = (CategorizationItemTypeDataContract)Enum.Parse(typeof(CategorizationItemTypeDataContract), ent.Type.ToString()),
+                CategoryTypeRefDataCode = ent.CategoryTypeRefDataCode,
+                IsMain = ent.IsMain
+            };
+            SetAuditFieldsInDataContract(ent, dc);
+            return dc;
+        }
+    }
+}
