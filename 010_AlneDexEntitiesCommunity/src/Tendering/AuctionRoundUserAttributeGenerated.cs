@@ -90,6 +90,76 @@ namespace AlneDex.Entities.Community.Tendering
             }
         }
 
+        string _Type;
+        public virtual string Type
+        {
+            get { return _Type; }
+            set { if (!CompareProperty(_Type, value)) { AddPersistenceValue("Type", _Type); _Type = value; } }
+        }
+
+        bool _IsRequired;
+        public virtual bool IsRequired
+        {
+            get { return _IsRequired; }
+            set { if (!CompareProperty(_IsRequired, value)) { AddPersistenceValue("IsRequired", _IsRequired); _IsRequired = value; } }
+        }
+
+        string _LimitedValues;
+        public virtual string LimitedValues
+        {
+            get { return _LimitedValues; }
+            set { if (!CompareProperty(_LimitedValues, value)) { AddPersistenceValue("LimitedValues", _LimitedValues); _LimitedValues = value; } }
+        }
+
+        bool _IsMultiSelection;
+        public virtual bool IsMultiSelection
+        {
+            get { return _IsMultiSelection; }
+            set { if (!CompareProperty(_IsMultiSelection, value)) { AddPersistenceValue("IsMultiSelection", _IsMultiSelection); _IsMultiSelection = value; } }
+        }
+
+        Fenlalio.CommonLibrary.Entities.Common.EventLevelEnum? _EventLevel;
+        public virtual Fenlalio.CommonLibrary.Entities.Common.EventLevelEnum? EventLevel
+        {
+            get { return _EventLevel; }
+            set { if (!CompareProperty(_EventLevel, value)) { AddPersistenceValue("EventLevel", _EventLevel); _EventLevel = value; } }
+        }
+
+        Fenlalio.CommonLibrary.Entities.Common.EventActionEnum? _Event;
+        public virtual Fenlalio.CommonLibrary.Entities.Common.EventActionEnum? Event
+        {
+            get { return _Event; }
+            set { if (!CompareProperty(_Event, value)) { AddPersistenceValue("Event", _Event); _Event = value; } }
+        }
+
+        string _EventTarget;
+        public virtual string EventTarget
+        {
+            get { return _EventTarget; }
+            set { if (!CompareProperty(_EventTarget, value)) { AddPersistenceValue("EventTarget", _EventTarget); _EventTarget = value; } }
+        }
+
+        string _AssemblyLocation;
+        public virtual string AssemblyLocation
+        {
+            get { return _AssemblyLocation; }
+            set { if (!CompareProperty(_AssemblyLocation, value)) { AddPersistenceValue("AssemblyLocation", _AssemblyLocation); _AssemblyLocation = value; } }
+        }
+
+        string _AssemblyClass;
+        public virtual string AssemblyClass
+        {
+            get { return _AssemblyClass; }
+            set { if (!CompareProperty(_AssemblyClass, value)) { AddPersistenceValue("AssemblyClass", _AssemblyClass); _AssemblyClass = value; } }
+        }
+
+        string _AssemblyMethod;
+        public virtual string AssemblyMethod
+        {
+            get { return _AssemblyMethod; }
+            set { if (!CompareProperty(_AssemblyMethod, value)) { AddPersistenceValue("AssemblyMethod", _AssemblyMethod); _AssemblyMethod = value; } }
+        }
+
         AuctionRound _AuctionRoundId;
         long? _AuctionRoundIdId;
 

@@ -50,6 +50,13 @@ namespace AlneDex.Entities.Community.Tendering
             }
         }
 
+        string _Name;
+        public virtual string Name
+        {
+            get { return _Name; }
+            set { if (!CompareProperty(_Name, value)) { AddPersistenceValue("Name", _Name); _Name = value; } }
+        }
+
         public virtual bool IsEncrypted
         {
             get { return _IsEncrypted; }

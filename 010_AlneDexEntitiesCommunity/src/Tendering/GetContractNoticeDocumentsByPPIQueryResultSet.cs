@@ -11,6 +11,7 @@ namespace AlneDex.Entities.Community.Tendering
     public partial class GetContractNoticeDocumentsByPPIQueryResultSetGenerated : BaseEntity4Search, IFillable
     {
         public virtual string RequestUniqueIdentifier { get; set; }
+        public virtual string FileId { get; set; }
         public virtual string KeyLocation { get; set; }
         public virtual string DocumentName { get; set; }
         public virtual Fenlalio.CommonLibrary.Entities.Documents.DocumentStateEnum? DocumentState { get; set; }
@@ -18,6 +19,7 @@ namespace AlneDex.Entities.Community.Tendering
         public void Fill(System.Data.IDataReader dr)
         {
             if (DataRecordValues.HasColumn(dr, "RequestUniqueIdentifier") && !dr.IsDBNull(dr.GetOrdinal("RequestUniqueIdentifier"))) RequestUniqueIdentifier = GetString(dr, "RequestUniqueIdentifier");
+            if (DataRecordValues.HasColumn(dr, "FileId") && !dr.IsDBNull(dr.GetOrdinal("FileId"))) FileId = GetString(dr, "FileId");
             if (DataRecordValues.HasColumn(dr, "KeyLocation") && !dr.IsDBNull(dr.GetOrdinal("KeyLocation"))) KeyLocation = GetString(dr, "KeyLocation");
             if (DataRecordValues.HasColumn(dr, "DocumentName") && !dr.IsDBNull(dr.GetOrdinal("DocumentName"))) DocumentName = GetString(dr, "DocumentName");
             if (DataRecordValues.HasColumn(dr, "DocumentState") && !dr.IsDBNull(dr.GetOrdinal("DocumentState"))) DocumentState = (Fenlalio.CommonLibrary.Entities.Documents.DocumentStateEnum)GetInt32(dr, "DocumentState");

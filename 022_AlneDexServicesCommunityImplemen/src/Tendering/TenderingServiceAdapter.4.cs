@@ -1,3 +1,4 @@
+using AlneDex.CommonBusiness.Services.Implementation.Categories;
 using AlneDex.Entities.Community.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering;
 using System;

@@ -27,6 +27,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 
 
 
+        public static ContractNoticeTypeDataContract Transform(ContractNoticeTypeEnum enumValue) { return Transform((ContractNoticeTypeEnum?)enumValue).Value; }
+
         /// <summary>
         /// Maps the entity notice type to its data contract form by member name, not by numeric
         /// value. No value gives null. Adding a member to either enum needs a branch here, or that

@@ -10,6 +10,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     {
         #region transform : DC enum  <-->  enum
 
+        public static SpreadsheetStateDataContract Transform(SpreadsheetStateEnum enumValue) { return Transform((SpreadsheetStateEnum?)enumValue).Value; }
+
         /// <summary>
         /// Transforms <see cref="SpreadsheetStateEnum"/> type into <see cref="SpreadsheetStateDataContract"/> type.
         /// </summary>

@@ -3,6 +3,7 @@ using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering.Generated;
 using AlneDex.Entities.Community.Tendering;
+using AlneDex.CommonBusiness.Services.Implementation.Categories;
 
 namespace AlneDex.Services.Community.Implementation.Tendering
 {

@@ -35,5 +35,28 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Categories
             SetAuditFieldsInDataContract(ent, dc);
             return dc;
         }
+
+        public static Categorization Transform(CategorizationDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            Categorization ent = new Categorization { InternalUID = dc.InternalUID };
+            ent.Items = TransformCUDDataContractListToEntityList<CUDListDataContract<CategorizationItemDataContract, CategorizationItemDataContract>, CategorizationItemDataContract, CategorizationItemDataContract, CategorizationItem>(dc.Items, Transform, Transform);
+            return ent;
+        }
+
+        public static CategorizationItem Transform(CategorizationItemDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            return new CategorizationItem
+            {
+                InternalUID = dc.InternalUID,
+                Identifier = dc.Identifier,
+                Type = (CategorizationItemTypeEnum)Enum.Parse(typeof(CategorizationItemTypeEnum), dc.Type.ToString()),
+                CategoryTypeRefDataCode = dc.CategoryTypeRefDataCode,
+                IsMain = dc.IsMain
+            };
+        }
     }
 }

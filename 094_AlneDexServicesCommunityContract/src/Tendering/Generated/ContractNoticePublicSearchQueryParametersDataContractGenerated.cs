@@ -91,6 +91,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated
 			}
 		}
 
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string AllWords2Search { get; set; }
+
 		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
         public string CompanyData
         {

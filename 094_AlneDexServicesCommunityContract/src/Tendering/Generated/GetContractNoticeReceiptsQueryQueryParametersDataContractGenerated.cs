@@ -33,6 +33,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated {
         /// IsRequired=false means an absent element deserializes as null rather than failing.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public string AllWords2Search { get; set; }
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
         public string ContractUniqueIdentifier {
             get {
                 return _contractUniqueIdentifier;

@@ -15,6 +15,9 @@ namespace Fenlalio.CommonLibrary.Entities
         /// <summary>The id of the entity whose attribute group this is (the row's Id column).</summary>
         public virtual long Id { get; set; }
 
+        /// <summary>The in-memory identity the data contract carries across, as on entities.</summary>
+        public Guid InternalUID { get; set; }
+
         public void Fill(IDataReader dr)
         {
             if (DataRecordValues.HasColumn(dr, "Id") && !dr.IsDBNull(dr.GetOrdinal("Id")))
