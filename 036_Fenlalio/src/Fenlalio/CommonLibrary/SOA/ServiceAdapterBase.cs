@@ -16,6 +16,20 @@ namespace Fenlalio.CommonLibrary.SOA
             SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
         }
 
+        /// <summary>
+        /// An enumeration value crosses to the like-named member of the other enumeration; one without
+        /// such a member is rejected with NotSupportedException.
+        /// </summary>
+        public static TOut? TransformEnumByName<TIn, TOut>(TIn? value) where TIn : struct where TOut : struct
+        {
+            if (!value.HasValue)
+                return null;
+            string name = Enum.GetName(typeof(TIn), value.Value);
+            if (name == null || !Enum.IsDefined(typeof(TOut), name))
+                throw new NotSupportedException();
+            return (TOut)Enum.Parse(typeof(TOut), name);
+        }
+
         public static CustomList<TEntity> TransformDataContractListToCustomList<TEntity, TDataContract>(CustomListDataContract<TDataContract> dcs, Func<TDataContract, TEntity> transform)
         {
             if (dcs == null)

@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
 {
     [DataContract(Namespace = "http://www.alnedex.pt/commonlibrary/services/contracts/documents")]
     [Serializable]
-    public class DocumentCUDListDataContract : EntityDataContract
+    public class DocumentCUDListDataContract : CUDListDataContract<DocumentDataContract, DocumentDataContract>
     {
     }
 }

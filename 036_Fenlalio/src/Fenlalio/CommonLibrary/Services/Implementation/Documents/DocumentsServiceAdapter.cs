@@ -1,5 +1,6 @@
 using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.SOA;
@@ -63,6 +64,21 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
                 return null;
             }
             return new CustomList<Document>(contracts.Select(Transform).Where(document => document != null));
+        }
+
+        public static CustomListDataContract<DocumentDataContract> Transform(CustomList<Document> documents)
+        {
+            return ServiceAdapterBase.TransformEntityListToDataContractList<DocumentDataContract, Document>(documents, Transform);
+        }
+
+        public static EntityList<Document> Transform(DocumentCUDListDataContract contracts)
+        {
+            return ServiceAdapterBase.TransformCUDDataContractListToEntityList<DocumentCUDListDataContract, DocumentDataContract, DocumentDataContract, Document>(contracts, Transform, Transform);
+        }
+
+        public static DocumentCUDListDataContract Transform(EntityList<Document> documents)
+        {
+            return ServiceAdapterBase.TransformEntityListToCUDDataContractList<DocumentCUDListDataContract, DocumentDataContract, DocumentDataContract, Document>(documents, Transform);
         }
     }
 }
