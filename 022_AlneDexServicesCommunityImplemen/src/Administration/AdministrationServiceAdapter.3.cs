@@ -8,6 +8,8 @@ using AlneDex.Services.Community.Contracts.Administration;
 using AlneDex.Entities.Community.Administration.BusinessTransactions;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Translator.Services.Contracts.Core;
+using Fenlalio.CommonLibrary.Services.Implementation.Common;
+using Fenlalio.CommonLibrary.Services.Implementation.Querybuilder;
 
 #endregion
 

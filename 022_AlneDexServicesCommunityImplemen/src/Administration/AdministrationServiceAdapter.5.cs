@@ -3,6 +3,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 using AlneDex.Entities.Community.Administration;
 using AlneDex.Services.Community.Contracts.Administration;
+using Fenlalio.CommonLibrary.Services.Implementation.Common;
 
 namespace AlneDex.Services.Community.Implementation.Administration
 {

@@ -10,6 +10,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 	using Fenlalio.CommonLibrary.Collections;
 	using AlneDex.Services.Community.Contracts.Administration;
 	using AlneDex.Entities.Community.Administration;
+	using Fenlalio.CommonLibrary.Services.Implementation.Common;
     public partial class AdministrationServiceAdapter : ServiceAdapterBase
     {
     	/// <summary>

@@ -5,6 +5,8 @@ namespace AlneDex.Services.Community.Implementation.Administration
 	using Fenlalio.CommonLibrary.SOA;
 	using AlneDex.Entities.Community.Administration.BusinessTransactions;
 	using AlneDex.Services.Community.Contracts.Administration;
+	using Fenlalio.CommonLibrary.Services.Implementation.Common;
+	using Fenlalio.CommonLibrary.Services.Implementation.Querybuilder;
 	
 	/// <summary>
 	/// Implementation of operations for Administration service.

@@ -6,6 +6,7 @@ using Fenlalio.CommonLibrary.Collections;
 
 using AlneDex.Entities.Community.Users;
 using AlneDex.Services.Community.Contracts.Users;
+using Fenlalio.CommonLibrary.Services.Implementation.Common;
 
 namespace AlneDex.Services.Community.Implementation.Users
 {

@@ -6,6 +6,7 @@ using AlneDex.Entities.Community.Users;
 using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Services.Community.Contracts.Users.Generated;
+using Fenlalio.CommonLibrary.Services.Implementation.Common;
 
 namespace AlneDex.Services.Community.Implementation.Users
 {

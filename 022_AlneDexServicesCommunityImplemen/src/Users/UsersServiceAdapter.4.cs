@@ -9,6 +9,7 @@ using AlneDex.Entities.Community.Companies;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Entities.Community.Users;
 using AlneDex.Services.Community.Contracts.Users;
+using Fenlalio.CommonLibrary.Services.Implementation.Common;
 
 namespace AlneDex.Services.Community.Implementation.Users
 {

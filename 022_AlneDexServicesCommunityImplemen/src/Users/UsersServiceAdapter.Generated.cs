@@ -13,6 +13,8 @@ using AlneDex.Entities.Community.Users.BusinessTransactions;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.Services.Community.Implementation.Companies;
 using Generated = AlneDex.Services.Community.Contracts.Users.Generated;
+using Fenlalio.CommonLibrary.Services.Implementation.Common;
+using Fenlalio.CommonLibrary.Services.Implementation.Querybuilder;
 
 namespace AlneDex.Services.Community.Implementation.Users
 {
