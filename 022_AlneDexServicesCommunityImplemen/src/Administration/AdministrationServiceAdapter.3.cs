@@ -42,9 +42,9 @@ namespace AlneDex.Services.Community.Implementation.Administration
             }
             if (btOutput.SearchCriteria != null)
             {
-                // The cast keeps the assignment typed as string. The null check above means a null
+                // The null check above means a null
                 // criteria leaves dc.SearchCriteria unchanged rather than clearing it.
-                dc.SearchCriteria = (string)btOutput.SearchCriteria;
+                dc.SearchCriteria = btOutput.SearchCriteria;
             }
             if (btOutput.DisplayAdvancedParams.HasValue)
             {

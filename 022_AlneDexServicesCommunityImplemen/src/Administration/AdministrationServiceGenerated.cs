@@ -49,7 +49,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 				using (MarketSearchByCodeOrNameBusinessTransaction businessTransaction = new MarketSearchByCodeOrNameBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
 				{
 					// Convert request to anonymous, so that record's which are inside don't need to know about this specific operation
-					businessTransaction.Input = (MarketSearchByCodeOrNameBusinessTransactionGenerated.InputDataContract)AdministrationServiceAdapter.Transform(request);
+					businessTransaction.Input = AdministrationServiceAdapter.Transform(request);
 					
 					// Execute operation's business transaction
 					businessTransaction.Execute();
@@ -87,7 +87,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 				using (PortalGetAllBusinessTransaction businessTransaction = new PortalGetAllBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
 				{
 					// Convert request to anonymous, so that record's which are inside don't need to know about this specific operation
-					businessTransaction.Input = (PortalGetAllBusinessTransactionGenerated.InputDataContract)AdministrationServiceAdapter.Transform(request);
+					businessTransaction.Input = AdministrationServiceAdapter.Transform(request);
 					
 					// Execute operation's business transaction
 					businessTransaction.Execute();
@@ -121,7 +121,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 				using (InitSkinManagementBulkActionModelBusinessTransaction businessTransaction = new InitSkinManagementBulkActionModelBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
 				{
 					// Convert request to anonymous, so that record's which are inside don't need to know about this specific operation
-					businessTransaction.Input = (InitSkinManagementBulkActionModelBusinessTransactionGenerated.InputDataContract)AdministrationServiceAdapter.Transform(request);
+					businessTransaction.Input = AdministrationServiceAdapter.Transform(request);
 					
 					// Execute operation's business transaction
 					businessTransaction.Execute();
@@ -155,7 +155,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 				using (SystemNotificationRecipientActivateBusinessTransaction businessTransaction = new SystemNotificationRecipientActivateBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
 				{
 					// Convert request to anonymous, so that record's which are inside don't need to know about this specific operation
-					businessTransaction.Input = (SystemNotificationRecipientActivateBusinessTransactionGenerated.InputDataContract)AdministrationServiceAdapter.Transform(request);
+					businessTransaction.Input = AdministrationServiceAdapter.Transform(request);
 					
 					// Execute operation's business transaction
 					businessTransaction.Execute();
@@ -185,7 +185,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 				using (GetSkinPortalsBusinessTransaction businessTransaction = new GetSkinPortalsBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
 				{
 					// Convert request to anonymous, so that record's which are inside don't need to know about this specific operation
-					businessTransaction.Input = (GetSkinPortalsBusinessTransactionGenerated.InputDataContract)AdministrationServiceAdapter.Transform(request);
+					businessTransaction.Input = AdministrationServiceAdapter.Transform(request);
 					
 					// Execute operation's business transaction
 					businessTransaction.Execute();
@@ -214,7 +214,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 				using (InitPortalLookupModelBusinessTransaction businessTransaction = new InitPortalLookupModelBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
 				{
 					// Convert request to anonymous, so that record's which are inside don't need to know about this specific operation
-					businessTransaction.Input = (InitPortalLookupModelBusinessTransactionGenerated.InputDataContract)AdministrationServiceAdapter.Transform(request);
+					businessTransaction.Input = AdministrationServiceAdapter.Transform(request);
 					
 					// Execute operation's business transaction
 					businessTransaction.Execute();
@@ -244,7 +244,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 				using (GetTermsOfUseByNameBusinessTransaction businessTransaction = new GetTermsOfUseByNameBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
 				{
 					// Convert request to anonymous, so that record's which are inside don't need to know about this specific operation
-					businessTransaction.Input = (GetTermsOfUseByNameBusinessTransactionGenerated.InputDataContract)AdministrationServiceAdapter.Transform(request);
+					businessTransaction.Input = AdministrationServiceAdapter.Transform(request);
 					
 					// Execute operation's business transaction
 					businessTransaction.Execute();
@@ -273,7 +273,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 				using (PortalGetByCodeBusinessTransaction businessTransaction = new PortalGetByCodeBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
 				{
 					// Convert request to anonymous, so that record's which are inside don't need to know about this specific operation
-					businessTransaction.Input = (PortalGetByCodeBusinessTransactionGenerated.InputDataContract)AdministrationServiceAdapter.Transform(request);
+					businessTransaction.Input = AdministrationServiceAdapter.Transform(request);
 					
 					// Execute operation's business transaction
 					businessTransaction.Execute();
@@ -302,7 +302,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 				using (HasAssociatedSkinsBusinessTransaction businessTransaction = new HasAssociatedSkinsBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
 				{
 					// Convert request to anonymous, so that record's which are inside don't need to know about this specific operation
-					businessTransaction.Input = (HasAssociatedSkinsBusinessTransactionGenerated.InputDataContract)AdministrationServiceAdapter.Transform(request);
+					businessTransaction.Input = AdministrationServiceAdapter.Transform(request);
 					
 					// Execute operation's business transaction
 					businessTransaction.Execute();
@@ -331,7 +331,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 				using (GetSkinFooterItemsBusinessTransaction businessTransaction = new GetSkinFooterItemsBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
 				{
 					// Convert request to anonymous, so that record's which are inside don't need to know about this specific operation
-					businessTransaction.Input = (GetSkinFooterItemsBusinessTransactionGenerated.InputDataContract)AdministrationServiceAdapter.Transform(request);
+					businessTransaction.Input = AdministrationServiceAdapter.Transform(request);
 					
 					// Execute operation's business transaction
 					businessTransaction.Execute();
@@ -365,7 +365,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 				using (CUDTermsOfUseBusinessTransaction businessTransaction = new CUDTermsOfUseBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
 				{
 					// Convert request to anonymous, so that record's which are inside don't need to know about this specific operation
-					businessTransaction.Input = (CUDTermsOfUseBusinessTransactionGenerated.InputDataContract)AdministrationServiceAdapter.Transform(request);
+					businessTransaction.Input = AdministrationServiceAdapter.Transform(request);
 					
 					// Execute operation's business transaction
 					businessTransaction.Execute();
@@ -394,7 +394,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 				using (GetSkinByWaterfallStepsBusinessTransaction businessTransaction = new GetSkinByWaterfallStepsBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
 				{
 					// Convert request to anonymous, so that record's which are inside don't need to know about this specific operation
-					businessTransaction.Input = (GetSkinByWaterfallStepsBusinessTransactionGenerated.InputDataContract)AdministrationServiceAdapter.Transform(request);
+					businessTransaction.Input = AdministrationServiceAdapter.Transform(request);
 					
 					// Execute operation's business transaction
 					businessTransaction.Execute();
@@ -425,7 +425,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 				using (MarketActivateBusinessTransaction businessTransaction = new MarketActivateBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
 				{
 					// Convert request to anonymous, so that record's which are inside don't need to know about this specific operation
-					businessTransaction.Input = (MarketActivateBusinessTransactionGenerated.InputDataContract)AdministrationServiceAdapter.Transform(request);
+					businessTransaction.Input = AdministrationServiceAdapter.Transform(request);
 					
 					// Execute operation's business transaction
 					businessTransaction.Execute();
@@ -456,7 +456,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 				using (SkinMenuDeactivateBusinessTransaction businessTransaction = new SkinMenuDeactivateBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
 				{
 					// Convert request to anonymous, so that record's which are inside don't need to know about this specific operation
-					businessTransaction.Input = (SkinMenuDeactivateBusinessTransactionGenerated.InputDataContract)AdministrationServiceAdapter.Transform(request);
+					businessTransaction.Input = AdministrationServiceAdapter.Transform(request);
 					
 					// Execute operation's business transaction
 					businessTransaction.Execute();

@@ -76,7 +76,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 				// sort priority, so the first entry is the primary sort key.
 				foreach (BlockingPolicySearchOrderParamDataContract item in enumDcListValue.Items)
 				{
-					result.Add(Transform(item));
+					result.Add(Transform(item).Value);
 				}
 			}
 

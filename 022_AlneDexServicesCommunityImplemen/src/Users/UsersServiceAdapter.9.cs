@@ -33,11 +33,10 @@ namespace AlneDex.Services.Community.Implementation.Users
             // there is no null check, so an empty value throws here rather than falling back to a
             // default.
             dc.Valid = (bool)((PasswordPolicyValidatePasswordBusinessTransactionOuputGenerated)(btOutput)).Valid;
-            // Characters and Message are copied even when null, so the response mirrors the
-            // transaction output exactly. A null here reaches the client as null, not as an empty
-            // string.
-            dc.Characters = (string)((PasswordPolicyValidatePasswordBusinessTransactionOuputGenerated)(btOutput)).Characters;
-            dc.Message = (string)((PasswordPolicyValidatePasswordBusinessTransactionOuputGenerated)(btOutput)).Message;
+            // Characters and Message are copied as they stand, so the response mirrors the
+            // transaction output exactly.
+            dc.Characters = ((PasswordPolicyValidatePasswordBusinessTransactionOuputGenerated)(btOutput)).Characters;
+            dc.Message = ((PasswordPolicyValidatePasswordBusinessTransactionOuputGenerated)(btOutput)).Message;
         }
 
 

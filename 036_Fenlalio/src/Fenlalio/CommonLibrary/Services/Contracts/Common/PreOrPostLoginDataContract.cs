@@ -1,12 +1,25 @@
 using System;
 using System.Runtime.Serialization;
-using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Common
 {
     [DataContract(Namespace = "http://www.alnedex.pt/commonlibrary/services/contracts/common")]
     [Serializable]
-    public class PreOrPostLoginDataContract : EntityDataContract
+    public enum PreOrPostLoginDataContract
     {
+        [EnumMember]
+        None,
+        [EnumMember]
+        Pre,
+        [EnumMember]
+        Post,
+        [EnumMember]
+        Both,
+        [EnumMember]
+        Preloginskin,
+        [EnumMember]
+        Postloginskin,
+        [EnumMember]
+        Preandpostloginskin
     }
 }

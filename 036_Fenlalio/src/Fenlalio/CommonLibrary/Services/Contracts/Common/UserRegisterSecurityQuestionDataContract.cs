@@ -1,12 +1,13 @@
 using System;
 using System.Runtime.Serialization;
-using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.Services.Contracts.Common
 {
     [DataContract(Namespace = "http://www.alnedex.pt/commonlibrary/services/contracts/common")]
     [Serializable]
-    public class UserRegisterSecurityQuestionDataContract : EntityDataContract
+    public enum UserRegisterSecurityQuestionDataContract
     {
+        [EnumMember]
+        None
     }
 }

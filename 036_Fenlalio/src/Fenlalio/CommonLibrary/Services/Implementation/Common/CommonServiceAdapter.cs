@@ -76,6 +76,19 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         public static BudgetOriginLOVDataContract? Transform(BudgetOriginLOVEnum? value) { return value.HasValue ? MapByName<BudgetOriginLOVDataContract>(value.Value) : (BudgetOriginLOVDataContract?)null; }
         public static BudgetOriginLOVEnum? Transform(BudgetOriginLOVDataContract? value) { return value.HasValue ? MapByName<BudgetOriginLOVEnum>(value.Value) : (BudgetOriginLOVEnum?)null; }
 
+        public static StyleDefinitionDataContract? Transform(StyleDefinitionEnum? value) { return value.HasValue ? MapByName<StyleDefinitionDataContract>(value.Value) : (StyleDefinitionDataContract?)null; }
+        public static StyleDefinitionEnum? Transform(StyleDefinitionDataContract? value) { return value.HasValue ? MapByName<StyleDefinitionEnum>(value.Value) : (StyleDefinitionEnum?)null; }
+        public static PreOrPostLoginDataContract Transform(PreOrPostLoginEnum value) { return MapByName<PreOrPostLoginDataContract>(value); }
+        public static PreOrPostLoginEnum Transform(PreOrPostLoginDataContract value) { return MapByName<PreOrPostLoginEnum>(value); }
+        public static MembershipStateDataContract Transform(MembershipStateEnum value) { return MapByName<MembershipStateDataContract>(value); }
+        public static MembershipStateEnum Transform(MembershipStateDataContract value) { return MapByName<MembershipStateEnum>(value); }
+        public static CustomListDataContract<MembershipStateDataContract> Transform(CustomList<MembershipStateEnum> values) { return TransformEntityListToDataContractList<MembershipStateDataContract, MembershipStateEnum>(values, Transform); }
+        public static AdministrativeModesDataContract Transform(AdministrativeModesEnum value) { return MapByName<AdministrativeModesDataContract>(value); }
+        public static AdministrativeModesEnum Transform(AdministrativeModesDataContract value) { return MapByName<AdministrativeModesEnum>(value); }
+        public static CustomListDataContract<AdministrativeModesDataContract> Transform(CustomList<AdministrativeModesEnum> values) { return TransformEntityListToDataContractList<AdministrativeModesDataContract, AdministrativeModesEnum>(values, Transform); }
+        public static UserRegisterSecurityQuestionDataContract Transform(UserRegisterSecurityQuestionEnum value) { return MapByName<UserRegisterSecurityQuestionDataContract>(value); }
+        public static UserRegisterSecurityQuestionEnum Transform(UserRegisterSecurityQuestionDataContract value) { return MapByName<UserRegisterSecurityQuestionEnum>(value); }
+
         /// <summary>The query row and column contracts carry no members of their own but the identity and version.</summary>
         public static FolderDataContract Transform(Folder ent)
         {
