@@ -1,5 +1,7 @@
 using AlneDex.Entities.Community.Users.BusinessTransactions;
 using AlneDex.Services.Community.Contracts.Users;
+using Fenlalio.CommonLibrary.Services.Implementation.Common;
+using Fenlalio.CommonLibrary.Services.Implementation.Querybuilder;
 
 namespace AlneDex.Services.Community.Implementation.Users
 {
@@ -18,6 +20,28 @@ namespace AlneDex.Services.Community.Implementation.Users
         public static GetUserByUserAccessCodeBusinessTransactionInput Transform(GetUserByUserAccessCodeRequestMessage dc)
         {
             return dc == null ? null : new GetUserByUserAccessCodeBusinessTransactionInput { UserAccessCode = dc.UserAccessCode };
+        }
+
+        public static void Fill(InitPasswordPolicyManagementModelResponseMessage dc, InitPasswordPolicyManagementModelBusinessTransactionOuput btOutput)
+        {
+            dc.MatchingResult = Transform(btOutput.MatchingResult);
+            dc.SearchCriteria = Transform(btOutput.SearchCriteria);
+            dc.DisplayAdvancedParams = btOutput.DisplayAdvancedParams;
+            dc.SearchExecuted = btOutput.SearchExecuted;
+            dc.PageNumber = btOutput.PageNumber;
+            dc.StartIndex = btOutput.StartIndex;
+            dc.EndIndex = btOutput.EndIndex;
+            dc.CurrentPagingStyle = btOutput.CurrentPagingStyle;
+            dc.CustomSearchMode = btOutput.CustomSearchMode;
+            dc.SelectedFolder = CommonServiceAdapter.Transform(btOutput.SelectedFolder);
+            dc.Portals = Transform(btOutput.Portals);
+            dc.MarketplaceConfigurations = Transform(btOutput.MarketplaceConfigurations);
+            dc.CompanyText = btOutput.CompanyText;
+            dc.CompanyAutoCompleteDatasource = CommonServiceAdapter.Transform(btOutput.CompanyAutoCompleteDatasource);
+            dc.BaseStates = CommonServiceAdapter.Transform(btOutput.BaseStates);
+            dc.ExtraFolders = CommonServiceAdapter.Transform(btOutput.ExtraFolders);
+            dc.CustomQueryResult = QuerybuilderServiceAdapter.Transform(btOutput.CustomQueryResult);
+            dc.CustomQueryColumns = QuerybuilderServiceAdapter.Transform(btOutput.CustomQueryColumns);
         }
     }
 }
