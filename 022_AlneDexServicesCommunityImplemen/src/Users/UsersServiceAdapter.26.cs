@@ -6624,7 +6624,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Users.UserSearchByNameQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Users.UserSearchByNameQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList<global::AlneDex.Entities.Community.Users.UserSearchByNameQueryResultSet, global::AlneDex.Services.Community.Contracts.Users.UserSearchByNameQueryResultSetDataContract>(list, Transform);
+            return TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.Users.UserSearchByNameQueryResultSetDataContract, global::AlneDex.Entities.Community.Users.UserSearchByNameQueryResultSet>(list, Transform);
         }
 
         public static global::AlneDex.Services.Community.Contracts.Users.UserSearchByNameQueryResultSetDataContract Transform(global::AlneDex.Entities.Community.Users.UserSearchByNameQueryResultSet source)
