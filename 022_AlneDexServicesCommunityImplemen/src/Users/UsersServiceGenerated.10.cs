@@ -49,12 +49,12 @@ namespace AlneDex.Services.Community.Implementation.Users
                     // Input must be set before Execute runs. The three context objects above are
                     // all built from the same request.Info, so application, session and process
                     // data share one source.
-                    _createUserAccessBusinessTransaction.Input = request.Transform();
+                    _createUserAccessBusinessTransaction.Input = UsersServiceAdapter.Transform(request);
                     _createUserAccessBusinessTransaction.Execute();
                     // Output is mapped to the reply inside the using block, before the transaction
                     // is disposed. Moving this line below the block would read Output from a
                     // disposed transaction.
-                    _output = _createUserAccessBusinessTransaction.Output.Transform();
+                    _output = UsersServiceAdapter.Transform(_createUserAccessBusinessTransaction.Output);
                 }
             }
             return _output;
@@ -81,9 +81,9 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 using (InitCertificateRequestManagementBulkActionModelBusinessTransaction _initCertificateRequestManagementBulkActionModelBusinessTransaction = new InitCertificateRequestManagementBulkActionModelBusinessTransaction(new CtxApplicationInfo(request.Info), new CtxSessionInfo(request.Info), new CtxProcessInfo(request.Info)))
                 {
-                    _initCertificateRequestManagementBulkActionModelBusinessTransaction.Input = request.Transform();
+                    _initCertificateRequestManagementBulkActionModelBusinessTransaction.Input = UsersServiceAdapter.Transform(request);
                     _initCertificateRequestManagementBulkActionModelBusinessTransaction.Execute();
-                    _output = _initCertificateRequestManagementBulkActionModelBusinessTransaction.Output.Transform();
+                    _output = UsersServiceAdapter.Transform(_initCertificateRequestManagementBulkActionModelBusinessTransaction.Output);
                 }
             }
             return _output;
@@ -109,9 +109,9 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 using (UserAccessLoggingGetByUserCodeBusinessTransaction _userAccessLoggingGetByUserCodeBusinessTransaction = new UserAccessLoggingGetByUserCodeBusinessTransaction(new CtxApplicationInfo(request.Info), new CtxSessionInfo(request.Info), new CtxProcessInfo(request.Info)))
                 {
-                    _userAccessLoggingGetByUserCodeBusinessTransaction.Input = request.Transform();
+                    _userAccessLoggingGetByUserCodeBusinessTransaction.Input = UsersServiceAdapter.Transform(request);
                     _userAccessLoggingGetByUserCodeBusinessTransaction.Execute();
-                    _output = _userAccessLoggingGetByUserCodeBusinessTransaction.Output.Transform();
+                    _output = UsersServiceAdapter.Transform(_userAccessLoggingGetByUserCodeBusinessTransaction.Output);
                 }
             }
             return _output;
@@ -128,7 +128,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 
         /// <summary>
         /// Runs GetUserByEmailAndCompanyCodeBusinessTransaction. The email and company code reach
-        /// it only through request.Transform(), so any filtering of them happens there, not here.
+        /// it only through UsersServiceAdapter.Transform(request), so any filtering of them happens there, not here.
         /// </summary>
         protected virtual GetUserByEmailAndCompanyCodeResponseMessage GetUserByEmailAndCompanyCodeImplementation(GetUserByEmailAndCompanyCodeRequestMessage request)
         {
@@ -137,9 +137,9 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 using (GetUserByEmailAndCompanyCodeBusinessTransaction _getUserByEmailAndCompanyCodeBusinessTransaction = new GetUserByEmailAndCompanyCodeBusinessTransaction(new CtxApplicationInfo(request.Info), new CtxSessionInfo(request.Info), new CtxProcessInfo(request.Info)))
                 {
-                    _getUserByEmailAndCompanyCodeBusinessTransaction.Input = request.Transform();
+                    _getUserByEmailAndCompanyCodeBusinessTransaction.Input = UsersServiceAdapter.Transform(request);
                     _getUserByEmailAndCompanyCodeBusinessTransaction.Execute();
-                    _output = _getUserByEmailAndCompanyCodeBusinessTransaction.Output.Transform();
+                    _output = UsersServiceAdapter.Transform(_getUserByEmailAndCompanyCodeBusinessTransaction.Output);
                 }
             }
             return _output;
@@ -165,9 +165,9 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 using (InitUserEditInMarketplaceBusinessTransaction _initUserEditInMarketplaceBusinessTransaction = new InitUserEditInMarketplaceBusinessTransaction(new CtxApplicationInfo(request.Info), new CtxSessionInfo(request.Info), new CtxProcessInfo(request.Info)))
                 {
-                    _initUserEditInMarketplaceBusinessTransaction.Input = request.Transform();
+                    _initUserEditInMarketplaceBusinessTransaction.Input = UsersServiceAdapter.Transform(request);
                     _initUserEditInMarketplaceBusinessTransaction.Execute();
-                    _output = _initUserEditInMarketplaceBusinessTransaction.Output.Transform();
+                    _output = UsersServiceAdapter.Transform(_initUserEditInMarketplaceBusinessTransaction.Output);
                 }
             }
             return _output;
@@ -194,9 +194,9 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 using (InitUserBulkActionInMarketplaceBusinessTransaction _initUserBulkActionInMarketplaceBusinessTransaction = new InitUserBulkActionInMarketplaceBusinessTransaction(new CtxApplicationInfo(request.Info), new CtxSessionInfo(request.Info), new CtxProcessInfo(request.Info)))
                 {
-                    _initUserBulkActionInMarketplaceBusinessTransaction.Input = request.Transform();
+                    _initUserBulkActionInMarketplaceBusinessTransaction.Input = UsersServiceAdapter.Transform(request);
                     _initUserBulkActionInMarketplaceBusinessTransaction.Execute();
-                    _output = _initUserBulkActionInMarketplaceBusinessTransaction.Output.Transform();
+                    _output = UsersServiceAdapter.Transform(_initUserBulkActionInMarketplaceBusinessTransaction.Output);
                 }
             }
             return _output;
@@ -222,9 +222,9 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 using (PasswordPolicyGetByNameBusinessTransaction _passwordPolicyGetByNameBusinessTransaction = new PasswordPolicyGetByNameBusinessTransaction(new CtxApplicationInfo(request.Info), new CtxSessionInfo(request.Info), new CtxProcessInfo(request.Info)))
                 {
-                    _passwordPolicyGetByNameBusinessTransaction.Input = request.Transform();
+                    _passwordPolicyGetByNameBusinessTransaction.Input = UsersServiceAdapter.Transform(request);
                     _passwordPolicyGetByNameBusinessTransaction.Execute();
-                    _output = _passwordPolicyGetByNameBusinessTransaction.Output.Transform();
+                    _output = UsersServiceAdapter.Transform(_passwordPolicyGetByNameBusinessTransaction.Output);
                 }
             }
             return _output;
@@ -250,9 +250,9 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 using (GetUserDefaultSettingsBusinessTransaction _getUserDefaultSettingsBusinessTransaction = new GetUserDefaultSettingsBusinessTransaction(new CtxApplicationInfo(request.Info), new CtxSessionInfo(request.Info), new CtxProcessInfo(request.Info)))
                 {
-                    _getUserDefaultSettingsBusinessTransaction.Input = request.Transform();
+                    _getUserDefaultSettingsBusinessTransaction.Input = UsersServiceAdapter.Transform(request);
                     _getUserDefaultSettingsBusinessTransaction.Execute();
-                    _output = _getUserDefaultSettingsBusinessTransaction.Output.Transform();
+                    _output = UsersServiceAdapter.Transform(_getUserDefaultSettingsBusinessTransaction.Output);
                 }
             }
             return _output;
@@ -278,9 +278,9 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 using (InitPasswordPolicyEditModelBusinessTransaction _initPasswordPolicyEditModelBusinessTransaction = new InitPasswordPolicyEditModelBusinessTransaction(new CtxApplicationInfo(request.Info), new CtxSessionInfo(request.Info), new CtxProcessInfo(request.Info)))
                 {
-                    _initPasswordPolicyEditModelBusinessTransaction.Input = request.Transform();
+                    _initPasswordPolicyEditModelBusinessTransaction.Input = UsersServiceAdapter.Transform(request);
                     _initPasswordPolicyEditModelBusinessTransaction.Execute();
-                    _output = _initPasswordPolicyEditModelBusinessTransaction.Output.Transform();
+                    _output = UsersServiceAdapter.Transform(_initPasswordPolicyEditModelBusinessTransaction.Output);
                 }
             }
             return _output;
@@ -297,7 +297,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 
         /// <summary>
         /// Runs UsersByCodesBusinessTransaction. This method does no checking for empty or
-        /// duplicate codes; whatever request.Transform() produces is passed straight to the
+        /// duplicate codes; whatever UsersServiceAdapter.Transform(request) produces is passed straight to the
         /// transaction.
         /// </summary>
         protected virtual UsersByCodesResponseMessage UsersByCodesImplementation(UsersByCodesRequestMessage request)
@@ -307,9 +307,9 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 using (UsersByCodesBusinessTransaction _usersByCodesBusinessTransaction = new UsersByCodesBusinessTransaction(new CtxApplicationInfo(request.Info), new CtxSessionInfo(request.Info), new CtxProcessInfo(request.Info)))
                 {
-                    _usersByCodesBusinessTransaction.Input = request.Transform();
+                    _usersByCodesBusinessTransaction.Input = UsersServiceAdapter.Transform(request);
                     _usersByCodesBusinessTransaction.Execute();
-                    _output = _usersByCodesBusinessTransaction.Output.Transform();
+                    _output = UsersServiceAdapter.Transform(_usersByCodesBusinessTransaction.Output);
                 }
             }
             return _output;
@@ -335,9 +335,9 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 using (SaveConnectUsersPermissionsBusinessTransaction _saveConnectUsersPermissionsBusinessTransaction = new SaveConnectUsersPermissionsBusinessTransaction(new CtxApplicationInfo(request.Info), new CtxSessionInfo(request.Info), new CtxProcessInfo(request.Info)))
                 {
-                    _saveConnectUsersPermissionsBusinessTransaction.Input = request.Transform();
+                    _saveConnectUsersPermissionsBusinessTransaction.Input = UsersServiceAdapter.Transform(request);
                     _saveConnectUsersPermissionsBusinessTransaction.Execute();
-                    _output = _saveConnectUsersPermissionsBusinessTransaction.Output.Transform();
+                    _output = UsersServiceAdapter.Transform(_saveConnectUsersPermissionsBusinessTransaction.Output);
                 }
             }
             return _output;
@@ -363,9 +363,9 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 using (InitBlockingPolicyManagementBulkActionModelBusinessTransaction _initBlockingPolicyManagementBulkActionModelBusinessTransaction = new InitBlockingPolicyManagementBulkActionModelBusinessTransaction(new CtxApplicationInfo(request.Info), new CtxSessionInfo(request.Info), new CtxProcessInfo(request.Info)))
                 {
-                    _initBlockingPolicyManagementBulkActionModelBusinessTransaction.Input = request.Transform();
+                    _initBlockingPolicyManagementBulkActionModelBusinessTransaction.Input = UsersServiceAdapter.Transform(request);
                     _initBlockingPolicyManagementBulkActionModelBusinessTransaction.Execute();
-                    _output = _initBlockingPolicyManagementBulkActionModelBusinessTransaction.Output.Transform();
+                    _output = UsersServiceAdapter.Transform(_initBlockingPolicyManagementBulkActionModelBusinessTransaction.Output);
                 }
             }
             return _output;
@@ -391,9 +391,9 @@ namespace AlneDex.Services.Community.Implementation.Users
             {
                 using (ConfirmAccountBusinessTransaction _confirmAccountBusinessTransaction = new ConfirmAccountBusinessTransaction(new CtxApplicationInfo(request.Info), new CtxSessionInfo(request.Info), new CtxProcessInfo(request.Info)))
                 {
-                    _confirmAccountBusinessTransaction.Input = request.Transform();
+                    _confirmAccountBusinessTransaction.Input = UsersServiceAdapter.Transform(request);
                     _confirmAccountBusinessTransaction.Execute();
-                    _output = _confirmAccountBusinessTransaction.Output.Transform();
+                    _output = UsersServiceAdapter.Transform(_confirmAccountBusinessTransaction.Output);
                 }
             }
             return _output;
