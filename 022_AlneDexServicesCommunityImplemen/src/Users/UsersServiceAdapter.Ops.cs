@@ -43,5 +43,20 @@ namespace AlneDex.Services.Community.Implementation.Users
             dc.CustomQueryResult = QuerybuilderServiceAdapter.Transform(btOutput.CustomQueryResult);
             dc.CustomQueryColumns = QuerybuilderServiceAdapter.Transform(btOutput.CustomQueryColumns);
         }
+
+        public static ConfirmAccountBusinessTransactionInput Transform(ConfirmAccountRequestMessage dc)
+        {
+            return dc == null ? null : new ConfirmAccountBusinessTransactionInput { ConfirmationGuid = dc.ConfirmationGuid };
+        }
+
+        public static GetUserByEmailAndCompanyCodeBusinessTransactionInput Transform(GetUserByEmailAndCompanyCodeRequestMessage dc)
+        {
+            return dc == null ? null : new GetUserByEmailAndCompanyCodeBusinessTransactionInput { EmailAddress = dc.EmailAddress, CompanyCode = dc.CompanyCode };
+        }
+
+        public static GetUserDefaultSettingsBusinessTransactionInput Transform(GetUserDefaultSettingsRequestMessage dc)
+        {
+            return dc == null ? null : new GetUserDefaultSettingsBusinessTransactionInput { UserCode = dc.UserCode, CurrentCompanyCode = dc.CurrentCompanyCode };
+        }
     }
 }
