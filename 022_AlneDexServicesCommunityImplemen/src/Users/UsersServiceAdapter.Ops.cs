@@ -58,5 +58,20 @@ namespace AlneDex.Services.Community.Implementation.Users
         {
             return dc == null ? null : new GetUserDefaultSettingsBusinessTransactionInput { UserCode = dc.UserCode, CurrentCompanyCode = dc.CurrentCompanyCode };
         }
+
+        public static PasswordPolicyGetByNameBusinessTransactionInput Transform(PasswordPolicyGetByNameRequestMessage dc)
+        {
+            return dc == null ? null : new PasswordPolicyGetByNameBusinessTransactionInput { PolicyName = dc.PolicyName, GetAuditFields = dc.GetAuditFields };
+        }
+
+        public static PasswordPolicyGetByNameResponseMessage Transform(PasswordPolicyGetByNameBusinessTransactionOuput btOutput)
+        {
+            return btOutput == null ? null : new PasswordPolicyGetByNameResponseMessage { QueryResult = Transform(btOutput.QueryResult) };
+        }
+
+        public static SaveConnectUsersPermissionsResponseMessage Transform(SaveConnectUsersPermissionsBusinessTransactionOuput btOutput)
+        {
+            return btOutput == null ? null : new SaveConnectUsersPermissionsResponseMessage();
+        }
     }
 }
