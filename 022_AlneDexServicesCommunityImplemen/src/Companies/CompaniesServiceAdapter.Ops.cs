@@ -14,6 +14,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (dc == null)
                 return null;
             AddDocumentsToCompanyGroupBusinessTransactionInput btInput = new AddDocumentsToCompanyGroupBusinessTransactionInput();
+            btInput.DocumentsToAdd = TransformDataContractListToCustomList<Fenlalio.CommonLibrary.Entities.Documents.Document, Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentDataContract>(dc.DocumentsToAdd, Fenlalio.CommonLibrary.Services.Implementation.Documents.DocumentsServiceAdapter.Transform);
             btInput.CompanyGroupCode = dc.CompanyGroupCode;
             btInput.ShouldLog = dc.ShouldLog;
             return btInput;
@@ -24,6 +25,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             AddDocumentsToCompanyGroupResponseMessage dc = new AddDocumentsToCompanyGroupResponseMessage();
+            dc.AddedDocuments = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentDataContract, Fenlalio.CommonLibrary.Entities.Documents.Document>(btOutput.AddedDocuments, Fenlalio.CommonLibrary.Services.Implementation.Documents.DocumentsServiceAdapter.Transform);
             return dc;
         }
 
@@ -32,9 +34,9 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (dc == null)
                 return null;
             CUDCompanyIndustrialClassificationBusinessTransactionInput btInput = new CUDCompanyIndustrialClassificationBusinessTransactionInput();
-            btInput.EntitiesToCreate = TransformDataContractListToCustomList<CompanyIndustrialClassification, CompanyIndustrialClassificationCreateDataContract>(dc.EntitiesToCreate, Transform);
-            btInput.EntitiesToUpdate = TransformDataContractListToCustomList<CompanyIndustrialClassification, CompanyIndustrialClassificationUpdateDataContract>(dc.EntitiesToUpdate, Transform);
-            btInput.EntitiesToDelete = TransformDataContractListToCustomList<Int64, Int64>(dc.EntitiesToDelete, v => v);
+            btInput.EntitiesToCreate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Companies.CompanyIndustrialClassification, AlneDex.Services.Community.Contracts.Companies.CompanyIndustrialClassificationCreateDataContract>(dc.EntitiesToCreate, Transform);
+            btInput.EntitiesToUpdate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Companies.CompanyIndustrialClassification, AlneDex.Services.Community.Contracts.Companies.CompanyIndustrialClassificationUpdateDataContract>(dc.EntitiesToUpdate, Transform);
+            btInput.EntitiesToDelete = TransformDataContractListToCustomList<System.Int64, System.Int64>(dc.EntitiesToDelete, v => v);
             return btInput;
         }
 
@@ -43,8 +45,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             CUDCompanyIndustrialClassificationResponseMessage dc = new CUDCompanyIndustrialClassificationResponseMessage();
-            dc.CreatedEntities = Transform(btOutput.CreatedEntities);
-            dc.UpdatedEntities = Transform(btOutput.UpdatedEntities);
+            dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyIndustrialClassificationDataContract, AlneDex.Entities.Community.Companies.CompanyIndustrialClassification>(btOutput.CreatedEntities, Transform);
+            dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyIndustrialClassificationDataContract, AlneDex.Entities.Community.Companies.CompanyIndustrialClassification>(btOutput.UpdatedEntities, Transform);
             return dc;
         }
 
@@ -53,9 +55,9 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (dc == null)
                 return null;
             CUDCompanyTypeScopeBusinessTransactionInput btInput = new CUDCompanyTypeScopeBusinessTransactionInput();
-            btInput.EntitiesToCreate = TransformDataContractListToCustomList<CompanyTypeScope, CompanyTypeScopeCreateDataContract>(dc.EntitiesToCreate, Transform);
-            btInput.EntitiesToUpdate = TransformDataContractListToCustomList<CompanyTypeScope, CompanyTypeScopeUpdateDataContract>(dc.EntitiesToUpdate, Transform);
-            btInput.EntitiesToDelete = TransformDataContractListToCustomList<Int64, Int64>(dc.EntitiesToDelete, v => v);
+            btInput.EntitiesToCreate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Companies.CompanyTypeScope, AlneDex.Services.Community.Contracts.Companies.CompanyTypeScopeCreateDataContract>(dc.EntitiesToCreate, Transform);
+            btInput.EntitiesToUpdate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Companies.CompanyTypeScope, AlneDex.Services.Community.Contracts.Companies.CompanyTypeScopeUpdateDataContract>(dc.EntitiesToUpdate, Transform);
+            btInput.EntitiesToDelete = TransformDataContractListToCustomList<System.Int64, System.Int64>(dc.EntitiesToDelete, v => v);
             return btInput;
         }
 
@@ -64,8 +66,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             CUDCompanyTypeScopeResponseMessage dc = new CUDCompanyTypeScopeResponseMessage();
-            dc.CreatedEntities = Transform(btOutput.CreatedEntities);
-            dc.UpdatedEntities = Transform(btOutput.UpdatedEntities);
+            dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyTypeScopeDataContract, AlneDex.Entities.Community.Companies.CompanyTypeScope>(btOutput.CreatedEntities, Transform);
+            dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyTypeScopeDataContract, AlneDex.Entities.Community.Companies.CompanyTypeScope>(btOutput.UpdatedEntities, Transform);
             return dc;
         }
 
@@ -74,8 +76,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             CUDCompanyTypeWantToDOResponseMessage dc = new CUDCompanyTypeWantToDOResponseMessage();
-            dc.CreatedEntities = Transform(btOutput.CreatedEntities);
-            dc.UpdatedEntities = Transform(btOutput.UpdatedEntities);
+            dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyTypeWantToDODataContract, AlneDex.Entities.Community.Companies.CompanyTypeWantToDO>(btOutput.CreatedEntities, Transform);
+            dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyTypeWantToDODataContract, AlneDex.Entities.Community.Companies.CompanyTypeWantToDO>(btOutput.UpdatedEntities, Transform);
             return dc;
         }
 
@@ -84,9 +86,9 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (dc == null)
                 return null;
             CUDPartnerCompanyBusinessTransactionInput btInput = new CUDPartnerCompanyBusinessTransactionInput();
-            btInput.EntitiesToCreate = TransformDataContractListToCustomList<PartnerCompany, PartnerCompanyCreateDataContract>(dc.EntitiesToCreate, Transform);
-            btInput.EntitiesToUpdate = TransformDataContractListToCustomList<PartnerCompany, PartnerCompanyUpdateDataContract>(dc.EntitiesToUpdate, Transform);
-            btInput.EntitiesToDelete = TransformDataContractListToCustomList<Int64, Int64>(dc.EntitiesToDelete, v => v);
+            btInput.EntitiesToCreate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Companies.PartnerCompany, AlneDex.Services.Community.Contracts.Companies.PartnerCompanyCreateDataContract>(dc.EntitiesToCreate, Transform);
+            btInput.EntitiesToUpdate = TransformDataContractListToCustomList<AlneDex.Entities.Community.Companies.PartnerCompany, AlneDex.Services.Community.Contracts.Companies.PartnerCompanyUpdateDataContract>(dc.EntitiesToUpdate, Transform);
+            btInput.EntitiesToDelete = TransformDataContractListToCustomList<System.Int64, System.Int64>(dc.EntitiesToDelete, v => v);
             return btInput;
         }
 
@@ -95,8 +97,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             CUDPartnerCompanyResponseMessage dc = new CUDPartnerCompanyResponseMessage();
-            dc.CreatedEntities = TransformEntityListToDataContractList<PartnerCompanyDataContract, PartnerCompany>(btOutput.CreatedEntities, Transform);
-            dc.UpdatedEntities = TransformEntityListToDataContractList<PartnerCompanyDataContract, PartnerCompany>(btOutput.UpdatedEntities, Transform);
+            dc.CreatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.PartnerCompanyDataContract, AlneDex.Entities.Community.Companies.PartnerCompany>(btOutput.CreatedEntities, Transform);
+            dc.UpdatedEntities = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.PartnerCompanyDataContract, AlneDex.Entities.Community.Companies.PartnerCompany>(btOutput.UpdatedEntities, Transform);
             return dc;
         }
 
@@ -105,7 +107,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (dc == null)
                 return null;
             CancelServicesBusinessTransactionInput btInput = new CancelServicesBusinessTransactionInput();
-            btInput.ResourcesNameToCancel = TransformDataContractListToCustomList<String, String>(dc.ResourcesNameToCancel, v => v);
+            btInput.ResourcesNameToCancel = TransformDataContractListToCustomList<System.String, System.String>(dc.ResourcesNameToCancel, v => v);
             return btInput;
         }
 
@@ -124,7 +126,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (dc == null)
                 return null;
             CheckCompanyRegistryConfigPortalToActivateBusinessTransactionInput btInput = new CheckCompanyRegistryConfigPortalToActivateBusinessTransactionInput();
-            btInput.SelectedConfigs = TransformDataContractListToCustomList<Int64, Int64>(dc.SelectedConfigs, v => v);
+            btInput.SelectedConfigs = TransformDataContractListToCustomList<System.Int64, System.Int64>(dc.SelectedConfigs, v => v);
             return btInput;
         }
 
@@ -142,6 +144,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             CheckIfCompanyIsGroupedResponseMessage dc = new CheckIfCompanyIsGroupedResponseMessage();
+            dc.QueryResult = Transform(btOutput.QueryResult);
             return dc;
         }
 
@@ -179,7 +182,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (dc == null)
                 return null;
             CompanyGetActiveResourcesInPortalBusinessTransactionInput btInput = new CompanyGetActiveResourcesInPortalBusinessTransactionInput();
-            btInput.CompanyCodes = TransformDataContractListToCustomList<String, String>(dc.CompanyCodes, v => v);
+            btInput.CompanyCodes = TransformDataContractListToCustomList<System.String, System.String>(dc.CompanyCodes, v => v);
             btInput.Marketplace = dc.Marketplace;
             return btInput;
         }
@@ -189,6 +192,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             CompanyGetActiveResourcesInPortalResponseMessage dc = new CompanyGetActiveResourcesInPortalResponseMessage();
+            dc.PlatformResorces = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.CompanyPlatformResourceDataContract, Fenlalio.CommonLibrary.Entities.AppProfiles.CompanyPlatformResource>(btOutput.PlatformResorces, Transform);
             return dc;
         }
 
@@ -226,7 +230,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             CompanyGetCompaniesByIdsResponseMessage dc = new CompanyGetCompaniesByIdsResponseMessage();
-            dc.QueryResult = Transform(btOutput.QueryResult);
+            dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyDataContract, AlneDex.Entities.Community.Companies.Company>(btOutput.QueryResult, Transform);
             return dc;
         }
 
@@ -244,6 +248,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             CompanyGetCompaniesWithExclusionListResponseMessage dc = new CompanyGetCompaniesWithExclusionListResponseMessage();
+            dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyGetCompaniesWithExclusionListQueryResultSetDataContract, AlneDex.Entities.Community.Companies.CompanyGetCompaniesWithExclusionListQueryResultSet>(btOutput.QueryResult, Transform);
             return dc;
         }
 
@@ -267,7 +272,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
             CompanyImportFromExcelResponseMessage dc = new CompanyImportFromExcelResponseMessage();
             dc.Success = btOutput.Success;
             dc.PersistedEntities = btOutput.PersistedEntities;
-            dc.ErrorMessages = TransformEntityListToDataContractList<String, String>(btOutput.ErrorMessages, v => v);
+            dc.ErrorMessages = TransformEntityListToDataContractList<System.String, System.String>(btOutput.ErrorMessages, v => v);
+            dc.ListOfErrorsForModal = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Common.ErrorsImportDataContract, Fenlalio.CommonLibrary.Entities.Common.ErrorsImport>(btOutput.ListOfErrorsForModal, AlneDex.Services.Community.Implementation.Common.CommonServiceAdapter.Transform);
             return dc;
         }
 
@@ -295,6 +301,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (dc == null)
                 return null;
             CompanyMemberSearchBusinessTransactionInput btInput = new CompanyMemberSearchBusinessTransactionInput();
+            btInput.QueryParameters = Transform(dc.QueryParameters);
             return btInput;
         }
 
@@ -303,7 +310,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             CompanyMemberSearchResponseMessage dc = new CompanyMemberSearchResponseMessage();
-            dc.QueryResult = Transform(btOutput.QueryResult);
+            dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyMemberSearchQueryResultSetDataContract, AlneDex.Entities.Community.Companies.CompanyMemberSearchQueryResultSet>(btOutput.QueryResult, Transform);
             return dc;
         }
 
@@ -365,6 +372,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (dc == null)
                 return null;
             CompanyRegistrationConfirmationIndexedSearchBusinessTransactionInput btInput = new CompanyRegistrationConfirmationIndexedSearchBusinessTransactionInput();
+            btInput.QueryParameters = Transform(dc.QueryParameters);
             return btInput;
         }
 
@@ -373,6 +381,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             CompanyRegistrationConfirmationIndexedSearchResponseMessage dc = new CompanyRegistrationConfirmationIndexedSearchResponseMessage();
+            dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchQueryResultSetDataContract, AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchQueryResultSet>(btOutput.QueryResult, Transform);
             return dc;
         }
 
@@ -401,6 +410,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (dc == null)
                 return null;
             CompanySearchAllCompaniesBusinessTransactionInput btInput = new CompanySearchAllCompaniesBusinessTransactionInput();
+            btInput.QueryParameters = Transform(dc.QueryParameters);
             return btInput;
         }
 
@@ -409,6 +419,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             CompanySearchAllCompaniesResponseMessage dc = new CompanySearchAllCompaniesResponseMessage();
+            dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanySearchAllCompaniesQueryResultSetDataContract, AlneDex.Entities.Community.Companies.CompanySearchAllCompaniesQueryResultSet>(btOutput.QueryResult, Transform);
             return dc;
         }
 
@@ -499,7 +510,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             CompanyTypeProfileGetAllResponseMessage dc = new CompanyTypeProfileGetAllResponseMessage();
-            dc.QueryResult = Transform(btOutput.QueryResult);
+            dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileDataContract, AlneDex.Entities.Community.Companies.CompanyTypeProfile>(btOutput.QueryResult, Transform);
             return dc;
         }
 
@@ -517,7 +528,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             CompanyTypeProfileSearchResponseMessage dc = new CompanyTypeProfileSearchResponseMessage();
-            dc.QueryResult = Transform(btOutput.QueryResult);
+            dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchQueryResultSetDataContract, AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchQueryResultSet>(btOutput.QueryResult, Transform);
             return dc;
         }
 
@@ -552,7 +563,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             CompanyTypeSearchResponseMessage dc = new CompanyTypeSearchResponseMessage();
-            dc.QueryResult = Transform(btOutput.QueryResult);
+            dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchQueryResultSetDataContract, AlneDex.Entities.Community.Companies.CompanyTypeSearchQueryResultSet>(btOutput.QueryResult, Transform);
             return dc;
         }
 
@@ -625,7 +636,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             CompanyUpdatePaymentAccountResponseMessage dc = new CompanyUpdatePaymentAccountResponseMessage();
-            dc.QueryResult = Transform(btOutput.QueryResult);
+            dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyDataContract, AlneDex.Entities.Community.Companies.Company>(btOutput.QueryResult, Transform);
             return dc;
         }
 
@@ -634,6 +645,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (dc == null)
                 return null;
             CompanyVATSearchQueryBusinessTransactionInput btInput = new CompanyVATSearchQueryBusinessTransactionInput();
+            btInput.QueryParameters = Transform(dc.QueryParameters);
             return btInput;
         }
 
@@ -642,6 +654,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             CompanyVATSearchQueryResponseMessage dc = new CompanyVATSearchQueryResponseMessage();
+            dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyVATSearchQueryQueryResultSetDataContract, AlneDex.Entities.Community.Companies.CompanyVATSearchQueryQueryResultSet>(btOutput.QueryResult, Transform);
             return dc;
         }
 
@@ -681,7 +694,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             DeleteCompanyResizedImagesByIdResponseMessage dc = new DeleteCompanyResizedImagesByIdResponseMessage();
-            dc.QueryResult = Transform(btOutput.QueryResult);
+            dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyDataContract, AlneDex.Entities.Community.Companies.Company>(btOutput.QueryResult, Transform);
             return dc;
         }
 
@@ -707,7 +720,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 return null;
             GetActiveCompanyRegistryConfigBusinessTransactionInput btInput = new GetActiveCompanyRegistryConfigBusinessTransactionInput();
             btInput.PortalCode = dc.PortalCode;
-            btInput.WantToDO = Transform(dc.WantToDO);
+            btInput.WantToDO = TransformEnumByName<AlneDex.Entities.Community.Companies.WantToDOEnum>(dc.WantToDO);
             btInput.GetAuditFields = dc.GetAuditFields;
             return btInput;
         }
@@ -743,6 +756,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             GetAllActiveCompaniesResponseMessage dc = new GetAllActiveCompaniesResponseMessage();
+            dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.GetAllActiveCompaniesQueryResultSetDataContract, AlneDex.Entities.Community.Companies.GetAllActiveCompaniesQueryResultSet>(btOutput.QueryResult, Transform);
             return dc;
         }
 
@@ -760,7 +774,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             GetAllActiveCompanyTypesResponseMessage dc = new GetAllActiveCompanyTypesResponseMessage();
-            dc.QueryResult = Transform(btOutput.QueryResult);
+            dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyTypeDataContract, AlneDex.Entities.Community.Companies.CompanyType>(btOutput.QueryResult, Transform);
             return dc;
         }
 
@@ -777,6 +791,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             GetAllCompaniesAndContactWithExternalIDResponseMessage dc = new GetAllCompaniesAndContactWithExternalIDResponseMessage();
+            dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.GetAllCompaniesAndContactWithExternalIDQueryResultSetDataContract, AlneDex.Entities.Community.Companies.GetAllCompaniesAndContactWithExternalIDQueryResultSet>(btOutput.QueryResult, Transform);
             return dc;
         }
 
@@ -793,6 +808,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             GetAllCompaniesWithExternalIDResponseMessage dc = new GetAllCompaniesWithExternalIDResponseMessage();
+            dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.GetAllCompaniesWithExternalIDQueryResultSetDataContract, AlneDex.Entities.Community.Companies.GetAllCompaniesWithExternalIDQueryResultSet>(btOutput.QueryResult, Transform);
             return dc;
         }
 
@@ -809,7 +825,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             GetAllGroupCompaniesResponseMessage dc = new GetAllGroupCompaniesResponseMessage();
-            dc.QueryResult = Transform(btOutput.QueryResult);
+            dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.GetAllGroupCompaniesQueryResultSetDataContract, AlneDex.Entities.Community.Companies.GetAllGroupCompaniesQueryResultSet>(btOutput.QueryResult, Transform);
             return dc;
         }
 
@@ -818,6 +834,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (dc == null)
                 return null;
             GetAllSystemCustomCompanyRegistryFieldsBusinessTransactionInput btInput = new GetAllSystemCustomCompanyRegistryFieldsBusinessTransactionInput();
+            btInput.QueryParameters = Transform(dc.QueryParameters);
             return btInput;
         }
 
@@ -826,7 +843,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             GetAllSystemCustomCompanyRegistryFieldsResponseMessage dc = new GetAllSystemCustomCompanyRegistryFieldsResponseMessage();
-            dc.QueryResult = TransformEntityListToDataContractList<CompanyRegistryFieldDataContract, CompanyRegistryField>(btOutput.QueryResult, Transform);
+            dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyRegistryFieldDataContract, AlneDex.Entities.Community.Companies.CompanyRegistryField>(btOutput.QueryResult, Transform);
             return dc;
         }
 
@@ -846,6 +863,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             GetCompaniesBusinessCardResponseMessage dc = new GetCompaniesBusinessCardResponseMessage();
+            dc.QueryResult = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Businesscards.BusinessCardDataContract, Fenlalio.CommonLibrary.Entities.Businesscards.BusinessCard>(btOutput.QueryResult, Transform);
             return dc;
         }
 
@@ -863,6 +881,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             GetCompaniesByUserActiveMembershipResponseMessage dc = new GetCompaniesByUserActiveMembershipResponseMessage();
+            dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.GetCompaniesByUserActiveMembershipQueryResultSetDataContract, AlneDex.Entities.Community.Companies.GetCompaniesByUserActiveMembershipQueryResultSet>(btOutput.QueryResult, Transform);
             return dc;
         }
 
@@ -883,6 +902,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             GetCompanyAndCompanyGroupsByCodeResponseMessage dc = new GetCompanyAndCompanyGroupsByCodeResponseMessage();
+            dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.GetCompanyAndCompanyGroupsByCodeQueryResultSetDataContract, AlneDex.Entities.Community.Companies.GetCompanyAndCompanyGroupsByCodeQueryResultSet>(btOutput.QueryResult, Transform);
             return dc;
         }
 
@@ -901,6 +921,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (dc == null)
                 return null;
             GetCompanyByCodeInMarketplaceBusinessTransactionInput btInput = new GetCompanyByCodeInMarketplaceBusinessTransactionInput();
+            btInput.QueryParameters = Transform(dc.QueryParameters);
             return btInput;
         }
 
@@ -909,6 +930,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             GetCompanyByCodeInMarketplaceResponseMessage dc = new GetCompanyByCodeInMarketplaceResponseMessage();
+            dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.GetCompanyByCodeInMarketplaceQueryResultSetDataContract, AlneDex.Entities.Community.Companies.GetCompanyByCodeInMarketplaceQueryResultSet>(btOutput.QueryResult, Transform);
             return dc;
         }
 
@@ -927,7 +949,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             GetCompanyByNameResponseMessage dc = new GetCompanyByNameResponseMessage();
-            dc.QueryResult = Transform(btOutput.QueryResult);
+            dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyDataContract, AlneDex.Entities.Community.Companies.Company>(btOutput.QueryResult, Transform);
             return dc;
         }
 
@@ -936,6 +958,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (dc == null)
                 return null;
             GetCompanyByTextforNewMembershipBusinessTransactionInput btInput = new GetCompanyByTextforNewMembershipBusinessTransactionInput();
+            btInput.QueryParameters = Transform(dc.QueryParameters);
             return btInput;
         }
 
@@ -944,6 +967,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             GetCompanyByTextforNewMembershipResponseMessage dc = new GetCompanyByTextforNewMembershipResponseMessage();
+            dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.GetCompanyByTextforNewMembershipQueryResultSetDataContract, AlneDex.Entities.Community.Companies.GetCompanyByTextforNewMembershipQueryResultSet>(btOutput.QueryResult, Transform);
             return dc;
         }
 
@@ -964,7 +988,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             GetCompanyByVATAndCountryResponseMessage dc = new GetCompanyByVATAndCountryResponseMessage();
-            dc.QueryResult = Transform(btOutput.QueryResult);
+            dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyDataContract, AlneDex.Entities.Community.Companies.Company>(btOutput.QueryResult, Transform);
             return dc;
         }
 
@@ -995,6 +1019,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             GetCompanyCodeByPCICodeResponseMessage dc = new GetCompanyCodeByPCICodeResponseMessage();
+            dc.QueryResult = Transform(btOutput.QueryResult);
             return dc;
         }
 
@@ -1003,6 +1028,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             GetCompanyComparativeAnalsysisFenlalioConnectSettingsResponseMessage dc = new GetCompanyComparativeAnalsysisFenlalioConnectSettingsResponseMessage();
+            dc.QueryResult = Transform(btOutput.QueryResult);
             return dc;
         }
 
@@ -1020,6 +1046,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             GetCompanyContactFromCompanyCodeResponseMessage dc = new GetCompanyContactFromCompanyCodeResponseMessage();
+            dc.QueryResult = Transform(btOutput.QueryResult);
             return dc;
         }
 
@@ -1037,6 +1064,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             GetCompanyEventDataByCodeResponseMessage dc = new GetCompanyEventDataByCodeResponseMessage();
+            dc.QueryResult = Transform(btOutput.QueryResult);
             return dc;
         }
 
@@ -1054,6 +1082,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             GetCompanyEventDataByCodesResponseMessage dc = new GetCompanyEventDataByCodesResponseMessage();
+            dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.GetCompanyEventDataByCodesQueryResultSetDataContract, AlneDex.Entities.Community.Companies.GetCompanyEventDataByCodesQueryResultSet>(btOutput.QueryResult, Transform);
             return dc;
         }
 
@@ -1071,6 +1100,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             GetCompanyGroupFinancialInformationResponseMessage dc = new GetCompanyGroupFinancialInformationResponseMessage();
+            dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.GetCompanyGroupFinancialInformationQueryResultSetDataContract, AlneDex.Entities.Community.Companies.GetCompanyGroupFinancialInformationQueryResultSet>(btOutput.QueryResult, Transform);
             return dc;
         }
 
@@ -1089,7 +1119,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             GetCompanyGroupShareInfoResponseMessage dc = new GetCompanyGroupShareInfoResponseMessage();
-            dc.MatchingResults = Transform(btOutput.MatchingResults);
+            dc.MatchingResults = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.GetCompanyGroupShareQueryResultSetDataContract, AlneDex.Entities.Community.Companies.GetCompanyGroupShareQueryResultSet>(btOutput.MatchingResults, Transform);
             return dc;
         }
 
@@ -1125,6 +1155,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             GetCompanyNameByCodeResponseMessage dc = new GetCompanyNameByCodeResponseMessage();
+            dc.QueryResult = Transform(btOutput.QueryResult);
             return dc;
         }
 
@@ -1133,6 +1164,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (dc == null)
                 return null;
             GetCompanyNameByResourcesBusinessTransactionInput btInput = new GetCompanyNameByResourcesBusinessTransactionInput();
+            btInput.QueryParameters = Transform(dc.QueryParameters);
             return btInput;
         }
 
@@ -1141,6 +1173,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             GetCompanyNameByResourcesResponseMessage dc = new GetCompanyNameByResourcesResponseMessage();
+            dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.GetCompanyNameByResourcesQueryResultSetDataContract, AlneDex.Entities.Community.Companies.GetCompanyNameByResourcesQueryResultSet>(btOutput.QueryResult, Transform);
             return dc;
         }
 
@@ -1158,6 +1191,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             GetCompanySettingsByCodeResponseMessage dc = new GetCompanySettingsByCodeResponseMessage();
+            dc.QueryResult = Transform(btOutput.QueryResult);
             return dc;
         }
 
@@ -1183,6 +1217,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (dc == null)
                 return null;
             GetCompanyTypeByReferenceBusinessTransactionInput btInput = new GetCompanyTypeByReferenceBusinessTransactionInput();
+            btInput.QueryParameters = Transform(dc.QueryParameters);
             return btInput;
         }
 
@@ -1209,6 +1244,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             GetCompanyTypeModelByIdResponseMessage dc = new GetCompanyTypeModelByIdResponseMessage();
+            dc.QueryResult = Transform(btOutput.QueryResult);
             return dc;
         }
 
@@ -1226,6 +1262,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             GetCompanyTypeProfileResponseMessage dc = new GetCompanyTypeProfileResponseMessage();
+            dc.QueryResult = Transform(btOutput.QueryResult);
             return dc;
         }
 
@@ -1243,6 +1280,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             GetCompanyTypeProfileReferenceByCompanyCodeResponseMessage dc = new GetCompanyTypeProfileReferenceByCompanyCodeResponseMessage();
+            dc.QueryResult = Transform(btOutput.QueryResult);
             return dc;
         }
 
@@ -1251,6 +1289,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (dc == null)
                 return null;
             GetContactsForConnectGetQuoteBusinessTransactionInput btInput = new GetContactsForConnectGetQuoteBusinessTransactionInput();
+            btInput.QueryParameters = Transform(dc.QueryParameters);
             return btInput;
         }
 
@@ -1259,6 +1298,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             GetContactsForConnectGetQuoteResponseMessage dc = new GetContactsForConnectGetQuoteResponseMessage();
+            dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.GetContactsForConnectGetQuoteQueryResultSetDataContract, AlneDex.Entities.Community.Companies.GetContactsForConnectGetQuoteQueryResultSet>(btOutput.QueryResult, Transform);
             return dc;
         }
 
@@ -1276,6 +1316,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             GetVortalConnectCompanySettingsDeliveryDatesValidationByCompanyCodeResponseMessage dc = new GetVortalConnectCompanySettingsDeliveryDatesValidationByCompanyCodeResponseMessage();
+            dc.QueryResult = Transform(btOutput.QueryResult);
             return dc;
         }
 
@@ -1293,6 +1334,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             GetMainNotificationEmailByCompanyCodeResponseMessage dc = new GetMainNotificationEmailByCompanyCodeResponseMessage();
+            dc.QueryResult = Transform(btOutput.QueryResult);
             return dc;
         }
 
@@ -1301,6 +1343,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (dc == null)
                 return null;
             GetScopesInCompanyTypesBusinessTransactionInput btInput = new GetScopesInCompanyTypesBusinessTransactionInput();
+            btInput.QueryParameters = Transform(dc.QueryParameters);
             return btInput;
         }
 
@@ -1309,6 +1352,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             GetScopesInCompanyTypesResponseMessage dc = new GetScopesInCompanyTypesResponseMessage();
+            dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.GetScopesInCompanyTypesQueryResultSetDataContract, AlneDex.Entities.Community.Companies.GetScopesInCompanyTypesQueryResultSet>(btOutput.QueryResult, Transform);
             return dc;
         }
 
@@ -1327,7 +1371,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             GetSkinCompaniesResponseMessage dc = new GetSkinCompaniesResponseMessage();
-            dc.QueryResult = Transform(btOutput.QueryResult);
+            dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyDataContract, AlneDex.Entities.Community.Companies.Company>(btOutput.QueryResult, Transform);
             return dc;
         }
 
@@ -1353,6 +1397,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (dc == null)
                 return null;
             GetWantToDOsInCompanyTypesBusinessTransactionInput btInput = new GetWantToDOsInCompanyTypesBusinessTransactionInput();
+            btInput.QueryParameters = Transform(dc.QueryParameters);
             return btInput;
         }
 
@@ -1361,6 +1406,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             GetWantToDOsInCompanyTypesResponseMessage dc = new GetWantToDOsInCompanyTypesResponseMessage();
+            dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.GetWantToDOsInCompanyTypesQueryResultSetDataContract, AlneDex.Entities.Community.Companies.GetWantToDOsInCompanyTypesQueryResultSet>(btOutput.QueryResult, Transform);
             return dc;
         }
 
@@ -1369,6 +1415,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (dc == null)
                 return null;
             InitCompaniesManagementModelBusinessTransactionInput btInput = new InitCompaniesManagementModelBusinessTransactionInput();
+            btInput.InitialSearchParameters = Transform(dc.InitialSearchParameters);
             btInput.PerpectiveName = dc.PerpectiveName;
             btInput.LoggedUserCode = dc.LoggedUserCode;
             btInput.ControllerScreenCode = dc.ControllerScreenCode;
@@ -1381,6 +1428,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             InitCompaniesManagementModelResponseMessage dc = new InitCompaniesManagementModelResponseMessage();
+            dc.MatchingResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanySearchAllCompaniesQueryResultSetDataContract, AlneDex.Entities.Community.Companies.CompanySearchAllCompaniesQueryResultSet>(btOutput.MatchingResult, Transform);
+            dc.SearchCriteria = Transform(btOutput.SearchCriteria);
             dc.DisplayAdvancedParams = btOutput.DisplayAdvancedParams;
             dc.SearchExecuted = btOutput.SearchExecuted;
             dc.PageNumber = btOutput.PageNumber;
@@ -1388,7 +1437,11 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.EndIndex = btOutput.EndIndex;
             dc.CurrentPagingStyle = btOutput.CurrentPagingStyle;
             dc.CustomSearchMode = btOutput.CustomSearchMode;
-            dc.CreationTypes = Transform(btOutput.CreationTypes);
+            dc.SelectedFolder = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.SelectedFolder);
+            dc.CreationTypes = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CreationTypeDataContract, AlneDex.Entities.Community.Companies.CreationTypeEnum>(btOutput.CreationTypes, Transform);
+            dc.ExtraFolders = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.ExtraFolders);
+            dc.CustomQueryResult = Fenlalio.CommonLibrary.Services.Implementation.Querybuilder.QuerybuilderServiceAdapter.Transform(btOutput.CustomQueryResult);
+            dc.ErrImport = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Common.ErrorsImportDataContract, Fenlalio.CommonLibrary.Entities.Common.ErrorsImport>(btOutput.ErrImport, AlneDex.Services.Community.Implementation.Common.CommonServiceAdapter.Transform);
             return dc;
         }
 
@@ -1409,6 +1462,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             InitCompanyDisplayModelResponseMessage dc = new InitCompanyDisplayModelResponseMessage();
             dc.CompanyToDisplay = Transform(btOutput.CompanyToDisplay);
             dc.BusinessCategoryDescription = btOutput.BusinessCategoryDescription;
+            dc.PrimaryContactToDisplay = AlneDex.Services.Community.Implementation.Users.UsersServiceAdapter.Transform(btOutput.PrimaryContactToDisplay);
             return dc;
         }
 
@@ -1428,9 +1482,10 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 return null;
             InitCompanyRegistrationConfirmationEditModelResponseMessage dc = new InitCompanyRegistrationConfirmationEditModelResponseMessage();
             dc.CompRegConf = Transform(btOutput.CompRegConf);
-            dc.SelectedCountries = TransformEntityListToDataContractList<String, String>(btOutput.SelectedCountries, v => v);
-            dc.Scopes = Transform(btOutput.Scopes);
-            dc.WantToDOType = Transform(btOutput.WantToDOType);
+            dc.CountryList = TransformEntityListToDataContractList<Fenlalio.ReferenceData.Services.Contracts.Core.LocationRefDataDataContract, Fenlalio.ReferenceData.Entities.Core.LocationRefData>(btOutput.CountryList, Fenlalio.ReferenceData.Services.Implementation.Core.CoreServiceAdapter.Transform);
+            dc.SelectedCountries = TransformEntityListToDataContractList<System.String, System.String>(btOutput.SelectedCountries, v => v);
+            dc.Scopes = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyTypeScopeDataContract, AlneDex.Entities.Community.Companies.CompanyTypeScope>(btOutput.Scopes, Transform);
+            dc.WantToDOType = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyTypeWantToDODataContract, AlneDex.Entities.Community.Companies.CompanyTypeWantToDO>(btOutput.WantToDOType, Transform);
             return dc;
         }
 
@@ -1439,6 +1494,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (dc == null)
                 return null;
             InitCompanyRegistrationConfirmationManagementBulkActionModelBusinessTransactionInput btInput = new InitCompanyRegistrationConfirmationManagementBulkActionModelBusinessTransactionInput();
+            btInput.InitialSearchParameters = Transform(dc.InitialSearchParameters);
             btInput.PerpectiveName = dc.PerpectiveName;
             btInput.LoggedUserCode = dc.LoggedUserCode;
             btInput.ControllerScreenCode = dc.ControllerScreenCode;
@@ -1451,6 +1507,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (dc == null)
                 return null;
             InitCompanyRegistrationConfirmationManagementModelBusinessTransactionInput btInput = new InitCompanyRegistrationConfirmationManagementModelBusinessTransactionInput();
+            btInput.InitialSearchParameters = Transform(dc.InitialSearchParameters);
             btInput.PerpectiveName = dc.PerpectiveName;
             btInput.LoggedUserCode = dc.LoggedUserCode;
             btInput.ControllerScreenCode = dc.ControllerScreenCode;
@@ -1463,6 +1520,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             InitCompanyRegistrationConfirmationManagementModelResponseMessage dc = new InitCompanyRegistrationConfirmationManagementModelResponseMessage();
+            dc.MatchingResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchQueryResultSetDataContract, AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchQueryResultSet>(btOutput.MatchingResult, Transform);
+            dc.SearchCriteria = Transform(btOutput.SearchCriteria);
             dc.DisplayAdvancedParams = btOutput.DisplayAdvancedParams;
             dc.SearchExecuted = btOutput.SearchExecuted;
             dc.PageNumber = btOutput.PageNumber;
@@ -1470,6 +1529,10 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.EndIndex = btOutput.EndIndex;
             dc.CurrentPagingStyle = btOutput.CurrentPagingStyle;
             dc.CustomSearchMode = btOutput.CustomSearchMode;
+            dc.SelectedFolder = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.SelectedFolder);
+            dc.BaseStates = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.BaseStates);
+            dc.ExtraFolders = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.ExtraFolders);
+            dc.CustomQueryResult = Fenlalio.CommonLibrary.Services.Implementation.Querybuilder.QuerybuilderServiceAdapter.Transform(btOutput.CustomQueryResult);
             return dc;
         }
 
@@ -1491,17 +1554,24 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.Config = Transform(btOutput.Config);
             dc.GroupInEdition = Transform(btOutput.GroupInEdition);
             dc.FieldInEdition = Transform(btOutput.FieldInEdition);
-            dc.WantToDOList = Transform(btOutput.WantToDOList);
-            dc.SelectedActionsKeys = TransformEntityListToDataContractList<Int32, Int32>(btOutput.SelectedActionsKeys, v => v);
-            dc.KnownFieldList = Transform(btOutput.KnownFieldList);
-            dc.AvailableCustomFields = TransformEntityListToDataContractList<CompanyRegistryFieldDataContract, CompanyRegistryField>(btOutput.AvailableCustomFields, Transform);
-            dc.FieldGroupPositionList = TransformEntityListToDataContractList<Int32, Int32>(btOutput.FieldGroupPositionList, v => v);
+            dc.WantToDOList = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.WantToDODataContract, AlneDex.Entities.Community.Companies.WantToDOEnum>(btOutput.WantToDOList, Transform);
+            dc.SelectedActionsKeys = TransformEntityListToDataContractList<System.Int32, System.Int32>(btOutput.SelectedActionsKeys, v => v);
+            dc.KnownFieldList = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyRegistryKnownFieldDataContract, AlneDex.Entities.Community.Companies.CompanyRegistryKnownFieldEnum>(btOutput.KnownFieldList, Transform);
+            dc.AvailableCustomFields = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyRegistryFieldDataContract, AlneDex.Entities.Community.Companies.CompanyRegistryField>(btOutput.AvailableCustomFields, Transform);
+            dc.PortalList = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Administration.PortalDropDownDataContract, AlneDex.Entities.Community.Administration.Portal>(btOutput.PortalList, AlneDex.Services.Community.Implementation.Operations.OperationsServiceAdapter.Transform);
+            dc.MarketList = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Administration.MarketDropDownDataContract, AlneDex.Entities.Community.Administration.Market>(btOutput.MarketList, AlneDex.Services.Community.Implementation.Operations.OperationsServiceAdapter.Transform);
+            dc.FieldGroupPositionList = TransformEntityListToDataContractList<System.Int32, System.Int32>(btOutput.FieldGroupPositionList, v => v);
             dc.SelectedFieldType2Add = btOutput.SelectedFieldType2Add;
+            dc.FieldType2AddOptions = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract, Fenlalio.CommonLibrary.Entities.Common.KeyValuePair>(btOutput.FieldType2AddOptions, Transform);
             dc.SelectedDocType2Add = btOutput.SelectedDocType2Add;
-            dc.DataTypeList = Transform(btOutput.DataTypeList);
+            dc.DocType2AddOptions = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract, Fenlalio.CommonLibrary.Entities.Common.KeyValuePair>(btOutput.DocType2AddOptions, Transform);
+            dc.CustomDocInEdition = Transform(btOutput.CustomDocInEdition);
+            dc.DataTypeList = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyRegistryFieldDataTypeDataContract, AlneDex.Entities.Community.Companies.CompanyRegistryFieldDataTypeEnum>(btOutput.DataTypeList, Transform);
+            dc.AdministrativeDocumentAttestationTemplateList = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCodeQueryResultSetDataContract, AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCodeQueryResultSet>(btOutput.AdministrativeDocumentAttestationTemplateList, Transform);
             dc.SelectedCountryCode = btOutput.SelectedCountryCode;
+            dc.AvailableCountries = TransformEntityListToDataContractList<Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract, Fenlalio.CommonLibrary.Entities.Common.KeyValuePair>(btOutput.AvailableCountries, Transform);
             dc.PreviousPosition = btOutput.PreviousPosition;
-            dc.SelectedLines = TransformEntityListToDataContractList<Int64, Int64>(btOutput.SelectedLines, v => v);
+            dc.SelectedLines = TransformEntityListToDataContractList<System.Int64, System.Int64>(btOutput.SelectedLines, v => v);
             dc.CompanyRegistryFieldOptionInEdition = Transform(btOutput.CompanyRegistryFieldOptionInEdition);
             dc.MultiLanguageSelectedCompanyRegistryFieldOption = btOutput.MultiLanguageSelectedCompanyRegistryFieldOption;
             dc.MultiLanguageBaseSelectedLanguage = btOutput.MultiLanguageBaseSelectedLanguage;
@@ -1513,18 +1583,18 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             InitCompanySearchViewModelResponseMessage dc = new InitCompanySearchViewModelResponseMessage();
-            dc.Companies = Transform(btOutput.Companies);
+            dc.Companies = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanySearchQueryQueryResultSetDataContract, AlneDex.Entities.Community.Companies.CompanySearchQueryQueryResultSet>(btOutput.Companies, Transform);
             dc.SelectedItemId = btOutput.SelectedItemId;
             dc.SelectedItem = btOutput.SelectedItem;
             dc.SelectedItemName = btOutput.SelectedItemName;
-            dc.SelectedItems = TransformEntityListToDataContractList<String, String>(btOutput.SelectedItems, v => v);
+            dc.SelectedItems = TransformEntityListToDataContractList<System.String, System.String>(btOutput.SelectedItems, v => v);
             dc.SearchInputText = btOutput.SearchInputText;
             dc.StartIndex = btOutput.StartIndex;
             dc.EndIndex = btOutput.EndIndex;
             dc.PageNumber = btOutput.PageNumber;
             dc.BusinessCardType = btOutput.BusinessCardType;
-            dc.MarketplaceIds = TransformEntityListToDataContractList<Int64, Int64>(btOutput.MarketplaceIds, v => v);
-            dc.Offers = TransformEntityListToDataContractList<String, String>(btOutput.Offers, v => v);
+            dc.MarketplaceIds = TransformEntityListToDataContractList<System.Int64, System.Int64>(btOutput.MarketplaceIds, v => v);
+            dc.Offers = TransformEntityListToDataContractList<System.String, System.String>(btOutput.Offers, v => v);
             return dc;
         }
 
@@ -1544,11 +1614,14 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 return null;
             InitCompanyTypeEditModelResponseMessage dc = new InitCompanyTypeEditModelResponseMessage();
             dc.CompanyType = Transform(btOutput.CompanyType);
-            dc.CompanyTypeProfiles = Transform(btOutput.CompanyTypeProfiles);
-            dc.SelectedCountries = TransformEntityListToDataContractList<String, String>(btOutput.SelectedCountries, v => v);
+            dc.Markets = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Administration.MarketDropDownDataContract, AlneDex.Entities.Community.Administration.Market>(btOutput.Markets, AlneDex.Services.Community.Implementation.Operations.OperationsServiceAdapter.Transform);
+            dc.Portals = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Administration.PortalDataContract, AlneDex.Entities.Community.Administration.Portal>(btOutput.Portals, AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform);
+            dc.CompanyTypeProfiles = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchQueryResultSetDataContract, AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchQueryResultSet>(btOutput.CompanyTypeProfiles, Transform);
+            dc.SelectedCountries = TransformEntityListToDataContractList<System.String, System.String>(btOutput.SelectedCountries, v => v);
+            dc.CountryRefDataList = TransformEntityListToDataContractList<Fenlalio.ReferenceData.Services.Contracts.Core.LocationRefDataDataContract, Fenlalio.ReferenceData.Entities.Core.LocationRefData>(btOutput.CountryRefDataList, Fenlalio.ReferenceData.Services.Implementation.Core.CoreServiceAdapter.Transform);
             dc.FillAllowedCountries = btOutput.FillAllowedCountries;
-            dc.WantToDos = Transform(btOutput.WantToDos);
-            dc.Scopes = Transform(btOutput.Scopes);
+            dc.WantToDos = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyTypeWantToDODataContract, AlneDex.Entities.Community.Companies.CompanyTypeWantToDO>(btOutput.WantToDos, Transform);
+            dc.Scopes = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyTypeScopeDataContract, AlneDex.Entities.Community.Companies.CompanyTypeScope>(btOutput.Scopes, Transform);
             return dc;
         }
 
@@ -1570,7 +1643,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             InitCompanyTypeManagementModelResponseMessage dc = new InitCompanyTypeManagementModelResponseMessage();
-            dc.MatchingResult = Transform(btOutput.MatchingResult);
+            dc.MatchingResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyTypeSearchQueryResultSetDataContract, AlneDex.Entities.Community.Companies.CompanyTypeSearchQueryResultSet>(btOutput.MatchingResult, Transform);
             dc.SearchCriteria = Transform(btOutput.SearchCriteria);
             dc.DisplayAdvancedParams = btOutput.DisplayAdvancedParams;
             dc.SearchExecuted = btOutput.SearchExecuted;
@@ -1579,6 +1652,10 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.EndIndex = btOutput.EndIndex;
             dc.CurrentPagingStyle = btOutput.CurrentPagingStyle;
             dc.CustomSearchMode = btOutput.CustomSearchMode;
+            dc.SelectedFolder = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.SelectedFolder);
+            dc.BaseStates = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.BaseStates);
+            dc.ExtraFolders = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.ExtraFolders);
+            dc.CustomQueryResult = Fenlalio.CommonLibrary.Services.Implementation.Querybuilder.QuerybuilderServiceAdapter.Transform(btOutput.CustomQueryResult);
             return dc;
         }
 
@@ -1600,7 +1677,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             InitCompanyTypeProfileManagementModelResponseMessage dc = new InitCompanyTypeProfileManagementModelResponseMessage();
-            dc.MatchingResult = Transform(btOutput.MatchingResult);
+            dc.MatchingResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyTypeProfileSearchQueryResultSetDataContract, AlneDex.Entities.Community.Companies.CompanyTypeProfileSearchQueryResultSet>(btOutput.MatchingResult, Transform);
             dc.SearchCriteria = Transform(btOutput.SearchCriteria);
             dc.DisplayAdvancedParams = btOutput.DisplayAdvancedParams;
             dc.SearchExecuted = btOutput.SearchExecuted;
@@ -1609,6 +1686,10 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.EndIndex = btOutput.EndIndex;
             dc.CurrentPagingStyle = btOutput.CurrentPagingStyle;
             dc.CustomSearchMode = btOutput.CustomSearchMode;
+            dc.SelectedFolder = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.SelectedFolder);
+            dc.BaseStates = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.BaseStates);
+            dc.ExtraFolders = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.ExtraFolders);
+            dc.CustomQueryResult = Fenlalio.CommonLibrary.Services.Implementation.Querybuilder.QuerybuilderServiceAdapter.Transform(btOutput.CustomQueryResult);
             return dc;
         }
 
@@ -1617,6 +1698,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (dc == null)
                 return null;
             InitConnectUsersManagementModelBusinessTransactionInput btInput = new InitConnectUsersManagementModelBusinessTransactionInput();
+            btInput.InitialSearchParameters = Transform(dc.InitialSearchParameters);
             btInput.PerpectiveName = dc.PerpectiveName;
             btInput.LoggedUserCode = dc.LoggedUserCode;
             btInput.ControllerScreenCode = dc.ControllerScreenCode;
@@ -1629,6 +1711,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             InitConnectUsersManagementModelResponseMessage dc = new InitConnectUsersManagementModelResponseMessage();
+            dc.MatchingResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.GetCompanyNameByResourcesQueryResultSetDataContract, AlneDex.Entities.Community.Companies.GetCompanyNameByResourcesQueryResultSet>(btOutput.MatchingResult, Transform);
+            dc.SearchCriteria = Transform(btOutput.SearchCriteria);
             dc.DisplayAdvancedParams = btOutput.DisplayAdvancedParams;
             dc.SearchExecuted = btOutput.SearchExecuted;
             dc.PageNumber = btOutput.PageNumber;
@@ -1636,6 +1720,9 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.EndIndex = btOutput.EndIndex;
             dc.CurrentPagingStyle = btOutput.CurrentPagingStyle;
             dc.CustomSearchMode = btOutput.CustomSearchMode;
+            dc.SelectedFolder = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.SelectedFolder);
+            dc.ExtraFolders = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.ExtraFolders);
+            dc.CustomQueryResult = Fenlalio.CommonLibrary.Services.Implementation.Querybuilder.QuerybuilderServiceAdapter.Transform(btOutput.CustomQueryResult);
             return dc;
         }
 
@@ -1662,6 +1749,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             LastCompaniesCreatedResponseMessage dc = new LastCompaniesCreatedResponseMessage();
+            dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.LastCompaniesCreatedQueryResultSetDataContract, AlneDex.Entities.Community.Companies.LastCompaniesCreatedQueryResultSet>(btOutput.QueryResult, Transform);
             return dc;
         }
 
@@ -1670,7 +1758,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (dc == null)
                 return null;
             RemoveDocumentsFromCompanyGroupBusinessTransactionInput btInput = new RemoveDocumentsFromCompanyGroupBusinessTransactionInput();
-            btInput.DocumentsToRemove = TransformDataContractListToCustomList<Int64, Int64>(dc.DocumentsToRemove, v => v);
+            btInput.DocumentsToRemove = TransformDataContractListToCustomList<System.Int64, System.Int64>(dc.DocumentsToRemove, v => v);
             btInput.CompanyGroupCode = dc.CompanyGroupCode;
             btInput.ShouldLog = dc.ShouldLog;
             return btInput;
@@ -1681,6 +1769,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (dc == null)
                 return null;
             SaveCompanyPlatformResourceBusinessTransactionInput btInput = new SaveCompanyPlatformResourceBusinessTransactionInput();
+            btInput.SaveEntities = TransformDataContractListToCustomList<Fenlalio.CommonLibrary.Entities.AppProfiles.CompanyPlatformResource, Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.CompanyPlatformResourceDataContract>(dc.SaveEntities, Transform);
+            btInput.UpdateEntities = TransformDataContractListToCustomList<Fenlalio.CommonLibrary.Entities.AppProfiles.CompanyPlatformResource, Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.CompanyPlatformResourceDataContract>(dc.UpdateEntities, Transform);
             return btInput;
         }
 
@@ -1697,6 +1787,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (dc == null)
                 return null;
             SaveInterestsBusinessTransactionInput btInput = new SaveInterestsBusinessTransactionInput();
+            btInput.EntitiesToSave = TransformDataContractListToCustomList<AlneDex.Entities.Community.Interests.Interest, AlneDex.Services.Community.Contracts.Interests.InterestDataContract>(dc.EntitiesToSave, AlneDex.Services.Community.Implementation.Interests.InterestsServiceAdapter.Transform);
             return btInput;
         }
 
@@ -1733,6 +1824,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (dc == null)
                 return null;
             SkinGetByCompanyCodeBusinessTransactionInput btInput = new SkinGetByCompanyCodeBusinessTransactionInput();
+            btInput.QueryParameters = Transform(dc.QueryParameters);
             return btInput;
         }
 
@@ -1741,6 +1833,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             SkinGetByCompanyCodeResponseMessage dc = new SkinGetByCompanyCodeResponseMessage();
+            dc.QueryResult = Transform(btOutput.QueryResult);
             return dc;
         }
 
@@ -1782,6 +1875,719 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             ValidateCompanyVATExistenceByCompanyCodeResponseMessage dc = new ValidateCompanyVATExistenceByCompanyCodeResponseMessage();
+            dc.QueryResult = Transform(btOutput.QueryResult);
+            return dc;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.CheckIfCompanyIsGroupedQueryResultSetDataContract Transform(AlneDex.Entities.Community.Companies.CheckIfCompanyIsGroupedQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.CheckIfCompanyIsGroupedQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Companies.CheckIfCompanyIsGroupedQueryResultSetDataContract();
+            dc.IsGroup = ent.IsGroup;
+            return dc;
+        }
+
+        public static Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.CompanyPlatformResourceDataContract Transform(Fenlalio.CommonLibrary.Entities.AppProfiles.CompanyPlatformResource ent)
+        {
+            if (ent == null)
+                return null;
+            Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.CompanyPlatformResourceDataContract dc = new Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.CompanyPlatformResourceDataContract();
+            dc.InternalUID = ent.InternalUID;
+            dc.AuditFields = ent.AuditFields;
+            dc.VersionNumber = ent.VersionNumber;
+            return dc;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.CompanyGetCompaniesWithExclusionListQueryResultSetDataContract Transform(AlneDex.Entities.Community.Companies.CompanyGetCompaniesWithExclusionListQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.CompanyGetCompaniesWithExclusionListQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Companies.CompanyGetCompaniesWithExclusionListQueryResultSetDataContract();
+            dc.CompanyId = ent.CompanyId;
+            dc.CompanyCode = ent.CompanyCode;
+            dc.Name = ent.Name;
+            dc.VAT = ent.VAT;
+            dc.IBAN = ent.IBAN;
+            dc.RegistrationDate = ent.RegistrationDate;
+            dc.PrimaryContact = ent.PrimaryContact;
+            dc.IsGroup = ent.IsGroup;
+            return dc;
+        }
+
+        public static AlneDex.Entities.Community.Companies.CompanyMemberSearchQueryParameters Transform(AlneDex.Services.Community.Contracts.Companies.CompanyMemberSearchQueryParametersDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            AlneDex.Entities.Community.Companies.CompanyMemberSearchQueryParameters ent = new AlneDex.Entities.Community.Companies.CompanyMemberSearchQueryParameters();
+            ent.QuickSearch = dc.QuickSearch;
+            ent.UserCode = dc.UserCode;
+            ent.Name = dc.Name;
+            ent.VAT = dc.VAT;
+            ent.IBAN = dc.IBAN;
+            ent.Active = dc.Active;
+            return ent;
+        }
+
+        public static AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchQueryParameters Transform(AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchQueryParametersDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchQueryParameters ent = new AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchQueryParameters();
+            ent.Name = dc.Name;
+            ent.Description = dc.Description;
+            ent.CreateDate = dc.CreateDate;
+            ent.VersionDate = dc.VersionDate;
+            return ent;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchQueryResultSetDataContract Transform(AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchQueryResultSetDataContract();
+            dc.Id = ent.Id;
+            dc.Name = ent.Name;
+            dc.Description = ent.Description;
+            dc.State = TransformEnumByName<Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(ent.State);
+            dc.CreateDate = ent.CreateDate;
+            dc.VersionDate = ent.VersionDate;
+            return dc;
+        }
+
+        public static AlneDex.Entities.Community.Companies.CompanySearchAllCompaniesQueryParameters Transform(AlneDex.Services.Community.Contracts.Companies.CompanySearchAllCompaniesQueryParametersDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            AlneDex.Entities.Community.Companies.CompanySearchAllCompaniesQueryParameters ent = new AlneDex.Entities.Community.Companies.CompanySearchAllCompaniesQueryParameters();
+            ent.AllWords2Search = dc.AllWords2Search;
+            ent.ExactPhrase2Search = dc.ExactPhrase2Search;
+            ent.OneOrMoreWords2Search = dc.OneOrMoreWords2Search;
+            ent.WordsToExclude2Search = dc.WordsToExclude2Search;
+            ent.Name = dc.Name;
+            ent.CommercialName = dc.CommercialName;
+            ent.VAT = dc.VAT;
+            ent.Country = dc.Country;
+            ent.IBAN = dc.IBAN;
+            ent.CreateDateFrom = dc.CreateDateFrom;
+            ent.CreateDateTo = dc.CreateDateTo;
+            ent.Active = dc.Active;
+            ent.Group = dc.Group;
+            ent.MarketplaceIds = dc.MarketplaceIds;
+            ent.Offers = dc.Offers;
+            ent.InAdminModeFilterCompanyCodes = dc.InAdminModeFilterCompanyCodes;
+            ent.NameVAT = dc.NameVAT;
+            return ent;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.CompanySearchAllCompaniesQueryResultSetDataContract Transform(AlneDex.Entities.Community.Companies.CompanySearchAllCompaniesQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.CompanySearchAllCompaniesQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Companies.CompanySearchAllCompaniesQueryResultSetDataContract();
+            dc.CompanyId = ent.CompanyId;
+            dc.CompanyCode = ent.CompanyCode;
+            dc.Name = ent.Name;
+            dc.CommercialName = ent.CommercialName;
+            dc.VAT = ent.VAT;
+            dc.IBAN = ent.IBAN;
+            dc.RegistrationDate = ent.RegistrationDate;
+            dc.PrimaryContact = ent.PrimaryContact;
+            dc.CompanyType = ent.CompanyType;
+            dc.Country = ent.Country;
+            dc.CreationType = TransformEnumByName<AlneDex.Services.Community.Contracts.Companies.CreationTypeDataContract>(ent.CreationType);
+            dc.WantToDO = TransformEnumByName<AlneDex.Services.Community.Contracts.Companies.WantToDODataContract>(ent.WantToDO);
+            return dc;
+        }
+
+        public static AlneDex.Entities.Community.Companies.CompanyVATSearchQueryQueryParameters Transform(AlneDex.Services.Community.Contracts.Companies.CompanyVATSearchQueryQueryParametersDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            AlneDex.Entities.Community.Companies.CompanyVATSearchQueryQueryParameters ent = new AlneDex.Entities.Community.Companies.CompanyVATSearchQueryQueryParameters();
+            ent.Words2Search = dc.Words2Search;
+            return ent;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.CompanyVATSearchQueryQueryResultSetDataContract Transform(AlneDex.Entities.Community.Companies.CompanyVATSearchQueryQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.CompanyVATSearchQueryQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Companies.CompanyVATSearchQueryQueryResultSetDataContract();
+            dc.CompanyId = ent.CompanyId;
+            dc.CompanyCode = ent.CompanyCode;
+            dc.Name = ent.Name;
+            dc.VAT = ent.VAT;
+            return dc;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.GetAllActiveCompaniesQueryResultSetDataContract Transform(AlneDex.Entities.Community.Companies.GetAllActiveCompaniesQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.GetAllActiveCompaniesQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Companies.GetAllActiveCompaniesQueryResultSetDataContract();
+            dc.Id = ent.Id;
+            dc.Code = ent.Code;
+            return dc;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.GetAllCompaniesAndContactWithExternalIDQueryResultSetDataContract Transform(AlneDex.Entities.Community.Companies.GetAllCompaniesAndContactWithExternalIDQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.GetAllCompaniesAndContactWithExternalIDQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Companies.GetAllCompaniesAndContactWithExternalIDQueryResultSetDataContract();
+            dc.Id = ent.Id;
+            dc.Code = ent.Code;
+            dc.ExternalId = ent.ExternalId;
+            dc.LogicalId = ent.LogicalId;
+            dc.StreetAddress = ent.StreetAddress;
+            dc.ZipCode = ent.ZipCode;
+            dc.CountryCode = ent.CountryCode;
+            dc.PhoneNumber = ent.PhoneNumber;
+            dc.MobilePhone = ent.MobilePhone;
+            dc.FaxNumber = ent.FaxNumber;
+            dc.EmailAddress = ent.EmailAddress;
+            return dc;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.GetAllCompaniesWithExternalIDQueryResultSetDataContract Transform(AlneDex.Entities.Community.Companies.GetAllCompaniesWithExternalIDQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.GetAllCompaniesWithExternalIDQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Companies.GetAllCompaniesWithExternalIDQueryResultSetDataContract();
+            dc.Id = ent.Id;
+            dc.Code = ent.Code;
+            dc.ExternalId = ent.ExternalId;
+            dc.LogicalId = ent.LogicalId;
+            return dc;
+        }
+
+        public static AlneDex.Entities.Community.Companies.GetAllSystemCustomCompanyRegistryFieldsQueryParameters Transform(AlneDex.Services.Community.Contracts.Companies.GetAllSystemCustomCompanyRegistryFieldsQueryParametersDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            AlneDex.Entities.Community.Companies.GetAllSystemCustomCompanyRegistryFieldsQueryParameters ent = new AlneDex.Entities.Community.Companies.GetAllSystemCustomCompanyRegistryFieldsQueryParameters();
+            ent.GetAuditFields = dc.GetAuditFields;
+            return ent;
+        }
+
+        public static Fenlalio.CommonLibrary.Services.Contracts.Businesscards.BusinessCardDataContract Transform(Fenlalio.CommonLibrary.Entities.Businesscards.BusinessCard ent)
+        {
+            if (ent == null)
+                return null;
+            Fenlalio.CommonLibrary.Services.Contracts.Businesscards.BusinessCardDataContract dc = new Fenlalio.CommonLibrary.Services.Contracts.Businesscards.BusinessCardDataContract();
+            return dc;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.GetCompaniesByUserActiveMembershipQueryResultSetDataContract Transform(AlneDex.Entities.Community.Companies.GetCompaniesByUserActiveMembershipQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.GetCompaniesByUserActiveMembershipQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Companies.GetCompaniesByUserActiveMembershipQueryResultSetDataContract();
+            dc.Id = ent.Id;
+            dc.Code = ent.Code;
+            dc.Name = ent.Name;
+            dc.AdministrativeUser = TransformEnumByName<Fenlalio.CommonLibrary.Services.Contracts.Common.AdministrativeModesDataContract>(ent.AdministrativeUser);
+            return dc;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.GetCompanyAndCompanyGroupsByCodeQueryResultSetDataContract Transform(AlneDex.Entities.Community.Companies.GetCompanyAndCompanyGroupsByCodeQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.GetCompanyAndCompanyGroupsByCodeQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Companies.GetCompanyAndCompanyGroupsByCodeQueryResultSetDataContract();
+            dc.CompanyId = ent.CompanyId;
+            dc.CompanyCode = ent.CompanyCode;
+            dc.Name = ent.Name;
+            dc.VAT = ent.VAT;
+            dc.IBAN = ent.IBAN;
+            dc.RegistrationDate = ent.RegistrationDate;
+            return dc;
+        }
+
+        public static AlneDex.Entities.Community.Companies.GetCompanyByCodeInMarketplaceQueryParameters Transform(AlneDex.Services.Community.Contracts.Companies.GetCompanyByCodeInMarketplaceQueryParametersDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            AlneDex.Entities.Community.Companies.GetCompanyByCodeInMarketplaceQueryParameters ent = new AlneDex.Entities.Community.Companies.GetCompanyByCodeInMarketplaceQueryParameters();
+            ent.Codes = dc.Codes;
+            return ent;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.GetCompanyByCodeInMarketplaceQueryResultSetDataContract Transform(AlneDex.Entities.Community.Companies.GetCompanyByCodeInMarketplaceQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.GetCompanyByCodeInMarketplaceQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Companies.GetCompanyByCodeInMarketplaceQueryResultSetDataContract();
+            dc.Code = ent.Code;
+            dc.Name = ent.Name;
+            dc.LegalName = ent.LegalName;
+            dc.CommercialName = ent.CommercialName;
+            dc.IsActive = ent.IsActive;
+            dc.IsGroup = ent.IsGroup;
+            dc.VAT = ent.VAT;
+            dc.LogoImageName = ent.LogoImageName;
+            dc.CountryOriginCode = ent.CountryOriginCode;
+            dc.CountryOriginVersion = ent.CountryOriginVersion;
+            dc.CountryOriginNorm = ent.CountryOriginNorm;
+            dc.CountryTenderCode = ent.CountryTenderCode;
+            dc.CountryTenderVersion = ent.CountryTenderVersion;
+            dc.CountryTenderNorm = ent.CountryTenderNorm;
+            dc.CountryDivisionTenderCode = ent.CountryDivisionTenderCode;
+            dc.CountryDivisionTenderVersion = ent.CountryDivisionTenderVersion;
+            dc.CountryDivisionTenderNorm = ent.CountryDivisionTenderNorm;
+            dc.FenlalioTrust = ent.FenlalioTrust;
+            dc.LogicalId = ent.LogicalId;
+            dc.ExternalId = ent.ExternalId;
+            dc.TeamsManagementSettingsTeams = ent.TeamsManagementSettingsTeams;
+            dc.TeamsManagementSettingsTeamsForAPP = ent.TeamsManagementSettingsTeamsForAPP;
+            dc.TeamsLimitedUsersAccess = ent.TeamsLimitedUsersAccess;
+            dc.TeamsLimitedUsersAccessForAPP = ent.TeamsLimitedUsersAccessForAPP;
+            dc.IdentifierTypeCode = ent.IdentifierTypeCode;
+            return dc;
+        }
+
+        public static AlneDex.Entities.Community.Companies.GetCompanyByTextforNewMembershipQueryParameters Transform(AlneDex.Services.Community.Contracts.Companies.GetCompanyByTextforNewMembershipQueryParametersDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            AlneDex.Entities.Community.Companies.GetCompanyByTextforNewMembershipQueryParameters ent = new AlneDex.Entities.Community.Companies.GetCompanyByTextforNewMembershipQueryParameters();
+            ent.CompanySearchText = dc.CompanySearchText;
+            ent.UserCode = dc.UserCode;
+            ent.PortalCode = dc.PortalCode;
+            return ent;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.GetCompanyByTextforNewMembershipQueryResultSetDataContract Transform(AlneDex.Entities.Community.Companies.GetCompanyByTextforNewMembershipQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.GetCompanyByTextforNewMembershipQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Companies.GetCompanyByTextforNewMembershipQueryResultSetDataContract();
+            dc.Name = ent.Name;
+            dc.Code = ent.Code;
+            return dc;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.GetCompanyCodeByPCICodeQueryResultSetDataContract Transform(AlneDex.Entities.Community.Companies.GetCompanyCodeByPCICodeQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.GetCompanyCodeByPCICodeQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Companies.GetCompanyCodeByPCICodeQueryResultSetDataContract();
+            dc.Code = ent.Code;
+            return dc;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.FenlalioConnectCompanySettingsMapInfoDataContract Transform(AlneDex.Entities.Community.Companies.FenlalioConnectCompanySettingsMapInfo ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.FenlalioConnectCompanySettingsMapInfoDataContract dc = new AlneDex.Services.Community.Contracts.Companies.FenlalioConnectCompanySettingsMapInfoDataContract();
+            dc.ValidateInternalCode = ent.ValidateInternalCode;
+            dc.ValidateMeasurementUnit = ent.ValidateMeasurementUnit;
+            dc.ValidateMatchBetweenInternalCodeAndMeasurementUnit = ent.ValidateMatchBetweenInternalCodeAndMeasurementUnit;
+            dc.ValidateAwardedQuantity = ent.ValidateAwardedQuantity;
+            dc.ValidateAlternativeItemsQuantity = ent.ValidateAlternativeItemsQuantity;
+            dc.BlockActionsAfterValidationErrors = ent.BlockActionsAfterValidationErrors;
+            dc.ShowSuppliersGlobalEvaluation = ent.ShowSuppliersGlobalEvaluation;
+            dc.DisableQuantityEditing = ent.DisableQuantityEditing;
+            return dc;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.GetCompanyContactFromCompanyCodeQueryResultSetDataContract Transform(AlneDex.Entities.Community.Companies.GetCompanyContactFromCompanyCodeQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.GetCompanyContactFromCompanyCodeQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Companies.GetCompanyContactFromCompanyCodeQueryResultSetDataContract();
+            dc.StreetAddress = ent.StreetAddress;
+            dc.ZipCode = ent.ZipCode;
+            dc.State = ent.State;
+            dc.Province = ent.Province;
+            dc.City = ent.City;
+            dc.CountryCode = ent.CountryCode;
+            dc.PhoneNumber = ent.PhoneNumber;
+            dc.EmailAddress = ent.EmailAddress;
+            dc.FaxNumber = ent.FaxNumber;
+            dc.MobilePhone = ent.MobilePhone;
+            dc.SelectedLocationCode = ent.SelectedLocationCode;
+            dc.SelectedLocationVersion = ent.SelectedLocationVersion;
+            dc.SelectedLocationNorm = ent.SelectedLocationNorm;
+            return dc;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.GetCompanyEventDataByCodeQueryResultSetDataContract Transform(AlneDex.Entities.Community.Companies.GetCompanyEventDataByCodeQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.GetCompanyEventDataByCodeQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Companies.GetCompanyEventDataByCodeQueryResultSetDataContract();
+            dc.CompanyName = ent.CompanyName;
+            dc.MarketplaceCode = ent.MarketplaceCode;
+            dc.MainMarketCode = ent.MainMarketCode;
+            dc.LanguageCode = ent.LanguageCode;
+            dc.CountryOriginCode = ent.CountryOriginCode;
+            dc.CountryTenderCode = ent.CountryTenderCode;
+            dc.TimeZoneRefDataCode = ent.TimeZoneRefDataCode;
+            return dc;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.GetCompanyEventDataByCodesQueryResultSetDataContract Transform(AlneDex.Entities.Community.Companies.GetCompanyEventDataByCodesQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.GetCompanyEventDataByCodesQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Companies.GetCompanyEventDataByCodesQueryResultSetDataContract();
+            dc.CompanyCode = ent.CompanyCode;
+            dc.CompanyName = ent.CompanyName;
+            dc.MarketplaceCode = ent.MarketplaceCode;
+            dc.MainMarketCode = ent.MainMarketCode;
+            dc.LanguageCode = ent.LanguageCode;
+            dc.CountryOriginCode = ent.CountryOriginCode;
+            dc.CountryTenderCode = ent.CountryTenderCode;
+            dc.TimeZoneRefDataCode = ent.TimeZoneRefDataCode;
+            return dc;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.GetCompanyGroupFinancialInformationQueryResultSetDataContract Transform(AlneDex.Entities.Community.Companies.GetCompanyGroupFinancialInformationQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.GetCompanyGroupFinancialInformationQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Companies.GetCompanyGroupFinancialInformationQueryResultSetDataContract();
+            dc.CompanyId = ent.CompanyId;
+            dc.Code = ent.Code;
+            dc.Name = ent.Name;
+            dc.SupplierAccountBankCode = ent.SupplierAccountBankCode;
+            dc.SupplierBankName = ent.SupplierBankName;
+            dc.SupplierAccountType = ent.SupplierAccountType;
+            dc.SupplierAccountNumber = ent.SupplierAccountNumber;
+            return dc;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.GetCompanyNameByCodeQueryResultSetDataContract Transform(AlneDex.Entities.Community.Companies.GetCompanyNameByCodeQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.GetCompanyNameByCodeQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Companies.GetCompanyNameByCodeQueryResultSetDataContract();
+            dc.Name = ent.Name;
+            return dc;
+        }
+
+        public static AlneDex.Entities.Community.Companies.GetCompanyNameByResourcesQueryParameters Transform(AlneDex.Services.Community.Contracts.Companies.GetCompanyNameByResourcesQueryParametersDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            AlneDex.Entities.Community.Companies.GetCompanyNameByResourcesQueryParameters ent = new AlneDex.Entities.Community.Companies.GetCompanyNameByResourcesQueryParameters();
+            ent.ResourceName = dc.ResourceName;
+            ent.Name = dc.Name;
+            return ent;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.GetCompanyNameByResourcesQueryResultSetDataContract Transform(AlneDex.Entities.Community.Companies.GetCompanyNameByResourcesQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.GetCompanyNameByResourcesQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Companies.GetCompanyNameByResourcesQueryResultSetDataContract();
+            dc.Name = ent.Name;
+            dc.Id = ent.Id;
+            return dc;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.GetCompanySettingsByCodeQueryResultSetDataContract Transform(AlneDex.Entities.Community.Companies.GetCompanySettingsByCodeQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.GetCompanySettingsByCodeQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Companies.GetCompanySettingsByCodeQueryResultSetDataContract();
+            dc.Code = ent.Code;
+            dc.Name = ent.Name;
+            dc.LanguageCode = ent.LanguageCode;
+            return dc;
+        }
+
+        public static AlneDex.Entities.Community.Companies.GetCompanyTypeByReferenceQueryParameters Transform(AlneDex.Services.Community.Contracts.Companies.GetCompanyTypeByReferenceQueryParametersDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            AlneDex.Entities.Community.Companies.GetCompanyTypeByReferenceQueryParameters ent = new AlneDex.Entities.Community.Companies.GetCompanyTypeByReferenceQueryParameters();
+            ent.Reference = dc.Reference;
+            ent.GetAuditFields = dc.GetAuditFields;
+            return ent;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.GetCompanyTypeModelByIdQueryResultSetDataContract Transform(AlneDex.Entities.Community.Companies.GetCompanyTypeModelByIdQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.GetCompanyTypeModelByIdQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Companies.GetCompanyTypeModelByIdQueryResultSetDataContract();
+            dc.Id = ent.Id;
+            dc.Reference = ent.Reference;
+            return dc;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.GetCompanyTypeProfileQueryResultSetDataContract Transform(AlneDex.Entities.Community.Companies.GetCompanyTypeProfileQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.GetCompanyTypeProfileQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Companies.GetCompanyTypeProfileQueryResultSetDataContract();
+            dc.Reference = ent.Reference;
+            return dc;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.GetCompanyTypeProfileReferenceByCompanyCodeQueryResultSetDataContract Transform(AlneDex.Entities.Community.Companies.GetCompanyTypeProfileReferenceByCompanyCodeQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.GetCompanyTypeProfileReferenceByCompanyCodeQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Companies.GetCompanyTypeProfileReferenceByCompanyCodeQueryResultSetDataContract();
+            dc.Reference = ent.Reference;
+            return dc;
+        }
+
+        public static AlneDex.Entities.Community.Companies.GetContactsForConnectGetQuoteQueryParameters Transform(AlneDex.Services.Community.Contracts.Companies.GetContactsForConnectGetQuoteQueryParametersDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            AlneDex.Entities.Community.Companies.GetContactsForConnectGetQuoteQueryParameters ent = new AlneDex.Entities.Community.Companies.GetContactsForConnectGetQuoteQueryParameters();
+            ent.CompanyCodes = dc.CompanyCodes;
+            return ent;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.GetContactsForConnectGetQuoteQueryResultSetDataContract Transform(AlneDex.Entities.Community.Companies.GetContactsForConnectGetQuoteQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.GetContactsForConnectGetQuoteQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Companies.GetContactsForConnectGetQuoteQueryResultSetDataContract();
+            dc.CompanyId = ent.CompanyId;
+            dc.CompanyVAT = ent.CompanyVAT;
+            dc.CompanyName = ent.CompanyName;
+            dc.CompanyCode = ent.CompanyCode;
+            dc.CompanyZipCode = ent.CompanyZipCode;
+            dc.CompanyStreetAddress = ent.CompanyStreetAddress;
+            dc.CompanyProvince = ent.CompanyProvince;
+            dc.CompanyCountryCode = ent.CompanyCountryCode;
+            dc.UserDisplayName = ent.UserDisplayName;
+            dc.UserJobTitle = ent.UserJobTitle;
+            dc.UserPhoneNumber = ent.UserPhoneNumber;
+            dc.UserFaxNumber = ent.UserFaxNumber;
+            dc.UserEmailAddress = ent.UserEmailAddress;
+            return dc;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.GetVortalConnectCompanySettingsDeliveryDatesValidationByCompanyCodeQueryResultSetDataContract Transform(AlneDex.Entities.Community.Companies.GetFenlalioConnectCompanySettingsDeliveryDatesValidationByCompanyCodeQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.GetVortalConnectCompanySettingsDeliveryDatesValidationByCompanyCodeQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Companies.GetVortalConnectCompanySettingsDeliveryDatesValidationByCompanyCodeQueryResultSetDataContract();
+            dc.ValidateIfDeliveryDateIsInFuture = ent.ValidateIfDeliveryDateIsInFuture;
+            dc.RefuseContractIfDeliveryDateIsInThePast = ent.RefuseContractIfDeliveryDateIsInThePast;
+            return dc;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.GetMainNotificationEmailByCompanyCodeQueryResultSetDataContract Transform(AlneDex.Entities.Community.Companies.GetMainNotificationEmailByCompanyCodeQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.GetMainNotificationEmailByCompanyCodeQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Companies.GetMainNotificationEmailByCompanyCodeQueryResultSetDataContract();
+            dc.NotificationsEmailAddress = ent.NotificationsEmailAddress;
+            return dc;
+        }
+
+        public static AlneDex.Entities.Community.Companies.GetScopesInCompanyTypesQueryParameters Transform(AlneDex.Services.Community.Contracts.Companies.GetScopesInCompanyTypesQueryParametersDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            AlneDex.Entities.Community.Companies.GetScopesInCompanyTypesQueryParameters ent = new AlneDex.Entities.Community.Companies.GetScopesInCompanyTypesQueryParameters();
+            ent.TypeCountryCode = dc.TypeCountryCode;
+            ent.WantToDO = TransformEnumByName<AlneDex.Entities.Community.Companies.WantToDOEnum>(dc.WantToDO);
+            ent.State = TransformEnumByName<Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(dc.State);
+            return ent;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.GetScopesInCompanyTypesQueryResultSetDataContract Transform(AlneDex.Entities.Community.Companies.GetScopesInCompanyTypesQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.GetScopesInCompanyTypesQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Companies.GetScopesInCompanyTypesQueryResultSetDataContract();
+            dc.Scope = TransformEnumByName<AlneDex.Services.Community.Contracts.Companies.ScopeDataContract>(ent.Scope);
+            return dc;
+        }
+
+        public static AlneDex.Entities.Community.Companies.GetWantToDOsInCompanyTypesQueryParameters Transform(AlneDex.Services.Community.Contracts.Companies.GetWantToDOsInCompanyTypesQueryParametersDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            AlneDex.Entities.Community.Companies.GetWantToDOsInCompanyTypesQueryParameters ent = new AlneDex.Entities.Community.Companies.GetWantToDOsInCompanyTypesQueryParameters();
+            ent.TypeCountryCode = dc.TypeCountryCode;
+            ent.State = TransformEnumByName<Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(dc.State);
+            return ent;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.GetWantToDOsInCompanyTypesQueryResultSetDataContract Transform(AlneDex.Entities.Community.Companies.GetWantToDOsInCompanyTypesQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.GetWantToDOsInCompanyTypesQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Companies.GetWantToDOsInCompanyTypesQueryResultSetDataContract();
+            dc.WantToDO = TransformEnumByName<AlneDex.Services.Community.Contracts.Companies.WantToDODataContract>(ent.WantToDO);
+            return dc;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.CompanySearchAllCompaniesQueryParametersDataContract Transform(AlneDex.Entities.Community.Companies.CompanySearchAllCompaniesQueryParameters ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.CompanySearchAllCompaniesQueryParametersDataContract dc = new AlneDex.Services.Community.Contracts.Companies.CompanySearchAllCompaniesQueryParametersDataContract();
+            dc.AllWords2Search = ent.AllWords2Search;
+            dc.ExactPhrase2Search = ent.ExactPhrase2Search;
+            dc.OneOrMoreWords2Search = ent.OneOrMoreWords2Search;
+            dc.WordsToExclude2Search = ent.WordsToExclude2Search;
+            dc.Name = ent.Name;
+            dc.CommercialName = ent.CommercialName;
+            dc.VAT = ent.VAT;
+            dc.Country = ent.Country;
+            dc.IBAN = ent.IBAN;
+            dc.CreateDateFrom = ent.CreateDateFrom;
+            dc.CreateDateTo = ent.CreateDateTo;
+            dc.Active = ent.Active;
+            dc.Group = ent.Group;
+            dc.MarketplaceIds = ent.MarketplaceIds;
+            dc.Offers = ent.Offers;
+            dc.InAdminModeFilterCompanyCodes = ent.InAdminModeFilterCompanyCodes;
+            dc.NameVAT = ent.NameVAT;
+            return dc;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchQueryParametersDataContract Transform(AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchQueryParameters ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchQueryParametersDataContract dc = new AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchQueryParametersDataContract();
+            dc.Name = ent.Name;
+            dc.Description = ent.Description;
+            dc.CreateDate = ent.CreateDate;
+            dc.VersionDate = ent.VersionDate;
+            return dc;
+        }
+
+        public static Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract Transform(Fenlalio.CommonLibrary.Entities.Common.KeyValuePair ent)
+        {
+            if (ent == null)
+                return null;
+            Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract dc = new Fenlalio.CommonLibrary.Services.Contracts.Common.KeyValuePairDataContract();
+            dc.Key = ent.Key;
+            dc.Value = ent.Value;
+            return dc;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.CompanyRegistryFieldDocDataContract Transform(AlneDex.Entities.Community.Companies.CompanyRegistryFieldDoc ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.CompanyRegistryFieldDocDataContract dc = new AlneDex.Services.Community.Contracts.Companies.CompanyRegistryFieldDocDataContract();
+            dc.AdministrativeDocumentTemplateCode = ent.AdministrativeDocumentTemplateCode;
+            dc.Name = ent.Name;
+            dc.DisplayInDirectoryProfile = ent.DisplayInDirectoryProfile;
+            dc.DisplayInRegistry = ent.DisplayInRegistry;
+            dc.IsMandatory = ent.IsMandatory;
+            dc.IsEditable = ent.IsEditable;
+            dc.AvailableToBuyers = ent.AvailableToBuyers;
+            dc.AvailableToSuppliers = ent.AvailableToSuppliers;
+            dc.CompanyRegistryConfigDocumentsId = ent.CompanyRegistryConfigDocumentsId;
+            dc.DefaultLanguage = ent.DefaultLanguage;
+            return dc;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCodeQueryResultSetDataContract Transform(AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCodeQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCodeQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCodeQueryResultSetDataContract();
+            dc.DocumentTemplateId = ent.DocumentTemplateId;
+            dc.DocumentTemplateCode = ent.DocumentTemplateCode;
+            dc.SubstituteLast = ent.SubstituteLast;
+            dc.DocumentTemplateName = ent.DocumentTemplateName;
+            dc.DossierTemplateName = ent.DossierTemplateName;
+            dc.ValidationTime = ent.ValidationTime;
+            dc.Periodicity = ent.Periodicity;
+            dc.SpecificLanguage = ent.SpecificLanguage;
+            dc.CreateDate = ent.CreateDate;
+            dc.Status = ent.Status;
+            dc.TimeMeasurement = TransformEnumByName<AlneDex.Services.Community.Contracts.Administrativedocuments.TimeMeasurementDataContract>(ent.TimeMeasurement);
+            dc.DocumentTemplateSelected = ent.DocumentTemplateSelected;
+            dc.AddedOnAmendment = ent.AddedOnAmendment;
+            dc.RemovedOnAmendment = ent.RemovedOnAmendment;
+            dc.ChangedOnAmendment = ent.ChangedOnAmendment;
+            dc.CountryCode = ent.CountryCode;
+            dc.Month = ent.Month;
+            dc.Year = ent.Year;
+            dc.DocumentTemplateFamily = ent.DocumentTemplateFamily;
+            dc.PeriodLabel = ent.PeriodLabel;
+            dc.RequestAttestationId = ent.RequestAttestationId;
+            dc.AddedOnContract = ent.AddedOnContract;
+            dc.AddedOnContractModification = ent.AddedOnContractModification;
+            dc.DeliveredOnAward = ent.DeliveredOnAward;
+            dc.DeliveredOnReply = ent.DeliveredOnReply;
+            dc.IsSelectable = ent.IsSelectable;
+            dc.SubmissionAlsoInPaper = ent.SubmissionAlsoInPaper;
+            dc.AdditionalInformation = ent.AdditionalInformation;
+            dc.RelatedDocuments = ent.RelatedDocuments;
+            dc.AlreadyDefinedPeriodicity = ent.AlreadyDefinedPeriodicity;
+            dc.DocumentTemplateDocumentType = TransformEnumByName<AlneDex.Services.Community.Contracts.Administrativedocuments.NationalityDataContract>(ent.DocumentTemplateDocumentType);
+            dc.DocumentTemplateCompanyType = TransformEnumByName<AlneDex.Services.Community.Contracts.Administrativedocuments.NationalityDataContract>(ent.DocumentTemplateCompanyType);
+            dc.DocumentTemplateFamilyName = ent.DocumentTemplateFamilyName;
+            dc.OrderNumber = ent.OrderNumber;
+            return dc;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.GetCompanyNameByResourcesQueryParametersDataContract Transform(AlneDex.Entities.Community.Companies.GetCompanyNameByResourcesQueryParameters ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.GetCompanyNameByResourcesQueryParametersDataContract dc = new AlneDex.Services.Community.Contracts.Companies.GetCompanyNameByResourcesQueryParametersDataContract();
+            dc.ResourceName = ent.ResourceName;
+            dc.Name = ent.Name;
+            return dc;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.LastCompaniesCreatedQueryResultSetDataContract Transform(AlneDex.Entities.Community.Companies.LastCompaniesCreatedQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.LastCompaniesCreatedQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Companies.LastCompaniesCreatedQueryResultSetDataContract();
+            dc.CompanyId = ent.CompanyId;
+            dc.CompanyName = ent.CompanyName;
+            return dc;
+        }
+
+        public static Fenlalio.CommonLibrary.Entities.AppProfiles.CompanyPlatformResource Transform(Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.CompanyPlatformResourceDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            Fenlalio.CommonLibrary.Entities.AppProfiles.CompanyPlatformResource ent = new Fenlalio.CommonLibrary.Entities.AppProfiles.CompanyPlatformResource();
+            ent.VersionNumber = dc.VersionNumber;
+            ent.InternalUID = dc.InternalUID;
+            ent.AuditFields = dc.AuditFields;
+            return ent;
+        }
+
+        public static AlneDex.Entities.Community.Companies.SkinGetByCompanyCodeQueryParameters Transform(AlneDex.Services.Community.Contracts.Companies.SkinGetByCompanyCodeQueryParametersDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            AlneDex.Entities.Community.Companies.SkinGetByCompanyCodeQueryParameters ent = new AlneDex.Entities.Community.Companies.SkinGetByCompanyCodeQueryParameters();
+            ent.CompanyCode = dc.CompanyCode;
+            return ent;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.SkinGetByCompanyCodeQueryResultSetDataContract Transform(AlneDex.Entities.Community.Companies.SkinGetByCompanyCodeQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.SkinGetByCompanyCodeQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Companies.SkinGetByCompanyCodeQueryResultSetDataContract();
+            dc.SkinCodeComp = ent.SkinCodeComp;
+            return dc;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.ValidateCompanyVATExistenceByCompanyCodeQueryResultSetDataContract Transform(AlneDex.Entities.Community.Companies.ValidateCompanyVATExistenceByCompanyCodeQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.ValidateCompanyVATExistenceByCompanyCodeQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Companies.ValidateCompanyVATExistenceByCompanyCodeQueryResultSetDataContract();
+            dc.ExistingVATCount = ent.ExistingVATCount;
             return dc;
         }
     }
