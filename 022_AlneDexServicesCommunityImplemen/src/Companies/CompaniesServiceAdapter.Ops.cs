@@ -2590,5 +2590,86 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.ExistingVATCount = ent.ExistingVATCount;
             return dc;
         }
+
+        public static GetCompanyDefaultValuesByCodeBusinessTransactionInput Transform(GetCompanyDefaultValuesByCodeRequestMessage dc)
+        {
+            if (dc == null)
+                return null;
+            GetCompanyDefaultValuesByCodeBusinessTransactionInput btInput = new GetCompanyDefaultValuesByCodeBusinessTransactionInput();
+            btInput.QueryParameters = Transform(dc.QueryParameters);
+            return btInput;
+        }
+
+        public static GetCompanyDefaultValuesByCodeResponseMessage Transform(GetCompanyDefaultValuesByCodeBusinessTransactionOuput btOutput)
+        {
+            if (btOutput == null)
+                return null;
+            GetCompanyDefaultValuesByCodeResponseMessage dc = new GetCompanyDefaultValuesByCodeResponseMessage();
+            dc.QueryResult = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.GetCompanyDefaultValuesByCodeQueryResultSetDataContract, AlneDex.Entities.Community.Companies.GetCompanyDefaultValuesByCodeQueryResultSet>(btOutput.QueryResult, Transform);
+            return dc;
+        }
+
+        public static CompanyTypeWantToDOGetByIdBusinessTransactionInput Transform(CompanyTypeWantToDOGetByIdRequestMessage dc)
+        {
+            if (dc == null)
+                return null;
+            CompanyTypeWantToDOGetByIdBusinessTransactionInput btInput = new CompanyTypeWantToDOGetByIdBusinessTransactionInput();
+            btInput.Id = dc.Id;
+            btInput.GetAuditFields = dc.GetAuditFields;
+            return btInput;
+        }
+
+        public static CompanyTypeWantToDOGetByIdResponseMessage Transform(CompanyTypeWantToDOGetByIdBusinessTransactionOuput btOutput)
+        {
+            if (btOutput == null)
+                return null;
+            CompanyTypeWantToDOGetByIdResponseMessage dc = new CompanyTypeWantToDOGetByIdResponseMessage();
+            dc.QueryResult = Transform(btOutput.QueryResult);
+            return dc;
+        }
+
+        public static FenlalioConnectCompanySettingsGetByIdBusinessTransactionInput Transform(FenlalioConnectCompanySettingsGetByIdRequestMessage dc)
+        {
+            if (dc == null)
+                return null;
+            FenlalioConnectCompanySettingsGetByIdBusinessTransactionInput btInput = new FenlalioConnectCompanySettingsGetByIdBusinessTransactionInput();
+            btInput.Id = dc.Id;
+            btInput.GetAuditFields = dc.GetAuditFields;
+            return btInput;
+        }
+
+        public static FenlalioConnectCompanySettingsGetByIdResponseMessage Transform(FenlalioConnectCompanySettingsGetByIdBusinessTransactionOuput btOutput)
+        {
+            if (btOutput == null)
+                return null;
+            FenlalioConnectCompanySettingsGetByIdResponseMessage dc = new FenlalioConnectCompanySettingsGetByIdResponseMessage();
+            dc.QueryResult = Transform(btOutput.QueryResult);
+            return dc;
+        }
+
+        public static AlneDex.Entities.Community.Companies.GetCompanyDefaultValuesByCodeQueryParameters Transform(AlneDex.Services.Community.Contracts.Companies.GetCompanyDefaultValuesByCodeQueryParametersDataContract dc)
+        {
+            if (dc == null)
+                return null;
+            AlneDex.Entities.Community.Companies.GetCompanyDefaultValuesByCodeQueryParameters ent = new AlneDex.Entities.Community.Companies.GetCompanyDefaultValuesByCodeQueryParameters();
+            ent.Code = dc.Code;
+            return ent;
+        }
+
+        public static AlneDex.Services.Community.Contracts.Companies.GetCompanyDefaultValuesByCodeQueryResultSetDataContract Transform(AlneDex.Entities.Community.Companies.GetCompanyDefaultValuesByCodeQueryResultSet ent)
+        {
+            if (ent == null)
+                return null;
+            AlneDex.Services.Community.Contracts.Companies.GetCompanyDefaultValuesByCodeQueryResultSetDataContract dc = new AlneDex.Services.Community.Contracts.Companies.GetCompanyDefaultValuesByCodeQueryResultSetDataContract();
+            dc.DefaultLanguageCode = ent.DefaultLanguageCode;
+            dc.DefaultCurrencyCode = ent.DefaultCurrencyCode;
+            dc.TimeZoneRefDataCode = ent.TimeZoneRefDataCode;
+            dc.CultureCode = ent.CultureCode;
+            dc.Name = ent.Name;
+            dc.VAT = ent.VAT;
+            dc.IsGroup = ent.IsGroup;
+            dc.ExportFormat = TransformEnumByName<Fenlalio.CommonLibrary.Services.Contracts.Common.ExportFormatDataContract>(ent.ExportFormat);
+            return dc;
+        }
     }
 }

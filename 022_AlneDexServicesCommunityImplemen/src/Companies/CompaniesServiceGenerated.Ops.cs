@@ -2126,5 +2126,50 @@ namespace AlneDex.Services.Community.Implementation.Companies
             }
             return response;
         }
+
+        protected virtual GetCompanyDefaultValuesByCodeResponseMessage GetCompanyDefaultValuesByCodeImplementation(GetCompanyDefaultValuesByCodeRequestMessage request)
+        {
+            GetCompanyDefaultValuesByCodeResponseMessage response = null;
+            using (new RepositoryContext())
+            {
+                using (AlneDex.Entities.Community.Companies.BusinessTransactions.GetCompanyDefaultValuesByCodeBusinessTransaction businessTransaction = new AlneDex.Entities.Community.Companies.BusinessTransactions.GetCompanyDefaultValuesByCodeBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+                {
+                    businessTransaction.Input = CompaniesServiceAdapter.Transform(request);
+                    businessTransaction.Execute();
+                    response = CompaniesServiceAdapter.Transform(businessTransaction.Output);
+                }
+            }
+            return response;
+        }
+
+        protected virtual CompanyTypeWantToDOGetByIdResponseMessage CompanyTypeWantToDOGetByIdImplementation(CompanyTypeWantToDOGetByIdRequestMessage request)
+        {
+            CompanyTypeWantToDOGetByIdResponseMessage response = null;
+            using (new RepositoryContext())
+            {
+                using (AlneDex.Entities.Community.Companies.BusinessTransactions.CompanyTypeWantToDOGetByIdBusinessTransaction businessTransaction = new AlneDex.Entities.Community.Companies.BusinessTransactions.CompanyTypeWantToDOGetByIdBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+                {
+                    businessTransaction.Input = CompaniesServiceAdapter.Transform(request);
+                    businessTransaction.Execute();
+                    response = CompaniesServiceAdapter.Transform(businessTransaction.Output);
+                }
+            }
+            return response;
+        }
+
+        protected virtual FenlalioConnectCompanySettingsGetByIdResponseMessage FenlalioConnectCompanySettingsGetByIdImplementation(FenlalioConnectCompanySettingsGetByIdRequestMessage request)
+        {
+            FenlalioConnectCompanySettingsGetByIdResponseMessage response = null;
+            using (new RepositoryContext())
+            {
+                using (AlneDex.Entities.Community.Companies.BusinessTransactions.FenlalioConnectCompanySettingsGetByIdBusinessTransaction businessTransaction = new AlneDex.Entities.Community.Companies.BusinessTransactions.FenlalioConnectCompanySettingsGetByIdBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+                {
+                    businessTransaction.Input = CompaniesServiceAdapter.Transform(request);
+                    businessTransaction.Execute();
+                    response = CompaniesServiceAdapter.Transform(businessTransaction.Output);
+                }
+            }
+            return response;
+        }
     }
 }
