@@ -1926,6 +1926,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.VAT = dc.VAT;
             ent.IBAN = dc.IBAN;
             ent.Active = dc.Active;
+            ent.OrderParam = TransformEnumByName<AlneDex.Services.Community.Contracts.Companies.CompanyMemberSearchOrderParamDataContract, AlneDex.Entities.Community.Companies.CompanyMemberSearchOrderParamEnum>(dc.OrderParam);
             return ent;
         }
 
@@ -1936,8 +1937,10 @@ namespace AlneDex.Services.Community.Implementation.Companies
             AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchQueryParameters ent = new AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchQueryParameters();
             ent.Name = dc.Name;
             ent.Description = dc.Description;
+            ent.State = TransformEnumByName<Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract, Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(dc.State);
             ent.CreateDate = dc.CreateDate;
             ent.VersionDate = dc.VersionDate;
+            ent.OrderParam = TransformEnumByName<AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract, AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamEnum>(dc.OrderParam);
             return ent;
         }
 
@@ -1977,6 +1980,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.Offers = dc.Offers;
             ent.InAdminModeFilterCompanyCodes = dc.InAdminModeFilterCompanyCodes;
             ent.NameVAT = dc.NameVAT;
+            ent.CreationType = TransformEnumByName<AlneDex.Services.Community.Contracts.Companies.CreationTypeDataContract, AlneDex.Entities.Community.Companies.CreationTypeEnum>(dc.CreationType);
+            ent.OrderParam = TransformEnumByName<AlneDex.Services.Community.Contracts.Companies.CompanySearchAllCompaniesOrderParamDataContract, AlneDex.Entities.Community.Companies.CompanySearchAllCompaniesOrderParamEnum>(dc.OrderParam);
             return ent;
         }
 
@@ -2006,6 +2011,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 return null;
             AlneDex.Entities.Community.Companies.CompanyVATSearchQueryQueryParameters ent = new AlneDex.Entities.Community.Companies.CompanyVATSearchQueryQueryParameters();
             ent.Words2Search = dc.Words2Search;
+            ent.OrderParam = TransformEnumByName<AlneDex.Services.Community.Contracts.Companies.CompanyVATSearchQueryOrderParamDataContract, AlneDex.Entities.Community.Companies.CompanyVATSearchQueryOrderParamEnum>(dc.OrderParam);
             return ent;
         }
 
@@ -2155,6 +2161,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.CompanySearchText = dc.CompanySearchText;
             ent.UserCode = dc.UserCode;
             ent.PortalCode = dc.PortalCode;
+            ent.OrderParam = TransformEnumByName<AlneDex.Services.Community.Contracts.Companies.GetCompanyByTextforNewMembershipOrderParamDataContract, AlneDex.Entities.Community.Companies.GetCompanyByTextforNewMembershipOrderParamEnum>(dc.OrderParam);
             return ent;
         }
 
@@ -2276,6 +2283,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             AlneDex.Entities.Community.Companies.GetCompanyNameByResourcesQueryParameters ent = new AlneDex.Entities.Community.Companies.GetCompanyNameByResourcesQueryParameters();
             ent.ResourceName = dc.ResourceName;
             ent.Name = dc.Name;
+            ent.OrderParam = TransformEnumByName<AlneDex.Services.Community.Contracts.Companies.GetCompanyNameByResourcesOrderParamDataContract, AlneDex.Entities.Community.Companies.GetCompanyNameByResourcesOrderParamEnum>(dc.OrderParam);
             return ent;
         }
 
@@ -2448,6 +2456,8 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.Offers = ent.Offers;
             dc.InAdminModeFilterCompanyCodes = ent.InAdminModeFilterCompanyCodes;
             dc.NameVAT = ent.NameVAT;
+            dc.CreationType = TransformEnumByName<AlneDex.Entities.Community.Companies.CreationTypeEnum, AlneDex.Services.Community.Contracts.Companies.CreationTypeDataContract>(ent.CreationType);
+            dc.OrderParam = TransformEnumByName<AlneDex.Entities.Community.Companies.CompanySearchAllCompaniesOrderParamEnum, AlneDex.Services.Community.Contracts.Companies.CompanySearchAllCompaniesOrderParamDataContract>(ent.OrderParam);
             return dc;
         }
 
@@ -2458,8 +2468,10 @@ namespace AlneDex.Services.Community.Implementation.Companies
             AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchQueryParametersDataContract dc = new AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchQueryParametersDataContract();
             dc.Name = ent.Name;
             dc.Description = ent.Description;
+            dc.State = TransformEnumByName<Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum, Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(ent.State);
             dc.CreateDate = ent.CreateDate;
             dc.VersionDate = ent.VersionDate;
+            dc.OrderParam = TransformEnumByName<AlneDex.Entities.Community.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamEnum, AlneDex.Services.Community.Contracts.Companies.CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract>(ent.OrderParam);
             return dc;
         }
 
@@ -2540,6 +2552,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             AlneDex.Services.Community.Contracts.Companies.GetCompanyNameByResourcesQueryParametersDataContract dc = new AlneDex.Services.Community.Contracts.Companies.GetCompanyNameByResourcesQueryParametersDataContract();
             dc.ResourceName = ent.ResourceName;
             dc.Name = ent.Name;
+            dc.OrderParam = TransformEnumByName<AlneDex.Entities.Community.Companies.GetCompanyNameByResourcesOrderParamEnum, AlneDex.Services.Community.Contracts.Companies.GetCompanyNameByResourcesOrderParamDataContract>(ent.OrderParam);
             return dc;
         }
 
