@@ -1,0 +1,10 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+
+namespace AlneDex.Entities.Community.App.BusinessTransactions
+{
+    public class GetNeedsSupplierByAPPIdBusinessTransactionOuput : BusinessTransactionOutput
+    {
+        public PagedList<GetNeedsSupplierByAPPIdQueryResultSet> QueryResult { get; set; }
+    }
+}
