@@ -1,0 +1,2152 @@
+using Fenlalio.CommonLibrary.SOA;
+using BTIns = AlneDex.Entities.Community.Tendering.BusinessTransactions;
+using DCIns = AlneDex.Services.Community.Contracts.Tendering;
+
+namespace AlneDex.Services.Community.Implementation.Tendering
+{
+	public partial class TenderingServiceAdapter : ServiceAdapterBase
+	{
+		#region AddMessageReceipt
+		public static BTIns.AddMessageReceiptBusinessTransactionInput Transform(DCIns.AddMessageReceiptRequestMessage dc)
+		{
+			BTIns.AddMessageReceiptBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.AddMessageReceiptBusinessTransactionInput();
+				btInput.ProcedureRequestUniqueIdentifier = dc.ProcedureRequestUniqueIdentifier;
+				btInput.PPIUniqueIdentifier = dc.PPIUniqueIdentifier;
+			}
+			return btInput;
+		}
+		public static DCIns.AddMessageReceiptResponseMessage Transform(BTIns.AddMessageReceiptBusinessTransactionOuput btOutput)
+		{
+			DCIns.AddMessageReceiptResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.AddMessageReceiptResponseMessage();
+				dc.Success = btOutput.Success;
+			}
+			return dc;
+		}
+		#endregion AddMessageReceipt
+
+		#region AssignationHistoryGetById
+		public static DCIns.AssignationHistoryGetByIdResponseMessage Transform(BTIns.AssignationHistoryGetByIdBusinessTransactionOuput btOutput)
+		{
+			DCIns.AssignationHistoryGetByIdResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.AssignationHistoryGetByIdResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
+			}
+			return dc;
+		}
+		#endregion AssignationHistoryGetById
+
+		#region AssignationHistoryItemGetById
+		public static BTIns.AssignationHistoryItemGetByIdBusinessTransactionInput Transform(DCIns.AssignationHistoryItemGetByIdRequestMessage dc)
+		{
+			BTIns.AssignationHistoryItemGetByIdBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.AssignationHistoryItemGetByIdBusinessTransactionInput();
+				btInput.Id = dc.Id;
+				btInput.GetAuditFields = dc.GetAuditFields;
+			}
+			return btInput;
+		}
+		public static DCIns.AssignationHistoryItemGetByIdResponseMessage Transform(BTIns.AssignationHistoryItemGetByIdBusinessTransactionOuput btOutput)
+		{
+			DCIns.AssignationHistoryItemGetByIdResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.AssignationHistoryItemGetByIdResponseMessage();
+			}
+			return dc;
+		}
+		#endregion AssignationHistoryItemGetById
+
+		#region AttestationDocumentHistoryItemGetById
+		public static BTIns.AttestationDocumentHistoryItemGetByIdBusinessTransactionInput Transform(DCIns.AttestationDocumentHistoryItemGetByIdRequestMessage dc)
+		{
+			BTIns.AttestationDocumentHistoryItemGetByIdBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.AttestationDocumentHistoryItemGetByIdBusinessTransactionInput();
+				btInput.Id = dc.Id;
+				btInput.GetAuditFields = dc.GetAuditFields;
+			}
+			return btInput;
+		}
+		public static DCIns.AttestationDocumentHistoryItemGetByIdResponseMessage Transform(BTIns.AttestationDocumentHistoryItemGetByIdBusinessTransactionOuput btOutput)
+		{
+			DCIns.AttestationDocumentHistoryItemGetByIdResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.AttestationDocumentHistoryItemGetByIdResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
+			}
+			return dc;
+		}
+		#endregion AttestationDocumentHistoryItemGetById
+
+		#region AuctionDescriptionUserAttributeGetAll
+		public static BTIns.AuctionDescriptionUserAttributeGetAllBusinessTransactionInput Transform(DCIns.AuctionDescriptionUserAttributeGetAllRequestMessage dc)
+		{
+			BTIns.AuctionDescriptionUserAttributeGetAllBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.AuctionDescriptionUserAttributeGetAllBusinessTransactionInput();
+				btInput.GetAuditFields = dc.GetAuditFields;
+			}
+			return btInput;
+		}
+		public static DCIns.AuctionDescriptionUserAttributeGetAllResponseMessage Transform(BTIns.AuctionDescriptionUserAttributeGetAllBusinessTransactionOuput btOutput)
+		{
+			DCIns.AuctionDescriptionUserAttributeGetAllResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.AuctionDescriptionUserAttributeGetAllResponseMessage();
+			}
+			return dc;
+		}
+		#endregion AuctionDescriptionUserAttributeGetAll
+
+		#region AuctionRoundUserAttributeGetAll
+		public static BTIns.AuctionRoundUserAttributeGetAllBusinessTransactionInput Transform(DCIns.AuctionRoundUserAttributeGetAllRequestMessage dc)
+		{
+			BTIns.AuctionRoundUserAttributeGetAllBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.AuctionRoundUserAttributeGetAllBusinessTransactionInput();
+				btInput.GetAuditFields = dc.GetAuditFields;
+			}
+			return btInput;
+		}
+		public static DCIns.AuctionRoundUserAttributeGetAllResponseMessage Transform(BTIns.AuctionRoundUserAttributeGetAllBusinessTransactionOuput btOutput)
+		{
+			DCIns.AuctionRoundUserAttributeGetAllResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.AuctionRoundUserAttributeGetAllResponseMessage();
+			}
+			return dc;
+		}
+		#endregion AuctionRoundUserAttributeGetAll
+
+		#region AuctionRoundUserAttributeGetById
+		public static DCIns.AuctionRoundUserAttributeGetByIdResponseMessage Transform(BTIns.AuctionRoundUserAttributeGetByIdBusinessTransactionOuput btOutput)
+		{
+			DCIns.AuctionRoundUserAttributeGetByIdResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.AuctionRoundUserAttributeGetByIdResponseMessage();
+			}
+			return dc;
+		}
+		#endregion AuctionRoundUserAttributeGetById
+
+		#region BulkCancel
+		public static BTIns.BulkCancelBusinessTransactionInput Transform(DCIns.BulkCancelRequestMessage dc)
+		{
+			BTIns.BulkCancelBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.BulkCancelBusinessTransactionInput();
+				btInput.GetAuditFields = dc.GetAuditFields;
+			}
+			return btInput;
+		}
+		public static DCIns.BulkCancelResponseMessage Transform(BTIns.BulkCancelBusinessTransactionOuput btOutput)
+		{
+			DCIns.BulkCancelResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.BulkCancelResponseMessage();
+			}
+			return dc;
+		}
+		#endregion BulkCancel
+
+		#region BulkDelete
+		public static BTIns.BulkDeleteBusinessTransactionInput Transform(DCIns.BulkDeleteRequestMessage dc)
+		{
+			BTIns.BulkDeleteBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.BulkDeleteBusinessTransactionInput();
+				btInput.GetAuditFields = dc.GetAuditFields;
+			}
+			return btInput;
+		}
+		public static DCIns.BulkDeleteResponseMessage Transform(BTIns.BulkDeleteBusinessTransactionOuput btOutput)
+		{
+			DCIns.BulkDeleteResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.BulkDeleteResponseMessage();
+			}
+			return dc;
+		}
+		#endregion BulkDelete
+
+		#region BusinessIndicatorsIndexedSearch
+		public static DCIns.BusinessIndicatorsIndexedSearchResponseMessage Transform(BTIns.BusinessIndicatorsIndexedSearchBusinessTransactionOuput btOutput)
+		{
+			DCIns.BusinessIndicatorsIndexedSearchResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.BusinessIndicatorsIndexedSearchResponseMessage();
+			}
+			return dc;
+		}
+		#endregion BusinessIndicatorsIndexedSearch
+
+		#region CUDAuctionDescription
+		public static BTIns.CUDAuctionDescriptionBusinessTransactionInput Transform(DCIns.CUDAuctionDescriptionRequestMessage dc)
+		{
+			BTIns.CUDAuctionDescriptionBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.CUDAuctionDescriptionBusinessTransactionInput();
+				if (dc.EntitiesToDelete != null) btInput.EntitiesToDelete = Transform(dc.EntitiesToDelete);
+			}
+			return btInput;
+		}
+		public static DCIns.CUDAuctionDescriptionResponseMessage Transform(BTIns.CUDAuctionDescriptionBusinessTransactionOuput btOutput)
+		{
+			DCIns.CUDAuctionDescriptionResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.CUDAuctionDescriptionResponseMessage();
+			}
+			return dc;
+		}
+		#endregion CUDAuctionDescription
+
+		#region CUDAwardReportDetail
+		public static DCIns.CUDAwardReportDetailResponseMessage Transform(BTIns.CUDAwardReportDetailBusinessTransactionOuput btOutput)
+		{
+			DCIns.CUDAwardReportDetailResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.CUDAwardReportDetailResponseMessage();
+			}
+			return dc;
+		}
+		#endregion CUDAwardReportDetail
+
+		#region CUDContractNoticeAccessList
+		public static BTIns.CUDContractNoticeAccessListBusinessTransactionInput Transform(DCIns.CUDContractNoticeAccessListRequestMessage dc)
+		{
+			BTIns.CUDContractNoticeAccessListBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.CUDContractNoticeAccessListBusinessTransactionInput();
+			}
+			return btInput;
+		}
+		public static DCIns.CUDContractNoticeAccessListResponseMessage Transform(BTIns.CUDContractNoticeAccessListBusinessTransactionOuput btOutput)
+		{
+			DCIns.CUDContractNoticeAccessListResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.CUDContractNoticeAccessListResponseMessage();
+			}
+			return dc;
+		}
+		#endregion CUDContractNoticeAccessList
+
+		#region CUDPageRedirection
+		public static BTIns.CUDPageRedirectionBusinessTransactionInput Transform(DCIns.CUDPageRedirectionRequestMessage dc)
+		{
+			BTIns.CUDPageRedirectionBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.CUDPageRedirectionBusinessTransactionInput();
+				if (dc.EntitiesToUpdate != null) btInput.EntitiesToUpdate = Transform(dc.EntitiesToUpdate);
+				if (dc.EntitiesToDelete != null) btInput.EntitiesToDelete = Transform(dc.EntitiesToDelete);
+			}
+			return btInput;
+		}
+		#endregion CUDPageRedirection
+
+		#region CUDResponsibleForPaymentAuthorization
+		public static BTIns.CUDResponsibleForPaymentAuthorizationBusinessTransactionInput Transform(DCIns.CUDResponsibleForPaymentAuthorizationRequestMessage dc)
+		{
+			BTIns.CUDResponsibleForPaymentAuthorizationBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.CUDResponsibleForPaymentAuthorizationBusinessTransactionInput();
+				if (dc.EntitiesToUpdate != null) btInput.EntitiesToUpdate = Transform(dc.EntitiesToUpdate);
+				if (dc.EntitiesToDelete != null) btInput.EntitiesToDelete = Transform(dc.EntitiesToDelete);
+			}
+			return btInput;
+		}
+		public static DCIns.CUDResponsibleForPaymentAuthorizationResponseMessage Transform(BTIns.CUDResponsibleForPaymentAuthorizationBusinessTransactionOuput btOutput)
+		{
+			DCIns.CUDResponsibleForPaymentAuthorizationResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.CUDResponsibleForPaymentAuthorizationResponseMessage();
+			}
+			return dc;
+		}
+		#endregion CUDResponsibleForPaymentAuthorization
+
+		#region CanCancelContractModification
+		public static BTIns.CanCancelContractModificationBusinessTransactionInput Transform(DCIns.CanCancelContractModificationRequestMessage dc)
+		{
+			BTIns.CanCancelContractModificationBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.CanCancelContractModificationBusinessTransactionInput();
+				btInput.ContractModificationUniqueIdentifier = dc.ContractModificationUniqueIdentifier;
+				btInput.ProcurementContractUniqueIdentifier = dc.ProcurementContractUniqueIdentifier;
+			}
+			return btInput;
+		}
+		public static DCIns.CanCancelContractModificationResponseMessage Transform(BTIns.CanCancelContractModificationBusinessTransactionOuput btOutput)
+		{
+			DCIns.CanCancelContractModificationResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.CanCancelContractModificationResponseMessage();
+				dc.Success = btOutput.Success;
+			}
+			return dc;
+		}
+		#endregion CanCancelContractModification
+
+		#region CancelContractNoticeAfterPublish
+		public static BTIns.CancelContractNoticeAfterPublishBusinessTransactionInput Transform(DCIns.CancelContractNoticeAfterPublishRequestMessage dc)
+		{
+			BTIns.CancelContractNoticeAfterPublishBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.CancelContractNoticeAfterPublishBusinessTransactionInput();
+				btInput.RequestUniqueIdentifier = dc.RequestUniqueIdentifier;
+				btInput.CancelCompanyCode = dc.CancelCompanyCode;
+				btInput.CancelUserCode = dc.CancelUserCode;
+				btInput.InternalComments = dc.InternalComments;
+				btInput.ExternalComments = dc.ExternalComments;
+				btInput.CancelDateTime = dc.CancelDateTime;
+			}
+			return btInput;
+		}
+		public static DCIns.CancelContractNoticeAfterPublishResponseMessage Transform(BTIns.CancelContractNoticeAfterPublishBusinessTransactionOuput btOutput)
+		{
+			DCIns.CancelContractNoticeAfterPublishResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.CancelContractNoticeAfterPublishResponseMessage();
+				dc.ContractNoticeCancelDataId = btOutput.ContractNoticeCancelDataId;
+			}
+			return dc;
+		}
+		#endregion CancelContractNoticeAfterPublish
+
+		#region CheckCompanyCanCreatePublicityAmendmentByCode
+		public static BTIns.CheckCompanyCanCreatePublicityAmendmentByCodeBusinessTransactionInput Transform(DCIns.CheckCompanyCanCreatePublicityAmendmentByCodeRequestMessage dc)
+		{
+			BTIns.CheckCompanyCanCreatePublicityAmendmentByCodeBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.CheckCompanyCanCreatePublicityAmendmentByCodeBusinessTransactionInput();
+				btInput.CompanyCode = dc.CompanyCode;
+			}
+			return btInput;
+		}
+		public static DCIns.CheckCompanyCanCreatePublicityAmendmentByCodeResponseMessage Transform(BTIns.CheckCompanyCanCreatePublicityAmendmentByCodeBusinessTransactionOuput btOutput)
+		{
+			DCIns.CheckCompanyCanCreatePublicityAmendmentByCodeResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.CheckCompanyCanCreatePublicityAmendmentByCodeResponseMessage();
+			}
+			return dc;
+		}
+		#endregion CheckCompanyCanCreatePublicityAmendmentByCode
+
+		#region CheckContractNoticesCanceled
+		public static BTIns.CheckContractNoticesCanceledBusinessTransactionInput Transform(DCIns.CheckContractNoticesCanceledRequestMessage dc)
+		{
+			BTIns.CheckContractNoticesCanceledBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.CheckContractNoticesCanceledBusinessTransactionInput();
+			}
+			return btInput;
+		}
+		#endregion CheckContractNoticesCanceled
+
+		#region CheckIfContractNoticeExistsForPPI
+		public static BTIns.CheckIfContractNoticeExistsForPPIBusinessTransactionInput Transform(DCIns.CheckIfContractNoticeExistsForPPIRequestMessage dc)
+		{
+			BTIns.CheckIfContractNoticeExistsForPPIBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.CheckIfContractNoticeExistsForPPIBusinessTransactionInput();
+				btInput.PPI = dc.PPI;
+			}
+			return btInput;
+		}
+		#endregion CheckIfContractNoticeExistsForPPI
+
+		#region CloseContractForReplies
+		public static BTIns.CloseContractForRepliesBusinessTransactionInput Transform(DCIns.CloseContractForRepliesRequestMessage dc)
+		{
+			BTIns.CloseContractForRepliesBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.CloseContractForRepliesBusinessTransactionInput();
+				btInput.RequestUniqueIdentifier = dc.RequestUniqueIdentifier;
+				btInput.CloseDateTime = dc.CloseDateTime;
+			}
+			return btInput;
+		}
+		public static DCIns.CloseContractForRepliesResponseMessage Transform(BTIns.CloseContractForRepliesBusinessTransactionOuput btOutput)
+		{
+			DCIns.CloseContractForRepliesResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.CloseContractForRepliesResponseMessage();
+				dc.Success = btOutput.Success;
+			}
+			return dc;
+		}
+		#endregion CloseContractForReplies
+
+		#region ContractInvoiceGetAll
+		public static BTIns.ContractInvoiceGetAllBusinessTransactionInput Transform(DCIns.ContractInvoiceGetAllRequestMessage dc)
+		{
+			BTIns.ContractInvoiceGetAllBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.ContractInvoiceGetAllBusinessTransactionInput();
+				btInput.GetAuditFields = dc.GetAuditFields;
+			}
+			return btInput;
+		}
+		public static DCIns.ContractInvoiceGetAllResponseMessage Transform(BTIns.ContractInvoiceGetAllBusinessTransactionOuput btOutput)
+		{
+			DCIns.ContractInvoiceGetAllResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.ContractInvoiceGetAllResponseMessage();
+			}
+			return dc;
+		}
+		#endregion ContractInvoiceGetAll
+
+		#region ContractNoticeByUniqueIdentifier
+		public static DCIns.ContractNoticeByUniqueIdentifierResponseMessage Transform(BTIns.ContractNoticeByUniqueIdentifierBusinessTransactionOuput btOutput)
+		{
+			DCIns.ContractNoticeByUniqueIdentifierResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.ContractNoticeByUniqueIdentifierResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
+			}
+			return dc;
+		}
+		#endregion ContractNoticeByUniqueIdentifier
+
+		#region ContractNoticeGetAllContractsForCompany
+		public static BTIns.ContractNoticeGetAllContractsForCompanyBusinessTransactionInput Transform(DCIns.ContractNoticeGetAllContractsForCompanyRequestMessage dc)
+		{
+			BTIns.ContractNoticeGetAllContractsForCompanyBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.ContractNoticeGetAllContractsForCompanyBusinessTransactionInput();
+				btInput.CompanyCode = dc.CompanyCode;
+				btInput.InputText = dc.InputText;
+				btInput.PublishDateFromStartInterval = dc.PublishDateFromStartInterval;
+				btInput.PublishDateFromEndInterval = dc.PublishDateFromEndInterval;
+				btInput.GetAuditFields = dc.GetAuditFields;
+			}
+			return btInput;
+		}
+		public static DCIns.ContractNoticeGetAllContractsForCompanyResponseMessage Transform(BTIns.ContractNoticeGetAllContractsForCompanyBusinessTransactionOuput btOutput)
+		{
+			DCIns.ContractNoticeGetAllContractsForCompanyResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.ContractNoticeGetAllContractsForCompanyResponseMessage();
+			}
+			return dc;
+		}
+		#endregion ContractNoticeGetAllContractsForCompany
+
+		#region ContractNoticeInfoByPPI
+		public static BTIns.ContractNoticeInfoByPPIBusinessTransactionInput Transform(DCIns.ContractNoticeInfoByPPIRequestMessage dc)
+		{
+			BTIns.ContractNoticeInfoByPPIBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.ContractNoticeInfoByPPIBusinessTransactionInput();
+				btInput.PPIUniqueIdentifier = dc.PPIUniqueIdentifier;
+				btInput.RequestUniqueIdentifier = dc.RequestUniqueIdentifier;
+			}
+			return btInput;
+		}
+		public static DCIns.ContractNoticeInfoByPPIResponseMessage Transform(BTIns.ContractNoticeInfoByPPIBusinessTransactionOuput btOutput)
+		{
+			DCIns.ContractNoticeInfoByPPIResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.ContractNoticeInfoByPPIResponseMessage();
+			}
+			return dc;
+		}
+		#endregion ContractNoticeInfoByPPI
+
+		#region ContractNoticeViewFinancialSettingsGetById
+		public static DCIns.ContractNoticeViewFinancialSettingsGetByIdResponseMessage Transform(BTIns.ContractNoticeViewFinancialSettingsGetByIdBusinessTransactionOuput btOutput)
+		{
+			DCIns.ContractNoticeViewFinancialSettingsGetByIdResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.ContractNoticeViewFinancialSettingsGetByIdResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
+			}
+			return dc;
+		}
+		#endregion ContractNoticeViewFinancialSettingsGetById
+
+		#region CountProcedureBiddersRepliesListItem
+		public static DCIns.CountProcedureBiddersRepliesListItemResponseMessage Transform(BTIns.CountProcedureBiddersRepliesListItemBusinessTransactionOuput btOutput)
+		{
+			DCIns.CountProcedureBiddersRepliesListItemResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.CountProcedureBiddersRepliesListItemResponseMessage();
+			}
+			return dc;
+		}
+		#endregion CountProcedureBiddersRepliesListItem
+
+		#region CountProcedureBiddersRepliesListItemByListId
+		public static BTIns.CountProcedureBiddersRepliesListItemByListIdBusinessTransactionInput Transform(DCIns.CountProcedureBiddersRepliesListItemByListIdRequestMessage dc)
+		{
+			BTIns.CountProcedureBiddersRepliesListItemByListIdBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.CountProcedureBiddersRepliesListItemByListIdBusinessTransactionInput();
+			}
+			return btInput;
+		}
+		public static DCIns.CountProcedureBiddersRepliesListItemByListIdResponseMessage Transform(BTIns.CountProcedureBiddersRepliesListItemByListIdBusinessTransactionOuput btOutput)
+		{
+			DCIns.CountProcedureBiddersRepliesListItemByListIdResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.CountProcedureBiddersRepliesListItemByListIdResponseMessage();
+			}
+			return dc;
+		}
+		#endregion CountProcedureBiddersRepliesListItemByListId
+
+		#region CreateContractNoticePublicMessage
+		public static BTIns.CreateContractNoticePublicMessageBusinessTransactionInput Transform(DCIns.CreateContractNoticePublicMessageRequestMessage dc)
+		{
+			BTIns.CreateContractNoticePublicMessageBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.CreateContractNoticePublicMessageBusinessTransactionInput();
+				btInput.SentByCompanyCode = dc.SentByCompanyCode;
+				btInput.SentByUserCode = dc.SentByUserCode;
+			}
+			return btInput;
+		}
+		public static DCIns.CreateContractNoticePublicMessageResponseMessage Transform(BTIns.CreateContractNoticePublicMessageBusinessTransactionOuput btOutput)
+		{
+			DCIns.CreateContractNoticePublicMessageResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.CreateContractNoticePublicMessageResponseMessage();
+				dc.Success = btOutput.Success;
+			}
+			return dc;
+		}
+		#endregion CreateContractNoticePublicMessage
+
+		#region CreateInterestInReplyingNotice
+		public static BTIns.CreateInterestInReplyingNoticeBusinessTransactionInput Transform(DCIns.CreateInterestInReplyingNoticeRequestMessage dc)
+		{
+			BTIns.CreateInterestInReplyingNoticeBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.CreateInterestInReplyingNoticeBusinessTransactionInput();
+			}
+			return btInput;
+		}
+		public static DCIns.CreateInterestInReplyingNoticeResponseMessage Transform(BTIns.CreateInterestInReplyingNoticeBusinessTransactionOuput btOutput)
+		{
+			DCIns.CreateInterestInReplyingNoticeResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.CreateInterestInReplyingNoticeResponseMessage();
+				dc.Success = btOutput.Success;
+			}
+			return dc;
+		}
+		#endregion CreateInterestInReplyingNotice
+
+		#region FinnishPublishContract
+		public static DCIns.FinnishPublishContractResponseMessage Transform(BTIns.FinnishPublishContractBusinessTransactionOuput btOutput)
+		{
+			DCIns.FinnishPublishContractResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.FinnishPublishContractResponseMessage();
+				dc.Success = btOutput.Success;
+			}
+			return dc;
+		}
+		#endregion FinnishPublishContract
+
+		#region GetAssociatedProceduresByCompanyGroupCode
+		public static DCIns.GetAssociatedProceduresByCompanyGroupCodeResponseMessage Transform(BTIns.GetAssociatedProceduresByCompanyGroupCodeBusinessTransactionOuput btOutput)
+		{
+			DCIns.GetAssociatedProceduresByCompanyGroupCodeResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.GetAssociatedProceduresByCompanyGroupCodeResponseMessage();
+			}
+			return dc;
+		}
+		#endregion GetAssociatedProceduresByCompanyGroupCode
+
+		#region GetAuctionByContractUniqueIdentifier
+		public static DCIns.GetAuctionByContractUniqueIdentifierResponseMessage Transform(BTIns.GetAuctionByContractUniqueIdentifierBusinessTransactionOuput btOutput)
+		{
+			DCIns.GetAuctionByContractUniqueIdentifierResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.GetAuctionByContractUniqueIdentifierResponseMessage();
+			}
+			return dc;
+		}
+		#endregion GetAuctionByContractUniqueIdentifier
+
+		#region GetAuctionByNegotiationUniqueIdentifier
+		public static BTIns.GetAuctionByNegotiationUniqueIdentifierBusinessTransactionInput Transform(DCIns.GetAuctionByNegotiationUniqueIdentifierRequestMessage dc)
+		{
+			BTIns.GetAuctionByNegotiationUniqueIdentifierBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.GetAuctionByNegotiationUniqueIdentifierBusinessTransactionInput();
+				btInput.UniqueIdentifier = dc.UniqueIdentifier;
+				btInput.GetAuditFields = dc.GetAuditFields;
+			}
+			return btInput;
+		}
+		public static DCIns.GetAuctionByNegotiationUniqueIdentifierResponseMessage Transform(BTIns.GetAuctionByNegotiationUniqueIdentifierBusinessTransactionOuput btOutput)
+		{
+			DCIns.GetAuctionByNegotiationUniqueIdentifierResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.GetAuctionByNegotiationUniqueIdentifierResponseMessage();
+			}
+			return dc;
+		}
+		#endregion GetAuctionByNegotiationUniqueIdentifier
+
+		#region GetBiddersRepliesListById
+		public static BTIns.GetBiddersRepliesListByIdBusinessTransactionInput Transform(DCIns.GetBiddersRepliesListByIdRequestMessage dc)
+		{
+			BTIns.GetBiddersRepliesListByIdBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.GetBiddersRepliesListByIdBusinessTransactionInput();
+				btInput.ProcedureBiddersRepliesListId = dc.ProcedureBiddersRepliesListId;
+				btInput.GetAuditFields = dc.GetAuditFields;
+			}
+			return btInput;
+		}
+		public static DCIns.GetBiddersRepliesListByIdResponseMessage Transform(BTIns.GetBiddersRepliesListByIdBusinessTransactionOuput btOutput)
+		{
+			DCIns.GetBiddersRepliesListByIdResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.GetBiddersRepliesListByIdResponseMessage();
+			}
+			return dc;
+		}
+		#endregion GetBiddersRepliesListById
+
+		#region GetBidsListDocumentsZip
+		public static BTIns.GetBidsListDocumentsZipBusinessTransactionInput Transform(DCIns.GetBidsListDocumentsZipRequestMessage dc)
+		{
+			BTIns.GetBidsListDocumentsZipBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.GetBidsListDocumentsZipBusinessTransactionInput();
+				btInput.ContractNoticeUniqueIdentifier = dc.ContractNoticeUniqueIdentifier;
+				if (dc.BidsItemsIdList != null) btInput.BidsItemsIdList = Transform(dc.BidsItemsIdList);
+			}
+			return btInput;
+		}
+		#endregion GetBidsListDocumentsZip
+
+		#region GetContractByRequestUniqueIdentifierWithNolock
+		public static BTIns.GetContractByRequestUniqueIdentifierWithNolockBusinessTransactionInput Transform(DCIns.GetContractByRequestUniqueIdentifierWithNolockRequestMessage dc)
+		{
+			BTIns.GetContractByRequestUniqueIdentifierWithNolockBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.GetContractByRequestUniqueIdentifierWithNolockBusinessTransactionInput();
+				btInput.RequestUniqueIdentifier = dc.RequestUniqueIdentifier;
+				btInput.GetAuditFields = dc.GetAuditFields;
+			}
+			return btInput;
+		}
+		public static DCIns.GetContractByRequestUniqueIdentifierWithNolockResponseMessage Transform(BTIns.GetContractByRequestUniqueIdentifierWithNolockBusinessTransactionOuput btOutput)
+		{
+			DCIns.GetContractByRequestUniqueIdentifierWithNolockResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.GetContractByRequestUniqueIdentifierWithNolockResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
+			}
+			return dc;
+		}
+		#endregion GetContractByRequestUniqueIdentifierWithNolock
+
+		#region GetContractDetailByProcurementContractUniqueIdentifier
+		public static DCIns.GetContractDetailByProcurementContractUniqueIdentifierResponseMessage Transform(BTIns.GetContractDetailByProcurementContractUniqueIdentifierBusinessTransactionOuput btOutput)
+		{
+			DCIns.GetContractDetailByProcurementContractUniqueIdentifierResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.GetContractDetailByProcurementContractUniqueIdentifierResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
+			}
+			return dc;
+		}
+		#endregion GetContractDetailByProcurementContractUniqueIdentifier
+
+		#region GetContractExecutionDocumentsByProcurementContractReference
+		public static BTIns.GetContractExecutionDocumentsByProcurementContractReferenceBusinessTransactionInput Transform(DCIns.GetContractExecutionDocumentsByProcurementContractReferenceRequestMessage dc)
+		{
+			BTIns.GetContractExecutionDocumentsByProcurementContractReferenceBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.GetContractExecutionDocumentsByProcurementContractReferenceBusinessTransactionInput();
+				btInput.CompanyCode = dc.CompanyCode;
+				btInput.ProcurementContractReference = dc.ProcurementContractReference;
+			}
+			return btInput;
+		}
+		public static DCIns.GetContractExecutionDocumentsByProcurementContractReferenceResponseMessage Transform(BTIns.GetContractExecutionDocumentsByProcurementContractReferenceBusinessTransactionOuput btOutput)
+		{
+			DCIns.GetContractExecutionDocumentsByProcurementContractReferenceResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.GetContractExecutionDocumentsByProcurementContractReferenceResponseMessage();
+			}
+			return dc;
+		}
+		#endregion GetContractExecutionDocumentsByProcurementContractReference
+
+		#region GetContractExecutionPlansByContractDetail
+		public static DCIns.GetContractExecutionPlansByContractDetailResponseMessage Transform(BTIns.GetContractExecutionPlansByContractDetailBusinessTransactionOuput btOutput)
+		{
+			DCIns.GetContractExecutionPlansByContractDetailResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.GetContractExecutionPlansByContractDetailResponseMessage();
+			}
+			return dc;
+		}
+		#endregion GetContractExecutionPlansByContractDetail
+
+		#region GetContractInvoicesForContractDetail
+		public static BTIns.GetContractInvoicesForContractDetailBusinessTransactionInput Transform(DCIns.GetContractInvoicesForContractDetailRequestMessage dc)
+		{
+			BTIns.GetContractInvoicesForContractDetailBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.GetContractInvoicesForContractDetailBusinessTransactionInput();
+				btInput.ContractUniqueIdentifier = dc.ContractUniqueIdentifier;
+				btInput.IsBuyerSide = dc.IsBuyerSide;
+				btInput.GetAuditFields = dc.GetAuditFields;
+			}
+			return btInput;
+		}
+		public static DCIns.GetContractInvoicesForContractDetailResponseMessage Transform(BTIns.GetContractInvoicesForContractDetailBusinessTransactionOuput btOutput)
+		{
+			DCIns.GetContractInvoicesForContractDetailResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.GetContractInvoicesForContractDetailResponseMessage();
+			}
+			return dc;
+		}
+		#endregion GetContractInvoicesForContractDetail
+
+		#region GetContractNoticeAttachmentsSizebyPPI
+		public static BTIns.GetContractNoticeAttachmentsSizebyPPIBusinessTransactionInput Transform(DCIns.GetContractNoticeAttachmentsSizebyPPIRequestMessage dc)
+		{
+			BTIns.GetContractNoticeAttachmentsSizebyPPIBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.GetContractNoticeAttachmentsSizebyPPIBusinessTransactionInput();
+			}
+			return btInput;
+		}
+		public static DCIns.GetContractNoticeAttachmentsSizebyPPIResponseMessage Transform(BTIns.GetContractNoticeAttachmentsSizebyPPIBusinessTransactionOuput btOutput)
+		{
+			DCIns.GetContractNoticeAttachmentsSizebyPPIResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.GetContractNoticeAttachmentsSizebyPPIResponseMessage();
+			}
+			return dc;
+		}
+		#endregion GetContractNoticeAttachmentsSizebyPPI
+
+		#region GetContractNoticeByCodeInMarketplace
+		public static BTIns.GetContractNoticeByCodeInMarketplaceBusinessTransactionInput Transform(DCIns.GetContractNoticeByCodeInMarketplaceRequestMessage dc)
+		{
+			BTIns.GetContractNoticeByCodeInMarketplaceBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.GetContractNoticeByCodeInMarketplaceBusinessTransactionInput();
+			}
+			return btInput;
+		}
+		public static DCIns.GetContractNoticeByCodeInMarketplaceResponseMessage Transform(BTIns.GetContractNoticeByCodeInMarketplaceBusinessTransactionOuput btOutput)
+		{
+			DCIns.GetContractNoticeByCodeInMarketplaceResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.GetContractNoticeByCodeInMarketplaceResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
+			}
+			return dc;
+		}
+		#endregion GetContractNoticeByCodeInMarketplace
+
+		#region GetContractNoticeInfo
+		public static BTIns.GetContractNoticeInfoBusinessTransactionInput Transform(DCIns.GetContractNoticeInfoRequestMessage dc)
+		{
+			BTIns.GetContractNoticeInfoBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.GetContractNoticeInfoBusinessTransactionInput();
+				btInput.RequestUniqueIdentifier = dc.RequestUniqueIdentifier;
+			}
+			return btInput;
+		}
+		public static DCIns.GetContractNoticeInfoResponseMessage Transform(BTIns.GetContractNoticeInfoBusinessTransactionOuput btOutput)
+		{
+			DCIns.GetContractNoticeInfoResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.GetContractNoticeInfoResponseMessage();
+				if (btOutput.ContractNotice != null) dc.ContractNotice = Transform(btOutput.ContractNotice);
+			}
+			return dc;
+		}
+		#endregion GetContractNoticeInfo
+
+		#region GetContractNoticeInfoByPPI
+		public static BTIns.GetContractNoticeInfoByPPIBusinessTransactionInput Transform(DCIns.GetContractNoticeInfoByPPIRequestMessage dc)
+		{
+			BTIns.GetContractNoticeInfoByPPIBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.GetContractNoticeInfoByPPIBusinessTransactionInput();
+				btInput.PPI = dc.PPI;
+			}
+			return btInput;
+		}
+		public static DCIns.GetContractNoticeInfoByPPIResponseMessage Transform(BTIns.GetContractNoticeInfoByPPIBusinessTransactionOuput btOutput)
+		{
+			DCIns.GetContractNoticeInfoByPPIResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.GetContractNoticeInfoByPPIResponseMessage();
+			}
+			return dc;
+		}
+		#endregion GetContractNoticeInfoByPPI
+
+		#region GetContractNoticesStateByPPI
+		public static DCIns.GetContractNoticesStateByPPIResponseMessage Transform(BTIns.GetContractNoticesStateByPPIBusinessTransactionOuput btOutput)
+		{
+			DCIns.GetContractNoticesStateByPPIResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.GetContractNoticesStateByPPIResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
+			}
+			return dc;
+		}
+		#endregion GetContractNoticesStateByPPI
+
+		#region GetContractNoticesUniqueIdentifiersByPPI
+		public static BTIns.GetContractNoticesUniqueIdentifiersByPPIBusinessTransactionInput Transform(DCIns.GetContractNoticesUniqueIdentifiersByPPIRequestMessage dc)
+		{
+			BTIns.GetContractNoticesUniqueIdentifiersByPPIBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.GetContractNoticesUniqueIdentifiersByPPIBusinessTransactionInput();
+				btInput.PPIUniqueIdentifier = dc.PPIUniqueIdentifier;
+			}
+			return btInput;
+		}
+		public static DCIns.GetContractNoticesUniqueIdentifiersByPPIResponseMessage Transform(BTIns.GetContractNoticesUniqueIdentifiersByPPIBusinessTransactionOuput btOutput)
+		{
+			DCIns.GetContractNoticesUniqueIdentifiersByPPIResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.GetContractNoticesUniqueIdentifiersByPPIResponseMessage();
+			}
+			return dc;
+		}
+		#endregion GetContractNoticesUniqueIdentifiersByPPI
+
+		#region GetExecutionDocumentsByContractDetailUniqueIdentifier
+		public static BTIns.GetExecutionDocumentsByContractDetailUniqueIdentifierBusinessTransactionInput Transform(DCIns.GetExecutionDocumentsByContractDetailUniqueIdentifierRequestMessage dc)
+		{
+			BTIns.GetExecutionDocumentsByContractDetailUniqueIdentifierBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.GetExecutionDocumentsByContractDetailUniqueIdentifierBusinessTransactionInput();
+				btInput.UniqueIdentifier = dc.UniqueIdentifier;
+			}
+			return btInput;
+		}
+		public static DCIns.GetExecutionDocumentsByContractDetailUniqueIdentifierResponseMessage Transform(BTIns.GetExecutionDocumentsByContractDetailUniqueIdentifierBusinessTransactionOuput btOutput)
+		{
+			DCIns.GetExecutionDocumentsByContractDetailUniqueIdentifierResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.GetExecutionDocumentsByContractDetailUniqueIdentifierResponseMessage();
+			}
+			return dc;
+		}
+		#endregion GetExecutionDocumentsByContractDetailUniqueIdentifier
+
+		#region GetExecutionDocumentsTagsByProcurementContractUniqueIdentifier
+		public static BTIns.GetExecutionDocumentsTagsByProcurementContractUniqueIdentifierBusinessTransactionInput Transform(DCIns.GetExecutionDocumentsTagsByProcurementContractUniqueIdentifierRequestMessage dc)
+		{
+			BTIns.GetExecutionDocumentsTagsByProcurementContractUniqueIdentifierBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.GetExecutionDocumentsTagsByProcurementContractUniqueIdentifierBusinessTransactionInput();
+				btInput.UniqueIdentifier = dc.UniqueIdentifier;
+			}
+			return btInput;
+		}
+		public static DCIns.GetExecutionDocumentsTagsByProcurementContractUniqueIdentifierResponseMessage Transform(BTIns.GetExecutionDocumentsTagsByProcurementContractUniqueIdentifierBusinessTransactionOuput btOutput)
+		{
+			DCIns.GetExecutionDocumentsTagsByProcurementContractUniqueIdentifierResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.GetExecutionDocumentsTagsByProcurementContractUniqueIdentifierResponseMessage();
+			}
+			return dc;
+		}
+		#endregion GetExecutionDocumentsTagsByProcurementContractUniqueIdentifier
+
+		#region GetInterestInReplyingNoticeByProcedureRequestUniqueIdentifier
+		public static BTIns.GetInterestInReplyingNoticeByProcedureRequestUniqueIdentifierBusinessTransactionInput Transform(DCIns.GetInterestInReplyingNoticeByProcedureRequestUniqueIdentifierRequestMessage dc)
+		{
+			BTIns.GetInterestInReplyingNoticeByProcedureRequestUniqueIdentifierBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.GetInterestInReplyingNoticeByProcedureRequestUniqueIdentifierBusinessTransactionInput();
+				if (dc.QueryParameters != null) btInput.QueryParameters = Transform(dc.QueryParameters);
+			}
+			return btInput;
+		}
+		public static DCIns.GetInterestInReplyingNoticeByProcedureRequestUniqueIdentifierResponseMessage Transform(BTIns.GetInterestInReplyingNoticeByProcedureRequestUniqueIdentifierBusinessTransactionOuput btOutput)
+		{
+			DCIns.GetInterestInReplyingNoticeByProcedureRequestUniqueIdentifierResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.GetInterestInReplyingNoticeByProcedureRequestUniqueIdentifierResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
+			}
+			return dc;
+		}
+		#endregion GetInterestInReplyingNoticeByProcedureRequestUniqueIdentifier
+
+		#region GetItemLinePlanSums
+		public static BTIns.GetItemLinePlanSumsBusinessTransactionInput Transform(DCIns.GetItemLinePlanSumsRequestMessage dc)
+		{
+			BTIns.GetItemLinePlanSumsBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.GetItemLinePlanSumsBusinessTransactionInput();
+				btInput.BusinessItemLineId = dc.BusinessItemLineId;
+			}
+			return btInput;
+		}
+		public static DCIns.GetItemLinePlanSumsResponseMessage Transform(BTIns.GetItemLinePlanSumsBusinessTransactionOuput btOutput)
+		{
+			DCIns.GetItemLinePlanSumsResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.GetItemLinePlanSumsResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
+			}
+			return dc;
+		}
+		#endregion GetItemLinePlanSums
+
+		#region GetLanguagesFromContractNotice
+		public static BTIns.GetLanguagesFromContractNoticeBusinessTransactionInput Transform(DCIns.GetLanguagesFromContractNoticeRequestMessage dc)
+		{
+			BTIns.GetLanguagesFromContractNoticeBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.GetLanguagesFromContractNoticeBusinessTransactionInput();
+				btInput.ContractNoticeId = dc.ContractNoticeId;
+			}
+			return btInput;
+		}
+		public static DCIns.GetLanguagesFromContractNoticeResponseMessage Transform(BTIns.GetLanguagesFromContractNoticeBusinessTransactionOuput btOutput)
+		{
+			DCIns.GetLanguagesFromContractNoticeResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.GetLanguagesFromContractNoticeResponseMessage();
+			}
+			return dc;
+		}
+		#endregion GetLanguagesFromContractNotice
+
+		#region GetMessageById
+		public static BTIns.GetMessageByIdBusinessTransactionInput Transform(DCIns.GetMessageByIdRequestMessage dc)
+		{
+			BTIns.GetMessageByIdBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.GetMessageByIdBusinessTransactionInput();
+				btInput.MessageId = dc.MessageId;
+			}
+			return btInput;
+		}
+		public static DCIns.GetMessageByIdResponseMessage Transform(BTIns.GetMessageByIdBusinessTransactionOuput btOutput)
+		{
+			DCIns.GetMessageByIdResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.GetMessageByIdResponseMessage();
+			}
+			return dc;
+		}
+		#endregion GetMessageById
+
+		#region GetMessageReceiversCompanyCodes
+		public static BTIns.GetMessageReceiversCompanyCodesBusinessTransactionInput Transform(DCIns.GetMessageReceiversCompanyCodesRequestMessage dc)
+		{
+			BTIns.GetMessageReceiversCompanyCodesBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.GetMessageReceiversCompanyCodesBusinessTransactionInput();
+			}
+			return btInput;
+		}
+		#endregion GetMessageReceiversCompanyCodes
+
+		#region GetNegotiationRoundNoticeDataForNegotiationReplySubmission
+		public static DCIns.GetNegotiationRoundNoticeDataForNegotiationReplySubmissionResponseMessage Transform(BTIns.GetNegotiationRoundNoticeDataForNegotiationReplySubmissionBusinessTransactionOuput btOutput)
+		{
+			DCIns.GetNegotiationRoundNoticeDataForNegotiationReplySubmissionResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.GetNegotiationRoundNoticeDataForNegotiationReplySubmissionResponseMessage();
+			}
+			return dc;
+		}
+		#endregion GetNegotiationRoundNoticeDataForNegotiationReplySubmission
+
+		#region GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifier
+		public static BTIns.GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierBusinessTransactionInput Transform(DCIns.GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierRequestMessage dc)
+		{
+			BTIns.GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierBusinessTransactionInput();
+				btInput.BuyerDossierUniqueIdentifier = dc.BuyerDossierUniqueIdentifier;
+				btInput.InvitedPartyCompanyCode = dc.InvitedPartyCompanyCode;
+			}
+			return btInput;
+		}
+		public static DCIns.GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierResponseMessage Transform(BTIns.GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierBusinessTransactionOuput btOutput)
+		{
+			DCIns.GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierResponseMessage();
+			}
+			return dc;
+		}
+		#endregion GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifier
+
+		#region GetOriginatorPartyByRequestUniqueIdentifier
+		public static DCIns.GetOriginatorPartyByRequestUniqueIdentifierResponseMessage Transform(BTIns.GetOriginatorPartyByRequestUniqueIdentifierBusinessTransactionOuput btOutput)
+		{
+			DCIns.GetOriginatorPartyByRequestUniqueIdentifierResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.GetOriginatorPartyByRequestUniqueIdentifierResponseMessage();
+			}
+			return dc;
+		}
+		#endregion GetOriginatorPartyByRequestUniqueIdentifier
+
+		#region GetPartyByUniqueIdentifier
+		public static DCIns.GetPartyByUniqueIdentifierResponseMessage Transform(BTIns.GetPartyByUniqueIdentifierBusinessTransactionOuput btOutput)
+		{
+			DCIns.GetPartyByUniqueIdentifierResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.GetPartyByUniqueIdentifierResponseMessage();
+			}
+			return dc;
+		}
+		#endregion GetPartyByUniqueIdentifier
+
+		#region GetProfileDocUniqueNameByContractNoticeUniqueIdentifier
+		public static BTIns.GetProfileDocUniqueNameByContractNoticeUniqueIdentifierBusinessTransactionInput Transform(DCIns.GetProfileDocUniqueNameByContractNoticeUniqueIdentifierRequestMessage dc)
+		{
+			BTIns.GetProfileDocUniqueNameByContractNoticeUniqueIdentifierBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.GetProfileDocUniqueNameByContractNoticeUniqueIdentifierBusinessTransactionInput();
+			}
+			return btInput;
+		}
+		public static DCIns.GetProfileDocUniqueNameByContractNoticeUniqueIdentifierResponseMessage Transform(BTIns.GetProfileDocUniqueNameByContractNoticeUniqueIdentifierBusinessTransactionOuput btOutput)
+		{
+			DCIns.GetProfileDocUniqueNameByContractNoticeUniqueIdentifierResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.GetProfileDocUniqueNameByContractNoticeUniqueIdentifierResponseMessage();
+			}
+			return dc;
+		}
+		#endregion GetProfileDocUniqueNameByContractNoticeUniqueIdentifier
+
+		#region GetPublicContractInvoiceByPaymentIdAndContractUniqueIdentifier
+		public static BTIns.GetPublicContractInvoiceByPaymentIdAndContractUniqueIdentifierBusinessTransactionInput Transform(DCIns.GetPublicContractInvoiceByPaymentIdAndContractUniqueIdentifierRequestMessage dc)
+		{
+			BTIns.GetPublicContractInvoiceByPaymentIdAndContractUniqueIdentifierBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.GetPublicContractInvoiceByPaymentIdAndContractUniqueIdentifierBusinessTransactionInput();
+				btInput.PaymentId = dc.PaymentId;
+				btInput.ContractUniqueIdentifier = dc.ContractUniqueIdentifier;
+				btInput.IsBuyerSide = dc.IsBuyerSide;
+				btInput.GetAuditFields = dc.GetAuditFields;
+			}
+			return btInput;
+		}
+		public static DCIns.GetPublicContractInvoiceByPaymentIdAndContractUniqueIdentifierResponseMessage Transform(BTIns.GetPublicContractInvoiceByPaymentIdAndContractUniqueIdentifierBusinessTransactionOuput btOutput)
+		{
+			DCIns.GetPublicContractInvoiceByPaymentIdAndContractUniqueIdentifierResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.GetPublicContractInvoiceByPaymentIdAndContractUniqueIdentifierResponseMessage();
+			}
+			return dc;
+		}
+		#endregion GetPublicContractInvoiceByPaymentIdAndContractUniqueIdentifier
+
+		#region GetPublicSupplierWarrantyByWarrantyAnchorAndContractUniqueIdentifier
+		public static BTIns.GetPublicSupplierWarrantyByWarrantyAnchorAndContractUniqueIdentifierBusinessTransactionInput Transform(DCIns.GetPublicSupplierWarrantyByWarrantyAnchorAndContractUniqueIdentifierRequestMessage dc)
+		{
+			BTIns.GetPublicSupplierWarrantyByWarrantyAnchorAndContractUniqueIdentifierBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.GetPublicSupplierWarrantyByWarrantyAnchorAndContractUniqueIdentifierBusinessTransactionInput();
+				btInput.WarrantyAnchorId = dc.WarrantyAnchorId;
+				btInput.ContractUniqueIdentifier = dc.ContractUniqueIdentifier;
+				btInput.IsBuyerSide = dc.IsBuyerSide;
+				btInput.GetAuditFields = dc.GetAuditFields;
+			}
+			return btInput;
+		}
+		public static DCIns.GetPublicSupplierWarrantyByWarrantyAnchorAndContractUniqueIdentifierResponseMessage Transform(BTIns.GetPublicSupplierWarrantyByWarrantyAnchorAndContractUniqueIdentifierBusinessTransactionOuput btOutput)
+		{
+			DCIns.GetPublicSupplierWarrantyByWarrantyAnchorAndContractUniqueIdentifierResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.GetPublicSupplierWarrantyByWarrantyAnchorAndContractUniqueIdentifierResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
+			}
+			return dc;
+		}
+		#endregion GetPublicSupplierWarrantyByWarrantyAnchorAndContractUniqueIdentifier
+
+		#region GetReplyEnvelopeByContractDetailId
+		public static BTIns.GetReplyEnvelopeByContractDetailIdBusinessTransactionInput Transform(DCIns.GetReplyEnvelopeByContractDetailIdRequestMessage dc)
+		{
+			BTIns.GetReplyEnvelopeByContractDetailIdBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.GetReplyEnvelopeByContractDetailIdBusinessTransactionInput();
+				btInput.ContractDetailId = dc.ContractDetailId;
+				btInput.GetAuditFields = dc.GetAuditFields;
+			}
+			return btInput;
+		}
+		#endregion GetReplyEnvelopeByContractDetailId
+
+		#region GetScheduledPageRedirections
+		public static BTIns.GetScheduledPageRedirectionsBusinessTransactionInput Transform(DCIns.GetScheduledPageRedirectionsRequestMessage dc)
+		{
+			BTIns.GetScheduledPageRedirectionsBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.GetScheduledPageRedirectionsBusinessTransactionInput();
+			}
+			return btInput;
+		}
+		public static DCIns.GetScheduledPageRedirectionsResponseMessage Transform(BTIns.GetScheduledPageRedirectionsBusinessTransactionOuput btOutput)
+		{
+			DCIns.GetScheduledPageRedirectionsResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.GetScheduledPageRedirectionsResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
+			}
+			return dc;
+		}
+		#endregion GetScheduledPageRedirections
+
+		#region GetWarrantiesByContractUniqueIdentifierAndSide
+		public static BTIns.GetWarrantiesByContractUniqueIdentifierAndSideBusinessTransactionInput Transform(DCIns.GetWarrantiesByContractUniqueIdentifierAndSideRequestMessage dc)
+		{
+			BTIns.GetWarrantiesByContractUniqueIdentifierAndSideBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.GetWarrantiesByContractUniqueIdentifierAndSideBusinessTransactionInput();
+				btInput.ContractUniqueIdentifier = dc.ContractUniqueIdentifier;
+				btInput.IsBuyerSide = dc.IsBuyerSide;
+				btInput.GetAuditFields = dc.GetAuditFields;
+			}
+			return btInput;
+		}
+		public static DCIns.GetWarrantiesByContractUniqueIdentifierAndSideResponseMessage Transform(BTIns.GetWarrantiesByContractUniqueIdentifierAndSideBusinessTransactionOuput btOutput)
+		{
+			DCIns.GetWarrantiesByContractUniqueIdentifierAndSideResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.GetWarrantiesByContractUniqueIdentifierAndSideResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
+			}
+			return dc;
+		}
+		#endregion GetWarrantiesByContractUniqueIdentifierAndSide
+
+		#region GetWarrantyByUniqueIdentifierAndContractUniqueIdentifierAndSide
+		public static BTIns.GetWarrantyByUniqueIdentifierAndContractUniqueIdentifierAndSideBusinessTransactionInput Transform(DCIns.GetWarrantyByUniqueIdentifierAndContractUniqueIdentifierAndSideRequestMessage dc)
+		{
+			BTIns.GetWarrantyByUniqueIdentifierAndContractUniqueIdentifierAndSideBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.GetWarrantyByUniqueIdentifierAndContractUniqueIdentifierAndSideBusinessTransactionInput();
+				btInput.UniqueIdentifier = dc.UniqueIdentifier;
+				btInput.ContractUniqueIdentifier = dc.ContractUniqueIdentifier;
+				btInput.GetAuditFields = dc.GetAuditFields;
+			}
+			return btInput;
+		}
+		public static DCIns.GetWarrantyByUniqueIdentifierAndContractUniqueIdentifierAndSideResponseMessage Transform(BTIns.GetWarrantyByUniqueIdentifierAndContractUniqueIdentifierAndSideBusinessTransactionOuput btOutput)
+		{
+			DCIns.GetWarrantyByUniqueIdentifierAndContractUniqueIdentifierAndSideResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.GetWarrantyByUniqueIdentifierAndContractUniqueIdentifierAndSideResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
+			}
+			return dc;
+		}
+		#endregion GetWarrantyByUniqueIdentifierAndContractUniqueIdentifierAndSide
+
+		#region HasContractDetailForProcurementContract
+		public static BTIns.HasContractDetailForProcurementContractBusinessTransactionInput Transform(DCIns.HasContractDetailForProcurementContractRequestMessage dc)
+		{
+			BTIns.HasContractDetailForProcurementContractBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.HasContractDetailForProcurementContractBusinessTransactionInput();
+			}
+			return btInput;
+		}
+		public static DCIns.HasContractDetailForProcurementContractResponseMessage Transform(BTIns.HasContractDetailForProcurementContractBusinessTransactionOuput btOutput)
+		{
+			DCIns.HasContractDetailForProcurementContractResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.HasContractDetailForProcurementContractResponseMessage();
+			}
+			return dc;
+		}
+		#endregion HasContractDetailForProcurementContract
+
+		#region HolidayCalendarSearch
+		public static DCIns.HolidayCalendarSearchResponseMessage Transform(BTIns.HolidayCalendarSearchBusinessTransactionOuput btOutput)
+		{
+			DCIns.HolidayCalendarSearchResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.HolidayCalendarSearchResponseMessage();
+			}
+			return dc;
+		}
+		#endregion HolidayCalendarSearch
+
+		#region HolidayGetByPublicHolidayId
+		public static BTIns.HolidayGetByPublicHolidayIdBusinessTransactionInput Transform(DCIns.HolidayGetByPublicHolidayIdRequestMessage dc)
+		{
+			BTIns.HolidayGetByPublicHolidayIdBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.HolidayGetByPublicHolidayIdBusinessTransactionInput();
+				btInput.PublicHolidayId = dc.PublicHolidayId;
+			}
+			return btInput;
+		}
+		public static DCIns.HolidayGetByPublicHolidayIdResponseMessage Transform(BTIns.HolidayGetByPublicHolidayIdBusinessTransactionOuput btOutput)
+		{
+			DCIns.HolidayGetByPublicHolidayIdResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.HolidayGetByPublicHolidayIdResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
+			}
+			return dc;
+		}
+		#endregion HolidayGetByPublicHolidayId
+
+		#region HolidayIndexedSearch
+		public static BTIns.HolidayIndexedSearchBusinessTransactionInput Transform(DCIns.HolidayIndexedSearchRequestMessage dc)
+		{
+			BTIns.HolidayIndexedSearchBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.HolidayIndexedSearchBusinessTransactionInput();
+			}
+			return btInput;
+		}
+		public static DCIns.HolidayIndexedSearchResponseMessage Transform(BTIns.HolidayIndexedSearchBusinessTransactionOuput btOutput)
+		{
+			DCIns.HolidayIndexedSearchResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.HolidayIndexedSearchResponseMessage();
+			}
+			return dc;
+		}
+		#endregion HolidayIndexedSearch
+
+		#region InitContractDetailViewModel
+		public static BTIns.InitContractDetailViewModelBusinessTransactionInput Transform(DCIns.InitContractDetailViewModelRequestMessage dc)
+		{
+			BTIns.InitContractDetailViewModelBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.InitContractDetailViewModelBusinessTransactionInput();
+				btInput.UniqueIdentifier = dc.UniqueIdentifier;
+				btInput.AwardContractDetailId = dc.AwardContractDetailId;
+				btInput.IsFromMarketplace = dc.IsFromMarketplace;
+				btInput.IsFromContractNotice = dc.IsFromContractNotice;
+				btInput.ShowSpreadsheets = dc.ShowSpreadsheets;
+				btInput.ControllerInitActionName = dc.ControllerInitActionName;
+			}
+			return btInput;
+		}
+		public static DCIns.InitContractDetailViewModelResponseMessage Transform(BTIns.InitContractDetailViewModelBusinessTransactionOuput btOutput)
+		{
+			DCIns.InitContractDetailViewModelResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.InitContractDetailViewModelResponseMessage();
+				dc.IsFromMarketplace = btOutput.IsFromMarketplace;
+				if (btOutput.ContractDetail != null) dc.ContractDetail = Transform(btOutput.ContractDetail);
+				if (btOutput.CurrentRequest != null) dc.CurrentRequest = Transform(btOutput.CurrentRequest);
+				if (btOutput.CurrentEnvelope != null) dc.CurrentEnvelope = Transform(btOutput.CurrentEnvelope);
+				dc.BuyerCode = btOutput.BuyerCode;
+				dc.SupplierCode = btOutput.SupplierCode;
+				dc.QuestionnaireHTML = btOutput.QuestionnaireHTML;
+				dc.BudgetSettingsHTML = btOutput.BudgetSettingsHTML;
+				dc.BudgetCommitmentSettingsHTML = btOutput.BudgetCommitmentSettingsHTML;
+				dc.QuestionnaireHtmlUrl = btOutput.QuestionnaireHtmlUrl;
+				dc.BudgetSettingsHtmlUrl = btOutput.BudgetSettingsHtmlUrl;
+				dc.BudgetCommitmentSettingsHtmlUrl = btOutput.BudgetCommitmentSettingsHtmlUrl;
+				if (btOutput.ContractTypes != null) dc.ContractTypes = Transform(btOutput.ContractTypes);
+				dc.ContractFinalDocumentURI = btOutput.ContractFinalDocumentURI;
+				dc.ProcessCodeBuyer = btOutput.ProcessCodeBuyer;
+				dc.ProcessCodeSupplier = btOutput.ProcessCodeSupplier;
+				dc.ShowAdditionalInformation = btOutput.ShowAdditionalInformation;
+				dc.ShowSubmissionAlsoInPaper = btOutput.ShowSubmissionAlsoInPaper;
+				dc.QuestionnaireLocked = btOutput.QuestionnaireLocked;
+				dc.HasAuxFiles = btOutput.HasAuxFiles;
+				dc.ShowDistinctedCompanyInformation = btOutput.ShowDistinctedCompanyInformation;
+				dc.SupplierIsGroupedCompany = btOutput.SupplierIsGroupedCompany;
+				dc.TimeZoneCode = btOutput.TimeZoneCode;
+				if (btOutput.SupplierWarrantiesList != null) dc.SupplierWarrantiesList = Transform(btOutput.SupplierWarrantiesList);
+				dc.WarrantyDetailTitle = btOutput.WarrantyDetailTitle;
+				dc.HasProofOfDepositDocument = btOutput.HasProofOfDepositDocument;
+				dc.ContractExecutionPlansStartIndex = btOutput.ContractExecutionPlansStartIndex;
+				dc.ContractExecutionPlansEndIndex = btOutput.ContractExecutionPlansEndIndex;
+				dc.ContractExecutionPlansPageNumber = btOutput.ContractExecutionPlansPageNumber;
+				dc.AmortizationPlanStartIndex = btOutput.AmortizationPlanStartIndex;
+				dc.AmortizationPlanEndIndex = btOutput.AmortizationPlanEndIndex;
+				dc.AmortizationPlanPageNumber = btOutput.AmortizationPlanPageNumber;
+				dc.IsPaymentPlan = btOutput.IsPaymentPlan;
+				dc.BPINCode = btOutput.BPINCode;
+				dc.BPINYear = btOutput.BPINYear;
+				dc.CallBPINWebService = btOutput.CallBPINWebService;
+				dc.ValueOfAdvancedPayment = btOutput.ValueOfAdvancedPayment;
+				dc.FiduciaryEntityDescription = btOutput.FiduciaryEntityDescription;
+				dc.CheckTimestampBalance = btOutput.CheckTimestampBalance;
+				dc.Market = btOutput.Market;
+				if (btOutput.AttestationDocumentHistory != null) dc.AttestationDocumentHistory = Transform(btOutput.AttestationDocumentHistory);
+				dc.DossierLocationStreetAddress = btOutput.DossierLocationStreetAddress;
+				dc.ContractExecutionVisible = btOutput.ContractExecutionVisible;
+				dc.IsFromContractNotice = btOutput.IsFromContractNotice;
+				dc.EProcurementProfileName = btOutput.EProcurementProfileName;
+				dc.ShowSpreadsheets = btOutput.ShowSpreadsheets;
+				dc.ContentErrorMessage = btOutput.ContentErrorMessage;
+			}
+			return dc;
+		}
+		#endregion InitContractDetailViewModel
+
+		#region InitContractNoticeManagementModel
+		public static BTIns.InitContractNoticeManagementModelBusinessTransactionInput Transform(DCIns.InitContractNoticeManagementModelRequestMessage dc)
+		{
+			BTIns.InitContractNoticeManagementModelBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.InitContractNoticeManagementModelBusinessTransactionInput();
+				if (dc.InitialSearchParameters != null) btInput.InitialSearchParameters = Transform(dc.InitialSearchParameters);
+				btInput.PerpectiveName = dc.PerpectiveName;
+				btInput.LoggedUserCode = dc.LoggedUserCode;
+				btInput.ControllerScreenCode = dc.ControllerScreenCode;
+				btInput.ControllerInitActionName = dc.ControllerInitActionName;
+			}
+			return btInput;
+		}
+		#endregion InitContractNoticeManagementModel
+
+		#region InitHolidayManagementModel
+		public static BTIns.InitHolidayManagementModelBusinessTransactionInput Transform(DCIns.InitHolidayManagementModelRequestMessage dc)
+		{
+			BTIns.InitHolidayManagementModelBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.InitHolidayManagementModelBusinessTransactionInput();
+				btInput.PerpectiveName = dc.PerpectiveName;
+				btInput.LoggedUserCode = dc.LoggedUserCode;
+				btInput.ControllerScreenCode = dc.ControllerScreenCode;
+				btInput.ControllerInitActionName = dc.ControllerInitActionName;
+			}
+			return btInput;
+		}
+		public static DCIns.InitHolidayManagementModelResponseMessage Transform(BTIns.InitHolidayManagementModelBusinessTransactionOuput btOutput)
+		{
+			DCIns.InitHolidayManagementModelResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.InitHolidayManagementModelResponseMessage();
+				dc.DisplayAdvancedParams = btOutput.DisplayAdvancedParams;
+				dc.SearchExecuted = btOutput.SearchExecuted;
+				dc.PageNumber = btOutput.PageNumber;
+				dc.StartIndex = btOutput.StartIndex;
+				dc.EndIndex = btOutput.EndIndex;
+				dc.CurrentPagingStyle = btOutput.CurrentPagingStyle;
+				dc.CustomSearchMode = btOutput.CustomSearchMode;
+			}
+			return dc;
+		}
+		#endregion InitHolidayManagementModel
+
+		#region InitOpportunityDetailModel
+		public static BTIns.InitOpportunityDetailModelBusinessTransactionInput Transform(DCIns.InitOpportunityDetailModelRequestMessage dc)
+		{
+			BTIns.InitOpportunityDetailModelBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.InitOpportunityDetailModelBusinessTransactionInput();
+				btInput.WidgetGuid = dc.WidgetGuid;
+				btInput.NoticeUID = dc.NoticeUID;
+				btInput.IsFromPublicArea = dc.IsFromPublicArea;
+				btInput.IsModal = dc.IsModal;
+				btInput.ControllerInitActionName = dc.ControllerInitActionName;
+			}
+			return btInput;
+		}
+		public static DCIns.InitOpportunityDetailModelResponseMessage Transform(BTIns.InitOpportunityDetailModelBusinessTransactionOuput btOutput)
+		{
+			DCIns.InitOpportunityDetailModelResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.InitOpportunityDetailModelResponseMessage();
+				dc.ShowEvaluations = btOutput.ShowEvaluations;
+				dc.CurrentNoticeUID = btOutput.CurrentNoticeUID;
+				dc.MainClassification = btOutput.MainClassification;
+				dc.CategorizationSystemUniqueName = btOutput.CategorizationSystemUniqueName;
+				dc.DisplaySummaryInformation = btOutput.DisplaySummaryInformation;
+				dc.DisplayBuyerName = btOutput.DisplayBuyerName;
+				dc.DisplayRequestReference = btOutput.DisplayRequestReference;
+				dc.DisplayRequestName = btOutput.DisplayRequestName;
+				dc.DisplayRequestDescription = btOutput.DisplayRequestDescription;
+				dc.DisplayLegalFramework = btOutput.DisplayLegalFramework;
+				dc.DisplayProcedureType = btOutput.DisplayProcedureType;
+				dc.DisplayBasePrice = btOutput.DisplayBasePrice;
+				dc.DisplayObjectOfTheContract = btOutput.DisplayObjectOfTheContract;
+				dc.DisplayTypeOfContract = btOutput.DisplayTypeOfContract;
+				dc.DisplayContractLocation = btOutput.DisplayContractLocation;
+				dc.DisplayCPVCategory = btOutput.DisplayCPVCategory;
+				dc.DisplayScheduling = btOutput.DisplayScheduling;
+				dc.DisplayRequestPublishDate = btOutput.DisplayRequestPublishDate;
+				dc.DisplayNationalPublishingDate = btOutput.DisplayNationalPublishingDate;
+				dc.DisplayReplySubmissionDeadLineDate = btOutput.DisplayReplySubmissionDeadLineDate;
+				dc.DisplayContractDocuments = btOutput.DisplayContractDocuments;
+				dc.DisplayAwardInformation = btOutput.DisplayAwardInformation;
+				dc.DisplayQuestionaire = btOutput.DisplayQuestionaire;
+				dc.QuestionnaireHTML = btOutput.QuestionnaireHTML;
+				dc.QuestionnaireHtmlUrl = btOutput.QuestionnaireHtmlUrl;
+				dc.EvaluationHTML = btOutput.EvaluationHTML;
+				dc.EvaluationHtmlUrl = btOutput.EvaluationHtmlUrl;
+				dc.InPrintMode = btOutput.InPrintMode;
+				dc.QuestionnaireHTMLFilledFromPublicStorage = btOutput.QuestionnaireHTMLFilledFromPublicStorage;
+				dc.BudgetSettingsHTMLFilledFromPublicStorage = btOutput.BudgetSettingsHTMLFilledFromPublicStorage;
+				dc.EvaluationHTMLFilledFromPublicStorage = btOutput.EvaluationHTMLFilledFromPublicStorage;
+				dc.DisplayPublicMessages = btOutput.DisplayPublicMessages;
+				if (btOutput.PublicMessagesBeforeInterest != null) dc.PublicMessagesBeforeInterest = Transform(btOutput.PublicMessagesBeforeInterest);
+				dc.TimeZoneCode = btOutput.TimeZoneCode;
+				dc.HasAccessToContractNotice = btOutput.HasAccessToContractNotice;
+				if (btOutput.CurrentPublishedInterestedListItems != null) dc.CurrentPublishedInterestedListItems = Transform(btOutput.CurrentPublishedInterestedListItems);
+				dc.InterestedListToPublishStartIdx = btOutput.InterestedListToPublishStartIdx;
+				dc.InterestedListToPublishEndIdx = btOutput.InterestedListToPublishEndIdx;
+				dc.InterestedListToPublishPageNumber = btOutput.InterestedListToPublishPageNumber;
+				dc.DisplayBiddersListInPublic = btOutput.DisplayBiddersListInPublic;
+				dc.CanDownloadReplyDocuments = btOutput.CanDownloadReplyDocuments;
+				dc.BasePriceTranslatorKey = btOutput.BasePriceTranslatorKey;
+				dc.CurrencyCode = btOutput.CurrencyCode;
+				dc.CancelCompanyName = btOutput.CancelCompanyName;
+				dc.IsVisibleAccessToDocumentsRequiresPayme = btOutput.IsVisibleAccessToDocumentsRequiresPayme;
+				dc.AcquisitionsEstimatedTotalValue = btOutput.AcquisitionsEstimatedTotalValue;
+				dc.PlannedAcquisitionsCount = btOutput.PlannedAcquisitionsCount;
+				dc.ShowAppEstimatedTotalValue = btOutput.ShowAppEstimatedTotalValue;
+				dc.ShowAppMenorCuantia = btOutput.ShowAppMenorCuantia;
+				dc.ShowAppMinimaCuantia = btOutput.ShowAppMinimaCuantia;
+				dc.CanManuallyCreatedContracts = btOutput.CanManuallyCreatedContracts;
+				dc.IsFromPublicArea = btOutput.IsFromPublicArea;
+				dc.ProcessWillAllowAuction = btOutput.ProcessWillAllowAuction;
+				if (btOutput.AuctionExtensionMethod != null) dc.AuctionExtensionMethod = Transform(btOutput.AuctionExtensionMethod);
+				dc.MinProcedureValue = btOutput.MinProcedureValue;
+				dc.MaxProcedureValue = btOutput.MaxProcedureValue;
+				dc.AllowVisitsToThePlaceOfWork = btOutput.AllowVisitsToThePlaceOfWork;
+				dc.DueDateForVisits = btOutput.DueDateForVisits;
+				dc.AdditionalInformation = btOutput.AdditionalInformation;
+				dc.ContractDuration = btOutput.ContractDuration;
+				if (btOutput.ContractDurationType != null) dc.ContractDurationType = Transform(btOutput.ContractDurationType);
+				dc.BidMaintenanceTerm = btOutput.BidMaintenanceTerm;
+				if (btOutput.BidMaintenanceTermType != null) dc.BidMaintenanceTermType = Transform(btOutput.BidMaintenanceTermType);
+				dc.RenewableContract = btOutput.RenewableContract;
+				dc.DueDateRenewingContract = btOutput.DueDateRenewingContract;
+				dc.ProfileDocUniqueName = btOutput.ProfileDocUniqueName;
+				dc.BudgetSettingsHTML = btOutput.BudgetSettingsHTML;
+				dc.BudgetSettingsHtmlUrl = btOutput.BudgetSettingsHtmlUrl;
+				dc.IsModal = btOutput.IsModal;
+				dc.IsDefinePaymentPlanVisible = btOutput.IsDefinePaymentPlanVisible;
+				dc.CurrentNoticeHasLots = btOutput.CurrentNoticeHasLots;
+				if (btOutput.CurrentNoticeLots != null) dc.CurrentNoticeLots = Transform(btOutput.CurrentNoticeLots);
+				dc.LimitRepliesToSmallCompanies = btOutput.LimitRepliesToSmallCompanies;
+				dc.SelectedItemId = btOutput.SelectedItemId;
+				dc.ContentErrorMessage = btOutput.ContentErrorMessage;
+			}
+			return dc;
+		}
+		#endregion InitOpportunityDetailModel
+
+		#region InitPageRedirectionManagementModel
+		public static BTIns.InitPageRedirectionManagementModelBusinessTransactionInput Transform(DCIns.InitPageRedirectionManagementModelRequestMessage dc)
+		{
+			BTIns.InitPageRedirectionManagementModelBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.InitPageRedirectionManagementModelBusinessTransactionInput();
+			}
+			return btInput;
+		}
+		#endregion InitPageRedirectionManagementModel
+
+		#region InitPublicMessageDisplayModel
+		public static BTIns.InitPublicMessageDisplayModelBusinessTransactionInput Transform(DCIns.InitPublicMessageDisplayModelRequestMessage dc)
+		{
+			BTIns.InitPublicMessageDisplayModelBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.InitPublicMessageDisplayModelBusinessTransactionInput();
+			}
+			return btInput;
+		}
+		public static DCIns.InitPublicMessageDisplayModelResponseMessage Transform(BTIns.InitPublicMessageDisplayModelBusinessTransactionOuput btOutput)
+		{
+			DCIns.InitPublicMessageDisplayModelResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.InitPublicMessageDisplayModelResponseMessage();
+			}
+			return dc;
+		}
+		#endregion InitPublicMessageDisplayModel
+
+		#region InitPublicityAmendmentEditModel
+		public static BTIns.InitPublicityAmendmentEditModelBusinessTransactionInput Transform(DCIns.InitPublicityAmendmentEditModelRequestMessage dc)
+		{
+			BTIns.InitPublicityAmendmentEditModelBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.InitPublicityAmendmentEditModelBusinessTransactionInput();
+				btInput.Id = dc.Id;
+				btInput.ControllerInitActionName = dc.ControllerInitActionName;
+			}
+			return btInput;
+		}
+		public static DCIns.InitPublicityAmendmentEditModelResponseMessage Transform(BTIns.InitPublicityAmendmentEditModelBusinessTransactionOuput btOutput)
+		{
+			DCIns.InitPublicityAmendmentEditModelResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.InitPublicityAmendmentEditModelResponseMessage();
+				dc.OwnerCompanyName = btOutput.OwnerCompanyName;
+			}
+			return dc;
+		}
+		#endregion InitPublicityAmendmentEditModel
+
+		#region InitPublicityAmendmentManagementBulkActionModel
+		public static DCIns.InitPublicityAmendmentManagementBulkActionModelResponseMessage Transform(BTIns.InitPublicityAmendmentManagementBulkActionModelBusinessTransactionOuput btOutput)
+		{
+			DCIns.InitPublicityAmendmentManagementBulkActionModelResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.InitPublicityAmendmentManagementBulkActionModelResponseMessage();
+				dc.DisplayAdvancedParams = btOutput.DisplayAdvancedParams;
+				dc.SearchExecuted = btOutput.SearchExecuted;
+				dc.PageNumber = btOutput.PageNumber;
+				dc.StartIndex = btOutput.StartIndex;
+				dc.EndIndex = btOutput.EndIndex;
+				dc.CurrentPagingStyle = btOutput.CurrentPagingStyle;
+				dc.CustomSearchMode = btOutput.CustomSearchMode;
+				dc.CompanyIdText = btOutput.CompanyIdText;
+				if (btOutput.PublicityAmendmentsSelected != null) dc.PublicityAmendmentsSelected = Transform(btOutput.PublicityAmendmentsSelected);
+			}
+			return dc;
+		}
+		#endregion InitPublicityAmendmentManagementBulkActionModel
+
+		#region NumericTermGetAll
+		public static BTIns.NumericTermGetAllBusinessTransactionInput Transform(DCIns.NumericTermGetAllRequestMessage dc)
+		{
+			BTIns.NumericTermGetAllBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.NumericTermGetAllBusinessTransactionInput();
+				btInput.GetAuditFields = dc.GetAuditFields;
+			}
+			return btInput;
+		}
+		public static DCIns.NumericTermGetAllResponseMessage Transform(BTIns.NumericTermGetAllBusinessTransactionOuput btOutput)
+		{
+			DCIns.NumericTermGetAllResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.NumericTermGetAllResponseMessage();
+			}
+			return dc;
+		}
+		#endregion NumericTermGetAll
+
+		#region NumericTermGetById
+		public static BTIns.NumericTermGetByIdBusinessTransactionInput Transform(DCIns.NumericTermGetByIdRequestMessage dc)
+		{
+			BTIns.NumericTermGetByIdBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.NumericTermGetByIdBusinessTransactionInput();
+				btInput.Id = dc.Id;
+				btInput.GetAuditFields = dc.GetAuditFields;
+			}
+			return btInput;
+		}
+		public static DCIns.NumericTermGetByIdResponseMessage Transform(BTIns.NumericTermGetByIdBusinessTransactionOuput btOutput)
+		{
+			DCIns.NumericTermGetByIdResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.NumericTermGetByIdResponseMessage();
+			}
+			return dc;
+		}
+		#endregion NumericTermGetById
+
+		#region PPCatalogSearch
+		public static BTIns.PPCatalogSearchBusinessTransactionInput Transform(DCIns.PPCatalogSearchRequestMessage dc)
+		{
+			BTIns.PPCatalogSearchBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.PPCatalogSearchBusinessTransactionInput();
+			}
+			return btInput;
+		}
+		public static DCIns.PPCatalogSearchResponseMessage Transform(BTIns.PPCatalogSearchBusinessTransactionOuput btOutput)
+		{
+			DCIns.PPCatalogSearchResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.PPCatalogSearchResponseMessage();
+			}
+			return dc;
+		}
+		#endregion PPCatalogSearch
+
+		#region PageRedirectionGetById
+		public static BTIns.PageRedirectionGetByIdBusinessTransactionInput Transform(DCIns.PageRedirectionGetByIdRequestMessage dc)
+		{
+			BTIns.PageRedirectionGetByIdBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.PageRedirectionGetByIdBusinessTransactionInput();
+				btInput.Id = dc.Id;
+				btInput.GetAuditFields = dc.GetAuditFields;
+			}
+			return btInput;
+		}
+		public static DCIns.PageRedirectionGetByIdResponseMessage Transform(BTIns.PageRedirectionGetByIdBusinessTransactionOuput btOutput)
+		{
+			DCIns.PageRedirectionGetByIdResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.PageRedirectionGetByIdResponseMessage();
+			}
+			return dc;
+		}
+		#endregion PageRedirectionGetById
+
+		#region PlannedAcquisitionsSupplierExpectedTotalValue
+		#endregion PlannedAcquisitionsSupplierExpectedTotalValue
+
+		#region PublicityAmendmentSearch
+		public static DCIns.PublicityAmendmentSearchResponseMessage Transform(BTIns.PublicityAmendmentSearchBusinessTransactionOuput btOutput)
+		{
+			DCIns.PublicityAmendmentSearchResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.PublicityAmendmentSearchResponseMessage();
+			}
+			return dc;
+		}
+		#endregion PublicityAmendmentSearch
+
+		#region ReplyEnvelopeItemDocByDocumentId
+		public static BTIns.ReplyEnvelopeItemDocByDocumentIdBusinessTransactionInput Transform(DCIns.ReplyEnvelopeItemDocByDocumentIdRequestMessage dc)
+		{
+			BTIns.ReplyEnvelopeItemDocByDocumentIdBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.ReplyEnvelopeItemDocByDocumentIdBusinessTransactionInput();
+				btInput.DocumentId = dc.DocumentId;
+				btInput.GetAuditFields = dc.GetAuditFields;
+			}
+			return btInput;
+		}
+		public static DCIns.ReplyEnvelopeItemDocByDocumentIdResponseMessage Transform(BTIns.ReplyEnvelopeItemDocByDocumentIdBusinessTransactionOuput btOutput)
+		{
+			DCIns.ReplyEnvelopeItemDocByDocumentIdResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.ReplyEnvelopeItemDocByDocumentIdResponseMessage();
+			}
+			return dc;
+		}
+		#endregion ReplyEnvelopeItemDocByDocumentId
+
+		#region ResponsibleForPaymentAuthorizationGetById
+		public static BTIns.ResponsibleForPaymentAuthorizationGetByIdBusinessTransactionInput Transform(DCIns.ResponsibleForPaymentAuthorizationGetByIdRequestMessage dc)
+		{
+			BTIns.ResponsibleForPaymentAuthorizationGetByIdBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.ResponsibleForPaymentAuthorizationGetByIdBusinessTransactionInput();
+				btInput.Id = dc.Id;
+				btInput.GetAuditFields = dc.GetAuditFields;
+			}
+			return btInput;
+		}
+		public static DCIns.ResponsibleForPaymentAuthorizationGetByIdResponseMessage Transform(BTIns.ResponsibleForPaymentAuthorizationGetByIdBusinessTransactionOuput btOutput)
+		{
+			DCIns.ResponsibleForPaymentAuthorizationGetByIdResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.ResponsibleForPaymentAuthorizationGetByIdResponseMessage();
+			}
+			return dc;
+		}
+		#endregion ResponsibleForPaymentAuthorizationGetById
+
+		#region SaveAwardContentDetailDocuments
+		public static BTIns.SaveAwardContentDetailDocumentsBusinessTransactionInput Transform(DCIns.SaveAwardContentDetailDocumentsRequestMessage dc)
+		{
+			BTIns.SaveAwardContentDetailDocumentsBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.SaveAwardContentDetailDocumentsBusinessTransactionInput();
+				if (dc.DocumentsList != null) btInput.DocumentsList = Transform(dc.DocumentsList);
+				btInput.AwardContractDetailId = dc.AwardContractDetailId;
+				btInput.UpdatedContractValue = dc.UpdatedContractValue;
+			}
+			return btInput;
+		}
+		public static DCIns.SaveAwardContentDetailDocumentsResponseMessage Transform(BTIns.SaveAwardContentDetailDocumentsBusinessTransactionOuput btOutput)
+		{
+			DCIns.SaveAwardContentDetailDocumentsResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.SaveAwardContentDetailDocumentsResponseMessage();
+				dc.Success = btOutput.Success;
+			}
+			return dc;
+		}
+		#endregion SaveAwardContentDetailDocuments
+
+		#region SaveContractNoticeDocument
+		public static BTIns.SaveContractNoticeDocumentBusinessTransactionInput Transform(DCIns.SaveContractNoticeDocumentRequestMessage dc)
+		{
+			BTIns.SaveContractNoticeDocumentBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.SaveContractNoticeDocumentBusinessTransactionInput();
+			}
+			return btInput;
+		}
+		public static DCIns.SaveContractNoticeDocumentResponseMessage Transform(BTIns.SaveContractNoticeDocumentBusinessTransactionOuput btOutput)
+		{
+			DCIns.SaveContractNoticeDocumentResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.SaveContractNoticeDocumentResponseMessage();
+				dc.Success = btOutput.Success;
+			}
+			return dc;
+		}
+		#endregion SaveContractNoticeDocument
+
+		#region SaveSupplierWarrantiesForContractDetail
+		public static BTIns.SaveSupplierWarrantiesForContractDetailBusinessTransactionInput Transform(DCIns.SaveSupplierWarrantiesForContractDetailRequestMessage dc)
+		{
+			BTIns.SaveSupplierWarrantiesForContractDetailBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.SaveSupplierWarrantiesForContractDetailBusinessTransactionInput();
+				if (dc.SupplierWarranty != null) btInput.SupplierWarranty = Transform(dc.SupplierWarranty);
+			}
+			return btInput;
+		}
+		public static DCIns.SaveSupplierWarrantiesForContractDetailResponseMessage Transform(BTIns.SaveSupplierWarrantiesForContractDetailBusinessTransactionOuput btOutput)
+		{
+			DCIns.SaveSupplierWarrantiesForContractDetailResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.SaveSupplierWarrantiesForContractDetailResponseMessage();
+				dc.Success = btOutput.Success;
+			}
+			return dc;
+		}
+		#endregion SaveSupplierWarrantiesForContractDetail
+
+		#region SendContractNoticeGeneralPublicMessages
+		public static BTIns.SendContractNoticeGeneralPublicMessagesBusinessTransactionInput Transform(DCIns.SendContractNoticeGeneralPublicMessagesRequestMessage dc)
+		{
+			BTIns.SendContractNoticeGeneralPublicMessagesBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.SendContractNoticeGeneralPublicMessagesBusinessTransactionInput();
+				btInput.ContractNoticeUID = dc.ContractNoticeUID;
+				if (dc.MessageBoxAddresses != null) btInput.MessageBoxAddresses = Transform(dc.MessageBoxAddresses);
+				btInput.PortalCode = dc.PortalCode;
+			}
+			return btInput;
+		}
+		public static DCIns.SendContractNoticeGeneralPublicMessagesResponseMessage Transform(BTIns.SendContractNoticeGeneralPublicMessagesBusinessTransactionOuput btOutput)
+		{
+			DCIns.SendContractNoticeGeneralPublicMessagesResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.SendContractNoticeGeneralPublicMessagesResponseMessage();
+			}
+			return dc;
+		}
+		#endregion SendContractNoticeGeneralPublicMessages
+
+		#region SendPublicMessageToContractNotice
+		public static BTIns.SendPublicMessageToContractNoticeBusinessTransactionInput Transform(DCIns.SendPublicMessageToContractNoticeRequestMessage dc)
+		{
+			BTIns.SendPublicMessageToContractNoticeBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.SendPublicMessageToContractNoticeBusinessTransactionInput();
+				btInput.RequestUniqueIdentifier = dc.RequestUniqueIdentifier;
+			}
+			return btInput;
+		}
+		public static DCIns.SendPublicMessageToContractNoticeResponseMessage Transform(BTIns.SendPublicMessageToContractNoticeBusinessTransactionOuput btOutput)
+		{
+			DCIns.SendPublicMessageToContractNoticeResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.SendPublicMessageToContractNoticeResponseMessage();
+				dc.Success = btOutput.Success;
+			}
+			return dc;
+		}
+		#endregion SendPublicMessageToContractNotice
+
+		#region SetAwardContractDetailStateByContractIdentifier
+		public static DCIns.SetAwardContractDetailStateByContractIdentifierResponseMessage Transform(BTIns.SetAwardContractDetailStateByContractIdentifierBusinessTransactionOuput btOutput)
+		{
+			DCIns.SetAwardContractDetailStateByContractIdentifierResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.SetAwardContractDetailStateByContractIdentifierResponseMessage();
+				dc.Success = btOutput.Success;
+			}
+			return dc;
+		}
+		#endregion SetAwardContractDetailStateByContractIdentifier
+
+		#region SpreadsheetGetById
+		public static BTIns.SpreadsheetGetByIdBusinessTransactionInput Transform(DCIns.SpreadsheetGetByIdRequestMessage dc)
+		{
+			BTIns.SpreadsheetGetByIdBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.SpreadsheetGetByIdBusinessTransactionInput();
+				btInput.Id = dc.Id;
+				btInput.GetAuditFields = dc.GetAuditFields;
+			}
+			return btInput;
+		}
+		public static DCIns.SpreadsheetGetByIdResponseMessage Transform(BTIns.SpreadsheetGetByIdBusinessTransactionOuput btOutput)
+		{
+			DCIns.SpreadsheetGetByIdResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.SpreadsheetGetByIdResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
+			}
+			return dc;
+		}
+		#endregion SpreadsheetGetById
+
+		#region SpreadsheetGetByUniqueIdentifier
+		public static BTIns.SpreadsheetGetByUniqueIdentifierBusinessTransactionInput Transform(DCIns.SpreadsheetGetByUniqueIdentifierRequestMessage dc)
+		{
+			BTIns.SpreadsheetGetByUniqueIdentifierBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.SpreadsheetGetByUniqueIdentifierBusinessTransactionInput();
+				btInput.UniqueIdentifier = dc.UniqueIdentifier;
+				btInput.GetAuditFields = dc.GetAuditFields;
+			}
+			return btInput;
+		}
+		public static DCIns.SpreadsheetGetByUniqueIdentifierResponseMessage Transform(BTIns.SpreadsheetGetByUniqueIdentifierBusinessTransactionOuput btOutput)
+		{
+			DCIns.SpreadsheetGetByUniqueIdentifierResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.SpreadsheetGetByUniqueIdentifierResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
+			}
+			return dc;
+		}
+		#endregion SpreadsheetGetByUniqueIdentifier
+
+		#region SupplierWarrantiesGetByUniqueIdentifier
+		public static BTIns.SupplierWarrantiesGetByUniqueIdentifierBusinessTransactionInput Transform(DCIns.SupplierWarrantiesGetByUniqueIdentifierRequestMessage dc)
+		{
+			BTIns.SupplierWarrantiesGetByUniqueIdentifierBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.SupplierWarrantiesGetByUniqueIdentifierBusinessTransactionInput();
+				btInput.UniqueIdentifier = dc.UniqueIdentifier;
+				btInput.GetAuditFields = dc.GetAuditFields;
+			}
+			return btInput;
+		}
+		#endregion SupplierWarrantiesGetByUniqueIdentifier
+
+		#region Top6GetContractNoticeDirectInvitationsByCompanyCode
+		public static BTIns.Top6GetContractNoticeDirectInvitationsByCompanyCodeBusinessTransactionInput Transform(DCIns.Top6GetContractNoticeDirectInvitationsByCompanyCodeRequestMessage dc)
+		{
+			BTIns.Top6GetContractNoticeDirectInvitationsByCompanyCodeBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.Top6GetContractNoticeDirectInvitationsByCompanyCodeBusinessTransactionInput();
+				btInput.CompanyCode = dc.CompanyCode;
+			}
+			return btInput;
+		}
+		public static DCIns.Top6GetContractNoticeDirectInvitationsByCompanyCodeResponseMessage Transform(BTIns.Top6GetContractNoticeDirectInvitationsByCompanyCodeBusinessTransactionOuput btOutput)
+		{
+			DCIns.Top6GetContractNoticeDirectInvitationsByCompanyCodeResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.Top6GetContractNoticeDirectInvitationsByCompanyCodeResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
+			}
+			return dc;
+		}
+		#endregion Top6GetContractNoticeDirectInvitationsByCompanyCode
+
+		#region UpdateAwardContractDetailByContractUniqueIdentifier
+		public static BTIns.UpdateAwardContractDetailByContractUniqueIdentifierBusinessTransactionInput Transform(DCIns.UpdateAwardContractDetailByContractUniqueIdentifierRequestMessage dc)
+		{
+			BTIns.UpdateAwardContractDetailByContractUniqueIdentifierBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.UpdateAwardContractDetailByContractUniqueIdentifierBusinessTransactionInput();
+				btInput.ContractUniqueIdentifier = dc.ContractUniqueIdentifier;
+				btInput.GetAuditFields = dc.GetAuditFields;
+			}
+			return btInput;
+		}
+		public static DCIns.UpdateAwardContractDetailByContractUniqueIdentifierResponseMessage Transform(BTIns.UpdateAwardContractDetailByContractUniqueIdentifierBusinessTransactionOuput btOutput)
+		{
+			DCIns.UpdateAwardContractDetailByContractUniqueIdentifierResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.UpdateAwardContractDetailByContractUniqueIdentifierResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
+			}
+			return dc;
+		}
+		#endregion UpdateAwardContractDetailByContractUniqueIdentifier
+
+		#region UpdateContractNoticeAccessList
+		public static BTIns.UpdateContractNoticeAccessListBusinessTransactionInput Transform(DCIns.UpdateContractNoticeAccessListRequestMessage dc)
+		{
+			BTIns.UpdateContractNoticeAccessListBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.UpdateContractNoticeAccessListBusinessTransactionInput();
+				if (dc.ContractNoticeUniqueIdentifiers != null) btInput.ContractNoticeUniqueIdentifiers = Transform(dc.ContractNoticeUniqueIdentifiers);
+				btInput.OldCompanyCode = dc.OldCompanyCode;
+				btInput.NewCompanyCode = dc.NewCompanyCode;
+			}
+			return btInput;
+		}
+		public static DCIns.UpdateContractNoticeAccessListResponseMessage Transform(BTIns.UpdateContractNoticeAccessListBusinessTransactionOuput btOutput)
+		{
+			DCIns.UpdateContractNoticeAccessListResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.UpdateContractNoticeAccessListResponseMessage();
+				dc.Success = btOutput.Success;
+			}
+			return dc;
+		}
+		#endregion UpdateContractNoticeAccessList
+
+		#region UpdateContractNoticeDueDateForReceivingObjections
+		public static BTIns.UpdateContractNoticeDueDateForReceivingObjectionsBusinessTransactionInput Transform(DCIns.UpdateContractNoticeDueDateForReceivingObjectionsRequestMessage dc)
+		{
+			BTIns.UpdateContractNoticeDueDateForReceivingObjectionsBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.UpdateContractNoticeDueDateForReceivingObjectionsBusinessTransactionInput();
+				btInput.RequestUniqueIdentifier = dc.RequestUniqueIdentifier;
+				btInput.NewDate = dc.NewDate;
+				btInput.GetAuditFields = dc.GetAuditFields;
+			}
+			return btInput;
+		}
+		public static DCIns.UpdateContractNoticeDueDateForReceivingObjectionsResponseMessage Transform(BTIns.UpdateContractNoticeDueDateForReceivingObjectionsBusinessTransactionOuput btOutput)
+		{
+			DCIns.UpdateContractNoticeDueDateForReceivingObjectionsResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.UpdateContractNoticeDueDateForReceivingObjectionsResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
+			}
+			return dc;
+		}
+		#endregion UpdateContractNoticeDueDateForReceivingObjections
+
+		#region UpdateProcurementContractPDFsInContractDetail
+		public static BTIns.UpdateProcurementContractPDFsInContractDetailBusinessTransactionInput Transform(DCIns.UpdateProcurementContractPDFsInContractDetailRequestMessage dc)
+		{
+			BTIns.UpdateProcurementContractPDFsInContractDetailBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.UpdateProcurementContractPDFsInContractDetailBusinessTransactionInput();
+				btInput.ProcurementContractUniqueIdentifier = dc.ProcurementContractUniqueIdentifier;
+			}
+			return btInput;
+		}
+		#endregion UpdateProcurementContractPDFsInContractDetail
+
+		#region WarrantyModificationGetAll
+		public static BTIns.WarrantyModificationGetAllBusinessTransactionInput Transform(DCIns.WarrantyModificationGetAllRequestMessage dc)
+		{
+			BTIns.WarrantyModificationGetAllBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.WarrantyModificationGetAllBusinessTransactionInput();
+				btInput.GetAuditFields = dc.GetAuditFields;
+			}
+			return btInput;
+		}
+		public static DCIns.WarrantyModificationGetAllResponseMessage Transform(BTIns.WarrantyModificationGetAllBusinessTransactionOuput btOutput)
+		{
+			DCIns.WarrantyModificationGetAllResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.WarrantyModificationGetAllResponseMessage();
+			}
+			return dc;
+		}
+		#endregion WarrantyModificationGetAll
+
+		#region WarrantyPurposeGetAll
+		public static BTIns.WarrantyPurposeGetAllBusinessTransactionInput Transform(DCIns.WarrantyPurposeGetAllRequestMessage dc)
+		{
+			BTIns.WarrantyPurposeGetAllBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.WarrantyPurposeGetAllBusinessTransactionInput();
+				btInput.GetAuditFields = dc.GetAuditFields;
+			}
+			return btInput;
+		}
+		public static DCIns.WarrantyPurposeGetAllResponseMessage Transform(BTIns.WarrantyPurposeGetAllBusinessTransactionOuput btOutput)
+		{
+			DCIns.WarrantyPurposeGetAllResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.WarrantyPurposeGetAllResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
+			}
+			return dc;
+		}
+		#endregion WarrantyPurposeGetAll
+
+	}
+}
