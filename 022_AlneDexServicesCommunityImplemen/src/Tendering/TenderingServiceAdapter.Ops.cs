@@ -107,6 +107,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.AuctionDescriptionUserAttributeGetAllResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = TransformEntityListToDataContractList(btOutput.QueryResult, (System.Func<AlneDex.Entities.Community.Tendering.AuctionDescriptionUserAttribute, DCIns.AuctionDescriptionUserAttributeDataContract>)Transform);
 			}
 			return dc;
 		}
@@ -129,6 +130,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.AuctionRoundUserAttributeGetAllResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = TransformEntityListToDataContractList(btOutput.QueryResult, (System.Func<AlneDex.Entities.Community.Tendering.AuctionRoundUserAttribute, DCIns.AuctionRoundUserAttributeDataContract>)Transform);
 			}
 			return dc;
 		}
@@ -163,6 +165,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.BulkCancelResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = TransformEntityListToDataContractList(btOutput.QueryResult, (System.Func<AlneDex.Entities.Community.Tendering.PageRedirection, DCIns.PageRedirectionDataContract>)Transform);
 			}
 			return dc;
 		}
@@ -185,6 +188,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.BulkDeleteResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = TransformEntityListToDataContractList(btOutput.QueryResult, (System.Func<AlneDex.Entities.Community.Tendering.PageRedirection, DCIns.PageRedirectionDataContract>)Transform);
 			}
 			return dc;
 		}
@@ -197,6 +201,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.BusinessIndicatorsIndexedSearchResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = TransformEntityListToDataContractList(btOutput.QueryResult, (System.Func<AlneDex.Entities.Community.Tendering.BusinessIndicatorsIndexedSearchQueryResultSet, DCIns.BusinessIndicatorsIndexedSearchQueryResultSetDataContract>)Transform);
 			}
 			return dc;
 		}
@@ -219,6 +224,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.CUDAuctionDescriptionResponseMessage();
+				if (btOutput.CreatedEntities != null) dc.CreatedEntities = TransformEntityListToDataContractList(btOutput.CreatedEntities, (System.Func<AlneDex.Entities.Community.Tendering.AuctionDescription, DCIns.AuctionDescriptionDataContract>)Transform);
+				if (btOutput.UpdatedEntities != null) dc.UpdatedEntities = TransformEntityListToDataContractList(btOutput.UpdatedEntities, (System.Func<AlneDex.Entities.Community.Tendering.AuctionDescription, DCIns.AuctionDescriptionDataContract>)Transform);
 			}
 			return dc;
 		}
@@ -231,6 +238,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.CUDAwardReportDetailResponseMessage();
+				if (btOutput.CreatedEntities != null) dc.CreatedEntities = TransformEntityListToDataContractList(btOutput.CreatedEntities, (System.Func<AlneDex.Entities.Community.Tendering.AwardReportDetail, DCIns.AwardReportDetailDataContract>)Transform);
+				if (btOutput.UpdatedEntities != null) dc.UpdatedEntities = TransformEntityListToDataContractList(btOutput.UpdatedEntities, (System.Func<AlneDex.Entities.Community.Tendering.AwardReportDetail, DCIns.AwardReportDetailDataContract>)Transform);
 			}
 			return dc;
 		}
@@ -289,6 +298,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.CUDResponsibleForPaymentAuthorizationResponseMessage();
+				if (btOutput.CreatedEntities != null) dc.CreatedEntities = TransformEntityListToDataContractList(btOutput.CreatedEntities, (System.Func<AlneDex.Entities.Community.Tendering.ResponsibleForPaymentAuthorization, DCIns.ResponsibleForPaymentAuthorizationDataContract>)Transform);
+				if (btOutput.UpdatedEntities != null) dc.UpdatedEntities = TransformEntityListToDataContractList(btOutput.UpdatedEntities, (System.Func<AlneDex.Entities.Community.Tendering.ResponsibleForPaymentAuthorization, DCIns.ResponsibleForPaymentAuthorizationDataContract>)Transform);
 			}
 			return dc;
 		}
@@ -434,6 +445,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.ContractInvoiceGetAllResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = TransformEntityListToDataContractList(btOutput.QueryResult, (System.Func<AlneDex.Entities.Community.Tendering.ContractInvoice, DCIns.ContractInvoiceDataContract>)Transform);
 			}
 			return dc;
 		}
@@ -578,6 +590,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (dc != null)
 			{
 				btInput = new BTIns.CreateInterestInReplyingNoticeBusinessTransactionInput();
+				if (dc.InterestInReplyingNoticeToPersist != null) btInput.InterestInReplyingNoticeToPersist = Transform(dc.InterestInReplyingNoticeToPersist);
 			}
 			return btInput;
 		}
@@ -613,6 +626,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.GetAssociatedProceduresByCompanyGroupCodeResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = TransformEntityListToDataContractList(btOutput.QueryResult, (System.Func<AlneDex.Entities.Community.Tendering.GetAssociatedProceduresByCompanyGroupCodeQueryResultSet, DCIns.GetAssociatedProceduresByCompanyGroupCodeQueryResultSetDataContract>)Transform);
 			}
 			return dc;
 		}
@@ -745,6 +759,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.GetContractExecutionDocumentsByProcurementContractReferenceResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = TransformEntityListToDataContractList(btOutput.QueryResult, (System.Func<AlneDex.Entities.Community.Tendering.GetContractExecutionDocumentsByProcurementContractReferenceQueryResultSet, DCIns.GetContractExecutionDocumentsByProcurementContractReferenceQueryResultSetDataContract>)Transform);
 			}
 			return dc;
 		}
@@ -757,6 +772,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.GetContractExecutionPlansByContractDetailResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = TransformEntityListToDataContractList(btOutput.QueryResult, (System.Func<AlneDex.Entities.Community.Tendering.GetContractExecutionPlansByContractDetailQueryResultSet, DCIns.GetContractExecutionPlansByContractDetailQueryResultSetDataContract>)Transform);
 			}
 			return dc;
 		}
@@ -781,6 +797,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.GetContractInvoicesForContractDetailResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = TransformEntityListToDataContractList(btOutput.QueryResult, (System.Func<AlneDex.Entities.Community.Tendering.ContractInvoice, DCIns.ContractInvoiceDataContract>)Transform);
 			}
 			return dc;
 		}
@@ -847,6 +864,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			{
 				dc = new DCIns.GetContractNoticeInfoResponseMessage();
 				if (btOutput.ContractNotice != null) dc.ContractNotice = Transform(btOutput.ContractNotice);
+				if (btOutput.InvitedPartiesInfo != null) dc.InvitedPartiesInfo = TransformEntityListToDataContractList(btOutput.InvitedPartiesInfo, (System.Func<AlneDex.Entities.Community.Tendering.PartyInfo, DCIns.PartyInfoDataContract>)Transform);
 			}
 			return dc;
 		}
@@ -869,6 +887,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.GetContractNoticeInfoByPPIResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = TransformEntityListToDataContractList(btOutput.QueryResult, (System.Func<AlneDex.Entities.Community.Tendering.GetContractNoticeInfoByPPIQueryResultSet, DCIns.GetContractNoticeInfoByPPIQueryResultSetDataContract>)Transform);
 			}
 			return dc;
 		}
@@ -904,6 +923,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.GetContractNoticesUniqueIdentifiersByPPIResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = TransformEntityListToDataContractList(btOutput.QueryResult, (System.Func<AlneDex.Entities.Community.Tendering.GetContractNoticesUniqueIdentifiersByPPIQueryResultSet, DCIns.GetContractNoticesUniqueIdentifiersByPPIQueryResultSetDataContract>)Transform);
 			}
 			return dc;
 		}
@@ -926,6 +946,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.GetExecutionDocumentsByContractDetailUniqueIdentifierResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = TransformEntityListToDataContractList(btOutput.QueryResult, (System.Func<AlneDex.Entities.Community.Tendering.GetExecutionDocumentsByContractDetailUniqueIdentifierQueryResultSet, DCIns.GetExecutionDocumentsByContractDetailUniqueIdentifierQueryResultSetDataContract>)Transform);
 			}
 			return dc;
 		}
@@ -948,6 +969,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.GetExecutionDocumentsTagsByProcurementContractUniqueIdentifierResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = TransformEntityListToDataContractList(btOutput.QueryResult, (System.Func<AlneDex.Entities.Community.Tendering.GetExecutionDocumentsTagsByProcurementContractUniqueIdentifierQueryResultSet, DCIns.GetExecutionDocumentsTagsByProcurementContractUniqueIdentifierQueryResultSetDataContract>)Transform);
 			}
 			return dc;
 		}
@@ -1016,6 +1038,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.GetLanguagesFromContractNoticeResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = TransformEntityListToDataContractList(btOutput.QueryResult, (System.Func<AlneDex.Entities.Community.Tendering.GetLanguagesFromContractNoticeQueryResultSet, DCIns.GetLanguagesFromContractNoticeQueryResultSetDataContract>)Transform);
 			}
 			return dc;
 		}
@@ -1050,6 +1073,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (dc != null)
 			{
 				btInput = new BTIns.GetMessageReceiversCompanyCodesBusinessTransactionInput();
+				if (dc.Addresses != null) btInput.Addresses = Transform(dc.Addresses);
 			}
 			return btInput;
 		}
@@ -1085,6 +1109,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = TransformEntityListToDataContractList(btOutput.QueryResult, (System.Func<AlneDex.Entities.Community.Tendering.GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierQueryResultSet, DCIns.GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierQueryResultSetDataContract>)Transform);
 			}
 			return dc;
 		}
@@ -1097,6 +1122,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.GetOriginatorPartyByRequestUniqueIdentifierResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = TransformEntityListToDataContractList(btOutput.QueryResult, (System.Func<AlneDex.Entities.Community.Tendering.GetOriginatorPartyByRequestUniqueIdentifierQueryResultSet, DCIns.GetOriginatorPartyByRequestUniqueIdentifierQueryResultSetDataContract>)Transform);
 			}
 			return dc;
 		}
@@ -1300,6 +1326,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.HolidayCalendarSearchResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = TransformEntityListToDataContractList(btOutput.QueryResult, (System.Func<AlneDex.Entities.Community.Tendering.HolidayCalendarSearchQueryResultSet, DCIns.HolidayCalendarSearchQueryResultSetDataContract>)Transform);
 			}
 			return dc;
 		}
@@ -1344,6 +1371,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.HolidayIndexedSearchResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = TransformEntityListToDataContractList(btOutput.QueryResult, (System.Func<AlneDex.Entities.Community.Tendering.HolidayIndexedSearchQueryResultSet, DCIns.HolidayIndexedSearchQueryResultSetDataContract>)Transform);
 			}
 			return dc;
 		}
@@ -1397,6 +1425,9 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				if (btOutput.SupplierWarrantiesList != null) dc.SupplierWarrantiesList = Transform(btOutput.SupplierWarrantiesList);
 				dc.WarrantyDetailTitle = btOutput.WarrantyDetailTitle;
 				dc.HasProofOfDepositDocument = btOutput.HasProofOfDepositDocument;
+				if (btOutput.ContractExecutionDocuments != null) dc.ContractExecutionDocuments = TransformEntityListToDataContractList(btOutput.ContractExecutionDocuments, (System.Func<AlneDex.Entities.Community.Tendering.GetExecutionDocumentsByContractDetailUniqueIdentifierQueryResultSet, DCIns.GetExecutionDocumentsByContractDetailUniqueIdentifierQueryResultSetDataContract>)Transform);
+				if (btOutput.ContractModifications != null) dc.ContractModifications = TransformEntityListToDataContractList(btOutput.ContractModifications, (System.Func<AlneDex.Entities.Community.Tendering.ContractDetailModification, DCIns.ContractDetailModificationDataContract>)Transform);
+				if (btOutput.InvoicesList != null) dc.InvoicesList = TransformEntityListToDataContractList(btOutput.InvoicesList, (System.Func<AlneDex.Entities.Community.Tendering.ContractInvoice, DCIns.ContractInvoiceDataContract>)Transform);
 				dc.ContractExecutionPlansStartIndex = btOutput.ContractExecutionPlansStartIndex;
 				dc.ContractExecutionPlansEndIndex = btOutput.ContractExecutionPlansEndIndex;
 				dc.ContractExecutionPlansPageNumber = btOutput.ContractExecutionPlansPageNumber;
@@ -1407,6 +1438,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				dc.BPINCode = btOutput.BPINCode;
 				dc.BPINYear = btOutput.BPINYear;
 				dc.CallBPINWebService = btOutput.CallBPINWebService;
+				if (btOutput.AssignationHistory != null) dc.AssignationHistory = TransformEntityListToDataContractList(btOutput.AssignationHistory, (System.Func<AlneDex.Entities.Community.Tendering.GetAssignationHistoryItemsByContractDetailQueryResultSet, DCIns.GetAssignationHistoryItemsByContractDetailQueryResultSetDataContract>)Transform);
 				dc.ValueOfAdvancedPayment = btOutput.ValueOfAdvancedPayment;
 				dc.FiduciaryEntityDescription = btOutput.FiduciaryEntityDescription;
 				dc.CheckTimestampBalance = btOutput.CheckTimestampBalance;
@@ -1460,6 +1492,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.InitHolidayManagementModelResponseMessage();
+				if (btOutput.MatchingResult != null) dc.MatchingResult = TransformEntityListToDataContractList(btOutput.MatchingResult, (System.Func<AlneDex.Entities.Community.Tendering.HolidayIndexedSearchQueryResultSet, DCIns.HolidayIndexedSearchQueryResultSetDataContract>)Transform);
 				dc.DisplayAdvancedParams = btOutput.DisplayAdvancedParams;
 				dc.SearchExecuted = btOutput.SearchExecuted;
 				dc.PageNumber = btOutput.PageNumber;
@@ -1538,6 +1571,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				dc.CurrencyCode = btOutput.CurrencyCode;
 				dc.CancelCompanyName = btOutput.CancelCompanyName;
 				dc.IsVisibleAccessToDocumentsRequiresPayme = btOutput.IsVisibleAccessToDocumentsRequiresPayme;
+				if (btOutput.PlanedAcquisitionResult != null) dc.PlanedAcquisitionResult = TransformEntityListToDataContractList(btOutput.PlanedAcquisitionResult, (System.Func<AlneDex.Entities.Community.Tendering.PlanedAcquisitionsSupplierQueryResultSet, DCIns.PlanedAcquisitionsSupplierQueryResultSetDataContract>)Transform);
 				dc.AcquisitionsEstimatedTotalValue = btOutput.AcquisitionsEstimatedTotalValue;
 				dc.PlannedAcquisitionsCount = btOutput.PlannedAcquisitionsCount;
 				dc.ShowAppEstimatedTotalValue = btOutput.ShowAppEstimatedTotalValue;
@@ -1549,6 +1583,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				if (btOutput.AuctionExtensionMethod != null) dc.AuctionExtensionMethod = Transform(btOutput.AuctionExtensionMethod);
 				dc.MinProcedureValue = btOutput.MinProcedureValue;
 				dc.MaxProcedureValue = btOutput.MaxProcedureValue;
+				if (btOutput.Schedule != null) dc.Schedule = TransformEntityListToDataContractList(btOutput.Schedule, (System.Func<AlneDex.Entities.Community.Tendering.ContractNoticeDate, DCIns.ContractNoticeDateDataContract>)Transform);
 				dc.AllowVisitsToThePlaceOfWork = btOutput.AllowVisitsToThePlaceOfWork;
 				dc.DueDateForVisits = btOutput.DueDateForVisits;
 				dc.AdditionalInformation = btOutput.AdditionalInformation;
@@ -1567,6 +1602,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				if (btOutput.CurrentNoticeLots != null) dc.CurrentNoticeLots = Transform(btOutput.CurrentNoticeLots);
 				dc.LimitRepliesToSmallCompanies = btOutput.LimitRepliesToSmallCompanies;
 				dc.SelectedItemId = btOutput.SelectedItemId;
+				if (btOutput.WarrantyDocuments != null) dc.WarrantyDocuments = TransformEntityListToDataContractList(btOutput.WarrantyDocuments, (System.Func<AlneDex.Entities.Community.Tendering.ContractNoticeDocument, DCIns.ContractNoticeDocumentDataContract>)Transform);
 				dc.ContentErrorMessage = btOutput.ContentErrorMessage;
 			}
 			return dc;
@@ -1580,6 +1616,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (dc != null)
 			{
 				btInput = new BTIns.InitPageRedirectionManagementModelBusinessTransactionInput();
+				btInput.PerpectiveName = dc.PerpectiveName;
+				btInput.LoggedUserCode = dc.LoggedUserCode;
+				btInput.ControllerScreenCode = dc.ControllerScreenCode;
+				btInput.ControllerInitActionName = dc.ControllerInitActionName;
 			}
 			return btInput;
 		}
@@ -1668,6 +1708,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.NumericTermGetAllResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = TransformEntityListToDataContractList(btOutput.QueryResult, (System.Func<AlneDex.Entities.Community.Tendering.NumericTerm, DCIns.NumericTermDataContract>)Transform);
 			}
 			return dc;
 		}
@@ -1712,6 +1753,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.PPCatalogSearchResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = TransformEntityListToDataContractList(btOutput.QueryResult, (System.Func<AlneDex.Entities.Community.Tendering.PPCatalogSearchQueryResultSet, DCIns.PPCatalogSearchQueryResultSetDataContract>)Transform);
 			}
 			return dc;
 		}
@@ -2120,6 +2162,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.WarrantyModificationGetAllResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = TransformEntityListToDataContractList(btOutput.QueryResult, (System.Func<AlneDex.Entities.Community.Tendering.WarrantyModification, DCIns.WarrantyModificationDataContract>)Transform);
 			}
 			return dc;
 		}
@@ -2148,5 +2191,435 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		}
 		#endregion WarrantyPurposeGetAll
 
+		#region element transforms
+		public static DCIns.AuctionDescriptionUserAttributeDataContract Transform(AlneDex.Entities.Community.Tendering.AuctionDescriptionUserAttribute ent)
+		{
+			if (ent == null) return null;
+			DCIns.AuctionDescriptionUserAttributeDataContract dc = new DCIns.AuctionDescriptionUserAttributeDataContract();
+			dc.Name = ent.Name;
+			dc.Key = ent.Key;
+			dc.Value = ent.Value;
+			dc.Text = ent.Text;
+			dc.MetaUserAttributeId = ent.MetaUserAttributeId;
+			dc.Type = ent.Type;
+			dc.IsRequired = ent.IsRequired;
+			dc.LimitedValues = ent.LimitedValues;
+			dc.IsMultiSelection = ent.IsMultiSelection;
+			dc.EventTarget = ent.EventTarget;
+			dc.AssemblyLocation = ent.AssemblyLocation;
+			dc.AssemblyClass = ent.AssemblyClass;
+			dc.AssemblyMethod = ent.AssemblyMethod;
+			dc.AuctionDescriptionIdId = ent.AuctionDescriptionIdId;
+			dc.Id = ent.Id;
+			dc.VersionNumber = ent.VersionNumber;
+			dc.InternalUID = ent.InternalUID;
+			return dc;
+		}
+		public static DCIns.AuctionRoundUserAttributeDataContract Transform(AlneDex.Entities.Community.Tendering.AuctionRoundUserAttribute ent)
+		{
+			if (ent == null) return null;
+			DCIns.AuctionRoundUserAttributeDataContract dc = new DCIns.AuctionRoundUserAttributeDataContract();
+			dc.Name = ent.Name;
+			dc.Key = ent.Key;
+			dc.Value = ent.Value;
+			dc.Text = ent.Text;
+			dc.MetaUserAttributeId = ent.MetaUserAttributeId;
+			dc.Type = ent.Type;
+			dc.IsRequired = ent.IsRequired;
+			dc.LimitedValues = ent.LimitedValues;
+			dc.IsMultiSelection = ent.IsMultiSelection;
+			dc.EventTarget = ent.EventTarget;
+			dc.AssemblyLocation = ent.AssemblyLocation;
+			dc.AssemblyClass = ent.AssemblyClass;
+			dc.AssemblyMethod = ent.AssemblyMethod;
+			dc.AuctionRoundIdId = ent.AuctionRoundIdId;
+			dc.Id = ent.Id;
+			dc.VersionNumber = ent.VersionNumber;
+			dc.InternalUID = ent.InternalUID;
+			return dc;
+		}
+		public static DCIns.PageRedirectionDataContract Transform(AlneDex.Entities.Community.Tendering.PageRedirection ent)
+		{
+			if (ent == null) return null;
+			DCIns.PageRedirectionDataContract dc = new DCIns.PageRedirectionDataContract();
+			dc.Title = ent.Title;
+			dc.ActiveFrom = ent.ActiveFrom;
+			dc.ActiveUntil = ent.ActiveUntil;
+			dc.Canceled = ent.Canceled;
+			dc.Id = ent.Id;
+			dc.VersionNumber = ent.VersionNumber;
+			dc.InternalUID = ent.InternalUID;
+			return dc;
+		}
+		public static DCIns.BusinessIndicatorsIndexedSearchQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.BusinessIndicatorsIndexedSearchQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			DCIns.BusinessIndicatorsIndexedSearchQueryResultSetDataContract dc = new DCIns.BusinessIndicatorsIndexedSearchQueryResultSetDataContract();
+			dc.RequestReference = ent.RequestReference;
+			dc.RequestName = ent.RequestName;
+			dc.RepliesDate = ent.RepliesDate;
+			dc.AwardDate = ent.AwardDate;
+			dc.AwardValue = ent.AwardValue;
+			dc.BuyerName = ent.BuyerName;
+			dc.ContractNoticeId = ent.ContractNoticeId;
+			dc.ContractNoticeUniqueIdentifier = ent.ContractNoticeUniqueIdentifier;
+			dc.ProcedureCurrencyCode = ent.ProcedureCurrencyCode;
+			return dc;
+		}
+		public static DCIns.AuctionDescriptionDataContract Transform(AlneDex.Entities.Community.Tendering.AuctionDescription ent)
+		{
+			if (ent == null) return null;
+			DCIns.AuctionDescriptionDataContract dc = new DCIns.AuctionDescriptionDataContract();
+			dc.ContractNoticeId = ent.ContractNoticeId;
+			dc.NegotiationRoundNoticeId = ent.NegotiationRoundNoticeId;
+			dc.RequestUniqueIdentifier = ent.RequestUniqueIdentifier;
+			dc.NumberOfRounds = ent.NumberOfRounds;
+			dc.AllowEachBidderToViewTheirCurrentSubmitedValues = ent.AllowEachBidderToViewTheirCurrentSubmitedValues;
+			dc.AllowEachBidderToViewTheirRankingPosition = ent.AllowEachBidderToViewTheirRankingPosition;
+			dc.AllowEachBidderToViewBestAuctionValue = ent.AllowEachBidderToViewBestAuctionValue;
+			dc.AllowEachBidderToKnowTheNumberOfParticipants = ent.AllowEachBidderToKnowTheNumberOfParticipants;
+			dc.AllowEachBidderToViewTheirEvaluationScore = ent.AllowEachBidderToViewTheirEvaluationScore;
+			dc.AllowEachBidderToViewOtherParticipantsEvaluation = ent.AllowEachBidderToViewOtherParticipantsEvaluation;
+			dc.AllowEachBidderToViewOtherParticipantsSubmittedValues = ent.AllowEachBidderToViewOtherParticipantsSubmittedValues;
+			dc.AuctionStartDateTime = ent.AuctionStartDateTime;
+			dc.AuctionEndDateTime = ent.AuctionEndDateTime;
+			dc.ManualyInsertedNumberOfRounds = ent.ManualyInsertedNumberOfRounds;
+			dc.MinimumPercentage = ent.MinimumPercentage;
+			dc.MaximumPercentage = ent.MaximumPercentage;
+			dc.AuctionMinProcedureValue = ent.AuctionMinProcedureValue;
+			dc.AuctionMaxProcedureValue = ent.AuctionMaxProcedureValue;
+			dc.AuctionPublishParticipantsDateTime = ent.AuctionPublishParticipantsDateTime;
+			dc.AuctionPublishingDate = ent.AuctionPublishingDate;
+			dc.Id = ent.Id;
+			dc.VersionNumber = ent.VersionNumber;
+			dc.InternalUID = ent.InternalUID;
+			return dc;
+		}
+		public static DCIns.AwardReportDetailDataContract Transform(AlneDex.Entities.Community.Tendering.AwardReportDetail ent)
+		{
+			if (ent == null) return null;
+			DCIns.AwardReportDetailDataContract dc = new DCIns.AwardReportDetailDataContract();
+			dc.ReportUniqueIdentifier = ent.ReportUniqueIdentifier;
+			dc.ReportID = ent.ReportID;
+			dc.ReportSentDate = ent.ReportSentDate;
+			dc.ReportSentUserCode = ent.ReportSentUserCode;
+			dc.AwardDetailAwardReportDetailsId = ent.AwardDetailAwardReportDetailsId;
+			dc.Id = ent.Id;
+			dc.VersionNumber = ent.VersionNumber;
+			dc.InternalUID = ent.InternalUID;
+			return dc;
+		}
+		public static DCIns.ResponsibleForPaymentAuthorizationDataContract Transform(AlneDex.Entities.Community.Tendering.ResponsibleForPaymentAuthorization ent)
+		{
+			if (ent == null) return null;
+			DCIns.ResponsibleForPaymentAuthorizationDataContract dc = new DCIns.ResponsibleForPaymentAuthorizationDataContract();
+			dc.Name = ent.Name;
+			dc.Code = ent.Code;
+			dc.TypeOfDocument = ent.TypeOfDocument;
+			dc.DocumentNumber = ent.DocumentNumber;
+			dc.WasNotified = ent.WasNotified;
+			dc.ContractDetailResponsiblesForPaymentAuthorizationId = ent.ContractDetailResponsiblesForPaymentAuthorizationId;
+			dc.UniqueIdentifier = ent.UniqueIdentifier;
+			dc.Id = ent.Id;
+			dc.VersionNumber = ent.VersionNumber;
+			dc.InternalUID = ent.InternalUID;
+			return dc;
+		}
+		public static DCIns.ContractInvoiceDataContract Transform(AlneDex.Entities.Community.Tendering.ContractInvoice ent)
+		{
+			if (ent == null) return null;
+			DCIns.ContractInvoiceDataContract dc = new DCIns.ContractInvoiceDataContract();
+			dc.ApprovalDate = ent.ApprovalDate;
+			dc.ApprovalUser = ent.ApprovalUser;
+			dc.AssociatedBudgetItemCode = ent.AssociatedBudgetItemCode;
+			dc.AssociatedBudgetItemId = ent.AssociatedBudgetItemId;
+			dc.AssociatedExecutionPlanItemName = ent.AssociatedExecutionPlanItemName;
+			dc.CUFECode = ent.CUFECode;
+			dc.CUFEValidatedBySupplier = ent.CUFEValidatedBySupplier;
+			dc.CancelReason = ent.CancelReason;
+			dc.ContractCurrencyCode = ent.ContractCurrencyCode;
+			dc.IsPaid = ent.IsPaid;
+			dc.ObligedInvoiceElectronically = ent.ObligedInvoiceElectronically;
+			dc.OriginatedOnProcurementContract = ent.OriginatedOnProcurementContract;
+			dc.RealPaymentDate = ent.RealPaymentDate;
+			dc.RejectReason = ent.RejectReason;
+			dc.ContractUniqueIdentifer = ent.ContractUniqueIdentifer;
+			dc.IsBuyerSide = ent.IsBuyerSide;
+			dc.PaymentId = ent.PaymentId;
+			dc.InvoiceNumber = ent.InvoiceNumber;
+			dc.AuthorizationCode = ent.AuthorizationCode;
+			dc.IssueDate = ent.IssueDate;
+			dc.DueDate = ent.DueDate;
+			dc.NetValue = ent.NetValue;
+			dc.TotalValue = ent.TotalValue;
+			dc.Notes = ent.Notes;
+			dc.OriginalDeliveryDate = ent.OriginalDeliveryDate;
+			dc.CaseNumber = ent.CaseNumber;
+			dc.PaymentPlanValue = ent.PaymentPlanValue;
+			dc.ExpectedTotalValue = ent.ExpectedTotalValue;
+			dc.ExpectedInvoiceIssueDate = ent.ExpectedInvoiceIssueDate;
+			dc.OriginalReceptionDate = ent.OriginalReceptionDate;
+			dc.PaymentEstimatedDate = ent.PaymentEstimatedDate;
+			dc.AmortizationPercentage = ent.AmortizationPercentage;
+			dc.AmortizationValue = ent.AmortizationValue;
+			dc.ValueToPay = ent.ValueToPay;
+			dc.Id = ent.Id;
+			dc.VersionNumber = ent.VersionNumber;
+			dc.InternalUID = ent.InternalUID;
+			return dc;
+		}
+		public static DCIns.GetAssociatedProceduresByCompanyGroupCodeQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetAssociatedProceduresByCompanyGroupCodeQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			DCIns.GetAssociatedProceduresByCompanyGroupCodeQueryResultSetDataContract dc = new DCIns.GetAssociatedProceduresByCompanyGroupCodeQueryResultSetDataContract();
+			dc.Reference = ent.Reference;
+			dc.Description = ent.Description;
+			dc.Buyer = ent.Buyer;
+			dc.Type = ent.Type;
+			dc.SubmissionDate = ent.SubmissionDate;
+			dc.ContractNoticeUniqueIdentifier = ent.ContractNoticeUniqueIdentifier;
+			return dc;
+		}
+		public static DCIns.GetContractExecutionDocumentsByProcurementContractReferenceQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetContractExecutionDocumentsByProcurementContractReferenceQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			DCIns.GetContractExecutionDocumentsByProcurementContractReferenceQueryResultSetDataContract dc = new DCIns.GetContractExecutionDocumentsByProcurementContractReferenceQueryResultSetDataContract();
+			dc.TagId = ent.TagId;
+			dc.TagName = ent.TagName;
+			dc.TagDocId = ent.TagDocId;
+			dc.DocumentId = ent.DocumentId;
+			dc.Description = ent.Description;
+			return dc;
+		}
+		public static DCIns.GetContractExecutionPlansByContractDetailQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetContractExecutionPlansByContractDetailQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			DCIns.GetContractExecutionPlansByContractDetailQueryResultSetDataContract dc = new DCIns.GetContractExecutionPlansByContractDetailQueryResultSetDataContract();
+			dc.PlanId = ent.PlanId;
+			dc.PlanReference = ent.PlanReference;
+			dc.PlanUniqueIdentifier = ent.PlanUniqueIdentifier;
+			dc.ExpectedDeliveryDate = ent.ExpectedDeliveryDate;
+			dc.RealDeliveryDate = ent.RealDeliveryDate;
+			dc.ExpectedPercentageOfExecution = ent.ExpectedPercentageOfExecution;
+			dc.RealPercentageOfExecution = ent.RealPercentageOfExecution;
+			dc.DeliveryObservations = ent.DeliveryObservations;
+			return dc;
+		}
+		public static DCIns.PartyInfoDataContract Transform(AlneDex.Entities.Community.Tendering.PartyInfo ent)
+		{
+			if (ent == null) return null;
+			DCIns.PartyInfoDataContract dc = new DCIns.PartyInfoDataContract();
+			dc.CompanyCode = ent.CompanyCode;
+			dc.InternalUID = ent.InternalUID;
+			return dc;
+		}
+		public static DCIns.GetContractNoticeInfoByPPIQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetContractNoticeInfoByPPIQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			DCIns.GetContractNoticeInfoByPPIQueryResultSetDataContract dc = new DCIns.GetContractNoticeInfoByPPIQueryResultSetDataContract();
+			dc.Id = ent.Id;
+			dc.RequestName = ent.RequestName;
+			dc.UniqueIdentifier = ent.UniqueIdentifier;
+			dc.RequestReference = ent.RequestReference;
+			dc.Description = ent.Description;
+			dc.BusinessOperationName = ent.BusinessOperationName;
+			dc.DueDateForReceivingReplies = ent.DueDateForReceivingReplies;
+			dc.RequestOnlinePublishingDate = ent.RequestOnlinePublishingDate;
+			dc.ContractExecutionEndDate = ent.ContractExecutionEndDate;
+			dc.Market = ent.Market;
+			dc.ProcedureProfileName = ent.ProcedureProfileName;
+			dc.ProcedureProfileVersion = ent.ProcedureProfileVersion;
+			dc.ProfileDocUniqueName = ent.ProfileDocUniqueName;
+			dc.TimeZone = ent.TimeZone;
+			dc.RequestType = ent.RequestType;
+			dc.PPI = ent.PPI;
+			dc.ProcedureCountryCode = ent.ProcedureCountryCode;
+			dc.IsPublic = ent.IsPublic;
+			return dc;
+		}
+		public static DCIns.GetContractNoticesUniqueIdentifiersByPPIQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetContractNoticesUniqueIdentifiersByPPIQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			DCIns.GetContractNoticesUniqueIdentifiersByPPIQueryResultSetDataContract dc = new DCIns.GetContractNoticesUniqueIdentifiersByPPIQueryResultSetDataContract();
+			dc.UniqueIdentifier = ent.UniqueIdentifier;
+			return dc;
+		}
+		public static DCIns.GetExecutionDocumentsByContractDetailUniqueIdentifierQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetExecutionDocumentsByContractDetailUniqueIdentifierQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			DCIns.GetExecutionDocumentsByContractDetailUniqueIdentifierQueryResultSetDataContract dc = new DCIns.GetExecutionDocumentsByContractDetailUniqueIdentifierQueryResultSetDataContract();
+			dc.Id = ent.Id;
+			dc.Description = ent.Description;
+			dc.FileName = ent.FileName;
+			dc.UploadedBy = ent.UploadedBy;
+			return dc;
+		}
+		public static DCIns.GetExecutionDocumentsTagsByProcurementContractUniqueIdentifierQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetExecutionDocumentsTagsByProcurementContractUniqueIdentifierQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			DCIns.GetExecutionDocumentsTagsByProcurementContractUniqueIdentifierQueryResultSetDataContract dc = new DCIns.GetExecutionDocumentsTagsByProcurementContractUniqueIdentifierQueryResultSetDataContract();
+			dc.Name = ent.Name;
+			dc.DocumentTags = ent.DocumentTags;
+			return dc;
+		}
+		public static DCIns.GetLanguagesFromContractNoticeQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetLanguagesFromContractNoticeQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			DCIns.GetLanguagesFromContractNoticeQueryResultSetDataContract dc = new DCIns.GetLanguagesFromContractNoticeQueryResultSetDataContract();
+			dc.LocalizationCode = ent.LocalizationCode;
+			return dc;
+		}
+		public static DCIns.GetOriginatorPartyByRequestUniqueIdentifierQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetOriginatorPartyByRequestUniqueIdentifierQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			DCIns.GetOriginatorPartyByRequestUniqueIdentifierQueryResultSetDataContract dc = new DCIns.GetOriginatorPartyByRequestUniqueIdentifierQueryResultSetDataContract();
+			dc.PartyUniqueIdentifier = ent.PartyUniqueIdentifier;
+			dc.PartyName = ent.PartyName;
+			dc.ProcedureProfileId = ent.ProcedureProfileId;
+			return dc;
+		}
+		public static DCIns.HolidayCalendarSearchQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.HolidayCalendarSearchQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			DCIns.HolidayCalendarSearchQueryResultSetDataContract dc = new DCIns.HolidayCalendarSearchQueryResultSetDataContract();
+			dc.Name = ent.Name;
+			dc.Date = ent.Date;
+			dc.Description = ent.Description;
+			return dc;
+		}
+		public static DCIns.HolidayIndexedSearchQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.HolidayIndexedSearchQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			DCIns.HolidayIndexedSearchQueryResultSetDataContract dc = new DCIns.HolidayIndexedSearchQueryResultSetDataContract();
+			dc.Id = ent.Id;
+			dc.PublicHolidayId = ent.PublicHolidayId;
+			dc.Name = ent.Name;
+			dc.Description = ent.Description;
+			dc.CountryCode = ent.CountryCode;
+			dc.Date = ent.Date;
+			return dc;
+		}
+		public static DCIns.ContractDetailModificationDataContract Transform(AlneDex.Entities.Community.Tendering.ContractDetailModification ent)
+		{
+			if (ent == null) return null;
+			DCIns.ContractDetailModificationDataContract dc = new DCIns.ContractDetailModificationDataContract();
+			dc.UniqueIdentifier = ent.UniqueIdentifier;
+			dc.ContractModificationUniqueIdentifier = ent.ContractModificationUniqueIdentifier;
+			dc.ProcurementContractUniqueIdentifier = ent.ProcurementContractUniqueIdentifier;
+			dc.CreationDate = ent.CreationDate;
+			dc.ApprovalDate = ent.ApprovalDate;
+			dc.ContractPreviousVersion = ent.ContractPreviousVersion;
+			dc.ContractPreviousVersionFileId = ent.ContractPreviousVersionFileId;
+			dc.ModificationPurpose = ent.ModificationPurpose;
+			dc.HasSupplierWorkflow = ent.HasSupplierWorkflow;
+			dc.ContractDetailStartState = ent.ContractDetailStartState;
+			dc.Id = ent.Id;
+			dc.VersionNumber = ent.VersionNumber;
+			dc.InternalUID = ent.InternalUID;
+			return dc;
+		}
+		public static DCIns.GetAssignationHistoryItemsByContractDetailQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetAssignationHistoryItemsByContractDetailQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			DCIns.GetAssignationHistoryItemsByContractDetailQueryResultSetDataContract dc = new DCIns.GetAssignationHistoryItemsByContractDetailQueryResultSetDataContract();
+			dc.Position = ent.Position;
+			dc.Name = ent.Name;
+			dc.FollowUpDate = ent.FollowUpDate;
+			dc.ChangedBy = ent.ChangedBy;
+			return dc;
+		}
+		public static DCIns.PlanedAcquisitionsSupplierQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.PlanedAcquisitionsSupplierQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			DCIns.PlanedAcquisitionsSupplierQueryResultSetDataContract dc = new DCIns.PlanedAcquisitionsSupplierQueryResultSetDataContract();
+			dc.Id = ent.Id;
+			dc.Categories = ent.Categories;
+			dc.Description = ent.Description;
+			dc.PPCUniqueName = ent.PPCUniqueName;
+			dc.ExpectedTotalValue = ent.ExpectedTotalValue;
+			dc.BusinessOperation = ent.BusinessOperation;
+			dc.SubProcedureTypeCode = ent.SubProcedureTypeCode;
+			return dc;
+		}
+		public static DCIns.ContractNoticeDateDataContract Transform(AlneDex.Entities.Community.Tendering.ContractNoticeDate ent)
+		{
+			if (ent == null) return null;
+			DCIns.ContractNoticeDateDataContract dc = new DCIns.ContractNoticeDateDataContract();
+			dc.Label = ent.Label;
+			dc.LabelTranslatorKey = ent.LabelTranslatorKey;
+			dc.SelectedDateTime = ent.SelectedDateTime;
+			dc.Order = ent.Order;
+			dc.ShowInContractNotice = ent.ShowInContractNotice;
+			dc.OpeningEnvelopeIndex = ent.OpeningEnvelopeIndex;
+			dc.RequestUniqueName = ent.RequestUniqueName;
+			dc.ContractNoticeScheduleId = ent.ContractNoticeScheduleId;
+			dc.Id = ent.Id;
+			dc.VersionNumber = ent.VersionNumber;
+			dc.InternalUID = ent.InternalUID;
+			return dc;
+		}
+		public static DCIns.ContractNoticeDocumentDataContract Transform(AlneDex.Entities.Community.Tendering.ContractNoticeDocument ent)
+		{
+			if (ent == null) return null;
+			DCIns.ContractNoticeDocumentDataContract dc = new DCIns.ContractNoticeDocumentDataContract();
+			dc.DocumentName = ent.DocumentName;
+			dc.DocumentFileId = ent.DocumentFileId;
+			dc.DocumentDescription = ent.DocumentDescription;
+			dc.DocumentKeyLocation = ent.DocumentKeyLocation;
+			dc.Order = ent.Order;
+			dc.DocumentId = ent.DocumentId;
+			dc.IsPaid = ent.IsPaid;
+			dc.IsPublic = ent.IsPublic;
+			dc.QuestionnaireDoc = ent.QuestionnaireDoc;
+			dc.DocumentSize = ent.DocumentSize;
+			dc.DocumentUploadedDateTime = ent.DocumentUploadedDateTime;
+			dc.SubmissionAlsoInPaper = ent.SubmissionAlsoInPaper;
+			dc.ShowAdditionalInformation = ent.ShowAdditionalInformation;
+			dc.AdditionalInformation = ent.AdditionalInformation;
+			dc.ContractDocumentUniqueIdentifier = ent.ContractDocumentUniqueIdentifier;
+			dc.WarrantyDocumentUniqueIdentifier = ent.WarrantyDocumentUniqueIdentifier;
+			dc.DocumentFileHash = ent.DocumentFileHash;
+			dc.DocumentFileHashSha1 = ent.DocumentFileHashSha1;
+			dc.TagUploadedBy = ent.TagUploadedBy;
+			dc.SerializedSignatures = ent.SerializedSignatures;
+			dc.ContractNoticeDocListContractNoticeDocumentsId = ent.ContractNoticeDocListContractNoticeDocumentsId;
+			dc.Id = ent.Id;
+			dc.VersionNumber = ent.VersionNumber;
+			dc.InternalUID = ent.InternalUID;
+			return dc;
+		}
+		public static DCIns.NumericTermDataContract Transform(AlneDex.Entities.Community.Tendering.NumericTerm ent)
+		{
+			if (ent == null) return null;
+			DCIns.NumericTermDataContract dc = new DCIns.NumericTermDataContract();
+			dc.SignificativeDigits = ent.SignificativeDigits;
+			dc.Value = ent.Value;
+			dc.Id = ent.Id;
+			dc.VersionNumber = ent.VersionNumber;
+			dc.InternalUID = ent.InternalUID;
+			return dc;
+		}
+		public static DCIns.PPCatalogSearchQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.PPCatalogSearchQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			DCIns.PPCatalogSearchQueryResultSetDataContract dc = new DCIns.PPCatalogSearchQueryResultSetDataContract();
+			dc.Id = ent.Id;
+			dc.Name = ent.Name;
+			dc.Label = ent.Label;
+			return dc;
+		}
+		public static DCIns.WarrantyModificationDataContract Transform(AlneDex.Entities.Community.Tendering.WarrantyModification ent)
+		{
+			if (ent == null) return null;
+			DCIns.WarrantyModificationDataContract dc = new DCIns.WarrantyModificationDataContract();
+			dc.UserCode = ent.UserCode;
+			dc.Date = ent.Date;
+			dc.UniqueIdentifier = ent.UniqueIdentifier;
+			dc.Id = ent.Id;
+			dc.VersionNumber = ent.VersionNumber;
+			dc.InternalUID = ent.InternalUID;
+			return dc;
+		}
+		#endregion element transforms
 	}
 }
