@@ -61,6 +61,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.AssignationHistoryItemGetByIdResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
 			}
 			return dc;
 		}
@@ -143,6 +144,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.AuctionRoundUserAttributeGetByIdResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
 			}
 			return dc;
 		}
@@ -374,6 +376,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.CheckCompanyCanCreatePublicityAmendmentByCodeResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
 			}
 			return dc;
 		}
@@ -508,6 +511,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.ContractNoticeInfoByPPIResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
 			}
 			return dc;
 		}
@@ -639,6 +643,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.GetAuctionByContractUniqueIdentifierResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
 			}
 			return dc;
 		}
@@ -662,6 +667,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.GetAuctionByNegotiationUniqueIdentifierResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
 			}
 			return dc;
 		}
@@ -685,6 +691,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.GetBiddersRepliesListByIdResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
 			}
 			return dc;
 		}
@@ -810,6 +817,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (dc != null)
 			{
 				btInput = new BTIns.GetContractNoticeAttachmentsSizebyPPIBusinessTransactionInput();
+				if (dc.QueryParameters != null) btInput.QueryParameters = Transform(dc.QueryParameters);
 			}
 			return btInput;
 		}
@@ -819,6 +827,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.GetContractNoticeAttachmentsSizebyPPIResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
 			}
 			return dc;
 		}
@@ -1086,6 +1095,9 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.GetNegotiationRoundNoticeDataForNegotiationReplySubmissionResponseMessage();
+				if (btOutput.NegotiationRoundNotice != null) dc.NegotiationRoundNotice = Transform(btOutput.NegotiationRoundNotice);
+				if (btOutput.BuyerParty != null) dc.BuyerParty = Transform(btOutput.BuyerParty);
+				if (btOutput.SupplierParty != null) dc.SupplierParty = Transform(btOutput.SupplierParty);
 			}
 			return dc;
 		}
@@ -1181,6 +1193,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.GetPublicContractInvoiceByPaymentIdAndContractUniqueIdentifierResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
 			}
 			return dc;
 		}
@@ -1233,6 +1246,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (dc != null)
 			{
 				btInput = new BTIns.GetScheduledPageRedirectionsBusinessTransactionInput();
+				if (dc.QueryParameters != null) btInput.QueryParameters = Transform(dc.QueryParameters);
 			}
 			return btInput;
 		}
@@ -1305,6 +1319,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (dc != null)
 			{
 				btInput = new BTIns.HasContractDetailForProcurementContractBusinessTransactionInput();
+				if (dc.QueryParameters != null) btInput.QueryParameters = Transform(dc.QueryParameters);
 			}
 			return btInput;
 		}
@@ -1314,6 +1329,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.HasContractDetailForProcurementContractResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
 			}
 			return dc;
 		}
@@ -1362,6 +1378,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (dc != null)
 			{
 				btInput = new BTIns.HolidayIndexedSearchBusinessTransactionInput();
+				if (dc.QueryParameters != null) btInput.QueryParameters = Transform(dc.QueryParameters);
 			}
 			return btInput;
 		}
@@ -1399,6 +1416,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.InitContractDetailViewModelResponseMessage();
+				if (btOutput.CurrentContractUserApproval != null) dc.CurrentContractUserApproval = Transform(btOutput.CurrentContractUserApproval);
 				dc.IsFromMarketplace = btOutput.IsFromMarketplace;
 				if (btOutput.ContractDetail != null) dc.ContractDetail = Transform(btOutput.ContractDetail);
 				if (btOutput.CurrentRequest != null) dc.CurrentRequest = Transform(btOutput.CurrentRequest);
@@ -1479,6 +1497,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (dc != null)
 			{
 				btInput = new BTIns.InitHolidayManagementModelBusinessTransactionInput();
+				if (dc.InitialSearchParameters != null) btInput.InitialSearchParameters = Transform(dc.InitialSearchParameters);
 				btInput.PerpectiveName = dc.PerpectiveName;
 				btInput.LoggedUserCode = dc.LoggedUserCode;
 				btInput.ControllerScreenCode = dc.ControllerScreenCode;
@@ -1492,6 +1511,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.InitHolidayManagementModelResponseMessage();
+				if (btOutput.SearchCriteria != null) dc.SearchCriteria = Transform(btOutput.SearchCriteria);
 				if (btOutput.MatchingResult != null) dc.MatchingResult = TransformEntityListToDataContractList(btOutput.MatchingResult, (System.Func<AlneDex.Entities.Community.Tendering.HolidayIndexedSearchQueryResultSet, DCIns.HolidayIndexedSearchQueryResultSetDataContract>)Transform);
 				dc.DisplayAdvancedParams = btOutput.DisplayAdvancedParams;
 				dc.SearchExecuted = btOutput.SearchExecuted;
@@ -1526,6 +1546,10 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.InitOpportunityDetailModelResponseMessage();
+				if (btOutput.CurrentPublishedInterestedList != null) dc.CurrentPublishedInterestedList = Transform(btOutput.CurrentPublishedInterestedList);
+				if (btOutput.CurrentBiddersRepliesList != null) dc.CurrentBiddersRepliesList = Transform(btOutput.CurrentBiddersRepliesList);
+				if (btOutput.ContractNoticeCancelData != null) dc.ContractNoticeCancelData = Transform(btOutput.ContractNoticeCancelData);
+				if (btOutput.Auction != null) dc.Auction = Transform(btOutput.Auction);
 				dc.ShowEvaluations = btOutput.ShowEvaluations;
 				dc.CurrentNoticeUID = btOutput.CurrentNoticeUID;
 				dc.MainClassification = btOutput.MainClassification;
@@ -1616,6 +1640,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (dc != null)
 			{
 				btInput = new BTIns.InitPageRedirectionManagementModelBusinessTransactionInput();
+				if (dc.InitialSearchParameters != null) btInput.InitialSearchParameters = Transform(dc.InitialSearchParameters);
 				btInput.PerpectiveName = dc.PerpectiveName;
 				btInput.LoggedUserCode = dc.LoggedUserCode;
 				btInput.ControllerScreenCode = dc.ControllerScreenCode;
@@ -1732,6 +1757,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.NumericTermGetByIdResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
 			}
 			return dc;
 		}
@@ -1744,6 +1770,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (dc != null)
 			{
 				btInput = new BTIns.PPCatalogSearchBusinessTransactionInput();
+				if (dc.QueryParameters != null) btInput.QueryParameters = Transform(dc.QueryParameters);
 			}
 			return btInput;
 		}
@@ -1777,6 +1804,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.PageRedirectionGetByIdResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
 			}
 			return dc;
 		}
@@ -1838,6 +1866,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.ResponsibleForPaymentAuthorizationGetByIdResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
 			}
 			return dc;
 		}
@@ -2618,6 +2647,256 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			dc.Id = ent.Id;
 			dc.VersionNumber = ent.VersionNumber;
 			dc.InternalUID = ent.InternalUID;
+			return dc;
+		}
+		public static DCIns.NegotiationRoundNoticeDataContract Transform(AlneDex.Entities.Community.Tendering.NegotiationRoundNotice ent)
+		{
+			if (ent == null) return null;
+			DCIns.NegotiationRoundNoticeDataContract dc = new DCIns.NegotiationRoundNoticeDataContract();
+			dc.RequestName = ent.RequestName;
+			dc.RequestDescription = ent.RequestDescription;
+			dc.RoundNumber = ent.RoundNumber;
+			dc.UniqueIdentifier = ent.UniqueIdentifier;
+			dc.PPI = ent.PPI;
+			dc.NegotiationRequestUniqueIdentifier = ent.NegotiationRequestUniqueIdentifier;
+			dc.BuyerDossierUniqueIdentifier = ent.BuyerDossierUniqueIdentifier;
+			dc.ProcedureRequestUniqueIdentifier = ent.ProcedureRequestUniqueIdentifier;
+			dc.BusinessOperationName = ent.BusinessOperationName;
+			dc.LegalFrameWorkName = ent.LegalFrameWorkName;
+			dc.ProcedureProfileName = ent.ProcedureProfileName;
+			dc.ProcedureProfileLabel = ent.ProcedureProfileLabel;
+			dc.ProcedureProfileVersion = ent.ProcedureProfileVersion;
+			dc.Market = ent.Market;
+			dc.NegotiationStartDate = ent.NegotiationStartDate;
+			dc.NegotiationEndDate = ent.NegotiationEndDate;
+			dc.QuestionnaireFileId = ent.QuestionnaireFileId;
+			dc.QuestionnaireKeyLocation = ent.QuestionnaireKeyLocation;
+			dc.LimitRepliesToSmallCompanies = ent.LimitRepliesToSmallCompanies;
+			dc.NumberOfInvitesKnown = ent.NumberOfInvitesKnown;
+			dc.OtherBiddersKnown = ent.OtherBiddersKnown;
+			dc.RankingBeforeNegotiationKnown = ent.RankingBeforeNegotiationKnown;
+			dc.ScoreBeforeNegotiationKnown = ent.ScoreBeforeNegotiationKnown;
+			dc.RankingDuringNegotiationKnown = ent.RankingDuringNegotiationKnown;
+			dc.ScoreAfterNegotiationKnown = ent.ScoreAfterNegotiationKnown;
+			dc.ManagingAuthorityCompanyCode = ent.ManagingAuthorityCompanyCode;
+			dc.ContractingAuthorityCompanyCode = ent.ContractingAuthorityCompanyCode;
+			dc.NotificationMessage = ent.NotificationMessage;
+			dc.ProcedureCurrencyCode = ent.ProcedureCurrencyCode;
+			dc.ProcedureCountryCode = ent.ProcedureCountryCode;
+			dc.ProcedureCountryVersion = ent.ProcedureCountryVersion;
+			dc.ProcedureCountryNorm = ent.ProcedureCountryNorm;
+			dc.NegotiationTimeZoneCode = ent.NegotiationTimeZoneCode;
+			dc.Code = ent.Code;
+			dc.Id = ent.Id;
+			dc.VersionNumber = ent.VersionNumber;
+			dc.InternalUID = ent.InternalUID;
+			return dc;
+		}
+		public static DCIns.PartyDataContract Transform(AlneDex.Entities.Community.Tendering.Party ent)
+		{
+			if (ent == null) return null;
+			DCIns.PartyDataContract dc = new DCIns.PartyDataContract();
+			dc.Name = ent.Name;
+			dc.CompanyCode = ent.CompanyCode;
+			dc.CompanyId = ent.CompanyId;
+			dc.Order = ent.Order;
+			dc.InvitedDate = ent.InvitedDate;
+			dc.DirectInvitation = ent.DirectInvitation;
+			dc.PartyPPI = ent.PartyPPI;
+			dc.ChosenByCategoryMatching = ent.ChosenByCategoryMatching;
+			dc.IsVisibleToBuyer = ent.IsVisibleToBuyer;
+			dc.NegotiationRoundNoticeInvitedPartiesId = ent.NegotiationRoundNoticeInvitedPartiesId;
+			dc.NegotiationRoundNoticeManagingAuthorityId = ent.NegotiationRoundNoticeManagingAuthorityId;
+			dc.NegotiationRoundNoticeContractingAuthorityId = ent.NegotiationRoundNoticeContractingAuthorityId;
+			dc.ContractNoticeManagingAuthorityId = ent.ContractNoticeManagingAuthorityId;
+			dc.ContractNoticeContractingAuthorityId = ent.ContractNoticeContractingAuthorityId;
+			dc.ContractNoticeInvitedPartiesId = ent.ContractNoticeInvitedPartiesId;
+			dc.UniqueIdentifier = ent.UniqueIdentifier;
+			dc.Id = ent.Id;
+			dc.VersionNumber = ent.VersionNumber;
+			dc.InternalUID = ent.InternalUID;
+			return dc;
+		}
+		public static AlneDex.Entities.Community.Tendering.GetScheduledPageRedirectionsQueryParameters Transform(DCIns.GetScheduledPageRedirectionsQueryParametersDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.GetScheduledPageRedirectionsQueryParameters ent = new AlneDex.Entities.Community.Tendering.GetScheduledPageRedirectionsQueryParameters();
+			ent.SystemDate = dc.SystemDate;
+			return ent;
+		}
+		public static AlneDex.Entities.Community.Tendering.HasContractDetailForProcurementContractQueryParameters Transform(DCIns.HasContractDetailForProcurementContractQueryParametersDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.HasContractDetailForProcurementContractQueryParameters ent = new AlneDex.Entities.Community.Tendering.HasContractDetailForProcurementContractQueryParameters();
+			ent.ProcurementContractUniqueIdentifier = dc.ProcurementContractUniqueIdentifier;
+			return ent;
+		}
+		public static DCIns.HasContractDetailForProcurementContractQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.HasContractDetailForProcurementContractQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			DCIns.HasContractDetailForProcurementContractQueryResultSetDataContract dc = new DCIns.HasContractDetailForProcurementContractQueryResultSetDataContract();
+			dc.HasContractDetail = ent.HasContractDetail;
+			return dc;
+		}
+		public static AlneDex.Entities.Community.Tendering.HolidayIndexedSearchQueryParameters Transform(DCIns.HolidayIndexedSearchQueryParametersDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.HolidayIndexedSearchQueryParameters ent = new AlneDex.Entities.Community.Tendering.HolidayIndexedSearchQueryParameters();
+			ent.CountryCode = dc.CountryCode;
+			ent.Name = dc.Name;
+			ent.PublicHolidayId = dc.PublicHolidayId;
+			ent.PublisDateTo = dc.PublisDateTo;
+			ent.ModificationDateFrom = dc.ModificationDateFrom;
+			ent.StartIdx = dc.StartIdx;
+			ent.EndIdx = dc.EndIdx;
+			ent.AllWords2Search = dc.AllWords2Search;
+			return ent;
+		}
+		public static DCIns.ContractNoticeUserApprovalDataContract Transform(AlneDex.Entities.Community.Tendering.ContractNoticeUserApproval ent)
+		{
+			if (ent == null) return null;
+			DCIns.ContractNoticeUserApprovalDataContract dc = new DCIns.ContractNoticeUserApprovalDataContract();
+			dc.IsFieldsetVisible = ent.IsFieldsetVisible;
+			dc.ProcurementContractUniqueIdentifier = ent.ProcurementContractUniqueIdentifier;
+			dc.BuyerUserCode = ent.BuyerUserCode;
+			dc.BuyerUserName = ent.BuyerUserName;
+			dc.BuyerApprovalDate = ent.BuyerApprovalDate;
+			dc.SupplierUserCode = ent.SupplierUserCode;
+			dc.SupplierUserName = ent.SupplierUserName;
+			dc.SupplierApprovalDate = ent.SupplierApprovalDate;
+			dc.Id = ent.Id;
+			dc.VersionNumber = ent.VersionNumber;
+			dc.InternalUID = ent.InternalUID;
+			return dc;
+		}
+		public static DCIns.HolidayIndexedSearchQueryParametersDataContract Transform(AlneDex.Entities.Community.Tendering.HolidayIndexedSearchQueryParameters ent)
+		{
+			if (ent == null) return null;
+			DCIns.HolidayIndexedSearchQueryParametersDataContract dc = new DCIns.HolidayIndexedSearchQueryParametersDataContract();
+			dc.CountryCode = ent.CountryCode;
+			dc.Name = ent.Name;
+			dc.PublicHolidayId = ent.PublicHolidayId;
+			dc.PublisDateTo = ent.PublisDateTo;
+			dc.ModificationDateFrom = ent.ModificationDateFrom;
+			dc.AllWords2Search = ent.AllWords2Search;
+			dc.StartIdx = ent.StartIdx;
+			dc.EndIdx = ent.EndIdx;
+			return dc;
+		}
+		public static DCIns.PublishedProcedureInterestedListDataContract Transform(AlneDex.Entities.Community.Tendering.PublishedProcedureInterestedList ent)
+		{
+			if (ent == null) return null;
+			DCIns.PublishedProcedureInterestedListDataContract dc = new DCIns.PublishedProcedureInterestedListDataContract();
+			dc.ListVersion = ent.ListVersion;
+			dc.PublishedByUserCode = ent.PublishedByUserCode;
+			dc.PublishDate = ent.PublishDate;
+			dc.RealizedLottery = ent.RealizedLottery;
+			dc.ContractNoticePublishedInterestedListId = ent.ContractNoticePublishedInterestedListId;
+			dc.Id = ent.Id;
+			dc.VersionNumber = ent.VersionNumber;
+			dc.InternalUID = ent.InternalUID;
+			return dc;
+		}
+		public static DCIns.ProcedureBiddersRepliesListDataContract Transform(AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesList ent)
+		{
+			if (ent == null) return null;
+			DCIns.ProcedureBiddersRepliesListDataContract dc = new DCIns.ProcedureBiddersRepliesListDataContract();
+			dc.ListVersion = ent.ListVersion;
+			dc.ContractNoticeBiddersRepliesListId = ent.ContractNoticeBiddersRepliesListId;
+			dc.Id = ent.Id;
+			dc.VersionNumber = ent.VersionNumber;
+			dc.InternalUID = ent.InternalUID;
+			return dc;
+		}
+		public static DCIns.ContractNoticeCancelDataDataContract Transform(AlneDex.Entities.Community.Tendering.ContractNoticeCancelData ent)
+		{
+			if (ent == null) return null;
+			DCIns.ContractNoticeCancelDataDataContract dc = new DCIns.ContractNoticeCancelDataDataContract();
+			dc.CancelDate = ent.CancelDate;
+			dc.CancelUserCode = ent.CancelUserCode;
+			dc.CancelCompanyCode = ent.CancelCompanyCode;
+			dc.InternalComments = ent.InternalComments;
+			dc.ExternalComments = ent.ExternalComments;
+			dc.CancelReceiptId = ent.CancelReceiptId;
+			dc.ContractNoticeId = ent.ContractNoticeId;
+			dc.Id = ent.Id;
+			dc.VersionNumber = ent.VersionNumber;
+			dc.InternalUID = ent.InternalUID;
+			return dc;
+		}
+		public static AlneDex.Entities.Community.Tendering.SearchQueryParameters Transform(DCIns.SearchQueryParametersDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.SearchQueryParameters ent = new AlneDex.Entities.Community.Tendering.SearchQueryParameters();
+			ent.Id = dc.Id;
+			ent.Title = dc.Title;
+			ent.ActiveFrom = dc.ActiveFrom;
+			ent.ActiveUntil = dc.ActiveUntil;
+			ent.SystemDate = dc.SystemDate;
+			ent.Canceled = dc.Canceled;
+			ent.StartIdx = dc.StartIdx;
+			ent.EndIdx = dc.EndIdx;
+			ent.AllWords2Search = dc.AllWords2Search;
+			return ent;
+		}
+		public static AlneDex.Entities.Community.Tendering.PPCatalogSearchQueryParameters Transform(DCIns.PPCatalogSearchQueryParametersDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.PPCatalogSearchQueryParameters ent = new AlneDex.Entities.Community.Tendering.PPCatalogSearchQueryParameters();
+			ent.Name = dc.Name;
+			ent.Label = dc.Label;
+			ent.QuickSearch = dc.QuickSearch;
+			ent.StartIdx = dc.StartIdx;
+			ent.EndIdx = dc.EndIdx;
+			return ent;
+		}
+		public static DCIns.CheckCompanyCanCreatePublicityAmendmentByCodeQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.CheckCompanyCanCreatePublicityAmendmentByCodeQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			DCIns.CheckCompanyCanCreatePublicityAmendmentByCodeQueryResultSetDataContract dc = new DCIns.CheckCompanyCanCreatePublicityAmendmentByCodeQueryResultSetDataContract();
+			dc.CanCreatePublicityAmendment = ent.CanCreatePublicityAmendment;
+			return dc;
+		}
+		public static DCIns.ContractNoticeInfoByPPIQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.ContractNoticeInfoByPPIQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			DCIns.ContractNoticeInfoByPPIQueryResultSetDataContract dc = new DCIns.ContractNoticeInfoByPPIQueryResultSetDataContract();
+			dc.Id = ent.Id;
+			dc.RequestUniqueIdentifier = ent.RequestUniqueIdentifier;
+			dc.UniqueIdentifier = ent.UniqueIdentifier;
+			dc.ProcedureProfileName = ent.ProcedureProfileName;
+			dc.ProcedureProfileVersion = ent.ProcedureProfileVersion;
+			dc.ProfileDocUniqueName = ent.ProfileDocUniqueName;
+			dc.IsPublic = ent.IsPublic;
+			return dc;
+		}
+		public static DCIns.AssignationHistoryItemDataContract Transform(AlneDex.Entities.Community.Tendering.AssignationHistoryItem ent)
+		{
+			if (ent == null) return null;
+			DCIns.AssignationHistoryItemDataContract dc = new DCIns.AssignationHistoryItemDataContract();
+			dc.Position = ent.Position;
+			dc.Name = ent.Name;
+			dc.FollowUpDate = ent.FollowUpDate;
+			dc.ChangedBy = ent.ChangedBy;
+			dc.AssignationHistoryItemsId = ent.AssignationHistoryItemsId;
+			dc.UniqueIdentifier = ent.UniqueIdentifier;
+			dc.Id = ent.Id;
+			dc.VersionNumber = ent.VersionNumber;
+			dc.InternalUID = ent.InternalUID;
+			return dc;
+		}
+		public static AlneDex.Entities.Community.Tendering.GetContractNoticeAttachmentsSizebyPPIQueryParameters Transform(DCIns.GetContractNoticeAttachmentsSizebyPPIQueryParametersDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.GetContractNoticeAttachmentsSizebyPPIQueryParameters ent = new AlneDex.Entities.Community.Tendering.GetContractNoticeAttachmentsSizebyPPIQueryParameters();
+			ent.PPI = dc.PPI;
+			return ent;
+		}
+		public static DCIns.GetContractNoticeAttachmentsSizebyPPIQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetContractNoticeAttachmentsSizebyPPIQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			DCIns.GetContractNoticeAttachmentsSizebyPPIQueryResultSetDataContract dc = new DCIns.GetContractNoticeAttachmentsSizebyPPIQueryResultSetDataContract();
+			dc.TotalSize = ent.TotalSize;
 			return dc;
 		}
 		#endregion element transforms
