@@ -1147,6 +1147,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.GetPartyByUniqueIdentifierResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
 			}
 			return dc;
 		}
@@ -1159,6 +1160,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (dc != null)
 			{
 				btInput = new BTIns.GetProfileDocUniqueNameByContractNoticeUniqueIdentifierBusinessTransactionInput();
+				btInput.UniqueIdentifier = dc.UniqueIdentifier;
 			}
 			return btInput;
 		}
@@ -1168,6 +1170,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.GetProfileDocUniqueNameByContractNoticeUniqueIdentifierResponseMessage();
+				if (btOutput.QueryResult != null) dc.QueryResult = Transform(btOutput.QueryResult);
 			}
 			return dc;
 		}
@@ -1689,6 +1692,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.InitPublicityAmendmentEditModelResponseMessage();
+				if (btOutput.CurrentPublicityAmendment != null) dc.CurrentPublicityAmendment = Transform(btOutput.CurrentPublicityAmendment);
 				dc.OwnerCompanyName = btOutput.OwnerCompanyName;
 			}
 			return dc;
@@ -1702,6 +1706,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput != null)
 			{
 				dc = new DCIns.InitPublicityAmendmentManagementBulkActionModelResponseMessage();
+				if (btOutput.SearchCriteria != null) dc.SearchCriteria = Transform(btOutput.SearchCriteria);
 				dc.DisplayAdvancedParams = btOutput.DisplayAdvancedParams;
 				dc.SearchExecuted = btOutput.SearchExecuted;
 				dc.PageNumber = btOutput.PageNumber;
@@ -2220,7 +2225,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		}
 		#endregion WarrantyPurposeGetAll
 
-		#region element transforms
+			#region element transforms
 		public static DCIns.AuctionDescriptionUserAttributeDataContract Transform(AlneDex.Entities.Community.Tendering.AuctionDescriptionUserAttribute ent)
 		{
 			if (ent == null) return null;
@@ -2717,6 +2722,13 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			dc.InternalUID = ent.InternalUID;
 			return dc;
 		}
+		public static DCIns.GetProfileDocUniqueNameByContractNoticeUniqueIdentifierQueryResultSetDataContract Transform(AlneDex.Entities.Community.Tendering.GetProfileDocUniqueNameByContractNoticeUniqueIdentifierQueryResultSet ent)
+		{
+			if (ent == null) return null;
+			DCIns.GetProfileDocUniqueNameByContractNoticeUniqueIdentifierQueryResultSetDataContract dc = new DCIns.GetProfileDocUniqueNameByContractNoticeUniqueIdentifierQueryResultSetDataContract();
+			dc.ProfileDocUniqueName = ent.ProfileDocUniqueName;
+			return dc;
+		}
 		public static AlneDex.Entities.Community.Tendering.GetScheduledPageRedirectionsQueryParameters Transform(DCIns.GetScheduledPageRedirectionsQueryParametersDataContract dc)
 		{
 			if (dc == null) return null;
@@ -2838,6 +2850,31 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			ent.EndIdx = dc.EndIdx;
 			ent.AllWords2Search = dc.AllWords2Search;
 			return ent;
+		}
+		public static DCIns.PublicityAmendmentDataContract Transform(AlneDex.Entities.Community.Tendering.PublicityAmendment ent)
+		{
+			if (ent == null) return null;
+			DCIns.PublicityAmendmentDataContract dc = new DCIns.PublicityAmendmentDataContract();
+			dc.BuyerCompanyId = ent.BuyerCompanyId;
+			dc.ActivationDate = ent.ActivationDate;
+			dc.ExpirationDate = ent.ExpirationDate;
+			dc.Code = ent.Code;
+			dc.Id = ent.Id;
+			dc.VersionNumber = ent.VersionNumber;
+			dc.InternalUID = ent.InternalUID;
+			return dc;
+		}
+		public static DCIns.PublicityAmendmentSearchQueryParametersDataContract Transform(AlneDex.Entities.Community.Tendering.PublicityAmendmentSearchQueryParameters ent)
+		{
+			if (ent == null) return null;
+			DCIns.PublicityAmendmentSearchQueryParametersDataContract dc = new DCIns.PublicityAmendmentSearchQueryParametersDataContract();
+			dc.CompanyId = ent.CompanyId;
+			dc.ActivationDate = ent.ActivationDate;
+			dc.ExpirationDate = ent.ExpirationDate;
+			dc.AllWords2Search = ent.AllWords2Search;
+			dc.StartIdx = ent.StartIdx;
+			dc.EndIdx = ent.EndIdx;
+			return dc;
 		}
 		public static AlneDex.Entities.Community.Tendering.PPCatalogSearchQueryParameters Transform(DCIns.PPCatalogSearchQueryParametersDataContract dc)
 		{
