@@ -103,7 +103,7 @@ namespace AlneDex.Services.Community.Implementation.App
                 result.BudgetGlobalValue = source.BudgetGlobalValue;
                 result.BudgetMenorQuantia = source.BudgetMenorQuantia;
                 result.BudgetMinimaQuantia = source.BudgetMinimaQuantia;
-                result.BaseState = source.BaseState.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.App.AppStateDataContract>(source.BaseState.Value) : (global::AlneDex.Services.Community.Contracts.App.AppStateDataContract?)null;
+                result.BaseState = source.BaseState.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.App.AppStateDataContract>(source.BaseState.Value) : (global::AlneDex.Services.Community.Contracts.App.AppStateDataContract?)null;
                 result.PublishingDate = source.PublishingDate;
                 result.CompanyId = source.CompanyId;
                 result.PPI = source.PPI;
@@ -128,9 +128,9 @@ namespace AlneDex.Services.Community.Implementation.App
                 result.AnnualPurchasingPlanRelationSupplier = Transform(source.AnnualPurchasingPlanRelationSupplier);
                 result.NeedsFileId = source.NeedsFileId;
                 result.AcquisitionsFileId = source.AcquisitionsFileId;
-                result.APPPeriod = source.APPPeriod.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.App.APPPeriodEnumDataContract>(source.APPPeriod.Value) : (global::AlneDex.Services.Community.Contracts.App.APPPeriodEnumDataContract?)null;
-                result.APPSemester = source.APPSemester.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.App.APPSemesterEnumDataContract>(source.APPSemester.Value) : (global::AlneDex.Services.Community.Contracts.App.APPSemesterEnumDataContract?)null;
-                result.APPQuarter = source.APPQuarter.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.App.APPQuarterEnumDataContract>(source.APPQuarter.Value) : (global::AlneDex.Services.Community.Contracts.App.APPQuarterEnumDataContract?)null;
+                result.APPPeriod = source.APPPeriod.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.App.APPPeriodEnumDataContract>(source.APPPeriod.Value) : (global::AlneDex.Services.Community.Contracts.App.APPPeriodEnumDataContract?)null;
+                result.APPSemester = source.APPSemester.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.App.APPSemesterEnumDataContract>(source.APPSemester.Value) : (global::AlneDex.Services.Community.Contracts.App.APPSemesterEnumDataContract?)null;
+                result.APPQuarter = source.APPQuarter.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.App.APPQuarterEnumDataContract>(source.APPQuarter.Value) : (global::AlneDex.Services.Community.Contracts.App.APPQuarterEnumDataContract?)null;
                 result.PeriodLabel = source.PeriodLabel;
                 result.Id = source.Id;
                 result.UniqueIdentifier = source.UniqueIdentifier;
@@ -341,7 +341,7 @@ namespace AlneDex.Services.Community.Implementation.App
                 result.BudgetGlobalValue = source.BudgetGlobalValue;
                 result.BudgetMenorQuantia = source.BudgetMenorQuantia;
                 result.BudgetMinimaQuantia = source.BudgetMinimaQuantia;
-                result.BaseState = source.BaseState.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.App.AppStateEnum>(source.BaseState.Value) : (global::AlneDex.Entities.Community.App.AppStateEnum?)null;
+                result.BaseState = source.BaseState.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.App.AppStateEnum>(source.BaseState.Value) : (global::AlneDex.Entities.Community.App.AppStateEnum?)null;
                 result.PublishingDate = source.PublishingDate;
                 result.CompanyId = source.CompanyId;
                 result.PPI = source.PPI;
@@ -366,9 +366,9 @@ namespace AlneDex.Services.Community.Implementation.App
                 result.AnnualPurchasingPlanRelationSupplier = Transform(source.AnnualPurchasingPlanRelationSupplier);
                 result.NeedsFileId = source.NeedsFileId;
                 result.AcquisitionsFileId = source.AcquisitionsFileId;
-                result.APPPeriod = source.APPPeriod.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.App.APPPeriodEnumEnum>(source.APPPeriod.Value) : (global::AlneDex.Entities.Community.App.APPPeriodEnumEnum?)null;
-                result.APPSemester = source.APPSemester.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.App.APPSemesterEnumEnum>(source.APPSemester.Value) : (global::AlneDex.Entities.Community.App.APPSemesterEnumEnum?)null;
-                result.APPQuarter = source.APPQuarter.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.App.APPQuarterEnumEnum>(source.APPQuarter.Value) : (global::AlneDex.Entities.Community.App.APPQuarterEnumEnum?)null;
+                result.APPPeriod = source.APPPeriod.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.App.APPPeriodEnumEnum>(source.APPPeriod.Value) : (global::AlneDex.Entities.Community.App.APPPeriodEnumEnum?)null;
+                result.APPSemester = source.APPSemester.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.App.APPSemesterEnumEnum>(source.APPSemester.Value) : (global::AlneDex.Entities.Community.App.APPSemesterEnumEnum?)null;
+                result.APPQuarter = source.APPQuarter.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.App.APPQuarterEnumEnum>(source.APPQuarter.Value) : (global::AlneDex.Entities.Community.App.APPQuarterEnumEnum?)null;
                 result.PeriodLabel = source.PeriodLabel;
                 result.UniqueIdentifier = source.UniqueIdentifier;
                 result.Id = source.Id;
@@ -394,7 +394,7 @@ namespace AlneDex.Services.Community.Implementation.App
                 result.BudgetGlobalValue = source.BudgetGlobalValue;
                 result.BudgetMenorQuantia = source.BudgetMenorQuantia;
                 result.BudgetMinimaQuantia = source.BudgetMinimaQuantia;
-                result.BaseState = source.BaseState.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.App.AppStateEnum>(source.BaseState.Value) : (global::AlneDex.Entities.Community.App.AppStateEnum?)null;
+                result.BaseState = source.BaseState.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.App.AppStateEnum>(source.BaseState.Value) : (global::AlneDex.Entities.Community.App.AppStateEnum?)null;
                 result.PublishingDate = source.PublishingDate;
                 result.CompanyId = source.CompanyId;
                 result.PPI = source.PPI;
@@ -419,9 +419,9 @@ namespace AlneDex.Services.Community.Implementation.App
                 result.AnnualPurchasingPlanRelationSupplier = Transform(source.AnnualPurchasingPlanRelationSupplier);
                 result.NeedsFileId = source.NeedsFileId;
                 result.AcquisitionsFileId = source.AcquisitionsFileId;
-                result.APPPeriod = source.APPPeriod.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.App.APPPeriodEnumEnum>(source.APPPeriod.Value) : (global::AlneDex.Entities.Community.App.APPPeriodEnumEnum?)null;
-                result.APPSemester = source.APPSemester.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.App.APPSemesterEnumEnum>(source.APPSemester.Value) : (global::AlneDex.Entities.Community.App.APPSemesterEnumEnum?)null;
-                result.APPQuarter = source.APPQuarter.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.App.APPQuarterEnumEnum>(source.APPQuarter.Value) : (global::AlneDex.Entities.Community.App.APPQuarterEnumEnum?)null;
+                result.APPPeriod = source.APPPeriod.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.App.APPPeriodEnumEnum>(source.APPPeriod.Value) : (global::AlneDex.Entities.Community.App.APPPeriodEnumEnum?)null;
+                result.APPSemester = source.APPSemester.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.App.APPSemesterEnumEnum>(source.APPSemester.Value) : (global::AlneDex.Entities.Community.App.APPSemesterEnumEnum?)null;
+                result.APPQuarter = source.APPQuarter.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.App.APPQuarterEnumEnum>(source.APPQuarter.Value) : (global::AlneDex.Entities.Community.App.APPQuarterEnumEnum?)null;
                 result.PeriodLabel = source.PeriodLabel;
                 result.UniqueIdentifier = source.UniqueIdentifier;
                 result.Id = source.Id;
@@ -724,7 +724,7 @@ namespace AlneDex.Services.Community.Implementation.App
             {
                 result = new global::AlneDex.Entities.Community.App.BusinessTransactions.GetAcquisitionsSupplierByAPPIdBusinessTransactionInput();
                 result.APPId = source.APPId;
-                result.AccessType = source.AccessType.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType.Value) : (global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum?)null;
+                result.AccessType = source.AccessType.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType.Value) : (global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum?)null;
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.StartIdx = source.StartIdx;
@@ -1103,7 +1103,7 @@ namespace AlneDex.Services.Community.Implementation.App
                 result.APPId = source.APPId;
                 result.StartIdx = source.StartIdx;
                 result.EndIdx = source.EndIdx;
-                result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.App.GetAcquisitionsAndNeedsSupplierByAPPIdOrderParamEnum>(source.OrderParam.Value) : (global::AlneDex.Entities.Community.App.GetAcquisitionsAndNeedsSupplierByAPPIdOrderParamEnum?)null;
+                result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.App.GetAcquisitionsAndNeedsSupplierByAPPIdOrderParamEnum>(source.OrderParam.Value) : (global::AlneDex.Entities.Community.App.GetAcquisitionsAndNeedsSupplierByAPPIdOrderParamEnum?)null;
                 result.GetAuditFields = source.GetAuditFields;
             }
             return result;
@@ -1287,15 +1287,15 @@ namespace AlneDex.Services.Community.Implementation.App
             {
                 result = new global::AlneDex.Services.Community.Contracts.App.AnnualPurchasingPlanNASupplierDataContract();
                 result.Description = source.Description;
-                result.ExpectedBeginDate = source.ExpectedBeginDate.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.MonthLOVDataContract>(source.ExpectedBeginDate.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Common.MonthLOVDataContract?)null;
-                result.ExpectedDueDateReceivingReplies = source.ExpectedDueDateReceivingReplies.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.MonthLOVDataContract>(source.ExpectedDueDateReceivingReplies.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Common.MonthLOVDataContract?)null;
+                result.ExpectedBeginDate = source.ExpectedBeginDate.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.MonthLOVDataContract>(source.ExpectedBeginDate.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Common.MonthLOVDataContract?)null;
+                result.ExpectedDueDateReceivingReplies = source.ExpectedDueDateReceivingReplies.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.MonthLOVDataContract>(source.ExpectedDueDateReceivingReplies.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Common.MonthLOVDataContract?)null;
                 result.ExpectedDuration = source.ExpectedDuration;
-                result.ExpectedDurationUnit = source.ExpectedDurationUnit.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.ExpectedDurationUnitLOVDataContract>(source.ExpectedDurationUnit.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Common.ExpectedDurationUnitLOVDataContract?)null;
-                result.BudgetOrigin = source.BudgetOrigin.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract>(source.BudgetOrigin.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract?)null;
+                result.ExpectedDurationUnit = source.ExpectedDurationUnit.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.ExpectedDurationUnitLOVDataContract>(source.ExpectedDurationUnit.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Common.ExpectedDurationUnitLOVDataContract?)null;
+                result.BudgetOrigin = source.BudgetOrigin.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract>(source.BudgetOrigin.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract?)null;
                 result.ExpectedTotalValue = source.ExpectedTotalValue;
                 result.ExpectedValueActualBudget = source.ExpectedValueActualBudget;
                 result.FutureBudgetRequired = source.FutureBudgetRequired;
-                result.FutureBudgetState = source.FutureBudgetState.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.FutureBudgetStateLOVDataContract>(source.FutureBudgetState.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Common.FutureBudgetStateLOVDataContract?)null;
+                result.FutureBudgetState = source.FutureBudgetState.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.FutureBudgetStateLOVDataContract>(source.FutureBudgetState.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Common.FutureBudgetStateLOVDataContract?)null;
                 result.ContactName = source.ContactName;
                 result.ContactPhone = source.ContactPhone;
                 result.ContactEmail = source.ContactEmail;
@@ -1304,7 +1304,7 @@ namespace AlneDex.Services.Community.Implementation.App
                 result.PPCIdId = source.PPCIdId;
                 result.Imported = source.Imported;
                 result.HasImportErrors = source.HasImportErrors;
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.TypeLOVDataContract>(source.Type);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.TypeLOVDataContract>(source.Type);
                 result.OperationName = source.OperationName;
                 result.OperationReference = source.OperationReference;
                 result.SubProcedureTypeCode = source.SubProcedureTypeCode;
@@ -1337,15 +1337,15 @@ namespace AlneDex.Services.Community.Implementation.App
                 result = new global::AlneDex.Services.Community.Contracts.App.AcquisitionsSupplierSearchQueryResultSetDataContract();
                 result.Id = source.Id;
                 result.Description = source.Description;
-                result.ExpectedBeginDate = source.ExpectedBeginDate.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.MonthLOVDataContract>(source.ExpectedBeginDate.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Common.MonthLOVDataContract?)null;
-                result.ExpectedDueDateReceivingReplies = source.ExpectedDueDateReceivingReplies.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.MonthLOVDataContract>(source.ExpectedDueDateReceivingReplies.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Common.MonthLOVDataContract?)null;
+                result.ExpectedBeginDate = source.ExpectedBeginDate.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.MonthLOVDataContract>(source.ExpectedBeginDate.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Common.MonthLOVDataContract?)null;
+                result.ExpectedDueDateReceivingReplies = source.ExpectedDueDateReceivingReplies.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.MonthLOVDataContract>(source.ExpectedDueDateReceivingReplies.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Common.MonthLOVDataContract?)null;
                 result.ExpectedDuration = source.ExpectedDuration;
-                result.ExpectedDurationUnit = source.ExpectedDurationUnit.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.ExpectedDurationUnitLOVDataContract>(source.ExpectedDurationUnit.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Common.ExpectedDurationUnitLOVDataContract?)null;
-                result.BudgetOrigin = source.BudgetOrigin.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract>(source.BudgetOrigin.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract?)null;
+                result.ExpectedDurationUnit = source.ExpectedDurationUnit.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.ExpectedDurationUnitLOVDataContract>(source.ExpectedDurationUnit.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Common.ExpectedDurationUnitLOVDataContract?)null;
+                result.BudgetOrigin = source.BudgetOrigin.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract>(source.BudgetOrigin.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract?)null;
                 result.ExpectedTotalValue = source.ExpectedTotalValue;
                 result.ExpectedValueActualBudget = source.ExpectedValueActualBudget;
                 result.FutureBudgetRequired = source.FutureBudgetRequired;
-                result.FutureBudgetState = source.FutureBudgetState.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.FutureBudgetStateLOVDataContract>(source.FutureBudgetState.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Common.FutureBudgetStateLOVDataContract?)null;
+                result.FutureBudgetState = source.FutureBudgetState.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.FutureBudgetStateLOVDataContract>(source.FutureBudgetState.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Common.FutureBudgetStateLOVDataContract?)null;
                 result.LocationCode = source.LocationCode;
                 result.LocationVersion = source.LocationVersion;
                 result.LocationNorm = source.LocationNorm;
@@ -1382,7 +1382,7 @@ namespace AlneDex.Services.Community.Implementation.App
                 result.GlobalValue = source.GlobalValue;
                 result.Version = source.Version;
                 result.Modified = source.Modified;
-                result.State = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.App.AppStateDataContract>(source.State);
+                result.State = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.App.AppStateDataContract>(source.State);
                 result.CurrencyCode = source.CurrencyCode;
                 result.DecimalPlaces = source.DecimalPlaces;
                 result.PPI = source.PPI;
@@ -1399,15 +1399,15 @@ namespace AlneDex.Services.Community.Implementation.App
                 result.AcquisitionId = source.AcquisitionId;
                 result.Categories = source.Categories;
                 result.Description = source.Description;
-                result.ExpectedBeginDate = source.ExpectedBeginDate.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.MonthLOVDataContract>(source.ExpectedBeginDate.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Common.MonthLOVDataContract?)null;
-                result.ExpectedDueDateReceivingReplies = source.ExpectedDueDateReceivingReplies.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.MonthLOVDataContract>(source.ExpectedDueDateReceivingReplies.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Common.MonthLOVDataContract?)null;
+                result.ExpectedBeginDate = source.ExpectedBeginDate.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.MonthLOVDataContract>(source.ExpectedBeginDate.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Common.MonthLOVDataContract?)null;
+                result.ExpectedDueDateReceivingReplies = source.ExpectedDueDateReceivingReplies.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.MonthLOVDataContract>(source.ExpectedDueDateReceivingReplies.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Common.MonthLOVDataContract?)null;
                 result.ExpectedDuration = source.ExpectedDuration;
-                result.ExpectedDurationUnit = source.ExpectedDurationUnit.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.ExpectedDurationUnitLOVDataContract>(source.ExpectedDurationUnit.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Common.ExpectedDurationUnitLOVDataContract?)null;
-                result.BudgetOrigin = source.BudgetOrigin.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract>(source.BudgetOrigin.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract?)null;
+                result.ExpectedDurationUnit = source.ExpectedDurationUnit.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.ExpectedDurationUnitLOVDataContract>(source.ExpectedDurationUnit.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Common.ExpectedDurationUnitLOVDataContract?)null;
+                result.BudgetOrigin = source.BudgetOrigin.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract>(source.BudgetOrigin.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Common.BudgetOriginLOVDataContract?)null;
                 result.ExpectedTotalValue = source.ExpectedTotalValue;
                 result.ExpectedValueActualBudget = source.ExpectedValueActualBudget;
                 result.FutureBudgetRequired = source.FutureBudgetRequired;
-                result.FutureBudgetState = source.FutureBudgetState.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.FutureBudgetStateLOVDataContract>(source.FutureBudgetState.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Common.FutureBudgetStateLOVDataContract?)null;
+                result.FutureBudgetState = source.FutureBudgetState.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.FutureBudgetStateLOVDataContract>(source.FutureBudgetState.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Common.FutureBudgetStateLOVDataContract?)null;
                 result.ContactName = source.ContactName;
                 result.ContactPhone = source.ContactPhone;
                 result.ContactEmail = source.ContactEmail;

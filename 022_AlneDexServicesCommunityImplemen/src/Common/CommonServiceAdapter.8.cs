@@ -94,7 +94,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.Integrated = source.Integrated;
                 result.ExternalTransactionUniqueIdentifier = source.ExternalTransactionUniqueIdentifier;
                 result.IntegrationDate = source.IntegrationDate;
-                result.IntegrationState = source.IntegrationState.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.Common.IntegrationStateEnumDataContract>(source.IntegrationState.Value) : (global::AlneDex.Services.Community.Contracts.Common.IntegrationStateEnumDataContract?)null;
+                result.IntegrationState = source.IntegrationState.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.Common.IntegrationStateEnumDataContract>(source.IntegrationState.Value) : (global::AlneDex.Services.Community.Contracts.Common.IntegrationStateEnumDataContract?)null;
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
@@ -195,8 +195,8 @@ namespace AlneDex.Services.Community.Implementation.Common
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.Common.CustomSettingUpdateDataContract();
-                result.Property = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.Common.CustomSettingPropertyDataContract>(source.Property);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.Common.CustomSettingTypeDataContract>(source.Type);
+                result.Property = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.Common.CustomSettingPropertyDataContract>(source.Property);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.Common.CustomSettingTypeDataContract>(source.Type);
                 result.Value = source.Value;
                 result.Id = source.Id;
                 result.ContractNoticeCustomSettingsId = source.ContractNoticeCustomSettingsId;
@@ -265,7 +265,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.Integrated = source.Integrated;
                 result.ExternalTransactionUniqueIdentifier = source.ExternalTransactionUniqueIdentifier;
                 result.IntegrationDate = source.IntegrationDate;
-                result.IntegrationState = source.IntegrationState.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.Common.IntegrationStateEnumEnum>(source.IntegrationState.Value) : (global::AlneDex.Entities.Community.Common.IntegrationStateEnumEnum?)null;
+                result.IntegrationState = source.IntegrationState.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.Common.IntegrationStateEnumEnum>(source.IntegrationState.Value) : (global::AlneDex.Entities.Community.Common.IntegrationStateEnumEnum?)null;
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
@@ -291,7 +291,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.Integrated = source.Integrated;
                 result.ExternalTransactionUniqueIdentifier = source.ExternalTransactionUniqueIdentifier;
                 result.IntegrationDate = source.IntegrationDate;
-                result.IntegrationState = source.IntegrationState.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.Common.IntegrationStateEnumEnum>(source.IntegrationState.Value) : (global::AlneDex.Entities.Community.Common.IntegrationStateEnumEnum?)null;
+                result.IntegrationState = source.IntegrationState.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.Common.IntegrationStateEnumEnum>(source.IntegrationState.Value) : (global::AlneDex.Entities.Community.Common.IntegrationStateEnumEnum?)null;
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
                 result.InternalUID = source.InternalUID;
@@ -697,8 +697,8 @@ namespace AlneDex.Services.Community.Implementation.Common
             if (source != null)
             {
                 result = new global::AlneDex.Entities.Community.Common.CustomSetting();
-                result.Property = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.Common.CustomSettingPropertyEnum>(source.Property);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.Common.CustomSettingTypeEnum>(source.Type);
+                result.Property = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.Common.CustomSettingPropertyEnum>(source.Property);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.Common.CustomSettingTypeEnum>(source.Type);
                 result.Value = source.Value;
                 result.ContractNoticeCustomSettingsId = source.ContractNoticeCustomSettingsId;
                 result.Id = source.Id;
@@ -715,8 +715,8 @@ namespace AlneDex.Services.Community.Implementation.Common
             if (source != null)
             {
                 result = new global::AlneDex.Entities.Community.Common.CustomSetting();
-                result.Property = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.Common.CustomSettingPropertyEnum>(source.Property);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.Common.CustomSettingTypeEnum>(source.Type);
+                result.Property = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.Common.CustomSettingPropertyEnum>(source.Property);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.Common.CustomSettingTypeEnum>(source.Type);
                 result.Value = source.Value;
                 result.ContractNoticeCustomSettingsId = source.ContractNoticeCustomSettingsId;
                 result.Id = source.Id;
@@ -825,7 +825,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.Id = source.Id;
                 result.UserCode = source.UserCode;
                 result.DocumentUID = source.DocumentUID;
-                result.DocumentType = source.DocumentType.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.DocumentTypeEnum>(source.DocumentType.Value) : (global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.DocumentTypeEnum?)null;
+                result.DocumentType = source.DocumentType.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.DocumentTypeEnum>(source.DocumentType.Value) : (global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.DocumentTypeEnum?)null;
             }
             return result;
         }
@@ -1327,7 +1327,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.DocumentUID = source.DocumentUID;
                 result.PPI = source.PPI;
                 result.DocumentReference = source.DocumentReference;
-                result.DocumentType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.DocumentTypeEnum>(source.DocumentType);
+                result.DocumentType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.DocumentTypeEnum>(source.DocumentType);
             }
             return result;
         }
@@ -1628,7 +1628,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.FaxNumber = source.FaxNumber;
                 result.EmailAddress = source.EmailAddress;
                 result.IDCardNumber = source.IDCardNumber;
-                result.IDCardType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.Users.IDCardTypeDataContract>(source.IDCardType);
+                result.IDCardType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.Users.IDCardTypeDataContract>(source.IDCardType);
                 result.IDCardIssueDate = source.IDCardIssueDate;
                 result.IDCardExpireDate = source.IDCardExpireDate;
                 result.IDCardIssueLocation = source.IDCardIssueLocation;
@@ -1691,7 +1691,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.TeamsLimitedUsersAccessForAPP = source.TeamsLimitedUsersAccessForAPP;
                 result.LogoImageName = source.LogoImageName;
                 result.Contact = Transform(source.Contact);
-                result.WantToDO = source.WantToDO.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.Companies.WantToDODataContract>(source.WantToDO.Value) : (global::AlneDex.Services.Community.Contracts.Companies.WantToDODataContract?)null;
+                result.WantToDO = source.WantToDO.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.Companies.WantToDODataContract>(source.WantToDO.Value) : (global::AlneDex.Services.Community.Contracts.Companies.WantToDODataContract?)null;
                 result.IsActive = source.IsActive;
                 result.Origin = source.Origin;
                 result.DefaultMarketplaceConfiguration = source.DefaultMarketplaceConfiguration;
@@ -1733,7 +1733,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.DueDateForReceivingReplies = source.DueDateForReceivingReplies;
                 result.DueDateForReceivingObjections = source.DueDateForReceivingObjections;
                 result.OpeningRepliesDate = source.OpeningRepliesDate;
-                result.ContractNoticeState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.ContractNoticeStateDataContract>(source.ContractNoticeState);
+                result.ContractNoticeState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.ContractNoticeStateDataContract>(source.ContractNoticeState);
                 result.CurrentVersion = source.CurrentVersion;
                 result.ContractEndDate = source.ContractEndDate;
                 result.MostRecent = source.MostRecent;
@@ -1748,7 +1748,7 @@ namespace AlneDex.Services.Community.Implementation.Common
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.Users.GetChangedMembershipsByVersionDateQueryResultSetDataContract();
-                result.State = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract>(source.State);
+                result.State = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract>(source.State);
                 result.UserCode = source.UserCode;
                 result.CompanyCode = source.CompanyCode;
             }
@@ -1764,7 +1764,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.Id = source.Id;
                 result.DocumentReference = source.DocumentReference;
                 result.DocumentUID = source.DocumentUID;
-                result.DocumentType = source.DocumentType.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.DocumentTypeEnum>(source.DocumentType.Value) : (global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.DocumentTypeEnum?)null;
+                result.DocumentType = source.DocumentType.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.DocumentTypeEnum>(source.DocumentType.Value) : (global::Fenlalio.CommonLibrary.Entities.Vortalreceiver.DocumentTypeEnum?)null;
                 result.GetAuditFields = source.GetAuditFields;
             }
             return result;
@@ -1778,7 +1778,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result = new global::AlneDex.Services.Community.Contracts.Common.CipherKeyPairDataContract();
                 result.DocumentReference = source.DocumentReference;
                 result.DocumentUID = source.DocumentUID;
-                result.DocumentType = source.DocumentType.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.DocumentTypeDataContract>(source.DocumentType.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.DocumentTypeDataContract?)null;
+                result.DocumentType = source.DocumentType.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.DocumentTypeDataContract>(source.DocumentType.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.DocumentTypeDataContract?)null;
                 result.PublicKey = source.PublicKey;
                 result.PrivateKey = source.PrivateKey;
                 result.Id = source.Id;
@@ -1814,7 +1814,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.LocationCode = source.LocationCode;
                 result.Address = source.Address;
                 result.ZipCode = source.ZipCode;
-                result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.Common.SearchLocationsOrderParamEnum>(source.OrderParam.Value) : (global::AlneDex.Entities.Community.Common.SearchLocationsOrderParamEnum?)null;
+                result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.Common.SearchLocationsOrderParamEnum>(source.OrderParam.Value) : (global::AlneDex.Entities.Community.Common.SearchLocationsOrderParamEnum?)null;
                 result.GetAuditFields = source.GetAuditFields;
                 result.StartIdx = source.StartIdx;
                 result.EndIdx = source.EndIdx;
@@ -2035,7 +2035,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.ExactPhrase2Search = source.ExactPhrase2Search;
                 result.OneOrMoreWords2Search = source.OneOrMoreWords2Search;
                 result.WordsToExclude2Search = source.WordsToExclude2Search;
-                result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.Common.ExternalIntegrationMessageSearchOrderParamEnum>(source.OrderParam.Value) : (global::AlneDex.Entities.Community.Common.ExternalIntegrationMessageSearchOrderParamEnum?)null;
+                result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.Common.ExternalIntegrationMessageSearchOrderParamEnum>(source.OrderParam.Value) : (global::AlneDex.Entities.Community.Common.ExternalIntegrationMessageSearchOrderParamEnum?)null;
                 result.StartIdx = source.StartIdx;
                 result.EndIdx = source.EndIdx;
             }
@@ -2067,7 +2067,7 @@ namespace AlneDex.Services.Community.Implementation.Common
                 result.StackTrace = source.StackTrace;
                 result.Title = source.Title;
                 result.Detail = source.Detail;
-                result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.Common.ErrorMessageSearchOrderParamEnum>(source.OrderParam.Value) : (global::AlneDex.Entities.Community.Common.ErrorMessageSearchOrderParamEnum?)null;
+                result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.Common.ErrorMessageSearchOrderParamEnum>(source.OrderParam.Value) : (global::AlneDex.Entities.Community.Common.ErrorMessageSearchOrderParamEnum?)null;
                 result.StartIdx = source.StartIdx;
                 result.EndIdx = source.EndIdx;
             }

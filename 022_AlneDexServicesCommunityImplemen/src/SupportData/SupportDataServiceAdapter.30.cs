@@ -243,10 +243,10 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Entities.Community.SupportData.PaymentModes();
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -317,9 +317,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.LegalFrameworkList();
                 result.LegalFrameworks = Transform(source.LegalFrameworks);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -340,9 +340,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.LegalFrameworkList();
                 result.LegalFrameworks = Transform(source.LegalFrameworks);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -548,9 +548,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.FrameworkAgreementPointList();
                 result.FrameworkAgreementPoints = Transform(source.FrameworkAgreementPoints);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -571,9 +571,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.FrameworkAgreementPointList();
                 result.FrameworkAgreementPoints = Transform(source.FrameworkAgreementPoints);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -595,9 +595,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.FrameworkAgreementPoints = Transform(source.FrameworkAgreementPoints);
                 result.Id = source.Id;
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.UniqueIdentifier = source.UniqueIdentifier;
@@ -723,7 +723,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Entities.Community.SupportData.FiduciaryEntity();
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
                 result.Description = Transform(source.Description);
                 result.ExternalID = source.ExternalID;
                 result.Disabled = source.Disabled;
@@ -745,7 +745,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Entities.Community.SupportData.DocClassification();
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
                 result.Description = Transform(source.Description);
                 result.ExternalID = source.ExternalID;
                 result.Disabled = source.Disabled;
@@ -768,7 +768,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.DocClassificationUpdateDataContract();
                 result.Id = source.Id;
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
                 result.Description = Transform(source.Description);
                 result.ExternalID = source.ExternalID;
                 result.Disabled = source.Disabled;
@@ -792,9 +792,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.CompanyBranchList();
                 result.Branches = Transform(source.Branches);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -815,9 +815,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.CompanyBranchList();
                 result.Branches = Transform(source.Branches);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -837,10 +837,10 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             {
                 result = new global::AlneDex.Entities.Community.SupportData.TypeOfDocumentsList();
                 result.TypeOfDocuments = Transform(source.TypeOfDocuments);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -860,10 +860,10 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             {
                 result = new global::AlneDex.Entities.Community.SupportData.TypeOfDocumentsList();
                 result.TypeOfDocuments = Transform(source.TypeOfDocuments);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -884,9 +884,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.CommercialAgreementList();
                 result.Agreements = Transform(source.Agreements);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -907,9 +907,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.CommercialAgreementList();
                 result.Agreements = Transform(source.Agreements);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -931,9 +931,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Agreements = Transform(source.Agreements);
                 result.Id = source.Id;
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.UniqueIdentifier = source.UniqueIdentifier;
@@ -969,9 +969,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Branches = Transform(source.Branches);
                 result.Id = source.Id;
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.UniqueIdentifier = source.UniqueIdentifier;
@@ -1032,10 +1032,10 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Entities.Community.SupportData.UnitOfMeasurementPack();
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -1149,9 +1149,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.ScopeOfInfluenceList();
                 result.Scopes = Transform(source.Scopes);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -1172,9 +1172,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.ScopeOfInfluenceList();
                 result.Scopes = Transform(source.Scopes);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -1196,9 +1196,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Scopes = Transform(source.Scopes);
                 result.Id = source.Id;
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.UniqueIdentifier = source.UniqueIdentifier;
@@ -1219,9 +1219,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.ClarificationQuestionTypeList();
                 result.ClarificationQuestionTypes = Transform(source.ClarificationQuestionTypes);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -1242,9 +1242,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.ClarificationQuestionTypeList();
                 result.ClarificationQuestionTypes = Transform(source.ClarificationQuestionTypes);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -1265,9 +1265,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.FrameworkAgreementPillarList();
                 result.FrameworkAgreementPillars = Transform(source.FrameworkAgreementPillars);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -1286,7 +1286,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Entities.Community.SupportData.TypeOfDocumentItem();
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
                 result.Description = Transform(source.Description);
                 result.ExternalID = source.ExternalID;
                 result.Disabled = source.Disabled;
@@ -1308,7 +1308,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Entities.Community.SupportData.TypeOfDocumentItem();
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
                 result.Description = Transform(source.Description);
                 result.ExternalID = source.ExternalID;
                 result.Disabled = source.Disabled;
@@ -1331,7 +1331,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentItemUpdateDataContract();
                 result.Id = source.Id;
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
                 result.Description = Transform(source.Description);
                 result.ExternalID = source.ExternalID;
                 result.Disabled = source.Disabled;
@@ -1355,9 +1355,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.SpecificLegalFrameworkList();
                 result.SpecificLegalFrameworks = Transform(source.SpecificLegalFrameworks);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -1378,9 +1378,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.SpecificLegalFrameworkList();
                 result.SpecificLegalFrameworks = Transform(source.SpecificLegalFrameworks);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -1402,9 +1402,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.SpecificLegalFrameworks = Transform(source.SpecificLegalFrameworks);
                 result.Id = source.Id;
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.UniqueIdentifier = source.UniqueIdentifier;
@@ -1423,10 +1423,10 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Entities.Community.SupportData.PaymentTerms();
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -1445,10 +1445,10 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Entities.Community.SupportData.PaymentTerms();
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -1469,9 +1469,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.CompanySectorList();
                 result.Sectors = Transform(source.Sectors);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -1492,9 +1492,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.CompanySectorList();
                 result.Sectors = Transform(source.Sectors);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -1514,10 +1514,10 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.PaymentTermsUpdateDataContract();
                 result.Id = source.Id;
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.UniqueIdentifier = source.UniqueIdentifier;
@@ -1810,9 +1810,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.TypeOfContractList();
                 result.TypeOfContracts = Transform(source.TypeOfContracts);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -1833,9 +1833,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.TypeOfContractList();
                 result.TypeOfContracts = Transform(source.TypeOfContracts);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -1857,9 +1857,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.TypeOfContracts = Transform(source.TypeOfContracts);
                 result.Id = source.Id;
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.UniqueIdentifier = source.UniqueIdentifier;
@@ -1999,9 +1999,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.SubProcedureTypeList();
                 result.SubProcedureTypes = Transform(source.SubProcedureTypes);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -2022,9 +2022,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.SubProcedureTypeList();
                 result.SubProcedureTypes = Transform(source.SubProcedureTypes);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -2046,9 +2046,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.SubProcedureTypes = Transform(source.SubProcedureTypes);
                 result.Id = source.Id;
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.UniqueIdentifier = source.UniqueIdentifier;
@@ -2127,9 +2127,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BaseCompanyTypeList();
                 result.BaseCompanyTypes = Transform(source.BaseCompanyTypes);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -2263,7 +2263,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.DataSheetImportUsualSuppliersBusinessTransactionInput();
                 result.UploadedFileId = source.UploadedFileId;
                 result.CompanyCode = source.CompanyCode;
-                result.ImportType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.BiSupport.ImportTypeEnum>(source.ImportType);
+                result.ImportType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.BiSupport.ImportTypeEnum>(source.ImportType);
             }
             return result;
         }
@@ -3341,7 +3341,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             {
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.InitSupportDataEditModelBusinessTransactionInput();
                 result.UniqueIdentifier = source.UniqueIdentifier;
-                result.SupportDataType = source.SupportDataType.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.SupportDataType.Value) : (global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum?)null;
+                result.SupportDataType = source.SupportDataType.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.SupportDataType.Value) : (global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum?)null;
                 result.ControllerInitActionName = source.ControllerInitActionName;
             }
             return result;
@@ -5305,7 +5305,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             {
                 result = new global::AlneDex.Entities.Community.SupportData.BusinessTransactions.InitSupportDataItemEditModelBusinessTransactionInput();
                 result.Id = source.Id;
-                result.SupportDataType = source.SupportDataType.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.SupportDataType.Value) : (global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum?)null;
+                result.SupportDataType = source.SupportDataType.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.SupportDataType.Value) : (global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum?)null;
                 result.SelectedLanguage = source.SelectedLanguage;
                 result.ControllerInitActionName = source.ControllerInitActionName;
             }
@@ -5322,7 +5322,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.CurrentDataItemInEditionId = source.CurrentDataItemInEditionId;
                 result.SelectedParentType = source.SelectedParentType;
                 result.TypeContractParents = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.SupportData.TypeOfContractItemDataContract, global::AlneDex.Entities.Community.SupportData.TypeOfContractItem>(source.TypeContractParents, Transform);
-                result.SupportDataType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.SupportDataType);
+                result.SupportDataType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.SupportDataType);
                 result.SelectedLanguage = source.SelectedLanguage;
             }
             return result;
@@ -5491,7 +5491,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Entities.Community.SupportData.GetActiveBaseLegalFrameworkListQueryParameters();
-                result.AccessType = source.AccessType.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType.Value) : (global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum?)null;
+                result.AccessType = source.AccessType.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType.Value) : (global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum?)null;
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.GetAuditFields = source.GetAuditFields;
@@ -5564,11 +5564,11 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.NoneOfTheseWords = source.NoneOfTheseWords;
                 result.UniqueIdentifier = source.UniqueIdentifier;
                 result.Description = source.Description;
-                result.AccessType = source.AccessType.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType.Value) : (global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum?)null;
-                result.Type = source.Type.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type.Value) : (global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum?)null;
+                result.AccessType = source.AccessType.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType.Value) : (global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum?)null;
+                result.Type = source.Type.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type.Value) : (global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum?)null;
                 result.CurrentLanguage = source.CurrentLanguage;
                 result.ExcludedTypes = source.ExcludedTypes;
-                result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataSearchOrderParamEnum>(source.OrderParam.Value) : (global::AlneDex.Entities.Community.SupportData.SupportDataSearchOrderParamEnum?)null;
+                result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataSearchOrderParamEnum>(source.OrderParam.Value) : (global::AlneDex.Entities.Community.SupportData.SupportDataSearchOrderParamEnum?)null;
                 result.StartIdx = source.StartIdx;
                 result.EndIdx = source.EndIdx;
             }
@@ -5584,8 +5584,8 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Id = source.Id;
                 result.UniqueIdentifier = source.UniqueIdentifier;
                 result.Description = source.Description;
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
             }
             return result;
         }
@@ -5606,13 +5606,13 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.NoneOfTheseWords = source.NoneOfTheseWords;
                 result.UniqueIdentifier = source.UniqueIdentifier;
                 result.Description = source.Description;
-                result.AccessType = source.AccessType.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType.Value) : (global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract?)null;
-                result.Type = source.Type.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type.Value) : (global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract?)null;
+                result.AccessType = source.AccessType.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType.Value) : (global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract?)null;
+                result.Type = source.Type.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type.Value) : (global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract?)null;
                 result.CurrentLanguage = source.CurrentLanguage;
                 result.ExcludedTypes = source.ExcludedTypes;
                 result.StartIdx = source.StartIdx;
                 result.EndIdx = source.EndIdx;
-                result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataSearchOrderParamDataContract>(source.OrderParam.Value) : (global::AlneDex.Services.Community.Contracts.SupportData.SupportDataSearchOrderParamDataContract?)null;
+                result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataSearchOrderParamDataContract>(source.OrderParam.Value) : (global::AlneDex.Services.Community.Contracts.SupportData.SupportDataSearchOrderParamDataContract?)null;
             }
             return result;
         }
@@ -5684,7 +5684,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.GetBestMatchSupportDataQueryParameters();
                 result.CompanyCode = source.CompanyCode;
                 result.PortalCode = source.PortalCode;
-                result.SupportDataType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.SupportDataType);
+                result.SupportDataType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.SupportDataType);
             }
             return result;
         }
@@ -5706,7 +5706,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Entities.Community.SupportData.GetActiveBaseCompanyTypeListQueryParameters();
-                result.AccessType = source.AccessType.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType.Value) : (global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum?)null;
+                result.AccessType = source.AccessType.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType.Value) : (global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum?)null;
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.GetAuditFields = source.GetAuditFields;
@@ -5743,7 +5743,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.ClarificationQuestionTypeDataContract();
                 result.Id = source.Id;
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
                 result.Description = Transform(source.Description);
                 result.ExternalID = source.ExternalID;
                 result.Disabled = source.Disabled;
@@ -5765,7 +5765,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Entities.Community.SupportData.GetActiveDocClassificationListIdQueryParameters();
-                result.AccessType = source.AccessType.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType.Value) : (global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum?)null;
+                result.AccessType = source.AccessType.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType.Value) : (global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum?)null;
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
             }
@@ -5792,9 +5792,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.BaseAnnouncementTypes = Transform(source.BaseAnnouncementTypes);
                 result.Id = source.Id;
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.UniqueIdentifier = source.UniqueIdentifier;
@@ -5814,7 +5814,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             {
                 result = new global::AlneDex.Entities.Community.SupportData.DocumentsTypeClassSearchQueryParameters();
                 result.Name = source.Name;
-                result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.DocumentsTypeClassSearchOrderParamEnum>(source.OrderParam.Value) : (global::AlneDex.Entities.Community.SupportData.DocumentsTypeClassSearchOrderParamEnum?)null;
+                result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.DocumentsTypeClassSearchOrderParamEnum>(source.OrderParam.Value) : (global::AlneDex.Entities.Community.SupportData.DocumentsTypeClassSearchOrderParamEnum?)null;
                 result.StartIdx = source.StartIdx;
                 result.EndIdx = source.EndIdx;
             }
@@ -5842,7 +5842,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.Name = source.Name;
                 result.StartIdx = source.StartIdx;
                 result.EndIdx = source.EndIdx;
-                result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.DocumentsTypeClassSearchOrderParamDataContract>(source.OrderParam.Value) : (global::AlneDex.Services.Community.Contracts.SupportData.DocumentsTypeClassSearchOrderParamDataContract?)null;
+                result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.DocumentsTypeClassSearchOrderParamDataContract>(source.OrderParam.Value) : (global::AlneDex.Services.Community.Contracts.SupportData.DocumentsTypeClassSearchOrderParamDataContract?)null;
             }
             return result;
         }
@@ -5936,9 +5936,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.CompanyTaxSystemList();
                 result.TaxSystems = Transform(source.TaxSystems);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -5959,9 +5959,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.CompanyTaxSystemList();
                 result.TaxSystems = Transform(source.TaxSystems);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -5983,9 +5983,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.JustificationTypeOfContracts = Transform(source.JustificationTypeOfContracts);
                 result.Id = source.Id;
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.UniqueIdentifier = source.UniqueIdentifier;
@@ -6048,9 +6048,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BaseAnnouncementTypeList();
                 result.BaseAnnouncementTypes = Transform(source.BaseAnnouncementTypes);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -6071,9 +6071,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BaseAnnouncementTypeList();
                 result.BaseAnnouncementTypes = Transform(source.BaseAnnouncementTypes);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -6095,9 +6095,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.BaseProcedureTypes = Transform(source.BaseProcedureTypes);
                 result.Id = source.Id;
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.UniqueIdentifier = source.UniqueIdentifier;
@@ -6129,10 +6129,10 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.DeliveryConditionsDataContract();
                 result.Id = source.Id;
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.UniqueIdentifier = source.UniqueIdentifier;
@@ -6151,7 +6151,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Entities.Community.SupportData.PaymentTermOption();
-                result.TermUnit = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.PaymentTermUnitEnum>(source.TermUnit);
+                result.TermUnit = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.PaymentTermUnitEnum>(source.TermUnit);
                 result.Quantity = source.Quantity;
                 result.Description = Transform(source.Description);
                 result.ExternalID = source.ExternalID;
@@ -6174,7 +6174,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Entities.Community.SupportData.PaymentTermOption();
-                result.TermUnit = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.PaymentTermUnitEnum>(source.TermUnit);
+                result.TermUnit = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.PaymentTermUnitEnum>(source.TermUnit);
                 result.Quantity = source.Quantity;
                 result.Description = Transform(source.Description);
                 result.ExternalID = source.ExternalID;
@@ -6197,7 +6197,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.PaymentTermOptionDataContract();
-                result.TermUnit = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.PaymentTermUnitDataContract>(source.TermUnit);
+                result.TermUnit = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.PaymentTermUnitDataContract>(source.TermUnit);
                 result.Quantity = source.Quantity;
                 result.Id = source.Id;
                 result.Description = Transform(source.Description);
@@ -6234,9 +6234,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.FiduciaryEntityList();
                 result.FiduciaryEntities = Transform(source.FiduciaryEntities);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -6257,9 +6257,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.FiduciaryEntityList();
                 result.FiduciaryEntities = Transform(source.FiduciaryEntities);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -6304,10 +6304,10 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Entities.Community.SupportData.DeliveryConditions();
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;

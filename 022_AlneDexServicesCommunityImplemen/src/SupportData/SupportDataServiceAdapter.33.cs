@@ -2734,9 +2734,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BaseContractTypeList();
                 result.BaseContractTypes = Transform(source.BaseContractTypes);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -2757,9 +2757,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.BaseContractTypeList();
                 result.BaseContractTypes = Transform(source.BaseContractTypes);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -2822,9 +2822,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.DocClassificationList();
                 result.DocClassifications = Transform(source.DocClassifications);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -2845,9 +2845,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result = new global::AlneDex.Entities.Community.SupportData.DocClassificationList();
                 result.DocClassifications = Transform(source.DocClassifications);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataTypeEnum>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.DefaultLanguage = source.DefaultLanguage;
@@ -2880,7 +2880,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.DocClassificationsIndexedSearchQueryResultSetDataContract();
                 result.Id = source.Id;
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
                 result.Description = source.Description;
                 result.UniqueIdentifier = source.UniqueIdentifier;
                 result.CreateAuthor = source.CreateAuthor;
@@ -2922,7 +2922,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Entities.Community.SupportData.GetActiveTypeOfDocumentsListQueryParameters();
-                result.AccessType = source.AccessType.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType.Value) : (global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum?)null;
+                result.AccessType = source.AccessType.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum>(source.AccessType.Value) : (global::AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum?)null;
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.GetAuditFields = source.GetAuditFields;
@@ -2983,7 +2983,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             {
                 result = new global::AlneDex.Entities.Community.SupportData.GetUnitOfMeasurementPackVCQueryParameters();
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
-                result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.SupportData.GetUnitOfMeasurementPackVCOrderParamEnum>(source.OrderParam.Value) : (global::AlneDex.Entities.Community.SupportData.GetUnitOfMeasurementPackVCOrderParamEnum?)null;
+                result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.SupportData.GetUnitOfMeasurementPackVCOrderParamEnum>(source.OrderParam.Value) : (global::AlneDex.Entities.Community.SupportData.GetUnitOfMeasurementPackVCOrderParamEnum?)null;
                 result.GetAuditFields = source.GetAuditFields;
                 result.StartIdx = source.StartIdx;
                 result.EndIdx = source.EndIdx;

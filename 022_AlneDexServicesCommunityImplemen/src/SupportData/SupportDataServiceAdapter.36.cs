@@ -11,9 +11,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.FiduciaryEntities = Transform(source.FiduciaryEntities);
                 result.Id = source.Id;
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.UniqueIdentifier = source.UniqueIdentifier;
@@ -32,7 +32,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             if (source != null)
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.PaymentTermOptionUpdateDataContract();
-                result.TermUnit = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.PaymentTermUnitDataContract>(source.TermUnit);
+                result.TermUnit = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.PaymentTermUnitDataContract>(source.TermUnit);
                 result.Quantity = source.Quantity;
                 result.Id = source.Id;
                 result.Description = Transform(source.Description);
@@ -59,9 +59,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.DocClassifications = Transform(source.DocClassifications);
                 result.Id = source.Id;
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.UniqueIdentifier = source.UniqueIdentifier;
@@ -83,9 +83,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.BaseContractTypes = Transform(source.BaseContractTypes);
                 result.Id = source.Id;
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.UniqueIdentifier = source.UniqueIdentifier;
@@ -129,9 +129,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.TaxSystems = Transform(source.TaxSystems);
                 result.Id = source.Id;
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.UniqueIdentifier = source.UniqueIdentifier;
@@ -153,9 +153,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.BaseAnnouncementTypes = Transform(source.BaseAnnouncementTypes);
                 result.Id = source.Id;
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.UniqueIdentifier = source.UniqueIdentifier;
@@ -228,10 +228,10 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             {
                 result = new global::AlneDex.Services.Community.Contracts.SupportData.DeliveryConditionsUpdateDataContract();
                 result.Id = source.Id;
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.UniqueIdentifier = source.UniqueIdentifier;
@@ -297,9 +297,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
                 result.JustificationTypeOfContracts = Transform(source.JustificationTypeOfContracts);
                 result.Id = source.Id;
                 result.Description = Transform(source.Description);
-                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
-                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
+                result.AccessType = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract>(source.AccessType);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
+                result.Type = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.SupportData.SupportDataTypeDataContract>(source.Type);
                 result.OwnerPortalCode = source.OwnerPortalCode;
                 result.OwnerCompanyCode = source.OwnerCompanyCode;
                 result.UniqueIdentifier = source.UniqueIdentifier;

@@ -453,7 +453,7 @@ namespace AlneDex.Services.Community.Implementation.Videotutorial
                 result.Description = source.Description;
                 result.Width = source.Width;
                 result.Height = source.Height;
-                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
+                result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.ActivationState);
                 result.LanguageCode = source.LanguageCode;
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
@@ -519,10 +519,10 @@ namespace AlneDex.Services.Community.Implementation.Videotutorial
                 result.Message = source.Message;
                 result.PageId = source.PageId;
                 result.Description = source.Description;
-                result.State = source.State.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.State.Value) : (global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum?)null;
+                result.State = source.State.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.State.Value) : (global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum?)null;
                 result.Portal = source.Portal;
                 result.Language = source.Language;
-                result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.Videotutorial.VideoTutorialSearchOrderParamEnum>(source.OrderParam.Value) : (global::AlneDex.Entities.Community.Videotutorial.VideoTutorialSearchOrderParamEnum?)null;
+                result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.Videotutorial.VideoTutorialSearchOrderParamEnum>(source.OrderParam.Value) : (global::AlneDex.Entities.Community.Videotutorial.VideoTutorialSearchOrderParamEnum?)null;
                 result.StartIdx = source.StartIdx;
                 result.EndIdx = source.EndIdx;
             }
@@ -539,7 +539,7 @@ namespace AlneDex.Services.Community.Implementation.Videotutorial
                 result.Message = source.Message;
                 result.PageId = source.PageId;
                 result.Description = source.Description;
-                result.State = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.State);
+                result.State = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.State);
                 result.Language = source.Language;
             }
             return result;
@@ -554,7 +554,7 @@ namespace AlneDex.Services.Community.Implementation.Videotutorial
                 result.UserCode = source.UserCode;
                 result.PageId = source.PageId;
                 result.PortalId = source.PortalId;
-                result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.Videotutorial.VideoTutorialAcknowledgeSearchOrderParamEnum>(source.OrderParam.Value) : (global::AlneDex.Entities.Community.Videotutorial.VideoTutorialAcknowledgeSearchOrderParamEnum?)null;
+                result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.Videotutorial.VideoTutorialAcknowledgeSearchOrderParamEnum>(source.OrderParam.Value) : (global::AlneDex.Entities.Community.Videotutorial.VideoTutorialAcknowledgeSearchOrderParamEnum?)null;
                 result.StartIdx = source.StartIdx;
                 result.EndIdx = source.EndIdx;
             }
@@ -582,10 +582,10 @@ namespace AlneDex.Services.Community.Implementation.Videotutorial
             {
                 result = new global::AlneDex.Entities.Community.Videotutorial.VideoTutorialToShowSearchQueryParameters();
                 result.PageId = source.PageId;
-                result.State = source.State.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.State.Value) : (global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum?)null;
+                result.State = source.State.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.State.Value) : (global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum?)null;
                 result.Portal = source.Portal;
                 result.Language = source.Language;
-                result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.Videotutorial.VideoTutorialToShowSearchOrderParamEnum>(source.OrderParam.Value) : (global::AlneDex.Entities.Community.Videotutorial.VideoTutorialToShowSearchOrderParamEnum?)null;
+                result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.Videotutorial.VideoTutorialToShowSearchOrderParamEnum>(source.OrderParam.Value) : (global::AlneDex.Entities.Community.Videotutorial.VideoTutorialToShowSearchOrderParamEnum?)null;
                 result.GetAuditFields = source.GetAuditFields;
                 result.StartIdx = source.StartIdx;
                 result.EndIdx = source.EndIdx;
@@ -602,12 +602,12 @@ namespace AlneDex.Services.Community.Implementation.Videotutorial
                 result.Message = source.Message;
                 result.PageId = source.PageId;
                 result.Description = source.Description;
-                result.State = source.State.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.State.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract?)null;
+                result.State = source.State.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.State.Value) : (global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract?)null;
                 result.Portal = source.Portal;
                 result.Language = source.Language;
                 result.StartIdx = source.StartIdx;
                 result.EndIdx = source.EndIdx;
-                result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Services.Community.Contracts.Videotutorial.VideoTutorialSearchOrderParamDataContract>(source.OrderParam.Value) : (global::AlneDex.Services.Community.Contracts.Videotutorial.VideoTutorialSearchOrderParamDataContract?)null;
+                result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Services.Community.Contracts.Videotutorial.VideoTutorialSearchOrderParamDataContract>(source.OrderParam.Value) : (global::AlneDex.Services.Community.Contracts.Videotutorial.VideoTutorialSearchOrderParamDataContract?)null;
             }
             return result;
         }
@@ -672,7 +672,7 @@ namespace AlneDex.Services.Community.Implementation.Videotutorial
                 result.Message = source.Message;
                 result.PageId = source.PageId;
                 result.Description = source.Description;
-                result.State = source.State.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.State.Value) : (global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum?)null;
+                result.State = source.State.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>(source.State.Value) : (global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum?)null;
                 result.Portals = source.Portals;
                 result.CheckPortals = source.CheckPortals;
                 result.Language = source.Language;
@@ -697,7 +697,7 @@ namespace AlneDex.Services.Community.Implementation.Videotutorial
             if (source != null)
             {
                 result = new global::AlneDex.Entities.Community.Videotutorial.VideoTutorialGetTutorialsForCacheQueryParameters();
-                result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.Videotutorial.VideoTutorialGetTutorialsForCacheOrderParamEnum>(source.OrderParam.Value) : (global::AlneDex.Entities.Community.Videotutorial.VideoTutorialGetTutorialsForCacheOrderParamEnum?)null;
+                result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.Videotutorial.VideoTutorialGetTutorialsForCacheOrderParamEnum>(source.OrderParam.Value) : (global::AlneDex.Entities.Community.Videotutorial.VideoTutorialGetTutorialsForCacheOrderParamEnum?)null;
                 result.StartIdx = source.StartIdx;
                 result.EndIdx = source.EndIdx;
             }
@@ -729,7 +729,7 @@ namespace AlneDex.Services.Community.Implementation.Videotutorial
             {
                 result = new global::AlneDex.Entities.Community.Videotutorial.VideoTutorialAcknowledgeGetUserAcknowledgesQueryParameters();
                 result.UserCode = source.UserCode;
-                result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.ByName<global::AlneDex.Entities.Community.Videotutorial.VideoTutorialAcknowledgeGetUserAcknowledgesOrderParamEnum>(source.OrderParam.Value) : (global::AlneDex.Entities.Community.Videotutorial.VideoTutorialAcknowledgeGetUserAcknowledgesOrderParamEnum?)null;
+                result.OrderParam = source.OrderParam.HasValue ? global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::AlneDex.Entities.Community.Videotutorial.VideoTutorialAcknowledgeGetUserAcknowledgesOrderParamEnum>(source.OrderParam.Value) : (global::AlneDex.Entities.Community.Videotutorial.VideoTutorialAcknowledgeGetUserAcknowledgesOrderParamEnum?)null;
                 result.StartIdx = source.StartIdx;
                 result.EndIdx = source.EndIdx;
             }
