@@ -307,6 +307,83 @@ namespace AlneDex.Tests
             Assert.That(SalesRows.LastParameters["year"], Is.EqualTo("2023"));
         }
 
+        /// <summary>The export test's data source: a company's series points of a year, as stored.</summary>
+        public class StoredSerieRows : Fenlalio.BI.IDataSource.IDataSource
+        {
+            public System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>> GetSeries(System.Collections.Generic.Dictionary<string, string> parameters, string companyCode, string connectionStringName, bool isTrainingEnvironment, out System.Collections.Generic.Dictionary<string, string> alternateLabels)
+            {
+                var database = Microsoft.Practices.EnterpriseLibrary.Data.DatabaseFactory.CreateDatabase(connectionStringName);
+                var command = database.GetStoredProcCommand("[dbo].[ReportSeriePointGetByCompany]");
+                database.AddInParameter(command, "CompanyCode", System.Data.DbType.String, companyCode);
+                database.AddInParameter(command, "Year", System.Data.DbType.Int32, int.Parse(parameters["year"]));
+                var series = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>>();
+                using (var reader = database.ExecuteReader(command))
+                {
+                    while (reader.Read())
+                    {
+                        if (!series.ContainsKey(reader.GetString(0)))
+                            series.Add(reader.GetString(0), new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>());
+                        series[reader.GetString(0)].Add(new System.Collections.Generic.KeyValuePair<string, string>(reader.GetString(1), reader.GetString(2)));
+                    }
+                }
+                alternateLabels = new System.Collections.Generic.Dictionary<string, string>();
+                return series;
+            }
+
+            public System.Collections.Generic.Dictionary<string, string> GetFilterOptions(string filterName, string companyCode, string connectionStringName, bool isTrainingEnvironment)
+            {
+                return new System.Collections.Generic.Dictionary<string, string>();
+            }
+        }
+
+        private static object Sql(string sql)
+        {
+            var database = Microsoft.Practices.EnterpriseLibrary.Data.DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            return database.ExecuteScalar(database.GetSqlStringCommand(sql));
+        }
+
+        [Test]
+        [Ignore("Under Mono the report server stand-in, served in this process beside the archive's ServiceHost, finds the appSettings empty when the request comes (ReportServerFolder unread), so the archive's call times out.")]
+        public void ExportReport_RendersTheStoredRowsThroughTheArchiveIntoATemporaryDocumentOfTheUser()
+        {
+            System.IO.Directory.CreateDirectory(Path.Combine(TestFolder, "reports", "Sales"));
+            File.WriteAllText(Path.Combine(TestFolder, "reports", "Sales", "Stored.report"),
+                "<Report DataSource=\"StoredSerieRows\" ConnectionStringName=\"FenlalioCommunity\"><ReportParameter Name=\"year\" DataType=\"Integer\" Prompt=\"Year\" /></Report>");
+            Sql("DELETE FROM ReportSeriePoint WHERE CompanyCode = 'C078'; INSERT INTO ReportSeriePoint (CompanyCode, Year, Serie, Value, SecondValue) VALUES "
+                + "('C078', 2023, 'Bids', 'Jan', '3'), ('C078', 2023, 'Bids', 'Feb', '1,5'), ('C078', 2024, 'Bids', 'Jan', '9')");
+            var reportServer = new System.Net.HttpListener();
+            reportServer.Prefixes.Add("http://127.0.0.1:18795/ReportServer/");
+            reportServer.Start();
+            System.Threading.Tasks.Task.Run(() => ReportServerServices.Program.Serve(reportServer));
+            var host = new System.ServiceModel.ServiceHost(new ArchiveServices.ArchiveService(), new Uri("http://127.0.0.1:18794/archive"));
+            host.AddServiceEndpoint(typeof(AlneDex.Archive.Client.IArchiveService), new System.ServiceModel.BasicHttpBinding(), "");
+            var opener = new System.Threading.Thread(() => host.Open());
+            opener.Start();
+            opener.Join();
+            try
+            {
+                var bt = new AlneDex.CommonBusiness.Entities.Common.BusinessTransactions.ExportReportBusinessTransaction(new ApplicationInfo(), new SessionInfo { LoggedCompanyCode = "C078", ResponsibleUser = "U078", CultureCode = "en-US" }, new ProcessInfo());
+                bt.Input = new AlneDex.CommonBusiness.Entities.Common.BusinessTransactions.ExportReportBusinessTransactionInput
+                {
+                    ReportPath = "/Sales/Stored", ReportLabel = "Bids 2023", ExportFormat = "CSV",
+                    ReportParameters = new CustomList<AlneDex.CommonBusiness.Entities.Common.ReportParameter> { new AlneDex.CommonBusiness.Entities.Common.ReportParameter { Name = "year", Type = "Integer", Value = "2,023" } }
+                };
+                bt.Execute();
+
+                string where = " FROM Document d JOIN File f ON f.Id = d.FileRefId JOIN DocumentOwner o ON o.DocumentId = d.Id WHERE d.Id = " + bt.Output.ReportDocId;
+                Assert.That(Sql("SELECT CONCAT(f.Name, '|', o.OwnerType, ':', o.Code)" + where), Is.EqualTo("Bids 2023.csv|User:U078"));
+                string fileId = (string)Sql("SELECT f.FileId" + where);
+                Assert.That(Fenlalio.CommonLibrary.Entities.Documents.Document.Repository.GetDocumentByFileHashName(fileId).Single().Id, Is.EqualTo(bt.Output.ReportDocId));
+                string csv = System.Text.Encoding.UTF8.GetString(new AlneDex.Archive.Client.ClientArchive().RetrieveTempFileData(fileId, "U078", "C078"));
+                Assert.That(csv, Is.EqualTo("Serie,Value,SecondValue\r\nBids,Jan,3\r\nBids,Feb,\"1,5\"\r\n"));
+            }
+            finally
+            {
+                host.Close();
+                reportServer.Close();
+            }
+        }
+
         [Test]
         public void ValidateReportParameters_SendsTheGivenValuesAndSaysWhenTheReportCanBeRendered()
         {

@@ -20,3 +20,60 @@ CREATE TABLE OutboxQueue (
   OutboxItemId BIGINT NOT NULL,
   Priority INT NOT NULL
 );
+
+-- Stored files, the documents on them and the documents' owners, as the framework's document
+-- repositories read and write them (Document.FileRefId is the File's Id, File.FileId the archive's).
+CREATE TABLE File (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  FileId VARCHAR(256),
+  Name VARCHAR(512),
+  Description TEXT,
+  Storage VARCHAR(256),
+  State INT NOT NULL,
+  Hash VARCHAR(256),
+  HashSha VARCHAR(256),
+  Size BIGINT,
+  PersistOrder INT
+);
+
+CREATE TABLE Document (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  UniqueIdentifier VARCHAR(64),
+  Description TEXT,
+  KeyLocation VARCHAR(64),
+  Type VARCHAR(64),
+  Size BIGINT,
+  UploadedDateTime DATETIME,
+  IsConfidential BOOLEAN,
+  State INT NOT NULL,
+  FileRefId BIGINT,
+  MessageAttachmentsId BIGINT,
+  EnvelopeDocumentsId BIGINT,
+  PersistOrder INT
+);
+
+CREATE TABLE DocumentOwner (
+  DocumentId BIGINT NOT NULL,
+  Code VARCHAR(64) NOT NULL,
+  OwnerType VARCHAR(64) NOT NULL
+);
+
+-- The meta object contexts the object context screens search (by state, in the order asked).
+CREATE TABLE MetaObjectContext (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  Name VARCHAR(256),
+  State INT NOT NULL,
+  CreateDate DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  VersionDate DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP ON UPDATE CURRENT_TIMESTAMP
+);
+
+-- The points of the report series that the 078 export test's data source reads (no part ships an
+-- IDataSource of its own): a series of a company and year, its values in order.
+CREATE TABLE ReportSeriePoint (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  CompanyCode VARCHAR(64) NOT NULL,
+  Year INT NOT NULL,
+  Serie VARCHAR(256) NOT NULL,
+  Value VARCHAR(256),
+  SecondValue VARCHAR(256)
+);

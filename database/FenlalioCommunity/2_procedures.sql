@@ -17,4 +17,41 @@ CREATE PROCEDURE OutboxQueueInsert(ContentClassName VARCHAR(256), ContentData LO
   INSERT INTO OutboxQueue (ContentClassName, ContentData, OutboxItemId, Priority)
   VALUES (ContentClassName, ContentData, OutboxItemId, Priority);;
 
+-- Stores a file record, a document and a document's owner; the inserts answer the new Id.
+CREATE PROCEDURE FileInsert(FileId VARCHAR(256), Name VARCHAR(512), Description TEXT, Storage VARCHAR(256), State INT, Hash VARCHAR(256), HashSha VARCHAR(256), Size BIGINT, PersistOrder INT)
+BEGIN
+  INSERT INTO File (FileId, Name, Description, Storage, State, Hash, HashSha, Size, PersistOrder)
+  VALUES (FileId, Name, Description, Storage, State, Hash, HashSha, Size, PersistOrder);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+CREATE PROCEDURE DocumentInsert(UniqueIdentifier VARCHAR(64), Description TEXT, KeyLocation VARCHAR(64), Type VARCHAR(64), Size BIGINT, UploadedDateTime DATETIME, IsConfidential BOOLEAN, State INT, FileRefId BIGINT, MessageAttachmentsId BIGINT, EnvelopeDocumentsId BIGINT, PersistOrder INT)
+BEGIN
+  INSERT INTO Document (UniqueIdentifier, Description, KeyLocation, Type, Size, UploadedDateTime, IsConfidential, State, FileRefId, MessageAttachmentsId, EnvelopeDocumentsId, PersistOrder)
+  VALUES (UniqueIdentifier, Description, KeyLocation, Type, Size, UploadedDateTime, IsConfidential, State, FileRefId, MessageAttachmentsId, EnvelopeDocumentsId, PersistOrder);
+  SELECT LAST_INSERT_ID() AS Id;
+END;;
+
+CREATE PROCEDURE DocumentOwnerInsert(DocumentId BIGINT, Code VARCHAR(64), OwnerType VARCHAR(64))
+  INSERT INTO DocumentOwner (DocumentId, Code, OwnerType) VALUES (DocumentId, Code, OwnerType);;
+
+-- The documents on the archive file of that hash name (the file record's FileId).
+CREATE PROCEDURE DocumentGetDocumentByFileHashName(FileHashName VARCHAR(256))
+  SELECT d.* FROM Document d JOIN File f ON f.Id = d.FileRefId WHERE f.FileId = FileHashName ORDER BY d.Id;;
+
+-- A page (rows StartIdx to EndIdx) of the contexts in a state (all when State is null), by last
+-- modified (0), creation (1) or name and state (2); TotalRows counts all that match.
+CREATE PROCEDURE MetaObjectContextSearch(StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, State INT)
+  SELECT Id, TotalRows FROM (
+    SELECT m.Id, COUNT(*) OVER () AS TotalRows, ROW_NUMBER() OVER (ORDER BY
+      CASE OrderParam WHEN 0 THEN m.VersionDate WHEN 1 THEN m.CreateDate END,
+      CASE WHEN OrderParam = 2 THEN m.Name END, CASE WHEN OrderParam = 2 THEN m.State END, m.Id) AS RowNumber
+    FROM MetaObjectContext m WHERE State IS NULL OR m.State = State) page
+  WHERE RowNumber BETWEEN StartIdx AND EndIdx ORDER BY RowNumber;;
+
+-- The points of a company's report series for a year, series by series in stored order.
+CREATE PROCEDURE ReportSeriePointGetByCompany(CompanyCode VARCHAR(64), Year INT)
+  SELECT p.Serie, p.Value, p.SecondValue FROM ReportSeriePoint p
+  WHERE p.CompanyCode = CompanyCode AND p.Year = Year ORDER BY p.Serie, p.Id;;
+
 DELIMITER ;

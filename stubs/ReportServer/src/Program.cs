@@ -16,9 +16,23 @@ namespace ReportServerServices
             var listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + args[0] + "/ReportServer/");
             listener.Start();
-            while (true)
+            Serve(listener);
+        }
+
+        /// <summary>Answers the listener's requests until it is closed.</summary>
+        public static void Serve(HttpListener listener)
+        {
+            while (listener.IsListening)
             {
-                HttpListenerContext context = listener.GetContext();
+                HttpListenerContext context;
+                try
+                {
+                    context = listener.GetContext();
+                }
+                catch (Exception) when (!listener.IsListening)
+                {
+                    return;
+                }
                 var query = context.Request.QueryString;
                 string path = query.GetKey(0) == null ? query[0] : query.GetKey(0);
                 var values = query.AllKeys.Where(k => k != null && k != path && !k.StartsWith("rs:"))
