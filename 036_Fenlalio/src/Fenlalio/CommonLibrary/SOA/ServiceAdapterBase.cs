@@ -22,12 +22,7 @@ namespace Fenlalio.CommonLibrary.SOA
         /// </summary>
         public static TOut? TransformEnumByName<TIn, TOut>(TIn? value) where TIn : struct where TOut : struct
         {
-            if (!value.HasValue)
-                return null;
-            string name = Enum.GetName(typeof(TIn), value.Value);
-            if (name == null || !Enum.IsDefined(typeof(TOut), name))
-                throw new NotSupportedException();
-            return (TOut)Enum.Parse(typeof(TOut), name);
+            return value.HasValue ? TransformEnumByName<TOut>((Enum)(object)value.Value) : (TOut?)null;
         }
 
         public static CustomList<TEntity> TransformDataContractListToCustomList<TEntity, TDataContract>(CustomListDataContract<TDataContract> dcs, Func<TDataContract, TEntity> transform)
@@ -103,12 +98,11 @@ namespace Fenlalio.CommonLibrary.SOA
 
         public static CustomList<string> Transform(CustomListDataContract<string> values) { return TransformDataContractListToCustomList<string, string>(values, v => v); }
 
-        /// <summary>The member of TEnum with the value's name; a name TEnum does not list throws.</summary>
         public static TEnum TransformEnumByName<TEnum>(Enum value) where TEnum : struct
         {
             TEnum result;
-            if (!Enum.TryParse(value.ToString(), out result) || !Enum.IsDefined(typeof(TEnum), result))
-                throw new ArgumentOutOfRangeException("value", value, "No " + typeof(TEnum).Name + " member for this value.");
+            if (!Enum.TryParse(value.ToString(), false, out result) || !Enum.IsDefined(typeof(TEnum), result))
+                throw new NotSupportedException(value.GetType().Name + "." + value + " has no " + typeof(TEnum).Name + " counterpart.");
             return result;
         }
     }

@@ -18,10 +18,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
     {
         public static TOut MapByName<TOut>(Enum value) where TOut : struct
         {
-            TOut result;
-            if (!Enum.TryParse(value.ToString(), false, out result) || !Enum.IsDefined(typeof(TOut), result))
-                throw new NotSupportedException(value.GetType().Name + "." + value + " has no " + typeof(TOut).Name + " counterpart.");
-            return result;
+            return TransformEnumByName<TOut>(value);
         }
 
         public static BaseStateEnum Transform(BaseStateDataContract dcValue) { return MapByName<BaseStateEnum>(dcValue); }
