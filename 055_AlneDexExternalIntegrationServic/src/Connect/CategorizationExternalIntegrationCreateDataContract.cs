@@ -3,7 +3,6 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
     using System.Xml.Serialization;
     using System;
     using System.Runtime.Serialization;
-    using Fenlalio.CommonLibrary.General;
     using Fenlalio.CommonLibrary.SOA;
     
     

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.ExternalIntegration.Services.Contracts.Connect.Dependencies;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated;
 
 namespace AlneDex.ExternalIntegration.Services.Contracts.Connect

@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using System.Diagnostics.Contracts;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.ExternalIntegration.Services.Contracts.Connect.Dependencies;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated;
 
 namespace AlneDex.ExternalIntegration.Services.Contracts.Connect

@@ -3,7 +3,6 @@ using System.Diagnostics.Contracts;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.ExternalIntegration.Services.Contracts.Connect.Dependencies;
 
 namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
 {

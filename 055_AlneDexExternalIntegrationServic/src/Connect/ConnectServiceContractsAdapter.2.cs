@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Domain;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.ExternalIntegration.Services.Contracts.Connect

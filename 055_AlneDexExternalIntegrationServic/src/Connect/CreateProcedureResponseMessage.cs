@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.SOA.ExtensionMethods;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated;

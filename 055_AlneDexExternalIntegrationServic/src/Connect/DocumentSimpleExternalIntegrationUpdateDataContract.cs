@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using Fenlalio.CommonLibrary.SOA.ExtensionMethods;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated;

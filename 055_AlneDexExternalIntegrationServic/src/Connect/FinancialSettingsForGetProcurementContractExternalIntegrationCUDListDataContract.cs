@@ -1,8 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Fenlalio.CommonLibrary.Common.Model;
-using Fenlalio.CommonLibrary.Common.Resource;
-using Fenlalio.CommonLibrary.Common.Util;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.ExternalIntegration.Services.Contracts.Connect

@@ -1,7 +1,6 @@
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Configuration;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated;
 

@@ -3,9 +3,7 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Configuration;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
-using Fenlalio.CommonLibrary.Specifications;
 
 namespace AlneDex.ExternalIntegration.Services.Contracts.Connect
 {

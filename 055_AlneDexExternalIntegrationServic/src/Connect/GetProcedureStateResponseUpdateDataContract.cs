@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.SOA;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated;
-using Fenlalio.CommonLibrary.Configuration;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 
 namespace AlneDex.ExternalIntegration.Services.Contracts.Connect

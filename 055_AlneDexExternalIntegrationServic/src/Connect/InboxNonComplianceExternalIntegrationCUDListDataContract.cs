@@ -2,9 +2,6 @@ using System.Runtime.Serialization;
 using System;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.DataStructures;
-using Fenlalio.CommonLibrary.RunTimeUtilitiesDLL;
-using Fenlalio.CommonLibrary.RunTimeUtilitiesDLL.ExtensionMethods;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.ExternalIntegration.Services.Contracts.Connect

@@ -1,5 +1,3 @@
-using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.CommonLibrary.SOA.Messages;
 using System;
 using System.Runtime.Serialization;
 

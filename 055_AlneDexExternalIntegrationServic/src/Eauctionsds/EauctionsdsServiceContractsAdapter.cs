@@ -918,7 +918,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds
                 result.ProposalRef = ent.ProposalRef;
                 result.ProposalValue = ent.ProposalValue;
                 result.IsOwner = ent.IsOwner;
-                result.VortalTrust = ent.VortalTrust;
+                result.FenlalioTrust = ent.FenlalioTrust;
                 result.InitialScore = ent.InitialScore;
                 result.Id = ent.Id;
             }
@@ -972,7 +972,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds
                 result.ProposalRef = ent.ProposalRef;
                 result.ProposalValue = ent.ProposalValue;
                 result.IsOwner = ent.IsOwner;
-                result.VortalTrust = ent.VortalTrust;
+                result.FenlalioTrust = ent.FenlalioTrust;
                 result.InitialScore = ent.InitialScore;
                 result.Id = ent.Id;
                 result.VersionNumber = ent.VersionNumber;

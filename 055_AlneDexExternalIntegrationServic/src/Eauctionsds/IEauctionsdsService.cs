@@ -1,5 +1,3 @@
-using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.CommonLibrary.SOA.Messages;
 using System.ServiceModel;
 
 namespace AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds {

@@ -4,7 +4,6 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
     using System;
     using System.Runtime.Serialization;
     using System.ComponentModel;
-    using Fenlalio.CommonLibrary.General;
     using Fenlalio.CommonLibrary.SOA;
     
     

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.ExternalIntegration.Services.Contracts.Connect.Dependencies;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated;
 #pragma warning disable
 namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated

@@ -4,7 +4,6 @@ using System.Diagnostics.Contracts;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.ExternalIntegration.Services.Contracts.Connect.Dependencies;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated;
 
 namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated

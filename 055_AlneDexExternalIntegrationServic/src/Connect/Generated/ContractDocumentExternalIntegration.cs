@@ -3,7 +3,6 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.Persistence;
 
 namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
 {

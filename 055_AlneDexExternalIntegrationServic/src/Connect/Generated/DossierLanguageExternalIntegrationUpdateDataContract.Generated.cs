@@ -1,7 +1,6 @@
 namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
 {
     using System.Runtime.Serialization;
-    using Fenlalio.CommonLibrary.SOA.ExtensionMethods;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Common;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Fenlalio.CommonLibrary.Entity;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.SOA;

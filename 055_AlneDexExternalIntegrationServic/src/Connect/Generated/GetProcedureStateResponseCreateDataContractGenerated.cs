@@ -3,7 +3,6 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Configuration;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 
 namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated

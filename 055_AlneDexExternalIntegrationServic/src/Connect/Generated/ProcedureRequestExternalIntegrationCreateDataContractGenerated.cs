@@ -39,9 +39,9 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         /// Nullable enum: an absent element gives null, but a value that matches no member of the
         /// enum fails deserialization.
         /// </summary>
-        private System.Nullable<AlneDex.ExternalIntegration.Services.Contracts.PaymentMethodsExternalIntegrationDataContract> _paymentMethod;
+        private System.Nullable<AlneDex.ExternalIntegration.Services.Contracts.Connect.PaymentMethodsExternalIntegrationDataContract> _paymentMethod;
         
-        private System.Nullable<AlneDex.ExternalIntegration.Services.Contracts.PaymentTermsExternalIntegrationDataContract> _paymentTerm;
+        private System.Nullable<AlneDex.ExternalIntegration.Services.Contracts.Connect.PaymentTermsExternalIntegrationDataContract> _paymentTerm;
         
         private System.Nullable<bool> _allowVisitsToThePlaceOfWork;
         
@@ -53,7 +53,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         /// </summary>
         private System.Nullable<int> _bidMaintenanceTerm;
         
-        private System.Nullable<AlneDex.ExternalIntegration.Services.Contracts.DurationTypeExternalIntegrationDataContract> _bidMaintenanceTermType;
+        private System.Nullable<AlneDex.ExternalIntegration.Services.Contracts.Connect.DurationTypeExternalIntegrationDataContract> _bidMaintenanceTermType;
         
         private System.Nullable<bool> _defineLots;
         
@@ -93,7 +93,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         
         private System.Nullable<bool> _requireSubmissionOfSamples;
         
-        private System.Nullable<AlneDex.ExternalIntegration.Services.Contracts.WhenWillSampleSubmissionBeRequiredEnumDataContract> _whenWillSampleSubmissionBeRequired;
+        private System.Nullable<AlneDex.ExternalIntegration.Services.Contracts.Connect.WhenWillSampleSubmissionBeRequiredEnumDataContract> _whenWillSampleSubmissionBeRequired;
         
         private string _sampleSubmissionNotes;
         
@@ -105,35 +105,35 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         /// Nested contracts stay null when omitted. Readers must check for null before walking into
         /// them.
         /// </summary>
-        private AlneDex.ExternalIntegration.Services.Contracts.AuctionExternalIntegrationDataContract _auction;
+        private AlneDex.ExternalIntegration.Services.Contracts.Connect.AuctionExternalIntegrationDataContract _auction;
         
-        private AlneDex.ExternalIntegration.Services.Contracts.InvitationExternalIntegrationDataContract _invitationConfiguration;
+        private AlneDex.ExternalIntegration.Services.Contracts.Connect.InvitationExternalIntegrationDataContract _invitationConfiguration;
         
         /// <summary>
         /// The CUD list types carry creations, updates and deletions of child records inside the
         /// one request.
         /// </summary>
-        private AlneDex.ExternalIntegration.Services.Contracts.DateExternalIntegrationCUDListDataContract _dates;
+        private AlneDex.ExternalIntegration.Services.Contracts.Connect.DateExternalIntegrationCUDListDataContract _dates;
         
-        private AlneDex.ExternalIntegration.Services.Contracts.QuestionnaireExternalIntegrationCUDListDataContract _questionnaires;
+        private AlneDex.ExternalIntegration.Services.Contracts.Connect.QuestionnaireExternalIntegrationCUDListDataContract _questionnaires;
         
-        private AlneDex.ExternalIntegration.Services.Contracts.LotExternalIntegrationCUDListDataContract _lots;
+        private AlneDex.ExternalIntegration.Services.Contracts.Connect.LotExternalIntegrationCUDListDataContract _lots;
         
-        private AlneDex.ExternalIntegration.Services.Contracts.ContractDocumentExternalIntegrationDataContract _contractDocument;
+        private AlneDex.ExternalIntegration.Services.Contracts.Connect.ContractDocumentExternalIntegrationDataContract _contractDocument;
         
-        private AlneDex.ExternalIntegration.Services.Contracts.FinancialSettingsExternalIntegrationDataContract _financialSettings;
+        private AlneDex.ExternalIntegration.Services.Contracts.Connect.FinancialSettingsExternalIntegrationDataContract _financialSettings;
         
-        private AlneDex.ExternalIntegration.Services.Contracts.SIIFIntegrationExternalIntegrationDataContract _sIIFIntegration;
+        private AlneDex.ExternalIntegration.Services.Contracts.Connect.SIIFIntegrationExternalIntegrationDataContract _sIIFIntegration;
         
-        private AlneDex.ExternalIntegration.Services.Contracts.EvaluationConfigExternalIntegrationDataContract _evaluation;
+        private AlneDex.ExternalIntegration.Services.Contracts.Connect.EvaluationConfigExternalIntegrationDataContract _evaluation;
         
         /// <summary>
         /// RequestAttestationDocs and OtherDocumentsList share one list type but travel as separate
         /// elements.
         /// </summary>
-        private AlneDex.ExternalIntegration.Services.Contracts.RequestAttestationExternalIntegrationCUDListDataContract _requestAttestationDocs;
+        private AlneDex.ExternalIntegration.Services.Contracts.Connect.RequestAttestationExternalIntegrationCUDListDataContract _requestAttestationDocs;
         
-        private AlneDex.ExternalIntegration.Services.Contracts.RequestAttestationExternalIntegrationCUDListDataContract _otherDocumentsList;
+        private AlneDex.ExternalIntegration.Services.Contracts.Connect.RequestAttestationExternalIntegrationCUDListDataContract _otherDocumentsList;
         
         /// <summary>
         /// Keeps unrecognised elements from newer senders so a read-and-resend cycle does not lose
@@ -221,7 +221,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public System.Nullable<AlneDex.ExternalIntegration.Services.Contracts.PaymentMethodsExternalIntegrationDataContract> PaymentMethod
+        public System.Nullable<AlneDex.ExternalIntegration.Services.Contracts.Connect.PaymentMethodsExternalIntegrationDataContract> PaymentMethod
         {
             get
             {
@@ -234,7 +234,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public System.Nullable<AlneDex.ExternalIntegration.Services.Contracts.PaymentTermsExternalIntegrationDataContract> PaymentTerm
+        public System.Nullable<AlneDex.ExternalIntegration.Services.Contracts.Connect.PaymentTermsExternalIntegrationDataContract> PaymentTerm
         {
             get
             {
@@ -286,7 +286,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public System.Nullable<AlneDex.ExternalIntegration.Services.Contracts.DurationTypeExternalIntegrationDataContract> BidMaintenanceTermType
+        public System.Nullable<AlneDex.ExternalIntegration.Services.Contracts.Connect.DurationTypeExternalIntegrationDataContract> BidMaintenanceTermType
         {
             get
             {
@@ -494,7 +494,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public System.Nullable<AlneDex.ExternalIntegration.Services.Contracts.WhenWillSampleSubmissionBeRequiredEnumDataContract> WhenWillSampleSubmissionBeRequired
+        public System.Nullable<AlneDex.ExternalIntegration.Services.Contracts.Connect.WhenWillSampleSubmissionBeRequiredEnumDataContract> WhenWillSampleSubmissionBeRequired
         {
             get
             {
@@ -550,7 +550,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.ExternalIntegration.Services.Contracts.AuctionExternalIntegrationDataContract Auction
+        public AlneDex.ExternalIntegration.Services.Contracts.Connect.AuctionExternalIntegrationDataContract Auction
         {
             get
             {
@@ -563,7 +563,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.ExternalIntegration.Services.Contracts.InvitationExternalIntegrationDataContract InvitationConfiguration
+        public AlneDex.ExternalIntegration.Services.Contracts.Connect.InvitationExternalIntegrationDataContract InvitationConfiguration
         {
             get
             {
@@ -576,7 +576,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.ExternalIntegration.Services.Contracts.DateExternalIntegrationCUDListDataContract Dates
+        public AlneDex.ExternalIntegration.Services.Contracts.Connect.DateExternalIntegrationCUDListDataContract Dates
         {
             get
             {
@@ -589,7 +589,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.ExternalIntegration.Services.Contracts.QuestionnaireExternalIntegrationCUDListDataContract Questionnaires
+        public AlneDex.ExternalIntegration.Services.Contracts.Connect.QuestionnaireExternalIntegrationCUDListDataContract Questionnaires
         {
             get
             {
@@ -602,7 +602,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.ExternalIntegration.Services.Contracts.LotExternalIntegrationCUDListDataContract Lots
+        public AlneDex.ExternalIntegration.Services.Contracts.Connect.LotExternalIntegrationCUDListDataContract Lots
         {
             get
             {
@@ -615,7 +615,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.ExternalIntegration.Services.Contracts.ContractDocumentExternalIntegrationDataContract ContractDocument
+        public AlneDex.ExternalIntegration.Services.Contracts.Connect.ContractDocumentExternalIntegrationDataContract ContractDocument
         {
             get
             {
@@ -628,7 +628,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.ExternalIntegration.Services.Contracts.FinancialSettingsExternalIntegrationDataContract FinancialSettings
+        public AlneDex.ExternalIntegration.Services.Contracts.Connect.FinancialSettingsExternalIntegrationDataContract FinancialSettings
         {
             get
             {
@@ -641,7 +641,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.ExternalIntegration.Services.Contracts.SIIFIntegrationExternalIntegrationDataContract SIIFIntegration
+        public AlneDex.ExternalIntegration.Services.Contracts.Connect.SIIFIntegrationExternalIntegrationDataContract SIIFIntegration
         {
             get
             {
@@ -654,7 +654,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.ExternalIntegration.Services.Contracts.EvaluationConfigExternalIntegrationDataContract Evaluation
+        public AlneDex.ExternalIntegration.Services.Contracts.Connect.EvaluationConfigExternalIntegrationDataContract Evaluation
         {
             get
             {
@@ -667,7 +667,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.ExternalIntegration.Services.Contracts.RequestAttestationExternalIntegrationCUDListDataContract RequestAttestationDocs
+        public AlneDex.ExternalIntegration.Services.Contracts.Connect.RequestAttestationExternalIntegrationCUDListDataContract RequestAttestationDocs
         {
             get
             {
@@ -680,7 +680,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.ExternalIntegration.Services.Contracts.RequestAttestationExternalIntegrationCUDListDataContract OtherDocumentsList
+        public AlneDex.ExternalIntegration.Services.Contracts.Connect.RequestAttestationExternalIntegrationCUDListDataContract OtherDocumentsList
         {
             get
             {

@@ -32,9 +32,9 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         
         private System.Nullable<bool> _showAwardDetailsOnPublicSearch;
         
-        private System.Nullable<AlneDex.ExternalIntegration.Services.Contracts.PaymentMethodsExternalIntegrationDataContract> _paymentMethod;
+        private System.Nullable<AlneDex.ExternalIntegration.Services.Contracts.Connect.PaymentMethodsExternalIntegrationDataContract> _paymentMethod;
         
-        private System.Nullable<AlneDex.ExternalIntegration.Services.Contracts.PaymentTermsExternalIntegrationDataContract> _paymentTerm;
+        private System.Nullable<AlneDex.ExternalIntegration.Services.Contracts.Connect.PaymentTermsExternalIntegrationDataContract> _paymentTerm;
         
         private System.Nullable<bool> _allowVisitsToThePlaceOfWork;
         
@@ -46,7 +46,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         /// </summary>
         private System.Nullable<int> _bidMaintenanceTerm;
         
-        private System.Nullable<AlneDex.ExternalIntegration.Services.Contracts.DurationTypeExternalIntegrationDataContract> _bidMaintenanceTermType;
+        private System.Nullable<AlneDex.ExternalIntegration.Services.Contracts.Connect.DurationTypeExternalIntegrationDataContract> _bidMaintenanceTermType;
         
         private System.Nullable<bool> _defineLots;
         
@@ -84,7 +84,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         
         private System.Nullable<bool> _requireSubmissionOfSamples;
         
-        private System.Nullable<AlneDex.ExternalIntegration.Services.Contracts.WhenWillSampleSubmissionBeRequiredEnumDataContract> _whenWillSampleSubmissionBeRequired;
+        private System.Nullable<AlneDex.ExternalIntegration.Services.Contracts.Connect.WhenWillSampleSubmissionBeRequiredEnumDataContract> _whenWillSampleSubmissionBeRequired;
         
         private string _sampleSubmissionNotes;
         
@@ -95,30 +95,30 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         /// <summary>
         /// Nested members are null when absent, so consumers must guard before using them.
         /// </summary>
-        private AlneDex.ExternalIntegration.Services.Contracts.AuctionExternalIntegrationDataContract _auction;
+        private AlneDex.ExternalIntegration.Services.Contracts.Connect.AuctionExternalIntegrationDataContract _auction;
         
-        private AlneDex.ExternalIntegration.Services.Contracts.InvitationExternalIntegrationDataContract _invitationConfiguration;
+        private AlneDex.ExternalIntegration.Services.Contracts.Connect.InvitationExternalIntegrationDataContract _invitationConfiguration;
         
         /// <summary>
         /// CUD lists carry create, update and delete entries for child records.
         /// </summary>
-        private AlneDex.ExternalIntegration.Services.Contracts.DateExternalIntegrationCUDListDataContract _dates;
+        private AlneDex.ExternalIntegration.Services.Contracts.Connect.DateExternalIntegrationCUDListDataContract _dates;
         
-        private AlneDex.ExternalIntegration.Services.Contracts.QuestionnaireExternalIntegrationCUDListDataContract _questionnaires;
+        private AlneDex.ExternalIntegration.Services.Contracts.Connect.QuestionnaireExternalIntegrationCUDListDataContract _questionnaires;
         
-        private AlneDex.ExternalIntegration.Services.Contracts.LotExternalIntegrationCUDListDataContract _lots;
+        private AlneDex.ExternalIntegration.Services.Contracts.Connect.LotExternalIntegrationCUDListDataContract _lots;
         
-        private AlneDex.ExternalIntegration.Services.Contracts.ContractDocumentExternalIntegrationDataContract _contractDocument;
+        private AlneDex.ExternalIntegration.Services.Contracts.Connect.ContractDocumentExternalIntegrationDataContract _contractDocument;
         
-        private AlneDex.ExternalIntegration.Services.Contracts.FinancialSettingsExternalIntegrationDataContract _financialSettings;
+        private AlneDex.ExternalIntegration.Services.Contracts.Connect.FinancialSettingsExternalIntegrationDataContract _financialSettings;
         
-        private AlneDex.ExternalIntegration.Services.Contracts.SIIFIntegrationExternalIntegrationDataContract _sIIFIntegration;
+        private AlneDex.ExternalIntegration.Services.Contracts.Connect.SIIFIntegrationExternalIntegrationDataContract _sIIFIntegration;
         
-        private AlneDex.ExternalIntegration.Services.Contracts.EvaluationConfigExternalIntegrationDataContract _evaluation;
+        private AlneDex.ExternalIntegration.Services.Contracts.Connect.EvaluationConfigExternalIntegrationDataContract _evaluation;
         
-        private AlneDex.ExternalIntegration.Services.Contracts.RequestAttestationExternalIntegrationCUDListDataContract _requestAttestationDocs;
+        private AlneDex.ExternalIntegration.Services.Contracts.Connect.RequestAttestationExternalIntegrationCUDListDataContract _requestAttestationDocs;
         
-        private AlneDex.ExternalIntegration.Services.Contracts.RequestAttestationExternalIntegrationCUDListDataContract _otherDocumentsList;
+        private AlneDex.ExternalIntegration.Services.Contracts.Connect.RequestAttestationExternalIntegrationCUDListDataContract _otherDocumentsList;
         
         /// <summary>
         /// Round-trips unknown elements so that older code re-sending a newer message does not
@@ -206,7 +206,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public System.Nullable<AlneDex.ExternalIntegration.Services.Contracts.PaymentMethodsExternalIntegrationDataContract> PaymentMethod
+        public System.Nullable<AlneDex.ExternalIntegration.Services.Contracts.Connect.PaymentMethodsExternalIntegrationDataContract> PaymentMethod
         {
             get
             {
@@ -219,7 +219,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public System.Nullable<AlneDex.ExternalIntegration.Services.Contracts.PaymentTermsExternalIntegrationDataContract> PaymentTerm
+        public System.Nullable<AlneDex.ExternalIntegration.Services.Contracts.Connect.PaymentTermsExternalIntegrationDataContract> PaymentTerm
         {
             get
             {
@@ -271,7 +271,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public System.Nullable<AlneDex.ExternalIntegration.Services.Contracts.DurationTypeExternalIntegrationDataContract> BidMaintenanceTermType
+        public System.Nullable<AlneDex.ExternalIntegration.Services.Contracts.Connect.DurationTypeExternalIntegrationDataContract> BidMaintenanceTermType
         {
             get
             {
@@ -479,7 +479,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public System.Nullable<AlneDex.ExternalIntegration.Services.Contracts.WhenWillSampleSubmissionBeRequiredEnumDataContract> WhenWillSampleSubmissionBeRequired
+        public System.Nullable<AlneDex.ExternalIntegration.Services.Contracts.Connect.WhenWillSampleSubmissionBeRequiredEnumDataContract> WhenWillSampleSubmissionBeRequired
         {
             get
             {
@@ -531,7 +531,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.ExternalIntegration.Services.Contracts.AuctionExternalIntegrationDataContract Auction
+        public AlneDex.ExternalIntegration.Services.Contracts.Connect.AuctionExternalIntegrationDataContract Auction
         {
             get
             {
@@ -544,7 +544,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.ExternalIntegration.Services.Contracts.InvitationExternalIntegrationDataContract InvitationConfiguration
+        public AlneDex.ExternalIntegration.Services.Contracts.Connect.InvitationExternalIntegrationDataContract InvitationConfiguration
         {
             get
             {
@@ -557,7 +557,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.ExternalIntegration.Services.Contracts.DateExternalIntegrationCUDListDataContract Dates
+        public AlneDex.ExternalIntegration.Services.Contracts.Connect.DateExternalIntegrationCUDListDataContract Dates
         {
             get
             {
@@ -570,7 +570,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.ExternalIntegration.Services.Contracts.QuestionnaireExternalIntegrationCUDListDataContract Questionnaires
+        public AlneDex.ExternalIntegration.Services.Contracts.Connect.QuestionnaireExternalIntegrationCUDListDataContract Questionnaires
         {
             get
             {
@@ -583,7 +583,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.ExternalIntegration.Services.Contracts.LotExternalIntegrationCUDListDataContract Lots
+        public AlneDex.ExternalIntegration.Services.Contracts.Connect.LotExternalIntegrationCUDListDataContract Lots
         {
             get
             {
@@ -596,7 +596,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.ExternalIntegration.Services.Contracts.ContractDocumentExternalIntegrationDataContract ContractDocument
+        public AlneDex.ExternalIntegration.Services.Contracts.Connect.ContractDocumentExternalIntegrationDataContract ContractDocument
         {
             get
             {
@@ -609,7 +609,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.ExternalIntegration.Services.Contracts.FinancialSettingsExternalIntegrationDataContract FinancialSettings
+        public AlneDex.ExternalIntegration.Services.Contracts.Connect.FinancialSettingsExternalIntegrationDataContract FinancialSettings
         {
             get
             {
@@ -622,7 +622,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.ExternalIntegration.Services.Contracts.SIIFIntegrationExternalIntegrationDataContract SIIFIntegration
+        public AlneDex.ExternalIntegration.Services.Contracts.Connect.SIIFIntegrationExternalIntegrationDataContract SIIFIntegration
         {
             get
             {
@@ -635,7 +635,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.ExternalIntegration.Services.Contracts.EvaluationConfigExternalIntegrationDataContract Evaluation
+        public AlneDex.ExternalIntegration.Services.Contracts.Connect.EvaluationConfigExternalIntegrationDataContract Evaluation
         {
             get
             {
@@ -648,7 +648,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.ExternalIntegration.Services.Contracts.RequestAttestationExternalIntegrationCUDListDataContract RequestAttestationDocs
+        public AlneDex.ExternalIntegration.Services.Contracts.Connect.RequestAttestationExternalIntegrationCUDListDataContract RequestAttestationDocs
         {
             get
             {
@@ -661,7 +661,7 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Connect.Generated
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
-        public AlneDex.ExternalIntegration.Services.Contracts.RequestAttestationExternalIntegrationCUDListDataContract OtherDocumentsList
+        public AlneDex.ExternalIntegration.Services.Contracts.Connect.RequestAttestationExternalIntegrationCUDListDataContract OtherDocumentsList
         {
             get
             {

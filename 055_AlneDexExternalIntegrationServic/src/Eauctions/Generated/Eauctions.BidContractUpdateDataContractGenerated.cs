@@ -156,13 +156,3 @@ namespace AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated {
         #endregion
     }
 }
-namespace AlneDex.ExternalIntegration.Services.Contracts.Eauctions {
-    /// <summary>
-    /// A data contract class that represents the Data Transfer Object
-    /// and sends or receives an instance of 'BidContractUpdate' over the network.
-    /// </summary>
-    [DataContract(Name="BidContractUpdate", Namespace="http://contracts.example/externalintegration/Eauctions")]
-    [Serializable()]
-    public class BidContractUpdateDataContract : Generated.BidContractUpdateDataContractGenerated {
-    }
-}

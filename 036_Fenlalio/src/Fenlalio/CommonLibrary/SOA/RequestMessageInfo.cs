@@ -10,6 +10,7 @@ namespace Fenlalio.CommonLibrary.SOA
     /// company, language, culture, time zone) and the business process it belongs to.
     /// </summary>
     [DataContract(Name = "RequestMessageInfo", Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
+    [KnownType(typeof(ExternalIntegrationRequestMessageInfo))]
     [Serializable]
     public class RequestMessageInfo : IExtensibleDataObject
     {
