@@ -30,6 +30,25 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		}
 		#endregion AddMessageReceipt
 
+		#region InitOpportunitiesWidgetConfigurationModel
+		public static DCIns.InitOpportunitiesWidgetConfigurationModelResponseMessage Transform(BTIns.InitOpportunitiesWidgetConfigurationModelBusinessTransactionOuput btOutput)
+		{
+			DCIns.InitOpportunitiesWidgetConfigurationModelResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.InitOpportunitiesWidgetConfigurationModelResponseMessage();
+				dc.OpportunityWidgetConfig = Transform(btOutput.OpportunityWidgetConfig);
+				dc.MarketplaceList = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Administration.MarketDataContract, AlneDex.Entities.Community.Administration.Market>(btOutput.MarketplaceList, Administration.AdministrationServiceAdapter.Transform);
+				dc.SelectedMarketplace = Transform(btOutput.SelectedMarketplace);
+				dc.CompanyList = TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Companies.CompanyDataContract, AlneDex.Entities.Community.Companies.Company>(btOutput.CompanyList, Companies.CompaniesServiceAdapter.Transform);
+				dc.SelectedCompany = Transform(btOutput.SelectedCompany);
+				dc.ProceduresProfilesList = TransformEntityListToDataContractList<DCIns.PPCatalogDataContract, AlneDex.Entities.Community.Tendering.PPCatalog>(btOutput.ProceduresProfilesList, Transform);
+				dc.SelectedProcedureProfiles = Transform(btOutput.SelectedProcedureProfiles);
+			}
+			return dc;
+		}
+		#endregion InitOpportunitiesWidgetConfigurationModel
+
 		#region AssignationHistoryGetById
 		public static DCIns.AssignationHistoryGetByIdResponseMessage Transform(BTIns.AssignationHistoryGetByIdBusinessTransactionOuput btOutput)
 		{

@@ -2027,5 +2027,107 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             }
             return response;
         }
+    
+
+        public virtual CUDAssignationHistoryItemResponseMessage CUDAssignationHistoryItem(CUDAssignationHistoryItemRequestMessage request)
+        {
+            return Execute<CUDAssignationHistoryItemRequestMessage, CUDAssignationHistoryItemResponseMessage>(request, CUDAssignationHistoryItemImplementation);
+        }
+
+        protected virtual CUDAssignationHistoryItemResponseMessage CUDAssignationHistoryItemImplementation(CUDAssignationHistoryItemRequestMessage request)
+        {
+            CUDAssignationHistoryItemResponseMessage response = null;
+            using (RepositoryContext ctx = new RepositoryContext())
+            {
+                using (CUDAssignationHistoryItemBusinessTransaction transaction = new CUDAssignationHistoryItemBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+                {
+                    transaction.Input = TenderingServiceAdapter.Transform(request);
+                    transaction.Execute();
+                    response = TenderingServiceAdapter.Transform(transaction.Output);
+                }
+            }
+            return response;
+        }
+
+        public virtual InitOpportunitiesWidgetConfigurationModelResponseMessage InitOpportunitiesWidgetConfigurationModel(InitOpportunitiesWidgetConfigurationModelRequestMessage request)
+        {
+            return Execute<InitOpportunitiesWidgetConfigurationModelRequestMessage, InitOpportunitiesWidgetConfigurationModelResponseMessage>(request, InitOpportunitiesWidgetConfigurationModelImplementation);
+        }
+
+        protected virtual InitOpportunitiesWidgetConfigurationModelResponseMessage InitOpportunitiesWidgetConfigurationModelImplementation(InitOpportunitiesWidgetConfigurationModelRequestMessage request)
+        {
+            InitOpportunitiesWidgetConfigurationModelResponseMessage response = null;
+            using (RepositoryContext ctx = new RepositoryContext())
+            {
+                using (InitOpportunitiesWidgetConfigurationModelBusinessTransaction transaction = new InitOpportunitiesWidgetConfigurationModelBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+                {
+                    transaction.Input = TenderingServiceAdapter.Transform(request);
+                    transaction.Execute();
+                    response = TenderingServiceAdapter.Transform(transaction.Output);
+                }
+            }
+            return response;
+        }
+    
+
+        protected virtual ContractNoticeGetDocumentListResponseMessage ContractNoticeGetDocumentListImplementation(ContractNoticeGetDocumentListRequestMessage request)
+        {
+            ContractNoticeGetDocumentListResponseMessage response = null;
+            using (RepositoryContext ctx = new RepositoryContext())
+            {
+                using (ContractNoticeGetDocumentListBusinessTransaction transaction = new ContractNoticeGetDocumentListBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+                {
+                    transaction.Input = TenderingServiceAdapter.Transform(request);
+                    transaction.Execute();
+                    response = TenderingServiceAdapter.Transform(transaction.Output);
+                }
+            }
+            return response;
+        }
+
+        protected virtual ContractInvoiceGetByIdResponseMessage ContractInvoiceGetByIdImplementation(ContractInvoiceGetByIdRequestMessage request)
+        {
+            ContractInvoiceGetByIdResponseMessage response = null;
+            using (RepositoryContext ctx = new RepositoryContext())
+            {
+                using (ContractInvoiceGetByIdBusinessTransaction transaction = new ContractInvoiceGetByIdBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+                {
+                    transaction.Input = TenderingServiceAdapter.Transform(request);
+                    transaction.Execute();
+                    response = TenderingServiceAdapter.Transform(transaction.Output);
+                }
+            }
+            return response;
+        }
+
+        protected virtual CUDContractNoticeUserApprovalResponseMessage CUDContractNoticeUserApprovalImplementation(CUDContractNoticeUserApprovalRequestMessage request)
+        {
+            CUDContractNoticeUserApprovalResponseMessage response = null;
+            using (RepositoryContext ctx = new RepositoryContext())
+            {
+                using (CUDContractNoticeUserApprovalBusinessTransaction transaction = new CUDContractNoticeUserApprovalBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+                {
+                    transaction.Input = TenderingServiceAdapter.Transform(request);
+                    transaction.Execute();
+                    response = TenderingServiceAdapter.Transform(transaction.Output);
+                }
+            }
+            return response;
+        }
+
+        protected virtual InitPageRedirectionDetailModelResponseMessage InitPageRedirectionDetailModelImplementation(InitPageRedirectionDetailModelRequestMessage request)
+        {
+            InitPageRedirectionDetailModelResponseMessage response = null;
+            using (RepositoryContext ctx = new RepositoryContext())
+            {
+                using (InitPageRedirectionDetailModelBusinessTransaction transaction = new InitPageRedirectionDetailModelBusinessTransaction(new ApplicationInfo(request.Info), new SessionInfo(request.Info), new ProcessInfo(request.Info)))
+                {
+                    transaction.Input = TenderingServiceAdapter.Transform(request);
+                    transaction.Execute();
+                    response = TenderingServiceAdapter.Transform(transaction.Output);
+                }
+            }
+            return response;
+        }
     }
 }

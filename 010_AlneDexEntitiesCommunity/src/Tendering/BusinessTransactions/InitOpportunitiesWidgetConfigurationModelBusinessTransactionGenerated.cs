@@ -1,9 +1,7 @@
 namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 {
     using System;
-	using Fenlalio.Core.Logging;
     using Fenlalio.CommonLibrary.Entities.Common;
-    using Fenlalio.CommonLibrary.Controllers;
     using Fenlalio.CommonLibrary.Entities.Querybuilder;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.BusinessTransactions;
