@@ -330,7 +330,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 
 		public static void Fill(BTIns.PublicityAmendmentSearchBusinessTransactionInput btInput, DCIns.PublicityAmendmentSearchRequestMessage dc)
 		{
-			((BTIns.PublicityAmendmentSearchBusinessTransactionInputGenerated)btInput).QueryParameters = TenderingServiceAdapter.Transform(((DCIns.Generated.PublicityAmendmentSearchRequestMessageGenerated)dc).QueryParameters);
+			btInput.QueryParameters = TenderingServiceAdapter.Transform(((DCIns.Generated.PublicityAmendmentSearchRequestMessageGenerated)dc).QueryParameters);
 		}
 		#endregion PublicityAmendmentSearch
 

@@ -54,7 +54,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     				dc.ManagingAuthorityCompanyName = customResultSet.ManagingAuthorityCompanyName;
     			// State and invitation scope go through their own Transform overloads rather than
     			// being copied, because the entity and the message use different types for them.
-    			dc.ContractNoticeState = CommonServiceAdapter.Transform(customResultSet.ContractNoticeState);
+    			dc.ContractNoticeState = (Fenlalio.CommonLibrary.Services.Contracts.Common.ContractNoticeStateDataContract)CommonServiceAdapter.Transform(customResultSet.ContractNoticeState);
     			dc.ShowAwardDetailsOnPublicSearch = customResultSet.ShowAwardDetailsOnPublicSearch;
     			if(customResultSet.HasAccessToContractNotice != null)
     				dc.HasAccessToContractNotice = customResultSet.HasAccessToContractNotice;
@@ -65,7 +65,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     			dc.Starred = customResultSet.Starred;
     			dc.IsRead = customResultSet.IsRead;
     			dc.IsPublic = customResultSet.IsPublic;
-                dc.InvitationScope = Transform(customResultSet.InvitationScope);
+                dc.InvitationScope = (InvitationScopeTypeDataContract)Transform(customResultSet.InvitationScope);
     			dc.TimeZone = customResultSet.TimeZone;
     			if (customResultSet.PhaseCode != null)
     			    dc.PhaseCode = customResultSet.PhaseCode;

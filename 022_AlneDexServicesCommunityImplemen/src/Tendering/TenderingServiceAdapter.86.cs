@@ -23,7 +23,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				// Arrays are assigned by reference, not copied, so both objects share the same
 				// code array after the transform. Changing its elements on one side changes them
 				// on the other.
-				ret.CategoryCodes = (System.String[])dc.CategoryCodes;
+				ret.CategoryCodes = dc.CategoryCodes;
 				// Unguarded fields are always copied, including null, so a missing value
 				// overwrites any default in the target. Moving a field between the guarded and
 				// unguarded styles changes that behaviour.
@@ -32,16 +32,16 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				// keeps whatever its constructor sets for them. If a default is ever added there,
 				// an absent filter will carry that default instead of null.
 				if(dc.MarketId != null) ret.MarketId = (System.Int64?)dc.MarketId;
-				ret.ProcedureProfileCode = (System.String)dc.ProcedureProfileCode;
+				ret.ProcedureProfileCode = dc.ProcedureProfileCode;
 				if(dc.MaxPriceValue != null) ret.MaxPriceValue = (System.Decimal?)dc.MaxPriceValue;
 				if(dc.MinPriceValue != null) ret.MinPriceValue = (System.Decimal?)dc.MinPriceValue;
 				if(dc.BasePriceCurrency != null) ret.BasePriceCurrency = (System.String)dc.BasePriceCurrency;
-				ret.RequestCountry = (System.String)dc.RequestCountry;
-				ret.RequestRegion = (System.String)dc.RequestRegion;
-				ret.BuyerCodes = (System.String[])dc.BuyerCodes;
+				ret.RequestCountry = dc.RequestCountry;
+				ret.RequestRegion = dc.RequestRegion;
+				ret.BuyerCodes = dc.BuyerCodes;
 				// BuyerId is nullable yet copied without a guard, unlike MarketId. A null buyer
 				// therefore arrives as null whatever the target's constructor set.
-				ret.BuyerId = (System.Int64?)dc.BuyerId;
+				ret.BuyerId = dc.BuyerId;
 				if(dc.Description != null) ret.Description = (System.String)dc.Description;
 				if(dc.Region != null) ret.Region = (System.String)dc.Region;
 				if(dc.RequestType != null) ret.RequestType = (System.String)dc.RequestType;
@@ -83,17 +83,17 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if(queryParams != null)
 			{
 				ret = new Contracts.Tendering.ContractNoticeGetByInterestFiltersQueryParametersDataContract();
-				ret.CategoryCodes = (System.String[])queryParams.CategoryCodes;
+				ret.CategoryCodes = queryParams.CategoryCodes;
 				ret.CompanyCode = (System.String)queryParams.CompanyCode;
 				if(queryParams.MarketId != null) ret.MarketId = (System.Int64?)queryParams.MarketId;
-				ret.ProcedureProfileCode = (System.String)queryParams.ProcedureProfileCode;
+				ret.ProcedureProfileCode = queryParams.ProcedureProfileCode;
 				if(queryParams.MaxPriceValue != null) ret.MaxPriceValue = (System.Decimal?)queryParams.MaxPriceValue;
 				if(queryParams.MinPriceValue != null) ret.MinPriceValue = (System.Decimal?)queryParams.MinPriceValue;
 				if(queryParams.BasePriceCurrency != null) ret.BasePriceCurrency = (System.String)queryParams.BasePriceCurrency;
-				ret.RequestCountry = (System.String)queryParams.RequestCountry;
-				ret.RequestRegion = (System.String)queryParams.RequestRegion;
-				ret.BuyerCodes = (System.String[])queryParams.BuyerCodes;
-				ret.BuyerId = (System.Int64?)queryParams.BuyerId;
+				ret.RequestCountry = queryParams.RequestCountry;
+				ret.RequestRegion = queryParams.RequestRegion;
+				ret.BuyerCodes = queryParams.BuyerCodes;
+				ret.BuyerId = queryParams.BuyerId;
 				if(queryParams.Description != null) ret.Description = (System.String)queryParams.Description;
 				if(queryParams.Region != null) ret.Region = (System.String)queryParams.Region;
 				if(queryParams.RequestType != null) ret.RequestType = (System.String)queryParams.RequestType;
@@ -121,7 +121,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				// The identifiers arrive as a single string rather than a collection. It is passed
 				// through unparsed, so any separator format must be agreed between the caller and
 				// the query that reads it.
-				ret.ListContractNoticesIdentifiers = (System.String)dc.ListContractNoticesIdentifiers;
+				ret.ListContractNoticesIdentifiers = dc.ListContractNoticesIdentifiers;
 			}
 			
 			return ret;
@@ -139,7 +139,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if(queryParams != null)
 			{
 				ret = new Contracts.Tendering.ContractNoticeGetDueDateForReceivingRepliesQueryParametersDataContract();
-				ret.ListContractNoticesIdentifiers = (System.String)queryParams.ListContractNoticesIdentifiers;
+				ret.ListContractNoticesIdentifiers = queryParams.ListContractNoticesIdentifiers;
 			}
 			
 			return ret;
@@ -157,7 +157,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				// The cast to Int64 is non-nullable, so the identifier is always copied, and a
 				// zero value passes through as a real id. GetAuditFields stays unset when the
 				// message omits it.
-				ret.ProcedureRequestUniqueIdentifier = (System.Int64)dc.ProcedureRequestUniqueIdentifier;
+				ret.ProcedureRequestUniqueIdentifier = dc.ProcedureRequestUniqueIdentifier;
 				if(dc.GetAuditFields != null) ret.GetAuditFields = (System.Boolean?)dc.GetAuditFields;
 			}
 			
@@ -176,7 +176,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if(queryParams != null)
 			{
 				ret = new Contracts.Tendering.GetInterestInReplyingNoticeByProcedureRequestUniqueIdentifierQueryParametersDataContract();
-				ret.ProcedureRequestUniqueIdentifier = (System.Int64)queryParams.ProcedureRequestUniqueIdentifier;
+				ret.ProcedureRequestUniqueIdentifier = queryParams.ProcedureRequestUniqueIdentifier;
 				if(queryParams.GetAuditFields != null) ret.GetAuditFields = (System.Boolean?)queryParams.GetAuditFields;
 			}
 			
@@ -235,7 +235,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				ret = new Entities.Community.Tendering.GetContractNoticeForOpportunityDossierWorkAreaQueryParameters();
 				// This is a single required identifier with no range check. A zero or unknown id
 				// is forwarded unchanged to the lookup.
-				ret.ContractNoticeUniqueIdentifier = (System.Int64)dc.ContractNoticeUniqueIdentifier;
+				ret.ContractNoticeUniqueIdentifier = dc.ContractNoticeUniqueIdentifier;
 			}
 			
 			return ret;
@@ -253,7 +253,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if(queryParams != null)
 			{
 				ret = new Contracts.Tendering.GetContractNoticeForOpportunityDossierWorkAreaQueryParametersDataContract();
-				ret.ContractNoticeUniqueIdentifier = (System.Int64)queryParams.ContractNoticeUniqueIdentifier;
+				ret.ContractNoticeUniqueIdentifier = queryParams.ContractNoticeUniqueIdentifier;
 			}
 			
 			return ret;

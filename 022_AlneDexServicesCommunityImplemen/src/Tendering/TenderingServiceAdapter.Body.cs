@@ -4,6 +4,16 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 {
 	public partial class TenderingServiceAdapter : ServiceAdapterBase
 	{
+		public static AggregationListDataContract Transform(Fenlalio.CommonLibrary.Entities.AggregationList ent)
+		{
+			return SOAAdapter.Transform(ent);
+		}
+
+		public static Fenlalio.CommonLibrary.Entities.AggregationList Transform(AggregationListDataContract dc)
+		{
+			return SOAAdapter.Transform(dc);
+		}
+
 		public static AlneDex.Entities.Community.Tendering.BusinessTransactions.CanApplyContractModificationBusinessTransactionInput Transform(AlneDex.Services.Community.Contracts.Tendering.CanApplyContractModificationRequestMessage dc)
 		{
 			if (dc == null) return null;
@@ -195,6 +205,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.RequestExternalIntegrationData dst = new AlneDex.Entities.Community.Tendering.RequestExternalIntegrationData();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.ClassificationOptions = Transform(src.ClassificationOptions);
 			dst.AdmissionCriteria = Transform(src.AdmissionCriteria);
 			dst.PersonalSituation = src.PersonalSituation;
@@ -317,6 +328,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.Party ent = new AlneDex.Entities.Community.Tendering.Party();
+			if (dc.Id > 0L) ent.MarkOld();
 			ent.Name = dc.Name;
 			ent.CompanyCode = dc.CompanyCode;
 			ent.CompanyId = dc.CompanyId;
@@ -360,6 +372,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Common.Contact ent = new AlneDex.Entities.Community.Common.Contact();
+			if (dc.Id > 0L) ent.MarkOld();
 			ent.Description = dc.Description;
 			ent.SecuritySMSNumberCallingCode = dc.SecuritySMSNumberCallingCode;
 			ent.SecuritySMSNumber = dc.SecuritySMSNumber;
@@ -397,6 +410,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.ContractNoticeDocList ent = new AlneDex.Entities.Community.Tendering.ContractNoticeDocList();
+			if (dc.Id > 0L) ent.MarkOld();
 			ent.Price = dc.Price;
 			ent.PaymentInfo = dc.PaymentInfo;
 			ent.IsPaid = dc.IsPaid;
@@ -412,6 +426,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.ContractNoticeCancelData ent = new AlneDex.Entities.Community.Tendering.ContractNoticeCancelData();
+			if (dc.Id > 0L) ent.MarkOld();
 			ent.CancelDate = dc.CancelDate;
 			ent.CancelUserCode = dc.CancelUserCode;
 			ent.CancelCompanyCode = dc.CancelCompanyCode;
@@ -548,6 +563,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.AwardContractDetail ent = new AlneDex.Entities.Community.Tendering.AwardContractDetail();
+			if (dc.Id > 0L) ent.MarkOld();
 			ent.ContractUniqueIdentifier = dc.ContractUniqueIdentifier;
 			ent.SupplierCode = dc.SupplierCode;
 			ent.ReplyUniqueIdentifier = dc.ReplyUniqueIdentifier;
@@ -602,6 +618,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (dc == null) return null;
 			AlneDex.Entities.Community.Tendering.AwardReportDetail ent = new AlneDex.Entities.Community.Tendering.AwardReportDetail();
+			if (dc.Id > 0L) ent.MarkOld();
 			ent.ReportUniqueIdentifier = dc.ReportUniqueIdentifier;
 			ent.ReportID = dc.ReportID;
 			ent.DocumentIDs = Transform(dc.DocumentIDs);
@@ -999,6 +1016,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.NumericTerm dst = new AlneDex.Entities.Community.Tendering.NumericTerm();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.SignificativeDigits = src.SignificativeDigits;
 			dst.Value = src.Value;
 			dst.Id = src.Id;
@@ -1012,6 +1030,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ContractEnvelopeItem dst = new AlneDex.Entities.Community.Tendering.ContractEnvelopeItem();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.ContentType = src.ContentType;
 			dst.Label = src.Label;
 			dst.HideOnPrepareToSubmit = src.HideOnPrepareToSubmit;
@@ -1029,6 +1048,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.WarrantyPurpose dst = new AlneDex.Entities.Community.Tendering.WarrantyPurpose();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.IsSelected = src.IsSelected;
 			dst.WarrantyPurposeType = Transform(src.WarrantyPurposeType);
 			dst.Value = src.Value;
@@ -1065,6 +1085,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ContractNoticeViewAmortizationPlan dst = new AlneDex.Entities.Community.Tendering.ContractNoticeViewAmortizationPlan();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.PaymentId = src.PaymentId;
 			dst.PaymentPlanValue = src.PaymentPlanValue;
 			dst.AmortizationValue = src.AmortizationValue;
@@ -1082,6 +1103,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ContractNoticeViewAmortizationPlan dst = new AlneDex.Entities.Community.Tendering.ContractNoticeViewAmortizationPlan();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.PaymentId = src.PaymentId;
 			dst.PaymentPlanValue = src.PaymentPlanValue;
 			dst.AmortizationValue = src.AmortizationValue;
@@ -1116,6 +1138,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ContractNoticeAdditionalContractLocation dst = new AlneDex.Entities.Community.Tendering.ContractNoticeAdditionalContractLocation();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.LocationUniqueIdentifier = src.LocationUniqueIdentifier;
 			dst.ContractNoticeAdditionalContractLocationsId = src.ContractNoticeAdditionalContractLocationsId;
 			dst.Id = src.Id;
@@ -1154,6 +1177,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ContractDetailModificationDetail dst = new AlneDex.Entities.Community.Tendering.ContractDetailModificationDetail();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.TargetPIMId = src.TargetPIMId;
 			dst.TargetOutlineId = src.TargetOutlineId;
 			dst.TargetLineId = src.TargetLineId;
@@ -1195,6 +1219,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ContractDetailModificationDetail dst = new AlneDex.Entities.Community.Tendering.ContractDetailModificationDetail();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.TargetPIMId = src.TargetPIMId;
 			dst.TargetOutlineId = src.TargetOutlineId;
 			dst.TargetLineId = src.TargetLineId;
@@ -1277,6 +1302,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.PublicityAmendment dst = new AlneDex.Entities.Community.Tendering.PublicityAmendment();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.BuyerCompanyId = src.BuyerCompanyId;
 			dst.ActivationDate = src.ActivationDate;
 			dst.ExpirationDate = src.ExpirationDate;
@@ -1292,6 +1318,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.PublicityAmendment dst = new AlneDex.Entities.Community.Tendering.PublicityAmendment();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.BuyerCompanyId = src.BuyerCompanyId;
 			dst.ActivationDate = src.ActivationDate;
 			dst.ExpirationDate = src.ExpirationDate;
@@ -1322,6 +1349,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ContractSuspensionReason dst = new AlneDex.Entities.Community.Tendering.ContractSuspensionReason();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.Reason = src.Reason;
 			dst.FinishDate = src.FinishDate;
 			dst.IsFinished = src.IsFinished;
@@ -1338,6 +1366,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ContractSuspensionReason dst = new AlneDex.Entities.Community.Tendering.ContractSuspensionReason();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.Reason = src.Reason;
 			dst.FinishDate = src.FinishDate;
 			dst.IsFinished = src.IsFinished;
@@ -1370,6 +1399,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ContractNoticeDocList dst = new AlneDex.Entities.Community.Tendering.ContractNoticeDocList();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.Price = src.Price;
 			dst.PaymentInfo = src.PaymentInfo;
 			dst.IsPaid = src.IsPaid;
@@ -1400,6 +1430,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.DocumentConfidentialityStatusChange dst = new AlneDex.Entities.Community.Tendering.DocumentConfidentialityStatusChange();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.ProcedureReplyUniqueIdentifier = src.ProcedureReplyUniqueIdentifier;
 			dst.AssessmentUniqueIdentifier = src.AssessmentUniqueIdentifier;
 			dst.NewConfidentialityStatus = Transform(src.NewConfidentialityStatus);
@@ -1415,6 +1446,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.AmendmentNoticeDetail dst = new AlneDex.Entities.Community.Tendering.AmendmentNoticeDetail();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.TargetPIMId = src.TargetPIMId;
 			dst.TargetOutlineId = src.TargetOutlineId;
 			dst.TargetLineId = src.TargetLineId;
@@ -1448,6 +1480,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.StaticTerm dst = new AlneDex.Entities.Community.Tendering.StaticTerm();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.Value = src.Value;
 			dst.Id = src.Id;
 			dst.VersionNumber = src.VersionNumber;
@@ -1460,6 +1493,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.StaticTerm dst = new AlneDex.Entities.Community.Tendering.StaticTerm();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.Value = src.Value;
 			dst.Id = src.Id;
 			dst.VersionNumber = src.VersionNumber;
@@ -1484,6 +1518,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListItem dst = new AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListItem();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.CompanyName = src.CompanyName;
 			dst.Position = src.Position;
 			dst.Accepted = src.Accepted;
@@ -1538,6 +1573,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ReplyEnvelope dst = new AlneDex.Entities.Community.Tendering.ReplyEnvelope();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.Reference = src.Reference;
 			dst.Description = src.Description;
 			dst.Name = src.Name;
@@ -1567,6 +1603,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.AdmissionCriteria dst = new AlneDex.Entities.Community.Tendering.AdmissionCriteria();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.ExternalId = src.ExternalId;
 			dst.Description = src.Description;
 			dst.RequestExternalIntegrationDataAdmissionCriteriaId = src.RequestExternalIntegrationDataAdmissionCriteriaId;
@@ -1581,6 +1618,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.PublishedProcedureInterestedListItem dst = new AlneDex.Entities.Community.Tendering.PublishedProcedureInterestedListItem();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.Order = src.Order;
 			dst.CompanyCode = src.CompanyCode;
 			dst.ConfirmedInterestInReplying = src.ConfirmedInterestInReplying;
@@ -1598,6 +1636,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.PublishedProcedureInterestedListItem dst = new AlneDex.Entities.Community.Tendering.PublishedProcedureInterestedListItem();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.Order = src.Order;
 			dst.CompanyCode = src.CompanyCode;
 			dst.ConfirmedInterestInReplying = src.ConfirmedInterestInReplying;
@@ -1632,6 +1671,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ContractNoticeDate dst = new AlneDex.Entities.Community.Tendering.ContractNoticeDate();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.Label = src.Label;
 			dst.LabelTranslatorKey = src.LabelTranslatorKey;
 			dst.SelectedDateTime = src.SelectedDateTime;
@@ -1651,6 +1691,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.NegotiationRoundNotice dst = new AlneDex.Entities.Community.Tendering.NegotiationRoundNotice();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.RequestName = src.RequestName;
 			dst.RequestDescription = src.RequestDescription;
 			dst.RoundNumber = src.RoundNumber;
@@ -1703,6 +1744,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ProcedureLanguage dst = new AlneDex.Entities.Community.Tendering.ProcedureLanguage();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.LocalizationCode = src.LocalizationCode;
 			dst.LocalizationVersion = src.LocalizationVersion;
 			dst.LocalizationNorm = src.LocalizationNorm;
@@ -1719,6 +1761,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ProcedureLanguage dst = new AlneDex.Entities.Community.Tendering.ProcedureLanguage();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.LocalizationCode = src.LocalizationCode;
 			dst.LocalizationVersion = src.LocalizationVersion;
 			dst.LocalizationNorm = src.LocalizationNorm;
@@ -1751,6 +1794,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.OpportunitiesWidgetConfig dst = new AlneDex.Entities.Community.Tendering.OpportunitiesWidgetConfig();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.WidgetCode = src.WidgetCode;
 			dst.Description = src.Description;
 			dst.HasBuyerName = src.HasBuyerName;
@@ -1841,6 +1885,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.SerialNumberCounter dst = new AlneDex.Entities.Community.Tendering.SerialNumberCounter();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.Code = src.Code;
 			dst.Value = src.Value;
 			dst.LastAssignDate = src.LastAssignDate;
@@ -1869,6 +1914,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.CommercialAgreement dst = new AlneDex.Entities.Community.Tendering.CommercialAgreement();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.Description = src.Description;
 			dst.UniqueIdentifier = src.UniqueIdentifier;
 			dst.ContractNoticeCommercialAgreementsId = src.ContractNoticeCommercialAgreementsId;
@@ -1897,6 +1943,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.AmendmentNotice dst = new AlneDex.Entities.Community.Tendering.AmendmentNotice();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.RequestAmendmentUniqueIdentifier = src.RequestAmendmentUniqueIdentifier;
 			dst.ChangesFileId = src.ChangesFileId;
 			dst.ChangesKeyLocation = src.ChangesKeyLocation;
@@ -1949,6 +1996,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.AssignationHistoryItem dst = new AlneDex.Entities.Community.Tendering.AssignationHistoryItem();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.Position = src.Position;
 			dst.Name = src.Name;
 			dst.FollowUpDate = src.FollowUpDate;
@@ -1966,6 +2014,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.PageRedirection dst = new AlneDex.Entities.Community.Tendering.PageRedirection();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.Title = src.Title;
 			dst.ActiveFrom = src.ActiveFrom;
 			dst.ActiveUntil = src.ActiveUntil;
@@ -1983,6 +2032,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.PublicContractDetail dst = new AlneDex.Entities.Community.Tendering.PublicContractDetail();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.AwardedCompany = src.AwardedCompany;
 			dst.AwardedCompanyCode = src.AwardedCompanyCode;
 			dst.RequestUniqueIdentifier = src.RequestUniqueIdentifier;
@@ -2017,6 +2067,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ContractNoticeOpeningPhaseConfig dst = new AlneDex.Entities.Community.Tendering.ContractNoticeOpeningPhaseConfig();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.Label = src.Label;
 			dst.TranslatedLabel = src.TranslatedLabel;
 			dst.EstimatedOpeningDateTime = src.EstimatedOpeningDateTime;
@@ -2033,6 +2084,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ReplyEnvelopeItem dst = new AlneDex.Entities.Community.Tendering.ReplyEnvelopeItem();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.Type = Transform(src.Type);
 			dst.Label = src.Label;
 			dst.HideOnPrepareToSubmit = src.HideOnPrepareToSubmit;
@@ -2054,6 +2106,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ReplyEnvelopeItem dst = new AlneDex.Entities.Community.Tendering.ReplyEnvelopeItem();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.Type = Transform(src.Type);
 			dst.Label = src.Label;
 			dst.HideOnPrepareToSubmit = src.HideOnPrepareToSubmit;
@@ -2096,6 +2149,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListItemNonCompliance dst = new AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListItemNonCompliance();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.OtherNonCompliance = src.OtherNonCompliance;
 			dst.Notes = src.Notes;
 			dst.UserCode = src.UserCode;
@@ -2114,6 +2168,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListItemNonCompliance dst = new AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListItemNonCompliance();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.OtherNonCompliance = src.OtherNonCompliance;
 			dst.Notes = src.Notes;
 			dst.UserCode = src.UserCode;
@@ -2150,6 +2205,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ContractExecutionPlan dst = new AlneDex.Entities.Community.Tendering.ContractExecutionPlan();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.ExpectedDeliveryDate = src.ExpectedDeliveryDate;
 			dst.QuantityToReceive = src.QuantityToReceive;
 			dst.RealDeliveryDate = src.RealDeliveryDate;
@@ -2196,6 +2252,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ContractNoticeDeliveredEnvelope dst = new AlneDex.Entities.Community.Tendering.ContractNoticeDeliveredEnvelope();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.ContractNoticeUniqueIdentifier = src.ContractNoticeUniqueIdentifier;
 			dst.ReplyUniqueIdentifier = src.ReplyUniqueIdentifier;
 			dst.ReplyCompanyCode = src.ReplyCompanyCode;
@@ -2212,6 +2269,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.AssignationHistory dst = new AlneDex.Entities.Community.Tendering.AssignationHistory();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.Items = Transform(src.Items);
 			dst.ContractDetailAssignationHistoryId = src.ContractDetailAssignationHistoryId;
 			dst.UniqueIdentifier = src.UniqueIdentifier;
@@ -2240,6 +2298,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ContractNoticeAccessList dst = new AlneDex.Entities.Community.Tendering.ContractNoticeAccessList();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.CompanyId = src.CompanyId;
 			dst.MarketplaceConfigurationId = src.MarketplaceConfigurationId;
 			dst.ContractNoticeId = src.ContractNoticeId;
@@ -2272,6 +2331,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ClassificationOptions dst = new AlneDex.Entities.Community.Tendering.ClassificationOptions();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.ExternalId = src.ExternalId;
 			dst.Description = src.Description;
 			dst.RequestExternalIntegrationDataClassificationOptionsId = src.RequestExternalIntegrationDataClassificationOptionsId;
@@ -2304,6 +2364,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.InterestInReplyingNotice dst = new AlneDex.Entities.Community.Tendering.InterestInReplyingNotice();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.ProcedureRequestUniqueIdentifier = src.ProcedureRequestUniqueIdentifier;
 			dst.SupplierPPI = src.SupplierPPI;
 			dst.SupplierCompanyCode = src.SupplierCompanyCode;
@@ -2336,6 +2397,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ContractModificationNotice dst = new AlneDex.Entities.Community.Tendering.ContractModificationNotice();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.ContractModificationUniqueIdentifier = src.ContractModificationUniqueIdentifier;
 			dst.ProcurementContractUniqueIdentifier = src.ProcurementContractUniqueIdentifier;
 			dst.BaseState = Transform(src.BaseState);
@@ -2364,6 +2426,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesList dst = new AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesList();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.ListVersion = src.ListVersion;
 			dst.BiddersRepliesList = Transform(src.BiddersRepliesList);
 			dst.ContractNoticeBiddersRepliesListId = src.ContractNoticeBiddersRepliesListId;
@@ -2378,6 +2441,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesList dst = new AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesList();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.ListVersion = src.ListVersion;
 			dst.BiddersRepliesList = Transform(src.BiddersRepliesList);
 			dst.ContractNoticeBiddersRepliesListId = src.ContractNoticeBiddersRepliesListId;
@@ -2406,6 +2470,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.AuctionDescription dst = new AlneDex.Entities.Community.Tendering.AuctionDescription();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.ContractNoticeId = src.ContractNoticeId;
 			dst.NegotiationRoundNoticeId = src.NegotiationRoundNoticeId;
 			dst.RequestUniqueIdentifier = src.RequestUniqueIdentifier;
@@ -2440,6 +2505,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.AuctionDescription dst = new AlneDex.Entities.Community.Tendering.AuctionDescription();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.ContractNoticeId = src.ContractNoticeId;
 			dst.NegotiationRoundNoticeId = src.NegotiationRoundNoticeId;
 			dst.RequestUniqueIdentifier = src.RequestUniqueIdentifier;
@@ -2474,6 +2540,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ResponsibleForPaymentAuthorization dst = new AlneDex.Entities.Community.Tendering.ResponsibleForPaymentAuthorization();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.Name = src.Name;
 			dst.Code = src.Code;
 			dst.TypeOfDocument = src.TypeOfDocument;
@@ -2492,6 +2559,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.CalvalioObject dst = new AlneDex.Entities.Community.Tendering.CalvalioObject();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.ObjectClassificationCALVALIODescription = src.ObjectClassificationCALVALIODescription;
 			dst.ClassificationCALVALIOCode = src.ClassificationCALVALIOCode;
 			dst.ClassificationCALVALIOVersion = src.ClassificationCALVALIOVersion;
@@ -2510,6 +2578,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.CalvalioObject dst = new AlneDex.Entities.Community.Tendering.CalvalioObject();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.ObjectClassificationCALVALIODescription = src.ObjectClassificationCALVALIODescription;
 			dst.ClassificationCALVALIOCode = src.ClassificationCALVALIOCode;
 			dst.ClassificationCALVALIOVersion = src.ClassificationCALVALIOVersion;
@@ -2546,6 +2615,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.PublishedProcedureInterestedList dst = new AlneDex.Entities.Community.Tendering.PublishedProcedureInterestedList();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.ListVersion = src.ListVersion;
 			dst.PublishedByUserCode = src.PublishedByUserCode;
 			dst.PublishDate = src.PublishDate;
@@ -2562,6 +2632,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ContractNoticeLot dst = new AlneDex.Entities.Community.Tendering.ContractNoticeLot();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.Name = src.Name;
 			dst.Description = src.Description;
 			dst.BasePrice = src.BasePrice;
@@ -2584,6 +2655,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ContractNoticeLot dst = new AlneDex.Entities.Community.Tendering.ContractNoticeLot();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.Name = src.Name;
 			dst.Description = src.Description;
 			dst.BasePrice = src.BasePrice;
@@ -2628,6 +2700,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.AwardReportDocumentDetail dst = new AlneDex.Entities.Community.Tendering.AwardReportDocumentDetail();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.ReportDocID = src.ReportDocID;
 			dst.Name = src.Name;
 			dst.AwardReportDetailDocumentIDsId = src.AwardReportDetailDocumentIDsId;
@@ -2690,6 +2763,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.Holiday dst = new AlneDex.Entities.Community.Tendering.Holiday();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.PublicHolidayId = src.PublicHolidayId;
 			dst.Name = src.Name;
 			dst.Description = src.Description;
@@ -2709,6 +2783,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.Holiday dst = new AlneDex.Entities.Community.Tendering.Holiday();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.PublicHolidayId = src.PublicHolidayId;
 			dst.Name = src.Name;
 			dst.Description = src.Description;
@@ -2747,6 +2822,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.PPCatalog dst = new AlneDex.Entities.Community.Tendering.PPCatalog();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.Name = src.Name;
 			dst.Label = src.Label;
 			dst.Id = src.Id;
@@ -2760,6 +2836,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.AttestationDocumentHistoryItem dst = new AlneDex.Entities.Community.Tendering.AttestationDocumentHistoryItem();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.ContractModificationUniqueIdentifier = src.ContractModificationUniqueIdentifier;
 			dst.SupplierName = src.SupplierName;
 			dst.SupplierCode = src.SupplierCode;
@@ -2784,6 +2861,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.AttestationDocumentHistoryItem dst = new AlneDex.Entities.Community.Tendering.AttestationDocumentHistoryItem();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.ContractModificationUniqueIdentifier = src.ContractModificationUniqueIdentifier;
 			dst.SupplierName = src.SupplierName;
 			dst.SupplierCode = src.SupplierCode;
@@ -2832,6 +2910,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.AuctionRound dst = new AlneDex.Entities.Community.Tendering.AuctionRound();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.RoundNumber = src.RoundNumber;
 			dst.ExpectedRoundStartDate = src.ExpectedRoundStartDate;
 			dst.ExpectedRoundEndDate = src.ExpectedRoundEndDate;
@@ -2851,6 +2930,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.AuctionRound dst = new AlneDex.Entities.Community.Tendering.AuctionRound();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.RoundNumber = src.RoundNumber;
 			dst.ExpectedRoundStartDate = src.ExpectedRoundStartDate;
 			dst.ExpectedRoundEndDate = src.ExpectedRoundEndDate;
@@ -2889,6 +2969,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ContractNoticeUserApproval dst = new AlneDex.Entities.Community.Tendering.ContractNoticeUserApproval();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.IsFieldsetVisible = src.IsFieldsetVisible;
 			dst.ProcurementContractUniqueIdentifier = src.ProcurementContractUniqueIdentifier;
 			dst.BuyerUserCode = src.BuyerUserCode;
@@ -2908,6 +2989,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ContractNoticeUserApproval dst = new AlneDex.Entities.Community.Tendering.ContractNoticeUserApproval();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.IsFieldsetVisible = src.IsFieldsetVisible;
 			dst.ProcurementContractUniqueIdentifier = src.ProcurementContractUniqueIdentifier;
 			dst.BuyerUserCode = src.BuyerUserCode;
@@ -2946,6 +3028,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ContractNoticeCancelData dst = new AlneDex.Entities.Community.Tendering.ContractNoticeCancelData();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.CancelDate = src.CancelDate;
 			dst.CancelUserCode = src.CancelUserCode;
 			dst.CancelCompanyCode = src.CancelCompanyCode;
@@ -2982,6 +3065,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ReplyEnvelopeItemDoc dst = new AlneDex.Entities.Community.Tendering.ReplyEnvelopeItemDoc();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.Description = src.Description;
 			dst.TranslatedDescription = src.TranslatedDescription;
 			dst.ProcessedDescription = src.ProcessedDescription;
@@ -3023,6 +3107,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ReplyEnvelopeItemDoc dst = new AlneDex.Entities.Community.Tendering.ReplyEnvelopeItemDoc();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.Description = src.Description;
 			dst.TranslatedDescription = src.TranslatedDescription;
 			dst.ProcessedDescription = src.ProcessedDescription;
@@ -3105,6 +3190,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ContractExecutionPlanItemLine dst = new AlneDex.Entities.Community.Tendering.ContractExecutionPlanItemLine();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.BusinessItemLineId = src.BusinessItemLineId;
 			dst.BusinessItemLineIdentifier = src.BusinessItemLineIdentifier;
 			dst.BusinessItemLineItemCode = src.BusinessItemLineItemCode;
@@ -3125,6 +3211,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ContractExecutionPlanItemLine dst = new AlneDex.Entities.Community.Tendering.ContractExecutionPlanItemLine();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.BusinessItemLineId = src.BusinessItemLineId;
 			dst.BusinessItemLineIdentifier = src.BusinessItemLineIdentifier;
 			dst.BusinessItemLineItemCode = src.BusinessItemLineItemCode;
@@ -3165,6 +3252,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListItemEnvelope dst = new AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListItemEnvelope();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.SerializedEnvelope = src.SerializedEnvelope;
 			dst.Id = src.Id;
 			dst.VersionNumber = src.VersionNumber;
@@ -3177,6 +3265,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			if (src == null) return null;
 			AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListItemEnvelope dst = new AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListItemEnvelope();
+			if (src.Id > 0L) dst.MarkOld();
 			dst.SerializedEnvelope = src.SerializedEnvelope;
 			dst.Id = src.Id;
 			dst.VersionNumber = src.VersionNumber;
@@ -6703,6 +6792,405 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			dc.CreatedEntities = Transform(btOutput.CreatedEntities);
 			dc.UpdatedEntities = Transform(btOutput.UpdatedEntities);
 			return dc;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.WarrantyModification Transform(AlneDex.Services.Community.Contracts.Tendering.WarrantyModificationCreateDataContract src)
+		{
+			if (src == null) return null;
+			AlneDex.Entities.Community.Tendering.WarrantyModification dst = new AlneDex.Entities.Community.Tendering.WarrantyModification();
+			if (src.Id > 0L) dst.MarkOld();
+			dst.UserCode = src.UserCode;
+			dst.Date = src.Date;
+			dst.UniqueIdentifier = src.UniqueIdentifier;
+			dst.Id = src.Id;
+			dst.VersionNumber = src.VersionNumber;
+			dst.InternalUID = src.InternalUID;
+			dst.AuditFields = src.AuditFields;
+			return dst;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.WarrantyModification Transform(AlneDex.Services.Community.Contracts.Tendering.WarrantyModificationUpdateDataContract src)
+		{
+			if (src == null) return null;
+			AlneDex.Entities.Community.Tendering.WarrantyModification dst = new AlneDex.Entities.Community.Tendering.WarrantyModification();
+			if (src.Id > 0L) dst.MarkOld();
+			dst.UserCode = src.UserCode;
+			dst.Date = src.Date;
+			dst.UniqueIdentifier = src.UniqueIdentifier;
+			dst.Id = src.Id;
+			dst.VersionNumber = src.VersionNumber;
+			dst.InternalUID = src.InternalUID;
+			dst.AuditFields = src.AuditFields;
+			return dst;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.WarrantyModificationUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.Entities.Community.Tendering.WarrantyModification src)
+		{
+			if (src == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.WarrantyModificationUpdateDataContract dst = new AlneDex.Services.Community.Contracts.Tendering.WarrantyModificationUpdateDataContract();
+			dst.UserCode = src.UserCode;
+			dst.Date = src.Date;
+			dst.Id = src.Id;
+			dst.UniqueIdentifier = src.UniqueIdentifier;
+			dst.VersionNumber = src.VersionNumber;
+			dst.InternalUID = src.InternalUID;
+			dst.AuditFields = src.AuditFields;
+			return dst;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.ContractNoticeDocument Transform(AlneDex.Services.Community.Contracts.Tendering.ContractNoticeDocumentCreateDataContract src)
+		{
+			if (src == null) return null;
+			AlneDex.Entities.Community.Tendering.ContractNoticeDocument dst = new AlneDex.Entities.Community.Tendering.ContractNoticeDocument();
+			if (src.Id > 0L) dst.MarkOld();
+			dst.DocumentName = src.DocumentName;
+			dst.DocumentFileId = src.DocumentFileId;
+			dst.DocumentDescription = src.DocumentDescription;
+			dst.DocumentKeyLocation = src.DocumentKeyLocation;
+			dst.Order = src.Order;
+			dst.DocumentId = src.DocumentId;
+			dst.IsPaid = src.IsPaid;
+			dst.IsPublic = src.IsPublic;
+			dst.QuestionnaireDoc = src.QuestionnaireDoc;
+			dst.DocumentSize = src.DocumentSize;
+			dst.DocumentUploadedDateTime = src.DocumentUploadedDateTime;
+			dst.SubmissionAlsoInPaper = src.SubmissionAlsoInPaper;
+			dst.ShowAdditionalInformation = src.ShowAdditionalInformation;
+			dst.AdditionalInformation = src.AdditionalInformation;
+			dst.ContractDocumentUniqueIdentifier = src.ContractDocumentUniqueIdentifier;
+			dst.WarrantyDocumentUniqueIdentifier = src.WarrantyDocumentUniqueIdentifier;
+			dst.DocumentFileHash = src.DocumentFileHash;
+			dst.DocumentFileHashSha1 = src.DocumentFileHashSha1;
+			dst.TagUploadedBy = src.TagUploadedBy;
+			dst.SerializedSignatures = src.SerializedSignatures;
+			dst.ContractNoticeDocListContractNoticeDocumentsId = src.ContractNoticeDocListContractNoticeDocumentsId;
+			dst.Id = src.Id;
+			dst.VersionNumber = src.VersionNumber;
+			dst.InternalUID = src.InternalUID;
+			dst.AuditFields = src.AuditFields;
+			return dst;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.ContractNoticeDocument Transform(AlneDex.Services.Community.Contracts.Tendering.ContractNoticeDocumentUpdateDataContract src)
+		{
+			if (src == null) return null;
+			AlneDex.Entities.Community.Tendering.ContractNoticeDocument dst = new AlneDex.Entities.Community.Tendering.ContractNoticeDocument();
+			if (src.Id > 0L) dst.MarkOld();
+			dst.DocumentName = src.DocumentName;
+			dst.DocumentFileId = src.DocumentFileId;
+			dst.DocumentDescription = src.DocumentDescription;
+			dst.DocumentKeyLocation = src.DocumentKeyLocation;
+			dst.Order = src.Order;
+			dst.DocumentId = src.DocumentId;
+			dst.IsPaid = src.IsPaid;
+			dst.IsPublic = src.IsPublic;
+			dst.QuestionnaireDoc = src.QuestionnaireDoc;
+			dst.DocumentSize = src.DocumentSize;
+			dst.DocumentUploadedDateTime = src.DocumentUploadedDateTime;
+			dst.SubmissionAlsoInPaper = src.SubmissionAlsoInPaper;
+			dst.ShowAdditionalInformation = src.ShowAdditionalInformation;
+			dst.AdditionalInformation = src.AdditionalInformation;
+			dst.ContractDocumentUniqueIdentifier = src.ContractDocumentUniqueIdentifier;
+			dst.WarrantyDocumentUniqueIdentifier = src.WarrantyDocumentUniqueIdentifier;
+			dst.DocumentFileHash = src.DocumentFileHash;
+			dst.DocumentFileHashSha1 = src.DocumentFileHashSha1;
+			dst.TagUploadedBy = src.TagUploadedBy;
+			dst.SerializedSignatures = src.SerializedSignatures;
+			dst.ContractNoticeDocListContractNoticeDocumentsId = src.ContractNoticeDocListContractNoticeDocumentsId;
+			dst.Id = src.Id;
+			dst.VersionNumber = src.VersionNumber;
+			dst.InternalUID = src.InternalUID;
+			dst.AuditFields = src.AuditFields;
+			return dst;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.ContractNoticeDocumentUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.Entities.Community.Tendering.ContractNoticeDocument src)
+		{
+			if (src == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.ContractNoticeDocumentUpdateDataContract dst = new AlneDex.Services.Community.Contracts.Tendering.ContractNoticeDocumentUpdateDataContract();
+			dst.Order = src.Order;
+			dst.DocumentId = src.DocumentId;
+			dst.IsPaid = src.IsPaid;
+			dst.IsPublic = src.IsPublic;
+			dst.QuestionnaireDoc = src.QuestionnaireDoc;
+			dst.DocumentSize = src.DocumentSize;
+			dst.DocumentUploadedDateTime = src.DocumentUploadedDateTime;
+			dst.SubmissionAlsoInPaper = src.SubmissionAlsoInPaper;
+			dst.ShowAdditionalInformation = src.ShowAdditionalInformation;
+			dst.AdditionalInformation = src.AdditionalInformation;
+			dst.ContractDocumentUniqueIdentifier = src.ContractDocumentUniqueIdentifier;
+			dst.WarrantyDocumentUniqueIdentifier = src.WarrantyDocumentUniqueIdentifier;
+			dst.DocumentName = src.DocumentName;
+			dst.DocumentDescription = src.DocumentDescription;
+			dst.DocumentFileId = src.DocumentFileId;
+			dst.DocumentFileHash = src.DocumentFileHash;
+			dst.DocumentFileHashSha1 = src.DocumentFileHashSha1;
+			dst.DocumentKeyLocation = src.DocumentKeyLocation;
+			dst.TagUploadedBy = src.TagUploadedBy;
+			dst.SerializedSignatures = src.SerializedSignatures;
+			dst.Id = src.Id;
+			dst.ContractNoticeDocListContractNoticeDocumentsId = src.ContractNoticeDocListContractNoticeDocumentsId;
+			dst.VersionNumber = src.VersionNumber;
+			dst.InternalUID = src.InternalUID;
+			dst.AuditFields = src.AuditFields;
+			return dst;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.WarrantyModificationCUDListDataContract Transform(Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.Entities.Community.Tendering.WarrantyModification> list)
+		{
+			return TransformEntityListToCUDDataContractList<AlneDex.Services.Community.Contracts.Tendering.WarrantyModificationCUDListDataContract, AlneDex.Services.Community.Contracts.Tendering.WarrantyModificationCreateDataContract, AlneDex.Services.Community.Contracts.Tendering.WarrantyModificationUpdateDataContract, AlneDex.Entities.Community.Tendering.WarrantyModification>(list, TransformToUpdateAttributeGroup);
+		}
+
+		public static Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.Entities.Community.Tendering.WarrantyModification> Transform(AlneDex.Services.Community.Contracts.Tendering.WarrantyModificationCUDListDataContract dc)
+		{
+			return TransformCUDDataContractListToEntityList<AlneDex.Services.Community.Contracts.Tendering.WarrantyModificationCUDListDataContract, AlneDex.Services.Community.Contracts.Tendering.WarrantyModificationCreateDataContract, AlneDex.Services.Community.Contracts.Tendering.WarrantyModificationUpdateDataContract, AlneDex.Entities.Community.Tendering.WarrantyModification>(dc, Transform, Transform);
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.ContractNoticeDocumentCUDListDataContract Transform(Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.Entities.Community.Tendering.ContractNoticeDocument> list)
+		{
+			return TransformEntityListToCUDDataContractList<AlneDex.Services.Community.Contracts.Tendering.ContractNoticeDocumentCUDListDataContract, AlneDex.Services.Community.Contracts.Tendering.ContractNoticeDocumentCreateDataContract, AlneDex.Services.Community.Contracts.Tendering.ContractNoticeDocumentUpdateDataContract, AlneDex.Entities.Community.Tendering.ContractNoticeDocument>(list, TransformToUpdateAttributeGroup);
+		}
+
+		public static Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.Entities.Community.Tendering.ContractNoticeDocument> Transform(AlneDex.Services.Community.Contracts.Tendering.ContractNoticeDocumentCUDListDataContract dc)
+		{
+			return TransformCUDDataContractListToEntityList<AlneDex.Services.Community.Contracts.Tendering.ContractNoticeDocumentCUDListDataContract, AlneDex.Services.Community.Contracts.Tendering.ContractNoticeDocumentCreateDataContract, AlneDex.Services.Community.Contracts.Tendering.ContractNoticeDocumentUpdateDataContract, AlneDex.Entities.Community.Tendering.ContractNoticeDocument>(dc, Transform, Transform);
+		}
+
+		public static AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListDetailPublishingDate TransformToProcedureBiddersRepliesListDetailPublishingDateAttributeGroup(AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListDetailPublishingDateDataContract src)
+		{
+			if (src == null) return null;
+			AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListDetailPublishingDate dst = new AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListDetailPublishingDate();
+			dst.IsPublic = src.IsPublic;
+			dst.PublishDate = src.PublishDate;
+			dst.InternalUID = src.InternalUID;
+			return dst;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListDetailPublishingDateDataContract TransformToProcedureBiddersRepliesListDetailPublishingDateAttributeGroup(AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListDetailPublishingDate src)
+		{
+			if (src == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListDetailPublishingDateDataContract dst = new AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListDetailPublishingDateDataContract();
+			dst.PublishDate = src.PublishDate;
+			dst.IsPublic = src.IsPublic;
+			dst.InternalUID = src.InternalUID;
+			return dst;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListItemNonCompliancePBRLINonCompliance TransformToProcedureBiddersRepliesListItemNonCompliancePBRLINonComplianceAttributeGroup(AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListItemNonCompliancePBRLINonComplianceDataContract src)
+		{
+			if (src == null) return null;
+			AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListItemNonCompliancePBRLINonCompliance dst = new AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListItemNonCompliancePBRLINonCompliance();
+			dst.Index = src.Index;
+			dst.NonComplianceType = Transform(src.NonComplianceType);
+			dst.Notes = src.Notes;
+			dst.OtherNonCompliance = src.OtherNonCompliance;
+			dst.ReplyUniqueIdentifier = src.ReplyUniqueIdentifier;
+			dst.UserCode = src.UserCode;
+			dst.InternalUID = src.InternalUID;
+			return dst;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListItemNonCompliancePBRLINonComplianceDataContract TransformToProcedureBiddersRepliesListItemNonCompliancePBRLINonComplianceAttributeGroup(AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListItemNonCompliancePBRLINonCompliance src)
+		{
+			if (src == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListItemNonCompliancePBRLINonComplianceDataContract dst = new AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListItemNonCompliancePBRLINonComplianceDataContract();
+			dst.OtherNonCompliance = src.OtherNonCompliance;
+			dst.Notes = src.Notes;
+			dst.UserCode = src.UserCode;
+			dst.NonComplianceType = Transform(src.NonComplianceType);
+			dst.Index = src.Index;
+			dst.ReplyUniqueIdentifier = src.ReplyUniqueIdentifier;
+			dst.InternalUID = src.InternalUID;
+			return dst;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.PartyInfoDataContract TransformToPartyInfoAttributeGroup(AlneDex.Entities.Community.Tendering.PartyInfo src)
+		{
+			if (src == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.PartyInfoDataContract dst = new AlneDex.Services.Community.Contracts.Tendering.PartyInfoDataContract();
+			dst.CompanyCode = src.CompanyCode;
+			dst.InvitationSentType = Transform(src.InvitationSentType);
+			dst.InternalUID = src.InternalUID;
+			return dst;
+		}
+		public static Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListItemNonCompliancePBRLINonCompliance> TransformToProcedureBiddersRepliesListItemNonCompliancePBRLINonComplianceAttributeGroup(CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListItemNonCompliancePBRLINonComplianceDataContract> dcs)
+		{
+			return TransformDataContractListToCustomList<AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListItemNonCompliancePBRLINonCompliance, AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListItemNonCompliancePBRLINonComplianceDataContract>(dcs, TransformToProcedureBiddersRepliesListItemNonCompliancePBRLINonComplianceAttributeGroup);
+		}
+
+		public static CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListItemNonCompliancePBRLINonComplianceDataContract> TransformToProcedureBiddersRepliesListItemNonCompliancePBRLINonComplianceAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListItemNonCompliancePBRLINonCompliance> ents)
+		{
+			return TransformEntityListToDataContractList<AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListItemNonCompliancePBRLINonComplianceDataContract, AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListItemNonCompliancePBRLINonCompliance>(ents, TransformToProcedureBiddersRepliesListItemNonCompliancePBRLINonComplianceAttributeGroup);
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeCreateDataContract TransformToCreateAttributeGroup(AlneDex.Entities.Community.Tendering.AmendmentNotice src)
+		{
+			if (src == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeCreateDataContract dst = new AlneDex.Services.Community.Contracts.Tendering.AmendmentNoticeCreateDataContract();
+			dst.RequestAmendmentUniqueIdentifier = src.RequestAmendmentUniqueIdentifier;
+			dst.ChangesFileId = src.ChangesFileId;
+			dst.ChangesKeyLocation = src.ChangesKeyLocation;
+			dst.OldQuestionnaireFileId = src.OldQuestionnaireFileId;
+			dst.OldQuestionnaireKeyLocation = src.OldQuestionnaireKeyLocation;
+			dst.OldContractNoticeVersion = src.OldContractNoticeVersion;
+			dst.DispatchText = src.DispatchText;
+			dst.OldEvaluationSystemFileId = src.OldEvaluationSystemFileId;
+			dst.OldEvaluationSystemKeyLocation = src.OldEvaluationSystemKeyLocation;
+			dst.BaseState = Transform(src.BaseState);
+			dst.EffectiveDate = src.EffectiveDate;
+			dst.Details = Transform(src.Details);
+			dst.StateLabelTranslatorKey = src.StateLabelTranslatorKey;
+			dst.Id = src.Id;
+			dst.TimeZoneCode = src.TimeZoneCode;
+			dst.ContractNoticeAmendmentsId = src.ContractNoticeAmendmentsId;
+			dst.InternalUID = src.InternalUID;
+			dst.AuditFields = src.AuditFields;
+			dst.VersionNumber = src.VersionNumber;
+			return dst;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.ReplyEnvelopeItemDocUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.Entities.Community.Tendering.ReplyEnvelopeItemDoc src)
+		{
+			if (src == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.ReplyEnvelopeItemDocUpdateDataContract dst = new AlneDex.Services.Community.Contracts.Tendering.ReplyEnvelopeItemDocUpdateDataContract();
+			dst.Description = src.Description;
+			dst.TranslatedDescription = src.TranslatedDescription;
+			dst.ProcessedDescription = src.ProcessedDescription;
+			dst.TemplateCode = src.TemplateCode;
+			dst.EvidencePIMId = src.EvidencePIMId;
+			dst.EvidenceLotCode = src.EvidenceLotCode;
+			dst.PeriodicityYear = src.PeriodicityYear;
+			dst.IsQuestionnaire = src.IsQuestionnaire;
+			dst.IsQuestionnairePDF = src.IsQuestionnairePDF;
+			dst.QuestionnaireDivisionIdentifier = src.QuestionnaireDivisionIdentifier;
+			dst.IsOriginatorPartyIdentification = src.IsOriginatorPartyIdentification;
+			dst.IsAdHocDocument = src.IsAdHocDocument;
+			dst.IsConfidential = src.IsConfidential;
+			dst.IsConfidentialityAccepted = src.IsConfidentialityAccepted;
+			dst.OriginalDocumentId = src.OriginalDocumentId;
+			dst.PlaceReferenceId = src.PlaceReferenceId;
+			dst.Observations = src.Observations;
+			dst.IsEncrypted = src.IsEncrypted;
+			dst.CipheredFileId = src.CipheredFileId;
+			dst.ValidationText = src.ValidationText;
+			dst.HasValidationErrors = src.HasValidationErrors;
+			dst.HideOnScreen = src.HideOnScreen;
+			dst.OrderNumber = src.OrderNumber;
+			dst.SubmissionAlsoInPaper = src.SubmissionAlsoInPaper;
+			dst.AdditionalInformation = src.AdditionalInformation;
+			dst.RelatedDocuments = src.RelatedDocuments;
+			dst.AssessmentIdentifier = src.AssessmentIdentifier;
+			dst.ItemDocMarketplaceId = src.ItemDocMarketplaceId;
+			dst.ConfidentialityStatus = Transform(src.ConfidentialityStatus);
+			dst.Id = src.Id;
+			dst.ReplyEnvelopeItemDocumentsId = src.ReplyEnvelopeItemDocumentsId;
+			dst.VersionNumber = src.VersionNumber;
+			dst.InternalUID = src.InternalUID;
+			dst.AuditFields = src.AuditFields;
+			return dst;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.ContractExecutionPlanItemLineUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.Entities.Community.Tendering.ContractExecutionPlanItemLine src)
+		{
+			if (src == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.ContractExecutionPlanItemLineUpdateDataContract dst = new AlneDex.Services.Community.Contracts.Tendering.ContractExecutionPlanItemLineUpdateDataContract();
+			dst.BusinessItemLineId = src.BusinessItemLineId;
+			dst.BusinessItemLineIdentifier = src.BusinessItemLineIdentifier;
+			dst.BusinessItemLineItemCode = src.BusinessItemLineItemCode;
+			dst.BusinessItemLineDescription = src.BusinessItemLineDescription;
+			dst.BusinessItemLineUnit = src.BusinessItemLineUnit;
+			dst.BusinessItemLineQuantity = src.BusinessItemLineQuantity;
+			dst.ReceivedQuanity = src.ReceivedQuanity;
+			dst.QuantityToReceive = src.QuantityToReceive;
+			dst.Id = src.Id;
+			dst.ContractExecutionPlanItemLinesId = src.ContractExecutionPlanItemLinesId;
+			dst.VersionNumber = src.VersionNumber;
+			dst.InternalUID = src.InternalUID;
+			dst.AuditFields = src.AuditFields;
+			return dst;
+		}
+
+		public static AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListItemEnvelopeUpdateDataContract TransformToUpdateAttributeGroup(AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListItemEnvelope src)
+		{
+			if (src == null) return null;
+			AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListItemEnvelopeUpdateDataContract dst = new AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListItemEnvelopeUpdateDataContract();
+			dst.SerializedEnvelope = src.SerializedEnvelope;
+			dst.Id = src.Id;
+			dst.VersionNumber = src.VersionNumber;
+			dst.InternalUID = src.InternalUID;
+			dst.AuditFields = src.AuditFields;
+			return dst;
+		}
+
+		public static void Fill(AlneDex.Services.Community.Contracts.Tendering.InitContractNoticeManagementModelResponseMessage dc, AlneDex.Entities.Community.Tendering.BusinessTransactions.InitContractNoticeManagementModelBusinessTransactionOuput btOutput)
+		{
+			dc.SearchCriteria = Transform(btOutput.SearchCriteria);
+			dc.DisplayAdvancedParams = btOutput.DisplayAdvancedParams;
+			dc.SearchExecuted = btOutput.SearchExecuted;
+			dc.PageNumber = btOutput.PageNumber;
+			dc.StartIndex = btOutput.StartIndex;
+			dc.EndIndex = btOutput.EndIndex;
+			dc.CurrentPagingStyle = btOutput.CurrentPagingStyle;
+			dc.CustomSearchMode = btOutput.CustomSearchMode;
+			dc.MainCategoryText = btOutput.MainCategoryText;
+			dc.ExternalId = btOutput.ExternalId;
+			dc.LogicalId = btOutput.LogicalId;
+			dc.FromMarketplace = btOutput.FromMarketplace;
+			dc.MainCategorizationSystem = btOutput.MainCategorizationSystem;
+			dc.AuthorityVatNumbers = btOutput.AuthorityVatNumbers;
+			dc.AuthorityVatNumbersListJSON = btOutput.AuthorityVatNumbersListJSON;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.AuctionRoundUserAttribute Transform(AlneDex.Services.Community.Contracts.Tendering.AuctionRoundUserAttributeUpdateDataContract src)
+		{
+			if (src == null) return null;
+			AlneDex.Entities.Community.Tendering.AuctionRoundUserAttribute dst = new AlneDex.Entities.Community.Tendering.AuctionRoundUserAttribute();
+			if (src.Id > 0L) dst.MarkOld();
+			dst.Name = src.Name;
+			dst.Key = src.Key;
+			dst.Value = src.Value;
+			dst.Text = src.Text;
+			dst.MetaUserAttributeId = src.MetaUserAttributeId;
+			dst.Type = src.Type;
+			dst.IsRequired = src.IsRequired;
+			dst.LimitedValues = src.LimitedValues;
+			dst.IsMultiSelection = src.IsMultiSelection;
+			dst.EventTarget = src.EventTarget;
+			dst.AssemblyLocation = src.AssemblyLocation;
+			dst.AssemblyClass = src.AssemblyClass;
+			dst.AssemblyMethod = src.AssemblyMethod;
+			dst.AuctionRoundIdId = src.AuctionRoundIdId;
+			dst.Id = src.Id;
+			dst.VersionNumber = src.VersionNumber;
+			dst.InternalUID = src.InternalUID;
+			dst.AuditFields = src.AuditFields;
+			return dst;
+		}
+
+		public static AlneDex.Entities.Community.Tendering.AuctionDescriptionUserAttribute Transform(AlneDex.Services.Community.Contracts.Tendering.AuctionDescriptionUserAttributeCreateDataContract src)
+		{
+			if (src == null) return null;
+			AlneDex.Entities.Community.Tendering.AuctionDescriptionUserAttribute dst = new AlneDex.Entities.Community.Tendering.AuctionDescriptionUserAttribute();
+			if (src.Id > 0L) dst.MarkOld();
+			dst.Name = src.Name;
+			dst.Key = src.Key;
+			dst.Value = src.Value;
+			dst.Text = src.Text;
+			dst.MetaUserAttributeId = src.MetaUserAttributeId;
+			dst.Type = src.Type;
+			dst.IsRequired = src.IsRequired;
+			dst.LimitedValues = src.LimitedValues;
+			dst.IsMultiSelection = src.IsMultiSelection;
+			dst.EventTarget = src.EventTarget;
+			dst.AssemblyLocation = src.AssemblyLocation;
+			dst.AssemblyClass = src.AssemblyClass;
+			dst.AssemblyMethod = src.AssemblyMethod;
+			dst.AuctionDescriptionIdId = src.AuctionDescriptionIdId;
+			dst.Id = src.Id;
+			dst.VersionNumber = src.VersionNumber;
+			dst.InternalUID = src.InternalUID;
+			dst.AuditFields = src.AuditFields;
+			return dst;
 		}
 	}
 }

@@ -204,7 +204,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             {
 		result.Spreadsheets = Transform(ent.Spreadsheets);
 }
-            if (ent.IsIBCValid != default(Boolean?))
+            if (ent.IsIBCValid != null)
             {
 		// IsIBCValid is converted rather than assigned, and only when it is not null.
 		result.IsIBCValid = Transform(ent.IsIBCValid);

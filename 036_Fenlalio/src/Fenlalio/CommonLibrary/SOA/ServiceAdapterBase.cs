@@ -78,6 +78,18 @@ namespace Fenlalio.CommonLibrary.SOA
             return list;
         }
 
+        /// <summary>As TransformCUDDataContractListToEntityList, for an entity's attribute collection.</summary>
+        public static DynamicAttributeCollection<TEntity> TransformCUDDataContractListToDynamicAttributeCollection<TCUDList, TCreate, TUpdate, TEntity>(TCUDList dc, Func<TCreate, TEntity> transformCreate, Func<TUpdate, TEntity> transformUpdate)
+            where TCUDList : CUDListDataContract<TCreate, TUpdate>
+        {
+            EntityList<TEntity> list = TransformCUDDataContractListToEntityList<TCUDList, TCreate, TUpdate, TEntity>(dc, transformCreate, transformUpdate);
+            if (list == null)
+                return null;
+            DynamicAttributeCollection<TEntity> attributes = new DynamicAttributeCollection<TEntity>(list);
+            attributes.RemovedIds.AddRange(list.RemovedIds);
+            return attributes;
+        }
+
         public static TCUDList TransformEntityListToCUDDataContractList<TCUDList, TCreate, TUpdate, TEntity>(EntityList<TEntity> list, Func<TEntity, TUpdate> transformUpdate)
             where TCUDList : CUDListDataContract<TCreate, TUpdate>, new()
         {

@@ -8,6 +8,30 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
     public enum MessageTypeDataContract
     {
         [EnumMember]
-        None
+        None,
+        [EnumMember]
+        PERSONAL,
+        [EnumMember]
+        SUPPLIER,
+        [EnumMember]
+        MarketPlaceMessage,
+        [EnumMember]
+        Repository,
+        [EnumMember]
+        BuyerSideGeneralMessageBox,
+        [EnumMember]
+        SupplierDocumentsBox,
+        [EnumMember]
+        Recipient,
+        [EnumMember]
+        ReturnToBuyer,
+        [EnumMember]
+        CancelRequestChanged,
+        [EnumMember]
+        ApprovalRequestIMSEAP,
+        [EnumMember]
+        ApprovalRequestAPP,
+        [EnumMember]
+        Negotiation
     }
 }

@@ -93,5 +93,21 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Documents
         {
             return ServiceAdapterBase.TransformEntityListToCUDDataContractList<DocumentCUDListDataContract, DocumentDataContract, DocumentDataContract, Document>(documents, Transform);
         }
+    
+
+        public static CustomListDataContract<SignatureDataContract> Transform(CustomList<Signature> signatures)
+        {
+            return ServiceAdapterBase.TransformEntityListToDataContractList<SignatureDataContract, Signature>(signatures, Transform);
+        }
+
+        public static DocumentStateEnum Transform(DocumentStateDataContract state)
+        {
+            return ServiceAdapterBase.TransformEnumByName<DocumentStateEnum>(state);
+        }
+
+        public static DocumentStateDataContract Transform(DocumentStateEnum? state)
+        {
+            return ServiceAdapterBase.TransformEnumByName<DocumentStateDataContract>(state.Value);
+        }
     }
 }

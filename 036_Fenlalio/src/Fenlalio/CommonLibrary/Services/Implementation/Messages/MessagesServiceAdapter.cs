@@ -31,5 +31,16 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Messages
                 }))
             };
         }
+    
+
+        public static MessageTypeEnum Transform(MessageTypeDataContract type)
+        {
+            return ServiceAdapterBase.TransformEnumByName<MessageTypeEnum>(type);
+        }
+
+        public static MessageTypeDataContract Transform(MessageTypeEnum type)
+        {
+            return ServiceAdapterBase.TransformEnumByName<MessageTypeDataContract>(type);
+        }
     }
 }

@@ -59,5 +59,16 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
         {
             return ServiceAdapterBase.TransformEntityListToDataContractList<CategoryRefDataDataContract, CategoryRefData>(ents, Transform);
         }
+    
+
+        public static CategoryRefData Transform(CategoryRefDataDataContract dc)
+        {
+            return dc == null ? null : new CategoryRefData { Code = dc.Code, Version = dc.Version, Norm = dc.Norm, Description = dc.Description };
+        }
+
+        public static CustomList<CategoryRefData> Transform(CustomListDataContract<CategoryRefDataDataContract> dcs)
+        {
+            return ServiceAdapterBase.TransformDataContractListToCustomList<CategoryRefData, CategoryRefDataDataContract>(dcs, Transform);
+        }
     }
 }
