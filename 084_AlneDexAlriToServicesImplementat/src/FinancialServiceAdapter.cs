@@ -1,9 +1,5 @@
 using Fenlalio.CommonLibrary.Services.Implementation.Common;
-using Fenlalio.CommonLibrary.Services.Implementation.DataControl;
-using Fenlalio.CommonLibrary.Services.Implementation.DocumentStore;
-using Fenlalio.CommonLibrary.Services.Implementation.Notifications;
 using Fenlalio.CommonLibrary.Services.Implementation.Querybuilder;
-using Fenlalio.CommonLibrary.Services.Implementation.Workflow;
 using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.AlriTo.Services.Implementation.Financial {
     /// <summary>
