@@ -1264,7 +1264,7 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Userdata
 		/// </summary>
 		public static EntityList<UserPaymentData> Transform(UserPaymentDataCUDListDataContract dc)
 		{
-			return TransformCUDDataContractListToEntityList<UserPaymentDataCUDListDataContract, UserPaymentDataCreateDataContract, UserPaymentDataUpdateDataContract, UserPaymentData>(dc, new Func<CustomListDataContract<UserPaymentDataCreateDataContract>, EntityList<UserPaymentData>>(Transform), new Func<CustomListDataContract<UserPaymentDataUpdateDataContract>, EntityList<UserPaymentData>>(Transform));
+			return TransformCUDDataContractListToEntityList<UserPaymentDataCUDListDataContract, UserPaymentDataCreateDataContract, UserPaymentDataUpdateDataContract, UserPaymentData>(dc, new Func<UserPaymentDataCreateDataContract, UserPaymentData>(Transform), new Func<UserPaymentDataUpdateDataContract, UserPaymentData>(Transform));
 		}
 
 		#endregion
@@ -1294,7 +1294,7 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Userdata
 		/// </summary>
 		public static EntityList<CreditCardUserData> Transform(CreditCardUserDataCUDListDataContract dc)
 		{
-			return TransformCUDDataContractListToEntityList<CreditCardUserDataCUDListDataContract, CreditCardUserDataCreateDataContract, CreditCardUserDataUpdateDataContract, CreditCardUserData>(dc, new Func<CustomListDataContract<CreditCardUserDataCreateDataContract>, EntityList<CreditCardUserData>>(Transform), new Func<CustomListDataContract<CreditCardUserDataUpdateDataContract>, EntityList<CreditCardUserData>>(Transform));
+			return TransformCUDDataContractListToEntityList<CreditCardUserDataCUDListDataContract, CreditCardUserDataCreateDataContract, CreditCardUserDataUpdateDataContract, CreditCardUserData>(dc, new Func<CreditCardUserDataCreateDataContract, CreditCardUserData>(Transform), new Func<CreditCardUserDataUpdateDataContract, CreditCardUserData>(Transform));
 		}
 
 		#endregion
@@ -1321,7 +1321,7 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Userdata
 		/// </summary>
 		public static EntityList<PayPalUserData> Transform(PayPalUserDataCUDListDataContract dc)
 		{
-			return TransformCUDDataContractListToEntityList<PayPalUserDataCUDListDataContract, PayPalUserDataCreateDataContract, PayPalUserDataUpdateDataContract, PayPalUserData>(dc, new Func<CustomListDataContract<PayPalUserDataCreateDataContract>, EntityList<PayPalUserData>>(Transform), new Func<CustomListDataContract<PayPalUserDataUpdateDataContract>, EntityList<PayPalUserData>>(Transform));
+			return TransformCUDDataContractListToEntityList<PayPalUserDataCUDListDataContract, PayPalUserDataCreateDataContract, PayPalUserDataUpdateDataContract, PayPalUserData>(dc, new Func<PayPalUserDataCreateDataContract, PayPalUserData>(Transform), new Func<PayPalUserDataUpdateDataContract, PayPalUserData>(Transform));
 		}
 
 		#endregion
@@ -1348,7 +1348,7 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Userdata
 		/// </summary>
 		public static EntityList<MBUserData> Transform(MBUserDataCUDListDataContract dc)
 		{
-			return TransformCUDDataContractListToEntityList<MBUserDataCUDListDataContract, MBUserDataCreateDataContract, MBUserDataUpdateDataContract, MBUserData>(dc, new Func<CustomListDataContract<MBUserDataCreateDataContract>, EntityList<MBUserData>>(Transform), new Func<CustomListDataContract<MBUserDataUpdateDataContract>, EntityList<MBUserData>>(Transform));
+			return TransformCUDDataContractListToEntityList<MBUserDataCUDListDataContract, MBUserDataCreateDataContract, MBUserDataUpdateDataContract, MBUserData>(dc, new Func<MBUserDataCreateDataContract, MBUserData>(Transform), new Func<MBUserDataUpdateDataContract, MBUserData>(Transform));
 		}
 
 		#endregion
@@ -1376,7 +1376,7 @@ namespace AlneDex.PaymentGateway.Services.Implementation.Userdata
 		/// </summary>
 		public static EntityList<BankTransferUserData> Transform(BankTransferUserDataCUDListDataContract dc)
 		{
-			return TransformCUDDataContractListToEntityList<BankTransferUserDataCUDListDataContract, BankTransferUserDataCreateDataContract, BankTransferUserDataUpdateDataContract, BankTransferUserData>(dc, new Func<CustomListDataContract<BankTransferUserDataCreateDataContract>, EntityList<BankTransferUserData>>(Transform), new Func<CustomListDataContract<BankTransferUserDataUpdateDataContract>, EntityList<BankTransferUserData>>(Transform));
+			return TransformCUDDataContractListToEntityList<BankTransferUserDataCUDListDataContract, BankTransferUserDataCreateDataContract, BankTransferUserDataUpdateDataContract, BankTransferUserData>(dc, new Func<BankTransferUserDataCreateDataContract, BankTransferUserData>(Transform), new Func<BankTransferUserDataUpdateDataContract, BankTransferUserData>(Transform));
 		}
 
 		#endregion

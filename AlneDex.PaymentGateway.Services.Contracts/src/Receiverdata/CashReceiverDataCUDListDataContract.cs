@@ -1,0 +1,12 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.PaymentGateway.Services.Contracts.Receiverdata
+{
+    [DataContract]
+    [Serializable]
+    public class CashReceiverDataCUDListDataContract : CUDListDataContract<CashReceiverDataCreateDataContract, CashReceiverDataUpdateDataContract>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace AlneDex.PaymentGateway.Services.Contracts.Receiverdata
+{
+    [DataContract]
+    [Serializable]
+    public class CashReceiverDataUpdateDataContract : CashReceiverDataDataContract
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace AlneDex.PaymentGateway.Services.Contracts.Userdata
+{
+    [DataContract]
+    [Serializable]
+    public class MBUserDataCreateDataContract : MBUserDataDataContract
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.PaymentGateway.Services.Contracts.Userdata
+{
+    /// <summary>Pay pal user data as the service reads it; the create and update forms carry the same fields.</summary>
+    [DataContract]
+    [Serializable]
+    public class PayPalUserDataDataContract : EntityDataContract
+    {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public long? UserPaymentDataPayPalId { get; set; }
+    }
+}
