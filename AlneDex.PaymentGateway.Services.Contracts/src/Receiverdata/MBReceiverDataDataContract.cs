@@ -4,7 +4,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.PaymentGateway.Services.Contracts.Receiverdata
 {
-    /// <summary>M b receiver data as the service reads it; the create and update forms carry the same fields.</summary>
+    /// <summary>Multibanco (MB) receiver data as the service reads it; the create and update forms carry the same fields.</summary>
     [DataContract]
     [Serializable]
     public class MBReceiverDataDataContract : EntityDataContract

@@ -4,7 +4,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.PaymentGateway.Services.Contracts.Receiverdata
 {
-    /// <summary>Pay pal reveiver data as the service reads it; the create and update forms carry the same fields.</summary>
+    /// <summary>PayPal reveiver data as the service reads it; the create and update forms carry the same fields.</summary>
     [DataContract]
     [Serializable]
     public class PayPalReveiverDataDataContract : EntityDataContract

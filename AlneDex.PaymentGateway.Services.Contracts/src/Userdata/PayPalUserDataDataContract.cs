@@ -4,7 +4,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.PaymentGateway.Services.Contracts.Userdata
 {
-    /// <summary>Pay pal user data as the service reads it; the create and update forms carry the same fields.</summary>
+    /// <summary>PayPal user data as the service reads it; the create and update forms carry the same fields.</summary>
     [DataContract]
     [Serializable]
     public class PayPalUserDataDataContract : EntityDataContract
