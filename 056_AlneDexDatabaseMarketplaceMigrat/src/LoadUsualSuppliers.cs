@@ -84,7 +84,7 @@ namespace AlneDex.Database.Marketplace.Migration.UsualSuppliersFromExcel.Loading
                 tw.WriteLine("Enter a valid number.");
             }
 
-            var importType = intOp == 0 ? ImportTypeEnum.ADD_USUAL_SUPPLIERS : ImportTypeEnum.OVERRIDE_USUAL_SUPPLIERS;
+            var importType = intOp == 0 ? ImportTypeEnum.AddUsualSupplier : ImportTypeEnum.OverrideOldList;
             // The path is built by plain concatenation, so the ExcelFilePath setting must end with
             // a separator. The company code is also passed as the archive file name.
             var fileId = StoreFileInArchive(ConfigurationManager.AppSettings["ExcelFilePath"] + fileWithExtension, companyCode, CommonSettings.SystemUserCode, companyCode);

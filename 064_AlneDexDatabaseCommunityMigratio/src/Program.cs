@@ -55,7 +55,7 @@ namespace AlneDex.Database.Community.Migration.AwardReports.Migrate
 						// first call gets bounds 1 and 4, the next 4 and 7, then 7 and 10.
 						lastRecordID = firstRecoredID;
 						firstRecoredID = lastRecordID + chunk_size;
-						pagedList = AlneDex.Entities.Community.Tendering.AwardDetail.Repository.GetAwardDetailsSearchForMigration(firstRecored: lastRecordID, lastRecord: firstRecoredID);
+						pagedList = AlneDex.Entities.Community.Tendering.AwardDetail.Repository.GetAwardDetailsSearchForMigration(lastRecordID, firstRecoredID, null);
 
 						AwardReportDetail awardReport = null;
 						AwardReportDocumentDetail awardReportDoc = null;

@@ -3,11 +3,8 @@ using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.ResourceResolutor;
 
 using AlneDex.Entities.Community.Companies;
-using AlneDex.Entities.Community.Related;
-using AlneDex.Entities.Community.Related.ResourceResolutor;
 using AlneDex.Entities.Community.Tendering;
 using AlneDex.Entities.Marketplace.Tendering;
 
@@ -36,7 +33,7 @@ namespace AlneDex.Database.Community.ContractNotice.UpdateObjectionDueDate
 
                 // May return null when no contract notice matches the request; the null check
                 // below skips such awards.
-                Contract = ContractNoticeGenerated.Repository.GetContractByRequestUniqueIdentifier(item.RequestUniqueIdentifier);
+                Contract = AlneDex.Entities.Community.Tendering.ContractNoticeGenerated.Repository.GetContractByRequestUniqueIdentifier(item.RequestUniqueIdentifier);
 
                 #region create businesstransaction
 

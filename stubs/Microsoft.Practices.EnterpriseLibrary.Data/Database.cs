@@ -21,6 +21,18 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 
         public string ConnectionString { get; private set; }
 
+        /// <summary>The connection string without its user and password, to show which database is used.</summary>
+        public string ConnectionStringWithoutCredentials
+        {
+            get
+            {
+                var builder = new DbConnectionStringBuilder { ConnectionString = ConnectionString };
+                foreach (string key in new[] { "user id", "uid", "user", "username", "password", "pwd" })
+                    builder.Remove(key);
+                return builder.ConnectionString;
+            }
+        }
+
         public DbProviderFactory DbProviderFactory { get { return _factory; } }
 
         public DbConnection CreateConnection()

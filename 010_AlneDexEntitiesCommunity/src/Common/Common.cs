@@ -73,6 +73,7 @@ namespace AlneDex.Entities.Community.Common
         IdDESC = 1,
         ByName = 2,
         ByCreationDate = 3,
+        CreateDateAscending,
     }
 
     public enum SearchLocationsOrderParamEnum

@@ -463,6 +463,7 @@ namespace AlneDex.Entities.Community.Tendering
         IdASC,IdDESC,
         CreationDate,
         Id,
+        CreateDateAscending,
     }
 
     public enum ContractNoticeGetByVersionDateOrderParamEnum
@@ -684,6 +685,7 @@ namespace AlneDex.Entities.Community.Tendering
         IdASC,IdDESC,
         ClosingDate,
         OpportunityClosingDate,
+        CreateDateAscending,
     }
 
     public enum ContractNoticeTypeEnum

@@ -16,5 +16,6 @@ namespace AlneDex.Entities.Community.Users
         IdDESC = 1,
         ByFenlalioUser = 2,
         ById = 3,
+        CreateDateAscending,
     }
 }

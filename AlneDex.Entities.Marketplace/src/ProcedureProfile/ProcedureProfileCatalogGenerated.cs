@@ -21,6 +21,9 @@ namespace AlneDex.Entities.Marketplace.ProcedureProfile
         private int _CatalogVersion;
         public virtual int CatalogVersion { get { return _CatalogVersion; } set { SetValue(ref _CatalogVersion, value); } }
 
+        private ProcedureProfileCatalogStateEnum _State;
+        public virtual ProcedureProfileCatalogStateEnum State { get { return _State; } set { SetValue(ref _State, value); } }
+
         private string _MarketCode;
         /// <summary>The market the profile is published in.</summary>
         public virtual string MarketCode { get { return _MarketCode; } set { SetValue(ref _MarketCode, value); } }

@@ -7,6 +7,21 @@ namespace AlneDex.Entities.Marketplace.ProcedureTeams
     [Serializable]
     public abstract class ProcedureTeamGenerated : MarketplaceEntity<ProcedureTeam, ProcedureTeamRepository>
     {
+        private string _Name;
+        public virtual string Name { get { return _Name; } set { SetValue(ref _Name, value); } }
+
+        private string _ProcedureUniqueName;
+        /// <summary>The unique name of the procedure profile the team is for.</summary>
+        public virtual string ProcedureUniqueName { get { return _ProcedureUniqueName; } set { SetValue(ref _ProcedureUniqueName, value); } }
+
+        private int _ProcedureVersion;
+        /// <summary>The version of that procedure profile.</summary>
+        public virtual int ProcedureVersion { get { return _ProcedureVersion; } set { SetValue(ref _ProcedureVersion, value); } }
+
+        private string _CopiedFrom;
+        /// <summary>The unique identifier of the team this one was copied from.</summary>
+        public virtual string CopiedFrom { get { return _CopiedFrom; } set { SetValue(ref _CopiedFrom, value); } }
+
         private EntityList<ProcedureTeamDocument> _ProcedureDocuments;
         /// <summary>The documents of the procedure, each with the members that may access it.</summary>
         public virtual EntityList<ProcedureTeamDocument> ProcedureDocuments

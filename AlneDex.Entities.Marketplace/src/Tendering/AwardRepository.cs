@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
 
 namespace AlneDex.Entities.Marketplace.Tendering
@@ -15,6 +16,12 @@ namespace AlneDex.Entities.Marketplace.Tendering
         public Award GetAwardByUniqueIdentifier(string uniqueIdentifier)
         {
             return GetByUniqueIdentifier(uniqueIdentifier);
+        }
+
+        /// <summary>The most recent award of each procedure request: [dbo].[AwardGetMostRecentAwardsPerProcedureRequest].</summary>
+        public EntityList<GetMostRecentAwardsPerProcedureRequestQueryResultSet> GetMostRecentAwardsPerProcedureRequest()
+        {
+            return GetCustomList<GetMostRecentAwardsPerProcedureRequestQueryResultSet>("[dbo].[AwardGetMostRecentAwardsPerProcedureRequest]", false);
         }
     }
 }

@@ -35,7 +35,7 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
             ProcessInfo = processInfo ?? new ProcessInfo();
             IsBillable = isBillable;
             UniqueId = Guid.NewGuid();
-            ShouldCreateLog = true;
+            ShouldCreateLog = PersistLog;
             if (GetType() == typeof(BusinessTransaction))
                 _currentContext = this;
         }
@@ -128,6 +128,9 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
 
         /// <summary>Whether the execution of this transaction is logged.</summary>
         public virtual bool ShouldCreateLog { get; set; }
+
+        /// <summary>Whether the transactions created from now on log their execution (a tool's run may switch it off).</summary>
+        public static bool PersistLog { get; set; } = true;
 
         /// <summary>Whether the transaction runs for the system itself (a job), not for a user.</summary>
         public bool SystemTransaction { get; set; }

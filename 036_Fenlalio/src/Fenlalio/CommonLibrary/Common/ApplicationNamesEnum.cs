@@ -20,6 +20,7 @@ namespace Fenlalio.CommonLibrary.Common
         Service,
         Tendering,
         VORTAL,
-        WINDOWSSERVICE
+        WINDOWSSERVICE,
+        VORTAL_INTERNAL
     }
 }

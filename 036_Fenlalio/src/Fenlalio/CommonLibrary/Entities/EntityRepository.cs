@@ -200,6 +200,13 @@ namespace Fenlalio.CommonLibrary.Entities
                 Save(new EntityList<T>(entities), false);
         }
 
+        /// <summary>Saves the entities of any sequence, in its order.</summary>
+        public void Save(System.Collections.Generic.IEnumerable<T> entities)
+        {
+            if (entities != null)
+                Save(new EntityList<T>(entities), false);
+        }
+
         /// <summary>Saves each entity of a plain list (ids removed from an entity list are deleted first).</summary>
         public void Save(Fenlalio.CommonLibrary.Collections.CustomList<T> entities)
         {

@@ -34,6 +34,6 @@ namespace Fenlalio.CommonLibrary.Entities
         public long EndIdx { get; set; }
 
         /// <summary>Rows of the whole result, of which this list is a page.</summary>
-        public long TotalCount { get; set; }
+        public long? TotalCount { get; set; }
     }
 }

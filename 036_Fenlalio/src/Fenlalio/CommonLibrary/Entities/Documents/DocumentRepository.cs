@@ -57,5 +57,15 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
             parameters.AddInParameter("FileHashName", DbType.String, fileHashName);
             return GetCustomList(parameters, "[dbo].[DocumentGetDocumentByFileHashName]", true);
         }
+
+        /// <summary>One page (StartIdx to EndIdx) of the documents, for a migration: [dbo].[DocumentDocumentSearchForMigration].</summary>
+        public virtual EntityList<Document> DocumentSearchForMigration(long? StartIdx, long? EndIdx, DocumentSearchForMigrationOrderParamEnum? OrderParam)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("StartIdx", DbType.Int64, StartIdx ?? 1L);
+            parameters.AddInParameter("EndIdx", DbType.Int64, EndIdx ?? long.MaxValue);
+            parameters.AddInParameter("OrderParam", DbType.Int32, GetDbValue(OrderParam));
+            return GetCustomList(parameters, "[dbo].[DocumentDocumentSearchForMigration]", false, false);
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using System;
 using System.Data;
 using System.Data.Common;
@@ -31,6 +32,21 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
         public string HashSha { get; set; }
 
         public long Size { get; set; }
+
+        [NonSerialized]
+        private Document _documentFile;
+
+        /// <summary>The document on this file (the first one whose FileRefId is this file's id), or null.</summary>
+        public Document DocumentFile
+        {
+            get
+            {
+                if (_documentFile == null && Id > 0)
+                    _documentFile = Document.Repository.GetByFileRefId(Id).FirstOrDefault();
+                return _documentFile;
+            }
+            set { _documentFile = value; }
+        }
 
         public static FileRepository Repository
         {

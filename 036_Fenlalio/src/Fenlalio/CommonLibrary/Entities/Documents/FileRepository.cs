@@ -41,5 +41,15 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
             parameters.AddInParameter("EndIdx", DbType.Int64, EndIdx ?? long.MaxValue);
             return GetCustomList<GetAllFileIdsQueryResultSet>(parameters, "[dbo].[FileGetAllFileIds]", false);
         }
+
+        /// <summary>One page (StartIdx to EndIdx) of the files, for a migration: [dbo].[FileFileSearchForMigration].</summary>
+        public virtual EntityList<File> FileSearchForMigration(long? StartIdx, long? EndIdx, FileSearchForMigrationOrderParamEnum? OrderParam)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("StartIdx", DbType.Int64, StartIdx ?? 1L);
+            parameters.AddInParameter("EndIdx", DbType.Int64, EndIdx ?? long.MaxValue);
+            parameters.AddInParameter("OrderParam", DbType.Int32, GetDbValue(OrderParam));
+            return GetCustomList(parameters, "[dbo].[FileFileSearchForMigration]", false, false);
+        }
     }
 }

@@ -22,6 +22,23 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
 
         public long? DocumentSignaturesId { get; set; }
 
+        public string UniqueIdentifier { get; set; }
+
+        [NonSerialized]
+        private Document _documentSignatures;
+
+        /// <summary>The document this signature signs (DocumentSignaturesId), or null.</summary>
+        public Document DocumentSignatures
+        {
+            get
+            {
+                if (_documentSignatures == null && DocumentSignaturesId.HasValue)
+                    _documentSignatures = Document.Repository.GetById(DocumentSignaturesId.Value);
+                return _documentSignatures;
+            }
+            set { _documentSignatures = value; }
+        }
+
         public string Description { get; set; }
 
         public string SignedBy { get; set; }
@@ -88,6 +105,8 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
                 Name = GetString(dr, "Name");
             if (DataRecordValues.HasColumn(dr, "DocumentSignaturesId") && !dr.IsDBNull(dr.GetOrdinal("DocumentSignaturesId")))
                 DocumentSignaturesId = GetInt64(dr, "DocumentSignaturesId");
+            if (DataRecordValues.HasColumn(dr, "UniqueIdentifier") && !dr.IsDBNull(dr.GetOrdinal("UniqueIdentifier")))
+                UniqueIdentifier = GetString(dr, "UniqueIdentifier");
         }
     }
 }

@@ -41,5 +41,15 @@ namespace Fenlalio.CommonLibrary.Entities.Documents
             parameters.AddInParameter("EndIdx", DbType.Int64, EndIdx ?? long.MaxValue);
             return GetCustomList<GetAllSignatureIdsQueryResultSet>(parameters, "[dbo].[SignatureGetAllSignatureIds]", false);
         }
+
+        /// <summary>One page (StartIdx to EndIdx) of the signatures, for a migration: [dbo].[SignatureSignatureSearchForMigration].</summary>
+        public virtual EntityList<Signature> SignatureSearchForMigration(long? StartIdx, long? EndIdx, SignatureSearchForMigrationOrderParamEnum? OrderParam, bool GetAuditFields)
+        {
+            RepositoryParameterCollection parameters = new RepositoryParameterCollection();
+            parameters.AddInParameter("StartIdx", DbType.Int64, StartIdx ?? 1L);
+            parameters.AddInParameter("EndIdx", DbType.Int64, EndIdx ?? long.MaxValue);
+            parameters.AddInParameter("OrderParam", DbType.Int32, GetDbValue(OrderParam));
+            return GetCustomList(parameters, "[dbo].[SignatureSignatureSearchForMigration]", false, GetAuditFields);
+        }
     }
 }
