@@ -1,0 +1,20 @@
+using System;
+
+namespace AlneDex.Entities.Marketplace.Tendering
+{
+    /// <summary>
+    /// A category an invitation configuration names (code, version and norm).
+    /// </summary>
+    [Serializable]
+    public abstract class InvitationCategoryGenerated : MarketplaceEntity<InvitationCategory, InvitationCategoryRepository>
+    {
+        private string _CategoryCode;
+        public virtual string CategoryCode { get { return _CategoryCode; } set { SetValue(ref _CategoryCode, value); } }
+
+        private string _CategoryVersion;
+        public virtual string CategoryVersion { get { return _CategoryVersion; } set { SetValue(ref _CategoryVersion, value); } }
+
+        private string _CategoryNorm;
+        public virtual string CategoryNorm { get { return _CategoryNorm; } set { SetValue(ref _CategoryNorm, value); } }
+    }
+}
