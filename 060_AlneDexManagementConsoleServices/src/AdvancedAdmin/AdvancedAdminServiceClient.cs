@@ -1,26 +1,13 @@
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Category;
-using AlneDex.Services.Community.Contracts.TaxonomyScheme;
-using AlneDex.Services.Community.Contracts.CompanyApplication;
-using AlneDex.Services.Community.Contracts.Blacklist;
-using AlneDex.Services.Community.Contracts.DocumentManagement;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Validation;
-using AlneDex.Services.Marketplace.Contracts.Publication;
 using Fenlalio.CommonLibrary.Data;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.ErrorManagement;
-using Fenlalio.CommonLibrary.LogManagement;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Extensions;
-using ManagementConsoleAdvancedAdmin;
 
 using System.ServiceModel.Channels;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin.Mapping;
-using AlneDex.Services.Marketplace.Contracts.Licensing;
-using AlneDex.Services.Marketplace.Contracts.Exceptions;
 
 namespace AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin
 {

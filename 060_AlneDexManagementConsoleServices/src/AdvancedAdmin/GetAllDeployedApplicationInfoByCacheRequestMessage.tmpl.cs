@@ -3,7 +3,6 @@ namespace AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin
 	using Fenlalio.CommonLibrary.SOA;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using System.ServiceModel;
-	using Fenlalio.CommonLibrary.SOA.Entities;
 	using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
 	
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;

@@ -13,66 +13,6 @@ namespace AlneDex.ManagementConsole.Services.Contracts.Communication
     #endregion Using Directives
 
     /// <summary>
-    /// Every operation declares the same two fault types; a new operation needs both so clients can
-    /// catch validation errors apart from service errors.
-    /// </summary>
-    [ServiceContract(Namespace = Constants.NamespaceContract, Name = "CommunicationService")]
-    [ServiceKnownType(typeof(object[]))]
-    [CustomServiceKnownType(typeof(object[]))]
-    public interface ICommunicationService
-    {
-        #region operations
-
-        /// <summary>
-        /// Action and ReplyAction are built from the contract namespace; changing either string
-        /// breaks clients built against the current names.
-        /// </summary>
-        [OperationContract(Action = Constants.NamespaceContract + "ICommunicationService/QueueMessageDashboardSearch", ReplyAction = Constants.NamespaceContract + "ICommunicationService/QueueMessageDashboardSearchResponse")]
-        [FaultContract(typeof(ServiceFaultException), Action = Constants.NamespaceContract + "ICommunicationService/ServiceFaultException")]
-        [FaultContract(typeof(ValidationFaultException), Action = Constants.NamespaceContract + "ICommunicationService/ValidationFaultException")]
-        [ServiceMessageSchemaVersion(Constants.CurrentSchemaVersion1)]
-        QueueMessageDashboardSearchResponseMessage QueueMessageDashboardSearch(QueueMessageDashboardSearchRequestMessage request);
-
-        [OperationContract(Action = Constants.NamespaceContract + "ICommunicationService/InitCommunicationDeliveryReportModel", ReplyAction = Constants.NamespaceContract + "ICommunicationService/InitCommunicationDeliveryReportModelResponse")]
-        [FaultContract(typeof(ServiceFaultException), Action = Constants.NamespaceContract + "ICommunicationService/ServiceFaultException")]
-        [FaultContract(typeof(ValidationFaultException), Action = Constants.NamespaceContract + "ICommunicationService/ValidationFaultException")]
-        [ServiceMessageSchemaVersion(Constants.CurrentSchemaVersion1)]
-        InitCommunicationDeliveryReportModelResponseMessage InitCommunicationDeliveryReportModel(InitCommunicationDeliveryReportModelRequestMessage request);
-
-        [OperationContract(Action = Constants.NamespaceContract + "ICommunicationService/InitCommunicationManagementModel", ReplyAction = Constants.NamespaceContract + "ICommunicationService/InitCommunicationManagementModelResponse")]
-        [FaultContract(typeof(ServiceFaultException), Action = Constants.NamespaceContract + "ICommunicationService/ServiceFaultException")]
-        [FaultContract(typeof(ValidationFaultException), Action = Constants.NamespaceContract + "ICommunicationService/ValidationFaultException")]
-        [ServiceMessageSchemaVersion(Constants.CurrentSchemaVersion1)]
-        InitCommunicationManagementModelResponseMessage InitCommunicationManagementModel(InitCommunicationManagementModelRequestMessage request);
-
-        [OperationContract(Action = Constants.NamespaceContract + "ICommunicationService/InitCommunicationProcessReportModel", ReplyAction = Constants.NamespaceContract + "ICommunicationService/InitCommunicationProcessReportModelResponse")]
-        [FaultContract(typeof(ServiceFaultException), Action = Constants.NamespaceContract + "ICommunicationService/ServiceFaultException")]
-        [FaultContract(typeof(ValidationFaultException), Action = Constants.NamespaceContract + "ICommunicationService/ValidationFaultException")]
-        [ServiceMessageSchemaVersion(Constants.CurrentSchemaVersion1)]
-        InitCommunicationProcessReportModelResponseMessage InitCommunicationProcessReportModel(InitCommunicationProcessReportModelRequestMessage request);
-
-        [OperationContract(Action = Constants.NamespaceContract + "ICommunicationService/InitCommunicationQueueMessageReportModel", ReplyAction = Constants.NamespaceContract + "ICommunicationService/InitCommunicationQueueMessageReportModelResponse")]
-        [FaultContract(typeof(ServiceFaultException), Action = Constants.NamespaceContract + "ICommunicationService/ServiceFaultException")]
-        [FaultContract(typeof(ValidationFaultException), Action = Constants.NamespaceContract + "ICommunicationService/ValidationFaultException")]
-        [ServiceMessageSchemaVersion(Constants.CurrentSchemaVersion1)]
-        InitCommunicationQueueMessageReportModelResponseMessage InitCommunicationQueueMessageReportModel(InitCommunicationQueueMessageReportModelRequestMessage request);
-
-        [OperationContract(Action = Constants.NamespaceContract + "ICommunicationService/SendMessageToQueue", ReplyAction = Constants.NamespaceContract + "ICommunicationService/SendMessageToQueueResponse")]
-        [FaultContract(typeof(ServiceFaultException), Action = Constants.NamespaceContract + "ICommunicationService/ServiceFaultException")]
-        [FaultContract(typeof(ValidationFaultException), Action = Constants.NamespaceContract + "ICommunicationService/ValidationFaultException")]
-        [ServiceMessageSchemaVersion(Constants.CurrentSchemaVersion1)]
-        SendMessageToQueueResponseMessage SendMessageToQueue(SendMessageToQueueRequestMessage request);
-
-        [OperationContract(Action = Constants.NamespaceContract + "ICommunicationService/SaveQueueMessagesToProcess", ReplyAction = Constants.NamespaceContract + "ICommunicationService/SaveQueueMessagesToProcessResponse")]
-        [FaultContract(typeof(ServiceFaultException), Action = Constants.NamespaceContract + "ICommunicationService/ServiceFaultException")]
-        [FaultContract(typeof(ValidationFaultException), Action = Constants.NamespaceContract + "ICommunicationService/ValidationFaultException")]
-        [ServiceMessageSchemaVersion(Constants.CurrentSchemaVersion1)]
-        SaveQueueMessagesToProcessResponseMessage SaveQueueMessagesToProcess(SaveQueueMessagesToProcessRequestMessage request);
-
-        #endregion operations
-    }
-
-    /// <summary>
     /// Each operation wraps the channel call in the same hooks: BeforeRequest first, OnError only
     /// on failure, AfterRequest always, even when OnError throws.
     /// </summary>

@@ -8,7 +8,6 @@ namespace AlneDex.ManagementConsole.Services.Contracts.Communication
 
 
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.ExtensionMethods.Collections;
     using Fenlalio.CommonLibrary.SOA;
 
     using AlneDex.ManagementConsole.Services.Contracts.Communication;

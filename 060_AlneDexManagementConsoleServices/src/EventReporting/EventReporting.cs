@@ -6,8 +6,6 @@ namespace AlneDex.ManagementConsole.Services.Contracts.EventReporting
 
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Configuration;
-    using Fenlalio.CommonLibrary.DataTypes;
     using Fenlalio.CommonLibrary.Enums;
     using Fenlalio.CommonLibrary.SOA;
 

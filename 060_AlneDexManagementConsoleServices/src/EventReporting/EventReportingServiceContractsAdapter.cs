@@ -3,8 +3,6 @@ namespace AlneDex.ManagementConsole.Services.Contracts.EventReporting
     using System;
 
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Configuration;
-    using Fenlalio.CommonLibrary.DataTypes;
     using Fenlalio.CommonLibrary.Enums;
     using Fenlalio.CommonLibrary.SOA;
 

@@ -7,8 +7,6 @@ namespace AlneDex.ManagementConsole.Services.Contracts.Indexing
     using AlneDex.ManagementConsole.Services.Contracts.Indexing.Generated;
 
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.DataTypes;
-    using Fenlalio.CommonLibrary.QueryObjects;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Enums;
 

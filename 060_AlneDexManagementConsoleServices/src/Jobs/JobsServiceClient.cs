@@ -3,9 +3,7 @@ namespace AlneDex.ManagementConsole.Services.Contracts.Jobs
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Diagnostics;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Utilities;
     using System.Xml.Serialization;
     
     

@@ -2,9 +2,7 @@ namespace AlneDex.ManagementConsole.Services.Contracts.Jobs
 {
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Diagnostics;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Utilities;
     using Fenlalio.CommonLibrary.Validation;
 
     /// <summary>

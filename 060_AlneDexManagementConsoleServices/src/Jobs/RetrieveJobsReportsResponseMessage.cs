@@ -2,8 +2,6 @@ using System.ServiceModel;
 
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring.Query;
-using Fenlalio.CommonLibrary.SOA.Messages;
 using AlneDex.ManagementConsole.Services.Contracts.Jobs.Generated;
 
 namespace AlneDex.ManagementConsole.Services.Contracts.Jobs

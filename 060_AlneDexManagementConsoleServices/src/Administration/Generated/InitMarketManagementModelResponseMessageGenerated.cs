@@ -12,7 +12,6 @@ namespace AlneDex.ManagementConsole.Services.Contracts.Administration.Generated 
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
     using AlneDex.Services.Marketplace.Contracts;
-    using AlneDex.Services.Marketplace.Contracts.Administration;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Services.Community.Contracts.Administration;
     #endregion

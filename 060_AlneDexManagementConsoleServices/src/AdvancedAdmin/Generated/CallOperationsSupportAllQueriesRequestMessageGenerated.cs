@@ -1,36 +1,19 @@
 using System;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Data;
-using AlneDex.Services.Community.Contracts.Category;
-using AlneDex.Services.Community.Contracts.FreeTextField;
-using AlneDex.Services.Community.Contracts.MarketConsultation;
-using AlneDex.Services.Community.Contracts.CompanyApplication;
-using AlneDex.Services.Common.Contracts;
-using AlneDex.Services.Community.Contracts.TaxonomyScheme;
-using AlneDex.Services.Marketplace.Contracts.Publication;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.References;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-using AlneDex.Services.Community.Contracts.Blacklist;
-using AlneDex.Services.Community.Contracts.CompanyProfile;
-using AlneDex.Services.Community.Contracts.DocumentManagement;
-using AlneDex.Services.Community.Contracts.SubcontractingConsultation;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.ErrorManagement;
-using Fenlalio.CommonLibrary.LogManagement;
-using Fenlalio.CommonLibrary.ConfigurationManagement;
-using Fenlalio.CommonLibrary.FileManagement;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ParameterManagement;
 using Fenlalio.CommonLibrary.Extensions;
 using System.ServiceModel;
 
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Validation;
 
 namespace AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin.Generated
 {

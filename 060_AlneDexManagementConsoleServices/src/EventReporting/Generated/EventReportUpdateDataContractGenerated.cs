@@ -6,8 +6,6 @@ namespace AlneDex.ManagementConsole.Services.Contracts.EventReporting.Generated
     using System.Xml.Serialization;
 
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.DataTypes;
-    using Fenlalio.CommonLibrary.QueryObjects;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Enums;
 

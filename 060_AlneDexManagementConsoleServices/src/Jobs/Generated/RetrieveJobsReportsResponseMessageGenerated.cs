@@ -3,9 +3,7 @@ using System.ServiceModel;
 using System.Runtime.Serialization;
 
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Messages;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring.Query;
 using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
 
 namespace AlneDex.ManagementConsole.Services.Contracts.Jobs.Generated

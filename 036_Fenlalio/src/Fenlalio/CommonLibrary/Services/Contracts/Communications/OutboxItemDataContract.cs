@@ -1,0 +1,12 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Communications
+{
+    /// <summary>An outbox item of a node's communications.</summary>
+    [DataContract]
+    [Serializable]
+    public class OutboxItemDataContract
+    {
+    }
+}

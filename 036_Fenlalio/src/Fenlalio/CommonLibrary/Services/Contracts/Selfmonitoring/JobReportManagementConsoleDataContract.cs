@@ -1,0 +1,12 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring
+{
+    /// <summary>A job report as the management console shows it.</summary>
+    [DataContract]
+    [Serializable]
+    public class JobReportManagementConsoleDataContract
+    {
+    }
+}

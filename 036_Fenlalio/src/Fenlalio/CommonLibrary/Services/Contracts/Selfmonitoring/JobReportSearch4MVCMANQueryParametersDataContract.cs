@@ -1,0 +1,12 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring
+{
+    /// <summary>The job report search of the management console's jobs screen.</summary>
+    [DataContract]
+    [Serializable]
+    public class JobReportSearch4MVCMANQueryParametersDataContract
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
+{
+    /// <summary>A procedure profile instance (PPI), as the management console's PPI detail shows it.</summary>
+    [DataContract]
+    public class ProcedureProfileInstanceDataContract
+    {
+    }
+}
