@@ -2,11 +2,8 @@ namespace AlneDex.ManagementConsole.Services.Implementation.Administration
 {
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.SOA.Serialization;
-    using Fenlalio.CommonLibrary.SOA.Verification;
     using AlneDex.ManagementConsole.Entities;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Logging;
 
     using AlneDex.ManagementConsole.Entities.Administration.BusinessTransactions;
     using AlneDex.ManagementConsole.Services.Contracts.Administration;

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.MessageLog;
 
 using AlneDex.ManagementConsole.Services.Contracts.Administration;
 using AlneDex.ManagementConsole.Entities.Administration.BusinessTransactions;

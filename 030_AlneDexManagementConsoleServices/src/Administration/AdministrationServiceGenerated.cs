@@ -11,23 +11,18 @@ namespace AlneDex.ManagementConsole.Services.Implementation.Administration
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.SOA;
-	using Fenlalio.CommonLibrary.SOA.Serialization;
-	using Fenlalio.CommonLibrary.SOA.Verification;
 	using AlneDex.ManagementConsole.Entities;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Logging;
-	using Fenlalio.CommonLibrary.Utilities;
 
     using AlneDex.ManagementConsole.Entities.Administration.BusinessTransactions;
 	using AlneDex.Services.Community.Contracts.Administration;
 	using AlneDex.ManagementConsole.Services.Contracts.Administration;
-	using Trace = Fenlalio.CommonLibrary.SOA.Tracing.SimpleTrace;
 
     /// <summary>
     /// Implementation of Administration service.
     /// </summary>
 	[ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
-	public abstract class AdministrationServiceGenerated : ServiceImplementationBase, IAdministrationService
+	public abstract class AdministrationServiceGenerated : ServiceImplementationBase, AlneDex.ManagementConsole.Services.Contracts.Administration.IAdministrationService
 	{
 
 		/// <summary>
@@ -53,7 +48,7 @@ namespace AlneDex.ManagementConsole.Services.Implementation.Administration
 
 			// A new client is created for each call and disposed when the using block ends. The
 			// response is taken inside the block, before the client is disposed.
-			using (var adminService = new AdministrationServiceClient())
+			using (var adminService = new AlneDex.Services.Community.Contracts.Administration.AdministrationServiceClient())
 			{
 				var cudMarketRequestMessage = new CUDMarketRequestMessage(request.Info);
 				cudMarketRequestMessage.EntitiesToCreate = request.EntitiesToCreate;
@@ -78,7 +73,7 @@ namespace AlneDex.ManagementConsole.Services.Implementation.Administration
 		{
 			PortalSearchResponseMessage response = null;
 
-			using (var adminService = new AdministrationServiceClient())
+			using (var adminService = new AlneDex.Services.Community.Contracts.Administration.AdministrationServiceClient())
 			{
 				var portalSearchRequestMessage = new PortalSearchRequestMessage(request.Info);
 				portalSearchRequestMessage.QueryParameters = request.QueryParameters;
@@ -101,7 +96,7 @@ namespace AlneDex.ManagementConsole.Services.Implementation.Administration
 		{
 			MarketActivateResponseMessage response = null;
 
-			using (var adminService = new AdministrationServiceClient())
+			using (var adminService = new AlneDex.Services.Community.Contracts.Administration.AdministrationServiceClient())
 			{
 				var marketActivateRequestMessage = new MarketActivateRequestMessage(request.Info);
 				marketActivateRequestMessage.MarketsToActivate = request.MarketsToActivate;
@@ -234,7 +229,7 @@ namespace AlneDex.ManagementConsole.Services.Implementation.Administration
 		{
 			CUDPortalResponseMessage response = null;
 
-			using (var adminService = new AdministrationServiceClient())
+			using (var adminService = new AlneDex.Services.Community.Contracts.Administration.AdministrationServiceClient())
 			{
 				var cUDPortalRequestMessage = new CUDPortalRequestMessage(request.Info);
 				cUDPortalRequestMessage.EntitiesToCreate = request.EntitiesToCreate;
@@ -308,7 +303,7 @@ namespace AlneDex.ManagementConsole.Services.Implementation.Administration
 		{
 			MarketDeactivateResponseMessage response = null;
 
-			using (var adminService = new AdministrationServiceClient())
+			using (var adminService = new AlneDex.Services.Community.Contracts.Administration.AdministrationServiceClient())
 			{
 				var marketDeactivateRequestMessage = new MarketDeactivateRequestMessage(request.Info);
 				marketDeactivateRequestMessage.MarketsToDeactivate = request.MarketsToDeactivate;
@@ -355,7 +350,7 @@ namespace AlneDex.ManagementConsole.Services.Implementation.Administration
 		{
 			MarketSearchResponseMessage response = null;
 
-			using (var adminService = new AdministrationServiceClient())
+			using (var adminService = new AlneDex.Services.Community.Contracts.Administration.AdministrationServiceClient())
 			{
 				var marketSearchRequestMessage = new MarketSearchRequestMessage(request.Info);
 				marketSearchRequestMessage.QueryParameters = request.QueryParameters;

@@ -7,7 +7,6 @@ namespace AlneDex.ManagementConsole.Services.Implementation.Core
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Services.Configuration;
 	using Fenlalio.CommonLibrary.SOA;
 	using Fenlalio.CommonLibrary.Services.Implementation.Selfmonitoring;
 	using Fenlalio.CommonLibrary.Services.Implementation.Communications;

@@ -8,5 +8,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Configuration
     [Serializable]
     public class CacheInstanceDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string FullName { get; set; }
     }
 }

@@ -8,5 +8,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Configuration
     [Serializable]
     public class DeployedApplicationInfoDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
     }
 }

@@ -8,5 +8,16 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Configuration
     [Serializable]
     public class NodeConfigurationCommonDataDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string NodeUniqueId { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public NodeTypeDataContract NodeType { get; set; }
     }
 }

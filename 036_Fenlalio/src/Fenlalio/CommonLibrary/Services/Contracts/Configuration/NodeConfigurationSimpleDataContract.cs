@@ -8,5 +8,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Configuration
     [Serializable]
     public class NodeConfigurationSimpleDataContract
     {
+        [DataMember]
+        public string NodeUniqueId { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
     }
 }
