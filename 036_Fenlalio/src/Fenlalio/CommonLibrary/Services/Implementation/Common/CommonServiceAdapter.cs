@@ -26,6 +26,9 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         public static BaseStateEnum? Transform(BaseStateDataContract? dcValue) { return dcValue.HasValue ? Transform(dcValue.Value) : (BaseStateEnum?)null; }
         public static BaseStateDataContract? Transform(BaseStateEnum? value) { return value.HasValue ? Transform(value.Value) : (BaseStateDataContract?)null; }
 
+        public static Fenlalio.CommonLibrary.Entities.Messages.MessageQueueTypeEnum Transform(MessageQueueTypeDataContract dcValue) { return MapByName<Fenlalio.CommonLibrary.Entities.Messages.MessageQueueTypeEnum>(dcValue); }
+        public static MessageQueueTypeDataContract Transform(Fenlalio.CommonLibrary.Entities.Messages.MessageQueueTypeEnum value) { return MapByName<MessageQueueTypeDataContract>(value); }
+
         public static SimpleQuestionnaireScopeEnum Transform(SimpleQuestionnaireScopeDataContract dcValue) { return MapByName<SimpleQuestionnaireScopeEnum>(dcValue); }
         public static SimpleQuestionnaireScopeDataContract Transform(SimpleQuestionnaireScopeEnum value) { return MapByName<SimpleQuestionnaireScopeDataContract>(value); }
 

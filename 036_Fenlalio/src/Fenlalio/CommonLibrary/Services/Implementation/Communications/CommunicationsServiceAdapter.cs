@@ -145,5 +145,40 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
             }
             return list;
         }
+
+        public static InboxStateDataContract? Transform(InboxStateEnum? value) { return ServiceAdapterBase.TransformEnumByName<InboxStateEnum, InboxStateDataContract>(value); }
+        public static InboxStateEnum? Transform(InboxStateDataContract? value) { return ServiceAdapterBase.TransformEnumByName<InboxStateDataContract, InboxStateEnum>(value); }
+        public static OutboxStateDataContract? Transform(OutboxStateEnum? value) { return ServiceAdapterBase.TransformEnumByName<OutboxStateEnum, OutboxStateDataContract>(value); }
+        public static OutboxStateEnum? Transform(OutboxStateDataContract? value) { return ServiceAdapterBase.TransformEnumByName<OutboxStateDataContract, OutboxStateEnum>(value); }
+
+        public static CustomListDataContract<InboxStateDataContract> Transform(CustomList<InboxStateEnum> values)
+        {
+            return values == null ? null : new CustomListDataContract<InboxStateDataContract>(values.Select(v => ServiceAdapterBase.TransformEnumByName<InboxStateDataContract>(v)));
+        }
+
+        public static CustomListDataContract<OutboxStateDataContract> Transform(CustomList<OutboxStateEnum> values)
+        {
+            return values == null ? null : new CustomListDataContract<OutboxStateDataContract>(values.Select(v => ServiceAdapterBase.TransformEnumByName<OutboxStateDataContract>(v)));
+        }
+
+        public static InboxItemSearchQueryParameters Transform(InboxItemSearchQueryParametersDataContract parameters)
+        {
+            return parameters == null ? null : new InboxItemSearchQueryParameters { StartIdx = parameters.StartIdx, EndIdx = parameters.EndIdx, OrderParam = ServiceAdapterBase.TransformEnumByName<InboxItemSearchOrderParamDataContract, InboxItemSearchOrderParamEnum>(parameters.OrderParam) };
+        }
+
+        public static OutboxItemSearchQueryParameters Transform(OutboxItemSearchQueryParametersDataContract parameters)
+        {
+            return parameters == null ? null : new OutboxItemSearchQueryParameters { StartIdx = parameters.StartIdx, EndIdx = parameters.EndIdx, OrderParam = ServiceAdapterBase.TransformEnumByName<OutboxItemSearchOrderParamDataContract, OutboxItemSearchOrderParamEnum>(parameters.OrderParam) };
+        }
+
+        public static InboxItemDashboardSearchQueryParameters Transform(InboxItemDashboardSearchQueryParametersDataContract parameters)
+        {
+            return parameters == null ? null : new InboxItemDashboardSearchQueryParameters { StartIdx = parameters.StartIdx, EndIdx = parameters.EndIdx, State = parameters.State };
+        }
+
+        public static OutboxItemDashboardSearchQueryParameters Transform(OutboxItemDashboardSearchQueryParametersDataContract parameters)
+        {
+            return parameters == null ? null : new OutboxItemDashboardSearchQueryParameters { StartIdx = parameters.StartIdx, EndIdx = parameters.EndIdx };
+        }
     }
 }

@@ -20,5 +20,7 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Logging
             result.HasMoreEntities = logs.HasMoreEntities;
             return result;
         }
+
+        public static IndexingMethodTypeEnum Transform(IndexingMethodTypeDataContract value) { return ServiceAdapterBase.TransformEnumByName<IndexingMethodTypeEnum>(value); }
     }
 }

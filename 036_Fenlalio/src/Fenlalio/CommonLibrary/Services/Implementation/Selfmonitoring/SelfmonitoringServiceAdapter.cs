@@ -1,8 +1,10 @@
 using System;
+using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Selfmonitoring;
 using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;
+using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.Services.Implementation.Selfmonitoring
 {
@@ -46,6 +48,20 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Selfmonitoring
                 list.HasMoreEntities = reports.HasMoreEntities;
             }
             return list;
+        }
+
+        public static JobActionEnum Transform(JobActionDataContract value) { return ServiceAdapterBase.TransformEnumByName<JobActionEnum>(value); }
+        public static JobEventDataContract? Transform(JobEventEnum? value) { return ServiceAdapterBase.TransformEnumByName<JobEventEnum, JobEventDataContract>(value); }
+        public static JobEventEnum? Transform(JobEventDataContract? value) { return ServiceAdapterBase.TransformEnumByName<JobEventDataContract, JobEventEnum>(value); }
+
+        public static CustomListDataContract<JobEventDataContract> Transform(CustomList<JobEventEnum> values)
+        {
+            return values == null ? null : new CustomListDataContract<JobEventDataContract>(values.Select(v => ServiceAdapterBase.TransformEnumByName<JobEventDataContract>(v)));
+        }
+
+        public static JobReportSearchQueryQueryParameters Transform(JobReportSearchQueryQueryParametersDataContract parameters)
+        {
+            return parameters == null ? null : new JobReportSearchQueryQueryParameters { StartIdx = parameters.StartIdx, EndIdx = parameters.EndIdx, LogEventStatus = ServiceAdapterBase.TransformEnumByName<JobEventDataContract, JobEventEnum>(parameters.LogEventStatus) };
         }
     }
 }
