@@ -965,13 +965,13 @@ namespace AlneDex.ManagementConsole.Services.Implementation.Communication
 		/// </summary>
 		public static QueueMessageDashboardSearchOrderParamEnum Transform(Dcs.QueueMessageDashboardSearchOrderParamDataContract enumDcValue)
 		{
-			if (enumDcValue == Dcs.QueueMessageDashboardSearchOrderParamDataContract.QueueMessageDashboardSearchOrderParamDesc)
+			if (enumDcValue == Dcs.QueueMessageDashboardSearchOrderParamDataContract.VersionDateDESC)
 			{
-				return QueueMessageDashboardSearchOrderParamEnum.QueueMessageDashboardSearchOrderParamDesc;
+				return QueueMessageDashboardSearchOrderParamEnum.VersionDateDESC;
 			}
-			if (enumDcValue == Dcs.QueueMessageDashboardSearchOrderParamDataContract.QueueMessageDashboardSearchOrderParamAsc)
+			if (enumDcValue == Dcs.QueueMessageDashboardSearchOrderParamDataContract.VersionDateASC)
 			{
-				return QueueMessageDashboardSearchOrderParamEnum.QueueMessageDashboardSearchOrderParamAsc;
+				return QueueMessageDashboardSearchOrderParamEnum.VersionDateASC;
 			}
 			throw new NotSupportedException();
 		}
@@ -984,13 +984,13 @@ namespace AlneDex.ManagementConsole.Services.Implementation.Communication
 		{
 			if (enumDcValue != null)
 			{
-				if (enumDcValue.Value == Dcs.QueueMessageDashboardSearchOrderParamDataContract.QueueMessageDashboardSearchOrderParamDesc)
+				if (enumDcValue.Value == Dcs.QueueMessageDashboardSearchOrderParamDataContract.VersionDateDESC)
 				{
-					return QueueMessageDashboardSearchOrderParamEnum.QueueMessageDashboardSearchOrderParamDesc;
+					return QueueMessageDashboardSearchOrderParamEnum.VersionDateDESC;
 				}
-				if (enumDcValue.Value == Dcs.QueueMessageDashboardSearchOrderParamDataContract.QueueMessageDashboardSearchOrderParamAsc)
+				if (enumDcValue.Value == Dcs.QueueMessageDashboardSearchOrderParamDataContract.VersionDateASC)
 				{
-					return QueueMessageDashboardSearchOrderParamEnum.QueueMessageDashboardSearchOrderParamAsc;
+					return QueueMessageDashboardSearchOrderParamEnum.VersionDateASC;
 				}
 				throw new NotSupportedException();
 			}
@@ -1021,13 +1021,13 @@ namespace AlneDex.ManagementConsole.Services.Implementation.Communication
 		public static Dcs.QueueMessageDashboardSearchOrderParamDataContract Transform(QueueMessageDashboardSearchOrderParamEnum enumValue)
 		{
 			
-			if (enumValue == QueueMessageDashboardSearchOrderParamEnum.QueueMessageDashboardSearchOrderParamDesc)
+			if (enumValue == QueueMessageDashboardSearchOrderParamEnum.VersionDateDESC)
 			{
-				return Dcs.QueueMessageDashboardSearchOrderParamDataContract.QueueMessageDashboardSearchOrderParamDesc;
+				return Dcs.QueueMessageDashboardSearchOrderParamDataContract.VersionDateDESC;
 			}
-			if (enumValue == QueueMessageDashboardSearchOrderParamEnum.QueueMessageDashboardSearchOrderParamAsc)
+			if (enumValue == QueueMessageDashboardSearchOrderParamEnum.VersionDateASC)
 			{
-				return Dcs.QueueMessageDashboardSearchOrderParamDataContract.QueueMessageDashboardSearchOrderParamAsc;
+				return Dcs.QueueMessageDashboardSearchOrderParamDataContract.VersionDateASC;
 			}
 			throw new NotSupportedException();
 		}
@@ -1036,13 +1036,13 @@ namespace AlneDex.ManagementConsole.Services.Implementation.Communication
 		{
 			if (enumValue != null)
 			{
-				if (enumValue.Value == QueueMessageDashboardSearchOrderParamEnum.QueueMessageDashboardSearchOrderParamDesc)
+				if (enumValue.Value == QueueMessageDashboardSearchOrderParamEnum.VersionDateDESC)
 				{
-					return Dcs.QueueMessageDashboardSearchOrderParamDataContract.QueueMessageDashboardSearchOrderParamDesc;
+					return Dcs.QueueMessageDashboardSearchOrderParamDataContract.VersionDateDESC;
 				}
-				if (enumValue.Value == QueueMessageDashboardSearchOrderParamEnum.QueueMessageDashboardSearchOrderParamAsc)
+				if (enumValue.Value == QueueMessageDashboardSearchOrderParamEnum.VersionDateASC)
 				{
-					return Dcs.QueueMessageDashboardSearchOrderParamDataContract.QueueMessageDashboardSearchOrderParamAsc;
+					return Dcs.QueueMessageDashboardSearchOrderParamDataContract.VersionDateASC;
 				}
 				throw new NotSupportedException();
 			}
