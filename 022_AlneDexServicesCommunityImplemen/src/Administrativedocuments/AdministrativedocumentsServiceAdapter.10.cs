@@ -1,3 +1,6 @@
+using Fenlalio.CommonLibrary.Services.Implementation.Common;
+using Fenlalio.CommonLibrary.Services.Implementation.Querybuilder;
+using Fenlalio.ReferenceData.Services.Implementation.Core;
 using System.Linq.Expressions;
 
 using Fenlalio.CommonLibrary.SOA;

@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.Services.Implementation.Common;
 #region Using Directives
 using System;
 using Fenlalio.CommonLibrary.Collections;

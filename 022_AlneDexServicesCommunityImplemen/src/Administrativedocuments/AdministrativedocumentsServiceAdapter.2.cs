@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.Services.Implementation.Common;
 #region Standard Namespace Imports
 
 using System.ServiceModel;

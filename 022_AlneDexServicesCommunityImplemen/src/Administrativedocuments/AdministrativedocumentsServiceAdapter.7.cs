@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.Services.Implementation.Querybuilder;
 using AlneDex.Entities.Community.Administrativedocuments.BusinessTransactions;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 using AlneDex.Services.Community.Contracts.Administrativedocuments.Generated;

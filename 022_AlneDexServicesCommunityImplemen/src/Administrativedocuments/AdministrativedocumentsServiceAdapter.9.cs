@@ -1,3 +1,5 @@
+using Fenlalio.CommonLibrary.Services.Implementation.Common;
+using Fenlalio.CommonLibrary.Services.Implementation.Querybuilder;
 using System.ServiceModel;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 using AlneDex.Entities.Community.Administrativedocuments.BusinessTransactions;

@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.Services.Implementation.Common;
 namespace AlneDex.Services.Community.Implementation.Administrativedocuments
 {
     using Fenlalio.CommonLibrary.Entities;

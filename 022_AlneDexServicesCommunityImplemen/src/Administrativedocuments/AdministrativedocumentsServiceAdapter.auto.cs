@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.Services.Implementation.Common;
 using System.ServiceModel;
 
 using Fenlalio.CommonLibrary.SOA;

@@ -20,11 +20,11 @@ namespace AlneDex.Services.Community.Implementation.Advertising
         public static Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.Entities.Community.Advertising.SmartyTip> Transform(AlneDex.Services.Community.Contracts.Advertising.SmartyTipCUDListDataContract dc)
         {
             // The two Func wrappers choose, by delegate signature, which Transform overloads
-            // convert the create list and the update list. Changing the parameter or return type
+            // convert each create and each update item. Changing the parameter or return type
             // of either overload makes this line bind to a different overload or stop compiling.
             return TransformCUDDataContractListToEntityList<AlneDex.Services.Community.Contracts.Advertising.SmartyTipCUDListDataContract, AlneDex.Services.Community.Contracts.Advertising.SmartyTipCreateDataContract, AlneDex.Services.Community.Contracts.Advertising.SmartyTipUpdateDataContract, AlneDex.Entities.Community.Advertising.SmartyTip>(dc,
-                new Func<CustomListDataContract<AlneDex.Services.Community.Contracts.Advertising.SmartyTipCreateDataContract>, Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.Entities.Community.Advertising.SmartyTip>>(Transform),
-                new Func<CustomListDataContract<AlneDex.Services.Community.Contracts.Advertising.SmartyTipUpdateDataContract>, Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.Entities.Community.Advertising.SmartyTip>>(Transform));
+                new Func<AlneDex.Services.Community.Contracts.Advertising.SmartyTipCreateDataContract, AlneDex.Entities.Community.Advertising.SmartyTip>(Transform),
+                new Func<AlneDex.Services.Community.Contracts.Advertising.SmartyTipUpdateDataContract, AlneDex.Entities.Community.Advertising.SmartyTip>(Transform));
         }
 
         /// <summary>

@@ -41,8 +41,6 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             ent.OrderParam = Transform(dc.OrderParam);
             ent.StartIdx = dc.StartIdx;
             ent.EndIdx = dc.EndIdx;
-            if (dc.Id > 0)
-                ent.MarkOld();
             return ent;
         }
 
@@ -966,7 +964,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             dc.ListOfZones = Transform(btOutput.ListOfZones);
             dc.ListOfTypes = Transform(btOutput.ListOfTypes);
             dc.ListOfZoneTypes = Transform(btOutput.ListOfZoneTypes);
-            dc.FoundCategories = Transform(btOutput.FoundCategories);
+            dc.FoundCategories = global::Fenlalio.ReferenceData.Services.Implementation.Core.CoreServiceAdapter.Transform(btOutput.FoundCategories);
             dc.FoundTargetCompanies = global::AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(btOutput.FoundTargetCompanies);
             dc.TargetCategoryDescription = btOutput.TargetCategoryDescription;
             dc.FileToDisplayName = btOutput.FileToDisplayName;
@@ -1074,7 +1072,7 @@ namespace AlneDex.Services.Community.Implementation.Advertising
             dc.ListOfTypes = Transform(btOutput.ListOfTypes);
             dc.ListOfActiveTypes = Transform(btOutput.ListOfActiveTypes);
             dc.ListOfZoneTypes = Transform(btOutput.ListOfZoneTypes);
-            dc.FoundCategories = Transform(btOutput.FoundCategories);
+            dc.FoundCategories = global::Fenlalio.ReferenceData.Services.Implementation.Core.CoreServiceAdapter.Transform(btOutput.FoundCategories);
             dc.FoundTargetCompanies = global::AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(btOutput.FoundTargetCompanies);
             dc.TargetCategoryDescription = btOutput.TargetCategoryDescription;
             dc.FileToDisplayName = btOutput.FileToDisplayName;

@@ -84,7 +84,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
                     // returns a value or throws, so reading Value cannot fail on a null result. An
                     // unmapped member aborts the whole list with NotSupportedException, and
                     // nothing is added after that point.
-                    returnValue.Items.Add(Transform(enumEnper).Value);
+                    returnValue.Items.Add(Transform((PartnerTypeEnumEnum?)enumEnper).Value);
                 }
             }
             return returnValue;

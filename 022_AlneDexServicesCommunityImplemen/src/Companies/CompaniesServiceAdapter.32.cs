@@ -127,7 +127,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 // list is returned.
                 foreach (var item in enumDcListValue.Items)
                 {
-                    ret_value.Add(Transform(item));
+                    ret_value.Add(Transform(item).Value);
                 }
             }
 

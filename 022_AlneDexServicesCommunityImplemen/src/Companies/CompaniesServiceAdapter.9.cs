@@ -153,7 +153,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 if (ent.CompanyFenlalioConnectSettingsId.HasValue)
                 {
 
-                    result.CompanyFenlalioConnectSettingsId = ent.CompanyFenlalioConnectSettingsId;
+                    result.CompanyVortalConnectSettingsId = ent.CompanyFenlalioConnectSettingsId;
 
                 }
             }
@@ -212,9 +212,9 @@ namespace AlneDex.Services.Community.Implementation.Companies
 
                 // The optional parent settings id is written only when it has a value, so a
                 // missing id never overwrites the entity default.
-                if (dc.CompanyFenlalioConnectSettingsId.HasValue)
+                if (dc.CompanyVortalConnectSettingsId.HasValue)
                 {
-                    result.CompanyFenlalioConnectSettingsId = dc.CompanyFenlalioConnectSettingsId;
+                    result.CompanyFenlalioConnectSettingsId = dc.CompanyVortalConnectSettingsId;
                 }
             }
 

@@ -119,7 +119,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             InitCompanyVATSearchViewModelResponseMessage dc = new InitCompanyVATSearchViewModelResponseMessage();
-            dc.Companies = Transform(btOutput.Companies);
+            dc.Companies = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.Companies.CompanyVATSearchQueryQueryResultSetDataContract, global::AlneDex.Services.Community.Contracts.Companies.CompanyVATSearchQueryQueryResultSetDataContract>(btOutput.Companies, c => c);
             dc.SelectedItem = btOutput.SelectedItem;
             dc.SelectedItems = Transform(btOutput.SelectedItems);
             dc.IsSelectedAll = btOutput.IsSelectedAll;
@@ -312,7 +312,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             AllCompaniesResponseMessage dc = new AllCompaniesResponseMessage();
-            dc.Companies = Transform(btOutput.Companies);
+            dc.Companies = global::AlneDex.Services.Community.Implementation.Operations.OperationsServiceAdapter.Transform(btOutput.Companies);
             return dc;
         }
 
@@ -1890,7 +1890,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.InterestScopes = global::AlneDex.Services.Community.Implementation.Interests.InterestsServiceAdapter.Transform(btOutput.InterestScopes);
             dc.Markets = global::AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(btOutput.Markets);
             dc.InterestedCategories = global::AlneDex.Services.Community.Implementation.Interests.InterestsServiceAdapter.Transform(btOutput.InterestedCategories);
-            dc.InterestBuyers = Transform(btOutput.InterestBuyers);
+            dc.InterestBuyers = global::AlneDex.Services.Community.Implementation.Operations.OperationsServiceAdapter.Transform(btOutput.InterestBuyers);
             return dc;
         }
 
@@ -2288,9 +2288,9 @@ namespace AlneDex.Services.Community.Implementation.Companies
                 return null;
             GetCompanyRegisterDataResponseMessage dc = new GetCompanyRegisterDataResponseMessage();
             dc.Config = Transform(btOutput.Config);
-            dc.ActiveCompanyTypes = Transform(btOutput.ActiveCompanyTypes);
+            dc.ActiveCompanyTypes = TransformToDropDownAttributeGroup(btOutput.ActiveCompanyTypes);
             dc.CurrentUser = global::AlneDex.Services.Community.Implementation.Users.UsersServiceAdapter.Transform(btOutput.CurrentUser);
-            dc.MarketList = global::AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(btOutput.MarketList);
+            dc.MarketList = global::AlneDex.Services.Community.Implementation.Operations.OperationsServiceAdapter.Transform(btOutput.MarketList);
             dc.ActiveTermsOfUseVersionId = btOutput.ActiveTermsOfUseVersionId;
             dc.ActiveTermsOfUseId = btOutput.ActiveTermsOfUseId;
             return dc;
@@ -2402,7 +2402,7 @@ namespace AlneDex.Services.Community.Implementation.Companies
             if (btOutput == null)
                 return null;
             InitCompanyDataSearchViewModelResponseMessage dc = new InitCompanyDataSearchViewModelResponseMessage();
-            dc.Companies = Transform(btOutput.Companies);
+            dc.Companies = TransformEntityListToDataContractList<global::AlneDex.Services.Community.Contracts.Companies.GetCompaniesInSearchViewByCodesQueryResultSetDataContract, global::AlneDex.Services.Community.Contracts.Companies.GetCompaniesInSearchViewByCodesQueryResultSetDataContract>(btOutput.Companies, c => c);
             dc.SelectedItem = btOutput.SelectedItem;
             dc.SelectedItems = Transform(btOutput.SelectedItems);
             dc.IsSelectedAll = btOutput.IsSelectedAll;
@@ -2689,11 +2689,11 @@ namespace AlneDex.Services.Community.Implementation.Companies
             dc.CompanyTypeToDisplay = Transform(btOutput.CompanyTypeToDisplay);
             dc.WantToDOsToDisplay = Transform(btOutput.WantToDOsToDisplay);
             dc.ScopesToDisplay = Transform(btOutput.ScopesToDisplay);
-            dc.MarketsToDisplay = global::AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(btOutput.MarketsToDisplay);
+            dc.MarketsToDisplay = global::AlneDex.Services.Community.Implementation.Operations.OperationsServiceAdapter.Transform(btOutput.MarketsToDisplay);
             dc.PortalsToDisplay = global::AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(btOutput.PortalsToDisplay);
             dc.AllowedCountries = btOutput.AllowedCountries;
             dc.CompanyTypeCountries = Transform(btOutput.CompanyTypeCountries);
-            dc.CountriesToDisplay = Transform(btOutput.CountriesToDisplay);
+            dc.CountriesToDisplay = global::Fenlalio.ReferenceData.Services.Implementation.Core.CoreServiceAdapter.Transform(btOutput.CountriesToDisplay);
             return dc;
         }
 
@@ -3362,8 +3362,6 @@ namespace AlneDex.Services.Community.Implementation.Companies
             ent.OrderParam = Transform(dc.OrderParam);
             ent.StartIdx = dc.StartIdx;
             ent.EndIdx = dc.EndIdx;
-            if (dc.Id > 0)
-                ent.MarkOld();
             return ent;
         }
 

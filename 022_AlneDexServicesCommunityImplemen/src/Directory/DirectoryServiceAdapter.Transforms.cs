@@ -801,7 +801,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             if (btOutput == null)
                 return null;
             GetCompanyFeedbackAndDocsResponseMessage dc = new GetCompanyFeedbackAndDocsResponseMessage();
-            dc.Documents = Transform(btOutput.Documents);
+            dc.Documents = global::Fenlalio.CommonLibrary.Services.Implementation.Documents.DocumentsServiceAdapter.Transform(btOutput.Documents);
             dc.Warranties = global::AlneDex.Services.Community.Implementation.Tendering.TenderingServiceAdapter.Transform(btOutput.Warranties);
             dc.TargetCompanies = global::AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(btOutput.TargetCompanies);
             dc.Logs = Transform(btOutput.Logs);
@@ -902,7 +902,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
                 return null;
             CompanyFeedbackChangeStateBusinessTransactionInput btInput = new CompanyFeedbackChangeStateBusinessTransactionInput();
             btInput.Feedback = Transform(dc.Feedback);
-            btInput.Documents = Transform(dc.Documents);
+            btInput.Documents = global::Fenlalio.CommonLibrary.Services.Implementation.Documents.DocumentsServiceAdapter.Transform(dc.Documents);
             btInput.TargetCompanies = global::AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(dc.TargetCompanies);
             btInput.Warranties = global::AlneDex.Services.Community.Implementation.Tendering.TenderingServiceAdapter.Transform(dc.Warranties);
             btInput.LogReason = dc.LogReason;
@@ -919,7 +919,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             CompanyFeedbackChangeStateResponseMessage dc = new CompanyFeedbackChangeStateResponseMessage();
             dc.ErrorMessage = btOutput.ErrorMessage;
             dc.SavedFeedback = Transform(btOutput.SavedFeedback);
-            dc.SavedDocuments = Transform(btOutput.SavedDocuments);
+            dc.SavedDocuments = global::Fenlalio.CommonLibrary.Services.Implementation.Documents.DocumentsServiceAdapter.Transform(btOutput.SavedDocuments);
             dc.SavedTargetCompanies = global::AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(btOutput.SavedTargetCompanies);
             dc.SavedWarranties = global::AlneDex.Services.Community.Implementation.Tendering.TenderingServiceAdapter.Transform(btOutput.SavedWarranties);
             dc.Logs = Transform(btOutput.Logs);
@@ -933,7 +933,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             SaveCompanyFeedbackResponseMessage dc = new SaveCompanyFeedbackResponseMessage();
             dc.ErrorMessage = btOutput.ErrorMessage;
             dc.SavedFeedback = Transform(btOutput.SavedFeedback);
-            dc.SavedDocuments = Transform(btOutput.SavedDocuments);
+            dc.SavedDocuments = global::Fenlalio.CommonLibrary.Services.Implementation.Documents.DocumentsServiceAdapter.Transform(btOutput.SavedDocuments);
             dc.SavedTargetCompanies = global::AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(btOutput.SavedTargetCompanies);
             dc.SavedWarranties = global::AlneDex.Services.Community.Implementation.Tendering.TenderingServiceAdapter.Transform(btOutput.SavedWarranties);
             return dc;
@@ -975,7 +975,7 @@ namespace AlneDex.Services.Community.Implementation.Directory
             SendCompanyFeedbackResponseMessage dc = new SendCompanyFeedbackResponseMessage();
             dc.ErrorMessage = btOutput.ErrorMessage;
             dc.SavedFeedback = Transform(btOutput.SavedFeedback);
-            dc.SavedDocuments = Transform(btOutput.SavedDocuments);
+            dc.SavedDocuments = global::Fenlalio.CommonLibrary.Services.Implementation.Documents.DocumentsServiceAdapter.Transform(btOutput.SavedDocuments);
             dc.SavedTargetCompanies = global::AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(btOutput.SavedTargetCompanies);
             dc.SavedWarranties = global::AlneDex.Services.Community.Implementation.Tendering.TenderingServiceAdapter.Transform(btOutput.SavedWarranties);
             dc.Logs = Transform(btOutput.Logs);
@@ -1020,11 +1020,11 @@ namespace AlneDex.Services.Community.Implementation.Directory
             dc.SupplierBusinessCardName = btOutput.SupplierBusinessCardName;
             dc.SelectedCompanyIsGroup = btOutput.SelectedCompanyIsGroup;
             dc.Logs = Transform(btOutput.Logs);
-            dc.DocumentsList = Transform(btOutput.DocumentsList);
+            dc.DocumentsList = TransformEntityListToDataContractList<global::Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentSimpleViewDataContract, global::Fenlalio.CommonLibrary.Entities.Documents.Document>(btOutput.DocumentsList, d => d == null ? null : new global::Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentSimpleViewDataContract { InternalUID = d.InternalUID, VersionNumber = d.VersionNumber });
             dc.SelectedDocs = Transform(btOutput.SelectedDocs);
             dc.OriginalDocs = Transform(btOutput.OriginalDocs);
-            dc.Types = Transform(btOutput.Types);
-            dc.SanctionTypes = Transform(btOutput.SanctionTypes);
+            dc.Types = TransformEntityListToDataContractList<CompanyFeedbackTypeDataContract, CompanyFeedbackTypeDataContract>(btOutput.Types, t => t);
+            dc.SanctionTypes = TransformEntityListToDataContractList<CompanyFeedbackSanctionTypeDataContract, CompanyFeedbackSanctionTypeDataContract>(btOutput.SanctionTypes, t => t);
             dc.SelectedTargetCompanies = Transform(btOutput.SelectedTargetCompanies);
             dc.IsSupportView = btOutput.IsSupportView;
             dc.TargetCompaniesList = global::AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(btOutput.TargetCompaniesList);

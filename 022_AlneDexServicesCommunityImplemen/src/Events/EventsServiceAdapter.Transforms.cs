@@ -79,7 +79,7 @@ namespace AlneDex.Services.Community.Implementation.Events
             if (dc == null)
                 return null;
             GetEmailAlertGroupByEventTypeQueryParameters ent = new GetEmailAlertGroupByEventTypeQueryParameters();
-            ent.EventType = Transform(dc.EventType);
+            ent.EventType = global::AlneDex.CommonBusiness.Services.Implementation.Events.EventsServiceAdapter.Transform(dc.EventType);
             return ent;
         }
 

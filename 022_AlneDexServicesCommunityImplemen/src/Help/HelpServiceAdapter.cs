@@ -9,6 +9,8 @@ namespace AlneDex.Services.Community.Implementation.Help
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Services.Implementation.Common;
+    using Fenlalio.CommonLibrary.Services.Implementation.Querybuilder;
     #endregion
 
     /// <summary>

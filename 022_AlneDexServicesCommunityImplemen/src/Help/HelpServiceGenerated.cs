@@ -56,11 +56,11 @@ namespace AlneDex.Services.Community.Implementation.Help
             new ProcessInfo(request.Info)))
             {
                 // Input must be set before Execute, and Output is read only after Execute returns.
-                bt.Input = request.Transform();
+                bt.Input = HelpServiceAdapter.Transform(request);
                 bt.Execute();
                 // The response is converted while the transaction is still open; it must not be
                 // read after disposal.
-                response = bt.Output.Transform();
+                response = HelpServiceAdapter.Transform(bt.Output);
             }
 
             // Stays null only if the block throws, in which case this line is not reached.
@@ -90,9 +90,9 @@ namespace AlneDex.Services.Community.Implementation.Help
             new SessionInfo(request.Info),
             new ProcessInfo(request.Info)))
             {
-                bt.Input = request.Transform();
+                bt.Input = HelpServiceAdapter.Transform(request);
                 bt.Execute();
-                response = bt.Output.Transform();
+                response = HelpServiceAdapter.Transform(bt.Output);
             }
 
             return response;
@@ -121,9 +121,9 @@ namespace AlneDex.Services.Community.Implementation.Help
             new SessionInfo(request.Info),
             new ProcessInfo(request.Info)))
             {
-                bt.Input = request.Transform();
+                bt.Input = HelpServiceAdapter.Transform(request);
                 bt.Execute();
-                response = bt.Output.Transform();
+                response = HelpServiceAdapter.Transform(bt.Output);
             }
 
             return response;
@@ -153,9 +153,9 @@ namespace AlneDex.Services.Community.Implementation.Help
             new SessionInfo(request.Info),
             new ProcessInfo(request.Info)))
             {
-                bt.Input = request.Transform();
+                bt.Input = HelpServiceAdapter.Transform(request);
                 bt.Execute();
-                response = bt.Output.Transform();
+                response = HelpServiceAdapter.Transform(bt.Output);
             }
 
             return response;
@@ -184,9 +184,9 @@ namespace AlneDex.Services.Community.Implementation.Help
             new SessionInfo(request.Info),
             new ProcessInfo(request.Info)))
             {
-                bt.Input = request.Transform();
+                bt.Input = HelpServiceAdapter.Transform(request);
                 bt.Execute();
-                response = bt.Output.Transform();
+                response = HelpServiceAdapter.Transform(bt.Output);
             }
 
             return response;
@@ -215,9 +215,9 @@ namespace AlneDex.Services.Community.Implementation.Help
             new SessionInfo(request.Info),
             new ProcessInfo(request.Info)))
             {
-                bt.Input = request.Transform();
+                bt.Input = HelpServiceAdapter.Transform(request);
                 bt.Execute();
-                response = bt.Output.Transform();
+                response = HelpServiceAdapter.Transform(bt.Output);
             }
 
             return response;
@@ -246,9 +246,9 @@ namespace AlneDex.Services.Community.Implementation.Help
             new SessionInfo(request.Info),
             new ProcessInfo(request.Info)))
             {
-                bt.Input = request.Transform();
+                bt.Input = HelpServiceAdapter.Transform(request);
                 bt.Execute();
-                response = bt.Output.Transform();
+                response = HelpServiceAdapter.Transform(bt.Output);
             }
 
             return response;
@@ -277,9 +277,9 @@ namespace AlneDex.Services.Community.Implementation.Help
             new SessionInfo(request.Info),
             new ProcessInfo(request.Info)))
             {
-                bt.Input = request.Transform();
+                bt.Input = HelpServiceAdapter.Transform(request);
                 bt.Execute();
-                response = bt.Output.Transform();
+                response = HelpServiceAdapter.Transform(bt.Output);
             }
 
             return response;

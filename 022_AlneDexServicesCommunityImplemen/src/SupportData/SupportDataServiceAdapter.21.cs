@@ -301,7 +301,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 				queryParams.OwnerPortalCode = (string)dc.OwnerPortalCode;
 				queryParams.OwnerCompanyCode = (string)dc.OwnerCompanyCode;
 				queryParams.Language = (string)dc.Language;
-				queryParams.OnlyActive = (bool?)dc.OnlyActive;
+				queryParams.OnlyActive = (bool)dc.OnlyActive;
 				if (dc.DescFilter != null)
 				{
 					queryParams.DescFilter = (string)dc.DescFilter;
@@ -342,7 +342,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 				dataContract.OwnerPortalCode = (string)queryParams.OwnerPortalCode;
 				dataContract.OwnerCompanyCode = (string)queryParams.OwnerCompanyCode;
 				dataContract.Language = (string)queryParams.Language;
-				dataContract.OnlyActive = (bool?)queryParams.OnlyActive;
+				dataContract.OnlyActive = (bool)queryParams.OnlyActive;
 				if (queryParams.DescFilter != null)
 				{
 					dataContract.DescFilter = (string)queryParams.DescFilter;

@@ -401,12 +401,12 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             return result;
         }
 
-        public static global::AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementUpdateDataContract Transform(global::AlneDex.Entities.Community.SupportData.UnitOfMeasurement source)
+        public static global::AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementDataContract Transform(global::AlneDex.Entities.Community.SupportData.UnitOfMeasurement source)
         {
-            global::AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementUpdateDataContract result = null;
+            global::AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementDataContract result = null;
             if (source != null)
             {
-                result = new global::AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementUpdateDataContract();
+                result = new global::AlneDex.Services.Community.Contracts.SupportData.UnitOfMeasurementDataContract();
                 result.Symbol = Transform(source.Symbol);
                 result.ExternalReference = source.ExternalReference;
                 result.Id = source.Id;
@@ -522,12 +522,12 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             return result;
         }
 
-        public static global::AlneDex.Services.Community.Contracts.SupportData.TypeOfContractToSubProcedureTypeUpdateDataContract Transform(global::AlneDex.Entities.Community.SupportData.TypeOfContractToSubProcedureType source)
+        public static global::AlneDex.Services.Community.Contracts.SupportData.TypeOfContractToSubProcedureTypeDataContract Transform(global::AlneDex.Entities.Community.SupportData.TypeOfContractToSubProcedureType source)
         {
-            global::AlneDex.Services.Community.Contracts.SupportData.TypeOfContractToSubProcedureTypeUpdateDataContract result = null;
+            global::AlneDex.Services.Community.Contracts.SupportData.TypeOfContractToSubProcedureTypeDataContract result = null;
             if (source != null)
             {
-                result = new global::AlneDex.Services.Community.Contracts.SupportData.TypeOfContractToSubProcedureTypeUpdateDataContract();
+                result = new global::AlneDex.Services.Community.Contracts.SupportData.TypeOfContractToSubProcedureTypeDataContract();
                 result.TypeOfContractExternalID = source.TypeOfContractExternalID;
                 result.FreeTextIsMandatory = source.FreeTextIsMandatory;
                 result.Id = source.Id;
@@ -586,12 +586,12 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             return result;
         }
 
-        public static global::AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPointListUpdateDataContract Transform(global::AlneDex.Entities.Community.SupportData.FrameworkAgreementPointList source)
+        public static global::AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPointListDataContract Transform(global::AlneDex.Entities.Community.SupportData.FrameworkAgreementPointList source)
         {
-            global::AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPointListUpdateDataContract result = null;
+            global::AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPointListDataContract result = null;
             if (source != null)
             {
-                result = new global::AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPointListUpdateDataContract();
+                result = new global::AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPointListDataContract();
                 result.FrameworkAgreementPoints = Transform(source.FrameworkAgreementPoints);
                 result.Id = source.Id;
                 result.Description = Transform(source.Description);
@@ -660,12 +660,12 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             return result;
         }
 
-        public static global::AlneDex.Services.Community.Contracts.SupportData.BaseContractTypeItemUpdateDataContract Transform(global::AlneDex.Entities.Community.SupportData.BaseContractTypeItem source)
+        public static global::AlneDex.Services.Community.Contracts.SupportData.BaseContractTypeItemDataContract Transform(global::AlneDex.Entities.Community.SupportData.BaseContractTypeItem source)
         {
-            global::AlneDex.Services.Community.Contracts.SupportData.BaseContractTypeItemUpdateDataContract result = null;
+            global::AlneDex.Services.Community.Contracts.SupportData.BaseContractTypeItemDataContract result = null;
             if (source != null)
             {
-                result = new global::AlneDex.Services.Community.Contracts.SupportData.BaseContractTypeItemUpdateDataContract();
+                result = new global::AlneDex.Services.Community.Contracts.SupportData.BaseContractTypeItemDataContract();
                 result.FenlalioId = source.FenlalioId;
                 result.BaseId = source.BaseId;
                 result.BaseDescription = source.BaseDescription;
@@ -701,12 +701,12 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             return result;
         }
 
-        public static global::AlneDex.Services.Community.Contracts.SupportData.DocumentsTypeClassUpdateDataContract Transform(global::AlneDex.Entities.Community.SupportData.DocumentsTypeClass source)
+        public static global::AlneDex.Services.Community.Contracts.SupportData.DocumentsTypeClassDataContract Transform(global::AlneDex.Entities.Community.SupportData.DocumentsTypeClass source)
         {
-            global::AlneDex.Services.Community.Contracts.SupportData.DocumentsTypeClassUpdateDataContract result = null;
+            global::AlneDex.Services.Community.Contracts.SupportData.DocumentsTypeClassDataContract result = null;
             if (source != null)
             {
-                result = new global::AlneDex.Services.Community.Contracts.SupportData.DocumentsTypeClassUpdateDataContract();
+                result = new global::AlneDex.Services.Community.Contracts.SupportData.DocumentsTypeClassDataContract();
                 result.Name = source.Name;
                 result.Id = source.Id;
                 result.VersionNumber = source.VersionNumber;
@@ -761,12 +761,12 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             return result;
         }
 
-        public static global::AlneDex.Services.Community.Contracts.SupportData.DocClassificationUpdateDataContract Transform(global::AlneDex.Entities.Community.SupportData.DocClassification source)
+        public static global::AlneDex.Services.Community.Contracts.SupportData.DocClassificationDataContract Transform(global::AlneDex.Entities.Community.SupportData.DocClassification source)
         {
-            global::AlneDex.Services.Community.Contracts.SupportData.DocClassificationUpdateDataContract result = null;
+            global::AlneDex.Services.Community.Contracts.SupportData.DocClassificationDataContract result = null;
             if (source != null)
             {
-                result = new global::AlneDex.Services.Community.Contracts.SupportData.DocClassificationUpdateDataContract();
+                result = new global::AlneDex.Services.Community.Contracts.SupportData.DocClassificationDataContract();
                 result.Id = source.Id;
                 result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
                 result.Description = Transform(source.Description);
@@ -922,12 +922,12 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             return result;
         }
 
-        public static global::AlneDex.Services.Community.Contracts.SupportData.CommercialAgreementListUpdateDataContract Transform(global::AlneDex.Entities.Community.SupportData.CommercialAgreementList source)
+        public static global::AlneDex.Services.Community.Contracts.SupportData.CommercialAgreementListDataContract Transform(global::AlneDex.Entities.Community.SupportData.CommercialAgreementList source)
         {
-            global::AlneDex.Services.Community.Contracts.SupportData.CommercialAgreementListUpdateDataContract result = null;
+            global::AlneDex.Services.Community.Contracts.SupportData.CommercialAgreementListDataContract result = null;
             if (source != null)
             {
-                result = new global::AlneDex.Services.Community.Contracts.SupportData.CommercialAgreementListUpdateDataContract();
+                result = new global::AlneDex.Services.Community.Contracts.SupportData.CommercialAgreementListDataContract();
                 result.Agreements = Transform(source.Agreements);
                 result.Id = source.Id;
                 result.Description = Transform(source.Description);
@@ -960,12 +960,12 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             return result;
         }
 
-        public static global::AlneDex.Services.Community.Contracts.SupportData.CompanyBranchListUpdateDataContract Transform(global::AlneDex.Entities.Community.SupportData.CompanyBranchList source)
+        public static global::AlneDex.Services.Community.Contracts.SupportData.CompanyBranchListDataContract Transform(global::AlneDex.Entities.Community.SupportData.CompanyBranchList source)
         {
-            global::AlneDex.Services.Community.Contracts.SupportData.CompanyBranchListUpdateDataContract result = null;
+            global::AlneDex.Services.Community.Contracts.SupportData.CompanyBranchListDataContract result = null;
             if (source != null)
             {
-                result = new global::AlneDex.Services.Community.Contracts.SupportData.CompanyBranchListUpdateDataContract();
+                result = new global::AlneDex.Services.Community.Contracts.SupportData.CompanyBranchListDataContract();
                 result.Branches = Transform(source.Branches);
                 result.Id = source.Id;
                 result.Description = Transform(source.Description);
@@ -1080,12 +1080,12 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             return result;
         }
 
-        public static global::AlneDex.Services.Community.Contracts.SupportData.PillarToAgreementPointUpdateDataContract Transform(global::AlneDex.Entities.Community.SupportData.PillarToAgreementPoint source)
+        public static global::AlneDex.Services.Community.Contracts.SupportData.PillarToAgreementPointDataContract Transform(global::AlneDex.Entities.Community.SupportData.PillarToAgreementPoint source)
         {
-            global::AlneDex.Services.Community.Contracts.SupportData.PillarToAgreementPointUpdateDataContract result = null;
+            global::AlneDex.Services.Community.Contracts.SupportData.PillarToAgreementPointDataContract result = null;
             if (source != null)
             {
-                result = new global::AlneDex.Services.Community.Contracts.SupportData.PillarToAgreementPointUpdateDataContract();
+                result = new global::AlneDex.Services.Community.Contracts.SupportData.PillarToAgreementPointDataContract();
                 result.PillarExternalID = source.PillarExternalID;
                 result.Id = source.Id;
                 result.ParentId = source.ParentId;
@@ -1187,12 +1187,12 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             return result;
         }
 
-        public static global::AlneDex.Services.Community.Contracts.SupportData.ScopeOfInfluenceListUpdateDataContract Transform(global::AlneDex.Entities.Community.SupportData.ScopeOfInfluenceList source)
+        public static global::AlneDex.Services.Community.Contracts.SupportData.ScopeOfInfluenceListDataContract Transform(global::AlneDex.Entities.Community.SupportData.ScopeOfInfluenceList source)
         {
-            global::AlneDex.Services.Community.Contracts.SupportData.ScopeOfInfluenceListUpdateDataContract result = null;
+            global::AlneDex.Services.Community.Contracts.SupportData.ScopeOfInfluenceListDataContract result = null;
             if (source != null)
             {
-                result = new global::AlneDex.Services.Community.Contracts.SupportData.ScopeOfInfluenceListUpdateDataContract();
+                result = new global::AlneDex.Services.Community.Contracts.SupportData.ScopeOfInfluenceListDataContract();
                 result.Scopes = Transform(source.Scopes);
                 result.Id = source.Id;
                 result.Description = Transform(source.Description);
@@ -1324,12 +1324,12 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             return result;
         }
 
-        public static global::AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentItemUpdateDataContract Transform(global::AlneDex.Entities.Community.SupportData.TypeOfDocumentItem source)
+        public static global::AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentItemDataContract Transform(global::AlneDex.Entities.Community.SupportData.TypeOfDocumentItem source)
         {
-            global::AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentItemUpdateDataContract result = null;
+            global::AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentItemDataContract result = null;
             if (source != null)
             {
-                result = new global::AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentItemUpdateDataContract();
+                result = new global::AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentItemDataContract();
                 result.Id = source.Id;
                 result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
                 result.Description = Transform(source.Description);
@@ -1393,12 +1393,12 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             return result;
         }
 
-        public static global::AlneDex.Services.Community.Contracts.SupportData.SpecificLegalFrameworkListUpdateDataContract Transform(global::AlneDex.Entities.Community.SupportData.SpecificLegalFrameworkList source)
+        public static global::AlneDex.Services.Community.Contracts.SupportData.SpecificLegalFrameworkListDataContract Transform(global::AlneDex.Entities.Community.SupportData.SpecificLegalFrameworkList source)
         {
-            global::AlneDex.Services.Community.Contracts.SupportData.SpecificLegalFrameworkListUpdateDataContract result = null;
+            global::AlneDex.Services.Community.Contracts.SupportData.SpecificLegalFrameworkListDataContract result = null;
             if (source != null)
             {
-                result = new global::AlneDex.Services.Community.Contracts.SupportData.SpecificLegalFrameworkListUpdateDataContract();
+                result = new global::AlneDex.Services.Community.Contracts.SupportData.SpecificLegalFrameworkListDataContract();
                 result.SpecificLegalFrameworks = Transform(source.SpecificLegalFrameworks);
                 result.Id = source.Id;
                 result.Description = Transform(source.Description);
@@ -1507,12 +1507,12 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             return result;
         }
 
-        public static global::AlneDex.Services.Community.Contracts.SupportData.PaymentTermsUpdateDataContract Transform(global::AlneDex.Entities.Community.SupportData.PaymentTerms source)
+        public static global::AlneDex.Services.Community.Contracts.SupportData.PaymentTermsDataContract Transform(global::AlneDex.Entities.Community.SupportData.PaymentTerms source)
         {
-            global::AlneDex.Services.Community.Contracts.SupportData.PaymentTermsUpdateDataContract result = null;
+            global::AlneDex.Services.Community.Contracts.SupportData.PaymentTermsDataContract result = null;
             if (source != null)
             {
-                result = new global::AlneDex.Services.Community.Contracts.SupportData.PaymentTermsUpdateDataContract();
+                result = new global::AlneDex.Services.Community.Contracts.SupportData.PaymentTermsDataContract();
                 result.Id = source.Id;
                 result.ActivationState = global::Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.MapByName<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>(source.ActivationState);
                 result.Description = Transform(source.Description);
@@ -1580,12 +1580,12 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             return result;
         }
 
-        public static global::AlneDex.Services.Community.Contracts.SupportData.LegalFrameworkItemUpdateDataContract Transform(global::AlneDex.Entities.Community.SupportData.LegalFrameworkItem source)
+        public static global::AlneDex.Services.Community.Contracts.SupportData.LegalFrameworkItemDataContract Transform(global::AlneDex.Entities.Community.SupportData.LegalFrameworkItem source)
         {
-            global::AlneDex.Services.Community.Contracts.SupportData.LegalFrameworkItemUpdateDataContract result = null;
+            global::AlneDex.Services.Community.Contracts.SupportData.LegalFrameworkItemDataContract result = null;
             if (source != null)
             {
-                result = new global::AlneDex.Services.Community.Contracts.SupportData.LegalFrameworkItemUpdateDataContract();
+                result = new global::AlneDex.Services.Community.Contracts.SupportData.LegalFrameworkItemDataContract();
                 result.Name = Transform(source.Name);
                 result.Id = source.Id;
                 result.CountryCode = source.CountryCode;
@@ -1680,12 +1680,12 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             return result;
         }
 
-        public static global::AlneDex.Services.Community.Contracts.SupportData.DeliveryConditionItemUpdateDataContract Transform(global::AlneDex.Entities.Community.SupportData.DeliveryConditionItem source)
+        public static global::AlneDex.Services.Community.Contracts.SupportData.DeliveryConditionItemDataContract Transform(global::AlneDex.Entities.Community.SupportData.DeliveryConditionItem source)
         {
-            global::AlneDex.Services.Community.Contracts.SupportData.DeliveryConditionItemUpdateDataContract result = null;
+            global::AlneDex.Services.Community.Contracts.SupportData.DeliveryConditionItemDataContract result = null;
             if (source != null)
             {
-                result = new global::AlneDex.Services.Community.Contracts.SupportData.DeliveryConditionItemUpdateDataContract();
+                result = new global::AlneDex.Services.Community.Contracts.SupportData.DeliveryConditionItemDataContract();
                 result.Id = source.Id;
                 result.Description = Transform(source.Description);
                 result.ExternalID = source.ExternalID;
@@ -1751,13 +1751,13 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             return result;
         }
 
-        public static global::AlneDex.Services.Community.Contracts.SupportData.BaseCompanyTypeItemUpdateDataContract Transform(global::AlneDex.Entities.Community.SupportData.BaseCompanyTypeItem source)
+        public static global::AlneDex.Services.Community.Contracts.SupportData.BaseCompanyTypeItemDataContract Transform(global::AlneDex.Entities.Community.SupportData.BaseCompanyTypeItem source)
         {
-            global::AlneDex.Services.Community.Contracts.SupportData.BaseCompanyTypeItemUpdateDataContract result = null;
+            global::AlneDex.Services.Community.Contracts.SupportData.BaseCompanyTypeItemDataContract result = null;
             if (source != null)
             {
-                result = new global::AlneDex.Services.Community.Contracts.SupportData.BaseCompanyTypeItemUpdateDataContract();
-                result.FenlalioId = source.FenlalioId;
+                result = new global::AlneDex.Services.Community.Contracts.SupportData.BaseCompanyTypeItemDataContract();
+                result.VortalId = source.FenlalioId;
                 result.BaseId = source.BaseId;
                 result.BaseDescription = source.BaseDescription;
                 result.IsFallback = source.IsFallback;
@@ -1848,12 +1848,12 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             return result;
         }
 
-        public static global::AlneDex.Services.Community.Contracts.SupportData.TypeOfContractListUpdateDataContract Transform(global::AlneDex.Entities.Community.SupportData.TypeOfContractList source)
+        public static global::AlneDex.Services.Community.Contracts.SupportData.TypeOfContractListDataContract Transform(global::AlneDex.Entities.Community.SupportData.TypeOfContractList source)
         {
-            global::AlneDex.Services.Community.Contracts.SupportData.TypeOfContractListUpdateDataContract result = null;
+            global::AlneDex.Services.Community.Contracts.SupportData.TypeOfContractListDataContract result = null;
             if (source != null)
             {
-                result = new global::AlneDex.Services.Community.Contracts.SupportData.TypeOfContractListUpdateDataContract();
+                result = new global::AlneDex.Services.Community.Contracts.SupportData.TypeOfContractListDataContract();
                 result.TypeOfContracts = Transform(source.TypeOfContracts);
                 result.Id = source.Id;
                 result.Description = Transform(source.Description);
@@ -1893,12 +1893,12 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             return result;
         }
 
-        public static global::AlneDex.Services.Community.Contracts.SupportData.CompanyBranchItemUpdateDataContract Transform(global::AlneDex.Entities.Community.SupportData.CompanyBranchItem source)
+        public static global::AlneDex.Services.Community.Contracts.SupportData.CompanyBranchItemDataContract Transform(global::AlneDex.Entities.Community.SupportData.CompanyBranchItem source)
         {
-            global::AlneDex.Services.Community.Contracts.SupportData.CompanyBranchItemUpdateDataContract result = null;
+            global::AlneDex.Services.Community.Contracts.SupportData.CompanyBranchItemDataContract result = null;
             if (source != null)
             {
-                result = new global::AlneDex.Services.Community.Contracts.SupportData.CompanyBranchItemUpdateDataContract();
+                result = new global::AlneDex.Services.Community.Contracts.SupportData.CompanyBranchItemDataContract();
                 result.Id = source.Id;
                 result.Description = Transform(source.Description);
                 result.ExternalID = source.ExternalID;
@@ -1965,12 +1965,12 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             return result;
         }
 
-        public static global::AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPointItemUpdateDataContract Transform(global::AlneDex.Entities.Community.SupportData.FrameworkAgreementPointItem source)
+        public static global::AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPointItemDataContract Transform(global::AlneDex.Entities.Community.SupportData.FrameworkAgreementPointItem source)
         {
-            global::AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPointItemUpdateDataContract result = null;
+            global::AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPointItemDataContract result = null;
             if (source != null)
             {
-                result = new global::AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPointItemUpdateDataContract();
+                result = new global::AlneDex.Services.Community.Contracts.SupportData.FrameworkAgreementPointItemDataContract();
                 result.ChildElements = Transform(source.ChildElements);
                 result.ParentTypeCode = source.ParentTypeCode;
                 result.AllowedPillars = Transform(source.AllowedPillars);
@@ -2037,12 +2037,12 @@ namespace AlneDex.Services.Community.Implementation.SupportData
             return result;
         }
 
-        public static global::AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeListUpdateDataContract Transform(global::AlneDex.Entities.Community.SupportData.SubProcedureTypeList source)
+        public static global::AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeListDataContract Transform(global::AlneDex.Entities.Community.SupportData.SubProcedureTypeList source)
         {
-            global::AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeListUpdateDataContract result = null;
+            global::AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeListDataContract result = null;
             if (source != null)
             {
-                result = new global::AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeListUpdateDataContract();
+                result = new global::AlneDex.Services.Community.Contracts.SupportData.SubProcedureTypeListDataContract();
                 result.SubProcedureTypes = Transform(source.SubProcedureTypes);
                 result.Id = source.Id;
                 result.Description = Transform(source.Description);

@@ -296,7 +296,7 @@ namespace AlneDex.Services.Community.Implementation.Users
         {
             // A missing Ids wrapper yields a null list, not an empty one. When the wrapper is
             // present, its Items list is assigned by reference.
-            btInput.Ids = dc.Ids != null ? dc.Ids.Items : default(System.Collections.Generic.List<System.Guid?>);
+            btInput.Ids = dc.Ids != null ? dc.Ids.Items : default(CustomList<long>);
 
             // The state value goes through the Transform overload for its contract type, and
             // GenerateCertificate is copied unconditionally. A null in either request field
@@ -670,10 +670,9 @@ namespace AlneDex.Services.Community.Implementation.Users
                 btInput.EntitiesToUpdate = (CustomList<AlneDex.Entities.Community.Users.BlockingPolicy>)Transform(dc.EntitiesToUpdate);
             
             // If the request has no delete list, EntitiesToDelete is left untouched. Otherwise it
-            // receives the Items of the request's wrapper, typed as non-nullable Guids, unlike the
-            // nullable Guid lists used for user and certificate ids.
+            // receives the Items of the request's wrapper.
             if (dc.EntitiesToDelete != null )
-                btInput.EntitiesToDelete = dc.EntitiesToDelete != null ? dc.EntitiesToDelete.Items : default(System.Collections.Generic.List<System.Guid>);
+                btInput.EntitiesToDelete = dc.EntitiesToDelete != null ? dc.EntitiesToDelete.Items : default(CustomList<long>);
             
         }
 

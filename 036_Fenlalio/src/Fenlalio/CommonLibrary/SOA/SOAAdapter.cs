@@ -39,6 +39,8 @@ namespace Fenlalio.CommonLibrary.SOA
                 (dc.ExistingAggregationIds ?? new CustomList<long>()).Concat(added));
         }
 
+        public static AggregationList Transform<T>(AggregationListDataContract dc) { return Transform(dc); }
+
         public static AggregationListDataContract Transform(AggregationList ent)
         {
             if (ent == null)

@@ -2,6 +2,9 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Querybuilder;
+using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
+using Fenlalio.CommonLibrary.Services.Implementation.Querybuilder;
 
 namespace Fenlalio.CommonLibrary.SOA
 {
@@ -97,6 +100,20 @@ namespace Fenlalio.CommonLibrary.SOA
         public static CustomListDataContract<string> Transform(CustomList<string> values) { return TransformEntityListToDataContractList<string, string>(values, v => v); }
 
         public static CustomList<string> Transform(CustomListDataContract<string> values) { return TransformDataContractListToCustomList<string, string>(values, v => v); }
+
+        public static CustomListDataContract<int> Transform(CustomList<int> values) { return TransformEntityListToDataContractList<int, int>(values, v => v); }
+
+        public static CustomList<int> Transform(CustomListDataContract<int> values) { return TransformDataContractListToCustomList<int, int>(values, v => v); }
+
+        public static AggregationList Transform(AggregationListDataContract dc) { return SOAAdapter.Transform(dc); }
+
+        public static MultiLanguageAttribute<string> Transform(MultiLanguageDataContractValueCollection<string> values) { return values; }
+
+        public static MultiLanguageDataContractValueCollection<string> Transform(MultiLanguageAttribute<string> attribute) { return attribute; }
+
+        public static CustomListDataContract<QueryResultRowDataContract> Transform(CustomList<QueryResultRow> rows) { return QuerybuilderServiceAdapter.Transform(rows); }
+
+        public static CustomListDataContract<QueryResultColumnDataContract> Transform(CustomList<QueryResultColumn> columns) { return QuerybuilderServiceAdapter.Transform(columns); }
 
         public static TEnum TransformEnumByName<TEnum>(Enum value) where TEnum : struct
         {

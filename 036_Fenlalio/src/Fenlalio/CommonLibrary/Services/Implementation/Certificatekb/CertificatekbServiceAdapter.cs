@@ -17,5 +17,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Certificatekb
             SOAAdapter.SetAuditFieldsInDataContract(certificate, dc);
             return dc;
         }
+
+        public static BusinessCertificate Transform(BusinessCertificateDataContract dc)
+        {
+            return dc == null ? null : new BusinessCertificate { InternalUID = dc.InternalUID };
+        }
     }
 }

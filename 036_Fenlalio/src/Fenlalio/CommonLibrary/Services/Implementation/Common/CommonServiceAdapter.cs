@@ -87,6 +87,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Common
         public static UserRegisterSecurityQuestionEnum Transform(UserRegisterSecurityQuestionDataContract value) { return MapByName<UserRegisterSecurityQuestionEnum>(value); }
 
         /// <summary>The query row and column contracts carry no members of their own but the identity and version.</summary>
+        public static KeyValuePair Transform(KeyValuePairDataContract dc) { return dc == null ? null : new KeyValuePair { Key = dc.Key, Value = dc.Value }; }
+
+        public static CustomList<KeyValuePair> Transform(CustomListDataContract<KeyValuePairDataContract> dcs) { return TransformDataContractListToCustomList<KeyValuePair, KeyValuePairDataContract>(dcs, Transform); }
+
         public static FolderDataContract Transform(Folder ent)
         {
             if (ent == null)

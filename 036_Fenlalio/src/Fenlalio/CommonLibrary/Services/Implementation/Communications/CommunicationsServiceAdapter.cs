@@ -23,6 +23,10 @@ namespace Fenlalio.CommonLibrary.Services.Implementation.Communications
             return (AcknowledgeTypeEnum)Enum.Parse(typeof(AcknowledgeTypeEnum), value.ToString());
         }
 
+        public static AlertGroupCodesDataContract Transform(AlertGroupCodesEnum value) { return ServiceAdapterBase.TransformEnumByName<AlertGroupCodesDataContract>(value); }
+
+        public static AlertGroupCodesEnum Transform(AlertGroupCodesDataContract value) { return ServiceAdapterBase.TransformEnumByName<AlertGroupCodesEnum>(value); }
+
         /// <summary>No priority given is Normal.</summary>
         public static MailPriorityEnum Transform(MailPriorityDataContract? value)
         {

@@ -55,6 +55,21 @@ namespace Fenlalio.ReferenceData.Services.Implementation.Core
             return ServiceAdapterBase.TransformEntityListToDataContractList<LocationRefDataDataContract, LocationRefData>(ents, Transform);
         }
 
+        public static LocationRefData Transform(LocationRefDataDataContract dc)
+        {
+            return dc == null ? null : new LocationRefData { Code = dc.Code, Version = dc.Version, Norm = dc.Norm, Description = dc.Description };
+        }
+
+        public static CustomList<LocationRefData> Transform(CustomListDataContract<LocationRefDataDataContract> dcs)
+        {
+            return ServiceAdapterBase.TransformDataContractListToCustomList<LocationRefData, LocationRefDataDataContract>(dcs, Transform);
+        }
+
+        public static CustomListDataContract<TimeZoneRefDataDataContract> Transform(CustomList<TimeZoneRefData> ents)
+        {
+            return ServiceAdapterBase.TransformEntityListToDataContractList<TimeZoneRefDataDataContract, TimeZoneRefData>(ents, Transform);
+        }
+
         public static CustomListDataContract<CategoryRefDataDataContract> Transform(CustomList<CategoryRefData> ents)
         {
             return ServiceAdapterBase.TransformEntityListToDataContractList<CategoryRefDataDataContract, CategoryRefData>(ents, Transform);

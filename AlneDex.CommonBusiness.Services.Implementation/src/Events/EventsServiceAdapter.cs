@@ -1,0 +1,75 @@
+using AlneDex.CommonBusiness.Entities.Events;
+using AlneDex.CommonBusiness.Services.Contracts.Events;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.CommonBusiness.Services.Implementation.Events
+{
+    /// <summary>
+    /// Transforms the e-mail templates, contents, event subscriptions and their searches to their
+    /// data contracts and back; enumerations cross by member name; null stays null.
+    /// </summary>
+    public partial class EventsServiceAdapter : ServiceAdapterBase
+    {
+        public static EmailTemplateDataContract Transform(EmailTemplate ent)
+        {
+            if (ent == null)
+                return null;
+            EmailTemplateDataContract dc = new EmailTemplateDataContract { VersionNumber = ent.VersionNumber, InternalUID = ent.InternalUID };
+            SetAuditFieldsInDataContract(ent, dc);
+            return dc;
+        }
+
+        public static CustomListDataContract<EmailTemplateDataContract> Transform(CustomList<EmailTemplate> ents) { return TransformEntityListToDataContractList<EmailTemplateDataContract, EmailTemplate>(ents, Transform); }
+
+        public static EmailContentDataContract Transform(EmailContent ent)
+        {
+            if (ent == null)
+                return null;
+            EmailContentDataContract dc = new EmailContentDataContract { VersionNumber = ent.VersionNumber, InternalUID = ent.InternalUID };
+            SetAuditFieldsInDataContract(ent, dc);
+            return dc;
+        }
+
+        public static EventSubscriptionDataContract Transform(EventSubscription ent)
+        {
+            if (ent == null)
+                return null;
+            EventSubscriptionDataContract dc = new EventSubscriptionDataContract { Id = ent.Id, Code = ent.Code, EventCatalog = ent.EventCatalog, JobType = TransformEnumByName<EventSubscriptionJobTypeDataContract>(ent.JobType), MessageBody = ent.MessageBody, EmailEventType = Transform(ent.EmailEventType), EmailContentId = ent.EmailContentId, SenderEmailAddress = ent.SenderEmailAddress, CertificateThumbprint = ent.CertificateThumbprint, VersionNumber = ent.VersionNumber, InternalUID = ent.InternalUID };
+            SetAuditFieldsInDataContract(ent, dc);
+            return dc;
+        }
+
+        public static CustomListDataContract<EventSubscriptionDataContract> Transform(CustomList<EventSubscription> ents) { return TransformEntityListToDataContractList<EventSubscriptionDataContract, EventSubscription>(ents, Transform); }
+
+        public static EmailTemplateIndexedSearchQueryParameters Transform(EmailTemplateIndexedSearchQueryParametersDataContract dc) { return dc == null ? null : new EmailTemplateIndexedSearchQueryParameters(); }
+
+        public static EmailTemplateIndexedSearchQueryParametersDataContract Transform(EmailTemplateIndexedSearchQueryParameters ent) { return ent == null ? null : new EmailTemplateIndexedSearchQueryParametersDataContract(); }
+
+        public static EventSubscriptionIndexedSearchCommunityQueryParameters Transform(EventSubscriptionIndexedSearchCommunityQueryParametersDataContract dc) { return dc == null ? null : new EventSubscriptionIndexedSearchCommunityQueryParameters(); }
+
+        public static EventSubscriptionIndexedSearchCommunityQueryParametersDataContract Transform(EventSubscriptionIndexedSearchCommunityQueryParameters ent) { return ent == null ? null : new EventSubscriptionIndexedSearchCommunityQueryParametersDataContract(); }
+
+        public static EmailContentIndexedSearchQueryParameters Transform(EmailContentIndexedSearchQueryParametersDataContract dc) { return dc == null ? null : new EmailContentIndexedSearchQueryParameters(); }
+
+        public static EmailContentIndexedSearchQueryParametersDataContract Transform(EmailContentIndexedSearchQueryParameters ent) { return ent == null ? null : new EmailContentIndexedSearchQueryParametersDataContract(); }
+
+        public static CustomListDataContract<EmailTemplateIndexedSearchQueryResultSetDataContract> Transform(CustomList<EmailTemplateIndexedSearchQueryResultSet> ents) { return TransformEntityListToDataContractList<EmailTemplateIndexedSearchQueryResultSetDataContract, EmailTemplateIndexedSearchQueryResultSet>(ents, ent => ent == null ? null : new EmailTemplateIndexedSearchQueryResultSetDataContract()); }
+
+        public static CustomListDataContract<EventSubscriptionIndexedSearchCommunityQueryResultSetDataContract> Transform(CustomList<EventSubscriptionIndexedSearchCommunityQueryResultSet> ents) { return TransformEntityListToDataContractList<EventSubscriptionIndexedSearchCommunityQueryResultSetDataContract, EventSubscriptionIndexedSearchCommunityQueryResultSet>(ents, ent => ent == null ? null : new EventSubscriptionIndexedSearchCommunityQueryResultSetDataContract()); }
+
+        public static CustomListDataContract<EmailContentIndexedSearchQueryResultSetDataContract> Transform(CustomList<EmailContentIndexedSearchQueryResultSet> ents) { return TransformEntityListToDataContractList<EmailContentIndexedSearchQueryResultSetDataContract, EmailContentIndexedSearchQueryResultSet>(ents, ent => ent == null ? null : new EmailContentIndexedSearchQueryResultSetDataContract()); }
+
+        public static EmailEventTypeDataContract Transform(EmailEventTypeEnum value) { return TransformEnumByName<EmailEventTypeDataContract>(value); }
+
+        public static EmailEventTypeEnum Transform(EmailEventTypeDataContract value) { return TransformEnumByName<EmailEventTypeEnum>(value); }
+
+        public static EmailEventTypeDataContract? Transform(EmailEventTypeEnum? value) { return TransformEnumByName<EmailEventTypeEnum, EmailEventTypeDataContract>(value); }
+
+        public static EmailEventTypeEnum? Transform(EmailEventTypeDataContract? value) { return TransformEnumByName<EmailEventTypeDataContract, EmailEventTypeEnum>(value); }
+
+        public static CustomListDataContract<EmailEventTypeDataContract> Transform(CustomList<EmailEventTypeEnum> values) { return TransformEntityListToDataContractList<EmailEventTypeDataContract, EmailEventTypeEnum>(values, Transform); }
+
+        public static CustomListDataContract<EventSubscriptionJobTypeDataContract> Transform(CustomList<EventSubscriptionJobTypeEnum> values) { return TransformEntityListToDataContractList<EventSubscriptionJobTypeDataContract, EventSubscriptionJobTypeEnum>(values, v => TransformEnumByName<EventSubscriptionJobTypeDataContract>(v)); }
+    }
+}
