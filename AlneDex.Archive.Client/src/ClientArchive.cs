@@ -71,6 +71,18 @@ namespace AlneDex.Archive.Client
             return StorePublicFileFromByteArr(fileName, Encoding.UTF8.GetBytes(content ?? string.Empty));
         }
 
+        /// <summary>
+        /// Keeps the stream's content as a public file; returns the stored file's full path.
+        /// </summary>
+        public string StoreFileFromStream(string fileName, Stream stream)
+        {
+            using (MemoryStream memory = new MemoryStream())
+            {
+                stream.CopyTo(memory);
+                return RetrievePublicFilePath(StorePublicFileFromByteArr(fileName, memory.ToArray()));
+            }
+        }
+
         public byte[] RetrievePublicFileData(string key)
         {
             return System.IO.File.ReadAllBytes(RetrievePublicFilePath(key));

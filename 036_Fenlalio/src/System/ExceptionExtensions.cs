@@ -8,6 +8,12 @@ namespace System
     /// </summary>
     public static class ExceptionExtensions
     {
+        /// <summary>The exception's own message, without inner exceptions or stack trace.</summary>
+        public static string GetCleanMessage(this Exception exception)
+        {
+            return exception.Message;
+        }
+
         /// <summary>The messages of the exception and of each inner exception, then the stack trace.</summary>
         public static string GetAllMessagesAndStackTrace(this Exception exception)
         {

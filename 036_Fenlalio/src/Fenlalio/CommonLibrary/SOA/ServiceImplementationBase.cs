@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ServiceModel;
 
 namespace Fenlalio.CommonLibrary.SOA
@@ -23,6 +24,28 @@ namespace Fenlalio.CommonLibrary.SOA
             catch (Exception ex)
             {
                 throw new FaultException(ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// As Execute, for the external integration services: a failure is answered in the response
+        /// (FatalError, its message and stack trace), not as a fault.
+        /// </summary>
+        protected virtual TResponse ExecuteExternalIntegration<TRequest, TResponse>(TRequest request, Func<TRequest, TResponse> implementation)
+            where TResponse : ResponseMessageExternalIntegrationDataContract, new()
+        {
+            try
+            {
+                return implementation(request);
+            }
+            catch (Exception ex)
+            {
+                return new TResponse
+                {
+                    ErrorCode = ExternalIntegrationErrorCodes.FatalError,
+                    ErrorMessages = new List<string> { ex.GetCleanMessage() },
+                    StackTrace = ex.GetAllMessagesAndStackTrace()
+                };
             }
         }
     }
