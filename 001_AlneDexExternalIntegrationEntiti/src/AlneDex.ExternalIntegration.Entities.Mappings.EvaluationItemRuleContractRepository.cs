@@ -10,7 +10,6 @@ using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.CrossCutting;
 
 /// <summary>
 /// Repository class for EvaluationItemRuleContract

@@ -1,7 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.Logging;
-using ExternalIntegration.IntegratorAgent.CommunicationModule.Data;
-using Fenlalio.CommonLibrary.Common.Utilities;
 using AlneDex.ExternalIntegration.Entities.Connect;
 
 namespace AlneDex.ExternalIntegration.Entities.Connect

@@ -2,7 +2,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
     using System;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Common.Utilities;
     using System.IO;
     using System.Xml;
     using Fenlalio.CommonLibrary.Serialization;

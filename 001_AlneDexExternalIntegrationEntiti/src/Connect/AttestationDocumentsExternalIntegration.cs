@@ -11,7 +11,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using AlneDex.ExternalIntegration.Entities.Connect;
 using Fenlalio.CommonLibrary.Attributes;
-using Fenlalio.CommonLibrary.Aggregations.Interfaces;
 using System.Data.Common;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Services;

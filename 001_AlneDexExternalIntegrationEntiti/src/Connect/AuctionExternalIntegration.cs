@@ -1,9 +1,6 @@
 using System;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using ExternalIntegration.IntegratorAgent;
-using ExternalIntegration.ExternalIntegratorHelper;
-using ExternalIntegration.InterfaceModule;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Serialization;

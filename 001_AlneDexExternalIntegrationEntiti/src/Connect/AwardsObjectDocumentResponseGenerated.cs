@@ -7,12 +7,9 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.EntitiesBase;
-	using Fenlalio.CommonLibrary.ServiceProxyCreationHelper;
 	using Fenlalio.CommonLibrary.Serialization;
 	using System.Xml;
-	using Fenlalio.CommonLibrary.Configuration;
 	using Fenlalio.CommonLibrary.Exceptions;
-	using Fenlalio.CommonLibrary.ExpressionSearching;
 	[Serializable]
 	[System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
 	[BaseEntityMetaDataAttribute(TypeCode=-589391448, XmlElementName="AlneDex.ExternalIntegration.Entities.Connect.AwardsObjectDocumentResponse")]

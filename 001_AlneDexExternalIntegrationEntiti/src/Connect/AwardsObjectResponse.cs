@@ -1,6 +1,4 @@
 using System;
-using AlneDex.ExternalIntegration.ExternalIntegratorHelper.OpenApiModels.Models.GetNotices.Request;
-using AlneDex.ExternalIntegration.ExternalIntegratorHelper.OpenApiModels.Models.GetNotices.Response;
 
 namespace AlneDex.ExternalIntegration.Entities.Connect
 {

@@ -13,7 +13,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 
 	using AlneDex.ExternalIntegration.Entities.Connect;
 
-	using ExternalIntegration.ExternalIntegratorHelper;
 
 
 	///<summary>

@@ -15,10 +15,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Logging;
-    using Fenlalio.CommonLibrary.Persistence;
     using Fenlalio.CommonLibrary.Serialization;
-    using Fenlalio.CommonLibrary.XmlHelpers;
 
     [Serializable()]
     [BaseEntityMetaData(TypeCode = -1044426630, XmlElementName = CLASS_NAME)]

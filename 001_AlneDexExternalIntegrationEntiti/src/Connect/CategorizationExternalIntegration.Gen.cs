@@ -3,19 +3,12 @@ using System.Linq.Expressions;
 using System.Transactions;
 
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Attributes;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Utility;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Runtime;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Data.LinqFramework;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Data.EF;
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Data.DML;
-using Fenlalio.CommonLibrary.Data.DDL;
 using Fenlalio.ReferenceData.Entities;
 
 namespace AlneDex.ExternalIntegration.Entities.Connect

@@ -1,19 +1,15 @@
 namespace AlneDex.ExternalIntegration.Entities.Connect
 {
-    using Fenlalio.CommonLibrary.Caching.Abstract;
     using Fenlalio.CommonLibrary.Caching;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Data;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Globalization;
-    using Fenlalio.CommonLibrary.Logging;
     using Fenlalio.CommonLibrary.Serialization;
     using Fenlalio.ReferenceData.Entities;
     using AlneDex.ReferenceData.Entities.Client;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using AlneDex.Services.Marketplace.Implementation;
-    using Fenlalio.CommonLibrary.Entities.Attributes;
     using AlneDex.ProcurementProcedureProfile.Engine.Entities;
     using Newtonsoft.Json;
     using System;

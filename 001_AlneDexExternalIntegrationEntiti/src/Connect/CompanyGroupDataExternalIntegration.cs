@@ -1,13 +1,10 @@
 namespace AlneDex.ExternalIntegration.Entities.Connect
 {
-    using Fenlalio.CommonLibrary.Caching.Abstract;
     using Fenlalio.CommonLibrary.Caching;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Data;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Globalization;
-    using Fenlalio.CommonLibrary.Logging;
     using Fenlalio.CommonLibrary.Serialization;
     using Fenlalio.ReferenceData.Entities;
     using System;

@@ -1,13 +1,7 @@
-using Fenlalio.CommonLibrary.Entities.Attributes;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.ORM;
-using Fenlalio.CommonLibrary.ORM.Attributes;
-using Fenlalio.CommonLibrary.ORM.Exceptions;
 using System.Diagnostics.CodeAnalysis;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.ORM.Extra.Mapper;
 using Fenlalio.CommonLibrary.Entities.Messages;
-using Fenlalio.CommonLibrary.Common.Messages;
 
 namespace AlneDex.ExternalIntegration.Entities.Connect
 {

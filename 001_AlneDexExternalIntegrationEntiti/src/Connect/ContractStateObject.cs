@@ -1,12 +1,8 @@
 using System;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.DistributedTransactions;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Triggers;
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.CLA;
-using Fenlalio.CommonLibrary.Search;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 

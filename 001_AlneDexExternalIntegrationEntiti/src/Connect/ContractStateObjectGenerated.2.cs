@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.Xml;
 using AlneDex.ExternalIntegration.Entities.Connect;
 
 namespace AlneDex.ExternalIntegration.Entities.Connect
@@ -11,404 +10,11 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
 	[global::Fenlalio.CommonLibrary.Entities.BaseEntityMetaDataAttribute(TypeCode=-638228377,XmlElementName="AlneDex.ExternalIntegration.Entities.Connect.ContractStateObject")]
 	[Serializable()]
-	public abstract class ContractStateObjectGenerated : global::Fenlalio.CommonLibrary.Entities.BaseExternalIntegrationEntity
+	public abstract partial class ContractStateObjectGenerated : global::Fenlalio.CommonLibrary.Entities.BaseExternalIntegrationEntity
 	{
-	
 		#region Constants
-		public const string CLASS_NAME = "AlneDex.ExternalIntegration.Entities.Connect.ContractStateObject";
 		#endregion
-	
 		#region Implemented Properties (mapped to tables and views)
-		
-		public virtual string UniqueIdentifier
-		{
-			get;
-			set;		
-		}
-
-		public virtual DateTime? CreationDate
-		{
-			get;
-			set;		
-		}
-
-		public virtual string ContractReference
-		{
-			get;
-			set;		
-		}
-
-		public virtual ProcurementContractTypeEnum? TypeOfContract
-		{
-			get;
-			set;		
-		}
-
-		public virtual DateTime? ContractStart
-		{
-			get;
-			set;		
-		}
-
-		public virtual DateTime? ContractEnd
-		{
-			get;
-			set;		
-		}
-
-		public virtual string ContractingCompanyLegalName
-		{
-			get;
-			set;		
-		}
-
-		public virtual string ContractingCompanyCommercialName
-		{
-			get;
-			set;		
-		}
-
-		public virtual string ContractingCompanyVAT
-		{
-			get;
-			set;		
-		}
-
-		public virtual string SupplierCompanyLegalName
-		{
-			get;
-			set;		
-		}
-
-		public virtual string SupplierCompanyCommercialName
-		{
-			get;
-			set;		
-		}
-
-		public virtual string SupplierCompanyVAT
-		{
-			get;
-			set;		
-		}
-
-		public virtual string EProcurementProfile
-		{
-			get;
-			set;		
-		}
-
-		public virtual string LegalFramework
-		{
-			get;
-			set;		
-		}
-
-		public virtual string Operation
-		{
-			get;
-			set;		
-		}
-
-		public virtual string OperationReference
-		{
-			get;
-			set;		
-		}
-
-		public virtual string BuyerDossierReference
-		{
-			get;
-			set;		
-		}
-
-		public virtual string ProposalReference
-		{
-			get;
-			set;		
-		}
-
-		public virtual string DeliveryOptions
-		{
-			get;
-			set;		
-		}
-
-		public virtual DateTime? DeliveryStart
-		{
-			get;
-			set;		
-		}
-
-		public virtual DateTime? DeliveryEnd
-		{
-			get;
-			set;		
-		}
-
-		public virtual bool? RenewableContract
-		{
-			get;
-			set;		
-		}
-
-		public virtual DateTime? RenewalDate
-		{
-			get;
-			set;		
-		}
-
-		public virtual bool? BreakableContract
-		{
-			get;
-			set;		
-		}
-
-		public virtual string MainSiteConditions
-		{
-			get;
-			set;		
-		}
-
-		public virtual bool? WarrantiesManagedBySupplier
-		{
-			get;
-			set;		
-		}
-
-		public virtual bool? InvoicesRegisteredBySupplier
-		{
-			get;
-			set;		
-		}
-
-		public virtual bool? RegistrationAuthorizationNeeded
-		{
-			get;
-			set;		
-		}
-
-		public virtual string PaymentMethod
-		{
-			get;
-			set;		
-		}
-
-		public virtual string InvoicePaymentDeadline
-		{
-			get;
-			set;		
-		}
-
-		public virtual decimal? ContractValue
-		{
-			get;
-			set;		
-		}
-
-		public virtual decimal? ContractValueVAT
-		{
-			get;
-			set;		
-		}
-
-		public virtual decimal? InitialContractValue
-		{
-			get;
-			set;		
-		}
-
-		public virtual bool? IsDirectAward
-		{
-			get;
-			set;		
-		}
-
-		public virtual global::AlneDex.ExternalIntegration.Entities.Connect.ObjectStatesEnum BaseState
-		{
-			get;
-			set;		
-		}
-
-		public virtual bool? ReplyAsCompaniesGroup
-		{
-			get;
-			set;		
-		}
-
-		public virtual global::AlneDex.ExternalIntegration.Entities.Connect.QuestionnaireExternalIntegration Questionnaire
-		{
-			get;
-			set;		
-		}
-
-		public virtual global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.ExternalIntegration.Entities.Connect.DocumentSimpleExternalIntegration> ExecutionDocuments
-		{
-			get;
-			set;		
-		}
-
-		public virtual global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.ExternalIntegration.Entities.Connect.DocumentSimpleExternalIntegration> ContractDocuments
-		{
-			get;
-			set;		
-		}
-
-		public virtual global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.ExternalIntegration.Entities.Connect.DocumentSimpleExternalIntegration> MinuteDocuments
-		{
-			get;
-			set;		
-		}
-
-		public virtual global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.ExternalIntegration.Entities.Connect.CompanyGroupDataExternalIntegration> CompanyGroupForReply
-		{
-			get;
-			set;		
-		}
-
-		public virtual bool? DefineDeadlineForContractMinuteAceptance
-		{
-			get;
-			set;		
-		}
-
-		public virtual DateTime? DueDateForContractMinuteAcceptance
-		{
-			get;
-			set;		
-		}
-
-		public virtual long OrderNumber
-		{
-			get;
-			set;		
-		}
-
-		public virtual DateTime? SentToSupplierDate
-		{
-			get;
-			set;		
-		}
-
-		public virtual int ContractVersion
-		{
-			get;
-			set;		
-		}
-
-		public virtual string ContractState
-		{
-			get;
-			set;		
-		}
-
-		public virtual DateTime? ContractStateDate
-		{
-			get;
-			set;		
-		}
-
-		public virtual string ContractDescription
-		{
-			get;
-			set;		
-		}
-
-		public virtual string BuyerDossierTypeOfContract
-		{
-			get;
-			set;		
-		}
-
-		public virtual bool? AssociatedToOtherContract
-		{
-			get;
-			set;		
-		}
-
-		public virtual global::AlneDex.ExternalIntegration.Entities.Connect.AssociationPurposeTypeExternalIntegrationEnum? AssociationPurpose
-		{
-			get;
-			set;		
-		}
-
-		public virtual global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.ExternalIntegration.Entities.Connect.AssociatedContractsSimpleExternalIntegration> AssociatedContracts
-		{
-			get;
-			set;		
-		}
-
-		public virtual bool? Liquidation
-		{
-			get;
-			set;		
-		}
-
-		public virtual DateTime? LiquidationStartDate
-		{
-			get;
-			set;		
-		}
-
-		public virtual DateTime? LiquidationEndDate
-		{
-			get;
-			set;		
-		}
-
-		public virtual bool? EnvironmentObligation
-		{
-			get;
-			set;		
-		}
-
-		public virtual DateTime? EnvironmentObligationStartDate
-		{
-			get;
-			set;		
-		}
-
-		public virtual DateTime? EnvironmentObligationEndDate
-		{
-			get;
-			set;		
-		}
-
-		public virtual bool? PostConsumptionObligation
-		{
-			get;
-			set;		
-		}
-
-		public virtual DateTime? PostConsumptionObligationStartDate
-		{
-			get;
-			set;		
-		}
-
-		public virtual DateTime? PostConsumptionObligationEndDate
-		{
-			get;
-			set;		
-		}
-
-		public virtual bool? Reversion
-		{
-			get;
-			set;		
-		}
-
-		public virtual DateTime? ReversionStartDate
-		{
-			get;
-			set;		
-		}
-
-		public virtual DateTime? ReversionEndDate
-		{
-			get;
-			set;		
-		}
 		#endregion
 		
 		#region Lists
@@ -432,8 +38,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				_ContractSupplierBankInformation = value;
 			}
 		}
-		
-		private global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.ExternalIntegration.Entities.Connect.ContractSupplierBankInformationExternalIntegration> _ContractSupplierBankInformation;
 		
 		public virtual bool ContractSupplierBankInformationFilled
 		{
@@ -470,8 +74,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			}
 		}
 		
-		private global::AlneDex.ExternalIntegration.Entities.Connect.FinancialSettingsForGetProcurementContractExternalIntegration _FinancialSettings;
-		
 		public virtual bool FinancialSettingsFilled
 		{
 			get
@@ -498,8 +100,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				}
 			}
 		}
-		
-		private string _ContractCommentsGroupOfCompanies;
 
 		public virtual string ContractCommentsAddedBy
 		{
@@ -516,8 +116,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				}
 			}
 		}
-		
-		private string _ContractCommentsAddedBy;
 
 		public virtual DateTime? ContractCommentsAddedOn
 		{
@@ -534,8 +132,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				}
 			}
 		}
-		
-		private DateTime? _ContractCommentsAddedOn;
 
 		public virtual string ContractCommentsInternalComments
 		{
@@ -552,8 +148,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				}
 			}
 		}
-		
-		private string _ContractCommentsInternalComments;
 		#endregion
 		
 		#region Simple Lists
@@ -577,8 +171,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				_ContractAttachments = value;
 			}
 		}
-		
-		private global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.ExternalIntegration.Entities.Connect.DocumentSimpleExternalIntegration> _ContractAttachments;
 		
 		public virtual bool ContractAttachmentsFilled
 		{
@@ -615,8 +207,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			}
 		}
 		
-		private global::AlneDex.ExternalIntegration.Entities.Connect.LocationObject _LocationObject;
-		
 		public virtual bool LocationObjectFilled
 		{
 			get
@@ -647,8 +237,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				_AdditionalContractLocations = value;
 			}
 		}
-		
-		private global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.ExternalIntegration.Entities.Connect.LocationObject> _AdditionalContractLocations;
 		
 		public virtual bool AdditionalContractLocationsFilled
 		{
@@ -684,8 +272,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				}
 			}
 		}
-		
-		private global::AlneDex.ExternalIntegration.Entities.Connect.ExpenseTypeExternalIntegrationEnumEnum? _BudgetSettingsExpenseType;
 
 		public virtual global::AlneDex.ExternalIntegration.Entities.Connect.BudgetOriginExternalIntegrationEnumEnum? BudgetOrigin
 		{
@@ -702,8 +288,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				}
 			}
 		}
-		
-		private global::AlneDex.ExternalIntegration.Entities.Connect.BudgetOriginExternalIntegrationEnumEnum? _BudgetOrigin;
 
 		public virtual bool? CompanyRegisterInSIIF
 		{
@@ -720,8 +304,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				}
 			}
 		}
-		
-		private bool? _CompanyRegisterInSIIF;
 		#endregion
 		
 		#region Simple Lists
@@ -745,8 +327,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				_ContractExecutionDocuments = value;
 			}
 		}
-		
-		private global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.ExternalIntegration.Entities.Connect.ContractExecutionDocumentExternalIntegration> _ContractExecutionDocuments;
 		
 		public virtual bool ContractExecutionDocumentsFilled
 		{
@@ -787,8 +367,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			}
 		}
 		
-		private global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlneDex.ExternalIntegration.Entities.Connect.AttestationDocumentsExternalIntegration> _AttestationDocuments;
-		
 		public virtual bool AttestationDocumentsFilled
 		{
 			get
@@ -823,8 +401,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				}
 			}
 		}
-		
-		private int? _Duration;
 
 		public virtual global::AlneDex.ExternalIntegration.Entities.Connect.DurationTypeLovEnum? DurationType
 		{
@@ -841,8 +417,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				}
 			}
 		}
-		
-		private global::AlneDex.ExternalIntegration.Entities.Connect.DurationTypeLovEnum? _DurationType;
 		#endregion
 
 		public override string GetEntityUniqueCode{ get { return this.Id.ToString() ; }}

@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.Utils;
 using System.Xml.Serialization;
 #pragma warning disable 0108 //don't warn on usage of new keyword
 namespace AlneDex.ExternalIntegration.Entities.Connect {

@@ -17,9 +17,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
     /// <summary>
     /// This object represents the properties and methods of a ContractState.
     /// </summary>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-    [System.SerializableAttribute()]
-    [Fenlalio.CommonLibrary.Entities.BaseEntityMetaDataAttribute(TypeCode=-638228377, XmlElementName="AlneDex.ExternalIntegration.Entities.Connect.ContractStateObject")]
     public abstract partial class ContractStateObjectGenerated : Fenlalio.CommonLibrary.Entities.BaseExternalIntegrationEntity
     {
         /// <summary>

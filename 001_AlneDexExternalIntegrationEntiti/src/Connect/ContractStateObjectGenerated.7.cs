@@ -14,7 +14,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Serialization;
-    using Fenlalio.CommonLibrary.Serialization.Extensions;
 
     public abstract partial class ContractStateObjectGenerated : Fenlalio.CommonLibrary.Entities.BaseExternalIntegrationEntity
     {

@@ -5,19 +5,14 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Search;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.DistributedTransactions;
 using Fenlalio.CommonLibrary.Serialization;
 using System.Security.Principal;
-using Fenlalio.CommonLibrary.Triggers;
-using Fenlalio.CommonLibrary.Rule.Engine;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Extensions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Security;
-using Fenlalio.CommonLibrary.CLA;
 namespace AlneDex.ExternalIntegration.Entities.Connect
 {
     public abstract partial class ContractStateObjectGenerated : BaseExternalIntegrationEntity

@@ -1,6 +1,5 @@
 namespace AlneDex.ExternalIntegration.Entities.Connect {
     using Fenlalio.CommonLibrary.Entities;
-    using MdaStudio.BusinessModule.Entities;
     using System;
     using System.CodeDom.Compiler;
     using System.Xml.Serialization;

@@ -1,14 +1,10 @@
 using System;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Services.Serialization;
-using Fenlalio.CommonLibrary.Util;
 using Fenlalio.CommonLibrary.Entities;
 using System.Xml;
 using System.Xml.Serialization;
 using System.IO;
-using Fenlalio.CommonLibrary.Security;
 using System.Data.Common;
-using Fenlalio.CommonLibrary.Common.DataUtils;
 using Fenlalio.CommonLibrary.Serialization;
 
 

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.EntitiesBase.IO;
     namespace AlneDex.ExternalIntegration.Entities.Connect
     {
         public abstract partial class ContractStateObjectGenerated : Fenlalio.CommonLibrary.Entities.BaseExternalIntegrationEntity

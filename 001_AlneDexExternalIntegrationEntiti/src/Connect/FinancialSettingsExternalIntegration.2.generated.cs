@@ -5,8 +5,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
     using Fenlalio.CommonLibrary.Entities;
     
     using Fenlalio.CommonLibrary.Services;
-    using Fenlalio.CommonLibrary.Services.Translator;
-    using Fenlalio.CommonLibrary.Resources;
     
     
 

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Contracts.Security;
 using AlneDex.ExternalIntegration.Entities.Connect;
 
 namespace AlneDex.ExternalIntegration.Entities.Connect {

@@ -7,73 +7,8 @@ using System.CodeDom.Compiler;
 
 namespace AlneDex.ExternalIntegration.Entities.Connect
 {
-    [Serializable]
-    [BaseEntityMetaData(TypeCode=-962375916, XmlElementName = "AlneDex.ExternalIntegration.Entities.Connect.FinancialSettingsExternalIntegration")]
-    [GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
     public abstract partial class FinancialSettingsExternalIntegrationGenerated : BaseExternalIntegrationEntity
-    {
-        public virtual System.Nullable<Boolean> DefinePaymentPlan {get; set;}
-        public virtual System.Nullable<Boolean> AdvancePayments {get; set;}
-        public virtual System.Nullable<Decimal> AdvancePaymentsPercentage {get; set;} 
-        public virtual System.Nullable<Boolean> AdvancePayIndependentProperty {get; set;}
-        public virtual System.Nullable<Boolean> AdvancePayBankAccount {get; set;}
-        public virtual System.Nullable<Boolean> AdvancePayOtherCheck {get; set;}
-        public virtual String AdvancePayOtherDescription {get; set;}
-        public virtual System.Nullable<Boolean> Warranties {get; set;}
-        public virtual System.Nullable<Boolean> Seriousness {get; set;}
-        public virtual System.Nullable<Boolean> SeriousnessPercentageCheck {get; set;}
-        public virtual System.Nullable<Decimal> SeriousnessPercentage {get; set;} 
-        public virtual System.Nullable<Boolean> SeriousnessMinWagesCheck {get; set;}
-        public virtual System.Nullable<Int64> SeriousnessMinWages {get; set;}
-        public virtual System.Nullable<Boolean> Compliance {get; set;}
-        public virtual System.Nullable<Boolean> ComplianceInvestment {get; set;}
-        public virtual System.Nullable<Decimal> ComplianceInvestPercentage {get; set;} 
-        public virtual System.Nullable<DateTime> ComplianceInvestStartDate {get; set;}
-        public virtual System.Nullable<DateTime> ComplianceInvestEndDate {get; set;}
-        public virtual System.Nullable<Boolean> ComplianceRepayment {get; set;}
-        public virtual System.Nullable<Decimal> ComplianceRepayPercentage {get; set;} 
-        public virtual System.Nullable<DateTime> ComplianceRepayStartDate {get; set;}
-        public virtual System.Nullable<DateTime> ComplianceRepayEndDate {get; set;}
-        public virtual System.Nullable<Boolean> ComplianceContract {get; set;}
-        public virtual System.Nullable<Decimal> ComplianceContractPercentage {get; set;} 
-        public virtual System.Nullable<DateTime> ComplianceContractStartDate {get; set;}
-        public virtual System.Nullable<DateTime> ComplianceContractEndDate {get; set;}
-        public virtual System.Nullable<Boolean> ComplianceWages {get; set;}
-        public virtual System.Nullable<Decimal> ComplianceWagesPercentage {get; set;} 
-        public virtual System.Nullable<DateTime> ComplianceWagesStartDate {get; set;}
-        public virtual System.Nullable<DateTime> ComplianceWagesEndDate {get; set;}
-        public virtual System.Nullable<Boolean> ComplianceWorksQuality {get; set;}
-        public virtual System.Nullable<Decimal> ComplianceWorksPercentage {get; set;} 
-        public virtual System.Nullable<DateTime> ComplianceWorksStartDate {get; set;}
-        public virtual System.Nullable<DateTime> ComplianceWorksEndDate {get; set;}
-        public virtual System.Nullable<Boolean> ComplianceServiceQuality {get; set;}
-        public virtual System.Nullable<Decimal> ComplianceServicePercentage {get; set;} 
-        public virtual System.Nullable<DateTime> ComplianceServiceStartDate {get; set;}
-        public virtual System.Nullable<DateTime> ComplianceServiceEndDate {get; set;}
-        public virtual System.Nullable<Boolean> ComplianceGoodsQuality {get; set;}
-        public virtual System.Nullable<Decimal> ComplianceGoodsPercentage {get; set;} 
-        public virtual System.Nullable<DateTime> ComplianceGoodsStartDate {get; set;}
-        public virtual System.Nullable<DateTime> ComplianceGoodsEndDate {get; set;}
-        public virtual System.Nullable<Boolean> ComplianceOther {get; set;}
-        public virtual String ComplianceOtherDescription {get; set;}
-        public virtual System.Nullable<Decimal> ComplianceOtherPercentage {get; set;} 
-        public virtual System.Nullable<DateTime> ComplianceOtherStartDate {get; set;}
-        public virtual System.Nullable<DateTime> ComplianceOtherEndDate {get; set;}
-        public virtual System.Nullable<Boolean> CivilLiability {get; set;}
-        public virtual System.Nullable<Boolean> CivilLiabilityValueCheck {get; set;}
-        public virtual System.Nullable<Decimal> CivilLiabilityValue {get; set;} 
-        public virtual System.Nullable<Boolean> CivilLiabilityPercentageCheck {get; set;}
-        public virtual System.Nullable<Decimal> CivilLiabilityPercentage {get; set;} 
-        public virtual System.Nullable<Boolean> CivilLiabilityMinWagesCheck {get; set;}
-        public virtual System.Nullable<Int64> CivilLiabilityMinWages {get; set;}
-        public virtual Fenlalio.CommonLibrary.Entities.EntityList<AmortizationPlanExternalIntegration> AmortizationPlan {get; set;} 
-        public virtual Boolean? WarrantiesManagedbySupplier {get; set;} 
-        public virtual Boolean? InvoicesRegisteredBySupplier {get; set;} 
-        public virtual Boolean? RegistrationNedded {get; set;} 
-        public virtual DateTime? DueDateToDeliverWarranties {get; set;} 
-        public virtual DateTime? WarrantiesDeliveryDate {get; set;} 
-        public virtual Boolean? AdvancePaymentsEditable {get; set;} 
-        public virtual Boolean? ProofOfDeposit {get; set;}  
+    {  
         
         protected override void DeserializeFieldFromXmlElement(XmlReader reader, string fieldName, ElementXmlSerializationConfig elemConfig)
         {

@@ -6,13 +6,9 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
   using System.Xml.Serialization;
   using Fenlalio.CommonLibrary.Common;
   using Fenlalio.CommonLibrary.Entities;
-  using Fenlalio.CommonLibrary.Entities.Client;
   using Fenlalio.CommonLibrary.Serialization;
 
-  using Fenlalio.Translator.Services.Wrappers;
-  using AlneDex.BLTemplate.Services.Wrappers;
   using AlneDex.BLTemplate.Services.Contracts;
-  using Fenlalio.CommonLibrary.Services.Wrappers;
   
   using AlneDex.Entities.Marketplace;
   using AlneDex.Services.Community.Contracts;
@@ -20,132 +16,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
   using AlneDex.ReferenceData.Entities.Client;
 using Fenlalio.ReferenceData.Entities;
 
-    [Serializable()]
-    [BaseEntityMetaData(TypeCode = -962375916, XmlElementName = "AlneDex.ExternalIntegration.Entities.Connect.FinancialSettingsExternalIntegration")]
-    [GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-    public abstract class FinancialSettingsExternalIntegrationGenerated : Fenlalio.CommonLibrary.Entities.BaseExternalIntegrationEntity{
-        
-        public virtual Nullable<System.Boolean> DefinePaymentPlan {get; set;}
-        
-        public virtual Nullable<System.Boolean> AdvancePayments {get; set;}
-        
-        public virtual Nullable<System.Decimal> AdvancePaymentsPercentage {get; set;}
-        
-        public virtual Nullable<System.Boolean> AdvancePayIndependentProperty {get; set;}
-        
-        public virtual Nullable<System.Boolean> AdvancePayBankAccount {get; set;}
-        
-        public virtual Nullable<System.Boolean> AdvancePayOtherCheck {get; set;}
-        
-        public virtual System.String AdvancePayOtherDescription {get; set;}
-        
-        public virtual Nullable<System.Boolean> Warranties {get; set;}
-        
-        public virtual Nullable<System.Boolean> Seriousness {get; set;}
-        
-        public virtual Nullable<System.Boolean> SeriousnessPercentageCheck {get; set;}
-        
-        public virtual Nullable<System.Decimal> SeriousnessPercentage {get; set;}
-        
-        public virtual Nullable<System.Boolean> SeriousnessMinWagesCheck {get; set;}
-        
-        public virtual Nullable<System.Int64> SeriousnessMinWages {get; set;}
-        
-        public virtual Nullable<System.Boolean> Compliance {get; set;}
-        
-        public virtual Nullable<System.Boolean> ComplianceInvestment {get; set;}
-        
-        public virtual Nullable<System.Decimal> ComplianceInvestPercentage {get; set;}
-        
-        public virtual Nullable<System.DateTime> ComplianceInvestStartDate {get; set;}
-        
-        public virtual Nullable<System.DateTime> ComplianceInvestEndDate {get; set;}
-        
-        public virtual Nullable<System.Boolean> ComplianceRepayment {get; set;}
-        
-        public virtual Nullable<System.Decimal> ComplianceRepayPercentage {get; set;}
-        
-        public virtual Nullable<System.DateTime> ComplianceRepayStartDate {get; set;}
-        
-        public virtual Nullable<System.DateTime> ComplianceRepayEndDate {get; set;}
-        
-        public virtual Nullable<System.Boolean> ComplianceContract {get; set;}
-        
-        public virtual Nullable<System.Decimal> ComplianceContractPercentage {get; set;}
-        
-        public virtual Nullable<System.DateTime> ComplianceContractStartDate {get; set;}
-        
-        public virtual Nullable<System.DateTime> ComplianceContractEndDate {get; set;}
-        
-        public virtual Nullable<System.Boolean> ComplianceWages {get; set;}
-        
-        public virtual Nullable<System.Decimal> ComplianceWagesPercentage {get; set;}
-        
-        public virtual Nullable<System.DateTime> ComplianceWagesStartDate {get; set;}
-        
-        public virtual Nullable<System.DateTime> ComplianceWagesEndDate {get; set;}
-        
-        public virtual Nullable<System.Boolean> ComplianceWorksQuality {get; set;}
-        
-        public virtual Nullable<System.Decimal> ComplianceWorksPercentage {get; set;}
-        
-        public virtual Nullable<System.DateTime> ComplianceWorksStartDate {get; set;}
-        
-        public virtual Nullable<System.DateTime> ComplianceWorksEndDate {get; set;}
-        
-        public virtual Nullable<System.Boolean> ComplianceServiceQuality {get; set;}
-        
-        public virtual Nullable<System.Decimal> ComplianceServicePercentage {get; set;}
-        
-        public virtual Nullable<System.DateTime> ComplianceServiceStartDate {get; set;}
-        
-        public virtual Nullable<System.DateTime> ComplianceServiceEndDate {get; set;}
-        
-        public virtual Nullable<System.Boolean> ComplianceGoodsQuality {get; set;}
-        
-        public virtual Nullable<System.Decimal> ComplianceGoodsPercentage {get; set;}
-        
-        public virtual Nullable<System.DateTime> ComplianceGoodsStartDate {get; set;}
-        
-        public virtual Nullable<System.DateTime> ComplianceGoodsEndDate {get; set;}
-        
-        public virtual Nullable<System.Boolean> ComplianceOther {get; set;}
-        
-        public virtual System.String ComplianceOtherDescription {get; set;}
-        
-        public virtual Nullable<System.Decimal> ComplianceOtherPercentage {get; set;}
-        
-        public virtual Nullable<System.DateTime> ComplianceOtherStartDate {get; set;}
-        
-        public virtual Nullable<System.DateTime> ComplianceOtherEndDate {get; set;}
-        
-        public virtual Nullable<System.Boolean> CivilLiability {get; set;}
-        
-        public virtual Nullable<System.Boolean> CivilLiabilityValueCheck {get; set;}
-        
-        public virtual Nullable<System.Decimal> CivilLiabilityValue {get; set;}
-        
-        public virtual Nullable<System.Boolean> CivilLiabilityPercentageCheck {get; set;}
-        
-        public virtual Nullable<System.Decimal> CivilLiabilityPercentage {get; set;}
-        
-        public virtual Nullable<System.Boolean> CivilLiabilityMinWagesCheck {get; set;}
-        
-        public virtual Nullable<System.Int64> CivilLiabilityMinWages {get; set;}
-        
-        public virtual Nullable<System.Boolean> WarrantiesManagedbySupplier {get; set;}
-        
-        public virtual Nullable<System.Boolean> InvoicesRegisteredBySupplier {get; set;}
-        
-        public virtual Nullable<System.Boolean> RegistrationNedded {get; set;}
-        
-        public virtual Nullable<System.DateTime> DueDateToDeliverWarranties {get; set;}
-        
-        public virtual Nullable<System.DateTime> WarrantiesDeliveryDate {get; set;}
-        
-        public virtual Nullable<System.Boolean> AdvancePaymentsEditable {get; set;}
-        
-        public virtual Nullable<System.Boolean> ProofOfDeposit {get; set;}
+    public abstract partial class FinancialSettingsExternalIntegrationGenerated : Fenlalio.CommonLibrary.Entities.BaseExternalIntegrationEntity{
         
         public override bool AutoMergeIsPossible(Fenlalio.CommonLibrary.Entities.BaseExternalIntegrationEntity entity)
         {
@@ -609,10 +480,6 @@ using Fenlalio.ReferenceData.Entities;
         }
         
         public virtual void Validate()
-        {
-        }
-        
-        protected FinancialSettingsExternalIntegrationGenerated()
         {
         }
 

@@ -1,8 +1,6 @@
 using System;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Entities.Persistence;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Util;
 using Fenlalio.CommonLibrary.Common;
 using System.CodeDom.Compiler;
 using System.Linq.Expressions;
@@ -13,7 +11,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
     [System.Serializable()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
     [BaseEntityMetaData(TypeCode = -962375916, XmlElementName = "AlneDex.ExternalIntegration.Entities.Connect.FinancialSettingsExternalIntegration")]
-    public abstract class FinancialSettingsExternalIntegrationGenerated : BaseExternalIntegrationEntity
+    public abstract partial class FinancialSettingsExternalIntegrationGenerated : BaseExternalIntegrationEntity
     {
         #region Atributos
 

@@ -11,7 +11,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
     using Fenlalio.CommonLibrary.Serialization;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Context;
 
     using AlneDex.ExternalIntegration.Entities.Connect;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

@@ -7,10 +7,7 @@ using Fenlalio.CommonLibrary.Entities;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Serialization;
-using AlneDex.BLTemplate.Common;
 using AlneDex.BLTemplate.Entities;
-using Fenlalio.CommonLibrary.Tasks;
-using Fenlalio.Translator.Common;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Services.Implementation;
 

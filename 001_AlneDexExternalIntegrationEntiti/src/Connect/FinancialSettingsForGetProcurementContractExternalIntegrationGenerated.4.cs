@@ -8,15 +8,10 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 	using System.Globalization;
 
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Collections.Generic;	
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Mapping;
-	using Fenlalio.CommonLibrary.Mapping.Base;	
 	using System.Linq.Expressions;
-	using ExternalIntegration.Transversal.Common;
-	using ExternalIntegration.Transversal.ExternalIntegratorHelper;
 	using Fenlalio.CommonLibrary.Serialization;
 	using System.Xml;
     

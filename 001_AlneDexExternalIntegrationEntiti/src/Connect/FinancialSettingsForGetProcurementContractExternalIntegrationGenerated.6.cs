@@ -10,9 +10,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 {
 #pragma warning restore 162 
 
-	[Serializable]
-    [System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-    [BaseEntityMetaData(TypeCode=1691024969, XmlElementName="AlneDex.ExternalIntegration.Entities.Connect.FinancialSettingsForGetProcurementContractExternalIntegration" )]
     public abstract partial class FinancialSettingsForGetProcurementContractExternalIntegrationGenerated : BaseExternalIntegrationEntity
     {
         public override void SetFieldValue(string fieldName, string fieldValue)

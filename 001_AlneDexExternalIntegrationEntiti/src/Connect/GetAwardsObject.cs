@@ -1,7 +1,6 @@
 using System;
 
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.DataAccess;
 
 namespace AlneDex.ExternalIntegration.Entities.Connect
 {

@@ -5,7 +5,6 @@ using System.IO;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.DataAccess;
 using Fenlalio.CommonLibrary.Serialization;
 
 using System.Data.SqlClient;

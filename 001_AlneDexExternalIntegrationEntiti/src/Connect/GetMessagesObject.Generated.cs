@@ -10,7 +10,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 	using System.Linq;
 	
 	// Using Directives
-	using ExternalIntegration.InterfaceModule;
 	
 	#region Custom USings 
 	

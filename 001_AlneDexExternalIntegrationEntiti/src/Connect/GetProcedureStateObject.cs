@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Persistence;
 
 namespace AlneDex.ExternalIntegration.Entities.Connect
 {

@@ -5,14 +5,8 @@ using System.Data.SqlClient;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Persistence;
 using System.Xml;
 
-using Fenlalio.CommonLibrary.Transactional;
-using Fenlalio.CommonLibrary.Search;
-using Fenlalio.CommonLibrary.Model;
-using Fenlalio.CommonLibrary.UI;
-using Fenlalio.CommonLibrary.Entities.Persistent;
 
 namespace AlneDex.ExternalIntegration.Entities.Connect
 {

@@ -12,10 +12,7 @@ using System.IO;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Runtime.Serialization;
-using Fenlalio.CommonLibrary.Integration;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Common.Rules;
-using Fenlalio.CommonLibrary.Contracts.Rules;
 
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Entities.Marketplace;
@@ -24,10 +21,7 @@ using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.Communication.Dispatcher.Client;
-using Vortal.Translator.Services.Contracts;
-using ExternalIntegration.InterfaceModule.ExtTableModel;
 using AlneDex.ReferenceData.Entities.Client;
-using Vortal.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 namespace AlneDex.ExternalIntegration.Entities.Connect

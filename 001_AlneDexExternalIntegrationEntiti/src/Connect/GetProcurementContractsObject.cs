@@ -1,10 +1,8 @@
 using System;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Integration;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Serialization;
 using AlneDex.Entities.Marketplace;
-using Fenlalio.CommonLibrary.Contracts.Rules;
 using AlneDex.ExternalIntegration.Entities.Connect;
 
 namespace AlneDex.ExternalIntegration.Entities.Connect

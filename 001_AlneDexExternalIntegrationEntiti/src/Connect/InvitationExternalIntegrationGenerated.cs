@@ -6,7 +6,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
     using System.Collections.Generic;
     using System.CodeDom.Compiler;
     using Fenlalio.CommonLibrary.Services;
-    using Fenlalio.CommonLibrary.Validator;
     using Fenlalio.CommonLibrary.Serialization;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Services.Implementation;

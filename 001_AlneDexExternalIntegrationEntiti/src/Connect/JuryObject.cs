@@ -1,6 +1,4 @@
 using System;
-using ExternalIntegration.ExternalIntegratorHelper;
-using ExternalIntegration.InterfaceModule;
 using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;

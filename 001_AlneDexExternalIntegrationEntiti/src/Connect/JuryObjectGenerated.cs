@@ -5,9 +5,6 @@ using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Serialization;
-using ExternalIntegration.IntegratorAgent;
-using ExternalIntegration.ExternalIntegratorHelper;
-using ExternalIntegration.InterfaceModule;
 
 namespace AlneDex.ExternalIntegration.Entities.Connect
 {

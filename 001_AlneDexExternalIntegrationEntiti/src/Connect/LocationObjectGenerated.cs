@@ -12,16 +12,10 @@ using System.Xml.Schema;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 
-using Fenlalio.CommonLibrary.Util;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Persistence;
-using Fenlalio.CommonLibrary.Persistence.RelationalDatabase;
-using Fenlalio.CommonLibrary.Persistence.RelationalDatabase.Persistence_1;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Web;
-using Fenlalio.CommonLibrary.Entities.Query;
 
 
 using AlneDex.ExternalIntegration.Entities.Connect;

@@ -6,7 +6,6 @@ using System.Xml;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Serialization;
 using System.Globalization;
-using Fenlalio.CommonLibrary.Common.Debugging;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using System.CodeDom.Compiler;

@@ -2,7 +2,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 {
 	using Fenlalio.CommonLibrary.Entities;
 	using System;
-	using Fenlalio.CommonLibrary.Manager;
 	using Fenlalio.CommonLibrary.Serialization;
 	using System.Collections.Generic;
 	using System.Xml;

@@ -3,7 +3,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
     using System;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Criteria;
     using Fenlalio.CommonLibrary.Entities;
     using System.CodeDom.Compiler;
     using System.Transactions;
@@ -11,10 +10,8 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.Serialization;
     using Fenlalio.CommonLibrary.Services;
-    using Fenlalio.CommonLibrary.Services.Notifications;
     using Fenlalio.CommonLibrary.Caching;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Utils.Json;
     using Newtonsoft.Json;
 
     [System.Serializable()]

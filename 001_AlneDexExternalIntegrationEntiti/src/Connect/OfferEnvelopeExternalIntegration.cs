@@ -13,19 +13,10 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
     using System.Xml.Serialization;
     using System.Runtime.Serialization.Formatters.Binary;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Utils;
-    using Fenlalio.CommonLibrary.Cache;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Data;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Entities.SerializableSchema;
-    using Fenlalio.CommonLibrary.Files;
-    using Fenlalio.CommonLibrary.Logging;
     using Fenlalio.CommonLibrary.Serialization;
-    using Fenlalio.CommonLibrary.Sql;
-    using Fenlalio.CommonLibrary.Sql.Query;
-    using Fenlalio.CommonLibrary.Sql.StoreProcedure;
-    using Fenlalio.CommonLibrary.DefaultTypes;
     
     #endregion
 

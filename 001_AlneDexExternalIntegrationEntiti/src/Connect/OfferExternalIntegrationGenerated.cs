@@ -8,14 +8,12 @@ using System.Linq;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.BooleanExpression;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
-using ExternalIntegration.Entity.ModelBridge;
 using AlneDex.ExternalIntegration.Entities.Connect;
 
 

@@ -9,7 +9,6 @@ using System.Globalization;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Serialization;
-using ExternalIntegration.IntegratorAgent;
 namespace AlneDex.ExternalIntegration.Entities.Connect
 {
 	/// <summary>

@@ -6,13 +6,7 @@ using System.IO;
 using System.Xml;
 using Fenlalio.CommonLibrary.Serialization;
 using System.CodeDom.Compiler;
-using Fenlalio.CommonLibrary.Persistence.Operations;
-using ExternalIntegration.InterfaceModule.Common;
-using ExternalIntegration.ExternalIntegratorHelper;
-using ExternalIntegration.IntegratorAgent.Core;
-using ExternalIntegration.IntegratorAgent.Core.AgentDatabase;
 using System.Transactions;
-using AlneDex.ExternalIntegration.Entities.Logic;
 
 namespace AlneDex.ExternalIntegration.Entities.Connect
 {

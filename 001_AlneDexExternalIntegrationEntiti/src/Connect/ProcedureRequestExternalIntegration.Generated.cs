@@ -6,8 +6,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Localization;
-using Fenlalio.CommonLibrary.Localization.Culture;
 using System.Transactions;
 using System.CodeDom.Compiler;
 using AlneDex.ExternalIntegration.Entities;

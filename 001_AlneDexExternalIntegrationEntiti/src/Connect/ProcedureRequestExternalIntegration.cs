@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Exceptions;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Entities.Marketplace;
 

@@ -11,8 +11,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-	using Fenlalio.CommonLibrary.Persistence;
-	using Fenlalio.CommonLibrary.Persistence.Criterias;
 	using Fenlalio.CommonLibrary.Serialization;
 	using AlneDex.Entities.Marketplace;
 	using System.Collections.Generic;

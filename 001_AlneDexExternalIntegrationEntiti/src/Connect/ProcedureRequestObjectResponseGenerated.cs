@@ -9,8 +9,6 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.IExecutionContext;
-using Fenlalio.CommonLibrary.LinqTranslator;
 using Fenlalio.CommonLibrary.Serialization;
 
 

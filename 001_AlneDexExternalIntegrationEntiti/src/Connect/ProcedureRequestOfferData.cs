@@ -1,11 +1,9 @@
 using System;
 using System.Data.Common;
-using Fenlalio.CommonLibrary.Database;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
 using System.Security.Cryptography;
-using Fenlalio.CommonLibrary.Transactions;
 
 namespace AlneDex.ExternalIntegration.Entities.Connect
 {

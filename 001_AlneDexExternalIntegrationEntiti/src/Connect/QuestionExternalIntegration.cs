@@ -4,9 +4,6 @@ using System.Xml.Serialization;
 
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Data.Transactions;
-using Fenlalio.CommonLibrary.Base;
-using Fenlalio.CommonLibrary.States;
 
 namespace AlneDex.ExternalIntegration.Entities.Connect
 {

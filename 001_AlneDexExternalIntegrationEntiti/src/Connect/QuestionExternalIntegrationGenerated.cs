@@ -4,12 +4,8 @@ using System.IO;
 using System.Xml;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Assertions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.DAL;
 using Fenlalio.CommonLibrary.Entities.Indexing;
-using Fenlalio.CommonLibrary.Entities.MetaData;
-using Fenlalio.CommonLibrary.Entities.MetaData.Serialization;
 using Fenlalio.CommonLibrary.Serialization;
 
 using AlneDex.ExternalIntegration.Entities;

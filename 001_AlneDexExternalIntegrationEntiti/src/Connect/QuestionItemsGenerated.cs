@@ -11,9 +11,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Data.Transactions;
-using Fenlalio.CommonLibrary.Base;
-using Fenlalio.CommonLibrary.States;
 namespace AlneDex.ExternalIntegration.Entities.Connect
 {
 	#region QuestionItemsGenerated

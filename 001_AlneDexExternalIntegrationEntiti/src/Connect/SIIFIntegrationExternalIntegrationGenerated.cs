@@ -10,12 +10,8 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
 	using System.Transactions;
 		
 	using ExternalIntegration.Entities;
-	using ExternalIntegration.Generated;
-	using ExternalIntegration.Helpers;
-	using ExternalIntegration.IntegrationModule;
 	
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Entities.Util;
 	using Fenlalio.CommonLibrary.Data;
 	using Fenlalio.CommonLibrary.Serialization;
 	using ExecutionContext = Fenlalio.CommonLibrary.Context.ExecutionContext;

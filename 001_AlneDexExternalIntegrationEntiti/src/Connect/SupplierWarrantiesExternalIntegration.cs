@@ -1,7 +1,5 @@
 using System;
 using AlneDex.ExternalIntegration.Entities.Connect;
-using ExternalIntegration.InterfaceModule.Reporter.Entities;
-using AlneDex.Entities.Connect.Supplier;
 using AlneDex.Entities.Community;
 using AlneDex.Entities.Marketplace;
 

@@ -17,19 +17,10 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.BaseTypes;
 using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Serialization;
-using Fenlalio.CommonLibrary.EntitiesBase.PetaPoco.Core;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Entities.Marketplace;
-using AlneDex.ExternalIntegration.GenericInterfaceModule.Out.Connect;
-using AlneDex.ExternalIntegration.IntegratorAgent.Out.Connect;
-using AlneDex.ExternalIntegration.InterfaceModule;
-using AlneDex.ExternalIntegration.InterfaceModule.Connect;
-using AlneDex.ExternalIntegration.IntegratorAgent.Out;
 
 namespace AlneDex.ExternalIntegration.Entities.Connect
 {

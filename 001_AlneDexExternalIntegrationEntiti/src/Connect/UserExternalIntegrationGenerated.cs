@@ -10,8 +10,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using ExternalIntegration.InterfaceModule.Entities;
-using ExternalIntegration.IntegratorAgent;
 namespace AlneDex.ExternalIntegration.Entities.Connect
 {
     /// <summary>

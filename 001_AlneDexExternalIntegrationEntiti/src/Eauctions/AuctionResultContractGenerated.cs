@@ -8,7 +8,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Utils;
 using System.IO;
 using Fenlalio.CommonLibrary.Collections;
 

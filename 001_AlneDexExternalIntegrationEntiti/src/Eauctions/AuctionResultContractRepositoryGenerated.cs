@@ -1,9 +1,6 @@
 using System;
 using System.Data;
 using System.Data.Common;
-using Fenlalio.CommonLibrary.Common.ExceptionHandling;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Common.ExceptionHandling.BLE;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.ExternalIntegration.Entities.Eauctions

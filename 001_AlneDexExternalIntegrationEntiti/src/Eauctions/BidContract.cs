@@ -1,10 +1,7 @@
 using System.Data.Common;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Delegates;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Enumerations;
-using Fenlalio.CommonLibrary.Queries;
 using Fenlalio.CommonLibrary.Serialization;
 
 

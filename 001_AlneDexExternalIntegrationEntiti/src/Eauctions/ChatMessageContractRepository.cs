@@ -2,10 +2,7 @@ using System.Data.Common;
 using System.Security.Cryptography;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Types;
 
 using AlneDex.ExternalIntegration.Entities.Eauctions;
 

@@ -8,10 +8,7 @@ using System.Security.Cryptography;
 using System.Transactions;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Types;
 
 using AlneDex.ExternalIntegration.Entities.Eauctions;
 

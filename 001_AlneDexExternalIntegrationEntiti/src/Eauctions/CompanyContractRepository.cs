@@ -4,10 +4,7 @@ using System.Security.Cryptography;
 using System.Transactions;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Types;
-using Fenlalio.CommonLibrary.Logging;
 
 using AlneDex.ExternalIntegration.Entities.Eauctions;
 

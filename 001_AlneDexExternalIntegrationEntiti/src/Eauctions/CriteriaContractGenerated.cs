@@ -9,16 +9,11 @@ using System.CodeDom.Compiler;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Util;
-using Fenlalio.CommonLibrary.Search;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.ORM;
-using Fenlalio.CommonLibrary.ORM.Auditing;
 using System.Transactions;
 
 using DataColumn = Fenlalio.CommonLibrary.Entities.DataColumn;
 using System.Linq;
-using Fenlalio.CommonLibrary.Logging;
 using System.Globalization;
 
 

@@ -1,15 +1,11 @@
 using System;
 using System.Data.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Security;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.ExternalIntegration.Entities.Eauctions;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities;
 using System.CodeDom.Compiler;
 using System.Runtime;
-using Fenlalio.CommonLibrary.Misc;
 using System.Linq.Expressions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using AlneDex.ExternalIntegration.Entities.Exceptions;
 using Fenlalio.CommonLibrary.Serialization;
 
 

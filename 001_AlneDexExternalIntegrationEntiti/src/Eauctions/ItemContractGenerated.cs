@@ -1,19 +1,15 @@
 using System;
 using System.Data.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Security;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.ExternalIntegration.Entities.Eauctions;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities;
 using System.IO;
 using System.Xml;
 using System.CodeDom.Compiler;
 using System.Linq;
 using System.Runtime;
-using Fenlalio.CommonLibrary.Misc;
 using System.Linq.Expressions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using AlneDex.ExternalIntegration.Entities.Exceptions;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 

@@ -1,11 +1,8 @@
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.Security;
 using AlneDex.ExternalIntegration.Entities.Eauctions;
 using System.CodeDom.Compiler;
-using Fenlalio.CommonLibrary.Misc;
 
 namespace AlneDex.ExternalIntegration.Entities.Eauctions
 {

@@ -2,7 +2,6 @@ using System;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Interfaces;
 using System.Xml;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Serialization;
@@ -13,7 +12,6 @@ using System.CodeDom.Compiler;
 
 
 
-using Fenlalio.CommonLibrary.SystemLogging.Entities;
 
 namespace AlneDex.ExternalIntegration.Entities.Eauctions
 {

@@ -3,12 +3,10 @@ using System.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
 using System.Data.Common;
-using Fenlalio.CommonLibrary.SystemLogging.Logging;
 using System.CodeDom.Compiler;
 
 
 
-using Fenlalio.CommonLibrary.SystemLogging.Entities;
 
 namespace AlneDex.ExternalIntegration.Entities.Eauctions
 {

@@ -3,9 +3,7 @@ using Fenlalio.CommonLibrary.Entities;
 using System.Data.Common;
 using System.Data;
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Tools;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.Entities.Search;
 
 namespace AlneDex.ExternalIntegration.Entities.Eauctions {
 	#region ResultContractRepository

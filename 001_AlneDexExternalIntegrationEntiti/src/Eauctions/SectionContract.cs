@@ -2,7 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Utils;
 using System.Transactions;
 
 namespace AlneDex.ExternalIntegration.Entities.Eauctions

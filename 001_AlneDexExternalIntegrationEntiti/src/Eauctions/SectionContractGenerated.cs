@@ -1,7 +1,6 @@
 using System.Data.Common;
 using System.Xml;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Utils;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -9,9 +8,7 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Serialization;
 using System.CodeDom.Compiler;
-using Fenlalio.CommonLibrary.Entities.Attributes;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Contracts;
 
 namespace AlneDex.ExternalIntegration.Entities.Eauctions
 {

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.EntityCache;
 
 namespace AlneDex.ExternalIntegration.Entities.Eauctions
 {

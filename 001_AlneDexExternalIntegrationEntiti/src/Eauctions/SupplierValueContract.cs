@@ -5,7 +5,6 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Data;
     using Fenlalio.CommonLibrary.Exceptions;
-	using Fenlalio.CommonLibrary.Security;
 	using Fenlalio.CommonLibrary.Entities;
     
 	/// <summary>

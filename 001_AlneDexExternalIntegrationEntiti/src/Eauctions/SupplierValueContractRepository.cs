@@ -1,9 +1,7 @@
 namespace AlneDex.ExternalIntegration.Entities.Eauctions
 {
     using Fenlalio.CommonLibrary.Data;
-    using Fenlalio.CommonLibrary.DBTypes;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Security;
 	/// <summary>
     /// Class <code>SupplierValueContractRepository</code> extends/implements <code>SupplierValueContractRepositoryGenerated</code>
     /// and provides repository methods for type: <code>SupplierValueContract</code>

@@ -15,10 +15,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-	using Fenlalio.CommonLibrary.EntitiesBase.Metadata;
-	using Fenlalio.CommonLibrary.Monitor;
 	using Fenlalio.CommonLibrary.Serialization;
-	using Fenlalio.CommonLibrary.Entities.SqlSrv;
 
 		
 

@@ -8,7 +8,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Guard;
 using Fenlalio.CommonLibrary.Serialization;
 using System.Security.Cryptography;
 

@@ -6,7 +6,6 @@ using System.Data.Common;
 using System.Xml.Serialization;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Guard;
 using Fenlalio.CommonLibrary.Serialization;
 using System.Security.Cryptography;
 

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.PersistencyLibrary;
 using System.Data.Common;
 
 namespace AlneDex.ExternalIntegration.Entities.Eauctionsds

@@ -4,10 +4,8 @@ using System.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Entities.Queries;
 using inj=Fenlalio.CommonLibrary.Injections;
 using System.CodeDom.Compiler;
-using Fenlalio.CommonLibrary.EntityExtensions;
 
 namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 {

@@ -1,15 +1,7 @@
 using System;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.AttributeBase;
 using System.Data.Common;
-using Fenlalio.CommonLibrary.Entities.Search;
-using Fenlalio.CommonLibrary.Entities.XmlEntities;
-using Fenlalio.CommonLibrary.Reports.Document;
-using AlneDex.BLTemplate.BusinessLogic.StateMachines;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.DynamicProperties;
-using Fenlalio.CommonLibrary.Services.Base;
-using Fenlalio.CommonLibrary.Entities.Tests;
 
 namespace AlneDex.ExternalIntegration.Entities.Eauctionsds {
   /// <summary>

@@ -3,16 +3,8 @@ using System.Data;
 using System.Data.Common;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.AttributeBase;
-using Fenlalio.CommonLibrary.Entities.Search;
-using Fenlalio.CommonLibrary.Entities.XmlEntities;
 
-using Fenlalio.CommonLibrary.Reports.Document;
-using AlneDex.BLTemplate.BusinessLogic.StateMachines;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.DynamicProperties;
-using Fenlalio.CommonLibrary.Services.Base;
-using Fenlalio.CommonLibrary.Entities.Tests;
 
 namespace AlneDex.ExternalIntegration.Entities.Eauctionsds 
 {

@@ -6,16 +6,9 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.MetaData;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Logic.BaseTypes;
-using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.CustomNonProxiedServicesClient;
-using Fenlalio.CommonLibrary.Entities.Localizable;
-using Fenlalio.CommonLibrary.Extensions.ParameterValidation;
-using Fenlalio.CommonLibrary.Logic.BaseTypes.Validation;
 
 namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 {

@@ -2,10 +2,7 @@ using System;
 using System.Configuration;
 using System.IdentityModel.Tokens;
 using System.Security.Cryptography.X509Certificates;
-using Microsoft.IdentityModel.Claims;
-using Microsoft.IdentityModel.SecurityTokenService;
 using Microsoft.IdentityModel.Tokens;
-using Microsoft.IdentityModel.Protocols.WSTrust;
 
 namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 {

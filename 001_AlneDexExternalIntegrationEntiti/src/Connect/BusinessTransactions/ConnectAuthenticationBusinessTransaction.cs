@@ -5,7 +5,6 @@ using AlneDex.Entities.Marketplace;
 using AlneDex.Entities.Marketplace.ExternalIntegration;
 using AlneDex.ExternalIntegration.Entities.Connect.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Cryptography;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 

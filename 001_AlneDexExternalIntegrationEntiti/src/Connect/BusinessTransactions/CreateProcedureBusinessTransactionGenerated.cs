@@ -2,7 +2,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect.BusinessTransactions
 {
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Exceptions;
-    using global::ExternalIntegration.IntegratorAgent;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     

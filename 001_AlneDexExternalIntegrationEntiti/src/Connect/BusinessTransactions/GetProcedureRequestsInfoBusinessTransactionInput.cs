@@ -3,10 +3,8 @@ namespace AlneDex.ExternalIntegration.Entities.Connect.BusinessTransactions
 	using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Collections.Interfaces;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 	using Fenlalio.CommonLibrary.Services;
-    using Fenlalio.CommonLibrary.Services.Query;
 	
 
 	#region GetProcedureRequestsInfoBusinessTransactionInput

@@ -6,8 +6,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect.BusinessTransactions
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.SOA;
-    using global::ExternalIntegration.InterfaceModule;
-    using global::ExternalIntegration.IntegratorAgent;
 
     #region Generated
 

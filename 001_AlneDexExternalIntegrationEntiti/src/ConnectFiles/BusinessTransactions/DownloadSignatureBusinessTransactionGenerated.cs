@@ -6,17 +6,10 @@ using AlneDex.ExternalIntegration.Entities.Connect.BusinessTransactions;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Database;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.SOA;
-using ExternalIntegration.ExternalIntegratorHelper;
-using ExternalIntegration.InterfaceModule;
-using ExternalIntegration.IntegratorAgent;
 using AlneDex.Entities.Marketplace.ExternalIntegration;
-using AlneDex.Services.Community.Contracts.Procurement.DataContracts.ExternalIntegration;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Catalog;
-using AlneDex.Services.Marketplace.Contracts.Messages;
 
 namespace AlneDex.ExternalIntegration.Entities.ConnectFiles.BusinessTransactions
 {

@@ -1,10 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessEvents;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessBase;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.ExternalIntegration.Entities.Connect;
-using ExternalIntegration.InterfaceModule;
 using System.Text;
 
 namespace AlneDex.ExternalIntegration.Entities.ConnectFiles.BusinessTransactions

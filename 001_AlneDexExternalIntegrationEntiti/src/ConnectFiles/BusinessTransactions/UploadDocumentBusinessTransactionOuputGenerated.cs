@@ -1,7 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessEvents;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessBase;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
 

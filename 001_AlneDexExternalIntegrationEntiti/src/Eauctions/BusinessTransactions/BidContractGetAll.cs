@@ -1,30 +1,13 @@
 using System;
-using Fenlalio.CommonLibrary.EntitiesBase.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.Navigation;
 using System.Data.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.RelationalDatabase;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Files;
-using Fenlalio.CommonLibrary.Common.NotificationHandler;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using AlneDex.Services.Community.Contracts.Model.Generated;
-using AlneDex.Entities.Marketplace.Generated;
-using AlneDex.Services.Marketplace.Contracts.BusinessTransactions.Generated;
-using ExternalIntegration.IntegratorAgent.Controller;
-using AlneDex.Services.Marketplace.Contracts.Model.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.Model;
-using AlneDex.BLTemplate.Services.Contracts.BusinessTransactions.Generated;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.Entities.Generated;
 using AlneDex.Entities;
 using AlneDex.ExternalIntegration.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.LogHandler;
-using Fenlalio.CommonLibrary.Lib;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Vortal.Translator.Services.Contracts.BusinessTransactions.Generated;
-using Fenlalio.CommonLibrary.MessageBus;
 
 namespace AlneDex.ExternalIntegration.Entities.Eauctions.BusinessTransactions
 {

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using ExternalIntegration.ExternalIntegratorHelper.Eauctions;
 
 namespace AlneDex.ExternalIntegration.Entities.Eauctions.BusinessTransactions
 {

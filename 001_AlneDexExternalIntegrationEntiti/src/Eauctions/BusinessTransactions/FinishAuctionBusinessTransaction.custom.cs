@@ -3,18 +3,8 @@ using System.Linq;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesOperation;
-using Fenlalio.CommonLibrary.EntitiesAccessPlugIn;
-using Fenlalio.CommonLibrary.DataAccessPlugIn;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Person;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Transformation;
-using Fenlalio.CommonLibrary.BusinessLogic;
-using Fenlalio.CommonLibrary.SOA.CM;
-using Fenlalio.CommonLibrary.EntitiesAccess;
-using Fenlalio.CommonLibrary.SOA.EH;
-using AlneDex.ExternalIntegration.Entities.Eauctions.DataContracts;
 using AlneDex.ExternalIntegration.Entities;
 using AlneDex.ExternalIntegration.Entities.Eauctions.BusinessTransactions;
 

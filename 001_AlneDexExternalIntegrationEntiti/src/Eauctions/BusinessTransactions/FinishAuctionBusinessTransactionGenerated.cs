@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using ExternalIntegration.ExternalIntegratorHelper.Eauctions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace AlneDex.ExternalIntegration.Entities.Eauctions.BusinessTransactions

@@ -1,10 +1,8 @@
 using AlneDex.ExternalIntegration.Entities.Eauctions;
-using AlneDex.ExternalIntegration.Entities.Eauctions.Interfaces;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
-using Fenlalio.CommonLibrary.BusinessTransactions.Info;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
 

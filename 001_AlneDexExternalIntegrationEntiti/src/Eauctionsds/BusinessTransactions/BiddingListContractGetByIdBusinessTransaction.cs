@@ -2,7 +2,6 @@ using AlneDex.ExternalIntegration.Entities.Eauctionsds;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.EntitiesBase.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using static Fenlalio.CommonLibrary.EntitiesBase.Helpers.OperationHelper;
 

@@ -1,20 +1,8 @@
-using Fenlalio.CommonLibrary.Security.Logon.HandlerExecuters;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Audit;
-using Fenlalio.CommonLibrary.Audit.Extensions;
-using Fenlalio.CommonLibrary.Security.Logon;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.Info;
-using Fenlalio.CommonLibrary.CacheObject;
-using Fenlalio.CommonLibrary.EntitiesBase.Extensions;
-using Fenlalio.CommonLibrary.EntitiesBase.DataLibrary;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.ExternalIntegration.Entities.Entries;
-using AlneDex.ExternalIntegration.Entities.Entries.Json;
-using AlneDex.ExternalIntegration.Entities.Proxies;
 
 namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
 {

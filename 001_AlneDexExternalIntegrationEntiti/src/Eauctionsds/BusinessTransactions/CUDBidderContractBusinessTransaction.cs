@@ -1,17 +1,12 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.NamedEntities;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Multilingual;
-using Fenlalio.CommonLibrary.EntitiesBase.Services;
 using System.Security.Cryptography;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.GenericValues;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.ExternalIntegration.Entities.Eauctionsds;
 using AlneDex.ExternalIntegration.Entities;
 using AlneDex.ExternalIntegration.Entities;
-using AlneDex.ExternalIntegration.Entities.Abstract;
 using AlneDex.ExternalIntegration.Entities;
 using AlneDex.ExternalIntegration.Entities;
 using AlneDex.ExternalIntegration.Entities;

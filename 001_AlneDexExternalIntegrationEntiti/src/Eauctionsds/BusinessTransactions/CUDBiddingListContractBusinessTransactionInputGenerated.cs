@@ -1,6 +1,5 @@
 namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
 {
-    using AlneDex.ExternalIntegration.Contracts.Eauctionsds.Entities;
     using Fenlalio.CommonLibrary.Collections;
     
     /// <summary>

@@ -2,12 +2,9 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
 {
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.BusinessTransactions.Exceptions;
-    using Fenlalio.CommonLibrary.BusinessTransactions.Fulfilment;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Services;
-    using AlneDex.ExternalIntegration.Contracts.Eauctionsds.Entities;
 
     /// <summary>
     /// Creates, updates and deletes BiddingQuantitativeItemsContract records in a single save.

@@ -1,7 +1,6 @@
 namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
 {
     using Fenlalio.CommonLibrary.Collections;
-    using AlneDex.ExternalIntegration.Contracts.Eauctionsds.Entities;
 
     /// <summary>
     /// Each list may be null or empty; the matching operation is then skipped.

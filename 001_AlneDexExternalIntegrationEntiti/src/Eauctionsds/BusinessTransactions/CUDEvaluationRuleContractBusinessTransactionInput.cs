@@ -1,7 +1,6 @@
 namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
 {
     using Fenlalio.CommonLibrary.Collections;
-    using AlneDex.ExternalIntegration.Contracts.Eauctionsds.Entities;
 
     /// <summary>
     /// Adds nothing. The create, update and delete lists are in the generated base.

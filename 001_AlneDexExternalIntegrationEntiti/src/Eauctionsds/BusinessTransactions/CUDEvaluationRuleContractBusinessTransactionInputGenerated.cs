@@ -1,7 +1,6 @@
 namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
 {
     using Fenlalio.CommonLibrary.Collections;
-    using AlneDex.ExternalIntegration.Contracts.Eauctionsds.Entities;
 
     /// <summary>
     /// Each list may be null or empty; that operation is then skipped.

@@ -4,12 +4,9 @@ using System.Linq;
 using System.Text;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Logging;
-using Microsoft.IdentityModel.Claims;
-using Microsoft.IdentityModel.Protocols.WSTrust;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Notifications;
 using TS = System.Transactions;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Entities.Marketplace.ProcedureProfile;
@@ -18,11 +15,9 @@ using System.Net;
 using System.IO;
 using System.Configuration;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using Fenlalio.Marketplace.Eauctionsds.BusinessTransactions.Events;
 using AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions.Events;
 using Newtonsoft.Json;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
-using Fenlalio.css.Common;
 
 namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
 {

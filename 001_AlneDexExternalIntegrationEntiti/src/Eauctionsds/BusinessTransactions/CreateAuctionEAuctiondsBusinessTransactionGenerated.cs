@@ -1,9 +1,7 @@
 #region
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
 using AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions.Events;
-using Fenlalio.CommonLibrary.Entities.Common.Extensions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 #endregion

@@ -1,18 +1,13 @@
 using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.NamedEntities;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Multilingual;
-using Fenlalio.CommonLibrary.EntitiesBase.Services;
 using System.Security.Cryptography;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.GenericValues;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.ExternalIntegration.Entities.Eauctionsds;
 using AlneDex.ExternalIntegration.Entities;
 using AlneDex.ExternalIntegration.Entities;
-using AlneDex.ExternalIntegration.Entities.Abstract;
 using AlneDex.ExternalIntegration.Entities;
 using AlneDex.ExternalIntegration.Entities;
 using AlneDex.ExternalIntegration.Entities;
@@ -23,10 +18,7 @@ using System.Xml.Serialization;
 using System.Xml;
 using System.Xml.XPath;
 using System.Xml.Schema;
-using Fenlalio.CommonLibrary.EntitiesBase.Dynamic.DataMining.Search;
-using AlneDex.ExternalIntegration.Entities.Generic;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Common.Utils;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
 {

@@ -2,9 +2,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Processing;
-using Fenlalio.CommonLibrary.BusinessTransactions.Credits;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities;
 
 namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
 {

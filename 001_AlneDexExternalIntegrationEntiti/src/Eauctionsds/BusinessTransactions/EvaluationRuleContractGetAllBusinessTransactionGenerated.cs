@@ -4,8 +4,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Processing;
-using Fenlalio.CommonLibrary.BusinessTransactions.Credits;
 
 namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
 {

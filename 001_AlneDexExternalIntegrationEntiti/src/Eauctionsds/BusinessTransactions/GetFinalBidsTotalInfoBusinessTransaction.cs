@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.SOAMessaging;
-using Fenlalio.CommonLibrary.Entities.DistributedDB;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Transactions;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Entities.Common;
 using AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions;
@@ -14,15 +11,11 @@ using Fenlalio.CommonLibrary.Common;
 using Newtonsoft.Json;
 using System.Net;
 using System.IO;
-using AlneDex.ProcurementProcedureProfile.Engine.Entities.EAuction;
-using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts.Generated.ProcurementChainProcessing;
-using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts.Generated.GenerateAwardProcessing;
 using AlneDex.Entities.Marketplace.Eauctions;
 using static AlneDex.Entities.Marketplace.Helpers.EAuctionHelper;
 using System.Configuration;
 using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.Entities.Marketplace.Helpers;
-using AlneDex.BLTemplate.Services.Contracts.Eauctions;
 
 namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
 {

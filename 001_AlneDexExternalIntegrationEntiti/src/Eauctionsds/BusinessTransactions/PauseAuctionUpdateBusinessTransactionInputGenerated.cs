@@ -2,17 +2,13 @@ using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.SOAMessaging;
-using Fenlalio.CommonLibrary.Entities.DistributedDB;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Transactions;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions.Events;
 using AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.Core.Translations;
 using Fenlalio.CommonLibrary.Helpers;
 
 
