@@ -9,7 +9,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
     using Fenlalio.ReferenceData.Entities;
     using AlneDex.ReferenceData.Entities.Client;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using AlneDex.Services.Marketplace.Implementation;
     using AlneDex.ProcurementProcedureProfile.Engine.Entities;
     using Newtonsoft.Json;
     using System;

@@ -70,7 +70,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			{
 
 				reader.Read();
-				this.BaseState = (AlneDex.BLTemplate.Entities.Contract.Enums.ObjectStatesEnum)System.Enum.Parse(typeof(AlneDex.BLTemplate.Entities.Contract.Enums.ObjectStatesEnum), reader.Value);			
+				this.BaseState = (ObjectStatesEnum)System.Enum.Parse(typeof(ObjectStatesEnum), reader.Value);			
 				reader.Read();
 			}
 			else if (string.Equals(fieldName, "BreakableContract"))
@@ -328,7 +328,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			{
 
 				reader.Read();
-				this.DurationType = (AlneDex.BLTemplate.Entities.SupportedDataTypes.DurationTypeLovEnum)System.Enum.Parse(typeof(AlneDex.BLTemplate.Entities.SupportedDataTypes.DurationTypeLovEnum), reader.Value);			
+				this.DurationType = (DurationTypeLovEnum)System.Enum.Parse(typeof(DurationTypeLovEnum), reader.Value);			
 				reader.Read();
 			}
 			else if (string.Equals(fieldName, "EProcurementProfile"))

@@ -7,9 +7,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 	/// <summary>
 	/// 	Contract State Object.
 	/// </summary>
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	[global::Fenlalio.CommonLibrary.Entities.BaseEntityMetaDataAttribute(TypeCode=-638228377,XmlElementName="AlneDex.ExternalIntegration.Entities.Connect.ContractStateObject")]
-	[Serializable()]
 	public abstract partial class ContractStateObjectGenerated : global::Fenlalio.CommonLibrary.Entities.BaseExternalIntegrationEntity
 	{
 		#region Constants

@@ -578,7 +578,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			// hold a non-null CustomList: another list type throws InvalidCastException, and a
 			// null collection throws in foreach. An empty list simply marks nothing. The deep flag
 			// is passed to each child unchanged.
-			foreach (var child in (Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.ExternalIntegration.Entities.LocationObject>)this.AdditionalContractLocations)
+			foreach (var child in (Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.ExternalIntegration.Entities.Connect.LocationObject>)this.AdditionalContractLocations)
 			{
 				child.MarkNew(deep);
 			}

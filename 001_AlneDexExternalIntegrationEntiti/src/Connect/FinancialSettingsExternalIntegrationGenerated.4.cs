@@ -9,9 +9,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
     using Fenlalio.CommonLibrary.Services.Contracts;
     
     
-    [Serializable()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-    [BaseEntityMetaData(TypeCode= -962375916, XmlElementName= "AlneDex.ExternalIntegration.Entities.Connect.FinancialSettingsExternalIntegration")]
     public abstract partial class FinancialSettingsExternalIntegrationGenerated : BaseExternalIntegrationEntity
     {
 

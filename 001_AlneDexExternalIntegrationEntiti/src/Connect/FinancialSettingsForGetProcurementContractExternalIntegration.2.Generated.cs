@@ -24,9 +24,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
     /// <summary>
     /// Class that represents Entity FinancialSettingsForGetProcurementContractExternalIntegration type.
     /// </summary>
-    [BaseEntityMetaData(TypeCode = 1691024969, XmlElementName = "AlneDex.ExternalIntegration.Entities.Connect.FinancialSettingsForGetProcurementContractExternalIntegration")]
-    [GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-    [Serializable]
     public abstract partial class FinancialSettingsForGetProcurementContractExternalIntegrationGenerated : BaseExternalIntegrationEntity
     {
         #region Generated

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Serialization;
-using AlneDex.BLTemplate.Entities;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Services.Implementation;
 

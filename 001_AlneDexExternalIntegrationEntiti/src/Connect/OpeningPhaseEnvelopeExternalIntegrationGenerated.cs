@@ -1,5 +1,5 @@
-using System.Collections;using System.Collections.Generic;    using System.Data;    using System.Configuration;    using System.Reflection;    using System.Xml;    using System.Transactions;using Fenlalio.CommonLibrary.Entities;using Fenlalio.CommonLibrary.Entities.InterfaceObjectSerialization;using Fenlalio.CommonLibrary.Exceptions;using Fenlalio.CommonLibrary.Common;using Fenlalio.CommonLibrary.Managers;using Fenlalio.CommonLibrary.Services.Contracts;using Fenlalio.CommonLibrary.Persistence;using Fenlalio.CommonLibrary.Services.Implementation;using Fenlalio.CommonLibrary.Serialization;using Fenlalio.CommonLibrary.Collections;using Fenlalio.CommonLibrary.Lifecycle;using Fenlalio.CommonLibrary.Indexer.Contracts;using Fenlalio.CommonLibrary.Indexer.Extensions;using Fenlalio.CommonLibrary.Utils.Extensions;using Microsoft.Practices.EnterpriseLibrary.Data;using System.Diagnostics;
-using System;using Fenlalio.CommonLibrary.Entities;using Fenlalio.CommonLibrary.Serialization;using System.Xml;using System.Collections;using System.Collections.Generic;using System.IO;using Fenlalio.CommonLibrary.Exceptions;using Fenlalio.CommonLibrary.Attributes;using Fenlalio.CommonLibrary.Common;using Fenlalio.CommonLibrary.Managers;using Fenlalio.CommonLibrary.Services.Contracts;using Fenlalio.CommonLibrary.Persistence;using System.CodeDom.Compiler;using Fenlalio.CommonLibrary.Services.Implementation;using Fenlalio.CommonLibrary.Collections;using Fenlalio.CommonLibrary.Lifecycle;
+using System.Collections;using System.Collections.Generic;    using System.Data;    using System.Configuration;    using System.Reflection;    using System.Xml;    using System.Transactions;using Fenlalio.CommonLibrary.Entities;using Fenlalio.CommonLibrary.Exceptions;using Fenlalio.CommonLibrary.Common;using Fenlalio.CommonLibrary.Services.Contracts;using Fenlalio.CommonLibrary.Services.Implementation;using Fenlalio.CommonLibrary.Serialization;using Fenlalio.CommonLibrary.Collections;using Microsoft.Practices.EnterpriseLibrary.Data;using System.Diagnostics;
+using System;using Fenlalio.CommonLibrary.Entities;using Fenlalio.CommonLibrary.Serialization;using System.Xml;using System.Collections;using System.Collections.Generic;using System.IO;using Fenlalio.CommonLibrary.Exceptions;using Fenlalio.CommonLibrary.Attributes;using Fenlalio.CommonLibrary.Common;using Fenlalio.CommonLibrary.Services.Contracts;using System.CodeDom.Compiler;using Fenlalio.CommonLibrary.Services.Implementation;using Fenlalio.CommonLibrary.Collections;
 using System.Net;using System.Reflection;
 using AlneDex.ExternalIntegration.Entities;
 using AlneDex.ProcurementProcedureProfile.Engine.Entities;
@@ -23,7 +23,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 		#region Private Fields
 		private string _PhaseId;
 		private string _PhaseLabel;
-		private EntityList<AlneDex.ExternalIntegration.Entities.DocumentSimpleExternalIntegration> _OpenProtocolReports;
+		private EntityList<AlneDex.ExternalIntegration.Entities.Connect.DocumentSimpleExternalIntegration> _OpenProtocolReports;
 		#endregion
 		#region Constructors
 		private static object _xmlConfigLockObj = new object();
@@ -81,13 +81,13 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 			}
 		}
         /// <summary>Gets or sets the OpenProtocolReports value.</summary>
-        public virtual EntityList<AlneDex.ExternalIntegration.Entities.DocumentSimpleExternalIntegration> OpenProtocolReports
+        public virtual EntityList<AlneDex.ExternalIntegration.Entities.Connect.DocumentSimpleExternalIntegration> OpenProtocolReports
         {
             get
             {
                 if(_OpenProtocolReports == null)
                 {
-                    _OpenProtocolReports = new EntityList< AlneDex.ExternalIntegration.Entities.DocumentSimpleExternalIntegration>();
+                    _OpenProtocolReports = new EntityList< AlneDex.ExternalIntegration.Entities.Connect.DocumentSimpleExternalIntegration>();
                 }
                 return _OpenProtocolReports;
             }
@@ -148,10 +148,10 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 				cloneConfiguration.CleanParents = false;
             if(this.OpenProtocolReports != null && !cloneConfiguration.WithoutChilds && this.OpenProtocolReports.Count > 0)
             {
-                clonedObj.OpenProtocolReports = new EntityList< AlneDex.ExternalIntegration.Entities.DocumentSimpleExternalIntegration>(new List< AlneDex.ExternalIntegration.Entities.DocumentSimpleExternalIntegration>(), 0, int.MaxValue);
-                foreach(AlneDex.ExternalIntegration.Entities.DocumentSimpleExternalIntegration elem in this.OpenProtocolReports)
+                clonedObj.OpenProtocolReports = new EntityList< AlneDex.ExternalIntegration.Entities.Connect.DocumentSimpleExternalIntegration>(new List< AlneDex.ExternalIntegration.Entities.Connect.DocumentSimpleExternalIntegration>(), 0, int.MaxValue);
+                foreach(AlneDex.ExternalIntegration.Entities.Connect.DocumentSimpleExternalIntegration elem in this.OpenProtocolReports)
                 {
-                    AlneDex.ExternalIntegration.Entities.DocumentSimpleExternalIntegration elemClon = elem.Clone(cloneConfiguration);
+                    AlneDex.ExternalIntegration.Entities.Connect.DocumentSimpleExternalIntegration elemClon = elem.Clone(cloneConfiguration);
                     clonedObj.OpenProtocolReports.Add(elemClon);
                 }
             }
@@ -249,10 +249,10 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 					int count = br.ReadInt32();
 					int removedIdsCount = br.ReadInt32();
 
-					this.OpenProtocolReports = new EntityList<  AlneDex.ExternalIntegration.Entities.DocumentSimpleExternalIntegration>(count);
+					this.OpenProtocolReports = new EntityList<  AlneDex.ExternalIntegration.Entities.Connect.DocumentSimpleExternalIntegration>(count);
 					for(int i = 0; i < count; i++)
 					{
-						this.OpenProtocolReports.Add(BaseEntityDeserializer.DeserializeFromBinary<  AlneDex.ExternalIntegration.Entities.DocumentSimpleExternalIntegration>(br));
+						this.OpenProtocolReports.Add(BaseEntityDeserializer.DeserializeFromBinary<  AlneDex.ExternalIntegration.Entities.Connect.DocumentSimpleExternalIntegration>(br));
 					}
 
 					for(int i = 0; i < removedIdsCount; i++)
@@ -386,7 +386,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 		{
 			if(string.Equals(fieldName,"OpenProtocolReports"))
 			{
-			    this.OpenProtocolReports = new EntityList<  AlneDex.ExternalIntegration.Entities.DocumentSimpleExternalIntegration>(reader, elemConfig);
+			    this.OpenProtocolReports = new EntityList<  AlneDex.ExternalIntegration.Entities.Connect.DocumentSimpleExternalIntegration>(reader, elemConfig);
 			}			
 			if(string.Equals(fieldName,"PhaseId"))
 			{

@@ -11,7 +11,6 @@ using AlneDex.Services.Community.Contracts;
 using AlneDex.BLTemplate.Services.Contracts;
 using System.Data.SqlClient;
 using Fenlalio.ReferenceData.Entities;
-using static ExternalIntegration.InterfaceModule.Common.ExternalIntegratorEnumerations;
 
 namespace AlneDex.ExternalIntegration.Entities.Connect
 {

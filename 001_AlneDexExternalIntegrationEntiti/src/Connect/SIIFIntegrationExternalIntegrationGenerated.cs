@@ -14,7 +14,6 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Data;
 	using Fenlalio.CommonLibrary.Serialization;
-	using ExecutionContext = Fenlalio.CommonLibrary.Context.ExecutionContext;
 	using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 	using AlneDex.ReferenceData.Entities.Client;
 	using AlneDex.ExternalIntegration.Entities.Connect;

@@ -246,7 +246,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
             if (configuration.MarkAsNew)
             {
                 inst.MarkNew();
-                inst.Id = System.Guid.NewGuid().ToString();
+                inst.Id = GenerateRandomId();
                 inst.UniqueIdentifier = null;
             }
             if (configuration.RefreshUniqueIdentifiers)

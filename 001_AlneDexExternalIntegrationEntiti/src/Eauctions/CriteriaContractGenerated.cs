@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 using System.Transactions;
 
-using DataColumn = Fenlalio.CommonLibrary.Entities.DataColumn;
 using System.Linq;
 using System.Globalization;
 

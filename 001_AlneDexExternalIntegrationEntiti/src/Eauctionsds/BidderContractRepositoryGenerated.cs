@@ -4,7 +4,6 @@ using System.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using inj=Fenlalio.CommonLibrary.Injections;
 using System.CodeDom.Compiler;
 
 namespace AlneDex.ExternalIntegration.Entities.Eauctionsds

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Linq;
+using AlneDex.Entities.Marketplace.CatalogsConnect;
 using AlneDex.Entities.Marketplace.ExternalIntegration;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Services.Community.Contracts.Companies;

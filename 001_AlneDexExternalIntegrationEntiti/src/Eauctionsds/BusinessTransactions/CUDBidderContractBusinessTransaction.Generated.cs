@@ -5,6 +5,7 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using System.Security.Cryptography;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlneDex.ExternalIntegration.Entities.Eauctionsds;
 using AlneDex.ExternalIntegration.Entities;
 using AlneDex.ExternalIntegration.Entities;

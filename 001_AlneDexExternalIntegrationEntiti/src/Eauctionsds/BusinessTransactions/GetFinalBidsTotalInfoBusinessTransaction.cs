@@ -12,7 +12,6 @@ using Newtonsoft.Json;
 using System.Net;
 using System.IO;
 using AlneDex.Entities.Marketplace.Eauctions;
-using static AlneDex.Entities.Marketplace.Helpers.EAuctionHelper;
 using System.Configuration;
 using AlneDex.Communication.Dispatcher.Client;
 using AlneDex.Entities.Marketplace.Helpers;

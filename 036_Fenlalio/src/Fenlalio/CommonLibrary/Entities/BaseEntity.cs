@@ -28,6 +28,13 @@ namespace Fenlalio.CommonLibrary.Entities
         public const int INSERT_MODE = (int)OperationModeEnum.Insert;
         public const int UPDATE_MODE = (int)OperationModeEnum.Update;
 
+        /// <summary>The save mode a repository hands its parameters: a created or an already persisted entity.</summary>
+        public enum PersistenceEvent
+        {
+            Created = OperationModeEnum.Insert,
+            Persisted = OperationModeEnum.Update
+        }
+
         /// <summary>The field names of the identity and version, as serialization configurations name them.</summary>
         public const string FN_Id = "Id";
         public const string FN_VersionNumber = "VersionNumber";

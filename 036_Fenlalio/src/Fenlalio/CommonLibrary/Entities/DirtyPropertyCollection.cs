@@ -15,7 +15,7 @@ namespace Fenlalio.CommonLibrary.Entities
 
         public int Count { get { return _originalValues.Count; } }
 
-        public ICollection<string> Keys { get { return _originalValues.Keys; } }
+        public Dictionary<string, object>.KeyCollection Keys { get { return _originalValues.Keys; } }
 
         public object this[string propertyName] { get { return _originalValues[propertyName]; } }
 
@@ -41,9 +41,14 @@ namespace Fenlalio.CommonLibrary.Entities
             _originalValues.Clear();
         }
 
-        public IEnumerator<string> GetEnumerator()
+        public Dictionary<string, object>.KeyCollection.Enumerator GetEnumerator()
         {
             return _originalValues.Keys.GetEnumerator();
+        }
+
+        IEnumerator<string> IEnumerable<string>.GetEnumerator()
+        {
+            return GetEnumerator();
         }
 
         IEnumerator IEnumerable.GetEnumerator()

@@ -49,6 +49,13 @@ namespace Fenlalio.CommonLibrary.Entities
             UPDATE = OperationModeEnum.Update
         }
 
+        /// <summary>The save modes as the int the parameter methods take.</summary>
+        public static class CommandMode
+        {
+            public const int Insert = (int)OperationModeEnum.Insert;
+            public const int Update = (int)OperationModeEnum.Update;
+        }
+
         public enum sqlCommandMode
         {
             Insert = OperationModeEnum.Insert,

@@ -11,10 +11,10 @@ namespace Fenlalio.CommonLibrary.Serialization
 
         public IList<KeyValuePair<string, FieldXmlSerializationConfig>> Fields { get { return _fields; } }
 
-        public void AddFieldSerialization(string fieldName, FieldXmlSerializationConfig config)
+        public void AddFieldSerialization(string fieldName, FieldXmlSerializationConfig serializationConfig)
         {
             _fields.RemoveAll(f => f.Key == fieldName);
-            _fields.Add(new KeyValuePair<string, FieldXmlSerializationConfig>(fieldName, config));
+            _fields.Add(new KeyValuePair<string, FieldXmlSerializationConfig>(fieldName, serializationConfig));
         }
 
         /// <summary>The field whose attribute or element has the given XML name, or null.</summary>

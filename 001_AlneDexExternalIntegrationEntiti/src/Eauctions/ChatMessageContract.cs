@@ -1,0 +1,9 @@
+using System;
+
+namespace AlneDex.ExternalIntegration.Entities.Eauctions
+{
+    [Serializable]
+    public class ChatMessageContract : ChatMessageContractGenerated
+    {
+    }
+}
