@@ -10,8 +10,6 @@ using Fenlalio.ReferenceData.Entities.Core;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Entities.Marketplace.UserManagement;
-using AlneDex.Entities.Marketplace.Core;
 
 namespace AlneDex.PTExternalIntegration.Entities.TenderingSupport.BusinessTransactions
 {

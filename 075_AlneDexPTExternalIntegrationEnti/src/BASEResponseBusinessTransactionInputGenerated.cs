@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Entities.Logging;
 using Fenlalio.CommonLibrary.Entities.Communications;
-using Fenlalio.CommonLibrary.Entities.Security;
 
 namespace AlneDex.PTExternalIntegration.Entities.TenderingSupport.BusinessTransactions
 {

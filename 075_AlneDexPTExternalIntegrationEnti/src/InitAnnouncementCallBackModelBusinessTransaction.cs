@@ -9,7 +9,6 @@ namespace AlneDex.PTExternalIntegration.Entities.TenderingSupport.BusinessTransa
     using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.BusinessRules;
     using Fenlalio.CommonLibrary.Helpers;
 
     /// <summary>

@@ -5,11 +5,8 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.ResourceConfiguration;
-using Fenlalio.CommonLibrary.Parameterization;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Entities.Security;
 using Fenlalio.CommonLibrary.Caching;
 
 namespace AlneDex.PTExternalIntegration.Entities.TenderingSupport.BusinessTransactions

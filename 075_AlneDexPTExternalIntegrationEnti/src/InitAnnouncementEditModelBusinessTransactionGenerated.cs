@@ -5,9 +5,7 @@ namespace AlneDex.PTExternalIntegration.Entities.TenderingSupport.BusinessTransa
     using System;
     using Fenlalio.CommonLibrary.BusinessTransactions;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.BusinessRules;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.BusinessRulesEngine;
     using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.SOA;
 	using Fenlalio.CommonLibrary.MetaModels;

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.EntitesBase.Security.Attributes;
 
 
 namespace AlneDex.PTExternalIntegration.Entities.TenderingSupport.BusinessTransactions

@@ -1,6 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitesBase.Security.Attributes;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessTransactions;
 
 namespace AlneDex.PTExternalIntegration.Entities.TenderingSupport.BusinessTransactions
 {

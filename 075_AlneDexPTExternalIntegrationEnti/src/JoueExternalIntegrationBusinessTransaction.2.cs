@@ -4,7 +4,6 @@ namespace AlneDex.PTExternalIntegration.Entities.TenderingSupport.BusinessTransa
 
     using AlneDex.Communication.Dispatcher.Client;
     using AlneDex.Entities.Marketplace.TenderingSupport;
-    using AlneDex.PTExternalIntegration.Entities.TenderingSupport.BusinessTransactions.Generated;
     using System;
     using System.Collections.Generic;
     using System.Linq;
@@ -15,7 +14,6 @@ namespace AlneDex.PTExternalIntegration.Entities.TenderingSupport.BusinessTransa
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Common;
     using Fenlalio.CommonLibrary.Entities.Communications;
-    using Fenlalio.CommonLibrary.Entities.Lists;
     using Fenlalio.ReferenceData.Entities.Core;
     #endregion
 

@@ -4,11 +4,8 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Communications;
-using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.ResourceConfiguration;
-using Fenlalio.CommonLibrary.Parameterization;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Entities.Security;
 using Fenlalio.CommonLibrary.Caching;
 
 namespace AlneDex.PTExternalIntegration.Entities.TenderingSupport.BusinessTransactions

@@ -78,6 +78,21 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration
                     target.Add(mapping);
         }
 
+        /// <summary>The iObra product codes of the company's resources, each once, in the order they came.</summary>
+        public List<string> IObraCodes
+        {
+            get
+            {
+                List<string> codes = new List<string>();
+                foreach (Resource resource in _resources)
+                    if (!string.IsNullOrEmpty(resource.IObraCodes))
+                        foreach (string code in resource.IObraCodes.Split(','))
+                            if (code.Trim().Length > 0 && !codes.Contains(code.Trim()))
+                                codes.Add(code.Trim());
+                return codes;
+            }
+        }
+
         /// <summary>The names of the company's resources (services), each once.</summary>
         public List<string> CompanyServices { get; private set; }
 

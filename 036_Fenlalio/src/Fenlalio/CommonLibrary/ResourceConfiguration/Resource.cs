@@ -27,6 +27,9 @@ namespace Fenlalio.CommonLibrary.ResourceConfiguration
 
         public ResourceItems ResourceItems { get; set; }
 
+        /// <summary>The iObra product codes the resource grants, comma separated (the resource definition's iObraCodes).</summary>
+        public string IObraCodes { get; set; }
+
         /// <summary>Reads the resource from its .resource file.</summary>
         public static Resource Deserialize(string path)
         {

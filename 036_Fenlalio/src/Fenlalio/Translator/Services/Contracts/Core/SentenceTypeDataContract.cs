@@ -69,5 +69,6 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         JavascriptValidation,
         ContentLanguage,
         MessageError,
+        ValidationMessage,
     }
 }
