@@ -2,9 +2,7 @@ using AlneDex.ExternalIntegration.Entities.Eauctionsds;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.EntitiesBase.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using static Fenlalio.CommonLibrary.EntitiesBase.Helpers.OperationHelper;
 
 namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
 {
