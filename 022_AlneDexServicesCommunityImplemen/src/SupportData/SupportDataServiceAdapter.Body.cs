@@ -38,5 +38,10 @@ namespace AlneDex.Services.Community.Implementation.SupportData
         {
             return TransformEntityListToDataContractList<SpecificLegalFrameworkListDataContract, SpecificLegalFrameworkList>(ents, Transform);
         }
+
+        public static CustomListDataContract<CommercialAgreementItemDataContract> Transform(CustomList<CommercialAgreementItem> ents)
+        {
+            return TransformEntityListToDataContractList<CommercialAgreementItemDataContract, CommercialAgreementItem>(ents, Transform);
+        }
     }
 }

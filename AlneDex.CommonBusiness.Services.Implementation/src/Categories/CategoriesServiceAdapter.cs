@@ -20,6 +20,11 @@ namespace AlneDex.CommonBusiness.Services.Implementation.Categories
             return dc;
         }
 
+        public static LoadCategoriesAsyncStateDataContract? Transform(LoadCategoriesAsyncStateEnum? value)
+        {
+            return TransformEnumByName<LoadCategoriesAsyncStateEnum, LoadCategoriesAsyncStateDataContract>(value);
+        }
+
         public static CategorizationItemDataContract Transform(CategorizationItem ent)
         {
             if (ent == null)
