@@ -1655,6 +1655,87 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		}
 		#endregion InitOpportunityDetailModel
 
+		#region InitOpportunitiesWidgetManagementBulkActionModel
+		public static BTIns.InitOpportunitiesWidgetManagementBulkActionModelBusinessTransactionInput Transform(DCIns.InitOpportunitiesWidgetManagementBulkActionModelRequestMessage dc)
+		{
+			BTIns.InitOpportunitiesWidgetManagementBulkActionModelBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.InitOpportunitiesWidgetManagementBulkActionModelBusinessTransactionInput();
+				if (dc.InitialSearchParameters != null) btInput.InitialSearchParameters = Transform(dc.InitialSearchParameters);
+				btInput.PerpectiveName = dc.PerpectiveName;
+				btInput.LoggedUserCode = dc.LoggedUserCode;
+				btInput.ControllerScreenCode = dc.ControllerScreenCode;
+				btInput.ControllerInitActionName = dc.ControllerInitActionName;
+			}
+			return btInput;
+		}
+		public static DCIns.InitOpportunitiesWidgetManagementBulkActionModelResponseMessage Transform(BTIns.InitOpportunitiesWidgetManagementBulkActionModelBusinessTransactionOuput btOutput)
+		{
+			DCIns.InitOpportunitiesWidgetManagementBulkActionModelResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.InitOpportunitiesWidgetManagementBulkActionModelResponseMessage();
+				if (btOutput.MatchingResult != null) dc.MatchingResult = Transform(btOutput.MatchingResult);
+				if (btOutput.SearchCriteria != null) dc.SearchCriteria = Transform(btOutput.SearchCriteria);
+				dc.DisplayAdvancedParams = btOutput.DisplayAdvancedParams;
+				dc.SearchExecuted = btOutput.SearchExecuted;
+				dc.PageNumber = btOutput.PageNumber;
+				dc.StartIndex = btOutput.StartIndex;
+				dc.EndIndex = btOutput.EndIndex;
+				dc.CurrentPagingStyle = btOutput.CurrentPagingStyle;
+				dc.CustomSearchMode = btOutput.CustomSearchMode;
+				if (btOutput.SelectedFolder != null) dc.SelectedFolder = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.SelectedFolder);
+				dc.CompanyCodeText = btOutput.CompanyCodeText;
+				if (btOutput.ExtraFolders != null) dc.ExtraFolders = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.ExtraFolders);
+				if (btOutput.CustomQueryResult != null) dc.CustomQueryResult = Fenlalio.CommonLibrary.Services.Implementation.Querybuilder.QuerybuilderServiceAdapter.Transform(btOutput.CustomQueryResult);
+				if (btOutput.CustomQueryColumns != null) dc.CustomQueryColumns = Fenlalio.CommonLibrary.Services.Implementation.Querybuilder.QuerybuilderServiceAdapter.Transform(btOutput.CustomQueryColumns);
+				dc.OpportunitiesWidgetConfigsSelected = Transform(btOutput.OpportunitiesWidgetConfigsSelected);
+			}
+			return dc;
+		}
+		#endregion InitOpportunitiesWidgetManagementBulkActionModel
+
+		#region InitOpportunitiesWidgetManagementModel
+		public static BTIns.InitOpportunitiesWidgetManagementModelBusinessTransactionInput Transform(DCIns.InitOpportunitiesWidgetManagementModelRequestMessage dc)
+		{
+			BTIns.InitOpportunitiesWidgetManagementModelBusinessTransactionInput btInput = null;
+			if (dc != null)
+			{
+				btInput = new BTIns.InitOpportunitiesWidgetManagementModelBusinessTransactionInput();
+				if (dc.InitialSearchParameters != null) btInput.InitialSearchParameters = Transform(dc.InitialSearchParameters);
+				btInput.PerpectiveName = dc.PerpectiveName;
+				btInput.LoggedUserCode = dc.LoggedUserCode;
+				btInput.ControllerScreenCode = dc.ControllerScreenCode;
+				btInput.ControllerInitActionName = dc.ControllerInitActionName;
+			}
+			return btInput;
+		}
+		public static DCIns.InitOpportunitiesWidgetManagementModelResponseMessage Transform(BTIns.InitOpportunitiesWidgetManagementModelBusinessTransactionOuput btOutput)
+		{
+			DCIns.InitOpportunitiesWidgetManagementModelResponseMessage dc = null;
+			if (btOutput != null)
+			{
+				dc = new DCIns.InitOpportunitiesWidgetManagementModelResponseMessage();
+				if (btOutput.MatchingResult != null) dc.MatchingResult = Transform(btOutput.MatchingResult);
+				if (btOutput.SearchCriteria != null) dc.SearchCriteria = Transform(btOutput.SearchCriteria);
+				dc.DisplayAdvancedParams = btOutput.DisplayAdvancedParams;
+				dc.SearchExecuted = btOutput.SearchExecuted;
+				dc.PageNumber = btOutput.PageNumber;
+				dc.StartIndex = btOutput.StartIndex;
+				dc.EndIndex = btOutput.EndIndex;
+				dc.CurrentPagingStyle = btOutput.CurrentPagingStyle;
+				dc.CustomSearchMode = btOutput.CustomSearchMode;
+				if (btOutput.SelectedFolder != null) dc.SelectedFolder = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.SelectedFolder);
+				dc.CompanyCodeText = btOutput.CompanyCodeText;
+				if (btOutput.ExtraFolders != null) dc.ExtraFolders = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.ExtraFolders);
+				if (btOutput.CustomQueryResult != null) dc.CustomQueryResult = Fenlalio.CommonLibrary.Services.Implementation.Querybuilder.QuerybuilderServiceAdapter.Transform(btOutput.CustomQueryResult);
+				if (btOutput.CustomQueryColumns != null) dc.CustomQueryColumns = Fenlalio.CommonLibrary.Services.Implementation.Querybuilder.QuerybuilderServiceAdapter.Transform(btOutput.CustomQueryColumns);
+			}
+			return dc;
+		}
+		#endregion InitOpportunitiesWidgetManagementModel
+
 		#region InitPageRedirectionManagementModel
 		public static BTIns.InitPageRedirectionManagementModelBusinessTransactionInput Transform(DCIns.InitPageRedirectionManagementModelRequestMessage dc)
 		{
@@ -2953,6 +3034,36 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (ent == null) return null;
 			DCIns.GetContractNoticeAttachmentsSizebyPPIQueryResultSetDataContract dc = new DCIns.GetContractNoticeAttachmentsSizebyPPIQueryResultSetDataContract();
 			dc.TotalSize = ent.TotalSize;
+			return dc;
+		}
+		public static AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchQueryParameters Transform(DCIns.OpportunitiesWidgetIndexedSearchQueryParametersDataContract dc)
+		{
+			if (dc == null) return null;
+			AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchQueryParameters ent = new AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchQueryParameters();
+			ent.Title = dc.Title;
+			ent.Description = dc.Description;
+			ent.WidgetCode = dc.WidgetCode;
+			ent.MarketCode = dc.MarketCode;
+			ent.ProcedureProfileName = dc.ProcedureProfileName;
+			ent.CompanyCode = dc.CompanyCode;
+			ent.StartIdx = dc.StartIdx;
+			ent.EndIdx = dc.EndIdx;
+			if (dc.OrderParam.HasValue) ent.OrderParam = Transform(dc.OrderParam.Value);
+			return ent;
+		}
+		public static DCIns.OpportunitiesWidgetIndexedSearchQueryParametersDataContract Transform(AlneDex.Entities.Community.Tendering.OpportunitiesWidgetIndexedSearchQueryParameters ent)
+		{
+			if (ent == null) return null;
+			DCIns.OpportunitiesWidgetIndexedSearchQueryParametersDataContract dc = new DCIns.OpportunitiesWidgetIndexedSearchQueryParametersDataContract();
+			dc.Title = ent.Title;
+			dc.Description = ent.Description;
+			dc.WidgetCode = ent.WidgetCode;
+			dc.MarketCode = ent.MarketCode;
+			dc.ProcedureProfileName = ent.ProcedureProfileName;
+			dc.CompanyCode = ent.CompanyCode;
+			dc.StartIdx = ent.StartIdx;
+			dc.EndIdx = ent.EndIdx;
+			dc.OrderParam = Transform(ent.OrderParam);
 			return dc;
 		}
 		#endregion element transforms
