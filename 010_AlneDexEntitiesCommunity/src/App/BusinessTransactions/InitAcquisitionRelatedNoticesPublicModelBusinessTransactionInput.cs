@@ -1,0 +1,6 @@
+namespace AlneDex.Entities.Community.App.BusinessTransactions
+{
+    public class InitAcquisitionRelatedNoticesPublicModelBusinessTransactionInput
+    {
+    }
+}
