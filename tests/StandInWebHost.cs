@@ -51,6 +51,9 @@ namespace AlneDex.Tests
             return host;
         }
 
+        /// <summary>The site's address, e.g. http://127.0.0.1:port.</summary>
+        public string Url { get { return site; } }
+
         public HttpResponseMessage Get(string path)
         {
             return client.GetAsync(site + path).Result;

@@ -77,3 +77,17 @@ CREATE TABLE ReportSeriePoint (
   Value VARCHAR(256),
   SecondValue VARCHAR(256)
 );
+
+-- The community's users, with what the users service's lookup by code answers.
+CREATE TABLE `User` (
+  Id BIGINT AUTO_INCREMENT PRIMARY KEY,
+  Code VARCHAR(64) NOT NULL UNIQUE,
+  DisplayName VARCHAR(256),
+  OldId VARCHAR(64),
+  TimeZoneRefDataCode VARCHAR(64),
+  isCompanyDefaultSettings BOOLEAN NOT NULL DEFAULT 0,
+  DefaultMarketplaceConfiguration VARCHAR(256),
+  BlockingReason INT,
+  AccessUnlockDate DATETIME,
+  HasAccessToAllProcedures BOOLEAN NOT NULL DEFAULT 0
+);

@@ -54,4 +54,10 @@ CREATE PROCEDURE ReportSeriePointGetByCompany(CompanyCode VARCHAR(64), Year INT)
   SELECT p.Serie, p.Value, p.SecondValue FROM ReportSeriePoint p
   WHERE p.CompanyCode = CompanyCode AND p.Year = Year ORDER BY p.Serie, p.Id;;
 
+-- A user by its code.
+CREATE PROCEDURE UserGetUserByUserCode(UserCode VARCHAR(64))
+  SELECT u.DisplayName, u.Id AS UserId, u.OldId, u.TimeZoneRefDataCode, u.isCompanyDefaultSettings,
+    u.DefaultMarketplaceConfiguration, u.BlockingReason, u.AccessUnlockDate, u.HasAccessToAllProcedures
+  FROM `User` u WHERE u.Code = UserCode;;
+
 DELIMITER ;

@@ -1,0 +1,37 @@
+using System.ServiceModel;
+using AlneDex.Services.Community.Contracts.Users;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using NUnit.Framework;
+
+namespace AlneDex.Tests
+{
+    /// <summary>
+    /// The community services (022) served by their host (033) on the stand-in web host, over the
+    /// MariaDB that database/setup.sh loads.
+    /// </summary>
+    [TestFixture]
+    public class CommunityServicesTests
+    {
+        [Test]
+        public void UsersService_AnswersTheStoredUserByCode_NoneForAnUnknownCode_AndAFaultWithoutTheCallersInfo()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand(
+                "REPLACE INTO `User` (Id, Code, DisplayName) VALUES (9022, 'U022', 'Ana Silva')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
+            {
+                GetUserByUserCodeQueryResultSetDataContract user = client.GetUserByUserCode(new GetUserByUserCodeRequestMessage(info) { UserCode = "U022" }).QueryResult;
+                Assert.AreEqual("Ana Silva", user.DisplayName);
+                Assert.AreEqual(9022, user.UserId);
+
+                Assert.IsNull(client.GetUserByUserCode(new GetUserByUserCodeRequestMessage(info) { UserCode = "NOBODY" }).QueryResult);
+                Assert.Catch<FaultException>(() => client.GetUserByUserCode(new GetUserByUserCodeRequestMessage((RequestMessageInfo)null) { UserCode = "U022" }));
+            }
+        }
+    }
+}
